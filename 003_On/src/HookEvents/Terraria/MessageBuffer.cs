@@ -1,0 +1,21 @@
+using Terraria;
+using Terraria.Localization;
+using ReLogic.OS;
+using MonoMod.Utils;
+using ILReference = MonoMod.Cil.ILReference;
+using ILLabel = MonoMod.Cil.ILLabel;
+using ILContext = MonoMod.Cil.ILContext;
+using Cil = MonoMod.Cil;
+
+namespace HookEvents.Terraria
+{
+    partial class MessageBuffer
+    {
+        /// <summary>
+        /// Not partial, so members can only ever be added in this empty body.
+        /// </summary>
+        public static class GetDataEventArgs
+        {
+        }
+    }
+}

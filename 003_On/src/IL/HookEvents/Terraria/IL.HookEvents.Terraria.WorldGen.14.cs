@@ -1,0 +1,6 @@
+namespace IL.HookEvents.Terraria
+{
+    public static partial class WorldGen
+    {
+    }
+}

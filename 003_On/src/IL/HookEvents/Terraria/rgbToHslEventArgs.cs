@@ -1,0 +1,51 @@
+using System;
+using Terraria;
+using System.Reflection;
+using On.HookEvents.Terraria;
+
+namespace IL.HookEvents.Terraria
+{
+    public static partial class Main
+    {
+        public static partial class rgbToHslEventArgs
+        {
+            public static partial class OriginalMethodDelegate
+            {
+                /// <summary>
+                /// Registers an instruction edit on the delegate's BeginInvoke. Its signature is
+                /// the Invoke arguments (one Color) followed by AsyncCallback and the state object.
+                /// </summary>
+                public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+                {
+                    add
+                    {
+                        // global:: is needed because inside IL.HookEvents.Terraria the name
+                        // HookEvents would resolve to IL.HookEvents, not to the type being edited.
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.Main.rgbToHslEventArgs.OriginalMethodDelegate.hook_BeginInvoke>((System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.rgbToHslEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), null, new Type[]{typeof(Microsoft.Xna.Framework.Color), typeof(AsyncCallback), typeof(object)}, null), value);
+                    }
+                    remove
+                    {
+                        // Removal must resolve the same method as the add, so keep both lookups
+                        // identical.
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.Main.rgbToHslEventArgs.OriginalMethodDelegate.hook_BeginInvoke>((System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.rgbToHslEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), null, new Type[]{typeof(Microsoft.Xna.Framework.Color), typeof(AsyncCallback), typeof(object)}, null), value);
+                    }
+                }
+
+                public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+                {
+                    add
+                    {
+                        // EndInvoke takes only the IAsyncResult returned by BeginInvoke, whatever
+                        // the delegate's own arguments are.
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.Main.rgbToHslEventArgs.OriginalMethodDelegate.hook_EndInvoke>((System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.rgbToHslEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), null, new Type[]{typeof(IAsyncResult)}, null), value);
+                    }
+                    remove
+                    {
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.Main.rgbToHslEventArgs.OriginalMethodDelegate.hook_EndInvoke>((System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.rgbToHslEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), null, new Type[]{typeof(IAsyncResult)}, null), value);
+                    }
+                }
+            }
+
+        }
+    }
+}

@@ -1,0 +1,39 @@
+using System;
+using System.Runtime.CompilerServices;
+using MonoMod.RuntimeDetour.HookGen;
+namespace IL.Terraria.DataStructures
+{
+    /// <summary>
+    /// IL-level hook point for the game's AEntitySource_OnHit constructor taking striking and
+    /// struck IEntitySourceTarget values. Subscribers edit its instructions directly.
+    /// </summary>
+    public static class AEntitySource_OnHit
+    {
+        /// <summary>
+        /// Allows you to manipulate the specific IL for this method before the game loads it.
+        /// This allows you to directly change instructions as they are loaded.
+        /// </summary>
+        /// <remarks>
+        /// This uses MonoMod's ILContext manipulation logic (https://github.com/MonoMod/MonoMod/blob/master/src/MonoMod.Cil/ILContext.cs)
+        /// I recommend taking a look at <see href="https://github.com/MonoMod/MonoMod/blob/master/test/MonoMod.Test.CilManipulator/ILManipulatingTest.cs">MonoMod's ILContext unit test code</see> and <see href="https://github.com/MonoMod/MonoMod/blob/master/src/MonoMod.Cil/ILPatternMatchingExt.cs">pattern matching</see> the the most useful of this code.
+        /// </remarks>
+        public static event global::MonoMod.Cil.ILContext.Manipulator ctor 
+        {
+            // The Type array lists two IEntitySourceTarget entries, matching the On hook_ctor
+            // named as type argument after self. A change in arity or type makes GetConstructor
+            // return null.
+            add => HookEndpointManager.Modify<global::On.Terraria.DataStructures.AEntitySource_OnHit.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Terraria.DataStructures.AEntitySource_OnHit).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[]
+            {
+                typeof(global::Terraria.IEntitySourceTarget),
+                typeof(global::Terraria.IEntitySourceTarget)
+            }, (global::System.Reflection.ParameterModifier[])null), (Delegate)value);
+            // Removal must resolve the same two-argument constructor with identical flags and
+            // receive a delegate equal to the added one.
+            remove => HookEndpointManager.Unmodify<global::On.Terraria.DataStructures.AEntitySource_OnHit.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Terraria.DataStructures.AEntitySource_OnHit).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[]
+            {
+                typeof(global::Terraria.IEntitySourceTarget),
+                typeof(global::Terraria.IEntitySourceTarget)
+            }, (global::System.Reflection.ParameterModifier[])null), (Delegate)value);
+        }
+    }
+}

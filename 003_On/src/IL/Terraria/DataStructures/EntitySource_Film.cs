@@ -1,0 +1,34 @@
+using System;
+using System.Runtime.CompilerServices;
+using MonoMod.RuntimeDetour.HookGen;
+namespace IL.Terraria.DataStructures
+{
+    /// <summary>
+    /// IL-level hook point for the parameterless constructor of the game's EntitySource_Film. The
+    /// manipulator edits the constructor's own instructions instead of wrapping the call.
+    /// </summary>
+    public static class EntitySource_Film
+    {
+        /// <summary>
+        /// Allows you to manipulate the specific IL for this method before the game loads it.
+        /// This allows you to directly change instructions as they are loaded.
+        /// </summary>
+        /// <remarks>
+        /// This uses MonoMod's ILContext manipulation logic (https://github.com/MonoMod/MonoMod/blob/master/src/MonoMod.Cil/ILContext.cs)
+        /// I recommend taking a look at <see href="https://github.com/MonoMod/MonoMod/blob/master/test/MonoMod.Test.CilManipulator/ILManipulatingTest.cs">MonoMod's ILContext unit test code</see> and <see href="https://github.com/MonoMod/MonoMod/blob/master/src/MonoMod.Cil/ILPatternMatchingExt.cs">pattern matching</see> the the most useful of this code.
+        /// </remarks>
+        public static event global::MonoMod.Cil.ILContext.Manipulator ctor 
+        {
+            // The type argument is the On hook_ctor of the same record. The empty Type array picks
+            // the parameterless instance constructor, and GetConstructor returns null once that
+            // signature changes.
+            add => HookEndpointManager.Modify<global::On.Terraria.DataStructures.EntitySource_Film.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Terraria.DataStructures.EntitySource_Film).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[]
+            {
+            }, (global::System.Reflection.ParameterModifier[])null), (Delegate)value);
+            // Unmodify needs the same constructor and a delegate equal to the one that was added.
+            remove => HookEndpointManager.Unmodify<global::On.Terraria.DataStructures.EntitySource_Film.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Terraria.DataStructures.EntitySource_Film).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[]
+            {
+            }, (global::System.Reflection.ParameterModifier[])null), (Delegate)value);
+        }
+    }
+}

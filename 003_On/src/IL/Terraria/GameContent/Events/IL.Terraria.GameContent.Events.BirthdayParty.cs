@@ -1,0 +1,60 @@
+namespace IL.Terraria.GameContent.Events
+{
+    /// <summary>
+    /// The class keeps no state of its own. None of the events has a backing field, so every add
+    /// and remove goes straight to HookEndpointManager, and the delegate list lives there.
+    /// </summary>
+    public static class BirthdayParty
+    {
+        /// <summary>
+        /// The generic argument is the On hook delegate type for the same method, not the
+        /// Manipulator type of the event. The callback is passed on as a plain Delegate. The empty
+        /// Type[] matches only the parameterless overload. With the Static flag set, an instance
+        /// method of this name would not be found. Remove repeats the same lookup, so it always
+        /// targets the same method that add targeted.
+        /// </summary>
+        public static event global::MonoMod.Cil.ILContext.Manipulator CheckMorning{add{global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.Events.BirthdayParty.hook_CheckMorning>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.Events.BirthdayParty).GetMethod("CheckMorning", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[0  ], null), (global::System.Delegate)value);}remove{global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.Events.BirthdayParty.hook_CheckMorning>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.Events.BirthdayParty).GetMethod("CheckMorning", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[0  ], null), (global::System.Delegate)value);}}
+        /// <summary>
+        /// This has the same pattern as CheckMorning: a static, parameterless method, resolved
+        /// again on every add and remove.
+        /// </summary>
+        public static event global::MonoMod.Cil.ILContext.Manipulator CheckNight{add{global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.Events.BirthdayParty.hook_CheckNight>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.Events.BirthdayParty).GetMethod("CheckNight", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[0  ], null), (global::System.Delegate)value);}remove{global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.Events.BirthdayParty.hook_CheckNight>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.Events.BirthdayParty).GetMethod("CheckNight", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[0  ], null), (global::System.Delegate)value);}}
+        /// <summary>
+        /// This is the only event with a parameter filter. The Type[] holds exactly one NPC, so it
+        /// matches only the overload taking a single NPC. If that signature gains or loses a
+        /// parameter, the lookup returns null instead of picking another overload.
+        /// </summary>
+        public static event global::MonoMod.Cil.ILContext.Manipulator CanNPCParty{add{global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.Events.BirthdayParty.hook_CanNPCParty>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.Events.BirthdayParty).GetMethod("CanNPCParty", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[1] { typeof(global::Terraria.NPC) }, null), (global::System.Delegate)value);}remove{global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.Events.BirthdayParty.hook_CanNPCParty>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.Events.BirthdayParty).GetMethod("CanNPCParty", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[1] { typeof(global::Terraria.NPC) }, null), (global::System.Delegate)value);}}
+        /// <summary>
+        /// The lookup is repeated on each subscribe and unsubscribe because nothing is cached. Both
+        /// accessors must keep the same name and flags, or a removal would aim at a different
+        /// method than the one it was added to.
+        /// </summary>
+        public static event global::MonoMod.Cil.ILContext.Manipulator NaturalAttempt{add{global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.Events.BirthdayParty.hook_NaturalAttempt>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.Events.BirthdayParty).GetMethod("NaturalAttempt", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[0  ], null), (global::System.Delegate)value);}remove{global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.Events.BirthdayParty.hook_NaturalAttempt>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.Events.BirthdayParty).GetMethod("NaturalAttempt", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[0  ], null), (global::System.Delegate)value);}}
+        /// <summary>
+        /// This matches only a static, parameterless method of this name, public or not.
+        /// </summary>
+        public static event global::MonoMod.Cil.ILContext.Manipulator ToggleManualParty{add{global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.Events.BirthdayParty.hook_ToggleManualParty>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.Events.BirthdayParty).GetMethod("ToggleManualParty", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[0  ], null), (global::System.Delegate)value);}remove{global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.Events.BirthdayParty.hook_ToggleManualParty>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.Events.BirthdayParty).GetMethod("ToggleManualParty", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[0  ], null), (global::System.Delegate)value);}}
+        /// <summary>
+        /// This is the same static, parameterless lookup. Add and remove must agree on the name
+        /// string.
+        /// </summary>
+        public static event global::MonoMod.Cil.ILContext.Manipulator CheckForAchievement{add{global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.Events.BirthdayParty.hook_CheckForAchievement>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.Events.BirthdayParty).GetMethod("CheckForAchievement", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[0  ], null), (global::System.Delegate)value);}remove{global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.Events.BirthdayParty.hook_CheckForAchievement>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.Events.BirthdayParty).GetMethod("CheckForAchievement", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[0  ], null), (global::System.Delegate)value);}}
+        /// <summary>
+        /// The lookup is static and parameterless, and it targets the method that resets party
+        /// state when a world is cleared.
+        /// </summary>
+        public static event global::MonoMod.Cil.ILContext.Manipulator WorldClear{add{global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.Events.BirthdayParty.hook_WorldClear>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.Events.BirthdayParty).GetMethod("WorldClear", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[0  ], null), (global::System.Delegate)value);}remove{global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.Events.BirthdayParty.hook_WorldClear>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.Events.BirthdayParty).GetMethod("WorldClear", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[0  ], null), (global::System.Delegate)value);}}
+        /// <summary>
+        /// The lookup is static and parameterless. This method runs as time advances, so changes to
+        /// its code take effect on every time update.
+        /// </summary>
+        public static event global::MonoMod.Cil.ILContext.Manipulator UpdateTime{add{global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.Events.BirthdayParty.hook_UpdateTime>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.Events.BirthdayParty).GetMethod("UpdateTime", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[0  ], null), (global::System.Delegate)value);}remove{global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.Events.BirthdayParty.hook_UpdateTime>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.Events.BirthdayParty).GetMethod("UpdateTime", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[0  ], null), (global::System.Delegate)value);}}
+        /// <summary>
+        /// This uses GetConstructor with Instance instead of GetMethod with Static. That matches
+        /// only the parameterless instance constructor, never the static type initializer.
+        /// Callbacks added here rewrite object construction, not the class's one-time setup.
+        /// </summary>
+        public static event global::MonoMod.Cil.ILContext.Manipulator ctor{add{global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.Events.BirthdayParty.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.Events.BirthdayParty).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0  ], null), (global::System.Delegate)value);}remove{global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.Events.BirthdayParty.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.Events.BirthdayParty).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0  ], null), (global::System.Delegate)value);}}
+    }
+}

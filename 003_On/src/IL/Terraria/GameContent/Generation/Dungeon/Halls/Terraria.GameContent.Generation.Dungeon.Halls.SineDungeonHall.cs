@@ -1,0 +1,205 @@
+using Mono.Cecil.Cil;
+using Mono.Cecil;
+using MonoMod.Cil;
+using MonoMod.RuntimeDetour.HookGen;
+using MonoMod.RuntimeDetour;
+using MonoMod.Utils;
+using Newtonsoft.Json.Converters;
+using Newtonsoft.Json.Linq;
+using Newtonsoft.Json;
+using ReLogic.Utilities;
+using System;
+using System.Buffers;
+using System.Collections.Concurrent;
+using System.ComponentModel;
+using System.Reflection;
+using System.Runtime.CompilerServices;
+using System.Runtime.Versioning;
+using System.Runtime;
+using System.Security.Cryptography;
+namespace IL.Terraria.GameContent.Generation.Dungeon.Halls
+{
+	/// <summary>
+	/// IL-side manipulators for the SineDungeonHall constructor and four instance methods. Every
+	/// lookup pairs a name string with an exact Type array, and both must match the game member.
+	/// </summary>
+	public static class SineDungeonHall
+	{
+		public static event global::MonoMod.Cil.ILContext.Manipulator ctor
+		{
+			add
+			{
+				// The constructor is matched on the declared parameter type DungeonHallSettings,
+				// not SineDungeonHallSettings. A constructor declared with the narrower type would
+				// not be found.
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.GameContent.Generation.Dungeon.Halls.SineDungeonHall.hook_ctor>(typeof(global::Terraria.GameContent.Generation.Dungeon.Halls.SineDungeonHall).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Terraria.GameContent.Generation.Dungeon.Halls.DungeonHallSettings) }, null), value);
+			}
+			remove
+			{
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.GameContent.Generation.Dungeon.Halls.SineDungeonHall.hook_ctor>(typeof(global::Terraria.GameContent.Generation.Dungeon.Halls.SineDungeonHall).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Terraria.GameContent.Generation.Dungeon.Halls.DungeonHallSettings) }, null), value);
+			}
+		}
+		public static event global::MonoMod.Cil.ILContext.Manipulator CalculatePlatformsAndDoors
+		{
+			add
+			{
+				// CalculatePlatformsAndDoors and GenerateHall share the same single DungeonData
+				// parameter. Only the name string tells these two lookups apart, so a mistyped
+				// name silently targets nothing or the wrong member.
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.GameContent.Generation.Dungeon.Halls.SineDungeonHall.hook_CalculatePlatformsAndDoors>(typeof(global::Terraria.GameContent.Generation.Dungeon.Halls.SineDungeonHall).GetMethod("CalculatePlatformsAndDoors", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Terraria.GameContent.Generation.Dungeon.DungeonData) }, null), value);
+			}
+			remove
+			{
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.GameContent.Generation.Dungeon.Halls.SineDungeonHall.hook_CalculatePlatformsAndDoors>(typeof(global::Terraria.GameContent.Generation.Dungeon.Halls.SineDungeonHall).GetMethod("CalculatePlatformsAndDoors", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Terraria.GameContent.Generation.Dungeon.DungeonData) }, null), value);
+			}
+		}
+		public static event global::MonoMod.Cil.ILContext.Manipulator CalculateHall
+		{
+			add
+			{
+				// CalculateHall takes DungeonData and two Vector2D values. SineHall takes the same
+				// three plus a bool, so that bool must stay in SineHall's Type array for its
+				// lookup to match.
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.GameContent.Generation.Dungeon.Halls.SineDungeonHall.hook_CalculateHall>(typeof(global::Terraria.GameContent.Generation.Dungeon.Halls.SineDungeonHall).GetMethod("CalculateHall", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Terraria.GameContent.Generation.Dungeon.DungeonData), typeof(global::ReLogic.Utilities.Vector2D), typeof(global::ReLogic.Utilities.Vector2D) }, null), value);
+			}
+			remove
+			{
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.GameContent.Generation.Dungeon.Halls.SineDungeonHall.hook_CalculateHall>(typeof(global::Terraria.GameContent.Generation.Dungeon.Halls.SineDungeonHall).GetMethod("CalculateHall", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Terraria.GameContent.Generation.Dungeon.DungeonData), typeof(global::ReLogic.Utilities.Vector2D), typeof(global::ReLogic.Utilities.Vector2D) }, null), value);
+			}
+		}
+		public static event global::MonoMod.Cil.ILContext.Manipulator GenerateHall
+		{
+			add
+			{
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.GameContent.Generation.Dungeon.Halls.SineDungeonHall.hook_GenerateHall>(typeof(global::Terraria.GameContent.Generation.Dungeon.Halls.SineDungeonHall).GetMethod("GenerateHall", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Terraria.GameContent.Generation.Dungeon.DungeonData) }, null), value);
+			}
+			remove
+			{
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.GameContent.Generation.Dungeon.Halls.SineDungeonHall.hook_GenerateHall>(typeof(global::Terraria.GameContent.Generation.Dungeon.Halls.SineDungeonHall).GetMethod("GenerateHall", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Terraria.GameContent.Generation.Dungeon.DungeonData) }, null), value);
+			}
+		}
+		public static event global::MonoMod.Cil.ILContext.Manipulator SineHall
+		{
+			add
+			{
+				// The Type order is DungeonData, start point, end point, generating. Keep this in
+				// step with the game method.
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.GameContent.Generation.Dungeon.Halls.SineDungeonHall.hook_SineHall>(typeof(global::Terraria.GameContent.Generation.Dungeon.Halls.SineDungeonHall).GetMethod("SineHall", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Terraria.GameContent.Generation.Dungeon.DungeonData), typeof(global::ReLogic.Utilities.Vector2D), typeof(global::ReLogic.Utilities.Vector2D), typeof(bool) }, null), value);
+			}
+			remove
+			{
+				// This matches the add lookup exactly, so the manipulator removed here comes off
+				// the method it was applied to.
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.GameContent.Generation.Dungeon.Halls.SineDungeonHall.hook_SineHall>(typeof(global::Terraria.GameContent.Generation.Dungeon.Halls.SineDungeonHall).GetMethod("SineHall", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Terraria.GameContent.Generation.Dungeon.DungeonData), typeof(global::ReLogic.Utilities.Vector2D), typeof(global::ReLogic.Utilities.Vector2D), typeof(bool) }, null), value);
+			}
+		}
+	}
+}
+namespace On.Terraria.GameContent.Generation.Dungeon.Halls
+{
+	/// <summary>
+	/// On-side detours for the same five members. Each hook receives orig followed by the original
+	/// arguments. When several hooks are attached, each orig call runs the next hook in the chain
+	/// and finally the game body.
+	/// </summary>
+	public static class SineDungeonHall
+	{
+		public static event hook_ctor ctor
+		{
+			add
+			{
+				// This lookup must match the IL-side one, because both address the same
+				// constructor. Attaching IL and On hooks to one constructor is allowed.
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::Terraria.GameContent.Generation.Dungeon.Halls.SineDungeonHall).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Terraria.GameContent.Generation.Dungeon.Halls.DungeonHallSettings) }, null), value);
+			}
+			remove
+			{
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Terraria.GameContent.Generation.Dungeon.Halls.SineDungeonHall).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Terraria.GameContent.Generation.Dungeon.Halls.DungeonHallSettings) }, null), value);
+			}
+		}
+		public static event hook_CalculatePlatformsAndDoors CalculatePlatformsAndDoors
+		{
+			add
+			{
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CalculatePlatformsAndDoors>(typeof(global::Terraria.GameContent.Generation.Dungeon.Halls.SineDungeonHall).GetMethod("CalculatePlatformsAndDoors", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Terraria.GameContent.Generation.Dungeon.DungeonData) }, null), value);
+			}
+			remove
+			{
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CalculatePlatformsAndDoors>(typeof(global::Terraria.GameContent.Generation.Dungeon.Halls.SineDungeonHall).GetMethod("CalculatePlatformsAndDoors", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Terraria.GameContent.Generation.Dungeon.DungeonData) }, null), value);
+			}
+		}
+		public static event hook_CalculateHall CalculateHall
+		{
+			add
+			{
+				// This lookup repeats the IL-side Type array, so On and IL subscribers to
+				// CalculateHall reach the same method.
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CalculateHall>(typeof(global::Terraria.GameContent.Generation.Dungeon.Halls.SineDungeonHall).GetMethod("CalculateHall", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Terraria.GameContent.Generation.Dungeon.DungeonData), typeof(global::ReLogic.Utilities.Vector2D), typeof(global::ReLogic.Utilities.Vector2D) }, null), value);
+			}
+			remove
+			{
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CalculateHall>(typeof(global::Terraria.GameContent.Generation.Dungeon.Halls.SineDungeonHall).GetMethod("CalculateHall", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Terraria.GameContent.Generation.Dungeon.DungeonData), typeof(global::ReLogic.Utilities.Vector2D), typeof(global::ReLogic.Utilities.Vector2D) }, null), value);
+			}
+		}
+		public static event hook_GenerateHall GenerateHall
+		{
+			add
+			{
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GenerateHall>(typeof(global::Terraria.GameContent.Generation.Dungeon.Halls.SineDungeonHall).GetMethod("GenerateHall", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Terraria.GameContent.Generation.Dungeon.DungeonData) }, null), value);
+			}
+			remove
+			{
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GenerateHall>(typeof(global::Terraria.GameContent.Generation.Dungeon.Halls.SineDungeonHall).GetMethod("GenerateHall", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Terraria.GameContent.Generation.Dungeon.DungeonData) }, null), value);
+			}
+		}
+		public static event hook_SineHall SineHall
+		{
+			add
+			{
+				// The event, name string and Type array all refer to SineHall. Removal uses the
+				// same lookup, so it only detaches when given the same delegate instance.
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SineHall>(typeof(global::Terraria.GameContent.Generation.Dungeon.Halls.SineDungeonHall).GetMethod("SineHall", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Terraria.GameContent.Generation.Dungeon.DungeonData), typeof(global::ReLogic.Utilities.Vector2D), typeof(global::ReLogic.Utilities.Vector2D), typeof(bool) }, null), value);
+			}
+			remove
+			{
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SineHall>(typeof(global::Terraria.GameContent.Generation.Dungeon.Halls.SineDungeonHall).GetMethod("SineHall", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Terraria.GameContent.Generation.Dungeon.DungeonData), typeof(global::ReLogic.Utilities.Vector2D), typeof(global::ReLogic.Utilities.Vector2D), typeof(bool) }, null), value);
+			}
+		}
+		/// <summary>
+		/// settings has the declared type DungeonHallSettings. A hook sees whatever subtype the
+		/// caller passed.
+		/// </summary>
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void orig_ctor(global::Terraria.GameContent.Generation.Dungeon.Halls.SineDungeonHall self, global::Terraria.GameContent.Generation.Dungeon.Halls.DungeonHallSettings settings);
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.Generation.Dungeon.Halls.SineDungeonHall self, global::Terraria.GameContent.Generation.Dungeon.Halls.DungeonHallSettings settings);
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void orig_CalculatePlatformsAndDoors(global::Terraria.GameContent.Generation.Dungeon.Halls.SineDungeonHall self, global::Terraria.GameContent.Generation.Dungeon.DungeonData data);
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void hook_CalculatePlatformsAndDoors(orig_CalculatePlatformsAndDoors orig, global::Terraria.GameContent.Generation.Dungeon.Halls.SineDungeonHall self, global::Terraria.GameContent.Generation.Dungeon.DungeonData data);
+		/// <summary>
+		/// startPoint and endPoint are passed by value. A hook may forward different points to orig
+		/// than it received.
+		/// </summary>
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void orig_CalculateHall(global::Terraria.GameContent.Generation.Dungeon.Halls.SineDungeonHall self, global::Terraria.GameContent.Generation.Dungeon.DungeonData data, global::ReLogic.Utilities.Vector2D startPoint, global::ReLogic.Utilities.Vector2D endPoint);
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void hook_CalculateHall(orig_CalculateHall orig, global::Terraria.GameContent.Generation.Dungeon.Halls.SineDungeonHall self, global::Terraria.GameContent.Generation.Dungeon.DungeonData data, global::ReLogic.Utilities.Vector2D startPoint, global::ReLogic.Utilities.Vector2D endPoint);
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void orig_GenerateHall(global::Terraria.GameContent.Generation.Dungeon.Halls.SineDungeonHall self, global::Terraria.GameContent.Generation.Dungeon.DungeonData data);
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void hook_GenerateHall(orig_GenerateHall orig, global::Terraria.GameContent.Generation.Dungeon.Halls.SineDungeonHall self, global::Terraria.GameContent.Generation.Dungeon.DungeonData data);
+		/// <summary>
+		/// generating is passed by value. Flipping it before calling orig changes only what orig
+		/// sees, not the caller's value.
+		/// </summary>
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void orig_SineHall(global::Terraria.GameContent.Generation.Dungeon.Halls.SineDungeonHall self, global::Terraria.GameContent.Generation.Dungeon.DungeonData data, global::ReLogic.Utilities.Vector2D startPoint, global::ReLogic.Utilities.Vector2D endPoint, bool generating);
+		/// <summary>
+		/// The hook's parameter order is orig, self, data, startPoint, endPoint, generating.
+		/// Calling orig with the two points swapped compiles but reverses the hall.
+		/// </summary>
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void hook_SineHall(orig_SineHall orig, global::Terraria.GameContent.Generation.Dungeon.Halls.SineDungeonHall self, global::Terraria.GameContent.Generation.Dungeon.DungeonData data, global::ReLogic.Utilities.Vector2D startPoint, global::ReLogic.Utilities.Vector2D endPoint, bool generating);
+	}
+}

@@ -1,0 +1,4 @@
+using Terraria.GameContent.RGB;
+using MonoMod.Cil;
+namespace IL.Terraria.GameContent.RGB {
+}

@@ -1,0 +1,96 @@
+namespace IL.Terraria.GameContent.UI.ResourceSets {
+    public static class ResourceDrawSettings {
+        /// <summary>
+        /// NonPublic is included so non-public members also match.
+        /// </summary>
+        private const System.Reflection.BindingFlags AnyInstance =
+            System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+
+        /// <summary>
+        /// The bool is matched by reference. GetMethod returns null if the signature differs.
+        /// </summary>
+        private static System.Reflection.MethodBase DrawMethod =>
+            typeof(global::Terraria.GameContent.UI.ResourceSets.ResourceDrawSettings).GetMethod("Draw", AnyInstance, null,
+                new System.Type[] { typeof(Microsoft.Xna.Framework.Graphics.SpriteBatch), typeof(bool).MakeByRefType() }, null);
+
+        /// <summary>
+        /// Add and remove resolve the same method and hook type, so a manipulator is detached by
+        /// passing the same delegate instance it was attached with.
+        /// </summary>
+        public static event MonoMod.Cil.ILContext.Manipulator Draw {
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.GameContent.UI.ResourceSets.ResourceDrawSettings.hook_Draw>(DrawMethod, value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.GameContent.UI.ResourceSets.ResourceDrawSettings.hook_Draw>(DrawMethod, value);
+        }
+        /// <summary>
+        /// The target has a delegate's shape. Each event rewrites one of its members.
+        /// </summary>
+        public static class TextureGetter {
+            private static System.Type Target => typeof(global::Terraria.GameContent.UI.ResourceSets.ResourceDrawSettings.TextureGetter);
+
+            /// <summary>
+            /// The order must follow the delegate's by-ref parameters after the three ints. A fresh
+            /// array is built on every read.
+            /// </summary>
+            private static System.Type[] OutParameters => new System.Type[] {
+                typeof(ReLogic.Content.Asset<Microsoft.Xna.Framework.Graphics.Texture2D>).MakeByRefType(),
+                typeof(Microsoft.Xna.Framework.Vector2).MakeByRefType(),
+                typeof(float).MakeByRefType(),
+                typeof(System.Nullable<Microsoft.Xna.Framework.Rectangle>).MakeByRefType()
+            };
+
+            /// <summary>
+            /// Delegate types are built from a target object and a native function pointer, so the
+            /// constructor is matched on (object, nint).
+            /// </summary>
+            private static System.Reflection.MethodBase CtorMethod =>
+                Target.GetConstructor(AnyInstance, null, new System.Type[] { typeof(object), typeof(nint) }, null);
+
+            private static System.Reflection.MethodBase InvokeMethod {
+                get {
+                    var types = new System.Collections.Generic.List<System.Type> { typeof(int), typeof(int), typeof(int) };
+                    types.AddRange(OutParameters);
+                    return Target.GetMethod("Invoke", AnyInstance, null, types.ToArray(), null);
+                }
+            }
+
+            private static System.Reflection.MethodBase BeginInvokeMethod {
+                get {
+                    // BeginInvoke takes Invoke's parameters followed by the callback and the state
+                    // object.
+                    var types = new System.Collections.Generic.List<System.Type> { typeof(int), typeof(int), typeof(int) };
+                    types.AddRange(OutParameters);
+                    types.Add(typeof(System.AsyncCallback));
+                    types.Add(typeof(object));
+                    return Target.GetMethod("BeginInvoke", AnyInstance, null, types.ToArray(), null);
+                }
+            }
+
+            private static System.Reflection.MethodBase EndInvokeMethod {
+                get {
+                    // EndInvoke repeats only the by-ref parameters, because the three ints are
+                    // passed by value, and takes the IAsyncResult last.
+                    var types = new System.Collections.Generic.List<System.Type>(OutParameters);
+                    types.Add(typeof(System.IAsyncResult));
+                    return Target.GetMethod("EndInvoke", AnyInstance, null, types.ToArray(), null);
+                }
+            }
+
+            public static event MonoMod.Cil.ILContext.Manipulator ctor {
+                add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.GameContent.UI.ResourceSets.ResourceDrawSettings.TextureGetter.hook_ctor>(CtorMethod, value);
+                remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.GameContent.UI.ResourceSets.ResourceDrawSettings.TextureGetter.hook_ctor>(CtorMethod, value);
+            }
+            public static event MonoMod.Cil.ILContext.Manipulator Invoke {
+                add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.GameContent.UI.ResourceSets.ResourceDrawSettings.TextureGetter.hook_Invoke>(InvokeMethod, value);
+                remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.GameContent.UI.ResourceSets.ResourceDrawSettings.TextureGetter.hook_Invoke>(InvokeMethod, value);
+            }
+            public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke {
+                add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.GameContent.UI.ResourceSets.ResourceDrawSettings.TextureGetter.hook_BeginInvoke>(BeginInvokeMethod, value);
+                remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.GameContent.UI.ResourceSets.ResourceDrawSettings.TextureGetter.hook_BeginInvoke>(BeginInvokeMethod, value);
+            }
+            public static event MonoMod.Cil.ILContext.Manipulator EndInvoke {
+                add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.GameContent.UI.ResourceSets.ResourceDrawSettings.TextureGetter.hook_EndInvoke>(EndInvokeMethod, value);
+                remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.GameContent.UI.ResourceSets.ResourceDrawSettings.TextureGetter.hook_EndInvoke>(EndInvokeMethod, value);
+            }
+        }
+    }
+}

@@ -1,0 +1,20 @@
+namespace IL.Terraria.ID;
+
+public static class PrefixID
+{
+    /// <summary>
+    /// The empty Type array selects only the constructor with no parameters. A constructor with any
+    /// parameters is never matched by this lookup.
+    /// </summary>
+    public static event global::MonoMod.Cil.ILContext.Manipulator ctor
+    {
+        add
+        {
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.ID.PrefixID.hook_ctor>(typeof(global::Terraria.ID.PrefixID).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] { }, null), value);
+        }
+        remove
+        {
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.ID.PrefixID.hook_ctor>(typeof(global::Terraria.ID.PrefixID).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] { }, null), value);
+        }
+    }
+}

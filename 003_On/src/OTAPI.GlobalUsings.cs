@@ -1,0 +1,16 @@
+global using MonoMod.RuntimeDetour;
+global using MonoMod.RuntimeDetour.HookGen;
+global using System;
+global using System.Collections;
+global using System.Collections.Generic;
+global using System.ComponentModel;
+global using System.Linq;
+global using System.Reflection;
+global using System.Text.RegularExpressions;
+global using MonoMod.Cil;
+global using ReLogic.Content;
+global using System.Reflection.Emit;
+global using Mono.Cecil.Cil;
+global using MonoMod.Utils;
+global using Mono.Cecil;
+global using System.Collections.Specialized;

@@ -1,0 +1,108 @@
+using System;
+using System.ComponentModel;
+using System.Reflection;
+using MonoMod.RuntimeDetour.HookGen;
+using Target = global::HookEvents.Terraria.Projectile.AI_015_Flails_DustEventArgs;
+
+namespace On.HookEvents.Terraria;
+
+public static partial class Projectile
+{
+    public static partial class AI_015_Flails_DustEventArgs
+    {
+        public static partial class OriginalMethodDelegate
+        {
+            /// <summary>
+            /// The object and nint parameters follow the constructor every delegate type has: the
+            /// target instance first, then a pointer to the bound method.
+            /// </summary>
+            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void orig_ctor(Target.OriginalMethodDelegate self, object @object, nint method);
+
+            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void hook_ctor(orig_ctor orig, Target.OriginalMethodDelegate self, object @object, nint method);
+
+            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void orig_Invoke(Target.OriginalMethodDelegate self, bool doFastThrowDust);
+
+            /// <summary>
+            /// A hook gets the original as its first argument. Calling orig runs the routine, along
+            /// with any hooks registered beneath it. Not calling it replaces the routine outright.
+            /// </summary>
+            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void hook_Invoke(orig_Invoke orig, Target.OriginalMethodDelegate self, bool doFastThrowDust);
+
+            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate System.IAsyncResult orig_BeginInvoke(Target.OriginalMethodDelegate self, bool doFastThrowDust, System.AsyncCallback callback, object @object);
+
+            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, Target.OriginalMethodDelegate self, bool doFastThrowDust, System.AsyncCallback callback, object @object);
+
+            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void orig_EndInvoke(Target.OriginalMethodDelegate self, System.IAsyncResult result);
+
+            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void hook_EndInvoke(orig_EndInvoke orig, Target.OriginalMethodDelegate self, System.IAsyncResult result);
+
+            /// <summary>
+            /// This is a static event, so one registration applies to every OriginalMethodDelegate
+            /// instance rather than to a single object.
+            /// </summary>
+            public static event hook_Invoke Invoke
+            {
+                add
+                {
+                    // The lookup must match Invoke's exact parameter list, a single bool. If the
+                    // delegate's signature changes, this type array must change with it, or no
+                    // method is found.
+                    HookEndpointManager.Add<hook_Invoke>(typeof(Target.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(bool) }, null), value);
+                }
+
+                remove
+                {
+                    // This repeats the lookup from the add accessor. It must be given the same
+                    // delegate instance that was added, or the detour stays attached.
+                    HookEndpointManager.Remove<hook_Invoke>(typeof(Target.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(bool) }, null), value);
+                }
+            }
+
+            public static event hook_BeginInvoke BeginInvoke
+            {
+                add
+                {
+                    // BeginInvoke takes the bool, then the callback, then the state object, and
+                    // the array must list them in that order.
+                    HookEndpointManager.Add<hook_BeginInvoke>(typeof(Target.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(bool), typeof(AsyncCallback), typeof(object) }, null), value);
+                }
+
+                remove
+                {
+                    HookEndpointManager.Remove<hook_BeginInvoke>(typeof(Target.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(bool), typeof(AsyncCallback), typeof(object) }, null), value);
+                }
+            }
+
+            public static event hook_EndInvoke EndInvoke
+            {
+                add
+                {
+                    HookEndpointManager.Add<hook_EndInvoke>(typeof(Target.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
+                }
+
+                remove
+                {
+                    HookEndpointManager.Remove<hook_EndInvoke>(typeof(Target.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
+                }
+            }
+        }
+
+        /// <summary>
+        /// These are the signatures for hooking the args type's own constructor. orig_ctor takes
+        /// only the instance because that constructor has no parameters.
+        /// </summary>
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ctor(Target self);
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, Target self);
+    }
+}

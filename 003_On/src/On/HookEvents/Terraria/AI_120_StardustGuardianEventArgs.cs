@@ -1,0 +1,137 @@
+using System;
+using System.ComponentModel;
+using System.Reflection;
+using MonoMod.RuntimeDetour.HookGen;
+using Target = global::HookEvents.Terraria.Projectile.AI_120_StardustGuardianEventArgs;
+
+namespace On.HookEvents.Terraria;
+
+public static partial class Projectile
+{
+    /// <summary>
+    /// This has the same layout as the Medusa args holder: constructor hooks for Target, plus hooks
+    /// for the methods of its nested delegate type.
+    /// </summary>
+    public static class AI_120_StardustGuardianEventArgs
+    {
+        public static event hook_ctor ctor
+        {
+            add
+            {
+                // Passing new Type[] { } restricts the match to the zero-argument constructor. The
+                // Public and NonPublic flags together let any accessibility resolve.
+                HookEndpointManager.Add<hook_ctor>(typeof(Target).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+            }
+
+            remove
+            {
+                // Detaching resolves the constructor the same way and removes only the delegate
+                // instance that was previously added.
+                HookEndpointManager.Remove<hook_ctor>(typeof(Target).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+            }
+        }
+
+        public static class OriginalMethodDelegate
+        {
+            /// <summary>
+            /// Delegate constructors are declared as (object target, native int method), and this
+            /// orig_ctor copies that layout.
+            /// </summary>
+            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void orig_ctor(Target.OriginalMethodDelegate self, object @object, nint method);
+
+            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void hook_ctor(orig_ctor orig, Target.OriginalMethodDelegate self, object @object, nint method);
+
+            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void orig_Invoke(Target.OriginalMethodDelegate self);
+
+            /// <summary>
+            /// When a hook returns without invoking orig, the original Invoke never executes for
+            /// that call.
+            /// </summary>
+            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void hook_Invoke(orig_Invoke orig, Target.OriginalMethodDelegate self);
+
+            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate IAsyncResult orig_BeginInvoke(Target.OriginalMethodDelegate self, AsyncCallback callback, object @object);
+
+            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, Target.OriginalMethodDelegate self, AsyncCallback callback, object @object);
+
+            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void orig_EndInvoke(Target.OriginalMethodDelegate self, IAsyncResult result);
+
+            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void hook_EndInvoke(orig_EndInvoke orig, Target.OriginalMethodDelegate self, IAsyncResult result);
+
+            public static event hook_ctor ctor
+            {
+                add
+                {
+                    // These parameter types must stay exactly object and nint to match the
+                    // runtime-provided delegate constructor.
+                    HookEndpointManager.Add<hook_ctor>(typeof(Target.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(object), typeof(nint) }, null), value);
+                }
+
+                remove
+                {
+                    HookEndpointManager.Remove<hook_ctor>(typeof(Target.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(object), typeof(nint) }, null), value);
+                }
+            }
+
+            public static event hook_Invoke Invoke
+            {
+                add
+                {
+                    // No arguments are listed because this delegate's Invoke has none. A changed
+                    // signature needs a matching change here and in the remove accessor.
+                    HookEndpointManager.Add<hook_Invoke>(typeof(Target.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                }
+
+                remove
+                {
+                    HookEndpointManager.Remove<hook_Invoke>(typeof(Target.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                }
+            }
+
+            public static event hook_BeginInvoke BeginInvoke
+            {
+                add
+                {
+                    // The callback and state object are the only BeginInvoke parameters, since
+                    // Invoke declares none.
+                    HookEndpointManager.Add<hook_BeginInvoke>(typeof(Target.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(AsyncCallback), typeof(object) }, null), value);
+                }
+
+                remove
+                {
+                    HookEndpointManager.Remove<hook_BeginInvoke>(typeof(Target.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(AsyncCallback), typeof(object) }, null), value);
+                }
+            }
+
+            public static event hook_EndInvoke EndInvoke
+            {
+                add
+                {
+                    // EndInvoke is resolved by its single IAsyncResult parameter.
+                    HookEndpointManager.Add<hook_EndInvoke>(typeof(Target.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
+                }
+
+                remove
+                {
+                    HookEndpointManager.Remove<hook_EndInvoke>(typeof(Target.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Target here is the args class itself, not its nested delegate.
+        /// </summary>
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ctor(Target self);
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, Target self);
+    }
+}

@@ -1,0 +1,187 @@
+namespace On.HookEvents.Terraria
+{
+    public static partial class WorldGen
+    {
+        /// <summary>
+        /// Hook points for the two-by-one check, which, unlike the pile check, also takes a ushort
+        /// type.
+        /// </summary>
+        public static class Check2x1EventArgs
+        {
+            /// <summary>
+            /// Bound to the parameterless constructor of the event data; if a constructor argument
+            /// is added, this lookup no longer matches.
+            /// </summary>
+            public static event hook_ctor ctor
+            {
+                add
+                {
+                    // Type.EmptyTypes restricts the match to the constructor that takes no
+                    // arguments.
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(
+                        typeof(global::HookEvents.Terraria.WorldGen.Check2x1EventArgs).GetConstructor(
+                            System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
+                            null, System.Type.EmptyTypes, null),
+                        value);
+                }
+                remove
+                {
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(
+                        typeof(global::HookEvents.Terraria.WorldGen.Check2x1EventArgs).GetConstructor(
+                            System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
+                            null, System.Type.EmptyTypes, null),
+                        value);
+                }
+            }
+
+            /// <summary>
+            /// Hooks on the delegate wrapping the original two-by-one check.
+            /// </summary>
+            public static class OriginalMethodDelegate
+            {
+                public static event hook_ctor ctor
+                {
+                    add
+                    {
+                        // The (object, IntPtr) pair is the standard delegate constructor: the
+                        // target instance and the method pointer.
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(
+                            typeof(global::HookEvents.Terraria.WorldGen.Check2x1EventArgs.OriginalMethodDelegate).GetConstructor(
+                                System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
+                                null, new System.Type[] { typeof(object), typeof(System.IntPtr) }, null),
+                            value);
+                    }
+                    remove
+                    {
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(
+                            typeof(global::HookEvents.Terraria.WorldGen.Check2x1EventArgs.OriginalMethodDelegate).GetConstructor(
+                                System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
+                                null, new System.Type[] { typeof(object), typeof(System.IntPtr) }, null),
+                            value);
+                    }
+                }
+
+                /// <summary>
+                /// Intercepts the synchronous call of the check; it returns void, so hooks can only
+                /// run, skip or wrap it.
+                /// </summary>
+                public static event hook_Invoke Invoke
+                {
+                    add
+                    {
+                        // The order (int, int, ushort) is part of the match; widening type to int
+                        // or reordering makes GetMethod find nothing.
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Invoke>(
+                            typeof(global::HookEvents.Terraria.WorldGen.Check2x1EventArgs.OriginalMethodDelegate).GetMethod("Invoke",
+                                System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
+                                null, new System.Type[] { typeof(int), typeof(int), typeof(ushort) }, null),
+                            value);
+                    }
+                    remove
+                    {
+                        // Must find the same Invoke and receive the delegate instance that was
+                        // added, or the hook stays attached.
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Invoke>(
+                            typeof(global::HookEvents.Terraria.WorldGen.Check2x1EventArgs.OriginalMethodDelegate).GetMethod("Invoke",
+                                System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
+                                null, new System.Type[] { typeof(int), typeof(int), typeof(ushort) }, null),
+                            value);
+                    }
+                }
+
+                /// <summary>
+                /// BeginInvoke carries the same three values plus the callback and state object, in
+                /// that order.
+                /// </summary>
+                public static event hook_BeginInvoke BeginInvoke
+                {
+                    add
+                    {
+                        // The five types must mirror BeginInvoke exactly; the callback and state
+                        // come after type.
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_BeginInvoke>(
+                            typeof(global::HookEvents.Terraria.WorldGen.Check2x1EventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke",
+                                System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
+                                null, new System.Type[] { typeof(int), typeof(int), typeof(ushort), typeof(System.AsyncCallback), typeof(object) }, null),
+                            value);
+                    }
+                    remove
+                    {
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BeginInvoke>(
+                            typeof(global::HookEvents.Terraria.WorldGen.Check2x1EventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke",
+                                System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
+                                null, new System.Type[] { typeof(int), typeof(int), typeof(ushort), typeof(System.AsyncCallback), typeof(object) }, null),
+                            value);
+                    }
+                }
+
+                /// <summary>
+                /// Hooks completion of the asynchronous call; there is no return value to replace.
+                /// </summary>
+                public static event hook_EndInvoke EndInvoke
+                {
+                    add
+                    {
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EndInvoke>(
+                            typeof(global::HookEvents.Terraria.WorldGen.Check2x1EventArgs.OriginalMethodDelegate).GetMethod("EndInvoke",
+                                System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
+                                null, new System.Type[] { typeof(System.IAsyncResult) }, null),
+                            value);
+                    }
+                    remove
+                    {
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>(
+                            typeof(global::HookEvents.Terraria.WorldGen.Check2x1EventArgs.OriginalMethodDelegate).GetMethod("EndInvoke",
+                                System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
+                                null, new System.Type[] { typeof(System.IAsyncResult) }, null),
+                            value);
+                    }
+                }
+
+                /// <summary>
+                /// orig runs the delegate's real constructor; a handler that skips it leaves the
+                /// delegate unbound.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.Check2x1EventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.Check2x1EventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+
+                /// <summary>
+                /// A handler can pass a different type to orig, or skip orig so the original check
+                /// does not run for that tile.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.Check2x1EventArgs.OriginalMethodDelegate self, int i, int y, ushort type);
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.Check2x1EventArgs.OriginalMethodDelegate self, int i, int y, ushort type);
+
+                /// <summary>
+                /// Must return the IAsyncResult, since the caller passes it on to EndInvoke.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.Check2x1EventArgs.OriginalMethodDelegate self, int i, int y, ushort type, System.AsyncCallback callback, object @object);
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.Check2x1EventArgs.OriginalMethodDelegate self, int i, int y, ushort type, System.AsyncCallback callback, object @object);
+
+                /// <summary>
+                /// Receives the IAsyncResult from BeginInvoke; nothing comes back because the check
+                /// is void.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.Check2x1EventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.Check2x1EventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+            }
+
+            /// <summary>
+            /// Runs when the event data is constructed; calling orig lets the normal constructor
+            /// body run.
+            /// </summary>
+            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.Check2x1EventArgs self);
+            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.Check2x1EventArgs self);
+        }
+    }
+}

@@ -1,0 +1,190 @@
+namespace On.HookEvents.Terraria
+{
+    public static partial class WorldGen
+    {
+        /// <summary>
+        /// Hook points for the pile check: constructing its event data, and constructing and
+        /// calling the delegate that wraps the original check.
+        /// </summary>
+        public static class CheckPileEventArgs
+        {
+            /// <summary>
+            /// Keyed to the parameterless instance constructor; if a parameter is added, the lookup
+            /// finds no constructor.
+            /// </summary>
+            public static event hook_ctor ctor
+            {
+                add
+                {
+                    // Type.EmptyTypes selects the overload that takes no arguments, not just any
+                    // constructor.
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(
+                        typeof(global::HookEvents.Terraria.WorldGen.CheckPileEventArgs).GetConstructor(
+                            System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
+                            null, System.Type.EmptyTypes, null),
+                        value);
+                }
+                remove
+                {
+                    // Removal resolves the same constructor and needs the delegate instance that
+                    // was added.
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(
+                        typeof(global::HookEvents.Terraria.WorldGen.CheckPileEventArgs).GetConstructor(
+                            System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
+                            null, System.Type.EmptyTypes, null),
+                        value);
+                }
+            }
+
+            /// <summary>
+            /// Hooks on the delegate that carries the original check, so a mod can intercept how it
+            /// is built and run.
+            /// </summary>
+            public static class OriginalMethodDelegate
+            {
+                /// <summary>
+                /// Matches the (object, IntPtr) constructor every delegate has, so a handler can
+                /// inspect or change the target before it is bound.
+                /// </summary>
+                public static event hook_ctor ctor
+                {
+                    add
+                    {
+                        // Public and non-public instance members are both searched, but static
+                        // ones are not.
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(
+                            typeof(global::HookEvents.Terraria.WorldGen.CheckPileEventArgs.OriginalMethodDelegate).GetConstructor(
+                                System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
+                                null, new System.Type[] { typeof(object), typeof(System.IntPtr) }, null),
+                            value);
+                    }
+                    remove
+                    {
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(
+                            typeof(global::HookEvents.Terraria.WorldGen.CheckPileEventArgs.OriginalMethodDelegate).GetConstructor(
+                                System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
+                                null, new System.Type[] { typeof(object), typeof(System.IntPtr) }, null),
+                            value);
+                    }
+                }
+
+                /// <summary>
+                /// The check returns void, so a handler can only run, skip or wrap it; there is no
+                /// result to replace.
+                /// </summary>
+                public static event hook_Invoke Invoke
+                {
+                    add
+                    {
+                        // The types must stay exactly (int, int) in order, or GetMethod finds no
+                        // Invoke to detour.
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Invoke>(
+                            typeof(global::HookEvents.Terraria.WorldGen.CheckPileEventArgs.OriginalMethodDelegate).GetMethod("Invoke",
+                                System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
+                                null, new System.Type[] { typeof(int), typeof(int) }, null),
+                            value);
+                    }
+                    remove
+                    {
+                        // Unhooking repeats the same lookup; a different delegate instance from
+                        // the one added leaves the hook in place.
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Invoke>(
+                            typeof(global::HookEvents.Terraria.WorldGen.CheckPileEventArgs.OriginalMethodDelegate).GetMethod("Invoke",
+                                System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
+                                null, new System.Type[] { typeof(int), typeof(int) }, null),
+                            value);
+                    }
+                }
+
+                /// <summary>
+                /// BeginInvoke takes the two coordinates followed by the callback and state object.
+                /// </summary>
+                public static event hook_BeginInvoke BeginInvoke
+                {
+                    add
+                    {
+                        // AsyncCallback and object come last, after the check's own parameters,
+                        // matching the delegate's BeginInvoke.
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_BeginInvoke>(
+                            typeof(global::HookEvents.Terraria.WorldGen.CheckPileEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke",
+                                System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
+                                null, new System.Type[] { typeof(int), typeof(int), typeof(System.AsyncCallback), typeof(object) }, null),
+                            value);
+                    }
+                    remove
+                    {
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BeginInvoke>(
+                            typeof(global::HookEvents.Terraria.WorldGen.CheckPileEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke",
+                                System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
+                                null, new System.Type[] { typeof(int), typeof(int), typeof(System.AsyncCallback), typeof(object) }, null),
+                            value);
+                    }
+                }
+
+                /// <summary>
+                /// EndInvoke has no result to change here, because the check returns void.
+                /// </summary>
+                public static event hook_EndInvoke EndInvoke
+                {
+                    add
+                    {
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EndInvoke>(
+                            typeof(global::HookEvents.Terraria.WorldGen.CheckPileEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke",
+                                System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
+                                null, new System.Type[] { typeof(System.IAsyncResult) }, null),
+                            value);
+                    }
+                    remove
+                    {
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>(
+                            typeof(global::HookEvents.Terraria.WorldGen.CheckPileEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke",
+                                System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
+                                null, new System.Type[] { typeof(System.IAsyncResult) }, null),
+                            value);
+                    }
+                }
+
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.CheckPileEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.CheckPileEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+
+                /// <summary>
+                /// A handler that never calls orig stops the original pile check from running for
+                /// that i and y.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.CheckPileEventArgs.OriginalMethodDelegate self, int i, int y);
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.CheckPileEventArgs.OriginalMethodDelegate self, int i, int y);
+
+                /// <summary>
+                /// The handler may change i or y before passing them to orig, and must return the
+                /// IAsyncResult that EndInvoke will later receive.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.CheckPileEventArgs.OriginalMethodDelegate self, int i, int y, System.AsyncCallback callback, object @object);
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.CheckPileEventArgs.OriginalMethodDelegate self, int i, int y, System.AsyncCallback callback, object @object);
+
+                /// <summary>
+                /// Called with the IAsyncResult from BeginInvoke; nothing is returned because the
+                /// check is void.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.CheckPileEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.CheckPileEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+            }
+
+            /// <summary>
+            /// Runs when the event data is constructed; calling orig lets the normal constructor
+            /// body run.
+            /// </summary>
+            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.CheckPileEventArgs self);
+            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.CheckPileEventArgs self);
+        }
+    }
+}

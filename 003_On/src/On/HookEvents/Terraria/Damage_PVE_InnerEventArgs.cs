@@ -1,0 +1,145 @@
+using System;
+using System.ComponentModel;
+using System.Runtime.CompilerServices;
+using Microsoft.Xna.Framework;
+using ModFramework;
+using On;
+using On.HookEvents;
+using On.HookEvents.Terraria;
+using Terraria;
+using Projectile = On.HookEvents.Terraria.Projectile;
+
+namespace On.HookEvents.Terraria
+{
+    public static partial class Projectile
+    {
+        /// <summary>
+        /// Hook and original signatures for Damage_PVE_InnerEventArgs; its delegate takes a
+        /// per-victim argument set, including a ref flag.
+        /// </summary>
+        public static class Damage_PVE_InnerEventArgs
+        {
+            #region Original method delegates
+            /// <summary>
+            /// keepIterating is passed by ref, so both hooks and orig can write a value the caller
+            /// sees after the call.
+            /// </summary>
+            public static class OriginalMethodDelegate
+            {
+                /// <summary>
+                /// keepIterating stays a ref parameter in BeginInvoke; its final value is available
+                /// only after the call completes.
+                /// </summary>
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate global::System.IAsyncResult hook_BeginInvoke(
+                    On.HookEvents.Terraria.Projectile.Damage_PVE_InnerEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig,
+                    global::HookEvents.Terraria.Projectile.Damage_PVE_InnerEventArgs.OriginalMethodDelegate self,
+                    int victimIndex,
+                    global::Terraria.NPC targetNPC,
+                    Rectangle projRectangle,
+                    float projectileSpecificDamageMultiplier,
+                    int[] immuneArray,
+                    ref bool keepIterating,
+                    global::System.AsyncCallback callback,
+                    object @object
+                );
+
+                /// <summary>
+                /// EndInvoke takes only the IAsyncResult, so the ref keepIterating does not appear
+                /// in its signature.
+                /// </summary>
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void hook_EndInvoke(
+                    On.HookEvents.Terraria.Projectile.Damage_PVE_InnerEventArgs.OriginalMethodDelegate.orig_EndInvoke orig,
+                    global::HookEvents.Terraria.Projectile.Damage_PVE_InnerEventArgs.OriginalMethodDelegate self,
+                    global::System.IAsyncResult result
+                );
+
+                /// <summary>
+                /// Setting keepIterating, whether or not orig is called, changes the value the
+                /// caller reads back. immuneArray is a reference, so writes to its elements are
+                /// visible to the caller too.
+                /// </summary>
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void hook_Invoke(
+                    On.HookEvents.Terraria.Projectile.Damage_PVE_InnerEventArgs.OriginalMethodDelegate.orig_Invoke orig,
+                    global::HookEvents.Terraria.Projectile.Damage_PVE_InnerEventArgs.OriginalMethodDelegate self,
+                    int victimIndex,
+                    global::Terraria.NPC targetNPC,
+                    Rectangle projRectangle,
+                    float projectileSpecificDamageMultiplier,
+                    int[] immuneArray,
+                    ref bool keepIterating
+                );
+
+                /// <summary>
+                /// Delegate construction signature: target object plus method pointer.
+                /// </summary>
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void hook_ctor(
+                    On.HookEvents.Terraria.Projectile.Damage_PVE_InnerEventArgs.OriginalMethodDelegate.orig_ctor orig,
+                    global::HookEvents.Terraria.Projectile.Damage_PVE_InnerEventArgs.OriginalMethodDelegate self,
+                    object @object,
+                    nint method
+                );
+
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate global::System.IAsyncResult orig_BeginInvoke(
+                    global::HookEvents.Terraria.Projectile.Damage_PVE_InnerEventArgs.OriginalMethodDelegate self,
+                    int victimIndex,
+                    global::Terraria.NPC targetNPC,
+                    Rectangle projRectangle,
+                    float projectileSpecificDamageMultiplier,
+                    int[] immuneArray,
+                    ref bool keepIterating,
+                    global::System.AsyncCallback callback,
+                    object @object
+                );
+
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void orig_EndInvoke(
+                    global::HookEvents.Terraria.Projectile.Damage_PVE_InnerEventArgs.OriginalMethodDelegate self,
+                    global::System.IAsyncResult result
+                );
+
+                /// <summary>
+                /// A ref parameter must be passed with ref when orig is called from a hook.
+                /// </summary>
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void orig_Invoke(
+                    global::HookEvents.Terraria.Projectile.Damage_PVE_InnerEventArgs.OriginalMethodDelegate self,
+                    int victimIndex,
+                    global::Terraria.NPC targetNPC,
+                    Rectangle projRectangle,
+                    float projectileSpecificDamageMultiplier,
+                    int[] immuneArray,
+                    ref bool keepIterating
+                );
+
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void orig_ctor(
+                    global::HookEvents.Terraria.Projectile.Damage_PVE_InnerEventArgs.OriginalMethodDelegate self,
+                    object @object,
+                    nint method
+                );
+            }
+            #endregion
+            #region Hooks
+            /// <summary>
+            /// Skipping orig here leaves the event args object unconstructed.
+            /// </summary>
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void hook_ctor(
+                orig_ctor orig,
+                global::HookEvents.Terraria.Projectile.Damage_PVE_InnerEventArgs self
+            );
+            #endregion
+            #region Original Invoke
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void orig_ctor(
+                global::HookEvents.Terraria.Projectile.Damage_PVE_InnerEventArgs self
+            );
+            #endregion
+        }
+    }
+}

@@ -1,0 +1,41 @@
+using System.ComponentModel;
+
+namespace On.HookEvents.Terraria;
+
+public static partial class Item {
+    /// <summary>
+    /// Hook signatures for DefaultAssignNewItemsToPlayerEventArgs; Invoke takes a player index and
+    /// returns an IDisposable.
+    /// </summary>
+    public static class DefaultAssignNewItemsToPlayerEventArgs {
+        public static class OriginalMethodDelegate {
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate System.IDisposable orig_Invoke(global::HookEvents.Terraria.Item.DefaultAssignNewItemsToPlayerEventArgs.OriginalMethodDelegate self, System.Int32 plr);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Item.DefaultAssignNewItemsToPlayerEventArgs.OriginalMethodDelegate self, System.Int32 plr, System.AsyncCallback callback, System.Object @object);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate System.IDisposable orig_EndInvoke(global::HookEvents.Terraria.Item.DefaultAssignNewItemsToPlayerEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void orig_ctor(global::HookEvents.Terraria.Item.DefaultAssignNewItemsToPlayerEventArgs.OriginalMethodDelegate self, System.Object @object, nint method);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate System.IDisposable hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Item.DefaultAssignNewItemsToPlayerEventArgs.OriginalMethodDelegate self, System.Int32 plr);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Item.DefaultAssignNewItemsToPlayerEventArgs.OriginalMethodDelegate self, System.Int32 plr, System.AsyncCallback callback, System.Object @object);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate System.IDisposable hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Item.DefaultAssignNewItemsToPlayerEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Item.DefaultAssignNewItemsToPlayerEventArgs.OriginalMethodDelegate self, object @object, nint method);
+
+        }
+
+        /// <summary>
+        /// Constructor of the event-args instance, taking only the instance.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::HookEvents.Terraria.Item.DefaultAssignNewItemsToPlayerEventArgs self);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Item.DefaultAssignNewItemsToPlayerEventArgs self);
+    }
+}

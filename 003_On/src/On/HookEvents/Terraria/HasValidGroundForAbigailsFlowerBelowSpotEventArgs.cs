@@ -1,0 +1,81 @@
+using System;
+using System.ComponentModel;
+
+namespace On.HookEvents.Terraria;
+
+public static partial class WorldGen
+{
+	/// <summary>
+	/// Hook shapes for the ground-below check used for the flower placement named in the type. It
+	/// returns bool, so hooks can allow or deny the spot.
+	/// </summary>
+	public static class HasValidGroundForAbigailsFlowerBelowSpotEventArgs
+	{
+		/// <summary>
+		/// These are the members of the nested delegate type.
+		/// </summary>
+		public static class OriginalMethodDelegate
+		{
+			/// <summary>
+			/// Delegate constructor, taking a target and a method pointer.
+			/// </summary>
+			[EditorBrowsable(EditorBrowsableState.Never)]
+			public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.HasValidGroundForAbigailsFlowerBelowSpotEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
+			
+			/// <summary>
+			/// x and y are the spot being tested. True means the ground below it counts as valid.
+			/// </summary>
+			[EditorBrowsable(EditorBrowsableState.Never)]
+			public delegate bool orig_Invoke(global::HookEvents.Terraria.WorldGen.HasValidGroundForAbigailsFlowerBelowSpotEventArgs.OriginalMethodDelegate self, System.Int32 x, System.Int32 y);
+			
+			/// <summary>
+			/// Starts the check asynchronously with the same x and y.
+			/// </summary>
+			[EditorBrowsable(EditorBrowsableState.Never)]
+			public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.HasValidGroundForAbigailsFlowerBelowSpotEventArgs.OriginalMethodDelegate self, System.Int32 x, System.Int32 y, AsyncCallback callback, object @object);
+			
+			/// <summary>
+			/// Yields the bool from the asynchronous check.
+			/// </summary>
+			[EditorBrowsable(EditorBrowsableState.Never)]
+			public delegate bool orig_EndInvoke(global::HookEvents.Terraria.WorldGen.HasValidGroundForAbigailsFlowerBelowSpotEventArgs.OriginalMethodDelegate self, IAsyncResult result);
+			
+			/// <summary>
+			/// Intercepts construction of the delegate.
+			/// </summary>
+			[EditorBrowsable(EditorBrowsableState.Never)]
+			public delegate void hook_ctor(WorldGen.HasValidGroundForAbigailsFlowerBelowSpotEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.HasValidGroundForAbigailsFlowerBelowSpotEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
+			
+			/// <summary>
+			/// Whatever this returns becomes the verdict. Calling orig keeps the real check as
+			/// input.
+			/// </summary>
+			[EditorBrowsable(EditorBrowsableState.Never)]
+			public delegate bool hook_Invoke(WorldGen.HasValidGroundForAbigailsFlowerBelowSpotEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.HasValidGroundForAbigailsFlowerBelowSpotEventArgs.OriginalMethodDelegate self, System.Int32 x, System.Int32 y);
+			
+			/// <summary>
+			/// Must return a handle that EndInvoke will accept.
+			/// </summary>
+			[EditorBrowsable(EditorBrowsableState.Never)]
+			public delegate IAsyncResult hook_BeginInvoke(WorldGen.HasValidGroundForAbigailsFlowerBelowSpotEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.HasValidGroundForAbigailsFlowerBelowSpotEventArgs.OriginalMethodDelegate self, System.Int32 x, System.Int32 y, AsyncCallback callback, object @object);
+			
+			/// <summary>
+			/// May override the bool produced by orig.
+			/// </summary>
+			[EditorBrowsable(EditorBrowsableState.Never)]
+			public delegate bool hook_EndInvoke(WorldGen.HasValidGroundForAbigailsFlowerBelowSpotEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.HasValidGroundForAbigailsFlowerBelowSpotEventArgs.OriginalMethodDelegate self, IAsyncResult result);
+		}
+
+		/// <summary>
+		/// Real event-args constructor.
+		/// </summary>
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.HasValidGroundForAbigailsFlowerBelowSpotEventArgs self);
+
+		/// <summary>
+		/// Wraps it. orig should run for normal initialisation.
+		/// </summary>
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void hook_ctor(WorldGen.HasValidGroundForAbigailsFlowerBelowSpotEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.HasValidGroundForAbigailsFlowerBelowSpotEventArgs self);
+	}
+}

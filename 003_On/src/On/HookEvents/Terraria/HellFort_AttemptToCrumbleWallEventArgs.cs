@@ -1,0 +1,83 @@
+using System;
+using System.ComponentModel;
+
+namespace On.HookEvents.Terraria;
+
+public static partial class WorldGen
+{
+	/// <summary>
+	/// Hook shapes for the wall-crumbling attempt during fortress building. The wall arrays are
+	/// shared references.
+	/// </summary>
+	public static class HellFort_AttemptToCrumbleWallEventArgs
+	{
+		/// <summary>
+		/// These are the members of the nested delegate type.
+		/// </summary>
+		public static class OriginalMethodDelegate
+		{
+			/// <summary>
+			/// Delegate constructor, taking a target and a method pointer.
+			/// </summary>
+			[EditorBrowsable(EditorBrowsableState.Never)]
+			public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.HellFort_AttemptToCrumbleWallEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
+			
+			/// <summary>
+			/// wallX, wallTop and wallBottom are arrays passed by reference, so any element a hook
+			/// writes is visible to the caller after the call.
+			/// </summary>
+			[EditorBrowsable(EditorBrowsableState.Never)]
+			public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.HellFort_AttemptToCrumbleWallEventArgs.OriginalMethodDelegate self, System.Int32 x, System.Int32 y, System.Int32[] wallX, System.Int32[] wallTop, System.Int32[] wallBottom);
+			
+			/// <summary>
+			/// Passes the same array references into the asynchronous call, so they may be read
+			/// after BeginInvoke returns.
+			/// </summary>
+			[EditorBrowsable(EditorBrowsableState.Never)]
+			public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.HellFort_AttemptToCrumbleWallEventArgs.OriginalMethodDelegate self, System.Int32 x, System.Int32 y, System.Int32[] wallX, System.Int32[] wallTop, System.Int32[] wallBottom, AsyncCallback callback, object @object);
+			
+			/// <summary>
+			/// Ends the asynchronous crumble attempt.
+			/// </summary>
+			[EditorBrowsable(EditorBrowsableState.Never)]
+			public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.HellFort_AttemptToCrumbleWallEventArgs.OriginalMethodDelegate self, IAsyncResult result);
+			
+			/// <summary>
+			/// Intercepts delegate construction.
+			/// </summary>
+			[EditorBrowsable(EditorBrowsableState.Never)]
+			public delegate void hook_ctor(WorldGen.HellFort_AttemptToCrumbleWallEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.HellFort_AttemptToCrumbleWallEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
+			
+			/// <summary>
+			/// Skipping orig leaves the walls uncrumbled. The arrays can be edited before or after
+			/// orig runs.
+			/// </summary>
+			[EditorBrowsable(EditorBrowsableState.Never)]
+			public delegate void hook_Invoke(WorldGen.HellFort_AttemptToCrumbleWallEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.HellFort_AttemptToCrumbleWallEventArgs.OriginalMethodDelegate self, System.Int32 x, System.Int32 y, System.Int32[] wallX, System.Int32[] wallTop, System.Int32[] wallBottom);
+			
+			/// <summary>
+			/// Must return an IAsyncResult that EndInvoke will accept.
+			/// </summary>
+			[EditorBrowsable(EditorBrowsableState.Never)]
+			public delegate IAsyncResult hook_BeginInvoke(WorldGen.HellFort_AttemptToCrumbleWallEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.HellFort_AttemptToCrumbleWallEventArgs.OriginalMethodDelegate self, System.Int32 x, System.Int32 y, System.Int32[] wallX, System.Int32[] wallTop, System.Int32[] wallBottom, AsyncCallback callback, object @object);
+			
+			/// <summary>
+			/// Should forward the same result object.
+			/// </summary>
+			[EditorBrowsable(EditorBrowsableState.Never)]
+			public delegate void hook_EndInvoke(WorldGen.HellFort_AttemptToCrumbleWallEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.HellFort_AttemptToCrumbleWallEventArgs.OriginalMethodDelegate self, IAsyncResult result);
+		}
+
+		/// <summary>
+		/// Real event-args constructor.
+		/// </summary>
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.HellFort_AttemptToCrumbleWallEventArgs self);
+
+		/// <summary>
+		/// Wraps it. orig should run for normal initialisation.
+		/// </summary>
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void hook_ctor(WorldGen.HellFort_AttemptToCrumbleWallEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.HellFort_AttemptToCrumbleWallEventArgs self);
+	}
+}

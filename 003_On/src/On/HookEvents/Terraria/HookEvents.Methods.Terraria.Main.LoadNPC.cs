@@ -1,0 +1,61 @@
+namespace On.HookEvents.Terraria
+{
+	public static partial class Main
+	{
+		/// <summary>
+		/// Holds detour signatures for the delegate type nested in the LoadNPC event args, plus the
+		/// args constructor.
+		/// </summary>
+		public static class LoadNPCEventArgs
+		{
+			public static class OriginalMethodDelegate
+			{
+				/// <summary>
+				/// BeginInvoke hook; it must return the IAsyncResult that the matching EndInvoke
+				/// will later receive.
+				/// </summary>
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.Main.LoadNPCEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.LoadNPCEventArgs.OriginalMethodDelegate self, int i, System.AsyncCallback callback, object @object);
+				/// <summary>
+				/// EndInvoke hook; result should be the value BeginInvoke produced for the same
+				/// self.
+				/// </summary>
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void hook_EndInvoke(global::On.HookEvents.Terraria.Main.LoadNPCEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.LoadNPCEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+				/// <summary>
+				/// Invoke hook taking the same int i as the wrapped call; calling orig forwards it
+				/// unchanged.
+				/// </summary>
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void hook_Invoke(global::On.HookEvents.Terraria.Main.LoadNPCEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.LoadNPCEventArgs.OriginalMethodDelegate self, int i);
+				/// <summary>
+				/// Hook on the delegate constructor; object is the target and method the raw
+				/// function pointer.
+				/// </summary>
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void hook_ctor(global::On.HookEvents.Terraria.Main.LoadNPCEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.LoadNPCEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+				/// <summary>
+				/// The orig_ types are the signatures of the untouched members, handed to hooks as
+				/// their first argument.
+				/// </summary>
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.LoadNPCEventArgs.OriginalMethodDelegate self, int i, System.AsyncCallback callback, object @object);
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.LoadNPCEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void orig_Invoke(global::HookEvents.Terraria.Main.LoadNPCEventArgs.OriginalMethodDelegate self, int i);
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void orig_ctor(global::HookEvents.Terraria.Main.LoadNPCEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+			}
+
+			/// <summary>
+			/// Hook on the event args constructor; orig must be called for the instance to be set
+			/// up.
+			/// </summary>
+			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate void hook_ctor(global::On.HookEvents.Terraria.Main.LoadNPCEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.LoadNPCEventArgs self);
+			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate void orig_ctor(global::HookEvents.Terraria.Main.LoadNPCEventArgs self);
+		}
+	}
+}

@@ -1,0 +1,54 @@
+namespace On.HookEvents.Terraria
+{
+	public static partial class Main
+	{
+		/// <summary>
+		/// Detour signatures for the LoadProjectile delegate; each member carries the int i of the
+		/// wrapped call.
+		/// </summary>
+		public static class LoadProjectileEventArgs
+		{
+			public static class OriginalMethodDelegate
+			{
+				/// <summary>
+				/// BeginInvoke hook; i, callback and state object are passed through to orig in
+				/// that order.
+				/// </summary>
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.Main.LoadProjectileEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.LoadProjectileEventArgs.OriginalMethodDelegate self, int i, System.AsyncCallback callback, object @object);
+				/// <summary>
+				/// EndInvoke hook; result must come from the matching BeginInvoke.
+				/// </summary>
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void hook_EndInvoke(global::On.HookEvents.Terraria.Main.LoadProjectileEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.LoadProjectileEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+				/// <summary>
+				/// Invoke hook; changing i before calling orig changes what the wrapped call
+				/// receives.
+				/// </summary>
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void hook_Invoke(global::On.HookEvents.Terraria.Main.LoadProjectileEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.LoadProjectileEventArgs.OriginalMethodDelegate self, int i);
+				/// <summary>
+				/// Hook on the delegate constructor with target object and method pointer.
+				/// </summary>
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void hook_ctor(global::On.HookEvents.Terraria.Main.LoadProjectileEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.LoadProjectileEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.LoadProjectileEventArgs.OriginalMethodDelegate self, int i, System.AsyncCallback callback, object @object);
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.LoadProjectileEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void orig_Invoke(global::HookEvents.Terraria.Main.LoadProjectileEventArgs.OriginalMethodDelegate self, int i);
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void orig_ctor(global::HookEvents.Terraria.Main.LoadProjectileEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+			}
+
+			/// <summary>
+			/// Hook on the event args constructor; call orig to construct the instance.
+			/// </summary>
+			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate void hook_ctor(global::On.HookEvents.Terraria.Main.LoadProjectileEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.LoadProjectileEventArgs self);
+			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate void orig_ctor(global::HookEvents.Terraria.Main.LoadProjectileEventArgs self);
+		}
+	}
+}

@@ -1,0 +1,51 @@
+namespace On.HookEvents.Terraria
+{
+	public static partial class Main
+	{
+		/// <summary>
+		/// Detour signatures for the LoadTestLog delegate, whose calls carry a string logname.
+		/// </summary>
+		public static class LoadTestLogEventArgs
+		{
+			public static class OriginalMethodDelegate
+			{
+				/// <summary>
+				/// BeginInvoke hook; logname precedes callback and state, as in orig.
+				/// </summary>
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.Main.LoadTestLogEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.LoadTestLogEventArgs.OriginalMethodDelegate self, string logname, System.AsyncCallback callback, object @object);
+				/// <summary>
+				/// EndInvoke hook; result must come from the matching BeginInvoke.
+				/// </summary>
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void hook_EndInvoke(global::On.HookEvents.Terraria.Main.LoadTestLogEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.LoadTestLogEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+				/// <summary>
+				/// Invoke hook; a hook may rewrite logname before forwarding it to orig.
+				/// </summary>
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void hook_Invoke(global::On.HookEvents.Terraria.Main.LoadTestLogEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.LoadTestLogEventArgs.OriginalMethodDelegate self, string logname);
+				/// <summary>
+				/// Hook on the delegate constructor with target object and method pointer.
+				/// </summary>
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void hook_ctor(global::On.HookEvents.Terraria.Main.LoadTestLogEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.LoadTestLogEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.LoadTestLogEventArgs.OriginalMethodDelegate self, string logname, System.AsyncCallback callback, object @object);
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.LoadTestLogEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void orig_Invoke(global::HookEvents.Terraria.Main.LoadTestLogEventArgs.OriginalMethodDelegate self, string logname);
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void orig_ctor(global::HookEvents.Terraria.Main.LoadTestLogEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+			}
+
+			/// <summary>
+			/// Hook on the event args constructor; orig must run for it to be constructed.
+			/// </summary>
+			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate void hook_ctor(global::On.HookEvents.Terraria.Main.LoadTestLogEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.LoadTestLogEventArgs self);
+			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate void orig_ctor(global::HookEvents.Terraria.Main.LoadTestLogEventArgs self);
+		}
+	}
+}

@@ -1,0 +1,51 @@
+namespace On.HookEvents.Terraria
+{
+	public static partial class Main
+	{
+		/// <summary>
+		/// Detour signatures for the LoadWall delegate; each call carries an int i.
+		/// </summary>
+		public static class LoadWallEventArgs
+		{
+			public static class OriginalMethodDelegate
+			{
+				/// <summary>
+				/// BeginInvoke hook; returns the IAsyncResult later passed to EndInvoke.
+				/// </summary>
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.Main.LoadWallEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.LoadWallEventArgs.OriginalMethodDelegate self, int i, System.AsyncCallback callback, object @object);
+				/// <summary>
+				/// EndInvoke hook; result must be the one BeginInvoke returned.
+				/// </summary>
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void hook_EndInvoke(global::On.HookEvents.Terraria.Main.LoadWallEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.LoadWallEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+				/// <summary>
+				/// Invoke hook; skipping orig suppresses the wrapped call for this i.
+				/// </summary>
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void hook_Invoke(global::On.HookEvents.Terraria.Main.LoadWallEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.LoadWallEventArgs.OriginalMethodDelegate self, int i);
+				/// <summary>
+				/// Hook on the delegate constructor with target object and method pointer.
+				/// </summary>
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void hook_ctor(global::On.HookEvents.Terraria.Main.LoadWallEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.LoadWallEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.LoadWallEventArgs.OriginalMethodDelegate self, int i, System.AsyncCallback callback, object @object);
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.LoadWallEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void orig_Invoke(global::HookEvents.Terraria.Main.LoadWallEventArgs.OriginalMethodDelegate self, int i);
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void orig_ctor(global::HookEvents.Terraria.Main.LoadWallEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+			}
+
+			/// <summary>
+			/// Hook on the event args constructor; orig must run to construct it.
+			/// </summary>
+			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate void hook_ctor(global::On.HookEvents.Terraria.Main.LoadWallEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.LoadWallEventArgs self);
+			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate void orig_ctor(global::HookEvents.Terraria.Main.LoadWallEventArgs self);
+		}
+	}
+}

@@ -1,0 +1,61 @@
+using System;
+using System.ComponentModel;
+using On;
+
+namespace On.HookEvents.Terraria;
+
+public static partial class NPC {
+	/// <summary>
+	/// Event for terraria.Npc.AI_007_TownEntities_Shimmer_TeleportToLandingSpot
+	/// </summary>
+	public static partial class AI_007_TownEntities_Shimmer_TeleportToLandingSpotEventArgs {
+		/// <summary>
+		/// Original method delegate specific to Terraria.NPC.AI_007_TownEntities_Shimmer_TeleportToLandingSpotEventArgs; typically only used for <see cref="hook_Invoke"/>
+		/// </summary>
+		public static partial class OriginalMethodDelegate {
+			#region Invoke
+			/// <summary>
+			/// Calling orig performs the teleport; a handler that returns without calling it
+			/// prevents the teleport for this call.
+			/// </summary>
+			[EditorBrowsable(EditorBrowsableState.Never)]
+			public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.NPC.AI_007_TownEntities_Shimmer_TeleportToLandingSpotEventArgs.OriginalMethodDelegate self);
+			#endregion
+
+			#region BeginInvoke
+			/// <summary>
+			/// Asynchronous start; callback and state may be null.
+			/// </summary>
+			[EditorBrowsable(EditorBrowsableState.Never)]
+			public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.AI_007_TownEntities_Shimmer_TeleportToLandingSpotEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback? callback, object? @object);
+			/// <summary>
+			/// Handlers see only the start of the call.
+			/// </summary>
+			[EditorBrowsable(EditorBrowsableState.Never)]
+			public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.AI_007_TownEntities_Shimmer_TeleportToLandingSpotEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback? callback, object? @object);
+			#endregion
+
+			#region EndInvoke
+			/// <summary>
+			/// Completes a call begun with BeginInvoke; the routine is void.
+			/// </summary>
+			[EditorBrowsable(EditorBrowsableState.Never)]
+			public delegate void orig_EndInvoke(global::HookEvents.Terraria.NPC.AI_007_TownEntities_Shimmer_TeleportToLandingSpotEventArgs.OriginalMethodDelegate self, IAsyncResult result);
+			/// <summary>
+			/// Lets a handler act once the asynchronous teleport call finishes.
+			/// </summary>
+			[EditorBrowsable(EditorBrowsableState.Never)]
+			public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.NPC.AI_007_TownEntities_Shimmer_TeleportToLandingSpotEventArgs.OriginalMethodDelegate self, IAsyncResult result);
+			#endregion
+
+			#region .ctor
+			/// <summary>
+			/// Skipping orig leaves the delegate without its normal construction from the target
+			/// object and method pointer.
+			/// </summary>
+			[EditorBrowsable(EditorBrowsableState.Never)]
+			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.AI_007_TownEntities_Shimmer_TeleportToLandingSpotEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
+			#endregion
+		}
+	}
+}

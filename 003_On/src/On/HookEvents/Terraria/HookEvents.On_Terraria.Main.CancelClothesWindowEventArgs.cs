@@ -1,0 +1,78 @@
+using System;
+using System.ComponentModel;
+
+namespace On.HookEvents.Terraria
+{
+    public static partial class Main
+    {
+        public static partial class CancelClothesWindowEventArgs
+        {
+            /// <summary>
+            /// Hook signatures for the delegate that cancels the clothes window, with its async
+            /// pair and constructor.
+            /// </summary>
+            public static class OriginalMethodDelegate
+            {
+                /// <summary>
+                /// quiet precedes the callback and state object, matching the order of Invoke.
+                /// </summary>
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.CancelClothesWindowEventArgs.OriginalMethodDelegate self, System.Boolean quiet, System.AsyncCallback callback, System.Object @object);
+                /// <summary>
+                /// void because Invoke returns void; pass the IAsyncResult from the matching
+                /// BeginInvoke.
+                /// </summary>
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.CancelClothesWindowEventArgs.OriginalMethodDelegate self, IAsyncResult result);
+                /// <summary>
+                /// Synchronous cancel of the clothes window; quiet is forwarded to the original
+                /// unchanged.
+                /// </summary>
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void orig_Invoke(global::HookEvents.Terraria.Main.CancelClothesWindowEventArgs.OriginalMethodDelegate self, System.Boolean quiet);
+                /// <summary>
+                /// Delegate constructor shape: target object, then method pointer.
+                /// </summary>
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void orig_ctor(global::HookEvents.Terraria.Main.CancelClothesWindowEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
+
+                /// <summary>
+                /// Replacement for the async start. It must forward quiet, callback and state in
+                /// this order when calling orig.
+                /// </summary>
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.Main.CancelClothesWindowEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.CancelClothesWindowEventArgs.OriginalMethodDelegate self, System.Boolean quiet, System.AsyncCallback callback, System.Object @object);
+                /// <summary>
+                /// Replacement for completing the async call. Without calling orig, the call
+                /// started by BeginInvoke is not ended by the original code.
+                /// </summary>
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void hook_EndInvoke(global::On.HookEvents.Terraria.Main.CancelClothesWindowEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.CancelClothesWindowEventArgs.OriginalMethodDelegate self, IAsyncResult result);
+                /// <summary>
+                /// Calling orig(self, quiet) performs the built-in cancel; returning early leaves
+                /// the window as it is.
+                /// </summary>
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void hook_Invoke(global::On.HookEvents.Terraria.Main.CancelClothesWindowEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.CancelClothesWindowEventArgs.OriginalMethodDelegate self, System.Boolean quiet);
+                /// <summary>
+                /// Intercepts creation of the delegate; the values passed to orig decide its
+                /// target.
+                /// </summary>
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void hook_ctor(global::On.HookEvents.Terraria.Main.CancelClothesWindowEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.CancelClothesWindowEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
+            }
+
+            /// <summary>
+            /// Original constructor of the event args type.
+            /// </summary>
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void orig_ctor(global::HookEvents.Terraria.Main.CancelClothesWindowEventArgs self);
+
+            /// <summary>
+            /// Replacement constructor; orig(self) must be called for normal setup.
+            /// </summary>
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void hook_ctor(global::On.HookEvents.Terraria.Main.CancelClothesWindowEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.CancelClothesWindowEventArgs self);
+        }
+    }
+}

@@ -1,0 +1,114 @@
+namespace On.HookEvents.Terraria
+{
+    /**
+    <summary>
+        <para>Called during <see cref="Terraria.NPC.AI_037_Destroyer"/>.</para>
+        <para><b>Note!</b> This delegate wraps around the original method, and replaces it while the delegate is running.</para>
+    </summary>
+    <seealso cref="Terraria.NPC.AI_037_Destroyer"/>
+*/
+    public static partial class NPC
+    {
+        /// <summary>
+        /// Hook signatures for Terraria.NPC.AI_037_Destroyer. The wrapped method takes no arguments
+        /// and returns void.
+        /// </summary>
+        public static class AI_037_DestroyerEventArgs
+        {
+            /**
+            <summary>
+                <para>The original method delegate definition.</para>
+            </summary>
+            <seealso cref="Terraria.NPC.orig_AI_037_Destroyer"/>
+        */
+            public static class OriginalMethodDelegate
+            {
+                /// <summary>
+                /// Matches Invoke, with the instance as the only parameter.
+                /// </summary>
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void orig_Invoke(
+                    global::HookEvents.Terraria.NPC.AI_037_DestroyerEventArgs.OriginalMethodDelegate self
+                    );
+                /// <summary>
+                /// Matches BeginInvoke. Its only extra arguments are the callback and the state
+                /// object.
+                /// </summary>
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate global::System.IAsyncResult orig_BeginInvoke(
+                    global::HookEvents.Terraria.NPC.AI_037_DestroyerEventArgs.OriginalMethodDelegate self,
+                    global::System.AsyncCallback callback, object @object);
+                /// <summary>
+                /// Matches EndInvoke, which returns void.
+                /// </summary>
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void orig_EndInvoke(
+                    global::HookEvents.Terraria.NPC.AI_037_DestroyerEventArgs.OriginalMethodDelegate self,
+                    global::System.IAsyncResult result);
+                /// <summary>
+                /// Matches the delegate constructor, which takes a target object and a native
+                /// method pointer.
+                /// </summary>
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void orig_ctor(
+                    global::HookEvents.Terraria.NPC.AI_037_DestroyerEventArgs.OriginalMethodDelegate self,
+                    object @object, nint method);
+
+                /// <summary>
+                /// The main hook. Code before or after orig(self) wraps the original, and not
+                /// calling orig replaces it.
+                /// </summary>
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void hook_Invoke(
+                    On.HookEvents.Terraria.NPC.AI_037_DestroyerEventArgs.OriginalMethodDelegate.orig_Invoke orig,
+                    global::HookEvents.Terraria.NPC.AI_037_DestroyerEventArgs.OriginalMethodDelegate self
+                    );
+                /// <summary>
+                /// A hook for BeginInvoke must return the IAsyncResult that EndInvoke will be
+                /// given.
+                /// </summary>
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate global::System.IAsyncResult hook_BeginInvoke(
+                    On.HookEvents.Terraria.NPC.AI_037_DestroyerEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig,
+                    global::HookEvents.Terraria.NPC.AI_037_DestroyerEventArgs.OriginalMethodDelegate self,
+                    global::System.AsyncCallback callback, object @object);
+                /// <summary>
+                /// A hook for EndInvoke finishes the call begun earlier. Skipping orig leaves that
+                /// call unfinished.
+                /// </summary>
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void hook_EndInvoke(
+                    On.HookEvents.Terraria.NPC.AI_037_DestroyerEventArgs.OriginalMethodDelegate.orig_EndInvoke orig,
+                    global::HookEvents.Terraria.NPC.AI_037_DestroyerEventArgs.OriginalMethodDelegate self,
+                    global::System.IAsyncResult result);
+                /// <summary>
+                /// Runs each time this OriginalMethodDelegate is built. Binding happens only
+                /// through orig.
+                /// </summary>
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void hook_ctor(
+                    On.HookEvents.Terraria.NPC.AI_037_DestroyerEventArgs.OriginalMethodDelegate.orig_ctor orig,
+                    global::HookEvents.Terraria.NPC.AI_037_DestroyerEventArgs.OriginalMethodDelegate self,
+                    object @object, nint method);
+            }
+
+            /**
+                <summary>
+                    <para>This delegate can also be used as an <b>orig</b> delegate.</para>
+                </summary>
+            */
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void orig_ctor(
+                global::HookEvents.Terraria.NPC.AI_037_DestroyerEventArgs self
+                );
+            /// <summary>
+            /// Wraps the parameterless constructor of the Destroyer argument object.
+            /// </summary>
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void hook_ctor(
+                On.HookEvents.Terraria.NPC.AI_037_DestroyerEventArgs.orig_ctor orig,
+                global::HookEvents.Terraria.NPC.AI_037_DestroyerEventArgs self
+                );
+        }
+    }
+}

@@ -1,0 +1,553 @@
+using System;
+
+namespace On.HookEvents.Terraria
+{
+    public static partial class WorldGen
+    {
+        public static partial class TreeGrowFXCheckEventArgs
+        {
+            public static partial class OriginalMethodDelegate
+            {
+                /// <summary>
+                /// Each hook_ delegate takes the matching orig_ delegate as its first parameter,
+                /// then the instance and the original arguments in the same order. A handler that
+                /// never calls orig replaces the original routine entirely. Here the hooked routine
+                /// is the constructor of the nested OriginalMethodDelegate type, so skipping orig
+                /// leaves that delegate without its target and method pointer.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void hook_ctor(global::On.HookEvents.Terraria.WorldGen.TreeGrowFXCheckEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.TreeGrowFXCheckEventArgs.OriginalMethodDelegate self, object @object, nint method);
+
+                /// <summary>
+                /// orig_ shapes mirror the hooked member with the instance as an explicit first
+                /// parameter. For BeginInvoke the trailing callback and state object follow the
+                /// original x and y, matching the delegate's own BeginInvoke order. On .NET (Core
+                /// and later), delegate BeginInvoke throws PlatformNotSupportedException, so this
+                /// path cannot be relied on to run asynchronously.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.TreeGrowFXCheckEventArgs.OriginalMethodDelegate self, int x, int y, System.AsyncCallback callback, object @object);
+
+                /// <summary>
+                /// EndInvoke returns void here because the wrapped Invoke returns void. Its shape
+                /// changes to bool only where the hooked routine returns bool, as in the acorn,
+                /// tree and flower groups below.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.TreeGrowFXCheckEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+
+                /// <summary>
+                /// The x and y pair is the only payload for this check. A replacement that changes
+                /// their order would silently swap the axes, because both are int and the compiler
+                /// cannot catch it.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.TreeGrowFXCheckEventArgs.OriginalMethodDelegate self, int x, int y);
+
+                /// <summary>
+                /// A delegate constructor takes the target object and a native method pointer. The
+                /// object is null for a static target, so handlers must not assume it is set. The
+                /// nint is the raw function address, and altering it changes which method the
+                /// delegate later calls.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.TreeGrowFXCheckEventArgs.OriginalMethodDelegate self, object @object, nint method);
+
+            }
+
+            /// <summary>
+            /// Hooks the parameterless constructor of the event-args type itself, not the nested
+            /// delegate. Skipping orig leaves the instance without whatever that constructor sets
+            /// up.
+            /// </summary>
+            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void hook_ctor(global::On.HookEvents.Terraria.WorldGen.TreeGrowFXCheckEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.TreeGrowFXCheckEventArgs self);
+
+            /// <summary>
+            /// The instance is passed explicitly because the constructor has no other parameters.
+            /// </summary>
+            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.TreeGrowFXCheckEventArgs self);
+
+        }
+        public static partial class TreeGrowFXEventArgs
+        {
+            public static partial class OriginalMethodDelegate
+            {
+                /// <summary>
+                /// This group carries five payload values: x, y, height, treeGore and hitTree. All
+                /// of them sit between self and the async callback, so callback and state are
+                /// always the last two parameters.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.WorldGen.TreeGrowFXEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.TreeGrowFXEventArgs.OriginalMethodDelegate self, int x, int y, int height, int treeGore, bool hitTree, System.AsyncCallback callback, object @object);
+
+                /// <summary>
+                /// hook_EndInvoke gets the IAsyncResult produced by BeginInvoke. Passing one from a
+                /// different delegate instance is not valid for EndInvoke.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void hook_EndInvoke(global::On.HookEvents.Terraria.WorldGen.TreeGrowFXEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.TreeGrowFXEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+
+                /// <summary>
+                /// Same argument order as orig_Invoke below. A hook may change any of the five
+                /// values before forwarding them to orig, and orig sees only what is forwarded.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void hook_Invoke(global::On.HookEvents.Terraria.WorldGen.TreeGrowFXEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.TreeGrowFXEventArgs.OriginalMethodDelegate self, int x, int y, int height, int treeGore, bool hitTree);
+
+                /// <summary>
+                /// See the delegate-constructor note above: the object may be null for a static
+                /// target, and the nint selects the method that is called.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void hook_ctor(global::On.HookEvents.Terraria.WorldGen.TreeGrowFXEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.TreeGrowFXEventArgs.OriginalMethodDelegate self, object @object, nint method);
+
+                /// <summary>
+                /// Matches hook_BeginInvoke minus the leading orig parameter. Keep the two in step
+                /// if parameters are ever added.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.TreeGrowFXEventArgs.OriginalMethodDelegate self, int x, int y, int height, int treeGore, bool hitTree, System.AsyncCallback callback, object @object);
+
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.TreeGrowFXEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+
+                /// <summary>
+                /// Returns void, so a hook cannot report a result back through this delegate. Only
+                /// side effects remain.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.TreeGrowFXEventArgs.OriginalMethodDelegate self, int x, int y, int height, int treeGore, bool hitTree);
+
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.TreeGrowFXEventArgs.OriginalMethodDelegate self, object @object, nint method);
+
+            }
+
+            /// <summary>
+            /// Constructor hook for TreeGrowFXEventArgs. The same rule applies: not calling orig
+            /// skips the constructor body.
+            /// </summary>
+            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void hook_ctor(global::On.HookEvents.Terraria.WorldGen.TreeGrowFXEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.TreeGrowFXEventArgs self);
+
+            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.TreeGrowFXEventArgs self);
+
+        }
+        public static partial class TreeGrowFX_AshShakeEventArgs
+        {
+            public static partial class OriginalMethodDelegate
+            {
+                /// <summary>
+                /// The ash-shake variant has the same shape as TreeGrowFX but without treeGore. The
+                /// payload is x, y, height and hitTree, and bool hitTree comes directly after
+                /// height.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.WorldGen.TreeGrowFX_AshShakeEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.TreeGrowFX_AshShakeEventArgs.OriginalMethodDelegate self, int x, int y, int height, bool hitTree, System.AsyncCallback callback, object @object);
+
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void hook_EndInvoke(global::On.HookEvents.Terraria.WorldGen.TreeGrowFX_AshShakeEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.TreeGrowFX_AshShakeEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+
+                /// <summary>
+                /// Four payload values, in the same order as the orig_Invoke declared below.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void hook_Invoke(global::On.HookEvents.Terraria.WorldGen.TreeGrowFX_AshShakeEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.TreeGrowFX_AshShakeEventArgs.OriginalMethodDelegate self, int x, int y, int height, bool hitTree);
+
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void hook_ctor(global::On.HookEvents.Terraria.WorldGen.TreeGrowFX_AshShakeEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.TreeGrowFX_AshShakeEventArgs.OriginalMethodDelegate self, object @object, nint method);
+
+                /// <summary>
+                /// The callback and state object follow hitTree. An extra int inserted before them
+                /// would shift every later argument.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.TreeGrowFX_AshShakeEventArgs.OriginalMethodDelegate self, int x, int y, int height, bool hitTree, System.AsyncCallback callback, object @object);
+
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.TreeGrowFX_AshShakeEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+
+                /// <summary>
+                /// Void return, so an ash-shake hook acts only through side effects or by choosing
+                /// not to call orig.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.TreeGrowFX_AshShakeEventArgs.OriginalMethodDelegate self, int x, int y, int height, bool hitTree);
+
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.TreeGrowFX_AshShakeEventArgs.OriginalMethodDelegate self, object @object, nint method);
+
+            }
+
+            /// <summary>
+            /// Constructor hook for TreeGrowFX_AshShakeEventArgs.
+            /// </summary>
+            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void hook_ctor(global::On.HookEvents.Terraria.WorldGen.TreeGrowFX_AshShakeEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.TreeGrowFX_AshShakeEventArgs self);
+
+            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.TreeGrowFX_AshShakeEventArgs self);
+
+        }
+        public static partial class TreeTypeDropsAcornsEventArgs
+        {
+            public static partial class OriginalMethodDelegate
+            {
+                /// <summary>
+                /// The only payload is a TreeTypes enum value. An undefined numeric value can still
+                /// be passed, since C# enums do not restrict their range.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.WorldGen.TreeTypeDropsAcornsEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.TreeTypeDropsAcornsEventArgs.OriginalMethodDelegate self, global::Terraria.Enums.TreeTypes treeType, System.AsyncCallback callback, object @object);
+
+                /// <summary>
+                /// Returns bool, so a handler that replaces EndInvoke must supply the result itself
+                /// if it does not call orig.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate bool hook_EndInvoke(global::On.HookEvents.Terraria.WorldGen.TreeTypeDropsAcornsEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.TreeTypeDropsAcornsEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+
+                /// <summary>
+                /// Returns bool. A hook that skips orig decides the answer on its own, and
+                /// returning the default false is a real answer, not a "no opinion".
+                /// </summary>
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate bool hook_Invoke(global::On.HookEvents.Terraria.WorldGen.TreeTypeDropsAcornsEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.TreeTypeDropsAcornsEventArgs.OriginalMethodDelegate self, global::Terraria.Enums.TreeTypes treeType);
+
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void hook_ctor(global::On.HookEvents.Terraria.WorldGen.TreeTypeDropsAcornsEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.TreeTypeDropsAcornsEventArgs.OriginalMethodDelegate self, object @object, nint method);
+
+                /// <summary>
+                /// The treeType value comes first, then callback and state, following the usual
+                /// BeginInvoke layout.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.TreeTypeDropsAcornsEventArgs.OriginalMethodDelegate self, global::Terraria.Enums.TreeTypes treeType, System.AsyncCallback callback, object @object);
+
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate bool orig_EndInvoke(global::HookEvents.Terraria.WorldGen.TreeTypeDropsAcornsEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+
+                /// <summary>
+                /// The bool returned here is what orig yields. A wrapping hook may return it
+                /// unchanged or override it.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate bool orig_Invoke(global::HookEvents.Terraria.WorldGen.TreeTypeDropsAcornsEventArgs.OriginalMethodDelegate self, global::Terraria.Enums.TreeTypes treeType);
+
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.TreeTypeDropsAcornsEventArgs.OriginalMethodDelegate self, object @object, nint method);
+
+            }
+
+            /// <summary>
+            /// Constructor hook for TreeTypeDropsAcornsEventArgs.
+            /// </summary>
+            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void hook_ctor(global::On.HookEvents.Terraria.WorldGen.TreeTypeDropsAcornsEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.TreeTypeDropsAcornsEventArgs self);
+
+            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.TreeTypeDropsAcornsEventArgs self);
+
+        }
+        public static partial class TriggerLunarApocalypseEventArgs
+        {
+            public static partial class OriginalMethodDelegate
+            {
+                /// <summary>
+                /// There is no payload, so BeginInvoke carries only the callback and state after
+                /// self.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.WorldGen.TriggerLunarApocalypseEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.TriggerLunarApocalypseEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
+
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void hook_EndInvoke(global::On.HookEvents.Terraria.WorldGen.TriggerLunarApocalypseEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.TriggerLunarApocalypseEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+
+                /// <summary>
+                /// Takes only orig and self. A hook that does not call orig prevents the wrapped
+                /// routine from running at all.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void hook_Invoke(global::On.HookEvents.Terraria.WorldGen.TriggerLunarApocalypseEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.TriggerLunarApocalypseEventArgs.OriginalMethodDelegate self);
+
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void hook_ctor(global::On.HookEvents.Terraria.WorldGen.TriggerLunarApocalypseEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.TriggerLunarApocalypseEventArgs.OriginalMethodDelegate self, object @object, nint method);
+
+                /// <summary>
+                /// Only the callback and state object follow self, because the wrapped routine
+                /// takes no arguments.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.TriggerLunarApocalypseEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
+
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.TriggerLunarApocalypseEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+
+                /// <summary>
+                /// Void and parameterless apart from self. Nothing is passed in or returned beyond
+                /// the call itself.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.TriggerLunarApocalypseEventArgs.OriginalMethodDelegate self);
+
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.TriggerLunarApocalypseEventArgs.OriginalMethodDelegate self, object @object, nint method);
+
+            }
+
+            /// <summary>
+            /// Constructor hook for TriggerLunarApocalypseEventArgs.
+            /// </summary>
+            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void hook_ctor(global::On.HookEvents.Terraria.WorldGen.TriggerLunarApocalypseEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.TriggerLunarApocalypseEventArgs self);
+
+            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.TriggerLunarApocalypseEventArgs self);
+
+        }
+        public static partial class TryConvertingOrKillingTreesAboveIfTheyWouldBecomeInvalidEventArgs
+        {
+            public static partial class OriginalMethodDelegate
+            {
+                /// <summary>
+                /// The payload is i, j and newFloorType. The coordinates are named i and j here
+                /// rather than x and y, and newFloorType is a plain int rather than an enum, so no
+                /// range is enforced.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.WorldGen.TryConvertingOrKillingTreesAboveIfTheyWouldBecomeInvalidEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.TryConvertingOrKillingTreesAboveIfTheyWouldBecomeInvalidEventArgs.OriginalMethodDelegate self, int i, int j, int newFloorType, System.AsyncCallback callback, object @object);
+
+                /// <summary>
+                /// The bool result arrives through EndInvoke. Replacing it without calling orig
+                /// means the hook supplies the value.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate bool hook_EndInvoke(global::On.HookEvents.Terraria.WorldGen.TryConvertingOrKillingTreesAboveIfTheyWouldBecomeInvalidEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.TryConvertingOrKillingTreesAboveIfTheyWouldBecomeInvalidEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+
+                /// <summary>
+                /// Returns bool. A replacement must return a meaningful value, since skipping orig
+                /// leaves nothing else to produce it.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate bool hook_Invoke(global::On.HookEvents.Terraria.WorldGen.TryConvertingOrKillingTreesAboveIfTheyWouldBecomeInvalidEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.TryConvertingOrKillingTreesAboveIfTheyWouldBecomeInvalidEventArgs.OriginalMethodDelegate self, int i, int j, int newFloorType);
+
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void hook_ctor(global::On.HookEvents.Terraria.WorldGen.TryConvertingOrKillingTreesAboveIfTheyWouldBecomeInvalidEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.TryConvertingOrKillingTreesAboveIfTheyWouldBecomeInvalidEventArgs.OriginalMethodDelegate self, object @object, nint method);
+
+                /// <summary>
+                /// newFloorType precedes the callback and state. All three ints are adjacent, so
+                /// reordering them would not fail to compile.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.TryConvertingOrKillingTreesAboveIfTheyWouldBecomeInvalidEventArgs.OriginalMethodDelegate self, int i, int j, int newFloorType, System.AsyncCallback callback, object @object);
+
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate bool orig_EndInvoke(global::HookEvents.Terraria.WorldGen.TryConvertingOrKillingTreesAboveIfTheyWouldBecomeInvalidEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+
+                /// <summary>
+                /// orig_Invoke shape with the bool return the hooks above pass along.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate bool orig_Invoke(global::HookEvents.Terraria.WorldGen.TryConvertingOrKillingTreesAboveIfTheyWouldBecomeInvalidEventArgs.OriginalMethodDelegate self, int i, int j, int newFloorType);
+
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.TryConvertingOrKillingTreesAboveIfTheyWouldBecomeInvalidEventArgs.OriginalMethodDelegate self, object @object, nint method);
+
+            }
+
+            /// <summary>
+            /// Constructor hook for the tree-conversion event-args type.
+            /// </summary>
+            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void hook_ctor(global::On.HookEvents.Terraria.WorldGen.TryConvertingOrKillingTreesAboveIfTheyWouldBecomeInvalidEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.TryConvertingOrKillingTreesAboveIfTheyWouldBecomeInvalidEventArgs self);
+
+            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.TryConvertingOrKillingTreesAboveIfTheyWouldBecomeInvalidEventArgs self);
+
+        }
+        public static partial class TryGrowingAbigailsFlowerEventArgs
+        {
+            public static partial class OriginalMethodDelegate
+            {
+                /// <summary>
+                /// The payload is only i and j, followed by callback and state. The glow tulip
+                /// group below has the identical shape.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.WorldGen.TryGrowingAbigailsFlowerEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.TryGrowingAbigailsFlowerEventArgs.OriginalMethodDelegate self, int i, int j, System.AsyncCallback callback, object @object);
+
+                /// <summary>
+                /// The bool result must come from orig or from the hook itself.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate bool hook_EndInvoke(global::On.HookEvents.Terraria.WorldGen.TryGrowingAbigailsFlowerEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.TryGrowingAbigailsFlowerEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+
+                /// <summary>
+                /// Returns bool. If a hook skips orig, false is reported unless the hook chooses
+                /// otherwise.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate bool hook_Invoke(global::On.HookEvents.Terraria.WorldGen.TryGrowingAbigailsFlowerEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.TryGrowingAbigailsFlowerEventArgs.OriginalMethodDelegate self, int i, int j);
+
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void hook_ctor(global::On.HookEvents.Terraria.WorldGen.TryGrowingAbigailsFlowerEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.TryGrowingAbigailsFlowerEventArgs.OriginalMethodDelegate self, object @object, nint method);
+
+                /// <summary>
+                /// Same parameter order as hook_BeginInvoke without the leading orig.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.TryGrowingAbigailsFlowerEventArgs.OriginalMethodDelegate self, int i, int j, System.AsyncCallback callback, object @object);
+
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate bool orig_EndInvoke(global::HookEvents.Terraria.WorldGen.TryGrowingAbigailsFlowerEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+
+                /// <summary>
+                /// orig_Invoke for the flower routine. Its i, j order matches the hook above.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate bool orig_Invoke(global::HookEvents.Terraria.WorldGen.TryGrowingAbigailsFlowerEventArgs.OriginalMethodDelegate self, int i, int j);
+
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.TryGrowingAbigailsFlowerEventArgs.OriginalMethodDelegate self, object @object, nint method);
+
+            }
+
+            /// <summary>
+            /// Constructor hook for TryGrowingAbigailsFlowerEventArgs.
+            /// </summary>
+            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void hook_ctor(global::On.HookEvents.Terraria.WorldGen.TryGrowingAbigailsFlowerEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.TryGrowingAbigailsFlowerEventArgs self);
+
+            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.TryGrowingAbigailsFlowerEventArgs self);
+
+        }
+        public static partial class TryGrowingGlowTulipEventArgs
+        {
+            public static partial class OriginalMethodDelegate
+            {
+                /// <summary>
+                /// Same shape as the flower group above: i and j, then callback and state.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.WorldGen.TryGrowingGlowTulipEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.TryGrowingGlowTulipEventArgs.OriginalMethodDelegate self, int i, int j, System.AsyncCallback callback, object @object);
+
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate bool hook_EndInvoke(global::On.HookEvents.Terraria.WorldGen.TryGrowingGlowTulipEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.TryGrowingGlowTulipEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+
+                /// <summary>
+                /// Returns bool. Skipping orig means the hook supplies the answer.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate bool hook_Invoke(global::On.HookEvents.Terraria.WorldGen.TryGrowingGlowTulipEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.TryGrowingGlowTulipEventArgs.OriginalMethodDelegate self, int i, int j);
+
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void hook_ctor(global::On.HookEvents.Terraria.WorldGen.TryGrowingGlowTulipEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.TryGrowingGlowTulipEventArgs.OriginalMethodDelegate self, object @object, nint method);
+
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.TryGrowingGlowTulipEventArgs.OriginalMethodDelegate self, int i, int j, System.AsyncCallback callback, object @object);
+
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate bool orig_EndInvoke(global::HookEvents.Terraria.WorldGen.TryGrowingGlowTulipEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+
+                /// <summary>
+                /// orig_Invoke for the tulip routine, with the i, j order unchanged.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate bool orig_Invoke(global::HookEvents.Terraria.WorldGen.TryGrowingGlowTulipEventArgs.OriginalMethodDelegate self, int i, int j);
+
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.TryGrowingGlowTulipEventArgs.OriginalMethodDelegate self, object @object, nint method);
+
+            }
+
+            /// <summary>
+            /// Constructor hook for TryGrowingGlowTulipEventArgs.
+            /// </summary>
+            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void hook_ctor(global::On.HookEvents.Terraria.WorldGen.TryGrowingGlowTulipEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.TryGrowingGlowTulipEventArgs self);
+
+            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.TryGrowingGlowTulipEventArgs self);
+
+        }
+        public static partial class TryGrowingTreeByTypeEventArgs
+        {
+            public static partial class OriginalMethodDelegate
+            {
+                /// <summary>
+                /// The payload has five values: treeTileType, checkedX, checkedY, treeHeightAddon
+                /// and ignoreWalls. Four adjacent ints are easy to misorder without any compile
+                /// error.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.WorldGen.TryGrowingTreeByTypeEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.TryGrowingTreeByTypeEventArgs.OriginalMethodDelegate self, int treeTileType, int checkedX, int checkedY, int treeHeightAddon, bool ignoreWalls, System.AsyncCallback callback, object @object);
+
+                /// <summary>
+                /// The bool result travels back through EndInvoke, or is produced by the hook if
+                /// orig is skipped.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate bool hook_EndInvoke(global::On.HookEvents.Terraria.WorldGen.TryGrowingTreeByTypeEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.TryGrowingTreeByTypeEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+
+                /// <summary>
+                /// Returns bool. Forward all five arguments unchanged to keep the original
+                /// behaviour, or alter them to influence it.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate bool hook_Invoke(global::On.HookEvents.Terraria.WorldGen.TryGrowingTreeByTypeEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.TryGrowingTreeByTypeEventArgs.OriginalMethodDelegate self, int treeTileType, int checkedX, int checkedY, int treeHeightAddon, bool ignoreWalls);
+
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void hook_ctor(global::On.HookEvents.Terraria.WorldGen.TryGrowingTreeByTypeEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.TryGrowingTreeByTypeEventArgs.OriginalMethodDelegate self, object @object, nint method);
+
+                /// <summary>
+                /// ignoreWalls is the last payload value before callback and state.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.TryGrowingTreeByTypeEventArgs.OriginalMethodDelegate self, int treeTileType, int checkedX, int checkedY, int treeHeightAddon, bool ignoreWalls, System.AsyncCallback callback, object @object);
+
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate bool orig_EndInvoke(global::HookEvents.Terraria.WorldGen.TryGrowingTreeByTypeEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+
+                /// <summary>
+                /// orig_Invoke matching the five-value shape above.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate bool orig_Invoke(global::HookEvents.Terraria.WorldGen.TryGrowingTreeByTypeEventArgs.OriginalMethodDelegate self, int treeTileType, int checkedX, int checkedY, int treeHeightAddon, bool ignoreWalls);
+
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.TryGrowingTreeByTypeEventArgs.OriginalMethodDelegate self, object @object, nint method);
+
+            }
+
+            /// <summary>
+            /// Constructor hook for TryGrowingTreeByTypeEventArgs.
+            /// </summary>
+            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void hook_ctor(global::On.HookEvents.Terraria.WorldGen.TryGrowingTreeByTypeEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.TryGrowingTreeByTypeEventArgs self);
+
+            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.TryGrowingTreeByTypeEventArgs self);
+
+        }
+        public static partial class TryKillingReplaceableTileEventArgs
+        {
+            public static partial class OriginalMethodDelegate
+            {
+                /// <summary>
+                /// Only BeginInvoke is declared for this group. The payload is x, y and tileType,
+                /// followed by callback and state, and the same .NET BeginInvoke limitation
+                /// applies.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.WorldGen.TryKillingReplaceableTileEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.TryKillingReplaceableTileEventArgs.OriginalMethodDelegate self, int x, int y, int tileType, System.AsyncCallback callback, object @object);
+
+            }
+
+        }
+
+    }
+}

@@ -1,0 +1,24 @@
+namespace On.HookEvents.Terraria
+{
+	public static partial class Main
+	{
+		public static partial class get_WindyEnoughForKiteDropsEventArgs
+		{
+			public static partial class OriginalMethodDelegate
+			{
+				/// <summary>
+				/// Original EndInvoke: finishes the call that BeginInvoke started and yields its
+				/// bool result.
+				/// </summary>
+				[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate bool orig_EndInvoke(global::HookEvents.Terraria.Main.get_WindyEnoughForKiteDropsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+				/// <summary>
+				/// Hook form of EndInvoke; it may return its own bool in place of the one orig
+				/// yields for the same IAsyncResult.
+				/// </summary>
+				[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate bool hook_EndInvoke(global::On.HookEvents.Terraria.Main.get_WindyEnoughForKiteDropsEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.get_WindyEnoughForKiteDropsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+			}
+		}
+	}
+}

@@ -1,0 +1,24 @@
+namespace On.HookEvents.Terraria
+{
+	public static partial class Main
+	{
+		public static partial class get_isThereAWorldSurfaceEventArgs
+		{
+			public static partial class OriginalMethodDelegate
+			{
+				/// <summary>
+				/// Original constructor of OriginalMethodDelegate: binds a target object to a
+				/// native method pointer.
+				/// </summary>
+				[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void orig_ctor(global::HookEvents.Terraria.Main.get_isThereAWorldSurfaceEventArgs.OriginalMethodDelegate self, object @object, nint method);
+				/// <summary>
+				/// Hook form of that constructor; orig must be called with the same object and
+				/// method to bind the delegate.
+				/// </summary>
+				[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void hook_ctor(global::On.HookEvents.Terraria.Main.get_isThereAWorldSurfaceEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.get_isThereAWorldSurfaceEventArgs.OriginalMethodDelegate self, object @object, nint method);
+			}
+		}
+	}
+}

@@ -1,0 +1,26 @@
+using System.ComponentModel;
+using global::System.Reflection;
+using global::System.Threading.Tasks;
+using global::System.Text;
+using global::System.Linq;
+using global::System.Collections.Generic;
+
+namespace On.HookEvents.Terraria
+{
+    public static partial class Item
+    {
+        public static partial class GetPhaseColorEventArgs
+        {
+            /// <summary>
+            /// Construction of the phase-colour event args; only the instance itself is passed.
+            /// </summary>
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void orig_ctor(global::HookEvents.Terraria.Item.GetPhaseColorEventArgs self);
+            /// <summary>
+            /// Handlers wrap orig to run code before or after the args object is initialised.
+            /// </summary>
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Item.GetPhaseColorEventArgs self);
+        }
+    }
+}

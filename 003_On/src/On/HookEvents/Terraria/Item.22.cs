@@ -1,0 +1,492 @@
+namespace On.HookEvents.Terraria
+{
+	public static partial class Item
+	{
+		public static partial class RequestNewItemEventArgs
+		{
+			public static partial class OriginalMethodDelegate
+			{
+				/// <summary>
+				/// EndInvoke returns void to match the void Invoke below. It only completes the
+				/// asynchronous call that began with the same IAsyncResult.
+				/// </summary>
+				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Item.RequestNewItemEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+
+				/// <summary>
+				/// velocity is nullable, and null is a different value from a zero vector. A hook
+				/// forwarding it to orig should pass it unchanged rather than through
+				/// GetValueOrDefault.
+				/// </summary>
+				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void orig_Invoke(global::HookEvents.Terraria.Item.RequestNewItemEventArgs.OriginalMethodDelegate self, global::Terraria.DataStructures.IEntitySource source, Microsoft.Xna.Framework.Vector2 center, int type, int stack, int prefix, global::Terraria.NewItemOwnership ownership, Microsoft.Xna.Framework.Vector2? velocity, global::Terraria.Item.NewItemModifier modifier);
+
+				/// <summary>
+				/// Same object and pointer pair as the delegate constructor. Both are forwarded as
+				/// given, and nothing here checks them.
+				/// </summary>
+				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void orig_ctor(global::HookEvents.Terraria.Item.RequestNewItemEventArgs.OriginalMethodDelegate self, object @object, nint method);
+			}
+
+			/// <summary>
+			/// The hook receives the event-args instance being built as self. Fields that the
+			/// constructor assigns hold default values until orig has run, so a hook should read
+			/// them only after calling orig.
+			/// </summary>
+			[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate void hook_ctor(Item.RequestNewItemEventArgs.orig_ctor orig, global::HookEvents.Terraria.Item.RequestNewItemEventArgs self);
+
+			/// <summary>
+			/// The event-args constructor takes no arguments besides self. A hook cannot change
+			/// construction inputs; it can only act on self before or after orig.
+			/// </summary>
+			[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate void orig_ctor(global::HookEvents.Terraria.Item.RequestNewItemEventArgs self);
+		}
+
+		/// <summary>
+		/// Each hook_X here is paired with the orig_X of the same member. The hook is given that
+		/// orig as its first argument, and self always comes next.
+		/// </summary>
+		public static class ResetPrefixEventArgs
+		{
+			/// <summary>
+			/// Members are hooked one at a time, so hooking Invoke does not cover BeginInvoke,
+			/// EndInvoke or the constructor. Each needs its own hook of the matching shape.
+			/// </summary>
+			public static class OriginalMethodDelegate
+			{
+				/// <summary>
+				/// The callback and state object follow the method's own parameters, which is the
+				/// usual order for a delegate BeginInvoke. A hook forwarding the call passes both
+				/// through unchanged.
+				/// </summary>
+				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate System.IAsyncResult hook_BeginInvoke(Item.ResetPrefixEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Item.ResetPrefixEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
+
+				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void hook_EndInvoke(Item.ResetPrefixEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Item.ResetPrefixEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+
+				/// <summary>
+				/// The original takes nothing but self. A hook can only decide whether orig runs
+				/// and what happens before or after it.
+				/// </summary>
+				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void hook_Invoke(Item.ResetPrefixEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Item.ResetPrefixEventArgs.OriginalMethodDelegate self);
+
+				/// <summary>
+				/// The delegate constructor takes the target object and the method pointer. A hook
+				/// that does not pass both on to orig leaves the instance without the binding that
+				/// Invoke relies on.
+				/// </summary>
+				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void hook_ctor(Item.ResetPrefixEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Item.ResetPrefixEventArgs.OriginalMethodDelegate self, object @object, nint method);
+
+				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Item.ResetPrefixEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
+
+				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Item.ResetPrefixEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+
+				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void orig_Invoke(global::HookEvents.Terraria.Item.ResetPrefixEventArgs.OriginalMethodDelegate self);
+
+				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void orig_ctor(global::HookEvents.Terraria.Item.ResetPrefixEventArgs.OriginalMethodDelegate self, object @object, nint method);
+			}
+
+			[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate void hook_ctor(Item.ResetPrefixEventArgs.orig_ctor orig, global::HookEvents.Terraria.Item.ResetPrefixEventArgs self);
+
+			/// <summary>
+			/// Event-args constructors all follow this shape: self only, no inputs, and
+			/// initialization completes inside orig.
+			/// </summary>
+			[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate void orig_ctor(global::HookEvents.Terraria.Item.ResetPrefixEventArgs self);
+		}
+
+		/// <summary>
+		/// The reset-stats members differ from reset-prefix only by the int Type argument. The hook
+		/// and orig pairing rules are the same.
+		/// </summary>
+		public static class ResetStatsEventArgs
+		{
+			public static class OriginalMethodDelegate
+			{
+				/// <summary>
+				/// Type sits between self and the callback pair, mirroring Invoke's parameter list
+				/// followed by callback and state.
+				/// </summary>
+				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate System.IAsyncResult hook_BeginInvoke(Item.ResetStatsEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Item.ResetStatsEventArgs.OriginalMethodDelegate self, int Type, System.AsyncCallback callback, object @object);
+
+				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void hook_EndInvoke(Item.ResetStatsEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Item.ResetStatsEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+
+				/// <summary>
+				/// Type is passed by value, so a hook may give orig a different Type. That changes
+				/// what the original works on for this one call only.
+				/// </summary>
+				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void hook_Invoke(Item.ResetStatsEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Item.ResetStatsEventArgs.OriginalMethodDelegate self, int Type);
+
+				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void hook_ctor(Item.ResetStatsEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Item.ResetStatsEventArgs.OriginalMethodDelegate self, object @object, nint method);
+
+				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Item.ResetStatsEventArgs.OriginalMethodDelegate self, int Type, System.AsyncCallback callback, object @object);
+
+				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Item.ResetStatsEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+
+				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void orig_Invoke(global::HookEvents.Terraria.Item.ResetStatsEventArgs.OriginalMethodDelegate self, int Type);
+
+				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void orig_ctor(global::HookEvents.Terraria.Item.ResetStatsEventArgs.OriginalMethodDelegate self, object @object, nint method);
+			}
+
+			[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate void hook_ctor(Item.ResetStatsEventArgs.orig_ctor orig, global::HookEvents.Terraria.Item.ResetStatsEventArgs self);
+
+			[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate void orig_ctor(global::HookEvents.Terraria.Item.ResetStatsEventArgs self);
+		}
+
+		/// <summary>
+		/// Rolling a prefix is the only member in this file with a ref parameter and a bool result.
+		/// Both affect how a hook must forward and return.
+		/// </summary>
+		public static class RollAPrefixEventArgs
+		{
+			public static class OriginalMethodDelegate
+			{
+				/// <summary>
+				/// The IAsyncResult this hook returns is the token later handed to the EndInvoke
+				/// hook. A replacement must return one that orig_EndInvoke accepts, which in
+				/// practice means the one orig produced.
+				/// </summary>
+				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate System.IAsyncResult hook_BeginInvoke(Item.RollAPrefixEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Item.RollAPrefixEventArgs.OriginalMethodDelegate self, global::Terraria.Utilities.UnifiedRandom random, ref int rolledPrefix, System.AsyncCallback callback, object @object);
+
+				/// <summary>
+				/// The bool outcome of an asynchronous roll comes back here, not from BeginInvoke.
+				/// A hook on this member decides what result the caller sees once the call
+				/// completes.
+				/// </summary>
+				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate bool hook_EndInvoke(Item.RollAPrefixEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Item.RollAPrefixEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+
+				/// <summary>
+				/// A hook of this shape replaces the whole call. The original body runs only if the
+				/// hook calls orig, and the bool the hook returns is what the caller gets, whatever
+				/// orig returned.
+				/// </summary>
+				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate bool hook_Invoke(Item.RollAPrefixEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Item.RollAPrefixEventArgs.OriginalMethodDelegate self, global::Terraria.Utilities.UnifiedRandom random, ref int rolledPrefix);
+
+				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void hook_ctor(Item.RollAPrefixEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Item.RollAPrefixEventArgs.OriginalMethodDelegate self, object @object, nint method);
+
+				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Item.RollAPrefixEventArgs.OriginalMethodDelegate self, global::Terraria.Utilities.UnifiedRandom random, ref int rolledPrefix, System.AsyncCallback callback, object @object);
+
+				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate bool orig_EndInvoke(global::HookEvents.Terraria.Item.RollAPrefixEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+
+				/// <summary>
+				/// rolledPrefix is passed by ref, so a hook must hand its own ref on to orig.
+				/// Passing a copy makes the original's write land in a local, and the caller never
+				/// sees the rolled value.
+				/// </summary>
+				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate bool orig_Invoke(global::HookEvents.Terraria.Item.RollAPrefixEventArgs.OriginalMethodDelegate self, global::Terraria.Utilities.UnifiedRandom random, ref int rolledPrefix);
+
+				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void orig_ctor(global::HookEvents.Terraria.Item.RollAPrefixEventArgs.OriginalMethodDelegate self, object @object, nint method);
+			}
+
+			[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate void hook_ctor(Item.RollAPrefixEventArgs.orig_ctor orig, global::HookEvents.Terraria.Item.RollAPrefixEventArgs self);
+
+			[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate void orig_ctor(global::HookEvents.Terraria.Item.RollAPrefixEventArgs self);
+		}
+
+		/// <summary>
+		/// Serialization is hooked here at the level of the original-method delegate. A hook on
+		/// Invoke sees every call made through that delegate.
+		/// </summary>
+		public static class SerializeEventArgs
+		{
+			public static class OriginalMethodDelegate
+			{
+				/// <summary>
+				/// The writer is used whenever the call actually runs. It must not be disposed or
+				/// repositioned before the matching EndInvoke has completed.
+				/// </summary>
+				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate System.IAsyncResult hook_BeginInvoke(Item.SerializeEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Item.SerializeEventArgs.OriginalMethodDelegate self, System.IO.BinaryWriter writer, bool writeFavorite, System.AsyncCallback callback, object @object);
+
+				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void hook_EndInvoke(Item.SerializeEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Item.SerializeEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+
+				/// <summary>
+				/// Bytes written here go into the same stream as the original's output. A hook that
+				/// adds, skips or reorders writes around orig changes the layout that any reader of
+				/// that stream sees.
+				/// </summary>
+				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void hook_Invoke(Item.SerializeEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Item.SerializeEventArgs.OriginalMethodDelegate self, System.IO.BinaryWriter writer, bool writeFavorite);
+
+				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void hook_ctor(Item.SerializeEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Item.SerializeEventArgs.OriginalMethodDelegate self, object @object, nint method);
+
+				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Item.SerializeEventArgs.OriginalMethodDelegate self, System.IO.BinaryWriter writer, bool writeFavorite, System.AsyncCallback callback, object @object);
+
+				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Item.SerializeEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+
+				/// <summary>
+				/// Nothing is returned, so the only output is what ends up in writer. Any change a
+				/// hook wants must be written to writer before or after the orig call, and the
+				/// order decides where it lands.
+				/// </summary>
+				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void orig_Invoke(global::HookEvents.Terraria.Item.SerializeEventArgs.OriginalMethodDelegate self, System.IO.BinaryWriter writer, bool writeFavorite);
+
+				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void orig_ctor(global::HookEvents.Terraria.Item.SerializeEventArgs.OriginalMethodDelegate self, object @object, nint method);
+			}
+
+			[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate void hook_ctor(Item.SerializeEventArgs.orig_ctor orig, global::HookEvents.Terraria.Item.SerializeEventArgs self);
+
+			[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate void orig_ctor(global::HookEvents.Terraria.Item.SerializeEventArgs self);
+		}
+
+		/// <summary>
+		/// The five numbered SetDefaults variants share one shape, each taking only int type.
+		/// Hooking one does not affect the others, so a mod that wants every call needs a hook per
+		/// class.
+		/// </summary>
+		public static class SetDefaults1EventArgs
+		{
+			public static class OriginalMethodDelegate
+			{
+				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate System.IAsyncResult hook_BeginInvoke(Item.SetDefaults1EventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Item.SetDefaults1EventArgs.OriginalMethodDelegate self, int type, System.AsyncCallback callback, object @object);
+
+				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void hook_EndInvoke(Item.SetDefaults1EventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Item.SetDefaults1EventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+
+				/// <summary>
+				/// type reaches the original only through what the hook passes to orig. Skipping
+				/// orig leaves this call without the original's effect.
+				/// </summary>
+				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void hook_Invoke(Item.SetDefaults1EventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Item.SetDefaults1EventArgs.OriginalMethodDelegate self, int type);
+
+				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void hook_ctor(Item.SetDefaults1EventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Item.SetDefaults1EventArgs.OriginalMethodDelegate self, object @object, nint method);
+
+				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Item.SetDefaults1EventArgs.OriginalMethodDelegate self, int type, System.AsyncCallback callback, object @object);
+
+				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Item.SetDefaults1EventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+
+				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void orig_Invoke(global::HookEvents.Terraria.Item.SetDefaults1EventArgs.OriginalMethodDelegate self, int type);
+
+				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void orig_ctor(global::HookEvents.Terraria.Item.SetDefaults1EventArgs.OriginalMethodDelegate self, object @object, nint method);
+			}
+
+			[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate void hook_ctor(Item.SetDefaults1EventArgs.orig_ctor orig, global::HookEvents.Terraria.Item.SetDefaults1EventArgs self);
+
+			[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate void orig_ctor(global::HookEvents.Terraria.Item.SetDefaults1EventArgs self);
+		}
+
+		/// <summary>
+		/// Same shape as the other numbered variants; a hook on this class covers only this
+		/// variant.
+		/// </summary>
+		public static class SetDefaults2EventArgs
+		{
+			public static class OriginalMethodDelegate
+			{
+				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate System.IAsyncResult hook_BeginInvoke(Item.SetDefaults2EventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Item.SetDefaults2EventArgs.OriginalMethodDelegate self, int type, System.AsyncCallback callback, object @object);
+
+				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void hook_EndInvoke(Item.SetDefaults2EventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Item.SetDefaults2EventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+
+				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void hook_Invoke(Item.SetDefaults2EventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Item.SetDefaults2EventArgs.OriginalMethodDelegate self, int type);
+
+				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void hook_ctor(Item.SetDefaults2EventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Item.SetDefaults2EventArgs.OriginalMethodDelegate self, object @object, nint method);
+
+				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Item.SetDefaults2EventArgs.OriginalMethodDelegate self, int type, System.AsyncCallback callback, object @object);
+
+				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Item.SetDefaults2EventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+
+				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void orig_Invoke(global::HookEvents.Terraria.Item.SetDefaults2EventArgs.OriginalMethodDelegate self, int type);
+
+				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void orig_ctor(global::HookEvents.Terraria.Item.SetDefaults2EventArgs.OriginalMethodDelegate self, object @object, nint method);
+			}
+
+			[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate void hook_ctor(Item.SetDefaults2EventArgs.orig_ctor orig, global::HookEvents.Terraria.Item.SetDefaults2EventArgs self);
+
+			[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate void orig_ctor(global::HookEvents.Terraria.Item.SetDefaults2EventArgs self);
+		}
+
+		public static class SetDefaults3EventArgs
+		{
+			public static class OriginalMethodDelegate
+			{
+				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate System.IAsyncResult hook_BeginInvoke(Item.SetDefaults3EventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Item.SetDefaults3EventArgs.OriginalMethodDelegate self, int type, System.AsyncCallback callback, object @object);
+
+				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void hook_EndInvoke(Item.SetDefaults3EventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Item.SetDefaults3EventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+
+				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void hook_Invoke(Item.SetDefaults3EventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Item.SetDefaults3EventArgs.OriginalMethodDelegate self, int type);
+
+				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void hook_ctor(Item.SetDefaults3EventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Item.SetDefaults3EventArgs.OriginalMethodDelegate self, object @object, nint method);
+
+				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Item.SetDefaults3EventArgs.OriginalMethodDelegate self, int type, System.AsyncCallback callback, object @object);
+
+				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Item.SetDefaults3EventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+
+				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void orig_Invoke(global::HookEvents.Terraria.Item.SetDefaults3EventArgs.OriginalMethodDelegate self, int type);
+
+				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void orig_ctor(global::HookEvents.Terraria.Item.SetDefaults3EventArgs.OriginalMethodDelegate self, object @object, nint method);
+			}
+
+			[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate void hook_ctor(Item.SetDefaults3EventArgs.orig_ctor orig, global::HookEvents.Terraria.Item.SetDefaults3EventArgs self);
+
+			[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate void orig_ctor(global::HookEvents.Terraria.Item.SetDefaults3EventArgs self);
+		}
+
+		public static class SetDefaults4EventArgs
+		{
+			public static class OriginalMethodDelegate
+			{
+				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate System.IAsyncResult hook_BeginInvoke(Item.SetDefaults4EventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Item.SetDefaults4EventArgs.OriginalMethodDelegate self, int type, System.AsyncCallback callback, object @object);
+
+				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void hook_EndInvoke(Item.SetDefaults4EventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Item.SetDefaults4EventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+
+				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void hook_Invoke(Item.SetDefaults4EventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Item.SetDefaults4EventArgs.OriginalMethodDelegate self, int type);
+
+				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void hook_ctor(Item.SetDefaults4EventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Item.SetDefaults4EventArgs.OriginalMethodDelegate self, object @object, nint method);
+
+				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Item.SetDefaults4EventArgs.OriginalMethodDelegate self, int type, System.AsyncCallback callback, object @object);
+
+				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Item.SetDefaults4EventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+
+				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void orig_Invoke(global::HookEvents.Terraria.Item.SetDefaults4EventArgs.OriginalMethodDelegate self, int type);
+
+				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void orig_ctor(global::HookEvents.Terraria.Item.SetDefaults4EventArgs.OriginalMethodDelegate self, object @object, nint method);
+			}
+
+			[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate void hook_ctor(Item.SetDefaults4EventArgs.orig_ctor orig, global::HookEvents.Terraria.Item.SetDefaults4EventArgs self);
+
+			[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate void orig_ctor(global::HookEvents.Terraria.Item.SetDefaults4EventArgs self);
+		}
+
+		public static class SetDefaults5EventArgs
+		{
+			public static class OriginalMethodDelegate
+			{
+				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate System.IAsyncResult hook_BeginInvoke(Item.SetDefaults5EventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Item.SetDefaults5EventArgs.OriginalMethodDelegate self, int type, System.AsyncCallback callback, object @object);
+
+				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void hook_EndInvoke(Item.SetDefaults5EventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Item.SetDefaults5EventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+
+				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void hook_Invoke(Item.SetDefaults5EventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Item.SetDefaults5EventArgs.OriginalMethodDelegate self, int type);
+
+				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void hook_ctor(Item.SetDefaults5EventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Item.SetDefaults5EventArgs.OriginalMethodDelegate self, object @object, nint method);
+
+				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Item.SetDefaults5EventArgs.OriginalMethodDelegate self, int type, System.AsyncCallback callback, object @object);
+
+				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Item.SetDefaults5EventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+
+				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void orig_Invoke(global::HookEvents.Terraria.Item.SetDefaults5EventArgs.OriginalMethodDelegate self, int type);
+
+				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void orig_ctor(global::HookEvents.Terraria.Item.SetDefaults5EventArgs.OriginalMethodDelegate self, object @object, nint method);
+			}
+
+			[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate void hook_ctor(Item.SetDefaults5EventArgs.orig_ctor orig, global::HookEvents.Terraria.Item.SetDefaults5EventArgs self);
+
+			[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate void orig_ctor(global::HookEvents.Terraria.Item.SetDefaults5EventArgs self);
+		}
+
+		public static partial class SetDefaultsEventArgs
+		{
+			public static partial class OriginalMethodDelegate
+			{
+				/// <summary>
+				/// Unlike the numbered variants, this member carries an ItemVariant alongside Type.
+				/// The hook shape therefore differs, and a numbered-variant hook cannot be attached
+				/// here.
+				/// </summary>
+				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate System.IAsyncResult hook_BeginInvoke(Item.SetDefaultsEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Item.SetDefaultsEventArgs.OriginalMethodDelegate self, int Type, global::Terraria.GameContent.Items.ItemVariant variant, System.AsyncCallback callback, object @object);
+
+				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void hook_EndInvoke(Item.SetDefaultsEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Item.SetDefaultsEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+
+				/// <summary>
+				/// orig sees only the Type and variant the hook passes. Forward both unchanged to
+				/// keep the original behavior, or substitute either one for this call.
+				/// </summary>
+				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void hook_Invoke(Item.SetDefaultsEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Item.SetDefaultsEventArgs.OriginalMethodDelegate self, int Type, global::Terraria.GameContent.Items.ItemVariant variant);
+
+				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void hook_ctor(Item.SetDefaultsEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Item.SetDefaultsEventArgs.OriginalMethodDelegate self, object @object, nint method);
+			}
+		}
+	}
+}

@@ -1,0 +1,79 @@
+using MonoMod.RuntimeDetour.HookGen;
+using System;
+using System.Reflection;
+
+namespace On.HookEvents.Terraria {
+	public static partial class Item {
+		public static class sellPriceEventArgs {
+			public static event hook_ctor ctor {
+				// The empty parameter list targets the no-argument constructor. Instance excludes
+				// static constructors from the lookup.
+				add => HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.Item.sellPriceEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, new Type[] {  }), value);
+				remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.Item.sellPriceEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, new Type[] {  }), value);
+			}
+
+			public static class OriginalMethodDelegate {
+				public static event hook_ctor ctor {
+					// Delegate types are constructed from an object and a method pointer. This
+					// lookup must list typeof(object) then typeof(nint) or no constructor matches.
+					add => HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.Item.sellPriceEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, new Type[] { typeof(object), typeof(nint) }), value);
+					remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.Item.sellPriceEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, new Type[] { typeof(object), typeof(nint) }), value);
+				}
+
+				public static event hook_Invoke Invoke {
+					// Both accessors repeat the same four-int signature. Changing one without the
+					// other leaves remove unable to find what add attached.
+					add => HookEndpointManager.Add<hook_Invoke>(typeof(global::HookEvents.Terraria.Item.sellPriceEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, new Type[] { typeof(int), typeof(int), typeof(int), typeof(int) }), value);
+					remove => HookEndpointManager.Remove<hook_Invoke>(typeof(global::HookEvents.Terraria.Item.sellPriceEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, new Type[] { typeof(int), typeof(int), typeof(int), typeof(int) }), value);
+				}
+
+				public static event hook_BeginInvoke BeginInvoke {
+					// Asynchronous begin adds AsyncCallback and object after the platinum, gold,
+					// silver and copper ints. The array must follow that order.
+					add => HookEndpointManager.Add<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Item.sellPriceEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, new Type[] { typeof(int), typeof(int), typeof(int), typeof(int), typeof(AsyncCallback), typeof(object) }), value);
+					remove => HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Item.sellPriceEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, new Type[] { typeof(int), typeof(int), typeof(int), typeof(int), typeof(AsyncCallback), typeof(object) }), value);
+				}
+
+				public static event hook_EndInvoke EndInvoke {
+					// EndInvoke is matched by its single IAsyncResult parameter; the price
+					// arguments are not part of this signature.
+					add => HookEndpointManager.Add<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Item.sellPriceEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, new Type[] { typeof(IAsyncResult) }), value);
+					remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Item.sellPriceEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, new Type[] { typeof(IAsyncResult) }), value);
+				}
+
+				/// <summary>
+				/// Hooks receive orig, then self, then the original parameters. Omitting the orig
+				/// call stops the chain at this hook.
+				/// </summary>
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Item.sellPriceEventArgs.OriginalMethodDelegate self, int platinum, int gold, int silver, int copper, AsyncCallback callback, object @object);
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate int hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Item.sellPriceEventArgs.OriginalMethodDelegate self, IAsyncResult result);
+				/// <summary>
+				/// Whatever int this hook returns replaces the result for callers, whether or not
+				/// orig was called.
+				/// </summary>
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate int hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Item.sellPriceEventArgs.OriginalMethodDelegate self, int platinum, int gold, int silver, int copper);
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Item.sellPriceEventArgs.OriginalMethodDelegate self, object @object, nint method);
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Item.sellPriceEventArgs.OriginalMethodDelegate self, int platinum, int gold, int silver, int copper, AsyncCallback callback, object @object);
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate int orig_EndInvoke(global::HookEvents.Terraria.Item.sellPriceEventArgs.OriginalMethodDelegate self, IAsyncResult result);
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate int orig_Invoke(global::HookEvents.Terraria.Item.sellPriceEventArgs.OriginalMethodDelegate self, int platinum, int gold, int silver, int copper);
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void orig_ctor(global::HookEvents.Terraria.Item.sellPriceEventArgs.OriginalMethodDelegate self, object @object, nint method);
+			}
+
+			/// <summary>
+			/// A hook for the parameterless event-args constructor gets only orig and self.
+			/// </summary>
+			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Item.sellPriceEventArgs self);
+			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate void orig_ctor(global::HookEvents.Terraria.Item.sellPriceEventArgs self);
+		}
+	}
+}

@@ -1,0 +1,96 @@
+using MonoMod.RuntimeDetour.HookGen;
+
+namespace On.HookEvents.Terraria
+{
+    public static partial class Main
+    {
+        public static partial class NPCChatText_DoNurseHealEventArgs
+        {
+            public static partial class OriginalMethodDelegate
+            {
+                /// <summary>
+                /// Every delegate type is built from a target object and a native method pointer,
+                /// which is why this constructor takes (object, nint) and nothing from the dialogue
+                /// itself.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void orig_ctor(global::HookEvents.Terraria.Main.NPCChatText_DoNurseHealEventArgs.OriginalMethodDelegate self, object @object, nint method);
+                /// <summary>
+                /// Invoke's only argument is healCost. A hook may pass a different value to orig,
+                /// and the original body then sees that value instead of the one the caller gave.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void orig_Invoke(global::HookEvents.Terraria.Main.NPCChatText_DoNurseHealEventArgs.OriginalMethodDelegate self, int healCost);
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.NPCChatText_DoNurseHealEventArgs.OriginalMethodDelegate self, int healCost, System.AsyncCallback callback, object @object);
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.NPCChatText_DoNurseHealEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+                /// <summary>
+                /// Each hook_ delegate takes its matching orig_ first. A hook that never calls orig
+                /// replaces the original body entirely. Calling orig keeps the original behaviour
+                /// around the hook's own code.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.NPCChatText_DoNurseHealEventArgs.OriginalMethodDelegate self, object @object, nint method);
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.NPCChatText_DoNurseHealEventArgs.OriginalMethodDelegate self, int healCost);
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.NPCChatText_DoNurseHealEventArgs.OriginalMethodDelegate self, int healCost, System.AsyncCallback callback, object @object);
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.NPCChatText_DoNurseHealEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+                /// <summary>
+                /// Add and remove each look up Invoke by name and the exact parameter list (int).
+                /// Remove has to repeat the same lookup so it reaches the method the handler was
+                /// attached to.
+                /// </summary>
+                public static event hook_Invoke Invoke
+                {
+                    add
+                    {
+                        // Public | NonPublic | Instance finds the member whatever its visibility,
+                        // but never a static one.
+                        HookEndpointManager.Add<hook_Invoke>(typeof(global::HookEvents.Terraria.Main.NPCChatText_DoNurseHealEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(int)}, null), value);
+                    }
+                    remove
+                    {
+                        HookEndpointManager.Remove<hook_Invoke>(typeof(global::HookEvents.Terraria.Main.NPCChatText_DoNurseHealEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(int)}, null), value);
+                    }
+                }
+                /// <summary>
+                /// The type list puts healCost first, then the callback and state object. This is
+                /// the order hook_BeginInvoke uses after orig and self.
+                /// </summary>
+                public static event hook_BeginInvoke BeginInvoke
+                {
+                    add
+                    {
+                        HookEndpointManager.Add<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.NPCChatText_DoNurseHealEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(int),typeof(global::System.AsyncCallback),typeof(object)}, null), value);
+                    }
+                    remove
+                    {
+                        HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.NPCChatText_DoNurseHealEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(int),typeof(global::System.AsyncCallback),typeof(object)}, null), value);
+                    }
+                }
+                public static event hook_EndInvoke EndInvoke
+                {
+                    add
+                    {
+                        HookEndpointManager.Add<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.NPCChatText_DoNurseHealEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::System.IAsyncResult)}, null), value);
+                    }
+                    remove
+                    {
+                        HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.NPCChatText_DoNurseHealEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::System.IAsyncResult)}, null), value);
+                    }
+                }
+            }
+            /// <summary>
+            /// This pair targets the event-args object itself rather than the delegate it holds, so
+            /// the only argument is the instance being built.
+            /// </summary>
+            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void orig_ctor(global::HookEvents.Terraria.Main.NPCChatText_DoNurseHealEventArgs self);
+            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.NPCChatText_DoNurseHealEventArgs self);
+        }
+    }
+}

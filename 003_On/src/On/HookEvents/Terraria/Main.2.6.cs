@@ -1,0 +1,123 @@
+using System;
+using System.ComponentModel;
+
+namespace On.HookEvents.Terraria;
+
+public static partial class Main
+{
+    /// <summary>
+    /// Detour points for the party-music event-args type and for its nested delegate type. Each
+    /// event attaches on add and detaches on remove through HookEndpointManager.
+    /// </summary>
+    public static class NPCChatText_PartyGirlSwapMusicEventArgs
+    {
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::HookEvents.Terraria.Main.NPCChatText_PartyGirlSwapMusicEventArgs self);
+        /// <summary>
+        /// orig refers to this file's orig_ctor through the unprefixed Terraria name. self uses
+        /// global:: to reach the real event-args type. If a hook never calls orig(self), the
+        /// original constructor body does not run.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_ctor(Terraria.Main.NPCChatText_PartyGirlSwapMusicEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.NPCChatText_PartyGirlSwapMusicEventArgs self);
+        public static event hook_ctor ctor
+        {
+              add
+              {
+                  // The empty Type[] selects the parameterless instance constructor of the
+                  // event-args type. Public and NonPublic together find it whatever its access
+                  // level.
+                  global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.Main.NPCChatText_PartyGirlSwapMusicEventArgs).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] {  }, null), value);
+              }
+              remove
+              {
+                  // This must resolve the same constructor as add, and it must get the same
+                  // delegate instance that was added. Otherwise the earlier hook stays attached.
+                  global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.Main.NPCChatText_PartyGirlSwapMusicEventArgs).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] {  }, null), value);
+              }
+        
+        }
+        /// <summary>
+        /// Same hook set as the outer class, aimed at the delegate type nested in the event args.
+        /// </summary>
+        public static class OriginalMethodDelegate
+        {
+            /// <summary>
+            /// The (object, IntPtr) pair is the standard delegate constructor shape: the target and
+            /// a pointer to the method.
+            /// </summary>
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void orig_ctor(global::HookEvents.Terraria.Main.NPCChatText_PartyGirlSwapMusicEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void hook_ctor(Terraria.Main.NPCChatText_PartyGirlSwapMusicEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.NPCChatText_PartyGirlSwapMusicEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+            public static event hook_ctor ctor
+            {
+                  add
+                  {
+                      // The parameter list must be exactly (object, IntPtr), or the reflection
+                      // lookup finds no constructor.
+                      global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.Main.NPCChatText_PartyGirlSwapMusicEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(object), typeof(System.IntPtr) }, null), value);
+                  }
+                  remove
+                  {
+                      global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.Main.NPCChatText_PartyGirlSwapMusicEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(object), typeof(System.IntPtr) }, null), value);
+                  }
+            
+            }
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void orig_Invoke(global::HookEvents.Terraria.Main.NPCChatText_PartyGirlSwapMusicEventArgs.OriginalMethodDelegate self);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void hook_Invoke(Terraria.Main.NPCChatText_PartyGirlSwapMusicEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.NPCChatText_PartyGirlSwapMusicEventArgs.OriginalMethodDelegate self);
+            public static event hook_Invoke Invoke
+            {
+                  add
+                  {
+                      // An empty type array matches Invoke with no arguments. This delegate's
+                      // Invoke returns void.
+                      global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Invoke>(typeof(global::HookEvents.Terraria.Main.NPCChatText_PartyGirlSwapMusicEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] {  }, null), value);
+                  }
+                  remove
+                  {
+                      global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Invoke>(typeof(global::HookEvents.Terraria.Main.NPCChatText_PartyGirlSwapMusicEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] {  }, null), value);
+                  }
+            
+            }
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.NPCChatText_PartyGirlSwapMusicEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate System.IAsyncResult hook_BeginInvoke(Terraria.Main.NPCChatText_PartyGirlSwapMusicEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.NPCChatText_PartyGirlSwapMusicEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
+            public static event hook_BeginInvoke BeginInvoke
+            {
+                  add
+                  {
+                      // Matched by (AsyncCallback, object), the parameters BeginInvoke declares
+                      // after the instance.
+                      global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.NPCChatText_PartyGirlSwapMusicEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(System.AsyncCallback), typeof(object) }, null), value);
+                  }
+                  remove
+                  {
+                      global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.NPCChatText_PartyGirlSwapMusicEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(System.AsyncCallback), typeof(object) }, null), value);
+                  }
+            
+            }
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.NPCChatText_PartyGirlSwapMusicEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void hook_EndInvoke(Terraria.Main.NPCChatText_PartyGirlSwapMusicEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.NPCChatText_PartyGirlSwapMusicEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+            public static event hook_EndInvoke EndInvoke
+            {
+                  add
+                  {
+                      // Matched by its one IAsyncResult parameter. Remove below must repeat this
+                      // lookup exactly.
+                      global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.NPCChatText_PartyGirlSwapMusicEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(System.IAsyncResult) }, null), value);
+                  }
+                  remove
+                  {
+                      global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.NPCChatText_PartyGirlSwapMusicEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(System.IAsyncResult) }, null), value);
+                  }
+            
+            }
+        }
+    }
+}

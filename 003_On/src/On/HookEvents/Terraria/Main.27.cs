@@ -1,0 +1,487 @@
+using System;
+
+namespace On.HookEvents.Terraria
+{
+	public static partial class Main
+	{
+		public static partial class LoadWorldsEventArgs
+		{
+			/// <summary>
+			/// Only the orig_ constructor form is declared in this part of the partial class. It
+			/// has the same shape as the other event-argument constructors: self and nothing else.
+			/// </summary>
+			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate void orig_ctor(global::HookEvents.Terraria.Main.LoadWorldsEventArgs self);
+		}
+
+		/// <summary>
+		/// Hook delegates for the constructor of the LocalPlayerHasPendingInventoryActions
+		/// event-argument type and for its nested OriginalMethodDelegate. Each orig_ form has the
+		/// signature of the wrapped member with the instance first as self. Each hook_ form adds
+		/// the matching orig_ delegate in front of that.
+		/// </summary>
+		public static class LocalPlayerHasPendingInventoryActionsEventArgs
+		{
+			/// <summary>
+			/// Wraps a delegate type, so its members follow the runtime delegate shape: a
+			/// constructor taking a target object and a method pointer, Invoke, and the
+			/// BeginInvoke/EndInvoke pair. Every signature must match that member exactly, in
+			/// parameter order, or the detour cannot bind to it.
+			/// </summary>
+			public static class OriginalMethodDelegate
+			{
+				/// <summary>
+				/// The object is the delegate's target, which is null for a static method. The
+				/// IntPtr is the native pointer to the method being bound. A hook that changes
+				/// either argument before calling orig changes what the delegate will later invoke.
+				/// </summary>
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void orig_ctor(global::HookEvents.Terraria.Main.LocalPlayerHasPendingInventoryActionsEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
+
+				/// <summary>
+				/// Returns bool because the wrapped delegate returns bool. A hook_Invoke that never
+				/// calls orig must produce that bool itself, and whatever it returns is what
+				/// callers see.
+				/// </summary>
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate bool orig_Invoke(global::HookEvents.Terraria.Main.LocalPlayerHasPendingInventoryActionsEventArgs.OriginalMethodDelegate self);
+
+				/// <summary>
+				/// The first parameter is the chain to the next hook or the real constructor.
+				/// Leaving orig uncalled means the delegate's target and method pointer are never
+				/// set on self.
+				/// </summary>
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void hook_ctor(On.HookEvents.Terraria.Main.LocalPlayerHasPendingInventoryActionsEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.LocalPlayerHasPendingInventoryActionsEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
+
+				/// <summary>
+				/// Calling orig runs the remaining hooks and then the original Invoke. Code placed
+				/// before or after that call runs before or after the original body. Skipping the
+				/// call skips the original body entirely.
+				/// </summary>
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate bool hook_Invoke(On.HookEvents.Terraria.Main.LocalPlayerHasPendingInventoryActionsEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.LocalPlayerHasPendingInventoryActionsEventArgs.OriginalMethodDelegate self);
+
+				/// <summary>
+				/// Begin/End hooks exist because the runtime declares BeginInvoke/EndInvoke on
+				/// every delegate type. On .NET 9, calling BeginInvoke on a delegate throws
+				/// PlatformNotSupportedException, so orig here is not expected to complete
+				/// normally.
+				/// </summary>
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.LocalPlayerHasPendingInventoryActionsEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
+
+				/// <summary>
+				/// The callback and state object are passed in the same trailing order as on
+				/// BeginInvoke. The returned IAsyncResult is the value EndInvoke later receives.
+				/// </summary>
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate IAsyncResult hook_BeginInvoke(On.HookEvents.Terraria.Main.LocalPlayerHasPendingInventoryActionsEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.LocalPlayerHasPendingInventoryActionsEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
+
+				/// <summary>
+				/// EndInvoke returns the same type as Invoke, which is bool here. This ties its
+				/// signature to orig_Invoke: changing one requires changing the other.
+				/// </summary>
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate bool orig_EndInvoke(global::HookEvents.Terraria.Main.LocalPlayerHasPendingInventoryActionsEventArgs.OriginalMethodDelegate self, IAsyncResult result);
+
+				/// <summary>
+				/// The result passed in is the IAsyncResult produced by the paired BeginInvoke hook
+				/// chain.
+				/// </summary>
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate bool hook_EndInvoke(On.HookEvents.Terraria.Main.LocalPlayerHasPendingInventoryActionsEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.LocalPlayerHasPendingInventoryActionsEventArgs.OriginalMethodDelegate self, IAsyncResult result);
+			}
+
+			/// <summary>
+			/// Hooks the parameterless constructor of the event-argument object itself, not the
+			/// nested delegate. self is the instance under construction.
+			/// </summary>
+			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate void orig_ctor(global::HookEvents.Terraria.Main.LocalPlayerHasPendingInventoryActionsEventArgs self);
+
+			/// <summary>
+			/// Field initialisation in the real constructor happens only inside orig. Reading state
+			/// from self before calling orig sees default values.
+			/// </summary>
+			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate void hook_ctor(On.HookEvents.Terraria.Main.LocalPlayerHasPendingInventoryActionsEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.LocalPlayerHasPendingInventoryActionsEventArgs self);
+		}
+
+		/// <summary>
+		/// Same layout as the other event-argument wrappers. The wrapped delegate here returns
+		/// void, so Invoke and EndInvoke return nothing.
+		/// </summary>
+		public static class LockCraftingForThisCraftClickDurationEventArgs
+		{
+			public static class OriginalMethodDelegate
+			{
+				/// <summary>
+				/// The target and method pointer are the standard delegate constructor arguments.
+				/// See the note on the first OriginalMethodDelegate.
+				/// </summary>
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void orig_ctor(global::HookEvents.Terraria.Main.LockCraftingForThisCraftClickDurationEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
+
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void orig_Invoke(global::HookEvents.Terraria.Main.LockCraftingForThisCraftClickDurationEventArgs.OriginalMethodDelegate self);
+
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void hook_ctor(On.HookEvents.Terraria.Main.LockCraftingForThisCraftClickDurationEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.LockCraftingForThisCraftClickDurationEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
+
+				/// <summary>
+				/// Returning without calling orig suppresses the original void body, with no result
+				/// to supply.
+				/// </summary>
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void hook_Invoke(On.HookEvents.Terraria.Main.LockCraftingForThisCraftClickDurationEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.LockCraftingForThisCraftClickDurationEventArgs.OriginalMethodDelegate self);
+
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.LockCraftingForThisCraftClickDurationEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
+
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate IAsyncResult hook_BeginInvoke(On.HookEvents.Terraria.Main.LockCraftingForThisCraftClickDurationEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.LockCraftingForThisCraftClickDurationEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
+
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.LockCraftingForThisCraftClickDurationEventArgs.OriginalMethodDelegate self, IAsyncResult result);
+
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void hook_EndInvoke(On.HookEvents.Terraria.Main.LockCraftingForThisCraftClickDurationEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.LockCraftingForThisCraftClickDurationEventArgs.OriginalMethodDelegate self, IAsyncResult result);
+			}
+
+			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate void orig_ctor(global::HookEvents.Terraria.Main.LockCraftingForThisCraftClickDurationEventArgs self);
+
+			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate void hook_ctor(On.HookEvents.Terraria.Main.LockCraftingForThisCraftClickDurationEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.LockCraftingForThisCraftClickDurationEventArgs self);
+		}
+
+		/// <summary>
+		/// The wrapped delegate has the EventHandler shape (object sender, EventArgs e). Both
+		/// arguments pass through every Invoke and BeginInvoke form in that order.
+		/// </summary>
+		public static class Main_ExitingEventArgs
+		{
+			public static class OriginalMethodDelegate
+			{
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void orig_ctor(global::HookEvents.Terraria.Main.Main_ExitingEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
+
+				/// <summary>
+				/// sender and e are handed to orig unchanged unless a hook substitutes them. Later
+				/// hooks and the original body see whatever is passed on.
+				/// </summary>
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void orig_Invoke(global::HookEvents.Terraria.Main.Main_ExitingEventArgs.OriginalMethodDelegate self, object sender, EventArgs e);
+
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void hook_ctor(On.HookEvents.Terraria.Main.Main_ExitingEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.Main_ExitingEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
+
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void hook_Invoke(On.HookEvents.Terraria.Main.Main_ExitingEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.Main_ExitingEventArgs.OriginalMethodDelegate self, object sender, EventArgs e);
+
+				/// <summary>
+				/// The event arguments come before the callback and state object, following the
+				/// runtime rule that BeginInvoke appends those two after the Invoke parameters.
+				/// </summary>
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.Main_ExitingEventArgs.OriginalMethodDelegate self, object sender, EventArgs e, AsyncCallback callback, object @object);
+
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate IAsyncResult hook_BeginInvoke(On.HookEvents.Terraria.Main.Main_ExitingEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.Main_ExitingEventArgs.OriginalMethodDelegate self, object sender, EventArgs e, AsyncCallback callback, object @object);
+
+				/// <summary>
+				/// EndInvoke takes only the IAsyncResult. sender and e are not repeated here.
+				/// </summary>
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.Main_ExitingEventArgs.OriginalMethodDelegate self, IAsyncResult result);
+
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void hook_EndInvoke(On.HookEvents.Terraria.Main.Main_ExitingEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.Main_ExitingEventArgs.OriginalMethodDelegate self, IAsyncResult result);
+			}
+
+			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate void orig_ctor(global::HookEvents.Terraria.Main.Main_ExitingEventArgs self);
+
+			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate void hook_ctor(On.HookEvents.Terraria.Main.Main_ExitingEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.Main_ExitingEventArgs self);
+		}
+
+		/// <summary>
+		/// The wrapped delegate takes no arguments and returns void, so the Invoke forms carry only
+		/// self.
+		/// </summary>
+		public static class MoondialingEventArgs
+		{
+			public static class OriginalMethodDelegate
+			{
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void orig_ctor(global::HookEvents.Terraria.Main.MoondialingEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
+
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void orig_Invoke(global::HookEvents.Terraria.Main.MoondialingEventArgs.OriginalMethodDelegate self);
+
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void hook_ctor(On.HookEvents.Terraria.Main.MoondialingEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.MoondialingEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
+
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void hook_Invoke(On.HookEvents.Terraria.Main.MoondialingEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.MoondialingEventArgs.OriginalMethodDelegate self);
+
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.MoondialingEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
+
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate IAsyncResult hook_BeginInvoke(On.HookEvents.Terraria.Main.MoondialingEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.MoondialingEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
+
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.MoondialingEventArgs.OriginalMethodDelegate self, IAsyncResult result);
+
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void hook_EndInvoke(On.HookEvents.Terraria.Main.MoondialingEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.MoondialingEventArgs.OriginalMethodDelegate self, IAsyncResult result);
+			}
+
+			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate void orig_ctor(global::HookEvents.Terraria.Main.MoondialingEventArgs self);
+
+			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate void hook_ctor(On.HookEvents.Terraria.Main.MoondialingEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.MoondialingEventArgs self);
+		}
+
+		/// <summary>
+		/// Same parameterless void shape as the Moondialing wrapper.
+		/// </summary>
+		public static class MouseOversClearEventArgs
+		{
+			public static class OriginalMethodDelegate
+			{
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void orig_ctor(global::HookEvents.Terraria.Main.MouseOversClearEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
+
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void orig_Invoke(global::HookEvents.Terraria.Main.MouseOversClearEventArgs.OriginalMethodDelegate self);
+
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void hook_ctor(On.HookEvents.Terraria.Main.MouseOversClearEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.MouseOversClearEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
+
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void hook_Invoke(On.HookEvents.Terraria.Main.MouseOversClearEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.MouseOversClearEventArgs.OriginalMethodDelegate self);
+
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.MouseOversClearEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
+
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate IAsyncResult hook_BeginInvoke(On.HookEvents.Terraria.Main.MouseOversClearEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.MouseOversClearEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
+
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.MouseOversClearEventArgs.OriginalMethodDelegate self, IAsyncResult result);
+
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void hook_EndInvoke(On.HookEvents.Terraria.Main.MouseOversClearEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.MouseOversClearEventArgs.OriginalMethodDelegate self, IAsyncResult result);
+			}
+
+			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate void orig_ctor(global::HookEvents.Terraria.Main.MouseOversClearEventArgs self);
+
+			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate void hook_ctor(On.HookEvents.Terraria.Main.MouseOversClearEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.MouseOversClearEventArgs self);
+		}
+
+		/// <summary>
+		/// The overload suffix in the class name keeps this wrapper apart from the other
+		/// MouseTextHackZoom overload below. Renaming either class changes the type that add-ons
+		/// reference.
+		/// </summary>
+		public static class MouseTextHackZoom_String_Int32_Byte_String_BooleanEventArgs
+		{
+			public static class OriginalMethodDelegate
+			{
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void orig_ctor(global::HookEvents.Terraria.Main.MouseTextHackZoom_String_Int32_Byte_String_BooleanEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
+
+				/// <summary>
+				/// The five parameters are in the order of the wrapped overload: text, itemRarity,
+				/// diff, buffTooltip, noOverride. A hook must pass them to orig in the same order.
+				/// diff is a byte, so any value a hook computes for it must fit in 0 to 255.
+				/// </summary>
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void orig_Invoke(global::HookEvents.Terraria.Main.MouseTextHackZoom_String_Int32_Byte_String_BooleanEventArgs.OriginalMethodDelegate self, string text, int itemRarity, byte diff, string buffTooltip, bool noOverride);
+
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void hook_ctor(On.HookEvents.Terraria.Main.MouseTextHackZoom_String_Int32_Byte_String_BooleanEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.MouseTextHackZoom_String_Int32_Byte_String_BooleanEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
+
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void hook_Invoke(On.HookEvents.Terraria.Main.MouseTextHackZoom_String_Int32_Byte_String_BooleanEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.MouseTextHackZoom_String_Int32_Byte_String_BooleanEventArgs.OriginalMethodDelegate self, string text, int itemRarity, byte diff, string buffTooltip, bool noOverride);
+
+				/// <summary>
+				/// The five Invoke parameters come first, followed by callback and state, which
+				/// gives seven arguments after self.
+				/// </summary>
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.MouseTextHackZoom_String_Int32_Byte_String_BooleanEventArgs.OriginalMethodDelegate self, string text, int itemRarity, byte diff, string buffTooltip, bool noOverride, AsyncCallback callback, object @object);
+
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate IAsyncResult hook_BeginInvoke(On.HookEvents.Terraria.Main.MouseTextHackZoom_String_Int32_Byte_String_BooleanEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.MouseTextHackZoom_String_Int32_Byte_String_BooleanEventArgs.OriginalMethodDelegate self, string text, int itemRarity, byte diff, string buffTooltip, bool noOverride, AsyncCallback callback, object @object);
+
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.MouseTextHackZoom_String_Int32_Byte_String_BooleanEventArgs.OriginalMethodDelegate self, IAsyncResult result);
+
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void hook_EndInvoke(On.HookEvents.Terraria.Main.MouseTextHackZoom_String_Int32_Byte_String_BooleanEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.MouseTextHackZoom_String_Int32_Byte_String_BooleanEventArgs.OriginalMethodDelegate self, IAsyncResult result);
+			}
+
+			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate void orig_ctor(global::HookEvents.Terraria.Main.MouseTextHackZoom_String_Int32_Byte_String_BooleanEventArgs self);
+
+			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate void hook_ctor(On.HookEvents.Terraria.Main.MouseTextHackZoom_String_Int32_Byte_String_BooleanEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.MouseTextHackZoom_String_Int32_Byte_String_BooleanEventArgs self);
+		}
+
+		/// <summary>
+		/// The three-parameter overload (text, buffTooltip, noOverride). It is a separate type from
+		/// the five-parameter one, so a hook on one does not run for the other.
+		/// </summary>
+		public static class MouseTextHackZoom_String_String_BooleanEventArgs
+		{
+			public static class OriginalMethodDelegate
+			{
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void orig_ctor(global::HookEvents.Terraria.Main.MouseTextHackZoom_String_String_BooleanEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
+
+				/// <summary>
+				/// Shares parameter names with the larger overload but not positions. Here
+				/// buffTooltip is the second argument, not the fourth.
+				/// </summary>
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void orig_Invoke(global::HookEvents.Terraria.Main.MouseTextHackZoom_String_String_BooleanEventArgs.OriginalMethodDelegate self, string text, string buffTooltip, bool noOverride);
+
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void hook_ctor(On.HookEvents.Terraria.Main.MouseTextHackZoom_String_String_BooleanEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.MouseTextHackZoom_String_String_BooleanEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
+
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void hook_Invoke(On.HookEvents.Terraria.Main.MouseTextHackZoom_String_String_BooleanEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.MouseTextHackZoom_String_String_BooleanEventArgs.OriginalMethodDelegate self, string text, string buffTooltip, bool noOverride);
+
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.MouseTextHackZoom_String_String_BooleanEventArgs.OriginalMethodDelegate self, string text, string buffTooltip, bool noOverride, AsyncCallback callback, object @object);
+
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate IAsyncResult hook_BeginInvoke(On.HookEvents.Terraria.Main.MouseTextHackZoom_String_String_BooleanEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.MouseTextHackZoom_String_String_BooleanEventArgs.OriginalMethodDelegate self, string text, string buffTooltip, bool noOverride, AsyncCallback callback, object @object);
+
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.MouseTextHackZoom_String_String_BooleanEventArgs.OriginalMethodDelegate self, IAsyncResult result);
+
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void hook_EndInvoke(On.HookEvents.Terraria.Main.MouseTextHackZoom_String_String_BooleanEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.MouseTextHackZoom_String_String_BooleanEventArgs.OriginalMethodDelegate self, IAsyncResult result);
+			}
+
+			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate void orig_ctor(global::HookEvents.Terraria.Main.MouseTextHackZoom_String_String_BooleanEventArgs self);
+
+			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate void hook_ctor(On.HookEvents.Terraria.Main.MouseTextHackZoom_String_String_BooleanEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.MouseTextHackZoom_String_String_BooleanEventArgs self);
+		}
+
+		/// <summary>
+		/// The wrapped delegate takes a single Terraria.Main.MouseTextCache value.
+		/// </summary>
+		public static class MouseTextInnerEventArgs
+		{
+			public static class OriginalMethodDelegate
+			{
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void orig_ctor(global::HookEvents.Terraria.Main.MouseTextInnerEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
+
+				/// <summary>
+				/// info is passed straight through to orig. A hook can inspect it or replace it
+				/// before the original body runs.
+				/// </summary>
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void orig_Invoke(global::HookEvents.Terraria.Main.MouseTextInnerEventArgs.OriginalMethodDelegate self, global::Terraria.Main.MouseTextCache info);
+
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void hook_ctor(On.HookEvents.Terraria.Main.MouseTextInnerEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.MouseTextInnerEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
+
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void hook_Invoke(On.HookEvents.Terraria.Main.MouseTextInnerEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.MouseTextInnerEventArgs.OriginalMethodDelegate self, global::Terraria.Main.MouseTextCache info);
+
+				/// <summary>
+				/// info comes before the callback and state object, as the BeginInvoke convention
+				/// requires.
+				/// </summary>
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.MouseTextInnerEventArgs.OriginalMethodDelegate self, global::Terraria.Main.MouseTextCache info, AsyncCallback callback, object @object);
+
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate IAsyncResult hook_BeginInvoke(On.HookEvents.Terraria.Main.MouseTextInnerEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.MouseTextInnerEventArgs.OriginalMethodDelegate self, global::Terraria.Main.MouseTextCache info, AsyncCallback callback, object @object);
+
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.MouseTextInnerEventArgs.OriginalMethodDelegate self, IAsyncResult result);
+
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void hook_EndInvoke(On.HookEvents.Terraria.Main.MouseTextInnerEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.MouseTextInnerEventArgs.OriginalMethodDelegate self, IAsyncResult result);
+			}
+
+			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate void orig_ctor(global::HookEvents.Terraria.Main.MouseTextInnerEventArgs self);
+
+			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate void hook_ctor(On.HookEvents.Terraria.Main.MouseTextInnerEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.MouseTextInnerEventArgs self);
+		}
+
+		/// <summary>
+		/// The wrapped delegate has eight parameters. Every Invoke and BeginInvoke form must list
+		/// them in the same order for the signatures to match.
+		/// </summary>
+		public static class MouseTextNoOverrideEventArgs
+		{
+			public static class OriginalMethodDelegate
+			{
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void orig_ctor(global::HookEvents.Terraria.Main.MouseTextNoOverrideEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
+
+				/// <summary>
+				/// The order is cursorText, rare, diff, the two hacked mouse coordinates, the two
+				/// hacked screen sizes, then pushWidthX. Swapping adjacent ints still compiles but
+				/// passes values into the wrong slots. diff is a byte, limited to 0 to 255.
+				/// </summary>
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void orig_Invoke(global::HookEvents.Terraria.Main.MouseTextNoOverrideEventArgs.OriginalMethodDelegate self, string cursorText, int rare, byte diff, int hackedMouseX, int hackedMouseY, int hackedScreenWidth, int hackedScreenHeight, int pushWidthX);
+
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void hook_ctor(On.HookEvents.Terraria.Main.MouseTextNoOverrideEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.MouseTextNoOverrideEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
+
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void hook_Invoke(On.HookEvents.Terraria.Main.MouseTextNoOverrideEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.MouseTextNoOverrideEventArgs.OriginalMethodDelegate self, string cursorText, int rare, byte diff, int hackedMouseX, int hackedMouseY, int hackedScreenWidth, int hackedScreenHeight, int pushWidthX);
+
+				/// <summary>
+				/// The eight Invoke parameters come first, followed by callback and state, for ten
+				/// arguments after self.
+				/// </summary>
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.MouseTextNoOverrideEventArgs.OriginalMethodDelegate self, string cursorText, int rare, byte diff, int hackedMouseX, int hackedMouseY, int hackedScreenWidth, int hackedScreenHeight, int pushWidthX, AsyncCallback callback, object @object);
+
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate IAsyncResult hook_BeginInvoke(On.HookEvents.Terraria.Main.MouseTextNoOverrideEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.MouseTextNoOverrideEventArgs.OriginalMethodDelegate self, string cursorText, int rare, byte diff, int hackedMouseX, int hackedMouseY, int hackedScreenWidth, int hackedScreenHeight, int pushWidthX, AsyncCallback callback, object @object);
+
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.MouseTextNoOverrideEventArgs.OriginalMethodDelegate self, IAsyncResult result);
+
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void hook_EndInvoke(On.HookEvents.Terraria.Main.MouseTextNoOverrideEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.MouseTextNoOverrideEventArgs.OriginalMethodDelegate self, IAsyncResult result);
+			}
+
+			/// <summary>
+			/// Constructor hooks for the MouseTextNoOverride event-argument object. self is the
+			/// instance being built.
+			/// </summary>
+			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate void orig_ctor(global::HookEvents.Terraria.Main.MouseTextNoOverrideEventArgs self);
+
+			/// <summary>
+			/// A hook that runs code after orig sees the fully constructed object. Code that runs
+			/// before orig sees it uninitialised.
+			/// </summary>
+			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate void hook_ctor(On.HookEvents.Terraria.Main.MouseTextNoOverrideEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.MouseTextNoOverrideEventArgs self);
+		}
+	}
+}

@@ -1,0 +1,924 @@
+using System;
+
+namespace On.HookEvents.Terraria
+{
+	/// <summary>
+	/// Contains hook definitions for the <code>Terraria.Main</code> class.
+	/// </summary>
+	public static partial class Main
+	{
+		/// <summary>
+		/// Event args for the <code>CharacterNamed</code> event.
+		/// </summary> 
+		public static partial class OnCharacterNamedEventArgs
+		{
+			/// <summary>
+			/// Delegate definitions for the original methods and their hooks.
+			/// </summary>
+			public static partial class OriginalMethodDelegate
+			{
+				/// <summary>
+				/// Original Method definition for:
+				/// <code>System.Void Terraria.Main.CharacterNamed.Invoke(System.String text)</code>
+				/// </summary>
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void orig_Invoke(global::HookEvents.Terraria.Main.OnCharacterNamedEventArgs.OriginalMethodDelegate self, string text);
+
+				/// <summary>
+				/// Original Method definition for:
+				/// <code>System.Void Terraria.Main.CharacterNamed..ctor(System.Object @object, System.IntPtr method)</code>
+				/// </summary>
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void orig_ctor(global::HookEvents.Terraria.Main.OnCharacterNamedEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+
+			}
+
+			/// <summary>
+			/// Hook definition for the original method: 
+			/// <code>System.Void HookEvents.Terraria.Main.OnCharacterNamedEventArgs..ctor()</code>
+			/// </summary>
+			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate void hook_ctor(
+				On.HookEvents.Terraria.Main.OnCharacterNamedEventArgs.orig_ctor orig, 
+				global::HookEvents.Terraria.Main.OnCharacterNamedEventArgs self);
+			
+			/// <summary>
+			/// Original Method definition for: 
+			/// <code>System.Void HookEvents.Terraria.Main.OnCharacterNamedEventArgs..ctor()</code>
+			/// </summary>
+			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate void orig_ctor(global::HookEvents.Terraria.Main.OnCharacterNamedEventArgs self);
+
+		}
+
+		/// <summary>
+		/// Event args for the <code>SeedSelected</code> event.
+		/// </summary> 
+		public static class OnSeedSelectedEventArgs
+		{
+			/// <summary>
+			/// Delegate definitions for the original methods and their hooks.
+			/// </summary>
+			public static class OriginalMethodDelegate
+			{
+				/// <summary>
+				/// Original Method definition for:
+				/// <code>System.IAsyncResult Terraria.Main.SeedSelected.BeginInvoke(System.String text, System.AsyncCallback callback, System.Object @object)</code>
+				/// </summary>
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.OnSeedSelectedEventArgs.OriginalMethodDelegate self, string text, System.AsyncCallback callback, object @object);
+				
+				/// <summary>
+				/// Original Method definition for:
+				/// <code>System.Void Terraria.Main.SeedSelected.EndInvoke(System.IAsyncResult result)</code>
+				/// </summary>
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.OnSeedSelectedEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+				
+				/// <summary>
+				/// Original Method definition for:
+				/// <code>System.Void Terraria.Main.SeedSelected.Invoke(System.String text)</code>
+				/// </summary>
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void orig_Invoke(global::HookEvents.Terraria.Main.OnSeedSelectedEventArgs.OriginalMethodDelegate self, string text);
+				
+				/// <summary>
+				/// Original Method definition for:
+				/// <code>System.Void Terraria.Main.SeedSelected..ctor(System.Object @object, System.IntPtr method)</code>
+				/// </summary>
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void orig_ctor(global::HookEvents.Terraria.Main.OnSeedSelectedEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+
+				/// <summary>
+				/// Hook definition for the original method: 
+				/// <code>System.IAsyncResult Terraria.Main.SeedSelected.BeginInvoke(System.String text, System.AsyncCallback callback, System.Object @object)</code>
+				/// </summary>
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate System.IAsyncResult hook_BeginInvoke(
+					On.HookEvents.Terraria.Main.OnSeedSelectedEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, 
+					global::HookEvents.Terraria.Main.OnSeedSelectedEventArgs.OriginalMethodDelegate self, string text, System.AsyncCallback callback, object @object);
+					
+				/// <summary>
+				/// Hook definition for the original method: 
+				/// <code>System.Void Terraria.Main.SeedSelected.EndInvoke(System.IAsyncResult result)</code>
+				/// </summary>
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void hook_EndInvoke(
+					On.HookEvents.Terraria.Main.OnSeedSelectedEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, 
+					global::HookEvents.Terraria.Main.OnSeedSelectedEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+					
+				/// <summary>
+				/// Hook definition for the original method: 
+				/// <code>System.Void Terraria.Main.SeedSelected.Invoke(System.String text)</code>
+				/// </summary>
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void hook_Invoke(
+					On.HookEvents.Terraria.Main.OnSeedSelectedEventArgs.OriginalMethodDelegate.orig_Invoke orig, 
+					global::HookEvents.Terraria.Main.OnSeedSelectedEventArgs.OriginalMethodDelegate self, string text);
+					
+				/// <summary>
+				/// Hook definition for the original method: 
+				/// <code>System.Void Terraria.Main.SeedSelected..ctor(System.Object @object, System.IntPtr method)</code>
+				/// </summary>
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void hook_ctor(
+					On.HookEvents.Terraria.Main.OnSeedSelectedEventArgs.OriginalMethodDelegate.orig_ctor orig, 
+					global::HookEvents.Terraria.Main.OnSeedSelectedEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+
+			}
+
+			/// <summary>
+			/// Hook definition for the original method: 
+			/// <code>System.Void HookEvents.Terraria.Main.OnSeedSelectedEventArgs..ctor()</code>
+			/// </summary>
+			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate void hook_ctor(
+				On.HookEvents.Terraria.Main.OnSeedSelectedEventArgs.orig_ctor orig, 
+				global::HookEvents.Terraria.Main.OnSeedSelectedEventArgs self);
+			
+			/// <summary>
+			/// Original Method definition for: 
+			/// <code>System.Void HookEvents.Terraria.Main.OnSeedSelectedEventArgs..ctor()</code>
+			/// </summary>
+			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate void orig_ctor(global::HookEvents.Terraria.Main.OnSeedSelectedEventArgs self);
+
+		}
+
+		/// <summary>
+		/// Event args for the <code>SubmitServerIP</code> event.
+		/// </summary> 
+		public static class OnSubmitServerIPEventArgs
+		{
+			/// <summary>
+			/// Delegate definitions for the original methods and their hooks.
+			/// </summary>
+			public static class OriginalMethodDelegate
+			{
+				/// <summary>
+				/// Original Method definition for:
+				/// <code>System.IAsyncResult Terraria.Main.SubmitServerIP.BeginInvoke(System.String inputText, System.AsyncCallback callback, System.Object @object)</code>
+				/// </summary>
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.OnSubmitServerIPEventArgs.OriginalMethodDelegate self, string inputText, System.AsyncCallback callback, object @object);
+				
+				/// <summary>
+				/// Original Method definition for:
+				/// <code>System.Void Terraria.Main.SubmitServerIP.EndInvoke(System.IAsyncResult result)</code>
+				/// </summary>
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.OnSubmitServerIPEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+				
+				/// <summary>
+				/// Original Method definition for:
+				/// <code>System.Void Terraria.Main.SubmitServerIP.Invoke(System.String inputText)</code>
+				/// </summary>
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void orig_Invoke(global::HookEvents.Terraria.Main.OnSubmitServerIPEventArgs.OriginalMethodDelegate self, string inputText);
+				
+				/// <summary>
+				/// Original Method definition for:
+				/// <code>System.Void Terraria.Main.SubmitServerIP..ctor(System.Object @object, System.IntPtr method)</code>
+				/// </summary>
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void orig_ctor(global::HookEvents.Terraria.Main.OnSubmitServerIPEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+
+				/// <summary>
+				/// Hook definition for the original method: 
+				/// <code>System.IAsyncResult Terraria.Main.SubmitServerIP.BeginInvoke(System.String inputText, System.AsyncCallback callback, System.Object @object)</code>
+				/// </summary>
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate System.IAsyncResult hook_BeginInvoke(
+					On.HookEvents.Terraria.Main.OnSubmitServerIPEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, 
+					global::HookEvents.Terraria.Main.OnSubmitServerIPEventArgs.OriginalMethodDelegate self, string inputText, System.AsyncCallback callback, object @object);
+					
+				/// <summary>
+				/// Hook definition for the original method: 
+				/// <code>System.Void Terraria.Main.SubmitServerIP.EndInvoke(System.IAsyncResult result)</code>
+				/// </summary>
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void hook_EndInvoke(
+					On.HookEvents.Terraria.Main.OnSubmitServerIPEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, 
+					global::HookEvents.Terraria.Main.OnSubmitServerIPEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+					
+				/// <summary>
+				/// Hook definition for the original method: 
+				/// <code>System.Void Terraria.Main.SubmitServerIP.Invoke(System.String inputText)</code>
+				/// </summary>
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void hook_Invoke(
+					On.HookEvents.Terraria.Main.OnSubmitServerIPEventArgs.OriginalMethodDelegate.orig_Invoke orig, 
+					global::HookEvents.Terraria.Main.OnSubmitServerIPEventArgs.OriginalMethodDelegate self, string inputText);
+					
+				/// <summary>
+				/// Hook definition for the original method: 
+				/// <code>System.Void Terraria.Main.SubmitServerIP..ctor(System.Object @object, System.IntPtr method)</code>
+				/// </summary>
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void hook_ctor(
+					On.HookEvents.Terraria.Main.OnSubmitServerIPEventArgs.OriginalMethodDelegate.orig_ctor orig, 
+					global::HookEvents.Terraria.Main.OnSubmitServerIPEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+
+			}
+
+			/// <summary>
+			/// Hook definition for the original method: 
+			/// <code>System.Void HookEvents.Terraria.Main.OnSubmitServerIPEventArgs..ctor()</code>
+			/// </summary>
+			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate void hook_ctor(
+				On.HookEvents.Terraria.Main.OnSubmitServerIPEventArgs.orig_ctor orig, 
+				global::HookEvents.Terraria.Main.OnSubmitServerIPEventArgs self);
+			
+			/// <summary>
+			/// Original Method definition for: 
+			/// <code>System.Void HookEvents.Terraria.Main.OnSubmitServerIPEventArgs..ctor()</code>
+			/// </summary>
+			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate void orig_ctor(global::HookEvents.Terraria.Main.OnSubmitServerIPEventArgs self);
+
+		}
+
+		/// <summary>
+		/// Event args for the <code>SubmitServerPassword</code> event.
+		/// </summary> 
+		public static class OnSubmitServerPasswordEventArgs
+		{
+			/// <summary>
+			/// Delegate definitions for the original methods and their hooks.
+			/// </summary>
+			public static class OriginalMethodDelegate
+			{
+				/// <summary>
+				/// Original Method definition for:
+				/// <code>System.IAsyncResult Terraria.Main.SubmitServerPassword.BeginInvoke(System.String passwordCandidate, System.AsyncCallback callback, System.Object @object)</code>
+				/// </summary>
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.OnSubmitServerPasswordEventArgs.OriginalMethodDelegate self, string passwordCandidate, System.AsyncCallback callback, object @object);
+				
+				/// <summary>
+				/// Original Method definition for:
+				/// <code>System.Void Terraria.Main.SubmitServerPassword.EndInvoke(System.IAsyncResult result)</code>
+				/// </summary>
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.OnSubmitServerPasswordEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+				
+				/// <summary>
+				/// Original Method definition for:
+				/// <code>System.Void Terraria.Main.SubmitServerPassword.Invoke(System.String passwordCandidate)</code>
+				/// </summary>
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void orig_Invoke(global::HookEvents.Terraria.Main.OnSubmitServerPasswordEventArgs.OriginalMethodDelegate self, string passwordCandidate);
+				
+				/// <summary>
+				/// Original Method definition for:
+				/// <code>System.Void Terraria.Main.SubmitServerPassword..ctor(System.Object @object, System.IntPtr method)</code>
+				/// </summary>
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void orig_ctor(global::HookEvents.Terraria.Main.OnSubmitServerPasswordEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+
+				/// <summary>
+				/// Hook definition for the original method: 
+				/// <code>System.IAsyncResult Terraria.Main.SubmitServerPassword.BeginInvoke(System.String passwordCandidate, System.AsyncCallback callback, System.Object @object)</code>
+				/// </summary>
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate System.IAsyncResult hook_BeginInvoke(
+					On.HookEvents.Terraria.Main.OnSubmitServerPasswordEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, 
+					global::HookEvents.Terraria.Main.OnSubmitServerPasswordEventArgs.OriginalMethodDelegate self, string passwordCandidate, System.AsyncCallback callback, object @object);
+					
+				/// <summary>
+				/// Hook definition for the original method: 
+				/// <code>System.Void Terraria.Main.SubmitServerPassword.EndInvoke(System.IAsyncResult result)</code>
+				/// </summary>
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void hook_EndInvoke(
+					On.HookEvents.Terraria.Main.OnSubmitServerPasswordEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, 
+					global::HookEvents.Terraria.Main.OnSubmitServerPasswordEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+					
+				/// <summary>
+				/// Hook definition for the original method: 
+				/// <code>System.Void Terraria.Main.SubmitServerPassword.Invoke(System.String passwordCandidate)</code>
+				/// </summary>
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void hook_Invoke(
+					On.HookEvents.Terraria.Main.OnSubmitServerPasswordEventArgs.OriginalMethodDelegate.orig_Invoke orig, 
+					global::HookEvents.Terraria.Main.OnSubmitServerPasswordEventArgs.OriginalMethodDelegate self, string passwordCandidate);
+					
+				/// <summary>
+				/// Hook definition for the original method: 
+				/// <code>System.Void Terraria.Main.SubmitServerPassword..ctor(System.Object @object, System.IntPtr method)</code>
+				/// </summary>
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void hook_ctor(
+					On.HookEvents.Terraria.Main.OnSubmitServerPasswordEventArgs.OriginalMethodDelegate.orig_ctor orig, 
+					global::HookEvents.Terraria.Main.OnSubmitServerPasswordEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+
+			}
+
+			/// <summary>
+			/// Hook definition for the original method: 
+			/// <code>System.Void HookEvents.Terraria.Main.OnSubmitServerPasswordEventArgs..ctor()</code>
+			/// </summary>
+			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate void hook_ctor(
+				On.HookEvents.Terraria.Main.OnSubmitServerPasswordEventArgs.orig_ctor orig, 
+				global::HookEvents.Terraria.Main.OnSubmitServerPasswordEventArgs self);
+			
+			/// <summary>
+			/// Original Method definition for: 
+			/// <code>System.Void HookEvents.Terraria.Main.OnSubmitServerPasswordEventArgs..ctor()</code>
+			/// </summary>
+			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate void orig_ctor(global::HookEvents.Terraria.Main.OnSubmitServerPasswordEventArgs self);
+
+		}
+
+		/// <summary>
+		/// Event args for the <code>SubmitServerPasswordFromRequest</code> event.
+		/// </summary> 
+		public static class OnSubmitServerPasswordFromRequestEventArgs
+		{
+			/// <summary>
+			/// Delegate definitions for the original methods and their hooks.
+			/// </summary>
+			public static class OriginalMethodDelegate
+			{
+				/// <summary>
+				/// Original Method definition for:
+				/// <code>System.IAsyncResult Terraria.Main.SubmitServerPasswordFromRequest.BeginInvoke(System.AsyncCallback callback, System.Object @object)</code>
+				/// </summary>
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.OnSubmitServerPasswordFromRequestEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
+				
+				/// <summary>
+				/// Original Method definition for:
+				/// <code>System.Void Terraria.Main.SubmitServerPasswordFromRequest.EndInvoke(System.IAsyncResult result)</code>
+				/// </summary>
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.OnSubmitServerPasswordFromRequestEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+				
+				/// <summary>
+				/// Original Method definition for:
+				/// <code>System.Void Terraria.Main.SubmitServerPasswordFromRequest.Invoke()</code>
+				/// </summary>
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void orig_Invoke(global::HookEvents.Terraria.Main.OnSubmitServerPasswordFromRequestEventArgs.OriginalMethodDelegate self);
+				
+				/// <summary>
+				/// Original Method definition for:
+				/// <code>System.Void Terraria.Main.SubmitServerPasswordFromRequest..ctor(System.Object @object, System.IntPtr method)</code>
+				/// </summary>
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void orig_ctor(global::HookEvents.Terraria.Main.OnSubmitServerPasswordFromRequestEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+
+				/// <summary>
+				/// Hook definition for the original method: 
+				/// <code>System.IAsyncResult Terraria.Main.SubmitServerPasswordFromRequest.BeginInvoke(System.AsyncCallback callback, System.Object @object)</code>
+				/// </summary>
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate System.IAsyncResult hook_BeginInvoke(
+					On.HookEvents.Terraria.Main.OnSubmitServerPasswordFromRequestEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, 
+					global::HookEvents.Terraria.Main.OnSubmitServerPasswordFromRequestEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
+					
+				/// <summary>
+				/// Hook definition for the original method: 
+				/// <code>System.Void Terraria.Main.SubmitServerPasswordFromRequest.EndInvoke(System.IAsyncResult result)</code>
+				/// </summary>
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void hook_EndInvoke(
+					On.HookEvents.Terraria.Main.OnSubmitServerPasswordFromRequestEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, 
+					global::HookEvents.Terraria.Main.OnSubmitServerPasswordFromRequestEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+					
+				/// <summary>
+				/// Hook definition for the original method: 
+				/// <code>System.Void Terraria.Main.SubmitServerPasswordFromRequest.Invoke()</code>
+				/// </summary>
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void hook_Invoke(
+					On.HookEvents.Terraria.Main.OnSubmitServerPasswordFromRequestEventArgs.OriginalMethodDelegate.orig_Invoke orig, 
+					global::HookEvents.Terraria.Main.OnSubmitServerPasswordFromRequestEventArgs.OriginalMethodDelegate self);
+					
+				/// <summary>
+				/// Hook definition for the original method: 
+				/// <code>System.Void Terraria.Main.SubmitServerPasswordFromRequest..ctor(System.Object @object, System.IntPtr method)</code>
+				/// </summary>
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void hook_ctor(
+					On.HookEvents.Terraria.Main.OnSubmitServerPasswordFromRequestEventArgs.OriginalMethodDelegate.orig_ctor orig, 
+					global::HookEvents.Terraria.Main.OnSubmitServerPasswordFromRequestEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+
+			}
+
+			/// <summary>
+			/// Hook definition for the original method: 
+			/// <code>System.Void HookEvents.Terraria.Main.OnSubmitServerPasswordFromRequestEventArgs..ctor()</code>
+			/// </summary>
+			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate void hook_ctor(
+				On.HookEvents.Terraria.Main.OnSubmitServerPasswordFromRequestEventArgs.orig_ctor orig, 
+				global::HookEvents.Terraria.Main.OnSubmitServerPasswordFromRequestEventArgs self);
+			
+			/// <summary>
+			/// Original Method definition for: 
+			/// <code>System.Void HookEvents.Terraria.Main.OnSubmitServerPasswordFromRequestEventArgs..ctor()</code>
+			/// </summary>
+			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate void orig_ctor(global::HookEvents.Terraria.Main.OnSubmitServerPasswordFromRequestEventArgs self);
+
+		}
+
+		/// <summary>
+		/// Event args for the <code>SubmitServerPasswordFromRequest_String</code> event.
+		/// </summary> 
+		public static class OnSubmitServerPasswordFromRequest_StringEventArgs
+		{
+			/// <summary>
+			/// Delegate definitions for the original methods and their hooks.
+			/// </summary>
+			public static class OriginalMethodDelegate
+			{
+				/// <summary>
+				/// Original Method definition for:
+				/// <code>System.IAsyncResult Terraria.Main.SubmitServerPasswordFromRequest_String.BeginInvoke(System.String passwordCandidate, System.AsyncCallback callback, System.Object @object)</code>
+				/// </summary>
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.OnSubmitServerPasswordFromRequest_StringEventArgs.OriginalMethodDelegate self, string passwordCandidate, System.AsyncCallback callback, object @object);
+				
+				/// <summary>
+				/// Original Method definition for:
+				/// <code>System.Void Terraria.Main.SubmitServerPasswordFromRequest_String.EndInvoke(System.IAsyncResult result)</code>
+				/// </summary>
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.OnSubmitServerPasswordFromRequest_StringEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+				
+				/// <summary>
+				/// Original Method definition for:
+				/// <code>System.Void Terraria.Main.SubmitServerPasswordFromRequest_String.Invoke(System.String passwordCandidate)</code>
+				/// </summary>
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void orig_Invoke(global::HookEvents.Terraria.Main.OnSubmitServerPasswordFromRequest_StringEventArgs.OriginalMethodDelegate self, string passwordCandidate);
+				
+				/// <summary>
+				/// Original Method definition for:
+				/// <code>System.Void Terraria.Main.SubmitServerPasswordFromRequest_String..ctor(System.Object @object, System.IntPtr method)</code>
+				/// </summary>
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void orig_ctor(global::HookEvents.Terraria.Main.OnSubmitServerPasswordFromRequest_StringEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+
+				/// <summary>
+				/// Hook definition for the original method: 
+				/// <code>System.IAsyncResult Terraria.Main.SubmitServerPasswordFromRequest_String.BeginInvoke(System.String passwordCandidate, System.AsyncCallback callback, System.Object @object)</code>
+				/// </summary>
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate System.IAsyncResult hook_BeginInvoke(
+					On.HookEvents.Terraria.Main.OnSubmitServerPasswordFromRequest_StringEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, 
+					global::HookEvents.Terraria.Main.OnSubmitServerPasswordFromRequest_StringEventArgs.OriginalMethodDelegate self, string passwordCandidate, System.AsyncCallback callback, object @object);
+					
+				/// <summary>
+				/// Hook definition for the original method: 
+				/// <code>System.Void Terraria.Main.SubmitServerPasswordFromRequest_String.EndInvoke(System.IAsyncResult result)</code>
+				/// </summary>
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void hook_EndInvoke(
+					On.HookEvents.Terraria.Main.OnSubmitServerPasswordFromRequest_StringEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, 
+					global::HookEvents.Terraria.Main.OnSubmitServerPasswordFromRequest_StringEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+					
+				/// <summary>
+				/// Hook definition for the original method: 
+				/// <code>System.Void Terraria.Main.SubmitServerPasswordFromRequest_String.Invoke(System.String passwordCandidate)</code>
+				/// </summary>
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void hook_Invoke(
+					On.HookEvents.Terraria.Main.OnSubmitServerPasswordFromRequest_StringEventArgs.OriginalMethodDelegate.orig_Invoke orig, 
+					global::HookEvents.Terraria.Main.OnSubmitServerPasswordFromRequest_StringEventArgs.OriginalMethodDelegate self, string passwordCandidate);
+					
+				/// <summary>
+				/// Hook definition for the original method: 
+				/// <code>System.Void Terraria.Main.SubmitServerPasswordFromRequest_String..ctor(System.Object @object, System.IntPtr method)</code>
+				/// </summary>
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void hook_ctor(
+					On.HookEvents.Terraria.Main.OnSubmitServerPasswordFromRequest_StringEventArgs.OriginalMethodDelegate.orig_ctor orig, 
+					global::HookEvents.Terraria.Main.OnSubmitServerPasswordFromRequest_StringEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+
+			}
+
+			/// <summary>
+			/// Hook definition for the original method: 
+			/// <code>System.Void HookEvents.Terraria.Main.OnSubmitServerPasswordFromRequest_StringEventArgs..ctor()</code>
+			/// </summary>
+			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate void hook_ctor(
+				On.HookEvents.Terraria.Main.OnSubmitServerPasswordFromRequest_StringEventArgs.orig_ctor orig, 
+				global::HookEvents.Terraria.Main.OnSubmitServerPasswordFromRequest_StringEventArgs self);
+			
+			/// <summary>
+			/// Original Method definition for: 
+			/// <code>System.Void HookEvents.Terraria.Main.OnSubmitServerPasswordFromRequest_StringEventArgs..ctor()</code>
+			/// </summary>
+			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate void orig_ctor(global::HookEvents.Terraria.Main.OnSubmitServerPasswordFromRequest_StringEventArgs self);
+
+		}
+
+		/// <summary>
+		/// Event args for the <code>SubmitServerPort</code> event.
+		/// </summary> 
+		public static class OnSubmitServerPortEventArgs
+		{
+			/// <summary>
+			/// Delegate definitions for the original methods and their hooks.
+			/// </summary>
+			public static class OriginalMethodDelegate
+			{
+				/// <summary>
+				/// Original Method definition for:
+				/// <code>System.IAsyncResult Terraria.Main.SubmitServerPort.BeginInvoke(System.String candidatePort, System.AsyncCallback callback, System.Object @object)</code>
+				/// </summary>
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.OnSubmitServerPortEventArgs.OriginalMethodDelegate self, string candidatePort, System.AsyncCallback callback, object @object);
+				
+				/// <summary>
+				/// Original Method definition for:
+				/// <code>System.Void Terraria.Main.SubmitServerPort.EndInvoke(System.IAsyncResult result)</code>
+				/// </summary>
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.OnSubmitServerPortEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+				
+				/// <summary>
+				/// Original Method definition for:
+				/// <code>System.Void Terraria.Main.SubmitServerPort.Invoke(System.String candidatePort)</code>
+				/// </summary>
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void orig_Invoke(global::HookEvents.Terraria.Main.OnSubmitServerPortEventArgs.OriginalMethodDelegate self, string candidatePort);
+				
+				/// <summary>
+				/// Original Method definition for:
+				/// <code>System.Void Terraria.Main.SubmitServerPort..ctor(System.Object @object, System.IntPtr method)</code>
+				/// </summary>
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void orig_ctor(global::HookEvents.Terraria.Main.OnSubmitServerPortEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+
+				/// <summary>
+				/// Hook definition for the original method: 
+				/// <code>System.IAsyncResult Terraria.Main.SubmitServerPort.BeginInvoke(System.String candidatePort, System.AsyncCallback callback, System.Object @object)</code>
+				/// </summary>
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate System.IAsyncResult hook_BeginInvoke(
+					On.HookEvents.Terraria.Main.OnSubmitServerPortEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, 
+					global::HookEvents.Terraria.Main.OnSubmitServerPortEventArgs.OriginalMethodDelegate self, string candidatePort, System.AsyncCallback callback, object @object);
+					
+				/// <summary>
+				/// Hook definition for the original method: 
+				/// <code>System.Void Terraria.Main.SubmitServerPort.EndInvoke(System.IAsyncResult result)</code>
+				/// </summary>
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void hook_EndInvoke(
+					On.HookEvents.Terraria.Main.OnSubmitServerPortEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, 
+					global::HookEvents.Terraria.Main.OnSubmitServerPortEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+					
+				/// <summary>
+				/// Hook definition for the original method: 
+				/// <code>System.Void Terraria.Main.SubmitServerPort.Invoke(System.String candidatePort)</code>
+				/// </summary>
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void hook_Invoke(
+					On.HookEvents.Terraria.Main.OnSubmitServerPortEventArgs.OriginalMethodDelegate.orig_Invoke orig, 
+					global::HookEvents.Terraria.Main.OnSubmitServerPortEventArgs.OriginalMethodDelegate self, string candidatePort);
+					
+				/// <summary>
+				/// Hook definition for the original method: 
+				/// <code>System.Void Terraria.Main.SubmitServerPort..ctor(System.Object @object, System.IntPtr method)</code>
+				/// </summary>
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void hook_ctor(
+					On.HookEvents.Terraria.Main.OnSubmitServerPortEventArgs.OriginalMethodDelegate.orig_ctor orig, 
+					global::HookEvents.Terraria.Main.OnSubmitServerPortEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+
+			}
+
+			/// <summary>
+			/// Hook definition for the original method: 
+			/// <code>System.Void HookEvents.Terraria.Main.OnSubmitServerPortEventArgs..ctor()</code>
+			/// </summary>
+			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate void hook_ctor(
+				On.HookEvents.Terraria.Main.OnSubmitServerPortEventArgs.orig_ctor orig, 
+				global::HookEvents.Terraria.Main.OnSubmitServerPortEventArgs self);
+			
+			/// <summary>
+			/// Original Method definition for: 
+			/// <code>System.Void HookEvents.Terraria.Main.OnSubmitServerPortEventArgs..ctor()</code>
+			/// </summary>
+			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate void orig_ctor(global::HookEvents.Terraria.Main.OnSubmitServerPortEventArgs self);
+
+		}
+
+		/// <summary>
+		/// Event args for the <code>TileChangeEvent</code> event.
+		/// </summary> 
+		public static class OnTileChangeEventEventArgs
+		{
+			/// <summary>
+			/// Delegate definitions for the original methods and their hooks.
+			/// </summary>
+			public static class OriginalMethodDelegate
+			{
+				/// <summary>
+				/// Original Method definition for:
+				/// <code>System.IAsyncResult Terraria.Main.TileChangeEvent.BeginInvoke(System.Int32 x, System.Int32 y, System.Int32 count, Terraria.ID.TileChangeType eventType, System.AsyncCallback callback, System.Object @object)</code>
+				/// </summary>
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.OnTileChangeEventEventArgs.OriginalMethodDelegate self, int x, int y, int count, global::Terraria.ID.TileChangeType eventType, System.AsyncCallback callback, object @object);
+				
+				/// <summary>
+				/// Original Method definition for:
+				/// <code>System.Void Terraria.Main.TileChangeEvent.EndInvoke(System.IAsyncResult result)</code>
+				/// </summary>
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.OnTileChangeEventEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+				
+				/// <summary>
+				/// Original Method definition for:
+				/// <code>System.Void Terraria.Main.TileChangeEvent.Invoke(System.Int32 x, System.Int32 y, System.Int32 count, Terraria.ID.TileChangeType eventType)</code>
+				/// </summary>
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void orig_Invoke(global::HookEvents.Terraria.Main.OnTileChangeEventEventArgs.OriginalMethodDelegate self, int x, int y, int count, global::Terraria.ID.TileChangeType eventType);
+				
+				/// <summary>
+				/// Original Method definition for:
+				/// <code>System.Void Terraria.Main.TileChangeEvent..ctor(System.Object @object, System.IntPtr method)</code>
+				/// </summary>
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void orig_ctor(global::HookEvents.Terraria.Main.OnTileChangeEventEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+
+				/// <summary>
+				/// Hook definition for the original method: 
+				/// <code>System.IAsyncResult Terraria.Main.TileChangeEvent.BeginInvoke(System.Int32 x, System.Int32 y, System.Int32 count, Terraria.ID.TileChangeType eventType, System.AsyncCallback callback, System.Object @object)</code>
+				/// </summary>
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate System.IAsyncResult hook_BeginInvoke(
+					On.HookEvents.Terraria.Main.OnTileChangeEventEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, 
+					global::HookEvents.Terraria.Main.OnTileChangeEventEventArgs.OriginalMethodDelegate self, int x, int y, int count, global::Terraria.ID.TileChangeType eventType, System.AsyncCallback callback, object @object);
+					
+				/// <summary>
+				/// Hook definition for the original method: 
+				/// <code>System.Void Terraria.Main.TileChangeEvent.EndInvoke(System.IAsyncResult result)</code>
+				/// </summary>
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void hook_EndInvoke(
+					On.HookEvents.Terraria.Main.OnTileChangeEventEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, 
+					global::HookEvents.Terraria.Main.OnTileChangeEventEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+					
+				/// <summary>
+				/// Hook definition for the original method: 
+				/// <code>System.Void Terraria.Main.TileChangeEvent.Invoke(System.Int32 x, System.Int32 y, System.Int32 count, Terraria.ID.TileChangeType eventType)</code>
+				/// </summary>
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void hook_Invoke(
+					On.HookEvents.Terraria.Main.OnTileChangeEventEventArgs.OriginalMethodDelegate.orig_Invoke orig, 
+					global::HookEvents.Terraria.Main.OnTileChangeEventEventArgs.OriginalMethodDelegate self, int x, int y, int count, global::Terraria.ID.TileChangeType eventType);
+					
+				/// <summary>
+				/// Hook definition for the original method: 
+				/// <code>System.Void Terraria.Main.TileChangeEvent..ctor(System.Object @object, System.IntPtr method)</code>
+				/// </summary>
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void hook_ctor(
+					On.HookEvents.Terraria.Main.OnTileChangeEventEventArgs.OriginalMethodDelegate.orig_ctor orig, 
+					global::HookEvents.Terraria.Main.OnTileChangeEventEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+
+			}
+
+			/// <summary>
+			/// Hook definition for the original method: 
+			/// <code>System.Void HookEvents.Terraria.Main.OnTileChangeEventEventArgs..ctor()</code>
+			/// </summary>
+			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate void hook_ctor(
+				On.HookEvents.Terraria.Main.OnTileChangeEventEventArgs.orig_ctor orig, 
+				global::HookEvents.Terraria.Main.OnTileChangeEventEventArgs self);
+			
+			/// <summary>
+			/// Original Method definition for: 
+			/// <code>System.Void HookEvents.Terraria.Main.OnTileChangeEventEventArgs..ctor()</code>
+			/// </summary>
+			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate void orig_ctor(global::HookEvents.Terraria.Main.OnTileChangeEventEventArgs self);
+
+		}
+
+		/// <summary>
+		/// Event args for the <code>WorldNamed</code> event.
+		/// </summary> 
+		public static class OnWorldNamedEventArgs
+		{
+			/// <summary>
+			/// Delegate definitions for the original methods and their hooks.
+			/// </summary>
+			public static class OriginalMethodDelegate
+			{
+				/// <summary>
+				/// Original Method definition for:
+				/// <code>System.IAsyncResult Terraria.Main.WorldNamed.BeginInvoke(System.String text, System.AsyncCallback callback, System.Object @object)</code>
+				/// </summary>
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.OnWorldNamedEventArgs.OriginalMethodDelegate self, string text, System.AsyncCallback callback, object @object);
+				
+				/// <summary>
+				/// Original Method definition for:
+				/// <code>System.Void Terraria.Main.WorldNamed.EndInvoke(System.IAsyncResult result)</code>
+				/// </summary>
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.OnWorldNamedEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+				
+				/// <summary>
+				/// Original Method definition for:
+				/// <code>System.Void Terraria.Main.WorldNamed.Invoke(System.String text)</code>
+				/// </summary>
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void orig_Invoke(global::HookEvents.Terraria.Main.OnWorldNamedEventArgs.OriginalMethodDelegate self, string text);
+				
+				/// <summary>
+				/// Original Method definition for:
+				/// <code>System.Void Terraria.Main.WorldNamed..ctor(System.Object @object, System.IntPtr method)</code>
+				/// </summary>
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void orig_ctor(global::HookEvents.Terraria.Main.OnWorldNamedEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+
+				/// <summary>
+				/// Hook definition for the original method: 
+				/// <code>System.IAsyncResult Terraria.Main.WorldNamed.BeginInvoke(System.String text, System.AsyncCallback callback, System.Object @object)</code>
+				/// </summary>
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate System.IAsyncResult hook_BeginInvoke(
+					On.HookEvents.Terraria.Main.OnWorldNamedEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, 
+					global::HookEvents.Terraria.Main.OnWorldNamedEventArgs.OriginalMethodDelegate self, string text, System.AsyncCallback callback, object @object);
+					
+				/// <summary>
+				/// Hook definition for the original method: 
+				/// <code>System.Void Terraria.Main.WorldNamed.EndInvoke(System.IAsyncResult result)</code>
+				/// </summary>
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void hook_EndInvoke(
+					On.HookEvents.Terraria.Main.OnWorldNamedEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, 
+					global::HookEvents.Terraria.Main.OnWorldNamedEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+					
+				/// <summary>
+				/// Hook definition for the original method: 
+				/// <code>System.Void Terraria.Main.WorldNamed.Invoke(System.String text)</code>
+				/// </summary>
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void hook_Invoke(
+					On.HookEvents.Terraria.Main.OnWorldNamedEventArgs.OriginalMethodDelegate.orig_Invoke orig, 
+					global::HookEvents.Terraria.Main.OnWorldNamedEventArgs.OriginalMethodDelegate self, string text);
+					
+				/// <summary>
+				/// Hook definition for the original method: 
+				/// <code>System.Void Terraria.Main.WorldNamed..ctor(System.Object @object, System.IntPtr method)</code>
+				/// </summary>
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void hook_ctor(
+					On.HookEvents.Terraria.Main.OnWorldNamedEventArgs.OriginalMethodDelegate.orig_ctor orig, 
+					global::HookEvents.Terraria.Main.OnWorldNamedEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+
+			}
+
+			/// <summary>
+			/// Hook definition for the original method: 
+			/// <code>System.Void HookEvents.Terraria.Main.OnWorldNamedEventArgs..ctor()</code>
+			/// </summary>
+			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate void hook_ctor(
+				On.HookEvents.Terraria.Main.OnWorldNamedEventArgs.orig_ctor orig, 
+				global::HookEvents.Terraria.Main.OnWorldNamedEventArgs self);
+			
+			/// <summary>
+			/// Original Method definition for: 
+			/// <code>System.Void HookEvents.Terraria.Main.OnWorldNamedEventArgs..ctor()</code>
+			/// </summary>
+			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate void orig_ctor(global::HookEvents.Terraria.Main.OnWorldNamedEventArgs self);
+
+		}
+
+		/// <summary>
+		/// Event args for the <code>OnceFailedLoadingAnAsset</code> event.
+		/// </summary> 
+		public static class OnceFailedLoadingAnAssetEventArgs
+		{
+			/// <summary>
+			/// Delegate definitions for the original methods and their hooks.
+			/// </summary>
+			public static class OriginalMethodDelegate
+			{
+				/// <summary>
+				/// Original Method definition for:
+				/// <code>System.IAsyncResult Terraria.Main.OnceFailedLoadingAnAsset.BeginInvoke(System.String assetPath, System.Exception e, System.AsyncCallback callback, System.Object @object)</code>
+				/// </summary>
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.OnceFailedLoadingAnAssetEventArgs.OriginalMethodDelegate self, string assetPath, System.Exception e, System.AsyncCallback callback, object @object);
+				
+				/// <summary>
+				/// Original Method definition for:
+				/// <code>System.Void Terraria.Main.OnceFailedLoadingAnAsset.EndInvoke(System.IAsyncResult result)</code>
+				/// </summary>
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.OnceFailedLoadingAnAssetEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+				
+				/// <summary>
+				/// Original Method definition for:
+				/// <code>System.Void Terraria.Main.OnceFailedLoadingAnAsset.Invoke(System.String assetPath, System.Exception e)</code>
+				/// </summary>
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void orig_Invoke(global::HookEvents.Terraria.Main.OnceFailedLoadingAnAssetEventArgs.OriginalMethodDelegate self, string assetPath, System.Exception e);
+				
+				/// <summary>
+				/// Original Method definition for:
+				/// <code>System.Void Terraria.Main.OnceFailedLoadingAnAsset..ctor(System.Object @object, System.IntPtr method)</code>
+				/// </summary>
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void orig_ctor(global::HookEvents.Terraria.Main.OnceFailedLoadingAnAssetEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+
+				/// <summary>
+				/// Hook definition for the original method: 
+				/// <code>System.IAsyncResult Terraria.Main.OnceFailedLoadingAnAsset.BeginInvoke(System.String assetPath, System.Exception e, System.AsyncCallback callback, System.Object @object)</code>
+				/// </summary>
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate System.IAsyncResult hook_BeginInvoke(
+					On.HookEvents.Terraria.Main.OnceFailedLoadingAnAssetEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, 
+					global::HookEvents.Terraria.Main.OnceFailedLoadingAnAssetEventArgs.OriginalMethodDelegate self, string assetPath, System.Exception e, System.AsyncCallback callback, object @object);
+					
+				/// <summary>
+				/// Hook definition for the original method: 
+				/// <code>System.Void Terraria.Main.OnceFailedLoadingAnAsset.EndInvoke(System.IAsyncResult result)</code>
+				/// </summary>
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void hook_EndInvoke(
+					On.HookEvents.Terraria.Main.OnceFailedLoadingAnAssetEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, 
+					global::HookEvents.Terraria.Main.OnceFailedLoadingAnAssetEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+					
+				/// <summary>
+				/// Hook definition for the original method: 
+				/// <code>System.Void Terraria.Main.OnceFailedLoadingAnAsset.Invoke(System.String assetPath, System.Exception e)</code>
+				/// </summary>
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void hook_Invoke(
+					On.HookEvents.Terraria.Main.OnceFailedLoadingAnAssetEventArgs.OriginalMethodDelegate.orig_Invoke orig, 
+					global::HookEvents.Terraria.Main.OnceFailedLoadingAnAssetEventArgs.OriginalMethodDelegate self, string assetPath, System.Exception e);
+					
+				/// <summary>
+				/// Hook definition for the original method: 
+				/// <code>System.Void Terraria.Main.OnceFailedLoadingAnAsset..ctor(System.Object @object, System.IntPtr method)</code>
+				/// </summary>
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void hook_ctor(
+					On.HookEvents.Terraria.Main.OnceFailedLoadingAnAssetEventArgs.OriginalMethodDelegate.orig_ctor orig, 
+					global::HookEvents.Terraria.Main.OnceFailedLoadingAnAssetEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+
+			}
+
+			/// <summary>
+			/// Hook definition for the original method: 
+			/// <code>System.Void HookEvents.Terraria.Main.OnceFailedLoadingAnAssetEventArgs..ctor()</code>
+			/// </summary>
+			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate void hook_ctor(
+				On.HookEvents.Terraria.Main.OnceFailedLoadingAnAssetEventArgs.orig_ctor orig, 
+				global::HookEvents.Terraria.Main.OnceFailedLoadingAnAssetEventArgs self);
+			
+			/// <summary>
+			/// Original Method definition for: 
+			/// <code>System.Void HookEvents.Terraria.Main.OnceFailedLoadingAnAssetEventArgs..ctor()</code>
+			/// </summary>
+			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate void orig_ctor(global::HookEvents.Terraria.Main.OnceFailedLoadingAnAssetEventArgs self);
+
+		}
+
+		/// <summary>
+		/// Event args for the <code>OpenCharacterSelectUI</code> event.
+		/// </summary> 
+		public static partial class OpenCharacterSelectUIEventArgs
+		{
+			/// <summary>
+			/// Delegate definitions for the original methods and their hooks.
+			/// </summary>
+			public static partial class OriginalMethodDelegate
+			{
+				/// <summary>
+				/// Hook definition for the original method: 
+				/// <code>System.IAsyncResult Terraria.Main.OpenCharacterSelectUI.BeginInvoke(System.AsyncCallback callback, System.Object @object)</code>
+				/// </summary>
+				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate System.IAsyncResult hook_BeginInvoke(
+					On.HookEvents.Terraria.Main.OpenCharacterSelectUIEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, 
+					global::HookEvents.Terraria.Main.OpenCharacterSelectUIEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
+			}
+
+		}
+
+	}
+
+}

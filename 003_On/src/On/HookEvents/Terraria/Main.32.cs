@@ -1,0 +1,530 @@
+using MonoMod.RuntimeDetour;
+using ModFramework;
+using System.ComponentModel;
+using Terraria.ID;
+using Terraria.UI;
+using Microsoft.Xna.Framework.Input;
+using Terraria.Social;
+using Terraria.Audio;
+using System.Windows.Forms;
+using Terraria.GameContent.UI.BigProgressBar;
+using Terraria.GameContent.UI.States;
+using Terraria.GameInput;
+using Microsoft.Xna.Framework.Graphics;
+using Microsoft.Xna.Framework;
+using Terraria.IO;
+using Terraria.GameContent;
+using ReLogic.Content;
+using Terraria.GameContent.Events;
+using Terraria.GameContent.ItemDropRules;
+using Terraria.GameContent.Skies;
+using Terraria.Graphics.Effects;
+using Terraria.GameContent.UI;
+using Terraria.UI.Chat;
+
+#nullable disable
+#pragma warning disable CS1591
+
+namespace On.HookEvents.Terraria
+{
+    public static partial class Main
+    {
+        public static partial class SaveRecentEventArgs
+        {
+            /// <summary>
+            /// The same pattern holds here: hook_ctor wraps orig_ctor for the SaveRecentEventArgs
+            /// constructor.
+            /// </summary>
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void orig_ctor(global::HookEvents.Terraria.Main.SaveRecentEventArgs self);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.SaveRecentEventArgs self);
+
+            public static partial class OriginalMethodDelegate
+            {
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void orig_ctor(global::HookEvents.Terraria.Main.SaveRecentEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
+
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.SaveRecentEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
+
+                /// <summary>
+                /// Invoke takes no arguments beyond self and returns void, so a hook can only run
+                /// code around orig or suppress it.
+                /// </summary>
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void orig_Invoke(global::HookEvents.Terraria.Main.SaveRecentEventArgs.OriginalMethodDelegate self);
+
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.SaveRecentEventArgs.OriginalMethodDelegate self);
+
+
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.SaveRecentEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
+
+
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.SaveRecentEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.SaveRecentEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+            }
+        }
+
+
+        /// <summary>
+        /// Each routine gets a nested static class with the same name as its event-args type.
+        /// Within it, every orig_ delegate has the original signature with the instance first, and
+        /// the matching hook_ delegate takes that orig_ delegate as an extra first parameter.
+        /// </summary>
+        public static class SaveResourcePacksEventArgs
+        {
+            /// <summary>
+            /// EditorBrowsable(Never) hides these types from IntelliSense. They can still be used
+            /// by name, so removing the attribute changes only what editors show.
+            /// </summary>
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void orig_ctor(global::HookEvents.Terraria.Main.SaveResourcePacksEventArgs self);
+
+            /// <summary>
+            /// A hook that never calls orig stops the original constructor from running. Any state
+            /// that constructor would set is then left at its default values.
+            /// </summary>
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.SaveResourcePacksEventArgs self);
+
+            /// <summary>
+            /// These signatures describe the delegate type that carries the original method, not
+            /// the game routine itself. That is why each orig_ delegate takes that delegate type as
+            /// self.
+            /// </summary>
+            public static class OriginalMethodDelegate
+            {
+                /// <summary>
+                /// The object plus IntPtr pair is the shape every delegate constructor has: a
+                /// target instance and a method pointer. The target is null when the method is
+                /// static.
+                /// </summary>
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void orig_ctor(global::HookEvents.Terraria.Main.SaveResourcePacksEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
+
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.SaveResourcePacksEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
+
+                /// <summary>
+                /// The Preferences object is passed by reference type. Changes a hook makes to its
+                /// contents are visible to the original and to later readers, even though the
+                /// parameter itself is not ref.
+                /// </summary>
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void orig_Invoke(global::HookEvents.Terraria.Main.SaveResourcePacksEventArgs.OriginalMethodDelegate self, global::Terraria.IO.Preferences prefs);
+
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.SaveResourcePacksEventArgs.OriginalMethodDelegate self, global::Terraria.IO.Preferences prefs);
+
+
+                /// <summary>
+                /// The parameter lists of BeginInvoke and EndInvoke must stay in step with Invoke.
+                /// BeginInvoke takes the Invoke arguments, then the callback, then a state object.
+                /// </summary>
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.SaveResourcePacksEventArgs.OriginalMethodDelegate self, global::Terraria.IO.Preferences prefs, global::System.AsyncCallback callback, object @object);
+
+                /// <summary>
+                /// On .NET, calling BeginInvoke on a delegate throws PlatformNotSupportedException.
+                /// A hook placed here only runs if something reaches it by that path.
+                /// </summary>
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.SaveResourcePacksEventArgs.OriginalMethodDelegate self, global::Terraria.IO.Preferences prefs, global::System.AsyncCallback callback, object @object);
+
+
+                /// <summary>
+                /// EndInvoke takes only the IAsyncResult and returns what Invoke returns. It is
+                /// void here because Invoke is void.
+                /// </summary>
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.SaveResourcePacksEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.SaveResourcePacksEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+            }
+        }
+
+
+        public static class SaveSettingsEventArgs
+        {
+            /// <summary>
+            /// The hook_ctor and orig_ctor pair repeats for every routine below. Only the self type
+            /// changes, so edits here must be applied to each class in the same way.
+            /// </summary>
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void orig_ctor(global::HookEvents.Terraria.Main.SaveSettingsEventArgs self);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.SaveSettingsEventArgs self);
+
+            public static class OriginalMethodDelegate
+            {
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void orig_ctor(global::HookEvents.Terraria.Main.SaveSettingsEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
+
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.SaveSettingsEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
+
+                /// <summary>
+                /// Invoke returns bool here, so every hook must return a value. If a hook skips
+                /// orig, its own return value becomes the result the caller sees.
+                /// </summary>
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate bool orig_Invoke(global::HookEvents.Terraria.Main.SaveSettingsEventArgs.OriginalMethodDelegate self);
+
+                /// <summary>
+                /// To keep the original result, return what orig returns. Returning a constant
+                /// overrides it for every caller.
+                /// </summary>
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.SaveSettingsEventArgs.OriginalMethodDelegate self);
+
+
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.SaveSettingsEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
+
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.SaveSettingsEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
+
+
+                /// <summary>
+                /// EndInvoke returns bool to match Invoke. If Invoke's return type changes, this
+                /// pair must change with it.
+                /// </summary>
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate bool orig_EndInvoke(global::HookEvents.Terraria.Main.SaveSettingsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.SaveSettingsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+            }
+        }
+
+
+        public static class ScrollCraftingGridEventArgs
+        {
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void orig_ctor(global::HookEvents.Terraria.Main.ScrollCraftingGridEventArgs self);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.ScrollCraftingGridEventArgs self);
+
+            public static class OriginalMethodDelegate
+            {
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void orig_ctor(global::HookEvents.Terraria.Main.ScrollCraftingGridEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
+
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.ScrollCraftingGridEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
+
+                /// <summary>
+                /// The mouseWheel and width values are passed by value. A hook can call orig with
+                /// altered numbers, and the caller's variables are not changed.
+                /// </summary>
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void orig_Invoke(global::HookEvents.Terraria.Main.ScrollCraftingGridEventArgs.OriginalMethodDelegate self, int mouseWheel, int width);
+
+                /// <summary>
+                /// A hook that changes width before calling orig changes only what the original
+                /// routine sees for that call.
+                /// </summary>
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.ScrollCraftingGridEventArgs.OriginalMethodDelegate self, int mouseWheel, int width);
+
+
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.ScrollCraftingGridEventArgs.OriginalMethodDelegate self, int mouseWheel, int width, global::System.AsyncCallback callback, object @object);
+
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.ScrollCraftingGridEventArgs.OriginalMethodDelegate self, int mouseWheel, int width, global::System.AsyncCallback callback, object @object);
+
+
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.ScrollCraftingGridEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.ScrollCraftingGridEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+            }
+        }
+
+
+        public static class ScrollCraftingListEventArgs
+        {
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void orig_ctor(global::HookEvents.Terraria.Main.ScrollCraftingListEventArgs self);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.ScrollCraftingListEventArgs self);
+
+            public static class OriginalMethodDelegate
+            {
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void orig_ctor(global::HookEvents.Terraria.Main.ScrollCraftingListEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
+
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.ScrollCraftingListEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
+
+                /// <summary>
+                /// Unlike the grid variant, this signature carries only mouseWheel, so a hook here
+                /// cannot read or change a width.
+                /// </summary>
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void orig_Invoke(global::HookEvents.Terraria.Main.ScrollCraftingListEventArgs.OriginalMethodDelegate self, int mouseWheel);
+
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.ScrollCraftingListEventArgs.OriginalMethodDelegate self, int mouseWheel);
+
+
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.ScrollCraftingListEventArgs.OriginalMethodDelegate self, int mouseWheel, global::System.AsyncCallback callback, object @object);
+
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.ScrollCraftingListEventArgs.OriginalMethodDelegate self, int mouseWheel, global::System.AsyncCallback callback, object @object);
+
+
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.ScrollCraftingListEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.ScrollCraftingListEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+            }
+        }
+
+
+        public static class SelectPlayerEventArgs
+        {
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void orig_ctor(global::HookEvents.Terraria.Main.SelectPlayerEventArgs self);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.SelectPlayerEventArgs self);
+
+            public static class OriginalMethodDelegate
+            {
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void orig_ctor(global::HookEvents.Terraria.Main.SelectPlayerEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
+
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.SelectPlayerEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
+
+                /// <summary>
+                /// PlayerFileData is passed as a reference. A hook can inspect or alter the same
+                /// object the original receives, and it may substitute another instance when it
+                /// calls orig.
+                /// </summary>
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void orig_Invoke(global::HookEvents.Terraria.Main.SelectPlayerEventArgs.OriginalMethodDelegate self, global::Terraria.IO.PlayerFileData data);
+
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.SelectPlayerEventArgs.OriginalMethodDelegate self, global::Terraria.IO.PlayerFileData data);
+
+
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.SelectPlayerEventArgs.OriginalMethodDelegate self, global::Terraria.IO.PlayerFileData data, global::System.AsyncCallback callback, object @object);
+
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.SelectPlayerEventArgs.OriginalMethodDelegate self, global::Terraria.IO.PlayerFileData data, global::System.AsyncCallback callback, object @object);
+
+
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.SelectPlayerEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.SelectPlayerEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+            }
+        }
+
+
+        public static class SetBackColorEventArgs
+        {
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void orig_ctor(global::HookEvents.Terraria.Main.SetBackColorEventArgs self);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.SetBackColorEventArgs self);
+
+            public static class OriginalMethodDelegate
+            {
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void orig_ctor(global::HookEvents.Terraria.Main.SetBackColorEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
+
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.SetBackColorEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
+
+                /// <summary>
+                /// sunColor and moonColor are ref parameters, so the original writes its results
+                /// back through them. A hook has to pass the same refs to orig, or assign them
+                /// itself, for the caller to see any colours.
+                /// </summary>
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void orig_Invoke(global::HookEvents.Terraria.Main.SetBackColorEventArgs.OriginalMethodDelegate self, global::Terraria.Main.InfoToSetBackColor info, ref global::Microsoft.Xna.Framework.Color sunColor, ref global::Microsoft.Xna.Framework.Color moonColor);
+
+                /// <summary>
+                /// Assignments a hook makes to sunColor or moonColor after orig returns override
+                /// the original's output. Assignments made before orig are seen by the original as
+                /// input.
+                /// </summary>
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.SetBackColorEventArgs.OriginalMethodDelegate self, global::Terraria.Main.InfoToSetBackColor info, ref global::Microsoft.Xna.Framework.Color sunColor, ref global::Microsoft.Xna.Framework.Color moonColor);
+
+
+                /// <summary>
+                /// The ref parameters stay ref in BeginInvoke as well. They come before the
+                /// callback and state arguments, in the same order as Invoke.
+                /// </summary>
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.SetBackColorEventArgs.OriginalMethodDelegate self, global::Terraria.Main.InfoToSetBackColor info, ref global::Microsoft.Xna.Framework.Color sunColor, ref global::Microsoft.Xna.Framework.Color moonColor, global::System.AsyncCallback callback, object @object);
+
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.SetBackColorEventArgs.OriginalMethodDelegate self, global::Terraria.Main.InfoToSetBackColor info, ref global::Microsoft.Xna.Framework.Color sunColor, ref global::Microsoft.Xna.Framework.Color moonColor, global::System.AsyncCallback callback, object @object);
+
+
+                /// <summary>
+                /// EndInvoke here takes only the IAsyncResult, so the ref colour parameters appear
+                /// in neither EndInvoke signature.
+                /// </summary>
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.SetBackColorEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.SetBackColorEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+            }
+        }
+
+
+        public static class SetBackgroundOffsetsEventArgs
+        {
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void orig_ctor(global::HookEvents.Terraria.Main.SetBackgroundOffsetsEventArgs self);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.SetBackgroundOffsetsEventArgs self);
+
+            public static class OriginalMethodDelegate
+            {
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void orig_ctor(global::HookEvents.Terraria.Main.SetBackgroundOffsetsEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
+
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.SetBackgroundOffsetsEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
+
+                /// <summary>
+                /// The three arguments are passed by value in this order: backgroundID,
+                /// backgroundTopMagicNumber, pushBGTopHack. The orig_ and hook_ signatures must
+                /// keep that order.
+                /// </summary>
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void orig_Invoke(global::HookEvents.Terraria.Main.SetBackgroundOffsetsEventArgs.OriginalMethodDelegate self, int backgroundID, float backgroundTopMagicNumber, int pushBGTopHack);
+
+                /// <summary>
+                /// Because every argument is by value, a hook can pass adjusted numbers to orig
+                /// without the caller seeing the change.
+                /// </summary>
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.SetBackgroundOffsetsEventArgs.OriginalMethodDelegate self, int backgroundID, float backgroundTopMagicNumber, int pushBGTopHack);
+
+
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.SetBackgroundOffsetsEventArgs.OriginalMethodDelegate self, int backgroundID, float backgroundTopMagicNumber, int pushBGTopHack, global::System.AsyncCallback callback, object @object);
+
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.SetBackgroundOffsetsEventArgs.OriginalMethodDelegate self, int backgroundID, float backgroundTopMagicNumber, int pushBGTopHack, global::System.AsyncCallback callback, object @object);
+
+
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.SetBackgroundOffsetsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.SetBackgroundOffsetsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+            }
+        }
+
+
+        public static class SetBorderlessFormStyleEventArgs
+        {
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void orig_ctor(global::HookEvents.Terraria.Main.SetBorderlessFormStyleEventArgs self);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.SetBorderlessFormStyleEventArgs self);
+
+            public static class OriginalMethodDelegate
+            {
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void orig_ctor(global::HookEvents.Terraria.Main.SetBorderlessFormStyleEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
+
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.SetBorderlessFormStyleEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
+
+                /// <summary>
+                /// The Form argument is a System.Windows.Forms type, so this signature ties the
+                /// assembly to the Windows Forms reference.
+                /// </summary>
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void orig_Invoke(global::HookEvents.Terraria.Main.SetBorderlessFormStyleEventArgs.OriginalMethodDelegate self, global::System.Windows.Forms.Form form);
+
+                /// <summary>
+                /// A hook receives the same Form instance the original would. Style changes it
+                /// makes before or after orig both apply to that window.
+                /// </summary>
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.SetBorderlessFormStyleEventArgs.OriginalMethodDelegate self, global::System.Windows.Forms.Form form);
+
+
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.SetBorderlessFormStyleEventArgs.OriginalMethodDelegate self, global::System.Windows.Forms.Form form, global::System.AsyncCallback callback, object @object);
+
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.SetBorderlessFormStyleEventArgs.OriginalMethodDelegate self, global::System.Windows.Forms.Form form, global::System.AsyncCallback callback, object @object);
+
+
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.SetBorderlessFormStyleEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.SetBorderlessFormStyleEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+            }
+        }
+
+
+        public static partial class SetCameraLerpEventArgs
+        {
+            public static partial class OriginalMethodDelegate
+            {
+                /// <summary>
+                /// This class is partial. The orig_ctor and orig_Invoke types it names resolve to
+                /// declarations in another part of the same class.
+                /// </summary>
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.SetCameraLerpEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
+
+                /// <summary>
+                /// Arguments go to orig as lerp, then time. A hook can rescale either value before
+                /// calling orig.
+                /// </summary>
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.SetCameraLerpEventArgs.OriginalMethodDelegate self, float lerp, int time);
+
+
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.SetCameraLerpEventArgs.OriginalMethodDelegate self, float lerp, int time, global::System.AsyncCallback callback, object @object);
+
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.SetCameraLerpEventArgs.OriginalMethodDelegate self, float lerp, int time, global::System.AsyncCallback callback, object @object);
+
+
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.SetCameraLerpEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.SetCameraLerpEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+            }
+        }
+    }
+}

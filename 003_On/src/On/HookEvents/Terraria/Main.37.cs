@@ -1,0 +1,532 @@
+namespace On.HookEvents.Terraria {
+    
+    
+    public static partial class Main {
+        
+        
+        public static partial class UpdateBGVisibility_BackLayerEventArgs {
+            
+            
+            public static partial class OriginalMethodDelegate {
+                
+                
+                /// <summary>
+                /// Each orig_ delegate repeats one member of the hooked type with the instance
+                /// moved to the front as self, and a hook receives it as orig so it can run the
+                /// original body. This one matches a delegate constructor: the object is the target
+                /// to bind (null for a static method), and the nint is the native pointer to the
+                /// method.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void orig_ctor(global::HookEvents.Terraria.Main.UpdateBGVisibility_BackLayerEventArgs.OriginalMethodDelegate self, object @object, nint method);
+                
+                
+                /// <summary>
+                /// Both overrides are nullable, so a hook that only observes should pass them to
+                /// orig unchanged, nulls included, so the original sees exactly what the caller
+                /// gave.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void orig_Invoke(global::HookEvents.Terraria.Main.UpdateBGVisibility_BackLayerEventArgs.OriginalMethodDelegate self, global::System.Nullable<int> targetBiomeOverride, global::System.Nullable<float> transitionAmountOverride);
+                
+                
+                /// <summary>
+                /// The trailing callback and state object are the usual asynchronous-delegate pair.
+                /// The IAsyncResult returned here is the token the matching EndInvoke must later
+                /// receive.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.UpdateBGVisibility_BackLayerEventArgs.OriginalMethodDelegate self, global::System.Nullable<int> targetBiomeOverride, global::System.Nullable<float> transitionAmountOverride, global::System.AsyncCallback callback, object @object);
+                
+                
+                /// <summary>
+                /// This returns void because Invoke does. The IAsyncResult passed in must be the
+                /// one BeginInvoke produced on the same delegate instance.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.UpdateBGVisibility_BackLayerEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+                
+                
+                /// <summary>
+                /// A hook always takes orig first, then the orig_ parameters in the same order and
+                /// types. Reordering or retyping them means it no longer matches the member it
+                /// replaces. A constructor hook that never calls orig leaves the delegate with no
+                /// target or method bound.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void hook_ctor(OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.UpdateBGVisibility_BackLayerEventArgs.OriginalMethodDelegate self, object @object, nint method);
+                
+                
+                /// <summary>
+                /// Returning without calling orig suppresses the original Invoke entirely. Calling
+                /// orig with other override values changes what the original body sees.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void hook_Invoke(OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.UpdateBGVisibility_BackLayerEventArgs.OriginalMethodDelegate self, global::System.Nullable<int> targetBiomeOverride, global::System.Nullable<float> transitionAmountOverride);
+            }
+            
+            
+            /// <summary>
+            /// Type names are written with global:: because, inside namespace
+            /// On.HookEvents.Terraria, an unqualified HookEvents resolves to On.HookEvents and Main
+            /// to this static container, not to the real types. This orig_ctor takes only self,
+            /// which matches a parameterless instance constructor.
+            /// </summary>
+            [System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void orig_ctor(global::HookEvents.Terraria.Main.UpdateBGVisibility_BackLayerEventArgs self);
+            
+            
+            /// <summary>
+            /// The object is already allocated when this hook runs. If orig is not called, the
+            /// constructor body, including field initializers, does not run, and the fields keep
+            /// their default values.
+            /// </summary>
+            [System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.UpdateBGVisibility_BackLayerEventArgs self);
+        }
+        
+        /// <summary>
+        /// Each container class repeats the nesting of the type it hooks under the On prefix, so
+        /// every hook delegate sits at the same path as the member it replaces. The class holds no
+        /// state and no callable members.
+        /// </summary>
+        public static class UpdateBGVisibility_FrontLayerEventArgs {
+            
+            
+            /// <summary>
+            /// OriginalMethodDelegate here stands for a delegate type, so its hookable members are
+            /// the four every delegate has: constructor, Invoke, BeginInvoke and EndInvoke.
+            /// </summary>
+            public static class OriginalMethodDelegate {
+                
+                
+                [System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void orig_ctor(global::HookEvents.Terraria.Main.UpdateBGVisibility_FrontLayerEventArgs.OriginalMethodDelegate self, object @object, nint method);
+                
+                
+                [System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void orig_Invoke(global::HookEvents.Terraria.Main.UpdateBGVisibility_FrontLayerEventArgs.OriginalMethodDelegate self, global::System.Nullable<int> targetBiomeOverride, global::System.Nullable<float> transitionAmountOverride);
+                
+                
+                [System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.UpdateBGVisibility_FrontLayerEventArgs.OriginalMethodDelegate self, global::System.Nullable<int> targetBiomeOverride, global::System.Nullable<float> transitionAmountOverride, global::System.AsyncCallback callback, object @object);
+                
+                
+                [System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.UpdateBGVisibility_FrontLayerEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+                
+                
+                [System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void hook_ctor(OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.UpdateBGVisibility_FrontLayerEventArgs.OriginalMethodDelegate self, object @object, nint method);
+                
+                
+                [System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void hook_Invoke(OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.UpdateBGVisibility_FrontLayerEventArgs.OriginalMethodDelegate self, global::System.Nullable<int> targetBiomeOverride, global::System.Nullable<float> transitionAmountOverride);
+                
+                
+                /// <summary>
+                /// A hook that skips orig here never collects the outcome of the asynchronous call
+                /// that BeginInvoke started.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void hook_EndInvoke(OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.UpdateBGVisibility_FrontLayerEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+                
+                
+                /// <summary>
+                /// Whatever this hook returns is what the caller later hands to EndInvoke.
+                /// Returning anything other than the result of orig_BeginInvoke breaks that
+                /// pairing.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate global::System.IAsyncResult hook_BeginInvoke(OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.UpdateBGVisibility_FrontLayerEventArgs.OriginalMethodDelegate self, global::System.Nullable<int> targetBiomeOverride, global::System.Nullable<float> transitionAmountOverride, global::System.AsyncCallback callback, object @object);
+            }
+            
+            
+            [System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void orig_ctor(global::HookEvents.Terraria.Main.UpdateBGVisibility_FrontLayerEventArgs self);
+            
+            
+            [System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.UpdateBGVisibility_FrontLayerEventArgs self);
+        }
+        
+        public static class UpdateBGVisibility_FrontLayer_IsDesertVariantSwapEventArgs {
+            
+            
+            public static class OriginalMethodDelegate {
+                
+                
+                [System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void orig_ctor(global::HookEvents.Terraria.Main.UpdateBGVisibility_FrontLayer_IsDesertVariantSwapEventArgs.OriginalMethodDelegate self, object @object, nint method);
+                
+                
+                /// <summary>
+                /// This Invoke returns bool, so orig gives back the original decision, and the
+                /// hook's own return value is what the caller receives instead.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate bool orig_Invoke(global::HookEvents.Terraria.Main.UpdateBGVisibility_FrontLayer_IsDesertVariantSwapEventArgs.OriginalMethodDelegate self, int targetBiome, int originalBiome);
+                
+                
+                [System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.UpdateBGVisibility_FrontLayer_IsDesertVariantSwapEventArgs.OriginalMethodDelegate self, int targetBiome, int originalBiome, global::System.AsyncCallback callback, object @object);
+                
+                
+                [System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate bool orig_EndInvoke(global::HookEvents.Terraria.Main.UpdateBGVisibility_FrontLayer_IsDesertVariantSwapEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+                
+                
+                [System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void hook_ctor(OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.UpdateBGVisibility_FrontLayer_IsDesertVariantSwapEventArgs.OriginalMethodDelegate self, object @object, nint method);
+                
+                
+                /// <summary>
+                /// Returning orig's result unchanged keeps the original answer. Any other value
+                /// replaces it for the caller, and skipping orig means the original check never
+                /// runs.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate bool hook_Invoke(OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.UpdateBGVisibility_FrontLayer_IsDesertVariantSwapEventArgs.OriginalMethodDelegate self, int targetBiome, int originalBiome);
+                
+                
+                /// <summary>
+                /// EndInvoke carries the same bool that Invoke would return, delivered once the
+                /// asynchronous call completes.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate bool hook_EndInvoke(OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.UpdateBGVisibility_FrontLayer_IsDesertVariantSwapEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+                
+                
+                [System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate global::System.IAsyncResult hook_BeginInvoke(OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.UpdateBGVisibility_FrontLayer_IsDesertVariantSwapEventArgs.OriginalMethodDelegate self, int targetBiome, int originalBiome, global::System.AsyncCallback callback, object @object);
+            }
+            
+            
+            [System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void orig_ctor(global::HookEvents.Terraria.Main.UpdateBGVisibility_FrontLayer_IsDesertVariantSwapEventArgs self);
+            
+            
+            [System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.UpdateBGVisibility_FrontLayer_IsDesertVariantSwapEventArgs self);
+        }
+        
+        public static class UpdateCameraLerpEventArgs {
+            
+            
+            public static class OriginalMethodDelegate {
+                
+                
+                [System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void orig_ctor(global::HookEvents.Terraria.Main.UpdateCameraLerpEventArgs.OriginalMethodDelegate self, object @object, nint method);
+                
+                
+                /// <summary>
+                /// Invoke takes nothing besides self, so a hook can run, wrap or skip the original
+                /// call but cannot change its inputs.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void orig_Invoke(global::HookEvents.Terraria.Main.UpdateCameraLerpEventArgs.OriginalMethodDelegate self);
+                
+                
+                [System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.UpdateCameraLerpEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
+                
+                
+                [System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.UpdateCameraLerpEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+                
+                
+                [System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void hook_ctor(OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.UpdateCameraLerpEventArgs.OriginalMethodDelegate self, object @object, nint method);
+                
+                
+                [System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void hook_Invoke(OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.UpdateCameraLerpEventArgs.OriginalMethodDelegate self);
+                
+                
+                [System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void hook_EndInvoke(OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.UpdateCameraLerpEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+                
+                
+                [System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate global::System.IAsyncResult hook_BeginInvoke(OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.UpdateCameraLerpEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
+            }
+            
+            
+            [System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void orig_ctor(global::HookEvents.Terraria.Main.UpdateCameraLerpEventArgs self);
+            
+            
+            [System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.UpdateCameraLerpEventArgs self);
+        }
+        
+        public static class UpdateCameraPanEventArgs {
+            
+            
+            public static class OriginalMethodDelegate {
+                
+                
+                [System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void orig_ctor(global::HookEvents.Terraria.Main.UpdateCameraPanEventArgs.OriginalMethodDelegate self, object @object, nint method);
+                
+                
+                [System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void orig_Invoke(global::HookEvents.Terraria.Main.UpdateCameraPanEventArgs.OriginalMethodDelegate self);
+                
+                
+                [System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.UpdateCameraPanEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
+                
+                
+                [System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.UpdateCameraPanEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+                
+                
+                [System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void hook_ctor(OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.UpdateCameraPanEventArgs.OriginalMethodDelegate self, object @object, nint method);
+                
+                
+                [System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void hook_Invoke(OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.UpdateCameraPanEventArgs.OriginalMethodDelegate self);
+                
+                
+                [System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void hook_EndInvoke(OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.UpdateCameraPanEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+                
+                
+                [System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate global::System.IAsyncResult hook_BeginInvoke(OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.UpdateCameraPanEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
+            }
+            
+            
+            [System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void orig_ctor(global::HookEvents.Terraria.Main.UpdateCameraPanEventArgs self);
+            
+            
+            [System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.UpdateCameraPanEventArgs self);
+        }
+        
+        public static class UpdateClientEventArgs {
+            
+            
+            public static class OriginalMethodDelegate {
+                
+                
+                [System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void orig_ctor(global::HookEvents.Terraria.Main.UpdateClientEventArgs.OriginalMethodDelegate self, object @object, nint method);
+                
+                
+                [System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void orig_Invoke(global::HookEvents.Terraria.Main.UpdateClientEventArgs.OriginalMethodDelegate self);
+                
+                
+                [System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.UpdateClientEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
+                
+                
+                [System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.UpdateClientEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+                
+                
+                [System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void hook_ctor(OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.UpdateClientEventArgs.OriginalMethodDelegate self, object @object, nint method);
+                
+                
+                [System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void hook_Invoke(OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.UpdateClientEventArgs.OriginalMethodDelegate self);
+                
+                
+                [System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void hook_EndInvoke(OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.UpdateClientEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+                
+                
+                [System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate global::System.IAsyncResult hook_BeginInvoke(OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.UpdateClientEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
+            }
+            
+            
+            [System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void orig_ctor(global::HookEvents.Terraria.Main.UpdateClientEventArgs self);
+            
+            
+            [System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.UpdateClientEventArgs self);
+        }
+        
+        public static class UpdateCreativeGameModeOverrideEventArgs {
+            
+            
+            public static class OriginalMethodDelegate {
+                
+                
+                [System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void orig_ctor(global::HookEvents.Terraria.Main.UpdateCreativeGameModeOverrideEventArgs.OriginalMethodDelegate self, object @object, nint method);
+                
+                
+                [System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void orig_Invoke(global::HookEvents.Terraria.Main.UpdateCreativeGameModeOverrideEventArgs.OriginalMethodDelegate self);
+                
+                
+                [System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.UpdateCreativeGameModeOverrideEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
+                
+                
+                [System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.UpdateCreativeGameModeOverrideEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+                
+                
+                [System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void hook_ctor(OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.UpdateCreativeGameModeOverrideEventArgs.OriginalMethodDelegate self, object @object, nint method);
+                
+                
+                [System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void hook_Invoke(OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.UpdateCreativeGameModeOverrideEventArgs.OriginalMethodDelegate self);
+                
+                
+                [System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void hook_EndInvoke(OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.UpdateCreativeGameModeOverrideEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+                
+                
+                [System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate global::System.IAsyncResult hook_BeginInvoke(OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.UpdateCreativeGameModeOverrideEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
+            }
+            
+            
+            [System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void orig_ctor(global::HookEvents.Terraria.Main.UpdateCreativeGameModeOverrideEventArgs self);
+            
+            
+            [System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.UpdateCreativeGameModeOverrideEventArgs self);
+        }
+        
+        public static class UpdateDisplaySettingsEventArgs {
+            
+            
+            public static class OriginalMethodDelegate {
+                
+                
+                [System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void orig_ctor(global::HookEvents.Terraria.Main.UpdateDisplaySettingsEventArgs.OriginalMethodDelegate self, object @object, nint method);
+                
+                
+                [System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void orig_Invoke(global::HookEvents.Terraria.Main.UpdateDisplaySettingsEventArgs.OriginalMethodDelegate self);
+                
+                
+                [System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.UpdateDisplaySettingsEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
+                
+                
+                [System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.UpdateDisplaySettingsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+                
+                
+                [System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void hook_ctor(OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.UpdateDisplaySettingsEventArgs.OriginalMethodDelegate self, object @object, nint method);
+                
+                
+                [System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void hook_Invoke(OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.UpdateDisplaySettingsEventArgs.OriginalMethodDelegate self);
+                
+                
+                [System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void hook_EndInvoke(OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.UpdateDisplaySettingsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+                
+                
+                [System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate global::System.IAsyncResult hook_BeginInvoke(OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.UpdateDisplaySettingsEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
+            }
+            
+            
+            [System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void orig_ctor(global::HookEvents.Terraria.Main.UpdateDisplaySettingsEventArgs self);
+            
+            
+            [System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.UpdateDisplaySettingsEventArgs self);
+        }
+        
+        public static class UpdateDragonflyJarFrameEventArgs {
+            
+            
+            public static class OriginalMethodDelegate {
+                
+                
+                [System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void orig_ctor(global::HookEvents.Terraria.Main.UpdateDragonflyJarFrameEventArgs.OriginalMethodDelegate self, object @object, nint method);
+                
+                
+                /// <summary>
+                /// frames and frameCounters are array references. The hook and orig see the same
+                /// array objects, so writes orig makes are visible to the hook after orig returns,
+                /// and writes the hook makes before calling orig are seen by orig.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void orig_Invoke(global::HookEvents.Terraria.Main.UpdateDragonflyJarFrameEventArgs.OriginalMethodDelegate self, int[,] frames, int[,] frameCounters, int style, int variation);
+                
+                
+                [System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.UpdateDragonflyJarFrameEventArgs.OriginalMethodDelegate self, int[,] frames, int[,] frameCounters, int style, int variation, global::System.AsyncCallback callback, object @object);
+                
+                
+                [System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.UpdateDragonflyJarFrameEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+                
+                
+                [System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void hook_ctor(OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.UpdateDragonflyJarFrameEventArgs.OriginalMethodDelegate self, object @object, nint method);
+                
+                
+                /// <summary>
+                /// Passing frames, frameCounters, style and variation through unchanged keeps the
+                /// original working on the caller's data. Substituting other arrays or values
+                /// before calling orig redirects its work to them.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void hook_Invoke(OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.UpdateDragonflyJarFrameEventArgs.OriginalMethodDelegate self, int[,] frames, int[,] frameCounters, int style, int variation);
+                
+                
+                [System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void hook_EndInvoke(OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.UpdateDragonflyJarFrameEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+                
+                
+                [System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate global::System.IAsyncResult hook_BeginInvoke(OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.UpdateDragonflyJarFrameEventArgs.OriginalMethodDelegate self, int[,] frames, int[,] frameCounters, int style, int variation, global::System.AsyncCallback callback, object @object);
+            }
+            
+            
+            [System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void orig_ctor(global::HookEvents.Terraria.Main.UpdateDragonflyJarFrameEventArgs self);
+            
+            
+            [System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.UpdateDragonflyJarFrameEventArgs self);
+        }
+        
+        public static partial class UpdateDragonflyJarFramesEventArgs {
+            
+            
+            public static partial class OriginalMethodDelegate {
+                
+                
+                /// <summary>
+                /// Invoke here has no arguments beyond self, so the hook can only wrap, run or
+                /// replace the whole call.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void hook_Invoke(OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.UpdateDragonflyJarFramesEventArgs.OriginalMethodDelegate self);
+                
+                
+                [System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void hook_EndInvoke(OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.UpdateDragonflyJarFramesEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+                
+                
+                [System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate global::System.IAsyncResult hook_BeginInvoke(OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.UpdateDragonflyJarFramesEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
+            }
+        }
+    }
+}

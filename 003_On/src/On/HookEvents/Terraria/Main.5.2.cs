@@ -1,0 +1,121 @@
+namespace On.HookEvents.Terraria
+{
+    public static partial class Main
+    {
+        public static partial class DrawNPCEventArgs
+        {
+            /// <summary>
+            /// Hooks for the top-level creature drawing delegate, which takes only the NPC and a
+            /// behindTiles flag.
+            /// </summary>
+            public static class OriginalMethodDelegate
+            {
+                /// <summary>
+                /// Deferred start; npc and behindTiles are the same as in Invoke, followed by the
+                /// standard callback and state.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate System.IAsyncResult hook_BeginInvoke(
+                    Main.DrawNPCEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig,
+                    global::HookEvents.Terraria.Main.DrawNPCEventArgs.OriginalMethodDelegate self,
+                    global::Terraria.NPC npc,
+                    bool behindTiles,
+                    System.AsyncCallback callback,
+                    object @object
+                );
+
+                /// <summary>
+                /// Finishes a deferred call; pass the result that the paired BeginInvoke returned.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void hook_EndInvoke(
+                    Main.DrawNPCEventArgs.OriginalMethodDelegate.orig_EndInvoke orig,
+                    global::HookEvents.Terraria.Main.DrawNPCEventArgs.OriginalMethodDelegate self,
+                    System.IAsyncResult result
+                );
+
+                /// <summary>
+                /// Hook on the direct call. behindTiles is a copy, so passing a different value to
+                /// orig changes only that call, not what the caller holds.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void hook_Invoke(
+                    Main.DrawNPCEventArgs.OriginalMethodDelegate.orig_Invoke orig,
+                    global::HookEvents.Terraria.Main.DrawNPCEventArgs.OriginalMethodDelegate self,
+                    global::Terraria.NPC npc,
+                    bool behindTiles
+                );
+
+                /// <summary>
+                /// Hook on binding a target object and native method pointer into this delegate
+                /// type.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void hook_ctor(
+                    Main.DrawNPCEventArgs.OriginalMethodDelegate.orig_ctor orig,
+                    global::HookEvents.Terraria.Main.DrawNPCEventArgs.OriginalMethodDelegate self,
+                    object @object,
+                    nint method
+                );
+
+                /// <summary>
+                /// The untouched delegate constructor.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void orig_ctor(
+                    global::HookEvents.Terraria.Main.DrawNPCEventArgs.OriginalMethodDelegate self,
+                    object @object,
+                    nint method
+                );
+
+                /// <summary>
+                /// The untouched deferred start.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate System.IAsyncResult orig_BeginInvoke(
+                    global::HookEvents.Terraria.Main.DrawNPCEventArgs.OriginalMethodDelegate self,
+                    global::Terraria.NPC npc,
+                    bool behindTiles,
+                    System.AsyncCallback callback,
+                    object @object
+                );
+
+                /// <summary>
+                /// The untouched deferred finish.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void orig_EndInvoke(
+                    global::HookEvents.Terraria.Main.DrawNPCEventArgs.OriginalMethodDelegate self,
+                    System.IAsyncResult result
+                );
+
+                /// <summary>
+                /// The untouched drawing call.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void orig_Invoke(
+                    global::HookEvents.Terraria.Main.DrawNPCEventArgs.OriginalMethodDelegate self,
+                    global::Terraria.NPC npc,
+                    bool behindTiles
+                );
+            }
+
+            /// <summary>
+            /// Hook on building the event-args object; call orig before reading its fields.
+            /// </summary>
+            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void hook_ctor(
+                Main.DrawNPCEventArgs.orig_ctor orig,
+                global::HookEvents.Terraria.Main.DrawNPCEventArgs self
+            );
+
+            /// <summary>
+            /// The untouched event-args constructor.
+            /// </summary>
+            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void orig_ctor(
+                global::HookEvents.Terraria.Main.DrawNPCEventArgs self
+            );
+        }
+    }
+}

@@ -1,0 +1,491 @@
+namespace On.HookEvents.Terraria
+{
+    public static partial class NPC
+    {
+        public static partial class SpawnSkeletronEventArgs
+        {
+            /// <summary>
+            /// The EditorBrowsable attribute only hides this from code completion. It stays public
+            /// and callable. This class declares orig_ctor alone here, so the signature still has
+            /// to match the constructor exactly.
+            /// </summary>
+            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void orig_ctor(global::HookEvents.Terraria.NPC.SpawnSkeletronEventArgs self);
+        }
+    }
+}
+
+namespace On.HookEvents.Terraria
+{
+    public static partial class NPC
+    {
+        /// <summary>
+        /// This class pairs an orig_ and a hook_ delegate for each member it covers. An orig_ type
+        /// has the intercepted member's own signature, with the instance first as self. The
+        /// matching hook_ type takes that orig_ delegate first and then the same arguments in the
+        /// same order. A detour layer can bind a handler to the member only while these types match
+        /// its real parameter list, so keep them in step with the member.
+        /// </summary>
+        public static class SpawnStardustMark_StardustTowerEventArgs
+        {
+            /// <summary>
+            /// This mirrors the members every delegate type carries: a constructor taking a target
+            /// and a method pointer, Invoke, and the BeginInvoke/EndInvoke pair. Hooking these
+            /// wraps the callback object itself, not the event-args object that holds it.
+            /// </summary>
+            public static class OriginalMethodDelegate
+            {
+                /// <summary>
+                /// The (object, IntPtr) pair is the fixed shape of a delegate constructor: the
+                /// bound target, or null for a static method, and the native entry point. A hook
+                /// that does not pass both on unchanged to orig produces a delegate that calls
+                /// something other than what its creator bound.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void orig_ctor(global::HookEvents.Terraria.NPC.SpawnStardustMark_StardustTowerEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+                /// <summary>
+                /// The callback and state object go last, after any arguments of Invoke. That is
+                /// the standard asynchronous delegate shape, and the signature must keep that
+                /// order.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.SpawnStardustMark_StardustTowerEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
+                /// <summary>
+                /// This returns void because Invoke returns void. For a delegate with a result,
+                /// EndInvoke carries that result, as the strike variants below show.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void orig_EndInvoke(global::HookEvents.Terraria.NPC.SpawnStardustMark_StardustTowerEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+                /// <summary>
+                /// Invoke takes no arguments besides self, matching a parameterless callback. A
+                /// hook on it runs on every call of the callback, so work added there repeats each
+                /// time the callback fires.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void orig_Invoke(global::HookEvents.Terraria.NPC.SpawnStardustMark_StardustTowerEventArgs.OriginalMethodDelegate self);
+                /// <summary>
+                /// A handler that never calls orig leaves the delegate unconstructed. Any later
+                /// Invoke on it then has no valid target to run.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void hook_ctor(On.HookEvents.Terraria.NPC.SpawnStardustMark_StardustTowerEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.NPC.SpawnStardustMark_StardustTowerEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+                /// <summary>
+                /// Whatever IAsyncResult this returns is what the caller later hands to EndInvoke.
+                /// A hook that swaps it must return one that the matching EndInvoke hook or orig
+                /// accepts.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate System.IAsyncResult hook_BeginInvoke(On.HookEvents.Terraria.NPC.SpawnStardustMark_StardustTowerEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.SpawnStardustMark_StardustTowerEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
+                /// <summary>
+                /// Calling orig with a result from another BeginInvoke, or calling it twice with
+                /// the same one, is outside the asynchronous pattern's contract. Pass the received
+                /// result through once.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void hook_EndInvoke(On.HookEvents.Terraria.NPC.SpawnStardustMark_StardustTowerEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.NPC.SpawnStardustMark_StardustTowerEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+                /// <summary>
+                /// Skipping orig here suppresses the callback entirely. The caller sees a normal
+                /// return with no side effects.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void hook_Invoke(On.HookEvents.Terraria.NPC.SpawnStardustMark_StardustTowerEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.NPC.SpawnStardustMark_StardustTowerEventArgs.OriginalMethodDelegate self);
+            }
+            /// <summary>
+            /// This is the event-args object's own constructor, with no arguments besides self. Any
+            /// fields set by that constructor are only in place after orig has run.
+            /// </summary>
+            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void orig_ctor(global::HookEvents.Terraria.NPC.SpawnStardustMark_StardustTowerEventArgs self);
+            /// <summary>
+            /// Code in the hook before the call to orig sees an uninitialised instance. Code after
+            /// the call sees the constructed one.
+            /// </summary>
+            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void hook_ctor(On.HookEvents.Terraria.NPC.SpawnStardustMark_StardustTowerEventArgs.orig_ctor orig, global::HookEvents.Terraria.NPC.SpawnStardustMark_StardustTowerEventArgs self);
+        }
+    }
+}
+
+namespace On.HookEvents.Terraria
+{
+    public static partial class NPC
+    {
+        /// <summary>
+        /// Same layout as the tower variant above. Only the owning event-args type differs, so a
+        /// change to one shape should be made to both.
+        /// </summary>
+        public static class SpawnStardustMark_StardustWormEventArgs
+        {
+            /// <summary>
+            /// Parameterless callback, same shape as the tower variant's OriginalMethodDelegate.
+            /// </summary>
+            public static class OriginalMethodDelegate
+            {
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void orig_ctor(global::HookEvents.Terraria.NPC.SpawnStardustMark_StardustWormEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.SpawnStardustMark_StardustWormEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void orig_EndInvoke(global::HookEvents.Terraria.NPC.SpawnStardustMark_StardustWormEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void orig_Invoke(global::HookEvents.Terraria.NPC.SpawnStardustMark_StardustWormEventArgs.OriginalMethodDelegate self);
+                /// <summary>
+                /// The (object, IntPtr) arguments must reach orig unchanged, or the callback is
+                /// rebound to another target.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void hook_ctor(On.HookEvents.Terraria.NPC.SpawnStardustMark_StardustWormEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.NPC.SpawnStardustMark_StardustWormEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate System.IAsyncResult hook_BeginInvoke(On.HookEvents.Terraria.NPC.SpawnStardustMark_StardustWormEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.SpawnStardustMark_StardustWormEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void hook_EndInvoke(On.HookEvents.Terraria.NPC.SpawnStardustMark_StardustWormEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.NPC.SpawnStardustMark_StardustWormEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+                /// <summary>
+                /// Not calling orig suppresses this callback on every invocation.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void hook_Invoke(On.HookEvents.Terraria.NPC.SpawnStardustMark_StardustWormEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.NPC.SpawnStardustMark_StardustWormEventArgs.OriginalMethodDelegate self);
+            }
+            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void orig_ctor(global::HookEvents.Terraria.NPC.SpawnStardustMark_StardustWormEventArgs self);
+            /// <summary>
+            /// Fields are initialised only after orig returns.
+            /// </summary>
+            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void hook_ctor(On.HookEvents.Terraria.NPC.SpawnStardustMark_StardustWormEventArgs.orig_ctor orig, global::HookEvents.Terraria.NPC.SpawnStardustMark_StardustWormEventArgs self);
+        }
+    }
+}
+
+namespace On.HookEvents.Terraria
+{
+    public static partial class NPC
+    {
+        /// <summary>
+        /// Unlike the parameterless spawns, this callback takes a position vector. Every Invoke and
+        /// BeginInvoke signature below therefore carries pos ahead of its trailing parameters.
+        /// </summary>
+        public static class SpawnWOFEventArgs
+        {
+            public static class OriginalMethodDelegate
+            {
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void orig_ctor(global::HookEvents.Terraria.NPC.SpawnWOFEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+                /// <summary>
+                /// Here pos comes before the callback and state pair. In the asynchronous pattern
+                /// the Invoke arguments always come first, then AsyncCallback, then the state
+                /// object.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.SpawnWOFEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Vector2 pos, System.AsyncCallback callback, object @object);
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void orig_EndInvoke(global::HookEvents.Terraria.NPC.SpawnWOFEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+                /// <summary>
+                /// Vector2 is a struct, so pos arrives by value. Changes a hook makes to its copy
+                /// have effect only if it passes the changed value to orig.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void orig_Invoke(global::HookEvents.Terraria.NPC.SpawnWOFEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Vector2 pos);
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void hook_ctor(On.HookEvents.Terraria.NPC.SpawnWOFEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.NPC.SpawnWOFEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate System.IAsyncResult hook_BeginInvoke(On.HookEvents.Terraria.NPC.SpawnWOFEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.SpawnWOFEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Vector2 pos, System.AsyncCallback callback, object @object);
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void hook_EndInvoke(On.HookEvents.Terraria.NPC.SpawnWOFEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.NPC.SpawnWOFEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+                /// <summary>
+                /// A hook can pass a different pos to orig to move where the original callback
+                /// acts. It can also skip orig to drop the call.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void hook_Invoke(On.HookEvents.Terraria.NPC.SpawnWOFEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.NPC.SpawnWOFEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Vector2 pos);
+            }
+            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void orig_ctor(global::HookEvents.Terraria.NPC.SpawnWOFEventArgs self);
+            /// <summary>
+            /// Instance fields are initialised only after orig returns.
+            /// </summary>
+            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void hook_ctor(On.HookEvents.Terraria.NPC.SpawnWOFEventArgs.orig_ctor orig, global::HookEvents.Terraria.NPC.SpawnWOFEventArgs self);
+        }
+    }
+}
+
+namespace On.HookEvents.Terraria
+{
+    public static partial class NPC
+    {
+        /// <summary>
+        /// Parameterless callback, same layout as the stardust variants.
+        /// </summary>
+        public static class StingerExplosionEventArgs
+        {
+            public static class OriginalMethodDelegate
+            {
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void orig_ctor(global::HookEvents.Terraria.NPC.StingerExplosionEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.StingerExplosionEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void orig_EndInvoke(global::HookEvents.Terraria.NPC.StingerExplosionEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void orig_Invoke(global::HookEvents.Terraria.NPC.StingerExplosionEventArgs.OriginalMethodDelegate self);
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void hook_ctor(On.HookEvents.Terraria.NPC.StingerExplosionEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.NPC.StingerExplosionEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate System.IAsyncResult hook_BeginInvoke(On.HookEvents.Terraria.NPC.StingerExplosionEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.StingerExplosionEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void hook_EndInvoke(On.HookEvents.Terraria.NPC.StingerExplosionEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.NPC.StingerExplosionEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+                /// <summary>
+                /// Not calling orig suppresses this callback.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void hook_Invoke(On.HookEvents.Terraria.NPC.StingerExplosionEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.NPC.StingerExplosionEventArgs.OriginalMethodDelegate self);
+            }
+            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void orig_ctor(global::HookEvents.Terraria.NPC.StingerExplosionEventArgs self);
+            /// <summary>
+            /// Fields are initialised only after orig returns.
+            /// </summary>
+            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void hook_ctor(On.HookEvents.Terraria.NPC.StingerExplosionEventArgs.orig_ctor orig, global::HookEvents.Terraria.NPC.StingerExplosionEventArgs self);
+        }
+    }
+}
+
+namespace On.HookEvents.Terraria
+{
+    public static partial class NPC
+    {
+        /// <summary>
+        /// Parameterless callback. A hook on Invoke runs each time the stored callback is called,
+        /// so work placed there should be cheap.
+        /// </summary>
+        public static class StreamUpdatesToNearbyPlayersEventArgs
+        {
+            public static class OriginalMethodDelegate
+            {
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void orig_ctor(global::HookEvents.Terraria.NPC.StreamUpdatesToNearbyPlayersEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.StreamUpdatesToNearbyPlayersEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void orig_EndInvoke(global::HookEvents.Terraria.NPC.StreamUpdatesToNearbyPlayersEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void orig_Invoke(global::HookEvents.Terraria.NPC.StreamUpdatesToNearbyPlayersEventArgs.OriginalMethodDelegate self);
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void hook_ctor(On.HookEvents.Terraria.NPC.StreamUpdatesToNearbyPlayersEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.NPC.StreamUpdatesToNearbyPlayersEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate System.IAsyncResult hook_BeginInvoke(On.HookEvents.Terraria.NPC.StreamUpdatesToNearbyPlayersEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.StreamUpdatesToNearbyPlayersEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void hook_EndInvoke(On.HookEvents.Terraria.NPC.StreamUpdatesToNearbyPlayersEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.NPC.StreamUpdatesToNearbyPlayersEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+                /// <summary>
+                /// Skipping orig here means the original callback body does not run for that call.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void hook_Invoke(On.HookEvents.Terraria.NPC.StreamUpdatesToNearbyPlayersEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.NPC.StreamUpdatesToNearbyPlayersEventArgs.OriginalMethodDelegate self);
+            }
+            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void orig_ctor(global::HookEvents.Terraria.NPC.StreamUpdatesToNearbyPlayersEventArgs self);
+            /// <summary>
+            /// Fields are initialised only after orig returns.
+            /// </summary>
+            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void hook_ctor(On.HookEvents.Terraria.NPC.StreamUpdatesToNearbyPlayersEventArgs.orig_ctor orig, global::HookEvents.Terraria.NPC.StreamUpdatesToNearbyPlayersEventArgs self);
+        }
+    }
+}
+
+namespace On.HookEvents.Terraria
+{
+    public static partial class NPC
+    {
+        /// <summary>
+        /// The strike callbacks return Int32, so each Invoke and EndInvoke hook must produce a
+        /// value. The caller receives whatever the hook returns, whether or not it took that value
+        /// from orig.
+        /// </summary>
+        public static class StrikeNPCEventArgs
+        {
+            public static class OriginalMethodDelegate
+            {
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void orig_ctor(global::HookEvents.Terraria.NPC.StrikeNPCEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+                /// <summary>
+                /// The argument order is Damage, knockBack, hitDirection, crit, fromNet, owner,
+                /// entity, then the callback and state pair. Reordering any of these breaks binding
+                /// to the real member.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.StrikeNPCEventArgs.OriginalMethodDelegate self, System.Int32 Damage, System.Single knockBack, System.Int32 hitDirection, System.Boolean crit, System.Boolean fromNet, System.Int32 owner, global::Terraria.Entity entity, System.AsyncCallback callback, object @object);
+                /// <summary>
+                /// EndInvoke carries the same Int32 that Invoke returns. It is the only way an
+                /// asynchronous caller receives that result.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate System.Int32 orig_EndInvoke(global::HookEvents.Terraria.NPC.StrikeNPCEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+                /// <summary>
+                /// The entity argument is a reference, so a hook that mutates it affects the
+                /// caller's object. The value-type arguments are copies, and changes to them reach
+                /// the original only through what is passed to orig.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate System.Int32 orig_Invoke(global::HookEvents.Terraria.NPC.StrikeNPCEventArgs.OriginalMethodDelegate self, System.Int32 Damage, System.Single knockBack, System.Int32 hitDirection, System.Boolean crit, System.Boolean fromNet, System.Int32 owner, global::Terraria.Entity entity);
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void hook_ctor(On.HookEvents.Terraria.NPC.StrikeNPCEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.NPC.StrikeNPCEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate System.IAsyncResult hook_BeginInvoke(On.HookEvents.Terraria.NPC.StrikeNPCEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.StrikeNPCEventArgs.OriginalMethodDelegate self, System.Int32 Damage, System.Single knockBack, System.Int32 hitDirection, System.Boolean crit, System.Boolean fromNet, System.Int32 owner, global::Terraria.Entity entity, System.AsyncCallback callback, object @object);
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate System.Int32 hook_EndInvoke(On.HookEvents.Terraria.NPC.StrikeNPCEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.NPC.StrikeNPCEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+                /// <summary>
+                /// For example, a hook can call orig with Damage halved and then return orig's
+                /// result. It can also return 0 without calling orig, in which case the original
+                /// never runs and the caller sees 0.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate System.Int32 hook_Invoke(On.HookEvents.Terraria.NPC.StrikeNPCEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.NPC.StrikeNPCEventArgs.OriginalMethodDelegate self, System.Int32 Damage, System.Single knockBack, System.Int32 hitDirection, System.Boolean crit, System.Boolean fromNet, System.Int32 owner, global::Terraria.Entity entity);
+            }
+            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void orig_ctor(global::HookEvents.Terraria.NPC.StrikeNPCEventArgs self);
+            /// <summary>
+            /// Fields are initialised only after orig returns.
+            /// </summary>
+            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void hook_ctor(On.HookEvents.Terraria.NPC.StrikeNPCEventArgs.orig_ctor orig, global::HookEvents.Terraria.NPC.StrikeNPCEventArgs self);
+        }
+    }
+}
+
+namespace On.HookEvents.Terraria
+{
+    public static partial class NPC
+    {
+        /// <summary>
+        /// This variant takes only Damage, knockBack and hitDirection. It has no crit, fromNet,
+        /// owner or entity, so hooks written for the full strike signature do not fit here.
+        /// </summary>
+        public static class StrikeNPCNoInteractionEventArgs
+        {
+            public static class OriginalMethodDelegate
+            {
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void orig_ctor(global::HookEvents.Terraria.NPC.StrikeNPCNoInteractionEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.StrikeNPCNoInteractionEventArgs.OriginalMethodDelegate self, System.Int32 Damage, System.Single knockBack, System.Int32 hitDirection, System.AsyncCallback callback, object @object);
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate System.Int32 orig_EndInvoke(global::HookEvents.Terraria.NPC.StrikeNPCNoInteractionEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+                /// <summary>
+                /// Returns Int32 like the full strike. A hook must return a value on every path.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate System.Int32 orig_Invoke(global::HookEvents.Terraria.NPC.StrikeNPCNoInteractionEventArgs.OriginalMethodDelegate self, System.Int32 Damage, System.Single knockBack, System.Int32 hitDirection);
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void hook_ctor(On.HookEvents.Terraria.NPC.StrikeNPCNoInteractionEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.NPC.StrikeNPCNoInteractionEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate System.IAsyncResult hook_BeginInvoke(On.HookEvents.Terraria.NPC.StrikeNPCNoInteractionEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.StrikeNPCNoInteractionEventArgs.OriginalMethodDelegate self, System.Int32 Damage, System.Single knockBack, System.Int32 hitDirection, System.AsyncCallback callback, object @object);
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate System.Int32 hook_EndInvoke(On.HookEvents.Terraria.NPC.StrikeNPCNoInteractionEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.NPC.StrikeNPCNoInteractionEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+                /// <summary>
+                /// Skipping orig means the caller receives only the value the hook returns.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate System.Int32 hook_Invoke(On.HookEvents.Terraria.NPC.StrikeNPCNoInteractionEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.NPC.StrikeNPCNoInteractionEventArgs.OriginalMethodDelegate self, System.Int32 Damage, System.Single knockBack, System.Int32 hitDirection);
+            }
+            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void orig_ctor(global::HookEvents.Terraria.NPC.StrikeNPCNoInteractionEventArgs self);
+            /// <summary>
+            /// Fields are initialised only after orig returns.
+            /// </summary>
+            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void hook_ctor(On.HookEvents.Terraria.NPC.StrikeNPCNoInteractionEventArgs.orig_ctor orig, global::HookEvents.Terraria.NPC.StrikeNPCNoInteractionEventArgs self);
+        }
+    }
+}
+
+namespace On.HookEvents.Terraria
+{
+    public static partial class NPC
+    {
+        /// <summary>
+        /// The signature matches the full strike without the trailing entity argument: Damage,
+        /// knockBack, hitDirection, crit, fromNet and owner.
+        /// </summary>
+        public static class StrikeNPC_InnerEventArgs
+        {
+            public static class OriginalMethodDelegate
+            {
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void orig_ctor(global::HookEvents.Terraria.NPC.StrikeNPC_InnerEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+                /// <summary>
+                /// owner is the last Invoke argument before the callback and state pair.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.StrikeNPC_InnerEventArgs.OriginalMethodDelegate self, System.Int32 Damage, System.Single knockBack, System.Int32 hitDirection, System.Boolean crit, System.Boolean fromNet, System.Int32 owner, System.AsyncCallback callback, object @object);
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate System.Int32 orig_EndInvoke(global::HookEvents.Terraria.NPC.StrikeNPC_InnerEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate System.Int32 orig_Invoke(global::HookEvents.Terraria.NPC.StrikeNPC_InnerEventArgs.OriginalMethodDelegate self, System.Int32 Damage, System.Single knockBack, System.Int32 hitDirection, System.Boolean crit, System.Boolean fromNet, System.Int32 owner);
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void hook_ctor(On.HookEvents.Terraria.NPC.StrikeNPC_InnerEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.NPC.StrikeNPC_InnerEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate System.IAsyncResult hook_BeginInvoke(On.HookEvents.Terraria.NPC.StrikeNPC_InnerEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.StrikeNPC_InnerEventArgs.OriginalMethodDelegate self, System.Int32 Damage, System.Single knockBack, System.Int32 hitDirection, System.Boolean crit, System.Boolean fromNet, System.Int32 owner, System.AsyncCallback callback, object @object);
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate System.Int32 hook_EndInvoke(On.HookEvents.Terraria.NPC.StrikeNPC_InnerEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.NPC.StrikeNPC_InnerEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+                /// <summary>
+                /// Returns Int32. Skipping orig replaces the original result with the hook's own
+                /// value.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate System.Int32 hook_Invoke(On.HookEvents.Terraria.NPC.StrikeNPC_InnerEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.NPC.StrikeNPC_InnerEventArgs.OriginalMethodDelegate self, System.Int32 Damage, System.Single knockBack, System.Int32 hitDirection, System.Boolean crit, System.Boolean fromNet, System.Int32 owner);
+            }
+            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void orig_ctor(global::HookEvents.Terraria.NPC.StrikeNPC_InnerEventArgs self);
+            /// <summary>
+            /// Fields are initialised only after orig returns.
+            /// </summary>
+            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void hook_ctor(On.HookEvents.Terraria.NPC.StrikeNPC_InnerEventArgs.orig_ctor orig, global::HookEvents.Terraria.NPC.StrikeNPC_InnerEventArgs self);
+        }
+    }
+}
+
+namespace On.HookEvents.Terraria
+{
+    public static partial class NPC
+    {
+        /// <summary>
+        /// Parameterless callback with the same layout as the other void variants, despite the
+        /// longer name.
+        /// </summary>
+        public static class SubAI_HandleTemporaryCatchableNPCPlayerInvulnerabilityEventArgs
+        {
+            public static class OriginalMethodDelegate
+            {
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void orig_ctor(global::HookEvents.Terraria.NPC.SubAI_HandleTemporaryCatchableNPCPlayerInvulnerabilityEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.SubAI_HandleTemporaryCatchableNPCPlayerInvulnerabilityEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void orig_EndInvoke(global::HookEvents.Terraria.NPC.SubAI_HandleTemporaryCatchableNPCPlayerInvulnerabilityEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void orig_Invoke(global::HookEvents.Terraria.NPC.SubAI_HandleTemporaryCatchableNPCPlayerInvulnerabilityEventArgs.OriginalMethodDelegate self);
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void hook_ctor(On.HookEvents.Terraria.NPC.SubAI_HandleTemporaryCatchableNPCPlayerInvulnerabilityEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.NPC.SubAI_HandleTemporaryCatchableNPCPlayerInvulnerabilityEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate System.IAsyncResult hook_BeginInvoke(On.HookEvents.Terraria.NPC.SubAI_HandleTemporaryCatchableNPCPlayerInvulnerabilityEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.SubAI_HandleTemporaryCatchableNPCPlayerInvulnerabilityEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void hook_EndInvoke(On.HookEvents.Terraria.NPC.SubAI_HandleTemporaryCatchableNPCPlayerInvulnerabilityEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.NPC.SubAI_HandleTemporaryCatchableNPCPlayerInvulnerabilityEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+                /// <summary>
+                /// Not calling orig suppresses the callback.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void hook_Invoke(On.HookEvents.Terraria.NPC.SubAI_HandleTemporaryCatchableNPCPlayerInvulnerabilityEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.NPC.SubAI_HandleTemporaryCatchableNPCPlayerInvulnerabilityEventArgs.OriginalMethodDelegate self);
+            }
+            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void orig_ctor(global::HookEvents.Terraria.NPC.SubAI_HandleTemporaryCatchableNPCPlayerInvulnerabilityEventArgs self);
+            /// <summary>
+            /// Fields are initialised only after orig returns.
+            /// </summary>
+            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void hook_ctor(On.HookEvents.Terraria.NPC.SubAI_HandleTemporaryCatchableNPCPlayerInvulnerabilityEventArgs.orig_ctor orig, global::HookEvents.Terraria.NPC.SubAI_HandleTemporaryCatchableNPCPlayerInvulnerabilityEventArgs self);
+        }
+    }
+}

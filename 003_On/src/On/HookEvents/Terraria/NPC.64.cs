@@ -1,0 +1,483 @@
+using MonoMod.RuntimeDetour.HookGen;
+using System;
+using System.ComponentModel;
+namespace On.HookEvents.Terraria
+{
+    public static partial class NPC
+    {
+        public static partial class CanAnyPlayerSeeThisTileEventArgs
+        {
+            /// <summary>
+            /// Do not use.
+            /// </summary>
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void orig_ctor(global::HookEvents.Terraria.NPC.CanAnyPlayerSeeThisTileEventArgs self);
+        }
+        /// <summary>
+        /// These are hook points for the event-args type of the same name: its parameterless
+        /// constructor and the members of its nested OriginalMethodDelegate. Invoke there takes two
+        /// ints and returns bool.
+        /// </summary>
+        public static class IsThisAGoodPlaceForAStatueMimicEventArgs
+        {
+            // This is generated in case you ever need to manually hook this.
+            public static event hook_ctor ctor
+            {
+                // The flags cover public and non-public instance constructors but not Static, so
+                // the type initializer is never hooked. The empty array selects the parameterless
+                // constructor only.
+                add
+                {
+                    // The global:: prefix is required here. Inside namespace
+                    // On.HookEvents.Terraria, a bare HookEvents.Terraria.NPC would bind to
+                    // On.HookEvents and so point back at this hook class, not at the type whose
+                    // constructor is being detoured.
+                    HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.NPC.IsThisAGoodPlaceForAStatueMimicEventArgs).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, [ ]), value);
+                }
+                remove
+                {
+                    // Remove resolves the member with the same flags and parameter list as add. If
+                    // the two lookups ever drift apart, the detour attached above can no longer be
+                    // matched and stays in place. Pass the same delegate instance that was added.
+                    HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.NPC.IsThisAGoodPlaceForAStatueMimicEventArgs).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, [ ]), value);
+                }
+            }
+            /// <summary>
+            /// This mirrors the delegate type of the same name nested in the event-args class.
+            /// There is one event per member of that delegate type: constructor, Invoke,
+            /// BeginInvoke and EndInvoke. Each event takes the matching hook_ delegate declared
+            /// below.
+            /// </summary>
+            public static class OriginalMethodDelegate
+            {
+                /// <summary>
+                /// NPC here is On.HookEvents.Terraria.NPC, the enclosing hook class. The event type
+                /// is therefore the hook_ctor declared in this nested class, not the one of the
+                /// outer event-args class. This event detours the delegate constructor, so it fires
+                /// whenever an OriginalMethodDelegate instance is built.
+                /// </summary>
+                public static event NPC.IsThisAGoodPlaceForAStatueMimicEventArgs.OriginalMethodDelegate.hook_ctor ctor
+                {
+                    add
+                    {
+                        // A delegate type's constructor takes the target object and a native
+                        // method pointer, so (object, nint) is the shape that matches it. Any
+                        // other parameter list makes GetConstructor return null.
+                        HookEndpointManager.Add<NPC.IsThisAGoodPlaceForAStatueMimicEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.NPC.IsThisAGoodPlaceForAStatueMimicEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, [ typeof(object), typeof(nint) ]), value);
+                    }
+                    remove
+                    {
+                        // This must name the same (object, nint) constructor as add so that the
+                        // handler attached there is the one detached.
+                        HookEndpointManager.Remove<NPC.IsThisAGoodPlaceForAStatueMimicEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.NPC.IsThisAGoodPlaceForAStatueMimicEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, [ typeof(object), typeof(nint) ]), value);
+                    }
+                }
+
+                /// <summary>
+                /// A hook_Invoke handler receives orig and self ahead of x and y. It has to call
+                /// orig(self, x, y) for the original callback to run, and the bool it returns is
+                /// what the caller of Invoke sees.
+                /// </summary>
+                public static event NPC.IsThisAGoodPlaceForAStatueMimicEventArgs.OriginalMethodDelegate.hook_Invoke Invoke
+                {
+                    add
+                    {
+                        // The type array must mirror Invoke's parameters exactly, here two ints.
+                        // If the delegate's signature changes, this lookup and the one in remove
+                        // have to change with it.
+                        HookEndpointManager.Add<NPC.IsThisAGoodPlaceForAStatueMimicEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.NPC.IsThisAGoodPlaceForAStatueMimicEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [ typeof(int), typeof(int) ], null), value);
+                    }
+                    remove
+                    {
+                        HookEndpointManager.Remove<NPC.IsThisAGoodPlaceForAStatueMimicEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.NPC.IsThisAGoodPlaceForAStatueMimicEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [ typeof(int), typeof(int) ], null), value);
+                    }
+                }
+
+                /// <summary>
+                /// The BeginInvoke handler receives orig, self, x, y, the callback and the state
+                /// object. The IAsyncResult it returns is what the caller of BeginInvoke gets back.
+                /// </summary>
+                public static event NPC.IsThisAGoodPlaceForAStatueMimicEventArgs.OriginalMethodDelegate.hook_BeginInvoke BeginInvoke
+                {
+                    add
+                    {
+                        // BeginInvoke takes Invoke's parameters followed by an AsyncCallback and a
+                        // state object. For Invoke(int, int) the list is therefore int, int,
+                        // AsyncCallback, object.
+                        HookEndpointManager.Add<NPC.IsThisAGoodPlaceForAStatueMimicEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.NPC.IsThisAGoodPlaceForAStatueMimicEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [ typeof(int), typeof(int), typeof(AsyncCallback), typeof(object) ], null), value);
+                    }
+                    remove
+                    {
+                        HookEndpointManager.Remove<NPC.IsThisAGoodPlaceForAStatueMimicEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.NPC.IsThisAGoodPlaceForAStatueMimicEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [ typeof(int), typeof(int), typeof(AsyncCallback), typeof(object) ], null), value);
+                    }
+                }
+
+                /// <summary>
+                /// EndInvoke's return type follows Invoke's, so here it yields bool. In the two
+                /// classes whose Invoke returns void, EndInvoke is void as well.
+                /// </summary>
+                public static event NPC.IsThisAGoodPlaceForAStatueMimicEventArgs.OriginalMethodDelegate.hook_EndInvoke EndInvoke
+                {
+                    add
+                    {
+                        // Invoke has no ref or out parameters, so EndInvoke takes only the
+                        // IAsyncResult.
+                        HookEndpointManager.Add<NPC.IsThisAGoodPlaceForAStatueMimicEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.IsThisAGoodPlaceForAStatueMimicEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [ typeof(IAsyncResult) ], null), value);
+                    }
+                    remove
+                    {
+                        HookEndpointManager.Remove<NPC.IsThisAGoodPlaceForAStatueMimicEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.IsThisAGoodPlaceForAStatueMimicEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [ typeof(IAsyncResult) ], null), value);
+                    }
+                }
+
+                /// <summary>
+                /// Do not use.
+                /// </summary>
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate System.IAsyncResult hook_BeginInvoke(NPC.IsThisAGoodPlaceForAStatueMimicEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.IsThisAGoodPlaceForAStatueMimicEventArgs.OriginalMethodDelegate self, int x, int y, System.AsyncCallback callback, object @object);
+
+                /// <summary>
+                /// Do not use.
+                /// </summary>
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate bool hook_EndInvoke(NPC.IsThisAGoodPlaceForAStatueMimicEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.NPC.IsThisAGoodPlaceForAStatueMimicEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+
+                /// <summary>
+                /// Do not use.
+                /// </summary>
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate bool hook_Invoke(NPC.IsThisAGoodPlaceForAStatueMimicEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.NPC.IsThisAGoodPlaceForAStatueMimicEventArgs.OriginalMethodDelegate self, int x, int y);
+
+                /// <summary>
+                /// Do not use.
+                /// </summary>
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void hook_ctor(NPC.IsThisAGoodPlaceForAStatueMimicEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.NPC.IsThisAGoodPlaceForAStatueMimicEventArgs.OriginalMethodDelegate self, object @object, nint method);
+
+                /// <summary>
+                /// Do not use.
+                /// </summary>
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.IsThisAGoodPlaceForAStatueMimicEventArgs.OriginalMethodDelegate self, int x, int y, System.AsyncCallback callback, object @object);
+
+                /// <summary>
+                /// Do not use.
+                /// </summary>
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate bool orig_EndInvoke(global::HookEvents.Terraria.NPC.IsThisAGoodPlaceForAStatueMimicEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+
+                /// <summary>
+                /// Do not use.
+                /// </summary>
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate bool orig_Invoke(global::HookEvents.Terraria.NPC.IsThisAGoodPlaceForAStatueMimicEventArgs.OriginalMethodDelegate self, int x, int y);
+
+                /// <summary>
+                /// Do not use.
+                /// </summary>
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void orig_ctor(global::HookEvents.Terraria.NPC.IsThisAGoodPlaceForAStatueMimicEventArgs.OriginalMethodDelegate self, object @object, nint method);
+            }
+
+            /// <summary>
+            /// Do not use.
+            /// </summary>
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void hook_ctor(NPC.IsThisAGoodPlaceForAStatueMimicEventArgs.orig_ctor orig, global::HookEvents.Terraria.NPC.IsThisAGoodPlaceForAStatueMimicEventArgs self);
+
+            /// <summary>
+            /// Do not use.
+            /// </summary>
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void orig_ctor(global::HookEvents.Terraria.NPC.IsThisAGoodPlaceForAStatueMimicEventArgs self);
+        }
+        /// <summary>
+        /// This class has the same layout as the one above. Here OriginalMethodDelegate.Invoke
+        /// takes no arguments and returns nothing, so the Invoke, BeginInvoke and EndInvoke lookups
+        /// below carry shorter type lists.
+        /// </summary>
+        public static class AI_126_StatueMimicEventArgs
+        {
+            // This is generated in case you ever need to manually hook this.
+            public static event hook_ctor ctor
+            {
+                // A hook_ctor handler gets orig and the new instance. The original constructor
+                // body runs only if the handler calls orig(self).
+                add
+                {
+                    // Every add and remove repeats this reflection lookup instead of holding on to
+                    // the ConstructorInfo. Attaching or detaching therefore always starts by
+                    // resolving the constructor again.
+                    HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.NPC.AI_126_StatueMimicEventArgs).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, [ ]), value);
+                }
+                remove
+                {
+                    HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.NPC.AI_126_StatueMimicEventArgs).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, [ ]), value);
+                }
+            }
+            /// <summary>
+            /// This is the nested delegate type of AI_126_StatueMimicEventArgs. Its events take the
+            /// hook_ delegates declared further down, which all put orig first and self second,
+            /// followed by the member's own parameters.
+            /// </summary>
+            public static class OriginalMethodDelegate
+            {
+                public static event NPC.AI_126_StatueMimicEventArgs.OriginalMethodDelegate.hook_ctor ctor
+                {
+                    add
+                    {
+                        HookEndpointManager.Add<NPC.AI_126_StatueMimicEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.NPC.AI_126_StatueMimicEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, [ typeof(object), typeof(nint) ]), value);
+                    }
+                    remove
+                    {
+                        HookEndpointManager.Remove<NPC.AI_126_StatueMimicEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.NPC.AI_126_StatueMimicEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, [ typeof(object), typeof(nint) ]), value);
+                    }
+                }
+
+                /// <summary>
+                /// The hook_Invoke handler here takes only orig and self and returns nothing. It
+                /// must call orig(self) for the original callback to run.
+                /// </summary>
+                public static event NPC.AI_126_StatueMimicEventArgs.OriginalMethodDelegate.hook_Invoke Invoke
+                {
+                    add
+                    {
+                        // The empty array matches only a parameterless Invoke. Passing null
+                        // instead of an empty array would make GetMethod throw rather than search.
+                        HookEndpointManager.Add<NPC.AI_126_StatueMimicEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.NPC.AI_126_StatueMimicEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [ ], null), value);
+                    }
+                    remove
+                    {
+                        HookEndpointManager.Remove<NPC.AI_126_StatueMimicEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.NPC.AI_126_StatueMimicEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [ ], null), value);
+                    }
+                }
+
+                public static event NPC.AI_126_StatueMimicEventArgs.OriginalMethodDelegate.hook_BeginInvoke BeginInvoke
+                {
+                    add
+                    {
+                        // With no Invoke parameters, BeginInvoke takes only the AsyncCallback and
+                        // the state object.
+                        HookEndpointManager.Add<NPC.AI_126_StatueMimicEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.NPC.AI_126_StatueMimicEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [ typeof(AsyncCallback), typeof(object) ], null), value);
+                    }
+                    remove
+                    {
+                        HookEndpointManager.Remove<NPC.AI_126_StatueMimicEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.NPC.AI_126_StatueMimicEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [ typeof(AsyncCallback), typeof(object) ], null), value);
+                    }
+                }
+
+                /// <summary>
+                /// Because Invoke returns void here, hook_EndInvoke returns void too, and its
+                /// handler only decides whether orig(self, result) is called.
+                /// </summary>
+                public static event NPC.AI_126_StatueMimicEventArgs.OriginalMethodDelegate.hook_EndInvoke EndInvoke
+                {
+                    add
+                    {
+                        HookEndpointManager.Add<NPC.AI_126_StatueMimicEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.AI_126_StatueMimicEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [ typeof(IAsyncResult) ], null), value);
+                    }
+                    remove
+                    {
+                        HookEndpointManager.Remove<NPC.AI_126_StatueMimicEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.AI_126_StatueMimicEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [ typeof(IAsyncResult) ], null), value);
+                    }
+                }
+
+                /// <summary>
+                /// Do not use.
+                /// </summary>
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate System.IAsyncResult hook_BeginInvoke(NPC.AI_126_StatueMimicEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.AI_126_StatueMimicEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
+
+                /// <summary>
+                /// Do not use.
+                /// </summary>
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void hook_EndInvoke(NPC.AI_126_StatueMimicEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.NPC.AI_126_StatueMimicEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+
+                /// <summary>
+                /// Do not use.
+                /// </summary>
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void hook_Invoke(NPC.AI_126_StatueMimicEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.NPC.AI_126_StatueMimicEventArgs.OriginalMethodDelegate self);
+
+                /// <summary>
+                /// Do not use.
+                /// </summary>
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void hook_ctor(NPC.AI_126_StatueMimicEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.NPC.AI_126_StatueMimicEventArgs.OriginalMethodDelegate self, object @object, nint method);
+
+                /// <summary>
+                /// Do not use.
+                /// </summary>
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.AI_126_StatueMimicEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
+
+                /// <summary>
+                /// Do not use.
+                /// </summary>
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void orig_EndInvoke(global::HookEvents.Terraria.NPC.AI_126_StatueMimicEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+
+                /// <summary>
+                /// Do not use.
+                /// </summary>
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void orig_Invoke(global::HookEvents.Terraria.NPC.AI_126_StatueMimicEventArgs.OriginalMethodDelegate self);
+
+                /// <summary>
+                /// Do not use.
+                /// </summary>
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void orig_ctor(global::HookEvents.Terraria.NPC.AI_126_StatueMimicEventArgs.OriginalMethodDelegate self, object @object, nint method);
+            }
+
+            /// <summary>
+            /// Do not use.
+            /// </summary>
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void hook_ctor(NPC.AI_126_StatueMimicEventArgs.orig_ctor orig, global::HookEvents.Terraria.NPC.AI_126_StatueMimicEventArgs self);
+
+            /// <summary>
+            /// Do not use.
+            /// </summary>
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void orig_ctor(global::HookEvents.Terraria.NPC.AI_126_StatueMimicEventArgs self);
+        }
+        /// <summary>
+        /// This class has the same shape as AI_126_StatueMimicEventArgs: a parameterless
+        /// constructor, and a nested OriginalMethodDelegate whose Invoke takes nothing and returns
+        /// void.
+        /// </summary>
+        public static class AI_124_ElderSlimeChestEventArgs
+        {
+            // This is generated in case you ever need to manually hook this.
+            public static event hook_ctor ctor
+            {
+                add
+                {
+                    HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.NPC.AI_124_ElderSlimeChestEventArgs).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, [ ]), value);
+                }
+                remove
+                {
+                    HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.NPC.AI_124_ElderSlimeChestEventArgs).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, [ ]), value);
+                }
+            }
+            public static class OriginalMethodDelegate
+            {
+                public static event NPC.AI_124_ElderSlimeChestEventArgs.OriginalMethodDelegate.hook_ctor ctor
+                {
+                    add
+                    {
+                        // nint is the C# alias of IntPtr, so this list matches the runtime
+                        // delegate constructor's method-pointer parameter.
+                        HookEndpointManager.Add<NPC.AI_124_ElderSlimeChestEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.NPC.AI_124_ElderSlimeChestEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, [ typeof(object), typeof(nint) ]), value);
+                    }
+                    remove
+                    {
+                        HookEndpointManager.Remove<NPC.AI_124_ElderSlimeChestEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.NPC.AI_124_ElderSlimeChestEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, [ typeof(object), typeof(nint) ]), value);
+                    }
+                }
+
+                public static event NPC.AI_124_ElderSlimeChestEventArgs.OriginalMethodDelegate.hook_Invoke Invoke
+                {
+                    add
+                    {
+                        HookEndpointManager.Add<NPC.AI_124_ElderSlimeChestEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.NPC.AI_124_ElderSlimeChestEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [ ], null), value);
+                    }
+                    remove
+                    {
+                        HookEndpointManager.Remove<NPC.AI_124_ElderSlimeChestEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.NPC.AI_124_ElderSlimeChestEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [ ], null), value);
+                    }
+                }
+
+                public static event NPC.AI_124_ElderSlimeChestEventArgs.OriginalMethodDelegate.hook_BeginInvoke BeginInvoke
+                {
+                    add
+                    {
+                        // These are the same two trailing parameters as in the other parameterless
+                        // case: only the AsyncCallback and the state object.
+                        HookEndpointManager.Add<NPC.AI_124_ElderSlimeChestEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.NPC.AI_124_ElderSlimeChestEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [ typeof(AsyncCallback), typeof(object) ], null), value);
+                    }
+                    remove
+                    {
+                        HookEndpointManager.Remove<NPC.AI_124_ElderSlimeChestEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.NPC.AI_124_ElderSlimeChestEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [ typeof(AsyncCallback), typeof(object) ], null), value);
+                    }
+                }
+
+                public static event NPC.AI_124_ElderSlimeChestEventArgs.OriginalMethodDelegate.hook_EndInvoke EndInvoke
+                {
+                    add
+                    {
+                        // IAsyncResult is the only parameter, since this Invoke has neither
+                        // arguments nor a return value to hand back.
+                        HookEndpointManager.Add<NPC.AI_124_ElderSlimeChestEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.AI_124_ElderSlimeChestEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [ typeof(IAsyncResult) ], null), value);
+                    }
+                    remove
+                    {
+                        HookEndpointManager.Remove<NPC.AI_124_ElderSlimeChestEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.AI_124_ElderSlimeChestEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [ typeof(IAsyncResult) ], null), value);
+                    }
+                }
+
+                /// <summary>
+                /// Do not use.
+                /// </summary>
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate System.IAsyncResult hook_BeginInvoke(NPC.AI_124_ElderSlimeChestEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.AI_124_ElderSlimeChestEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
+
+                /// <summary>
+                /// Do not use.
+                /// </summary>
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void hook_EndInvoke(NPC.AI_124_ElderSlimeChestEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.NPC.AI_124_ElderSlimeChestEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+
+                /// <summary>
+                /// Do not use.
+                /// </summary>
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void hook_Invoke(NPC.AI_124_ElderSlimeChestEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.NPC.AI_124_ElderSlimeChestEventArgs.OriginalMethodDelegate self);
+
+                /// <summary>
+                /// Do not use.
+                /// </summary>
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void hook_ctor(NPC.AI_124_ElderSlimeChestEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.NPC.AI_124_ElderSlimeChestEventArgs.OriginalMethodDelegate self, object @object, nint method);
+
+                /// <summary>
+                /// Do not use.
+                /// </summary>
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.AI_124_ElderSlimeChestEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
+
+                /// <summary>
+                /// Do not use.
+                /// </summary>
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void orig_EndInvoke(global::HookEvents.Terraria.NPC.AI_124_ElderSlimeChestEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+
+                /// <summary>
+                /// Do not use.
+                /// </summary>
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void orig_Invoke(global::HookEvents.Terraria.NPC.AI_124_ElderSlimeChestEventArgs.OriginalMethodDelegate self);
+
+                /// <summary>
+                /// Do not use.
+                /// </summary>
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void orig_ctor(global::HookEvents.Terraria.NPC.AI_124_ElderSlimeChestEventArgs.OriginalMethodDelegate self, object @object, nint method);
+            }
+
+            /// <summary>
+            /// Do not use.
+            /// </summary>
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void hook_ctor(NPC.AI_124_ElderSlimeChestEventArgs.orig_ctor orig, global::HookEvents.Terraria.NPC.AI_124_ElderSlimeChestEventArgs self);
+
+            /// <summary>
+            /// Do not use.
+            /// </summary>
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void orig_ctor(global::HookEvents.Terraria.NPC.AI_124_ElderSlimeChestEventArgs self);
+        }
+    }
+}

@@ -1,0 +1,353 @@
+using System;
+using System.ComponentModel;
+using System.Reflection;
+using MonoMod.RuntimeDetour.HookGen;
+using Terraria.DataStructures;
+using HookTarget = HookEvents.Terraria.NPC;
+
+namespace On.HookEvents.Terraria
+{
+    public static partial class NPC
+    {
+        public static partial class GetBossSpawnSourceEventArgs
+        {
+            public static partial class OriginalMethodDelegate
+            {
+                /// <summary>
+                /// Subscribing attaches the detour and unsubscribing detaches it. Each accessor
+                /// resolves the target method again by reflection rather than caching it.
+                /// </summary>
+                public static event hook_EndInvoke EndInvoke
+                {
+                    add
+                    {
+                        // GetMethod matches only the parameter types given here. Add and Remove
+                        // repeat the same lookup so that removal targets the same method the hook
+                        // was attached to. If the two arrays drift apart, the hook stays attached
+                        // after removal.
+                        HookEndpointManager.Add<hook_EndInvoke>(typeof(HookTarget.GetBossSpawnSourceEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
+                    }
+                    remove
+                    {
+                        HookEndpointManager.Remove<hook_EndInvoke>(typeof(HookTarget.GetBossSpawnSourceEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
+                    }
+                }
+
+                /// <summary>
+                /// EditorBrowsable Never hides these signature delegates from IntelliSense. They
+                /// must still stay public, because the events are typed on them.
+                /// </summary>
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, HookTarget.GetBossSpawnSourceEventArgs.OriginalMethodDelegate self, int targetPlayerIndex, AsyncCallback callback, object @object);
+                /// <summary>
+                /// Whatever this hook returns is what the EndInvoke caller receives. A hook can
+                /// therefore replace the IEntitySource produced by orig.
+                /// </summary>
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate IEntitySource hook_EndInvoke(orig_EndInvoke orig, HookTarget.GetBossSpawnSourceEventArgs.OriginalMethodDelegate self, IAsyncResult result);
+                /// <summary>
+                /// The returned IEntitySource becomes the result of Invoke. targetPlayerIndex
+                /// arrives exactly as the caller passed it.
+                /// </summary>
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate IEntitySource hook_Invoke(orig_Invoke orig, HookTarget.GetBossSpawnSourceEventArgs.OriginalMethodDelegate self, int targetPlayerIndex);
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void hook_ctor(orig_ctor orig, HookTarget.GetBossSpawnSourceEventArgs.OriginalMethodDelegate self, object @object, nint method);
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate IAsyncResult orig_BeginInvoke(HookTarget.GetBossSpawnSourceEventArgs.OriginalMethodDelegate self, int targetPlayerIndex, AsyncCallback callback, object @object);
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate IEntitySource orig_EndInvoke(HookTarget.GetBossSpawnSourceEventArgs.OriginalMethodDelegate self, IAsyncResult result);
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate IEntitySource orig_Invoke(HookTarget.GetBossSpawnSourceEventArgs.OriginalMethodDelegate self, int targetPlayerIndex);
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void orig_ctor(HookTarget.GetBossSpawnSourceEventArgs.OriginalMethodDelegate self, object @object, nint method);
+            }
+
+            /// <summary>
+            /// Runs when the event args object is built, with the new instance as self. Work done
+            /// after calling orig sees the fields as the constructor left them.
+            /// </summary>
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void hook_ctor(orig_ctor orig, HookTarget.GetBossSpawnSourceEventArgs self);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void orig_ctor(HookTarget.GetBossSpawnSourceEventArgs self);
+        }
+
+        /// <summary>
+        /// Holds hooks for the parameterless constructor of SpawnBossEventArgs and for its
+        /// OriginalMethodDelegate's constructor, Invoke, BeginInvoke and EndInvoke.
+        /// </summary>
+        public static class SpawnBossEventArgs
+        {
+            public static event hook_ctor ctor
+            {
+                add
+                {
+                    // Type.EmptyTypes selects the parameterless constructor of the event args. If
+                    // that constructor ever gains parameters, this lookup returns null.
+                    HookEndpointManager.Add<hook_ctor>(typeof(HookTarget.SpawnBossEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+                }
+                remove
+                {
+                    // Remove has to resolve the same constructor as Add, or the registered hook
+                    // stays attached.
+                    HookEndpointManager.Remove<hook_ctor>(typeof(HookTarget.SpawnBossEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+                }
+            }
+
+            /// <summary>
+            /// Every event in this class targets the nested delegate type, not the event args. A
+            /// hook here sees each delegate construction and call of that type.
+            /// </summary>
+            public static class OriginalMethodDelegate
+            {
+                public static event hook_ctor ctor
+                {
+                    add
+                    {
+                        // A delegate type is constructed from a target object and a native method
+                        // pointer. Its constructor is therefore found by (object, nint), not by
+                        // the shape of Invoke.
+                        HookEndpointManager.Add<hook_ctor>(typeof(HookTarget.SpawnBossEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(object), typeof(nint) }, null), value);
+                    }
+                    remove
+                    {
+                        HookEndpointManager.Remove<hook_ctor>(typeof(HookTarget.SpawnBossEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(object), typeof(nint) }, null), value);
+                    }
+                }
+                public static event hook_Invoke Invoke
+                {
+                    add
+                    {
+                        // Lookup goes by type sequence: four ints, then four floats. They line up
+                        // with spawnPositionX, spawnPositionY, Type, targetPlayerIndex and ai0 to
+                        // ai3 in hook_Invoke. If the order changes, GetMethod returns null instead
+                        // of the method.
+                        HookEndpointManager.Add<hook_Invoke>(typeof(HookTarget.SpawnBossEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(int), typeof(int), typeof(int), typeof(float), typeof(float), typeof(float), typeof(float) }, null), value);
+                    }
+                    remove
+                    {
+                        HookEndpointManager.Remove<hook_Invoke>(typeof(HookTarget.SpawnBossEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(int), typeof(int), typeof(int), typeof(float), typeof(float), typeof(float), typeof(float) }, null), value);
+                    }
+                }
+                public static event hook_BeginInvoke BeginInvoke
+                {
+                    add
+                    {
+                        // BeginInvoke's parameters are Invoke's eight parameters in the same
+                        // order, followed by AsyncCallback and the state object. A change to
+                        // Invoke must be made in both type arrays and in the hook_BeginInvoke and
+                        // orig_BeginInvoke signatures together.
+                        HookEndpointManager.Add<hook_BeginInvoke>(typeof(HookTarget.SpawnBossEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(int), typeof(int), typeof(int), typeof(float), typeof(float), typeof(float), typeof(float), typeof(AsyncCallback), typeof(object) }, null), value);
+                    }
+                    remove
+                    {
+                        HookEndpointManager.Remove<hook_BeginInvoke>(typeof(HookTarget.SpawnBossEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(int), typeof(int), typeof(int), typeof(float), typeof(float), typeof(float), typeof(float), typeof(AsyncCallback), typeof(object) }, null), value);
+                    }
+                }
+                public static event hook_EndInvoke EndInvoke
+                {
+                    add
+                    {
+                        // The return type is not part of the lookup. EndInvoke takes only the
+                        // IAsyncResult whether the delegate returns void or a value, so this array
+                        // is the same for every delegate here.
+                        HookEndpointManager.Add<hook_EndInvoke>(typeof(HookTarget.SpawnBossEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
+                    }
+                    remove
+                    {
+                        HookEndpointManager.Remove<hook_EndInvoke>(typeof(HookTarget.SpawnBossEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
+                    }
+                }
+
+                /// <summary>
+                /// The hook receives orig first. Calling orig with self and the arguments runs the
+                /// original method or the next hook in the chain. A hook can change the arguments
+                /// before passing them on, or skip the call altogether.
+                /// </summary>
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, HookTarget.SpawnBossEventArgs.OriginalMethodDelegate self, int spawnPositionX, int spawnPositionY, int Type, int targetPlayerIndex, float ai0, float ai1, float ai2, float ai3, AsyncCallback callback, object @object);
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void hook_EndInvoke(orig_EndInvoke orig, HookTarget.SpawnBossEventArgs.OriginalMethodDelegate self, IAsyncResult result);
+                /// <summary>
+                /// Invoke returns void, so the hook affects the outcome only through the arguments
+                /// it passes to orig, or by not calling orig.
+                /// </summary>
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void hook_Invoke(orig_Invoke orig, HookTarget.SpawnBossEventArgs.OriginalMethodDelegate self, int spawnPositionX, int spawnPositionY, int Type, int targetPlayerIndex, float ai0, float ai1, float ai2, float ai3);
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void hook_ctor(orig_ctor orig, HookTarget.SpawnBossEventArgs.OriginalMethodDelegate self, object @object, nint method);
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate IAsyncResult orig_BeginInvoke(HookTarget.SpawnBossEventArgs.OriginalMethodDelegate self, int spawnPositionX, int spawnPositionY, int Type, int targetPlayerIndex, float ai0, float ai1, float ai2, float ai3, AsyncCallback callback, object @object);
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void orig_EndInvoke(HookTarget.SpawnBossEventArgs.OriginalMethodDelegate self, IAsyncResult result);
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void orig_Invoke(HookTarget.SpawnBossEventArgs.OriginalMethodDelegate self, int spawnPositionX, int spawnPositionY, int Type, int targetPlayerIndex, float ai0, float ai1, float ai2, float ai3);
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void orig_ctor(HookTarget.SpawnBossEventArgs.OriginalMethodDelegate self, object @object, nint method);
+            }
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void hook_ctor(orig_ctor orig, HookTarget.SpawnBossEventArgs self);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void orig_ctor(HookTarget.SpawnBossEventArgs self);
+        }
+
+        /// <summary>
+        /// Same layout as SpawnBossEventArgs. The delegate here takes no arguments, so only the
+        /// async pair carries parameters.
+        /// </summary>
+        public static class UpdateProtectedSpawnSlotsEventArgs
+        {
+            public static event hook_ctor ctor
+            {
+                add
+                {
+                    // Parameterless constructor, as with the other event args classes. Add and
+                    // Remove must keep the same lookup.
+                    HookEndpointManager.Add<hook_ctor>(typeof(HookTarget.UpdateProtectedSpawnSlotsEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+                }
+                remove
+                {
+                    HookEndpointManager.Remove<hook_ctor>(typeof(HookTarget.UpdateProtectedSpawnSlotsEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+                }
+            }
+
+            public static class OriginalMethodDelegate
+            {
+                public static event hook_ctor ctor
+                {
+                    add
+                    {
+                        HookEndpointManager.Add<hook_ctor>(typeof(HookTarget.UpdateProtectedSpawnSlotsEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(object), typeof(nint) }, null), value);
+                    }
+                    remove
+                    {
+                        HookEndpointManager.Remove<hook_ctor>(typeof(HookTarget.UpdateProtectedSpawnSlotsEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(object), typeof(nint) }, null), value);
+                    }
+                }
+                public static event hook_Invoke Invoke
+                {
+                    add
+                    {
+                        // This Invoke takes no parameters, so the lookup uses Type.EmptyTypes.
+                        HookEndpointManager.Add<hook_Invoke>(typeof(HookTarget.UpdateProtectedSpawnSlotsEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+                    }
+                    remove
+                    {
+                        HookEndpointManager.Remove<hook_Invoke>(typeof(HookTarget.UpdateProtectedSpawnSlotsEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+                    }
+                }
+                public static event hook_BeginInvoke BeginInvoke
+                {
+                    add
+                    {
+                        // With no Invoke parameters, BeginInvoke takes only the callback and the
+                        // state object.
+                        HookEndpointManager.Add<hook_BeginInvoke>(typeof(HookTarget.UpdateProtectedSpawnSlotsEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(AsyncCallback), typeof(object) }, null), value);
+                    }
+                    remove
+                    {
+                        HookEndpointManager.Remove<hook_BeginInvoke>(typeof(HookTarget.UpdateProtectedSpawnSlotsEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(AsyncCallback), typeof(object) }, null), value);
+                    }
+                }
+                public static event hook_EndInvoke EndInvoke
+                {
+                    add
+                    {
+                        HookEndpointManager.Add<hook_EndInvoke>(typeof(HookTarget.UpdateProtectedSpawnSlotsEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
+                    }
+                    remove
+                    {
+                        HookEndpointManager.Remove<hook_EndInvoke>(typeof(HookTarget.UpdateProtectedSpawnSlotsEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
+                    }
+                }
+
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, HookTarget.UpdateProtectedSpawnSlotsEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void hook_EndInvoke(orig_EndInvoke orig, HookTarget.UpdateProtectedSpawnSlotsEventArgs.OriginalMethodDelegate self, IAsyncResult result);
+                /// <summary>
+                /// With no parameters, a hook here can only run code around orig or decide whether
+                /// to call it.
+                /// </summary>
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void hook_Invoke(orig_Invoke orig, HookTarget.UpdateProtectedSpawnSlotsEventArgs.OriginalMethodDelegate self);
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void hook_ctor(orig_ctor orig, HookTarget.UpdateProtectedSpawnSlotsEventArgs.OriginalMethodDelegate self, object @object, nint method);
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate IAsyncResult orig_BeginInvoke(HookTarget.UpdateProtectedSpawnSlotsEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void orig_EndInvoke(HookTarget.UpdateProtectedSpawnSlotsEventArgs.OriginalMethodDelegate self, IAsyncResult result);
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void orig_Invoke(HookTarget.UpdateProtectedSpawnSlotsEventArgs.OriginalMethodDelegate self);
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void orig_ctor(HookTarget.UpdateProtectedSpawnSlotsEventArgs.OriginalMethodDelegate self, object @object, nint method);
+            }
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void hook_ctor(orig_ctor orig, HookTarget.UpdateProtectedSpawnSlotsEventArgs self);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void orig_ctor(HookTarget.UpdateProtectedSpawnSlotsEventArgs self);
+        }
+
+        public static partial class NewNPCInstanceInSlotEventArgs
+        {
+            public static event hook_ctor ctor
+            {
+                add
+                {
+                    // Parameterless constructor of NewNPCInstanceInSlotEventArgs. Remove repeats
+                    // this exact lookup so it detaches the hook that Add attached.
+                    HookEndpointManager.Add<hook_ctor>(typeof(HookTarget.NewNPCInstanceInSlotEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+                }
+                remove
+                {
+                    HookEndpointManager.Remove<hook_ctor>(typeof(HookTarget.NewNPCInstanceInSlotEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+                }
+            }
+
+            public static partial class OriginalMethodDelegate
+            {
+                public static event hook_ctor ctor
+                {
+                    add
+                    {
+                        HookEndpointManager.Add<hook_ctor>(typeof(HookTarget.NewNPCInstanceInSlotEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(object), typeof(nint) }, null), value);
+                    }
+                    remove
+                    {
+                        HookEndpointManager.Remove<hook_ctor>(typeof(HookTarget.NewNPCInstanceInSlotEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(object), typeof(nint) }, null), value);
+                    }
+                }
+                public static event hook_Invoke Invoke
+                {
+                    add
+                    {
+                        // Lookup uses (int, byte), the delegate's Invoke parameters in order. The
+                        // BeginInvoke lookup below appends AsyncCallback and object to the same
+                        // pair.
+                        HookEndpointManager.Add<hook_Invoke>(typeof(HookTarget.NewNPCInstanceInSlotEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(byte) }, null), value);
+                    }
+                    remove
+                    {
+                        HookEndpointManager.Remove<hook_Invoke>(typeof(HookTarget.NewNPCInstanceInSlotEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(byte) }, null), value);
+                    }
+                }
+                public static event hook_BeginInvoke BeginInvoke
+                {
+                    add
+                    {
+                        // The same (int, byte) pair as Invoke, followed by the callback and state
+                        // arguments.
+                        HookEndpointManager.Add<hook_BeginInvoke>(typeof(HookTarget.NewNPCInstanceInSlotEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(byte), typeof(AsyncCallback), typeof(object) }, null), value);
+                    }
+                    remove
+                    {
+                        HookEndpointManager.Remove<hook_BeginInvoke>(typeof(HookTarget.NewNPCInstanceInSlotEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(byte), typeof(AsyncCallback), typeof(object) }, null), value);
+                    }
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,126 @@
+namespace On.HookEvents.Terraria
+{
+    public static partial class NPC
+    {
+        /// <summary>
+        /// Same layout as the other event-args hook classes, except that Invoke here returns int.
+        /// </summary>
+        public static class BannerIDEventArgs
+        {
+            /// <summary>
+            /// Hook points for the delegate nested in BannerIDEventArgs: its constructor, Invoke,
+            /// BeginInvoke and EndInvoke.
+            /// </summary>
+            public static class OriginalMethodDelegate
+            {
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void orig_ctor(global::HookEvents.Terraria.NPC.BannerIDEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+                /// <summary>
+                /// The hook is given orig and the same (object, IntPtr) pair. Skipping orig skips
+                /// the original constructor.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void hook_ctor(HookEvents.Terraria.NPC.BannerIDEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.NPC.BannerIDEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+                /// <summary>
+                /// Invoke returns int. A hook can return its own value, or the value orig returns
+                /// to keep the original result.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate int orig_Invoke(global::HookEvents.Terraria.NPC.BannerIDEventArgs.OriginalMethodDelegate self);
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate int hook_Invoke(HookEvents.Terraria.NPC.BannerIDEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.NPC.BannerIDEventArgs.OriginalMethodDelegate self);
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.BannerIDEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate System.IAsyncResult hook_BeginInvoke(HookEvents.Terraria.NPC.BannerIDEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.BannerIDEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
+                /// <summary>
+                /// EndInvoke's return type follows Invoke's, int here.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate int orig_EndInvoke(global::HookEvents.Terraria.NPC.BannerIDEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate int hook_EndInvoke(HookEvents.Terraria.NPC.BannerIDEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.NPC.BannerIDEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+                /// <summary>
+                /// Both accessors repeat the same reflection lookup. Add and Remove must resolve to
+                /// the same constructor for a detach to find the hook attached earlier.
+                /// </summary>
+                public static event HookEvents.Terraria.NPC.BannerIDEventArgs.OriginalMethodDelegate.hook_ctor ctor
+                {
+                    add
+                    {
+                        // Object then IntPtr, in that order, matching the delegate constructor's
+                        // signature. Any other order returns null.
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<HookEvents.Terraria.NPC.BannerIDEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.NPC.BannerIDEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] {typeof(System.Object), typeof(System.IntPtr)}, null), value);
+                    }
+                    remove
+                    {
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<HookEvents.Terraria.NPC.BannerIDEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.NPC.BannerIDEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] {typeof(System.Object), typeof(System.IntPtr)}, null), value);
+                    }
+                }
+                /// <summary>
+                /// The lookup runs again on every add and remove. The name "Invoke" and the empty
+                /// parameter list must stay identical in both accessors.
+                /// </summary>
+                public static event HookEvents.Terraria.NPC.BannerIDEventArgs.OriginalMethodDelegate.hook_Invoke Invoke
+                {
+                    add
+                    {
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<HookEvents.Terraria.NPC.BannerIDEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.NPC.BannerIDEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] {}, null), value);
+                    }
+                    remove
+                    {
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<HookEvents.Terraria.NPC.BannerIDEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.NPC.BannerIDEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] {}, null), value);
+                    }
+                }
+                public static event HookEvents.Terraria.NPC.BannerIDEventArgs.OriginalMethodDelegate.hook_BeginInvoke BeginInvoke
+                {
+                    add
+                    {
+                        // The two trailing parameters of BeginInvoke. Invoke takes none here, so
+                        // the list holds only these.
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<HookEvents.Terraria.NPC.BannerIDEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.NPC.BannerIDEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] {typeof(System.AsyncCallback), typeof(System.Object)}, null), value);
+                    }
+                    remove
+                    {
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<HookEvents.Terraria.NPC.BannerIDEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.NPC.BannerIDEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] {typeof(System.AsyncCallback), typeof(System.Object)}, null), value);
+                    }
+                }
+                public static event HookEvents.Terraria.NPC.BannerIDEventArgs.OriginalMethodDelegate.hook_EndInvoke EndInvoke
+                {
+                    add
+                    {
+                        // EndInvoke's only parameter is the IAsyncResult, whatever Invoke's
+                        // parameters are.
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<HookEvents.Terraria.NPC.BannerIDEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.BannerIDEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] {typeof(System.IAsyncResult)}, null), value);
+                    }
+                    remove
+                    {
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<HookEvents.Terraria.NPC.BannerIDEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.BannerIDEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] {typeof(System.IAsyncResult)}, null), value);
+                    }
+                }
+            }
+            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void orig_ctor(global::HookEvents.Terraria.NPC.BannerIDEventArgs self);
+            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void hook_ctor(HookEvents.Terraria.NPC.BannerIDEventArgs.orig_ctor orig,
+                global::HookEvents.Terraria.NPC.BannerIDEventArgs self);
+            /// <summary>
+            /// Hooks the event-args class's constructor with no parameters, found through an empty
+            /// Type array. NonPublic lets a non-public constructor match.
+            /// </summary>
+            public static event HookEvents.Terraria.NPC.BannerIDEventArgs.hook_ctor ctor
+            {
+                add
+                {
+                    // value is the handler being attached. Keep that same instance to pass to
+                    // remove later.
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<HookEvents.Terraria.NPC.BannerIDEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.NPC.BannerIDEventArgs).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] {}, null), value);
+                }
+                remove
+                {
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<HookEvents.Terraria.NPC.BannerIDEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.NPC.BannerIDEventArgs).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] {}, null), value);
+                }
+            }
+        }
+    }
+}

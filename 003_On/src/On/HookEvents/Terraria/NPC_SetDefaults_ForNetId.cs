@@ -1,0 +1,44 @@
+namespace On.HookEvents.Terraria
+{
+    public static partial class NPC
+    {
+        public static partial class SetDefaults_ForNetIdEventArgs
+        {
+            public static partial class OriginalMethodDelegate
+            {
+                /// <summary>
+                /// Attaches to the nested delegate's (object, IntPtr) constructor. Detach with the
+                /// same delegate instance that was attached.
+                /// </summary>
+                public static event HookEvents.Terraria.NPC.SetDefaults_ForNetIdEventArgs.OriginalMethodDelegate.hook_ctor ctor
+                {
+                    add
+                    {
+                        // The lookup must match the remove accessor's exactly, or the detach will
+                        // not find this hook.
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<HookEvents.Terraria.NPC.SetDefaults_ForNetIdEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.NPC.SetDefaults_ForNetIdEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] {typeof(System.Object), typeof(System.IntPtr)}, null), value);
+                    }
+                    remove
+                    {
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<HookEvents.Terraria.NPC.SetDefaults_ForNetIdEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.NPC.SetDefaults_ForNetIdEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] {typeof(System.Object), typeof(System.IntPtr)}, null), value);
+                    }
+                }
+            }
+            /// <summary>
+            /// Hooks the event-args class's constructor with no parameters, selected by the empty
+            /// Type array. remove must repeat the same lookup.
+            /// </summary>
+            public static event HookEvents.Terraria.NPC.SetDefaults_ForNetIdEventArgs.hook_ctor ctor
+            {
+                add
+                {
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<HookEvents.Terraria.NPC.SetDefaults_ForNetIdEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.NPC.SetDefaults_ForNetIdEventArgs).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] {}, null), value);
+                }
+                remove
+                {
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<HookEvents.Terraria.NPC.SetDefaults_ForNetIdEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.NPC.SetDefaults_ForNetIdEventArgs).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] {}, null), value);
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,250 @@
+using Microsoft.Xna.Framework;
+using System;
+using System.Collections.Generic;
+using Terraria.ID;
+using Terraria.Audio;
+
+namespace On.HookEvents.Terraria
+{
+    public static partial class Projectile
+    {
+        /// <summary>
+        /// Hook events for the args type of the same name under global::HookEvents. Every add and
+        /// remove below looks up its target by reflection again, so each attach and detach pays for
+        /// that lookup.
+        /// </summary>
+        public static class AI_121_StardustDragonEventArgs
+        {
+            /// <summary>
+            /// Attaches a handler to the parameterless constructor. Each construction of the args
+            /// object then runs through the handler, which gets orig and the new instance as self.
+            /// If a handler never calls orig, the constructor body, including field initializers,
+            /// does not run for that object.
+            /// </summary>
+            public static event hook_ctor ctor
+            {
+                // The empty Type array selects only the parameterless constructor. Instance with
+                // both Public and NonPublic finds it whatever its access. If that constructor
+                // gains parameters, this array has to change with it or the lookup matches
+                // nothing.
+                add { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.Projectile.AI_121_StardustDragonEventArgs).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{}, null), value); }
+                // Must resolve the same constructor as add, and must be given the handler that was
+                // attached, for the detach to pair with the earlier attach.
+                remove { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.Projectile.AI_121_StardustDragonEventArgs).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{}, null), value); }
+            }
+            /// <summary>
+            /// Shape of the original constructor as a handler receives it: only the instance being
+            /// built. Hidden from editor completion because handlers are given a value of this type
+            /// as orig rather than creating one.
+            /// </summary>
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void orig_ctor(
+                global::HookEvents.Terraria.Projectile.AI_121_StardustDragonEventArgs self
+            );
+            /// <summary>
+            /// Handler signature is orig first, then the parameters of orig_ctor. Calling
+            /// orig(self) runs the original, and work placed before or after that call wraps it.
+            /// </summary>
+            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void hook_ctor(
+                orig_ctor orig,
+                global::HookEvents.Terraria.Projectile.AI_121_StardustDragonEventArgs self
+            );
+            /// <summary>
+            /// Hooks on members of the nested OriginalMethodDelegate type. Its constructor takes
+            /// (object, nint) and it has Invoke, BeginInvoke and EndInvoke, which is the shape of a
+            /// delegate type.
+            /// </summary>
+            public static class OriginalMethodDelegate
+            {
+                /// <summary>
+                /// Inside this class, hook_ctor means the nested delegate with object and method
+                /// parameters, not the outer one. The lookup below has to stay in step with that
+                /// signature.
+                /// </summary>
+                public static event hook_ctor ctor
+                {
+                    // typeof(object) and typeof(nint) match the target-and-method-pointer
+                    // constructor that a delegate type has. An empty array here would not find it.
+                    add { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.Projectile.AI_121_StardustDragonEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{typeof(object), typeof(nint)}, null), value); }
+                    // Same parameter types as add, so detach reaches the constructor that attach
+                    // hooked.
+                    remove { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.Projectile.AI_121_StardustDragonEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{typeof(object), typeof(nint)}, null), value); }
+                }
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void orig_ctor(
+                    global::HookEvents.Terraria.Projectile.AI_121_StardustDragonEventArgs.OriginalMethodDelegate self, object @object, nint method
+                );
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void hook_ctor(
+                    orig_ctor orig,
+                    global::HookEvents.Terraria.Projectile.AI_121_StardustDragonEventArgs.OriginalMethodDelegate self, object @object, nint method
+                );
+                /// <summary>
+                /// Hooks Invoke, so a handler runs on each synchronous call and can skip or replace
+                /// it. The Type array is empty because this Invoke takes no arguments.
+                /// </summary>
+                public static event hook_Invoke Invoke
+                {
+                    add { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Invoke>(typeof(global::HookEvents.Terraria.Projectile.AI_121_StardustDragonEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{}, null), value); }
+                    remove { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Invoke>(typeof(global::HookEvents.Terraria.Projectile.AI_121_StardustDragonEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{}, null), value); }
+                }
+                /// <summary>
+                /// Void return means a handler that replaces the call has nothing to give back.
+                /// </summary>
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void orig_Invoke(
+                    global::HookEvents.Terraria.Projectile.AI_121_StardustDragonEventArgs.OriginalMethodDelegate self
+                );
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void hook_Invoke(
+                    orig_Invoke orig,
+                    global::HookEvents.Terraria.Projectile.AI_121_StardustDragonEventArgs.OriginalMethodDelegate self
+                );
+                /// <summary>
+                /// Hooks BeginInvoke, found by its (AsyncCallback, object) parameter list.
+                /// </summary>
+                public static event hook_BeginInvoke BeginInvoke
+                {
+                    add { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Projectile.AI_121_StardustDragonEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{typeof(System.AsyncCallback), typeof(object)}, null), value); }
+                    remove { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Projectile.AI_121_StardustDragonEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{typeof(System.AsyncCallback), typeof(object)}, null), value); }
+                }
+                /// <summary>
+                /// Returns the IAsyncResult that is later passed to the matching EndInvoke.
+                /// </summary>
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate System.IAsyncResult orig_BeginInvoke(
+                    global::HookEvents.Terraria.Projectile.AI_121_StardustDragonEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object
+                );
+                /// <summary>
+                /// A handler has to return an IAsyncResult, either the one from orig or its own.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate System.IAsyncResult hook_BeginInvoke(
+                    orig_BeginInvoke orig,
+                    global::HookEvents.Terraria.Projectile.AI_121_StardustDragonEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object
+                );
+                /// <summary>
+                /// Hooks EndInvoke, found by its single IAsyncResult parameter.
+                /// </summary>
+                public static event hook_EndInvoke EndInvoke
+                {
+                    add { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Projectile.AI_121_StardustDragonEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{typeof(System.IAsyncResult)}, null), value); }
+                    remove { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Projectile.AI_121_StardustDragonEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{typeof(System.IAsyncResult)}, null), value); }
+                }
+                /// <summary>
+                /// Void like Invoke, because the wrapped call returns nothing.
+                /// </summary>
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void orig_EndInvoke(
+                    global::HookEvents.Terraria.Projectile.AI_121_StardustDragonEventArgs.OriginalMethodDelegate self, System.IAsyncResult result
+                );
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void hook_EndInvoke(
+                    orig_EndInvoke orig,
+                    global::HookEvents.Terraria.Projectile.AI_121_StardustDragonEventArgs.OriginalMethodDelegate self, System.IAsyncResult result
+                );
+            }
+        }
+    #pragma warning disable
+        /// <summary>
+        /// The same set of hooks for FindStardustDragonHeadOfOwnerEventArgs. Here Invoke and
+        /// EndInvoke return a Terraria.Projectile instead of void.
+        /// </summary>
+        public static class FindStardustDragonHeadOfOwnerEventArgs
+        {
+            /// <summary>
+            /// Parameterless constructor hook. A handler that skips orig leaves the instance
+            /// unconstructed.
+            /// </summary>
+            public static event hook_ctor ctor
+            {
+                add { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.Projectile.FindStardustDragonHeadOfOwnerEventArgs).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{}, null), value); }
+                remove { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.Projectile.FindStardustDragonHeadOfOwnerEventArgs).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{}, null), value); }
+            }
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void orig_ctor(
+                global::HookEvents.Terraria.Projectile.FindStardustDragonHeadOfOwnerEventArgs self
+            );
+            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void hook_ctor(
+                orig_ctor orig,
+                global::HookEvents.Terraria.Projectile.FindStardustDragonHeadOfOwnerEventArgs self
+            );
+            public static class OriginalMethodDelegate
+            {
+                public static event hook_ctor ctor
+                {
+                    // Inside this class, hook_ctor means the nested (object, nint) form.
+                    add { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.Projectile.FindStardustDragonHeadOfOwnerEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{typeof(object), typeof(nint)}, null), value); }
+                    remove { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.Projectile.FindStardustDragonHeadOfOwnerEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{typeof(object), typeof(nint)}, null), value); }
+                }
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void orig_ctor(
+                    global::HookEvents.Terraria.Projectile.FindStardustDragonHeadOfOwnerEventArgs.OriginalMethodDelegate self, object @object, nint method
+                );
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void hook_ctor(
+                    orig_ctor orig,
+                    global::HookEvents.Terraria.Projectile.FindStardustDragonHeadOfOwnerEventArgs.OriginalMethodDelegate self, object @object, nint method
+                );
+                public static event hook_Invoke Invoke
+                {
+                    add { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Invoke>(typeof(global::HookEvents.Terraria.Projectile.FindStardustDragonHeadOfOwnerEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{}, null), value); }
+                    remove { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Invoke>(typeof(global::HookEvents.Terraria.Projectile.FindStardustDragonHeadOfOwnerEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{}, null), value); }
+                }
+                /// <summary>
+                /// Invoke returns a Terraria.Projectile, so a handler that replaces the call
+                /// decides which projectile the caller gets. Returning orig(self) keeps the
+                /// original result.
+                /// </summary>
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate global::Terraria.Projectile orig_Invoke(
+                    global::HookEvents.Terraria.Projectile.FindStardustDragonHeadOfOwnerEventArgs.OriginalMethodDelegate self
+                );
+                /// <summary>
+                /// The return value of the handler is what the caller sees, not the value orig
+                /// produced.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate global::Terraria.Projectile hook_Invoke(
+                    orig_Invoke orig,
+                    global::HookEvents.Terraria.Projectile.FindStardustDragonHeadOfOwnerEventArgs.OriginalMethodDelegate self
+                );
+                public static event hook_BeginInvoke BeginInvoke
+                {
+                    add { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Projectile.FindStardustDragonHeadOfOwnerEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{typeof(System.AsyncCallback), typeof(object)}, null), value); }
+                    remove { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Projectile.FindStardustDragonHeadOfOwnerEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{typeof(System.AsyncCallback), typeof(object)}, null), value); }
+                }
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate System.IAsyncResult orig_BeginInvoke(
+                    global::HookEvents.Terraria.Projectile.FindStardustDragonHeadOfOwnerEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object
+                );
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate System.IAsyncResult hook_BeginInvoke(
+                    orig_BeginInvoke orig,
+                    global::HookEvents.Terraria.Projectile.FindStardustDragonHeadOfOwnerEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object
+                );
+                public static event hook_EndInvoke EndInvoke
+                {
+                    add { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Projectile.FindStardustDragonHeadOfOwnerEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{typeof(System.IAsyncResult)}, null), value); }
+                    remove { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Projectile.FindStardustDragonHeadOfOwnerEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{typeof(System.IAsyncResult)}, null), value); }
+                }
+                /// <summary>
+                /// EndInvoke returns the same Projectile type as Invoke, so a replaced result here
+                /// has to match that type.
+                /// </summary>
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate global::Terraria.Projectile orig_EndInvoke(
+                    global::HookEvents.Terraria.Projectile.FindStardustDragonHeadOfOwnerEventArgs.OriginalMethodDelegate self, System.IAsyncResult result
+                );
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate global::Terraria.Projectile hook_EndInvoke(
+                    orig_EndInvoke orig,
+                    global::HookEvents.Terraria.Projectile.FindStardustDragonHeadOfOwnerEventArgs.OriginalMethodDelegate self, System.IAsyncResult result
+                );
+            }
+        }
+    #pragma warning restore
+    }
+}

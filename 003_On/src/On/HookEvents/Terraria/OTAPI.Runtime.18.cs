@@ -1,0 +1,526 @@
+namespace On.HookEvents.Terraria {
+  public static partial class WorldGen {
+    public static partial class GetItemDrop_ChairEventArgs {
+      /// <summary>
+      /// Hooks for the delegate type nested in the game's chair event-args class. The runtime
+      /// supplies every delegate type with a constructor taking a target object and a function
+      /// pointer, plus Invoke, BeginInvoke and EndInvoke, so these four members are what can be
+      /// detoured here.
+      /// </summary>
+      public static class OriginalMethodDelegate {
+        /// <summary>
+        /// A handler added here runs for every construction of this delegate type, not for one
+        /// instance. The instance being built arrives as self.
+        /// </summary>
+        public static event HookEvents.Terraria.WorldGen.GetItemDrop_ChairEventArgs.OriginalMethodDelegate.hook_ctor ctor
+        {
+          // Inside this namespace, an unqualified HookEvents resolves to On.HookEvents, which
+          // means these hook classes. global::HookEvents names the game type being patched. The
+          // typeof must keep global::, or reflection would search this static hook class, find no
+          // such constructor and yield null.
+          add
+          {
+            // Only an instance constructor whose parameters are exactly (object, IntPtr) matches.
+            // Public and NonPublic are both set, so the member's accessibility does not matter.
+            // The generic argument must be the same hook_ctor type the event is declared with.
+            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<HookEvents.Terraria.WorldGen.GetItemDrop_ChairEventArgs.OriginalMethodDelegate.hook_ctor>((System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_ChairEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new[]
+            {
+              typeof (System.Object),
+              typeof (System.IntPtr)
+            }, null), (System.Delegate) value);
+          }
+          // Remove must resolve exactly the same member as add. The flags and the parameter type
+          // list here have to stay identical to the add block. If they drift, removal targets
+          // another member and the handler stays attached.
+          remove
+          {
+            // Same lookup as in add, so this unregisters from the constructor that add registered
+            // on.
+            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<HookEvents.Terraria.WorldGen.GetItemDrop_ChairEventArgs.OriginalMethodDelegate.hook_ctor>((System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_ChairEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new[]
+            {
+              typeof (System.Object),
+              typeof (System.IntPtr)
+            }, null), (System.Delegate) value);
+          }
+        }
+
+        /// <summary>
+        /// Detours the delegate's Invoke, which takes the int style and returns an int. A handler
+        /// stands in for the call and decides whether orig runs and which value is returned.
+        /// </summary>
+        public static event HookEvents.Terraria.WorldGen.GetItemDrop_ChairEventArgs.OriginalMethodDelegate.hook_Invoke Invoke
+        {
+          add
+          {
+            // The type list holds just System.Int32, matching Invoke's single parameter.
+            // Type.GetMethod returns null when no method matches both the name and this exact
+            // list.
+            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<HookEvents.Terraria.WorldGen.GetItemDrop_ChairEventArgs.OriginalMethodDelegate.hook_Invoke>((System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_ChairEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new[]
+            {
+              typeof (System.Int32)
+            }, null), (System.Delegate) value);
+          }
+          // Keep the name string and the type list in step with the add block above.
+          remove
+          {
+            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<HookEvents.Terraria.WorldGen.GetItemDrop_ChairEventArgs.OriginalMethodDelegate.hook_Invoke>((System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_ChairEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new[]
+            {
+              typeof (System.Int32)
+            }, null), (System.Delegate) value);
+          }
+        }
+
+        /// <summary>
+        /// BeginInvoke takes Invoke's parameters plus an AsyncCallback and a state object. For the
+        /// one int style that gives three types: (int, AsyncCallback, object).
+        /// </summary>
+        public static event HookEvents.Terraria.WorldGen.GetItemDrop_ChairEventArgs.OriginalMethodDelegate.hook_BeginInvoke BeginInvoke
+        {
+          add
+          {
+            // The order of the three types matters, because the lookup compares parameter types
+            // position by position.
+            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<HookEvents.Terraria.WorldGen.GetItemDrop_ChairEventArgs.OriginalMethodDelegate.hook_BeginInvoke>((System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_ChairEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new[]
+            {
+              typeof (System.Int32),
+              typeof (System.AsyncCallback),
+              typeof (System.Object)
+            }, null), (System.Delegate) value);
+          }
+          remove
+          {
+            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<HookEvents.Terraria.WorldGen.GetItemDrop_ChairEventArgs.OriginalMethodDelegate.hook_BeginInvoke>((System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_ChairEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new[]
+            {
+              typeof (System.Int32),
+              typeof (System.AsyncCallback),
+              typeof (System.Object)
+            }, null), (System.Delegate) value);
+          }
+        }
+
+        /// <summary>
+        /// EndInvoke takes only the IAsyncResult that BeginInvoke produced and returns the same int
+        /// type as Invoke.
+        /// </summary>
+        public static event HookEvents.Terraria.WorldGen.GetItemDrop_ChairEventArgs.OriginalMethodDelegate.hook_EndInvoke EndInvoke
+        {
+          add
+          {
+            // A single IAsyncResult parameter; no style value is passed at this stage.
+            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<HookEvents.Terraria.WorldGen.GetItemDrop_ChairEventArgs.OriginalMethodDelegate.hook_EndInvoke>((System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_ChairEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new[]
+            {
+              typeof (System.IAsyncResult)
+            }, null), (System.Delegate) value);
+          }
+          remove
+          {
+            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<HookEvents.Terraria.WorldGen.GetItemDrop_ChairEventArgs.OriginalMethodDelegate.hook_EndInvoke>((System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_ChairEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new[]
+            {
+              typeof (System.IAsyncResult)
+            }, null), (System.Delegate) value);
+          }
+        }
+
+        /// <summary>
+        /// Every hook_ delegate follows one rule: first the orig delegate, then self, then the
+        /// original parameters in their original order, with the original return type. Calling orig
+        /// runs the original member; a handler that never calls it replaces that behaviour.
+        /// EditorBrowsable(Never) hides these types from IntelliSense, but they stay public and
+        /// usable.
+        /// </summary>
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate System.IAsyncResult hook_BeginInvoke(HookEvents.Terraria.WorldGen.GetItemDrop_ChairEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.GetItemDrop_ChairEventArgs.OriginalMethodDelegate self, int style, System.AsyncCallback callback, System.Object @object);
+
+        /// <summary>
+        /// Returns int because EndInvoke hands back the result of Invoke.
+        /// </summary>
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate int hook_EndInvoke(HookEvents.Terraria.WorldGen.GetItemDrop_ChairEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.GetItemDrop_ChairEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+
+        /// <summary>
+        /// The int returned by a handler is what callers of Invoke receive, whether or not orig was
+        /// called.
+        /// </summary>
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate int hook_Invoke(HookEvents.Terraria.WorldGen.GetItemDrop_ChairEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.GetItemDrop_ChairEventArgs.OriginalMethodDelegate self, int style);
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ctor(HookEvents.Terraria.WorldGen.GetItemDrop_ChairEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.GetItemDrop_ChairEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
+
+        /// <summary>
+        /// orig_ delegates carry the hook signature minus the leading orig parameter, so self comes
+        /// first. A handler calls one to reach the original member.
+        /// </summary>
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.GetItemDrop_ChairEventArgs.OriginalMethodDelegate self, int style, System.AsyncCallback callback, System.Object @object);
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate int orig_EndInvoke(global::HookEvents.Terraria.WorldGen.GetItemDrop_ChairEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate int orig_Invoke(global::HookEvents.Terraria.WorldGen.GetItemDrop_ChairEventArgs.OriginalMethodDelegate self, int style);
+        /// <summary>
+        /// self is typed with global:: because it is the game's delegate instance, not a hook-side
+        /// type.
+        /// </summary>
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.GetItemDrop_ChairEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
+      }
+      /// <summary>
+      /// Signature for hooking the chair event-args class's own parameterless constructor. self is
+      /// the game instance under construction.
+      /// </summary>
+      [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+      public delegate void hook_ctor(HookEvents.Terraria.WorldGen.GetItemDrop_ChairEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.GetItemDrop_ChairEventArgs self);
+
+      /// <summary>
+      /// Passing self to orig runs the original constructor body on that instance.
+      /// </summary>
+      [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+      public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.GetItemDrop_ChairEventArgs self);
+    }
+
+    /// <summary>
+    /// Hooks for the game's toilet event-args class: its parameterless constructor, plus the same
+    /// four delegate members as the chair class.
+    /// </summary>
+    public static class GetItemDrop_ToiletEventArgs {
+      /// <summary>
+      /// Detours the constructor of the game's toilet event-args type for all instances. Each new
+      /// instance is passed to the handler as self.
+      /// </summary>
+      public static event HookEvents.Terraria.WorldGen.GetItemDrop_ToiletEventArgs.hook_ctor ctor
+      {
+        add
+        {
+          // An empty Type array selects only the parameterless instance constructor.
+          // BindingFlags.Instance keeps a static constructor from matching.
+          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<HookEvents.Terraria.WorldGen.GetItemDrop_ToiletEventArgs.hook_ctor>((System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_ToiletEventArgs).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]
+          {
+          }, null), (System.Delegate) value);
+        }
+        remove
+        {
+          // Must stay an empty type list like the add block, or removal resolves a different
+          // constructor or none at all.
+          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<HookEvents.Terraria.WorldGen.GetItemDrop_ToiletEventArgs.hook_ctor>((System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_ToiletEventArgs).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]
+          {
+          }, null), (System.Delegate) value);
+        }
+      }
+
+      /// <summary>
+      /// Same layout as the chair delegate hooks. Every parameter list below mirrors a delegate
+      /// signature of int taking an int style.
+      /// </summary>
+      public static class OriginalMethodDelegate {
+        /// <summary>
+        /// Constructor of the toilet delegate type, matched by (object, IntPtr) as in the chair
+        /// class.
+        /// </summary>
+        public static event HookEvents.Terraria.WorldGen.GetItemDrop_ToiletEventArgs.OriginalMethodDelegate.hook_ctor ctor
+        {
+          add
+          {
+            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<HookEvents.Terraria.WorldGen.GetItemDrop_ToiletEventArgs.OriginalMethodDelegate.hook_ctor>((System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_ToiletEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new[]
+            {
+              typeof (System.Object),
+              typeof (System.IntPtr)
+            }, null), (System.Delegate) value);
+          }
+          remove
+          {
+            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<HookEvents.Terraria.WorldGen.GetItemDrop_ToiletEventArgs.OriginalMethodDelegate.hook_ctor>((System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_ToiletEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new[]
+            {
+              typeof (System.Object),
+              typeof (System.IntPtr)
+            }, null), (System.Delegate) value);
+          }
+        }
+
+        /// <summary>
+        /// Invoke hook for the toilet delegate. The int returned by the handler becomes the result
+        /// of the call.
+        /// </summary>
+        public static event HookEvents.Terraria.WorldGen.GetItemDrop_ToiletEventArgs.OriginalMethodDelegate.hook_Invoke Invoke
+        {
+          add
+          {
+            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<HookEvents.Terraria.WorldGen.GetItemDrop_ToiletEventArgs.OriginalMethodDelegate.hook_Invoke>((System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_ToiletEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new[]
+            {
+              typeof (System.Int32)
+            }, null), (System.Delegate) value);
+          }
+          remove
+          {
+            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<HookEvents.Terraria.WorldGen.GetItemDrop_ToiletEventArgs.OriginalMethodDelegate.hook_Invoke>((System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_ToiletEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new[]
+            {
+              typeof (System.Int32)
+            }, null), (System.Delegate) value);
+          }
+        }
+
+        /// <summary>
+        /// Three types in this order (int, AsyncCallback, object), the same as the chair class.
+        /// </summary>
+        public static event HookEvents.Terraria.WorldGen.GetItemDrop_ToiletEventArgs.OriginalMethodDelegate.hook_BeginInvoke BeginInvoke
+        {
+          add
+          {
+            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<HookEvents.Terraria.WorldGen.GetItemDrop_ToiletEventArgs.OriginalMethodDelegate.hook_BeginInvoke>((System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_ToiletEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new[]
+            {
+              typeof (System.Int32),
+              typeof (System.AsyncCallback),
+              typeof (System.Object)
+            }, null), (System.Delegate) value);
+          }
+          remove
+          {
+            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<HookEvents.Terraria.WorldGen.GetItemDrop_ToiletEventArgs.OriginalMethodDelegate.hook_BeginInvoke>((System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_ToiletEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new[]
+            {
+              typeof (System.Int32),
+              typeof (System.AsyncCallback),
+              typeof (System.Object)
+            }, null), (System.Delegate) value);
+          }
+        }
+
+        /// <summary>
+        /// EndInvoke hook, matched by its single IAsyncResult parameter.
+        /// </summary>
+        public static event HookEvents.Terraria.WorldGen.GetItemDrop_ToiletEventArgs.OriginalMethodDelegate.hook_EndInvoke EndInvoke
+        {
+          add
+          {
+            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<HookEvents.Terraria.WorldGen.GetItemDrop_ToiletEventArgs.OriginalMethodDelegate.hook_EndInvoke>((System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_ToiletEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new[]
+            {
+              typeof (System.IAsyncResult)
+            }, null), (System.Delegate) value);
+          }
+          remove
+          {
+            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<HookEvents.Terraria.WorldGen.GetItemDrop_ToiletEventArgs.OriginalMethodDelegate.hook_EndInvoke>((System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_ToiletEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new[]
+            {
+              typeof (System.IAsyncResult)
+            }, null), (System.Delegate) value);
+          }
+        }
+
+        /// <summary>
+        /// Hook delegate types for the toilet delegate, following the
+        /// orig-then-self-then-parameters rule described for the chair class.
+        /// </summary>
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate System.IAsyncResult hook_BeginInvoke(HookEvents.Terraria.WorldGen.GetItemDrop_ToiletEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.GetItemDrop_ToiletEventArgs.OriginalMethodDelegate self, int style, System.AsyncCallback callback, System.Object @object);
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate int hook_EndInvoke(HookEvents.Terraria.WorldGen.GetItemDrop_ToiletEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.GetItemDrop_ToiletEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate int hook_Invoke(HookEvents.Terraria.WorldGen.GetItemDrop_ToiletEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.GetItemDrop_ToiletEventArgs.OriginalMethodDelegate self, int style);
+
+        /// <summary>
+        /// The function pointer and target arguments arrive unchanged unless the handler passes
+        /// different ones to orig.
+        /// </summary>
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ctor(HookEvents.Terraria.WorldGen.GetItemDrop_ToiletEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.GetItemDrop_ToiletEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.GetItemDrop_ToiletEventArgs.OriginalMethodDelegate self, int style, System.AsyncCallback callback, System.Object @object);
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate int orig_EndInvoke(global::HookEvents.Terraria.WorldGen.GetItemDrop_ToiletEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate int orig_Invoke(global::HookEvents.Terraria.WorldGen.GetItemDrop_ToiletEventArgs.OriginalMethodDelegate self, int style);
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.GetItemDrop_ToiletEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
+      }
+      /// <summary>
+      /// Signature for the toilet event-args constructor hook. self uses global:: so it names the
+      /// game type.
+      /// </summary>
+      [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+      public delegate void hook_ctor(HookEvents.Terraria.WorldGen.GetItemDrop_ToiletEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.GetItemDrop_ToiletEventArgs self);
+
+      [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+      public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.GetItemDrop_ToiletEventArgs self);
+    }
+
+    /// <summary>
+    /// Hooks for the game's platforms event-args class, laid out the same way as the toilet class.
+    /// </summary>
+    public static class GetItemDrop_PlatformsEventArgs {
+      /// <summary>
+      /// Handlers here run on every construction of the game's platforms event-args type.
+      /// </summary>
+      public static event HookEvents.Terraria.WorldGen.GetItemDrop_PlatformsEventArgs.hook_ctor ctor
+      {
+        add
+        {
+          // Parameterless instance constructor only, selected by the empty Type array.
+          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<HookEvents.Terraria.WorldGen.GetItemDrop_PlatformsEventArgs.hook_ctor>((System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_PlatformsEventArgs).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]
+          {
+          }, null), (System.Delegate) value);
+        }
+        remove
+        {
+          // Keep in step with the add block so removal finds the same constructor.
+          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<HookEvents.Terraria.WorldGen.GetItemDrop_PlatformsEventArgs.hook_ctor>((System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_PlatformsEventArgs).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]
+          {
+          }, null), (System.Delegate) value);
+        }
+      }
+
+      /// <summary>
+      /// Delegate hooks for the platforms class. Parameter lists match an int-returning delegate
+      /// taking an int style.
+      /// </summary>
+      public static class OriginalMethodDelegate {
+        public static event HookEvents.Terraria.WorldGen.GetItemDrop_PlatformsEventArgs.OriginalMethodDelegate.hook_ctor ctor
+        {
+          add
+          {
+            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<HookEvents.Terraria.WorldGen.GetItemDrop_PlatformsEventArgs.OriginalMethodDelegate.hook_ctor>((System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_PlatformsEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new[]
+            {
+              typeof (System.Object),
+              typeof (System.IntPtr)
+            }, null), (System.Delegate) value);
+          }
+          remove
+          {
+            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<HookEvents.Terraria.WorldGen.GetItemDrop_PlatformsEventArgs.OriginalMethodDelegate.hook_ctor>((System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_PlatformsEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new[]
+            {
+              typeof (System.Object),
+              typeof (System.IntPtr)
+            }, null), (System.Delegate) value);
+          }
+        }
+
+        /// <summary>
+        /// The style argument reaches orig only if the handler forwards it, possibly changed.
+        /// </summary>
+        public static event HookEvents.Terraria.WorldGen.GetItemDrop_PlatformsEventArgs.OriginalMethodDelegate.hook_Invoke Invoke
+        {
+          add
+          {
+            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<HookEvents.Terraria.WorldGen.GetItemDrop_PlatformsEventArgs.OriginalMethodDelegate.hook_Invoke>((System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_PlatformsEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new[]
+            {
+              typeof (System.Int32)
+            }, null), (System.Delegate) value);
+          }
+          remove
+          {
+            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<HookEvents.Terraria.WorldGen.GetItemDrop_PlatformsEventArgs.OriginalMethodDelegate.hook_Invoke>((System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_PlatformsEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new[]
+            {
+              typeof (System.Int32)
+            }, null), (System.Delegate) value);
+          }
+        }
+
+        /// <summary>
+        /// BeginInvoke lookup with three types, ordered as Invoke's int followed by callback and
+        /// state.
+        /// </summary>
+        public static event HookEvents.Terraria.WorldGen.GetItemDrop_PlatformsEventArgs.OriginalMethodDelegate.hook_BeginInvoke BeginInvoke
+        {
+          add
+          {
+            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<HookEvents.Terraria.WorldGen.GetItemDrop_PlatformsEventArgs.OriginalMethodDelegate.hook_BeginInvoke>((System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_PlatformsEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new[]
+            {
+              typeof (System.Int32),
+              typeof (System.AsyncCallback),
+              typeof (System.Object)
+            }, null), (System.Delegate) value);
+          }
+          remove
+          {
+            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<HookEvents.Terraria.WorldGen.GetItemDrop_PlatformsEventArgs.OriginalMethodDelegate.hook_BeginInvoke>((System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_PlatformsEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new[]
+            {
+              typeof (System.Int32),
+              typeof (System.AsyncCallback),
+              typeof (System.Object)
+            }, null), (System.Delegate) value);
+          }
+        }
+
+        /// <summary>
+        /// EndInvoke lookup with a single IAsyncResult parameter.
+        /// </summary>
+        public static event HookEvents.Terraria.WorldGen.GetItemDrop_PlatformsEventArgs.OriginalMethodDelegate.hook_EndInvoke EndInvoke
+        {
+          add
+          {
+            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<HookEvents.Terraria.WorldGen.GetItemDrop_PlatformsEventArgs.OriginalMethodDelegate.hook_EndInvoke>((System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_PlatformsEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new[]
+            {
+              typeof (System.IAsyncResult)
+            }, null), (System.Delegate) value);
+          }
+          remove
+          {
+            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<HookEvents.Terraria.WorldGen.GetItemDrop_PlatformsEventArgs.OriginalMethodDelegate.hook_EndInvoke>((System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_PlatformsEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new[]
+            {
+              typeof (System.IAsyncResult)
+            }, null), (System.Delegate) value);
+          }
+        }
+
+        /// <summary>
+        /// Hook types for the platforms delegate. Each one puts orig first and self second.
+        /// </summary>
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate System.IAsyncResult hook_BeginInvoke(HookEvents.Terraria.WorldGen.GetItemDrop_PlatformsEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.GetItemDrop_PlatformsEventArgs.OriginalMethodDelegate self, int style, System.AsyncCallback callback, System.Object @object);
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate int hook_EndInvoke(HookEvents.Terraria.WorldGen.GetItemDrop_PlatformsEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.GetItemDrop_PlatformsEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate int hook_Invoke(HookEvents.Terraria.WorldGen.GetItemDrop_PlatformsEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.GetItemDrop_PlatformsEventArgs.OriginalMethodDelegate self, int style);
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ctor(HookEvents.Terraria.WorldGen.GetItemDrop_PlatformsEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.GetItemDrop_PlatformsEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.GetItemDrop_PlatformsEventArgs.OriginalMethodDelegate self, int style, System.AsyncCallback callback, System.Object @object);
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate int orig_EndInvoke(global::HookEvents.Terraria.WorldGen.GetItemDrop_PlatformsEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate int orig_Invoke(global::HookEvents.Terraria.WorldGen.GetItemDrop_PlatformsEventArgs.OriginalMethodDelegate self, int style);
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.GetItemDrop_PlatformsEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
+      }
+      /// <summary>
+      /// Signature for the platforms event-args constructor hook. orig runs the original
+      /// constructor on self.
+      /// </summary>
+      [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+      public delegate void hook_ctor(HookEvents.Terraria.WorldGen.GetItemDrop_PlatformsEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.GetItemDrop_PlatformsEventArgs self);
+
+      [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+      public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.GetItemDrop_PlatformsEventArgs self);
+    }
+
+    public static partial class GetItemDrop_MusicBoxesEventArgs {
+      /// <summary>
+      /// Hook for the game's music-box event-args constructor. Handlers run once per construction,
+      /// and self is the new instance.
+      /// </summary>
+      public static event HookEvents.Terraria.WorldGen.GetItemDrop_MusicBoxesEventArgs.hook_ctor ctor
+      {
+        add
+        {
+          // The empty Type array matches only the parameterless instance constructor, and global::
+          // makes the lookup search the game type rather than this class.
+          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<HookEvents.Terraria.WorldGen.GetItemDrop_MusicBoxesEventArgs.hook_ctor>((System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_MusicBoxesEventArgs).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]
+          {
+          }, null), (System.Delegate) value);
+        }
+        remove
+        {
+          // The flags and the empty type list must match the add block exactly for the handler to
+          // be detached.
+          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<HookEvents.Terraria.WorldGen.GetItemDrop_MusicBoxesEventArgs.hook_ctor>((System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_MusicBoxesEventArgs).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]
+          {
+          }, null), (System.Delegate) value);
+        }
+      }
+    }
+  }
+}

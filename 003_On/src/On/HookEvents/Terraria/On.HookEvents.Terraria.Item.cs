@@ -1,0 +1,472 @@
+namespace On.HookEvents.Terraria
+{
+    public static partial class Item
+    {
+        public static partial class GetNPCSource_FromThisEventArgs
+        {
+            public static partial class OriginalMethodDelegate
+            {
+                /// <summary>
+                /// EditorBrowsable Never hides this delegate type from editor completion lists. It
+                /// stays public and usable from code.
+                /// </summary>
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate global::Terraria.DataStructures.IEntitySource hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Item.GetNPCSource_FromThisEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+
+                /// <summary>
+                /// The handler gets orig and the instance. Calling orig(self) runs the original
+                /// Invoke, and the handler's return value is what the caller receives.
+                /// </summary>
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate global::Terraria.DataStructures.IEntitySource hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Item.GetNPCSource_FromThisEventArgs.OriginalMethodDelegate self);
+
+                /// <summary>
+                /// The object and nint arguments are the delegate's target and method pointer.
+                /// Forward them to orig to keep the binding.
+                /// </summary>
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Item.GetNPCSource_FromThisEventArgs.OriginalMethodDelegate self, object @object, nint method);
+
+                /// <summary>
+                /// Parameter order is the instance, then the AsyncCallback, then the state object.
+                /// </summary>
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Item.GetNPCSource_FromThisEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
+
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate global::Terraria.DataStructures.IEntitySource orig_EndInvoke(global::HookEvents.Terraria.Item.GetNPCSource_FromThisEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+
+                /// <summary>
+                /// orig_Invoke takes the instance as its first argument in place of an implicit
+                /// this.
+                /// </summary>
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate global::Terraria.DataStructures.IEntitySource orig_Invoke(global::HookEvents.Terraria.Item.GetNPCSource_FromThisEventArgs.OriginalMethodDelegate self);
+
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void orig_ctor(global::HookEvents.Terraria.Item.GetNPCSource_FromThisEventArgs.OriginalMethodDelegate self, object @object, nint method);
+            }
+
+            /// <summary>
+            /// A hook for the parameterless constructor. Calling orig(self) runs the constructor
+            /// body on the already allocated object.
+            /// </summary>
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Item.GetNPCSource_FromThisEventArgs self);
+
+            /// <summary>
+            /// The instance is the only argument because the constructor has no parameters.
+            /// </summary>
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void orig_ctor(global::HookEvents.Terraria.Item.GetNPCSource_FromThisEventArgs self);
+        }
+
+        /// <summary>
+        /// Hook points for GetItemSource_MiscEventArgs: its parameterless constructor, plus the
+        /// nested delegate type's constructor, Invoke, BeginInvoke and EndInvoke.
+        /// </summary>
+        public static class GetItemSource_MiscEventArgs
+        {
+            /// <summary>
+            /// The event is static, so one subscription affects every instance of this type in the
+            /// process, not a single object.
+            /// </summary>
+            public static event hook_ctor ctor
+            {
+                add
+                {
+                    // An empty Type array selects only the parameterless constructor.
+                    // GetConstructor returns null when no constructor matches that exact list.
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.Item.GetItemSource_MiscEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                }
+                remove
+                {
+                    // The binding flags and the type array must stay identical to the ones in add.
+                    // Otherwise the lookup resolves a different member from the one the handler
+                    // was attached to.
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.Item.GetItemSource_MiscEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                }
+            }
+
+            /// <summary>
+            /// A constructor hook that never calls orig leaves the object without its constructor's
+            /// work.
+            /// </summary>
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Item.GetItemSource_MiscEventArgs self);
+
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void orig_ctor(global::HookEvents.Terraria.Item.GetItemSource_MiscEventArgs self);
+
+            /// <summary>
+            /// The delegate type whose members are hooked below. Its Invoke takes an int
+            /// itemSourceId and returns an IEntitySource.
+            /// </summary>
+            public static class OriginalMethodDelegate
+            {
+                public static event hook_ctor ctor
+                {
+                    add
+                    {
+                        // Every delegate type has a constructor that takes the target object and a
+                        // native method pointer (nint). This event therefore fires each time an
+                        // OriginalMethodDelegate instance is created, not when one is called.
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.Item.GetItemSource_MiscEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(nint) }, null), value);
+                    }
+                    remove
+                    {
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.Item.GetItemSource_MiscEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(nint) }, null), value);
+                    }
+                }
+
+                public static event hook_Invoke Invoke
+                {
+                    add
+                    {
+                        // Public and NonPublic are both set so a non-public Invoke is still found.
+                        // Instance without Static excludes any static method of the same name. The
+                        // reflection lookup runs again on every subscription.
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Invoke>(typeof(global::HookEvents.Terraria.Item.GetItemSource_MiscEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int) }, null), value);
+                    }
+                    remove
+                    {
+                        // Remove is matched on the handler passed in, so pass the same delegate
+                        // instance that was added. A second lambda with the same body is a
+                        // different delegate and detaches nothing.
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Invoke>(typeof(global::HookEvents.Terraria.Item.GetItemSource_MiscEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int) }, null), value);
+                    }
+                }
+
+                public static event hook_BeginInvoke BeginInvoke
+                {
+                    add
+                    {
+                        // BeginInvoke takes the delegate's own parameters followed by an
+                        // AsyncCallback and a state object, so here the list is (int,
+                        // AsyncCallback, object). Leaving out the leading int would match no
+                        // method.
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Item.GetItemSource_MiscEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(global::System.AsyncCallback), typeof(object) }, null), value);
+                    }
+                    remove
+                    {
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Item.GetItemSource_MiscEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(global::System.AsyncCallback), typeof(object) }, null), value);
+                    }
+                }
+
+                public static event hook_EndInvoke EndInvoke
+                {
+                    add
+                    {
+                        // EndInvoke takes only the IAsyncResult that BeginInvoke returned. It
+                        // returns the same type as Invoke, here IEntitySource.
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Item.GetItemSource_MiscEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value);
+                    }
+                    remove
+                    {
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Item.GetItemSource_MiscEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value);
+                    }
+                }
+
+                /// <summary>
+                /// Parameter order is orig, the instance, itemSourceId, then the AsyncCallback and
+                /// the state object, matching BeginInvoke.
+                /// </summary>
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Item.GetItemSource_MiscEventArgs.OriginalMethodDelegate self, int itemSourceId, global::System.AsyncCallback callback, object @object);
+
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate global::Terraria.DataStructures.IEntitySource hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Item.GetItemSource_MiscEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+
+                /// <summary>
+                /// A hook runs in place of Invoke. It gets orig and self first, then the original
+                /// arguments in order, and its return value becomes the caller's result. A hook
+                /// that never calls orig skips the original body.
+                /// </summary>
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate global::Terraria.DataStructures.IEntitySource hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Item.GetItemSource_MiscEventArgs.OriginalMethodDelegate self, int itemSourceId);
+
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Item.GetItemSource_MiscEventArgs.OriginalMethodDelegate self, object @object, nint method);
+
+                /// <summary>
+                /// The same order as hook_BeginInvoke without the leading orig.
+                /// </summary>
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Item.GetItemSource_MiscEventArgs.OriginalMethodDelegate self, int itemSourceId, global::System.AsyncCallback callback, object @object);
+
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate global::Terraria.DataStructures.IEntitySource orig_EndInvoke(global::HookEvents.Terraria.Item.GetItemSource_MiscEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+
+                /// <summary>
+                /// orig_Invoke mirrors Invoke with the instance passed explicitly as self. Calling
+                /// it with the same itemSourceId repeats the original call.
+                /// </summary>
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate global::Terraria.DataStructures.IEntitySource orig_Invoke(global::HookEvents.Terraria.Item.GetItemSource_MiscEventArgs.OriginalMethodDelegate self, int itemSourceId);
+
+                /// <summary>
+                /// The signature of the delegate constructor with the instance made explicit. The
+                /// order is instance, target, method pointer.
+                /// </summary>
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void orig_ctor(global::HookEvents.Terraria.Item.GetItemSource_MiscEventArgs.OriginalMethodDelegate self, object @object, nint method);
+            }
+        }
+
+        /// <summary>
+        /// Hook points for get_PaintOrCoatingEventArgs and its nested delegate, whose Invoke takes
+        /// no arguments and returns bool.
+        /// </summary>
+        public static class get_PaintOrCoatingEventArgs
+        {
+            public static event hook_ctor ctor
+            {
+                add
+                {
+                    // Only a parameterless instance constructor matches here; a constructor with
+                    // any parameter is not hooked.
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.Item.get_PaintOrCoatingEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                }
+                remove
+                {
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.Item.get_PaintOrCoatingEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                }
+            }
+
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Item.get_PaintOrCoatingEventArgs self);
+
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void orig_ctor(global::HookEvents.Terraria.Item.get_PaintOrCoatingEventArgs self);
+
+            /// <summary>
+            /// The four events below target the delegate constructor (object, nint), Invoke(),
+            /// BeginInvoke(AsyncCallback, object) and EndInvoke(IAsyncResult).
+            /// </summary>
+            public static class OriginalMethodDelegate
+            {
+                public static event hook_ctor ctor
+                {
+                    add
+                    {
+                        // The (object, nint) pair is the delegate constructor's signature.
+                        // Changing either type makes the lookup find nothing.
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.Item.get_PaintOrCoatingEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(nint) }, null), value);
+                    }
+                    remove
+                    {
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.Item.get_PaintOrCoatingEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(nint) }, null), value);
+                    }
+                }
+
+                public static event hook_Invoke Invoke
+                {
+                    add
+                    {
+                        // The empty type array matches only an Invoke with no parameters.
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Invoke>(typeof(global::HookEvents.Terraria.Item.get_PaintOrCoatingEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                    }
+                    remove
+                    {
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Invoke>(typeof(global::HookEvents.Terraria.Item.get_PaintOrCoatingEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                    }
+                }
+
+                public static event hook_BeginInvoke BeginInvoke
+                {
+                    add
+                    {
+                        // Invoke has no parameters of its own here, so BeginInvoke takes only the
+                        // AsyncCallback and the state object.
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Item.get_PaintOrCoatingEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.AsyncCallback), typeof(object) }, null), value);
+                    }
+                    remove
+                    {
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Item.get_PaintOrCoatingEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.AsyncCallback), typeof(object) }, null), value);
+                    }
+                }
+
+                public static event hook_EndInvoke EndInvoke
+                {
+                    add
+                    {
+                        // EndInvoke is looked up by its single IAsyncResult parameter, the same
+                        // for every delegate type here.
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Item.get_PaintOrCoatingEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value);
+                    }
+                    remove
+                    {
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Item.get_PaintOrCoatingEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value);
+                    }
+                }
+
+                /// <summary>
+                /// No leading arguments besides orig and self, because Invoke has no parameters
+                /// here.
+                /// </summary>
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Item.get_PaintOrCoatingEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
+
+                /// <summary>
+                /// The return type is bool because Invoke on this delegate returns bool.
+                /// </summary>
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Item.get_PaintOrCoatingEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+
+                /// <summary>
+                /// Whatever bool this hook returns is what the caller of Invoke sees, whether or
+                /// not orig was called.
+                /// </summary>
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Item.get_PaintOrCoatingEventArgs.OriginalMethodDelegate self);
+
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Item.get_PaintOrCoatingEventArgs.OriginalMethodDelegate self, object @object, nint method);
+
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Item.get_PaintOrCoatingEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
+
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate bool orig_EndInvoke(global::HookEvents.Terraria.Item.get_PaintOrCoatingEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate bool orig_Invoke(global::HookEvents.Terraria.Item.get_PaintOrCoatingEventArgs.OriginalMethodDelegate self);
+
+                /// <summary>
+                /// The instance comes first, then the target and the method pointer, as in every
+                /// delegate constructor here.
+                /// </summary>
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void orig_ctor(global::HookEvents.Terraria.Item.get_PaintOrCoatingEventArgs.OriginalMethodDelegate self, object @object, nint method);
+            }
+        }
+
+        public static partial class get_OriginalRarityEventArgs
+        {
+            public static event hook_ctor ctor
+            {
+                add
+                {
+                    // Same lookup as the other parameterless constructors. The event is static, so
+                    // the hook covers every instance created.
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.Item.get_OriginalRarityEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                }
+                remove
+                {
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.Item.get_OriginalRarityEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                }
+            }
+
+            /// <summary>
+            /// A hook for the parameterless constructor of get_OriginalRarityEventArgs. Calling
+            /// orig(self) runs the original body.
+            /// </summary>
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Item.get_OriginalRarityEventArgs self);
+
+            /// <summary>
+            /// The nested delegate here takes no arguments and returns int from Invoke.
+            /// </summary>
+            public static class OriginalMethodDelegate
+            {
+                public static event hook_ctor ctor
+                {
+                    add
+                    {
+                        // Hooks creation of this delegate type through its (object, nint)
+                        // constructor.
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.Item.get_OriginalRarityEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(nint) }, null), value);
+                    }
+                    remove
+                    {
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.Item.get_OriginalRarityEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(nint) }, null), value);
+                    }
+                }
+
+                public static event hook_Invoke Invoke
+                {
+                    add
+                    {
+                        // Matches only the parameterless Invoke. The hook's int result replaces
+                        // the original one.
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Invoke>(typeof(global::HookEvents.Terraria.Item.get_OriginalRarityEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                    }
+                    remove
+                    {
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Invoke>(typeof(global::HookEvents.Terraria.Item.get_OriginalRarityEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                    }
+                }
+
+                public static event hook_BeginInvoke BeginInvoke
+                {
+                    add
+                    {
+                        // BeginInvoke here takes only the callback and the state object, because
+                        // Invoke has no parameters.
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Item.get_OriginalRarityEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.AsyncCallback), typeof(object) }, null), value);
+                    }
+                    remove
+                    {
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Item.get_OriginalRarityEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.AsyncCallback), typeof(object) }, null), value);
+                    }
+                }
+
+                public static event hook_EndInvoke EndInvoke
+                {
+                    add
+                    {
+                        // Looked up by its IAsyncResult parameter. The result type follows Invoke,
+                        // here int.
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Item.get_OriginalRarityEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value);
+                    }
+                    remove
+                    {
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Item.get_OriginalRarityEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value);
+                    }
+                }
+
+                /// <summary>
+                /// The AsyncCallback and state object follow self directly, because Invoke takes no
+                /// arguments.
+                /// </summary>
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Item.get_OriginalRarityEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
+
+                /// <summary>
+                /// The return type is int because Invoke on this delegate returns int.
+                /// </summary>
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate int hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Item.get_OriginalRarityEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+
+                /// <summary>
+                /// Whatever int this hook returns is what the caller of Invoke sees, whether or not
+                /// orig was called.
+                /// </summary>
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate int hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Item.get_OriginalRarityEventArgs.OriginalMethodDelegate self);
+
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Item.get_OriginalRarityEventArgs.OriginalMethodDelegate self, object @object, nint method);
+
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Item.get_OriginalRarityEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
+
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate int orig_EndInvoke(global::HookEvents.Terraria.Item.get_OriginalRarityEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+
+                /// <summary>
+                /// The instance is passed as self. The int result is the original Invoke's result.
+                /// </summary>
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate int orig_Invoke(global::HookEvents.Terraria.Item.get_OriginalRarityEventArgs.OriginalMethodDelegate self);
+
+                /// <summary>
+                /// The order is instance, target, method pointer. Changing it breaks binding to the
+                /// delegate constructor.
+                /// </summary>
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void orig_ctor(global::HookEvents.Terraria.Item.get_OriginalRarityEventArgs.OriginalMethodDelegate self, object @object, nint method);
+            }
+        }
+    }
+}

@@ -1,0 +1,431 @@
+namespace On.HookEvents.Terraria;
+
+public static partial class Main
+{
+    public static partial class TryingToBulkCraftEventArgs
+    {
+        public static partial class OriginalMethodDelegate
+        {
+            /// <summary>
+            /// The object argument is the caller's async state. It is handed back through
+            /// IAsyncResult.AsyncState.
+            /// </summary>
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.TryingToBulkCraftEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
+
+            /// <summary>
+            /// EndInvoke yields the same bool as Invoke, so a hook on it can alter the result of an
+            /// asynchronous call.
+            /// </summary>
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate bool orig_EndInvoke(global::HookEvents.Terraria.Main.TryingToBulkCraftEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+
+            /// <summary>
+            /// The original call shape with self made explicit as the first parameter. The hook
+            /// receives a delegate of this type as orig and calls it to run the original Invoke.
+            /// </summary>
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate bool orig_Invoke(global::HookEvents.Terraria.Main.TryingToBulkCraftEventArgs.OriginalMethodDelegate self);
+
+            /// <summary>
+            /// Matches the delegate's own (object, IntPtr) constructor: the target instance and the
+            /// method pointer.
+            /// </summary>
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void orig_ctor(global::HookEvents.Terraria.Main.TryingToBulkCraftEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+
+
+            /// <summary>
+            /// A BeginInvoke hook receives the callback and state unchanged. It may wrap them
+            /// before passing them to orig.
+            /// </summary>
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate System.IAsyncResult hook_BeginInvoke(global::HookEvents.Terraria.Main.TryingToBulkCraftEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.TryingToBulkCraftEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
+
+            /// <summary>
+            /// The hook must return the bool that EndInvoke yields, either from orig or a
+            /// replacement.
+            /// </summary>
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate bool hook_EndInvoke(global::HookEvents.Terraria.Main.TryingToBulkCraftEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.TryingToBulkCraftEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+
+            /// <summary>
+            /// The hook must return a bool. Returning without calling orig replaces the original
+            /// result entirely. Calling orig and returning something else overrides it.
+            /// </summary>
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate bool hook_Invoke(global::HookEvents.Terraria.Main.TryingToBulkCraftEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.TryingToBulkCraftEventArgs.OriginalMethodDelegate self);
+
+            /// <summary>
+            /// A hook on delegate construction can inspect or replace the target and pointer before
+            /// passing them to orig.
+            /// </summary>
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void hook_ctor(global::HookEvents.Terraria.Main.TryingToBulkCraftEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.TryingToBulkCraftEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+        }
+
+        /// <summary>
+        /// The original-call shape of the parameterless constructor of the bulk-craft event args.
+        /// </summary>
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::HookEvents.Terraria.Main.TryingToBulkCraftEventArgs self);
+
+        /// <summary>
+        /// A constructor hook receives orig and the new instance. If it does not call orig, the
+        /// original constructor body does not run, and fields it would set keep their default
+        /// values.
+        /// </summary>
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ctor(global::HookEvents.Terraria.Main.TryingToBulkCraftEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.TryingToBulkCraftEventArgs self);
+    }
+
+    /// <summary>
+    /// Exposes the event-args constructor as an attachable event, together with hooks for its
+    /// delegate type.
+    /// </summary>
+    public static class HoverOverCraftingItemButtonEventArgs
+    {
+        /// <summary>
+        /// Attaching detours the parameterless constructor of the event-args type, so every
+        /// instance created while attached passes through the handler. Detaching restores the plain
+        /// constructor for later instances.
+        /// </summary>
+        public static event hook_ctor ctor
+        {
+            // An empty Type array selects the parameterless instance constructor. The NonPublic
+            // flag lets it match even when that constructor is not public. Remove repeats the same
+            // lookup, because the handler is detached from the method it resolves to.
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.Main.HoverOverCraftingItemButtonEventArgs).GetConstructor(System.Reflection.BindingFlags.Default | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[0], null), value);
+            // This must resolve exactly the constructor that add used. If the two lookups drift
+            // apart, the handler stays attached. Pass the same delegate instance that was given to
+            // add.
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.Main.HoverOverCraftingItemButtonEventArgs).GetConstructor(System.Reflection.BindingFlags.Default | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[0], null), value);
+        }
+
+        /// <summary>
+        /// Holds the hook points for the delegate type nested in the event-args class: its
+        /// constructor, Invoke, BeginInvoke and EndInvoke. Each one can be attached or detached on
+        /// its own.
+        /// </summary>
+        public static class OriginalMethodDelegate
+        {
+            /// <summary>
+            /// recipeIndex precedes the callback and state, as in Invoke.
+            /// </summary>
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.HoverOverCraftingItemButtonEventArgs.OriginalMethodDelegate self, int recipeIndex, System.AsyncCallback callback, object @object);
+
+            /// <summary>
+            /// EndInvoke returns nothing here, as Invoke does.
+            /// </summary>
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.HoverOverCraftingItemButtonEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+
+            /// <summary>
+            /// Invoke returns void, so the matching hook cannot change a result. It can only run
+            /// code around orig or skip it.
+            /// </summary>
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void orig_Invoke(global::HookEvents.Terraria.Main.HoverOverCraftingItemButtonEventArgs.OriginalMethodDelegate self, int recipeIndex);
+
+            /// <summary>
+            /// The delegate constructor shape: the target object and the method pointer.
+            /// </summary>
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void orig_ctor(global::HookEvents.Terraria.Main.HoverOverCraftingItemButtonEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+
+
+            /// <summary>
+            /// Its parameters mirror orig_BeginInvoke with orig added in front.
+            /// </summary>
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate System.IAsyncResult hook_BeginInvoke(global::HookEvents.Terraria.Main.HoverOverCraftingItemButtonEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.HoverOverCraftingItemButtonEventArgs.OriginalMethodDelegate self, int recipeIndex, System.AsyncCallback callback, object @object);
+
+            /// <summary>
+            /// Hooking EndInvoke runs when the caller collects an asynchronous call, not when it
+            /// starts.
+            /// </summary>
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void hook_EndInvoke(global::HookEvents.Terraria.Main.HoverOverCraftingItemButtonEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.HoverOverCraftingItemButtonEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+
+            /// <summary>
+            /// recipeIndex can be changed before it is passed to orig. The original then sees the
+            /// altered index.
+            /// </summary>
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void hook_Invoke(global::HookEvents.Terraria.Main.HoverOverCraftingItemButtonEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.HoverOverCraftingItemButtonEventArgs.OriginalMethodDelegate self, int recipeIndex);
+
+            /// <summary>
+            /// orig must be called for the delegate to be bound. Skipping it leaves the delegate
+            /// without a target method.
+            /// </summary>
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void hook_ctor(global::HookEvents.Terraria.Main.HoverOverCraftingItemButtonEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.HoverOverCraftingItemButtonEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+
+            /// <summary>
+            /// Runs the handler whenever a delegate of this type is constructed, not only when it
+            /// is invoked.
+            /// </summary>
+            public static event hook_ctor ctor
+            {
+                // Every delegate type has a constructor taking the target object and a native
+                // method pointer. Hooking it runs the handler each time such a delegate is
+                // created, before any Invoke.
+                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.Main.HoverOverCraftingItemButtonEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.Default | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new[] { typeof(object), typeof(System.IntPtr) }, null), value);
+                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.Main.HoverOverCraftingItemButtonEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.Default | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new[] { typeof(object), typeof(System.IntPtr) }, null), value);
+            }
+
+            /// <summary>
+            /// Attaching wraps every call of Invoke on any instance of this delegate type, not just
+            /// one instance.
+            /// </summary>
+            public static event hook_Invoke Invoke
+            {
+                // The single int is recipeIndex. The lookup only succeeds while Invoke's parameter
+                // list is exactly this, so a changed signature must be mirrored here and in
+                // remove.
+                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Invoke>(typeof(global::HookEvents.Terraria.Main.HoverOverCraftingItemButtonEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.Default | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new[] { typeof(int) }, null), value);
+                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Invoke>(typeof(global::HookEvents.Terraria.Main.HoverOverCraftingItemButtonEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.Default | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new[] { typeof(int) }, null), value);
+            }
+
+            /// <summary>
+            /// Attaching affects all instances of this delegate type.
+            /// </summary>
+            public static event hook_BeginInvoke BeginInvoke
+            {
+                // BeginInvoke takes the Invoke parameters plus an AsyncCallback and a state
+                // object, in that order. The types here must follow that order.
+                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.HoverOverCraftingItemButtonEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Default | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new[] { typeof(int), typeof(System.AsyncCallback), typeof(object) }, null), value);
+                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.HoverOverCraftingItemButtonEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Default | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new[] { typeof(int), typeof(System.AsyncCallback), typeof(object) }, null), value);
+            }
+
+            /// <summary>
+            /// The handler runs when an asynchronous call is collected.
+            /// </summary>
+            public static event hook_EndInvoke EndInvoke
+            {
+                // EndInvoke takes only the IAsyncResult here. It returns what Invoke returns,
+                // which is nothing for this delegate.
+                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.HoverOverCraftingItemButtonEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.Default | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new[] { typeof(System.IAsyncResult) }, null), value);
+                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.HoverOverCraftingItemButtonEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.Default | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new[] { typeof(System.IAsyncResult) }, null), value);
+            }
+        }
+
+        /// <summary>
+        /// The constructor shape with only self, since the event-args constructor takes no
+        /// arguments.
+        /// </summary>
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::HookEvents.Terraria.Main.HoverOverCraftingItemButtonEventArgs self);
+
+        /// <summary>
+        /// The object is already allocated when the hook runs. Calling orig first lets the hook
+        /// read the fields the constructor sets. Calling it last lets the hook act before them.
+        /// </summary>
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ctor(global::HookEvents.Terraria.Main.HoverOverCraftingItemButtonEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.HoverOverCraftingItemButtonEventArgs self);
+    }
+
+    /// <summary>
+    /// Same layout as the hover class. The delegate here takes a Recipe and returns bool.
+    /// </summary>
+    public static class CursorHasSpaceToCraftRecipeEventArgs
+    {
+        public static event hook_ctor ctor
+        {
+            // The empty Type array must stay in step with remove below. Otherwise detaching
+            // targets a different constructor, or none.
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.Main.CursorHasSpaceToCraftRecipeEventArgs).GetConstructor(System.Reflection.BindingFlags.Default | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[0], null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.Main.CursorHasSpaceToCraftRecipeEventArgs).GetConstructor(System.Reflection.BindingFlags.Default | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[0], null), value);
+        }
+
+        /// <summary>
+        /// The same set of hook points as for the hover delegate, keyed on a Recipe parameter
+        /// instead of an int.
+        /// </summary>
+        public static class OriginalMethodDelegate
+        {
+            /// <summary>
+            /// The Recipe comes before the callback and state, matching the Invoke parameter order.
+            /// </summary>
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.CursorHasSpaceToCraftRecipeEventArgs.OriginalMethodDelegate self, global::Terraria.Recipe currentRecipe, System.AsyncCallback callback, object @object);
+
+            /// <summary>
+            /// The object returned by BeginInvoke must be passed here unchanged to collect the
+            /// bool.
+            /// </summary>
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate bool orig_EndInvoke(global::HookEvents.Terraria.Main.CursorHasSpaceToCraftRecipeEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+
+            /// <summary>
+            /// The original call shape for a bool-returning check on a Recipe.
+            /// </summary>
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate bool orig_Invoke(global::HookEvents.Terraria.Main.CursorHasSpaceToCraftRecipeEventArgs.OriginalMethodDelegate self, global::Terraria.Recipe currentRecipe);
+
+            /// <summary>
+            /// The target and method pointer that bind this delegate.
+            /// </summary>
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void orig_ctor(global::HookEvents.Terraria.Main.CursorHasSpaceToCraftRecipeEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+
+
+            /// <summary>
+            /// The hook sits between the caller and BeginInvoke. Whatever IAsyncResult it returns
+            /// is what the caller later passes to EndInvoke.
+            /// </summary>
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate System.IAsyncResult hook_BeginInvoke(global::HookEvents.Terraria.Main.CursorHasSpaceToCraftRecipeEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.CursorHasSpaceToCraftRecipeEventArgs.OriginalMethodDelegate self, global::Terraria.Recipe currentRecipe, System.AsyncCallback callback, object @object);
+
+            /// <summary>
+            /// The IAsyncResult comes from BeginInvoke on the same delegate.
+            /// </summary>
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate bool hook_EndInvoke(global::HookEvents.Terraria.Main.CursorHasSpaceToCraftRecipeEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.CursorHasSpaceToCraftRecipeEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+
+            /// <summary>
+            /// currentRecipe can be swapped before calling orig. The bool returned here is what the
+            /// caller receives.
+            /// </summary>
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate bool hook_Invoke(global::HookEvents.Terraria.Main.CursorHasSpaceToCraftRecipeEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.CursorHasSpaceToCraftRecipeEventArgs.OriginalMethodDelegate self, global::Terraria.Recipe currentRecipe);
+
+            /// <summary>
+            /// Same shape as the other delegate-constructor hooks, with orig first.
+            /// </summary>
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void hook_ctor(global::HookEvents.Terraria.Main.CursorHasSpaceToCraftRecipeEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.CursorHasSpaceToCraftRecipeEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+
+            /// <summary>
+            /// Hooks delegate creation for this type. The (object, IntPtr) array must match in add
+            /// and remove.
+            /// </summary>
+            public static event hook_ctor ctor
+            {
+                // The lookup matches the standard two-argument delegate constructor.
+                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.Main.CursorHasSpaceToCraftRecipeEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.Default | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new[] { typeof(object), typeof(System.IntPtr) }, null), value);
+                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.Main.CursorHasSpaceToCraftRecipeEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.Default | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new[] { typeof(object), typeof(System.IntPtr) }, null), value);
+            }
+
+            /// <summary>
+            /// Lookup by name plus the exact parameter types. A second overload with other types
+            /// would not be matched.
+            /// </summary>
+            public static event hook_Invoke Invoke
+            {
+                // The Recipe argument is the only Invoke parameter, so it is the only type in the
+                // lookup array.
+                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Invoke>(typeof(global::HookEvents.Terraria.Main.CursorHasSpaceToCraftRecipeEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.Default | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new[] { typeof(global::Terraria.Recipe) }, null), value);
+                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Invoke>(typeof(global::HookEvents.Terraria.Main.CursorHasSpaceToCraftRecipeEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.Default | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new[] { typeof(global::Terraria.Recipe) }, null), value);
+            }
+
+            /// <summary>
+            /// Three entries: the Recipe, then the callback and state common to every BeginInvoke.
+            /// </summary>
+            public static event hook_BeginInvoke BeginInvoke
+            {
+                // The parameter order must match BeginInvoke exactly.
+                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.CursorHasSpaceToCraftRecipeEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Default | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new[] { typeof(global::Terraria.Recipe), typeof(System.AsyncCallback), typeof(object) }, null), value);
+                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.CursorHasSpaceToCraftRecipeEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Default | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new[] { typeof(global::Terraria.Recipe), typeof(System.AsyncCallback), typeof(object) }, null), value);
+            }
+
+            /// <summary>
+            /// The add and remove lookups are identical so that detaching finds the method that
+            /// attaching hooked.
+            /// </summary>
+            public static event hook_EndInvoke EndInvoke
+            {
+                // Here EndInvoke returns bool, matching the bool result of Invoke on this
+                // delegate.
+                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.CursorHasSpaceToCraftRecipeEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.Default | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new[] { typeof(System.IAsyncResult) }, null), value);
+                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.CursorHasSpaceToCraftRecipeEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.Default | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new[] { typeof(System.IAsyncResult) }, null), value);
+            }
+        }
+
+        /// <summary>
+        /// The parameterless event-args constructor, with self explicit.
+        /// </summary>
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::HookEvents.Terraria.Main.CursorHasSpaceToCraftRecipeEventArgs self);
+
+        /// <summary>
+        /// This follows the same rule as the other constructor hooks. Skipping orig leaves the
+        /// instance as the runtime allocated it.
+        /// </summary>
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ctor(global::HookEvents.Terraria.Main.CursorHasSpaceToCraftRecipeEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.CursorHasSpaceToCraftRecipeEventArgs self);
+    }
+
+    public static partial class TryAllowingToCraftRecipeEventArgs
+    {
+        /// <summary>
+        /// Parameterless constructor lookup, as for the other event-args types.
+        /// </summary>
+        public static event hook_ctor ctor
+        {
+            // Must select the same constructor as the remove accessor on the next line.
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.Main.TryAllowingToCraftRecipeEventArgs).GetConstructor(System.Reflection.BindingFlags.Default | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[0], null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.Main.TryAllowingToCraftRecipeEventArgs).GetConstructor(System.Reflection.BindingFlags.Default | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[0], null), value);
+        }
+
+        public static partial class OriginalMethodDelegate
+        {
+            /// <summary>
+            /// movedAnItemToAllowCrafting is passed by reference. A hook must hand the same ref on
+            /// to orig, or the caller never sees what the original method writes to it. A hook may
+            /// also set it itself, after orig returns, to change what the caller reads.
+            /// </summary>
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate System.IAsyncResult hook_BeginInvoke(global::HookEvents.Terraria.Main.TryAllowingToCraftRecipeEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.TryAllowingToCraftRecipeEventArgs.OriginalMethodDelegate self, global::Terraria.Recipe currentRecipe, bool tryFittingItemInInventoryToAllowCrafting, ref bool movedAnItemToAllowCrafting, System.AsyncCallback callback, object @object);
+
+
+            /// <summary>
+            /// The lookup uses the standard (object, IntPtr) delegate constructor, as the other
+            /// OriginalMethodDelegate types do.
+            /// </summary>
+            public static event hook_ctor ctor
+            {
+                // Must stay identical to the remove lookup below.
+                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.Main.TryAllowingToCraftRecipeEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.Default | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new[] { typeof(object), typeof(System.IntPtr) }, null), value);
+                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.Main.TryAllowingToCraftRecipeEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.Default | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new[] { typeof(object), typeof(System.IntPtr) }, null), value);
+            }
+
+            /// <summary>
+            /// The Invoke lookup array has three entries, the last one by-ref.
+            /// </summary>
+            public static event hook_Invoke Invoke
+            {
+                // The ref bool parameter must be looked up as typeof(bool).MakeByRefType(). A
+                // plain typeof(bool) in that slot matches no Invoke overload, so the hook would
+                // have no target. The same array must appear in add and remove.
+                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Invoke>(typeof(global::HookEvents.Terraria.Main.TryAllowingToCraftRecipeEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.Default | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new[] { typeof(global::Terraria.Recipe), typeof(bool), typeof(bool).MakeByRefType() }, null), value);
+                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Invoke>(typeof(global::HookEvents.Terraria.Main.TryAllowingToCraftRecipeEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.Default | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new[] { typeof(global::Terraria.Recipe), typeof(bool), typeof(bool).MakeByRefType() }, null), value);
+            }
+
+            /// <summary>
+            /// The hook type for this event takes orig, self and the full BeginInvoke parameter
+            /// list, including the ref bool.
+            /// </summary>
+            public static event hook_BeginInvoke BeginInvoke
+            {
+                // This array is the Invoke parameter list, including the by-ref bool, followed by
+                // the AsyncCallback and the state object that every BeginInvoke takes. Changing
+                // the Invoke signature means changing this array too, in both accessors.
+                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.TryAllowingToCraftRecipeEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Default | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new[] { typeof(global::Terraria.Recipe), typeof(bool), typeof(bool).MakeByRefType(), typeof(System.AsyncCallback), typeof(object) }, null), value);
+                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.TryAllowingToCraftRecipeEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Default | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new[] { typeof(global::Terraria.Recipe), typeof(bool), typeof(bool).MakeByRefType(), typeof(System.AsyncCallback), typeof(object) }, null), value);
+            }
+
+            /// <summary>
+            /// Looked up like the EndInvoke hooks of the other delegates, by the IAsyncResult
+            /// parameter.
+            /// </summary>
+            public static event hook_EndInvoke EndInvoke
+            {
+                // The same lookup must appear in add and remove.
+                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.TryAllowingToCraftRecipeEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.Default | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new[] { typeof(System.IAsyncResult) }, null), value);
+                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.TryAllowingToCraftRecipeEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.Default | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new[] { typeof(System.IAsyncResult) }, null), value);
+            }
+        }
+    }
+}

@@ -1,0 +1,401 @@
+using System.ComponentModel;
+using MonoMod.RuntimeDetour.HookGen;
+
+namespace On.HookEvents.Terraria
+{
+	public static partial class NPC {
+		/// <summary>
+		/// The global:: prefixes are required here. Inside namespace On.HookEvents.Terraria, an
+		/// unqualified HookEvents.Terraria.NPC would resolve to this On.* class instead of the
+		/// event-args type being hooked.
+		/// </summary>
+		public static class RecheckSectionsForSkippedUpdatesEventArgs
+		{
+            /// <summary>
+            /// Handlers attached here wrap the parameterless constructor of the event-args type, so
+            /// they run each time one of these objects is created.
+            /// </summary>
+            public static event hook_ctor ctor
+            {
+                // Add and remove resolve the target with identical flags and an identical empty
+                // parameter list, so removal is keyed on the same constructor as registration.
+                // Changing one lookup without the other splits them onto different members.
+                add { HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.NPC.RecheckSectionsForSkippedUpdatesEventArgs).GetConstructor(
+                    System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public |
+                    System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                        }, null), value); }
+                remove { HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.NPC.RecheckSectionsForSkippedUpdatesEventArgs).GetConstructor(
+                    System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public |
+                    System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                        }, null), value); }
+            }
+            /// <summary>
+            /// Takes only the instance because the hooked constructor has no parameters. This must
+            /// change together with the Type list in the lookups above.
+            /// </summary>
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void orig_ctor(global::HookEvents.Terraria.NPC.RecheckSectionsForSkippedUpdatesEventArgs self);
+            /// <summary>
+            /// A hook receives orig first, then the arguments of the hooked member. Calling orig
+            /// runs the original constructor body, and not calling it skips that body.
+            /// </summary>
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.RecheckSectionsForSkippedUpdatesEventArgs self);
+            /// <summary>
+            /// OriginalMethodDelegate is itself a delegate type. The members hooked below are the
+            /// Invoke, BeginInvoke, EndInvoke and constructor that the runtime supplies for every
+            /// delegate type.
+            /// </summary>
+            public static class OriginalMethodDelegate
+			{
+				/// <summary>
+				/// Hidden from IntelliSense but left public, because the hook_* signatures and the
+				/// events that use them must be able to name this type.
+				/// </summary>
+				[EditorBrowsable(EditorBrowsableState.Never)]
+				public delegate void orig_Invoke(global::HookEvents.Terraria.NPC.RecheckSectionsForSkippedUpdatesEventArgs.OriginalMethodDelegate self);
+				[EditorBrowsable(EditorBrowsableState.Never)]
+				public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.NPC.RecheckSectionsForSkippedUpdatesEventArgs.OriginalMethodDelegate self);
+				/// <summary>
+				/// Intercepts every call made through an OriginalMethodDelegate instance, with self
+				/// being the delegate being invoked. For this type Invoke has no parameters, hence
+				/// the empty list.
+				/// </summary>
+				public static event hook_Invoke Invoke
+				{
+					// Resolved on every add and remove rather than cached, so both always see the
+					// same member.
+					add { HookEndpointManager.Add<hook_Invoke>(typeof(global::HookEvents.Terraria.NPC.RecheckSectionsForSkippedUpdatesEventArgs.OriginalMethodDelegate).GetMethod(
+						"Invoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public |
+						System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value); }
+					remove { HookEndpointManager.Remove<hook_Invoke>(typeof(global::HookEvents.Terraria.NPC.RecheckSectionsForSkippedUpdatesEventArgs.OriginalMethodDelegate).GetMethod(
+						"Invoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public |
+						System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value); }
+				}
+				[EditorBrowsable(EditorBrowsableState.Never)]
+				public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.RecheckSectionsForSkippedUpdatesEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
+				[EditorBrowsable(EditorBrowsableState.Never)]
+				public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.RecheckSectionsForSkippedUpdatesEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
+				public static event hook_BeginInvoke BeginInvoke
+				{
+					// GetMethod matches parameter types by position. BeginInvoke's list is
+					// Invoke's parameters followed by AsyncCallback and the state object, and here
+					// Invoke has none.
+					add { HookEndpointManager.Add<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.NPC.RecheckSectionsForSkippedUpdatesEventArgs.OriginalMethodDelegate).GetMethod(
+						"BeginInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public |
+						System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+							typeof(System.AsyncCallback),
+							typeof(object)
+							}, null), value); }
+					remove { HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.NPC.RecheckSectionsForSkippedUpdatesEventArgs.OriginalMethodDelegate).GetMethod(
+						"BeginInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public |
+						System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+							typeof(System.AsyncCallback),
+							typeof(object)
+							}, null), value); }
+				}
+				/// <summary>
+				/// EndInvoke takes only the IAsyncResult and returns whatever Invoke returns, which
+				/// is nothing here.
+				/// </summary>
+				[EditorBrowsable(EditorBrowsableState.Never)]
+				public delegate void orig_EndInvoke(global::HookEvents.Terraria.NPC.RecheckSectionsForSkippedUpdatesEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+				[EditorBrowsable(EditorBrowsableState.Never)]
+				public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.NPC.RecheckSectionsForSkippedUpdatesEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+				public static event hook_EndInvoke EndInvoke
+				{
+					add { HookEndpointManager.Add<hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.RecheckSectionsForSkippedUpdatesEventArgs.OriginalMethodDelegate).GetMethod(
+						"EndInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public |
+						System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+							typeof(System.IAsyncResult)
+							}, null), value); }
+					remove { HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.RecheckSectionsForSkippedUpdatesEventArgs.OriginalMethodDelegate).GetMethod(
+						"EndInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public |
+						System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+							typeof(System.IAsyncResult)
+							}, null), value); }
+				}
+				/// <summary>
+				/// Every delegate type gets a constructor taking the target object and a native
+				/// method pointer. This mirrors that pair, so the Type list below must stay object,
+				/// then IntPtr.
+				/// </summary>
+				[EditorBrowsable(EditorBrowsableState.Never)]
+				public delegate void orig_ctor(global::HookEvents.Terraria.NPC.RecheckSectionsForSkippedUpdatesEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+				[EditorBrowsable(EditorBrowsableState.Never)]
+				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.RecheckSectionsForSkippedUpdatesEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+				/// <summary>
+				/// Inside OriginalMethodDelegate, hook_ctor names the (object, IntPtr) delegate
+				/// declared just above, which hides the outer parameterless one. Moving this event
+				/// out of the nested class would bind it to the outer signature.
+				/// </summary>
+				public static event hook_ctor ctor
+				{
+					add { HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.NPC.RecheckSectionsForSkippedUpdatesEventArgs.OriginalMethodDelegate).GetConstructor(
+						System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public |
+						System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+							typeof(object),
+							typeof(System.IntPtr)
+							}, null), value); }
+					remove { HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.NPC.RecheckSectionsForSkippedUpdatesEventArgs.OriginalMethodDelegate).GetConstructor(
+						System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public |
+						System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+							typeof(object),
+							typeof(System.IntPtr)
+							}, null), value); }
+				}
+            }
+		}
+		/// <summary>
+		/// Same layout as the class above, for PushPendingDamageEventArgs. Its nested delegate
+		/// takes the struck NPC and produces a PendingDamage.
+		/// </summary>
+		public static class PushPendingDamageEventArgs
+		{
+            public static event hook_ctor ctor
+            {
+                add { HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.NPC.PushPendingDamageEventArgs).GetConstructor(
+                    System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public |
+                    System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                        }, null), value); }
+                // Mirrors the add lookup exactly, so the handler is removed from the same
+                // constructor it was added to.
+                remove { HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.NPC.PushPendingDamageEventArgs).GetConstructor(
+                    System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public |
+                    System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                        }, null), value); }
+            }
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void orig_ctor(global::HookEvents.Terraria.NPC.PushPendingDamageEventArgs self);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.PushPendingDamageEventArgs self);
+            public static class OriginalMethodDelegate
+			{
+				/// <summary>
+				/// Invoke returns a PendingDamage, so a hook must return one as well. Returning
+				/// orig's result unchanged keeps the default outcome.
+				/// </summary>
+				[EditorBrowsable(EditorBrowsableState.Never)]
+				public delegate global::Terraria.NPC.PendingDamage orig_Invoke(global::HookEvents.Terraria.NPC.PushPendingDamageEventArgs.OriginalMethodDelegate self, global::Terraria.NPC struck);
+				[EditorBrowsable(EditorBrowsableState.Never)]
+				public delegate global::Terraria.NPC.PendingDamage hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.NPC.PushPendingDamageEventArgs.OriginalMethodDelegate self, global::Terraria.NPC struck);
+				public static event hook_Invoke Invoke
+				{
+					// The single NPC entry must match Invoke's parameter. An empty list, as in the
+					// class above, would not find this overload.
+					add { HookEndpointManager.Add<hook_Invoke>(typeof(global::HookEvents.Terraria.NPC.PushPendingDamageEventArgs.OriginalMethodDelegate).GetMethod(
+						"Invoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public |
+						System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+							typeof(global::Terraria.NPC)
+							}, null), value); }
+					remove { HookEndpointManager.Remove<hook_Invoke>(typeof(global::HookEvents.Terraria.NPC.PushPendingDamageEventArgs.OriginalMethodDelegate).GetMethod(
+						"Invoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public |
+						System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+							typeof(global::Terraria.NPC)
+							}, null), value); }
+				}
+				[EditorBrowsable(EditorBrowsableState.Never)]
+				public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.PushPendingDamageEventArgs.OriginalMethodDelegate self, global::Terraria.NPC struck, System.AsyncCallback callback, object @object);
+				[EditorBrowsable(EditorBrowsableState.Never)]
+				public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.PushPendingDamageEventArgs.OriginalMethodDelegate self, global::Terraria.NPC struck, System.AsyncCallback callback, object @object);
+				public static event hook_BeginInvoke BeginInvoke
+				{
+					// The NPC comes first, then AsyncCallback and object, in the same order as the
+					// BeginInvoke delegate above.
+					add { HookEndpointManager.Add<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.NPC.PushPendingDamageEventArgs.OriginalMethodDelegate).GetMethod(
+						"BeginInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public |
+						System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+							typeof(global::Terraria.NPC),
+							typeof(System.AsyncCallback),
+							typeof(object)
+							}, null), value); }
+					remove { HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.NPC.PushPendingDamageEventArgs.OriginalMethodDelegate).GetMethod(
+						"BeginInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public |
+						System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+							typeof(global::Terraria.NPC),
+							typeof(System.AsyncCallback),
+							typeof(object)
+							}, null), value); }
+				}
+				/// <summary>
+				/// The result type matches Invoke's PendingDamage, while the only parameter is
+				/// still the IAsyncResult.
+				/// </summary>
+				[EditorBrowsable(EditorBrowsableState.Never)]
+				public delegate global::Terraria.NPC.PendingDamage orig_EndInvoke(global::HookEvents.Terraria.NPC.PushPendingDamageEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+				[EditorBrowsable(EditorBrowsableState.Never)]
+				public delegate global::Terraria.NPC.PendingDamage hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.NPC.PushPendingDamageEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+				public static event hook_EndInvoke EndInvoke
+				{
+					add { HookEndpointManager.Add<hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.PushPendingDamageEventArgs.OriginalMethodDelegate).GetMethod(
+						"EndInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public |
+						System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+							typeof(System.IAsyncResult)
+							}, null), value); }
+					remove { HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.PushPendingDamageEventArgs.OriginalMethodDelegate).GetMethod(
+						"EndInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public |
+						System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+							typeof(System.IAsyncResult)
+							}, null), value); }
+				}
+				/// <summary>
+				/// Same (object, IntPtr) delegate constructor shape; the Type list below must keep
+				/// that order.
+				/// </summary>
+				[EditorBrowsable(EditorBrowsableState.Never)]
+				public delegate void orig_ctor(global::HookEvents.Terraria.NPC.PushPendingDamageEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+				[EditorBrowsable(EditorBrowsableState.Never)]
+				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.PushPendingDamageEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+				public static event hook_ctor ctor
+				{
+					add { HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.NPC.PushPendingDamageEventArgs.OriginalMethodDelegate).GetConstructor(
+						System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public |
+						System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+							typeof(object),
+							typeof(System.IntPtr)
+							}, null), value); }
+					remove { HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.NPC.PushPendingDamageEventArgs.OriginalMethodDelegate).GetConstructor(
+						System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public |
+						System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+							typeof(object),
+							typeof(System.IntPtr)
+							}, null), value); }
+				}
+            }
+		}
+		/// <summary>
+		/// Same layout again, for AddStrikeDamageEventArgs. Its nested delegate takes a target NPC
+		/// and an int damageTaken and returns nothing.
+		/// </summary>
+		public static class AddStrikeDamageEventArgs
+		{
+            public static event hook_ctor ctor
+            {
+                add { HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.NPC.AddStrikeDamageEventArgs).GetConstructor(
+                    System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public |
+                    System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                        }, null), value); }
+                remove { HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.NPC.AddStrikeDamageEventArgs).GetConstructor(
+                    System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public |
+                    System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                        }, null), value); }
+            }
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void orig_ctor(global::HookEvents.Terraria.NPC.AddStrikeDamageEventArgs self);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.AddStrikeDamageEventArgs self);
+            public static class OriginalMethodDelegate
+			{
+				/// <summary>
+				/// A hook can pass a different target or damageTaken to orig to change what the
+				/// wrapped call receives, or not call orig at all.
+				/// </summary>
+				[EditorBrowsable(EditorBrowsableState.Never)]
+				public delegate void orig_Invoke(global::HookEvents.Terraria.NPC.AddStrikeDamageEventArgs.OriginalMethodDelegate self, global::Terraria.NPC target, int damageTaken);
+				[EditorBrowsable(EditorBrowsableState.Never)]
+				public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.NPC.AddStrikeDamageEventArgs.OriginalMethodDelegate self, global::Terraria.NPC target, int damageTaken);
+				public static event hook_Invoke Invoke
+				{
+					// NPC then int, in Invoke's order; swapping the two would match no method.
+					add { HookEndpointManager.Add<hook_Invoke>(typeof(global::HookEvents.Terraria.NPC.AddStrikeDamageEventArgs.OriginalMethodDelegate).GetMethod(
+						"Invoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public |
+						System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+							typeof(global::Terraria.NPC),
+							typeof(int)
+							}, null), value); }
+					remove { HookEndpointManager.Remove<hook_Invoke>(typeof(global::HookEvents.Terraria.NPC.AddStrikeDamageEventArgs.OriginalMethodDelegate).GetMethod(
+						"Invoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public |
+						System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+							typeof(global::Terraria.NPC),
+							typeof(int)
+							}, null), value); }
+				}
+				[EditorBrowsable(EditorBrowsableState.Never)]
+				public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.AddStrikeDamageEventArgs.OriginalMethodDelegate self, global::Terraria.NPC target, int damageTaken, System.AsyncCallback callback, object @object);
+				[EditorBrowsable(EditorBrowsableState.Never)]
+				public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.AddStrikeDamageEventArgs.OriginalMethodDelegate self, global::Terraria.NPC target, int damageTaken, System.AsyncCallback callback, object @object);
+				public static event hook_BeginInvoke BeginInvoke
+				{
+					// Invoke's NPC and int come first, followed by the AsyncCallback and state
+					// object that every BeginInvoke adds.
+					add { HookEndpointManager.Add<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.NPC.AddStrikeDamageEventArgs.OriginalMethodDelegate).GetMethod(
+						"BeginInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public |
+						System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+							typeof(global::Terraria.NPC),
+							typeof(int),
+							typeof(System.AsyncCallback),
+							typeof(object)
+							}, null), value); }
+					remove { HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.NPC.AddStrikeDamageEventArgs.OriginalMethodDelegate).GetMethod(
+						"BeginInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public |
+						System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+							typeof(global::Terraria.NPC),
+							typeof(int),
+							typeof(System.AsyncCallback),
+							typeof(object)
+							}, null), value); }
+				}
+				[EditorBrowsable(EditorBrowsableState.Never)]
+				public delegate void orig_EndInvoke(global::HookEvents.Terraria.NPC.AddStrikeDamageEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+				[EditorBrowsable(EditorBrowsableState.Never)]
+				public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.NPC.AddStrikeDamageEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+				public static event hook_EndInvoke EndInvoke
+				{
+					add { HookEndpointManager.Add<hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.AddStrikeDamageEventArgs.OriginalMethodDelegate).GetMethod(
+						"EndInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public |
+						System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+							typeof(System.IAsyncResult)
+							}, null), value); }
+					remove { HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.AddStrikeDamageEventArgs.OriginalMethodDelegate).GetMethod(
+						"EndInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public |
+						System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+							typeof(System.IAsyncResult)
+							}, null), value); }
+				}
+				/// <summary>
+				/// Same (object, IntPtr) delegate constructor shape as the other
+				/// OriginalMethodDelegate classes.
+				/// </summary>
+				[EditorBrowsable(EditorBrowsableState.Never)]
+				public delegate void orig_ctor(global::HookEvents.Terraria.NPC.AddStrikeDamageEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+				[EditorBrowsable(EditorBrowsableState.Never)]
+				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.AddStrikeDamageEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+				public static event hook_ctor ctor
+				{
+					add { HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.NPC.AddStrikeDamageEventArgs.OriginalMethodDelegate).GetConstructor(
+						System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public |
+						System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+							typeof(object),
+							typeof(System.IntPtr)
+							}, null), value); }
+					remove { HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.NPC.AddStrikeDamageEventArgs.OriginalMethodDelegate).GetConstructor(
+						System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public |
+						System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+							typeof(object),
+							typeof(System.IntPtr)
+							}, null), value); }
+				}
+            }
+		}
+		public static partial class SetStrikePhaseChangeEventArgs
+		{
+            /// <summary>
+            /// Only the parameterless-constructor hook is declared for this class. It is partial,
+            /// so other declarations of it can add members.
+            /// </summary>
+            public static event hook_ctor ctor
+            {
+                add { HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.NPC.SetStrikePhaseChangeEventArgs).GetConstructor(
+                    System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public |
+                    System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                        }, null), value); }
+                // Must stay identical to the add lookup above, or removal is keyed on a different
+                // member.
+                remove { HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.NPC.SetStrikePhaseChangeEventArgs).GetConstructor(
+                    System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public |
+                    System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                        }, null), value); }
+            }
+		}
+	}
+}

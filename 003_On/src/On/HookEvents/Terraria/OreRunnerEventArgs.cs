@@ -1,0 +1,18 @@
+namespace On.HookEvents.Terraria;
+
+public static partial class WorldGen
+{
+    public static partial class OreRunnerEventArgs
+    {
+        /// <summary>
+        /// A parameterless construction of the ore runner event arguments object.
+        /// </summary>
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.OreRunnerEventArgs self);
+        /// <summary>
+        /// Run orig before using self, so construction has already taken place.
+        /// </summary>
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ctor(global::On.HookEvents.Terraria.WorldGen.OreRunnerEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.OreRunnerEventArgs self);
+    }
+}

@@ -1,0 +1,21 @@
+namespace On.HookEvents.Terraria;
+
+public static partial class WorldGen
+{
+    partial class OreHelperEventArgs
+    {
+        public static partial class OriginalMethodDelegate
+        {
+            /// <summary>
+            /// Builds the delegate from a target object and a native method pointer.
+            /// </summary>
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.OreHelperEventArgs.OriginalMethodDelegate self, object @object, nint method);
+            /// <summary>
+            /// Skipping orig leaves the delegate without its target and method.
+            /// </summary>
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void hook_ctor(global::On.HookEvents.Terraria.WorldGen.OreHelperEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.OreHelperEventArgs.OriginalMethodDelegate self, object @object, nint method);
+        }
+    }
+}

@@ -1,0 +1,150 @@
+using System;
+using System.Collections.Generic;
+using System.Reflection;
+using MonoMod.RuntimeDetour.HookGen;
+
+namespace On.HookEvents.Terraria
+{
+    public static partial class Main
+    {
+        public static partial class DrawWhip_CoolWhipEventArgs
+        {
+            public static partial class OriginalMethodDelegate
+            {
+                /// <summary>
+                /// Hooks the delegate type's constructor, which takes the standard delegate pair of
+                /// a target object and a method pointer.
+                /// </summary>
+                public static event hook_ctor ctor
+                {
+                    add
+                    {
+                        // Public, NonPublic and Instance together let the lookup find members that
+                        // are not public. The (object, IntPtr) list selects the one constructor
+                        // with that shape.
+                        HookEndpointManager.Add<hook_ctor>(
+                            typeof(global::HookEvents.Terraria.Main.DrawWhip_CoolWhipEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(object), typeof(IntPtr) }, null),
+                            value);
+                    }
+                    remove
+                    {
+                        // Remove must be given the delegate instance that was passed to add. A
+                        // fresh lambda with the same body is a different instance.
+                        HookEndpointManager.Remove<hook_ctor>(
+                            typeof(global::HookEvents.Terraria.Main.DrawWhip_CoolWhipEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(object), typeof(IntPtr) }, null),
+                            value);
+                    }
+                }
+
+                /// <summary>
+                /// Hooks the synchronous Invoke, which takes the projectile and its control point
+                /// list and returns a Vector2.
+                /// </summary>
+                public static event hook_Invoke Invoke
+                {
+                    add
+                    {
+                        // Parameter types are matched exactly and in order. List<Vector2> must be
+                        // the closed generic type, not List<> or an interface it implements.
+                        HookEndpointManager.Add<hook_Invoke>(
+                            typeof(global::HookEvents.Terraria.Main.DrawWhip_CoolWhipEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.Projectile), typeof(List<Microsoft.Xna.Framework.Vector2>) }, null),
+                            value);
+                    }
+                    remove
+                    {
+                        HookEndpointManager.Remove<hook_Invoke>(
+                            typeof(global::HookEvents.Terraria.Main.DrawWhip_CoolWhipEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.Projectile), typeof(List<Microsoft.Xna.Framework.Vector2>) }, null),
+                            value);
+                    }
+                }
+
+                /// <summary>
+                /// Hooks BeginInvoke, whose parameters are Invoke's parameters followed by an
+                /// AsyncCallback and a state object.
+                /// </summary>
+                public static event hook_BeginInvoke BeginInvoke
+                {
+                    add
+                    {
+                        HookEndpointManager.Add<hook_BeginInvoke>(
+                            typeof(global::HookEvents.Terraria.Main.DrawWhip_CoolWhipEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.Projectile), typeof(List<Microsoft.Xna.Framework.Vector2>), typeof(AsyncCallback), typeof(object) }, null),
+                            value);
+                    }
+                    remove
+                    {
+                        HookEndpointManager.Remove<hook_BeginInvoke>(
+                            typeof(global::HookEvents.Terraria.Main.DrawWhip_CoolWhipEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.Projectile), typeof(List<Microsoft.Xna.Framework.Vector2>), typeof(AsyncCallback), typeof(object) }, null),
+                            value);
+                    }
+                }
+
+                /// <summary>
+                /// Hooks EndInvoke, which completes a BeginInvoke call and yields the value Invoke
+                /// would return.
+                /// </summary>
+                public static event hook_EndInvoke EndInvoke
+                {
+                    add
+                    {
+                        HookEndpointManager.Add<hook_EndInvoke>(
+                            typeof(global::HookEvents.Terraria.Main.DrawWhip_CoolWhipEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null),
+                            value);
+                    }
+                    remove
+                    {
+                        HookEndpointManager.Remove<hook_EndInvoke>(
+                            typeof(global::HookEvents.Terraria.Main.DrawWhip_CoolWhipEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null),
+                            value);
+                    }
+                }
+
+                #pragma warning disable RCS1139 // Add summary element to documentation comment
+                #pragma warning disable NS1004 // Incorrect hook arguments ordering. Delegate 'hook', Makes an original call: 'orig'
+                #pragma warning disable NS1005 // Incorrect "Self" argument order. Delegate 'hook', Makes an original call: 'orig'
+
+                /// <summary>
+                /// EditorBrowsable Never hides these types from completion lists. They stay public
+                /// so that handlers can name them.
+                /// </summary>
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawWhip_CoolWhipEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
+                /// <summary>
+                /// Hooks take orig before self. The NS1004 and NS1005 warnings disabled above flag
+                /// this order, and it is the order HookGen hook delegates use.
+                /// </summary>
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DrawWhip_CoolWhipEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
+
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.DrawWhip_CoolWhipEventArgs.OriginalMethodDelegate self, global::Terraria.Projectile proj, System.Collections.Generic.List<Microsoft.Xna.Framework.Vector2> controlPoints, global::System.AsyncCallback callback, System.Object @object);
+                /// <summary>
+                /// Whatever IAsyncResult this returns is what callers later pass to EndInvoke.
+                /// Return the one from orig unless the EndInvoke hook accepts a substitute.
+                /// </summary>
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DrawWhip_CoolWhipEventArgs.OriginalMethodDelegate self, global::Terraria.Projectile proj, System.Collections.Generic.List<Microsoft.Xna.Framework.Vector2> controlPoints, global::System.AsyncCallback callback, System.Object @object);
+
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate Microsoft.Xna.Framework.Vector2 orig_EndInvoke(global::HookEvents.Terraria.Main.DrawWhip_CoolWhipEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+                /// <summary>
+                /// The Vector2 returned here is what the caller of EndInvoke receives.
+                /// </summary>
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate Microsoft.Xna.Framework.Vector2 hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.DrawWhip_CoolWhipEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate Microsoft.Xna.Framework.Vector2 orig_Invoke(global::HookEvents.Terraria.Main.DrawWhip_CoolWhipEventArgs.OriginalMethodDelegate self, global::Terraria.Projectile proj, System.Collections.Generic.List<Microsoft.Xna.Framework.Vector2> controlPoints);
+                /// <summary>
+                /// The Vector2 returned here is what the caller of Invoke receives, whether or not
+                /// orig is called.
+                /// </summary>
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate Microsoft.Xna.Framework.Vector2 hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.DrawWhip_CoolWhipEventArgs.OriginalMethodDelegate self, global::Terraria.Projectile proj, System.Collections.Generic.List<Microsoft.Xna.Framework.Vector2> controlPoints);
+
+                #pragma warning restore RCS1139 // Add summary element to documentation comment
+                #pragma warning restore NS1004 // Incorrect hook arguments ordering. Delegate 'hook', Makes an original call: 'orig'
+                #pragma warning restore NS1005 // Incorrect "Self" argument order. Delegate 'hook', Makes an original call: 'orig'
+            }
+        }
+    }
+}

@@ -1,0 +1,18 @@
+namespace On.HookEvents.Terraria;
+
+public static partial class WorldGen
+{
+    public static partial class OverGrownDungeonEventArgs
+    {
+        /// <summary>
+        /// A parameterless construction of the overgrown dungeon event arguments object.
+        /// </summary>
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.OverGrownDungeonEventArgs self);
+        /// <summary>
+        /// Call orig before using self, so that construction has completed first.
+        /// </summary>
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ctor(global::On.HookEvents.Terraria.WorldGen.OverGrownDungeonEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.OverGrownDungeonEventArgs self);
+    }
+}

@@ -1,0 +1,157 @@
+namespace On.HookEvents.Terraria
+{
+    public static partial class WorldGen
+    {
+        public static partial class Place2x1EventArgs
+        {
+            /// <summary>
+            /// Keyed to the parameterless constructor of the two-by-one placement event data.
+            /// </summary>
+            public static event hook_ctor ctor
+            {
+                add
+                {
+                    // Type.EmptyTypes limits the lookup to the zero-argument constructor; an added
+                    // parameter breaks the match.
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(
+                        typeof(global::HookEvents.Terraria.WorldGen.Place2x1EventArgs).GetConstructor(
+                            System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
+                            null, System.Type.EmptyTypes, null),
+                        value);
+                }
+                remove
+                {
+                    // Unhooking repeats the lookup and needs the delegate instance that was added.
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(
+                        typeof(global::HookEvents.Terraria.WorldGen.Place2x1EventArgs).GetConstructor(
+                            System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
+                            null, System.Type.EmptyTypes, null),
+                        value);
+                }
+            }
+
+            public static partial class OriginalMethodDelegate
+            {
+                /// <summary>
+                /// Intercepts creation of the delegate wrapping the original placement, through the
+                /// standard (object, IntPtr) delegate constructor.
+                /// </summary>
+                public static event hook_ctor ctor
+                {
+                    add
+                    {
+                        // Both public and non-public instance constructors are searched.
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(
+                            typeof(global::HookEvents.Terraria.WorldGen.Place2x1EventArgs.OriginalMethodDelegate).GetConstructor(
+                                System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
+                                null, new System.Type[] { typeof(object), typeof(System.IntPtr) }, null),
+                            value);
+                    }
+                    remove
+                    {
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(
+                            typeof(global::HookEvents.Terraria.WorldGen.Place2x1EventArgs.OriginalMethodDelegate).GetConstructor(
+                                System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
+                                null, new System.Type[] { typeof(object), typeof(System.IntPtr) }, null),
+                            value);
+                    }
+                }
+
+                /// <summary>
+                /// Detours the synchronous placement call, which takes x, y, a ushort type and an
+                /// int style.
+                /// </summary>
+                public static event hook_Invoke Invoke
+                {
+                    add
+                    {
+                        // The order (int, int, ushort, int) must match exactly; style comes after
+                        // type.
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Invoke>(
+                            typeof(global::HookEvents.Terraria.WorldGen.Place2x1EventArgs.OriginalMethodDelegate).GetMethod("Invoke",
+                                System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
+                                null, new System.Type[] { typeof(int), typeof(int), typeof(ushort), typeof(int) }, null),
+                            value);
+                    }
+                    remove
+                    {
+                        // Removal resolves the same Invoke and needs the delegate instance that
+                        // was added.
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Invoke>(
+                            typeof(global::HookEvents.Terraria.WorldGen.Place2x1EventArgs.OriginalMethodDelegate).GetMethod("Invoke",
+                                System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
+                                null, new System.Type[] { typeof(int), typeof(int), typeof(ushort), typeof(int) }, null),
+                            value);
+                    }
+                }
+
+                /// <summary>
+                /// The asynchronous form adds the callback and state object after style.
+                /// </summary>
+                public static event hook_BeginInvoke BeginInvoke
+                {
+                    add
+                    {
+                        // Six types in order; the placement's four come first, then AsyncCallback
+                        // and object.
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_BeginInvoke>(
+                            typeof(global::HookEvents.Terraria.WorldGen.Place2x1EventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke",
+                                System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
+                                null, new System.Type[] { typeof(int), typeof(int), typeof(ushort), typeof(int), typeof(System.AsyncCallback), typeof(object) }, null),
+                            value);
+                    }
+                    remove
+                    {
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BeginInvoke>(
+                            typeof(global::HookEvents.Terraria.WorldGen.Place2x1EventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke",
+                                System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
+                                null, new System.Type[] { typeof(int), typeof(int), typeof(ushort), typeof(int), typeof(System.AsyncCallback), typeof(object) }, null),
+                            value);
+                    }
+                }
+
+                /// <summary>
+                /// Hooks completion of the asynchronous placement.
+                /// </summary>
+                public static event hook_EndInvoke EndInvoke
+                {
+                    add
+                    {
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EndInvoke>(
+                            typeof(global::HookEvents.Terraria.WorldGen.Place2x1EventArgs.OriginalMethodDelegate).GetMethod("EndInvoke",
+                                System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
+                                null, new System.Type[] { typeof(System.IAsyncResult) }, null),
+                            value);
+                    }
+                    remove
+                    {
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>(
+                            typeof(global::HookEvents.Terraria.WorldGen.Place2x1EventArgs.OriginalMethodDelegate).GetMethod("EndInvoke",
+                                System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
+                                null, new System.Type[] { typeof(System.IAsyncResult) }, null),
+                            value);
+                    }
+                }
+
+                /// <summary>
+                /// Skipping orig means the original placement does not run; the handler may also
+                /// pass a changed x, y, type or style.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.Place2x1EventArgs.OriginalMethodDelegate self, int x, int y, ushort type, int style);
+
+                /// <summary>
+                /// The IAsyncResult returned here is what EndInvoke later receives.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.Place2x1EventArgs.OriginalMethodDelegate self, int x, int y, ushort type, int style, System.AsyncCallback callback, object @object);
+
+                /// <summary>
+                /// Receives the IAsyncResult from BeginInvoke and returns nothing.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.Place2x1EventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+            }
+        }
+    }
+}

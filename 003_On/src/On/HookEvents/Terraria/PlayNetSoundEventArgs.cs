@@ -1,0 +1,61 @@
+#pragma warning disable CS0108 // Member hides inherited member; missing new keyword
+namespace On.HookEvents.Terraria
+{
+    using System;
+    using Microsoft.Xna.Framework;
+    using Terraria;
+    using Terraria.GameContent;
+    using Terraria.GameContent.Achievements;
+    using Terraria.GameContent.Events;
+    using Terraria.GameContent.NetModules;
+    using Terraria.GameContent.Ranks;
+    using Terraria.IO;
+    using Terraria.Net;
+    using Terraria.Net.Sockets;
+    using Terraria.UI;
+    using Terraria.UI.Chat;
+    using Terraria.Utilities;
+    using ReLogic.Content;
+    using ReLogic.Graphics;
+    using On;
+
+    public static partial class NetMessage
+    {
+        public static partial class PlayNetSoundEventArgs
+        {
+            public static partial class OriginalMethodDelegate
+            {
+                /// <summary>
+                /// Intercepts construction of the delegate from a target object and native method
+                /// pointer.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_ctor(global::HookEvents.Terraria.NetMessage.PlayNetSoundEventArgs.OriginalMethodDelegate self, object @object, nint method);
+                /// <summary>
+                /// Shape of the nested delegate's Invoke: self, then the sound info, the client to
+                /// send to, and the client to skip, in that order.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_Invoke(global::HookEvents.Terraria.NetMessage.PlayNetSoundEventArgs.OriginalMethodDelegate self, global::Terraria.NetMessage.NetSoundInfo info, int remoteClient, int ignoreClient);
+                /// <summary>
+                /// The trailing callback and state object follow the usual delegate BeginInvoke
+                /// pattern; the result must reach the matching EndInvoke.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)] public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NetMessage.PlayNetSoundEventArgs.OriginalMethodDelegate self, global::Terraria.NetMessage.NetSoundInfo info, int remoteClient, int ignoreClient, global::System.AsyncCallback callback, object @object);
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_EndInvoke(global::HookEvents.Terraria.NetMessage.PlayNetSoundEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_ctor(global::On.HookEvents.Terraria.NetMessage.PlayNetSoundEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.NetMessage.PlayNetSoundEventArgs.OriginalMethodDelegate self, object @object, nint method);
+                /// <summary>
+                /// A hook must pass the call on through orig for the sound message to go out; it
+                /// may change info, remoteClient or ignoreClient before doing so.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_Invoke(global::On.HookEvents.Terraria.NetMessage.PlayNetSoundEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.NetMessage.PlayNetSoundEventArgs.OriginalMethodDelegate self, global::Terraria.NetMessage.NetSoundInfo info, int remoteClient, int ignoreClient);
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)] public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.NetMessage.PlayNetSoundEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.NetMessage.PlayNetSoundEventArgs.OriginalMethodDelegate self, global::Terraria.NetMessage.NetSoundInfo info, int remoteClient, int ignoreClient, global::System.AsyncCallback callback, object @object);
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_EndInvoke(global::On.HookEvents.Terraria.NetMessage.PlayNetSoundEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.NetMessage.PlayNetSoundEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+            }
+            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_ctor(global::HookEvents.Terraria.NetMessage.PlayNetSoundEventArgs self);
+            /// <summary>
+            /// Wraps the event-args constructor; omitting orig skips its initialisation.
+            /// </summary>
+            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_ctor(global::On.HookEvents.Terraria.NetMessage.PlayNetSoundEventArgs.orig_ctor orig, global::HookEvents.Terraria.NetMessage.PlayNetSoundEventArgs self);
+        }
+    }
+}
+#pragma warning restore CS0108 // Member hides inherited member; missing new keyword

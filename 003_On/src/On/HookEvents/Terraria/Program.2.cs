@@ -1,0 +1,316 @@
+namespace On.HookEvents.Terraria
+{
+    using System;
+
+    public static partial class Program
+    {
+        public static partial class ForceJITOnAssemblyEventArgs
+        {
+            public static partial class OriginalMethodDelegate
+            {
+                /// <summary>
+                /// Hook delegates take the continuation first, then the instance, then the hooked
+                /// member's own arguments in order. Calling orig runs the next hook or the original
+                /// code. Returning without calling it skips them. Whatever this hook returns is
+                /// what the caller receives.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Program.ForceJITOnAssemblyEventArgs.OriginalMethodDelegate self, global::System.Reflection.Assembly assembly, global::System.AsyncCallback callback, object @object);
+
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Program.ForceJITOnAssemblyEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+
+                /// <summary>
+                /// Assembly is forwarded unchanged unless the hook replaces it before calling orig.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Program.ForceJITOnAssemblyEventArgs.OriginalMethodDelegate self, global::System.Reflection.Assembly assembly);
+
+                /// <summary>
+                /// Method is a native pointer to the delegate's target method. Changing it before
+                /// orig makes the delegate call a different method.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Program.ForceJITOnAssemblyEventArgs.OriginalMethodDelegate self, object @object, nint method);
+
+                /// <summary>
+                /// Orig delegates mirror the hooked member exactly, with the instance moved in as
+                /// the first argument. A hook forwards to the original by passing self and the
+                /// possibly changed arguments back through it.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Program.ForceJITOnAssemblyEventArgs.OriginalMethodDelegate self, global::System.Reflection.Assembly assembly, global::System.AsyncCallback callback, object @object);
+
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Program.ForceJITOnAssemblyEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void orig_Invoke(global::HookEvents.Terraria.Program.ForceJITOnAssemblyEventArgs.OriginalMethodDelegate self, global::System.Reflection.Assembly assembly);
+
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void orig_ctor(global::HookEvents.Terraria.Program.ForceJITOnAssemblyEventArgs.OriginalMethodDelegate self, object @object, nint method);
+            }
+
+            /// <summary>
+            /// This hook runs when the event-args object is constructed. Self is already allocated
+            /// when the hook starts, but the constructor body has not run until orig is called.
+            /// Fields read before that call still hold default values.
+            /// </summary>
+            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Program.ForceJITOnAssemblyEventArgs self);
+
+            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void orig_ctor(global::HookEvents.Terraria.Program.ForceJITOnAssemblyEventArgs self);
+        }
+
+        /// <summary>
+        /// Each event here attaches or detaches a detour on one member of the matching HookEvents
+        /// type. Subscribing installs the hook immediately, and unsubscribing with the same
+        /// delegate removes it.
+        /// </summary>
+        public static class ForceStaticInitializersEventArgs
+        {
+            /// <summary>
+            /// Subscribing to this event hooks construction of the event-args object. Subscribe
+            /// with a stored delegate so the same instance can be passed to remove later.
+            /// </summary>
+            public static event hook_ctor ctor
+            {
+                // The empty Type array selects only the parameterless instance constructor. Public
+                // and NonPublic are both set so the lookup still works if that constructor is not
+                // public. The lookup runs again on every subscription. If the constructor gains a
+                // parameter, this lookup finds nothing, and no hook can attach to it.
+                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((typeof(global::HookEvents.Terraria.Program.ForceStaticInitializersEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null)), value);
+                // Removal resolves the same constructor as the add accessor and must be given the
+                // same delegate instance that was added. A separately written lambda with the same
+                // body is a different delegate, so it will not detach the earlier hook.
+                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((typeof(global::HookEvents.Terraria.Program.ForceStaticInitializersEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null)), value);
+            }
+
+            /// <summary>
+            /// This nested class targets the delegate type carried by the event args, not the args
+            /// class itself, so its hooks fire around invocations of that delegate.
+            /// </summary>
+            public static class OriginalMethodDelegate
+            {
+                public static event hook_ctor ctor
+                {
+                    // The (object, nint) pair is the signature the runtime gives every delegate
+                    // constructor: a target object and a native method pointer. Hooking it
+                    // intercepts every creation of this delegate type, not just one call site.
+                    add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((typeof(global::HookEvents.Terraria.Program.ForceStaticInitializersEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(object), typeof(nint)}, null)), value);
+                    remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((typeof(global::HookEvents.Terraria.Program.ForceStaticInitializersEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(object), typeof(nint)}, null)), value);
+                }
+
+                /// <summary>
+                /// Invoke is the synchronous call path of the delegate. Hooking it intercepts each
+                /// direct invocation.
+                /// </summary>
+                public static event hook_Invoke Invoke
+                {
+                    // The member is matched by its name and its exact parameter list (one
+                    // Assembly). If either changes on the hooked type, the lookup returns null,
+                    // and hooks for this event no longer resolve to a method.
+                    add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Invoke>((typeof(global::HookEvents.Terraria.Program.ForceStaticInitializersEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::System.Reflection.Assembly)}, null)), value);
+                    remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Invoke>((typeof(global::HookEvents.Terraria.Program.ForceStaticInitializersEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::System.Reflection.Assembly)}, null)), value);
+                }
+
+                /// <summary>
+                /// On current .NET runtimes, delegate BeginInvoke is not supported and throws when
+                /// called. This hook only matters to code that still calls it.
+                /// </summary>
+                public static event hook_BeginInvoke BeginInvoke
+                {
+                    // BeginInvoke's parameter list is Invoke's parameters followed by an
+                    // AsyncCallback and a state object. It has to be updated together with Invoke
+                    // whenever the delegate's parameters change.
+                    add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_BeginInvoke>((typeof(global::HookEvents.Terraria.Program.ForceStaticInitializersEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::System.Reflection.Assembly), typeof(global::System.AsyncCallback), typeof(object)}, null)), value);
+                    remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BeginInvoke>((typeof(global::HookEvents.Terraria.Program.ForceStaticInitializersEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::System.Reflection.Assembly), typeof(global::System.AsyncCallback), typeof(object)}, null)), value);
+                }
+
+                public static event hook_EndInvoke EndInvoke
+                {
+                    // EndInvoke takes only the IAsyncResult, whatever the delegate's parameters
+                    // are. This lookup is therefore the same for every delegate type in this file.
+                    add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EndInvoke>((typeof(global::HookEvents.Terraria.Program.ForceStaticInitializersEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::System.IAsyncResult)}, null)), value);
+                    remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>((typeof(global::HookEvents.Terraria.Program.ForceStaticInitializersEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::System.IAsyncResult)}, null)), value);
+                }
+
+                /// <summary>
+                /// EditorBrowsable Never hides these delegate types from completion lists, but they
+                /// stay public and usable.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Program.ForceStaticInitializersEventArgs.OriginalMethodDelegate self, global::System.Reflection.Assembly assembly, global::System.AsyncCallback callback, object @object);
+
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Program.ForceStaticInitializersEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+
+                /// <summary>
+                /// Same shape as the other Invoke hooks, for the static-initializer delegate.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Program.ForceStaticInitializersEventArgs.OriginalMethodDelegate self, global::System.Reflection.Assembly assembly);
+
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Program.ForceStaticInitializersEventArgs.OriginalMethodDelegate self, object @object, nint method);
+
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Program.ForceStaticInitializersEventArgs.OriginalMethodDelegate self, global::System.Reflection.Assembly assembly, global::System.AsyncCallback callback, object @object);
+
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Program.ForceStaticInitializersEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void orig_Invoke(global::HookEvents.Terraria.Program.ForceStaticInitializersEventArgs.OriginalMethodDelegate self, global::System.Reflection.Assembly assembly);
+
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void orig_ctor(global::HookEvents.Terraria.Program.ForceStaticInitializersEventArgs.OriginalMethodDelegate self, object @object, nint method);
+            }
+
+            /// <summary>
+            /// Self is allocated before this hook runs. Its constructor body runs only when orig is
+            /// called.
+            /// </summary>
+            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Program.ForceStaticInitializersEventArgs self);
+
+            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void orig_ctor(global::HookEvents.Terraria.Program.ForceStaticInitializersEventArgs self);
+        }
+
+        /// <summary>
+        /// The segments after ForceLoadAssembly follow the overload's parameter types, Assembly
+        /// then Boolean. This keeps the two ForceLoadAssembly overloads apart, and each has its own
+        /// event-args and delegate hooks.
+        /// </summary>
+        public static class ForceLoadAssembly_Assembly_BooleanEventArgs
+        {
+            public static event hook_ctor ctor
+            {
+                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((typeof(global::HookEvents.Terraria.Program.ForceLoadAssembly_Assembly_BooleanEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null)), value);
+                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((typeof(global::HookEvents.Terraria.Program.ForceLoadAssembly_Assembly_BooleanEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null)), value);
+            }
+
+            public static class OriginalMethodDelegate
+            {
+                public static event hook_ctor ctor
+                {
+                    add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((typeof(global::HookEvents.Terraria.Program.ForceLoadAssembly_Assembly_BooleanEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(object), typeof(nint)}, null)), value);
+                    remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((typeof(global::HookEvents.Terraria.Program.ForceLoadAssembly_Assembly_BooleanEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(object), typeof(nint)}, null)), value);
+                }
+
+                public static event hook_Invoke Invoke
+                {
+                    // The (Assembly, bool) parameter list must match this delegate's Invoke
+                    // exactly.
+                    add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Invoke>((typeof(global::HookEvents.Terraria.Program.ForceLoadAssembly_Assembly_BooleanEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::System.Reflection.Assembly), typeof(bool)}, null)), value);
+                    remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Invoke>((typeof(global::HookEvents.Terraria.Program.ForceLoadAssembly_Assembly_BooleanEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::System.Reflection.Assembly), typeof(bool)}, null)), value);
+                }
+
+                public static event hook_BeginInvoke BeginInvoke
+                {
+                    // The four types here are Invoke's (Assembly, bool) plus the AsyncCallback and
+                    // state object. The order matters for the match.
+                    add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_BeginInvoke>((typeof(global::HookEvents.Terraria.Program.ForceLoadAssembly_Assembly_BooleanEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::System.Reflection.Assembly), typeof(bool), typeof(global::System.AsyncCallback), typeof(object)}, null)), value);
+                    remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BeginInvoke>((typeof(global::HookEvents.Terraria.Program.ForceLoadAssembly_Assembly_BooleanEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::System.Reflection.Assembly), typeof(bool), typeof(global::System.AsyncCallback), typeof(object)}, null)), value);
+                }
+
+                public static event hook_EndInvoke EndInvoke
+                {
+                    add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EndInvoke>((typeof(global::HookEvents.Terraria.Program.ForceLoadAssembly_Assembly_BooleanEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::System.IAsyncResult)}, null)), value);
+                    remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>((typeof(global::HookEvents.Terraria.Program.ForceLoadAssembly_Assembly_BooleanEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::System.IAsyncResult)}, null)), value);
+                }
+
+                /// <summary>
+                /// Adds initializeStaticMembers between the assembly and the async arguments, in
+                /// the same order as the matching lookup.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Program.ForceLoadAssembly_Assembly_BooleanEventArgs.OriginalMethodDelegate self, global::System.Reflection.Assembly assembly, bool initializeStaticMembers, global::System.AsyncCallback callback, object @object);
+
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Program.ForceLoadAssembly_Assembly_BooleanEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+
+                /// <summary>
+                /// A hook may change initializeStaticMembers before passing it to orig. The
+                /// original code only sees the value that is forwarded.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Program.ForceLoadAssembly_Assembly_BooleanEventArgs.OriginalMethodDelegate self, global::System.Reflection.Assembly assembly, bool initializeStaticMembers);
+
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Program.ForceLoadAssembly_Assembly_BooleanEventArgs.OriginalMethodDelegate self, object @object, nint method);
+
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Program.ForceLoadAssembly_Assembly_BooleanEventArgs.OriginalMethodDelegate self, global::System.Reflection.Assembly assembly, bool initializeStaticMembers, global::System.AsyncCallback callback, object @object);
+
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Program.ForceLoadAssembly_Assembly_BooleanEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void orig_Invoke(global::HookEvents.Terraria.Program.ForceLoadAssembly_Assembly_BooleanEventArgs.OriginalMethodDelegate self, global::System.Reflection.Assembly assembly, bool initializeStaticMembers);
+
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void orig_ctor(global::HookEvents.Terraria.Program.ForceLoadAssembly_Assembly_BooleanEventArgs.OriginalMethodDelegate self, object @object, nint method);
+            }
+
+            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Program.ForceLoadAssembly_Assembly_BooleanEventArgs self);
+
+            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void orig_ctor(global::HookEvents.Terraria.Program.ForceLoadAssembly_Assembly_BooleanEventArgs self);
+        }
+
+        public static partial class ForceLoadAssembly_String_BooleanEventArgs
+        {
+            /// <summary>
+            /// Hooks the parameterless constructor of the event-args type for the string overload.
+            /// Add and remove resolve the constructor the same way as the other event-args classes.
+            /// </summary>
+            public static event hook_ctor ctor
+            {
+                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((typeof(global::HookEvents.Terraria.Program.ForceLoadAssembly_String_BooleanEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null)), value);
+                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((typeof(global::HookEvents.Terraria.Program.ForceLoadAssembly_String_BooleanEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null)), value);
+            }
+
+            public static partial class OriginalMethodDelegate
+            {
+                public static event hook_ctor ctor
+                {
+                    add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((typeof(global::HookEvents.Terraria.Program.ForceLoadAssembly_String_BooleanEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(object), typeof(nint)}, null)), value);
+                    remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((typeof(global::HookEvents.Terraria.Program.ForceLoadAssembly_String_BooleanEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(object), typeof(nint)}, null)), value);
+                }
+
+                public static event hook_Invoke Invoke
+                {
+                    // The (string, bool) parameter list is what distinguishes this Invoke from the
+                    // Assembly-based overload's Invoke.
+                    add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Invoke>((typeof(global::HookEvents.Terraria.Program.ForceLoadAssembly_String_BooleanEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(string), typeof(bool)}, null)), value);
+                    remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Invoke>((typeof(global::HookEvents.Terraria.Program.ForceLoadAssembly_String_BooleanEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(string), typeof(bool)}, null)), value);
+                }
+
+                public static event hook_BeginInvoke BeginInvoke
+                {
+                    // Same layout as the Assembly overload, with string in first position. Mixing
+                    // the two lists up would attach the hook to nothing.
+                    add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_BeginInvoke>((typeof(global::HookEvents.Terraria.Program.ForceLoadAssembly_String_BooleanEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(string), typeof(bool), typeof(global::System.AsyncCallback), typeof(object)}, null)), value);
+                    remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BeginInvoke>((typeof(global::HookEvents.Terraria.Program.ForceLoadAssembly_String_BooleanEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(string), typeof(bool), typeof(global::System.AsyncCallback), typeof(object)}, null)), value);
+                }
+
+                public static event hook_EndInvoke EndInvoke
+                {
+                    add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EndInvoke>((typeof(global::HookEvents.Terraria.Program.ForceLoadAssembly_String_BooleanEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::System.IAsyncResult)}, null)), value);
+                    remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>((typeof(global::HookEvents.Terraria.Program.ForceLoadAssembly_String_BooleanEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::System.IAsyncResult)}, null)), value);
+                }
+
+                /// <summary>
+                /// Name is the string form of the assembly to load. It is forwarded to orig
+                /// together with the flag, callback and state in this order.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Program.ForceLoadAssembly_String_BooleanEventArgs.OriginalMethodDelegate self, string name, bool initializeStaticMembers, global::System.AsyncCallback callback, object @object);
+            }
+        }
+    }
+}

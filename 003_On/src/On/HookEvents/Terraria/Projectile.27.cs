@@ -1,0 +1,128 @@
+using System;
+using System.Collections.Generic;
+using MonoMod.RuntimeDetour.HookGen;
+using MonoMod.Cil;
+using System.Reflection;
+
+namespace On.HookEvents.Terraria
+{
+public static partial class Projectile
+{
+  /// <summary>
+  /// Every event here follows one pattern. Add and remove each look up the target by name and exact
+  /// parameter list, then pass that method to HookEndpointManager. The two lookups must stay
+  /// identical; otherwise remove may resolve a different method, or none, and the hook stays
+  /// attached. The global:: prefixes are needed because, inside On.HookEvents.Terraria, an
+  /// unqualified HookEvents or Terraria would bind to this namespace and this class rather than the
+  /// runtime types. Each parameter list starts with the instance slot, then the
+  /// OriginalMethodDelegate, then the hooked call's own arguments in their original order.
+  /// </summary>
+  public static event hook_InvokeDamage_GetHitbox InvokeDamage_GetHitbox { add => HookEndpointManager.Add<hook_InvokeDamage_GetHitbox>(typeof(global::HookEvents.Terraria.Projectile).GetMethod("InvokeDamage_GetHitbox", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, Type.DefaultBinder, new Type[] {typeof(global::Terraria.Projectile), typeof(global::HookEvents.Terraria.Projectile.Damage_GetHitboxEventArgs.OriginalMethodDelegate)}, null), value); remove => HookEndpointManager.Remove<hook_InvokeDamage_GetHitbox>(typeof(global::HookEvents.Terraria.Projectile).GetMethod("InvokeDamage_GetHitbox", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, Type.DefaultBinder, new Type[] {typeof(global::Terraria.Projectile), typeof(global::HookEvents.Terraria.Projectile.Damage_GetHitboxEventArgs.OriginalMethodDelegate)}, null), value); }
+  /// <summary>
+  /// No argument beyond the projectile and its original delegate. Several events here share this
+  /// exact list, so the name string alone selects the target.
+  /// </summary>
+  public static event hook_InvokeSelfHurtPlayers InvokeSelfHurtPlayers { add => HookEndpointManager.Add<hook_InvokeSelfHurtPlayers>(typeof(global::HookEvents.Terraria.Projectile).GetMethod("InvokeSelfHurtPlayers", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, Type.DefaultBinder, new Type[] {typeof(global::Terraria.Projectile), typeof(global::HookEvents.Terraria.Projectile.SelfHurtPlayersEventArgs.OriginalMethodDelegate)}, null), value); remove => HookEndpointManager.Remove<hook_InvokeSelfHurtPlayers>(typeof(global::HookEvents.Terraria.Projectile).GetMethod("InvokeSelfHurtPlayers", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, Type.DefaultBinder, new Type[] {typeof(global::Terraria.Projectile), typeof(global::HookEvents.Terraria.Projectile.SelfHurtPlayersEventArgs.OriginalMethodDelegate)}, null), value); }
+  /// <summary>
+  /// Unsubscribe with the same delegate instance that was subscribed. A new lambda with an
+  /// identical body is a different delegate and will not match on removal.
+  /// </summary>
+  public static event hook_InvokeIsDamageDodgeable InvokeIsDamageDodgeable { add => HookEndpointManager.Add<hook_InvokeIsDamageDodgeable>(typeof(global::HookEvents.Terraria.Projectile).GetMethod("InvokeIsDamageDodgeable", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, Type.DefaultBinder, new Type[] {typeof(global::Terraria.Projectile), typeof(global::HookEvents.Terraria.Projectile.IsDamageDodgeableEventArgs.OriginalMethodDelegate)}, null), value); remove => HookEndpointManager.Remove<hook_InvokeIsDamageDodgeable>(typeof(global::HookEvents.Terraria.Projectile).GetMethod("InvokeIsDamageDodgeable", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, Type.DefaultBinder, new Type[] {typeof(global::Terraria.Projectile), typeof(global::HookEvents.Terraria.Projectile.IsDamageDodgeableEventArgs.OriginalMethodDelegate)}, null), value); }
+  /// <summary>
+  /// Unlike most events here, the first slot is typed object, not Terraria.Projectile, and the
+  /// lookup must keep that type to match the target's declared signature. The three ints are
+  /// matched by type only. If the target reorders them, the lookup still resolves, but each
+  /// position then means something different to subscribers.
+  /// </summary>
+  public static event hook_InvokeKillOldestJavelin InvokeKillOldestJavelin { add => HookEndpointManager.Add<hook_InvokeKillOldestJavelin>(typeof(global::HookEvents.Terraria.Projectile).GetMethod("InvokeKillOldestJavelin", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, Type.DefaultBinder, new Type[] {typeof(object), typeof(global::HookEvents.Terraria.Projectile.KillOldestJavelinEventArgs.OriginalMethodDelegate), typeof(int), typeof(int), typeof(int), typeof(global::Microsoft.Xna.Framework.Point[])}, null), value); remove => HookEndpointManager.Remove<hook_InvokeKillOldestJavelin>(typeof(global::HookEvents.Terraria.Projectile).GetMethod("InvokeKillOldestJavelin", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, Type.DefaultBinder, new Type[] {typeof(object), typeof(global::HookEvents.Terraria.Projectile.KillOldestJavelinEventArgs.OriginalMethodDelegate), typeof(int), typeof(int), typeof(int), typeof(global::Microsoft.Xna.Framework.Point[])}, null), value); }
+  /// <summary>
+  /// The single int follows the original delegate. Changing its type on the target breaks both add
+  /// and remove together, because they share the same list.
+  /// </summary>
+  public static event hook_InvokeCountEnemiesWhoAreImmuneToMeRightNow InvokeCountEnemiesWhoAreImmuneToMeRightNow { add => HookEndpointManager.Add<hook_InvokeCountEnemiesWhoAreImmuneToMeRightNow>(typeof(global::HookEvents.Terraria.Projectile).GetMethod("InvokeCountEnemiesWhoAreImmuneToMeRightNow", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, Type.DefaultBinder, new Type[] {typeof(global::Terraria.Projectile), typeof(global::HookEvents.Terraria.Projectile.CountEnemiesWhoAreImmuneToMeRightNowEventArgs.OriginalMethodDelegate), typeof(int)}, null), value); remove => HookEndpointManager.Remove<hook_InvokeCountEnemiesWhoAreImmuneToMeRightNow>(typeof(global::HookEvents.Terraria.Projectile).GetMethod("InvokeCountEnemiesWhoAreImmuneToMeRightNow", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, Type.DefaultBinder, new Type[] {typeof(global::Terraria.Projectile), typeof(global::HookEvents.Terraria.Projectile.CountEnemiesWhoAreImmuneToMeRightNowEventArgs.OriginalMethodDelegate), typeof(int)}, null), value); }
+  /// <summary>
+  /// Like the javelin hook, the first slot is typed object rather than the projectile type. Keep it
+  /// in step with the target's declared first parameter.
+  /// </summary>
+  public static event hook_InvokeEmitBlackLightningParticles InvokeEmitBlackLightningParticles { add => HookEndpointManager.Add<hook_InvokeEmitBlackLightningParticles>(typeof(global::HookEvents.Terraria.Projectile).GetMethod("InvokeEmitBlackLightningParticles", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, Type.DefaultBinder, new Type[] {typeof(object), typeof(global::HookEvents.Terraria.Projectile.EmitBlackLightningParticlesEventArgs.OriginalMethodDelegate), typeof(global::Microsoft.Xna.Framework.Vector2)}, null), value); remove => HookEndpointManager.Remove<hook_InvokeEmitBlackLightningParticles>(typeof(global::HookEvents.Terraria.Projectile).GetMethod("InvokeEmitBlackLightningParticles", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, Type.DefaultBinder, new Type[] {typeof(object), typeof(global::HookEvents.Terraria.Projectile.EmitBlackLightningParticlesEventArgs.OriginalMethodDelegate), typeof(global::Microsoft.Xna.Framework.Vector2)}, null), value); }
+  /// <summary>
+  /// The Entity argument follows the original delegate. It is typed as the base Entity, so the
+  /// lookup must keep that exact type to match the target.
+  /// </summary>
+  public static event hook_InvokeTryDoingOnHitEffects InvokeTryDoingOnHitEffects { add => HookEndpointManager.Add<hook_InvokeTryDoingOnHitEffects>(typeof(global::HookEvents.Terraria.Projectile).GetMethod("InvokeTryDoingOnHitEffects", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, Type.DefaultBinder, new Type[] {typeof(global::Terraria.Projectile), typeof(global::HookEvents.Terraria.Projectile.TryDoingOnHitEffectsEventArgs.OriginalMethodDelegate), typeof(global::Terraria.Entity)}, null), value); remove => HookEndpointManager.Remove<hook_InvokeTryDoingOnHitEffects>(typeof(global::HookEvents.Terraria.Projectile).GetMethod("InvokeTryDoingOnHitEffects", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, Type.DefaultBinder, new Type[] {typeof(global::Terraria.Projectile), typeof(global::HookEvents.Terraria.Projectile.TryDoingOnHitEffectsEventArgs.OriginalMethodDelegate), typeof(global::Terraria.Entity)}, null), value); }
+  /// <summary>
+  /// One Vector2 after the original delegate. This matches the storm lightning liquid check in
+  /// shape, so the name keeps them apart.
+  /// </summary>
+  public static event hook_InvokeSummonSuperStarSlash InvokeSummonSuperStarSlash { add => HookEndpointManager.Add<hook_InvokeSummonSuperStarSlash>(typeof(global::HookEvents.Terraria.Projectile).GetMethod("InvokeSummonSuperStarSlash", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, Type.DefaultBinder, new Type[] {typeof(global::Terraria.Projectile), typeof(global::HookEvents.Terraria.Projectile.SummonSuperStarSlashEventArgs.OriginalMethodDelegate), typeof(global::Microsoft.Xna.Framework.Vector2)}, null), value); remove => HookEndpointManager.Remove<hook_InvokeSummonSuperStarSlash>(typeof(global::HookEvents.Terraria.Projectile).GetMethod("InvokeSummonSuperStarSlash", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, Type.DefaultBinder, new Type[] {typeof(global::Terraria.Projectile), typeof(global::HookEvents.Terraria.Projectile.SummonSuperStarSlashEventArgs.OriginalMethodDelegate), typeof(global::Microsoft.Xna.Framework.Vector2)}, null), value); }
+  /// <summary>
+  /// Same projectile-plus-delegate list as the other no-argument hooks here. Only the name string
+  /// distinguishes it.
+  /// </summary>
+  public static event hook_InvokeSummonMonkGhast InvokeSummonMonkGhast { add => HookEndpointManager.Add<hook_InvokeSummonMonkGhast>(typeof(global::HookEvents.Terraria.Projectile).GetMethod("InvokeSummonMonkGhast", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, Type.DefaultBinder, new Type[] {typeof(global::Terraria.Projectile), typeof(global::HookEvents.Terraria.Projectile.SummonMonkGhastEventArgs.OriginalMethodDelegate)}, null), value); remove => HookEndpointManager.Remove<hook_InvokeSummonMonkGhast>(typeof(global::HookEvents.Terraria.Projectile).GetMethod("InvokeSummonMonkGhast", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, Type.DefaultBinder, new Type[] {typeof(global::Terraria.Projectile), typeof(global::HookEvents.Terraria.Projectile.SummonMonkGhastEventArgs.OriginalMethodDelegate)}, null), value); }
+  /// <summary>
+  /// Same shape as the immune-count hook: projectile, original delegate, one int. Only the name
+  /// string tells these two lookups apart.
+  /// </summary>
+  public static event hook_InvokeModifyStellarTuneDamage InvokeModifyStellarTuneDamage { add => HookEndpointManager.Add<hook_InvokeModifyStellarTuneDamage>(typeof(global::HookEvents.Terraria.Projectile).GetMethod("InvokeModifyStellarTuneDamage", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, Type.DefaultBinder, new Type[] {typeof(global::Terraria.Projectile), typeof(global::HookEvents.Terraria.Projectile.ModifyStellarTuneDamageEventArgs.OriginalMethodDelegate), typeof(int)}, null), value); remove => HookEndpointManager.Remove<hook_InvokeModifyStellarTuneDamage>(typeof(global::HookEvents.Terraria.Projectile).GetMethod("InvokeModifyStellarTuneDamage", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, Type.DefaultBinder, new Type[] {typeof(global::Terraria.Projectile), typeof(global::HookEvents.Terraria.Projectile.ModifyStellarTuneDamageEventArgs.OriginalMethodDelegate), typeof(int)}, null), value); }
+  /// <summary>
+  /// Same two-parameter list as CanCutTiles. A typo in either name string resolves to the other
+  /// target only if that name exists, so both strings must be kept exact.
+  /// </summary>
+  public static event hook_InvokeCutTiles InvokeCutTiles { add => HookEndpointManager.Add<hook_InvokeCutTiles>(typeof(global::HookEvents.Terraria.Projectile).GetMethod("InvokeCutTiles", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, Type.DefaultBinder, new Type[] {typeof(global::Terraria.Projectile), typeof(global::HookEvents.Terraria.Projectile.CutTilesEventArgs.OriginalMethodDelegate)}, null), value); remove => HookEndpointManager.Remove<hook_InvokeCutTiles>(typeof(global::HookEvents.Terraria.Projectile).GetMethod("InvokeCutTiles", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, Type.DefaultBinder, new Type[] {typeof(global::Terraria.Projectile), typeof(global::HookEvents.Terraria.Projectile.CutTilesEventArgs.OriginalMethodDelegate)}, null), value); }
+  /// <summary>
+  /// The Vector2 comes first, then the two ints. The ints are told apart only by position, so keep
+  /// them in the target's order.
+  /// </summary>
+  public static event hook_InvokeCutTilesAt InvokeCutTilesAt { add => HookEndpointManager.Add<hook_InvokeCutTilesAt>(typeof(global::HookEvents.Terraria.Projectile).GetMethod("InvokeCutTilesAt", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, Type.DefaultBinder, new Type[] {typeof(global::Terraria.Projectile), typeof(global::HookEvents.Terraria.Projectile.CutTilesAtEventArgs.OriginalMethodDelegate), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int)}, null), value); remove => HookEndpointManager.Remove<hook_InvokeCutTilesAt>(typeof(global::HookEvents.Terraria.Projectile).GetMethod("InvokeCutTilesAt", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, Type.DefaultBinder, new Type[] {typeof(global::Terraria.Projectile), typeof(global::HookEvents.Terraria.Projectile.CutTilesAtEventArgs.OriginalMethodDelegate), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int)}, null), value); }
+  /// <summary>
+  /// The remove side repeats the add side's lookup. Keep the name and type array edited together.
+  /// </summary>
+  public static event hook_InvokeCanCutTiles InvokeCanCutTiles { add => HookEndpointManager.Add<hook_InvokeCanCutTiles>(typeof(global::HookEvents.Terraria.Projectile).GetMethod("InvokeCanCutTiles", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, Type.DefaultBinder, new Type[] {typeof(global::Terraria.Projectile), typeof(global::HookEvents.Terraria.Projectile.CanCutTilesEventArgs.OriginalMethodDelegate)}, null), value); remove => HookEndpointManager.Remove<hook_InvokeCanCutTiles>(typeof(global::HookEvents.Terraria.Projectile).GetMethod("InvokeCanCutTiles", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, Type.DefaultBinder, new Type[] {typeof(global::Terraria.Projectile), typeof(global::HookEvents.Terraria.Projectile.CanCutTilesEventArgs.OriginalMethodDelegate)}, null), value); }
+  /// <summary>
+  /// Both trailing arguments are Rectangle, so the lookup cannot tell if the target swaps them.
+  /// Subscribers depend on the order declared there, not on anything checked here.
+  /// </summary>
+  public static event hook_InvokeColliding InvokeColliding { add => HookEndpointManager.Add<hook_InvokeColliding>(typeof(global::HookEvents.Terraria.Projectile).GetMethod("InvokeColliding", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, Type.DefaultBinder, new Type[] {typeof(global::Terraria.Projectile), typeof(global::HookEvents.Terraria.Projectile.CollidingEventArgs.OriginalMethodDelegate), typeof(global::Microsoft.Xna.Framework.Rectangle), typeof(global::Microsoft.Xna.Framework.Rectangle)}, null), value); remove => HookEndpointManager.Remove<hook_InvokeColliding>(typeof(global::HookEvents.Terraria.Projectile).GetMethod("InvokeColliding", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, Type.DefaultBinder, new Type[] {typeof(global::Terraria.Projectile), typeof(global::HookEvents.Terraria.Projectile.CollidingEventArgs.OriginalMethodDelegate), typeof(global::Microsoft.Xna.Framework.Rectangle), typeof(global::Microsoft.Xna.Framework.Rectangle)}, null), value); }
+  /// <summary>
+  /// One Rectangle after the original delegate. This is a different list from the two-rectangle
+  /// collision hook, so the two cannot resolve to each other.
+  /// </summary>
+  public static event hook_InvokeStormLightningCollisionCheck InvokeStormLightningCollisionCheck { add => HookEndpointManager.Add<hook_InvokeStormLightningCollisionCheck>(typeof(global::HookEvents.Terraria.Projectile).GetMethod("InvokeStormLightningCollisionCheck", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, Type.DefaultBinder, new Type[] {typeof(global::Terraria.Projectile), typeof(global::HookEvents.Terraria.Projectile.StormLightningCollisionCheckEventArgs.OriginalMethodDelegate), typeof(global::Microsoft.Xna.Framework.Rectangle)}, null), value); remove => HookEndpointManager.Remove<hook_InvokeStormLightningCollisionCheck>(typeof(global::HookEvents.Terraria.Projectile).GetMethod("InvokeStormLightningCollisionCheck", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, Type.DefaultBinder, new Type[] {typeof(global::Terraria.Projectile), typeof(global::HookEvents.Terraria.Projectile.StormLightningCollisionCheckEventArgs.OriginalMethodDelegate), typeof(global::Microsoft.Xna.Framework.Rectangle)}, null), value); }
+  /// <summary>
+  /// Takes no arguments beyond the projectile and original delegate, even though the name suggests
+  /// a returned rectangle. The return type plays no part in this lookup.
+  /// </summary>
+  public static event hook_InvokeGetStormLightningExplosionRect InvokeGetStormLightningExplosionRect { add => HookEndpointManager.Add<hook_InvokeGetStormLightningExplosionRect>(typeof(global::HookEvents.Terraria.Projectile).GetMethod("InvokeGetStormLightningExplosionRect", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, Type.DefaultBinder, new Type[] {typeof(global::Terraria.Projectile), typeof(global::HookEvents.Terraria.Projectile.GetStormLightningExplosionRectEventArgs.OriginalMethodDelegate)}, null), value); remove => HookEndpointManager.Remove<hook_InvokeGetStormLightningExplosionRect>(typeof(global::HookEvents.Terraria.Projectile).GetMethod("InvokeGetStormLightningExplosionRect", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, Type.DefaultBinder, new Type[] {typeof(global::Terraria.Projectile), typeof(global::HookEvents.Terraria.Projectile.GetStormLightningExplosionRectEventArgs.OriginalMethodDelegate)}, null), value); }
+  /// <summary>
+  /// The Vector2 is the only argument after the original delegate. Renaming the target without
+  /// updating both strings leaves the event unable to attach.
+  /// </summary>
+  public static event hook_InvokeStormLightningLiquidCollisionCheck InvokeStormLightningLiquidCollisionCheck { add => HookEndpointManager.Add<hook_InvokeStormLightningLiquidCollisionCheck>(typeof(global::HookEvents.Terraria.Projectile).GetMethod("InvokeStormLightningLiquidCollisionCheck", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, Type.DefaultBinder, new Type[] {typeof(global::Terraria.Projectile), typeof(global::HookEvents.Terraria.Projectile.StormLightningLiquidCollisionCheckEventArgs.OriginalMethodDelegate), typeof(global::Microsoft.Xna.Framework.Vector2)}, null), value); remove => HookEndpointManager.Remove<hook_InvokeStormLightningLiquidCollisionCheck>(typeof(global::HookEvents.Terraria.Projectile).GetMethod("InvokeStormLightningLiquidCollisionCheck", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, Type.DefaultBinder, new Type[] {typeof(global::Terraria.Projectile), typeof(global::HookEvents.Terraria.Projectile.StormLightningLiquidCollisionCheckEventArgs.OriginalMethodDelegate), typeof(global::Microsoft.Xna.Framework.Vector2)}, null), value); }
+  /// <summary>
+  /// Parameter types alone select among methods of the same name. A second InvokeProjLight overload
+  /// with a different list would not be picked up here.
+  /// </summary>
+  public static event hook_InvokeProjLight InvokeProjLight { add => HookEndpointManager.Add<hook_InvokeProjLight>(typeof(global::HookEvents.Terraria.Projectile).GetMethod("InvokeProjLight", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, Type.DefaultBinder, new Type[] {typeof(global::Terraria.Projectile), typeof(global::HookEvents.Terraria.Projectile.ProjLightEventArgs.OriginalMethodDelegate)}, null), value); remove => HookEndpointManager.Remove<hook_InvokeProjLight>(typeof(global::HookEvents.Terraria.Projectile).GetMethod("InvokeProjLight", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, Type.DefaultBinder, new Type[] {typeof(global::Terraria.Projectile), typeof(global::HookEvents.Terraria.Projectile.ProjLightEventArgs.OriginalMethodDelegate)}, null), value); }
+  /// <summary>
+  /// The name string is matched case-sensitively because no IgnoreCase flag is set. "InvokegetRect"
+  /// must keep its lowercase g, or GetMethod finds no target.
+  /// </summary>
+  public static event hook_InvokegetRect InvokegetRect { add => HookEndpointManager.Add<hook_InvokegetRect>(typeof(global::HookEvents.Terraria.Projectile).GetMethod("InvokegetRect", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, Type.DefaultBinder, new Type[] {typeof(global::Terraria.Projectile), typeof(global::HookEvents.Terraria.Projectile.getRectEventArgs.OriginalMethodDelegate)}, null), value); remove => HookEndpointManager.Remove<hook_InvokegetRect>(typeof(global::HookEvents.Terraria.Projectile).GetMethod("InvokegetRect", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, Type.DefaultBinder, new Type[] {typeof(global::Terraria.Projectile), typeof(global::HookEvents.Terraria.Projectile.getRectEventArgs.OriginalMethodDelegate)}, null), value); }
+  /// <summary>
+  /// The reflection lookup runs again on every add and remove. Subscribing and unsubscribing per
+  /// tick repeats that cost each time, so attach once instead.
+  /// </summary>
+  public static event hook_InvokeUpdate InvokeUpdate { add => HookEndpointManager.Add<hook_InvokeUpdate>(typeof(global::HookEvents.Terraria.Projectile).GetMethod("InvokeUpdate", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, Type.DefaultBinder, new Type[] {typeof(global::Terraria.Projectile), typeof(global::HookEvents.Terraria.Projectile.UpdateEventArgs.OriginalMethodDelegate), typeof(int)}, null), value); remove => HookEndpointManager.Remove<hook_InvokeUpdate>(typeof(global::HookEvents.Terraria.Projectile).GetMethod("InvokeUpdate", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, Type.DefaultBinder, new Type[] {typeof(global::Terraria.Projectile), typeof(global::HookEvents.Terraria.Projectile.UpdateEventArgs.OriginalMethodDelegate), typeof(int)}, null), value); }
+  /// <summary>
+  /// The name is matched as a literal, case-sensitive string. The get_ part must stay exactly as
+  /// written, or the lookup fails.
+  /// </summary>
+  public static event hook_Invokeget_NetSectionCoordinates Invokeget_NetSectionCoordinates { add => HookEndpointManager.Add<hook_Invokeget_NetSectionCoordinates>(typeof(global::HookEvents.Terraria.Projectile).GetMethod("Invokeget_NetSectionCoordinates", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, Type.DefaultBinder, new Type[] {typeof(global::Terraria.Projectile), typeof(global::HookEvents.Terraria.Projectile.get_NetSectionCoordinatesEventArgs.OriginalMethodDelegate)}, null), value); remove => HookEndpointManager.Remove<hook_Invokeget_NetSectionCoordinates>(typeof(global::HookEvents.Terraria.Projectile).GetMethod("Invokeget_NetSectionCoordinates", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, Type.DefaultBinder, new Type[] {typeof(global::Terraria.Projectile), typeof(global::HookEvents.Terraria.Projectile.get_NetSectionCoordinatesEventArgs.OriginalMethodDelegate)}, null), value); }
+  /// <summary>
+  /// The flags include NonPublic and Static, so the target may be private but must be static. An
+  /// instance method with the same name is never selected.
+  /// </summary>
+  public static event hook_InvokeRecheckSectionsForSkippedUpdates InvokeRecheckSectionsForSkippedUpdates { add => HookEndpointManager.Add<hook_InvokeRecheckSectionsForSkippedUpdates>(typeof(global::HookEvents.Terraria.Projectile).GetMethod("InvokeRecheckSectionsForSkippedUpdates", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, Type.DefaultBinder, new Type[] {typeof(global::Terraria.Projectile), typeof(global::HookEvents.Terraria.Projectile.RecheckSectionsForSkippedUpdatesEventArgs.OriginalMethodDelegate)}, null), value); remove => HookEndpointManager.Remove<hook_InvokeRecheckSectionsForSkippedUpdates>(typeof(global::HookEvents.Terraria.Projectile).GetMethod("InvokeRecheckSectionsForSkippedUpdates", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, Type.DefaultBinder, new Type[] {typeof(global::Terraria.Projectile), typeof(global::HookEvents.Terraria.Projectile.RecheckSectionsForSkippedUpdatesEventArgs.OriginalMethodDelegate)}, null), value); }
+}
+}

@@ -1,0 +1,513 @@
+namespace On.HookEvents.Terraria
+{
+	using System;
+    using System.Reflection;
+    using MonoMod.RuntimeDetour.HookGen;
+    using Microsoft.Xna.Framework;
+    using global::Terraria;
+    using global::Terraria.Audio;
+    using global::Terraria.Localization;
+    using global::Terraria.DataStructures;
+    using global::Terraria.GameContent;
+    using global::Terraria.GameContent.NetModules;
+    using global::Terraria.Net;
+    using global::Terraria.Localization.IME;
+
+	public static partial class Projectile
+	{
+        /// <summary>
+        /// Hooks for ExplodeTilesEventArgs. Each hookable member gets a hook_ and orig_ delegate
+        /// pair plus one event, and this class's nesting follows the target type's nesting.
+        /// </summary>
+        public static class ExplodeTilesEventArgs
+        {
+            /// <summary>
+            /// EditorBrowsable(Never) hides these delegate types from code completion. They remain
+            /// public and usable by hooks.
+            /// </summary>
+            [global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.ExplodeTilesEventArgs self);
+
+            /// <summary>
+            /// orig_ctor takes the instance explicitly as its first parameter, because the original
+            /// constructor is an instance method with an implicit this.
+            /// </summary>
+            [global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.ExplodeTilesEventArgs self);
+
+            /// <summary>
+            /// These are custom event accessors with no backing field. They can only be subscribed
+            /// to, never raised. Each += attaches a detour and each -= detaches one.
+            /// </summary>
+            public static event hook_ctor ctor
+            {
+                add
+                {
+                    // new Type[0] matches only the parameterless constructor. Public | NonPublic
+                    // finds it whatever its visibility, and Instance keeps the static constructor
+                    // out of the lookup.
+                    HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.Projectile.ExplodeTilesEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+                }
+                remove
+                {
+                    // Remove resolves the constructor the same way add does and needs the same
+                    // delegate instance that was added. A new lambda with the same body is a
+                    // different delegate and will not match the registered one.
+                    HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.Projectile.ExplodeTilesEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+                }
+            }
+
+            public static class OriginalMethodDelegate
+            {
+                /// <summary>
+                /// The (object, IntPtr) pair is the shape of a delegate type's constructor: the
+                /// target instance, or null for a static method, and a pointer to the bound method.
+                /// </summary>
+                [global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.ExplodeTilesEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
+
+                /// <summary>
+                /// A hook receives orig and decides whether to call it. If it never calls orig, the
+                /// original body does not run for that call.
+                /// </summary>
+                [global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.ExplodeTilesEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
+
+                public static event hook_ctor ctor
+                {
+                    add
+                    {
+                        // The order object then IntPtr must match the delegate constructor's
+                        // signature. Swapping them makes GetConstructor return null.
+                        HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.Projectile.ExplodeTilesEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{
+                        typeof(object),
+                        typeof(IntPtr)
+                    }, null), value);
+                    }
+                    remove
+                    {
+                        HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.Projectile.ExplodeTilesEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{
+                        typeof(object),
+                        typeof(IntPtr)
+                    }, null), value);
+                    }
+                }
+
+                /// <summary>
+                /// The parameter list after self must match OriginalMethodDelegate.Invoke exactly,
+                /// including the two trailing bools, or the detour signature will not line up with
+                /// the target.
+                /// </summary>
+                [global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void orig_Invoke(global::HookEvents.Terraria.Projectile.ExplodeTilesEventArgs.OriginalMethodDelegate self, Vector2 compareSpot, int radius, int minI, int maxI, int minJ, int maxJ, bool wallSplode, bool explodeHardmodeOres);
+
+                /// <summary>
+                /// hook_Invoke is orig_Invoke with orig added in front. Any arguments a hook
+                /// changes before calling orig are what the original sees.
+                /// </summary>
+                [global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Projectile.ExplodeTilesEventArgs.OriginalMethodDelegate self, Vector2 compareSpot, int radius, int minI, int maxI, int minJ, int maxJ, bool wallSplode, bool explodeHardmodeOres);
+
+                public static event hook_Invoke Invoke
+                {
+                    add
+                    {
+                        // The Type array must list Invoke's parameters in declared order: Vector2,
+                        // five ints, then two bools. If the count, order or any type differs,
+                        // GetMethod returns null instead of this Invoke.
+                        HookEndpointManager.Add<hook_Invoke>(typeof(global::HookEvents.Terraria.Projectile.ExplodeTilesEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{
+                        typeof(Vector2),
+                        typeof(int),
+                        typeof(int),
+                        typeof(int),
+                        typeof(int),
+                        typeof(int),
+                        typeof(bool),
+                        typeof(bool)
+                    }, null), value);
+                    }
+                    remove
+                    {
+                        // This lookup must stay identical to the one in add. Otherwise remove
+                        // targets a different member than the one the hook was attached to.
+                        HookEndpointManager.Remove<hook_Invoke>(typeof(global::HookEvents.Terraria.Projectile.ExplodeTilesEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{
+                        typeof(Vector2),
+                        typeof(int),
+                        typeof(int),
+                        typeof(int),
+                        typeof(int),
+                        typeof(int),
+                        typeof(bool),
+                        typeof(bool)
+                    }, null), value);
+                    }
+                }
+
+                /// <summary>
+                /// BeginInvoke takes Invoke's parameters followed by an AsyncCallback and a state
+                /// object, and returns the IAsyncResult that EndInvoke later receives.
+                /// </summary>
+                [global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.ExplodeTilesEventArgs.OriginalMethodDelegate self, Vector2 compareSpot, int radius, int minI, int maxI, int minJ, int maxJ, bool wallSplode, bool explodeHardmodeOres, AsyncCallback callback, object @object);
+
+                [global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.ExplodeTilesEventArgs.OriginalMethodDelegate self, Vector2 compareSpot, int radius, int minI, int maxI, int minJ, int maxJ, bool wallSplode, bool explodeHardmodeOres, AsyncCallback callback, object @object);
+
+                public static event hook_BeginInvoke BeginInvoke
+                {
+                    add
+                    {
+                        // This list has the eight Invoke types followed by AsyncCallback and
+                        // object, ten in all. Leaving out the callback pair matches nothing.
+                        HookEndpointManager.Add<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Projectile.ExplodeTilesEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{
+                        typeof(Vector2),
+                        typeof(int),
+                        typeof(int),
+                        typeof(int),
+                        typeof(int),
+                        typeof(int),
+                        typeof(bool),
+                        typeof(bool),
+                        typeof(AsyncCallback),
+                        typeof(object)
+                    }, null), value);
+                    }
+                    remove
+                    {
+                        HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Projectile.ExplodeTilesEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{
+                        typeof(Vector2),
+                        typeof(int),
+                        typeof(int),
+                        typeof(int),
+                        typeof(int),
+                        typeof(int),
+                        typeof(bool),
+                        typeof(bool),
+                        typeof(AsyncCallback),
+                        typeof(object)
+                    }, null), value);
+                    }
+                }
+
+                /// <summary>
+                /// EndInvoke returns void here because Invoke returns void. Its only argument is
+                /// the IAsyncResult from BeginInvoke.
+                /// </summary>
+                [global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Projectile.ExplodeTilesEventArgs.OriginalMethodDelegate self, IAsyncResult result);
+
+                [global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.ExplodeTilesEventArgs.OriginalMethodDelegate self, IAsyncResult result);
+
+                public static event hook_EndInvoke EndInvoke
+                {
+                    add
+                    {
+                        // A single IAsyncResult entry selects EndInvoke.
+                        HookEndpointManager.Add<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Projectile.ExplodeTilesEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{
+                        typeof(IAsyncResult)
+                    }, null), value);
+                    }
+                    remove
+                    {
+                        HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Projectile.ExplodeTilesEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{
+                        typeof(IAsyncResult)
+                    }, null), value);
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// Hooks for ExplodeCrackedTilesEventArgs. These follow the same pattern as
+        /// ExplodeTilesEventArgs, but the Invoke signature differs.
+        /// </summary>
+        public static class ExplodeCrackedTilesEventArgs
+        {
+            [global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.ExplodeCrackedTilesEventArgs self);
+
+            [global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.ExplodeCrackedTilesEventArgs self);
+
+            public static event hook_ctor ctor
+            {
+                add
+                {
+                    HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.Projectile.ExplodeCrackedTilesEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+                }
+                remove
+                {
+                    HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.Projectile.ExplodeCrackedTilesEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+                }
+            }
+
+            public static class OriginalMethodDelegate
+            {
+                [global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.ExplodeCrackedTilesEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
+
+                [global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.ExplodeCrackedTilesEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
+
+                public static event hook_ctor ctor
+                {
+                    add
+                    {
+                        HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.Projectile.ExplodeCrackedTilesEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{
+                        typeof(object),
+                        typeof(IntPtr)
+                    }, null), value);
+                    }
+                    remove
+                    {
+                        HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.Projectile.ExplodeCrackedTilesEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{
+                        typeof(object),
+                        typeof(IntPtr)
+                    }, null), value);
+                    }
+                }
+
+                /// <summary>
+                /// This Invoke takes six parameters after self and has no wallSplode or
+                /// explodeHardmodeOres. Signatures copied from ExplodeTilesEventArgs would not
+                /// match.
+                /// </summary>
+                [global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void orig_Invoke(global::HookEvents.Terraria.Projectile.ExplodeCrackedTilesEventArgs.OriginalMethodDelegate self, Vector2 compareSpot, int radius, int minI, int maxI, int minJ, int maxJ);
+
+                [global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Projectile.ExplodeCrackedTilesEventArgs.OriginalMethodDelegate self, Vector2 compareSpot, int radius, int minI, int maxI, int minJ, int maxJ);
+
+                public static event hook_Invoke Invoke
+                {
+                    add
+                    {
+                        // Six entries: Vector2 then five ints. Adding the two bools from the other
+                        // event args type makes GetMethod return null.
+                        HookEndpointManager.Add<hook_Invoke>(typeof(global::HookEvents.Terraria.Projectile.ExplodeCrackedTilesEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{
+                        typeof(Vector2),
+                        typeof(int),
+                        typeof(int),
+                        typeof(int),
+                        typeof(int),
+                        typeof(int)
+                    }, null), value);
+                    }
+                    remove
+                    {
+                        HookEndpointManager.Remove<hook_Invoke>(typeof(global::HookEvents.Terraria.Projectile.ExplodeCrackedTilesEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{
+                        typeof(Vector2),
+                        typeof(int),
+                        typeof(int),
+                        typeof(int),
+                        typeof(int),
+                        typeof(int)
+                    }, null), value);
+                    }
+                }
+
+                [global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.ExplodeCrackedTilesEventArgs.OriginalMethodDelegate self, Vector2 compareSpot, int radius, int minI, int maxI, int minJ, int maxJ, AsyncCallback callback, object @object);
+
+                [global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.ExplodeCrackedTilesEventArgs.OriginalMethodDelegate self, Vector2 compareSpot, int radius, int minI, int maxI, int minJ, int maxJ, AsyncCallback callback, object @object);
+
+                public static event hook_BeginInvoke BeginInvoke
+                {
+                    add
+                    {
+                        // Six Invoke types followed by AsyncCallback and object, eight entries in
+                        // all.
+                        HookEndpointManager.Add<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Projectile.ExplodeCrackedTilesEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{
+                        typeof(Vector2),
+                        typeof(int),
+                        typeof(int),
+                        typeof(int),
+                        typeof(int),
+                        typeof(int),
+                        typeof(AsyncCallback),
+                        typeof(object)
+                    }, null), value);
+                    }
+                    remove
+                    {
+                        // Remove must repeat add's eight-entry list exactly so that both resolve
+                        // the same BeginInvoke.
+                        HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Projectile.ExplodeCrackedTilesEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{
+                        typeof(Vector2),
+                        typeof(int),
+                        typeof(int),
+                        typeof(int),
+                        typeof(int),
+                        typeof(int),
+                        typeof(AsyncCallback),
+                        typeof(object)
+                    }, null), value);
+                    }
+                }
+
+                [global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Projectile.ExplodeCrackedTilesEventArgs.OriginalMethodDelegate self, IAsyncResult result);
+
+                [global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.ExplodeCrackedTilesEventArgs.OriginalMethodDelegate self, IAsyncResult result);
+
+                public static event hook_EndInvoke EndInvoke
+                {
+                    add
+                    {
+                        HookEndpointManager.Add<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Projectile.ExplodeCrackedTilesEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{
+                        typeof(IAsyncResult)
+                    }, null), value);
+                    }
+                    remove
+                    {
+                        HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Projectile.ExplodeCrackedTilesEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{
+                        typeof(IAsyncResult)
+                    }, null), value);
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// Hooks for IsSentryBeingCarriedEventArgs. Its delegate takes no arguments and returns
+        /// bool, so the Invoke and EndInvoke hooks also return bool.
+        /// </summary>
+        public static class IsSentryBeingCarriedEventArgs
+        {
+            [global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.IsSentryBeingCarriedEventArgs self);
+
+            [global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.IsSentryBeingCarriedEventArgs self);
+
+            public static event hook_ctor ctor
+            {
+                add
+                {
+                    // Only the parameterless instance constructor is hooked. A constructor with
+                    // parameters would need its own event and lookup.
+                    HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.Projectile.IsSentryBeingCarriedEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+                }
+                remove
+                {
+                    HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.Projectile.IsSentryBeingCarriedEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+                }
+            }
+
+            public static class OriginalMethodDelegate
+            {
+                [global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.IsSentryBeingCarriedEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
+
+                [global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.IsSentryBeingCarriedEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
+
+                public static event hook_ctor ctor
+                {
+                    add
+                    {
+                        HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.Projectile.IsSentryBeingCarriedEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{
+                        typeof(object),
+                        typeof(IntPtr)
+                    }, null), value);
+                    }
+                    remove
+                    {
+                        HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.Projectile.IsSentryBeingCarriedEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{
+                        typeof(object),
+                        typeof(IntPtr)
+                    }, null), value);
+                    }
+                }
+
+                [global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate bool orig_Invoke(global::HookEvents.Terraria.Projectile.IsSentryBeingCarriedEventArgs.OriginalMethodDelegate self);
+
+                /// <summary>
+                /// A hook's return value becomes the result of Invoke. To leave the answer
+                /// unchanged, a hook must return what orig(self) returns.
+                /// </summary>
+                [global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Projectile.IsSentryBeingCarriedEventArgs.OriginalMethodDelegate self);
+
+                public static event hook_Invoke Invoke
+                {
+                    add
+                    {
+                        // The empty Type array matches only a parameterless Invoke. It has the
+                        // same meaning as new Type[0] in the constructor lookups.
+                        HookEndpointManager.Add<hook_Invoke>(typeof(global::HookEvents.Terraria.Projectile.IsSentryBeingCarriedEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{
+                    }, null), value);
+                    }
+                    remove
+                    {
+                        HookEndpointManager.Remove<hook_Invoke>(typeof(global::HookEvents.Terraria.Projectile.IsSentryBeingCarriedEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{
+                    }, null), value);
+                    }
+                }
+
+                /// <summary>
+                /// With no Invoke parameters, BeginInvoke takes only the callback and the state
+                /// object.
+                /// </summary>
+                [global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.IsSentryBeingCarriedEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
+
+                [global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.IsSentryBeingCarriedEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
+
+                public static event hook_BeginInvoke BeginInvoke
+                {
+                    add
+                    {
+                        // Two entries, AsyncCallback then object. They must stay in that order.
+                        HookEndpointManager.Add<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Projectile.IsSentryBeingCarriedEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{
+                        typeof(AsyncCallback),
+                        typeof(object)
+                    }, null), value);
+                    }
+                    remove
+                    {
+                        HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Projectile.IsSentryBeingCarriedEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{
+                        typeof(AsyncCallback),
+                        typeof(object)
+                    }, null), value);
+                    }
+                }
+
+                /// <summary>
+                /// EndInvoke returns bool to carry Invoke's result back from an asynchronous call.
+                /// </summary>
+                [global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate bool orig_EndInvoke(global::HookEvents.Terraria.Projectile.IsSentryBeingCarriedEventArgs.OriginalMethodDelegate self, IAsyncResult result);
+
+                /// <summary>
+                /// Like hook_Invoke, this hook must return a bool, normally the value orig returns.
+                /// </summary>
+                [global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.IsSentryBeingCarriedEventArgs.OriginalMethodDelegate self, IAsyncResult result);
+
+                public static event hook_EndInvoke EndInvoke
+                {
+                    add
+                    {
+                        HookEndpointManager.Add<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Projectile.IsSentryBeingCarriedEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{
+                        typeof(IAsyncResult)
+                    }, null), value);
+                    }
+                    remove
+                    {
+                        // This lookup is the same as add's, so remove detaches the hook from the
+                        // EndInvoke it was attached to.
+                        HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Projectile.IsSentryBeingCarriedEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{
+                        typeof(IAsyncResult)
+                    }, null), value);
+                    }
+                }
+            }
+        }
+	}
+}

@@ -1,0 +1,39 @@
+namespace On.HookEvents.Terraria;
+public static partial class Projectile {
+    public static partial class AI_131_FlameBurstShotEventArgs {
+        /// <summary>
+        /// Hooks construction of the argument object. The empty Type array selects the
+        /// parameterless instance constructor, and add and remove resolve that same constructor so
+        /// a removal pairs with its registration.
+        /// </summary>
+        public static event HookEvents.Terraria.Projectile.AI_131_FlameBurstShotEventArgs.hook_ctor ctor {
+            add {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.HookEvents.Terraria.Projectile.AI_131_FlameBurstShotEventArgs.hook_ctor>(
+                    (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Projectile.AI_131_FlameBurstShotEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null),
+                    (System.Delegate)value
+                );
+            }
+            remove {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HookEvents.Terraria.Projectile.AI_131_FlameBurstShotEventArgs.hook_ctor>(
+                    (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Projectile.AI_131_FlameBurstShotEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null),
+                    (System.Delegate)value
+                );
+            }
+        }
+        public static partial class OriginalMethodDelegate {
+        }
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ctor(
+            global::HookEvents.Terraria.Projectile.AI_131_FlameBurstShotEventArgs self
+        );
+        /// <summary>
+        /// orig comes first. Calling orig(self) runs the original constructor, and returning
+        /// without it skips that constructor's work on self.
+        /// </summary>
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ctor(
+            HookEvents.Terraria.Projectile.AI_131_FlameBurstShotEventArgs.orig_ctor orig,
+            global::HookEvents.Terraria.Projectile.AI_131_FlameBurstShotEventArgs self
+        );
+    }
+}

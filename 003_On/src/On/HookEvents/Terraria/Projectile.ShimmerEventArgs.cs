@@ -1,0 +1,105 @@
+namespace On.HookEvents.Terraria;
+using global::System;
+using MonoMod.RuntimeDetour;
+using global::System.Reflection;
+
+public static partial class Projectile
+{
+	public static partial class ShimmerEventArgs
+	{
+		public static partial class OriginalMethodDelegate
+		{
+			/// <summary>
+			/// This detours the nested delegate's (object, nint) constructor, which receives the
+			/// target object and method pointer.
+			/// </summary>
+			public static event global::On.HookEvents.Terraria.Projectile.ShimmerEventArgs.OriginalMethodDelegate.hook_ctor ctor
+			{
+				// The type array must match the constructor's two parameters exactly; the flags
+				// exclude static members.
+				add => global::MonoMod.RuntimeDetour.HookGen.
+				HookEndpointManager.Add<global::On.HookEvents.Terraria.Projectile.ShimmerEventArgs.OriginalMethodDelegate.hook_ctor>(
+				typeof(global::HookEvents.Terraria.Projectile.ShimmerEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, [typeof(object), typeof(nint)], null), value);
+
+				// Removal repeats add's lookup so it resolves the same constructor.
+				remove => global::MonoMod.RuntimeDetour.HookGen.
+				HookEndpointManager.Remove<global::On.HookEvents.Terraria.Projectile.ShimmerEventArgs.OriginalMethodDelegate.hook_ctor>(
+				typeof(global::HookEvents.Terraria.Projectile.ShimmerEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, [typeof(object), typeof(nint)], null), value);
+
+			}
+
+			/// <summary>
+			/// Invoke takes nothing beyond self. A hook decides whether orig runs, and can run code
+			/// before or after it.
+			/// </summary>
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate void hook_Invoke(global::On.HookEvents.Terraria.Projectile.ShimmerEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Projectile.ShimmerEventArgs.OriginalMethodDelegate self);
+			public static event global::On.HookEvents.Terraria.Projectile.ShimmerEventArgs.OriginalMethodDelegate.hook_Invoke Invoke
+			{
+				// The empty array matches only a parameterless Invoke.
+				add => global::MonoMod.RuntimeDetour.HookGen.
+				HookEndpointManager.Add<global::On.HookEvents.Terraria.Projectile.ShimmerEventArgs.OriginalMethodDelegate.hook_Invoke>(
+				typeof(global::HookEvents.Terraria.Projectile.ShimmerEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, [], null), value);
+
+				remove => global::MonoMod.RuntimeDetour.HookGen.
+				HookEndpointManager.Remove<global::On.HookEvents.Terraria.Projectile.ShimmerEventArgs.OriginalMethodDelegate.hook_Invoke>(
+				typeof(global::HookEvents.Terraria.Projectile.ShimmerEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, [], null), value);
+
+			}
+
+			/// <summary>
+			/// BeginInvoke has no call arguments here, only the callback and state object.
+			/// </summary>
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.Projectile.ShimmerEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.ShimmerEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
+			public static event global::On.HookEvents.Terraria.Projectile.ShimmerEventArgs.OriginalMethodDelegate.hook_BeginInvoke BeginInvoke
+			{
+				// The array lists the callback, then the state, matching BeginInvoke's order.
+				add => global::MonoMod.RuntimeDetour.HookGen.
+				HookEndpointManager.Add<global::On.HookEvents.Terraria.Projectile.ShimmerEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(
+				typeof(global::HookEvents.Terraria.Projectile.ShimmerEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, [typeof(global::System.AsyncCallback), typeof(object)], null), value);
+
+				remove => global::MonoMod.RuntimeDetour.HookGen.
+				HookEndpointManager.Remove<global::On.HookEvents.Terraria.Projectile.ShimmerEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(
+				typeof(global::HookEvents.Terraria.Projectile.ShimmerEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, [typeof(global::System.AsyncCallback), typeof(object)], null), value);
+
+			}
+
+			/// <summary>
+			/// A hook gets the IAsyncResult that BeginInvoke returned and may pass it on to orig.
+			/// </summary>
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate void hook_EndInvoke(global::On.HookEvents.Terraria.Projectile.ShimmerEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.ShimmerEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+			public static event global::On.HookEvents.Terraria.Projectile.ShimmerEventArgs.OriginalMethodDelegate.hook_EndInvoke EndInvoke
+			{
+				// This is matched by the single IAsyncResult parameter.
+				add => global::MonoMod.RuntimeDetour.HookGen.
+				HookEndpointManager.Add<global::On.HookEvents.Terraria.Projectile.ShimmerEventArgs.OriginalMethodDelegate.hook_EndInvoke>(
+				typeof(global::HookEvents.Terraria.Projectile.ShimmerEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, [typeof(global::System.IAsyncResult)], null), value);
+
+				remove => global::MonoMod.RuntimeDetour.HookGen.
+				HookEndpointManager.Remove<global::On.HookEvents.Terraria.Projectile.ShimmerEventArgs.OriginalMethodDelegate.hook_EndInvoke>(
+				typeof(global::HookEvents.Terraria.Projectile.ShimmerEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, [typeof(global::System.IAsyncResult)], null), value);
+
+			}
+
+		}
+		/// <summary>
+		/// This detours the parameterless constructor of ShimmerEventArgs itself, not that of its
+		/// nested delegate.
+		/// </summary>
+		public static event global::On.HookEvents.Terraria.Projectile.ShimmerEventArgs.hook_ctor ctor
+		{
+			// The empty type array picks the constructor with no parameters.
+			add => global::MonoMod.RuntimeDetour.HookGen.
+			HookEndpointManager.Add<global::On.HookEvents.Terraria.Projectile.ShimmerEventArgs.hook_ctor>(
+			typeof(global::HookEvents.Terraria.Projectile.ShimmerEventArgs).GetConstructor(BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, [], null), value);
+
+			// Pass the same handler instance that was given to add, or nothing is removed.
+			remove => global::MonoMod.RuntimeDetour.HookGen.
+			HookEndpointManager.Remove<global::On.HookEvents.Terraria.Projectile.ShimmerEventArgs.hook_ctor>(
+			typeof(global::HookEvents.Terraria.Projectile.ShimmerEventArgs).GetConstructor(BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, [], null), value);
+
+		}
+	}
+}

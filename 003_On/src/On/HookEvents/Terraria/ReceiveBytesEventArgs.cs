@@ -1,0 +1,62 @@
+#pragma warning disable CS0108 // Member hides inherited member; missing new keyword
+namespace On.HookEvents.Terraria
+{
+    using System;
+    using Microsoft.Xna.Framework;
+    using Terraria;
+    using Terraria.GameContent;
+    using Terraria.GameContent.Achievements;
+    using Terraria.GameContent.Events;
+    using Terraria.GameContent.NetModules;
+    using Terraria.GameContent.Ranks;
+    using Terraria.IO;
+    using Terraria.Net;
+    using Terraria.Net.Sockets;
+    using Terraria.UI;
+    using Terraria.UI.Chat;
+    using Terraria.Utilities;
+    using ReLogic.Content;
+    using ReLogic.Graphics;
+    using On;
+
+    public static partial class NetMessage
+    {
+        public static partial class ReceiveBytesEventArgs
+        {
+            public static partial class OriginalMethodDelegate
+            {
+                /// <summary>
+                /// Constructor shape of the nested delegate: target object and native method
+                /// pointer.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_ctor(global::HookEvents.Terraria.NetMessage.ReceiveBytesEventArgs.OriginalMethodDelegate self, object @object, nint method);
+                /// <summary>
+                /// Invoke shape over a received byte buffer: bytes, the stream length to read, and
+                /// i, kept under the name it has.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_Invoke(global::HookEvents.Terraria.NetMessage.ReceiveBytesEventArgs.OriginalMethodDelegate self, byte[] bytes, int streamLength, int i);
+                /// <summary>
+                /// Async form carries the same three values plus callback and state; the
+                /// IAsyncResult must be handed to EndInvoke.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)] public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NetMessage.ReceiveBytesEventArgs.OriginalMethodDelegate self, byte[] bytes, int streamLength, int i, global::System.AsyncCallback callback, object @object);
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_EndInvoke(global::HookEvents.Terraria.NetMessage.ReceiveBytesEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_ctor(global::On.HookEvents.Terraria.NetMessage.ReceiveBytesEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.NetMessage.ReceiveBytesEventArgs.OriginalMethodDelegate self, object @object, nint method);
+                /// <summary>
+                /// The hook sees the buffer before orig does; calling orig with a different array
+                /// or streamLength changes what the original routine processes, and not calling it
+                /// drops the received data for that call.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_Invoke(global::On.HookEvents.Terraria.NetMessage.ReceiveBytesEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.NetMessage.ReceiveBytesEventArgs.OriginalMethodDelegate self, byte[] bytes, int streamLength, int i);
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)] public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.NetMessage.ReceiveBytesEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.NetMessage.ReceiveBytesEventArgs.OriginalMethodDelegate self, byte[] bytes, int streamLength, int i, global::System.AsyncCallback callback, object @object);
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_EndInvoke(global::On.HookEvents.Terraria.NetMessage.ReceiveBytesEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.NetMessage.ReceiveBytesEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+            }
+            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_ctor(global::HookEvents.Terraria.NetMessage.ReceiveBytesEventArgs self);
+            /// <summary>
+            /// Wraps the event-args constructor; orig must run for normal construction.
+            /// </summary>
+            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_ctor(global::On.HookEvents.Terraria.NetMessage.ReceiveBytesEventArgs.orig_ctor orig, global::HookEvents.Terraria.NetMessage.ReceiveBytesEventArgs self);
+        }
+    }
+}
+#pragma warning restore CS0108 // Member hides inherited member; missing new keyword

@@ -1,0 +1,61 @@
+#pragma warning disable CS0108 // Member hides inherited member; missing new keyword
+namespace On.HookEvents.Terraria
+{
+    using System;
+    using Microsoft.Xna.Framework;
+    using Terraria;
+    using Terraria.GameContent;
+    using Terraria.GameContent.Achievements;
+    using Terraria.GameContent.Events;
+    using Terraria.GameContent.NetModules;
+    using Terraria.GameContent.Ranks;
+    using Terraria.IO;
+    using Terraria.Net;
+    using Terraria.Net.Sockets;
+    using Terraria.UI;
+    using Terraria.UI.Chat;
+    using Terraria.Utilities;
+    using ReLogic.Content;
+    using ReLogic.Graphics;
+    using On;
+
+    public static partial class NetMessage
+    {
+        public static partial class ResyncTiles_Int32_RectangleEventArgs
+        {
+            public static partial class OriginalMethodDelegate
+            {
+                /// <summary>
+                /// Delegate constructor shape, target object plus native method pointer.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_ctor(global::HookEvents.Terraria.NetMessage.ResyncTiles_Int32_RectangleEventArgs.OriginalMethodDelegate self, object @object, nint method);
+                /// <summary>
+                /// Overload taking a client id and a Rectangle; the type name's Int32_Rectangle
+                /// suffix keeps it apart from the Rectangle-only overload so each gets its own hook
+                /// shapes.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_Invoke(global::HookEvents.Terraria.NetMessage.ResyncTiles_Int32_RectangleEventArgs.OriginalMethodDelegate self, int clientId, global::Microsoft.Xna.Framework.Rectangle area);
+                /// <summary>
+                /// Async form of the two-argument overload; the result pairs with EndInvoke below.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)] public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NetMessage.ResyncTiles_Int32_RectangleEventArgs.OriginalMethodDelegate self, int clientId, global::Microsoft.Xna.Framework.Rectangle area, global::System.AsyncCallback callback, object @object);
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_EndInvoke(global::HookEvents.Terraria.NetMessage.ResyncTiles_Int32_RectangleEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_ctor(global::On.HookEvents.Terraria.NetMessage.ResyncTiles_Int32_RectangleEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.NetMessage.ResyncTiles_Int32_RectangleEventArgs.OriginalMethodDelegate self, object @object, nint method);
+                /// <summary>
+                /// Hooking this shape leaves the Rectangle-only overload unaffected; each overload
+                /// must be hooked on its own. Passing a changed clientId or area to orig redirects
+                /// or resizes the resync.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_Invoke(global::On.HookEvents.Terraria.NetMessage.ResyncTiles_Int32_RectangleEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.NetMessage.ResyncTiles_Int32_RectangleEventArgs.OriginalMethodDelegate self, int clientId, global::Microsoft.Xna.Framework.Rectangle area);
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)] public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.NetMessage.ResyncTiles_Int32_RectangleEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.NetMessage.ResyncTiles_Int32_RectangleEventArgs.OriginalMethodDelegate self, int clientId, global::Microsoft.Xna.Framework.Rectangle area, global::System.AsyncCallback callback, object @object);
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_EndInvoke(global::On.HookEvents.Terraria.NetMessage.ResyncTiles_Int32_RectangleEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.NetMessage.ResyncTiles_Int32_RectangleEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+            }
+            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_ctor(global::HookEvents.Terraria.NetMessage.ResyncTiles_Int32_RectangleEventArgs self);
+            /// <summary>
+            /// Wraps the event-args constructor; skipping orig skips construction.
+            /// </summary>
+            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_ctor(global::On.HookEvents.Terraria.NetMessage.ResyncTiles_Int32_RectangleEventArgs.orig_ctor orig, global::HookEvents.Terraria.NetMessage.ResyncTiles_Int32_RectangleEventArgs self);
+        }
+    }
+}
+#pragma warning restore CS0108 // Member hides inherited member; missing new keyword

@@ -1,0 +1,137 @@
+using MonoMod.RuntimeDetour.HookGen;
+using System;
+using System.ComponentModel;
+using System.Reflection;
+using Terraria;
+
+namespace On.HookEvents.Terraria
+{
+    public static partial class NPC
+    {
+        /// <summary>
+        /// Hook points for the parameterless constructor of SetTargetTrackingValuesEventArgs and
+        /// for the members of its nested delegate.
+        /// </summary>
+        public static class SetTargetTrackingValuesEventArgs
+        {
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void orig_ctor(global::HookEvents.Terraria.NPC.SetTargetTrackingValuesEventArgs self);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.SetTargetTrackingValuesEventArgs self);
+
+            public static event hook_ctor ctor
+            {
+                add
+                {
+                    // With an empty type array, only the parameterless constructor matches.
+                    HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.NPC.SetTargetTrackingValuesEventArgs).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[] { }, null), value);
+                }
+                remove
+                {
+                    HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.NPC.SetTargetTrackingValuesEventArgs).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[] { }, null), value);
+                }
+            }
+
+            public static class OriginalMethodDelegate
+            {
+                /// <summary>
+                /// Hidden from IntelliSense but still public, since the events below expose
+                /// hook_ctor.
+                /// </summary>
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void orig_ctor(global::HookEvents.Terraria.NPC.SetTargetTrackingValuesEventArgs.OriginalMethodDelegate self, object @object, nint method);
+
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.SetTargetTrackingValuesEventArgs.OriginalMethodDelegate self, object @object, nint method);
+
+                /// <summary>
+                /// All three arguments are by value. A hook changes what the original receives only
+                /// by passing different values to orig, and nothing it assigns flows back to the
+                /// caller.
+                /// </summary>
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void orig_Invoke(global::HookEvents.Terraria.NPC.SetTargetTrackingValuesEventArgs.OriginalMethodDelegate self, bool faceTarget, float realDist, int tankTarget);
+
+                /// <summary>
+                /// Not calling orig skips the wrapped method for that invocation. Calling it more
+                /// than once runs it more than once.
+                /// </summary>
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.NPC.SetTargetTrackingValuesEventArgs.OriginalMethodDelegate self, bool faceTarget, float realDist, int tankTarget);
+
+                /// <summary>
+                /// BeginInvoke's parameters are Invoke's three followed by the callback and a state
+                /// object.
+                /// </summary>
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.SetTargetTrackingValuesEventArgs.OriginalMethodDelegate self, bool faceTarget, float realDist, int tankTarget, System.AsyncCallback callback, object @object);
+
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.SetTargetTrackingValuesEventArgs.OriginalMethodDelegate self, bool faceTarget, float realDist, int tankTarget, System.AsyncCallback callback, object @object);
+
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void orig_EndInvoke(global::HookEvents.Terraria.NPC.SetTargetTrackingValuesEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.NPC.SetTargetTrackingValuesEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+
+                /// <summary>
+                /// Hooks construction of the delegate object, not of the args type; the outer ctor
+                /// event covers that.
+                /// </summary>
+                public static event hook_ctor ctor
+                {
+                    add
+                    {
+                        // Delegate constructor: the target object, then the method pointer as
+                        // nint.
+                        HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.NPC.SetTargetTrackingValuesEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[] { typeof(object), typeof(nint) }, null), value);
+                    }
+                    remove
+                    {
+                        HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.NPC.SetTargetTrackingValuesEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[] { typeof(object), typeof(nint) }, null), value);
+                    }
+                }
+                public static event hook_Invoke Invoke
+                {
+                    add
+                    {
+                        // GetMethod matches positionally, so the order bool, float, int must
+                        // follow Invoke. The same three types in another order find nothing.
+                        HookEndpointManager.Add<hook_Invoke>(typeof(global::HookEvents.Terraria.NPC.SetTargetTrackingValuesEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[] { typeof(bool), typeof(float), typeof(int) }, null), value);
+                    }
+                    remove
+                    {
+                        // Same flags and types as add, so removal resolves the method the hook was
+                        // attached to.
+                        HookEndpointManager.Remove<hook_Invoke>(typeof(global::HookEvents.Terraria.NPC.SetTargetTrackingValuesEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[] { typeof(bool), typeof(float), typeof(int) }, null), value);
+                    }
+                }
+                public static event hook_BeginInvoke BeginInvoke
+                {
+                    add
+                    {
+                        // 3 Invoke parameters + AsyncCallback + object = 5 entries.
+                        HookEndpointManager.Add<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.NPC.SetTargetTrackingValuesEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[] { typeof(bool), typeof(float), typeof(int), typeof(System.AsyncCallback), typeof(object) }, null), value);
+                    }
+                    remove
+                    {
+                        HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.NPC.SetTargetTrackingValuesEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[] { typeof(bool), typeof(float), typeof(int), typeof(System.AsyncCallback), typeof(object) }, null), value);
+                    }
+                }
+                public static event hook_EndInvoke EndInvoke
+                {
+                    add
+                    {
+                        HookEndpointManager.Add<hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.SetTargetTrackingValuesEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[] { typeof(System.IAsyncResult) }, null), value);
+                    }
+                    remove
+                    {
+                        HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.SetTargetTrackingValuesEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[] { typeof(System.IAsyncResult) }, null), value);
+                    }
+                }
+            }
+        }
+    }
+}

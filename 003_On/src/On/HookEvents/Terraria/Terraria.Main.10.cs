@@ -1,0 +1,677 @@
+using System;
+using System.ComponentModel;
+using Terraria.ID;
+
+namespace On.HookEvents.Terraria
+{
+    public static partial class Main
+    {
+        public static partial class CalculateDamagePlayersTakeInPVPEventArgs
+        {
+            /// <summary>
+            /// EditorBrowsable(Never) only hides the delegate from code completion. The type stays
+            /// public and can still be referenced.
+            /// </summary>
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void orig_ctor(global::HookEvents.Terraria.Main.CalculateDamagePlayersTakeInPVPEventArgs self);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.CalculateDamagePlayersTakeInPVPEventArgs self);
+
+            public static partial class OriginalMethodDelegate
+            {
+                /// <summary>
+                /// This is the same shape as the non-PvP damage delegate: two ints in, a double
+                /// out.
+                /// </summary>
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate double orig_Invoke(global::HookEvents.Terraria.Main.CalculateDamagePlayersTakeInPVPEventArgs.OriginalMethodDelegate self, int Damage, int Defense);
+
+                /// <summary>
+                /// It mirrors the (object, IntPtr) constructor that every delegate type carries.
+                /// </summary>
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void orig_ctor(global::HookEvents.Terraria.Main.CalculateDamagePlayersTakeInPVPEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
+            }
+        }
+
+        /// <summary>
+        /// Being static, these hooks apply to every instance of the target type, not to one object.
+        /// </summary>
+        public static class CalculateDamagePlayersTakeEventArgs
+        {
+            /// <summary>
+            /// Each subscription attaches one more handler to the same constructor, process-wide.
+            /// To detach, pass the delegate instance that was added. A delegate built afresh later
+            /// may not compare equal, and then nothing is removed.
+            /// </summary>
+            public static event CalculateDamagePlayersTakeEventArgs.hook_ctor ctor
+            {
+                add
+                {
+                    // The empty Type array selects the parameterless instance constructor.
+                    // NonPublic is included so a non-public constructor is still found. Static is
+                    // not in the flags, so a type initializer is never picked up here.
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.Main.CalculateDamagePlayersTakeEventArgs).GetConstructor(
+                        System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic |
+                        System.Reflection.BindingFlags.Instance, null, new Type[]{}, null), (Delegate)value);
+                }
+
+                remove
+                {
+                    // The remove accessor repeats the add lookup because detaching is matched
+                    // against the constructor resolved here. If the binding flags or the parameter
+                    // list drift from the add side, removal targets a different member than the
+                    // one the handler was attached to.
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.Main.CalculateDamagePlayersTakeEventArgs).GetConstructor(
+                        System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic |
+                        System.Reflection.BindingFlags.Instance, null, new Type[]{}, null), (Delegate)value);
+                }
+            }
+
+            /// <summary>
+            /// This is the signature of the original constructor as seen by a hook: the instance
+            /// being built and nothing else.
+            /// </summary>
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void orig_ctor(global::HookEvents.Terraria.Main.CalculateDamagePlayersTakeEventArgs self);
+
+            /// <summary>
+            /// The object already exists when this hook runs, and orig(self) runs the constructor
+            /// body on it. A hook that skips orig leaves every field, including those set by field
+            /// initializers, at its default unless the hook assigns it.
+            /// </summary>
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.CalculateDamagePlayersTakeEventArgs self);
+
+            /// <summary>
+            /// Events in this class hook the members of the OriginalMethodDelegate type itself: its
+            /// constructor, Invoke, BeginInvoke and EndInvoke.
+            /// </summary>
+            public static class OriginalMethodDelegate
+            {
+                public static event CalculateDamagePlayersTakeEventArgs.OriginalMethodDelegate.hook_ctor ctor
+                {
+                    add
+                    {
+                        // Every delegate type has a constructor taking (object, IntPtr), the
+                        // target instance and the method pointer. Hooking it intercepts each
+                        // creation of an OriginalMethodDelegate, not each call.
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+                            .Add<CalculateDamagePlayersTakeEventArgs.OriginalMethodDelegate.hook_ctor>(
+                                typeof(global::HookEvents.Terraria.Main.CalculateDamagePlayersTakeEventArgs.OriginalMethodDelegate).GetConstructor(
+                                    System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic |
+                                    System.Reflection.BindingFlags.Instance, null,
+                                    new Type[] {typeof(object), typeof(IntPtr)}, null),
+                                (Delegate) value);
+                    }
+
+                    remove
+                    {
+                        // The lookup is kept identical to the add accessor so removal resolves the
+                        // same constructor.
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+                            .Remove<CalculateDamagePlayersTakeEventArgs.OriginalMethodDelegate.hook_ctor>(
+                                typeof(global::HookEvents.Terraria.Main.CalculateDamagePlayersTakeEventArgs.OriginalMethodDelegate).GetConstructor(
+                                    System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic |
+                                    System.Reflection.BindingFlags.Instance, null,
+                                    new Type[] {typeof(object), typeof(IntPtr)}, null),
+                                (Delegate) value);
+                    }
+                }
+
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void orig_ctor(global::HookEvents.Terraria.Main.CalculateDamagePlayersTakeEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
+
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.CalculateDamagePlayersTakeEventArgs.OriginalMethodDelegate self, object @object,
+                    IntPtr method);
+
+                public static event CalculateDamagePlayersTakeEventArgs.OriginalMethodDelegate.hook_Invoke Invoke
+                {
+                    add
+                    {
+                        // The type list has to follow Invoke's parameters in order (Damage,
+                        // Defense). GetMethod returns null when no method fits the list, so it
+                        // must change whenever orig_Invoke and hook_Invoke change.
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+                            .Add<CalculateDamagePlayersTakeEventArgs.OriginalMethodDelegate.hook_Invoke>(
+                                typeof(global::HookEvents.Terraria.Main.CalculateDamagePlayersTakeEventArgs.OriginalMethodDelegate).GetMethod("Invoke",
+                                    System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic |
+                                    System.Reflection.BindingFlags.Instance, null,
+                                    new Type[] {typeof(int), typeof(int)}, null),
+                                (Delegate) value);
+                    }
+
+                    remove
+                    {
+                        // This repeats the add accessor's Invoke lookup so removal reaches the
+                        // same method.
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+                            .Remove<CalculateDamagePlayersTakeEventArgs.OriginalMethodDelegate.hook_Invoke>(
+                                typeof(global::HookEvents.Terraria.Main.CalculateDamagePlayersTakeEventArgs.OriginalMethodDelegate).GetMethod("Invoke",
+                                    System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic |
+                                    System.Reflection.BindingFlags.Instance, null,
+                                    new Type[] {typeof(int), typeof(int)}, null),
+                                (Delegate) value);
+                    }
+                }
+
+                /// <summary>
+                /// Damage and Defense come in as ints, but the result is a double, so fractional
+                /// damage can pass through hooks.
+                /// </summary>
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate double orig_Invoke(global::HookEvents.Terraria.Main.CalculateDamagePlayersTakeEventArgs.OriginalMethodDelegate self, int Damage, int Defense);
+
+                /// <summary>
+                /// The hook gets the original as its first argument, then the delegate instance,
+                /// then the original arguments. Whatever it returns is what the caller of Invoke
+                /// receives. Calling orig before or after its own code wraps the original, and
+                /// never calling it replaces the original. For example, returning orig(self,
+                /// Damage, Defense) * 0.5 turns a computed 40.0 into 20.0.
+                /// </summary>
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate double hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.CalculateDamagePlayersTakeEventArgs.OriginalMethodDelegate self, int Damage,
+                    int Defense);
+
+                public static event CalculateDamagePlayersTakeEventArgs.OriginalMethodDelegate.hook_BeginInvoke
+                    BeginInvoke
+                {
+                    add
+                    {
+                        // A delegate's BeginInvoke takes Invoke's parameters followed by an
+                        // AsyncCallback and a state object. A change to Invoke's parameters
+                        // therefore also changes this list.
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+                            .Add<CalculateDamagePlayersTakeEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(
+                                typeof(global::HookEvents.Terraria.Main.CalculateDamagePlayersTakeEventArgs.OriginalMethodDelegate).GetMethod(
+                                    "BeginInvoke",
+                                    System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic |
+                                    System.Reflection.BindingFlags.Instance, null,
+                                    new Type[]
+                                    {
+                                        typeof(int), typeof(int), typeof(AsyncCallback), typeof(object)
+                                    }, null),
+                                (Delegate) value);
+                    }
+
+                    remove
+                    {
+                        // This must stay identical to the add accessor's BeginInvoke lookup.
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+                            .Remove<CalculateDamagePlayersTakeEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(
+                                typeof(global::HookEvents.Terraria.Main.CalculateDamagePlayersTakeEventArgs.OriginalMethodDelegate).GetMethod(
+                                    "BeginInvoke",
+                                    System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic |
+                                    System.Reflection.BindingFlags.Instance, null,
+                                    new Type[]
+                                    {
+                                        typeof(int), typeof(int), typeof(AsyncCallback), typeof(object)
+                                    }, null),
+                                (Delegate) value);
+                    }
+                }
+
+                /// <summary>
+                /// The trailing AsyncCallback and state object come from the runtime's delegate
+                /// pattern, not from the damage calculation.
+                /// </summary>
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.CalculateDamagePlayersTakeEventArgs.OriginalMethodDelegate self, int Damage, int Defense,
+                    AsyncCallback callback, object @object);
+
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.CalculateDamagePlayersTakeEventArgs.OriginalMethodDelegate self,
+                    int Damage, int Defense, AsyncCallback callback, object @object);
+
+                public static event CalculateDamagePlayersTakeEventArgs.OriginalMethodDelegate.hook_EndInvoke EndInvoke
+                {
+                    add
+                    {
+                        // EndInvoke always takes just the IAsyncResult. Its return type follows
+                        // Invoke: double here, void for the tile-change delegate, bool for the
+                        // crash-message check.
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+                            .Add<CalculateDamagePlayersTakeEventArgs.OriginalMethodDelegate.hook_EndInvoke>(
+                                typeof(global::HookEvents.Terraria.Main.CalculateDamagePlayersTakeEventArgs.OriginalMethodDelegate).GetMethod(
+                                    "EndInvoke",
+                                    System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic |
+                                    System.Reflection.BindingFlags.Instance, null,
+                                    new Type[] {typeof(IAsyncResult)}, null),
+                                (Delegate) value);
+                    }
+
+                    remove
+                    {
+                        // This must match the add accessor's EndInvoke lookup.
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+                            .Remove<CalculateDamagePlayersTakeEventArgs.OriginalMethodDelegate.hook_EndInvoke>(
+                                typeof(global::HookEvents.Terraria.Main.CalculateDamagePlayersTakeEventArgs.OriginalMethodDelegate).GetMethod(
+                                    "EndInvoke",
+                                    System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic |
+                                    System.Reflection.BindingFlags.Instance, null,
+                                    new Type[] {typeof(IAsyncResult)}, null),
+                                (Delegate) value);
+                    }
+                }
+
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate double orig_EndInvoke(global::HookEvents.Terraria.Main.CalculateDamagePlayersTakeEventArgs.OriginalMethodDelegate self, IAsyncResult result);
+
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate double hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.CalculateDamagePlayersTakeEventArgs.OriginalMethodDelegate self,
+                    IAsyncResult result);
+            }
+        }
+
+        /// <summary>
+        /// The pattern is the same as the damage class, applied to the tile-change event args and
+        /// their delegate.
+        /// </summary>
+        public static class OnTileChangeEventEventArgs
+        {
+            public static event OnTileChangeEventEventArgs.hook_ctor ctor
+            {
+                add
+                {
+                    // This is the same parameterless-constructor lookup that the remove accessor
+                    // repeats. Keep both in step.
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.Main.OnTileChangeEventEventArgs).GetConstructor(
+                        System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic |
+                        System.Reflection.BindingFlags.Instance, null, new Type[]{}, null), (Delegate)value);
+                }
+
+                remove
+                {
+                    // This mirrors the add accessor so the same constructor is detached.
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.Main.OnTileChangeEventEventArgs).GetConstructor(
+                        System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic |
+                        System.Reflection.BindingFlags.Instance, null, new Type[]{}, null), (Delegate)value);
+                }
+            }
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void orig_ctor(global::HookEvents.Terraria.Main.OnTileChangeEventEventArgs self);
+
+            /// <summary>
+            /// Skipping orig here leaves the event args object with default field values.
+            /// </summary>
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.OnTileChangeEventEventArgs self);
+
+            public static class OriginalMethodDelegate
+            {
+                public static event OnTileChangeEventEventArgs.OriginalMethodDelegate.hook_ctor ctor
+                {
+                    add
+                    {
+                        // Here too the (object, IntPtr) pair is the standard delegate constructor
+                        // signature.
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+                            .Add<OnTileChangeEventEventArgs.OriginalMethodDelegate.hook_ctor>(
+                                typeof(global::HookEvents.Terraria.Main.OnTileChangeEventEventArgs.OriginalMethodDelegate).GetConstructor(
+                                    System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic |
+                                    System.Reflection.BindingFlags.Instance, null,
+                                    new Type[] {typeof(object), typeof(IntPtr)}, null),
+                                (Delegate) value);
+                    }
+
+                    remove
+                    {
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+                            .Remove<OnTileChangeEventEventArgs.OriginalMethodDelegate.hook_ctor>(
+                                typeof(global::HookEvents.Terraria.Main.OnTileChangeEventEventArgs.OriginalMethodDelegate).GetConstructor(
+                                    System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic |
+                                    System.Reflection.BindingFlags.Instance, null,
+                                    new Type[] {typeof(object), typeof(IntPtr)}, null),
+                                (Delegate) value);
+                    }
+                }
+
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void orig_ctor(global::HookEvents.Terraria.Main.OnTileChangeEventEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
+
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.OnTileChangeEventEventArgs.OriginalMethodDelegate self, object @object,
+                    IntPtr method);
+
+                public static event OnTileChangeEventEventArgs.OriginalMethodDelegate.hook_Invoke Invoke
+                {
+                    add
+                    {
+                        // The four types follow Invoke's parameters in order: x, y, count, then
+                        // the TileChangeType enum from Terraria.ID.
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+                            .Add<OnTileChangeEventEventArgs.OriginalMethodDelegate.hook_Invoke>(
+                                typeof(global::HookEvents.Terraria.Main.OnTileChangeEventEventArgs.OriginalMethodDelegate).GetMethod("Invoke",
+                                    System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic |
+                                    System.Reflection.BindingFlags.Instance, null, new Type[]
+                                    {
+                                        typeof(int), typeof(int), typeof(int), typeof(TileChangeType)
+                                    }, null),
+                                (Delegate) value);
+                    }
+
+                    remove
+                    {
+                        // This has to list the same four types as the add accessor.
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+                            .Remove<OnTileChangeEventEventArgs.OriginalMethodDelegate.hook_Invoke>(
+                                typeof(global::HookEvents.Terraria.Main.OnTileChangeEventEventArgs.OriginalMethodDelegate).GetMethod("Invoke",
+                                    System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic |
+                                    System.Reflection.BindingFlags.Instance, null, new Type[]
+                                    {
+                                        typeof(int), typeof(int), typeof(int), typeof(TileChangeType)
+                                    }, null),
+                                (Delegate) value);
+                    }
+                }
+
+                /// <summary>
+                /// This returns void, so a hook cannot change a result. It can only decide whether
+                /// orig runs and with which arguments. Calling orig(self, x, y, 1, eventType)
+                /// passes a count of 1 whatever count arrived.
+                /// </summary>
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void orig_Invoke(global::HookEvents.Terraria.Main.OnTileChangeEventEventArgs.OriginalMethodDelegate self, int x, int y, int count,
+                    TileChangeType eventType);
+
+                /// <summary>
+                /// A hook may alter x, y, count or eventType before passing them to orig.
+                /// </summary>
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.OnTileChangeEventEventArgs.OriginalMethodDelegate self, int x, int y, int count,
+                    TileChangeType eventType);
+
+                public static event OnTileChangeEventEventArgs.OriginalMethodDelegate.hook_BeginInvoke BeginInvoke
+                {
+                    add
+                    {
+                        // The first four types are Invoke's. AsyncCallback and object are appended
+                        // by the delegate pattern.
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+                            .Add<OnTileChangeEventEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(
+                                typeof(global::HookEvents.Terraria.Main.OnTileChangeEventEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke",
+                                    System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic |
+                                    System.Reflection.BindingFlags.Instance, null, new Type[]
+                                    {
+                                        typeof(int), typeof(int), typeof(int), typeof(TileChangeType),
+                                        typeof(AsyncCallback), typeof(object)
+                                    }, null),
+                                (Delegate) value);
+                    }
+
+                    remove
+                    {
+                        // This must match the add accessor's six-type list.
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+                            .Remove<OnTileChangeEventEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(
+                                typeof(global::HookEvents.Terraria.Main.OnTileChangeEventEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke",
+                                    System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic |
+                                    System.Reflection.BindingFlags.Instance, null, new Type[]
+                                    {
+                                        typeof(int), typeof(int), typeof(int), typeof(TileChangeType),
+                                        typeof(AsyncCallback), typeof(object)
+                                    }, null),
+                                (Delegate) value);
+                    }
+                }
+
+                /// <summary>
+                /// This is the BeginInvoke counterpart of orig_Invoke, with the callback and state
+                /// appended.
+                /// </summary>
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.OnTileChangeEventEventArgs.OriginalMethodDelegate self, int x, int y, int count,
+                    TileChangeType eventType, AsyncCallback callback, object @object);
+
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.OnTileChangeEventEventArgs.OriginalMethodDelegate self,
+                    int x, int y, int count, TileChangeType eventType, AsyncCallback callback, object @object);
+
+                public static event OnTileChangeEventEventArgs.OriginalMethodDelegate.hook_EndInvoke EndInvoke
+                {
+                    add
+                    {
+                        // EndInvoke takes only the IAsyncResult. It returns void here because
+                        // Invoke does.
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+                            .Add<OnTileChangeEventEventArgs.OriginalMethodDelegate.hook_EndInvoke>(
+                                typeof(global::HookEvents.Terraria.Main.OnTileChangeEventEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke",
+                                    System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic |
+                                    System.Reflection.BindingFlags.Instance, null,
+                                    new Type[] {typeof(IAsyncResult)}, null),
+                                (Delegate) value);
+                    }
+
+                    remove
+                    {
+                        // This is kept identical to the add accessor's lookup.
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+                            .Remove<OnTileChangeEventEventArgs.OriginalMethodDelegate.hook_EndInvoke>(
+                                typeof(global::HookEvents.Terraria.Main.OnTileChangeEventEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke",
+                                    System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic |
+                                    System.Reflection.BindingFlags.Instance, null,
+                                    new Type[] {typeof(IAsyncResult)}, null),
+                                (Delegate) value);
+                    }
+                }
+
+                /// <summary>
+                /// The void return matches Invoke, so EndInvoke yields no value.
+                /// </summary>
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.OnTileChangeEventEventArgs.OriginalMethodDelegate self, IAsyncResult result);
+
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.OnTileChangeEventEventArgs.OriginalMethodDelegate self,
+                    IAsyncResult result);
+            }
+        }
+
+        public static partial class IsFullScreenThatWouldBeStuckOnCrashMessageEventArgs
+        {
+            public static event IsFullScreenThatWouldBeStuckOnCrashMessageEventArgs.hook_ctor ctor
+            {
+                add
+                {
+                    // This is the parameterless-constructor lookup for the crash-check event args.
+                    // The remove accessor must repeat it unchanged.
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.Main.IsFullScreenThatWouldBeStuckOnCrashMessageEventArgs).GetConstructor(
+                        System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic |
+                        System.Reflection.BindingFlags.Instance, null, new Type[]{}, null), (Delegate)value);
+                }
+
+                remove
+                {
+                    // This mirrors the add accessor so the same constructor is detached.
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.Main.IsFullScreenThatWouldBeStuckOnCrashMessageEventArgs).GetConstructor(
+                        System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic |
+                        System.Reflection.BindingFlags.Instance, null, new Type[]{}, null), (Delegate)value);
+                }
+            }
+
+            public static partial class OriginalMethodDelegate
+            {
+                public static event IsFullScreenThatWouldBeStuckOnCrashMessageEventArgs.OriginalMethodDelegate.hook_ctor ctor
+                {
+                    add
+                    {
+                        // This is the standard (object, IntPtr) delegate constructor, hooked at
+                        // each creation of the delegate.
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+                            .Add<IsFullScreenThatWouldBeStuckOnCrashMessageEventArgs.OriginalMethodDelegate.hook_ctor>(
+                                typeof(global::HookEvents.Terraria.Main.IsFullScreenThatWouldBeStuckOnCrashMessageEventArgs.OriginalMethodDelegate)
+                                    .GetConstructor(System.Reflection.BindingFlags.Public |
+                                                    System.Reflection.BindingFlags.NonPublic |
+                                                    System.Reflection.BindingFlags.Instance, null,
+                                        new Type[] {typeof(object), typeof(IntPtr)}, null),
+                                (Delegate) value);
+                    }
+
+                    remove
+                    {
+                        // It has to resolve the same constructor as the add accessor.
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+                            .Remove<IsFullScreenThatWouldBeStuckOnCrashMessageEventArgs.OriginalMethodDelegate.
+                                hook_ctor>(
+                                typeof(global::HookEvents.Terraria.Main.IsFullScreenThatWouldBeStuckOnCrashMessageEventArgs.OriginalMethodDelegate)
+                                    .GetConstructor(System.Reflection.BindingFlags.Public |
+                                                    System.Reflection.BindingFlags.NonPublic |
+                                                    System.Reflection.BindingFlags.Instance, null,
+                                        new Type[] {typeof(object), typeof(IntPtr)}, null),
+                                (Delegate) value);
+                    }
+                }
+
+                public static event
+                    IsFullScreenThatWouldBeStuckOnCrashMessageEventArgs.OriginalMethodDelegate.hook_Invoke Invoke
+                {
+                    add
+                    {
+                        // Type.EmptyTypes picks the Invoke that takes no arguments. It is
+                        // equivalent to the empty arrays used for the constructors above.
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+                            .Add<IsFullScreenThatWouldBeStuckOnCrashMessageEventArgs.OriginalMethodDelegate.hook_Invoke
+                            >(
+                                typeof(global::HookEvents.Terraria.Main.IsFullScreenThatWouldBeStuckOnCrashMessageEventArgs.OriginalMethodDelegate)
+                                    .GetMethod("Invoke",
+                                        System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic |
+                                        System.Reflection.BindingFlags.Instance, null, Type.EmptyTypes, null),
+                                (Delegate) value);
+                    }
+
+                    remove
+                    {
+                        // This uses the same empty parameter list as the add accessor.
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+                            .Remove<IsFullScreenThatWouldBeStuckOnCrashMessageEventArgs.OriginalMethodDelegate.
+                                hook_Invoke>(
+                                typeof(global::HookEvents.Terraria.Main.IsFullScreenThatWouldBeStuckOnCrashMessageEventArgs.OriginalMethodDelegate)
+                                    .GetMethod("Invoke",
+                                        System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic |
+                                        System.Reflection.BindingFlags.Instance, null, Type.EmptyTypes, null),
+                                (Delegate) value);
+                    }
+                }
+
+                public static event
+                    IsFullScreenThatWouldBeStuckOnCrashMessageEventArgs.OriginalMethodDelegate.hook_BeginInvoke
+                    BeginInvoke
+                {
+                    add
+                    {
+                        // Only AsyncCallback and state appear because Invoke itself takes no
+                        // arguments.
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+                            .Add<IsFullScreenThatWouldBeStuckOnCrashMessageEventArgs.OriginalMethodDelegate.
+                                hook_BeginInvoke>(
+                                typeof(global::HookEvents.Terraria.Main.IsFullScreenThatWouldBeStuckOnCrashMessageEventArgs.OriginalMethodDelegate)
+                                    .GetMethod(
+                                        "BeginInvoke",
+                                        System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic |
+                                        System.Reflection.BindingFlags.Instance, null, new Type[]
+                                        {
+                                            typeof(AsyncCallback), typeof(object)
+                                        }, null),
+                                (Delegate) value);
+                    }
+
+                    remove
+                    {
+                        // This must match the add accessor's two-type list.
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+                            .Remove<IsFullScreenThatWouldBeStuckOnCrashMessageEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(
+                                typeof(global::HookEvents.Terraria.Main.IsFullScreenThatWouldBeStuckOnCrashMessageEventArgs.OriginalMethodDelegate)
+                                    .GetMethod("BeginInvoke",
+                                        System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic |
+                                        System.Reflection.BindingFlags.Instance, null, new Type[]
+                                        {
+                                            typeof(AsyncCallback), typeof(object)
+                                        }, null),
+                                (Delegate) value);
+                    }
+                }
+
+                public static event
+                    IsFullScreenThatWouldBeStuckOnCrashMessageEventArgs.OriginalMethodDelegate.hook_EndInvoke
+                    EndInvoke
+                {
+                    add
+                    {
+                        // EndInvoke returns bool here because Invoke does.
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+                            .Add<IsFullScreenThatWouldBeStuckOnCrashMessageEventArgs.OriginalMethodDelegate.
+                                hook_EndInvoke>(
+                                typeof(global::HookEvents.Terraria.Main.IsFullScreenThatWouldBeStuckOnCrashMessageEventArgs.OriginalMethodDelegate)
+                                    .GetMethod(
+                                        "EndInvoke",
+                                        System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic |
+                                        System.Reflection.BindingFlags.Instance, null,
+                                        new Type[] {typeof(IAsyncResult)}, null),
+                                (Delegate) value);
+                    }
+
+                    remove
+                    {
+                        // This is kept identical to the add accessor's lookup.
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+                            .Remove<IsFullScreenThatWouldBeStuckOnCrashMessageEventArgs.OriginalMethodDelegate.
+                                hook_EndInvoke>(
+                                typeof(global::HookEvents.Terraria.Main.IsFullScreenThatWouldBeStuckOnCrashMessageEventArgs.OriginalMethodDelegate)
+                                    .GetMethod(
+                                        "EndInvoke",
+                                        System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic |
+                                        System.Reflection.BindingFlags.Instance, null,
+                                        new Type[] {typeof(IAsyncResult)}, null),
+                                (Delegate) value);
+                    }
+                }
+
+                /// <summary>
+                /// The original check receives only the delegate instance and produces the bool.
+                /// </summary>
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate bool orig_Invoke(global::HookEvents.Terraria.Main.IsFullScreenThatWouldBeStuckOnCrashMessageEventArgs.OriginalMethodDelegate self);
+
+                /// <summary>
+                /// The hook's bool becomes the answer to the check. A hook that never calls orig
+                /// decides it alone, for instance returning false whatever the original would have
+                /// returned.
+                /// </summary>
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.IsFullScreenThatWouldBeStuckOnCrashMessageEventArgs.OriginalMethodDelegate self);
+
+                /// <summary>
+                /// With no Invoke arguments, BeginInvoke carries just the callback and state.
+                /// </summary>
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.IsFullScreenThatWouldBeStuckOnCrashMessageEventArgs.OriginalMethodDelegate self, AsyncCallback callback,
+                    object @object);
+
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.IsFullScreenThatWouldBeStuckOnCrashMessageEventArgs.OriginalMethodDelegate self,
+                    AsyncCallback callback, object @object);
+
+                /// <summary>
+                /// EndInvoke hands back the bool that Invoke would have produced.
+                /// </summary>
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate bool orig_EndInvoke(global::HookEvents.Terraria.Main.IsFullScreenThatWouldBeStuckOnCrashMessageEventArgs.OriginalMethodDelegate self, IAsyncResult result);
+
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.IsFullScreenThatWouldBeStuckOnCrashMessageEventArgs.OriginalMethodDelegate self,
+                    IAsyncResult result);
+
+                /// <summary>
+                /// The constructor hook takes orig first, then the delegate instance, target object
+                /// and method pointer, as the other OriginalMethodDelegate constructor hooks do.
+                /// </summary>
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.IsFullScreenThatWouldBeStuckOnCrashMessageEventArgs.OriginalMethodDelegate self, object @object,
+                    IntPtr method);
+            }
+        }
+    }
+}

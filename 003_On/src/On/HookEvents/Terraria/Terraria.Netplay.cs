@@ -1,0 +1,413 @@
+namespace On.HookEvents.Terraria
+{
+    public static partial class Netplay
+    {
+        /// <summary>
+        /// EditorBrowsable(Never) only hides these delegate types from IntelliSense; they stay
+        /// public and usable. The handler receives orig, the sender typed as object and the
+        /// original delegate. The value it returns is what the hooked call yields, whether or not
+        /// orig was called.
+        /// </summary>
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate global::HookEvents.Terraria.Netplay.BroadcastThreadEventArgs hook_InvokeBroadcastThread(orig_InvokeBroadcastThread orig, object instanceAsSender, global::HookEvents.Terraria.Netplay.BroadcastThreadEventArgs.OriginalMethodDelegate originalMethod);
+
+        /// <summary>
+        /// One event per hookable member of the matching HookEvents type. ctor targets the
+        /// event-argument type's constructor. The nested OriginalMethodDelegate class covers the
+        /// four members every delegate type exposes.
+        /// </summary>
+        public static class orig_BroadcastThreadEventArgs
+        {
+            public static event orig_BroadcastThreadEventArgs.hook_ctor ctor
+            {
+                // The global:: prefix is required. Inside namespace On.HookEvents.Terraria, a bare
+                // HookEvents would bind to On.HookEvents. A bare OriginalMethodDelegate would bind
+                // to the static hook class of that name, not to the type being detoured. Public |
+                // NonPublic | Instance and the empty type array pick only the parameterless
+                // instance constructor, whatever its access.
+                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<orig_BroadcastThreadEventArgs.hook_ctor>(
+                    (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Netplay.orig_BroadcastThreadEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null),
+                    (global::System.Delegate)value);
+
+                // This must repeat the add lookup exactly, with the same type, flags and parameter
+                // types, so both accessors name the same constructor. The lookup runs again on
+                // every -=, with nothing cached. Pass the delegate instance that was attached; a
+                // new lambda with the same body is a different delegate.
+                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<orig_BroadcastThreadEventArgs.hook_ctor>(
+                    (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Netplay.orig_BroadcastThreadEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null),
+                    (global::System.Delegate)value);
+            }
+
+            /// <summary>
+            /// Shares its name with the nested delegate type it hooks. That is why every typeof
+            /// here spells out the full global:: path.
+            /// </summary>
+            public static class OriginalMethodDelegate
+            {
+                public static event OriginalMethodDelegate.hook_ctor ctor
+                {
+                    // (object, nint) is the constructor every CLR delegate type has. The object is
+                    // the target instance, null for a static method, and the nint is a native
+                    // pointer to the method. If the delegate's declaration changes, these types
+                    // have to change in both accessors.
+                    add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<OriginalMethodDelegate.hook_ctor>(
+                        (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Netplay.orig_BroadcastThreadEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(nint) }, null),
+                        (global::System.Delegate)value);
+
+                    remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<OriginalMethodDelegate.hook_ctor>(
+                        (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Netplay.orig_BroadcastThreadEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(nint) }, null),
+                        (global::System.Delegate)value);
+                }
+
+                public static event OriginalMethodDelegate.hook_Invoke Invoke
+                {
+                    // Invoke is looked up with an empty parameter list, so it matches only while
+                    // the wrapped original takes no arguments. Its void return matches orig_Invoke
+                    // below.
+                    add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<OriginalMethodDelegate.hook_Invoke>(
+                        (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Netplay.orig_BroadcastThreadEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null),
+                        (global::System.Delegate)value);
+
+                    remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<OriginalMethodDelegate.hook_Invoke>(
+                        (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Netplay.orig_BroadcastThreadEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null),
+                        (global::System.Delegate)value);
+                }
+
+                public static event OriginalMethodDelegate.hook_BeginInvoke BeginInvoke
+                {
+                    // A delegate's BeginInvoke lists the delegate's own parameters before
+                    // AsyncCallback and the state object. Here the delegate has none, so only
+                    // those two remain.
+                    add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<OriginalMethodDelegate.hook_BeginInvoke>(
+                        (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Netplay.orig_BroadcastThreadEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.AsyncCallback), typeof(object) }, null),
+                        (global::System.Delegate)value);
+
+                    remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<OriginalMethodDelegate.hook_BeginInvoke>(
+                        (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Netplay.orig_BroadcastThreadEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.AsyncCallback), typeof(object) }, null),
+                        (global::System.Delegate)value);
+                }
+
+                public static event OriginalMethodDelegate.hook_EndInvoke EndInvoke
+                {
+                    // EndInvoke takes only the IAsyncResult. A delegate with no ref or out
+                    // parameters and a void return adds nothing to it.
+                    add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<OriginalMethodDelegate.hook_EndInvoke>(
+                        (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Netplay.orig_BroadcastThreadEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null),
+                        (global::System.Delegate)value);
+
+                    remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<OriginalMethodDelegate.hook_EndInvoke>(
+                        (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Netplay.orig_BroadcastThreadEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null),
+                        (global::System.Delegate)value);
+                }
+
+                /// <summary>
+                /// Each orig_/hook_ pair differs only by the leading orig parameter. self is the
+                /// instance, because instance members are exposed here through delegates that take
+                /// it explicitly.
+                /// </summary>
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void orig_ctor(global::HookEvents.Terraria.Netplay.orig_BroadcastThreadEventArgs.OriginalMethodDelegate self, object @object, nint method);
+
+                /// <summary>
+                /// A handler gets orig first and decides whether to call it. Skipping orig skips
+                /// the real constructor, which leaves self's fields at their defaults. With several
+                /// handlers attached, orig leads to the next handler before the original.
+                /// </summary>
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Netplay.orig_BroadcastThreadEventArgs.OriginalMethodDelegate self, object @object, nint method);
+
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void orig_Invoke(global::HookEvents.Terraria.Netplay.orig_BroadcastThreadEventArgs.OriginalMethodDelegate self);
+
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Netplay.orig_BroadcastThreadEventArgs.OriginalMethodDelegate self);
+
+                /// <summary>
+                /// Matches the BeginInvoke signature looked up in the event above. Changing either
+                /// one without the other breaks the lookup or the delegate cast inside
+                /// HookEndpointManager.
+                /// </summary>
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Netplay.orig_BroadcastThreadEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
+
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Netplay.orig_BroadcastThreadEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
+
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Netplay.orig_BroadcastThreadEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+
+                /// <summary>
+                /// result is the IAsyncResult from a BeginInvoke on the same delegate instance, as
+                /// the delegate pattern requires. A handler that replaces BeginInvoke's result has
+                /// to hand EndInvoke something orig_EndInvoke accepts.
+                /// </summary>
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Netplay.orig_BroadcastThreadEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+            }
+
+            /// <summary>
+            /// The original parameterless constructor of orig_BroadcastThreadEventArgs. A handler
+            /// calls it to let normal construction proceed.
+            /// </summary>
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void orig_ctor(global::HookEvents.Terraria.Netplay.orig_BroadcastThreadEventArgs self);
+
+            /// <summary>
+            /// Hooks the parameterless constructor of the event-argument type itself. self is
+            /// already allocated when the handler runs. Calling orig runs the original
+            /// initialisation on it; returning without calling orig leaves it uninitialised.
+            /// </summary>
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Netplay.orig_BroadcastThreadEventArgs self);
+        }
+
+        /// <summary>
+        /// Besides the shared orig, sender and originalMethod parameters, this handler receives the
+        /// AddressFamily argument of the hooked call.
+        /// </summary>
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate global::HookEvents.Terraria.Netplay.AcceptedFamilyTypeEventArgs hook_InvokeAcceptedFamilyType(orig_InvokeAcceptedFamilyType orig, object instanceAsSender, global::HookEvents.Terraria.Netplay.AcceptedFamilyTypeEventArgs.OriginalMethodDelegate originalMethod, global::System.Net.Sockets.AddressFamily family);
+
+        /// <summary>
+        /// Besides the shared parameters, this handler receives the int plr argument of the hooked
+        /// call.
+        /// </summary>
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate global::HookEvents.Terraria.Netplay.AddBanEventArgs hook_InvokeAddBan(orig_InvokeAddBan orig, object instanceAsSender, global::HookEvents.Terraria.Netplay.AddBanEventArgs.OriginalMethodDelegate originalMethod, int plr);
+
+        /// <summary>
+        /// Same layout as orig_BroadcastThreadEventArgs, aimed at orig_StopBroadCastingEventArgs.
+        /// The blocks differ only in the typeof operand and the self type. When copying a block,
+        /// change both in the add and the remove accessor.
+        /// </summary>
+        public static class orig_StopBroadCastingEventArgs
+        {
+            public static event orig_StopBroadCastingEventArgs.hook_ctor ctor
+            {
+                // The parameterless-constructor lookup is the same as in the other families. Only
+                // the typeof operand differs, and it must stay identical in the remove accessor
+                // below.
+                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<orig_StopBroadCastingEventArgs.hook_ctor>(
+                    (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Netplay.orig_StopBroadCastingEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null),
+                    (global::System.Delegate)value);
+
+                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<orig_StopBroadCastingEventArgs.hook_ctor>(
+                    (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Netplay.orig_StopBroadCastingEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null),
+                    (global::System.Delegate)value);
+            }
+
+            public static class OriginalMethodDelegate
+            {
+                public static event OriginalMethodDelegate.hook_ctor ctor
+                {
+                    add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<OriginalMethodDelegate.hook_ctor>(
+                        (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Netplay.orig_StopBroadCastingEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(nint) }, null),
+                        (global::System.Delegate)value);
+
+                    remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<OriginalMethodDelegate.hook_ctor>(
+                        (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Netplay.orig_StopBroadCastingEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(nint) }, null),
+                        (global::System.Delegate)value);
+                }
+
+                public static event OriginalMethodDelegate.hook_Invoke Invoke
+                {
+                    add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<OriginalMethodDelegate.hook_Invoke>(
+                        (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Netplay.orig_StopBroadCastingEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null),
+                        (global::System.Delegate)value);
+
+                    remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<OriginalMethodDelegate.hook_Invoke>(
+                        (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Netplay.orig_StopBroadCastingEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null),
+                        (global::System.Delegate)value);
+                }
+
+                public static event OriginalMethodDelegate.hook_BeginInvoke BeginInvoke
+                {
+                    add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<OriginalMethodDelegate.hook_BeginInvoke>(
+                        (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Netplay.orig_StopBroadCastingEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.AsyncCallback), typeof(object) }, null),
+                        (global::System.Delegate)value);
+
+                    remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<OriginalMethodDelegate.hook_BeginInvoke>(
+                        (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Netplay.orig_StopBroadCastingEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.AsyncCallback), typeof(object) }, null),
+                        (global::System.Delegate)value);
+                }
+
+                public static event OriginalMethodDelegate.hook_EndInvoke EndInvoke
+                {
+                    add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<OriginalMethodDelegate.hook_EndInvoke>(
+                        (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Netplay.orig_StopBroadCastingEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null),
+                        (global::System.Delegate)value);
+
+                    remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<OriginalMethodDelegate.hook_EndInvoke>(
+                        (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Netplay.orig_StopBroadCastingEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null),
+                        (global::System.Delegate)value);
+                }
+
+                /// <summary>
+                /// Same delegate constructor shape as in the BroadcastThread family. Only the self
+                /// type differs.
+                /// </summary>
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void orig_ctor(global::HookEvents.Terraria.Netplay.orig_StopBroadCastingEventArgs.OriginalMethodDelegate self, object @object, nint method);
+
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Netplay.orig_StopBroadCastingEventArgs.OriginalMethodDelegate self, object @object, nint method);
+
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void orig_Invoke(global::HookEvents.Terraria.Netplay.orig_StopBroadCastingEventArgs.OriginalMethodDelegate self);
+
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Netplay.orig_StopBroadCastingEventArgs.OriginalMethodDelegate self);
+
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Netplay.orig_StopBroadCastingEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
+
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Netplay.orig_StopBroadCastingEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
+
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Netplay.orig_StopBroadCastingEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Netplay.orig_StopBroadCastingEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+            }
+
+            /// <summary>
+            /// The original parameterless constructor of orig_StopBroadCastingEventArgs, passed to
+            /// its hook_ctor as orig.
+            /// </summary>
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void orig_ctor(global::HookEvents.Terraria.Netplay.orig_StopBroadCastingEventArgs self);
+
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Netplay.orig_StopBroadCastingEventArgs self);
+        }
+        /// <summary>
+        /// This hooked call takes no arguments beyond the shared orig, sender and originalMethod.
+        /// </summary>
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate global::HookEvents.Terraria.Netplay.AddCurrentServerToRecentListEventArgs hook_InvokeAddCurrentServerToRecentList(orig_InvokeAddCurrentServerToRecentList orig, object instanceAsSender, global::HookEvents.Terraria.Netplay.AddCurrentServerToRecentListEventArgs.OriginalMethodDelegate originalMethod);
+
+        /// <summary>
+        /// Besides the shared parameters, this handler receives the RemoteAddress argument of the
+        /// hooked call.
+        /// </summary>
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate global::HookEvents.Terraria.Netplay.ClientLoopSetupEventArgs hook_InvokeClientLoopSetup(orig_InvokeClientLoopSetup orig, object instanceAsSender, global::HookEvents.Terraria.Netplay.ClientLoopSetupEventArgs.OriginalMethodDelegate originalMethod, global::Terraria.Net.RemoteAddress address);
+
+        /// <summary>
+        /// Targets StopBroadCastingEventArgs, which is a different type from
+        /// orig_StopBroadCastingEventArgs. Handlers attached here never run for the orig_ type, and
+        /// the reverse holds too.
+        /// </summary>
+        public static class StopBroadCastingEventArgs
+        {
+            /// <summary>
+            /// Unqualified, hook_ctor binds to this class's own delegate declared at the bottom,
+            /// not to OriginalMethodDelegate.hook_ctor. The two are different types with different
+            /// parameters, so a handler written for one won't convert to the other.
+            /// </summary>
+            public static event hook_ctor ctor
+            {
+                // The type-argument hook_ctor and the handler cast both refer to this class's
+                // delegate. The HookEndpointManager type argument and the event type must stay the
+                // same delegate type.
+                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(
+                    (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Netplay.StopBroadCastingEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null),
+                    (global::System.Delegate)value);
+
+                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(
+                    (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Netplay.StopBroadCastingEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null),
+                    (global::System.Delegate)value);
+            }
+
+            /// <summary>
+            /// Hooks the delegate type nested in StopBroadCastingEventArgs. Its handler delegates
+            /// take that type as self, so they cannot be shared with the orig_ family's handlers.
+            /// </summary>
+            public static class OriginalMethodDelegate
+            {
+                public static event OriginalMethodDelegate.hook_ctor ctor
+                {
+                    add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<OriginalMethodDelegate.hook_ctor>(
+                        (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Netplay.StopBroadCastingEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(nint) }, null),
+                        (global::System.Delegate)value);
+
+                    remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<OriginalMethodDelegate.hook_ctor>(
+                        (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Netplay.StopBroadCastingEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(nint) }, null),
+                        (global::System.Delegate)value);
+                }
+
+                public static event OriginalMethodDelegate.hook_Invoke Invoke
+                {
+                    add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<OriginalMethodDelegate.hook_Invoke>(
+                        (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Netplay.StopBroadCastingEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null),
+                        (global::System.Delegate)value);
+
+                    remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<OriginalMethodDelegate.hook_Invoke>(
+                        (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Netplay.StopBroadCastingEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null),
+                        (global::System.Delegate)value);
+                }
+
+                public static event OriginalMethodDelegate.hook_BeginInvoke BeginInvoke
+                {
+                    add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<OriginalMethodDelegate.hook_BeginInvoke>(
+                        (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Netplay.StopBroadCastingEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.AsyncCallback), typeof(object) }, null),
+                        (global::System.Delegate)value);
+
+                    remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<OriginalMethodDelegate.hook_BeginInvoke>(
+                        (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Netplay.StopBroadCastingEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.AsyncCallback), typeof(object) }, null),
+                        (global::System.Delegate)value);
+                }
+
+                public static event OriginalMethodDelegate.hook_EndInvoke EndInvoke
+                {
+                    add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<OriginalMethodDelegate.hook_EndInvoke>(
+                        (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Netplay.StopBroadCastingEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null),
+                        (global::System.Delegate)value);
+
+                    remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<OriginalMethodDelegate.hook_EndInvoke>(
+                        (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Netplay.StopBroadCastingEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null),
+                        (global::System.Delegate)value);
+                }
+
+                /// <summary>
+                /// Same delegate constructor shape as in the other two families. self here is
+                /// StopBroadCastingEventArgs.OriginalMethodDelegate.
+                /// </summary>
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void orig_ctor(global::HookEvents.Terraria.Netplay.StopBroadCastingEventArgs.OriginalMethodDelegate self, object @object, nint method);
+
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Netplay.StopBroadCastingEventArgs.OriginalMethodDelegate self, object @object, nint method);
+
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void orig_Invoke(global::HookEvents.Terraria.Netplay.StopBroadCastingEventArgs.OriginalMethodDelegate self);
+
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Netplay.StopBroadCastingEventArgs.OriginalMethodDelegate self);
+
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Netplay.StopBroadCastingEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
+
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Netplay.StopBroadCastingEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
+
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Netplay.StopBroadCastingEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Netplay.StopBroadCastingEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+            }
+
+            /// <summary>
+            /// The original parameterless constructor of StopBroadCastingEventArgs, passed to
+            /// hook_ctor as orig.
+            /// </summary>
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void orig_ctor(global::HookEvents.Terraria.Netplay.StopBroadCastingEventArgs self);
+
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Netplay.StopBroadCastingEventArgs self);
+        }
+    }
+}

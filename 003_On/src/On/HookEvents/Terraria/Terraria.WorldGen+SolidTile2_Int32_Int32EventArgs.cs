@@ -1,0 +1,66 @@
+#if !ModFramework_Disabled && !OTAPI_Disabled
+using System;
+
+namespace On.HookEvents.Terraria
+{
+    public static partial class WorldGen
+    {
+        /// <summary>
+        /// <para>Has a target method with this signature:</para>
+        /// <para>
+        /// <para>public static bool SolidTile2 (int i, int j)</para>
+        ///</para>
+        /// </summary>
+        public static class SolidTile2_Int32_Int32EventArgs
+        {
+            public static class OriginalMethodDelegate
+            {
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate System.IAsyncResult
+                hook_BeginInvoke(
+                    orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.SolidTile2_Int32_Int32EventArgs.OriginalMethodDelegate self, int i, int j, System.AsyncCallback callback, System.Object @object);
+
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate bool
+                hook_EndInvoke(
+                    orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.SolidTile2_Int32_Int32EventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate bool
+                hook_Invoke(
+                    orig_Invoke orig, global::HookEvents.Terraria.WorldGen.SolidTile2_Int32_Int32EventArgs.OriginalMethodDelegate self, int i, int j);
+
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void
+                hook_ctor(
+                    orig_ctor orig, global::HookEvents.Terraria.WorldGen.SolidTile2_Int32_Int32EventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
+
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate System.IAsyncResult
+                orig_BeginInvoke(
+                    global::HookEvents.Terraria.WorldGen.SolidTile2_Int32_Int32EventArgs.OriginalMethodDelegate self, int i, int j, System.AsyncCallback callback, System.Object @object);
+
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate bool
+                orig_EndInvoke(
+                    global::HookEvents.Terraria.WorldGen.SolidTile2_Int32_Int32EventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate bool
+                orig_Invoke(
+                    global::HookEvents.Terraria.WorldGen.SolidTile2_Int32_Int32EventArgs.OriginalMethodDelegate self, int i, int j);
+
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void
+                orig_ctor(
+                    global::HookEvents.Terraria.WorldGen.SolidTile2_Int32_Int32EventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
+            }
+            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void hook_ctor(
+                orig_ctor orig, global::HookEvents.Terraria.WorldGen.SolidTile2_Int32_Int32EventArgs self);
+            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.SolidTile2_Int32_Int32EventArgs self);
+        }
+    }
+}
+#endif

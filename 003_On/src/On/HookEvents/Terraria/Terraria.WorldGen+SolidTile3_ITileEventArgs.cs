@@ -1,0 +1,51 @@
+#if !ModFramework_Disabled && !OTAPI_Disabled
+using System;
+
+namespace On.HookEvents.Terraria
+{
+    public static partial class WorldGen
+    {
+        /// <summary>
+        /// <para>Has a target method with this signature:</para>
+        /// <para>
+        /// <para>public static bool SolidTile3 (Terraria.ITile t)</para>
+        ///</para>
+        /// </summary>
+        public static partial class SolidTile3_ITileEventArgs
+        {
+            public static partial class OriginalMethodDelegate
+            {
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate System.IAsyncResult
+                hook_BeginInvoke(
+                    orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.SolidTile3_ITileEventArgs.OriginalMethodDelegate self, global::Terraria.ITile t, System.AsyncCallback callback, System.Object @object);
+
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate bool
+                hook_EndInvoke(
+                    orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.SolidTile3_ITileEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate bool
+                hook_Invoke(
+                    orig_Invoke orig, global::HookEvents.Terraria.WorldGen.SolidTile3_ITileEventArgs.OriginalMethodDelegate self, global::Terraria.ITile t);
+
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void
+                hook_ctor(
+                    orig_ctor orig, global::HookEvents.Terraria.WorldGen.SolidTile3_ITileEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
+
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate System.IAsyncResult
+                orig_BeginInvoke(
+                    global::HookEvents.Terraria.WorldGen.SolidTile3_ITileEventArgs.OriginalMethodDelegate self, global::Terraria.ITile t, System.AsyncCallback callback, System.Object @object);
+
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate bool
+                orig_EndInvoke(
+                    global::HookEvents.Terraria.WorldGen.SolidTile3_ITileEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+            }
+        }
+    }
+}
+#endif

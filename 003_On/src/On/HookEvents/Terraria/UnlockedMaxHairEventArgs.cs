@@ -1,0 +1,131 @@
+#pragma warning disable CS0067
+
+using global::System;
+using global::System.Collections.Generic;
+using global::System.ComponentModel;
+using global::System.Linq;
+using global::System.Text;
+using global::System.Threading.Tasks;
+using global::MonoMod.RuntimeDetour.HookGen;
+
+namespace On.HookEvents.Terraria
+{
+    public static partial class Main
+    {
+        /// <summary>
+        /// Provides access to the <see cref="global::HookEvents.Terraria.Main.UnlockedMaxHairEventArgs" /> class.
+        /// </summary>
+        public static partial class UnlockedMaxHairEventArgs
+        {
+            #region OriginalMethodDelegate
+
+                /// <summary>
+                /// Provides access to the <see cref="global::HookEvents.Terraria.Main.UnlockedMaxHairEventArgs.OriginalMethodDelegate" /> class.
+                /// </summary>
+                public static partial class OriginalMethodDelegate 
+                {
+
+                    /// <summary>
+                    /// The orig_ctor delegate mirrors the standard delegate constructor. The
+                    /// instance under construction comes first, then the target object and the
+                    /// native method pointer that every .NET delegate constructor receives.
+                    /// </summary>
+                    [EditorBrowsable(EditorBrowsableState.Never)]
+                    public delegate void orig_ctor(global::HookEvents.Terraria.Main.UnlockedMaxHairEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+                    /// <summary>
+                    /// The method that is called when the internal constructor is overridden.
+                    /// </summary>
+                    /// <remarks>
+                    /// Add a delegate method to this event in order to intercept the original method.
+                    /// </remarks>
+                    /// <param name='orig'>The original method that was called.</param>
+                    /// <param name='self'>The instance being used to make the call.</param>
+                    /// <param name='object'>The 'object' argument.</param>
+                    /// <param name='method'>The 'intptr' argument.</param>
+                    [EditorBrowsable(EditorBrowsableState.Never)]
+                    public delegate void hook_ctor(global::On.HookEvents.Terraria.Main.UnlockedMaxHairEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.UnlockedMaxHairEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+
+                    /// <summary>
+                    /// Invoke on this delegate type returns int, so orig_Invoke and hook_Invoke
+                    /// must both return int. The value a handler returns is what the caller of
+                    /// Invoke receives.
+                    /// </summary>
+                    [EditorBrowsable(EditorBrowsableState.Never)]
+                    public delegate int orig_Invoke(global::HookEvents.Terraria.Main.UnlockedMaxHairEventArgs.OriginalMethodDelegate self);
+                    /// <summary>
+                    /// The first parameter is the next step in the hook chain. A handler that never
+                    /// calls orig keeps the original Invoke from running.
+                    /// </summary>
+                    [EditorBrowsable(EditorBrowsableState.Never)]
+                    public delegate int hook_Invoke(global::On.HookEvents.Terraria.Main.UnlockedMaxHairEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.UnlockedMaxHairEventArgs.OriginalMethodDelegate self);
+                    /// <summary>
+                    /// Adding a handler detours the Invoke method of the delegate type at runtime.
+                    /// Removing the same handler through this event detaches it again.
+                    /// </summary>
+                    public static event global::On.HookEvents.Terraria.Main.UnlockedMaxHairEventArgs.OriginalMethodDelegate.hook_Invoke Invoke
+                    {
+                        // The empty type array selects the Invoke overload with zero parameters.
+                        // Non-public members are included in the flags, so the lookup succeeds
+                        // whatever the method's access level.
+                        add => HookEndpointManager.Add<global::On.HookEvents.Terraria.Main.UnlockedMaxHairEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.Main.UnlockedMaxHairEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
+                        // This must resolve the method with the same name, flags and parameter
+                        // types as the add accessor. Otherwise removal would target a different
+                        // method than the one the handler was attached to.
+                        remove => HookEndpointManager.Remove<global::On.HookEvents.Terraria.Main.UnlockedMaxHairEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.Main.UnlockedMaxHairEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
+                    }
+
+                    /// <summary>
+                    /// BeginInvoke takes the parameters of Invoke first, which here are none. The
+                    /// callback and a state object follow, giving two parameters in all.
+                    /// </summary>
+                    [EditorBrowsable(EditorBrowsableState.Never)]
+                    public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.UnlockedMaxHairEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
+                    [EditorBrowsable(EditorBrowsableState.Never)]
+                    public delegate System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.Main.UnlockedMaxHairEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.UnlockedMaxHairEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
+                    public static event global::On.HookEvents.Terraria.Main.UnlockedMaxHairEventArgs.OriginalMethodDelegate.hook_BeginInvoke BeginInvoke
+                    {
+                        // The type list must follow that order exactly: AsyncCallback, then
+                        // object.
+                        add => HookEndpointManager.Add<global::On.HookEvents.Terraria.Main.UnlockedMaxHairEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.UnlockedMaxHairEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(System.AsyncCallback), typeof(object) }, null), value);
+                        remove => HookEndpointManager.Remove<global::On.HookEvents.Terraria.Main.UnlockedMaxHairEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.UnlockedMaxHairEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(System.AsyncCallback), typeof(object) }, null), value);
+                    }
+
+                    /// <summary>
+                    /// EndInvoke yields the same int result that Invoke would. It takes the
+                    /// IAsyncResult returned by BeginInvoke.
+                    /// </summary>
+                    [EditorBrowsable(EditorBrowsableState.Never)]
+                    public delegate int orig_EndInvoke(global::HookEvents.Terraria.Main.UnlockedMaxHairEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+                    [EditorBrowsable(EditorBrowsableState.Never)]
+                    public delegate int hook_EndInvoke(global::On.HookEvents.Terraria.Main.UnlockedMaxHairEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.UnlockedMaxHairEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+                    public static event global::On.HookEvents.Terraria.Main.UnlockedMaxHairEventArgs.OriginalMethodDelegate.hook_EndInvoke EndInvoke
+                    {
+                        // The single IAsyncResult parameter identifies the EndInvoke overload.
+                        add => HookEndpointManager.Add<global::On.HookEvents.Terraria.Main.UnlockedMaxHairEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.UnlockedMaxHairEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(System.IAsyncResult) }, null), value);
+                        remove => HookEndpointManager.Remove<global::On.HookEvents.Terraria.Main.UnlockedMaxHairEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.UnlockedMaxHairEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(System.IAsyncResult) }, null), value);
+                    }
+
+
+                }
+            #endregion
+
+            /// <summary>
+            /// These delegates cover the parameterless constructor of the event-args class itself.
+            /// The new instance is passed as self.
+            /// </summary>
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void orig_ctor(global::HookEvents.Terraria.Main.UnlockedMaxHairEventArgs self);
+            /// <summary>
+            /// The method that is called when the internal constructor is overridden.
+            /// </summary>
+            /// <remarks>
+            /// Add a delegate method to this event in order to intercept the original method.
+            /// </remarks>
+            /// <param name='orig'>The original method that was called.</param>
+            /// <param name='self'>The instance being used to make the call.</param>
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void hook_ctor(global::On.HookEvents.Terraria.Main.UnlockedMaxHairEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.UnlockedMaxHairEventArgs self);
+
+        }
+    }
+}

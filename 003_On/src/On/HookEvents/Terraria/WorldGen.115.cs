@@ -1,0 +1,345 @@
+namespace On.HookEvents.Terraria
+{
+    public static partial class WorldGen
+    {
+        public static partial class AddLifeCrystalEventArgs
+        {
+            /// <summary>
+            /// The event is named after the member it hooks. Each add attaches a handler to the
+            /// AddLifeCrystalEventArgs constructor, and each remove detaches one.
+            /// </summary>
+            public static event hook_ctor ctor
+            {
+                // An empty Type array selects the parameterless constructor. Public and NonPublic
+                // are both given so the lookup finds it whatever its visibility.
+                add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.AddLifeCrystalEventArgs).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+                // Resolves the same constructor again by the same signature. Removal must be given
+                // the handler that was added, or that handler stays attached.
+                remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.AddLifeCrystalEventArgs).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+            }
+
+            public static partial class OriginalMethodDelegate
+            {
+                public static event hook_ctor ctor
+                {
+                    // Delegate constructor signature: target Object, then method IntPtr.
+                    add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.AddLifeCrystalEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(System.Object), typeof(System.IntPtr) }, null), value);
+                    remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.AddLifeCrystalEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(System.Object), typeof(System.IntPtr) }, null), value);
+                }
+                public static event hook_Invoke Invoke
+                {
+                    // Two Int32 entries, matching Invoke's parameters in order.
+                    add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Invoke>(typeof(global::HookEvents.Terraria.WorldGen.AddLifeCrystalEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(System.Int32), typeof(System.Int32) }, null), value);
+                    remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Invoke>(typeof(global::HookEvents.Terraria.WorldGen.AddLifeCrystalEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(System.Int32), typeof(System.Int32) }, null), value);
+                }
+            }
+        }
+        /// <summary>
+        /// Each class here mirrors the nested type of the same name under
+        /// global::HookEvents.Terraria.WorldGen. The events attach to members of that type, not of
+        /// this static class, which holds only the hook plumbing.
+        /// </summary>
+        public static class CloseDoorEventArgs
+        {
+            public static event hook_ctor ctor
+            {
+                // Parameterless constructor of CloseDoorEventArgs, found whatever its visibility.
+                add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.CloseDoorEventArgs).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+                // Removal resolves the same constructor and must be given the handler that was
+                // added.
+                remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.CloseDoorEventArgs).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+            }
+
+            /// <summary>
+            /// Hidden from editor completion but still usable. This is the continuation a ctor
+            /// handler receives, and it runs the real constructor for self.
+            /// </summary>
+            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.CloseDoorEventArgs self);
+
+            /// <summary>
+            /// A handler receives the real constructor as orig. Not calling it means the
+            /// CloseDoorEventArgs constructor body does not run for self.
+            /// </summary>
+            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.CloseDoorEventArgs self);
+
+            /// <summary>
+            /// Inside this class, hook_ctor, orig_ctor and the other delegate names resolve to the
+            /// nested declarations below and shadow the outer ones of the same name. That is why
+            /// this ctor event expects a handler taking Object and IntPtr.
+            /// </summary>
+            public static class OriginalMethodDelegate
+            {
+                public static event hook_ctor ctor
+                {
+                    // Every delegate type has a constructor taking the target object, then a
+                    // pointer to the method. The Type array must list Object then IntPtr in that
+                    // order, or GetConstructor matches nothing.
+                    add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.CloseDoorEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(System.Object), typeof(System.IntPtr) }, null), value);
+                    remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.CloseDoorEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(System.Object), typeof(System.IntPtr) }, null), value);
+                }
+                public static event hook_Invoke Invoke
+                {
+                    // The entries must match Invoke's parameters in order: two Int32, then
+                    // Boolean. A list without the Boolean would find no Invoke.
+                    add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Invoke>(typeof(global::HookEvents.Terraria.WorldGen.CloseDoorEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(System.Int32), typeof(System.Int32), typeof(System.Boolean) }, null), value);
+                    remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Invoke>(typeof(global::HookEvents.Terraria.WorldGen.CloseDoorEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(System.Int32), typeof(System.Int32), typeof(System.Boolean) }, null), value);
+                }
+                public static event hook_BeginInvoke BeginInvoke
+                {
+                    // BeginInvoke takes Invoke's parameters followed by an AsyncCallback and a
+                    // state Object, giving 3 + 2 = 5 entries here.
+                    add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.WorldGen.CloseDoorEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(System.Int32), typeof(System.Int32), typeof(System.Boolean), typeof(System.AsyncCallback), typeof(System.Object) }, null), value);
+                    remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.WorldGen.CloseDoorEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(System.Int32), typeof(System.Int32), typeof(System.Boolean), typeof(System.AsyncCallback), typeof(System.Object) }, null), value);
+                }
+                public static event hook_EndInvoke EndInvoke
+                {
+                    // EndInvoke takes only the IAsyncResult that BeginInvoke returned and yields
+                    // Invoke's result type, here Boolean.
+                    add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.CloseDoorEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(System.IAsyncResult) }, null), value);
+                    remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.CloseDoorEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(System.IAsyncResult) }, null), value);
+                }
+
+                /// <summary>
+                /// Continuation that runs the delegate constructor with the given target and method
+                /// pointer.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.CloseDoorEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
+
+                /// <summary>
+                /// Handler shape for the delegate constructor. The object and method arguments are
+                /// the target and method pointer being bound into self.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.CloseDoorEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
+
+                /// <summary>
+                /// Continuation handed to hook_Invoke. Here self is the OriginalMethodDelegate
+                /// being invoked.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate System.Boolean orig_Invoke(global::HookEvents.Terraria.WorldGen.CloseDoorEventArgs.OriginalMethodDelegate self, System.Int32 i, System.Int32 j, System.Boolean forced);
+
+                /// <summary>
+                /// Call orig with i, j and forced to run the stored callback. The Boolean the
+                /// handler returns is what the caller of Invoke receives, so a handler that skips
+                /// orig must return its own result.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate System.Boolean hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.CloseDoorEventArgs.OriginalMethodDelegate self, System.Int32 i, System.Int32 j, System.Boolean forced);
+
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.CloseDoorEventArgs.OriginalMethodDelegate self, System.Int32 i, System.Int32 j, System.Boolean forced, System.AsyncCallback callback, System.Object @object);
+
+                /// <summary>
+                /// Handler shape for BeginInvoke. It must return an IAsyncResult that the matching
+                /// EndInvoke can accept.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.CloseDoorEventArgs.OriginalMethodDelegate self, System.Int32 i, System.Int32 j, System.Boolean forced, System.AsyncCallback callback, System.Object @object);
+
+                /// <summary>
+                /// Yields the Boolean that Invoke produces for the call started by the matching
+                /// BeginInvoke.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate System.Boolean orig_EndInvoke(global::HookEvents.Terraria.WorldGen.CloseDoorEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+
+                /// <summary>
+                /// Handler shape for EndInvoke. Its Boolean is what the caller of EndInvoke
+                /// receives.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate System.Boolean hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.CloseDoorEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+            }
+        }
+        public static partial class ClearUnbreakableWallsWithPaintUpToEventArgs
+        {
+            public static partial class OriginalMethodDelegate
+            {
+                public static event hook_Invoke Invoke
+                {
+                    // A single Int32 for tierColor. Adding or dropping an entry makes GetMethod
+                    // find no Invoke.
+                    add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Invoke>(typeof(global::HookEvents.Terraria.WorldGen.ClearUnbreakableWallsWithPaintUpToEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(System.Int32) }, null), value);
+                    remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Invoke>(typeof(global::HookEvents.Terraria.WorldGen.ClearUnbreakableWallsWithPaintUpToEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(System.Int32) }, null), value);
+                }
+                public static event hook_BeginInvoke BeginInvoke
+                {
+                    // tierColor, then AsyncCallback, then Object, in the order BeginInvoke
+                    // declares them.
+                    add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.WorldGen.ClearUnbreakableWallsWithPaintUpToEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(System.Int32), typeof(System.AsyncCallback), typeof(System.Object) }, null), value);
+                    remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.WorldGen.ClearUnbreakableWallsWithPaintUpToEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(System.Int32), typeof(System.AsyncCallback), typeof(System.Object) }, null), value);
+                }
+                public static event hook_EndInvoke EndInvoke
+                {
+                    // Single IAsyncResult entry. This EndInvoke returns void.
+                    add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.ClearUnbreakableWallsWithPaintUpToEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(System.IAsyncResult) }, null), value);
+                    remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.ClearUnbreakableWallsWithPaintUpToEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(System.IAsyncResult) }, null), value);
+                }
+
+                /// <summary>
+                /// Continuation for the OriginalMethodDelegate constructor: target object, then
+                /// method pointer.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.ClearUnbreakableWallsWithPaintUpToEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
+
+                /// <summary>
+                /// Handler shape for that constructor, with orig first and the constructor's
+                /// arguments after self.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.ClearUnbreakableWallsWithPaintUpToEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
+
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.ClearUnbreakableWallsWithPaintUpToEventArgs.OriginalMethodDelegate self, System.Int32 tierColor);
+
+                /// <summary>
+                /// Invoke returns void, so the handler returns nothing. If it does not call orig,
+                /// the stored callback is not run for that tierColor.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.ClearUnbreakableWallsWithPaintUpToEventArgs.OriginalMethodDelegate self, System.Int32 tierColor);
+
+                /// <summary>
+                /// tierColor, then the completion callback and caller state.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.ClearUnbreakableWallsWithPaintUpToEventArgs.OriginalMethodDelegate self, System.Int32 tierColor, System.AsyncCallback callback, System.Object @object);
+
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.ClearUnbreakableWallsWithPaintUpToEventArgs.OriginalMethodDelegate self, System.Int32 tierColor, System.AsyncCallback callback, System.Object @object);
+
+                /// <summary>
+                /// void because Invoke returns void; it only completes the call begun by
+                /// BeginInvoke.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.ClearUnbreakableWallsWithPaintUpToEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+
+                /// <summary>
+                /// Handler shape for EndInvoke. It returns nothing because Invoke returns nothing.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.ClearUnbreakableWallsWithPaintUpToEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+            }
+
+            /// <summary>
+            /// Continuation for the parameterless ClearUnbreakableWallsWithPaintUpToEventArgs
+            /// constructor. self is its only argument.
+            /// </summary>
+            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.ClearUnbreakableWallsWithPaintUpToEventArgs self);
+
+            /// <summary>
+            /// Handler shape for that constructor. Skipping orig leaves the constructor body unrun
+            /// for self.
+            /// </summary>
+            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.ClearUnbreakableWallsWithPaintUpToEventArgs self);
+        }
+        public static class PlaceDoorEventArgs
+        {
+            public static event hook_ctor ctor
+            {
+                // Parameterless constructor, found whatever its visibility.
+                add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.PlaceDoorEventArgs).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+                // Same lookup as add. Pass the handler that was added.
+                remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.PlaceDoorEventArgs).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+            }
+
+            /// <summary>
+            /// Continuation that runs the PlaceDoorEventArgs constructor for self.
+            /// </summary>
+            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.PlaceDoorEventArgs self);
+
+            /// <summary>
+            /// Handler shape for that constructor. Not calling orig means the constructor body does
+            /// not run.
+            /// </summary>
+            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.PlaceDoorEventArgs self);
+
+            public static class OriginalMethodDelegate
+            {
+                public static event hook_ctor ctor
+                {
+                    // Object then IntPtr, the constructor every delegate type has.
+                    add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.PlaceDoorEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(System.Object), typeof(System.IntPtr) }, null), value);
+                    remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.PlaceDoorEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(System.Object), typeof(System.IntPtr) }, null), value);
+                }
+                public static event hook_Invoke Invoke
+                {
+                    // Four Int32 entries for i, j, type and style. Because all share one type,
+                    // only the count tells overloads apart, so a three-entry list would match
+                    // nothing.
+                    add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Invoke>(typeof(global::HookEvents.Terraria.WorldGen.PlaceDoorEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(System.Int32), typeof(System.Int32), typeof(System.Int32), typeof(System.Int32) }, null), value);
+                    remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Invoke>(typeof(global::HookEvents.Terraria.WorldGen.PlaceDoorEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(System.Int32), typeof(System.Int32), typeof(System.Int32), typeof(System.Int32) }, null), value);
+                }
+                public static event hook_BeginInvoke BeginInvoke
+                {
+                    // Six entries: the four Int32 parameters of Invoke, then AsyncCallback and
+                    // Object.
+                    add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.WorldGen.PlaceDoorEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(System.Int32), typeof(System.Int32), typeof(System.Int32), typeof(System.Int32), typeof(System.AsyncCallback), typeof(System.Object) }, null), value);
+                    remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.WorldGen.PlaceDoorEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(System.Int32), typeof(System.Int32), typeof(System.Int32), typeof(System.Int32), typeof(System.AsyncCallback), typeof(System.Object) }, null), value);
+                }
+                public static event hook_EndInvoke EndInvoke
+                {
+                    // EndInvoke takes the IAsyncResult from BeginInvoke and yields Invoke's
+                    // Boolean result.
+                    add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.PlaceDoorEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(System.IAsyncResult) }, null), value);
+                    remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.PlaceDoorEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(System.IAsyncResult) }, null), value);
+                }
+
+                /// <summary>
+                /// Continuation for the delegate constructor: target object, then method pointer.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.PlaceDoorEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
+
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.PlaceDoorEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
+
+                /// <summary>
+                /// Continuation that runs the stored callback with i, j, type and style unchanged
+                /// unless the handler passes other values.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate System.Boolean orig_Invoke(global::HookEvents.Terraria.WorldGen.PlaceDoorEventArgs.OriginalMethodDelegate self, System.Int32 i, System.Int32 j, System.Int32 type, System.Int32 style);
+
+                /// <summary>
+                /// The Boolean returned here replaces the result of the stored callback for the
+                /// caller of Invoke.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate System.Boolean hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.PlaceDoorEventArgs.OriginalMethodDelegate self, System.Int32 i, System.Int32 j, System.Int32 type, System.Int32 style);
+
+                /// <summary>
+                /// Invoke's four Int32 parameters, followed by the completion callback and caller
+                /// state.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.PlaceDoorEventArgs.OriginalMethodDelegate self, System.Int32 i, System.Int32 j, System.Int32 type, System.Int32 style, System.AsyncCallback callback, System.Object @object);
+
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.PlaceDoorEventArgs.OriginalMethodDelegate self, System.Int32 i, System.Int32 j, System.Int32 type, System.Int32 style, System.AsyncCallback callback, System.Object @object);
+
+                /// <summary>
+                /// Yields the Boolean result of the call begun by the matching BeginInvoke.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate System.Boolean orig_EndInvoke(global::HookEvents.Terraria.WorldGen.PlaceDoorEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+
+                /// <summary>
+                /// Its Boolean is what the caller of EndInvoke receives.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate System.Boolean hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.PlaceDoorEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+            }
+        }
+    }
+}

@@ -1,0 +1,391 @@
+using Microsoft.Xna.Framework;
+using Terraria;
+using On;
+using System.Collections.Generic;
+using System.ComponentModel;
+
+namespace On.HookEvents.Terraria
+{
+    public static partial class WorldGen
+    {
+        public static partial class CheckTreeEventArgs
+        {
+            public static partial class OriginalMethodDelegate
+            {
+                /// <summary>
+                /// The (object, IntPtr) pair matches how every delegate type is constructed: a
+                /// target instance, which is null for a static method, and a pointer to the
+                /// method's code. A hook on this constructor therefore runs whenever one of these
+                /// delegates is created, not when it is called.
+                /// </summary>
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.CheckTreeEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+                /// <summary>
+                /// A hook receives the original constructor as its first argument and must call it
+                /// with self, object and method to finish initialising the delegate. Returning
+                /// without that call leaves the instance without a target to invoke.
+                /// </summary>
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void hook_ctor(On.HookEvents.Terraria.WorldGen.CheckTreeEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.CheckTreeEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+                /// <summary>
+                /// This follows the standard delegate asynchronous pattern: the wrapped method's
+                /// arguments come first, then the callback and a caller state object. Calling
+                /// BeginInvoke on a delegate is not supported on .NET Core runtimes, .NET 9
+                /// included, so it throws rather than running the method.
+                /// </summary>
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.CheckTreeEventArgs.OriginalMethodDelegate self, int i, int j, System.AsyncCallback callback, object @object);
+                /// <summary>
+                /// The result must be the IAsyncResult returned by the matching BeginInvoke on the
+                /// same delegate instance. The return type is void because the wrapped method
+                /// returns nothing.
+                /// </summary>
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.CheckTreeEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+                /// <summary>
+                /// Every orig_ shape puts the instance first, followed by the exact parameter list
+                /// of the method it stands for. Here that is the tile coordinates i and j that the
+                /// delegate forwards.
+                /// </summary>
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.CheckTreeEventArgs.OriginalMethodDelegate self, int i, int j);
+            }
+
+            /// <summary>
+            /// Constructor of the event-args type itself, which takes no arguments beyond the
+            /// instance under construction.
+            /// </summary>
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.CheckTreeEventArgs self);
+            /// <summary>
+            /// Skipping orig here leaves the event-args instance unconstructed, so fields set by
+            /// its constructor keep their default values.
+            /// </summary>
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void hook_ctor(On.HookEvents.Terraria.WorldGen.CheckTreeEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.CheckTreeEventArgs self);
+        }
+
+        /// <summary>
+        /// Each class in this file mirrors one nested type under HookEvents.Terraria.WorldGen and
+        /// holds only delegate shapes for it, never behaviour. Renaming or reordering a parameter
+        /// must match the target type exactly, or the detour cannot bind to it.
+        /// </summary>
+        public static class CheckTreeWithSettingsEventArgs
+        {
+            /// <summary>
+            /// Shapes for the delegate type that wraps the original world-generation routine, one
+            /// orig/hook pair per delegate member.
+            /// </summary>
+            public static class OriginalMethodDelegate
+            {
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.CheckTreeWithSettingsEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void hook_ctor(On.HookEvents.Terraria.WorldGen.CheckTreeWithSettingsEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.CheckTreeWithSettingsEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+                /// <summary>
+                /// The settings value is passed after x and y and before the async pair. Keeping
+                /// this order is required because the shape has to line up position by position
+                /// with the target's BeginInvoke.
+                /// </summary>
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.CheckTreeWithSettingsEventArgs.OriginalMethodDelegate self, int x, int y, global::Terraria.WorldGen.CheckTreeSettings settings, System.AsyncCallback callback, object @object);
+                /// <summary>
+                /// Every hook_ shape is its orig_ counterpart with the orig delegate prepended. A
+                /// hook can change the arguments or the result, or skip orig entirely to suppress
+                /// the call.
+                /// </summary>
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate System.IAsyncResult hook_BeginInvoke(On.HookEvents.Terraria.WorldGen.CheckTreeWithSettingsEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.CheckTreeWithSettingsEventArgs.OriginalMethodDelegate self, int x, int y, global::Terraria.WorldGen.CheckTreeSettings settings, System.AsyncCallback callback, object @object);
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.CheckTreeWithSettingsEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void hook_EndInvoke(On.HookEvents.Terraria.WorldGen.CheckTreeWithSettingsEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.CheckTreeWithSettingsEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+                /// <summary>
+                /// Synchronous entry point. A hook on Invoke intercepts direct calls through this
+                /// delegate type, but not calls that reach the routine by some other path.
+                /// </summary>
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.CheckTreeWithSettingsEventArgs.OriginalMethodDelegate self, int x, int y, global::Terraria.WorldGen.CheckTreeSettings settings);
+                /// <summary>
+                /// The settings argument may be replaced before it is forwarded to orig, which
+                /// changes what the original routine receives.
+                /// </summary>
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void hook_Invoke(On.HookEvents.Terraria.WorldGen.CheckTreeWithSettingsEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.CheckTreeWithSettingsEventArgs.OriginalMethodDelegate self, int x, int y, global::Terraria.WorldGen.CheckTreeSettings settings);
+            }
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.CheckTreeWithSettingsEventArgs self);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void hook_ctor(On.HookEvents.Terraria.WorldGen.CheckTreeWithSettingsEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.CheckTreeWithSettingsEventArgs self);
+        }
+
+        public static class CheckUnderwaterPlantEventArgs
+        {
+            public static class OriginalMethodDelegate
+            {
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.CheckUnderwaterPlantEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void hook_ctor(On.HookEvents.Terraria.WorldGen.CheckUnderwaterPlantEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.CheckUnderwaterPlantEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+                /// <summary>
+                /// The parameter order is type first and then coordinates, unlike the
+                /// coordinate-first shapes elsewhere in this file. A ushort is passed, so type
+                /// values are limited to the range 0 to 65535.
+                /// </summary>
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.CheckUnderwaterPlantEventArgs.OriginalMethodDelegate self, ushort type, int x, int y, System.AsyncCallback callback, object @object);
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate System.IAsyncResult hook_BeginInvoke(On.HookEvents.Terraria.WorldGen.CheckUnderwaterPlantEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.CheckUnderwaterPlantEventArgs.OriginalMethodDelegate self, ushort type, int x, int y, System.AsyncCallback callback, object @object);
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.CheckUnderwaterPlantEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void hook_EndInvoke(On.HookEvents.Terraria.WorldGen.CheckUnderwaterPlantEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.CheckUnderwaterPlantEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.CheckUnderwaterPlantEventArgs.OriginalMethodDelegate self, ushort type, int x, int y);
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void hook_Invoke(On.HookEvents.Terraria.WorldGen.CheckUnderwaterPlantEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.CheckUnderwaterPlantEventArgs.OriginalMethodDelegate self, ushort type, int x, int y);
+            }
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.CheckUnderwaterPlantEventArgs self);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void hook_ctor(On.HookEvents.Terraria.WorldGen.CheckUnderwaterPlantEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.CheckUnderwaterPlantEventArgs self);
+        }
+
+        public static class CheckVinesEventArgs
+        {
+            public static class OriginalMethodDelegate
+            {
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.CheckVinesEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void hook_ctor(On.HookEvents.Terraria.WorldGen.CheckVinesEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.CheckVinesEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+                /// <summary>
+                /// The tileCache argument is an ITile reference passed alongside the coordinates,
+                /// and a hook receives the same reference it forwards. The type parameter is an int
+                /// here, whereas the underwater-plant shape uses a ushort.
+                /// </summary>
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.CheckVinesEventArgs.OriginalMethodDelegate self, int i, int j, int type, global::Terraria.ITile tileCache, System.AsyncCallback callback, object @object);
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate System.IAsyncResult hook_BeginInvoke(On.HookEvents.Terraria.WorldGen.CheckVinesEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.CheckVinesEventArgs.OriginalMethodDelegate self, int i, int j, int type, global::Terraria.ITile tileCache, System.AsyncCallback callback, object @object);
+                /// <summary>
+                /// EndInvoke returns bool because the wrapped routine returns bool. A hook on it
+                /// can override the value reported to the asynchronous caller.
+                /// </summary>
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate bool orig_EndInvoke(global::HookEvents.Terraria.WorldGen.CheckVinesEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate bool hook_EndInvoke(On.HookEvents.Terraria.WorldGen.CheckVinesEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.CheckVinesEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+                /// <summary>
+                /// This is the only Invoke shape in this file with a bool result. A hook_Invoke
+                /// that does not call orig must still supply its own return value.
+                /// </summary>
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate bool orig_Invoke(global::HookEvents.Terraria.WorldGen.CheckVinesEventArgs.OriginalMethodDelegate self, int i, int j, int type, global::Terraria.ITile tileCache);
+                /// <summary>
+                /// When a hook returns the value from orig unchanged, callers observe the original
+                /// behaviour.
+                /// </summary>
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate bool hook_Invoke(On.HookEvents.Terraria.WorldGen.CheckVinesEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.CheckVinesEventArgs.OriginalMethodDelegate self, int i, int j, int type, global::Terraria.ITile tileCache);
+            }
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.CheckVinesEventArgs self);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void hook_ctor(On.HookEvents.Terraria.WorldGen.CheckVinesEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.CheckVinesEventArgs self);
+        }
+
+        public static class CheckWeaponsRackEventArgs
+        {
+            public static class OriginalMethodDelegate
+            {
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.CheckWeaponsRackEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void hook_ctor(On.HookEvents.Terraria.WorldGen.CheckWeaponsRackEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.CheckWeaponsRackEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.CheckWeaponsRackEventArgs.OriginalMethodDelegate self, int i, int j, System.AsyncCallback callback, object @object);
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate System.IAsyncResult hook_BeginInvoke(On.HookEvents.Terraria.WorldGen.CheckWeaponsRackEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.CheckWeaponsRackEventArgs.OriginalMethodDelegate self, int i, int j, System.AsyncCallback callback, object @object);
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.CheckWeaponsRackEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void hook_EndInvoke(On.HookEvents.Terraria.WorldGen.CheckWeaponsRackEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.CheckWeaponsRackEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.CheckWeaponsRackEventArgs.OriginalMethodDelegate self, int i, int j);
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void hook_Invoke(On.HookEvents.Terraria.WorldGen.CheckWeaponsRackEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.CheckWeaponsRackEventArgs.OriginalMethodDelegate self, int i, int j);
+            }
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.CheckWeaponsRackEventArgs self);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void hook_ctor(On.HookEvents.Terraria.WorldGen.CheckWeaponsRackEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.CheckWeaponsRackEventArgs self);
+        }
+
+        public static class CheckWomanEventArgs
+        {
+            public static class OriginalMethodDelegate
+            {
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.CheckWomanEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void hook_ctor(On.HookEvents.Terraria.WorldGen.CheckWomanEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.CheckWomanEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.CheckWomanEventArgs.OriginalMethodDelegate self, int i, int j, System.AsyncCallback callback, object @object);
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate System.IAsyncResult hook_BeginInvoke(On.HookEvents.Terraria.WorldGen.CheckWomanEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.CheckWomanEventArgs.OriginalMethodDelegate self, int i, int j, System.AsyncCallback callback, object @object);
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.CheckWomanEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void hook_EndInvoke(On.HookEvents.Terraria.WorldGen.CheckWomanEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.CheckWomanEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.CheckWomanEventArgs.OriginalMethodDelegate self, int i, int j);
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void hook_Invoke(On.HookEvents.Terraria.WorldGen.CheckWomanEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.CheckWomanEventArgs.OriginalMethodDelegate self, int i, int j);
+            }
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.CheckWomanEventArgs self);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void hook_ctor(On.HookEvents.Terraria.WorldGen.CheckWomanEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.CheckWomanEventArgs self);
+        }
+
+        public static class CheckXmasTreeEventArgs
+        {
+            public static class OriginalMethodDelegate
+            {
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.CheckXmasTreeEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void hook_ctor(On.HookEvents.Terraria.WorldGen.CheckXmasTreeEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.CheckXmasTreeEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+                /// <summary>
+                /// Coordinates are named x and y here, while other shapes use i and j. The names do
+                /// not matter to binding; only the position and the type of each parameter do.
+                /// </summary>
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.CheckXmasTreeEventArgs.OriginalMethodDelegate self, int x, int y, System.AsyncCallback callback, object @object);
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate System.IAsyncResult hook_BeginInvoke(On.HookEvents.Terraria.WorldGen.CheckXmasTreeEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.CheckXmasTreeEventArgs.OriginalMethodDelegate self, int x, int y, System.AsyncCallback callback, object @object);
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.CheckXmasTreeEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void hook_EndInvoke(On.HookEvents.Terraria.WorldGen.CheckXmasTreeEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.CheckXmasTreeEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.CheckXmasTreeEventArgs.OriginalMethodDelegate self, int x, int y);
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void hook_Invoke(On.HookEvents.Terraria.WorldGen.CheckXmasTreeEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.CheckXmasTreeEventArgs.OriginalMethodDelegate self, int x, int y);
+            }
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.CheckXmasTreeEventArgs self);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void hook_ctor(On.HookEvents.Terraria.WorldGen.CheckXmasTreeEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.CheckXmasTreeEventArgs self);
+        }
+
+        public static class ChlorophyteDefenseEventArgs
+        {
+            public static class OriginalMethodDelegate
+            {
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.ChlorophyteDefenseEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void hook_ctor(On.HookEvents.Terraria.WorldGen.ChlorophyteDefenseEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.ChlorophyteDefenseEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.ChlorophyteDefenseEventArgs.OriginalMethodDelegate self, int x, int y, System.AsyncCallback callback, object @object);
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate System.IAsyncResult hook_BeginInvoke(On.HookEvents.Terraria.WorldGen.ChlorophyteDefenseEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.ChlorophyteDefenseEventArgs.OriginalMethodDelegate self, int x, int y, System.AsyncCallback callback, object @object);
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.ChlorophyteDefenseEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void hook_EndInvoke(On.HookEvents.Terraria.WorldGen.ChlorophyteDefenseEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.ChlorophyteDefenseEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.ChlorophyteDefenseEventArgs.OriginalMethodDelegate self, int x, int y);
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void hook_Invoke(On.HookEvents.Terraria.WorldGen.ChlorophyteDefenseEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.ChlorophyteDefenseEventArgs.OriginalMethodDelegate self, int x, int y);
+            }
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.ChlorophyteDefenseEventArgs self);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void hook_ctor(On.HookEvents.Terraria.WorldGen.ChlorophyteDefenseEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.ChlorophyteDefenseEventArgs self);
+        }
+
+        public static class ClearAllBrokenTrapsEventArgs
+        {
+            public static class OriginalMethodDelegate
+            {
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.ClearAllBrokenTrapsEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void hook_ctor(On.HookEvents.Terraria.WorldGen.ClearAllBrokenTrapsEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.ClearAllBrokenTrapsEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+                /// <summary>
+                /// The wrapped routine has no parameters, so BeginInvoke takes only the callback
+                /// and state pair.
+                /// </summary>
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.ClearAllBrokenTrapsEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate System.IAsyncResult hook_BeginInvoke(On.HookEvents.Terraria.WorldGen.ClearAllBrokenTrapsEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.ClearAllBrokenTrapsEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.ClearAllBrokenTrapsEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void hook_EndInvoke(On.HookEvents.Terraria.WorldGen.ClearAllBrokenTrapsEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.ClearAllBrokenTrapsEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+                /// <summary>
+                /// This shape takes no arguments beyond self. A hook on it can only decide whether
+                /// and when the original runs, since there are no inputs to alter.
+                /// </summary>
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.ClearAllBrokenTrapsEventArgs.OriginalMethodDelegate self);
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void hook_Invoke(On.HookEvents.Terraria.WorldGen.ClearAllBrokenTrapsEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.ClearAllBrokenTrapsEventArgs.OriginalMethodDelegate self);
+            }
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.ClearAllBrokenTrapsEventArgs self);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void hook_ctor(On.HookEvents.Terraria.WorldGen.ClearAllBrokenTrapsEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.ClearAllBrokenTrapsEventArgs self);
+        }
+
+        public static partial class ClearBrokenTrapsEventArgs
+        {
+            public static partial class OriginalMethodDelegate
+            {
+                /// <summary>
+                /// This hook_ constructor shape refers to orig_ctor declared in another part of
+                /// this partial class. Both must keep the same signature.
+                /// </summary>
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void hook_ctor(On.HookEvents.Terraria.WorldGen.ClearBrokenTrapsEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.ClearBrokenTrapsEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+                /// <summary>
+                /// pointsWeAlreadyWentOver is a List passed by reference. Whatever the routine adds
+                /// to it is visible to the caller, and a hook that swaps in a different list
+                /// changes which points count as already visited.
+                /// </summary>
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.ClearBrokenTrapsEventArgs.OriginalMethodDelegate self, Microsoft.Xna.Framework.Point startTileCoords, System.Collections.Generic.List<Microsoft.Xna.Framework.Point> pointsWeAlreadyWentOver, System.AsyncCallback callback, object @object);
+                /// <summary>
+                /// startTileCoords is a Point value, so a hook that alters it before forwarding
+                /// affects only the call it forwards.
+                /// </summary>
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate System.IAsyncResult hook_BeginInvoke(On.HookEvents.Terraria.WorldGen.ClearBrokenTrapsEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.ClearBrokenTrapsEventArgs.OriginalMethodDelegate self, Microsoft.Xna.Framework.Point startTileCoords, System.Collections.Generic.List<Microsoft.Xna.Framework.Point> pointsWeAlreadyWentOver, System.AsyncCallback callback, object @object);
+                /// <summary>
+                /// Paired with an orig_EndInvoke of void result, since the wrapped routine returns
+                /// nothing.
+                /// </summary>
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void hook_EndInvoke(On.HookEvents.Terraria.WorldGen.ClearBrokenTrapsEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.ClearBrokenTrapsEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+                /// <summary>
+                /// Passing a new or emptied list to orig, instead of the caller's list, means
+                /// points the caller already recorded are treated as not yet visited.
+                /// </summary>
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void hook_Invoke(On.HookEvents.Terraria.WorldGen.ClearBrokenTrapsEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.ClearBrokenTrapsEventArgs.OriginalMethodDelegate self, Microsoft.Xna.Framework.Point startTileCoords, System.Collections.Generic.List<Microsoft.Xna.Framework.Point> pointsWeAlreadyWentOver);
+            }
+        }
+    }
+}

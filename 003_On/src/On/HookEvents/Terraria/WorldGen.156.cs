@@ -1,0 +1,247 @@
+using System;
+using System.ComponentModel;
+using System.Reflection;
+using MonoMod.RuntimeDetour.HookGen;
+using HookWorldGen = HookEvents.Terraria.WorldGen;
+
+namespace On.HookEvents.Terraria;
+
+public static partial class WorldGen
+{
+    public static partial class Convert_Int32_Int32_Int32_Int32_Boolean_BooleanEventArgs
+    {
+        public static partial class OriginalMethodDelegate
+        {
+            /// <summary>
+            /// Attaching to EndInvoke detours the delegate's EndInvoke(IAsyncResult). Every handler
+            /// added here stays active until it is removed with the same instance.
+            /// </summary>
+            public static event hook_EndInvoke EndInvoke
+            {
+                // GetMethod matches the exact parameter list. If the target delegate's signature
+                // changes, it returns null instead of the wrong overload, so these type arrays
+                // must track the generated delegate.
+                add => HookEndpointManager.Add<hook_EndInvoke>(typeof(HookWorldGen.Convert_Int32_Int32_Int32_Int32_Boolean_BooleanEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
+                // Remove repeats the lookup used by add so both resolve the same MethodBase.
+                // Detaching only works when the same delegate instance that was attached is passed
+                // here.
+                remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(HookWorldGen.Convert_Int32_Int32_Int32_Int32_Boolean_BooleanEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
+            }
+
+            /// <summary>
+            /// Each hook_ delegate takes the matching orig_ delegate first and the instance second,
+            /// followed by the target's own parameters. Calling orig continues to the original
+            /// method or the next attached hook.
+            /// </summary>
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, HookWorldGen.Convert_Int32_Int32_Int32_Int32_Boolean_BooleanEventArgs.OriginalMethodDelegate self, int i, int j, int conversionType, int size, bool tiles, bool walls, AsyncCallback callback, object @object);
+            /// <summary>
+            /// EditorBrowsable(Never) keeps these signature-only delegates out of completion lists.
+            /// They stay public and usable; only the events are meant to be used directly.
+            /// </summary>
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void hook_EndInvoke(orig_EndInvoke orig, HookWorldGen.Convert_Int32_Int32_Int32_Int32_Boolean_BooleanEventArgs.OriginalMethodDelegate self, IAsyncResult result);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void hook_Invoke(orig_Invoke orig, HookWorldGen.Convert_Int32_Int32_Int32_Int32_Boolean_BooleanEventArgs.OriginalMethodDelegate self, int i, int j, int conversionType, int size, bool tiles, bool walls);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void hook_ctor(orig_ctor orig, HookWorldGen.Convert_Int32_Int32_Int32_Int32_Boolean_BooleanEventArgs.OriginalMethodDelegate self, object @object, nint method);
+            /// <summary>
+            /// An orig_ delegate has the hook's signature minus its leading orig parameter. It is
+            /// the shape a hook uses to call through.
+            /// </summary>
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate IAsyncResult orig_BeginInvoke(HookWorldGen.Convert_Int32_Int32_Int32_Int32_Boolean_BooleanEventArgs.OriginalMethodDelegate self, int i, int j, int conversionType, int size, bool tiles, bool walls, AsyncCallback callback, object @object);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void orig_EndInvoke(HookWorldGen.Convert_Int32_Int32_Int32_Int32_Boolean_BooleanEventArgs.OriginalMethodDelegate self, IAsyncResult result);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void orig_Invoke(HookWorldGen.Convert_Int32_Int32_Int32_Int32_Boolean_BooleanEventArgs.OriginalMethodDelegate self, int i, int j, int conversionType, int size, bool tiles, bool walls);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void orig_ctor(HookWorldGen.Convert_Int32_Int32_Int32_Int32_Boolean_BooleanEventArgs.OriginalMethodDelegate self, object @object, nint method);
+        }
+
+        /// <summary>
+        /// A hook_ctor receives orig and the new instance. Unless the hook calls orig(self), the
+        /// original constructor body does not run for that instance.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, HookWorldGen.Convert_Int32_Int32_Int32_Int32_Boolean_BooleanEventArgs self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_ctor(HookWorldGen.Convert_Int32_Int32_Int32_Int32_Boolean_BooleanEventArgs self);
+    }
+
+    /// <summary>
+    /// This group covers the five-argument conversion (no size parameter). Its parameters are named
+    /// i2 and j2, which keeps it apart from the six-argument group above.
+    /// </summary>
+    public static class Convert_Int32_Int32_Int32_Boolean_BooleanEventArgs
+    {
+        public static event hook_ctor ctor
+        {
+            // Type.EmptyTypes selects the parameterless constructor of the event-args class.
+            // NonPublic is included so the lookup still finds it if it is not public.
+            add => HookEndpointManager.Add<hook_ctor>(typeof(HookWorldGen.Convert_Int32_Int32_Int32_Boolean_BooleanEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+            remove => HookEndpointManager.Remove<hook_ctor>(typeof(HookWorldGen.Convert_Int32_Int32_Int32_Boolean_BooleanEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+        }
+
+        /// <summary>
+        /// Events here hook members of the delegate type itself, not of WorldGen. Each event
+        /// attaches a detour to one of the delegate's constructor, Invoke, BeginInvoke or
+        /// EndInvoke.
+        /// </summary>
+        public static class OriginalMethodDelegate
+        {
+            public static event hook_ctor ctor
+            {
+                // A delegate type's constructor takes the target object and a native function
+                // pointer, hence (object, nint). Hooking it runs whenever an
+                // OriginalMethodDelegate instance is created.
+                add => HookEndpointManager.Add<hook_ctor>(typeof(HookWorldGen.Convert_Int32_Int32_Int32_Boolean_BooleanEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(object), typeof(nint) }, null), value);
+                remove => HookEndpointManager.Remove<hook_ctor>(typeof(HookWorldGen.Convert_Int32_Int32_Int32_Boolean_BooleanEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(object), typeof(nint) }, null), value);
+            }
+            /// <summary>
+            /// Invoke is the synchronous call path. Its parameter types must match the delegate's
+            /// Invoke exactly: int, int, int, bool, bool.
+            /// </summary>
+            public static event hook_Invoke Invoke
+            {
+                // Instance is required because Invoke, BeginInvoke and EndInvoke are instance
+                // methods on the delegate type. A Static lookup would find nothing.
+                add => HookEndpointManager.Add<hook_Invoke>(typeof(HookWorldGen.Convert_Int32_Int32_Int32_Boolean_BooleanEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(int), typeof(int), typeof(bool), typeof(bool) }, null), value);
+                remove => HookEndpointManager.Remove<hook_Invoke>(typeof(HookWorldGen.Convert_Int32_Int32_Int32_Boolean_BooleanEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(int), typeof(int), typeof(bool), typeof(bool) }, null), value);
+            }
+            public static event hook_BeginInvoke BeginInvoke
+            {
+                add => HookEndpointManager.Add<hook_BeginInvoke>(typeof(HookWorldGen.Convert_Int32_Int32_Int32_Boolean_BooleanEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(int), typeof(int), typeof(bool), typeof(bool), typeof(AsyncCallback), typeof(object) }, null), value);
+                remove => HookEndpointManager.Remove<hook_BeginInvoke>(typeof(HookWorldGen.Convert_Int32_Int32_Int32_Boolean_BooleanEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(int), typeof(int), typeof(bool), typeof(bool), typeof(AsyncCallback), typeof(object) }, null), value);
+            }
+            public static event hook_EndInvoke EndInvoke
+            {
+                add => HookEndpointManager.Add<hook_EndInvoke>(typeof(HookWorldGen.Convert_Int32_Int32_Int32_Boolean_BooleanEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
+                remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(HookWorldGen.Convert_Int32_Int32_Int32_Boolean_BooleanEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
+            }
+
+            /// <summary>
+            /// The hook_ delegates for BeginInvoke and EndInvoke follow the same shape as Invoke,
+            /// with the async callback and state object appended or the IAsyncResult alone.
+            /// </summary>
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, HookWorldGen.Convert_Int32_Int32_Int32_Boolean_BooleanEventArgs.OriginalMethodDelegate self, int i2, int j2, int conversionType, bool tiles, bool walls, AsyncCallback callback, object @object);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void hook_EndInvoke(orig_EndInvoke orig, HookWorldGen.Convert_Int32_Int32_Int32_Boolean_BooleanEventArgs.OriginalMethodDelegate self, IAsyncResult result);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void hook_Invoke(orig_Invoke orig, HookWorldGen.Convert_Int32_Int32_Int32_Boolean_BooleanEventArgs.OriginalMethodDelegate self, int i2, int j2, int conversionType, bool tiles, bool walls);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void hook_ctor(orig_ctor orig, HookWorldGen.Convert_Int32_Int32_Int32_Boolean_BooleanEventArgs.OriginalMethodDelegate self, object @object, nint method);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate IAsyncResult orig_BeginInvoke(HookWorldGen.Convert_Int32_Int32_Int32_Boolean_BooleanEventArgs.OriginalMethodDelegate self, int i2, int j2, int conversionType, bool tiles, bool walls, AsyncCallback callback, object @object);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void orig_EndInvoke(HookWorldGen.Convert_Int32_Int32_Int32_Boolean_BooleanEventArgs.OriginalMethodDelegate self, IAsyncResult result);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void orig_Invoke(HookWorldGen.Convert_Int32_Int32_Int32_Boolean_BooleanEventArgs.OriginalMethodDelegate self, int i2, int j2, int conversionType, bool tiles, bool walls);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void orig_ctor(HookWorldGen.Convert_Int32_Int32_Int32_Boolean_BooleanEventArgs.OriginalMethodDelegate self, object @object, nint method);
+        }
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, HookWorldGen.Convert_Int32_Int32_Int32_Boolean_BooleanEventArgs self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_ctor(HookWorldGen.Convert_Int32_Int32_Int32_Boolean_BooleanEventArgs self);
+    }
+
+    /// <summary>
+    /// This group covers the torch conversion. Its delegate carries conversionType, the x and y
+    /// position, the tile by reference and the new style.
+    /// </summary>
+    public static class Convert_ActuallyConvertTorchEventArgs
+    {
+        public static event hook_ctor ctor
+        {
+            // Add and remove resolve the constructor by reflection on every call. The lookup is
+            // not cached, so frequent attaching and detaching repeats it each time.
+            add => HookEndpointManager.Add<hook_ctor>(typeof(HookWorldGen.Convert_ActuallyConvertTorchEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+            remove => HookEndpointManager.Remove<hook_ctor>(typeof(HookWorldGen.Convert_ActuallyConvertTorchEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+        }
+
+        public static class OriginalMethodDelegate
+        {
+            public static event hook_ctor ctor
+            {
+                // Same (object, nint) delegate-constructor lookup as the other groups, applied to
+                // the torch delegate type.
+                add => HookEndpointManager.Add<hook_ctor>(typeof(HookWorldGen.Convert_ActuallyConvertTorchEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(object), typeof(nint) }, null), value);
+                remove => HookEndpointManager.Remove<hook_ctor>(typeof(HookWorldGen.Convert_ActuallyConvertTorchEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(object), typeof(nint) }, null), value);
+            }
+            public static event hook_Invoke Invoke
+            {
+                // The ITile parameter is passed by ref, so the lookup must ask for ITile& through
+                // MakeByRefType. A plain typeof(ITile) would match no Invoke overload, and
+                // GetMethod would return null.
+                add => HookEndpointManager.Add<hook_Invoke>(typeof(HookWorldGen.Convert_ActuallyConvertTorchEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(int), typeof(int), typeof(global::Terraria.ITile).MakeByRefType(), typeof(int) }, null), value);
+                remove => HookEndpointManager.Remove<hook_Invoke>(typeof(HookWorldGen.Convert_ActuallyConvertTorchEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(int), typeof(int), typeof(global::Terraria.ITile).MakeByRefType(), typeof(int) }, null), value);
+            }
+            public static event hook_BeginInvoke BeginInvoke
+            {
+                // BeginInvoke mirrors Invoke: the same by-ref ITile comes before the AsyncCallback
+                // and state object, and the order must match the delegate exactly for the lookup
+                // to succeed.
+                add => HookEndpointManager.Add<hook_BeginInvoke>(typeof(HookWorldGen.Convert_ActuallyConvertTorchEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(int), typeof(int), typeof(global::Terraria.ITile).MakeByRefType(), typeof(int), typeof(AsyncCallback), typeof(object) }, null), value);
+                remove => HookEndpointManager.Remove<hook_BeginInvoke>(typeof(HookWorldGen.Convert_ActuallyConvertTorchEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(int), typeof(int), typeof(global::Terraria.ITile).MakeByRefType(), typeof(int), typeof(AsyncCallback), typeof(object) }, null), value);
+            }
+            public static event hook_EndInvoke EndInvoke
+            {
+                add => HookEndpointManager.Add<hook_EndInvoke>(typeof(HookWorldGen.Convert_ActuallyConvertTorchEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
+                remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(HookWorldGen.Convert_ActuallyConvertTorchEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
+            }
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, HookWorldGen.Convert_ActuallyConvertTorchEventArgs.OriginalMethodDelegate self, int conversionType, int x, int y, ref global::Terraria.ITile theTile, int newStyle, AsyncCallback callback, object @object);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void hook_EndInvoke(orig_EndInvoke orig, HookWorldGen.Convert_ActuallyConvertTorchEventArgs.OriginalMethodDelegate self, IAsyncResult result);
+            /// <summary>
+            /// Because theTile is ref, a hook can swap the tile before calling orig or after it
+            /// returns, and the caller sees the replacement.
+            /// </summary>
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void hook_Invoke(orig_Invoke orig, HookWorldGen.Convert_ActuallyConvertTorchEventArgs.OriginalMethodDelegate self, int conversionType, int x, int y, ref global::Terraria.ITile theTile, int newStyle);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void hook_ctor(orig_ctor orig, HookWorldGen.Convert_ActuallyConvertTorchEventArgs.OriginalMethodDelegate self, object @object, nint method);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate IAsyncResult orig_BeginInvoke(HookWorldGen.Convert_ActuallyConvertTorchEventArgs.OriginalMethodDelegate self, int conversionType, int x, int y, ref global::Terraria.ITile theTile, int newStyle, AsyncCallback callback, object @object);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void orig_EndInvoke(HookWorldGen.Convert_ActuallyConvertTorchEventArgs.OriginalMethodDelegate self, IAsyncResult result);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void orig_Invoke(HookWorldGen.Convert_ActuallyConvertTorchEventArgs.OriginalMethodDelegate self, int conversionType, int x, int y, ref global::Terraria.ITile theTile, int newStyle);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void orig_ctor(HookWorldGen.Convert_ActuallyConvertTorchEventArgs.OriginalMethodDelegate self, object @object, nint method);
+        }
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, HookWorldGen.Convert_ActuallyConvertTorchEventArgs self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_ctor(HookWorldGen.Convert_ActuallyConvertTorchEventArgs self);
+    }
+
+    public static partial class Convert_ActuallyConvertTileEventArgs
+    {
+        /// <summary>
+        /// Hooks the parameterless constructor of the tile-conversion event-args class. Every new
+        /// instance of that class passes through attached handlers.
+        /// </summary>
+        public static event hook_ctor ctor
+        {
+            add => HookEndpointManager.Add<hook_ctor>(typeof(HookWorldGen.Convert_ActuallyConvertTileEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+            remove => HookEndpointManager.Remove<hook_ctor>(typeof(HookWorldGen.Convert_ActuallyConvertTileEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+        }
+
+        public static partial class OriginalMethodDelegate
+        {
+            public static event hook_ctor ctor
+            {
+                // Same (object, nint) delegate-constructor lookup, applied to the tile-conversion
+                // delegate type.
+                add => HookEndpointManager.Add<hook_ctor>(typeof(HookWorldGen.Convert_ActuallyConvertTileEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(object), typeof(nint) }, null), value);
+                remove => HookEndpointManager.Remove<hook_ctor>(typeof(HookWorldGen.Convert_ActuallyConvertTileEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(object), typeof(nint) }, null), value);
+            }
+        }
+    }
+}

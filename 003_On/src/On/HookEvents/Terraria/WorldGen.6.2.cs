@@ -1,0 +1,85 @@
+namespace On.HookEvents.Terraria
+{
+    using System;
+    using System.ComponentModel;
+    using System.Runtime.CompilerServices;
+    
+#pragma warning disable CS0618
+    
+    #region Events
+    
+    public static partial class WorldGen
+    {
+        public static partial class IsTileATreeRootEventArgs
+        {
+            public static partial class OriginalMethodDelegate
+            {
+                /// <summary>
+                /// Delegate constructor shape, with the instance explicit and a raw method pointer.
+                /// </summary>
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.IsTileATreeRootEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
+                
+                /// <summary>
+                /// As with the branch check, offsetToTrunk is passed by ref. The callee's write is
+                /// the value the caller sees after the call.
+                /// </summary>
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate bool orig_Invoke(global::HookEvents.Terraria.WorldGen.IsTileATreeRootEventArgs.OriginalMethodDelegate self, int x, int y, ref int offsetToTrunk);
+                
+                /// <summary>
+                /// The asynchronous start also takes offsetToTrunk by ref.
+                /// </summary>
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.IsTileATreeRootEventArgs.OriginalMethodDelegate self, int x, int y, ref int offsetToTrunk, AsyncCallback callback, object @object);
+                
+                /// <summary>
+                /// Yields only the bool. The offset travels only through the ref parameter.
+                /// </summary>
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate bool orig_EndInvoke(global::HookEvents.Terraria.WorldGen.IsTileATreeRootEventArgs.OriginalMethodDelegate self, IAsyncResult result);
+                
+                /// <summary>
+                /// Skipping orig leaves the delegate unbound.
+                /// </summary>
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.IsTileATreeRootEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
+                
+                /// <summary>
+                /// If orig is not called, the detour is responsible for the value left in
+                /// offsetToTrunk.
+                /// </summary>
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.IsTileATreeRootEventArgs.OriginalMethodDelegate self, int x, int y, ref int offsetToTrunk);
+                
+                /// <summary>
+                /// Pass the ref through to orig and return its IAsyncResult so the end call can
+                /// complete.
+                /// </summary>
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.IsTileATreeRootEventArgs.OriginalMethodDelegate self, int x, int y, ref int offsetToTrunk, AsyncCallback callback, object @object);
+                
+                /// <summary>
+                /// Can override the asynchronous bool result.
+                /// </summary>
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.IsTileATreeRootEventArgs.OriginalMethodDelegate self, IAsyncResult result);
+            }
+            
+            /// <summary>
+            /// Event args constructor detour.
+            /// </summary>
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.IsTileATreeRootEventArgs self);
+            
+            /// <summary>
+            /// The original event args constructor.
+            /// </summary>
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.IsTileATreeRootEventArgs self);
+        }
+    }
+    #endregion Events
+    
+#pragma warning restore CS0618
+}

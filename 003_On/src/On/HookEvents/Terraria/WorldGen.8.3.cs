@@ -1,0 +1,56 @@
+namespace On.HookEvents.Terraria;
+using System;
+using System.Collections.Generic;
+using global::MonoMod.RuntimeDetour.HookGen;
+
+public static partial class WorldGen
+{
+    public static partial class SolidTileAllowRightSlopeEventArgs
+    {
+        public static partial class OriginalMethodDelegate
+        {
+            /// <summary>
+            /// Add or remove a On.HookEvents.Terraria.WorldGen.SolidTileAllowRightSlopeEventArgs.OriginalMethodDelegate.EndInvoke event hook.
+            /// </summary>
+		          /// <param name="value">The event hook.</param>
+            public static event hook_EndInvoke EndInvoke
+            {
+                // Subscribing attaches the handler to EndInvoke of the right-slope
+                // OriginalMethodDelegate type.
+                add
+                {
+                        // Only an instance EndInvoke with a single IAsyncResult parameter can
+                        // match, and public and non-public methods are both searched. The caller
+                        // of EndInvoke receives the handler's bool return. A handler that skips
+                        // orig must therefore supply that result itself.
+                        HookEndpointManager.Add<hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.SolidTileAllowRightSlopeEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value);
+                    }
+                // Unsubscribe with the handler that was subscribed.
+                remove
+                {
+                        // This must resolve the same method as add, with the same name, the same
+                        // flags and the same single IAsyncResult parameter. Changing one side
+                        // alone breaks removal.
+                        HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.SolidTileAllowRightSlopeEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value);
+                    }
+            }
+            /// <summary>
+            /// Represents a method that can process <see cref="global::On.HookEvents.Terraria.WorldGen.SolidTileAllowRightSlopeEventArgs.OriginalMethodDelegate.EndInvoke(orig_EndInvoke, global::HookEvents.Terraria.WorldGen.SolidTileAllowRightSlopeEventArgs.OriginalMethodDelegate, global::System.IAsyncResult)" /> detours.
+            /// </summary>
+            /// <param name="orig">The original method delegate.</param>
+            /// <param name="self">The <c>this</c> instance.</param>
+            /// <param name="result"></param>
+            /// <returns>What <see cref="global::On.HookEvents.Terraria.WorldGen.SolidTileAllowRightSlopeEventArgs.OriginalMethodDelegate.EndInvoke(orig_EndInvoke, global::HookEvents.Terraria.WorldGen.SolidTileAllowRightSlopeEventArgs.OriginalMethodDelegate, global::System.IAsyncResult)" /> should return.</returns>
+		      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+			  public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.SolidTileAllowRightSlopeEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+            /// <summary>
+            /// Invokes the original <see cref="global::On.HookEvents.Terraria.WorldGen.SolidTileAllowRightSlopeEventArgs.OriginalMethodDelegate.EndInvoke(hook_EndInvoke, global::HookEvents.Terraria.WorldGen.SolidTileAllowRightSlopeEventArgs.OriginalMethodDelegate, global::System.IAsyncResult)" /> method on the <c>this</c> instance.
+            /// </summary>
+            /// <param name="self">The <c>this</c> instance.</param>
+            /// <param name="result"></param>
+            /// <returns>What <see cref="global::On.HookEvents.Terraria.WorldGen.SolidTileAllowRightSlopeEventArgs.OriginalMethodDelegate.EndInvoke(orig_EndInvoke, global::HookEvents.Terraria.WorldGen.SolidTileAllowRightSlopeEventArgs.OriginalMethodDelegate, global::System.IAsyncResult)" /> should return.</returns>
+		      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+			  public delegate bool orig_EndInvoke(global::HookEvents.Terraria.WorldGen.SolidTileAllowRightSlopeEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+        }
+    }
+}

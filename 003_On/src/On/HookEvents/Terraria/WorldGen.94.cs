@@ -1,0 +1,212 @@
+using System;
+using System.ComponentModel;
+using System.Reflection;
+using MonoMod.RuntimeDetour.HookGen;
+
+namespace On.HookEvents.Terraria
+{
+    public static partial class WorldGen
+    {
+        /// <summary>
+        /// Hooks for placeTrap_CanContinueEventArgs. These cover its parameterless constructor and,
+        /// through OriginalMethodDelegate, the construction and invocation of its callback delegate
+        /// type.
+        /// </summary>
+        public static class placeTrap_CanContinueEventArgs
+        {
+            /// <summary>
+            /// Add and Remove each repeat the reflection lookup, and both must resolve the same
+            /// constructor. Detaching only takes effect when the same delegate instance that was
+            /// attached is passed. Type.EmptyTypes selects the parameterless instance constructor,
+            /// whether public or not.
+            /// </summary>
+            public static event hook_ctor ctor { add { HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.placeTrap_CanContinueEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value); } remove { HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.placeTrap_CanContinueEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value); } }
+            /// <summary>
+            /// EditorBrowsable(Never) only hides these delegate types from code completion. They
+            /// remain public and usable by handlers.
+            /// </summary>
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.placeTrap_CanContinueEventArgs self);
+            /// <summary>
+            /// A handler stands in for the constructor. The original constructor body runs only if
+            /// the handler calls orig with self.
+            /// </summary>
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.placeTrap_CanContinueEventArgs self);
+            /// <summary>
+            /// The members looked up here describe a delegate type: a constructor taking (Object,
+            /// IntPtr), plus Invoke, BeginInvoke and EndInvoke. Each event attaches to one of them.
+            /// </summary>
+            public static class OriginalMethodDelegate
+            {
+                /// <summary>
+                /// Inside this nested class, hook_ctor and orig_ctor resolve to the nested
+                /// declarations, not the outer ones. So this event takes handlers with the (target
+                /// object, method pointer) constructor shape. The (Object, IntPtr) pair is the
+                /// constructor signature the runtime gives every delegate type.
+                /// </summary>
+                public static event hook_ctor ctor { add { HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.placeTrap_CanContinueEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.Object), typeof(IntPtr) }, null), value); } remove { HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.placeTrap_CanContinueEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.Object), typeof(IntPtr) }, null), value); } }
+                /// <summary>
+                /// nameof(Invoke) here yields the name of this event, "Invoke", which is also the
+                /// name of the delegate method it targets. Renaming the event silently changes
+                /// which method GetMethod asks for. The type array must list Invoke's parameters
+                /// exactly and in order, or the lookup finds nothing.
+                /// </summary>
+                public static event hook_Invoke Invoke { add { HookEndpointManager.Add<hook_Invoke>(typeof(global::HookEvents.Terraria.WorldGen.placeTrap_CanContinueEventArgs.OriginalMethodDelegate).GetMethod(nameof(Invoke), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.Int32), typeof(System.Int32) }, null), value); } remove { HookEndpointManager.Remove<hook_Invoke>(typeof(global::HookEvents.Terraria.WorldGen.placeTrap_CanContinueEventArgs.OriginalMethodDelegate).GetMethod(nameof(Invoke), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.Int32), typeof(System.Int32) }, null), value); } }
+                /// <summary>
+                /// BeginInvoke takes Invoke's parameters followed by AsyncCallback and Object. Here
+                /// the two Int32 parameters become four types: Int32, Int32, AsyncCallback, Object.
+                /// </summary>
+                public static event hook_BeginInvoke BeginInvoke { add { HookEndpointManager.Add<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.WorldGen.placeTrap_CanContinueEventArgs.OriginalMethodDelegate).GetMethod(nameof(BeginInvoke), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.Int32), typeof(System.Int32), typeof(System.AsyncCallback), typeof(System.Object) }, null), value); } remove { HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.WorldGen.placeTrap_CanContinueEventArgs.OriginalMethodDelegate).GetMethod(nameof(BeginInvoke), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.Int32), typeof(System.Int32), typeof(System.AsyncCallback), typeof(System.Object) }, null), value); } }
+                /// <summary>
+                /// EndInvoke takes only the IAsyncResult and returns Invoke's result type, which is
+                /// Boolean for this delegate.
+                /// </summary>
+                public static event hook_EndInvoke EndInvoke { add { HookEndpointManager.Add<hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.placeTrap_CanContinueEventArgs.OriginalMethodDelegate).GetMethod(nameof(EndInvoke), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.IAsyncResult) }, null), value); } remove { HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.placeTrap_CanContinueEventArgs.OriginalMethodDelegate).GetMethod(nameof(EndInvoke), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.IAsyncResult) }, null), value); } }
+
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.placeTrap_CanContinueEventArgs.OriginalMethodDelegate self, System.Object @object, IntPtr method);
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.placeTrap_CanContinueEventArgs.OriginalMethodDelegate self, System.Object @object, IntPtr method);
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate System.Boolean orig_Invoke(global::HookEvents.Terraria.WorldGen.placeTrap_CanContinueEventArgs.OriginalMethodDelegate self, System.Int32 x, System.Int32 y);
+                /// <summary>
+                /// The Boolean a handler returns is what the caller of Invoke receives. Returning
+                /// without calling orig skips the wrapped function entirely.
+                /// </summary>
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate System.Boolean hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.placeTrap_CanContinueEventArgs.OriginalMethodDelegate self, System.Int32 x, System.Int32 y);
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.placeTrap_CanContinueEventArgs.OriginalMethodDelegate self, System.Int32 x, System.Int32 y, System.AsyncCallback callback, System.Object @object);
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.placeTrap_CanContinueEventArgs.OriginalMethodDelegate self, System.Int32 x, System.Int32 y, System.AsyncCallback callback, System.Object @object);
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate System.Boolean orig_EndInvoke(global::HookEvents.Terraria.WorldGen.placeTrap_CanContinueEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate System.Boolean hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.placeTrap_CanContinueEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+            }
+        }
+
+        /// <summary>
+        /// This has the same layout as placeTrap_CanContinueEventArgs. Only the callback signature
+        /// differs: it takes x2, y2 and type and returns Boolean.
+        /// </summary>
+        public static class placeTrapEventArgs
+        {
+            /// <summary>
+            /// Same parameterless-constructor lookup as above, applied to placeTrapEventArgs.
+            /// Remove must pass the same delegate instance that Add received.
+            /// </summary>
+            public static event hook_ctor ctor { add { HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.placeTrapEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value); } remove { HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.placeTrapEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value); } }
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.placeTrapEventArgs self);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.placeTrapEventArgs self);
+            public static class OriginalMethodDelegate
+            {
+                public static event hook_ctor ctor { add { HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.placeTrapEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.Object), typeof(IntPtr) }, null), value); } remove { HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.placeTrapEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.Object), typeof(IntPtr) }, null), value); } }
+                /// <summary>
+                /// The three Int32 types match Invoke(x2, y2, type) in that order. Reordering or
+                /// adding a parameter makes the lookup fail.
+                /// </summary>
+                public static event hook_Invoke Invoke { add { HookEndpointManager.Add<hook_Invoke>(typeof(global::HookEvents.Terraria.WorldGen.placeTrapEventArgs.OriginalMethodDelegate).GetMethod(nameof(Invoke), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.Int32), typeof(System.Int32), typeof(System.Int32) }, null), value); } remove { HookEndpointManager.Remove<hook_Invoke>(typeof(global::HookEvents.Terraria.WorldGen.placeTrapEventArgs.OriginalMethodDelegate).GetMethod(nameof(Invoke), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.Int32), typeof(System.Int32), typeof(System.Int32) }, null), value); } }
+                /// <summary>
+                /// Three Int32 parameters plus AsyncCallback and Object make five types. This list
+                /// must change in step with the Invoke list above whenever the callback signature
+                /// changes.
+                /// </summary>
+                public static event hook_BeginInvoke BeginInvoke { add { HookEndpointManager.Add<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.WorldGen.placeTrapEventArgs.OriginalMethodDelegate).GetMethod(nameof(BeginInvoke), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.Int32), typeof(System.Int32), typeof(System.Int32), typeof(System.AsyncCallback), typeof(System.Object) }, null), value); } remove { HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.WorldGen.placeTrapEventArgs.OriginalMethodDelegate).GetMethod(nameof(BeginInvoke), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.Int32), typeof(System.Int32), typeof(System.Int32), typeof(System.AsyncCallback), typeof(System.Object) }, null), value); } }
+                public static event hook_EndInvoke EndInvoke { add { HookEndpointManager.Add<hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.placeTrapEventArgs.OriginalMethodDelegate).GetMethod(nameof(EndInvoke), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.IAsyncResult) }, null), value); } remove { HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.placeTrapEventArgs.OriginalMethodDelegate).GetMethod(nameof(EndInvoke), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.IAsyncResult) }, null), value); } }
+
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.placeTrapEventArgs.OriginalMethodDelegate self, System.Object @object, IntPtr method);
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.placeTrapEventArgs.OriginalMethodDelegate self, System.Object @object, IntPtr method);
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate System.Boolean orig_Invoke(global::HookEvents.Terraria.WorldGen.placeTrapEventArgs.OriginalMethodDelegate self, System.Int32 x2, System.Int32 y2, System.Int32 type);
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate System.Boolean hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.placeTrapEventArgs.OriginalMethodDelegate self, System.Int32 x2, System.Int32 y2, System.Int32 type);
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.placeTrapEventArgs.OriginalMethodDelegate self, System.Int32 x2, System.Int32 y2, System.Int32 type, System.AsyncCallback callback, System.Object @object);
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.placeTrapEventArgs.OriginalMethodDelegate self, System.Int32 x2, System.Int32 y2, System.Int32 type, System.AsyncCallback callback, System.Object @object);
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate System.Boolean orig_EndInvoke(global::HookEvents.Terraria.WorldGen.placeTrapEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate System.Boolean hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.placeTrapEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+            }
+        }
+
+        /// <summary>
+        /// This follows the same layout again, but the callback returns Int32. As a result, the
+        /// Invoke and EndInvoke delegate pairs below return Int32 as well.
+        /// </summary>
+        public static class countWiresEventArgs
+        {
+            public static event hook_ctor ctor { add { HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.countWiresEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value); } remove { HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.countWiresEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value); } }
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.countWiresEventArgs self);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.countWiresEventArgs self);
+            public static class OriginalMethodDelegate
+            {
+                /// <summary>
+                /// The nested hook_ctor is used here, so handlers receive the delegate's target
+                /// object and method pointer rather than the outer parameterless shape.
+                /// </summary>
+                public static event hook_ctor ctor { add { HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.countWiresEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.Object), typeof(IntPtr) }, null), value); } remove { HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.countWiresEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.Object), typeof(IntPtr) }, null), value); } }
+                /// <summary>
+                /// The three Int32 types match Invoke(x, y, size) in that order. Both accessors
+                /// must keep the identical list so Remove finds the method Add hooked.
+                /// </summary>
+                public static event hook_Invoke Invoke { add { HookEndpointManager.Add<hook_Invoke>(typeof(global::HookEvents.Terraria.WorldGen.countWiresEventArgs.OriginalMethodDelegate).GetMethod(nameof(Invoke), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.Int32), typeof(System.Int32), typeof(System.Int32) }, null), value); } remove { HookEndpointManager.Remove<hook_Invoke>(typeof(global::HookEvents.Terraria.WorldGen.countWiresEventArgs.OriginalMethodDelegate).GetMethod(nameof(Invoke), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.Int32), typeof(System.Int32), typeof(System.Int32) }, null), value); } }
+                public static event hook_BeginInvoke BeginInvoke { add { HookEndpointManager.Add<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.WorldGen.countWiresEventArgs.OriginalMethodDelegate).GetMethod(nameof(BeginInvoke), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.Int32), typeof(System.Int32), typeof(System.Int32), typeof(System.AsyncCallback), typeof(System.Object) }, null), value); } remove { HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.WorldGen.countWiresEventArgs.OriginalMethodDelegate).GetMethod(nameof(BeginInvoke), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.Int32), typeof(System.Int32), typeof(System.Int32), typeof(System.AsyncCallback), typeof(System.Object) }, null), value); } }
+                public static event hook_EndInvoke EndInvoke { add { HookEndpointManager.Add<hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.countWiresEventArgs.OriginalMethodDelegate).GetMethod(nameof(EndInvoke), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.IAsyncResult) }, null), value); } remove { HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.countWiresEventArgs.OriginalMethodDelegate).GetMethod(nameof(EndInvoke), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.IAsyncResult) }, null), value); } }
+
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.countWiresEventArgs.OriginalMethodDelegate self, System.Object @object, IntPtr method);
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.countWiresEventArgs.OriginalMethodDelegate self, System.Object @object, IntPtr method);
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate System.Int32 orig_Invoke(global::HookEvents.Terraria.WorldGen.countWiresEventArgs.OriginalMethodDelegate self, System.Int32 x, System.Int32 y, System.Int32 size);
+                /// <summary>
+                /// The Int32 a handler returns is the value the caller of Invoke receives, whether
+                /// or not orig was called.
+                /// </summary>
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate System.Int32 hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.countWiresEventArgs.OriginalMethodDelegate self, System.Int32 x, System.Int32 y, System.Int32 size);
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.countWiresEventArgs.OriginalMethodDelegate self, System.Int32 x, System.Int32 y, System.Int32 size, System.AsyncCallback callback, System.Object @object);
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.countWiresEventArgs.OriginalMethodDelegate self, System.Int32 x, System.Int32 y, System.Int32 size, System.AsyncCallback callback, System.Object @object);
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate System.Int32 orig_EndInvoke(global::HookEvents.Terraria.WorldGen.countWiresEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+                /// <summary>
+                /// EndInvoke's Int32 result mirrors Invoke's return type. If Invoke's return type
+                /// ever changes, both must change together.
+                /// </summary>
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate System.Int32 hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.countWiresEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+            }
+        }
+
+        public static partial class countTilesEventArgs
+        {
+            /// <summary>
+            /// Type.EmptyTypes again targets the parameterless instance constructor of
+            /// countTilesEventArgs, public or not.
+            /// </summary>
+            public static event hook_ctor ctor { add { HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.countTilesEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value); } remove { HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.countTilesEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value); } }
+            public static partial class OriginalMethodDelegate
+            {
+                /// <summary>
+                /// This resolves the (Object, IntPtr) delegate constructor of
+                /// countTilesEventArgs.OriginalMethodDelegate. If that signature does not match,
+                /// the lookup finds nothing to hook.
+                /// </summary>
+                public static event hook_ctor ctor { add { HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.countTilesEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.Object), typeof(IntPtr) }, null), value); } remove { HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.countTilesEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.Object), typeof(IntPtr) }, null), value); } }
+            }
+        }
+
+    }
+}

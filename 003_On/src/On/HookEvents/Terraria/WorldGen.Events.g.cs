@@ -1,0 +1,218 @@
+using System;
+using System.ComponentModel;
+
+namespace On.HookEvents.Terraria
+{
+    public static partial class WorldGen
+    {
+        public static partial class StonePatchEventArgs
+        {
+            public static class OriginalMethodDelegate
+            {
+
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.StonePatchEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.StonePatchEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
+
+
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.StonePatchEventArgs.OriginalMethodDelegate self, System.Int32 X, System.Int32 Y, System.AsyncCallback callback, System.Object @object);
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.StonePatchEventArgs.OriginalMethodDelegate self, System.Int32 X, System.Int32 Y, System.AsyncCallback callback, System.Object @object);
+
+
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate System.Boolean orig_EndInvoke(global::HookEvents.Terraria.WorldGen.StonePatchEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate System.Boolean hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.StonePatchEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+
+
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate System.Boolean orig_Invoke(global::HookEvents.Terraria.WorldGen.StonePatchEventArgs.OriginalMethodDelegate self, System.Int32 X, System.Int32 Y);
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate System.Boolean hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.StonePatchEventArgs.OriginalMethodDelegate self, System.Int32 X, System.Int32 Y);
+
+
+                public static event hook_ctor ctor
+                {
+                    add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add(typeof(global::HookEvents.Terraria.WorldGen.StonePatchEventArgs.OriginalMethodDelegate).GetConstructor((System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic) | System.Reflection.BindingFlags.Instance, new System.Type[] { typeof(System.Object), typeof(System.IntPtr) }), value);
+                    remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.WorldGen.StonePatchEventArgs.OriginalMethodDelegate).GetConstructor((System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic) | System.Reflection.BindingFlags.Instance, new System.Type[] { typeof(System.Object), typeof(System.IntPtr) }), value);
+                }
+
+                public static event hook_Invoke Invoke
+                {
+                    add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add(typeof(global::HookEvents.Terraria.WorldGen.StonePatchEventArgs.OriginalMethodDelegate).GetMethod("Invoke", (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic) | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(System.Int32), typeof(System.Int32) }, null), value);
+                    remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.WorldGen.StonePatchEventArgs.OriginalMethodDelegate).GetMethod("Invoke", (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic) | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(System.Int32), typeof(System.Int32) }, null), value);
+                }
+
+                public static event hook_BeginInvoke BeginInvoke
+                {
+                    add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add(typeof(global::HookEvents.Terraria.WorldGen.StonePatchEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic) | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(System.Int32), typeof(System.Int32), typeof(System.AsyncCallback), typeof(System.Object) }, null), value);
+                    remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.WorldGen.StonePatchEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic) | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(System.Int32), typeof(System.Int32), typeof(System.AsyncCallback), typeof(System.Object) }, null), value);
+                }
+
+                public static event hook_EndInvoke EndInvoke
+                {
+                    add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add(typeof(global::HookEvents.Terraria.WorldGen.StonePatchEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic) | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(System.IAsyncResult) }, null), value);
+                    remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.WorldGen.StonePatchEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic) | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(System.IAsyncResult) }, null), value);
+                }
+            }
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.StonePatchEventArgs self);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.StonePatchEventArgs self);
+        }
+
+        public static class ShellPileEventArgs
+        {
+            public static event hook_ctor ctor
+            {
+                add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add(typeof(global::HookEvents.Terraria.WorldGen.ShellPileEventArgs).GetConstructor((System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic) | System.Reflection.BindingFlags.Instance, System.Type.EmptyTypes), value);
+                remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.WorldGen.ShellPileEventArgs).GetConstructor((System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic) | System.Reflection.BindingFlags.Instance, System.Type.EmptyTypes), value);
+            }
+
+            public static class OriginalMethodDelegate
+            {
+
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.ShellPileEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.ShellPileEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
+
+
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.ShellPileEventArgs.OriginalMethodDelegate self, System.Int32 X, System.Int32 Y, System.AsyncCallback callback, System.Object @object);
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.ShellPileEventArgs.OriginalMethodDelegate self, System.Int32 X, System.Int32 Y, System.AsyncCallback callback, System.Object @object);
+
+
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate System.Boolean orig_EndInvoke(global::HookEvents.Terraria.WorldGen.ShellPileEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate System.Boolean hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.ShellPileEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+
+
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate System.Boolean orig_Invoke(global::HookEvents.Terraria.WorldGen.ShellPileEventArgs.OriginalMethodDelegate self, System.Int32 X, System.Int32 Y);
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate System.Boolean hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.ShellPileEventArgs.OriginalMethodDelegate self, System.Int32 X, System.Int32 Y);
+
+
+                public static event hook_ctor ctor
+                {
+                    add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add(typeof(global::HookEvents.Terraria.WorldGen.ShellPileEventArgs.OriginalMethodDelegate).GetConstructor((System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic) | System.Reflection.BindingFlags.Instance, new System.Type[] { typeof(System.Object), typeof(System.IntPtr) }), value);
+                    remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.WorldGen.ShellPileEventArgs.OriginalMethodDelegate).GetConstructor((System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic) | System.Reflection.BindingFlags.Instance, new System.Type[] { typeof(System.Object), typeof(System.IntPtr) }), value);
+                }
+
+                public static event hook_Invoke Invoke
+                {
+                    add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add(typeof(global::HookEvents.Terraria.WorldGen.ShellPileEventArgs.OriginalMethodDelegate).GetMethod("Invoke", (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic) | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(System.Int32), typeof(System.Int32) }, null), value);
+                    remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.WorldGen.ShellPileEventArgs.OriginalMethodDelegate).GetMethod("Invoke", (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic) | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(System.Int32), typeof(System.Int32) }, null), value);
+                }
+
+                public static event hook_BeginInvoke BeginInvoke
+                {
+                    add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add(typeof(global::HookEvents.Terraria.WorldGen.ShellPileEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic) | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(System.Int32), typeof(System.Int32), typeof(System.AsyncCallback), typeof(System.Object) }, null), value);
+                    remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.WorldGen.ShellPileEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic) | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(System.Int32), typeof(System.Int32), typeof(System.AsyncCallback), typeof(System.Object) }, null), value);
+                }
+
+                public static event hook_EndInvoke EndInvoke
+                {
+                    add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add(typeof(global::HookEvents.Terraria.WorldGen.ShellPileEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic) | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(System.IAsyncResult) }, null), value);
+                    remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.WorldGen.ShellPileEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic) | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(System.IAsyncResult) }, null), value);
+                }
+            }
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.ShellPileEventArgs self);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.ShellPileEventArgs self);
+        }
+
+        public static class MarblePileWithStatuesEventArgs
+        {
+            public static event hook_ctor ctor
+            {
+                add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add(typeof(global::HookEvents.Terraria.WorldGen.MarblePileWithStatuesEventArgs).GetConstructor((System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic) | System.Reflection.BindingFlags.Instance, System.Type.EmptyTypes), value);
+                remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.WorldGen.MarblePileWithStatuesEventArgs).GetConstructor((System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic) | System.Reflection.BindingFlags.Instance, System.Type.EmptyTypes), value);
+            }
+
+            public static class OriginalMethodDelegate
+            {
+
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.MarblePileWithStatuesEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.MarblePileWithStatuesEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
+
+
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.MarblePileWithStatuesEventArgs.OriginalMethodDelegate self, System.Int32 X, System.Int32 Y, System.AsyncCallback callback, System.Object @object);
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.MarblePileWithStatuesEventArgs.OriginalMethodDelegate self, System.Int32 X, System.Int32 Y, System.AsyncCallback callback, System.Object @object);
+
+
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate System.Boolean orig_EndInvoke(global::HookEvents.Terraria.WorldGen.MarblePileWithStatuesEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate System.Boolean hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.MarblePileWithStatuesEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+
+
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate System.Boolean orig_Invoke(global::HookEvents.Terraria.WorldGen.MarblePileWithStatuesEventArgs.OriginalMethodDelegate self, System.Int32 X, System.Int32 Y);
+                [EditorBrowsable(EditorBrowsableState.Never)]
+                public delegate System.Boolean hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.MarblePileWithStatuesEventArgs.OriginalMethodDelegate self, System.Int32 X, System.Int32 Y);
+
+
+                public static event hook_ctor ctor
+                {
+                    add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add(typeof(global::HookEvents.Terraria.WorldGen.MarblePileWithStatuesEventArgs.OriginalMethodDelegate).GetConstructor((System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic) | System.Reflection.BindingFlags.Instance, new System.Type[] { typeof(System.Object), typeof(System.IntPtr) }), value);
+                    remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.WorldGen.MarblePileWithStatuesEventArgs.OriginalMethodDelegate).GetConstructor((System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic) | System.Reflection.BindingFlags.Instance, new System.Type[] { typeof(System.Object), typeof(System.IntPtr) }), value);
+                }
+
+                public static event hook_Invoke Invoke
+                {
+                    add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add(typeof(global::HookEvents.Terraria.WorldGen.MarblePileWithStatuesEventArgs.OriginalMethodDelegate).GetMethod("Invoke", (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic) | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(System.Int32), typeof(System.Int32) }, null), value);
+                    remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.WorldGen.MarblePileWithStatuesEventArgs.OriginalMethodDelegate).GetMethod("Invoke", (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic) | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(System.Int32), typeof(System.Int32) }, null), value);
+                }
+
+                public static event hook_BeginInvoke BeginInvoke
+                {
+                    add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add(typeof(global::HookEvents.Terraria.WorldGen.MarblePileWithStatuesEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic) | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(System.Int32), typeof(System.Int32), typeof(System.AsyncCallback), typeof(System.Object) }, null), value);
+                    remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.WorldGen.MarblePileWithStatuesEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic) | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(System.Int32), typeof(System.Int32), typeof(System.AsyncCallback), typeof(System.Object) }, null), value);
+                }
+
+                public static event hook_EndInvoke EndInvoke
+                {
+                    add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add(typeof(global::HookEvents.Terraria.WorldGen.MarblePileWithStatuesEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic) | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(System.IAsyncResult) }, null), value);
+                    remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.WorldGen.MarblePileWithStatuesEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic) | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(System.IAsyncResult) }, null), value);
+                }
+            }
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.MarblePileWithStatuesEventArgs self);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.MarblePileWithStatuesEventArgs self);
+        }
+
+        public static partial class StatueEventArgs
+        {
+            public static event hook_ctor ctor
+            {
+                add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add(typeof(global::HookEvents.Terraria.WorldGen.StatueEventArgs).GetConstructor((System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic) | System.Reflection.BindingFlags.Instance, System.Type.EmptyTypes), value);
+                remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.WorldGen.StatueEventArgs).GetConstructor((System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic) | System.Reflection.BindingFlags.Instance, System.Type.EmptyTypes), value);
+            }
+
+            public static partial class OriginalMethodDelegate
+            {
+                public static event hook_ctor ctor
+                {
+                    add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add(typeof(global::HookEvents.Terraria.WorldGen.StatueEventArgs.OriginalMethodDelegate).GetConstructor((System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic) | System.Reflection.BindingFlags.Instance, new System.Type[] { typeof(System.Object), typeof(System.IntPtr) }), value);
+                    remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.WorldGen.StatueEventArgs.OriginalMethodDelegate).GetConstructor((System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic) | System.Reflection.BindingFlags.Instance, new System.Type[] { typeof(System.Object), typeof(System.IntPtr) }), value);
+                }
+            }
+        }
+    }
+}

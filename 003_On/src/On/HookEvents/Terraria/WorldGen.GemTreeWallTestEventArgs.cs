@@ -1,0 +1,43 @@
+namespace On.HookEvents.Terraria
+{
+    public static partial class WorldGen
+    {
+        public static partial class GemTreeWallTestEventArgs
+        {
+            public static partial class OriginalMethodDelegate
+            {
+                /// <summary>
+                /// This hook_ctor takes the orig_ctor delegate first, then self, the target object
+                /// and the method pointer. The class is declared partial, so its other members may
+                /// come from other declarations of the same class.
+                /// </summary>
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.GemTreeWallTestEventArgs.OriginalMethodDelegate self, global::System.Object @object, global::System.IntPtr method);
+                /// <summary>
+                /// BeginInvoke takes Invoke's wallType, then the callback and the state object, in
+                /// that order.
+                /// </summary>
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.GemTreeWallTestEventArgs.OriginalMethodDelegate self, int wallType, global::System.AsyncCallback callback, global::System.Object @object);
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.GemTreeWallTestEventArgs.OriginalMethodDelegate self, int wallType, global::System.AsyncCallback callback, global::System.Object @object);
+                /// <summary>
+                /// This returns bool because Invoke does. It hands back the result of the call that
+                /// result refers to.
+                /// </summary>
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate bool orig_EndInvoke(global::HookEvents.Terraria.WorldGen.GemTreeWallTestEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.GemTreeWallTestEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate bool orig_Invoke(global::HookEvents.Terraria.WorldGen.GemTreeWallTestEventArgs.OriginalMethodDelegate self, int wallType);
+                /// <summary>
+                /// The hook's bool is what the caller receives. It may forward a different wallType
+                /// to orig, or decide the result without calling orig.
+                /// </summary>
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.GemTreeWallTestEventArgs.OriginalMethodDelegate self, int wallType);
+            }
+        }
+    }
+}

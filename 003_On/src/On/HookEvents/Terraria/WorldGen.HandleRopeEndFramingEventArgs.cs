@@ -1,0 +1,122 @@
+using System;
+using System.ComponentModel;
+
+namespace On.HookEvents.Terraria;
+public static partial class WorldGen
+{
+    #region HandleRopeEndFramingEventArgs
+    /// <summary>
+    /// This class holds two groups of hooks. The ctor event covers the event-args object itself,
+    /// and the nested class covers the delegate type it carries.
+    /// </summary>
+    public static class HandleRopeEndFramingEventArgs
+    {
+        #region ctor
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.HandleRopeEndFramingEventArgs self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.HandleRopeEndFramingEventArgs self);
+        /// <summary>
+        /// This event fires on every construction of a HandleRopeEndFramingEventArgs. Adding a
+        /// handler attaches a detour at runtime through the manager.
+        /// </summary>
+        public static event hook_ctor ctor
+        {
+            // The empty Type[] selects the parameterless constructor. Add and remove must resolve
+            // the same MethodBase, or the removal will not find the hook.
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.HandleRopeEndFramingEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{}, null), value);
+            // Only the exact delegate instance passed to add is taken off. A new lambda with the
+            // same body is a different instance.
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.HandleRopeEndFramingEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{}, null), value);
+        }
+
+        #endregion
+
+        #region OriginalMethodDelegate
+        public static class OriginalMethodDelegate
+        {
+            #region ctor
+
+            /// <summary>
+            /// The object/IntPtr pair mirrors the runtime's delegate constructor: the target, then
+            /// the method pointer.
+            /// </summary>
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.HandleRopeEndFramingEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
+            /// <summary>
+            /// A handler that never calls orig leaves the delegate constructor body unrun.
+            /// </summary>
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.HandleRopeEndFramingEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
+            public static event hook_ctor ctor
+            {
+                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.HandleRopeEndFramingEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{typeof(object), typeof(IntPtr)}, null), value);
+                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.HandleRopeEndFramingEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{typeof(object), typeof(IntPtr)}, null), value);
+            }
+
+            #endregion
+
+            #region Invoke
+
+            /// <summary>
+            /// The original receives whatever i and j the hook passes to orig, not necessarily the
+            /// values of the call.
+            /// </summary>
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.HandleRopeEndFramingEventArgs.OriginalMethodDelegate self, int i, int j);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.HandleRopeEndFramingEventArgs.OriginalMethodDelegate self, int i, int j);
+            /// <summary>
+            /// This intercepts every call to Invoke on any delegate of this type.
+            /// </summary>
+            public static event hook_Invoke Invoke
+            {
+                // The lookup lists two ints to match Invoke(int, int). If the signature changes,
+                // GetMethod returns null and that null is passed on.
+                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.HandleRopeEndFramingEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{typeof(int), typeof(int)}, null), value);
+                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.HandleRopeEndFramingEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{typeof(int), typeof(int)}, null), value);
+            }
+
+            #endregion
+
+            #region BeginInvoke
+
+            /// <summary>
+            /// This is Invoke's parameters plus AsyncCallback and the state object, in that order.
+            /// </summary>
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.HandleRopeEndFramingEventArgs.OriginalMethodDelegate self, int i, int j, AsyncCallback callback, object @object);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.HandleRopeEndFramingEventArgs.OriginalMethodDelegate self, int i, int j, AsyncCallback callback, object @object);
+            public static event hook_BeginInvoke BeginInvoke
+            {
+                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.HandleRopeEndFramingEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{typeof(int), typeof(int), typeof(System.AsyncCallback), typeof(object)}, null), value);
+                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.HandleRopeEndFramingEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{typeof(int), typeof(int), typeof(System.AsyncCallback), typeof(object)}, null), value);
+            }
+
+            #endregion
+
+            #region EndInvoke
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.HandleRopeEndFramingEventArgs.OriginalMethodDelegate self, IAsyncResult result);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.HandleRopeEndFramingEventArgs.OriginalMethodDelegate self, IAsyncResult result);
+            /// <summary>
+            /// A handler here sees only the IAsyncResult that BeginInvoke returned.
+            /// </summary>
+            public static event hook_EndInvoke EndInvoke
+            {
+                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.HandleRopeEndFramingEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{typeof(IAsyncResult)}, null), value);
+                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.HandleRopeEndFramingEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{typeof(IAsyncResult)}, null), value);
+            }
+            #endregion
+
+        }
+        #endregion
+
+    }
+    #endregion
+
+}

@@ -1,0 +1,572 @@
+using HookEvents;
+using ModFramework.Relinking;
+using System;
+using System.ComponentModel;
+using ModFramework;
+using Terraria;
+
+namespace On.HookEvents.Terraria
+{
+    /// <summary>
+    /// Original-method delegates for Terraria.WorldGen hook events.
+    /// See also: HookEvents for all EventArgs.
+    /// </summary>
+    public static partial class WorldGen
+    {
+
+        /// <summary>
+        /// All delegates in this class share one shape. The sender comes first, then the original
+        /// routine as the OriginalMethodDelegate nested in the matching event args type, then the
+        /// routine's own arguments in the routine's own order. The return value is that event args
+        /// type. Delegate binding is positional, so changing the order or type of any parameter
+        /// breaks every handler compiled against it. EditorBrowsable Never only hides the type from
+        /// editor completion lists; it stays public and usable by name.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate global::HookEvents.Terraria.WorldGen.GrowLivingTree_MakePassageEventArgs
+            orig_InvokeGrowLivingTree_MakePassage(
+            object instanceAsSender,
+            global::HookEvents.Terraria.WorldGen.GrowLivingTree_MakePassageEventArgs.OriginalMethodDelegate originalMethod,
+            System.Int32 j, System.Int32 W, System.Int32 minl, System.Int32 minr, System.Boolean noSecretRoom);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate global::HookEvents.Terraria.WorldGen.GrowMoreVinesEventArgs orig_InvokeGrowMoreVines(
+            object instanceAsSender, global::HookEvents.Terraria.WorldGen.GrowMoreVinesEventArgs.OriginalMethodDelegate originalMethod,
+            System.Int32 x, System.Int32 y);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate global::HookEvents.Terraria.WorldGen.GrowPalmTreeEventArgs orig_InvokeGrowPalmTree(
+            object instanceAsSender, global::HookEvents.Terraria.WorldGen.GrowPalmTreeEventArgs.OriginalMethodDelegate originalMethod,
+            System.Int32 i, System.Int32 y, System.Int32 treeHeightAddon, System.Boolean ignoreWalls);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate global::HookEvents.Terraria.WorldGen.GrowPumpkinEventArgs orig_InvokeGrowPumpkin(
+            object instanceAsSender, global::HookEvents.Terraria.WorldGen.GrowPumpkinEventArgs.OriginalMethodDelegate originalMethod,
+            System.Int32 i, System.Int32 j, System.Int32 type);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate global::HookEvents.Terraria.WorldGen.GrowSeaOatEventArgs orig_InvokeGrowSeaOat(
+            object instanceAsSender, global::HookEvents.Terraria.WorldGen.GrowSeaOatEventArgs.OriginalMethodDelegate originalMethod,
+            System.Int32 x, System.Int32 y);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate global::HookEvents.Terraria.WorldGen.GrowShroomEventArgs orig_InvokeGrowShroom(
+            object instanceAsSender, global::HookEvents.Terraria.WorldGen.GrowShroomEventArgs.OriginalMethodDelegate originalMethod,
+            System.Int32 i, System.Int32 y);
+
+        /// <summary>
+        /// spikeType and landType are both UInt16, so Int32 tile types need an explicit cast.
+        /// Unchecked, 70000 becomes 4464 (70000 - 65536); checked, it throws OverflowException.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate global::HookEvents.Terraria.WorldGen.GrowSpikeEventArgs orig_InvokeGrowSpike(
+            object instanceAsSender, global::HookEvents.Terraria.WorldGen.GrowSpikeEventArgs.OriginalMethodDelegate originalMethod,
+            System.Int32 i, System.Int32 j, System.UInt16 spikeType, System.UInt16 landType);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate global::HookEvents.Terraria.WorldGen.GrowTreeEventArgs orig_InvokeGrowTree(
+            object instanceAsSender, global::HookEvents.Terraria.WorldGen.GrowTreeEventArgs.OriginalMethodDelegate originalMethod,
+            System.Int32 i, System.Int32 y, System.Int32 treeHeightAddon, System.Boolean ignoreWalls);
+
+        /// <summary>
+        /// Every type in these signatures is written with global:: for a reason. Inside this class,
+        /// the bare name Terraria resolves to the enclosing On.HookEvents.Terraria namespace and
+        /// WorldGen resolves to this class. Without the prefix, Terraria.WorldGen.GrowTreeSettings
+        /// would be looked up as a nested type of this class and would not compile.
+        /// GrowTreeSettings is the only type from Terraria.WorldGen itself that appears in these
+        /// delegates.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate global::HookEvents.Terraria.WorldGen.GrowTreeWithSettingsEventArgs
+            orig_InvokeGrowTreeWithSettings(
+            object instanceAsSender,
+            global::HookEvents.Terraria.WorldGen.GrowTreeWithSettingsEventArgs.OriginalMethodDelegate originalMethod,
+            System.Int32 checkedX, System.Int32 checkedY, global::Terraria.WorldGen.GrowTreeSettings settings,
+            System.Int32 treeHeightAddon, System.Boolean ignoreWalls);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate global::HookEvents.Terraria.WorldGen.GrowUndergroundTreeEventArgs orig_InvokeGrowUndergroundTree(
+            object instanceAsSender, global::HookEvents.Terraria.WorldGen.GrowUndergroundTreeEventArgs.OriginalMethodDelegate originalMethod,
+            System.Int32 i, System.Int32 y, System.Int32 treeHeightAddon);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate global::HookEvents.Terraria.WorldGen.GrowWebEventArgs orig_InvokeGrowWeb(
+            object instanceAsSender, global::HookEvents.Terraria.WorldGen.GrowWebEventArgs.OriginalMethodDelegate originalMethod,
+            System.Int32 i, System.Int32 j);
+
+        /// <summary>
+        /// This has the same parameters as the _Inner delegate below but a separate type and event
+        /// args type. Each of the two routines has its own delegate, and one cannot stand in for
+        /// the other.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate global::HookEvents.Terraria.WorldGen.HandleRopeEndFramingEventArgs
+            orig_InvokeHandleRopeEndFraming(
+            object instanceAsSender,
+            global::HookEvents.Terraria.WorldGen.HandleRopeEndFramingEventArgs.OriginalMethodDelegate originalMethod,
+            System.Int32 i, System.Int32 j);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate global::HookEvents.Terraria.WorldGen.HandleRopeEndFraming_InnerEventArgs
+            orig_InvokeHandleRopeEndFraming_Inner(
+            object instanceAsSender,
+            global::HookEvents.Terraria.WorldGen.HandleRopeEndFraming_InnerEventArgs.OriginalMethodDelegate originalMethod,
+            System.Int32 i, System.Int32 j);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate global::HookEvents.Terraria.WorldGen.HasAnyWireNearbyEventArgs orig_InvokeHasAnyWireNearby(
+            object instanceAsSender, global::HookEvents.Terraria.WorldGen.HasAnyWireNearbyEventArgs.OriginalMethodDelegate originalMethod,
+            System.Int32 sourceX, System.Int32 sourceY, System.Int32 boxSpread);
+
+        /// <summary>
+        /// The three HasValidGround delegates share the same x and y parameters but are separate
+        /// types. A handler written for one cannot be assigned to another without wrapping.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate global::HookEvents.Terraria.WorldGen.HasValidGroundForAbigailsFlowerBelowSpotEventArgs
+            orig_InvokeHasValidGroundForAbigailsFlowerBelowSpot(
+            object instanceAsSender,
+            global::HookEvents.Terraria.WorldGen.HasValidGroundForAbigailsFlowerBelowSpotEventArgs.OriginalMethodDelegate originalMethod,
+            System.Int32 x, System.Int32 y);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate global::HookEvents.Terraria.WorldGen.HasValidGroundForChilletEggBelowSpotEventArgs
+            orig_InvokeHasValidGroundForChilletEggBelowSpot(
+            object instanceAsSender,
+            global::HookEvents.Terraria.WorldGen.HasValidGroundForChilletEggBelowSpotEventArgs.OriginalMethodDelegate originalMethod,
+            System.Int32 x, System.Int32 y);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate global::HookEvents.Terraria.WorldGen.HasValidGroundForGlowTulipBelowSpotEventArgs
+            orig_InvokeHasValidGroundForGlowTulipBelowSpot(
+            object instanceAsSender,
+            global::HookEvents.Terraria.WorldGen.HasValidGroundForGlowTulipBelowSpotEventArgs.OriginalMethodDelegate originalMethod,
+            System.Int32 x, System.Int32 y);
+
+        /// <summary>
+        /// tileType is UInt16 while wallType is Byte, so an Int32 value needs an explicit cast for
+        /// each. In an unchecked context the cast to Byte keeps only the low 8 bits, for example
+        /// 300 becomes 44. In a checked context it throws OverflowException instead.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate global::HookEvents.Terraria.WorldGen.HellFortEventArgs orig_InvokeHellFort(
+            object instanceAsSender, global::HookEvents.Terraria.WorldGen.HellFortEventArgs.OriginalMethodDelegate originalMethod,
+            System.Int32 i, System.Int32 j, System.UInt16 tileType, System.Byte wallType);
+
+        /// <summary>
+        /// wallX, wallTop and wallBottom are arrays, so these parameters carry references. Element
+        /// writes made through them land in the same arrays the caller holds. Reassigning a
+        /// parameter to a new array is seen by no one else.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate global::HookEvents.Terraria.WorldGen.HellFort_AttemptToCrumbleWallEventArgs
+            orig_InvokeHellFort_AttemptToCrumbleWall(
+            object instanceAsSender,
+            global::HookEvents.Terraria.WorldGen.HellFort_AttemptToCrumbleWallEventArgs.OriginalMethodDelegate originalMethod,
+            System.Int32 x, System.Int32 y, System.Int32[] wallX, System.Int32[] wallTop, System.Int32[] wallBottom);
+
+        /// <summary>
+        /// This takes the same three arrays as the attempt routine above, with dir added first.
+        /// dir, x and y are all Int32, so passing them in the wrong order compiles and only
+        /// misbehaves at run time.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate global::HookEvents.Terraria.WorldGen.HellFort_CanCrumbleWallEventArgs
+            orig_InvokeHellFort_CanCrumbleWall(
+            object instanceAsSender,
+            global::HookEvents.Terraria.WorldGen.HellFort_CanCrumbleWallEventArgs.OriginalMethodDelegate originalMethod,
+            System.Int32 dir, System.Int32 x, System.Int32 y, System.Int32[] wallX,
+            System.Int32[] wallTop, System.Int32[] wallBottom);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate global::HookEvents.Terraria.WorldGen.Housing_CheckIfInRoomEventArgs
+            orig_InvokeHousing_CheckIfInRoom(
+            object instanceAsSender,
+            global::HookEvents.Terraria.WorldGen.Housing_CheckIfInRoomEventArgs.OriginalMethodDelegate originalMethod,
+            System.Int32 i, System.Int32 j);
+
+        /// <summary>
+        /// The bounds arrive as startX, endX, startY, endY, not as two corner points. All four are
+        /// Int32, so passing a corner pair in x1, y1, x2, y2 order compiles and silently puts y1
+        /// into endX and x2 into startY.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate global::HookEvents.Terraria.WorldGen.Housing_GetTestedRoomBoundsEventArgs
+            orig_InvokeHousing_GetTestedRoomBounds(
+            object instanceAsSender,
+            global::HookEvents.Terraria.WorldGen.Housing_GetTestedRoomBoundsEventArgs.OriginalMethodDelegate originalMethod,
+            System.Int32 startX, System.Int32 endX, System.Int32 startY, System.Int32 endY);
+
+        /// <summary>
+        /// The routine takes no arguments, so the delegate carries only the sender and the original
+        /// routine. JustQuit below has the same form.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate global::HookEvents.Terraria.WorldGen.ImproveAllChestContentsEventArgs
+            orig_InvokeImproveAllChestContents(
+            object instanceAsSender,
+            global::HookEvents.Terraria.WorldGen.ImproveAllChestContentsEventArgs.OriginalMethodDelegate originalMethod);
+
+        /// <summary>
+        /// C# cannot overload delegate types by parameter list, so each overload of a routine gets
+        /// its own delegate. The parameter types are appended to the name, as here and in the
+        /// Vector2 form below. Dropping the suffix would declare two types with the same name in
+        /// this class.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate global::HookEvents.Terraria.WorldGen.InAPlaceWithWind_Int32_Int32_Int32_Int32EventArgs
+            orig_InvokeInAPlaceWithWind_Int32_Int32_Int32_Int32(
+            object instanceAsSender,
+            global::HookEvents.Terraria.WorldGen.InAPlaceWithWind_Int32_Int32_Int32_Int32EventArgs.OriginalMethodDelegate originalMethod,
+            System.Int32 x, System.Int32 y, System.Int32 width, System.Int32 height);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate global::HookEvents.Terraria.WorldGen.InAPlaceWithWind_Vector2_Int32_Int32EventArgs
+            orig_InvokeInAPlaceWithWind_Vector2_Int32_Int32(
+            object instanceAsSender,
+            global::HookEvents.Terraria.WorldGen.InAPlaceWithWind_Vector2_Int32_Int32EventArgs.OriginalMethodDelegate originalMethod,
+            global::Microsoft.Xna.Framework.Vector2 position, System.Int32 width, System.Int32 height);
+
+        /// <summary>
+        /// This is the first of three InWorld overloads. They take either x and y, a Point, or a
+        /// Rectangle, each followed by the same Int32 fluff argument. Each overload has its own
+        /// delegate and event args type.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate global::HookEvents.Terraria.WorldGen.InWorld_Int32_Int32_Int32EventArgs
+            orig_InvokeInWorld_Int32_Int32_Int32(
+            object instanceAsSender,
+            global::HookEvents.Terraria.WorldGen.InWorld_Int32_Int32_Int32EventArgs.OriginalMethodDelegate originalMethod,
+            System.Int32 x, System.Int32 y, System.Int32 fluff);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate global::HookEvents.Terraria.WorldGen.InWorld_Point_Int32EventArgs orig_InvokeInWorld_Point_Int32(
+            object instanceAsSender, global::HookEvents.Terraria.WorldGen.InWorld_Point_Int32EventArgs.OriginalMethodDelegate originalMethod,
+            global::Microsoft.Xna.Framework.Point p, System.Int32 fluff);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate global::HookEvents.Terraria.WorldGen.InWorld_Rectangle_Int32EventArgs orig_InvokeInWorld_Rectangle_Int32(
+            object instanceAsSender, global::HookEvents.Terraria.WorldGen.InWorld_Rectangle_Int32EventArgs.OriginalMethodDelegate originalMethod,
+            global::Microsoft.Xna.Framework.Rectangle rect, System.Int32 fluff);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate global::HookEvents.Terraria.WorldGen.InvalidTileForPilesOrSpeleothemsEventArgs
+            orig_InvokeInvalidTileForPilesOrSpeleothems(
+            object instanceAsSender,
+            global::HookEvents.Terraria.WorldGen.InvalidTileForPilesOrSpeleothemsEventArgs.OriginalMethodDelegate originalMethod,
+            System.Int32 x, System.Int32 y);
+
+        /// <summary>
+        /// ITile is an interface type, so any implementation can be passed as t. Nothing in this
+        /// signature rejects null.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate global::HookEvents.Terraria.WorldGen.IsAContainerEventArgs orig_InvokeIsAContainer(
+            object instanceAsSender, global::HookEvents.Terraria.WorldGen.IsAContainerEventArgs.OriginalMethodDelegate originalMethod,
+            global::Terraria.ITile t);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate global::HookEvents.Terraria.WorldGen.IsAlchemyPlantHarvestableEventArgs
+            orig_InvokeIsAlchemyPlantHarvestable(
+            object instanceAsSender,
+            global::HookEvents.Terraria.WorldGen.IsAlchemyPlantHarvestableEventArgs.OriginalMethodDelegate originalMethod,
+            System.Int32 style, System.Int32 y);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate global::HookEvents.Terraria.WorldGen.IsBackgroundConsideredTheSameEventArgs
+            orig_InvokeIsBackgroundConsideredTheSame(
+            object instanceAsSender,
+            global::HookEvents.Terraria.WorldGen.IsBackgroundConsideredTheSameEventArgs.OriginalMethodDelegate originalMethod,
+            System.Int32 oldBG, System.Int32 newBG);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate global::HookEvents.Terraria.WorldGen.IsBelowANonHammeredPlatformEventArgs
+            orig_InvokeIsBelowANonHammeredPlatform(
+            object instanceAsSender,
+            global::HookEvents.Terraria.WorldGen.IsBelowANonHammeredPlatformEventArgs.OriginalMethodDelegate originalMethod,
+            System.Int32 x, System.Int32 y);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate global::HookEvents.Terraria.WorldGen.IsChestRiggedEventArgs orig_InvokeIsChestRigged(
+            object instanceAsSender, global::HookEvents.Terraria.WorldGen.IsChestRiggedEventArgs.OriginalMethodDelegate originalMethod,
+            System.Int32 x, System.Int32 y);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate global::HookEvents.Terraria.WorldGen.IsDungeonEventArgs orig_InvokeIsDungeon(
+            object instanceAsSender, global::HookEvents.Terraria.WorldGen.IsDungeonEventArgs.OriginalMethodDelegate originalMethod,
+            System.Int32 x, System.Int32 y);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate global::HookEvents.Terraria.WorldGen.IsDungeonPlatformOrShelfEventArgs
+            orig_InvokeIsDungeonPlatformOrShelf(
+            object instanceAsSender,
+            global::HookEvents.Terraria.WorldGen.IsDungeonPlatformOrShelfEventArgs.OriginalMethodDelegate originalMethod,
+            global::Terraria.ITile bottomTile);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate global::HookEvents.Terraria.WorldGen.IsFitToPlaceFlowerInEventArgs orig_InvokeIsFitToPlaceFlowerIn(
+            object instanceAsSender, global::HookEvents.Terraria.WorldGen.IsFitToPlaceFlowerInEventArgs.OriginalMethodDelegate originalMethod,
+            System.Int32 x, System.Int32 y, System.Int32 typeAttemptedToPlace);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate global::HookEvents.Terraria.WorldGen.IsHarvestableHerbWithSeedEventArgs
+            orig_InvokeIsHarvestableHerbWithSeed(
+            object instanceAsSender,
+            global::HookEvents.Terraria.WorldGen.IsHarvestableHerbWithSeedEventArgs.OriginalMethodDelegate originalMethod,
+            System.Int32 type, System.Int32 style, System.Int32 y);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate global::HookEvents.Terraria.WorldGen.IsItATrapEventArgs orig_InvokeIsItATrap(
+            object instanceAsSender, global::HookEvents.Terraria.WorldGen.IsItATrapEventArgs.OriginalMethodDelegate originalMethod,
+            global::Terraria.ITile tile);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate global::HookEvents.Terraria.WorldGen.IsItATriggerEventArgs orig_InvokeIsItATrigger(
+            object instanceAsSender, global::HookEvents.Terraria.WorldGen.IsItATriggerEventArgs.OriginalMethodDelegate originalMethod,
+            global::Terraria.ITile tile);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate global::HookEvents.Terraria.WorldGen.IsLightningAttractorEventArgs
+            orig_InvokeIsLightningAttractor(
+            object instanceAsSender,
+            global::HookEvents.Terraria.WorldGen.IsLightningAttractorEventArgs.OriginalMethodDelegate originalMethod,
+            global::Terraria.ITile tile);
+
+        /// <summary>
+        /// IsLockedDoor has this ITile form and an x, y form next. Each form has its own delegate
+        /// and event args type, following the naming rule for overloads.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate global::HookEvents.Terraria.WorldGen.IsLockedDoor_ITileEventArgs orig_InvokeIsLockedDoor_ITile(
+            object instanceAsSender, global::HookEvents.Terraria.WorldGen.IsLockedDoor_ITileEventArgs.OriginalMethodDelegate originalMethod,
+            global::Terraria.ITile t);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate global::HookEvents.Terraria.WorldGen.IsLockedDoor_Int32_Int32EventArgs
+            orig_InvokeIsLockedDoor_Int32_Int32(
+            object instanceAsSender,
+            global::HookEvents.Terraria.WorldGen.IsLockedDoor_Int32_Int32EventArgs.OriginalMethodDelegate originalMethod,
+            System.Int32 x, System.Int32 y);
+
+        /// <summary>
+        /// chestType is UInt16 and chestStyle is Int32. Swapping them fails to compile in one
+        /// direction only: the Int32 style cannot go into chestType without a cast, but the UInt16
+        /// type widens into chestStyle unnoticed.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate global::HookEvents.Terraria.WorldGen.IsLockedDungeonBiomeChestEventArgs
+            orig_InvokeIsLockedDungeonBiomeChest(
+            object instanceAsSender,
+            global::HookEvents.Terraria.WorldGen.IsLockedDungeonBiomeChestEventArgs.OriginalMethodDelegate originalMethod,
+            System.UInt16 chestType, System.Int32 chestStyle);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate global::HookEvents.Terraria.WorldGen.IsNPCEvictableEventArgs orig_InvokeIsNPCEvictable(
+            object instanceAsSender, global::HookEvents.Terraria.WorldGen.IsNPCEvictableEventArgs.OriginalMethodDelegate originalMethod,
+            System.Int32 n);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate global::HookEvents.Terraria.WorldGen.IsOpenDoorAnchorFrameEventArgs
+            orig_InvokeIsOpenDoorAnchorFrame(
+            object instanceAsSender,
+            global::HookEvents.Terraria.WorldGen.IsOpenDoorAnchorFrameEventArgs.OriginalMethodDelegate originalMethod,
+            System.Int32 x, System.Int32 y);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate global::HookEvents.Terraria.WorldGen.IsPalmOasisTreeEventArgs orig_InvokeIsPalmOasisTree(
+            object instanceAsSender, global::HookEvents.Terraria.WorldGen.IsPalmOasisTreeEventArgs.OriginalMethodDelegate originalMethod,
+            System.Int32 x);
+
+        /// <summary>
+        /// npcTypeToSpawn follows the spawn tile coordinates. All three are Int32, so their order
+        /// must match the routine's.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate global::HookEvents.Terraria.WorldGen.IsRoomConsideredAlreadyOccupiedEventArgs
+            orig_InvokeIsRoomConsideredAlreadyOccupied(
+            object instanceAsSender,
+            global::HookEvents.Terraria.WorldGen.IsRoomConsideredAlreadyOccupiedEventArgs.OriginalMethodDelegate originalMethod,
+            System.Int32 spawnTileX, System.Int32 spawnTileY, System.Int32 npcTypeToSpawn);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate global::HookEvents.Terraria.WorldGen.IsRoomConsideredOccupiedForNPCIndexEventArgs
+            orig_InvokeIsRoomConsideredOccupiedForNPCIndex(
+            object instanceAsSender,
+            global::HookEvents.Terraria.WorldGen.IsRoomConsideredOccupiedForNPCIndexEventArgs.OriginalMethodDelegate originalMethod,
+            System.Int32 npc);
+
+        /// <summary>
+        /// Two IsRope overloads are named by their parameter types. This one takes x, y and
+        /// rangeToCheck; the next adds topRopeY and bottomRopeY between y and rangeToCheck.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate global::HookEvents.Terraria.WorldGen.IsRope_Int32_Int32_Int32EventArgs
+            orig_InvokeIsRope_Int32_Int32_Int32(
+            object instanceAsSender,
+            global::HookEvents.Terraria.WorldGen.IsRope_Int32_Int32_Int32EventArgs.OriginalMethodDelegate originalMethod,
+            System.Int32 x, System.Int32 y, System.Int32 rangeToCheck);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate global::HookEvents.Terraria.WorldGen.IsRope_Int32_Int32_Int32ByRef_Int32ByRef_Int32EventArgs
+            orig_InvokeIsRope_Int32_Int32_Int32ByRef_Int32ByRef_Int32(
+            object instanceAsSender,
+            global::HookEvents.Terraria.WorldGen.IsRope_Int32_Int32_Int32ByRef_Int32ByRef_Int32EventArgs.OriginalMethodDelegate originalMethod,
+            System.Int32 x, System.Int32 y, System.Int32 topRopeY, System.Int32 bottomRopeY, System.Int32 rangeToCheck);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate global::HookEvents.Terraria.WorldGen.IsSafeFromRainEventArgs orig_InvokeIsSafeFromRain(
+            object instanceAsSender, global::HookEvents.Terraria.WorldGen.IsSafeFromRainEventArgs.OriginalMethodDelegate originalMethod,
+            System.Int32 startX, System.Int32 startY);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate global::HookEvents.Terraria.WorldGen.IsSurfaceForAtmosphericsEventArgs
+            orig_InvokeIsSurfaceForAtmospherics(
+            object instanceAsSender,
+            global::HookEvents.Terraria.WorldGen.IsSurfaceForAtmosphericsEventArgs.OriginalMethodDelegate originalMethod,
+            global::Microsoft.Xna.Framework.Point tileCoords);
+
+        /// <summary>
+        /// This and the _Old form below take the same x and y but are distinct delegate types. C#
+        /// does not convert between delegate types with matching signatures, so a value of one
+        /// cannot be assigned to the other without wrapping it.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate global::HookEvents.Terraria.WorldGen.IsThereASpawnablePrioritizedTownNPCEventArgs
+            orig_InvokeIsThereASpawnablePrioritizedTownNPC(
+            object instanceAsSender,
+            global::HookEvents.Terraria.WorldGen.IsThereASpawnablePrioritizedTownNPCEventArgs.OriginalMethodDelegate originalMethod,
+            System.Int32 x, System.Int32 y);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate global::HookEvents.Terraria.WorldGen.IsThereASpawnablePrioritizedTownNPC_OldEventArgs
+            orig_InvokeIsThereASpawnablePrioritizedTownNPC_Old(
+            object instanceAsSender,
+            global::HookEvents.Terraria.WorldGen.IsThereASpawnablePrioritizedTownNPC_OldEventArgs.OriginalMethodDelegate originalMethod,
+            System.Int32 x, System.Int32 y);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate global::HookEvents.Terraria.WorldGen.IsThisAMushroomTreeEventArgs
+            orig_InvokeIsThisAMushroomTree(
+            object instanceAsSender,
+            global::HookEvents.Terraria.WorldGen.IsThisAMushroomTreeEventArgs.OriginalMethodDelegate originalMethod,
+            System.Int32 i, System.Int32 j);
+
+        /// <summary>
+        /// IsTileALeafyTreeTop has an ITile form here and an i, j form next. As with the other
+        /// overloads, the suffix keeps the two delegate names apart.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate global::HookEvents.Terraria.WorldGen.IsTileALeafyTreeTop_ITileEventArgs
+            orig_InvokeIsTileALeafyTreeTop_ITile(
+            object instanceAsSender,
+            global::HookEvents.Terraria.WorldGen.IsTileALeafyTreeTop_ITileEventArgs.OriginalMethodDelegate originalMethod,
+            global::Terraria.ITile t);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate global::HookEvents.Terraria.WorldGen.IsTileALeafyTreeTop_Int32_Int32EventArgs
+            orig_InvokeIsTileALeafyTreeTop_Int32_Int32(
+            object instanceAsSender,
+            global::HookEvents.Terraria.WorldGen.IsTileALeafyTreeTop_Int32_Int32EventArgs.OriginalMethodDelegate originalMethod,
+            System.Int32 i, System.Int32 j);
+
+        /// <summary>
+        /// offsetToTrunk follows x and y here and in IsTileATreeRoot below. All three are Int32, so
+        /// argument order is the only guard against a mixup.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate global::HookEvents.Terraria.WorldGen.IsTileATreeBranchEventArgs orig_InvokeIsTileATreeBranch(
+            object instanceAsSender, global::HookEvents.Terraria.WorldGen.IsTileATreeBranchEventArgs.OriginalMethodDelegate originalMethod,
+            System.Int32 x, System.Int32 y, System.Int32 offsetToTrunk);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate global::HookEvents.Terraria.WorldGen.IsTileATreeRootEventArgs orig_InvokeIsTileATreeRoot(
+            object instanceAsSender, global::HookEvents.Terraria.WorldGen.IsTileATreeRootEventArgs.OriginalMethodDelegate originalMethod,
+            System.Int32 x, System.Int32 y, System.Int32 offsetToTrunk);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate global::HookEvents.Terraria.WorldGen.IsTileLoadedEventArgs orig_InvokeIsTileLoaded(
+            object instanceAsSender, global::HookEvents.Terraria.WorldGen.IsTileLoadedEventArgs.OriginalMethodDelegate originalMethod,
+            System.Int32 x, System.Int32 y);
+
+        /// <summary>
+        /// type and distance are both Int32 and come after x and y. Passing them in the wrong order
+        /// compiles without complaint.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate global::HookEvents.Terraria.WorldGen.IsTileNearbyEventArgs orig_InvokeIsTileNearby(
+            object instanceAsSender, global::HookEvents.Terraria.WorldGen.IsTileNearbyEventArgs.OriginalMethodDelegate originalMethod,
+            System.Int32 x, System.Int32 y, System.Int32 type, System.Int32 distance);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate global::HookEvents.Terraria.WorldGen.IsTileReplaceableEventArgs orig_InvokeIsTileReplaceable(
+            object instanceAsSender, global::HookEvents.Terraria.WorldGen.IsTileReplaceableEventArgs.OriginalMethodDelegate originalMethod,
+            System.Int32 x, System.Int32 y);
+
+        /// <summary>
+        /// The tile type here is UInt16, while IsTreeType below takes an Int32. A UInt16 widens to
+        /// Int32 implicitly, but passing an Int32 here needs an explicit cast with the same wrap or
+        /// overflow rule as any narrowing conversion.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate global::HookEvents.Terraria.WorldGen.IsTileTypeFitForTreeEventArgs
+            orig_InvokeIsTileTypeFitForTree(
+            object instanceAsSender,
+            global::HookEvents.Terraria.WorldGen.IsTileTypeFitForTreeEventArgs.OriginalMethodDelegate originalMethod,
+            System.UInt16 type);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate global::HookEvents.Terraria.WorldGen.IsTreeTypeEventArgs orig_InvokeIsTreeType(
+            object instanceAsSender, global::HookEvents.Terraria.WorldGen.IsTreeTypeEventArgs.OriginalMethodDelegate originalMethod,
+            System.Int32 tree);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate global::HookEvents.Terraria.WorldGen.IsUndergroundDesertEventArgs orig_InvokeIsUndergroundDesert(
+            object instanceAsSender, global::HookEvents.Terraria.WorldGen.IsUndergroundDesertEventArgs.OriginalMethodDelegate originalMethod,
+            System.Int32 x, System.Int32 y);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate global::HookEvents.Terraria.WorldGen.IslandHouseEventArgs orig_InvokeIslandHouse(
+            object instanceAsSender, global::HookEvents.Terraria.WorldGen.IslandHouseEventArgs.OriginalMethodDelegate originalMethod,
+            System.Int32 i, System.Int32 j, System.Int32 islandStyle);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate global::HookEvents.Terraria.WorldGen.JustQuitEventArgs orig_InvokeJustQuit(
+            object instanceAsSender, global::HookEvents.Terraria.WorldGen.JustQuitEventArgs.OriginalMethodDelegate originalMethod);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate global::HookEvents.Terraria.WorldGen.KillActuatorEventArgs orig_InvokeKillActuator(
+            object instanceAsSender, global::HookEvents.Terraria.WorldGen.KillActuatorEventArgs.OriginalMethodDelegate originalMethod,
+            System.Int32 i, System.Int32 j);
+
+        /// <summary>
+        /// fail, effectOnly and noItem are three adjacent Booleans. A handler that forwards them to
+        /// originalMethod must keep this order, because a mixup compiles without any warning.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate global::HookEvents.Terraria.WorldGen.KillTileEventArgs orig_InvokeKillTile(
+            object instanceAsSender, global::HookEvents.Terraria.WorldGen.KillTileEventArgs.OriginalMethodDelegate originalMethod,
+            System.Int32 i, System.Int32 j, System.Boolean fail, System.Boolean effectOnly, System.Boolean noItem);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate global::HookEvents.Terraria.WorldGen.KillTile_DropBaitEventArgs orig_InvokeKillTile_DropBait(
+            object instanceAsSender, global::HookEvents.Terraria.WorldGen.KillTile_DropBaitEventArgs.OriginalMethodDelegate originalMethod,
+            System.Int32 i, System.Int32 j, global::Terraria.ITile tileCache);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate global::HookEvents.Terraria.WorldGen.KillTile_DropItemsEventArgs orig_InvokeKillTile_DropItems(
+            object instanceAsSender, global::HookEvents.Terraria.WorldGen.KillTile_DropItemsEventArgs.OriginalMethodDelegate originalMethod,
+            System.Int32 x, System.Int32 y, global::Terraria.ITile tileCache, System.Boolean includeLargeObjectDrops);
+
+        /// <summary>
+        /// dropItem pairs with dropItemStack and secondaryItem with secondaryItemStack. All four
+        /// are Int32, so crossing an item with a stack count compiles, and so does swapping the two
+        /// pairs. The two trailing Booleans, noPrefix and includeLargeObjectDrops, can be swapped
+        /// just as silently.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate global::HookEvents.Terraria.WorldGen.KillTile_GetItemDropsEventArgs orig_InvokeKillTile_GetItemDrops(
+            object instanceAsSender, global::HookEvents.Terraria.WorldGen.KillTile_GetItemDropsEventArgs.OriginalMethodDelegate originalMethod,
+            System.Int32 x, System.Int32 y, global::Terraria.ITile tileCache, System.Int32 dropItem, System.Int32 dropItemStack,
+            System.Int32 secondaryItem, System.Int32 secondaryItemStack, System.Boolean noPrefix, System.Boolean includeLargeObjectDrops);
+    }
+}

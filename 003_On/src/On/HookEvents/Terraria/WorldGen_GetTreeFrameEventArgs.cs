@@ -1,0 +1,114 @@
+using System;
+using System.Diagnostics.CodeAnalysis;
+using System.ComponentModel;
+using System.Reflection;
+using System.Runtime.CompilerServices;
+using HookEvents;
+using HookEvents.Terraria;
+using HookEvents.Terraria.WorldGen;
+using global::MonoMod.RuntimeDetour;
+using global::MonoMod.RuntimeDetour.HookGen;
+using OTAPI.HookFakes;
+using global::Terraria;
+using global::Terraria.Enums;
+using global::Terraria.GameContent.Biomes;
+using global::Terraria.GameContent.Events;
+using global::Terraria.GameContent;
+using global::Terraria.GameContent.Netcode;
+using global::Terraria.Graphics.Light;
+using global::Terraria.Graphics.Shaders;
+using global::Terraria.GameContent.Drawing;
+using global::Terraria.DataStructures;
+namespace On.HookEvents.Terraria {
+	
+	public static partial class WorldGen {
+		
+		/// <summary>
+		/// One static class per hooked type, holding hook_ and orig_ delegate pairs and an event
+		/// for each member that can be detoured.
+		/// </summary>
+		public static class GetTreeFrameEventArgs {
+			
+			[EditorBrowsable(EditorBrowsableState.Never)]
+			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.GetTreeFrameEventArgs self);
+			
+			[EditorBrowsable(EditorBrowsableState.Never)]
+			public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.GetTreeFrameEventArgs self);
+			/// <summary>
+			/// Subscribing detours the parameterless instance constructor. The empty Type array
+			/// matches only that overload, and NonPublic lets the lookup find it even if it is not
+			/// public.
+			/// </summary>
+			public static event hook_ctor ctor {
+				add => HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.GetTreeFrameEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
+				remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.GetTreeFrameEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
+			}
+			public static class OriginalMethodDelegate {
+				
+				[EditorBrowsable(EditorBrowsableState.Never)]
+				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.GetTreeFrameEventArgs.OriginalMethodDelegate self, object @object, nint method);
+				
+				[EditorBrowsable(EditorBrowsableState.Never)]
+				public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.GetTreeFrameEventArgs.OriginalMethodDelegate self, object @object, nint method);
+				
+				/// <summary>
+				/// BeginInvoke takes the delegate's own parameter t first, then the AsyncCallback
+				/// and state object that every BeginInvoke appends.
+				/// </summary>
+				[EditorBrowsable(EditorBrowsableState.Never)]
+				public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.GetTreeFrameEventArgs.OriginalMethodDelegate self, global::Terraria.ITile t, global::System.AsyncCallback callback, object @object);
+				
+				[EditorBrowsable(EditorBrowsableState.Never)]
+				public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.GetTreeFrameEventArgs.OriginalMethodDelegate self, global::Terraria.ITile t, global::System.AsyncCallback callback, object @object);
+				
+				[EditorBrowsable(EditorBrowsableState.Never)]
+				public delegate int hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.GetTreeFrameEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+				
+				[EditorBrowsable(EditorBrowsableState.Never)]
+				public delegate int orig_EndInvoke(global::HookEvents.Terraria.WorldGen.GetTreeFrameEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+				
+				/// <summary>
+				/// The hook receives the ITile argument and decides whether to call orig with it,
+				/// with another tile, or not at all. Its return value replaces the result the
+				/// caller sees.
+				/// </summary>
+				[EditorBrowsable(EditorBrowsableState.Never)]
+				public delegate int hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.GetTreeFrameEventArgs.OriginalMethodDelegate self, global::Terraria.ITile t);
+				
+				[EditorBrowsable(EditorBrowsableState.Never)]
+				public delegate int orig_Invoke(global::HookEvents.Terraria.WorldGen.GetTreeFrameEventArgs.OriginalMethodDelegate self, global::Terraria.ITile t);
+
+				public static event hook_ctor ctor {
+					add => HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.GetTreeFrameEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(object), typeof(nint) }, null), value);
+					remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.GetTreeFrameEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(object), typeof(nint) }, null), value);
+				}
+				
+				/// <summary>
+				/// The Type array must list Invoke's parameters exactly, here a single ITile. On a
+				/// mismatch GetMethod returns null; it does not fall back to a close match.
+				/// </summary>
+				public static event hook_Invoke Invoke {
+					add => HookEndpointManager.Add<hook_Invoke>(typeof(global::HookEvents.Terraria.WorldGen.GetTreeFrameEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.ITile) }, null), value);
+					remove => HookEndpointManager.Remove<hook_Invoke>(typeof(global::HookEvents.Terraria.WorldGen.GetTreeFrameEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.ITile) }, null), value);
+				}
+				
+				/// <summary>
+				/// Parameters are matched by position, so the tile must come before the callback
+				/// and the state object.
+				/// </summary>
+				public static event hook_BeginInvoke BeginInvoke {
+					add => HookEndpointManager.Add<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.WorldGen.GetTreeFrameEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.ITile), typeof(global::System.AsyncCallback), typeof(object) }, null), value);
+					remove => HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.WorldGen.GetTreeFrameEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.ITile), typeof(global::System.AsyncCallback), typeof(object) }, null), value);
+				}
+				
+				/// <summary>
+				/// EndInvoke is keyed on the IAsyncResult alone and yields the int result.
+				/// </summary>
+				public static event hook_EndInvoke EndInvoke {
+					add => HookEndpointManager.Add<hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.GetTreeFrameEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.IAsyncResult) }, null), value);
+					remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.GetTreeFrameEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.IAsyncResult) }, null), value);
+				}
+			}
+		}
+	}
+}

@@ -1,0 +1,586 @@
+namespace On.HookEvents.Terraria
+{
+    public static partial class WorldGen
+    {
+
+        public static partial class RandomWorldPoint_Int32_Int32_Int32_Int32EventArgs
+        {
+
+            /// <summary>
+            /// This is the signature of the original constructor as a hook sees it; calling it with
+            /// self runs the real initialisation. It is hidden from IntelliSense but stays public,
+            /// because hook_ctor handlers have to name it.
+            /// </summary>
+            [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.RandomWorldPoint_Int32_Int32_Int32_Int32EventArgs self);
+
+
+            /// <summary>
+            /// A handler gets the original constructor as orig and the object being built as self.
+            /// If it never calls orig(self), the real constructor body does not run for that
+            /// instance.
+            /// </summary>
+            [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void hook_ctor(global::On.HookEvents.Terraria.WorldGen.RandomWorldPoint_Int32_Int32_Int32_Int32EventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.RandomWorldPoint_Int32_Int32_Int32_Int32EventArgs self);
+
+
+            public static partial class OriginalMethodDelegate
+            {
+
+                /// <summary>
+                /// The parameter order is top, right, bottom, left. All four are int, so a lookup
+                /// by types cannot catch a handler that reads them in another order. A handler
+                /// treating its second argument as left would actually get the right bound.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate global::Microsoft.Xna.Framework.Point orig_Invoke(global::HookEvents.Terraria.WorldGen.RandomWorldPoint_Int32_Int32_Int32_Int32EventArgs.OriginalMethodDelegate self, int top, int right, int bottom, int left);
+
+
+                /// <summary>
+                /// This takes the same four bounds as Invoke, followed by the callback and state
+                /// object that a delegate's BeginInvoke always appends.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.RandomWorldPoint_Int32_Int32_Int32_Int32EventArgs.OriginalMethodDelegate self, int top, int right, int bottom, int left, System.AsyncCallback callback, object @object);
+
+
+                /// <summary>
+                /// The only input is the IAsyncResult from the matching BeginInvoke. The Point it
+                /// returns has the same type Invoke returns.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate global::Microsoft.Xna.Framework.Point orig_EndInvoke(global::HookEvents.Terraria.WorldGen.RandomWorldPoint_Int32_Int32_Int32_Int32EventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+
+
+                /// <summary>
+                /// Here self is the OriginalMethodDelegate being created, not the event-args
+                /// object. The object and IntPtr are its target and method pointer.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.RandomWorldPoint_Int32_Int32_Int32_Int32EventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+
+
+                /// <summary>
+                /// The Point this returns is what the caller of Invoke receives. Return orig(self,
+                /// top, right, bottom, left) to keep the original result, or another Point to
+                /// replace it.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate global::Microsoft.Xna.Framework.Point hook_Invoke(global::On.HookEvents.Terraria.WorldGen.RandomWorldPoint_Int32_Int32_Int32_Int32EventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.RandomWorldPoint_Int32_Int32_Int32_Int32EventArgs.OriginalMethodDelegate self, int top, int right, int bottom, int left);
+
+
+                /// <summary>
+                /// Whatever this returns stands in for the result EndInvoke would have given.
+                /// Calling orig with the same IAsyncResult fetches the original value.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate global::Microsoft.Xna.Framework.Point hook_EndInvoke(global::On.HookEvents.Terraria.WorldGen.RandomWorldPoint_Int32_Int32_Int32_Int32EventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.RandomWorldPoint_Int32_Int32_Int32_Int32EventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+
+
+                /// <summary>
+                /// This runs while the delegate is being constructed. Skipping orig skips the
+                /// original constructor for that delegate.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void hook_ctor(global::On.HookEvents.Terraria.WorldGen.RandomWorldPoint_Int32_Int32_Int32_Int32EventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.RandomWorldPoint_Int32_Int32_Int32_Int32EventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+
+            }
+        }
+
+        /// <summary>
+        /// These are the hook points for GrowPalmTreeEventArgs: one event for its parameterless
+        /// constructor, plus events for Invoke, BeginInvoke, EndInvoke and the constructor of the
+        /// nested OriginalMethodDelegate.
+        /// </summary>
+        public static class GrowPalmTreeEventArgs
+        {
+
+            /// <summary>
+            /// This is the hook-facing shape of the parameterless constructor; self is the
+            /// GrowPalmTreeEventArgs instance under construction.
+            /// </summary>
+            [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.GrowPalmTreeEventArgs self);
+
+
+            /// <summary>
+            /// Subscribing installs a detour on the constructor through HookEndpointManager, and
+            /// unsubscribing takes it out. These accessors keep no list of their own, so every add
+            /// needs a matching remove with the same delegate.
+            /// </summary>
+            public static event global::On.HookEvents.Terraria.WorldGen.GrowPalmTreeEventArgs.hook_ctor ctor
+            {
+                add
+                {
+                    // The empty Type array matches only the parameterless instance constructor. If
+                    // that constructor stops existing, GetConstructor returns null here, even when
+                    // constructors with parameters remain. NonPublic is in the flags so a private
+                    // or internal constructor still matches.
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.HookEvents.Terraria.WorldGen.GrowPalmTreeEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.GrowPalmTreeEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new System.Type[]{ }, null), value);
+                }
+
+                remove
+                {
+                    // Remove must resolve the same constructor and get the same delegate instance
+                    // that add received. Keep the reference you subscribed with and pass it here.
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HookEvents.Terraria.WorldGen.GrowPalmTreeEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.GrowPalmTreeEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new System.Type[]{ }, null), value);
+                }
+            }
+
+
+            /// <summary>
+            /// The ctor event above expects this type, so orig comes first and self second.
+            /// Swapping them in a handler's parameters would not compile against this delegate.
+            /// </summary>
+            [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void hook_ctor(global::On.HookEvents.Terraria.WorldGen.GrowPalmTreeEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.GrowPalmTreeEventArgs self);
+
+
+            /// <summary>
+            /// The type these events target is a delegate type. That is why its hookable members
+            /// are Invoke, BeginInvoke, EndInvoke and a constructor taking an object and an IntPtr.
+            /// </summary>
+            public static class OriginalMethodDelegate
+            {
+
+                /// <summary>
+                /// The arguments arrive as i, y, treeHeightAddon, ignoreWalls, in the original's
+                /// order. The bool goes back to whoever called Invoke.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate bool orig_Invoke(global::HookEvents.Terraria.WorldGen.GrowPalmTreeEventArgs.OriginalMethodDelegate self, int i, int y, int treeHeightAddon, bool ignoreWalls);
+
+
+                /// <summary>
+                /// The four palm-tree arguments keep their order, and the callback and state object
+                /// come after them.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.GrowPalmTreeEventArgs.OriginalMethodDelegate self, int i, int y, int treeHeightAddon, bool ignoreWalls, System.AsyncCallback callback, object @object);
+
+
+                [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate bool orig_EndInvoke(global::HookEvents.Terraria.WorldGen.GrowPalmTreeEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+
+
+                [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.GrowPalmTreeEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+
+
+                /// <summary>
+                /// A handler may call orig with altered arguments, for example treeHeightAddon + 2,
+                /// to forward changed values. It may also return its own bool without calling orig,
+                /// which replaces the original outcome.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate bool hook_Invoke(global::On.HookEvents.Terraria.WorldGen.GrowPalmTreeEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.GrowPalmTreeEventArgs.OriginalMethodDelegate self, int i, int y, int treeHeightAddon, bool ignoreWalls);
+
+
+                /// <summary>
+                /// The IAsyncResult returned here is the one a later EndInvoke receives. Returning
+                /// a different one detaches the two calls from each other.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.WorldGen.GrowPalmTreeEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.GrowPalmTreeEventArgs.OriginalMethodDelegate self, int i, int y, int treeHeightAddon, bool ignoreWalls, System.AsyncCallback callback, object @object);
+
+
+                [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate bool hook_EndInvoke(global::On.HookEvents.Terraria.WorldGen.GrowPalmTreeEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.GrowPalmTreeEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+
+
+                /// <summary>
+                /// The hook receives the original delegate constructor together with the target
+                /// object and method pointer it was given.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void hook_ctor(global::On.HookEvents.Terraria.WorldGen.GrowPalmTreeEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.GrowPalmTreeEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+
+
+                /// <summary>
+                /// Attaching here detours Invoke on the palm-tree OriginalMethodDelegate type
+                /// itself, so the hook applies to every instance of that delegate, not to a single
+                /// object.
+                /// </summary>
+                public static event global::On.HookEvents.Terraria.WorldGen.GrowPalmTreeEventArgs.OriginalMethodDelegate.hook_Invoke Invoke
+                {
+                    add
+                    {
+                        // The Type list has to be exactly int, int, int, bool, in that order.
+                        // GetMethod matches on parameter types alone, so renaming a parameter
+                        // changes nothing, but reordering or retyping one changes which method is
+                        // found, if any. Static is not in the flags, so only the instance Invoke
+                        // is a candidate.
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.HookEvents.Terraria.WorldGen.GrowPalmTreeEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.WorldGen.GrowPalmTreeEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new System.Type[]{
+                            typeof(int),
+                            typeof(int),
+                            typeof(int),
+                            typeof(bool)
+                        }, null), value);
+                    }
+
+                    remove
+                    {
+                        // This list must stay identical to the one in add. Otherwise remove looks
+                        // up a different method, or none, and the detour installed by add stays in
+                        // place.
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HookEvents.Terraria.WorldGen.GrowPalmTreeEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.WorldGen.GrowPalmTreeEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new System.Type[]{
+                            typeof(int),
+                            typeof(int),
+                            typeof(int),
+                            typeof(bool)
+                        }, null), value);
+                    }
+                }
+
+                public static event global::On.HookEvents.Terraria.WorldGen.GrowPalmTreeEventArgs.OriginalMethodDelegate.hook_BeginInvoke BeginInvoke
+                {
+                    add
+                    {
+                        // These are the four Invoke argument types followed by AsyncCallback and
+                        // object: 4 + 2 = 6 entries. A list without the last two would not match
+                        // the delegate's BeginInvoke.
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.HookEvents.Terraria.WorldGen.GrowPalmTreeEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.WorldGen.GrowPalmTreeEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new System.Type[]{
+                            typeof(int),
+                            typeof(int),
+                            typeof(int),
+                            typeof(bool),
+                            typeof(System.AsyncCallback),
+                            typeof(object)
+                        }, null), value);
+                    }
+
+                    remove
+                    {
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HookEvents.Terraria.WorldGen.GrowPalmTreeEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.WorldGen.GrowPalmTreeEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new System.Type[]{
+                            typeof(int),
+                            typeof(int),
+                            typeof(int),
+                            typeof(bool),
+                            typeof(System.AsyncCallback),
+                            typeof(object)
+                        }, null), value);
+                    }
+                }
+
+                public static event global::On.HookEvents.Terraria.WorldGen.GrowPalmTreeEventArgs.OriginalMethodDelegate.hook_EndInvoke EndInvoke
+                {
+                    add
+                    {
+                        // EndInvoke takes only the IAsyncResult, whatever arguments the original
+                        // had. That is why its lookup list is the same for each
+                        // OriginalMethodDelegate in this file.
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.HookEvents.Terraria.WorldGen.GrowPalmTreeEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.GrowPalmTreeEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new System.Type[]{ typeof(System.IAsyncResult) }, null), value);
+                    }
+
+                    remove
+                    {
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HookEvents.Terraria.WorldGen.GrowPalmTreeEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.GrowPalmTreeEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new System.Type[]{ typeof(System.IAsyncResult) }, null), value);
+                    }
+                }
+
+                public static event global::On.HookEvents.Terraria.WorldGen.GrowPalmTreeEventArgs.OriginalMethodDelegate.hook_ctor ctor
+                {
+                    add
+                    {
+                        // Every delegate type has a constructor taking (object, IntPtr), a target
+                        // and a method pointer. An empty Type array would not find it.
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.HookEvents.Terraria.WorldGen.GrowPalmTreeEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.GrowPalmTreeEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new System.Type[]{
+                            typeof(object),
+                            typeof(System.IntPtr)
+                        }, null), value);
+                    }
+
+                    remove
+                    {
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HookEvents.Terraria.WorldGen.GrowPalmTreeEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.GrowPalmTreeEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new System.Type[]{
+                            typeof(object),
+                            typeof(System.IntPtr)
+                        }, null), value);
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// This has the same layout as the palm-tree hooks. Here the wrapped operation takes one
+        /// int, x, and returns a bool.
+        /// </summary>
+        public static class IsPalmOasisTreeEventArgs
+        {
+
+            [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.IsPalmOasisTreeEventArgs self);
+
+
+            public static event global::On.HookEvents.Terraria.WorldGen.IsPalmOasisTreeEventArgs.hook_ctor ctor
+            {
+                add
+                {
+                    // As with the other event-args types, only a parameterless constructor is
+                    // looked up; NonPublic lets a non-public one match.
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.HookEvents.Terraria.WorldGen.IsPalmOasisTreeEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.IsPalmOasisTreeEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new System.Type[]{ }, null), value);
+                }
+
+                remove
+                {
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HookEvents.Terraria.WorldGen.IsPalmOasisTreeEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.IsPalmOasisTreeEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new System.Type[]{ }, null), value);
+                }
+            }
+
+
+            [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void hook_ctor(global::On.HookEvents.Terraria.WorldGen.IsPalmOasisTreeEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.IsPalmOasisTreeEventArgs self);
+
+
+            public static class OriginalMethodDelegate
+            {
+
+                /// <summary>
+                /// The single int x is passed through unchanged unless a handler calls orig with
+                /// another value.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate bool orig_Invoke(global::HookEvents.Terraria.WorldGen.IsPalmOasisTreeEventArgs.OriginalMethodDelegate self, int x);
+
+
+                [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.IsPalmOasisTreeEventArgs.OriginalMethodDelegate self, int x, System.AsyncCallback callback, object @object);
+
+
+                [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate bool orig_EndInvoke(global::HookEvents.Terraria.WorldGen.IsPalmOasisTreeEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+
+
+                [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.IsPalmOasisTreeEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+
+
+                /// <summary>
+                /// Return orig(self, x) to keep the original answer, or any bool to override it for
+                /// that call.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate bool hook_Invoke(global::On.HookEvents.Terraria.WorldGen.IsPalmOasisTreeEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.IsPalmOasisTreeEventArgs.OriginalMethodDelegate self, int x);
+
+
+                [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.WorldGen.IsPalmOasisTreeEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.IsPalmOasisTreeEventArgs.OriginalMethodDelegate self, int x, System.AsyncCallback callback, object @object);
+
+
+                [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate bool hook_EndInvoke(global::On.HookEvents.Terraria.WorldGen.IsPalmOasisTreeEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.IsPalmOasisTreeEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+
+
+                [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void hook_ctor(global::On.HookEvents.Terraria.WorldGen.IsPalmOasisTreeEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.IsPalmOasisTreeEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+
+
+                public static event global::On.HookEvents.Terraria.WorldGen.IsPalmOasisTreeEventArgs.OriginalMethodDelegate.hook_Invoke Invoke
+                {
+                    add
+                    {
+                        // A one-element list: Invoke must take exactly one int for this lookup to
+                        // succeed.
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.HookEvents.Terraria.WorldGen.IsPalmOasisTreeEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.WorldGen.IsPalmOasisTreeEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new System.Type[]{ typeof(int) }, null), value);
+                    }
+
+                    remove
+                    {
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HookEvents.Terraria.WorldGen.IsPalmOasisTreeEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.WorldGen.IsPalmOasisTreeEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new System.Type[]{ typeof(int) }, null), value);
+                    }
+                }
+
+                public static event global::On.HookEvents.Terraria.WorldGen.IsPalmOasisTreeEventArgs.OriginalMethodDelegate.hook_BeginInvoke BeginInvoke
+                {
+                    add
+                    {
+                        // This is the single Invoke argument plus AsyncCallback and object: 1 + 2
+                        // = 3 types.
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.HookEvents.Terraria.WorldGen.IsPalmOasisTreeEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.WorldGen.IsPalmOasisTreeEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new System.Type[]{
+                            typeof(int),
+                            typeof(System.AsyncCallback),
+                            typeof(object)
+                        }, null), value);
+                    }
+
+                    remove
+                    {
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HookEvents.Terraria.WorldGen.IsPalmOasisTreeEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.WorldGen.IsPalmOasisTreeEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new System.Type[]{
+                            typeof(int),
+                            typeof(System.AsyncCallback),
+                            typeof(object)
+                        }, null), value);
+                    }
+                }
+
+                public static event global::On.HookEvents.Terraria.WorldGen.IsPalmOasisTreeEventArgs.OriginalMethodDelegate.hook_EndInvoke EndInvoke
+                {
+                    add
+                    {
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.HookEvents.Terraria.WorldGen.IsPalmOasisTreeEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.IsPalmOasisTreeEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new System.Type[]{ typeof(System.IAsyncResult) }, null), value);
+                    }
+
+                    remove
+                    {
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HookEvents.Terraria.WorldGen.IsPalmOasisTreeEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.IsPalmOasisTreeEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new System.Type[]{ typeof(System.IAsyncResult) }, null), value);
+                    }
+                }
+
+                public static event global::On.HookEvents.Terraria.WorldGen.IsPalmOasisTreeEventArgs.OriginalMethodDelegate.hook_ctor ctor
+                {
+                    add
+                    {
+                        // This is the same (object, IntPtr) delegate constructor lookup as for the
+                        // other OriginalMethodDelegate types.
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.HookEvents.Terraria.WorldGen.IsPalmOasisTreeEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.IsPalmOasisTreeEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new System.Type[]{
+                            typeof(object),
+                            typeof(System.IntPtr)
+                        }, null), value);
+                    }
+
+                    remove
+                    {
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HookEvents.Terraria.WorldGen.IsPalmOasisTreeEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.IsPalmOasisTreeEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new System.Type[]{
+                            typeof(object),
+                            typeof(System.IntPtr)
+                        }, null), value);
+                    }
+                }
+            }
+        }
+
+        public static partial class GrowEpicTreeEventArgs
+        {
+
+            /// <summary>
+            /// This subscribes to the parameterless constructor of GrowEpicTreeEventArgs. The same
+            /// delegate instance has to be passed to remove to detach it.
+            /// </summary>
+            public static event global::On.HookEvents.Terraria.WorldGen.GrowEpicTreeEventArgs.hook_ctor ctor
+            {
+                add
+                {
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.HookEvents.Terraria.WorldGen.GrowEpicTreeEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.GrowEpicTreeEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new System.Type[]{ }, null), value);
+                }
+
+                remove
+                {
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HookEvents.Terraria.WorldGen.GrowEpicTreeEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.GrowEpicTreeEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new System.Type[]{ }, null), value);
+                }
+            }
+
+
+            public static partial class OriginalMethodDelegate
+            {
+
+                /// <summary>
+                /// The arguments are i then y. The bool this returns replaces what Invoke would
+                /// have returned, unless it comes from calling orig.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate bool hook_Invoke(global::On.HookEvents.Terraria.WorldGen.GrowEpicTreeEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.GrowEpicTreeEventArgs.OriginalMethodDelegate self, int i, int y);
+
+
+                /// <summary>
+                /// The two coordinates come first, then the callback and state object, matching the
+                /// four-entry lookup in the BeginInvoke event.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.WorldGen.GrowEpicTreeEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.GrowEpicTreeEventArgs.OriginalMethodDelegate self, int i, int y, System.AsyncCallback callback, object @object);
+
+
+                /// <summary>
+                /// Only the IAsyncResult is passed. The coordinates given to BeginInvoke are not
+                /// available here.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate bool hook_EndInvoke(global::On.HookEvents.Terraria.WorldGen.GrowEpicTreeEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.GrowEpicTreeEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+
+
+                public static event global::On.HookEvents.Terraria.WorldGen.GrowEpicTreeEventArgs.OriginalMethodDelegate.hook_Invoke Invoke
+                {
+                    add
+                    {
+                        // Both arguments are int, so this lookup cannot tell i from y. A handler
+                        // that swaps them still attaches but works on the other coordinate.
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.HookEvents.Terraria.WorldGen.GrowEpicTreeEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.WorldGen.GrowEpicTreeEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new System.Type[]{
+                            typeof(int),
+                            typeof(int)
+                        }, null), value);
+                    }
+
+                    remove
+                    {
+                        // This must list the same two ints as add, so that remove finds the method
+                        // the detour was placed on.
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HookEvents.Terraria.WorldGen.GrowEpicTreeEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.WorldGen.GrowEpicTreeEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new System.Type[]{
+                            typeof(int),
+                            typeof(int)
+                        }, null), value);
+                    }
+                }
+
+                public static event global::On.HookEvents.Terraria.WorldGen.GrowEpicTreeEventArgs.OriginalMethodDelegate.hook_BeginInvoke BeginInvoke
+                {
+                    add
+                    {
+                        // These are the two Invoke arguments plus AsyncCallback and object: 2 + 2
+                        // = 4 types.
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.HookEvents.Terraria.WorldGen.GrowEpicTreeEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.WorldGen.GrowEpicTreeEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new System.Type[]{
+                            typeof(int),
+                            typeof(int),
+                            typeof(System.AsyncCallback),
+                            typeof(object)
+                        }, null), value);
+                    }
+
+                    remove
+                    {
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HookEvents.Terraria.WorldGen.GrowEpicTreeEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.WorldGen.GrowEpicTreeEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new System.Type[]{
+                            typeof(int),
+                            typeof(int),
+                            typeof(System.AsyncCallback),
+                            typeof(object)
+                        }, null), value);
+                    }
+                }
+
+                public static event global::On.HookEvents.Terraria.WorldGen.GrowEpicTreeEventArgs.OriginalMethodDelegate.hook_EndInvoke EndInvoke
+                {
+                    add
+                    {
+                        // This is the same single IAsyncResult lookup as for the palm-tree types.
+                        // Only the declaring type differs.
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.HookEvents.Terraria.WorldGen.GrowEpicTreeEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.GrowEpicTreeEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new System.Type[]{ typeof(System.IAsyncResult) }, null), value);
+                    }
+
+                    remove
+                    {
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HookEvents.Terraria.WorldGen.GrowEpicTreeEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.GrowEpicTreeEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new System.Type[]{ typeof(System.IAsyncResult) }, null), value);
+                    }
+                }
+
+                public static event global::On.HookEvents.Terraria.WorldGen.GrowEpicTreeEventArgs.OriginalMethodDelegate.hook_ctor ctor
+                {
+                    add
+                    {
+                        // This list must stay in step with the one in remove below. A mismatch
+                        // leaves the constructor detour attached after unsubscribing.
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.HookEvents.Terraria.WorldGen.GrowEpicTreeEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.GrowEpicTreeEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new System.Type[]{
+                            typeof(object),
+                            typeof(System.IntPtr)
+                        }, null), value);
+                    }
+
+                    remove
+                    {
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HookEvents.Terraria.WorldGen.GrowEpicTreeEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.GrowEpicTreeEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new System.Type[]{
+                            typeof(object),
+                            typeof(System.IntPtr)
+                        }, null), value);
+                    }
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,58 @@
+namespace On.HookEvents.Terraria
+{
+    public static partial class WorldGen
+    {
+        public static partial class placeTNTBarrelEventArgs
+        {
+            public static partial class OriginalMethodDelegate
+            {
+                /// <summary>
+                /// Signature of the delegate constructor: the target object and a native method
+                /// pointer.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.placeTNTBarrelEventArgs.OriginalMethodDelegate self, object @object, nint method);
+                /// <summary>
+                /// Signature of the original Invoke. It takes only cell coordinates, and the bool
+                /// it returns is the wrapped routine's outcome.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate bool orig_Invoke(global::HookEvents.Terraria.WorldGen.placeTNTBarrelEventArgs.OriginalMethodDelegate self, int x, int y);
+                /// <summary>
+                /// Asynchronous begin form of Invoke, carrying the coordinates, the callback and
+                /// the state object.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.placeTNTBarrelEventArgs.OriginalMethodDelegate self, int x, int y, global::System.AsyncCallback callback, object @object);
+                /// <summary>
+                /// Ends an asynchronous call and yields the same bool that Invoke would have
+                /// returned.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate bool orig_EndInvoke(global::HookEvents.Terraria.WorldGen.placeTNTBarrelEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+
+                /// <summary>
+                /// A hook on the constructor. Skipping orig leaves the delegate instance unbound.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void hook_ctor(global::On.HookEvents.Terraria.WorldGen.placeTNTBarrelEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.placeTNTBarrelEventArgs.OriginalMethodDelegate self, object @object, nint method);
+                /// <summary>
+                /// Replaces Invoke. Returning a value without calling orig means the wrapped
+                /// routine places nothing.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate bool hook_Invoke(global::On.HookEvents.Terraria.WorldGen.placeTNTBarrelEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.placeTNTBarrelEventArgs.OriginalMethodDelegate self, int x, int y);
+                /// <summary>
+                /// Replaces BeginInvoke. The returned IAsyncResult must be accepted by EndInvoke.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.WorldGen.placeTNTBarrelEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.placeTNTBarrelEventArgs.OriginalMethodDelegate self, int x, int y, global::System.AsyncCallback callback, object @object);
+                /// <summary>
+                /// Replaces EndInvoke. The bool it returns is the one the asynchronous caller sees.
+                /// </summary>
+                [System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate bool hook_EndInvoke(global::On.HookEvents.Terraria.WorldGen.placeTNTBarrelEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.placeTNTBarrelEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+            }
+        }
+    }
+}

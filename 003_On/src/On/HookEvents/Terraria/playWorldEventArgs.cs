@@ -1,0 +1,66 @@
+using System.Diagnostics.CodeAnalysis;
+using System.Runtime.CompilerServices;
+using MonoMod.RuntimeDetour;
+using System;
+using System.ComponentModel;
+using MonoMod.Cil;
+
+namespace On.HookEvents.Terraria;
+
+public static partial class WorldGen
+{
+    /// <summary>
+    /// Call shapes for the play-world routine, which takes no arguments.
+    /// </summary>
+    public static class playWorldEventArgs
+    {
+        public static class OriginalMethodDelegate
+        {
+            /// <summary>
+            /// With no routine arguments, BeginInvoke carries only the callback and the state
+            /// object.
+            /// </summary>
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.playWorldEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
+            /// <summary>
+            /// The hook must pass the same callback and state to orig if the original asynchronous
+            /// behaviour is wanted.
+            /// </summary>
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.playWorldEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
+            /// <summary>
+            /// Void routine, so EndInvoke yields no value.
+            /// </summary>
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.playWorldEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.playWorldEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+
+            /// <summary>
+            /// Synchronous form has no parameters besides self.
+            /// </summary>
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.playWorldEventArgs.OriginalMethodDelegate self);
+            /// <summary>
+            /// Replacement signature: orig comes first, and calling it runs the original routine.
+            /// </summary>
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.playWorldEventArgs.OriginalMethodDelegate self);
+
+            /// <summary>
+            /// Delegate constructor: the target object, then a method pointer held as nint.
+            /// </summary>
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.playWorldEventArgs.OriginalMethodDelegate self, object @object, nint method);
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.playWorldEventArgs.OriginalMethodDelegate self, object @object, nint method);
+        }
+        /// <summary>
+        /// Parameterless constructor of the event args type; a hook wraps it through hook_ctor.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.playWorldEventArgs self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.playWorldEventArgs self);
+    }
+}

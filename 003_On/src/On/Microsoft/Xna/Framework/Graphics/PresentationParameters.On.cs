@@ -1,0 +1,17 @@
+using System.ComponentModel;
+using Microsoft.Xna.Framework.Graphics;
+
+namespace On.Microsoft.Xna.Framework.Graphics
+{
+    public static partial class PresentationParameters
+    {
+        // Void .ctor
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::Microsoft.Xna.Framework.Graphics.PresentationParameters self);
+        /// <summary>
+        /// The parameters are only initialised if the hook calls orig.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::Microsoft.Xna.Framework.Graphics.PresentationParameters self);
+    }
+}

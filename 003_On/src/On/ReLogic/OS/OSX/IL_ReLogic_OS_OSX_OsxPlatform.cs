@@ -1,0 +1,162 @@
+#pragma warning disable CS0067
+#pragma warning disable CS0219, CS8183
+#pragma warning disable CS1591
+
+using System;
+using Mono.Cecil.Cil;
+using MonoMod.Cil;
+using MonoMod.RuntimeDetour.HookGen;
+
+
+namespace On.ReLogic.OS.OSX {
+    /// <summary>
+    /// OnHooks for ReLogic.OS.OSX.OsxPlatform.
+    /// </summary>
+    public static class OsxPlatform {
+        /// <summary>
+        /// Add or remove a hook/detour for OsxPlatform..ctor.
+        /// </summary>
+        public static event OsxPlatform.hook_ctor ctor {
+            // The detour targets only the parameterless constructor. A handler that skips orig
+            // leaves the instance unconstructed by the original body.
+            add {
+                HookEndpointManager.Add<OsxPlatform.hook_ctor>(
+                    typeof(global::ReLogic.OS.OSX.OsxPlatform).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null,
+                        System.Array.Empty<global::System.Type>(),
+                        null
+                    ),
+                    value
+                );
+            }
+
+            // This uses the same lookup and the same delegate instance as add.
+            remove {
+                HookEndpointManager.Remove<OsxPlatform.hook_ctor>(
+                    typeof(global::ReLogic.OS.OSX.OsxPlatform).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null,
+                        System.Array.Empty<global::System.Type>(),
+                        null
+                    ),
+                    value
+                );
+            }
+        }
+
+        /// <summary>
+        /// Add or remove a hook/detour for OsxPlatform.InitializeClientServices.
+        /// </summary>
+        public static event OsxPlatform.hook_InitializeClientServices InitializeClientServices {
+            // InitializeClientServices takes one nint window handle. The typeof(nint) array must
+            // match it exactly, or GetMethod returns null.
+            add {
+                HookEndpointManager.Add<OsxPlatform.hook_InitializeClientServices>(
+                    typeof(global::ReLogic.OS.OSX.OsxPlatform).GetMethod("InitializeClientServices", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null,
+                        [typeof(nint),],
+                        null
+                    ),
+                    value
+                );
+            }
+
+            // The single-nint parameter list must match add.
+            remove {
+                HookEndpointManager.Remove<OsxPlatform.hook_InitializeClientServices>(
+                    typeof(global::ReLogic.OS.OSX.OsxPlatform).GetMethod("InitializeClientServices", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null,
+                        [typeof(nint),],
+                        null
+                    ),
+                    value
+                );
+            }
+        }
+
+        /// <summary>
+        /// The orig parameters follow the target, with the instance first and then windowHandle.
+        /// The detour depends on this order and these types.
+        /// </summary>
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_InitializeClientServices(global::ReLogic.OS.OSX.OsxPlatform self, nint windowHandle);
+
+        /// <summary>
+        /// The constructor's orig takes only the instance.
+        /// </summary>
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::ReLogic.OS.OSX.OsxPlatform self);
+
+        /// <summary>
+        /// A handler that never calls orig skips the original InitializeClientServices entirely.
+        /// Calling orig with a different handle passes that handle on instead.
+        /// </summary>
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_InitializeClientServices(orig_InitializeClientServices orig, global::ReLogic.OS.OSX.OsxPlatform self, nint windowHandle);
+
+        /// <summary>
+        /// This pairs with orig_ctor above. The handler decides whether and when the original
+        /// constructor body runs.
+        /// </summary>
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::ReLogic.OS.OSX.OsxPlatform self);
+    }
+}
+
+namespace IL.ReLogic.OS.OSX {
+    /// <summary>
+    /// MonoModHooks for ReLogic.OS.OSX.OsxPlatform.
+    /// </summary>
+    public static class OsxPlatform {
+        /// <summary>
+        /// Add or remove IL edits for OsxPlatform..ctor.
+        /// </summary>
+        public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
+            // This rewrites the constructor's IL instead of wrapping it. It reuses the On-side
+            // hook_ctor as the type argument.
+            add {
+                HookEndpointManager.Modify<On.ReLogic.OS.OSX.OsxPlatform.hook_ctor>(
+                    typeof(global::ReLogic.OS.OSX.OsxPlatform).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null,
+                        System.Array.Empty<global::System.Type>(),
+                        null
+                    ),
+                    value
+                );
+            }
+
+            // This must resolve the same parameterless constructor as add.
+            remove {
+                HookEndpointManager.Unmodify<On.ReLogic.OS.OSX.OsxPlatform.hook_ctor>(
+                    typeof(global::ReLogic.OS.OSX.OsxPlatform).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null,
+                        System.Array.Empty<global::System.Type>(),
+                        null
+                    ),
+                    value
+                );
+            }
+        }
+
+        /// <summary>
+        /// Add or remove IL edits for OsxPlatform.InitializeClientServices.
+        /// </summary>
+        public static event global::MonoMod.Cil.ILContext.Manipulator InitializeClientServices {
+            // This body rewrite for InitializeClientServices uses the same nint-only lookup as the
+            // detour event.
+            add {
+                HookEndpointManager.Modify<On.ReLogic.OS.OSX.OsxPlatform.hook_InitializeClientServices>(
+                    typeof(global::ReLogic.OS.OSX.OsxPlatform).GetMethod("InitializeClientServices", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null,
+                        [typeof(nint),],
+                        null
+                    ),
+                    value
+                );
+            }
+
+            // The lookup must stay identical to add so the manipulator can be removed.
+            remove {
+                HookEndpointManager.Unmodify<On.ReLogic.OS.OSX.OsxPlatform.hook_InitializeClientServices>(
+                    typeof(global::ReLogic.OS.OSX.OsxPlatform).GetMethod("InitializeClientServices", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null,
+                        [typeof(nint),],
+                        null
+                    ),
+                    value
+                );
+            }
+        }
+    }
+}

@@ -1,0 +1,20 @@
+using System.ComponentModel;
+using ReLogic.OS.Windows;
+
+namespace On.ReLogic.OS.Windows;
+#pragma warning disable CS1591, IDE0060, IDE0079, IDE1006
+
+public static partial class WindowsMessageHook
+{
+/// <summary>
+/// Hooks the public Dispose, separate from Dispose_bool and Finalize.
+/// </summary>
+[EditorBrowsable(EditorBrowsableState.Never)]
+public delegate void hook_Dispose(orig_Dispose orig, global::ReLogic.OS.Windows.WindowsMessageHook self);
+/// <summary>
+/// Runs the remaining chain for self.
+/// </summary>
+[EditorBrowsable(EditorBrowsableState.Never)]
+public delegate void orig_Dispose(global::ReLogic.OS.Windows.WindowsMessageHook self);
+}
+#pragma warning restore CS1591, IDE0060, IDE0079, IDE1006

@@ -1,0 +1,52 @@
+#pragma warning disable CS0626 // orig_ method is marked external and has no attributes on it.
+
+namespace On.ReLogic.Peripherals.RGB.Razer {
+    /// <summary>
+    /// MonoMod patch for ReLogic.Peripherals.RGB.Razer.RazerHelper.
+    /// </summary>
+    public static class RazerHelper {
+        #nullable disable
+        /// <summary>
+        /// The orig delegate mirrors the static target exactly and has no instance parameter. A
+        /// hook calls it to run the original conversion, or skips it and supplies the result
+        /// itself.
+        /// </summary>
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate uint orig_Vector4ToDeviceColor(Microsoft.Xna.Framework.Vector4 color);
+        /// <summary>Hook on static method <see cref="ReLogic.Peripherals.RGB.Razer.RazerHelper.Vector4ToDeviceColor(Microsoft.Xna.Framework.Vector4)" />.</summary>
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate uint hook_Vector4ToDeviceColor(orig_Vector4ToDeviceColor orig, Microsoft.Xna.Framework.Vector4 color);
+        /// <summary>Hook on static method <see cref="ReLogic.Peripherals.RGB.Razer.RazerHelper.Vector4ToDeviceColor(Microsoft.Xna.Framework.Vector4)" />.</summary>
+        public static event hook_Vector4ToDeviceColor Vector4ToDeviceColor {
+            // The lookup includes non-public members and requires exactly one Vector4 parameter.
+            // If the target is renamed or its parameters change, GetMethod returns null here.
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Vector4ToDeviceColor>(
+                typeof(global::ReLogic.Peripherals.RGB.Razer.RazerHelper).GetMethod("Vector4ToDeviceColor", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new[] { typeof(Microsoft.Xna.Framework.Vector4)}, null), value);
+            // Removal must resolve the same method as add and must receive the same delegate
+            // instance that was added. Otherwise the hook stays attached.
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Vector4ToDeviceColor>(
+                typeof(global::ReLogic.Peripherals.RGB.Razer.RazerHelper).GetMethod("Vector4ToDeviceColor", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new[] { typeof(Microsoft.Xna.Framework.Vector4)}, null), value);
+        }
+        #nullable disable
+        /// <summary>
+        /// This follows the same pattern for the Color overload. The returned uint is what the
+        /// caller receives, so a hook that skips orig must produce the whole packed value itself.
+        /// </summary>
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate uint orig_XnaColorToDeviceColor(Microsoft.Xna.Framework.Color color);
+        /// <summary>Hook on static method <see cref="ReLogic.Peripherals.RGB.Razer.RazerHelper.XnaColorToDeviceColor(Microsoft.Xna.Framework.Color)" />.</summary>
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate uint hook_XnaColorToDeviceColor(orig_XnaColorToDeviceColor orig, Microsoft.Xna.Framework.Color color);
+        /// <summary>Hook on static method <see cref="ReLogic.Peripherals.RGB.Razer.RazerHelper.XnaColorToDeviceColor(Microsoft.Xna.Framework.Color)" />.</summary>
+        public static event hook_XnaColorToDeviceColor XnaColorToDeviceColor {
+            // The single Color parameter in the lookup keeps this distinct from the Vector4
+            // conversion.
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_XnaColorToDeviceColor>(
+                typeof(global::ReLogic.Peripherals.RGB.Razer.RazerHelper).GetMethod("XnaColorToDeviceColor", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new[] { typeof(Microsoft.Xna.Framework.Color)}, null), value);
+            // This must mirror the add lookup so that both sides target one method.
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_XnaColorToDeviceColor>(
+                typeof(global::ReLogic.Peripherals.RGB.Razer.RazerHelper).GetMethod("XnaColorToDeviceColor", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new[] { typeof(Microsoft.Xna.Framework.Color)}, null), value);
+        }
+    }
+
+} // namespace On.ReLogic.Peripherals.RGB.Razer

@@ -1,0 +1,356 @@
+#pragma warning disable CS0108
+#pragma warning disable CS0109
+#pragma warning disable CS1591
+namespace On.ReLogic.Threading
+{
+    /// <summary>
+    /// Each event here wraps the member of the same name on
+    /// ReLogic.Threading.AsyncActionDispatcher. A handler receives an orig delegate plus the
+    /// instance, and the original body runs only if the handler calls orig.
+    /// </summary>
+    public static class AsyncActionDispatcher
+    {
+        /// <summary>
+        /// Each orig_ delegate spells out the hooked member's signature with the instance first as
+        /// self, so a handler runs the original with orig(self, ...). These delegates are hidden
+        /// from editor completion but stay public because the hook_ signatures below expose them.
+        /// </summary>
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::ReLogic.Threading.AsyncActionDispatcher self);
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_Dispose(global::ReLogic.Threading.AsyncActionDispatcher self);
+        /// <summary>
+        /// Dispose(bool) gets its own names with a _bool suffix because an event cannot share the
+        /// name Dispose with the parameterless overload.
+        /// </summary>
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_Dispose_bool(global::ReLogic.Threading.AsyncActionDispatcher self, bool disposing);
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_LoaderThreadStart(global::ReLogic.Threading.AsyncActionDispatcher self);
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_Queue(global::ReLogic.Threading.AsyncActionDispatcher self, System.Action action);
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_Start(global::ReLogic.Threading.AsyncActionDispatcher self);
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_Stop(global::ReLogic.Threading.AsyncActionDispatcher self);
+        /// <summary>
+        /// Each hook_ delegate takes the matching orig_ first and then the same parameters. Its
+        /// return type must match the hooked member's.
+        /// </summary>
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ctor(global::On.ReLogic.Threading.AsyncActionDispatcher.orig_ctor orig, global::ReLogic.Threading.AsyncActionDispatcher self);
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_Dispose(global::On.ReLogic.Threading.AsyncActionDispatcher.orig_Dispose orig, global::ReLogic.Threading.AsyncActionDispatcher self);
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_Dispose_bool(global::On.ReLogic.Threading.AsyncActionDispatcher.orig_Dispose_bool orig, global::ReLogic.Threading.AsyncActionDispatcher self, bool disposing);
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_LoaderThreadStart(global::On.ReLogic.Threading.AsyncActionDispatcher.orig_LoaderThreadStart orig, global::ReLogic.Threading.AsyncActionDispatcher self);
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_Queue(global::On.ReLogic.Threading.AsyncActionDispatcher.orig_Queue orig, global::ReLogic.Threading.AsyncActionDispatcher self, System.Action action);
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_Start(global::On.ReLogic.Threading.AsyncActionDispatcher.orig_Start orig, global::ReLogic.Threading.AsyncActionDispatcher self);
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_Stop(global::On.ReLogic.Threading.AsyncActionDispatcher.orig_Stop orig, global::ReLogic.Threading.AsyncActionDispatcher self);
+        
+        /// <summary>
+        /// A constructor hook sees self already allocated. If orig is skipped, the object never
+        /// gets the work the original constructor body does.
+        /// </summary>
+        public static event global::On.ReLogic.Threading.AsyncActionDispatcher.hook_ctor ctor {
+            add {
+                // An empty Type array together with BindingFlags.Instance selects the
+                // parameterless instance constructor, never the static one. A lookup with no match
+                // returns null rather than throwing.
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.ReLogic.Threading.AsyncActionDispatcher.hook_ctor>(typeof(global::ReLogic.Threading.AsyncActionDispatcher).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{}, null), value);
+            }
+            // add and remove repeat the same lookup so both resolve the same member. If the flags
+            // or the Type array change in one accessor and not the other, removal targets a
+            // different member or none.
+            remove {
+                // Removal goes by the delegate passed in. Keep a reference to the instance that
+                // was added and pass that same one here.
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.ReLogic.Threading.AsyncActionDispatcher.hook_ctor>(typeof(global::ReLogic.Threading.AsyncActionDispatcher).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{}, null), value);
+            }
+        }
+        
+        public static event global::On.ReLogic.Threading.AsyncActionDispatcher.hook_Dispose Dispose {
+            add {
+                // The empty Type array picks Dispose() and not Dispose(bool). A lookup by name and
+                // flags alone would match both overloads and throw AmbiguousMatchException.
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.ReLogic.Threading.AsyncActionDispatcher.hook_Dispose>(typeof(global::ReLogic.Threading.AsyncActionDispatcher).GetMethod("Dispose", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{}, null), value);
+            }
+            remove {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.ReLogic.Threading.AsyncActionDispatcher.hook_Dispose>(typeof(global::ReLogic.Threading.AsyncActionDispatcher).GetMethod("Dispose", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{}, null), value);
+            }
+        }
+        
+        public static event global::On.ReLogic.Threading.AsyncActionDispatcher.hook_Dispose_bool Dispose_bool {
+            add {
+                // typeof(bool) is what sends this lookup to Dispose(bool) instead of Dispose().
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.ReLogic.Threading.AsyncActionDispatcher.hook_Dispose_bool>(typeof(global::ReLogic.Threading.AsyncActionDispatcher).GetMethod("Dispose", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{typeof(bool)}, null), value);
+            }
+            remove {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.ReLogic.Threading.AsyncActionDispatcher.hook_Dispose_bool>(typeof(global::ReLogic.Threading.AsyncActionDispatcher).GetMethod("Dispose", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{typeof(bool)}, null), value);
+            }
+        }
+        
+        public static event global::On.ReLogic.Threading.AsyncActionDispatcher.hook_LoaderThreadStart LoaderThreadStart {
+            add {
+                // NonPublic in the flags lets the lookup reach members that are not public.
+                // Without it, only public members would be found and a non-public
+                // LoaderThreadStart would not resolve.
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.ReLogic.Threading.AsyncActionDispatcher.hook_LoaderThreadStart>(typeof(global::ReLogic.Threading.AsyncActionDispatcher).GetMethod("LoaderThreadStart", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{}, null), value);
+            }
+            remove {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.ReLogic.Threading.AsyncActionDispatcher.hook_LoaderThreadStart>(typeof(global::ReLogic.Threading.AsyncActionDispatcher).GetMethod("LoaderThreadStart", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{}, null), value);
+            }
+        }
+        
+        /// <summary>
+        /// A Queue handler can pass orig a different or wrapped action. If it never calls orig, the
+        /// original Queue body never sees the action.
+        /// </summary>
+        public static event global::On.ReLogic.Threading.AsyncActionDispatcher.hook_Queue Queue {
+            add {
+                // The Type array must stay in step with Queue's declared parameter list, here a
+                // single System.Action.
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.ReLogic.Threading.AsyncActionDispatcher.hook_Queue>(typeof(global::ReLogic.Threading.AsyncActionDispatcher).GetMethod("Queue", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{typeof(System.Action)}, null), value);
+            }
+            remove {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.ReLogic.Threading.AsyncActionDispatcher.hook_Queue>(typeof(global::ReLogic.Threading.AsyncActionDispatcher).GetMethod("Queue", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{typeof(System.Action)}, null), value);
+            }
+        }
+        
+        public static event global::On.ReLogic.Threading.AsyncActionDispatcher.hook_Start Start {
+            add {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.ReLogic.Threading.AsyncActionDispatcher.hook_Start>(typeof(global::ReLogic.Threading.AsyncActionDispatcher).GetMethod("Start", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{}, null), value);
+            }
+            remove {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.ReLogic.Threading.AsyncActionDispatcher.hook_Start>(typeof(global::ReLogic.Threading.AsyncActionDispatcher).GetMethod("Start", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{}, null), value);
+            }
+        }
+        
+        /// <summary>
+        /// Stop and Start are looked up with empty Type arrays, so only their parameterless forms
+        /// are hooked.
+        /// </summary>
+        public static event global::On.ReLogic.Threading.AsyncActionDispatcher.hook_Stop Stop {
+            add {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.ReLogic.Threading.AsyncActionDispatcher.hook_Stop>(typeof(global::ReLogic.Threading.AsyncActionDispatcher).GetMethod("Stop", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{}, null), value);
+            }
+            remove {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.ReLogic.Threading.AsyncActionDispatcher.hook_Stop>(typeof(global::ReLogic.Threading.AsyncActionDispatcher).GetMethod("Stop", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{}, null), value);
+            }
+        }
+    }
+}
+namespace IL.ReLogic.Threading
+{
+    /// <summary>
+    /// Each event here registers an ILContext.Manipulator that rewrites the body of the member of
+    /// the same name, instead of wrapping calls to it as the On events do.
+    /// </summary>
+    public static class AsyncActionDispatcher
+    {
+        public static event MonoMod.Cil.ILContext.Manipulator ctor {
+            add {
+                // The type argument is the matching On hook_ delegate, and the lookup repeats the
+                // one in that On event, so both refer to the same member.
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.Threading.AsyncActionDispatcher.hook_ctor>(typeof(global::ReLogic.Threading.AsyncActionDispatcher).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{}, null), value);
+            }
+            // Unmodify takes the manipulator passed in. Pass the same instance that was given to
+            // add.
+            remove {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.Threading.AsyncActionDispatcher.hook_ctor>(typeof(global::ReLogic.Threading.AsyncActionDispatcher).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{}, null), value);
+            }
+        }
+        
+        public static event MonoMod.Cil.ILContext.Manipulator Dispose {
+            add {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.Threading.AsyncActionDispatcher.hook_Dispose>(typeof(global::ReLogic.Threading.AsyncActionDispatcher).GetMethod("Dispose", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{}, null), value);
+            }
+            remove {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.Threading.AsyncActionDispatcher.hook_Dispose>(typeof(global::ReLogic.Threading.AsyncActionDispatcher).GetMethod("Dispose", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{}, null), value);
+            }
+        }
+        
+        public static event MonoMod.Cil.ILContext.Manipulator Dispose_bool {
+            add {
+                // typeof(bool) selects Dispose(bool), matching the Dispose_bool event in the On
+                // class.
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.Threading.AsyncActionDispatcher.hook_Dispose_bool>(typeof(global::ReLogic.Threading.AsyncActionDispatcher).GetMethod("Dispose", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{typeof(bool)}, null), value);
+            }
+            remove {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.Threading.AsyncActionDispatcher.hook_Dispose_bool>(typeof(global::ReLogic.Threading.AsyncActionDispatcher).GetMethod("Dispose", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{typeof(bool)}, null), value);
+            }
+        }
+        
+        public static event MonoMod.Cil.ILContext.Manipulator LoaderThreadStart {
+            add {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.Threading.AsyncActionDispatcher.hook_LoaderThreadStart>(typeof(global::ReLogic.Threading.AsyncActionDispatcher).GetMethod("LoaderThreadStart", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{}, null), value);
+            }
+            remove {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.Threading.AsyncActionDispatcher.hook_LoaderThreadStart>(typeof(global::ReLogic.Threading.AsyncActionDispatcher).GetMethod("LoaderThreadStart", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{}, null), value);
+            }
+        }
+        
+        public static event MonoMod.Cil.ILContext.Manipulator Queue {
+            add {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.Threading.AsyncActionDispatcher.hook_Queue>(typeof(global::ReLogic.Threading.AsyncActionDispatcher).GetMethod("Queue", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{typeof(System.Action)}, null), value);
+            }
+            remove {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.Threading.AsyncActionDispatcher.hook_Queue>(typeof(global::ReLogic.Threading.AsyncActionDispatcher).GetMethod("Queue", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{typeof(System.Action)}, null), value);
+            }
+        }
+        
+        public static event MonoMod.Cil.ILContext.Manipulator Start {
+            add {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.Threading.AsyncActionDispatcher.hook_Start>(typeof(global::ReLogic.Threading.AsyncActionDispatcher).GetMethod("Start", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{}, null), value);
+            }
+            remove {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.Threading.AsyncActionDispatcher.hook_Start>(typeof(global::ReLogic.Threading.AsyncActionDispatcher).GetMethod("Start", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{}, null), value);
+            }
+        }
+        
+        public static event MonoMod.Cil.ILContext.Manipulator Stop {
+            add {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.Threading.AsyncActionDispatcher.hook_Stop>(typeof(global::ReLogic.Threading.AsyncActionDispatcher).GetMethod("Stop", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{}, null), value);
+            }
+            remove {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.Threading.AsyncActionDispatcher.hook_Stop>(typeof(global::ReLogic.Threading.AsyncActionDispatcher).GetMethod("Stop", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{}, null), value);
+            }
+        }
+    }
+}
+namespace On.ReLogic.Threading
+{
+    /// <summary>
+    /// The events here follow the same pattern for ReLogic.Threading.ParallelForAction, covering
+    /// the constructor, Invoke, BeginInvoke and EndInvoke.
+    /// </summary>
+    public static class ParallelForAction
+    {
+        /// <summary>
+        /// BeginInvoke takes the three leading parameters of Invoke plus an AsyncCallback and an
+        /// object. It returns an IAsyncResult, the same type EndInvoke accepts.
+        /// </summary>
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate global::System.IAsyncResult orig_BeginInvoke(global::ReLogic.Threading.ParallelForAction self, int fromInclusive, int toExclusive, object context, global::System.AsyncCallback callback, object @object);
+        /// <summary>
+        /// nint is the C# alias for IntPtr, so typeof(nint) in the lookups below matches a
+        /// parameter declared as IntPtr.
+        /// </summary>
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::ReLogic.Threading.ParallelForAction self, object @object, nint method);
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_EndInvoke(global::ReLogic.Threading.ParallelForAction self, global::System.IAsyncResult result);
+        /// <summary>
+        /// The parameter names mark a half-open range. For example, fromInclusive 0 and toExclusive
+        /// 4 cover 0, 1, 2 and 3.
+        /// </summary>
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_Invoke(global::ReLogic.Threading.ParallelForAction self, int fromInclusive, int toExclusive, object context);
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.ReLogic.Threading.ParallelForAction.orig_BeginInvoke orig, global::ReLogic.Threading.ParallelForAction self, int fromInclusive, int toExclusive, object context, global::System.AsyncCallback callback, object @object);
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ctor(global::On.ReLogic.Threading.ParallelForAction.orig_ctor orig, global::ReLogic.Threading.ParallelForAction self, object @object, nint method);
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_EndInvoke(global::On.ReLogic.Threading.ParallelForAction.orig_EndInvoke orig, global::ReLogic.Threading.ParallelForAction self, global::System.IAsyncResult result);
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_Invoke(global::On.ReLogic.Threading.ParallelForAction.orig_Invoke orig, global::ReLogic.Threading.ParallelForAction self, int fromInclusive, int toExclusive, object context);
+        public static event global::On.ReLogic.Threading.ParallelForAction.hook_BeginInvoke BeginInvoke {
+            add {
+                // The five Type entries must stay in declared order. Two of them are object, so
+                // position alone distinguishes context from the trailing object parameter.
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.ReLogic.Threading.ParallelForAction.hook_BeginInvoke>(typeof(global::ReLogic.Threading.ParallelForAction).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{typeof(int), typeof(int), typeof(object), typeof(System.AsyncCallback), typeof(object)}, null), value);
+            }
+            remove {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.ReLogic.Threading.ParallelForAction.hook_BeginInvoke>(typeof(global::ReLogic.Threading.ParallelForAction).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{typeof(int), typeof(int), typeof(object), typeof(System.AsyncCallback), typeof(object)}, null), value);
+            }
+        }
+        
+        public static event global::On.ReLogic.Threading.ParallelForAction.hook_ctor ctor {
+            add {
+                // The constructor lookup needs both typeof(object) and typeof(nint) in that order.
+                // An empty array here would look for a parameterless constructor instead.
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.ReLogic.Threading.ParallelForAction.hook_ctor>(typeof(global::ReLogic.Threading.ParallelForAction).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{typeof(object), typeof(nint)}, null), value);
+            }
+            remove {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.ReLogic.Threading.ParallelForAction.hook_ctor>(typeof(global::ReLogic.Threading.ParallelForAction).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{typeof(object), typeof(nint)}, null), value);
+            }
+        }
+        
+        public static event global::On.ReLogic.Threading.ParallelForAction.hook_EndInvoke EndInvoke {
+            add {
+                // EndInvoke is found by its single IAsyncResult parameter.
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.ReLogic.Threading.ParallelForAction.hook_EndInvoke>(typeof(global::ReLogic.Threading.ParallelForAction).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{typeof(global::System.IAsyncResult)}, null), value);
+            }
+            remove {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.ReLogic.Threading.ParallelForAction.hook_EndInvoke>(typeof(global::ReLogic.Threading.ParallelForAction).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{typeof(global::System.IAsyncResult)}, null), value);
+            }
+        }
+        
+        public static event global::On.ReLogic.Threading.ParallelForAction.hook_Invoke Invoke {
+            add {
+                // Invoke's lookup lists int, int, object. This differs from BeginInvoke's, so each
+                // event resolves only its own member.
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.ReLogic.Threading.ParallelForAction.hook_Invoke>(typeof(global::ReLogic.Threading.ParallelForAction).GetMethod("Invoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{typeof(int), typeof(int), typeof(object)}, null), value);
+            }
+            remove {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.ReLogic.Threading.ParallelForAction.hook_Invoke>(typeof(global::ReLogic.Threading.ParallelForAction).GetMethod("Invoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{typeof(int), typeof(int), typeof(object)}, null), value);
+            }
+        }
+    }
+}
+namespace IL.ReLogic.Threading
+{
+    /// <summary>
+    /// These are the IL counterparts of the ParallelForAction events above. Each lookup must stay
+    /// identical to the matching On event's lookup.
+    /// </summary>
+    public static class ParallelForAction
+    {
+        public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke {
+            add {
+                // This is the same five-entry lookup as
+                // On.ReLogic.Threading.ParallelForAction.BeginInvoke. Keep the two in step when
+                // either changes.
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.Threading.ParallelForAction.hook_BeginInvoke>(typeof(global::ReLogic.Threading.ParallelForAction).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{typeof(int), typeof(int), typeof(object), typeof(System.AsyncCallback), typeof(object)}, null), value);
+            }
+            remove {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.Threading.ParallelForAction.hook_BeginInvoke>(typeof(global::ReLogic.Threading.ParallelForAction).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{typeof(int), typeof(int), typeof(object), typeof(System.AsyncCallback), typeof(object)}, null), value);
+            }
+        }
+        
+        public static event MonoMod.Cil.ILContext.Manipulator ctor {
+            add {
+                // This is the same (object, nint) constructor lookup as the On ctor event.
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.Threading.ParallelForAction.hook_ctor>(typeof(global::ReLogic.Threading.ParallelForAction).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{typeof(object), typeof(nint)}, null), value);
+            }
+            remove {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.Threading.ParallelForAction.hook_ctor>(typeof(global::ReLogic.Threading.ParallelForAction).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{typeof(object), typeof(nint)}, null), value);
+            }
+        }
+        
+        public static event MonoMod.Cil.ILContext.Manipulator EndInvoke {
+            add {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.Threading.ParallelForAction.hook_EndInvoke>(typeof(global::ReLogic.Threading.ParallelForAction).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{typeof(global::System.IAsyncResult)}, null), value);
+            }
+            remove {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.Threading.ParallelForAction.hook_EndInvoke>(typeof(global::ReLogic.Threading.ParallelForAction).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{typeof(global::System.IAsyncResult)}, null), value);
+            }
+        }
+        
+        public static event MonoMod.Cil.ILContext.Manipulator Invoke {
+            add {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.Threading.ParallelForAction.hook_Invoke>(typeof(global::ReLogic.Threading.ParallelForAction).GetMethod("Invoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{typeof(int), typeof(int), typeof(object)}, null), value);
+            }
+            remove {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.Threading.ParallelForAction.hook_Invoke>(typeof(global::ReLogic.Threading.ParallelForAction).GetMethod("Invoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{typeof(int), typeof(int), typeof(object)}, null), value);
+            }
+        }
+    }
+}
+#pragma warning restore CS0108
+#pragma warning restore CS0109
+#pragma warning restore CS1591

@@ -1,0 +1,18 @@
+using System.ComponentModel;
+using MonoMod.RuntimeDetour;
+using SteelSeries.GameSense;
+namespace On.SteelSeries.GameSense;
+
+/// <summary>
+/// Provides access to the <see cref="global::SteelSeries.GameSense.ContextColorEventHandlerType"/> class.
+/// </summary>
+public static class ContextColorEventHandlerType
+{
+	/// <inheritdoc cref="global::SteelSeries.GameSense.ContextColorEventHandlerType..ctor()"/>
+	[EditorBrowsable(EditorBrowsableState.Never)]
+	public delegate void orig_ctor(global::SteelSeries.GameSense.ContextColorEventHandlerType self);
+
+	/// <inheritdoc cref="global::SteelSeries.GameSense.ContextColorEventHandlerType..ctor()"/>
+	[EditorBrowsable(EditorBrowsableState.Never)]
+	public delegate void hook_ctor(orig_ctor orig, global::SteelSeries.GameSense.ContextColorEventHandlerType self);
+}

@@ -1,0 +1,18 @@
+using System.ComponentModel;
+using MonoMod.RuntimeDetour;
+using SteelSeries.GameSense;
+namespace On.SteelSeries.GameSense;
+
+/// <summary>
+/// Provides access to the <see cref="global::SteelSeries.GameSense.CriticalMessageIllFormedException"/> class.
+/// </summary>
+public static class CriticalMessageIllFormedException
+{
+	/// <inheritdoc cref="global::SteelSeries.GameSense.CriticalMessageIllFormedException..ctor(string message)"/>
+	[EditorBrowsable(EditorBrowsableState.Never)]
+	public delegate void orig_ctor(global::SteelSeries.GameSense.CriticalMessageIllFormedException self, string message);
+
+	/// <inheritdoc cref="global::SteelSeries.GameSense.CriticalMessageIllFormedException..ctor(string message)"/>
+	[EditorBrowsable(EditorBrowsableState.Never)]
+	public delegate void hook_ctor(orig_ctor orig, global::SteelSeries.GameSense.CriticalMessageIllFormedException self, string message);
+}

@@ -1,0 +1,303 @@
+using System;
+using System.ComponentModel;
+using Microsoft.Xna.Framework;
+using MonoMod.RuntimeDetour.HookGen;
+using Terraria.Chat;
+using Terraria.Localization;
+
+namespace On.Terraria.Chat
+{
+    /// <summary>
+    /// Subscriptions to these static events apply to the whole process and stay in place until the
+    /// same handler is removed. Each event resolves its target method on
+    /// global::Terraria.Chat.ChatHelper by reflection, not on this class, which only shares its
+    /// simple name.
+    /// </summary>
+    public static class ChatHelper
+    {
+        /// <summary>
+        /// Each orig_ delegate mirrors its target's parameter list exactly. Calling it from a
+        /// handler runs the rest of the hook chain and finally the game's routine.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_DisplayMessageOnClient(NetworkText text, Color color, int playerId);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_SendChatMessageToClient(NetworkText text, Color color, int playerId);
+        /// <summary>
+        /// Here messageAuthor comes first and is a byte, so only values from 0 to 255 can be
+        /// passed.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_SendChatMessageToClientAs(byte messageAuthor, NetworkText text, Color color, int playerId);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_BroadcastChatMessage(NetworkText text, Color color, int excludedPlayer);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_BroadcastChatMessageAs(byte messageAuthor, NetworkText text, Color color, int excludedPlayer);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate bool orig_OnlySendToPlayersWhoAreLoggedIn(int clientIndex);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_SendChatMessageFromClient(global::Terraria.Chat.ChatMessage message);
+        /// <summary>
+        /// Unlike the *As variants, DisplayMessage takes messageAuthor last, after color. Handlers
+        /// that forward arguments between these delegates must respect each order.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_DisplayMessage(NetworkText text, Color color, byte messageAuthor);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_CacheMessage(string message, Color color);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_ShowCachedMessages();
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_ClearDelayedMessagesCache();
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate bool orig_ShouldCacheMessage();
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_cctor();
+        /// <summary>
+        /// The mfwh_ delegates mirror separate target methods of the same name. A handler attached
+        /// to an unprefixed event does not attach to its mfwh_ counterpart, or the reverse.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_mfwh_DisplayMessageOnClient(NetworkText text, Color color, int playerId);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_mfwh_SendChatMessageToClient(NetworkText text, Color color, int playerId);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_mfwh_SendChatMessageToClientAs(byte messageAuthor, NetworkText text, Color color, int playerId);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_mfwh_BroadcastChatMessage(NetworkText text, Color color, int excludedPlayer);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_mfwh_BroadcastChatMessageAs(byte messageAuthor, NetworkText text, Color color, int excludedPlayer);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate bool orig_mfwh_OnlySendToPlayersWhoAreLoggedIn(int clientIndex);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_mfwh_SendChatMessageFromClient(global::Terraria.Chat.ChatMessage message);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_mfwh_DisplayMessage(NetworkText text, Color color, byte messageAuthor);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_mfwh_CacheMessage(string message, Color color);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_mfwh_ShowCachedMessages();
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_mfwh_ClearDelayedMessagesCache();
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate bool orig_mfwh_ShouldCacheMessage();
+        /// <summary>
+        /// A hook_ delegate takes the orig_ continuation first, followed by the target's own
+        /// arguments. Not invoking orig skips the game's routine entirely. Passing different
+        /// arguments to orig changes what the game's routine receives.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_DisplayMessageOnClient(orig_DisplayMessageOnClient orig, NetworkText text, Color color, int playerId);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_SendChatMessageToClient(orig_SendChatMessageToClient orig, NetworkText text, Color color, int playerId);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_SendChatMessageToClientAs(orig_SendChatMessageToClientAs orig, byte messageAuthor, NetworkText text, Color color, int playerId);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_BroadcastChatMessage(orig_BroadcastChatMessage orig, NetworkText text, Color color, int excludedPlayer);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_BroadcastChatMessageAs(orig_BroadcastChatMessageAs orig, byte messageAuthor, NetworkText text, Color color, int excludedPlayer);
+        /// <summary>
+        /// The handler's return value becomes the result of the call. When orig is skipped, the
+        /// handler alone decides the answer for that clientIndex.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate bool hook_OnlySendToPlayersWhoAreLoggedIn(orig_OnlySendToPlayersWhoAreLoggedIn orig, int clientIndex);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_SendChatMessageFromClient(orig_SendChatMessageFromClient orig, global::Terraria.Chat.ChatMessage message);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_DisplayMessage(orig_DisplayMessage orig, NetworkText text, Color color, byte messageAuthor);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_CacheMessage(orig_CacheMessage orig, string message, Color color);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_ShowCachedMessages(orig_ShowCachedMessages orig);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_ClearDelayedMessagesCache(orig_ClearDelayedMessagesCache orig);
+        /// <summary>
+        /// The returned bool replaces the target's result. A handler that never calls orig fixes
+        /// the answer regardless of the game's own logic.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate bool hook_ShouldCacheMessage(orig_ShouldCacheMessage orig);
+        /// <summary>
+        /// Same shape as hook_DisplayMessageOnClient, but bound only through the
+        /// mfwh_DisplayMessageOnClient event.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_mfwh_DisplayMessageOnClient(orig_mfwh_DisplayMessageOnClient orig, NetworkText text, Color color, int playerId);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_mfwh_SendChatMessageToClient(orig_mfwh_SendChatMessageToClient orig, NetworkText text, Color color, int playerId);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_mfwh_SendChatMessageToClientAs(orig_mfwh_SendChatMessageToClientAs orig, byte messageAuthor, NetworkText text, Color color, int playerId);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_mfwh_BroadcastChatMessage(orig_mfwh_BroadcastChatMessage orig, NetworkText text, Color color, int excludedPlayer);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_mfwh_BroadcastChatMessageAs(orig_mfwh_BroadcastChatMessageAs orig, byte messageAuthor, NetworkText text, Color color, int excludedPlayer);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate bool hook_mfwh_OnlySendToPlayersWhoAreLoggedIn(orig_mfwh_OnlySendToPlayersWhoAreLoggedIn orig, int clientIndex);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_mfwh_SendChatMessageFromClient(orig_mfwh_SendChatMessageFromClient orig, global::Terraria.Chat.ChatMessage message);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_mfwh_DisplayMessage(orig_mfwh_DisplayMessage orig, NetworkText text, Color color, byte messageAuthor);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_mfwh_CacheMessage(orig_mfwh_CacheMessage orig, string message, Color color);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_mfwh_ShowCachedMessages(orig_mfwh_ShowCachedMessages orig);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_mfwh_ClearDelayedMessagesCache(orig_mfwh_ClearDelayedMessagesCache orig);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate bool hook_mfwh_ShouldCacheMessage(orig_mfwh_ShouldCacheMessage orig);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_cctor(orig_cctor orig);
+        /// <summary>
+        /// The add and remove accessors do the reflection lookup on every subscribe and
+        /// unsubscribe; no MethodBase is cached here.
+        /// </summary>
+        public static event hook_DisplayMessageOnClient DisplayMessageOnClient
+        {
+            // The lookup matches by name and by the exact parameter type list, in order. If the
+            // target's signature changes, this array must change with it, or a different overload
+            // or no method at all will be resolved. The flags include NonPublic, so private
+            // targets are found, but only static ones.
+            add => HookEndpointManager.Add<hook_DisplayMessageOnClient>((System.Reflection.MethodBase)typeof(global::Terraria.Chat.ChatHelper).GetMethod("DisplayMessageOnClient", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new System.Type[] { typeof(global::Terraria.Localization.NetworkText), typeof(global::Microsoft.Xna.Framework.Color), typeof(int), }, null), value);
+            // Removal repeats the same lookup as add, so the two type arrays must stay identical.
+            // Pass the same delegate instance that was added; a new lambda with the same body is
+            // not relied on to match.
+            remove => HookEndpointManager.Remove<hook_DisplayMessageOnClient>((System.Reflection.MethodBase)typeof(global::Terraria.Chat.ChatHelper).GetMethod("DisplayMessageOnClient", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new System.Type[] { typeof(global::Terraria.Localization.NetworkText), typeof(global::Microsoft.Xna.Framework.Color), typeof(int), }, null), value);
+        }
+
+        /// <summary>
+        /// The int parameter is the playerId the message is sent to. It is handed unchanged to orig
+        /// unless the handler replaces it.
+        /// </summary>
+        public static event hook_SendChatMessageToClient SendChatMessageToClient
+        {
+            add => HookEndpointManager.Add<hook_SendChatMessageToClient>((System.Reflection.MethodBase)typeof(global::Terraria.Chat.ChatHelper).GetMethod("SendChatMessageToClient", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new System.Type[] { typeof(global::Terraria.Localization.NetworkText), typeof(global::Microsoft.Xna.Framework.Color), typeof(int), }, null), value);
+            remove => HookEndpointManager.Remove<hook_SendChatMessageToClient>((System.Reflection.MethodBase)typeof(global::Terraria.Chat.ChatHelper).GetMethod("SendChatMessageToClient", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new System.Type[] { typeof(global::Terraria.Localization.NetworkText), typeof(global::Microsoft.Xna.Framework.Color), typeof(int), }, null), value);
+        }
+
+        /// <summary>
+        /// The type array starts with typeof(byte) for messageAuthor. Dropping or reordering it
+        /// would resolve the overload without an author instead.
+        /// </summary>
+        public static event hook_SendChatMessageToClientAs SendChatMessageToClientAs
+        {
+            add => HookEndpointManager.Add<hook_SendChatMessageToClientAs>((System.Reflection.MethodBase)typeof(global::Terraria.Chat.ChatHelper).GetMethod("SendChatMessageToClientAs", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new System.Type[] { typeof(byte), typeof(global::Terraria.Localization.NetworkText), typeof(global::Microsoft.Xna.Framework.Color), typeof(int), }, null), value);
+            remove => HookEndpointManager.Remove<hook_SendChatMessageToClientAs>((System.Reflection.MethodBase)typeof(global::Terraria.Chat.ChatHelper).GetMethod("SendChatMessageToClientAs", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new System.Type[] { typeof(byte), typeof(global::Terraria.Localization.NetworkText), typeof(global::Microsoft.Xna.Framework.Color), typeof(int), }, null), value);
+        }
+
+        /// <summary>
+        /// excludedPlayer is the one player left out of the broadcast. The handler sees it before
+        /// orig does and may change it.
+        /// </summary>
+        public static event hook_BroadcastChatMessage BroadcastChatMessage
+        {
+            add => HookEndpointManager.Add<hook_BroadcastChatMessage>((System.Reflection.MethodBase)typeof(global::Terraria.Chat.ChatHelper).GetMethod("BroadcastChatMessage", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new System.Type[] { typeof(global::Terraria.Localization.NetworkText), typeof(global::Microsoft.Xna.Framework.Color), typeof(int), }, null), value);
+            remove => HookEndpointManager.Remove<hook_BroadcastChatMessage>((System.Reflection.MethodBase)typeof(global::Terraria.Chat.ChatHelper).GetMethod("BroadcastChatMessage", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new System.Type[] { typeof(global::Terraria.Localization.NetworkText), typeof(global::Microsoft.Xna.Framework.Color), typeof(int), }, null), value);
+        }
+
+        /// <summary>
+        /// This event and BroadcastChatMessage differ only by the leading byte in the type array.
+        /// That byte is what keeps the two overloads apart.
+        /// </summary>
+        public static event hook_BroadcastChatMessageAs BroadcastChatMessageAs
+        {
+            add => HookEndpointManager.Add<hook_BroadcastChatMessageAs>((System.Reflection.MethodBase)typeof(global::Terraria.Chat.ChatHelper).GetMethod("BroadcastChatMessageAs", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new System.Type[] { typeof(byte), typeof(global::Terraria.Localization.NetworkText), typeof(global::Microsoft.Xna.Framework.Color), typeof(int), }, null), value);
+            remove => HookEndpointManager.Remove<hook_BroadcastChatMessageAs>((System.Reflection.MethodBase)typeof(global::Terraria.Chat.ChatHelper).GetMethod("BroadcastChatMessageAs", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new System.Type[] { typeof(byte), typeof(global::Terraria.Localization.NetworkText), typeof(global::Microsoft.Xna.Framework.Color), typeof(int), }, null), value);
+        }
+
+        /// <summary>
+        /// The single int in the type array is clientIndex. This is the only hook here besides
+        /// ShouldCacheMessage whose handler must return a value.
+        /// </summary>
+        public static event hook_OnlySendToPlayersWhoAreLoggedIn OnlySendToPlayersWhoAreLoggedIn
+        {
+            add => HookEndpointManager.Add<hook_OnlySendToPlayersWhoAreLoggedIn>((System.Reflection.MethodBase)typeof(global::Terraria.Chat.ChatHelper).GetMethod("OnlySendToPlayersWhoAreLoggedIn", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new System.Type[] { typeof(int), }, null), value);
+            remove => HookEndpointManager.Remove<hook_OnlySendToPlayersWhoAreLoggedIn>((System.Reflection.MethodBase)typeof(global::Terraria.Chat.ChatHelper).GetMethod("OnlySendToPlayersWhoAreLoggedIn", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new System.Type[] { typeof(int), }, null), value);
+        }
+
+        /// <summary>
+        /// Matched by its single ChatMessage parameter. The fully qualified type name avoids a
+        /// clash with anything else named ChatMessage.
+        /// </summary>
+        public static event hook_SendChatMessageFromClient SendChatMessageFromClient
+        {
+            add => HookEndpointManager.Add<hook_SendChatMessageFromClient>((System.Reflection.MethodBase)typeof(global::Terraria.Chat.ChatHelper).GetMethod("SendChatMessageFromClient", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new System.Type[] { typeof(global::Terraria.Chat.ChatMessage), }, null), value);
+            remove => HookEndpointManager.Remove<hook_SendChatMessageFromClient>((System.Reflection.MethodBase)typeof(global::Terraria.Chat.ChatHelper).GetMethod("SendChatMessageFromClient", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new System.Type[] { typeof(global::Terraria.Chat.ChatMessage), }, null), value);
+        }
+
+        /// <summary>
+        /// The type array ends with typeof(byte) to follow the target's order of text, color,
+        /// author. That order differs from SendChatMessageToClientAs.
+        /// </summary>
+        public static event hook_DisplayMessage DisplayMessage
+        {
+            add => HookEndpointManager.Add<hook_DisplayMessage>((System.Reflection.MethodBase)typeof(global::Terraria.Chat.ChatHelper).GetMethod("DisplayMessage", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new System.Type[] { typeof(global::Terraria.Localization.NetworkText), typeof(global::Microsoft.Xna.Framework.Color), typeof(byte), }, null), value);
+            remove => HookEndpointManager.Remove<hook_DisplayMessage>((System.Reflection.MethodBase)typeof(global::Terraria.Chat.ChatHelper).GetMethod("DisplayMessage", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new System.Type[] { typeof(global::Terraria.Localization.NetworkText), typeof(global::Microsoft.Xna.Framework.Color), typeof(byte), }, null), value);
+        }
+
+        /// <summary>
+        /// Matched by string and Color. The message here is a plain string, not NetworkText like
+        /// the other chat routines.
+        /// </summary>
+        public static event hook_CacheMessage CacheMessage
+        {
+            add => HookEndpointManager.Add<hook_CacheMessage>((System.Reflection.MethodBase)typeof(global::Terraria.Chat.ChatHelper).GetMethod("CacheMessage", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new System.Type[] { typeof(string), typeof(global::Microsoft.Xna.Framework.Color), }, null), value);
+            remove => HookEndpointManager.Remove<hook_CacheMessage>((System.Reflection.MethodBase)typeof(global::Terraria.Chat.ChatHelper).GetMethod("CacheMessage", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new System.Type[] { typeof(string), typeof(global::Microsoft.Xna.Framework.Color), }, null), value);
+        }
+
+        public static event hook_ShowCachedMessages ShowCachedMessages
+        {
+            // An empty type array matches only the parameterless overload of ShowCachedMessages.
+            add => HookEndpointManager.Add<hook_ShowCachedMessages>((System.Reflection.MethodBase)typeof(global::Terraria.Chat.ChatHelper).GetMethod("ShowCachedMessages", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new System.Type[] { }, null), value);
+            remove => HookEndpointManager.Remove<hook_ShowCachedMessages>((System.Reflection.MethodBase)typeof(global::Terraria.Chat.ChatHelper).GetMethod("ShowCachedMessages", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new System.Type[] { }, null), value);
+        }
+
+        public static event hook_ClearDelayedMessagesCache ClearDelayedMessagesCache
+        {
+            // Also matched as a parameterless method. A handler that skips orig leaves the
+            // delayed-message cache as it was.
+            add => HookEndpointManager.Add<hook_ClearDelayedMessagesCache>((System.Reflection.MethodBase)typeof(global::Terraria.Chat.ChatHelper).GetMethod("ClearDelayedMessagesCache", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new System.Type[] { }, null), value);
+            remove => HookEndpointManager.Remove<hook_ClearDelayedMessagesCache>((System.Reflection.MethodBase)typeof(global::Terraria.Chat.ChatHelper).GetMethod("ClearDelayedMessagesCache", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new System.Type[] { }, null), value);
+        }
+
+        /// <summary>
+        /// Parameterless, returning bool. Whatever the handler returns is what the caller receives
+        /// in place of the target's answer.
+        /// </summary>
+        public static event hook_ShouldCacheMessage ShouldCacheMessage
+        {
+            add => HookEndpointManager.Add<hook_ShouldCacheMessage>((System.Reflection.MethodBase)typeof(global::Terraria.Chat.ChatHelper).GetMethod("ShouldCacheMessage", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new System.Type[] { }, null), value);
+            remove => HookEndpointManager.Remove<hook_ShouldCacheMessage>((System.Reflection.MethodBase)typeof(global::Terraria.Chat.ChatHelper).GetMethod("ShouldCacheMessage", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new System.Type[] { }, null), value);
+        }
+
+        /// <summary>
+        /// From here on, the events bind the mfwh_ methods. The reflection names must keep the
+        /// mfwh_ prefix, or they would resolve the unprefixed targets already hooked above.
+        /// </summary>
+        public static event hook_mfwh_DisplayMessageOnClient mfwh_DisplayMessageOnClient
+        {
+            add => HookEndpointManager.Add<hook_mfwh_DisplayMessageOnClient>((System.Reflection.MethodBase)typeof(global::Terraria.Chat.ChatHelper).GetMethod("mfwh_DisplayMessageOnClient", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new System.Type[] { typeof(global::Terraria.Localization.NetworkText), typeof(global::Microsoft.Xna.Framework.Color), typeof(int), }, null), value);
+            remove => HookEndpointManager.Remove<hook_mfwh_DisplayMessageOnClient>((System.Reflection.MethodBase)typeof(global::Terraria.Chat.ChatHelper).GetMethod("mfwh_DisplayMessageOnClient", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new System.Type[] { typeof(global::Terraria.Localization.NetworkText), typeof(global::Microsoft.Xna.Framework.Color), typeof(int), }, null), value);
+        }
+
+        public static event hook_mfwh_SendChatMessageToClient mfwh_SendChatMessageToClient
+        {
+            add => HookEndpointManager.Add<hook_mfwh_SendChatMessageToClient>((System.Reflection.MethodBase)typeof(global::Terraria.Chat.ChatHelper).GetMethod("mfwh_SendChatMessageToClient", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new System.Type[] { typeof(global::Terraria.Localization.NetworkText), typeof(global::Microsoft.Xna.Framework.Color), typeof(int), }, null), value);
+            remove => HookEndpointManager.Remove<hook_mfwh_SendChatMessageToClient>((System.Reflection.MethodBase)typeof(global::Terraria.Chat.ChatHelper).GetMethod("mfwh_SendChatMessageToClient", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new System.Type[] { typeof(global::Terraria.Localization.NetworkText), typeof(global::Microsoft.Xna.Framework.Color), typeof(int), }, null), value);
+        }
+
+        public static event hook_mfwh_SendChatMessageToClientAs mfwh_SendChatMessageToClientAs
+        {
+            add => HookEndpointManager.Add<hook_mfwh_SendChatMessageToClientAs>((System.Reflection.MethodBase)typeof(global::Terraria.Chat.ChatHelper).GetMethod("mfwh_SendChatMessageToClientAs", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new System.Type[] { typeof(byte), typeof(global::Terraria.Localization.NetworkText), typeof(global::Microsoft.Xna.Framework.Color), typeof(int), }, null), value);
+            remove => HookEndpointManager.Remove<hook_mfwh_SendChatMessageToClientAs>((System.Reflection.MethodBase)typeof(global::Terraria.Chat.ChatHelper).GetMethod("mfwh_SendChatMessageToClientAs", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new System.Type[] { typeof(byte), typeof(global::Terraria.Localization.NetworkText), typeof(global::Microsoft.Xna.Framework.Color), typeof(int), }, null), value);
+        }
+
+        public static event hook_mfwh_BroadcastChatMessage mfwh_BroadcastChatMessage
+        {
+            add => HookEndpointManager.Add<hook_mfwh_BroadcastChatMessage>((System.Reflection.MethodBase)typeof(global::Terraria.Chat.ChatHelper).GetMethod("mfwh_BroadcastChatMessage", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new System.Type[] { typeof(global::Terraria.Localization.NetworkText), typeof(global::Microsoft.Xna.Framework.Color), typeof(int), }, null), value);
+            remove => HookEndpointManager.Remove<hook_mfwh_BroadcastChatMessage>((System.Reflection.MethodBase)typeof(global::Terraria.Chat.ChatHelper).GetMethod("mfwh_BroadcastChatMessage", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new System.Type[] { typeof(global::Terraria.Localization.NetworkText), typeof(global::Microsoft.Xna.Framework.Color), typeof(int), }, null), value);
+        }
+
+        public static event hook_mfwh_BroadcastChatMessageAs mfwh_BroadcastChatMessageAs
+        {
+            add => HookEndpointManager.Add<hook_mfwh_BroadcastChatMessageAs>((System.Reflection.MethodBase)typeof(global::Terraria.Chat.ChatHelper).GetMethod("mfwh_BroadcastChatMessageAs", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new System.Type[] { typeof(byte), typeof(global::Terraria.Localization.NetworkText), typeof(global::Microsoft.Xna.Framework.Color), typeof(int), }, null), value);
+            remove => HookEndpointManager.Remove<hook_mfwh_BroadcastChatMessageAs>((System.Reflection.MethodBase)typeof(global::Terraria.Chat.ChatHelper).GetMethod("mfwh_BroadcastChatMessageAs", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new System.Type[] { typeof(byte), typeof(global::Terraria.Localization.NetworkText), typeof(global::Microsoft.Xna.Framework.Color), typeof(int), }, null), value);
+        }
+
+        public static event hook_mfwh_OnlySendToPlayersWhoAreLoggedIn mfwh_OnlySendToPlayersWhoAreLoggedIn
+        {
+            // Same lookup rules as the unprefixed OnlySendToPlayersWhoAreLoggedIn, with only the
+            // method name changed.
+            add => HookEndpointManager.Add<hook_mfwh_OnlySendToPlayersWhoAreLoggedIn>((System.Reflection.MethodBase)typeof(global::Terraria.Chat.ChatHelper).GetMethod("mfwh_OnlySendToPlayersWhoAreLoggedIn", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new System.Type[] { typeof(int), }, null), value);
+            remove => HookEndpointManager.Remove<hook_mfwh_OnlySendToPlayersWhoAreLoggedIn>((System.Reflection.MethodBase)typeof(global::Terraria.Chat.ChatHelper).GetMethod("mfwh_OnlySendToPlayersWhoAreLoggedIn", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new System.Type[] { typeof(int), }, null), value);
+        }
+
+        public static event hook_mfwh_SendChatMessageFromClient mfwh_SendChatMessageFromClient
+        {
+            add => HookEndpointManager.Add<hook_mfwh_SendChatMessageFromClient>((System.Reflection.MethodBase)typeof(global::Terraria.Chat.ChatHelper).GetMethod("mfwh_SendChatMessageFromClient", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new System.Type[] { typeof(global::Terraria.Chat.ChatMessage), }, null), value);
+            remove => HookEndpointManager.Remove<hook_mfwh_SendChatMessageFromClient>((System.Reflection.MethodBase)typeof(global::Terraria.Chat.ChatHelper).GetMethod("mfwh_SendChatMessageFromClient", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new System.Type[] { typeof(global::Terraria.Chat.ChatMessage), }, null), value);
+        }
+
+        public static event hook_mfwh_DisplayMessage mfwh_DisplayMessage
+        {
+            // The type array ends with byte here too, matching the NetworkText, Color, byte order
+            // of mfwh_DisplayMessage.
+            add => HookEndpointManager.Add<hook_mfwh_DisplayMessage>((System.Reflection.MethodBase)typeof(global::Terraria.Chat.ChatHelper).GetMethod("mfwh_DisplayMessage", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new System.Type[] { typeof(global::Terraria.Localization.NetworkText), typeof(global::Microsoft.Xna.Framework.Color), typeof(byte), }, null), value);
+            remove => HookEndpointManager.Remove<hook_mfwh_DisplayMessage>((System.Reflection.MethodBase)typeof(global::Terraria.Chat.ChatHelper).GetMethod("mfwh_DisplayMessage", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new System.Type[] { typeof(global::Terraria.Localization.NetworkText), typeof(global::Microsoft.Xna.Framework.Color), typeof(byte), }, null), value);
+        }
+
+        public static event hook_mfwh_CacheMessage mfwh_CacheMessage
+        {
+            add => HookEndpointManager.Add<hook_mfwh_CacheMessage>((System.Reflection.MethodBase)typeof(global::Terraria.Chat.ChatHelper).GetMethod("mfwh_CacheMessage", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new System.Type[] { typeof(string), typeof(global::Microsoft.Xna.Framework.Color), }, null), value);
+            remove => HookEndpointManager.Remove<hook_mfwh_CacheMessage>((System.Reflection.MethodBase)typeof(global::Terraria.Chat.ChatHelper).GetMethod("mfwh_CacheMessage", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new System.Type[] { typeof(string), typeof(global::Microsoft.Xna.Framework.Color), }, null), value);
+        }
+
+        public static event hook_mfwh_ShowCachedMessages mfwh_ShowCachedMessages
+        {
+            add => HookEndpointManager.Add<hook_mfwh_ShowCachedMessages>((System.Reflection.MethodBase)typeof(global::Terraria.Chat.ChatHelper).GetMethod("mfwh_ShowCachedMessages", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new System.Type[] { }, null), value);
+            remove => HookEndpointManager.Remove<hook_mfwh_ShowCachedMessages>((System.Reflection.MethodBase)typeof(global::Terraria.Chat.ChatHelper).GetMethod("mfwh_ShowCachedMessages", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new System.Type[] { }, null), value);
+        }
+
+        public static event hook_mfwh_ClearDelayedMessagesCache mfwh_ClearDelayedMessagesCache
+        {
+            add => HookEndpointManager.Add<hook_mfwh_ClearDelayedMessagesCache>((System.Reflection.MethodBase)typeof(global::Terraria.Chat.ChatHelper).GetMethod("mfwh_ClearDelayedMessagesCache", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new System.Type[] { }, null), value);
+            remove => HookEndpointManager.Remove<hook_mfwh_ClearDelayedMessagesCache>((System.Reflection.MethodBase)typeof(global::Terraria.Chat.ChatHelper).GetMethod("mfwh_ClearDelayedMessagesCache", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new System.Type[] { }, null), value);
+        }
+
+        public static event hook_mfwh_ShouldCacheMessage mfwh_ShouldCacheMessage
+        {
+            add => HookEndpointManager.Add<hook_mfwh_ShouldCacheMessage>((System.Reflection.MethodBase)typeof(global::Terraria.Chat.ChatHelper).GetMethod("mfwh_ShouldCacheMessage", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new System.Type[] { }, null), value);
+            remove => HookEndpointManager.Remove<hook_mfwh_ShouldCacheMessage>((System.Reflection.MethodBase)typeof(global::Terraria.Chat.ChatHelper).GetMethod("mfwh_ShouldCacheMessage", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new System.Type[] { }, null), value);
+        }
+    }
+}

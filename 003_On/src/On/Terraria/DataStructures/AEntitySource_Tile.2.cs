@@ -1,0 +1,31 @@
+#pragma warning disable CS0108
+namespace On.Terraria.DataStructures
+{
+    /// <summary>
+    /// Adding a handler to ctor detours the game's AEntitySource_Tile(int, int) constructor.
+    /// global:: is required because inside this namespace Terraria would bind to On.Terraria.
+    /// </summary>
+    public static class AEntitySource_Tile
+    {
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::Terraria.DataStructures.AEntitySource_Tile self, int tileCoordsX, int tileCoordsY);
+        /// <summary>
+        /// The hook receives the already allocated object. If it never calls orig, the original
+        /// constructor body does not run for that instance.
+        /// </summary>
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ctor(global::On.Terraria.DataStructures.AEntitySource_Tile.orig_ctor orig, global::Terraria.DataStructures.AEntitySource_Tile self, int tileCoordsX, int tileCoordsY);
+        public static event global::On.Terraria.DataStructures.AEntitySource_Tile.hook_ctor ctor
+        {
+            add
+            {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Terraria.DataStructures.AEntitySource_Tile.hook_ctor>(typeof(global::Terraria.DataStructures.AEntitySource_Tile).GetConstructor(global::System.Reflection.BindingFlags.Default | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(int), typeof(int)], null), value);
+            }
+            remove
+            {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Terraria.DataStructures.AEntitySource_Tile.hook_ctor>(typeof(global::Terraria.DataStructures.AEntitySource_Tile).GetConstructor(global::System.Reflection.BindingFlags.Default | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(int), typeof(int)], null), value);
+            }
+        }
+    }
+}
+#pragma warning restore CS0108

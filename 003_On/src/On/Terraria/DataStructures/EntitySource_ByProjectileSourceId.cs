@@ -1,0 +1,33 @@
+#pragma warning disable CS0108
+namespace On.Terraria.DataStructures
+{
+    /// <summary>
+    /// Hooks the single-int constructor. projectileSourceId is forwarded unchanged unless a hook
+    /// passes a different value to orig.
+    /// </summary>
+    public static class EntitySource_ByProjectileSourceId
+    {
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::Terraria.DataStructures.EntitySource_ByProjectileSourceId self, int projectileSourceId);
+        /// <summary>
+        /// For example, a hook calling orig(self, 5) constructs the instance with 5, whatever id
+        /// the caller supplied.
+        /// </summary>
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ctor(global::On.Terraria.DataStructures.EntitySource_ByProjectileSourceId.orig_ctor orig, global::Terraria.DataStructures.EntitySource_ByProjectileSourceId self, int projectileSourceId);
+        public static event global::On.Terraria.DataStructures.EntitySource_ByProjectileSourceId.hook_ctor ctor
+        {
+            add
+            {
+                // The type array holds one int, so a constructor with any other parameter list is
+                // not matched.
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Terraria.DataStructures.EntitySource_ByProjectileSourceId.hook_ctor>(typeof(global::Terraria.DataStructures.EntitySource_ByProjectileSourceId).GetConstructor(global::System.Reflection.BindingFlags.Default | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(int)], null), value);
+            }
+            remove
+            {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Terraria.DataStructures.EntitySource_ByProjectileSourceId.hook_ctor>(typeof(global::Terraria.DataStructures.EntitySource_ByProjectileSourceId).GetConstructor(global::System.Reflection.BindingFlags.Default | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(int)], null), value);
+            }
+        }
+    }
+}
+#pragma warning restore CS0108

@@ -1,0 +1,134 @@
+using System;
+
+namespace On.Terraria.GameContent.Achievements
+{
+    /// <summary>
+    /// This is the whole-number counterpart of the float condition: same members and hook shapes,
+    /// with Int32 in place of Single for maxValue.
+    /// </summary>
+    public static class CustomIntCondition
+    {
+        public static event hook_ctor ctor
+        {
+            // typeof(int) is Int32, matching maxValue. A float or long entry would fail to resolve
+            // the constructor, and GetConstructor would return null.
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::Terraria.GameContent.Achievements.CustomIntCondition).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(string), typeof(int) }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Terraria.GameContent.Achievements.CustomIntCondition).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(string), typeof(int) }, null), value);
+        }
+        public static event hook_Clear Clear
+        {
+            // Type.EmptyTypes restricts the match to a parameterless Clear.
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Clear>(typeof(global::Terraria.GameContent.Achievements.CustomIntCondition).GetMethod("Clear", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+            // Detaching must repeat the attach lookup exactly and be given the same delegate
+            // instance that was attached.
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Clear>(typeof(global::Terraria.GameContent.Achievements.CustomIntCondition).GetMethod("Clear", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+        }
+        public static event hook_Load Load
+        {
+            // The JObject handed to a Load handler is whatever the caller passed. A handler that
+            // forwards a different object to orig changes what gets loaded.
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Load>(typeof(global::Terraria.GameContent.Achievements.CustomIntCondition).GetMethod("Load", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(Newtonsoft.Json.Linq.JObject) }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Load>(typeof(global::Terraria.GameContent.Achievements.CustomIntCondition).GetMethod("Load", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(Newtonsoft.Json.Linq.JObject) }, null), value);
+        }
+        public static event hook_CreateAchievementTracker CreateAchievementTracker
+        {
+            // Whatever a CreateAchievementTracker handler returns goes back to the caller,
+            // including null when orig is skipped.
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CreateAchievementTracker>(typeof(global::Terraria.GameContent.Achievements.CustomIntCondition).GetMethod("CreateAchievementTracker", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CreateAchievementTracker>(typeof(global::Terraria.GameContent.Achievements.CustomIntCondition).GetMethod("CreateAchievementTracker", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+        }
+        public static event hook_Create Create
+        {
+            // Create is static, hence BindingFlags.Static and no self parameter in its delegates.
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Create>(typeof(global::Terraria.GameContent.Achievements.CustomIntCondition).GetMethod("Create", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(string), typeof(int) }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Create>(typeof(global::Terraria.GameContent.Achievements.CustomIntCondition).GetMethod("Create", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(string), typeof(int) }, null), value);
+        }
+        public static event hook_Complete Complete
+        {
+            // A Complete handler that returns without calling orig suppresses the target's body
+            // for that call.
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Complete>(typeof(global::Terraria.GameContent.Achievements.CustomIntCondition).GetMethod("Complete", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Complete>(typeof(global::Terraria.GameContent.Achievements.CustomIntCondition).GetMethod("Complete", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+        }
+        /// <summary>
+        /// These are hidden from IntelliSense only; they must stay public because the hook events
+        /// and handler code name them.
+        /// </summary>
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate global::Terraria.Achievements.AchievementCondition orig_Create(System.String name, Int32 maxValue);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_Clear(global::Terraria.GameContent.Achievements.CustomIntCondition self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_Load(global::Terraria.GameContent.Achievements.CustomIntCondition self, Newtonsoft.Json.Linq.JObject state);
+        /// <summary>
+        /// For the constructor, self is the object being built, and its constructor-set state
+        /// exists only after orig returns.
+        /// </summary>
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::Terraria.GameContent.Achievements.CustomIntCondition self, System.String name, Int32 maxValue);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate global::Terraria.Achievements.IAchievementTracker orig_CreateAchievementTracker(global::Terraria.GameContent.Achievements.CustomIntCondition self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_Complete(global::Terraria.GameContent.Achievements.CustomIntCondition self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate global::Terraria.Achievements.AchievementCondition hook_Create(orig_Create orig, System.String name, Int32 maxValue);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_Clear(orig_Clear orig, global::Terraria.GameContent.Achievements.CustomIntCondition self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_Load(orig_Load orig, global::Terraria.GameContent.Achievements.CustomIntCondition self, Newtonsoft.Json.Linq.JObject state);
+        /// <summary>
+        /// A constructor handler may pass a different maxValue to orig, and the object is built
+        /// with that value.
+        /// </summary>
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.Achievements.CustomIntCondition self, System.String name, Int32 maxValue);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate global::Terraria.Achievements.IAchievementTracker hook_CreateAchievementTracker(orig_CreateAchievementTracker orig, global::Terraria.GameContent.Achievements.CustomIntCondition self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_Complete(orig_Complete orig, global::Terraria.GameContent.Achievements.CustomIntCondition self);
+    }
+}
+namespace IL.Terraria.GameContent.Achievements
+{
+    /// <summary>
+    /// Manipulators here rewrite the target's IL rather than wrapping calls, and the type argument
+    /// names the matching On hook delegate.
+    /// </summary>
+    public static class CustomIntCondition
+    {
+        public static event global::MonoMod.Cil.ILContext.Manipulator ctor
+        {
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.Achievements.CustomIntCondition.hook_ctor>(typeof(global::Terraria.GameContent.Achievements.CustomIntCondition).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(string), typeof(int) }, null), value);
+            // Unmodify only undoes a manipulator when it is given the same instance that Modify
+            // received.
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.Achievements.CustomIntCondition.hook_ctor>(typeof(global::Terraria.GameContent.Achievements.CustomIntCondition).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(string), typeof(int) }, null), value);
+        }
+        public static event global::MonoMod.Cil.ILContext.Manipulator Clear
+        {
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.Achievements.CustomIntCondition.hook_Clear>(typeof(global::Terraria.GameContent.Achievements.CustomIntCondition).GetMethod("Clear", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.Achievements.CustomIntCondition.hook_Clear>(typeof(global::Terraria.GameContent.Achievements.CustomIntCondition).GetMethod("Clear", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+        }
+        public static event global::MonoMod.Cil.ILContext.Manipulator Load
+        {
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.Achievements.CustomIntCondition.hook_Load>(typeof(global::Terraria.GameContent.Achievements.CustomIntCondition).GetMethod("Load", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(Newtonsoft.Json.Linq.JObject) }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.Achievements.CustomIntCondition.hook_Load>(typeof(global::Terraria.GameContent.Achievements.CustomIntCondition).GetMethod("Load", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(Newtonsoft.Json.Linq.JObject) }, null), value);
+        }
+        public static event global::MonoMod.Cil.ILContext.Manipulator CreateAchievementTracker
+        {
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.Achievements.CustomIntCondition.hook_CreateAchievementTracker>(typeof(global::Terraria.GameContent.Achievements.CustomIntCondition).GetMethod("CreateAchievementTracker", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.Achievements.CustomIntCondition.hook_CreateAchievementTracker>(typeof(global::Terraria.GameContent.Achievements.CustomIntCondition).GetMethod("CreateAchievementTracker", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+        }
+        public static event global::MonoMod.Cil.ILContext.Manipulator Create
+        {
+            // This must resolve the same static Create(string, int) as the On event, or the two
+            // events address different members or none.
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.Achievements.CustomIntCondition.hook_Create>(typeof(global::Terraria.GameContent.Achievements.CustomIntCondition).GetMethod("Create", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(string), typeof(int) }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.Achievements.CustomIntCondition.hook_Create>(typeof(global::Terraria.GameContent.Achievements.CustomIntCondition).GetMethod("Create", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(string), typeof(int) }, null), value);
+        }
+        public static event global::MonoMod.Cil.ILContext.Manipulator Complete
+        {
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.Achievements.CustomIntCondition.hook_Complete>(typeof(global::Terraria.GameContent.Achievements.CustomIntCondition).GetMethod("Complete", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.Achievements.CustomIntCondition.hook_Complete>(typeof(global::Terraria.GameContent.Achievements.CustomIntCondition).GetMethod("Complete", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+        }
+    }
+}

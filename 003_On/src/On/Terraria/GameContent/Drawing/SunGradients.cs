@@ -1,0 +1,23 @@
+namespace On.Terraria.GameContent.Drawing
+{
+    /// <summary>
+    /// Hook signatures for Terraria.GameContent.Drawing.SunGradients. Each hook_ delegate takes the
+    /// matching orig_ delegate first, so a handler can call through, alter the result or skip the
+    /// original.
+    /// </summary>
+    public static class SunGradients
+    {
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate global::System.Collections.Generic.IEnumerable<int> orig_Ocean();
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate global::System.Collections.Generic.IEnumerable<int> hook_Ocean(orig_Ocean orig);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::Terraria.GameContent.Drawing.SunGradients self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.Drawing.SunGradients self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_cctor();
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_cctor(orig_cctor orig);
+    }
+}

@@ -1,0 +1,56 @@
+using System;
+using System.ComponentModel;
+using System.Diagnostics.CodeAnalysis;
+using Microsoft.Xna.Framework.Graphics;
+using ReLogic.Content;
+using Terraria;
+using Terraria.DataStructures;
+using Terraria.GameContent.Dyes;
+using TDetour = On.Terraria.GameContent.Dyes.TwilightHairDyeShaderData;
+using TOrig = Terraria.GameContent.Dyes.TwilightHairDyeShaderData;
+#pragma warning disable CS0626
+#pragma warning disable CS0612
+
+#nullable enable
+
+#pragma warning disable CS1570
+#pragma warning disable CS1573
+
+namespace On.Terraria.GameContent.Dyes;
+
+#pragma warning disable CS0649
+#pragma warning disable IDE0049
+
+public static partial class TwilightHairDyeShaderData
+{
+    /// <summary>Represents a method which is hooked onto <see cref="Terraria.GameContent.Dyes.TwilightHairDyeShaderData.Apply"/>. Use <see cref="add_Apply(hook_Apply)"/> to add a hook.</summary>
+    /// <param name="orig">A delegate which calls the unmodified method, <see cref="Terraria.GameContent.Dyes.TwilightHairDyeShaderData.Apply"/>.</param>
+    /// <param name="self"><see cref="Terraria.GameContent.Dyes.TwilightHairDyeShaderData"/>.</param>
+    /// <param name="player"><see cref="Terraria.Player"/>.</param>
+    /// <param name="drawData"><see cref="System.Nullable"/> of <see cref="DrawData"/>.</param>
+    [global::System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate void hook_Apply(orig_Apply orig, TOrig self, global::Terraria.Player player, global::System.Nullable<global::Terraria.DataStructures.DrawData> drawData);
+
+    /// <summary>Represents a delegate which calls the unmodified method, <see cref="Terraria.GameContent.Dyes.TwilightHairDyeShaderData.Apply"/>.</summary>
+    /// <param name="self"><see cref="Terraria.GameContent.Dyes.TwilightHairDyeShaderData"/>.</param>
+    /// <param name="player"><see cref="Terraria.Player"/>.</param>
+    /// <param name="drawData"><see cref="System.Nullable"/> of <see cref="DrawData"/>.</param>
+    [global::System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate void orig_Apply(TOrig self, global::Terraria.Player player, global::System.Nullable<global::Terraria.DataStructures.DrawData> drawData);
+
+
+    /// <summary>Represents a method which is hooked onto <see cref="Terraria.GameContent.Dyes.TwilightHairDyeShaderData..ctor"/>. Use <see cref="add_ctor(hook_ctor)"/> to add a hook.</summary>
+    /// <param name="orig">A delegate which calls the unmodified method, <see cref="Terraria.GameContent.Dyes.TwilightHairDyeShaderData..ctor"/>.</param>
+    /// <param name="self"><see cref="Terraria.GameContent.Dyes.TwilightHairDyeShaderData"/>.</param>
+    /// <param name="shader"><see cref="ReLogic.Content.Asset"/> of <see cref="Microsoft.Xna.Framework.Graphics.Effect"/>.</param>
+    /// <param name="passName"><see cref="System.String"/>.</param>
+    [global::System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate void hook_ctor(orig_ctor orig, TOrig self, global::ReLogic.Content.Asset<global::Microsoft.Xna.Framework.Graphics.Effect> shader, string passName);
+
+    /// <summary>Represents a delegate which calls the unmodified method, <see cref="Terraria.GameContent.Dyes.TwilightHairDyeShaderData..ctor"/>.</summary>
+    /// <param name="self"><see cref="Terraria.GameContent.Dyes.TwilightHairDyeShaderData"/>.</param>
+    /// <param name="shader"><see cref="ReLogic.Content.Asset"/> of <see cref="Microsoft.Xna.Framework.Graphics.Effect"/>.</param>
+    /// <param name="passName"><see cref="System.String"/>.</param>
+    [global::System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate void orig_ctor(TOrig self, global::ReLogic.Content.Asset<global::Microsoft.Xna.Framework.Graphics.Effect> shader, string passName);
+}

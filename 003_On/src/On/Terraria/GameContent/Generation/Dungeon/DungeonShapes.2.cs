@@ -1,0 +1,26 @@
+namespace On.Terraria.GameContent.Generation.Dungeon;
+
+using Microsoft.Xna.Framework;
+using global::Terraria.WorldBuilding;
+
+public static partial class DungeonShapes
+{
+    public static partial class HourglassRoom
+    {
+        /// <summary>Provides access to the orig method to call from your detour.</summary>
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool orig_Perform(global::Terraria.GameContent.Generation.Dungeon.DungeonShapes.HourglassRoom self, Point origin, GenAction action);
+
+        /// <summary>Provides access to the orig method to call from your detour.</summary>
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::Terraria.GameContent.Generation.Dungeon.DungeonShapes.HourglassRoom self, int width, int height, float percentileAddon);
+
+        /// <summary>Represents a method that hooks <see cref="Perform" />.</summary>
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool hook_Perform(orig_Perform orig, global::Terraria.GameContent.Generation.Dungeon.DungeonShapes.HourglassRoom self, Point origin, GenAction action);
+
+        /// <summary>Represents a method that hooks <see cref="ctor" />.</summary>
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.Generation.Dungeon.DungeonShapes.HourglassRoom self, int width, int height, float percentileAddon);
+    }
+}

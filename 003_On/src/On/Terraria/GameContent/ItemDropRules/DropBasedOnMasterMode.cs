@@ -1,0 +1,73 @@
+using Terraria;
+using Terraria.GameContent.ItemDropRules;
+using System;
+
+namespace On.Terraria.GameContent.ItemDropRules
+{
+	/// <summary>
+	/// Provides helper methods for hooking <see cref="global::Terraria.GameContent.ItemDropRules.DropBasedOnMasterMode"/>.
+	/// </summary>
+	public static class DropBasedOnMasterMode
+	{
+        /// <summary>
+        /// Contains a delegate matching this signature:
+        /// <code>public System.Boolean CanDrop(orig_CanDrop orig, Terraria.GameContent.ItemDropRules.DropAttemptInfo info)</code>
+        /// </summary>
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate bool orig_CanDrop(global::Terraria.GameContent.ItemDropRules.DropBasedOnMasterMode self, global::Terraria.GameContent.ItemDropRules.DropAttemptInfo info);
+        /// <summary>
+        /// Contains a delegate matching this signature:
+        /// <code>public delegate System.Boolean hook_CanDrop(orig_CanDrop orig, Terraria.GameContent.ItemDropRules.DropBasedOnMasterMode self, Terraria.GameContent.ItemDropRules.DropAttemptInfo info)</code>
+        /// </summary>
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool hook_CanDrop(orig_CanDrop orig, global::Terraria.GameContent.ItemDropRules.DropBasedOnMasterMode self, global::Terraria.GameContent.ItemDropRules.DropAttemptInfo info);
+        /// <summary>
+        /// Contains a delegate matching this signature:
+        /// <code>public System.Void ReportDroprates(orig_ReportDroprates orig, System.Collections.Generic.List&lt;Terraria.GameContent.ItemDropRules.DropRateInfo&gt; drops, Terraria.GameContent.ItemDropRules.DropRateInfoChainFeed ratesInfo)</code>
+        /// </summary>
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_ReportDroprates(global::Terraria.GameContent.ItemDropRules.DropBasedOnMasterMode self, global::System.Collections.Generic.List<global::Terraria.GameContent.ItemDropRules.DropRateInfo> drops, global::Terraria.GameContent.ItemDropRules.DropRateInfoChainFeed ratesInfo);
+        /// <summary>
+        /// Contains a delegate matching this signature:
+        /// <code>public delegate System.Void hook_ReportDroprates(orig_ReportDroprates orig, Terraria.GameContent.ItemDropRules.DropBasedOnMasterMode self, System.Collections.Generic.List&lt;Terraria.GameContent.ItemDropRules.DropRateInfo&gt; drops, Terraria.GameContent.ItemDropRules.DropRateInfoChainFeed ratesInfo)</code>
+        /// </summary>
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ReportDroprates(orig_ReportDroprates orig, global::Terraria.GameContent.ItemDropRules.DropBasedOnMasterMode self, global::System.Collections.Generic.List<global::Terraria.GameContent.ItemDropRules.DropRateInfo> drops, global::Terraria.GameContent.ItemDropRules.DropRateInfoChainFeed ratesInfo);
+        /// <summary>
+        /// Contains a delegate matching this signature:
+        /// <code>public Terraria.GameContent.ItemDropRules.ItemDropAttemptResult TryDroppingItem(orig_TryDroppingItem_DropAttemptInfo orig, Terraria.GameContent.ItemDropRules.DropAttemptInfo info)</code>
+        /// </summary>
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate global::Terraria.GameContent.ItemDropRules.ItemDropAttemptResult orig_TryDroppingItem_DropAttemptInfo(global::Terraria.GameContent.ItemDropRules.DropBasedOnMasterMode self, global::Terraria.GameContent.ItemDropRules.DropAttemptInfo info);
+        /// <summary>
+        /// Contains a delegate matching this signature:
+        /// <code>public delegate Terraria.GameContent.ItemDropRules.ItemDropAttemptResult hook_TryDroppingItem_DropAttemptInfo(orig_TryDroppingItem_DropAttemptInfo orig, Terraria.GameContent.ItemDropRules.DropBasedOnMasterMode self, Terraria.GameContent.ItemDropRules.DropAttemptInfo info)</code>
+        /// </summary>
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate global::Terraria.GameContent.ItemDropRules.ItemDropAttemptResult hook_TryDroppingItem_DropAttemptInfo(orig_TryDroppingItem_DropAttemptInfo orig, global::Terraria.GameContent.ItemDropRules.DropBasedOnMasterMode self, global::Terraria.GameContent.ItemDropRules.DropAttemptInfo info);
+        /// <summary>
+        /// Contains a delegate matching this signature:
+        /// <code>public Terraria.GameContent.ItemDropRules.ItemDropAttemptResult TryDroppingItem(orig_TryDroppingItem_DropAttemptInfo_ItemDropRuleResolveAction orig, Terraria.GameContent.ItemDropRules.DropAttemptInfo info, Terraria.GameContent.ItemDropRules.ItemDropRuleResolveAction resolveAction)</code>
+        /// </summary>
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate global::Terraria.GameContent.ItemDropRules.ItemDropAttemptResult orig_TryDroppingItem_DropAttemptInfo_ItemDropRuleResolveAction(global::Terraria.GameContent.ItemDropRules.DropBasedOnMasterMode self, global::Terraria.GameContent.ItemDropRules.DropAttemptInfo info, global::Terraria.GameContent.ItemDropRules.ItemDropRuleResolveAction resolveAction);
+        /// <summary>
+        /// Contains a delegate matching this signature:
+        /// <code>public delegate Terraria.GameContent.ItemDropRules.ItemDropAttemptResult hook_TryDroppingItem_DropAttemptInfo_ItemDropRuleResolveAction(orig_TryDroppingItem_DropAttemptInfo_ItemDropRuleResolveAction orig, Terraria.GameContent.ItemDropRules.DropBasedOnMasterMode self, Terraria.GameContent.ItemDropRules.DropAttemptInfo info, Terraria.GameContent.ItemDropRules.ItemDropRuleResolveAction resolveAction)</code>
+        /// </summary>
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate global::Terraria.GameContent.ItemDropRules.ItemDropAttemptResult hook_TryDroppingItem_DropAttemptInfo_ItemDropRuleResolveAction(orig_TryDroppingItem_DropAttemptInfo_ItemDropRuleResolveAction orig, global::Terraria.GameContent.ItemDropRules.DropBasedOnMasterMode self, global::Terraria.GameContent.ItemDropRules.DropAttemptInfo info, global::Terraria.GameContent.ItemDropRules.ItemDropRuleResolveAction resolveAction);
+        /// <summary>
+        /// Contains a delegate matching this signature:
+        /// <code>public System.Void .ctor(orig_ctor orig, Terraria.GameContent.ItemDropRules.DropBasedOnMasterMode self, Terraria.GameContent.ItemDropRules.IItemDropRule ruleForDefault, Terraria.GameContent.ItemDropRules.IItemDropRule ruleForMasterMode)</code>
+        /// </summary>
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_ctor(global::Terraria.GameContent.ItemDropRules.DropBasedOnMasterMode self, global::Terraria.GameContent.ItemDropRules.IItemDropRule ruleForDefault, global::Terraria.GameContent.ItemDropRules.IItemDropRule ruleForMasterMode);
+        /// <summary>
+        /// Contains a delegate matching this signature:
+        /// <code>public delegate System.Void hook_ctor(orig_ctor orig, Terraria.GameContent.ItemDropRules.DropBasedOnMasterMode self, Terraria.GameContent.ItemDropRules.IItemDropRule ruleForDefault, Terraria.GameContent.ItemDropRules.IItemDropRule ruleForMasterMode)</code>
+        /// </summary>
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.ItemDropRules.DropBasedOnMasterMode self, global::Terraria.GameContent.ItemDropRules.IItemDropRule ruleForDefault, global::Terraria.GameContent.ItemDropRules.IItemDropRule ruleForMasterMode);
+    }
+}

@@ -1,0 +1,78 @@
+namespace On.Terraria.GameContent.Personalities;
+
+using global::Terraria.GameContent.Personalities;
+using System.Reflection;
+using MonoMod.Cil;
+using MonoMod.RuntimeDetour;
+using MonoMod.RuntimeDetour.HookGen;
+using System.Collections.Generic;
+using MonoMod.ModInterop;
+using System.ComponentModel;
+
+/// <summary>
+/// Contains All Hooks for <see cref="global::Terraria.GameContent.Personalities.HallowBiome"/>
+/// </summary>
+public static class HallowBiome
+{
+
+    /// <summary>
+    /// A detour delegate for <see cref="global::Terraria.GameContent.Personalities.HallowBiome"/>.<see cref="global::Terraria.GameContent.Personalities.HallowBiome.IsInBiome(global::Terraria.Player)"/>
+    /// </summary>
+    /// <param name="orig">The original method.</param>
+    /// <param name="self">A reference to the instance this method was called on.</param>
+    /// <param name="player">The value for the parameter <c>player</c>.</param>
+    /// <returns>The original return value of the method.</returns>
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate bool hook_IsInBiome(orig_IsInBiome orig, global::Terraria.GameContent.Personalities.HallowBiome self, global::Terraria.Player player);
+
+    /// <summary>
+    /// A detour delegate for <see cref="global::Terraria.GameContent.Personalities.HallowBiome"/>.ctor
+    /// </summary>
+    /// <param name="orig">The original method.</param>
+    /// <param name="self">A reference to the instance this constructor is called on.</param>
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.Personalities.HallowBiome self);
+
+    /// <summary>
+    /// A detour method caller for <see cref="global::Terraria.GameContent.Personalities.HallowBiome"/>.<see cref="global::Terraria.GameContent.Personalities.HallowBiome.IsInBiome(global::Terraria.Player)"/>
+    /// </summary>
+    /// <param name="self">A reference to the instance this method was called on.</param>
+    /// <param name="player">The value for the parameter <c>player</c>.</param>
+    /// <returns>The original return value of the method.</returns>
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate bool orig_IsInBiome(global::Terraria.GameContent.Personalities.HallowBiome self, global::Terraria.Player player);
+
+    /// <summary>
+    /// A detour method caller for <see cref="global::Terraria.GameContent.Personalities.HallowBiome"/>.ctor
+    /// </summary>
+    /// <param name="self">A reference to the instance this constructor is called on.</param>
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public delegate void orig_ctor(global::Terraria.GameContent.Personalities.HallowBiome self);
+
+    /// <summary>
+    /// Modify <see cref="global::Terraria.GameContent.Personalities.HallowBiome"/> with an event.
+    /// </summary>
+    public static event hook_ctor ctor
+    {
+        // The constructor is resolved anew on each subscribe. The empty type array allows only the
+        // parameterless instance constructor, and GetConstructor returns null when none fits.
+        add => HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(global::Terraria.GameContent.Personalities.HallowBiome).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [], null), value);
+        // This must find the same constructor as add. Pass the delegate that was subscribed so the
+        // matching hook is taken off.
+        remove => HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(global::Terraria.GameContent.Personalities.HallowBiome).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [], null), value);
+    }
+
+    /// <summary>
+    /// Modify <see cref="global::Terraria.GameContent.Personalities.HallowBiome.IsInBiome"/> with an event.
+    /// </summary>
+    public static event hook_IsInBiome IsInBiome
+    {
+        // Only an instance IsInBiome with exactly one Player parameter matches, and GetMethod
+        // returns null when none does. If HallowBiome only inherits a public IsInBiome, that
+        // inherited method is hooked, and the hook reaches all types that run it.
+        add => HookEndpointManager.Add<hook_IsInBiome>((MethodBase)typeof(global::Terraria.GameContent.Personalities.HallowBiome).GetMethod("IsInBiome", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(global::Terraria.Player)], null), value);
+        // This uses the same name, flags and parameter list as add, so removal targets the method
+        // that was hooked.
+        remove => HookEndpointManager.Remove<hook_IsInBiome>((MethodBase)typeof(global::Terraria.GameContent.Personalities.HallowBiome).GetMethod("IsInBiome", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(global::Terraria.Player)], null), value);
+    }
+}

@@ -1,0 +1,23 @@
+namespace On.Terraria.GameContent;
+
+#pragma warning disable 1591
+
+/// <summary>
+/// Hook delegates for PlayerNPCHitSources. cctor is the static constructor, which runs only once,
+/// so its hook must be attached before first use.
+/// </summary>
+public static class PlayerNPCHitSources
+{
+    [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void hook_cctor(orig_cctor orig);
+    [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void orig_cctor();
+
+    /// <summary>
+    /// Instance constructor hook.
+    /// </summary>
+    [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.PlayerNPCHitSources self);
+    [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void orig_ctor(global::Terraria.GameContent.PlayerNPCHitSources self);
+}

@@ -1,0 +1,53 @@
+namespace On.Terraria.GameContent.RGB;
+
+/// <summary>
+/// Detour events for CultistShader, covering ProcessHighDetail and the parameterless constructor. A
+/// handler decides whether the original runs by calling orig.
+/// </summary>
+public static class CultistShader
+{
+[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+public delegate void orig_ProcessHighDetail(global::Terraria.GameContent.RGB.CultistShader self, global::ReLogic.Peripherals.RGB.RgbDevice device, global::ReLogic.Peripherals.RGB.Fragment fragment, global::ReLogic.Peripherals.RGB.EffectDetailLevel quality, float time);
+[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+public delegate void hook_ProcessHighDetail(orig_ProcessHighDetail orig, global::Terraria.GameContent.RGB.CultistShader self, global::ReLogic.Peripherals.RGB.RgbDevice device, global::ReLogic.Peripherals.RGB.Fragment fragment, global::ReLogic.Peripherals.RGB.EffectDetailLevel quality, float time);
+/// <summary>
+/// Only instance methods whose parameters are exactly device, fragment, quality and time are
+/// matched.
+/// </summary>
+public static event hook_ProcessHighDetail ProcessHighDetail
+{
+add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ProcessHighDetail>(
+typeof(global::Terraria.GameContent.RGB.CultistShader).GetMethod("ProcessHighDetail", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(global::ReLogic.Peripherals.RGB.RgbDevice), typeof(global::ReLogic.Peripherals.RGB.Fragment), typeof(global::ReLogic.Peripherals.RGB.EffectDetailLevel), typeof(float)], null),
+value
+);
+remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ProcessHighDetail>(
+typeof(global::Terraria.GameContent.RGB.CultistShader).GetMethod("ProcessHighDetail", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(global::ReLogic.Peripherals.RGB.RgbDevice), typeof(global::ReLogic.Peripherals.RGB.Fragment), typeof(global::ReLogic.Peripherals.RGB.EffectDetailLevel), typeof(float)], null),
+value
+);
+}
+
+
+/// <summary>
+/// The constructor takes no arguments, so these delegates carry only the instance.
+/// </summary>
+[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+public delegate void orig_ctor(global::Terraria.GameContent.RGB.CultistShader self);
+[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.RGB.CultistShader self);
+/// <summary>
+/// Type.EmptyTypes selects the parameterless constructor. If a parameter were added to the
+/// constructor, this lookup would no longer find it.
+/// </summary>
+public static event hook_ctor ctor
+{
+add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(
+typeof(global::Terraria.GameContent.RGB.CultistShader).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, global::System.Type.EmptyTypes, null),
+value
+);
+// Pass the same delegate instance that was added, or nothing matches.
+remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(
+typeof(global::Terraria.GameContent.RGB.CultistShader).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, global::System.Type.EmptyTypes, null),
+value
+);
+}
+}

@@ -1,0 +1,62 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Reflection;
+using MonoMod.RuntimeDetour;
+using MonoMod.RuntimeDetour.HookGen;
+using MonoMod.Utils;
+
+namespace On.Terraria.GameContent.UI.Elements
+{
+    /// <summary>
+    /// On-hooks for UIKeybindingCycleListItem. Its constructor takes two string callbacks and a
+    /// colour instead of a bind name.
+    /// </summary>
+    public static class UIKeybindingCycleListItem
+    {
+        /// <summary>
+        /// A hook can wrap getTitle or getValue in new delegates before passing them to orig, and
+        /// the item then receives those delegates instead.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::Terraria.GameContent.UI.Elements.UIKeybindingCycleListItem self, global::System.Func<string> getTitle, global::System.Func<string> getValue, global::Microsoft.Xna.Framework.Color color);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.UI.Elements.UIKeybindingCycleListItem self, global::System.Func<string> getTitle, global::System.Func<string> getValue, global::Microsoft.Xna.Framework.Color color);
+        
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_DrawSelf(global::Terraria.GameContent.UI.Elements.UIKeybindingCycleListItem self, global::Microsoft.Xna.Framework.Graphics.SpriteBatch spriteBatch);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_DrawSelf(orig_DrawSelf orig, global::Terraria.GameContent.UI.Elements.UIKeybindingCycleListItem self, global::Microsoft.Xna.Framework.Graphics.SpriteBatch spriteBatch);
+
+        public static event hook_ctor ctor
+        {
+            add
+            {
+                // Both callbacks have the same type Func<string>. The lookup therefore tells this
+                // constructor apart only by the number of parameters and the Color at the end,
+                // never by which callback comes first.
+                HookEndpointManager.Add<hook_ctor>(typeof(global::Terraria.GameContent.UI.Elements.UIKeybindingCycleListItem).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(System.Func<System.String>), typeof(System.Func<System.String>), typeof(global::Microsoft.Xna.Framework.Color) }, null), value);
+            }
+            remove
+            {
+                HookEndpointManager.Remove<hook_ctor>(typeof(global::Terraria.GameContent.UI.Elements.UIKeybindingCycleListItem).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(System.Func<System.String>), typeof(System.Func<System.String>), typeof(global::Microsoft.Xna.Framework.Color) }, null), value);
+            }
+        }
+
+        /// <summary>
+        /// DrawSelf is matched by a single SpriteBatch parameter. A hook that skips orig draws
+        /// nothing for this entry unless it draws the entry itself.
+        /// </summary>
+        public static event hook_DrawSelf DrawSelf
+        {
+            add
+            {
+                HookEndpointManager.Add<hook_DrawSelf>(typeof(global::Terraria.GameContent.UI.Elements.UIKeybindingCycleListItem).GetMethod("DrawSelf", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Graphics.SpriteBatch) }, null), value);
+            }
+            remove
+            {
+                HookEndpointManager.Remove<hook_DrawSelf>(typeof(global::Terraria.GameContent.UI.Elements.UIKeybindingCycleListItem).GetMethod("DrawSelf", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Graphics.SpriteBatch) }, null), value);
+            }
+        }
+    }
+}

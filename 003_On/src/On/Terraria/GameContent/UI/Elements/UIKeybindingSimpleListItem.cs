@@ -1,0 +1,61 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Reflection;
+using MonoMod.RuntimeDetour;
+using MonoMod.RuntimeDetour.HookGen;
+using MonoMod.Utils;
+
+namespace On.Terraria.GameContent.UI.Elements
+{
+    /// <summary>
+    /// On-hooks for UIKeybindingSimpleListItem. Its constructor takes one text callback and a
+    /// colour.
+    /// </summary>
+    public static class UIKeybindingSimpleListItem
+    {
+        /// <summary>
+        /// getText is a callback. A hook can pass a different Func&lt;string&gt; to orig and so
+        /// change the text the item gets.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::Terraria.GameContent.UI.Elements.UIKeybindingSimpleListItem self, global::System.Func<string> getText, global::Microsoft.Xna.Framework.Color color);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.UI.Elements.UIKeybindingSimpleListItem self, global::System.Func<string> getText, global::Microsoft.Xna.Framework.Color color);
+        
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_DrawSelf(global::Terraria.GameContent.UI.Elements.UIKeybindingSimpleListItem self, global::Microsoft.Xna.Framework.Graphics.SpriteBatch spriteBatch);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_DrawSelf(orig_DrawSelf orig, global::Terraria.GameContent.UI.Elements.UIKeybindingSimpleListItem self, global::Microsoft.Xna.Framework.Graphics.SpriteBatch spriteBatch);
+
+        public static event hook_ctor ctor
+        {
+            add
+            {
+                // The lookup matches (Func<string>, Color) exactly. A constructor with any extra
+                // parameter would not match, and GetConstructor would return null.
+                HookEndpointManager.Add<hook_ctor>(typeof(global::Terraria.GameContent.UI.Elements.UIKeybindingSimpleListItem).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(System.Func<System.String>), typeof(global::Microsoft.Xna.Framework.Color) }, null), value);
+            }
+            remove
+            {
+                HookEndpointManager.Remove<hook_ctor>(typeof(global::Terraria.GameContent.UI.Elements.UIKeybindingSimpleListItem).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(System.Func<System.String>), typeof(global::Microsoft.Xna.Framework.Color) }, null), value);
+            }
+        }
+
+        /// <summary>
+        /// Declaring the same event name in each hook class is fine, because each class is its own
+        /// scope. Hooks added here affect only the simple list item.
+        /// </summary>
+        public static event hook_DrawSelf DrawSelf
+        {
+            add
+            {
+                HookEndpointManager.Add<hook_DrawSelf>(typeof(global::Terraria.GameContent.UI.Elements.UIKeybindingSimpleListItem).GetMethod("DrawSelf", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Graphics.SpriteBatch) }, null), value);
+            }
+            remove
+            {
+                HookEndpointManager.Remove<hook_DrawSelf>(typeof(global::Terraria.GameContent.UI.Elements.UIKeybindingSimpleListItem).GetMethod("DrawSelf", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Graphics.SpriteBatch) }, null), value);
+            }
+        }
+    }
+}

@@ -1,0 +1,8 @@
+using Terraria.ID;
+
+namespace On.Terraria.GameContent.UI
+{
+    public static partial class EmoteBubble
+    {
+    }
+}

@@ -1,0 +1,284 @@
+namespace On.Terraria.GameContent.UI.ResourceSets
+{
+    /// <summary>
+    /// Detour hooks for Terraria's PlayerResourceSetsManager, one per method. For each method,
+    /// orig_ mirrors the original signature with the instance as the first argument. hook_ receives
+    /// that orig delegate first, so a handler can run code before or after it, pass changed
+    /// arguments, or not call it at all. Each add and remove repeats the reflection lookup on every
+    /// call.
+    /// </summary>
+    public static class PlayerResourceSetsManager
+    {
+        /// <summary>
+        /// EditorBrowsable(Never) only hides this type from code completion. It stays public and is
+        /// needed to write handler signatures.
+        /// </summary>
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_BindTo(global::Terraria.GameContent.UI.ResourceSets.PlayerResourceSetsManager self, global::Terraria.IO.Preferences preferences);
+
+        /// <summary>
+        /// The handler decides whether the rest happens. If it does not call orig, the remaining
+        /// chain for that call does not run, and that includes the game's own BindTo.
+        /// </summary>
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_BindTo(orig_BindTo orig, global::Terraria.GameContent.UI.ResourceSets.PlayerResourceSetsManager self, global::Terraria.IO.Preferences preferences);
+
+        public static event hook_BindTo BindTo
+        {
+            add
+            {
+                // The lookup covers public and non-public instance methods but excludes statics.
+                // The Preferences type selects the overload. The method name is a plain string, so
+                // it breaks silently if the game renames the method.
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_BindTo>((System.Reflection.MethodBase)typeof(global::Terraria.GameContent.UI.ResourceSets.PlayerResourceSetsManager).GetMethod("BindTo", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::Terraria.IO.Preferences)}, null), value);
+            }
+
+            remove
+            {
+                // Remove matches on the delegate passed in. Unsubscribing with a newly built
+                // lambda leaves the original handler attached.
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BindTo>((System.Reflection.MethodBase)typeof(global::Terraria.GameContent.UI.ResourceSets.PlayerResourceSetsManager).GetMethod("BindTo", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::Terraria.IO.Preferences)}, null), value);
+            }
+        }
+
+        /// <summary>
+        /// The parameter name obj plays no part in finding the method; only the parameter types in
+        /// the lookup below do.
+        /// </summary>
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_Configuration_OnLoad(global::Terraria.GameContent.UI.ResourceSets.PlayerResourceSetsManager self, global::Terraria.IO.Preferences obj);
+
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_Configuration_OnLoad(orig_Configuration_OnLoad orig, global::Terraria.GameContent.UI.ResourceSets.PlayerResourceSetsManager self, global::Terraria.IO.Preferences obj);
+
+        /// <summary>
+        /// Handlers see the same Preferences instance the original receives. Any change they make
+        /// to it before calling orig is what the original then works with.
+        /// </summary>
+        public static event hook_Configuration_OnLoad Configuration_OnLoad
+        {
+            add
+            {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Configuration_OnLoad>((System.Reflection.MethodBase)typeof(global::Terraria.GameContent.UI.ResourceSets.PlayerResourceSetsManager).GetMethod("Configuration_OnLoad", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::Terraria.IO.Preferences)}, null), value);
+            }
+
+            remove
+            {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Configuration_OnLoad>((System.Reflection.MethodBase)typeof(global::Terraria.GameContent.UI.ResourceSets.PlayerResourceSetsManager).GetMethod("Configuration_OnLoad", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::Terraria.IO.Preferences)}, null), value);
+            }
+        }
+
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_Configuration_OnSave(global::Terraria.GameContent.UI.ResourceSets.PlayerResourceSetsManager self, global::Terraria.IO.Preferences obj);
+
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_Configuration_OnSave(orig_Configuration_OnSave orig, global::Terraria.GameContent.UI.ResourceSets.PlayerResourceSetsManager self, global::Terraria.IO.Preferences obj);
+
+        /// <summary>
+        /// This pairs with Configuration_OnLoad and takes the same Preferences argument. Hooking
+        /// only one of the two can make saved and loaded values disagree.
+        /// </summary>
+        public static event hook_Configuration_OnSave Configuration_OnSave
+        {
+            add
+            {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Configuration_OnSave>((System.Reflection.MethodBase)typeof(global::Terraria.GameContent.UI.ResourceSets.PlayerResourceSetsManager).GetMethod("Configuration_OnSave", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::Terraria.IO.Preferences)}, null), value);
+            }
+
+            remove
+            {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Configuration_OnSave>((System.Reflection.MethodBase)typeof(global::Terraria.GameContent.UI.ResourceSets.PlayerResourceSetsManager).GetMethod("Configuration_OnSave", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::Terraria.IO.Preferences)}, null), value);
+            }
+        }
+
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_LoadContent(global::Terraria.GameContent.UI.ResourceSets.PlayerResourceSetsManager self, global::ReLogic.Content.AssetRequestMode mode);
+
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_LoadContent(orig_LoadContent orig, global::Terraria.GameContent.UI.ResourceSets.PlayerResourceSetsManager self, global::ReLogic.Content.AssetRequestMode mode);
+
+        /// <summary>
+        /// The mode argument is forwarded untouched unless the handler passes a different
+        /// AssetRequestMode to orig.
+        /// </summary>
+        public static event hook_LoadContent LoadContent
+        {
+            add
+            {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_LoadContent>((System.Reflection.MethodBase)typeof(global::Terraria.GameContent.UI.ResourceSets.PlayerResourceSetsManager).GetMethod("LoadContent", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::ReLogic.Content.AssetRequestMode)}, null), value);
+            }
+
+            remove
+            {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_LoadContent>((System.Reflection.MethodBase)typeof(global::Terraria.GameContent.UI.ResourceSets.PlayerResourceSetsManager).GetMethod("LoadContent", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::ReLogic.Content.AssetRequestMode)}, null), value);
+            }
+        }
+
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_SetActiveFromLoadedConfigKey(global::Terraria.GameContent.UI.ResourceSets.PlayerResourceSetsManager self);
+
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_SetActiveFromLoadedConfigKey(orig_SetActiveFromLoadedConfigKey orig, global::Terraria.GameContent.UI.ResourceSets.PlayerResourceSetsManager self);
+
+        /// <summary>
+        /// The empty type array makes this match only the parameterless overload of
+        /// SetActiveFromLoadedConfigKey.
+        /// </summary>
+        public static event hook_SetActiveFromLoadedConfigKey SetActiveFromLoadedConfigKey
+        {
+            add
+            {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetActiveFromLoadedConfigKey>((System.Reflection.MethodBase)typeof(global::Terraria.GameContent.UI.ResourceSets.PlayerResourceSetsManager).GetMethod("SetActiveFromLoadedConfigKey", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
+            }
+
+            remove
+            {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetActiveFromLoadedConfigKey>((System.Reflection.MethodBase)typeof(global::Terraria.GameContent.UI.ResourceSets.PlayerResourceSetsManager).GetMethod("SetActiveFromLoadedConfigKey", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
+            }
+        }
+
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_SetActive(global::Terraria.GameContent.UI.ResourceSets.PlayerResourceSetsManager self, string name);
+
+        /// <summary>
+        /// A handler may pass a different name string to orig, which changes which set the original
+        /// method acts on.
+        /// </summary>
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_SetActive(orig_SetActive orig, global::Terraria.GameContent.UI.ResourceSets.PlayerResourceSetsManager self, string name);
+
+        public static event hook_SetActive SetActive
+        {
+            add
+            {
+                // typeof(string) picks the single-string overload of SetActive.
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetActive>((System.Reflection.MethodBase)typeof(global::Terraria.GameContent.UI.ResourceSets.PlayerResourceSetsManager).GetMethod("SetActive", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(string)}, null), value);
+            }
+
+            remove
+            {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetActive>((System.Reflection.MethodBase)typeof(global::Terraria.GameContent.UI.ResourceSets.PlayerResourceSetsManager).GetMethod("SetActive", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(string)}, null), value);
+            }
+        }
+
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_SetActiveFrame(global::Terraria.GameContent.UI.ResourceSets.PlayerResourceSetsManager self, global::Terraria.GameContent.UI.ResourceSets.IPlayerResourcesDisplaySet set);
+
+        /// <summary>
+        /// The set is typed as the interface, so handlers get whatever implementation the caller
+        /// passed and cannot assume a concrete class.
+        /// </summary>
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_SetActiveFrame(orig_SetActiveFrame orig, global::Terraria.GameContent.UI.ResourceSets.PlayerResourceSetsManager self, global::Terraria.GameContent.UI.ResourceSets.IPlayerResourcesDisplaySet set);
+
+        public static event hook_SetActiveFrame SetActiveFrame
+        {
+            add
+            {
+                // The lookup is done with the interface type IPlayerResourcesDisplaySet as the
+                // parameter type.
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetActiveFrame>((System.Reflection.MethodBase)typeof(global::Terraria.GameContent.UI.ResourceSets.PlayerResourceSetsManager).GetMethod("SetActiveFrame", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::Terraria.GameContent.UI.ResourceSets.IPlayerResourcesDisplaySet)}, null), value);
+            }
+
+            remove
+            {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetActiveFrame>((System.Reflection.MethodBase)typeof(global::Terraria.GameContent.UI.ResourceSets.PlayerResourceSetsManager).GetMethod("SetActiveFrame", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::Terraria.GameContent.UI.ResourceSets.IPlayerResourcesDisplaySet)}, null), value);
+            }
+        }
+
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_TryToHoverOverResources(global::Terraria.GameContent.UI.ResourceSets.PlayerResourceSetsManager self);
+
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_TryToHoverOverResources(orig_TryToHoverOverResources orig, global::Terraria.GameContent.UI.ResourceSets.PlayerResourceSetsManager self);
+
+        /// <summary>
+        /// There are no arguments besides the instance, so a handler can only run extra code around
+        /// orig or skip it.
+        /// </summary>
+        public static event hook_TryToHoverOverResources TryToHoverOverResources
+        {
+            add
+            {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_TryToHoverOverResources>((System.Reflection.MethodBase)typeof(global::Terraria.GameContent.UI.ResourceSets.PlayerResourceSetsManager).GetMethod("TryToHoverOverResources", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
+            }
+
+            remove
+            {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_TryToHoverOverResources>((System.Reflection.MethodBase)typeof(global::Terraria.GameContent.UI.ResourceSets.PlayerResourceSetsManager).GetMethod("TryToHoverOverResources", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
+            }
+        }
+
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_Draw(global::Terraria.GameContent.UI.ResourceSets.PlayerResourceSetsManager self);
+
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_Draw(orig_Draw orig, global::Terraria.GameContent.UI.ResourceSets.PlayerResourceSetsManager self);
+
+        /// <summary>
+        /// Whatever a handler does runs on every call of the original Draw, in addition to the
+        /// original's own work.
+        /// </summary>
+        public static event hook_Draw Draw
+        {
+            add
+            {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Draw>((System.Reflection.MethodBase)typeof(global::Terraria.GameContent.UI.ResourceSets.PlayerResourceSetsManager).GetMethod("Draw", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
+            }
+
+            remove
+            {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Draw>((System.Reflection.MethodBase)typeof(global::Terraria.GameContent.UI.ResourceSets.PlayerResourceSetsManager).GetMethod("Draw", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
+            }
+        }
+
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_CycleResourceSet(global::Terraria.GameContent.UI.ResourceSets.PlayerResourceSetsManager self);
+
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_CycleResourceSet(orig_CycleResourceSet orig, global::Terraria.GameContent.UI.ResourceSets.PlayerResourceSetsManager self);
+
+        /// <summary>
+        /// If a handler skips orig, the call to CycleResourceSet changes nothing unless the handler
+        /// does the work itself.
+        /// </summary>
+        public static event hook_CycleResourceSet CycleResourceSet
+        {
+            add
+            {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CycleResourceSet>((System.Reflection.MethodBase)typeof(global::Terraria.GameContent.UI.ResourceSets.PlayerResourceSetsManager).GetMethod("CycleResourceSet", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
+            }
+
+            remove
+            {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CycleResourceSet>((System.Reflection.MethodBase)typeof(global::Terraria.GameContent.UI.ResourceSets.PlayerResourceSetsManager).GetMethod("CycleResourceSet", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
+            }
+        }
+
+        /// <summary>
+        /// self is already allocated when this runs. C# field initializers are compiled into the
+        /// constructor body, so skipping orig also skips them and leaves the fields at their
+        /// default values.
+        /// </summary>
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::Terraria.GameContent.UI.ResourceSets.PlayerResourceSetsManager self);
+
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.UI.ResourceSets.PlayerResourceSetsManager self);
+
+        public static event hook_ctor ctor
+        {
+            add
+            {
+                // Only the Instance flag is set, so the static constructor is never chosen. The
+                // empty type array selects the parameterless constructor.
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((System.Reflection.MethodBase)typeof(global::Terraria.GameContent.UI.ResourceSets.PlayerResourceSetsManager).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
+            }
+
+            remove
+            {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((System.Reflection.MethodBase)typeof(global::Terraria.GameContent.UI.ResourceSets.PlayerResourceSetsManager).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
+            }
+        }
+    }
+}

@@ -1,0 +1,270 @@
+using System.Collections.Generic;
+using System.ComponentModel;
+using MonoMod.RuntimeDetour.HookGen;
+
+namespace On.Terraria.GameInput
+{
+	/// <summary>
+	/// Detour events for TriggersSet methods. Each hook_ delegate receives orig first, then the
+	/// instance as self, then the method's own arguments. A hook that never calls orig skips the
+	/// game's code for that call.
+	/// </summary>
+	public static class TriggersSet
+	{
+		/// <summary>
+		/// EditorBrowsable Never hides these delegate types from completion lists. They stay public
+		/// because an event's type must be at least as visible as the event.
+		/// </summary>
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void orig_CloneFrom(global::Terraria.GameInput.TriggersSet self, global::Terraria.GameInput.TriggersSet other);
+
+		/// <summary>
+		/// After orig, the parameters must match orig_CloneFrom in order and type. self leads
+		/// because the target is an instance method and the extra parameter stands for this.
+		/// </summary>
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void hook_CloneFrom(orig_CloneFrom orig, global::Terraria.GameInput.TriggersSet self, global::Terraria.GameInput.TriggersSet other);
+
+		/// <summary>
+		/// Adding registers the detour with HookEndpointManager. Removing needs the same delegate
+		/// that was added, so keep a reference instead of passing a fresh lambda to -=.
+		/// </summary>
+		public static event hook_CloneFrom CloneFrom
+		{
+			// Inside namespace On.Terraria.GameInput, an unqualified
+			// Terraria.GameInput.TriggersSet would resolve under On.Terraria. The global:: prefix
+			// reaches the game's type instead.
+			add => HookEndpointManager.Add<hook_CloneFrom>(
+					typeof(global::Terraria.GameInput.TriggersSet).GetMethod("CloneFrom",
+						System.Reflection.BindingFlags.Public |
+						System.Reflection.BindingFlags.NonPublic |
+						System.Reflection.BindingFlags.Instance,
+						null, new[] { typeof(global::Terraria.GameInput.TriggersSet) }, null
+					), value);
+			// This parameter array must match the one in add so both accessors resolve the same
+			// MethodInfo. new[] here and the collection expressions elsewhere build the same
+			// Type[].
+			remove => HookEndpointManager.Remove<hook_CloneFrom>(
+					typeof(global::Terraria.GameInput.TriggersSet).GetMethod("CloneFrom",
+						System.Reflection.BindingFlags.Public |
+						System.Reflection.BindingFlags.NonPublic |
+						System.Reflection.BindingFlags.Instance,
+						null, new[] { typeof(global::Terraria.GameInput.TriggersSet) }, null
+					), value);
+		}
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void orig_Reset(global::Terraria.GameInput.TriggersSet self);
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void hook_Reset(orig_Reset orig, global::Terraria.GameInput.TriggersSet self);
+
+		public static event hook_Reset Reset
+		{
+			add => HookEndpointManager.Add<hook_Reset>(
+					typeof(global::Terraria.GameInput.TriggersSet).GetMethod("Reset",
+						System.Reflection.BindingFlags.Public |
+						System.Reflection.BindingFlags.NonPublic |
+						System.Reflection.BindingFlags.Instance,
+						null, [], null
+					), value);
+			remove => HookEndpointManager.Remove<hook_Reset>(
+					typeof(global::Terraria.GameInput.TriggersSet).GetMethod("Reset",
+						System.Reflection.BindingFlags.Public |
+						System.Reflection.BindingFlags.NonPublic |
+						System.Reflection.BindingFlags.Instance,
+						null, [], null
+					), value);
+		}
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void orig_SetupKeys(global::Terraria.GameInput.TriggersSet self);
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void hook_SetupKeys(orig_SetupKeys orig, global::Terraria.GameInput.TriggersSet self);
+
+		public static event hook_SetupKeys SetupKeys
+		{
+			add => HookEndpointManager.Add<hook_SetupKeys>(
+					typeof(global::Terraria.GameInput.TriggersSet).GetMethod("SetupKeys",
+						System.Reflection.BindingFlags.Public |
+						System.Reflection.BindingFlags.NonPublic |
+						System.Reflection.BindingFlags.Instance,
+						null, [], null
+					), value);
+			remove => HookEndpointManager.Remove<hook_SetupKeys>(
+					typeof(global::Terraria.GameInput.TriggersSet).GetMethod("SetupKeys",
+						System.Reflection.BindingFlags.Public |
+						System.Reflection.BindingFlags.NonPublic |
+						System.Reflection.BindingFlags.Instance,
+						null, [], null
+					), value);
+		}
+
+		/// <summary>
+		/// The Vector2 a hook returns is what callers receive. Returning without calling orig
+		/// replaces the game's result outright.
+		/// </summary>
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate Microsoft.Xna.Framework.Vector2 orig_GetNavigatorDirections(global::Terraria.GameInput.TriggersSet self);
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate Microsoft.Xna.Framework.Vector2 hook_GetNavigatorDirections(orig_GetNavigatorDirections orig, global::Terraria.GameInput.TriggersSet self);
+
+		public static event hook_GetNavigatorDirections GetNavigatorDirections
+		{
+			add => HookEndpointManager.Add<hook_GetNavigatorDirections>(
+					typeof(global::Terraria.GameInput.TriggersSet).GetMethod("GetNavigatorDirections",
+						System.Reflection.BindingFlags.Public |
+						System.Reflection.BindingFlags.NonPublic |
+						System.Reflection.BindingFlags.Instance,
+						null, [], null
+					), value);
+			remove => HookEndpointManager.Remove<hook_GetNavigatorDirections>(
+					typeof(global::Terraria.GameInput.TriggersSet).GetMethod("GetNavigatorDirections",
+						System.Reflection.BindingFlags.Public |
+						System.Reflection.BindingFlags.NonPublic |
+						System.Reflection.BindingFlags.Instance,
+						null, [], null
+					), value);
+		}
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void orig_CopyInto(global::Terraria.GameInput.TriggersSet self, global::Terraria.Player p);
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void hook_CopyInto(orig_CopyInto orig, global::Terraria.GameInput.TriggersSet self, global::Terraria.Player p);
+
+		/// <summary>
+		/// Only Player is listed in the parameter types. self is the instance and is not part of
+		/// the reflection signature.
+		/// </summary>
+		public static event hook_CopyInto CopyInto
+		{
+			add => HookEndpointManager.Add<hook_CopyInto>(
+					typeof(global::Terraria.GameInput.TriggersSet).GetMethod("CopyInto",
+						System.Reflection.BindingFlags.Public |
+						System.Reflection.BindingFlags.NonPublic |
+						System.Reflection.BindingFlags.Instance,
+						null, [typeof(global::Terraria.Player)], null
+					), value);
+			remove => HookEndpointManager.Remove<hook_CopyInto>(
+					typeof(global::Terraria.GameInput.TriggersSet).GetMethod("CopyInto",
+						System.Reflection.BindingFlags.Public |
+						System.Reflection.BindingFlags.NonPublic |
+						System.Reflection.BindingFlags.Instance,
+						null, [typeof(global::Terraria.Player)], null
+					), value);
+		}
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void orig_CopyIntoDuringChat(global::Terraria.GameInput.TriggersSet self, global::Terraria.Player p);
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void hook_CopyIntoDuringChat(orig_CopyIntoDuringChat orig, global::Terraria.GameInput.TriggersSet self, global::Terraria.Player p);
+
+		public static event hook_CopyIntoDuringChat CopyIntoDuringChat
+		{
+			add => HookEndpointManager.Add<hook_CopyIntoDuringChat>(
+					typeof(global::Terraria.GameInput.TriggersSet).GetMethod("CopyIntoDuringChat",
+						System.Reflection.BindingFlags.Public |
+						System.Reflection.BindingFlags.NonPublic |
+						System.Reflection.BindingFlags.Instance,
+						null, [typeof(global::Terraria.Player)], null
+					), value);
+			remove => HookEndpointManager.Remove<hook_CopyIntoDuringChat>(
+					typeof(global::Terraria.GameInput.TriggersSet).GetMethod("CopyIntoDuringChat",
+						System.Reflection.BindingFlags.Public |
+						System.Reflection.BindingFlags.NonPublic |
+						System.Reflection.BindingFlags.Instance,
+						null, [typeof(global::Terraria.Player)], null
+					), value);
+		}
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate bool orig_ShouldLockTileUsage(global::Terraria.GameInput.TriggersSet self);
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate bool hook_ShouldLockTileUsage(orig_ShouldLockTileUsage orig, global::Terraria.GameInput.TriggersSet self);
+
+		/// <summary>
+		/// A bool hook can call orig and then pass its result through or override it. Whatever the
+		/// hook returns is what the caller sees.
+		/// </summary>
+		public static event hook_ShouldLockTileUsage ShouldLockTileUsage
+		{
+			add => HookEndpointManager.Add<hook_ShouldLockTileUsage>(
+					typeof(global::Terraria.GameInput.TriggersSet).GetMethod("ShouldLockTileUsage",
+						System.Reflection.BindingFlags.Public |
+						System.Reflection.BindingFlags.NonPublic |
+						System.Reflection.BindingFlags.Instance,
+						null, [], null
+					), value);
+			remove => HookEndpointManager.Remove<hook_ShouldLockTileUsage>(
+					typeof(global::Terraria.GameInput.TriggersSet).GetMethod("ShouldLockTileUsage",
+						System.Reflection.BindingFlags.Public |
+						System.Reflection.BindingFlags.NonPublic |
+						System.Reflection.BindingFlags.Instance,
+						null, [], null
+					), value);
+		}
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate bool orig_IsInputFromGamepad(global::Terraria.GameInput.TriggersSet self, global::Terraria.GameInput.InputMode mode);
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate bool hook_IsInputFromGamepad(orig_IsInputFromGamepad orig, global::Terraria.GameInput.TriggersSet self, global::Terraria.GameInput.InputMode mode);
+
+		/// <summary>
+		/// InputMode appears in the parameter types, so only the overload taking a single InputMode
+		/// is hooked.
+		/// </summary>
+		public static event hook_IsInputFromGamepad IsInputFromGamepad
+		{
+			add => HookEndpointManager.Add<hook_IsInputFromGamepad>(
+					typeof(global::Terraria.GameInput.TriggersSet).GetMethod("IsInputFromGamepad",
+						System.Reflection.BindingFlags.Public |
+						System.Reflection.BindingFlags.NonPublic |
+						System.Reflection.BindingFlags.Instance,
+						null, [typeof(global::Terraria.GameInput.InputMode)], null
+					), value);
+			remove => HookEndpointManager.Remove<hook_IsInputFromGamepad>(
+					typeof(global::Terraria.GameInput.TriggersSet).GetMethod("IsInputFromGamepad",
+						System.Reflection.BindingFlags.Public |
+						System.Reflection.BindingFlags.NonPublic |
+						System.Reflection.BindingFlags.Instance,
+						null, [typeof(global::Terraria.GameInput.InputMode)], null
+					), value);
+		}
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void orig_ctor(global::Terraria.GameInput.TriggersSet self);
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameInput.TriggersSet self);
+
+		/// <summary>
+		/// hook_ctor runs on an instance that is already allocated. Skipping orig leaves the
+		/// constructor body unrun, so any fields it would set keep their default values.
+		/// </summary>
+		public static event hook_ctor ctor
+		{
+			// The Instance flag with an empty type array picks the parameterless instance
+			// constructor, never a static one.
+			add => HookEndpointManager.Add<hook_ctor>(
+					typeof(global::Terraria.GameInput.TriggersSet).GetConstructor(
+						System.Reflection.BindingFlags.Public |
+						System.Reflection.BindingFlags.NonPublic |
+						System.Reflection.BindingFlags.Instance,
+						null, [], null
+					), value);
+			remove => HookEndpointManager.Remove<hook_ctor>(
+					typeof(global::Terraria.GameInput.TriggersSet).GetConstructor(
+						System.Reflection.BindingFlags.Public |
+						System.Reflection.BindingFlags.NonPublic |
+						System.Reflection.BindingFlags.Instance,
+						null, [], null
+					), value);
+		}
+	}
+}

@@ -1,0 +1,27 @@
+namespace On.Terraria.Graphics.Effects
+{
+    using MonoMod.RuntimeDetour.HookGen;
+    using System.ComponentModel;
+    using global::Terraria.Graphics.Effects;
+
+    /// <summary>
+    /// Detour for the MissingEffectException(string) constructor. text reaches orig unchanged
+    /// unless the handler passes a different string.
+    /// </summary>
+    public static class MissingEffectException
+    {
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::Terraria.Graphics.Effects.MissingEffectException self, string text);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::Terraria.Graphics.Effects.MissingEffectException self, string text);
+
+        public static event hook_ctor ctor
+        {
+            // typeof(string) selects the single-string constructor; no other constructor is
+            // matched.
+            add => HookEndpointManager.Add<hook_ctor>(typeof(global::Terraria.Graphics.Effects.MissingEffectException).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(string) }, null), value);
+            remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::Terraria.Graphics.Effects.MissingEffectException).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(string) }, null), value);
+        }
+    }
+}

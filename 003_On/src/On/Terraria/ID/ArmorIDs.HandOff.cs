@@ -1,0 +1,34 @@
+#pragma warning disable CS0067
+namespace On.Terraria.ID {
+    partial class ArmorIDs {
+        public static partial class HandOff {
+            /// <summary>
+            /// Adding a handler detours the parameterless instance constructor of
+            /// Terraria.ID.ArmorIDs.HandOff. Removing the handler undoes it.
+            /// </summary>
+            public static event hook_ctor ctor {
+                add {
+                    // The empty Type array selects the constructor with no parameters. Leaving out
+                    // Static keeps the type initializer from matching.
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::Terraria.ID.ArmorIDs.HandOff).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[0], null), value);
+                }
+                remove {
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Terraria.ID.ArmorIDs.HandOff).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[0], null), value);
+                }
+            }
+
+            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void orig_ctor(global::Terraria.ID.ArmorIDs.HandOff self);
+            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void orig_cctor();
+            /// <summary>
+            /// The handler runs the original constructor only by calling orig(self).
+            /// </summary>
+            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void hook_ctor(orig_ctor orig, global::Terraria.ID.ArmorIDs.HandOff self);
+            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void hook_cctor(orig_cctor orig);
+        }
+    }
+}
+#pragma warning restore CS0067

@@ -1,0 +1,27 @@
+#pragma warning disable CS0067
+namespace On.Terraria.ID {
+    public static partial class ArmorIDs {
+        /// <summary>
+        /// Adding a handler detours the parameterless instance constructor of Terraria.ID.ArmorIDs.
+        /// Removing the handler undoes that detour.
+        /// </summary>
+        public static event hook_ctor ctor {
+            add {
+                // Static is not in the flags, so the type initializer is never matched.
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::Terraria.ID.ArmorIDs).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[0], null), value);
+            }
+            remove {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Terraria.ID.ArmorIDs).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[0], null), value);
+            }
+        }
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::Terraria.ID.ArmorIDs self);
+        /// <summary>
+        /// The original constructor body runs only if the handler calls orig(self).
+        /// </summary>
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::Terraria.ID.ArmorIDs self);
+    }
+}
+#pragma warning restore CS0067

@@ -1,0 +1,28 @@
+namespace On.Terraria.ID;
+
+public static class ItemHoldStyleID
+{
+    [System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void orig_ctor(global::Terraria.ID.ItemHoldStyleID self);
+    /// <summary>
+    /// self is the object under construction. Code that runs before orig is called sees it before
+    /// the original constructor body has run.
+    /// </summary>
+    [System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void hook_ctor(orig_ctor orig, global::Terraria.ID.ItemHoldStyleID self);
+
+    /// <summary>
+    /// Detours the parameterless constructor, whether it is public or not.
+    /// </summary>
+    public static event hook_ctor ctor
+    {
+        add
+        {
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::Terraria.ID.ItemHoldStyleID).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] { }, null), value);
+        }
+        remove
+        {
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Terraria.ID.ItemHoldStyleID).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] { }, null), value);
+        }
+    }
+}

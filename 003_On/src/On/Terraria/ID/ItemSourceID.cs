@@ -1,0 +1,29 @@
+using MonoMod.RuntimeDetour;
+using System.ComponentModel;
+using Terraria.ID;
+using MonoMod.Cil;
+using Mono.Cecil.Cil;
+using OTAPI;
+
+namespace On.Terraria.ID
+{
+    /// <summary>
+    /// Static constructor only. It takes effect only if the hook is attached before ItemSourceID is
+    /// first initialized.
+    /// </summary>
+    public static class ItemSourceID
+    {
+        /// <summary>
+        /// A signature for hooking a static class constructor.
+        /// </summary>
+        /// <param name="orig">The original static class constructor..</param>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_cctor(orig_cctor orig);
+
+        /// <summary>
+        /// A signature for the original static class constructor.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_cctor();
+    }
+}

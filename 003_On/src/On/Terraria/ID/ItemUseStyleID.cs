@@ -1,0 +1,28 @@
+namespace On.Terraria.ID;
+
+public static class ItemUseStyleID
+{
+    [System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void orig_ctor(global::Terraria.ID.ItemUseStyleID self);
+    /// <summary>
+    /// Handlers may run code before and after orig. orig must be called with self for the original
+    /// constructor body to run.
+    /// </summary>
+    [System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void hook_ctor(orig_ctor orig, global::Terraria.ID.ItemUseStyleID self);
+
+    /// <summary>
+    /// The binding flags ask for Instance only, so the static constructor is never the target.
+    /// </summary>
+    public static event hook_ctor ctor
+    {
+        add
+        {
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::Terraria.ID.ItemUseStyleID).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] { }, null), value);
+        }
+        remove
+        {
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Terraria.ID.ItemUseStyleID).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] { }, null), value);
+        }
+    }
+}

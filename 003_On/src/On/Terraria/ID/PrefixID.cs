@@ -1,0 +1,35 @@
+namespace On.Terraria.ID;
+
+public static class PrefixID {
+    public static class Sets {
+        [System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_cctor();
+        [System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_cctor(orig_cctor orig);
+    }
+
+    [System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void orig_cctor();
+    [System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void orig_ctor(global::Terraria.ID.PrefixID self);
+    [System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void hook_cctor(orig_cctor orig);
+    /// <summary>
+    /// This is the shape of an instance-constructor detour. orig runs the original body for self.
+    /// </summary>
+    [System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void hook_ctor(orig_ctor orig, global::Terraria.ID.PrefixID self);
+
+    /// <summary>
+    /// Add and remove each repeat the reflection lookup. Both must resolve the same constructor,
+    /// otherwise remove targets a different member and the detour stays attached.
+    /// </summary>
+    public static event hook_ctor ctor {
+        add {
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::Terraria.ID.PrefixID).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] { }, null), value);
+        }
+        remove {
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Terraria.ID.PrefixID).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] { }, null), value);
+        }
+    }
+}

@@ -1,0 +1,28 @@
+namespace On.Terraria.ID;
+
+public static class RecipeGroups
+{
+    [System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void orig_ctor(global::Terraria.ID.RecipeGroups self);
+    /// <summary>
+    /// The hook replaces the constructor body. The original body runs only when the handler calls
+    /// orig with self.
+    /// </summary>
+    [System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void hook_ctor(orig_ctor orig, global::Terraria.ID.RecipeGroups self);
+
+    /// <summary>
+    /// The lookup is for instance constructors with no parameters, public or non-public.
+    /// </summary>
+    public static event hook_ctor ctor
+    {
+        add
+        {
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::Terraria.ID.RecipeGroups).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] { }, null), value);
+        }
+        remove
+        {
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Terraria.ID.RecipeGroups).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] { }, null), value);
+        }
+    }
+}

@@ -1,0 +1,171 @@
+namespace On.Terraria.ID;
+
+public static class SoundID
+{
+    /// <summary>
+    /// Hooks the three-argument constructor of the nested SoundStyleDefaults type.
+    /// </summary>
+    public static class SoundStyleDefaults
+    {
+        /// <summary>
+        /// self is passed by ref, so changes made to it by a handler or by orig reach the value
+        /// being built. The parameter order volume, pitchVariance, type matches the lookup below.
+        /// </summary>
+        [System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ctor(ref global::Terraria.ID.SoundID.SoundStyleDefaults self, float volume, float pitchVariance, global::Terraria.Audio.SoundType type);
+        [System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, ref global::Terraria.ID.SoundID.SoundStyleDefaults self, float volume, float pitchVariance, global::Terraria.Audio.SoundType type);
+
+        public static event hook_ctor ctor
+        {
+            add
+            {
+                // The Type array (float, float, SoundType) selects the three-argument constructor.
+                // Reordering it would match a different constructor or none.
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::Terraria.ID.SoundID.SoundStyleDefaults).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] { typeof(float), typeof(float), typeof(global::Terraria.Audio.SoundType) }, null), value);
+            }
+            remove
+            {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Terraria.ID.SoundID.SoundStyleDefaults).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] { typeof(float), typeof(float), typeof(global::Terraria.Audio.SoundType) }, null), value);
+            }
+        }
+    }
+
+    /// <summary>
+    /// Four CreateTrackable overloads share one name, so each delegate name spells out its
+    /// parameter list to keep them apart.
+    /// </summary>
+    [System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate global::Terraria.Audio.LegacySoundStyle orig_CreateTrackable_string_SoundStyleDefaults_int(string name, global::Terraria.ID.SoundID.SoundStyleDefaults defaults, int maxInstances);
+    [System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate global::Terraria.Audio.LegacySoundStyle orig_CreateTrackable_string_SoundType_int(string name, global::Terraria.Audio.SoundType type, int maxInstances);
+    /// <summary>
+    /// Here variations comes before defaults, matching that overload's parameter order.
+    /// </summary>
+    [System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate global::Terraria.Audio.LegacySoundStyle orig_CreateTrackable_string_int_SoundStyleDefaults_int(string name, int variations, global::Terraria.ID.SoundID.SoundStyleDefaults defaults, int maxInstances);
+    [System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate global::Terraria.Audio.LegacySoundStyle orig_CreateTrackable_string_int_SoundType_int(string name, int variations, global::Terraria.Audio.SoundType type, int maxInstances);
+    [System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void orig_FillAccessMap();
+    [System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate string orig_GetTrackableLegacySoundPath(int id);
+    [System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void orig_cctor();
+    [System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void orig_ctor(global::Terraria.ID.SoundID self);
+    /// <summary>
+    /// The LegacySoundStyle the hook returns is what the caller gets. If the hook returns without
+    /// calling orig, the original factory does not run for that call.
+    /// </summary>
+    [System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate global::Terraria.Audio.LegacySoundStyle hook_CreateTrackable_string_SoundStyleDefaults_int(orig_CreateTrackable_string_SoundStyleDefaults_int orig, string name, global::Terraria.ID.SoundID.SoundStyleDefaults defaults, int maxInstances);
+    [System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate global::Terraria.Audio.LegacySoundStyle hook_CreateTrackable_string_SoundType_int(orig_CreateTrackable_string_SoundType_int orig, string name, global::Terraria.Audio.SoundType type, int maxInstances);
+    [System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate global::Terraria.Audio.LegacySoundStyle hook_CreateTrackable_string_int_SoundStyleDefaults_int(orig_CreateTrackable_string_int_SoundStyleDefaults_int orig, string name, int variations, global::Terraria.ID.SoundID.SoundStyleDefaults defaults, int maxInstances);
+    [System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate global::Terraria.Audio.LegacySoundStyle hook_CreateTrackable_string_int_SoundType_int(orig_CreateTrackable_string_int_SoundType_int orig, string name, int variations, global::Terraria.Audio.SoundType type, int maxInstances);
+    [System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void hook_FillAccessMap(orig_FillAccessMap orig);
+    /// <summary>
+    /// The caller receives the string the hook returns, whether or not it came from orig.
+    /// </summary>
+    [System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate string hook_GetTrackableLegacySoundPath(orig_GetTrackableLegacySoundPath orig, int id);
+    [System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void hook_cctor(orig_cctor orig);
+    [System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public delegate void hook_ctor(orig_ctor orig, global::Terraria.ID.SoundID self);
+
+    /// <summary>
+    /// The lookup asks for a static method with one int parameter, so an instance method of the
+    /// same name is never matched.
+    /// </summary>
+    public static event hook_GetTrackableLegacySoundPath GetTrackableLegacySoundPath {
+        add {
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetTrackableLegacySoundPath>(typeof(global::Terraria.ID.SoundID).GetMethod("GetTrackableLegacySoundPath", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] { typeof(int) }, null), value);
+        }
+        remove {
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetTrackableLegacySoundPath>(typeof(global::Terraria.ID.SoundID).GetMethod("GetTrackableLegacySoundPath", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] { typeof(int) }, null), value);
+        }
+    }
+
+    /// <summary>
+    /// The overload taking (string, SoundStyleDefaults, int). Looking up by name alone is ambiguous
+    /// across the four overloads, so the exact parameter types are required.
+    /// </summary>
+    public static event hook_CreateTrackable_string_SoundStyleDefaults_int CreateTrackable_string_SoundStyleDefaults_int {
+        add {
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CreateTrackable_string_SoundStyleDefaults_int>(typeof(global::Terraria.ID.SoundID).GetMethod("CreateTrackable", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] { typeof(string), typeof(global::Terraria.ID.SoundID.SoundStyleDefaults), typeof(int) }, null), value);
+        }
+        remove {
+            // Remove repeats the same lookup so that it targets the member that add attached to.
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CreateTrackable_string_SoundStyleDefaults_int>(typeof(global::Terraria.ID.SoundID).GetMethod("CreateTrackable", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] { typeof(string), typeof(global::Terraria.ID.SoundID.SoundStyleDefaults), typeof(int) }, null), value);
+        }
+    }
+
+    /// <summary>
+    /// The overload taking (string, int, SoundStyleDefaults, int). The extra int variations makes
+    /// it distinct from the three-parameter form.
+    /// </summary>
+    public static event hook_CreateTrackable_string_int_SoundStyleDefaults_int CreateTrackable_string_int_SoundStyleDefaults_int {
+        add {
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CreateTrackable_string_int_SoundStyleDefaults_int>(typeof(global::Terraria.ID.SoundID).GetMethod("CreateTrackable", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] { typeof(string), typeof(int), typeof(global::Terraria.ID.SoundID.SoundStyleDefaults), typeof(int) }, null), value);
+        }
+        remove {
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CreateTrackable_string_int_SoundStyleDefaults_int>(typeof(global::Terraria.ID.SoundID).GetMethod("CreateTrackable", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] { typeof(string), typeof(int), typeof(global::Terraria.ID.SoundID.SoundStyleDefaults), typeof(int) }, null), value);
+        }
+    }
+
+    /// <summary>
+    /// The overload taking (string, SoundType, int). It differs from the SoundStyleDefaults form
+    /// only in the type of its middle parameter.
+    /// </summary>
+    public static event hook_CreateTrackable_string_SoundType_int CreateTrackable_string_SoundType_int {
+        add {
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CreateTrackable_string_SoundType_int>(typeof(global::Terraria.ID.SoundID).GetMethod("CreateTrackable", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] { typeof(string), typeof(global::Terraria.Audio.SoundType), typeof(int) }, null), value);
+        }
+        remove {
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CreateTrackable_string_SoundType_int>(typeof(global::Terraria.ID.SoundID).GetMethod("CreateTrackable", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] { typeof(string), typeof(global::Terraria.Audio.SoundType), typeof(int) }, null), value);
+        }
+    }
+
+    /// <summary>
+    /// The overload taking (string, int, SoundType, int). Its Type array must list the parameters
+    /// in this order to bind to it.
+    /// </summary>
+    public static event hook_CreateTrackable_string_int_SoundType_int CreateTrackable_string_int_SoundType_int {
+        add {
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CreateTrackable_string_int_SoundType_int>(typeof(global::Terraria.ID.SoundID).GetMethod("CreateTrackable", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] { typeof(string), typeof(int), typeof(global::Terraria.Audio.SoundType), typeof(int) }, null), value);
+        }
+        remove {
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CreateTrackable_string_int_SoundType_int>(typeof(global::Terraria.ID.SoundID).GetMethod("CreateTrackable", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] { typeof(string), typeof(int), typeof(global::Terraria.Audio.SoundType), typeof(int) }, null), value);
+        }
+    }
+
+    /// <summary>
+    /// The empty Type array selects the static FillAccessMap that takes no parameters.
+    /// </summary>
+    public static event hook_FillAccessMap FillAccessMap {
+        add {
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_FillAccessMap>(typeof(global::Terraria.ID.SoundID).GetMethod("FillAccessMap", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] { }, null), value);
+        }
+        remove {
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_FillAccessMap>(typeof(global::Terraria.ID.SoundID).GetMethod("FillAccessMap", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] { }, null), value);
+        }
+    }
+
+    /// <summary>
+    /// Detours the parameterless instance constructor of SoundID. The static constructor is not
+    /// targeted because the flags request Instance only.
+    /// </summary>
+    public static event hook_ctor ctor {
+        add {
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::Terraria.ID.SoundID).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] { }, null), value);
+        }
+        remove {
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Terraria.ID.SoundID).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] { }, null), value);
+        }
+    }
+}

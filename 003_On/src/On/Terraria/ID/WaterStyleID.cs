@@ -1,0 +1,15 @@
+namespace On.Terraria.ID
+{
+	/// <summary>
+	/// Only the static initialiser can be intercepted here.
+	/// </summary>
+	public static class WaterStyleID
+	{
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_cctor(orig_cctor orig);
+
+
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_cctor();
+	}
+}

@@ -1,0 +1,126 @@
+using System;
+using System.ComponentModel;
+using System.Reflection;
+using System.Runtime.CompilerServices;
+using MonoMod.RuntimeDetour.HookGen;
+using Terraria;
+using Terraria.GameInput;
+using Terraria.ID;
+using Terraria.Localization;
+using Terraria.UI;
+
+namespace On.Terraria.Localization
+{
+	/// <summary>
+	/// Detour hooks for VariableText. A hook receives orig, the game's method as a delegate,
+	/// followed by the original arguments. For instance methods the instance comes first as self.
+	/// The game's own code runs only if the hook calls orig, and whatever the hook returns replaces
+	/// the result.
+	/// </summary>
+	public static class VariableText
+	{
+		#region Delegates
+		
+		/// <summary>
+		/// Parameter order mirrors the constructor exactly: original, format, conditions,
+		/// variables. The orig delegate must be invoked with arguments in that order.
+		/// </summary>
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void orig_ctor(global::Terraria.Localization.VariableText self, System.String original, System.String format, global::Terraria.Localization.VariableText.Condition[] conditions, System.String[] variables);
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void hook_ctor(orig_ctor orig, global::Terraria.Localization.VariableText self, System.String original, System.String format, global::Terraria.Localization.VariableText.Condition[] conditions, System.String[] variables);
+		
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void orig_cctor();
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void hook_cctor(orig_cctor orig);
+		/// <summary>
+		/// TryCreate is static, so neither delegate has a self parameter. A hook must assign the
+		/// out text on every return path, either by calling orig or by setting it directly.
+		/// </summary>
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate System.Boolean orig_TryCreate(System.String s, [System.Runtime.InteropServices.OutAttribute()] out global::Terraria.Localization.VariableText text);
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate System.Boolean hook_TryCreate(orig_TryCreate orig, System.String s, [System.Runtime.InteropServices.OutAttribute()] out global::Terraria.Localization.VariableText text);
+		/// <summary>
+		/// CheckConditionsAndLoadArgs and ConditionsMet share one signature. Each event still
+		/// accepts only its own delegate type, so a delegate built for one cannot be attached to
+		/// the other.
+		/// </summary>
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate System.Boolean orig_CheckConditionsAndLoadArgs(global::Terraria.Localization.VariableText self, System.Func<System.String, System.Object> lookup);
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate System.Boolean hook_CheckConditionsAndLoadArgs(orig_CheckConditionsAndLoadArgs orig, global::Terraria.Localization.VariableText self, System.Func<System.String, System.Object> lookup);
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate System.Boolean orig_ConditionsMet(global::Terraria.Localization.VariableText self, System.Func<System.String, System.Object> lookup);
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate System.Boolean hook_ConditionsMet(orig_ConditionsMet orig, global::Terraria.Localization.VariableText self, System.Func<System.String, System.Object> lookup);
+		/// <summary>
+		/// As with TryCreate, a hook must assign formatted before returning, whatever it returns.
+		/// </summary>
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate System.Boolean orig_TryFormat(global::Terraria.Localization.VariableText self, System.Func<System.String, System.Object> lookup, [System.Runtime.InteropServices.OutAttribute()] out System.String formatted);
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate System.Boolean hook_TryFormat(orig_TryFormat orig, global::Terraria.Localization.VariableText self, System.Func<System.String, System.Object> lookup, [System.Runtime.InteropServices.OutAttribute()] out System.String formatted);
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate System.String orig_ToString(global::Terraria.Localization.VariableText self);
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate System.String hook_ToString(orig_ToString orig, global::Terraria.Localization.VariableText self);
+		
+		#endregion Delegates
+		
+		#region Events
+		
+		/// <summary>
+		/// Adding installs a detour around the constructor. Removing looks the constructor up again
+		/// and needs the same delegate instance to undo it.
+		/// </summary>
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public static event hook_ctor ctor
+		{
+			add => HookEndpointManager.Add(typeof(global::Terraria.Localization.VariableText).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [ typeof(System.String), typeof(System.String), typeof(global::Terraria.Localization.VariableText.Condition[]), typeof(System.String[]) ], null), value);
+			remove => HookEndpointManager.Remove(typeof(global::Terraria.Localization.VariableText).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [ typeof(System.String), typeof(System.String), typeof(global::Terraria.Localization.VariableText.Condition[]), typeof(System.String[]) ], null), value);
+		}
+		
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public static event hook_TryCreate TryCreate
+		{
+			// Out parameters appear in reflection as by-ref types. Without MakeByRefType the
+			// parameter list would not match TryCreate.
+			add => HookEndpointManager.Add(typeof(global::Terraria.Localization.VariableText).GetMethod("TryCreate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, [ typeof(System.String), typeof(global::Terraria.Localization.VariableText).MakeByRefType() ], null), value);
+			remove => HookEndpointManager.Remove(typeof(global::Terraria.Localization.VariableText).GetMethod("TryCreate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, [ typeof(System.String), typeof(global::Terraria.Localization.VariableText).MakeByRefType() ], null), value);
+		}
+		
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public static event hook_CheckConditionsAndLoadArgs CheckConditionsAndLoadArgs
+		{
+			add => HookEndpointManager.Add(typeof(global::Terraria.Localization.VariableText).GetMethod("CheckConditionsAndLoadArgs", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [ typeof(System.Func<System.String, System.Object>) ], null), value);
+			remove => HookEndpointManager.Remove(typeof(global::Terraria.Localization.VariableText).GetMethod("CheckConditionsAndLoadArgs", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [ typeof(System.Func<System.String, System.Object>) ], null), value);
+		}
+		
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public static event hook_ConditionsMet ConditionsMet
+		{
+			add => HookEndpointManager.Add(typeof(global::Terraria.Localization.VariableText).GetMethod("ConditionsMet", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [ typeof(System.Func<System.String, System.Object>) ], null), value);
+			remove => HookEndpointManager.Remove(typeof(global::Terraria.Localization.VariableText).GetMethod("ConditionsMet", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [ typeof(System.Func<System.String, System.Object>) ], null), value);
+		}
+		
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public static event hook_TryFormat TryFormat
+		{
+			// The out string is matched as a by-ref type for the same reason as in TryCreate.
+			add => HookEndpointManager.Add(typeof(global::Terraria.Localization.VariableText).GetMethod("TryFormat", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [ typeof(System.Func<System.String, System.Object>), typeof(System.String).MakeByRefType() ], null), value);
+			remove => HookEndpointManager.Remove(typeof(global::Terraria.Localization.VariableText).GetMethod("TryFormat", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [ typeof(System.Func<System.String, System.Object>), typeof(System.String).MakeByRefType() ], null), value);
+		}
+		
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public static event hook_ToString ToString
+		{
+			// The empty type array selects the parameterless ToString override.
+			add => HookEndpointManager.Add(typeof(global::Terraria.Localization.VariableText).GetMethod("ToString", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [  ], null), value);
+			remove => HookEndpointManager.Remove(typeof(global::Terraria.Localization.VariableText).GetMethod("ToString", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [  ], null), value);
+		}
+		
+		#endregion Events
+	}
+}

@@ -1,0 +1,417 @@
+namespace On.Terraria.Net.Sockets
+{
+    /// <summary>
+    /// Hook points for the delegate type Terraria.Net.Sockets.SocketReceiveCallback. Like every
+    /// delegate type it has a constructor taking a target object and a method pointer, plus Invoke,
+    /// BeginInvoke and EndInvoke. Each event here attaches to one of those four members.
+    /// </summary>
+    public static class SocketReceiveCallback
+    {
+        /// <summary>
+        /// A handler on this event runs each time a SocketReceiveCallback is constructed. It sees
+        /// the target object and method pointer the delegate is being built from.
+        /// </summary>
+        public static event SocketReceiveCallback.hook_ctor ctor
+        {
+            add
+            {
+                // The global:: prefix is required. Inside On.Terraria.Net.Sockets a bare Terraria
+                // resolves to On.Terraria, so typeof would name this hook class instead of the
+                // game's delegate type. The constructor is found by its exact parameter list
+                // (object, nint), where nint is IntPtr.
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<SocketReceiveCallback.hook_ctor>((System.Reflection.MethodBase)typeof(global::Terraria.Net.Sockets.SocketReceiveCallback).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[] { typeof(object), typeof(nint) }, (global::System.Reflection.ParameterModifier[]?)null), (global::System.Delegate)value);
+            }
+            remove
+            {
+                // Detaching re-runs the same lookup, so the flags and parameter types must stay
+                // identical to the add accessor. It must also be given the same delegate instance
+                // that was added. A new lambda with the same body is a different instance and
+                // leaves the earlier handler attached.
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<SocketReceiveCallback.hook_ctor>((System.Reflection.MethodBase)typeof(global::Terraria.Net.Sockets.SocketReceiveCallback).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[] { typeof(object), typeof(nint) }, (global::System.Reflection.ParameterModifier[]?)null), (global::System.Delegate)value);
+            }
+        }
+
+        /// <summary>
+        /// A handler on this event runs each time the receive callback is invoked synchronously.
+        /// The type list (object, int) mirrors Invoke's signature; the lookup only finds the method
+        /// while the two agree.
+        /// </summary>
+        public static event SocketReceiveCallback.hook_Invoke Invoke
+        {
+            add
+            {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<SocketReceiveCallback.hook_Invoke>((System.Reflection.MethodBase)typeof(global::Terraria.Net.Sockets.SocketReceiveCallback).GetMethod("Invoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[] { typeof(object), typeof(int) }, (global::System.Reflection.ParameterModifier[]?)null), (global::System.Delegate)value);
+            }
+            remove
+            {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<SocketReceiveCallback.hook_Invoke>((System.Reflection.MethodBase)typeof(global::Terraria.Net.Sockets.SocketReceiveCallback).GetMethod("Invoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[] { typeof(object), typeof(int) }, (global::System.Reflection.ParameterModifier[]?)null), (global::System.Delegate)value);
+            }
+        }
+
+        /// <summary>
+        /// BeginInvoke takes Invoke's parameters followed by an AsyncCallback and a state object,
+        /// so (object, int) becomes (object, int, AsyncCallback, object).
+        /// </summary>
+        public static event SocketReceiveCallback.hook_BeginInvoke BeginInvoke
+        {
+            add
+            {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<SocketReceiveCallback.hook_BeginInvoke>((System.Reflection.MethodBase)typeof(global::Terraria.Net.Sockets.SocketReceiveCallback).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[] { typeof(object), typeof(int), typeof(global::System.AsyncCallback), typeof(object) }, (global::System.Reflection.ParameterModifier[]?)null), (global::System.Delegate)value);
+            }
+            remove
+            {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<SocketReceiveCallback.hook_BeginInvoke>((System.Reflection.MethodBase)typeof(global::Terraria.Net.Sockets.SocketReceiveCallback).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[] { typeof(object), typeof(int), typeof(global::System.AsyncCallback), typeof(object) }, (global::System.Reflection.ParameterModifier[]?)null), (global::System.Delegate)value);
+            }
+        }
+
+        /// <summary>
+        /// EndInvoke takes only the IAsyncResult that BeginInvoke returned, so a hook here sees the
+        /// completion of an asynchronous call.
+        /// </summary>
+        public static event SocketReceiveCallback.hook_EndInvoke EndInvoke
+        {
+            add
+            {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<SocketReceiveCallback.hook_EndInvoke>((System.Reflection.MethodBase)typeof(global::Terraria.Net.Sockets.SocketReceiveCallback).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, (global::System.Reflection.ParameterModifier[]?)null), (global::System.Delegate)value);
+            }
+            remove
+            {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<SocketReceiveCallback.hook_EndInvoke>((System.Reflection.MethodBase)typeof(global::Terraria.Net.Sockets.SocketReceiveCallback).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, (global::System.Reflection.ParameterModifier[]?)null), (global::System.Delegate)value);
+            }
+        }
+
+        /// <summary>
+        /// These delegate types only give the events their signatures and give handlers a type for
+        /// orig. EditorBrowsable Never keeps them out of code completion, and handlers are usually
+        /// written as lambdas. hook_BeginInvoke must return an IAsyncResult; the one returned by
+        /// orig is what a later EndInvoke is handed.
+        /// </summary>
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::Terraria.Net.Sockets.SocketReceiveCallback self, object state, int size, global::System.AsyncCallback callback, object @object);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_EndInvoke(orig_EndInvoke orig, global::Terraria.Net.Sockets.SocketReceiveCallback self, global::System.IAsyncResult result);
+        /// <summary>
+        /// A handler receives orig first, then the instance, then the original arguments in their
+        /// original order. Calling orig(self, state, size) continues to the next attached hook or
+        /// to the original body. Not calling it skips them for that call, and the handler may also
+        /// pass altered arguments.
+        /// </summary>
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_Invoke(orig_Invoke orig, global::Terraria.Net.Sockets.SocketReceiveCallback self, object state, int size);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::Terraria.Net.Sockets.SocketReceiveCallback self, object @object, nint method);
+        /// <summary>
+        /// Each orig_ delegate is its hook_ delegate without the leading orig parameter. Its
+        /// parameters and return type must match the hooked member exactly.
+        /// </summary>
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate global::System.IAsyncResult orig_BeginInvoke(global::Terraria.Net.Sockets.SocketReceiveCallback self, object state, int size, global::System.AsyncCallback callback, object @object);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_EndInvoke(global::Terraria.Net.Sockets.SocketReceiveCallback self, global::System.IAsyncResult result);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_Invoke(global::Terraria.Net.Sockets.SocketReceiveCallback self, object state, int size);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::Terraria.Net.Sockets.SocketReceiveCallback self, object @object, nint method);
+    }
+}
+namespace IL.Terraria.Net.Sockets
+{
+    /// <summary>
+    /// This is the IL counterpart of the On class of the same name. Its subscribers supply an
+    /// ILContext.Manipulator that rewrites the member's instructions rather than wrapping its
+    /// calls. Because the two classes share a name, the On delegate types are spelled out with
+    /// their full namespace here.
+    /// </summary>
+    public static class SocketReceiveCallback
+    {
+        public static event MonoMod.Cil.ILContext.Manipulator ctor
+        {
+            add
+            {
+                // The type argument is the matching On hook delegate and the method is resolved
+                // exactly as in the On class. That way IL edits and On detours for one member are
+                // registered against the same method.
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Net.Sockets.SocketReceiveCallback.hook_ctor>((System.Reflection.MethodBase)typeof(global::Terraria.Net.Sockets.SocketReceiveCallback).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[] { typeof(object), typeof(nint) }, (global::System.Reflection.ParameterModifier[]?)null), (global::System.Delegate)value);
+            }
+            remove
+            {
+                // Removal needs the same manipulator instance that was passed to Modify, and the
+                // same lookup as the add accessor.
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Net.Sockets.SocketReceiveCallback.hook_ctor>((System.Reflection.MethodBase)typeof(global::Terraria.Net.Sockets.SocketReceiveCallback).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[] { typeof(object), typeof(nint) }, (global::System.Reflection.ParameterModifier[]?)null), (global::System.Delegate)value);
+            }
+        }
+
+        public static event MonoMod.Cil.ILContext.Manipulator Invoke
+        {
+            add
+            {
+                // The parameter list must stay equal to the one used by the On Invoke event, or
+                // the two will resolve different members.
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Net.Sockets.SocketReceiveCallback.hook_Invoke>((System.Reflection.MethodBase)typeof(global::Terraria.Net.Sockets.SocketReceiveCallback).GetMethod("Invoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[] { typeof(object), typeof(int) }, (global::System.Reflection.ParameterModifier[]?)null), (global::System.Delegate)value);
+            }
+            remove
+            {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Net.Sockets.SocketReceiveCallback.hook_Invoke>((System.Reflection.MethodBase)typeof(global::Terraria.Net.Sockets.SocketReceiveCallback).GetMethod("Invoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[] { typeof(object), typeof(int) }, (global::System.Reflection.ParameterModifier[]?)null), (global::System.Delegate)value);
+            }
+        }
+
+        public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+        {
+            add
+            {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Net.Sockets.SocketReceiveCallback.hook_BeginInvoke>((System.Reflection.MethodBase)typeof(global::Terraria.Net.Sockets.SocketReceiveCallback).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[] { typeof(object), typeof(int), typeof(global::System.AsyncCallback), typeof(object) }, (global::System.Reflection.ParameterModifier[]?)null), (global::System.Delegate)value);
+            }
+            remove
+            {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Net.Sockets.SocketReceiveCallback.hook_BeginInvoke>((System.Reflection.MethodBase)typeof(global::Terraria.Net.Sockets.SocketReceiveCallback).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[] { typeof(object), typeof(int), typeof(global::System.AsyncCallback), typeof(object) }, (global::System.Reflection.ParameterModifier[]?)null), (global::System.Delegate)value);
+            }
+        }
+
+        public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+        {
+            add
+            {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Net.Sockets.SocketReceiveCallback.hook_EndInvoke>((System.Reflection.MethodBase)typeof(global::Terraria.Net.Sockets.SocketReceiveCallback).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, (global::System.Reflection.ParameterModifier[]?)null), (global::System.Delegate)value);
+            }
+            remove
+            {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Net.Sockets.SocketReceiveCallback.hook_EndInvoke>((System.Reflection.MethodBase)typeof(global::Terraria.Net.Sockets.SocketReceiveCallback).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, (global::System.Reflection.ParameterModifier[]?)null), (global::System.Delegate)value);
+            }
+        }
+    }
+}
+namespace On.Terraria.Net.Sockets
+{
+    /// <summary>
+    /// These are the same hooks for Terraria.Net.Sockets.SocketSendCallback. Its Invoke takes only
+    /// (object) with no size argument. Every lookup and delegate in this class therefore has one
+    /// parameter fewer than its receive counterpart.
+    /// </summary>
+    public static class SocketSendCallback
+    {
+        public static event SocketSendCallback.hook_ctor ctor
+        {
+            add
+            {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<SocketSendCallback.hook_ctor>((System.Reflection.MethodBase)typeof(global::Terraria.Net.Sockets.SocketSendCallback).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[] { typeof(object), typeof(nint) }, (global::System.Reflection.ParameterModifier[]?)null), (global::System.Delegate)value);
+            }
+            remove
+            {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<SocketSendCallback.hook_ctor>((System.Reflection.MethodBase)typeof(global::Terraria.Net.Sockets.SocketSendCallback).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[] { typeof(object), typeof(nint) }, (global::System.Reflection.ParameterModifier[]?)null), (global::System.Delegate)value);
+            }
+        }
+
+        /// <summary>
+        /// The lookup uses (object) alone. Copying the receive callback's (object, int) list here
+        /// would not match the send delegate's Invoke.
+        /// </summary>
+        public static event SocketSendCallback.hook_Invoke Invoke
+        {
+            add
+            {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<SocketSendCallback.hook_Invoke>((System.Reflection.MethodBase)typeof(global::Terraria.Net.Sockets.SocketSendCallback).GetMethod("Invoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[] { typeof(object) }, (global::System.Reflection.ParameterModifier[]?)null), (global::System.Delegate)value);
+            }
+            remove
+            {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<SocketSendCallback.hook_Invoke>((System.Reflection.MethodBase)typeof(global::Terraria.Net.Sockets.SocketSendCallback).GetMethod("Invoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[] { typeof(object) }, (global::System.Reflection.ParameterModifier[]?)null), (global::System.Delegate)value);
+            }
+        }
+
+        /// <summary>
+        /// Invoke's single parameter followed by AsyncCallback and a state object gives (object,
+        /// AsyncCallback, object).
+        /// </summary>
+        public static event SocketSendCallback.hook_BeginInvoke BeginInvoke
+        {
+            add
+            {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<SocketSendCallback.hook_BeginInvoke>((System.Reflection.MethodBase)typeof(global::Terraria.Net.Sockets.SocketSendCallback).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[] { typeof(object), typeof(global::System.AsyncCallback), typeof(object) }, (global::System.Reflection.ParameterModifier[]?)null), (global::System.Delegate)value);
+            }
+            remove
+            {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<SocketSendCallback.hook_BeginInvoke>((System.Reflection.MethodBase)typeof(global::Terraria.Net.Sockets.SocketSendCallback).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[] { typeof(object), typeof(global::System.AsyncCallback), typeof(object) }, (global::System.Reflection.ParameterModifier[]?)null), (global::System.Delegate)value);
+            }
+        }
+
+        public static event SocketSendCallback.hook_EndInvoke EndInvoke
+        {
+            add
+            {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<SocketSendCallback.hook_EndInvoke>((System.Reflection.MethodBase)typeof(global::Terraria.Net.Sockets.SocketSendCallback).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, (global::System.Reflection.ParameterModifier[]?)null), (global::System.Delegate)value);
+            }
+            remove
+            {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<SocketSendCallback.hook_EndInvoke>((System.Reflection.MethodBase)typeof(global::Terraria.Net.Sockets.SocketSendCallback).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, (global::System.Reflection.ParameterModifier[]?)null), (global::System.Delegate)value);
+            }
+        }
+
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::Terraria.Net.Sockets.SocketSendCallback self, object state, global::System.AsyncCallback callback, object @object);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_EndInvoke(orig_EndInvoke orig, global::Terraria.Net.Sockets.SocketSendCallback self, global::System.IAsyncResult result);
+        /// <summary>
+        /// A handler continues with orig(self, state). The send callback passes no size, unlike the
+        /// receive callback.
+        /// </summary>
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_Invoke(orig_Invoke orig, global::Terraria.Net.Sockets.SocketSendCallback self, object state);
+        /// <summary>
+        /// Apart from the instance type, the constructor hook has the same shape as the receive
+        /// callback's, since both are delegate constructors taking (object, nint).
+        /// </summary>
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::Terraria.Net.Sockets.SocketSendCallback self, object @object, nint method);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate global::System.IAsyncResult orig_BeginInvoke(global::Terraria.Net.Sockets.SocketSendCallback self, object state, global::System.AsyncCallback callback, object @object);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_EndInvoke(global::Terraria.Net.Sockets.SocketSendCallback self, global::System.IAsyncResult result);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_Invoke(global::Terraria.Net.Sockets.SocketSendCallback self, object state);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::Terraria.Net.Sockets.SocketSendCallback self, object @object, nint method);
+    }
+}
+namespace IL.Terraria.Net.Sockets
+{
+    /// <summary>
+    /// This is the IL counterpart for the send callback. Every lookup must stay identical to the On
+    /// class above so that both resolve the same members.
+    /// </summary>
+    public static class SocketSendCallback
+    {
+        public static event MonoMod.Cil.ILContext.Manipulator ctor
+        {
+            add
+            {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Net.Sockets.SocketSendCallback.hook_ctor>((System.Reflection.MethodBase)typeof(global::Terraria.Net.Sockets.SocketSendCallback).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[] { typeof(object), typeof(nint) }, (global::System.Reflection.ParameterModifier[]?)null), (global::System.Delegate)value);
+            }
+            remove
+            {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Net.Sockets.SocketSendCallback.hook_ctor>((System.Reflection.MethodBase)typeof(global::Terraria.Net.Sockets.SocketSendCallback).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[] { typeof(object), typeof(nint) }, (global::System.Reflection.ParameterModifier[]?)null), (global::System.Delegate)value);
+            }
+        }
+
+        public static event MonoMod.Cil.ILContext.Manipulator Invoke
+        {
+            add
+            {
+                // The single (object) parameter mirrors the On Invoke event for the send callback.
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Net.Sockets.SocketSendCallback.hook_Invoke>((System.Reflection.MethodBase)typeof(global::Terraria.Net.Sockets.SocketSendCallback).GetMethod("Invoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[] { typeof(object) }, (global::System.Reflection.ParameterModifier[]?)null), (global::System.Delegate)value);
+            }
+            remove
+            {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Net.Sockets.SocketSendCallback.hook_Invoke>((System.Reflection.MethodBase)typeof(global::Terraria.Net.Sockets.SocketSendCallback).GetMethod("Invoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[] { typeof(object) }, (global::System.Reflection.ParameterModifier[]?)null), (global::System.Delegate)value);
+            }
+        }
+
+        public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+        {
+            add
+            {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Net.Sockets.SocketSendCallback.hook_BeginInvoke>((System.Reflection.MethodBase)typeof(global::Terraria.Net.Sockets.SocketSendCallback).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[] { typeof(object), typeof(global::System.AsyncCallback), typeof(object) }, (global::System.Reflection.ParameterModifier[]?)null), (global::System.Delegate)value);
+            }
+            remove
+            {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Net.Sockets.SocketSendCallback.hook_BeginInvoke>((System.Reflection.MethodBase)typeof(global::Terraria.Net.Sockets.SocketSendCallback).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[] { typeof(object), typeof(global::System.AsyncCallback), typeof(object) }, (global::System.Reflection.ParameterModifier[]?)null), (global::System.Delegate)value);
+            }
+        }
+
+        public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+        {
+            add
+            {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Net.Sockets.SocketSendCallback.hook_EndInvoke>((System.Reflection.MethodBase)typeof(global::Terraria.Net.Sockets.SocketSendCallback).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, (global::System.Reflection.ParameterModifier[]?)null), (global::System.Delegate)value);
+            }
+            remove
+            {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Net.Sockets.SocketSendCallback.hook_EndInvoke>((System.Reflection.MethodBase)typeof(global::Terraria.Net.Sockets.SocketSendCallback).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, (global::System.Reflection.ParameterModifier[]?)null), (global::System.Delegate)value);
+            }
+        }
+    }
+}
+namespace On.Terraria.Net.Sockets
+{
+    /// <summary>
+    /// These are the same hooks for Terraria.Net.Sockets.SocketConnectionAccepted, whose Invoke
+    /// receives the accepted client as an ISocket.
+    /// </summary>
+    public static class SocketConnectionAccepted
+    {
+        public static event SocketConnectionAccepted.hook_ctor ctor
+        {
+            add
+            {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<SocketConnectionAccepted.hook_ctor>((System.Reflection.MethodBase)typeof(global::Terraria.Net.Sockets.SocketConnectionAccepted).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[] { typeof(object), typeof(nint) }, (global::System.Reflection.ParameterModifier[]?)null), (global::System.Delegate)value);
+            }
+            remove
+            {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<SocketConnectionAccepted.hook_ctor>((System.Reflection.MethodBase)typeof(global::Terraria.Net.Sockets.SocketConnectionAccepted).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[] { typeof(object), typeof(nint) }, (global::System.Reflection.ParameterModifier[]?)null), (global::System.Delegate)value);
+            }
+        }
+
+        public static event SocketConnectionAccepted.hook_Invoke Invoke
+        {
+            add
+            {
+                // The lookup names ISocket, the declared parameter type of Invoke.
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<SocketConnectionAccepted.hook_Invoke>((System.Reflection.MethodBase)typeof(global::Terraria.Net.Sockets.SocketConnectionAccepted).GetMethod("Invoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[] { typeof(global::Terraria.Net.Sockets.ISocket) }, (global::System.Reflection.ParameterModifier[]?)null), (global::System.Delegate)value);
+            }
+            remove
+            {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<SocketConnectionAccepted.hook_Invoke>((System.Reflection.MethodBase)typeof(global::Terraria.Net.Sockets.SocketConnectionAccepted).GetMethod("Invoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[] { typeof(global::Terraria.Net.Sockets.ISocket) }, (global::System.Reflection.ParameterModifier[]?)null), (global::System.Delegate)value);
+            }
+        }
+
+        public static event SocketConnectionAccepted.hook_BeginInvoke BeginInvoke
+        {
+            add
+            {
+                // ISocket followed by AsyncCallback and a state object gives (ISocket,
+                // AsyncCallback, object).
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<SocketConnectionAccepted.hook_BeginInvoke>((System.Reflection.MethodBase)typeof(global::Terraria.Net.Sockets.SocketConnectionAccepted).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[] { typeof(global::Terraria.Net.Sockets.ISocket), typeof(global::System.AsyncCallback), typeof(object) }, (global::System.Reflection.ParameterModifier[]?)null), (global::System.Delegate)value);
+            }
+            remove
+            {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<SocketConnectionAccepted.hook_BeginInvoke>((System.Reflection.MethodBase)typeof(global::Terraria.Net.Sockets.SocketConnectionAccepted).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[] { typeof(global::Terraria.Net.Sockets.ISocket), typeof(global::System.AsyncCallback), typeof(object) }, (global::System.Reflection.ParameterModifier[]?)null), (global::System.Delegate)value);
+            }
+        }
+
+        public static event SocketConnectionAccepted.hook_EndInvoke EndInvoke
+        {
+            add
+            {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<SocketConnectionAccepted.hook_EndInvoke>((System.Reflection.MethodBase)typeof(global::Terraria.Net.Sockets.SocketConnectionAccepted).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, (global::System.Reflection.ParameterModifier[]?)null), (global::System.Delegate)value);
+            }
+            remove
+            {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<SocketConnectionAccepted.hook_EndInvoke>((System.Reflection.MethodBase)typeof(global::Terraria.Net.Sockets.SocketConnectionAccepted).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, (global::System.Reflection.ParameterModifier[]?)null), (global::System.Delegate)value);
+            }
+        }
+
+        /// <summary>
+        /// As in the other classes, hook_BeginInvoke must return an IAsyncResult, normally the one
+        /// obtained from orig, since EndInvoke receives it later.
+        /// </summary>
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::Terraria.Net.Sockets.SocketConnectionAccepted self, global::Terraria.Net.Sockets.ISocket client, global::System.AsyncCallback callback, object @object);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_EndInvoke(orig_EndInvoke orig, global::Terraria.Net.Sockets.SocketConnectionAccepted self, global::System.IAsyncResult result);
+        /// <summary>
+        /// A handler sees each accepted client before the original Invoke body. If it returns
+        /// without calling orig(self, client), neither later hooks nor the original body run for
+        /// that client.
+        /// </summary>
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_Invoke(orig_Invoke orig, global::Terraria.Net.Sockets.SocketConnectionAccepted self, global::Terraria.Net.Sockets.ISocket client);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::Terraria.Net.Sockets.SocketConnectionAccepted self, object @object, nint method);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate global::System.IAsyncResult orig_BeginInvoke(global::Terraria.Net.Sockets.SocketConnectionAccepted self, global::Terraria.Net.Sockets.ISocket client, global::System.AsyncCallback callback, object @object);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_EndInvoke(global::Terraria.Net.Sockets.SocketConnectionAccepted self, global::System.IAsyncResult result);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_Invoke(global::Terraria.Net.Sockets.SocketConnectionAccepted self, global::Terraria.Net.Sockets.ISocket client);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::Terraria.Net.Sockets.SocketConnectionAccepted self, object @object, nint method);
+    }
+}

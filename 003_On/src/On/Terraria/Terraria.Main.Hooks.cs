@@ -1,0 +1,717 @@
+using System;
+using System.Reflection;
+using System.Runtime.CompilerServices;
+using MonoMod;
+using MonoMod.RuntimeDetour;
+using MonoMod.RuntimeDetour.HookGen;
+using Terraria.DataStructures;
+
+namespace On.Terraria 
+{
+    public static partial class Main 
+    {
+		#region mfwh_LoadHair
+
+        /// <summary>
+        /// Signature of the game's own instance method, passed to a hook as its first argument;
+        /// invoking it runs the original body (and any hooks added earlier), while a hook that
+        /// never invokes it suppresses the game's work for that call.
+        /// </summary>
+        public delegate void orig_mfwh_LoadHair (global::Terraria.Main self, int i);
+        /// <summary>
+        /// Hook signature: the same parameters as the game method, preceded by the delegate that
+        /// continues to the original; a handler must match this exactly for HookEndpointManager to
+        /// attach it.
+        /// </summary>
+        public delegate void hook_mfwh_LoadHair (orig_mfwh_LoadHair orig, global::Terraria.Main self, int i);
+
+        /// <summary>
+        /// Adding a handler detours the game method, removing it undoes the detour. The target is
+        /// looked up by name and by an exact parameter list of one Int32 among instance members of
+        /// any visibility, so a rename or a changed parameter list in the game leaves GetMethod
+        /// returning null.
+        /// </summary>
+        public static event hook_mfwh_LoadHair mfwh_LoadHair 
+		{
+			add 
+			{
+				// The lookup is repeated on every add rather than cached, so each call pays for
+				// reflection; the cast to MethodBase only widens the MethodInfo result.
+				HookEndpointManager.Add<hook_mfwh_LoadHair> ((System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_LoadHair", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(System.Int32) }, null), value);
+			}
+			remove 
+			{
+				// Removal must pass the same delegate instance that was added, since
+				// HookEndpointManager matches handlers by delegate; a new lambda with the same
+				// body detaches nothing.
+				HookEndpointManager.Remove<hook_mfwh_LoadHair> ((System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_LoadHair", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(System.Int32) }, null), value);
+			}
+		}
+
+		#endregion
+		#region mfwh_LoadArmorHead
+
+        /// <summary>
+        /// Same pattern as the hair hook: the int argument is passed through unchanged to the
+        /// original method.
+        /// </summary>
+        public delegate void orig_mfwh_LoadArmorHead (global::Terraria.Main self, int i);
+        public delegate void hook_mfwh_LoadArmorHead (orig_mfwh_LoadArmorHead orig, global::Terraria.Main self, int i);
+
+        /// <summary>
+        /// Looked up with Instance binding flags; if the game method were made static, this lookup
+        /// would find nothing.
+        /// </summary>
+        public static event hook_mfwh_LoadArmorHead mfwh_LoadArmorHead 
+		{
+			add 
+			{
+				HookEndpointManager.Add<hook_mfwh_LoadArmorHead> ((System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_LoadArmorHead", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(System.Int32) }, null), value);
+			}
+			remove 
+			{
+				HookEndpointManager.Remove<hook_mfwh_LoadArmorHead> ((System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_LoadArmorHead", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(System.Int32) }, null), value);
+			}
+		}
+
+		#endregion
+		#region mfwh_LoadArmorBody
+
+        /// <summary>
+        /// Same single-int pattern as the other appearance-loading hooks in this file.
+        /// </summary>
+        public delegate void orig_mfwh_LoadArmorBody (global::Terraria.Main self, int i);
+        public delegate void hook_mfwh_LoadArmorBody (orig_mfwh_LoadArmorBody orig, global::Terraria.Main self, int i);
+
+        /// <summary>
+        /// Add and remove use identical lookups, so any change to the name or parameter types must
+        /// be made in both accessors.
+        /// </summary>
+        public static event hook_mfwh_LoadArmorBody mfwh_LoadArmorBody 
+		{
+			add 
+			{
+				HookEndpointManager.Add<hook_mfwh_LoadArmorBody> ((System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_LoadArmorBody", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(System.Int32) }, null), value);
+			}
+			remove 
+			{
+				HookEndpointManager.Remove<hook_mfwh_LoadArmorBody> ((System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_LoadArmorBody", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(System.Int32) }, null), value);
+			}
+		}
+
+		#endregion
+		#region mfwh_LoadArmorLegs
+
+        /// <summary>
+        /// Same single-int pattern as the other appearance-loading hooks.
+        /// </summary>
+        public delegate void orig_mfwh_LoadArmorLegs (global::Terraria.Main self, int i);
+        public delegate void hook_mfwh_LoadArmorLegs (orig_mfwh_LoadArmorLegs orig, global::Terraria.Main self, int i);
+
+        /// <summary>
+        /// The name string and the Type array are the only link to the game method; keep them in
+        /// step with the delegate's parameters after self.
+        /// </summary>
+        public static event hook_mfwh_LoadArmorLegs mfwh_LoadArmorLegs 
+		{
+			add 
+			{
+				HookEndpointManager.Add<hook_mfwh_LoadArmorLegs> ((System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_LoadArmorLegs", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(System.Int32) }, null), value);
+			}
+			remove 
+			{
+				HookEndpointManager.Remove<hook_mfwh_LoadArmorLegs> ((System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_LoadArmorLegs", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(System.Int32) }, null), value);
+			}
+		}
+
+		#endregion
+		#region mfwh_LoadAccHandsOn
+
+        /// <summary>
+        /// Same single-int pattern; the accessory hooks below differ only in the method name they
+        /// look up.
+        /// </summary>
+        public delegate void orig_mfwh_LoadAccHandsOn (global::Terraria.Main self, int i);
+        public delegate void hook_mfwh_LoadAccHandsOn (orig_mfwh_LoadAccHandsOn orig, global::Terraria.Main self, int i);
+
+        /// <summary>
+        /// Lookup requires an instance method taking exactly one Int32.
+        /// </summary>
+        public static event hook_mfwh_LoadAccHandsOn mfwh_LoadAccHandsOn 
+		{
+			add 
+			{
+				HookEndpointManager.Add<hook_mfwh_LoadAccHandsOn> ((System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_LoadAccHandsOn", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(System.Int32) }, null), value);
+			}
+			remove 
+			{
+				HookEndpointManager.Remove<hook_mfwh_LoadAccHandsOn> ((System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_LoadAccHandsOn", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(System.Int32) }, null), value);
+			}
+		}
+
+		#endregion
+		#region mfwh_LoadAccHandsOff
+
+        /// <summary>
+        /// Same single-int pattern as the other accessory hooks.
+        /// </summary>
+        public delegate void orig_mfwh_LoadAccHandsOff (global::Terraria.Main self, int i);
+        public delegate void hook_mfwh_LoadAccHandsOff (orig_mfwh_LoadAccHandsOff orig, global::Terraria.Main self, int i);
+
+        /// <summary>
+        /// Lookup requires an instance method taking exactly one Int32.
+        /// </summary>
+        public static event hook_mfwh_LoadAccHandsOff mfwh_LoadAccHandsOff 
+		{
+			add 
+			{
+				HookEndpointManager.Add<hook_mfwh_LoadAccHandsOff> ((System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_LoadAccHandsOff", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(System.Int32) }, null), value);
+			}
+			remove 
+			{
+				HookEndpointManager.Remove<hook_mfwh_LoadAccHandsOff> ((System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_LoadAccHandsOff", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(System.Int32) }, null), value);
+			}
+		}
+
+		#endregion
+		#region mfwh_LoadAccBack
+
+        /// <summary>
+        /// Same single-int pattern as the other accessory hooks.
+        /// </summary>
+        public delegate void orig_mfwh_LoadAccBack (global::Terraria.Main self, int i);
+        public delegate void hook_mfwh_LoadAccBack (orig_mfwh_LoadAccBack orig, global::Terraria.Main self, int i);
+
+        /// <summary>
+        /// Lookup requires an instance method taking exactly one Int32.
+        /// </summary>
+        public static event hook_mfwh_LoadAccBack mfwh_LoadAccBack 
+		{
+			add 
+			{
+				HookEndpointManager.Add<hook_mfwh_LoadAccBack> ((System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_LoadAccBack", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(System.Int32) }, null), value);
+			}
+			remove 
+			{
+				HookEndpointManager.Remove<hook_mfwh_LoadAccBack> ((System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_LoadAccBack", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(System.Int32) }, null), value);
+			}
+		}
+
+		#endregion
+		#region mfwh_LoadAccFront
+
+        /// <summary>
+        /// Same single-int pattern as the other accessory hooks.
+        /// </summary>
+        public delegate void orig_mfwh_LoadAccFront (global::Terraria.Main self, int i);
+        public delegate void hook_mfwh_LoadAccFront (orig_mfwh_LoadAccFront orig, global::Terraria.Main self, int i);
+
+        /// <summary>
+        /// Lookup requires an instance method taking exactly one Int32.
+        /// </summary>
+        public static event hook_mfwh_LoadAccFront mfwh_LoadAccFront 
+		{
+			add 
+			{
+				HookEndpointManager.Add<hook_mfwh_LoadAccFront> ((System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_LoadAccFront", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(System.Int32) }, null), value);
+			}
+			remove 
+			{
+				HookEndpointManager.Remove<hook_mfwh_LoadAccFront> ((System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_LoadAccFront", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(System.Int32) }, null), value);
+			}
+		}
+
+		#endregion
+		#region mfwh_LoadAccShoes
+
+        /// <summary>
+        /// Same single-int pattern as the other accessory hooks.
+        /// </summary>
+        public delegate void orig_mfwh_LoadAccShoes (global::Terraria.Main self, int i);
+        public delegate void hook_mfwh_LoadAccShoes (orig_mfwh_LoadAccShoes orig, global::Terraria.Main self, int i);
+
+        /// <summary>
+        /// Lookup requires an instance method taking exactly one Int32.
+        /// </summary>
+        public static event hook_mfwh_LoadAccShoes mfwh_LoadAccShoes 
+		{
+			add 
+			{
+				HookEndpointManager.Add<hook_mfwh_LoadAccShoes> ((System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_LoadAccShoes", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(System.Int32) }, null), value);
+			}
+			remove 
+			{
+				HookEndpointManager.Remove<hook_mfwh_LoadAccShoes> ((System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_LoadAccShoes", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(System.Int32) }, null), value);
+			}
+		}
+
+		#endregion
+		#region mfwh_LoadAccWaist
+
+        /// <summary>
+        /// Same single-int pattern as the other accessory hooks.
+        /// </summary>
+        public delegate void orig_mfwh_LoadAccWaist (global::Terraria.Main self, int i);
+        public delegate void hook_mfwh_LoadAccWaist (orig_mfwh_LoadAccWaist orig, global::Terraria.Main self, int i);
+
+        /// <summary>
+        /// Lookup requires an instance method taking exactly one Int32.
+        /// </summary>
+        public static event hook_mfwh_LoadAccWaist mfwh_LoadAccWaist 
+		{
+			add 
+			{
+				HookEndpointManager.Add<hook_mfwh_LoadAccWaist> ((System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_LoadAccWaist", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(System.Int32) }, null), value);
+			}
+			remove 
+			{
+				HookEndpointManager.Remove<hook_mfwh_LoadAccWaist> ((System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_LoadAccWaist", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(System.Int32) }, null), value);
+			}
+		}
+
+		#endregion
+		#region mfwh_LoadAccShield
+
+        /// <summary>
+        /// Same single-int pattern as the other accessory hooks.
+        /// </summary>
+        public delegate void orig_mfwh_LoadAccShield (global::Terraria.Main self, int i);
+        public delegate void hook_mfwh_LoadAccShield (orig_mfwh_LoadAccShield orig, global::Terraria.Main self, int i);
+
+        /// <summary>
+        /// Lookup requires an instance method taking exactly one Int32.
+        /// </summary>
+        public static event hook_mfwh_LoadAccShield mfwh_LoadAccShield 
+		{
+			add 
+			{
+				HookEndpointManager.Add<hook_mfwh_LoadAccShield> ((System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_LoadAccShield", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(System.Int32) }, null), value);
+			}
+			remove 
+			{
+				HookEndpointManager.Remove<hook_mfwh_LoadAccShield> ((System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_LoadAccShield", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(System.Int32) }, null), value);
+			}
+		}
+
+		#endregion
+		#region mfwh_LoadAccNeck
+
+        /// <summary>
+        /// Same single-int pattern as the other accessory hooks.
+        /// </summary>
+        public delegate void orig_mfwh_LoadAccNeck (global::Terraria.Main self, int i);
+        public delegate void hook_mfwh_LoadAccNeck (orig_mfwh_LoadAccNeck orig, global::Terraria.Main self, int i);
+
+        /// <summary>
+        /// Lookup requires an instance method taking exactly one Int32.
+        /// </summary>
+        public static event hook_mfwh_LoadAccNeck mfwh_LoadAccNeck 
+		{
+			add 
+			{
+				HookEndpointManager.Add<hook_mfwh_LoadAccNeck> ((System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_LoadAccNeck", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(System.Int32) }, null), value);
+			}
+			remove 
+			{
+				HookEndpointManager.Remove<hook_mfwh_LoadAccNeck> ((System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_LoadAccNeck", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(System.Int32) }, null), value);
+			}
+		}
+
+		#endregion
+		#region mfwh_LoadAccFace
+
+        /// <summary>
+        /// Same single-int pattern as the other accessory hooks.
+        /// </summary>
+        public delegate void orig_mfwh_LoadAccFace (global::Terraria.Main self, int i);
+        public delegate void hook_mfwh_LoadAccFace (orig_mfwh_LoadAccFace orig, global::Terraria.Main self, int i);
+
+        /// <summary>
+        /// Lookup requires an instance method taking exactly one Int32.
+        /// </summary>
+        public static event hook_mfwh_LoadAccFace mfwh_LoadAccFace 
+		{
+			add 
+			{
+				HookEndpointManager.Add<hook_mfwh_LoadAccFace> ((System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_LoadAccFace", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(System.Int32) }, null), value);
+			}
+			remove 
+			{
+				HookEndpointManager.Remove<hook_mfwh_LoadAccFace> ((System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_LoadAccFace", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(System.Int32) }, null), value);
+			}
+		}
+
+		#endregion
+		#region mfwh_LoadAccBalloon
+
+        /// <summary>
+        /// Same single-int pattern as the other accessory hooks.
+        /// </summary>
+        public delegate void orig_mfwh_LoadAccBalloon (global::Terraria.Main self, int i);
+        public delegate void hook_mfwh_LoadAccBalloon (orig_mfwh_LoadAccBalloon orig, global::Terraria.Main self, int i);
+
+        /// <summary>
+        /// Lookup requires an instance method taking exactly one Int32.
+        /// </summary>
+        public static event hook_mfwh_LoadAccBalloon mfwh_LoadAccBalloon 
+		{
+			add 
+			{
+				HookEndpointManager.Add<hook_mfwh_LoadAccBalloon> ((System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_LoadAccBalloon", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(System.Int32) }, null), value);
+			}
+			remove 
+			{
+				HookEndpointManager.Remove<hook_mfwh_LoadAccBalloon> ((System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_LoadAccBalloon", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(System.Int32) }, null), value);
+			}
+		}
+
+		#endregion
+		#region mfwh_LoadAccBeard
+
+        /// <summary>
+        /// Same single-int pattern as the other accessory hooks.
+        /// </summary>
+        public delegate void orig_mfwh_LoadAccBeard (global::Terraria.Main self, int i);
+        public delegate void hook_mfwh_LoadAccBeard (orig_mfwh_LoadAccBeard orig, global::Terraria.Main self, int i);
+
+        /// <summary>
+        /// Lookup requires an instance method taking exactly one Int32.
+        /// </summary>
+        public static event hook_mfwh_LoadAccBeard mfwh_LoadAccBeard 
+		{
+			add 
+			{
+				HookEndpointManager.Add<hook_mfwh_LoadAccBeard> ((System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_LoadAccBeard", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(System.Int32) }, null), value);
+			}
+			remove 
+			{
+				HookEndpointManager.Remove<hook_mfwh_LoadAccBeard> ((System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_LoadAccBeard", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(System.Int32) }, null), value);
+			}
+		}
+
+		#endregion
+		#region mfwh_LoadFlameRing
+
+        /// <summary>
+        /// Unlike the loaders above, this target takes no arguments beyond the instance.
+        /// </summary>
+        public delegate void orig_mfwh_LoadFlameRing (global::Terraria.Main self);
+        public delegate void hook_mfwh_LoadFlameRing (orig_mfwh_LoadFlameRing orig, global::Terraria.Main self);
+
+        public static event hook_mfwh_LoadFlameRing mfwh_LoadFlameRing 
+		{
+			add 
+			{
+				// The empty Type array matters: it selects only the parameterless overload, so an
+				// overload that took arguments would not be picked.
+				HookEndpointManager.Add<hook_mfwh_LoadFlameRing> ((System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_LoadFlameRing", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
+			}
+			remove 
+			{
+				HookEndpointManager.Remove<hook_mfwh_LoadFlameRing> ((System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_LoadFlameRing", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
+			}
+		}
+
+		#endregion
+		#region mfwh_DrawSurfaceBG
+
+        /// <summary>
+        /// The nullable float is passed through as is; a hook that calls orig must forward null
+        /// unchanged rather than substitute zero, since null and 0 are different values to the
+        /// callee.
+        /// </summary>
+        public delegate void orig_mfwh_DrawSurfaceBG (global::Terraria.Main self, global::Terraria.DataStructures.SpriteBatchBeginner beginner, float? overriddenOpacity);
+        public delegate void hook_mfwh_DrawSurfaceBG (orig_mfwh_DrawSurfaceBG orig, global::Terraria.Main self, global::Terraria.DataStructures.SpriteBatchBeginner beginner, float? overriddenOpacity);
+
+        public static event hook_mfwh_DrawSurfaceBG mfwh_DrawSurfaceBG 
+		{
+			add 
+			{
+				// Nullable<Single> must be named explicitly in the lookup; typeof(float) would not
+				// match a float? parameter.
+				HookEndpointManager.Add<hook_mfwh_DrawSurfaceBG> ((System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_DrawSurfaceBG", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Terraria.DataStructures.SpriteBatchBeginner), typeof(System.Nullable<System.Single>) }, null), value);
+			}
+			remove 
+			{
+				HookEndpointManager.Remove<hook_mfwh_DrawSurfaceBG> ((System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_DrawSurfaceBG", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Terraria.DataStructures.SpriteBatchBeginner), typeof(System.Nullable<System.Single>) }, null), value);
+			}
+		}
+
+		#endregion
+		#region mfwh_ShouldDrawSurfaceBackground
+
+        /// <summary>
+        /// Static target: there is no self parameter, and the hook's bool return replaces the
+        /// original's result, so a hook that skips orig decides the outcome alone.
+        /// </summary>
+        public delegate bool orig_mfwh_ShouldDrawSurfaceBackground ();
+        public delegate bool hook_mfwh_ShouldDrawSurfaceBackground (orig_mfwh_ShouldDrawSurfaceBackground orig);
+
+        public static event hook_mfwh_ShouldDrawSurfaceBackground mfwh_ShouldDrawSurfaceBackground 
+		{
+			add 
+			{
+				// Static binding flags here, unlike the instance hooks; swapping them for Instance
+				// makes the lookup fail.
+				HookEndpointManager.Add<hook_mfwh_ShouldDrawSurfaceBackground> ((System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_ShouldDrawSurfaceBackground", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
+			}
+			remove 
+			{
+				HookEndpointManager.Remove<hook_mfwh_ShouldDrawSurfaceBackground> ((System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_ShouldDrawSurfaceBackground", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
+			}
+		}
+
+		#endregion
+		#region mfwh_DrawClouds_Closest
+
+        /// <summary>
+        /// The scale argument goes straight through to the original; a hook can alter it before
+        /// calling orig.
+        /// </summary>
+        public delegate void orig_mfwh_DrawClouds_Closest (global::Terraria.Main self, float scale);
+        public delegate void hook_mfwh_DrawClouds_Closest (orig_mfwh_DrawClouds_Closest orig, global::Terraria.Main self, float scale);
+
+        public static event hook_mfwh_DrawClouds_Closest mfwh_DrawClouds_Closest 
+		{
+			add 
+			{
+				// Lookup needs exactly one Single parameter.
+				HookEndpointManager.Add<hook_mfwh_DrawClouds_Closest> ((System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_DrawClouds_Closest", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(System.Single) }, null), value);
+			}
+			remove 
+			{
+				HookEndpointManager.Remove<hook_mfwh_DrawClouds_Closest> ((System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_DrawClouds_Closest", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(System.Single) }, null), value);
+			}
+		}
+
+		#endregion
+		#region mfwh_DrawClouds_Closer
+
+        /// <summary>
+        /// Same shape as the closest-cloud hook, for a different target name.
+        /// </summary>
+        public delegate void orig_mfwh_DrawClouds_Closer (global::Terraria.Main self, float scale);
+        public delegate void hook_mfwh_DrawClouds_Closer (orig_mfwh_DrawClouds_Closer orig, global::Terraria.Main self, float scale);
+
+        public static event hook_mfwh_DrawClouds_Closer mfwh_DrawClouds_Closer 
+		{
+			add 
+			{
+				// Lookup needs exactly one Single parameter.
+				HookEndpointManager.Add<hook_mfwh_DrawClouds_Closer> ((System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_DrawClouds_Closer", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(System.Single) }, null), value);
+			}
+			remove 
+			{
+				HookEndpointManager.Remove<hook_mfwh_DrawClouds_Closer> ((System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_DrawClouds_Closer", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(System.Single) }, null), value);
+			}
+		}
+
+		#endregion
+		#region mfwh_DrawClouds_Distant
+
+        /// <summary>
+        /// Four parameters in a fixed order; the Type array must list bool, float, int, float in
+        /// that same order or no method matches.
+        /// </summary>
+        public delegate void orig_mfwh_DrawClouds_Distant (global::Terraria.Main self, bool drawBg, float scale, int cloudCap, float horizonLevel);
+        public delegate void hook_mfwh_DrawClouds_Distant (orig_mfwh_DrawClouds_Distant orig, global::Terraria.Main self, bool drawBg, float scale, int cloudCap, float horizonLevel);
+
+        public static event hook_mfwh_DrawClouds_Distant mfwh_DrawClouds_Distant 
+		{
+			add 
+			{
+				// Parameter order in the lookup must match the delegate: Boolean, Single, Int32,
+				// Single.
+				HookEndpointManager.Add<hook_mfwh_DrawClouds_Distant> ((System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_DrawClouds_Distant", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(System.Boolean), typeof(System.Single), typeof(System.Int32), typeof(System.Single) }, null), value);
+			}
+			remove 
+			{
+				HookEndpointManager.Remove<hook_mfwh_DrawClouds_Distant> ((System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_DrawClouds_Distant", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(System.Boolean), typeof(System.Single), typeof(System.Int32), typeof(System.Single) }, null), value);
+			}
+		}
+
+		#endregion
+		#region mfwh_StartDrawingClouds
+
+        /// <summary>
+        /// No arguments beyond the instance; this start hook and the end hook below are separate
+        /// events, so hooking one does not affect the other.
+        /// </summary>
+        public delegate void orig_mfwh_StartDrawingClouds (global::Terraria.Main self);
+        public delegate void hook_mfwh_StartDrawingClouds (orig_mfwh_StartDrawingClouds orig, global::Terraria.Main self);
+
+        public static event hook_mfwh_StartDrawingClouds mfwh_StartDrawingClouds 
+		{
+			add 
+			{
+				// Empty Type array selects the parameterless instance method only.
+				HookEndpointManager.Add<hook_mfwh_StartDrawingClouds> ((System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_StartDrawingClouds", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
+			}
+			remove 
+			{
+				HookEndpointManager.Remove<hook_mfwh_StartDrawingClouds> ((System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_StartDrawingClouds", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
+			}
+		}
+
+		#endregion
+		#region mfwh_EndDrawingClouds
+
+        /// <summary>
+        /// Counterpart of the start-drawing hook, with the same parameterless shape.
+        /// </summary>
+        public delegate void orig_mfwh_EndDrawingClouds (global::Terraria.Main self);
+        public delegate void hook_mfwh_EndDrawingClouds (orig_mfwh_EndDrawingClouds orig, global::Terraria.Main self);
+
+        public static event hook_mfwh_EndDrawingClouds mfwh_EndDrawingClouds 
+		{
+			add 
+			{
+				// Empty Type array selects the parameterless instance method only.
+				HookEndpointManager.Add<hook_mfwh_EndDrawingClouds> ((System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_EndDrawingClouds", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
+			}
+			remove 
+			{
+				HookEndpointManager.Remove<hook_mfwh_EndDrawingClouds> ((System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_EndDrawingClouds", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
+			}
+		}
+
+		#endregion
+		#region mfwh_DrawCloud
+
+        /// <summary>
+        /// Parameter order here differs from the distant-cloud hook: scale comes first, then the
+        /// Cloud, then cap and horizon level.
+        /// </summary>
+        public delegate void orig_mfwh_DrawCloud (global::Terraria.Main self, float scale, global::Terraria.Cloud cloud, int cloudCap, float horizonLevel);
+        public delegate void hook_mfwh_DrawCloud (orig_mfwh_DrawCloud orig, global::Terraria.Main self, float scale, global::Terraria.Cloud cloud, int cloudCap, float horizonLevel);
+
+        public static event hook_mfwh_DrawCloud mfwh_DrawCloud 
+		{
+			add 
+			{
+				// The lookup's Type array must follow the delegate order: Single, Cloud, Int32,
+				// Single.
+				HookEndpointManager.Add<hook_mfwh_DrawCloud> ((System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_DrawCloud", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(System.Single), typeof(global::Terraria.Cloud), typeof(System.Int32), typeof(System.Single) }, null), value);
+			}
+			remove 
+			{
+				HookEndpointManager.Remove<hook_mfwh_DrawCloud> ((System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_DrawCloud", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(System.Single), typeof(global::Terraria.Cloud), typeof(System.Int32), typeof(System.Single) }, null), value);
+			}
+		}
+
+		#endregion
+		#region mfwh_DrawSurfaceBG_GetFogPower
+
+        /// <summary>
+        /// Static and parameterless; the hook's float return becomes the value seen by callers of
+        /// the original.
+        /// </summary>
+        public delegate float orig_mfwh_DrawSurfaceBG_GetFogPower ();
+        public delegate float hook_mfwh_DrawSurfaceBG_GetFogPower (orig_mfwh_DrawSurfaceBG_GetFogPower orig);
+
+        public static event hook_mfwh_DrawSurfaceBG_GetFogPower mfwh_DrawSurfaceBG_GetFogPower 
+		{
+			add 
+			{
+				// Static binding flags, as with the surface-background check above.
+				HookEndpointManager.Add<hook_mfwh_DrawSurfaceBG_GetFogPower> ((System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_DrawSurfaceBG_GetFogPower", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
+			}
+			remove 
+			{
+				HookEndpointManager.Remove<hook_mfwh_DrawSurfaceBG_GetFogPower> ((System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_DrawSurfaceBG_GetFogPower", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
+			}
+		}
+
+		#endregion
+		#region mfwh_DrawSurfaceBG_DrawBackMountainsLayer
+
+        /// <summary>
+        /// The layer index is forwarded unchanged to the original.
+        /// </summary>
+        public delegate void orig_mfwh_DrawSurfaceBG_DrawBackMountainsLayer (global::Terraria.Main self, int layer);
+        public delegate void hook_mfwh_DrawSurfaceBG_DrawBackMountainsLayer (orig_mfwh_DrawSurfaceBG_DrawBackMountainsLayer orig, global::Terraria.Main self, int layer);
+
+        public static event hook_mfwh_DrawSurfaceBG_DrawBackMountainsLayer mfwh_DrawSurfaceBG_DrawBackMountainsLayer 
+		{
+			add 
+			{
+				// Lookup needs an instance method with exactly one Int32.
+				HookEndpointManager.Add<hook_mfwh_DrawSurfaceBG_DrawBackMountainsLayer> ((System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_DrawSurfaceBG_DrawBackMountainsLayer", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(System.Int32) }, null), value);
+			}
+			remove 
+			{
+				HookEndpointManager.Remove<hook_mfwh_DrawSurfaceBG_DrawBackMountainsLayer> ((System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_DrawSurfaceBG_DrawBackMountainsLayer", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(System.Int32) }, null), value);
+			}
+		}
+
+		#endregion
+		#region mfwh_DrawSurfaceBG_GetLayerYOffset
+
+        /// <summary>
+        /// Returns a float, so a hook must produce a value even when it skips orig.
+        /// </summary>
+        public delegate float orig_mfwh_DrawSurfaceBG_GetLayerYOffset (global::Terraria.Main self, int layer);
+        public delegate float hook_mfwh_DrawSurfaceBG_GetLayerYOffset (orig_mfwh_DrawSurfaceBG_GetLayerYOffset orig, global::Terraria.Main self, int layer);
+
+        public static event hook_mfwh_DrawSurfaceBG_GetLayerYOffset mfwh_DrawSurfaceBG_GetLayerYOffset 
+		{
+			add 
+			{
+				// Lookup needs an instance method with exactly one Int32.
+				HookEndpointManager.Add<hook_mfwh_DrawSurfaceBG_GetLayerYOffset> ((System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_DrawSurfaceBG_GetLayerYOffset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(System.Int32) }, null), value);
+			}
+			remove 
+			{
+				HookEndpointManager.Remove<hook_mfwh_DrawSurfaceBG_GetLayerYOffset> ((System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_DrawSurfaceBG_GetLayerYOffset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(System.Int32) }, null), value);
+			}
+		}
+
+		#endregion
+		#region mfwh_GetForestToForestBackgroundLerperValue
+
+        /// <summary>
+        /// Declared void here despite the Get in the name; the delegate's return type must match
+        /// the target's, or attaching fails.
+        /// </summary>
+        public delegate void orig_mfwh_GetForestToForestBackgroundLerperValue (global::Terraria.Main self);
+        public delegate void hook_mfwh_GetForestToForestBackgroundLerperValue (orig_mfwh_GetForestToForestBackgroundLerperValue orig, global::Terraria.Main self);
+
+        public static event hook_mfwh_GetForestToForestBackgroundLerperValue mfwh_GetForestToForestBackgroundLerperValue 
+		{
+			add 
+			{
+				// Empty Type array selects the parameterless instance method only.
+				HookEndpointManager.Add<hook_mfwh_GetForestToForestBackgroundLerperValue> ((System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_GetForestToForestBackgroundLerperValue", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
+			}
+			remove 
+			{
+				HookEndpointManager.Remove<hook_mfwh_GetForestToForestBackgroundLerperValue> ((System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_GetForestToForestBackgroundLerperValue", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
+			}
+		}
+
+		#endregion
+		#region mfwh_DrawSurfaceBG_BackMountainsStep1
+
+        /// <summary>
+        /// The parameter names are kept exactly as the target declares them; the hook's float
+        /// return replaces the original's result.
+        /// </summary>
+        public delegate float orig_mfwh_DrawSurfaceBG_BackMountainsStep1 (global::Terraria.Main self, float screenOff, float num9, int num17);
+        public delegate float hook_mfwh_DrawSurfaceBG_BackMountainsStep1 (orig_mfwh_DrawSurfaceBG_BackMountainsStep1 orig, global::Terraria.Main self, float screenOff, float num9, int num17);
+
+        public static event hook_mfwh_DrawSurfaceBG_BackMountainsStep1 mfwh_DrawSurfaceBG_BackMountainsStep1 
+		{
+			add 
+			{
+				// Lookup order is Single, Single, Int32, matching screenOff, num9 and num17.
+				HookEndpointManager.Add<hook_mfwh_DrawSurfaceBG_BackMountainsStep1> ((System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_DrawSurfaceBG_BackMountainsStep1", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(System.Single), typeof(System.Single), typeof(System.Int32) }, null), value);
+			}
+			remove 
+			{
+				HookEndpointManager.Remove<hook_mfwh_DrawSurfaceBG_BackMountainsStep1> ((System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_DrawSurfaceBG_BackMountainsStep1", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(System.Single), typeof(System.Single), typeof(System.Int32) }, null), value);
+			}
+		}
+
+		#endregion
+	}
+}

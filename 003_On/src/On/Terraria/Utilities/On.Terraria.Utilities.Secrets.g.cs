@@ -1,0 +1,30 @@
+namespace On.Terraria.Utilities {
+    using System;
+    
+    
+    public static class Secrets {
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate string orig_ToSecret(string plainInput);
+
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate string hook_ToSecret(orig_ToSecret orig, string plainInput);
+
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_cctor();
+
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_cctor(orig_cctor orig);
+
+        public static event hook_ToSecret ToSecret {
+            add {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ToSecret>(typeof(global::Terraria.Utilities.Secrets).GetMethod("ToSecret", (System.Reflection.BindingFlags.Static | (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public)), null, new System.Type[] {
+                                typeof(string)}, null), value);
+            }
+            remove {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ToSecret>(typeof(global::Terraria.Utilities.Secrets).GetMethod("ToSecret", (System.Reflection.BindingFlags.Static | (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public)), null, new System.Type[] {
+                                typeof(string)}, null), value);
+            }
+        }
+    }
+}

@@ -1,0 +1,74 @@
+using System;
+using System.ComponentModel;
+using MonoMod.RuntimeDetour.HookGen;
+using System.Reflection;
+using Microsoft.Xna.Framework;
+using Terraria.WorldBuilding;
+
+namespace On.Terraria.WorldBuilding;
+
+/// <summary>
+/// These are detour hooks for the game's GenStructure, with one orig/hook delegate pair per hooked
+/// member. This class shares the game type's name, so the game type is always written as
+/// global::Terraria.WorldBuilding.GenStructure.
+/// </summary>
+public static class GenStructure
+{
+	/// <summary>
+	/// This attribute hides the delegate from IntelliSense only. The delegate stays public and
+	/// usable.
+	/// </summary>
+	[EditorBrowsable(EditorBrowsableState.Never)]
+	public delegate bool orig_Place_Point_StructureMap(global::Terraria.WorldBuilding.GenStructure self, Point origin, StructureMap structures);
+
+	/// <summary>
+	/// A hook receives orig and decides whether to call it. Its bool return becomes the result of
+	/// Place, and if it never calls orig the original placement does not run.
+	/// </summary>
+	[EditorBrowsable(EditorBrowsableState.Never)]
+	public delegate bool hook_Place_Point_StructureMap(orig_Place_Point_StructureMap orig, global::Terraria.WorldBuilding.GenStructure self, Point origin, StructureMap structures);
+
+	public static event hook_Place_Point_StructureMap Place_Point_StructureMap
+	{
+		add
+		{
+			// The name "Place" together with the Point, StructureMap pair picks exactly one
+			// overload.
+			HookEndpointManager.Add<hook_Place_Point_StructureMap>((MethodBase)typeof(global::Terraria.WorldBuilding.GenStructure).GetMethod("Place", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
+			{
+				typeof(Point),
+				typeof(StructureMap)
+			}, null), (Delegate)value);
+		}
+		remove
+		{
+			HookEndpointManager.Remove<hook_Place_Point_StructureMap>((MethodBase)typeof(global::Terraria.WorldBuilding.GenStructure).GetMethod("Place", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
+			{
+				typeof(Point),
+				typeof(StructureMap)
+			}, null), (Delegate)value);
+		}
+	}
+
+	[EditorBrowsable(EditorBrowsableState.Never)]
+	public delegate void orig_ctor(global::Terraria.WorldBuilding.GenStructure self);
+
+	[EditorBrowsable(EditorBrowsableState.Never)]
+	public delegate void hook_ctor(orig_ctor orig, global::Terraria.WorldBuilding.GenStructure self);
+
+	/// <summary>
+	/// If a handler never calls orig, the constructor body does not run for that instance.
+	/// </summary>
+	public static event hook_ctor ctor
+	{
+		add
+		{
+			// An empty Type array selects only the parameterless instance constructor.
+			HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(global::Terraria.WorldBuilding.GenStructure).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+		}
+		remove
+		{
+			HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(global::Terraria.WorldBuilding.GenStructure).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+		}
+	}
+}
