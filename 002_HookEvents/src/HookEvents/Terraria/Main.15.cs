@@ -1033,6 +1033,18 @@ namespace HookEvents.Terraria
             public delegate void OriginalMethodDelegate();
         }
 
+        public static event EventHandler<startDedInputEventArgs>? startDedInput;
+
+        public static startDedInputEventArgs InvokestartDedInput(object instanceAsSender, startDedInputEventArgs.OriginalMethodDelegate originalMethod)
+        {
+            var __args = new startDedInputEventArgs
+            {
+                OriginalMethod = originalMethod
+            };
+            startDedInput?.Invoke(instanceAsSender, __args);
+            return __args;
+        }
+
         public sealed class startDedInputCallBackEventArgs
         {
             public bool ContinueExecution = true;
