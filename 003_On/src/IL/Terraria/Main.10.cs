@@ -6,7 +6,7 @@ namespace IL.Terraria {
     /// routine, binding flags and parameter types, or a removal will not find what the matching
     /// addition registered.
     /// </summary>
-    public static class Main {
+    public static partial class Main {
         public static event global::MonoMod.Cil.ILContext.Manipulator DrawItem_AnimateSlot {
             // The parameter type array picks one overload out of several that share a name. If the
             // routine's signature changes and no method matches, GetMethod returns null, so the

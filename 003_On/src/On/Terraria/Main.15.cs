@@ -11,14 +11,6 @@ using MonoMod.RuntimeDetour.HookGen;
 
 namespace On.Terraria{
     public static partial class Main{
-        /// <summary>
-        /// Each hook comes as a pair of delegates: the hook_ type has the same parameters as the
-        /// game routine with the orig_ delegate put first, and the orig_ type matches the routine
-        /// itself, with the instance passed explicitly as self. A handler that never invokes orig
-        /// skips the game's routine, and any handlers that run after it, entirely.
-        /// </summary>
-        public delegate void hook_DrawWaters(orig_DrawWaters orig, global::Terraria.Main self, bool bg);
-        public delegate void orig_DrawWaters(global::Terraria.Main self, bool bg);
         public static event hook_DrawWaters DrawWaters{
             // The target is found by name, binding flags and exact parameter types. If no method
             // matches, GetMethod returns null and the add fails inside HookEndpointManager, so a
@@ -29,12 +21,6 @@ namespace On.Terraria{
             // was added, so a lambda written again in place will not detach the first one.
             remove { HookEndpointManager.Remove<hook_DrawWaters>(typeof(global::Terraria.Main).GetMethod("DrawWaters", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(bool) }, null), value); }
         }
-        /// <summary>
-        /// Style and Alpha are passed straight through to orig and mean whatever the game routine
-        /// makes of them; the hook places no range on them.
-        /// </summary>
-        public delegate void hook_DrawLiquid(orig_DrawLiquid orig, global::Terraria.Main self, bool bg, int Style, float Alpha, bool drawWaters);
-        public delegate void orig_DrawLiquid(global::Terraria.Main self, bool bg, int Style, float Alpha, bool drawWaters);
         public static event hook_DrawLiquid DrawLiquid{
             add { HookEndpointManager.Add<hook_DrawLiquid>(typeof(global::Terraria.Main).GetMethod("DrawLiquid", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(bool), typeof(int), typeof(float), typeof(bool) }, null), value); }
             remove { HookEndpointManager.Remove<hook_DrawLiquid>(typeof(global::Terraria.Main).GetMethod("DrawLiquid", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(bool), typeof(int), typeof(float), typeof(bool) }, null), value); }
@@ -51,18 +37,10 @@ namespace On.Terraria{
             add { HookEndpointManager.Add<hook_DrawTileInWater>(typeof(global::Terraria.Main).GetMethod("DrawTileInWater", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{ typeof(Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int) }, null), value); }
             remove { HookEndpointManager.Remove<hook_DrawTileInWater>(typeof(global::Terraria.Main).GetMethod("DrawTileInWater", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{ typeof(Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int) }, null), value); }
         }
-        /// <summary>
-        /// For routines that return a value, the handler's return value is what the game's caller
-        /// receives. Returning without calling orig replaces the game's result outright.
-        /// </summary>
-        public delegate bool orig_oldDrawWater(global::Terraria.Main self, bool bg, int Style, float Alpha);
-        public delegate bool hook_oldDrawWater(orig_oldDrawWater orig, global::Terraria.Main self, bool bg, int Style, float Alpha);
         public static event hook_oldDrawWater oldDrawWater{
             add { HookEndpointManager.Add<hook_oldDrawWater>(typeof(global::Terraria.Main).GetMethod("oldDrawWater", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(bool), typeof(int), typeof(float) }, null), value); }
             remove { HookEndpointManager.Remove<hook_oldDrawWater>(typeof(global::Terraria.Main).GetMethod("oldDrawWater", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(bool), typeof(int), typeof(float) }, null), value); }
         }
-        public delegate void hook_DrawBlack(orig_DrawBlack orig, global::Terraria.Main self, bool force, bool fullTransparent);
-        public delegate void orig_DrawBlack(global::Terraria.Main self, bool force, bool fullTransparent);
         public static event hook_DrawBlack DrawBlack{
             add { HookEndpointManager.Add<hook_DrawBlack>(typeof(global::Terraria.Main).GetMethod("DrawBlack", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(bool), typeof(bool) }, null), value); }
             remove { HookEndpointManager.Remove<hook_DrawBlack>(typeof(global::Terraria.Main).GetMethod("DrawBlack", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(bool), typeof(bool) }, null), value); }
@@ -79,8 +57,6 @@ namespace On.Terraria{
             add { HookEndpointManager.Add<hook_ShouldShowInvisibleBlocksAndWalls>(typeof(global::Terraria.Main).GetMethod("ShouldShowInvisibleBlocksAndWalls", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{  }, null), value); }
             remove { HookEndpointManager.Remove<hook_ShouldShowInvisibleBlocksAndWalls>(typeof(global::Terraria.Main).GetMethod("ShouldShowInvisibleBlocksAndWalls", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{  }, null), value); }
         }
-        public delegate void hook_DrawWalls(orig_DrawWalls orig, global::Terraria.Main self, bool solidLayer);
-        public delegate void orig_DrawWalls(global::Terraria.Main self, bool solidLayer);
         public static event hook_DrawWalls DrawWalls{
             add { HookEndpointManager.Add<hook_DrawWalls>(typeof(global::Terraria.Main).GetMethod("DrawWalls", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(bool) }, null), value); }
             remove { HookEndpointManager.Remove<hook_DrawWalls>(typeof(global::Terraria.Main).GetMethod("DrawWalls", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(bool) }, null), value); }
@@ -138,107 +114,56 @@ namespace On.Terraria{
             add { HookEndpointManager.Add<hook_DrawWires>(typeof(global::Terraria.Main).GetMethod("DrawWires", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{  }, null), value); }
             remove { HookEndpointManager.Remove<hook_DrawWires>(typeof(global::Terraria.Main).GetMethod("DrawWires", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{  }, null), value); }
         }
-        /// <summary>
-        /// paintId, hueOnly and useShaderSlot11 are forwarded untouched. The int the handler
-        /// returns replaces the index the game would have computed, so a handler that returns early
-        /// must still give a value the caller can use.
-        /// </summary>
-        public delegate int hook_ConvertPaintIdToTileShaderIndex(orig_ConvertPaintIdToTileShaderIndex orig, int paintId, bool hueOnly, bool useShaderSlot11);
-        public delegate int orig_ConvertPaintIdToTileShaderIndex(int paintId, bool hueOnly, bool useShaderSlot11);
         public static event hook_ConvertPaintIdToTileShaderIndex ConvertPaintIdToTileShaderIndex{
             // Static lookup with three parameters in a fixed order (int, bool, bool). Reordering
             // the Type array finds a different overload or none.
             add { HookEndpointManager.Add<hook_ConvertPaintIdToTileShaderIndex>(typeof(global::Terraria.Main).GetMethod("ConvertPaintIdToTileShaderIndex", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{ typeof(int), typeof(bool), typeof(bool) }, null), value); }
             remove { HookEndpointManager.Remove<hook_ConvertPaintIdToTileShaderIndex>(typeof(global::Terraria.Main).GetMethod("ConvertPaintIdToTileShaderIndex", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{ typeof(int), typeof(bool), typeof(bool) }, null), value); }
         }
-        /// <summary>
-        /// Static routine; the hook receives orig and the flag only.
-        /// </summary>
-        public delegate void hook_ResetWindCounter(orig_ResetWindCounter orig, bool resetTargetWinds);
-        public delegate void orig_ResetWindCounter(bool resetTargetWinds);
         public static event hook_ResetWindCounter ResetWindCounter{
             add { HookEndpointManager.Add<hook_ResetWindCounter>(typeof(global::Terraria.Main).GetMethod("ResetWindCounter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{ typeof(bool) }, null), value); }
             remove { HookEndpointManager.Remove<hook_ResetWindCounter>(typeof(global::Terraria.Main).GetMethod("ResetWindCounter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{ typeof(bool) }, null), value); }
         }
-        /// <summary>
-        /// Parameter names follow the game method as they stand. Only the types take part in the
-        /// lookup, so renaming them here has no effect on which method is hooked.
-        /// </summary>
-        public delegate void hook_NewLightning(orig_NewLightning orig, bool Lighting, bool Thunderbolt);
-        public delegate void orig_NewLightning(bool Lighting, bool Thunderbolt);
         public static event hook_NewLightning NewLightning{
             add { HookEndpointManager.Add<hook_NewLightning>(typeof(global::Terraria.Main).GetMethod("NewLightning", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{ typeof(bool), typeof(bool) }, null), value); }
             remove { HookEndpointManager.Remove<hook_NewLightning>(typeof(global::Terraria.Main).GetMethod("NewLightning", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{ typeof(bool), typeof(bool) }, null), value); }
         }
-        /// <summary>
-        /// The GameTime and int are passed to orig as given. A handler may change them before
-        /// calling orig to alter what the game routine sees.
-        /// </summary>
-        public delegate void hook_UpdateWeather(orig_UpdateWeather orig, global::Terraria.Main self, Microsoft.Xna.Framework.GameTime newTime, int i);
-        public delegate void orig_UpdateWeather(global::Terraria.Main self, Microsoft.Xna.Framework.GameTime newTime, int i);
         public static event hook_UpdateWeather UpdateWeather{
             add { HookEndpointManager.Add<hook_UpdateWeather>(typeof(global::Terraria.Main).GetMethod("UpdateWeather", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(Microsoft.Xna.Framework.GameTime), typeof(int) }, null), value); }
             remove { HookEndpointManager.Remove<hook_UpdateWeather>(typeof(global::Terraria.Main).GetMethod("UpdateWeather", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(Microsoft.Xna.Framework.GameTime), typeof(int) }, null), value); }
         }
-        /// <summary>
-        /// The asset-loading hooks from here on all share one shape: an instance method taking a
-        /// single int, differing only in method name. A typo in the name string is the only thing
-        /// that separates one hook from another, and it is not checked at compile time.
-        /// </summary>
-        public delegate void hook_LoadBackground(orig_LoadBackground orig, global::Terraria.Main self, int backgroundIndex);
-        public delegate void orig_LoadBackground(global::Terraria.Main self, int backgroundIndex);
         public static event hook_LoadBackground LoadBackground{
             add { HookEndpointManager.Add<hook_LoadBackground>(typeof(global::Terraria.Main).GetMethod("LoadBackground", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(int) }, null), value); }
             remove { HookEndpointManager.Remove<hook_LoadBackground>(typeof(global::Terraria.Main).GetMethod("LoadBackground", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(int) }, null), value); }
         }
-        /// <summary>
-        /// The int is whatever index or type the game asks to load. Calling orig with a different
-        /// value loads that entry instead, and skipping orig leaves the requested entry unloaded.
-        /// </summary>
-        public delegate void hook_LoadItem(orig_LoadItem orig, global::Terraria.Main self, int index);
-        public delegate void orig_LoadItem(global::Terraria.Main self, int index);
         public static event hook_LoadItem LoadItem{
             add { HookEndpointManager.Add<hook_LoadItem>(typeof(global::Terraria.Main).GetMethod("LoadItem", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(int) }, null), value); }
             remove { HookEndpointManager.Remove<hook_LoadItem>(typeof(global::Terraria.Main).GetMethod("LoadItem", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(int) }, null), value); }
         }
-        public delegate void hook_LoadNPC(orig_LoadNPC orig, global::Terraria.Main self, int type);
-        public delegate void orig_LoadNPC(global::Terraria.Main self, int type);
         public static event hook_LoadNPC LoadNPC{
             add { HookEndpointManager.Add<hook_LoadNPC>(typeof(global::Terraria.Main).GetMethod("LoadNPC", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(int) }, null), value); }
             remove { HookEndpointManager.Remove<hook_LoadNPC>(typeof(global::Terraria.Main).GetMethod("LoadNPC", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(int) }, null), value); }
         }
-        public delegate void hook_LoadProjectile(orig_LoadProjectile orig, global::Terraria.Main self, int type);
-        public delegate void orig_LoadProjectile(global::Terraria.Main self, int type);
         public static event hook_LoadProjectile LoadProjectile{
             add { HookEndpointManager.Add<hook_LoadProjectile>(typeof(global::Terraria.Main).GetMethod("LoadProjectile", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(int) }, null), value); }
             remove { HookEndpointManager.Remove<hook_LoadProjectile>(typeof(global::Terraria.Main).GetMethod("LoadProjectile", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(int) }, null), value); }
         }
-        public delegate void hook_LoadGore(orig_LoadGore orig, global::Terraria.Main self, int type);
-        public delegate void orig_LoadGore(global::Terraria.Main self, int type);
         public static event hook_LoadGore LoadGore{
             add { HookEndpointManager.Add<hook_LoadGore>(typeof(global::Terraria.Main).GetMethod("LoadGore", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(int) }, null), value); }
             remove { HookEndpointManager.Remove<hook_LoadGore>(typeof(global::Terraria.Main).GetMethod("LoadGore", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(int) }, null), value); }
         }
-        public delegate void hook_LoadWall(orig_LoadWall orig, global::Terraria.Main self, int type);
-        public delegate void orig_LoadWall(global::Terraria.Main self, int type);
         public static event hook_LoadWall LoadWall{
             add { HookEndpointManager.Add<hook_LoadWall>(typeof(global::Terraria.Main).GetMethod("LoadWall", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(int) }, null), value); }
             remove { HookEndpointManager.Remove<hook_LoadWall>(typeof(global::Terraria.Main).GetMethod("LoadWall", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(int) }, null), value); }
         }
-        public delegate void hook_LoadTiles(orig_LoadTiles orig, global::Terraria.Main self, int type);
-        public delegate void orig_LoadTiles(global::Terraria.Main self, int type);
         public static event hook_LoadTiles LoadTiles{
             add { HookEndpointManager.Add<hook_LoadTiles>(typeof(global::Terraria.Main).GetMethod("LoadTiles", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(int) }, null), value); }
             remove { HookEndpointManager.Remove<hook_LoadTiles>(typeof(global::Terraria.Main).GetMethod("LoadTiles", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(int) }, null), value); }
         }
-        public delegate void hook_LoadItemFlames(orig_LoadItemFlames orig, global::Terraria.Main self, int itemType);
-        public delegate void orig_LoadItemFlames(global::Terraria.Main self, int itemType);
         public static event hook_LoadItemFlames LoadItemFlames{
             add { HookEndpointManager.Add<hook_LoadItemFlames>(typeof(global::Terraria.Main).GetMethod("LoadItemFlames", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(int) }, null), value); }
             remove { HookEndpointManager.Remove<hook_LoadItemFlames>(typeof(global::Terraria.Main).GetMethod("LoadItemFlames", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(int) }, null), value); }
         }
-        public delegate void hook_LoadWings(orig_LoadWings orig, global::Terraria.Main self, int wingslot);
-        public delegate void orig_LoadWings(global::Terraria.Main self, int wingslot);
         public static event hook_LoadWings LoadWings{
             add { HookEndpointManager.Add<hook_LoadWings>(typeof(global::Terraria.Main).GetMethod("LoadWings", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(int) }, null), value); }
             remove { HookEndpointManager.Remove<hook_LoadWings>(typeof(global::Terraria.Main).GetMethod("LoadWings", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(int) }, null), value); }
@@ -253,20 +178,14 @@ namespace On.Terraria{
             add { HookEndpointManager.Add<hook_LoadHair>(typeof(global::Terraria.Main).GetMethod("LoadHair", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(int) }, null), value); }
             remove { HookEndpointManager.Remove<hook_LoadHair>(typeof(global::Terraria.Main).GetMethod("LoadHair", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(int) }, null), value); }
         }
-        public delegate void hook_LoadArmorHead(orig_LoadArmorHead orig, global::Terraria.Main self, int type);
-        public delegate void orig_LoadArmorHead(global::Terraria.Main self, int type);
         public static event hook_LoadArmorHead LoadArmorHead{
             add { HookEndpointManager.Add<hook_LoadArmorHead>(typeof(global::Terraria.Main).GetMethod("LoadArmorHead", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(int) }, null), value); }
             remove { HookEndpointManager.Remove<hook_LoadArmorHead>(typeof(global::Terraria.Main).GetMethod("LoadArmorHead", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(int) }, null), value); }
         }
-        public delegate void hook_LoadArmorBody(orig_LoadArmorBody orig, global::Terraria.Main self, int type);
-        public delegate void orig_LoadArmorBody(global::Terraria.Main self, int type);
         public static event hook_LoadArmorBody LoadArmorBody{
             add { HookEndpointManager.Add<hook_LoadArmorBody>(typeof(global::Terraria.Main).GetMethod("LoadArmorBody", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(int) }, null), value); }
             remove { HookEndpointManager.Remove<hook_LoadArmorBody>(typeof(global::Terraria.Main).GetMethod("LoadArmorBody", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(int) }, null), value); }
         }
-        public delegate void hook_LoadArmorLegs(orig_LoadArmorLegs orig, global::Terraria.Main self, int type);
-        public delegate void orig_LoadArmorLegs(global::Terraria.Main self, int type);
         public static event hook_LoadArmorLegs LoadArmorLegs{
             add { HookEndpointManager.Add<hook_LoadArmorLegs>(typeof(global::Terraria.Main).GetMethod("LoadArmorLegs", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(int) }, null), value); }
             remove { HookEndpointManager.Remove<hook_LoadArmorLegs>(typeof(global::Terraria.Main).GetMethod("LoadArmorLegs", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(int) }, null), value); }

@@ -14,13 +14,6 @@ namespace On.Terraria {
 	#pragma warning disable CS1591
 	
 	public static partial class Main {
-		
-		/// <summary>
-		/// The handler receives orig first and the original arguments after it. Calling orig runs
-		/// the next hook in the chain, or the game's own method. Leaving it out skips that work
-		/// entirely.
-		/// </summary>
-		public delegate void hook_mfwh_CalculateWaterStyle(global::Terraria.Main.orig_mfwh_CalculateWaterStyle orig, bool resetCounter);
 		public static event hook_mfwh_CalculateWaterStyle mfwh_CalculateWaterStyle {
 			add {
 				// The target is found by name, binding flags and exact parameter types. The Type
@@ -38,13 +31,6 @@ namespace On.Terraria {
 							typeof(bool)}, null), value);
 			}
 		}
-		
-		/// <summary>
-		/// The hook returns bool because the hooked method does. Whatever the handler returns
-		/// becomes the result seen by the caller, so a handler that skips orig must still produce a
-		/// value.
-		/// </summary>
-		public delegate bool hook_mfwh_IsLiquidStyleWater(global::Terraria.Main.orig_mfwh_IsLiquidStyleWater orig, int style);
 		public static event hook_mfwh_IsLiquidStyleWater mfwh_IsLiquidStyleWater {
 			add {
 				HookEndpointManager.Add<hook_mfwh_IsLiquidStyleWater>(typeof(global::Terraria.Main).GetMethod("mfwh_IsLiquidStyleWater", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[] {
@@ -55,12 +41,6 @@ namespace On.Terraria {
 							typeof(int)}, null), value);
 			}
 		}
-		
-		/// <summary>
-		/// Instance methods put self, the Main instance, right after orig. For that reason the
-		/// lookup uses BindingFlags.Instance, and self does not appear in the Type array.
-		/// </summary>
-		public delegate void hook_mfwh_DrawWaters(global::Terraria.Main.orig_mfwh_DrawWaters orig, global::Terraria.Main self, bool isBackgroundDraw);
 		public static event hook_mfwh_DrawWaters mfwh_DrawWaters {
 			add {
 				// Only isBackgroundDraw is listed here. The self parameter in the delegate comes
@@ -73,13 +53,6 @@ namespace On.Terraria {
 							typeof(bool)}, null), value);
 			}
 		}
-		
-		/// <summary>
-		/// The four parameter types in the lookup below must stay in the order bool, int, float,
-		/// bool, matching this delegate after self. Swapping the two bools in the delegate would
-		/// still compile, but the arguments would reach the wrong names.
-		/// </summary>
-		public delegate void hook_mfwh_DrawLiquid(global::Terraria.Main.orig_mfwh_DrawLiquid orig, global::Terraria.Main self, bool isBackgroundDraw, int waterStyleOverride, float globalWaveTypeOpacity, bool waveToLeft);
 		public static event hook_mfwh_DrawLiquid mfwh_DrawLiquid {
 			add {
 				// The order of these types selects the overload, so reordering them targets a
@@ -118,12 +91,6 @@ namespace On.Terraria {
 							typeof(int)}, null), value);
 			}
 		}
-		
-		/// <summary>
-		/// This has the same parameters as mfwh_DrawLiquid minus the trailing bool. Only the
-		/// three-element Type array tells the two lookups apart.
-		/// </summary>
-		public delegate void hook_mfwh_oldDrawWater(global::Terraria.Main.orig_mfwh_oldDrawWater orig, global::Terraria.Main self, bool isBackgroundDraw, int waterStyleOverride, float globalWaveTypeOpacity);
 		public static event hook_mfwh_oldDrawWater mfwh_oldDrawWater {
 			add {
 				HookEndpointManager.Add<hook_mfwh_oldDrawWater>(typeof(global::Terraria.Main).GetMethod("mfwh_oldDrawWater", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[] {
@@ -138,12 +105,6 @@ namespace On.Terraria {
 							typeof(float)}, null), value);
 			}
 		}
-		
-		/// <summary>
-		/// Both flags are bool, so their meaning comes from position alone: force first, then
-		/// accountForBackgroundTargetSkips.
-		/// </summary>
-		public delegate void hook_mfwh_DrawBlack(global::Terraria.Main.orig_mfwh_DrawBlack orig, global::Terraria.Main self, bool force, bool accountForBackgroundTargetSkips);
 		public static event hook_mfwh_DrawBlack mfwh_DrawBlack {
 			add {
 				HookEndpointManager.Add<hook_mfwh_DrawBlack>(typeof(global::Terraria.Main).GetMethod("mfwh_DrawBlack", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[] {
@@ -173,12 +134,6 @@ namespace On.Terraria {
 							}, null), value);
 			}
 		}
-		
-		/// <summary>
-		/// The hook receives solidLayer unchanged. A handler may pass a different value on to orig
-		/// to alter which call the original sees.
-		/// </summary>
-		public delegate void hook_mfwh_DrawWalls(global::Terraria.Main.orig_mfwh_DrawWalls orig, global::Terraria.Main self, bool solidLayer);
 		public static event hook_mfwh_DrawWalls mfwh_DrawWalls {
 			add {
 				HookEndpointManager.Add<hook_mfwh_DrawWalls>(typeof(global::Terraria.Main).GetMethod("mfwh_DrawWalls", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[] {
@@ -293,12 +248,6 @@ namespace On.Terraria {
 							}, null), value);
 			}
 		}
-		
-		/// <summary>
-		/// The return type is byte, matching the hooked method. A handler's result is narrowed to
-		/// that range by type, so values are limited to 0 through 255.
-		/// </summary>
-		public delegate byte hook_mfwh_ConvertPaintIdToTileShaderIndex(global::Terraria.Main.orig_mfwh_ConvertPaintIdToTileShaderIndex orig, int paintIndex, bool isNegativePaint, bool forceWaterShaderFromGlowPaint);
 		public static event hook_mfwh_ConvertPaintIdToTileShaderIndex mfwh_ConvertPaintIdToTileShaderIndex {
 			add {
 				// Static lookup with int, bool, bool in this order. The two bools are told apart
@@ -315,11 +264,6 @@ namespace On.Terraria {
 							typeof(bool)}, null), value);
 			}
 		}
-		
-		/// <summary>
-		/// Static method, so the delegate carries no self.
-		/// </summary>
-		public delegate void hook_mfwh_ResetWindCounter(global::Terraria.Main.orig_mfwh_ResetWindCounter orig, bool wavy);
 		public static event hook_mfwh_ResetWindCounter mfwh_ResetWindCounter {
 			add {
 				HookEndpointManager.Add<hook_mfwh_ResetWindCounter>(typeof(global::Terraria.Main).GetMethod("mfwh_ResetWindCounter", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[] {
@@ -330,11 +274,6 @@ namespace On.Terraria {
 							typeof(bool)}, null), value);
 			}
 		}
-		
-		/// <summary>
-		/// Static method with two bool flags, remixSeed then presetForSky.
-		/// </summary>
-		public delegate void hook_mfwh_NewLightning(global::Terraria.Main.orig_mfwh_NewLightning orig, bool remixSeed, bool presetForSky);
 		public static event hook_mfwh_NewLightning mfwh_NewLightning {
 			add {
 				HookEndpointManager.Add<hook_mfwh_NewLightning>(typeof(global::Terraria.Main).GetMethod("mfwh_NewLightning", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[] {
@@ -347,12 +286,6 @@ namespace On.Terraria {
 							typeof(bool)}, null), value);
 			}
 		}
-		
-		/// <summary>
-		/// GameTime is the XNA type and must be named in full, both in the delegate and in the
-		/// lookup. Otherwise the lookup cannot resolve.
-		/// </summary>
-		public delegate void hook_mfwh_UpdateWeather(global::Terraria.Main.orig_mfwh_UpdateWeather orig, global::Terraria.Main self, global::Microsoft.Xna.Framework.GameTime gameTime, int snowDust);
 		public static event hook_mfwh_UpdateWeather mfwh_UpdateWeather {
 			add {
 				HookEndpointManager.Add<hook_mfwh_UpdateWeather>(typeof(global::Terraria.Main).GetMethod("mfwh_UpdateWeather", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[] {

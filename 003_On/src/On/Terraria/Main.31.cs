@@ -48,8 +48,6 @@ namespace On.Terraria
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void hook_ApplyColorOfTheSkiesToTiles(orig_ApplyColorOfTheSkiesToTiles orig);
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_ApplyPendingBackgroundTargetSwap(orig_ApplyPendingBackgroundTargetSwap orig, global::Terraria.Main self);
-		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void hook_AssetWatcherUpdateFailed(orig_AssetWatcherUpdateFailed orig, global::Terraria.Main self, global::ReLogic.Content.IAsset asset, global::System.Exception e);
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void hook_AssetWatcherValueUpdated(orig_AssetWatcherValueUpdated orig, global::Terraria.Main self, global::ReLogic.Content.IAsset asset);

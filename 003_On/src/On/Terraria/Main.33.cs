@@ -79,9 +79,6 @@ namespace On.Terraria
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::Microsoft.Xna.Framework.Vector2 hook_DrawWhip_WhipSword(orig_DrawWhip_WhipSword orig, global::Terraria.Projectile proj, global::System.Collections.Generic.List<global::Microsoft.Xna.Framework.Vector2> controlPoints);
 
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_DrawWires(orig_DrawWires orig, global::Terraria.Main self);
-
         /// <summary>
         /// Static hook with no self; the entity is an explicit argument. rect is nullable, so null
         /// is a legal value that should be forwarded as-is rather than replaced with a default
@@ -115,9 +112,6 @@ namespace On.Terraria
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_EndDrawingClouds(orig_EndDrawingClouds orig, global::Terraria.Main self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_EnsureRenderTargetContent(orig_EnsureRenderTargetContent orig, global::Terraria.Main self);
 
         /// <summary>
         /// This overload takes a single DrawData, and it is a separate hook target from the two
@@ -408,9 +402,6 @@ namespace On.Terraria
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_InSmartCursorHighlightArea(orig_InSmartCursorHighlightArea orig, int x, int y, out bool actuallySelected);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_InitTargets(orig_InitTargets orig, global::Terraria.Main self);
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_Initialize(orig_Initialize orig, global::Terraria.Main self);

@@ -62,8 +62,6 @@ namespace On.Terraria {
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void hook_LoadGore(orig_LoadGore orig, global::Terraria.Main self, int i);
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_LoadHair(orig_LoadHair orig, global::Terraria.Main self, int i);
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void hook_LoadItem(orig_LoadItem orig, global::Terraria.Main self, int i);
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void hook_LoadItemFlames(orig_LoadItemFlames orig, global::Terraria.Main self, int i);
@@ -377,8 +375,6 @@ namespace On.Terraria {
 		public delegate void hook_RegisterItemAnimation(orig_RegisterItemAnimation orig, int index, global::Terraria.DataStructures.DrawAnimation animation);
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void hook_ReleaseHostAndPlayProcess(orig_ReleaseHostAndPlayProcess orig);
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_ReleaseTargets(orig_ReleaseTargets orig, global::Terraria.Main self);
 		/// <summary>
 		/// hMenu is a native-sized handle passed through untouched. The int result returns to the
 		/// caller as is, so a replacement must supply one on every path.
@@ -390,17 +386,11 @@ namespace On.Terraria {
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void hook_RenderBackgroundWater(orig_RenderBackgroundWater orig, global::Terraria.Main self);
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_RenderBlacks(orig_RenderBlacks orig, global::Terraria.Main self);
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void hook_RenderTiles(orig_RenderTiles orig, global::Terraria.Main self);
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void hook_RenderTiles2(orig_RenderTiles2 orig, global::Terraria.Main self);
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void hook_RenderToTargets(orig_RenderToTargets orig, global::Terraria.Main self);
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_RenderWalls(orig_RenderWalls orig, global::Terraria.Main self);
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_RenderWallsAndBlacks(orig_RenderWallsAndBlacks orig, global::Terraria.Main self);
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void hook_RenderWater(orig_RenderWater orig, global::Terraria.Main self);
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

@@ -201,10 +201,6 @@ namespace On.Terraria {
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_ShouldNormalEventsBeAbleToStart(Main.orig_ShouldNormalEventsBeAbleToStart orig);
 
-        /// <summary>Refer to <see cref="global::Terraria.Main.ShouldShowInvisibleBlocksAndWalls" />.<br />Please <b>do not</b> use this signature as a reference when hooking, detouring, or invoking this method.</summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_ShouldShowInvisibleBlocksAndWalls(Main.orig_ShouldShowInvisibleBlocksAndWalls orig);
-
         /// <summary>Refer to <see cref="global::Terraria.Main.ShouldUpdateEntities" />.<br />Please <b>do not</b> use this signature as a reference when hooking, detouring, or invoking this method.</summary>
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_ShouldUpdateEntities(Main.orig_ShouldUpdateEntities orig, global::Terraria.Main self);

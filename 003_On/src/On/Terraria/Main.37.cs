@@ -212,9 +212,6 @@ namespace On.Terraria
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void hook_mfwh_ApplyColorOfTheSkiesToTiles(orig_mfwh_ApplyColorOfTheSkiesToTiles orig);
 
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_mfwh_ApplyPendingBackgroundTargetSwap(orig_mfwh_ApplyPendingBackgroundTargetSwap orig, global::Terraria.Main self);
-
 		/// <summary>
 		/// Gets the exception that made the asset update fail. A handler that does not call orig
 		/// takes over whatever handling orig does for that failure.

@@ -147,9 +147,6 @@ namespace On.Terraria {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_mfwh_DrawTileEntities(global::On.Terraria.Main.orig_mfwh_DrawTileEntities orig, global::Terraria.Main self, global::System.Boolean solidLayer);
 
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_mfwh_DrawTileInWater(global::On.Terraria.Main.orig_mfwh_DrawTileInWater orig, global::Microsoft.Xna.Framework.Vector2 drawOffset, global::System.Int32 x, global::System.Int32 y);
-
         /// <summary>
         /// waterStyleOverride is passed to orig as given. A hook can substitute another value
         /// without changing the caller's argument.
@@ -287,9 +284,6 @@ namespace On.Terraria {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::Microsoft.Xna.Framework.Vector2 hook_mfwh_DrawWhip_WhipSword(global::On.Terraria.Main.orig_mfwh_DrawWhip_WhipSword orig, global::Terraria.Projectile proj, global::System.Collections.Generic.List<global::Microsoft.Xna.Framework.Vector2> controlPoints);
 
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_mfwh_DrawWires(global::On.Terraria.Main.orig_mfwh_DrawWires orig, global::Terraria.Main self);
-
         /// <summary>
         /// rect is a nullable Rectangle. Null must reach orig as null, not as an empty Rectangle,
         /// or the meaning of the argument changes.
@@ -317,9 +311,6 @@ namespace On.Terraria {
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_mfwh_EndDrawingClouds(global::On.Terraria.Main.orig_mfwh_EndDrawingClouds orig, global::Terraria.Main self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_mfwh_EnsureRenderTargetContent(global::On.Terraria.Main.orig_mfwh_EnsureRenderTargetContent orig, global::Terraria.Main self);
 
         /// <summary>
         /// DrawData is passed by value. A hook can hand orig a changed copy without touching the

@@ -181,9 +181,6 @@ namespace On.Terraria
         public delegate bool hook_mfwh_InSmartCursorHighlightArea(orig_mfwh_InSmartCursorHighlightArea orig, int x, int y, out bool actuallySelected);
         
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_mfwh_InitTargets(orig_mfwh_InitTargets orig, global::Terraria.Main self);
-        
-        [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_mfwh_Initialize(orig_mfwh_Initialize orig, global::Terraria.Main self);
         
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -287,55 +284,6 @@ namespace On.Terraria
         
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_mfwh_KillProjectilesOfTypeForLocalPlayer(orig_mfwh_KillProjectilesOfTypeForLocalPlayer orig, short projIdTokill);
-        
-        /// <summary>
-        /// Each Load hook that takes i loads one asset index. It runs once for every index the
-        /// caller requests, so heavy work here repeats per index.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_mfwh_LoadAccBack(orig_mfwh_LoadAccBack orig, global::Terraria.Main self, int i);
-        
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_mfwh_LoadAccBalloon(orig_mfwh_LoadAccBalloon orig, global::Terraria.Main self, int i);
-        
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_mfwh_LoadAccBeard(orig_mfwh_LoadAccBeard orig, global::Terraria.Main self, int i);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_mfwh_LoadAccFace(orig_mfwh_LoadAccFace orig, global::Terraria.Main self, int i);
-        
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_mfwh_LoadAccFront(orig_mfwh_LoadAccFront orig, global::Terraria.Main self, int i);
-        
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_mfwh_LoadAccHandsOff(orig_mfwh_LoadAccHandsOff orig, global::Terraria.Main self, int i);
-        
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_mfwh_LoadAccHandsOn(orig_mfwh_LoadAccHandsOn orig, global::Terraria.Main self, int i);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_mfwh_LoadAccNeck(orig_mfwh_LoadAccNeck orig, global::Terraria.Main self, int i);
-        
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_mfwh_LoadAccShield(orig_mfwh_LoadAccShield orig, global::Terraria.Main self, int i);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_mfwh_LoadAccShoes(orig_mfwh_LoadAccShoes orig, global::Terraria.Main self, int i);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_mfwh_LoadAccWaist(orig_mfwh_LoadAccWaist orig, global::Terraria.Main self, int i);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_mfwh_LoadArmorBody(orig_mfwh_LoadArmorBody orig, global::Terraria.Main self, int i);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_mfwh_LoadArmorHead(orig_mfwh_LoadArmorHead orig, global::Terraria.Main self, int i);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_mfwh_LoadArmorLegs(orig_mfwh_LoadArmorLegs orig, global::Terraria.Main self, int i);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_mfwh_LoadBackground(orig_mfwh_LoadBackground orig, global::Terraria.Main self, int i);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_mfwh_LoadContent(orig_mfwh_LoadContent orig, global::Terraria.Main self);
@@ -361,36 +309,15 @@ namespace On.Terraria
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_mfwh_LoadDedConfig(orig_mfwh_LoadDedConfig orig, global::Terraria.Main self, string configPath);
 
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_mfwh_LoadFlameRing(orig_mfwh_LoadFlameRing orig, global::Terraria.Main self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_mfwh_LoadGore(orig_mfwh_LoadGore orig, global::Terraria.Main self, int i);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_mfwh_LoadHair(orig_mfwh_LoadHair orig, global::Terraria.Main self, int i);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_mfwh_LoadItem(orig_mfwh_LoadItem orig, global::Terraria.Main self, int i);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_mfwh_LoadItemFlames(orig_mfwh_LoadItemFlames orig, global::Terraria.Main self, int i);
-
         /// <summary>
         /// As with deferred content loading, the caller steps through the returned enumerator.
         /// orig's work happens only if its enumerator is returned or iterated.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate IEnumerator hook_mfwh_LoadMusic_InSteps(orig_mfwh_LoadMusic_InSteps orig, global::Terraria.Main self);
-        
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_mfwh_LoadNPC(orig_mfwh_LoadNPC orig, global::Terraria.Main self, int i);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_mfwh_LoadPlayers(orig_mfwh_LoadPlayers orig);
-        
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_mfwh_LoadProjectile(orig_mfwh_LoadProjectile orig, global::Terraria.Main self, int i);
         
         /// <summary>
         /// prefs is the Preferences object the resource packs are read from, and it is forwarded to
@@ -407,15 +334,6 @@ namespace On.Terraria
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_mfwh_LoadTestLog(orig_mfwh_LoadTestLog orig, string logname);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_mfwh_LoadTiles(orig_mfwh_LoadTiles orig, global::Terraria.Main self, int i);
-        
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_mfwh_LoadWall(orig_mfwh_LoadWall orig, global::Terraria.Main self, int i);
-        
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_mfwh_LoadWings(orig_mfwh_LoadWings orig, global::Terraria.Main self, int i);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_mfwh_LoadWorlds(orig_mfwh_LoadWorlds orig);

@@ -194,16 +194,10 @@ public static partial class Main
 	public delegate void hook_mfwh_ReleaseHostAndPlayProcess(orig_mfwh_ReleaseHostAndPlayProcess orig);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void hook_mfwh_ReleaseTargets(orig_mfwh_ReleaseTargets orig, global::Terraria.Main self);
-
-	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate void hook_mfwh_RenderBackground(orig_mfwh_RenderBackground orig, global::Terraria.Main self);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate void hook_mfwh_RenderBackgroundWater(orig_mfwh_RenderBackgroundWater orig, global::Terraria.Main self);
-
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void hook_mfwh_RenderBlacks(orig_mfwh_RenderBlacks orig, global::Terraria.Main self);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate void hook_mfwh_RenderTiles(orig_mfwh_RenderTiles orig, global::Terraria.Main self);
@@ -213,12 +207,6 @@ public static partial class Main
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate void hook_mfwh_RenderToTargets(orig_mfwh_RenderToTargets orig, global::Terraria.Main self);
-
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void hook_mfwh_RenderWalls(orig_mfwh_RenderWalls orig, global::Terraria.Main self);
-
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void hook_mfwh_RenderWallsAndBlacks(orig_mfwh_RenderWallsAndBlacks orig, global::Terraria.Main self);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate void hook_mfwh_RenderWater(orig_mfwh_RenderWater orig, global::Terraria.Main self);
@@ -350,13 +338,7 @@ public static partial class Main
 	public delegate bool hook_mfwh_ShouldDrawBackgroundTileAt(orig_mfwh_ShouldDrawBackgroundTileAt orig, int i, int j);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate bool hook_mfwh_ShouldDrawSurfaceBackground(orig_mfwh_ShouldDrawSurfaceBackground orig);
-
-	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate bool hook_mfwh_ShouldNormalEventsBeAbleToStart(orig_mfwh_ShouldNormalEventsBeAbleToStart orig);
-
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate bool hook_mfwh_ShouldShowInvisibleBlocksAndWalls(orig_mfwh_ShouldShowInvisibleBlocksAndWalls orig);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate bool hook_mfwh_ShouldUpdateEntities(orig_mfwh_ShouldUpdateEntities orig, global::Terraria.Main self);

@@ -313,7 +313,6 @@ public static partial class Main
 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]public delegate void orig_AutoPass(global::Terraria.Main self);
 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]public delegate void orig_BindSettingsTo(global::Terraria.Main self, global::Terraria.IO.Preferences preferences);
 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]public delegate void orig_BuyHairWindow();
-[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]public delegate void orig_ApplyPendingBackgroundTargetSwap(global::Terraria.Main self);
 /// <summary>
 /// type and ignoreDelay are passed through unchanged. The bool result is the original's answer for
 /// that pair.

@@ -71,9 +71,6 @@ public static partial class Main {
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void orig_DrawTileEntities(global::Terraria.Main self, bool solidLayer);
 
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_DrawTileInWater(global::Microsoft.Xna.Framework.Vector2 drawOffset, int x, int y);
-
     /// <summary>
     /// The three parameters are passed through in this order. waterStyleOverride is an int and not
     /// a flag.
@@ -198,9 +195,6 @@ public static partial class Main {
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate global::Microsoft.Xna.Framework.Vector2 orig_DrawWhip_WhipSword(global::Terraria.Projectile proj, global::System.Collections.Generic.List<global::Microsoft.Xna.Framework.Vector2> controlPoints);
 
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_DrawWires(global::Terraria.Main self);
-
     /// <summary>
     /// rect is a nullable Rectangle, so null is a legal value and hooks must accept it. The other
     /// parameters follow the argument order of a sprite draw call.
@@ -225,9 +219,6 @@ public static partial class Main {
 
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void orig_EndDrawingClouds(global::Terraria.Main self);
-
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_EnsureRenderTargetContent(global::Terraria.Main self);
 
     /// <summary>
     /// DrawData is passed by value here. This delegate covers the overload that takes a single
@@ -526,9 +517,6 @@ public static partial class Main {
     /// </summary>
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate bool orig_InSmartCursorHighlightArea(int x, int y, out bool actuallySelected);
-
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_InitTargets(global::Terraria.Main self);
 
     /// <summary>
     /// Several Initialize delegates follow, split between instance ones taking self and static ones

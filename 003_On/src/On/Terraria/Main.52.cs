@@ -127,9 +127,6 @@ namespace On.Terraria {
 		public delegate void orig_LoadGore(global::Terraria.Main self, int i);
 
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_LoadHair(global::Terraria.Main self, int i);
-
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void orig_LoadItem(global::Terraria.Main self, int i);
 
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -460,9 +457,6 @@ namespace On.Terraria {
 		public delegate void orig_ReleaseHostAndPlayProcess();
 
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_ReleaseTargets(global::Terraria.Main self);
-
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate int orig_RemoveMenu(nint hMenu, int nPosition, int wFlags);
 
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -472,9 +466,6 @@ namespace On.Terraria {
 		public delegate void orig_RenderBackgroundWater(global::Terraria.Main self);
 
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_RenderBlacks(global::Terraria.Main self);
-
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void orig_RenderTiles(global::Terraria.Main self);
 
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -482,12 +473,6 @@ namespace On.Terraria {
 
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void orig_RenderToTargets(global::Terraria.Main self);
-
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_RenderWalls(global::Terraria.Main self);
-
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_RenderWallsAndBlacks(global::Terraria.Main self);
 
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void orig_RenderWater(global::Terraria.Main self);

@@ -21,7 +21,7 @@ namespace On.Terraria
     /// Where the first parameter is the Main instance, the routine is an instance one and that
     /// instance must be passed first. Delegates without it stand for static routines.
     /// </summary>
-    public static class Main
+    public static partial class Main
     {
         #region Detour Delegates
 
@@ -144,13 +144,6 @@ namespace On.Terraria
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_mfwh_DrawSurfaceBG_Forest(global::Terraria.Main self, float backgroundTopMagicNumber, float bgGlobalScaleMultiplier, int pushBGTopHack, int[] bgTexIndexes);
-
-        /// <summary>
-        /// This takes no arguments and returns a float. A hook that replaces it outright must
-        /// compute the value itself.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate float orig_mfwh_DrawSurfaceBG_GetFogPower();
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate int orig_mfwh_DrawSurfaceBG_GetLayerYOffset(global::Terraria.Main self, int bgTextureIndex);
@@ -343,9 +336,6 @@ namespace On.Terraria
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_mfwh_EndDraw(global::Terraria.Main self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_mfwh_EndDrawingClouds(global::Terraria.Main self);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_mfwh_EnsureRenderTargetContent(global::Terraria.Main self);

@@ -211,48 +211,6 @@ namespace On.Terraria
 		public delegate void orig_mfwh_KillProjectilesOfTypeForLocalPlayer(short projIdTokill);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_mfwh_LoadAccBack(global::Terraria.Main self, int i);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_mfwh_LoadAccBalloon(global::Terraria.Main self, int i);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_mfwh_LoadAccBeard(global::Terraria.Main self, int i);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_mfwh_LoadAccFace(global::Terraria.Main self, int i);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_mfwh_LoadAccFront(global::Terraria.Main self, int i);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_mfwh_LoadAccHandsOff(global::Terraria.Main self, int i);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_mfwh_LoadAccHandsOn(global::Terraria.Main self, int i);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_mfwh_LoadAccNeck(global::Terraria.Main self, int i);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_mfwh_LoadAccShield(global::Terraria.Main self, int i);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_mfwh_LoadAccShoes(global::Terraria.Main self, int i);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_mfwh_LoadAccWaist(global::Terraria.Main self, int i);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_mfwh_LoadArmorBody(global::Terraria.Main self, int i);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_mfwh_LoadArmorHead(global::Terraria.Main self, int i);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_mfwh_LoadArmorLegs(global::Terraria.Main self, int i);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_mfwh_LoadBackground(global::Terraria.Main self, int i);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
@@ -276,13 +234,7 @@ namespace On.Terraria
 		public delegate void orig_mfwh_LoadDedConfig(global::Terraria.Main self, string configPath);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_mfwh_LoadFlameRing(global::Terraria.Main self);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_mfwh_LoadGore(global::Terraria.Main self, int i);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_mfwh_LoadHair(global::Terraria.Main self, int i);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_mfwh_LoadItem(global::Terraria.Main self, int i);

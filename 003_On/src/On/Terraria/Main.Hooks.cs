@@ -554,8 +554,6 @@ namespace On.Terraria
         public delegate void hook_DrawTileCracks(orig_DrawTileCracks orig, global::Terraria.Main self, int crackType, global::Terraria.HitTile hitter);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_DrawTileEntities(orig_DrawTileEntities orig, global::Terraria.Main self, bool solidLayer);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_DrawTileInWater(orig_DrawTileInWater orig, Vector2 drawOffset, int x, int y);
         /// <summary>
         /// All three arguments are by value. A changed waterStyleOverride reaches only orig.
         /// </summary>

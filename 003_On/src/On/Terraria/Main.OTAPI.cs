@@ -90,9 +90,6 @@ namespace On.Terraria
         public delegate global::System.Boolean orig_ShouldNormalEventsBeAbleToStart();
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::System.Boolean orig_ShouldShowInvisibleBlocksAndWalls();
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::System.Boolean orig_ShouldUpdateEntities(global::Terraria.Main self);
 
         /// <summary>

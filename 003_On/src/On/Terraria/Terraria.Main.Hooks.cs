@@ -411,17 +411,8 @@ namespace On.Terraria
 				HookEndpointManager.Remove<hook_mfwh_LoadFlameRing> ((System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_LoadFlameRing", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
 			}
 		}
-
-		#endregion
-		#region mfwh_DrawSurfaceBG
-
-        /// <summary>
-        /// The nullable float is passed through as is; a hook that calls orig must forward null
-        /// unchanged rather than substitute zero, since null and 0 are different values to the
-        /// callee.
-        /// </summary>
-        public delegate void orig_mfwh_DrawSurfaceBG (global::Terraria.Main self, global::Terraria.DataStructures.SpriteBatchBeginner beginner, float? overriddenOpacity);
-        public delegate void hook_mfwh_DrawSurfaceBG (orig_mfwh_DrawSurfaceBG orig, global::Terraria.Main self, global::Terraria.DataStructures.SpriteBatchBeginner beginner, float? overriddenOpacity);
+#endregion
+#region mfwh_DrawSurfaceBG
 
         public static event hook_mfwh_DrawSurfaceBG mfwh_DrawSurfaceBG 
 		{
@@ -436,15 +427,8 @@ namespace On.Terraria
 				HookEndpointManager.Remove<hook_mfwh_DrawSurfaceBG> ((System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_DrawSurfaceBG", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Terraria.DataStructures.SpriteBatchBeginner), typeof(System.Nullable<System.Single>) }, null), value);
 			}
 		}
-
-		#endregion
-		#region mfwh_ShouldDrawSurfaceBackground
-
-        /// <summary>
-        /// Static target: there is no self parameter, and the hook's bool return replaces the
-        /// original's result, so a hook that skips orig decides the outcome alone.
-        /// </summary>
-        public delegate bool orig_mfwh_ShouldDrawSurfaceBackground ();
+#endregion
+#region mfwh_ShouldDrawSurfaceBackground
         public delegate bool hook_mfwh_ShouldDrawSurfaceBackground (orig_mfwh_ShouldDrawSurfaceBackground orig);
 
         public static event hook_mfwh_ShouldDrawSurfaceBackground mfwh_ShouldDrawSurfaceBackground 
@@ -460,16 +444,8 @@ namespace On.Terraria
 				HookEndpointManager.Remove<hook_mfwh_ShouldDrawSurfaceBackground> ((System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_ShouldDrawSurfaceBackground", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
 			}
 		}
-
-		#endregion
-		#region mfwh_DrawClouds_Closest
-
-        /// <summary>
-        /// The scale argument goes straight through to the original; a hook can alter it before
-        /// calling orig.
-        /// </summary>
-        public delegate void orig_mfwh_DrawClouds_Closest (global::Terraria.Main self, float scale);
-        public delegate void hook_mfwh_DrawClouds_Closest (orig_mfwh_DrawClouds_Closest orig, global::Terraria.Main self, float scale);
+#endregion
+#region mfwh_DrawClouds_Closest
 
         public static event hook_mfwh_DrawClouds_Closest mfwh_DrawClouds_Closest 
 		{
@@ -483,15 +459,8 @@ namespace On.Terraria
 				HookEndpointManager.Remove<hook_mfwh_DrawClouds_Closest> ((System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_DrawClouds_Closest", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(System.Single) }, null), value);
 			}
 		}
-
-		#endregion
-		#region mfwh_DrawClouds_Closer
-
-        /// <summary>
-        /// Same shape as the closest-cloud hook, for a different target name.
-        /// </summary>
-        public delegate void orig_mfwh_DrawClouds_Closer (global::Terraria.Main self, float scale);
-        public delegate void hook_mfwh_DrawClouds_Closer (orig_mfwh_DrawClouds_Closer orig, global::Terraria.Main self, float scale);
+#endregion
+#region mfwh_DrawClouds_Closer
 
         public static event hook_mfwh_DrawClouds_Closer mfwh_DrawClouds_Closer 
 		{
@@ -505,16 +474,8 @@ namespace On.Terraria
 				HookEndpointManager.Remove<hook_mfwh_DrawClouds_Closer> ((System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_DrawClouds_Closer", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(System.Single) }, null), value);
 			}
 		}
-
-		#endregion
-		#region mfwh_DrawClouds_Distant
-
-        /// <summary>
-        /// Four parameters in a fixed order; the Type array must list bool, float, int, float in
-        /// that same order or no method matches.
-        /// </summary>
-        public delegate void orig_mfwh_DrawClouds_Distant (global::Terraria.Main self, bool drawBg, float scale, int cloudCap, float horizonLevel);
-        public delegate void hook_mfwh_DrawClouds_Distant (orig_mfwh_DrawClouds_Distant orig, global::Terraria.Main self, bool drawBg, float scale, int cloudCap, float horizonLevel);
+#endregion
+#region mfwh_DrawClouds_Distant
 
         public static event hook_mfwh_DrawClouds_Distant mfwh_DrawClouds_Distant 
 		{
@@ -529,16 +490,8 @@ namespace On.Terraria
 				HookEndpointManager.Remove<hook_mfwh_DrawClouds_Distant> ((System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_DrawClouds_Distant", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(System.Boolean), typeof(System.Single), typeof(System.Int32), typeof(System.Single) }, null), value);
 			}
 		}
-
-		#endregion
-		#region mfwh_StartDrawingClouds
-
-        /// <summary>
-        /// No arguments beyond the instance; this start hook and the end hook below are separate
-        /// events, so hooking one does not affect the other.
-        /// </summary>
-        public delegate void orig_mfwh_StartDrawingClouds (global::Terraria.Main self);
-        public delegate void hook_mfwh_StartDrawingClouds (orig_mfwh_StartDrawingClouds orig, global::Terraria.Main self);
+#endregion
+#region mfwh_StartDrawingClouds
 
         public static event hook_mfwh_StartDrawingClouds mfwh_StartDrawingClouds 
 		{
@@ -560,7 +513,6 @@ namespace On.Terraria
         /// Counterpart of the start-drawing hook, with the same parameterless shape.
         /// </summary>
         public delegate void orig_mfwh_EndDrawingClouds (global::Terraria.Main self);
-        public delegate void hook_mfwh_EndDrawingClouds (orig_mfwh_EndDrawingClouds orig, global::Terraria.Main self);
 
         public static event hook_mfwh_EndDrawingClouds mfwh_EndDrawingClouds 
 		{
@@ -574,16 +526,8 @@ namespace On.Terraria
 				HookEndpointManager.Remove<hook_mfwh_EndDrawingClouds> ((System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_EndDrawingClouds", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
 			}
 		}
-
-		#endregion
-		#region mfwh_DrawCloud
-
-        /// <summary>
-        /// Parameter order here differs from the distant-cloud hook: scale comes first, then the
-        /// Cloud, then cap and horizon level.
-        /// </summary>
-        public delegate void orig_mfwh_DrawCloud (global::Terraria.Main self, float scale, global::Terraria.Cloud cloud, int cloudCap, float horizonLevel);
-        public delegate void hook_mfwh_DrawCloud (orig_mfwh_DrawCloud orig, global::Terraria.Main self, float scale, global::Terraria.Cloud cloud, int cloudCap, float horizonLevel);
+#endregion
+#region mfwh_DrawCloud
 
         public static event hook_mfwh_DrawCloud mfwh_DrawCloud 
 		{
@@ -607,7 +551,6 @@ namespace On.Terraria
         /// the original.
         /// </summary>
         public delegate float orig_mfwh_DrawSurfaceBG_GetFogPower ();
-        public delegate float hook_mfwh_DrawSurfaceBG_GetFogPower (orig_mfwh_DrawSurfaceBG_GetFogPower orig);
 
         public static event hook_mfwh_DrawSurfaceBG_GetFogPower mfwh_DrawSurfaceBG_GetFogPower 
 		{
@@ -621,15 +564,8 @@ namespace On.Terraria
 				HookEndpointManager.Remove<hook_mfwh_DrawSurfaceBG_GetFogPower> ((System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_DrawSurfaceBG_GetFogPower", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
 			}
 		}
-
-		#endregion
-		#region mfwh_DrawSurfaceBG_DrawBackMountainsLayer
-
-        /// <summary>
-        /// The layer index is forwarded unchanged to the original.
-        /// </summary>
-        public delegate void orig_mfwh_DrawSurfaceBG_DrawBackMountainsLayer (global::Terraria.Main self, int layer);
-        public delegate void hook_mfwh_DrawSurfaceBG_DrawBackMountainsLayer (orig_mfwh_DrawSurfaceBG_DrawBackMountainsLayer orig, global::Terraria.Main self, int layer);
+#endregion
+#region mfwh_DrawSurfaceBG_DrawBackMountainsLayer
 
         public static event hook_mfwh_DrawSurfaceBG_DrawBackMountainsLayer mfwh_DrawSurfaceBG_DrawBackMountainsLayer 
 		{
@@ -643,15 +579,8 @@ namespace On.Terraria
 				HookEndpointManager.Remove<hook_mfwh_DrawSurfaceBG_DrawBackMountainsLayer> ((System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_DrawSurfaceBG_DrawBackMountainsLayer", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(System.Int32) }, null), value);
 			}
 		}
-
-		#endregion
-		#region mfwh_DrawSurfaceBG_GetLayerYOffset
-
-        /// <summary>
-        /// Returns a float, so a hook must produce a value even when it skips orig.
-        /// </summary>
-        public delegate float orig_mfwh_DrawSurfaceBG_GetLayerYOffset (global::Terraria.Main self, int layer);
-        public delegate float hook_mfwh_DrawSurfaceBG_GetLayerYOffset (orig_mfwh_DrawSurfaceBG_GetLayerYOffset orig, global::Terraria.Main self, int layer);
+#endregion
+#region mfwh_DrawSurfaceBG_GetLayerYOffset
 
         public static event hook_mfwh_DrawSurfaceBG_GetLayerYOffset mfwh_DrawSurfaceBG_GetLayerYOffset 
 		{
@@ -665,16 +594,8 @@ namespace On.Terraria
 				HookEndpointManager.Remove<hook_mfwh_DrawSurfaceBG_GetLayerYOffset> ((System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_DrawSurfaceBG_GetLayerYOffset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(System.Int32) }, null), value);
 			}
 		}
-
-		#endregion
-		#region mfwh_GetForestToForestBackgroundLerperValue
-
-        /// <summary>
-        /// Declared void here despite the Get in the name; the delegate's return type must match
-        /// the target's, or attaching fails.
-        /// </summary>
-        public delegate void orig_mfwh_GetForestToForestBackgroundLerperValue (global::Terraria.Main self);
-        public delegate void hook_mfwh_GetForestToForestBackgroundLerperValue (orig_mfwh_GetForestToForestBackgroundLerperValue orig, global::Terraria.Main self);
+#endregion
+#region mfwh_GetForestToForestBackgroundLerperValue
 
         public static event hook_mfwh_GetForestToForestBackgroundLerperValue mfwh_GetForestToForestBackgroundLerperValue 
 		{
@@ -688,16 +609,8 @@ namespace On.Terraria
 				HookEndpointManager.Remove<hook_mfwh_GetForestToForestBackgroundLerperValue> ((System.Reflection.MethodBase)typeof (global::Terraria.Main).GetMethod ("mfwh_GetForestToForestBackgroundLerperValue", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
 			}
 		}
-
-		#endregion
-		#region mfwh_DrawSurfaceBG_BackMountainsStep1
-
-        /// <summary>
-        /// The parameter names are kept exactly as the target declares them; the hook's float
-        /// return replaces the original's result.
-        /// </summary>
-        public delegate float orig_mfwh_DrawSurfaceBG_BackMountainsStep1 (global::Terraria.Main self, float screenOff, float num9, int num17);
-        public delegate float hook_mfwh_DrawSurfaceBG_BackMountainsStep1 (orig_mfwh_DrawSurfaceBG_BackMountainsStep1 orig, global::Terraria.Main self, float screenOff, float num9, int num17);
+#endregion
+#region mfwh_DrawSurfaceBG_BackMountainsStep1
 
         public static event hook_mfwh_DrawSurfaceBG_BackMountainsStep1 mfwh_DrawSurfaceBG_BackMountainsStep1 
 		{
