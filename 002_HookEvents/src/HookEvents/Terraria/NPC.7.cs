@@ -8,14 +8,6 @@ namespace HookEvents.Terraria
 {
     public static partial class NPC
     {
-        /// <summary>
-        /// Args for the loot hook. A parameterless original means a handler gets no routine
-        /// arguments and can only call or skip the routine through OriginalMethod.
-        /// </summary>
-        public class NPCLootEventArgs : HookEventArgs
-        {
-            public delegate void OriginalMethodDelegate();
-        }
 
         /// <summary>
         /// Raises NPCLoot for one creature and returns the args so the caller can see what the
@@ -48,15 +40,6 @@ namespace HookEvents.Terraria
             return args;
         }
 
-        public class IsNPCValidForBestiaryKillCreditEventArgs : HookEventArgs
-        {
-            /// <summary>
-            /// The routine yields a bool, so a handler that calls OriginalMethod gets the default
-            /// answer and can decide what to do with it.
-            /// </summary>
-            public delegate bool OriginalMethodDelegate();
-        }
-
         public static event HookDelegate<global::Terraria.NPC, IsNPCValidForBestiaryKillCreditEventArgs> IsNPCValidForBestiaryKillCredit;
         /// <summary>
         /// Same raise-and-return shape as InvokeNPCLoot, typed to the creature that is the sender.
@@ -78,16 +61,6 @@ namespace HookEvents.Terraria
             }
 
             return args;
-        }
-
-        public class DoDeathEvents_BeforeLootEventArgs : HookEventArgs
-        {
-            public global::Terraria.Player closestPlayer;
-            /// <summary>
-            /// The delegate takes the player as a parameter, so a handler can call the routine with
-            /// a different player than the one stored on the args.
-            /// </summary>
-            public delegate void OriginalMethodDelegate(global::Terraria.Player closestPlayer);
         }
 
         public static event HookDelegate<global::Terraria.NPC, DoDeathEvents_BeforeLootEventArgs> DoDeathEvents_BeforeLoot;
@@ -116,12 +89,6 @@ namespace HookEvents.Terraria
             return args;
         }
 
-        public class NPCLoot_DropItemsEventArgs : HookEventArgs
-        {
-            public global::Terraria.Player closestPlayer;
-            public delegate void OriginalMethodDelegate(global::Terraria.Player closestPlayer);
-        }
-
         public static event HookDelegate<global::Terraria.NPC, NPCLoot_DropItemsEventArgs> NPCLoot_DropItems;
         /// <summary>
         /// Same shape as InvokeDoDeathEvents_BeforeLoot. The player is exposed both as a field and
@@ -146,11 +113,6 @@ namespace HookEvents.Terraria
             }
 
             return args;
-        }
-
-        public class ResetBadgerHatTimeEventArgs : HookEventArgs
-        {
-            public delegate void OriginalMethodDelegate();
         }
 
         /// <summary>
@@ -180,11 +142,6 @@ namespace HookEvents.Terraria
             return args;
         }
 
-        public class DoDeathEvents_DropBossPotionsAndHeartsEventArgs : HookEventArgs
-        {
-            public delegate void OriginalMethodDelegate();
-        }
-
         public static event HookDelegate<global::Terraria.NPC, DoDeathEvents_DropBossPotionsAndHeartsEventArgs> DoDeathEvents_DropBossPotionsAndHearts;
         /// <summary>
         /// Raises the potion and heart drop hook for a dying boss creature.
@@ -208,11 +165,6 @@ namespace HookEvents.Terraria
             return args;
         }
 
-        public class DoDeathEvents_CelebrateBossDeathEventArgs : HookEventArgs
-        {
-            public delegate void OriginalMethodDelegate();
-        }
-
         public static event HookDelegate<global::Terraria.NPC, DoDeathEvents_CelebrateBossDeathEventArgs> DoDeathEvents_CelebrateBossDeath;
         /// <summary>
         /// Raises the boss-celebration hook. Like the others, it returns the shared args.
@@ -234,12 +186,6 @@ namespace HookEvents.Terraria
             }
 
             return args;
-        }
-
-        public class CreateBrickBoxForWallOfFleshEventArgs : HookEventArgs
-        {
-            public bool Hardmode;
-            public delegate void OriginalMethodDelegate(bool Hardmode);
         }
 
         public static event HookDelegate<global::Terraria.NPC, CreateBrickBoxForWallOfFleshEventArgs> CreateBrickBoxForWallOfFlesh;
@@ -266,12 +212,6 @@ namespace HookEvents.Terraria
             return args;
         }
 
-        public class DoDeathEvents_SummonDungeonSpiritEventArgs : HookEventArgs
-        {
-            public global::Terraria.Player closestPlayer;
-            public delegate void OriginalMethodDelegate(global::Terraria.Player closestPlayer);
-        }
-
         public static event HookDelegate<global::Terraria.NPC, DoDeathEvents_SummonDungeonSpiritEventArgs> DoDeathEvents_SummonDungeonSpirit;
         /// <summary>
         /// Raises the dungeon-spirit hook with the player handed in by the caller.
@@ -295,13 +235,6 @@ namespace HookEvents.Terraria
             }
 
             return args;
-        }
-
-        public class DoDeathEvents_AdvanceSlimeRainEventArgs : HookEventArgs
-        {
-            public int num36;
-            public global::Terraria.Player closestPlayer;
-            public delegate void OriginalMethodDelegate(int num36, global::Terraria.Player closestPlayer);
         }
 
         public static event HookDelegate<global::Terraria.NPC, DoDeathEvents_AdvanceSlimeRainEventArgs> DoDeathEvents_AdvanceSlimeRain;
@@ -330,12 +263,6 @@ namespace HookEvents.Terraria
             return args;
         }
 
-        public class NPCLoot_DropHealsEventArgs : HookEventArgs
-        {
-            public global::Terraria.Player closestPlayer;
-            public delegate void OriginalMethodDelegate(global::Terraria.Player closestPlayer);
-        }
-
         public static event HookDelegate<global::Terraria.NPC, NPCLoot_DropHealsEventArgs> NPCLoot_DropHeals;
         /// <summary>
         /// Raises the heal-drop hook with the closest player.
@@ -359,12 +286,6 @@ namespace HookEvents.Terraria
             }
 
             return args;
-        }
-
-        public class DoDeathEventsEventArgs : HookEventArgs
-        {
-            public global::Terraria.Player closestPlayer;
-            public delegate void OriginalMethodDelegate(global::Terraria.Player closestPlayer);
         }
 
         public static event HookDelegate<global::Terraria.NPC, DoDeathEventsEventArgs> DoDeathEvents;
@@ -393,11 +314,6 @@ namespace HookEvents.Terraria
             return args;
         }
 
-        public class ViolentlySpawnNerdySlimeEventArgs : HookEventArgs
-        {
-            public delegate void OriginalMethodDelegate();
-        }
-
         public static event HookDelegate<global::Terraria.NPC, ViolentlySpawnNerdySlimeEventArgs> ViolentlySpawnNerdySlime;
         /// <summary>
         /// Raises the hook around spawning the nerdy slime.
@@ -419,12 +335,6 @@ namespace HookEvents.Terraria
             }
 
             return args;
-        }
-
-        public class NPCLoot_DropCommonLifeAndManaEventArgs : HookEventArgs
-        {
-            public global::Terraria.Player closestPlayer;
-            public delegate void OriginalMethodDelegate(global::Terraria.Player closestPlayer);
         }
 
         public static event HookDelegate<global::Terraria.NPC, NPCLoot_DropCommonLifeAndManaEventArgs> NPCLoot_DropCommonLifeAndMana;
@@ -452,11 +362,6 @@ namespace HookEvents.Terraria
             return args;
         }
 
-        public class NPCLoot_DropDungeonStuffEventArgs : HookEventArgs
-        {
-            public delegate void OriginalMethodDelegate();
-        }
-
         public static event HookDelegate<global::Terraria.NPC, NPCLoot_DropDungeonStuffEventArgs> NPCLoot_DropDungeonStuff;
         /// <summary>
         /// Raises the dungeon-drop hook. It carries no arguments besides the routine.
@@ -478,11 +383,6 @@ namespace HookEvents.Terraria
             }
 
             return args;
-        }
-
-        public class NPCLoot_DropTempleTrapsEventArgs : HookEventArgs
-        {
-            public delegate void OriginalMethodDelegate();
         }
 
         public static event HookDelegate<global::Terraria.NPC, NPCLoot_DropTempleTrapsEventArgs> NPCLoot_DropTempleTraps;
@@ -508,11 +408,6 @@ namespace HookEvents.Terraria
             return args;
         }
 
-        public class NPCLoot_DropLihzahrdStuffEventArgs : HookEventArgs
-        {
-            public delegate void OriginalMethodDelegate();
-        }
-
         public static event HookDelegate<global::Terraria.NPC, NPCLoot_DropLihzahrdStuffEventArgs> NPCLoot_DropLihzahrdStuff;
         /// <summary>
         /// Raises the Lihzahrd drop hook.
@@ -534,11 +429,6 @@ namespace HookEvents.Terraria
             }
 
             return args;
-        }
-
-        public class NPCLoot_DropAltarEventArgs : HookEventArgs
-        {
-            public delegate void OriginalMethodDelegate();
         }
 
         public static event HookDelegate<global::Terraria.NPC, NPCLoot_DropAltarEventArgs> NPCLoot_DropAltar;
@@ -564,11 +454,6 @@ namespace HookEvents.Terraria
             return args;
         }
 
-        public class NPCLoot_DropHellforgeEventArgs : HookEventArgs
-        {
-            public delegate void OriginalMethodDelegate();
-        }
-
         public static event HookDelegate<global::Terraria.NPC, NPCLoot_DropHellforgeEventArgs> NPCLoot_DropHellforge;
         /// <summary>
         /// Raises the hellforge drop hook.
@@ -590,12 +475,6 @@ namespace HookEvents.Terraria
             }
 
             return args;
-        }
-
-        public class NPCLoot_DropMoneyEventArgs : HookEventArgs
-        {
-            public global::Terraria.Player closestPlayer;
-            public delegate void OriginalMethodDelegate(global::Terraria.Player closestPlayer);
         }
 
         public static event HookDelegate<global::Terraria.NPC, NPCLoot_DropMoneyEventArgs> NPCLoot_DropMoney;
@@ -623,16 +502,6 @@ namespace HookEvents.Terraria
             return args;
         }
 
-        public class GetStackForSlimeItemDropEventArgs : HookEventArgs
-        {
-            public int item;
-            /// <summary>
-            /// The routine maps an item id to a stack size and returns an int. A handler calling
-            /// OriginalMethod must pass the id itself, which it can read from the item field.
-            /// </summary>
-            public delegate int OriginalMethodDelegate(int item);
-        }
-
         public static event EventHandler<GetStackForSlimeItemDropEventArgs> GetStackForSlimeItemDrop;
         /// <summary>
         /// The item id is copied onto the args by value. Changing the field does not change the
@@ -658,15 +527,6 @@ namespace HookEvents.Terraria
             return args;
         }
 
-        public class ExcludedFromDeathTallyEventArgs : HookEventArgs
-        {
-            /// <summary>
-            /// The routine returns a bool, so handlers observe or override a yes/no decision about
-            /// the death tally.
-            /// </summary>
-            public delegate bool OriginalMethodDelegate();
-        }
-
         public static event HookDelegate<global::Terraria.NPC, ExcludedFromDeathTallyEventArgs> ExcludedFromDeathTally;
         /// <summary>
         /// Raises the death-tally exclusion hook for one creature.
@@ -688,11 +548,6 @@ namespace HookEvents.Terraria
             }
 
             return args;
-        }
-
-        public class CountKillForBannersAndDropThemEventArgs : HookEventArgs
-        {
-            public delegate void OriginalMethodDelegate();
         }
 
         public static event HookDelegate<global::Terraria.NPC, CountKillForBannersAndDropThemEventArgs> CountKillForBannersAndDropThem;
@@ -718,14 +573,6 @@ namespace HookEvents.Terraria
             return args;
         }
 
-        public class GetWereThereAnyInteractionsEventArgs : HookEventArgs
-        {
-            /// <summary>
-            /// The routine returns a bool, the answer to whether any interaction happened.
-            /// </summary>
-            public delegate bool OriginalMethodDelegate();
-        }
-
         public static event HookDelegate<global::Terraria.NPC, GetWereThereAnyInteractionsEventArgs> GetWereThereAnyInteractions;
         /// <summary>
         /// Raises the interactions query hook.
@@ -747,11 +594,6 @@ namespace HookEvents.Terraria
             }
 
             return args;
-        }
-
-        public class CountKillForAchievementsEventArgs : HookEventArgs
-        {
-            public delegate void OriginalMethodDelegate();
         }
 
         public static event HookDelegate<global::Terraria.NPC, CountKillForAchievementsEventArgs> CountKillForAchievements;
@@ -777,11 +619,6 @@ namespace HookEvents.Terraria
             return args;
         }
 
-        public class TryTeleportingCaughtMysticFrogEventArgs : HookEventArgs
-        {
-            public delegate void OriginalMethodDelegate();
-        }
-
         public static event HookDelegate<global::Terraria.NPC, TryTeleportingCaughtMysticFrogEventArgs> TryTeleportingCaughtMysticFrog;
         /// <summary>
         /// Raises the hook around teleporting a caught mystic frog.
@@ -803,17 +640,6 @@ namespace HookEvents.Terraria
             }
 
             return args;
-        }
-
-        public class CatchNPCEventArgs : HookEventArgs
-        {
-            public int i;
-            public int who;
-            /// <summary>
-            /// i and who are both plain ints, copied onto the args. Swapping their order in a call
-            /// to OriginalMethod compiles but passes the wrong values.
-            /// </summary>
-            public delegate void OriginalMethodDelegate(int i, int who);
         }
 
         public static event EventHandler<CatchNPCEventArgs> CatchNPC;
@@ -842,11 +668,6 @@ namespace HookEvents.Terraria
             return args;
         }
 
-        public class LocalPlayerInteractionEventArgs : HookEventArgs
-        {
-            public delegate void OriginalMethodDelegate();
-        }
-
         public static event HookDelegate<global::Terraria.NPC, LocalPlayerInteractionEventArgs> LocalPlayerInteraction;
         /// <summary>
         /// Raises the local-player interaction hook.
@@ -868,12 +689,6 @@ namespace HookEvents.Terraria
             }
 
             return args;
-        }
-
-        public class PlayerInteractionEventArgs : HookEventArgs
-        {
-            public int player;
-            public delegate void OriginalMethodDelegate(int player);
         }
 
         public static event HookDelegate<global::Terraria.NPC, PlayerInteractionEventArgs> PlayerInteraction;
@@ -899,13 +714,6 @@ namespace HookEvents.Terraria
             }
 
             return args;
-        }
-
-        public class ApplyInteractionEventArgs : HookEventArgs
-        {
-            public int player;
-            public bool localOnly;
-            public delegate void OriginalMethodDelegate(int player, bool localOnly);
         }
 
         public static event HookDelegate<global::Terraria.NPC, ApplyInteractionEventArgs> ApplyInteraction;
@@ -935,19 +743,6 @@ namespace HookEvents.Terraria
             return args;
         }
 
-        public class ApplyInteraction_InnerEventArgs : HookEventArgs
-        {
-            public int player;
-            public bool localOnly;
-            public bool wasHappyWithOut;
-            /// <summary>
-            /// The delegate takes three arguments, but only player and localOnly are passed in to
-            /// the invoke method. A handler calling OriginalMethod must supply the third value
-            /// itself.
-            /// </summary>
-            public delegate void OriginalMethodDelegate(int player, bool localOnly, bool wasHappyWithOut);
-        }
-
         public static event HookDelegate<global::Terraria.NPC, ApplyInteraction_InnerEventArgs> ApplyInteraction_Inner;
         /// <summary>
         /// Raises the inner interaction hook with the player and the local-only flag.
@@ -975,16 +770,6 @@ namespace HookEvents.Terraria
             return args;
         }
 
-        public class CanReleaseNPCsEventArgs : HookEventArgs
-        {
-            public int who;
-            /// <summary>
-            /// The routine returns void even though the name reads as a query, so handlers cannot
-            /// get a result back through OriginalMethod.
-            /// </summary>
-            public delegate void OriginalMethodDelegate(int who);
-        }
-
         public static event EventHandler<CanReleaseNPCsEventArgs> CanReleaseNPCs;
         /// <summary>
         /// Raises CanReleaseNPCs with the player index.
@@ -1007,20 +792,6 @@ namespace HookEvents.Terraria
             }
 
             return args;
-        }
-
-        public class ReleaseNPCEventArgs : HookEventArgs
-        {
-            public int x;
-            public int y;
-            public int Type;
-            public int Style;
-            public int who;
-            /// <summary>
-            /// Five int parameters of the same type are passed positionally. The order x, y, Type,
-            /// Style, who must be kept when calling OriginalMethod.
-            /// </summary>
-            public delegate void OriginalMethodDelegate(int x, int y, int Type, int Style, int who);
         }
 
         public static event EventHandler<ReleaseNPCEventArgs> ReleaseNPC;
@@ -1055,11 +826,6 @@ namespace HookEvents.Terraria
             return args;
         }
 
-        public class SpawnNPCEventArgs : HookEventArgs
-        {
-            public delegate void OriginalMethodDelegate();
-        }
-
         public static event EventHandler<SpawnNPCEventArgs> SpawnNPC;
         /// <summary>
         /// Raises the creature-spawn hook. It has no arguments besides the routine.
@@ -1080,19 +846,6 @@ namespace HookEvents.Terraria
             }
 
             return args;
-        }
-
-        public class FindCattailTopEventArgs : HookEventArgs
-        {
-            public int landX;
-            public int landY;
-            public int cattailX;
-            public int cattailY;
-            /// <summary>
-            /// The coordinates are passed by value. Handlers see copies, and writing the fields
-            /// does not return results to the caller.
-            /// </summary>
-            public delegate void OriginalMethodDelegate(int landX, int landY, int cattailX, int cattailY);
         }
 
         public static event EventHandler<FindCattailTopEventArgs> FindCattailTop;
@@ -1123,15 +876,6 @@ namespace HookEvents.Terraria
             }
 
             return args;
-        }
-
-        public class FindTreeBranchEventArgs : HookEventArgs
-        {
-            public int landX;
-            public int landY;
-            public int treeBranchX;
-            public int treeBranchY;
-            public delegate void OriginalMethodDelegate(int landX, int landY, int treeBranchX, int treeBranchY);
         }
 
         public static event EventHandler<FindTreeBranchEventArgs> FindTreeBranch;
@@ -1165,18 +909,6 @@ namespace HookEvents.Terraria
             return args;
         }
 
-        public class AnyDangerEventArgs : HookEventArgs
-        {
-            public bool quickBossNPCCheck;
-            public bool ignorePillarsAndMoonlordCountdown;
-            public bool ignoreInvasions;
-            /// <summary>
-            /// The three flags are positional bools of the same type. Swapping them compiles but
-            /// changes the meaning of the check.
-            /// </summary>
-            public delegate bool OriginalMethodDelegate(bool quickBossNPCCheck, bool ignorePillarsAndMoonlordCountdown, bool ignoreInvasions);
-        }
-
         public static event EventHandler<AnyDangerEventArgs> AnyDanger;
         /// <summary>
         /// Raises AnyDanger. The routine's bool result is reached through OriginalMethod.
@@ -1205,11 +937,6 @@ namespace HookEvents.Terraria
             return args;
         }
 
-        public class AnyoneNearCultistsEventArgs : HookEventArgs
-        {
-            public delegate bool OriginalMethodDelegate();
-        }
-
         public static event EventHandler<AnyoneNearCultistsEventArgs> AnyoneNearCultists;
         /// <summary>
         /// Raises the cultist-proximity query hook.
@@ -1230,15 +957,6 @@ namespace HookEvents.Terraria
             }
 
             return args;
-        }
-
-        public class SpawnWOFEventArgs : HookEventArgs
-        {
-            public Microsoft.Xna.Framework.Vector2 pos;
-            /// <summary>
-            /// Vector2 is a struct, so pos on the args is a copy of the caller's value.
-            /// </summary>
-            public delegate void OriginalMethodDelegate(Microsoft.Xna.Framework.Vector2 pos);
         }
 
         public static event EventHandler<SpawnWOFEventArgs> SpawnWOF;
@@ -1265,12 +983,6 @@ namespace HookEvents.Terraria
             return args;
         }
 
-        public class RedHatSkeletronEventArgs : HookEventArgs
-        {
-            public int onWho;
-            public delegate void OriginalMethodDelegate(int onWho);
-        }
-
         public static event EventHandler<RedHatSkeletronEventArgs> RedHatSkeletron;
         /// <summary>
         /// Raises the red-hat Skeletron hook for the given player index.
@@ -1293,13 +1005,6 @@ namespace HookEvents.Terraria
             }
 
             return args;
-        }
-
-        public class SpawnSkeletronEventArgs : HookEventArgs
-        {
-            public int onWho;
-            public bool redHatMode;
-            public delegate void OriginalMethodDelegate(int onWho, bool redHatMode);
         }
 
         public static event EventHandler<SpawnSkeletronEventArgs> SpawnSkeletron;
@@ -1326,21 +1031,6 @@ namespace HookEvents.Terraria
             }
 
             return args;
-        }
-
-        public class SpawnOnPlayerEventArgs : HookEventArgs
-        {
-            public int plr;
-            public int npcType;
-            public float ai0;
-            public float ai1;
-            public float ai2;
-            public float ai3;
-            /// <summary>
-            /// The four ai floats are positional values of the same type. The order ai0 to ai3 must
-            /// be kept.
-            /// </summary>
-            public delegate void OriginalMethodDelegate(int plr, int npcType, float ai0, float ai1, float ai2, float ai3);
         }
 
         public static event EventHandler<SpawnOnPlayerEventArgs> SpawnOnPlayer;
@@ -1378,16 +1068,6 @@ namespace HookEvents.Terraria
             return args;
         }
 
-        public class GetAvailableAmountOfNPCsToSpawnUpToSlotEventArgs : HookEventArgs
-        {
-            public int amountWeWant;
-            public int highestNPCSlotIndexWeWillPick;
-            /// <summary>
-            /// The routine returns an int count for the given request and slot limit.
-            /// </summary>
-            public delegate int OriginalMethodDelegate(int amountWeWant, int highestNPCSlotIndexWeWillPick);
-        }
-
         public static event EventHandler<GetAvailableAmountOfNPCsToSpawnUpToSlotEventArgs> GetAvailableAmountOfNPCsToSpawnUpToSlot;
         /// <summary>
         /// Raises the available-slots hook.
@@ -1414,15 +1094,6 @@ namespace HookEvents.Terraria
             return args;
         }
 
-        public class GetBossSpawnSourceEventArgs : HookEventArgs
-        {
-            public int targetPlayerIndex;
-            /// <summary>
-            /// The routine returns an IEntitySource for the target player index.
-            /// </summary>
-            public delegate IEntitySource OriginalMethodDelegate(int targetPlayerIndex);
-        }
-
         public static event EventHandler<GetBossSpawnSourceEventArgs> GetBossSpawnSource;
         /// <summary>
         /// Raises GetBossSpawnSource.
@@ -1447,30 +1118,6 @@ namespace HookEvents.Terraria
             return args;
         }
 
-        /// <summary>
-        /// Carries nothing. Unlike every other args type here, no OriginalMethod is set on it.
-        /// </summary>
-        public class SpawnBossEventArgs : HookEventArgs
-        {
-
-        }
-
         public static event EventHandler<SpawnBossEventArgs> SpawnBoss;
-
-        /// <summary>
-        /// Returns void and hands out a fresh args instance. Handlers can only observe this call:
-        /// they get no routine to call or skip, and the caller gets nothing back from them.
-        /// </summary>
-        public static void InvokeSpawnBoss(
-            object instanceAsSender
-        )
-        {
-            if (SpawnBoss != null)
-            {
-                // A single args instance is created per raise and shared by all handlers. With no
-                // subscribers, none is allocated.
-                SpawnBoss(instanceAsSender, new SpawnBossEventArgs());
-            }
-        }
     }
 }

@@ -6,7 +6,7 @@ namespace HookEvents.Terraria
     /// Holds one argument class per hooked projectile routine. Each class mirrors the routine's
     /// parameters as public fields, so a handler can read or replace them before the call goes on.
     /// </summary>
-    public static class Projectile
+    public static partial class Projectile
     {
         public sealed class AI_203_GetLightningColorEventArgs
         {

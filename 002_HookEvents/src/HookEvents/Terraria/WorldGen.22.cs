@@ -7,7 +7,7 @@ namespace HookEvents.Terraria;
 /// write the fields directly, so a field change is visible to every later reader of the same
 /// instance.
 /// </summary>
-public static class WorldGen
+public static partial class WorldGen
 {
 	/// <summary> Provides data for the <c>WorldGen.Cavinator</c> event. </summary>
 	public sealed class CavinatorEventArgs

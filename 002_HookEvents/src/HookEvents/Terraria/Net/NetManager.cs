@@ -14,7 +14,7 @@ namespace HookEvents.Terraria.Net
     /// Holds one event, one args class and one Invoke method for each intercepted NetManager
     /// method. The events are static and shared by every NetManager instance.
     /// </summary>
-    public static class NetManager
+    public static partial class NetManager
     {
         #region Read_BinaryReader_Int32_Int32
         /// <summary>
