@@ -2,7 +2,6 @@ using Terraria.GameContent.Events;
 using Terraria.GameContent.Drawing;
 using Terraria.GameContent.Bestiary;
 using Terraria.Graphics.Renderers;
-using IL.ReLogic.Graphics;
 using ReLogic.Graphics;
 using Microsoft.Xna.Framework.Graphics;
 using Terraria.ID;
@@ -32,15 +31,6 @@ namespace HookEvents.Terraria
     partial class Main
     {
         /// <summary>
-        /// Empty non-partial type; no other declaration can add members to it.
-        /// </summary>
-        public static class DrawMenuEventArgs
-        {
-        }
-    }
-    partial class Main
-    {
-        /// <summary>
         /// Holds only a nested static class and declares no hook points of its own.
         /// </summary>
         public static class DrawInterface_14_CursorEventArgs
@@ -62,21 +52,6 @@ namespace HookEvents.Terraria
     partial class Main
     {
         public static class Initialize_AlwaysSceneMethodsEventArgs
-        {
-            public static class OriginalMethodDelegate
-            {
-            }
-        }
-    }
-    partial class Main
-    {
-        public static class DrawNPCsEventArgs
-        {
-        }
-    }
-    partial class Main
-    {
-        public static class DrawInterface_Resources_BuffsEventArgs
         {
             public static class OriginalMethodDelegate
             {
