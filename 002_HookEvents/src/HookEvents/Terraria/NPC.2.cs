@@ -1,6 +1,5 @@
 using System;
 using Terraria;
-using On;
 using MonoMod.Cil;
 using MonoMod.RuntimeDetour;
 using Microsoft.Xna.Framework;
