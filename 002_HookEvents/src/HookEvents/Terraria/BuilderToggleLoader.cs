@@ -1,10 +1,6 @@
 using Microsoft.Xna.Framework;
 using Terraria.ID;
 using Terraria.GameContent.Creative;
-using ILReference = MonoMod.Cil.ILReference;
-using ILLabel = MonoMod.Cil.ILLabel;
-using ILContext = MonoMod.Cil.ILContext;
-using Cil = MonoMod.Cil;
 
 namespace HookEvents.Terraria
 {

@@ -1,3 +1,4 @@
+using System;
 namespace HookEvents.Terraria;
 
 public static partial class Main

@@ -5,10 +5,6 @@ using Terraria.Graphics.Renderers;
 using ReLogic.Graphics;
 using Microsoft.Xna.Framework.Graphics;
 using Terraria.ID;
-using ILReference = MonoMod.Cil.ILReference;
-using ILLabel = MonoMod.Cil.ILLabel;
-using ILContext = MonoMod.Cil.ILContext;
-using Cil = MonoMod.Cil;
 
 namespace HookEvents.Terraria
 {

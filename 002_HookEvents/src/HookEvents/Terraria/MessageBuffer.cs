@@ -1,11 +1,6 @@
 using Terraria;
 using Terraria.Localization;
 using ReLogic.OS;
-using MonoMod.Utils;
-using ILReference = MonoMod.Cil.ILReference;
-using ILLabel = MonoMod.Cil.ILLabel;
-using ILContext = MonoMod.Cil.ILContext;
-using Cil = MonoMod.Cil;
 
 namespace HookEvents.Terraria
 {

@@ -1,10 +1,7 @@
 using System;
 using Terraria;
-using MonoMod.Cil;
-using MonoMod.RuntimeDetour;
 using Microsoft.Xna.Framework;
 using System.Runtime.CompilerServices;
-using MonoMod.Utils;
 using Ionic.Zip;
 using Newtonsoft.Json;
 using Mono.Cecil;

@@ -1,4 +1,3 @@
-using HookEvents.Core;
 using Terraria.DataStructures;
 using Microsoft.Xna.Framework;
 using System;

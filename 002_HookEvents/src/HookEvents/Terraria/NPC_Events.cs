@@ -2,15 +2,12 @@
 using System;
 
 using Microsoft.Xna.Framework.Graphics;
-using MonoMod.RuntimeDetour;
 
-using MonoMod.Cil;
 using Mono.Cecil.Cil;
 
 using Terraria;
 using Microsoft.Xna.Framework;
 using OTAPI;
-using HookEvents.Terraria.DataStructures;
 using Terraria.DataStructures;
 using Terraria.Localization;
 using System.Runtime.CompilerServices;

@@ -6,10 +6,6 @@ using Terraria.IO;
 using Terraria.GameContent.Drawing;
 using Terraria.ID;
 using Terraria.GameInput;
-using ILReference = MonoMod.Cil.ILReference;
-using ILLabel = MonoMod.Cil.ILLabel;
-using ILContext = MonoMod.Cil.ILContext;
-using Cil = MonoMod.Cil;
 
 namespace HookEvents.Terraria
 {

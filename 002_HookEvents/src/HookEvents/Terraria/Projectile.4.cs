@@ -1,5 +1,4 @@
 using HookEvents;
-using MonoMod.Utils;
 using System;
 using System.Reflection.Emit;
 using System.Runtime.CompilerServices;

@@ -8,10 +8,6 @@ using Mono.Cecil;
 using ModFramework;
 using Mono.Cecil.Cil;
 using Mono.Collections.Generic;
-using MonoMod;
-using MonoMod.Cil;
-using MonoMod.RuntimeDetour;
-using MonoMod.Utils;
 using Newtonsoft.Json;
 using OTAPI;
 

@@ -1,9 +1,5 @@
 using Terraria.ID;
 using ReLogic.Localization.IME;
-using ILReference = MonoMod.Cil.ILReference;
-using ILLabel = MonoMod.Cil.ILLabel;
-using ILContext = MonoMod.Cil.ILContext;
-using Cil = MonoMod.Cil;
 
 namespace HookEvents.Terraria
 {

@@ -2,7 +2,6 @@ namespace HookEvents.Terraria;
 using System.Runtime.CompilerServices;
 using global::ModFramework;
 using Terraria;
-using MonoMod;
 
 /// <summary>
 /// Each step follows one pattern: a static event, an args class holding the call's inputs plus

@@ -1,8 +1,4 @@
 using Microsoft.Xna.Framework;
-using ILReference = MonoMod.Cil.ILReference;
-using ILLabel = MonoMod.Cil.ILLabel;
-using ILContext = MonoMod.Cil.ILContext;
-using Cil = MonoMod.Cil;
 
 namespace HookEvents.Terraria
 {

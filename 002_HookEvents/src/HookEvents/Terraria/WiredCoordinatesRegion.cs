@@ -1,9 +1,5 @@
 using Terraria.DataStructures;
 using Terraria.ID;
-using ILReference = MonoMod.Cil.ILReference;
-using ILLabel = MonoMod.Cil.ILLabel;
-using ILContext = MonoMod.Cil.ILContext;
-using Cil = MonoMod.Cil;
 
 namespace HookEvents.Terraria
 {

@@ -2,10 +2,6 @@ using System.Net.Sockets;
 using Terraria;
 using Terraria.Net;
 using Terraria.Net.Sockets;
-using ILReference = MonoMod.Cil.ILReference;
-using ILLabel = MonoMod.Cil.ILLabel;
-using ILContext = MonoMod.Cil.ILContext;
-using Cil = MonoMod.Cil;
 
 namespace HookEvents.Terraria.Net
 {
