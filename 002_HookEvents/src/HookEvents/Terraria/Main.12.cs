@@ -35,7 +35,7 @@ namespace HookEvents.Terraria
         /// the game's Main as sender, plus an Invoke method. Subscribers get the concrete Main
         /// instance, not an object they must cast.
         /// </summary>
-        public static event HookEvents.Terraria.HookDelegate<global::Terraria.Main, HookEvents.Terraria.Main.LoadItemEventArgs> LoadItem;
+        public static event HookEvents.HookDelegate<global::Terraria.Main, HookEvents.Terraria.Main.LoadItemEventArgs> LoadItem;
         /// <summary>
         /// Builds args from the item index i and the original method, raises LoadItem, and returns
         /// the args for the caller to inspect. i reaches handlers unchecked; this method does no
@@ -58,7 +58,7 @@ namespace HookEvents.Terraria
         /// Per-index load hook for NPCs, raised through InvokeLoadNPC with the same null-guarded,
         /// synchronous pattern.
         /// </summary>
-        public static event HookEvents.Terraria.HookDelegate<global::Terraria.Main, HookEvents.Terraria.Main.LoadNPCEventArgs> LoadNPC;
+        public static event HookEvents.HookDelegate<global::Terraria.Main, HookEvents.Terraria.Main.LoadNPCEventArgs> LoadNPC;
         /// <summary>
         /// Same contract as InvokeLoadItem: no subscribers gives back args equal to the inputs, and
         /// a throwing handler aborts the rest.
@@ -77,7 +77,7 @@ namespace HookEvents.Terraria
         /// <summary>
         /// Per-index load hook for projectiles.
         /// </summary>
-        public static event HookEvents.Terraria.HookDelegate<global::Terraria.Main, HookEvents.Terraria.Main.LoadProjectileEventArgs> LoadProjectile;
+        public static event HookEvents.HookDelegate<global::Terraria.Main, HookEvents.Terraria.Main.LoadProjectileEventArgs> LoadProjectile;
         /// <summary>
         /// Wraps the index and original method into LoadProjectileEventArgs and returns them after
         /// all handlers have run.
@@ -96,7 +96,7 @@ namespace HookEvents.Terraria
         /// <summary>
         /// Per-index load hook for gore assets.
         /// </summary>
-        public static event HookEvents.Terraria.HookDelegate<global::Terraria.Main, HookEvents.Terraria.Main.LoadGoreEventArgs> LoadGore;
+        public static event HookEvents.HookDelegate<global::Terraria.Main, HookEvents.Terraria.Main.LoadGoreEventArgs> LoadGore;
         /// <summary>
         /// Same pattern as the other load hooks. The index is passed through untouched unless a
         /// handler changes it.
@@ -115,7 +115,7 @@ namespace HookEvents.Terraria
         /// <summary>
         /// Per-index load hook for walls.
         /// </summary>
-        public static event HookEvents.Terraria.HookDelegate<global::Terraria.Main, HookEvents.Terraria.Main.LoadWallEventArgs> LoadWall;
+        public static event HookEvents.HookDelegate<global::Terraria.Main, HookEvents.Terraria.Main.LoadWallEventArgs> LoadWall;
         /// <summary>
         /// Builds LoadWallEventArgs, raises LoadWall once per call, and returns the args.
         /// </summary>
@@ -133,7 +133,7 @@ namespace HookEvents.Terraria
         /// <summary>
         /// Per-index load hook for tiles.
         /// </summary>
-        public static event HookEvents.Terraria.HookDelegate<global::Terraria.Main, HookEvents.Terraria.Main.LoadTilesEventArgs> LoadTiles;
+        public static event HookEvents.HookDelegate<global::Terraria.Main, HookEvents.Terraria.Main.LoadTilesEventArgs> LoadTiles;
         /// <summary>
         /// Same contract as the other load hooks. The caller decides what to do with the returned
         /// args.
@@ -152,7 +152,7 @@ namespace HookEvents.Terraria
         /// <summary>
         /// Per-index load hook for item flame textures.
         /// </summary>
-        public static event HookEvents.Terraria.HookDelegate<global::Terraria.Main, HookEvents.Terraria.Main.LoadItemFlamesEventArgs> LoadItemFlames;
+        public static event HookEvents.HookDelegate<global::Terraria.Main, HookEvents.Terraria.Main.LoadItemFlamesEventArgs> LoadItemFlames;
         /// <summary>
         /// Builds LoadItemFlamesEventArgs from i and the original method and returns them after the
         /// handlers run.
@@ -171,7 +171,7 @@ namespace HookEvents.Terraria
         /// <summary>
         /// Per-index load hook for wings.
         /// </summary>
-        public static event HookEvents.Terraria.HookDelegate<global::Terraria.Main, HookEvents.Terraria.Main.LoadWingsEventArgs> LoadWings;
+        public static event HookEvents.HookDelegate<global::Terraria.Main, HookEvents.Terraria.Main.LoadWingsEventArgs> LoadWings;
         public static HookEvents.Terraria.Main.LoadWingsEventArgs InvokeLoadWings(global::Terraria.Main instanceAsSender, HookEvents.Terraria.Main.LoadWingsEventArgs.OriginalMethodDelegate originalMethod, System.Int32 i)
         {
             var args = new HookEvents.Terraria.Main.LoadWingsEventArgs() { OriginalMethod = originalMethod, i = i };
@@ -186,7 +186,7 @@ namespace HookEvents.Terraria
         /// <summary>
         /// Per-index load hook for hair.
         /// </summary>
-        public static event HookEvents.Terraria.HookDelegate<global::Terraria.Main, HookEvents.Terraria.Main.LoadHairEventArgs> LoadHair;
+        public static event HookEvents.HookDelegate<global::Terraria.Main, HookEvents.Terraria.Main.LoadHairEventArgs> LoadHair;
         public static HookEvents.Terraria.Main.LoadHairEventArgs InvokeLoadHair(global::Terraria.Main instanceAsSender, HookEvents.Terraria.Main.LoadHairEventArgs.OriginalMethodDelegate originalMethod, System.Int32 i)
         {
             var args = new HookEvents.Terraria.Main.LoadHairEventArgs() { OriginalMethod = originalMethod, i = i };
@@ -202,7 +202,7 @@ namespace HookEvents.Terraria
         /// The armor hooks for head, body and legs are three separate events, so a subscriber to
         /// one is not called for the others.
         /// </summary>
-        public static event HookEvents.Terraria.HookDelegate<global::Terraria.Main, HookEvents.Terraria.Main.LoadArmorHeadEventArgs> LoadArmorHead;
+        public static event HookEvents.HookDelegate<global::Terraria.Main, HookEvents.Terraria.Main.LoadArmorHeadEventArgs> LoadArmorHead;
         public static HookEvents.Terraria.Main.LoadArmorHeadEventArgs InvokeLoadArmorHead(global::Terraria.Main instanceAsSender, HookEvents.Terraria.Main.LoadArmorHeadEventArgs.OriginalMethodDelegate originalMethod, System.Int32 i)
         {
             var args = new HookEvents.Terraria.Main.LoadArmorHeadEventArgs() { OriginalMethod = originalMethod, i = i };
@@ -218,7 +218,7 @@ namespace HookEvents.Terraria
         /// Per-index load hook for armor bodies. It is independent of LoadArmorHead and
         /// LoadArmorLegs.
         /// </summary>
-        public static event HookEvents.Terraria.HookDelegate<global::Terraria.Main, HookEvents.Terraria.Main.LoadArmorBodyEventArgs> LoadArmorBody;
+        public static event HookEvents.HookDelegate<global::Terraria.Main, HookEvents.Terraria.Main.LoadArmorBodyEventArgs> LoadArmorBody;
         public static HookEvents.Terraria.Main.LoadArmorBodyEventArgs InvokeLoadArmorBody(global::Terraria.Main instanceAsSender, HookEvents.Terraria.Main.LoadArmorBodyEventArgs.OriginalMethodDelegate originalMethod, System.Int32 i)
         {
             var args = new HookEvents.Terraria.Main.LoadArmorBodyEventArgs() { OriginalMethod = originalMethod, i = i };
@@ -233,7 +233,7 @@ namespace HookEvents.Terraria
         /// <summary>
         /// Per-index load hook for armor legs.
         /// </summary>
-        public static event HookEvents.Terraria.HookDelegate<global::Terraria.Main, HookEvents.Terraria.Main.LoadArmorLegsEventArgs> LoadArmorLegs;
+        public static event HookEvents.HookDelegate<global::Terraria.Main, HookEvents.Terraria.Main.LoadArmorLegsEventArgs> LoadArmorLegs;
         public static HookEvents.Terraria.Main.LoadArmorLegsEventArgs InvokeLoadArmorLegs(global::Terraria.Main instanceAsSender, HookEvents.Terraria.Main.LoadArmorLegsEventArgs.OriginalMethodDelegate originalMethod, System.Int32 i)
         {
             var args = new HookEvents.Terraria.Main.LoadArmorLegsEventArgs() { OriginalMethod = originalMethod, i = i };
@@ -249,7 +249,7 @@ namespace HookEvents.Terraria
         /// The accessory hooks from here down each have their own event and args type. Subscribing
         /// to one slot never delivers calls for another slot.
         /// </summary>
-        public static event HookEvents.Terraria.HookDelegate<global::Terraria.Main, HookEvents.Terraria.Main.LoadAccHandsOnEventArgs> LoadAccHandsOn;
+        public static event HookEvents.HookDelegate<global::Terraria.Main, HookEvents.Terraria.Main.LoadAccHandsOnEventArgs> LoadAccHandsOn;
         public static HookEvents.Terraria.Main.LoadAccHandsOnEventArgs InvokeLoadAccHandsOn(global::Terraria.Main instanceAsSender, HookEvents.Terraria.Main.LoadAccHandsOnEventArgs.OriginalMethodDelegate originalMethod, System.Int32 i)
         {
             var args = new HookEvents.Terraria.Main.LoadAccHandsOnEventArgs() { OriginalMethod = originalMethod, i = i };
@@ -265,7 +265,7 @@ namespace HookEvents.Terraria
         /// Per-index load hook for the hands-off accessory slot. It is separate from
         /// LoadAccHandsOn.
         /// </summary>
-        public static event HookEvents.Terraria.HookDelegate<global::Terraria.Main, HookEvents.Terraria.Main.LoadAccHandsOffEventArgs> LoadAccHandsOff;
+        public static event HookEvents.HookDelegate<global::Terraria.Main, HookEvents.Terraria.Main.LoadAccHandsOffEventArgs> LoadAccHandsOff;
         public static HookEvents.Terraria.Main.LoadAccHandsOffEventArgs InvokeLoadAccHandsOff(global::Terraria.Main instanceAsSender, HookEvents.Terraria.Main.LoadAccHandsOffEventArgs.OriginalMethodDelegate originalMethod, System.Int32 i)
         {
             var args = new HookEvents.Terraria.Main.LoadAccHandsOffEventArgs() { OriginalMethod = originalMethod, i = i };
@@ -280,7 +280,7 @@ namespace HookEvents.Terraria
         /// <summary>
         /// Per-index load hook for the back accessory slot.
         /// </summary>
-        public static event HookEvents.Terraria.HookDelegate<global::Terraria.Main, HookEvents.Terraria.Main.LoadAccBackEventArgs> LoadAccBack;
+        public static event HookEvents.HookDelegate<global::Terraria.Main, HookEvents.Terraria.Main.LoadAccBackEventArgs> LoadAccBack;
         public static HookEvents.Terraria.Main.LoadAccBackEventArgs InvokeLoadAccBack(global::Terraria.Main instanceAsSender, HookEvents.Terraria.Main.LoadAccBackEventArgs.OriginalMethodDelegate originalMethod, System.Int32 i)
         {
             var args = new HookEvents.Terraria.Main.LoadAccBackEventArgs() { OriginalMethod = originalMethod, i = i };
@@ -295,7 +295,7 @@ namespace HookEvents.Terraria
         /// <summary>
         /// Per-index load hook for the front accessory slot.
         /// </summary>
-        public static event HookEvents.Terraria.HookDelegate<global::Terraria.Main, HookEvents.Terraria.Main.LoadAccFrontEventArgs> LoadAccFront;
+        public static event HookEvents.HookDelegate<global::Terraria.Main, HookEvents.Terraria.Main.LoadAccFrontEventArgs> LoadAccFront;
         public static HookEvents.Terraria.Main.LoadAccFrontEventArgs InvokeLoadAccFront(global::Terraria.Main instanceAsSender, HookEvents.Terraria.Main.LoadAccFrontEventArgs.OriginalMethodDelegate originalMethod, System.Int32 i)
         {
             var args = new HookEvents.Terraria.Main.LoadAccFrontEventArgs() { OriginalMethod = originalMethod, i = i };
@@ -310,7 +310,7 @@ namespace HookEvents.Terraria
         /// <summary>
         /// Per-index load hook for the shoes accessory slot.
         /// </summary>
-        public static event HookEvents.Terraria.HookDelegate<global::Terraria.Main, HookEvents.Terraria.Main.LoadAccShoesEventArgs> LoadAccShoes;
+        public static event HookEvents.HookDelegate<global::Terraria.Main, HookEvents.Terraria.Main.LoadAccShoesEventArgs> LoadAccShoes;
         public static HookEvents.Terraria.Main.LoadAccShoesEventArgs InvokeLoadAccShoes(global::Terraria.Main instanceAsSender, HookEvents.Terraria.Main.LoadAccShoesEventArgs.OriginalMethodDelegate originalMethod, System.Int32 i)
         {
             var args = new HookEvents.Terraria.Main.LoadAccShoesEventArgs() { OriginalMethod = originalMethod, i = i };
@@ -325,7 +325,7 @@ namespace HookEvents.Terraria
         /// <summary>
         /// Per-index load hook for the waist accessory slot.
         /// </summary>
-        public static event HookEvents.Terraria.HookDelegate<global::Terraria.Main, HookEvents.Terraria.Main.LoadAccWaistEventArgs> LoadAccWaist;
+        public static event HookEvents.HookDelegate<global::Terraria.Main, HookEvents.Terraria.Main.LoadAccWaistEventArgs> LoadAccWaist;
         public static HookEvents.Terraria.Main.LoadAccWaistEventArgs InvokeLoadAccWaist(global::Terraria.Main instanceAsSender, HookEvents.Terraria.Main.LoadAccWaistEventArgs.OriginalMethodDelegate originalMethod, System.Int32 i)
         {
             var args = new HookEvents.Terraria.Main.LoadAccWaistEventArgs() { OriginalMethod = originalMethod, i = i };
@@ -340,7 +340,7 @@ namespace HookEvents.Terraria
         /// <summary>
         /// Per-index load hook for the shield accessory slot.
         /// </summary>
-        public static event HookEvents.Terraria.HookDelegate<global::Terraria.Main, HookEvents.Terraria.Main.LoadAccShieldEventArgs> LoadAccShield;
+        public static event HookEvents.HookDelegate<global::Terraria.Main, HookEvents.Terraria.Main.LoadAccShieldEventArgs> LoadAccShield;
         public static HookEvents.Terraria.Main.LoadAccShieldEventArgs InvokeLoadAccShield(global::Terraria.Main instanceAsSender, HookEvents.Terraria.Main.LoadAccShieldEventArgs.OriginalMethodDelegate originalMethod, System.Int32 i)
         {
             var args = new HookEvents.Terraria.Main.LoadAccShieldEventArgs() { OriginalMethod = originalMethod, i = i };
@@ -355,7 +355,7 @@ namespace HookEvents.Terraria
         /// <summary>
         /// Per-index load hook for the neck accessory slot.
         /// </summary>
-        public static event HookEvents.Terraria.HookDelegate<global::Terraria.Main, HookEvents.Terraria.Main.LoadAccNeckEventArgs> LoadAccNeck;
+        public static event HookEvents.HookDelegate<global::Terraria.Main, HookEvents.Terraria.Main.LoadAccNeckEventArgs> LoadAccNeck;
         public static HookEvents.Terraria.Main.LoadAccNeckEventArgs InvokeLoadAccNeck(global::Terraria.Main instanceAsSender, HookEvents.Terraria.Main.LoadAccNeckEventArgs.OriginalMethodDelegate originalMethod, System.Int32 i)
         {
             var args = new HookEvents.Terraria.Main.LoadAccNeckEventArgs() { OriginalMethod = originalMethod, i = i };
@@ -370,7 +370,7 @@ namespace HookEvents.Terraria
         /// <summary>
         /// Per-index load hook for the face accessory slot.
         /// </summary>
-        public static event HookEvents.Terraria.HookDelegate<global::Terraria.Main, HookEvents.Terraria.Main.LoadAccFaceEventArgs> LoadAccFace;
+        public static event HookEvents.HookDelegate<global::Terraria.Main, HookEvents.Terraria.Main.LoadAccFaceEventArgs> LoadAccFace;
         public static HookEvents.Terraria.Main.LoadAccFaceEventArgs InvokeLoadAccFace(global::Terraria.Main instanceAsSender, HookEvents.Terraria.Main.LoadAccFaceEventArgs.OriginalMethodDelegate originalMethod, System.Int32 i)
         {
             var args = new HookEvents.Terraria.Main.LoadAccFaceEventArgs() { OriginalMethod = originalMethod, i = i };
@@ -385,7 +385,7 @@ namespace HookEvents.Terraria
         /// <summary>
         /// Per-index load hook for the balloon accessory slot.
         /// </summary>
-        public static event HookEvents.Terraria.HookDelegate<global::Terraria.Main, HookEvents.Terraria.Main.LoadAccBalloonEventArgs> LoadAccBalloon;
+        public static event HookEvents.HookDelegate<global::Terraria.Main, HookEvents.Terraria.Main.LoadAccBalloonEventArgs> LoadAccBalloon;
         public static HookEvents.Terraria.Main.LoadAccBalloonEventArgs InvokeLoadAccBalloon(global::Terraria.Main instanceAsSender, HookEvents.Terraria.Main.LoadAccBalloonEventArgs.OriginalMethodDelegate originalMethod, System.Int32 i)
         {
             var args = new HookEvents.Terraria.Main.LoadAccBalloonEventArgs() { OriginalMethod = originalMethod, i = i };
@@ -400,7 +400,7 @@ namespace HookEvents.Terraria
         /// <summary>
         /// Per-index load hook for the beard accessory slot.
         /// </summary>
-        public static event HookEvents.Terraria.HookDelegate<global::Terraria.Main, HookEvents.Terraria.Main.LoadAccBeardEventArgs> LoadAccBeard;
+        public static event HookEvents.HookDelegate<global::Terraria.Main, HookEvents.Terraria.Main.LoadAccBeardEventArgs> LoadAccBeard;
         public static HookEvents.Terraria.Main.LoadAccBeardEventArgs InvokeLoadAccBeard(global::Terraria.Main instanceAsSender, HookEvents.Terraria.Main.LoadAccBeardEventArgs.OriginalMethodDelegate originalMethod, System.Int32 i)
         {
             var args = new HookEvents.Terraria.Main.LoadAccBeardEventArgs() { OriginalMethod = originalMethod, i = i };
@@ -416,7 +416,7 @@ namespace HookEvents.Terraria
         /// Unlike the load hooks above, LoadFlameRing carries no index. Its args hold only the
         /// original method.
         /// </summary>
-        public static event HookEvents.Terraria.HookDelegate<global::Terraria.Main, HookEvents.Terraria.Main.LoadFlameRingEventArgs> LoadFlameRing;
+        public static event HookEvents.HookDelegate<global::Terraria.Main, HookEvents.Terraria.Main.LoadFlameRingEventArgs> LoadFlameRing;
         /// <summary>
         /// Takes no i parameter, so handlers cannot tell calls apart by index. Only OriginalMethod
         /// is set on the args.
@@ -436,7 +436,7 @@ namespace HookEvents.Terraria
         /// Hook around drawing the surface background. It passes the parent sprite batch beginner
         /// and an optional vertical parallax override.
         /// </summary>
-        public static event HookEvents.Terraria.HookDelegate<global::Terraria.Main, HookEvents.Terraria.Main.DrawSurfaceBGEventArgs> DrawSurfaceBG;
+        public static event HookEvents.HookDelegate<global::Terraria.Main, HookEvents.Terraria.Main.DrawSurfaceBGEventArgs> DrawSurfaceBG;
         /// <summary>
         /// verticalParallaxOverride is a nullable float and is passed through as is. Handlers must
         /// allow for null as well as a value.
@@ -478,7 +478,7 @@ namespace HookEvents.Terraria
         /// Hook for the closest cloud layer. The cloud draw hooks each take the global cloud alpha
         /// so handlers can see or change it.
         /// </summary>
-        public static event HookEvents.Terraria.HookDelegate<global::Terraria.Main, HookEvents.Terraria.Main.DrawClouds_ClosestEventArgs> DrawClouds_Closest;
+        public static event HookEvents.HookDelegate<global::Terraria.Main, HookEvents.Terraria.Main.DrawClouds_ClosestEventArgs> DrawClouds_Closest;
         /// <summary>
         /// globalCloudAlpha is copied into the args as a float. Changing args.globalCloudAlpha does
         /// not change the caller's variable unless the caller reads it back from the returned args.
@@ -498,7 +498,7 @@ namespace HookEvents.Terraria
         /// Hook for the closer cloud layer. It is raised separately from the closest and distant
         /// layers.
         /// </summary>
-        public static event HookEvents.Terraria.HookDelegate<global::Terraria.Main, HookEvents.Terraria.Main.DrawClouds_CloserEventArgs> DrawClouds_Closer;
+        public static event HookEvents.HookDelegate<global::Terraria.Main, HookEvents.Terraria.Main.DrawClouds_CloserEventArgs> DrawClouds_Closer;
         public static HookEvents.Terraria.Main.DrawClouds_CloserEventArgs InvokeDrawClouds_Closer(global::Terraria.Main instanceAsSender, HookEvents.Terraria.Main.DrawClouds_CloserEventArgs.OriginalMethodDelegate originalMethod, System.Single globalCloudAlpha)
         {
             var args = new HookEvents.Terraria.Main.DrawClouds_CloserEventArgs() { OriginalMethod = originalMethod, globalCloudAlpha = globalCloudAlpha };
@@ -514,7 +514,7 @@ namespace HookEvents.Terraria
         /// Hook for the distant cloud layer. It carries the background flag and the top offset
         /// values alongside the cloud alpha.
         /// </summary>
-        public static event HookEvents.Terraria.HookDelegate<global::Terraria.Main, HookEvents.Terraria.Main.DrawClouds_DistantEventArgs> DrawClouds_Distant;
+        public static event HookEvents.HookDelegate<global::Terraria.Main, HookEvents.Terraria.Main.DrawClouds_DistantEventArgs> DrawClouds_Distant;
         /// <summary>
         /// All four draw values are passed through unchecked. pushBGTopHack is an int and
         /// backgroundTopMagicNumber a float, as the game passes them.
@@ -533,7 +533,7 @@ namespace HookEvents.Terraria
         /// <summary>
         /// Raised when cloud drawing starts. Only the original method is carried.
         /// </summary>
-        public static event HookEvents.Terraria.HookDelegate<global::Terraria.Main, HookEvents.Terraria.Main.StartDrawingCloudsEventArgs> StartDrawingClouds;
+        public static event HookEvents.HookDelegate<global::Terraria.Main, HookEvents.Terraria.Main.StartDrawingCloudsEventArgs> StartDrawingClouds;
         public static HookEvents.Terraria.Main.StartDrawingCloudsEventArgs InvokeStartDrawingClouds(global::Terraria.Main instanceAsSender, HookEvents.Terraria.Main.StartDrawingCloudsEventArgs.OriginalMethodDelegate originalMethod)
         {
             var args = new HookEvents.Terraria.Main.StartDrawingCloudsEventArgs() { OriginalMethod = originalMethod };
@@ -549,7 +549,7 @@ namespace HookEvents.Terraria
         /// Raised when cloud drawing ends, as a pair with StartDrawingClouds. The two are separate
         /// events, so an add-on that needs both must subscribe to both.
         /// </summary>
-        public static event HookEvents.Terraria.HookDelegate<global::Terraria.Main, HookEvents.Terraria.Main.EndDrawingCloudsEventArgs> EndDrawingClouds;
+        public static event HookEvents.HookDelegate<global::Terraria.Main, HookEvents.Terraria.Main.EndDrawingCloudsEventArgs> EndDrawingClouds;
         public static HookEvents.Terraria.Main.EndDrawingCloudsEventArgs InvokeEndDrawingClouds(global::Terraria.Main instanceAsSender, HookEvents.Terraria.Main.EndDrawingCloudsEventArgs.OriginalMethodDelegate originalMethod)
         {
             var args = new HookEvents.Terraria.Main.EndDrawingCloudsEventArgs() { OriginalMethod = originalMethod };
@@ -565,7 +565,7 @@ namespace HookEvents.Terraria
         /// Per-cloud draw hook. It carries the cloud instance, the pass number and a vertical
         /// position along with the alpha.
         /// </summary>
-        public static event HookEvents.Terraria.HookDelegate<global::Terraria.Main, HookEvents.Terraria.Main.DrawCloudEventArgs> DrawCloud;
+        public static event HookEvents.HookDelegate<global::Terraria.Main, HookEvents.Terraria.Main.DrawCloudEventArgs> DrawCloud;
         /// <summary>
         /// theCloud is passed as a reference to the game's Cloud, and cloudPass and cY are plain
         /// values. Handlers may replace any of them on the args.
@@ -605,7 +605,7 @@ namespace HookEvents.Terraria
         /// Hook for the back mountains layer. bgTextureIndex selects the texture and is passed
         /// through unchecked.
         /// </summary>
-        public static event HookEvents.Terraria.HookDelegate<global::Terraria.Main, HookEvents.Terraria.Main.DrawSurfaceBG_DrawBackMountainsLayerEventArgs> DrawSurfaceBG_DrawBackMountainsLayer;
+        public static event HookEvents.HookDelegate<global::Terraria.Main, HookEvents.Terraria.Main.DrawSurfaceBG_DrawBackMountainsLayerEventArgs> DrawSurfaceBG_DrawBackMountainsLayer;
         public static HookEvents.Terraria.Main.DrawSurfaceBG_DrawBackMountainsLayerEventArgs InvokeDrawSurfaceBG_DrawBackMountainsLayer(global::Terraria.Main instanceAsSender, HookEvents.Terraria.Main.DrawSurfaceBG_DrawBackMountainsLayerEventArgs.OriginalMethodDelegate originalMethod, System.Int32 bgTextureIndex)
         {
             var args = new HookEvents.Terraria.Main.DrawSurfaceBG_DrawBackMountainsLayerEventArgs() { OriginalMethod = originalMethod, bgTextureIndex = bgTextureIndex };
@@ -621,7 +621,7 @@ namespace HookEvents.Terraria
         /// Hook for the per-layer vertical offset lookup, keyed by the same kind of bgTextureIndex
         /// as the back mountains hook.
         /// </summary>
-        public static event HookEvents.Terraria.HookDelegate<global::Terraria.Main, HookEvents.Terraria.Main.DrawSurfaceBG_GetLayerYOffsetEventArgs> DrawSurfaceBG_GetLayerYOffset;
+        public static event HookEvents.HookDelegate<global::Terraria.Main, HookEvents.Terraria.Main.DrawSurfaceBG_GetLayerYOffsetEventArgs> DrawSurfaceBG_GetLayerYOffset;
         public static HookEvents.Terraria.Main.DrawSurfaceBG_GetLayerYOffsetEventArgs InvokeDrawSurfaceBG_GetLayerYOffset(global::Terraria.Main instanceAsSender, HookEvents.Terraria.Main.DrawSurfaceBG_GetLayerYOffsetEventArgs.OriginalMethodDelegate originalMethod, System.Int32 bgTextureIndex)
         {
             var args = new HookEvents.Terraria.Main.DrawSurfaceBG_GetLayerYOffsetEventArgs() { OriginalMethod = originalMethod, bgTextureIndex = bgTextureIndex };
@@ -637,7 +637,7 @@ namespace HookEvents.Terraria
         /// Hook for the forest-to-forest background lerp value. There are no arguments beyond the
         /// original method.
         /// </summary>
-        public static event HookEvents.Terraria.HookDelegate<global::Terraria.Main, HookEvents.Terraria.Main.GetForestToForestBackgroundLerperValueEventArgs> GetForestToForestBackgroundLerperValue;
+        public static event HookEvents.HookDelegate<global::Terraria.Main, HookEvents.Terraria.Main.GetForestToForestBackgroundLerperValueEventArgs> GetForestToForestBackgroundLerperValue;
         public static HookEvents.Terraria.Main.GetForestToForestBackgroundLerperValueEventArgs InvokeGetForestToForestBackgroundLerperValue(global::Terraria.Main instanceAsSender, HookEvents.Terraria.Main.GetForestToForestBackgroundLerperValueEventArgs.OriginalMethodDelegate originalMethod)
         {
             var args = new HookEvents.Terraria.Main.GetForestToForestBackgroundLerperValueEventArgs() { OriginalMethod = originalMethod };
@@ -653,7 +653,7 @@ namespace HookEvents.Terraria
         /// First back-mountains step. It takes the top offset, the global scale multiplier and the
         /// top push value together.
         /// </summary>
-        public static event HookEvents.Terraria.HookDelegate<global::Terraria.Main, HookEvents.Terraria.Main.DrawSurfaceBG_BackMountainsStep1EventArgs> DrawSurfaceBG_BackMountainsStep1;
+        public static event HookEvents.HookDelegate<global::Terraria.Main, HookEvents.Terraria.Main.DrawSurfaceBG_BackMountainsStep1EventArgs> DrawSurfaceBG_BackMountainsStep1;
         /// <summary>
         /// bgGlobalScaleMultiplier is a float and reaches handlers exactly as the game passed it.
         /// This method applies no clamping or scaling.
@@ -672,7 +672,7 @@ namespace HookEvents.Terraria
         /// <summary>
         /// Second back-mountains step. Of the step 1 values it takes only pushBGTopHack.
         /// </summary>
-        public static event HookEvents.Terraria.HookDelegate<global::Terraria.Main, HookEvents.Terraria.Main.DrawSurfaceBG_BackMountainsStep2EventArgs> DrawSurfaceBG_BackMountainsStep2;
+        public static event HookEvents.HookDelegate<global::Terraria.Main, HookEvents.Terraria.Main.DrawSurfaceBG_BackMountainsStep2EventArgs> DrawSurfaceBG_BackMountainsStep2;
         public static HookEvents.Terraria.Main.DrawSurfaceBG_BackMountainsStep2EventArgs InvokeDrawSurfaceBG_BackMountainsStep2(global::Terraria.Main instanceAsSender, HookEvents.Terraria.Main.DrawSurfaceBG_BackMountainsStep2EventArgs.OriginalMethodDelegate originalMethod, System.Int32 pushBGTopHack)
         {
             var args = new HookEvents.Terraria.Main.DrawSurfaceBG_BackMountainsStep2EventArgs() { OriginalMethod = originalMethod, pushBGTopHack = pushBGTopHack };
@@ -688,7 +688,7 @@ namespace HookEvents.Terraria
         /// Ambience update for the ocean water line. It is grouped here with the background hooks
         /// but draws nothing itself.
         /// </summary>
-        public static event HookEvents.Terraria.HookDelegate<global::Terraria.Main, HookEvents.Terraria.Main.UpdateOceanWaterLineForAmbienceEventArgs> UpdateOceanWaterLineForAmbience;
+        public static event HookEvents.HookDelegate<global::Terraria.Main, HookEvents.Terraria.Main.UpdateOceanWaterLineForAmbienceEventArgs> UpdateOceanWaterLineForAmbience;
         public static HookEvents.Terraria.Main.UpdateOceanWaterLineForAmbienceEventArgs InvokeUpdateOceanWaterLineForAmbience(global::Terraria.Main instanceAsSender, HookEvents.Terraria.Main.UpdateOceanWaterLineForAmbienceEventArgs.OriginalMethodDelegate originalMethod)
         {
             var args = new HookEvents.Terraria.Main.UpdateOceanWaterLineForAmbienceEventArgs() { OriginalMethod = originalMethod };
@@ -704,7 +704,7 @@ namespace HookEvents.Terraria
         /// Mushroom biome surface background hook. It carries the shared top, scale and push values
         /// and the texture index array.
         /// </summary>
-        public static event HookEvents.Terraria.HookDelegate<global::Terraria.Main, HookEvents.Terraria.Main.DrawSurfaceBG_MushroomEventArgs> DrawSurfaceBG_Mushroom;
+        public static event HookEvents.HookDelegate<global::Terraria.Main, HookEvents.Terraria.Main.DrawSurfaceBG_MushroomEventArgs> DrawSurfaceBG_Mushroom;
         /// <summary>
         /// bgTexIndexes is an array, so args.bgTexIndexes refers to the same array the caller
         /// passed. A handler that writes elements changes the caller's array, while one that
@@ -727,7 +727,7 @@ namespace HookEvents.Terraria
         /// Crimson surface background hook. Its signature matches the mushroom hook, including the
         /// shared bgTexIndexes array.
         /// </summary>
-        public static event HookEvents.Terraria.HookDelegate<global::Terraria.Main, HookEvents.Terraria.Main.DrawSurfaceBG_CrimsonEventArgs> DrawSurfaceBG_Crimson;
+        public static event HookEvents.HookDelegate<global::Terraria.Main, HookEvents.Terraria.Main.DrawSurfaceBG_CrimsonEventArgs> DrawSurfaceBG_Crimson;
         /// <summary>
         /// As with the mushroom hook, element writes to bgTexIndexes are seen by the caller
         /// directly.
@@ -747,7 +747,7 @@ namespace HookEvents.Terraria
         /// Snow surface background hook, with the same argument set and array sharing as the other
         /// biome hooks.
         /// </summary>
-        public static event HookEvents.Terraria.HookDelegate<global::Terraria.Main, HookEvents.Terraria.Main.DrawSurfaceBG_SnowEventArgs> DrawSurfaceBG_Snow;
+        public static event HookEvents.HookDelegate<global::Terraria.Main, HookEvents.Terraria.Main.DrawSurfaceBG_SnowEventArgs> DrawSurfaceBG_Snow;
         public static HookEvents.Terraria.Main.DrawSurfaceBG_SnowEventArgs InvokeDrawSurfaceBG_Snow(global::Terraria.Main instanceAsSender, HookEvents.Terraria.Main.DrawSurfaceBG_SnowEventArgs.OriginalMethodDelegate originalMethod, System.Single backgroundTopMagicNumber, System.Single bgGlobalScaleMultiplier, System.Int32 pushBGTopHack, System.Int32[] bgTexIndexes)
         {
             var args = new HookEvents.Terraria.Main.DrawSurfaceBG_SnowEventArgs() { OriginalMethod = originalMethod, backgroundTopMagicNumber = backgroundTopMagicNumber, bgGlobalScaleMultiplier = bgGlobalScaleMultiplier, pushBGTopHack = pushBGTopHack, bgTexIndexes = bgTexIndexes };
@@ -763,7 +763,7 @@ namespace HookEvents.Terraria
         /// Hook for setting background offsets for one backgroundID. It carries the top offset and
         /// push values that the biome hooks also pass.
         /// </summary>
-        public static event HookEvents.Terraria.HookDelegate<global::Terraria.Main, HookEvents.Terraria.Main.SetBackgroundOffsetsEventArgs> SetBackgroundOffsets;
+        public static event HookEvents.HookDelegate<global::Terraria.Main, HookEvents.Terraria.Main.SetBackgroundOffsetsEventArgs> SetBackgroundOffsets;
         /// <summary>
         /// backgroundID is an int passed through with no range check.
         /// </summary>
@@ -782,7 +782,7 @@ namespace HookEvents.Terraria
         /// Hallow surface background hook. Its arguments and array sharing match the mushroom,
         /// crimson and snow hooks.
         /// </summary>
-        public static event HookEvents.Terraria.HookDelegate<global::Terraria.Main, HookEvents.Terraria.Main.DrawSurfaceBG_HallowEventArgs> DrawSurfaceBG_Hallow;
+        public static event HookEvents.HookDelegate<global::Terraria.Main, HookEvents.Terraria.Main.DrawSurfaceBG_HallowEventArgs> DrawSurfaceBG_Hallow;
         public static HookEvents.Terraria.Main.DrawSurfaceBG_HallowEventArgs InvokeDrawSurfaceBG_Hallow(global::Terraria.Main instanceAsSender, HookEvents.Terraria.Main.DrawSurfaceBG_HallowEventArgs.OriginalMethodDelegate originalMethod, System.Single backgroundTopMagicNumber, System.Single bgGlobalScaleMultiplier, System.Int32 pushBGTopHack, System.Int32[] bgTexIndexes)
         {
             var args = new HookEvents.Terraria.Main.DrawSurfaceBG_HallowEventArgs() { OriginalMethod = originalMethod, backgroundTopMagicNumber = backgroundTopMagicNumber, bgGlobalScaleMultiplier = bgGlobalScaleMultiplier, pushBGTopHack = pushBGTopHack, bgTexIndexes = bgTexIndexes };
@@ -798,6 +798,6 @@ namespace HookEvents.Terraria
         /// Desert surface background hook for the good and evil variants. It is typed like the
         /// other biome hooks with Main as sender.
         /// </summary>
-        public static event HookEvents.Terraria.HookDelegate<global::Terraria.Main, HookEvents.Terraria.Main.DrawSurfaceBG_GoodEvilDesertEventArgs> DrawSurfaceBG_GoodEvilDesert;
+        public static event HookEvents.HookDelegate<global::Terraria.Main, HookEvents.Terraria.Main.DrawSurfaceBG_GoodEvilDesertEventArgs> DrawSurfaceBG_GoodEvilDesert;
     }
 }

@@ -57,7 +57,7 @@ namespace HookEvents.Terraria
 		/// The sender is typed as Main, so subscribers get the game instance without casting.
 		/// Compare this with the hooks declared as EventHandler, whose sender is only an object.
 		/// </summary>
-		public static event global::HookEvents.Terraria.HookDelegate<global::Terraria.Main, global::HookEvents.Terraria.Main.DrawNPCDirect_QueenSlimeWingsEventArgs>? DrawNPCDirect_QueenSlimeWings;
+		public static event global::HookEvents.HookDelegate<global::Terraria.Main, global::HookEvents.Terraria.Main.DrawNPCDirect_QueenSlimeWingsEventArgs>? DrawNPCDirect_QueenSlimeWings;
 		
 		public static global::HookEvents.Terraria.Main.DrawNPCDirect_QueenSlimeWingsEventArgs InvokeDrawNPCDirect_QueenSlimeWings(global::Terraria.Main instanceAsSender, global::HookEvents.Terraria.Main.DrawNPCDirect_QueenSlimeWingsEventArgs.OriginalMethodDelegate originalMethod, global::Terraria.NPC rCurrentNPC, Microsoft.Xna.Framework.Graphics.SpriteBatch mySpriteBatch, Microsoft.Xna.Framework.Vector2 screenPos, Microsoft.Xna.Framework.Vector2 drawCenter, Microsoft.Xna.Framework.Color originColor)
 		{
@@ -70,7 +70,7 @@ namespace HookEvents.Terraria
 		}
 		
 		
-		public static event global::HookEvents.Terraria.HookDelegate<global::Terraria.Main, global::HookEvents.Terraria.Main.DrawNPCDirectEventArgs>? DrawNPCDirect;
+		public static event global::HookEvents.HookDelegate<global::Terraria.Main, global::HookEvents.Terraria.Main.DrawNPCDirectEventArgs>? DrawNPCDirect;
 		
 		public static global::HookEvents.Terraria.Main.DrawNPCDirectEventArgs InvokeDrawNPCDirect(global::Terraria.Main instanceAsSender, global::HookEvents.Terraria.Main.DrawNPCDirectEventArgs.OriginalMethodDelegate originalMethod, Microsoft.Xna.Framework.Graphics.SpriteBatch mySpriteBatch, global::Terraria.NPC rCurrentNPC, bool behindTiles, Microsoft.Xna.Framework.Vector2 screenPos)
 		{
@@ -103,7 +103,7 @@ namespace HookEvents.Terraria
 		}
 		
 		
-		public static event global::HookEvents.Terraria.HookDelegate<global::Terraria.Main, global::HookEvents.Terraria.Main.GetMoonLordColoringEventArgs>? GetMoonLordColoring;
+		public static event global::HookEvents.HookDelegate<global::Terraria.Main, global::HookEvents.Terraria.Main.GetMoonLordColoringEventArgs>? GetMoonLordColoring;
 		
 		public static global::HookEvents.Terraria.Main.GetMoonLordColoringEventArgs InvokeGetMoonLordColoring(global::Terraria.Main instanceAsSender, global::HookEvents.Terraria.Main.GetMoonLordColoringEventArgs.OriginalMethodDelegate originalMethod, global::Terraria.NPC rCurrentNPC)
 		{
@@ -208,7 +208,7 @@ namespace HookEvents.Terraria
 		}
 		
 		
-		public static event global::HookEvents.Terraria.HookDelegate<global::Terraria.Main, global::HookEvents.Terraria.Main.DrawNPCExtrasEventArgs>? DrawNPCExtras;
+		public static event global::HookEvents.HookDelegate<global::Terraria.Main, global::HookEvents.Terraria.Main.DrawNPCExtrasEventArgs>? DrawNPCExtras;
 		
 		/// <summary>
 		/// The largest NPC payload. Every float, colour, vector and sprite effect is copied into
@@ -222,7 +222,7 @@ namespace HookEvents.Terraria
 		}
 		
 		
-		public static event global::HookEvents.Terraria.HookDelegate<global::Terraria.Main, global::HookEvents.Terraria.Main.DrawProj_LightsBaneEventArgs>? DrawProj_LightsBane;
+		public static event global::HookEvents.HookDelegate<global::Terraria.Main, global::HookEvents.Terraria.Main.DrawProj_LightsBaneEventArgs>? DrawProj_LightsBane;
 		
 		/// <summary>
 		/// Projectile hooks of this shape carry only the projectile reference. Any change a handler
@@ -237,7 +237,7 @@ namespace HookEvents.Terraria
 		}
 		
 		
-		public static event global::HookEvents.Terraria.HookDelegate<global::Terraria.Main, global::HookEvents.Terraria.Main.DrawProj_NightsEdgeEventArgs>? DrawProj_NightsEdge;
+		public static event global::HookEvents.HookDelegate<global::Terraria.Main, global::HookEvents.Terraria.Main.DrawProj_NightsEdgeEventArgs>? DrawProj_NightsEdge;
 		
 		public static global::HookEvents.Terraria.Main.DrawProj_NightsEdgeEventArgs InvokeDrawProj_NightsEdge(global::Terraria.Main instanceAsSender, global::HookEvents.Terraria.Main.DrawProj_NightsEdgeEventArgs.OriginalMethodDelegate originalMethod, global::Terraria.Projectile proj)
 		{
@@ -247,7 +247,7 @@ namespace HookEvents.Terraria
 		}
 		
 		
-		public static event global::HookEvents.Terraria.HookDelegate<global::Terraria.Main, global::HookEvents.Terraria.Main.DrawProj_DeadCellsFlintSlashEventArgs>? DrawProj_DeadCellsFlintSlash;
+		public static event global::HookEvents.HookDelegate<global::Terraria.Main, global::HookEvents.Terraria.Main.DrawProj_DeadCellsFlintSlashEventArgs>? DrawProj_DeadCellsFlintSlash;
 		
 		public static global::HookEvents.Terraria.Main.DrawProj_DeadCellsFlintSlashEventArgs InvokeDrawProj_DeadCellsFlintSlash(global::Terraria.Main instanceAsSender, global::HookEvents.Terraria.Main.DrawProj_DeadCellsFlintSlashEventArgs.OriginalMethodDelegate originalMethod, global::Terraria.Projectile proj)
 		{
@@ -257,7 +257,7 @@ namespace HookEvents.Terraria
 		}
 		
 		
-		public static event global::HookEvents.Terraria.HookDelegate<global::Terraria.Main, global::HookEvents.Terraria.Main.DrawProj_ExcaliburEventArgs>? DrawProj_Excalibur;
+		public static event global::HookEvents.HookDelegate<global::Terraria.Main, global::HookEvents.Terraria.Main.DrawProj_ExcaliburEventArgs>? DrawProj_Excalibur;
 		
 		public static global::HookEvents.Terraria.Main.DrawProj_ExcaliburEventArgs InvokeDrawProj_Excalibur(global::Terraria.Main instanceAsSender, global::HookEvents.Terraria.Main.DrawProj_ExcaliburEventArgs.OriginalMethodDelegate originalMethod, global::Terraria.Projectile proj)
 		{
@@ -267,7 +267,7 @@ namespace HookEvents.Terraria
 		}
 		
 		
-		public static event global::HookEvents.Terraria.HookDelegate<global::Terraria.Main, global::HookEvents.Terraria.Main.DrawProj_TheHorsemansBladeEventArgs>? DrawProj_TheHorsemansBlade;
+		public static event global::HookEvents.HookDelegate<global::Terraria.Main, global::HookEvents.Terraria.Main.DrawProj_TheHorsemansBladeEventArgs>? DrawProj_TheHorsemansBlade;
 		
 		public static global::HookEvents.Terraria.Main.DrawProj_TheHorsemansBladeEventArgs InvokeDrawProj_TheHorsemansBlade(global::Terraria.Main instanceAsSender, global::HookEvents.Terraria.Main.DrawProj_TheHorsemansBladeEventArgs.OriginalMethodDelegate originalMethod, global::Terraria.Projectile proj)
 		{
@@ -277,7 +277,7 @@ namespace HookEvents.Terraria
 		}
 		
 		
-		public static event global::HookEvents.Terraria.HookDelegate<global::Terraria.Main, global::HookEvents.Terraria.Main.DrawProj_ChlorophyteClaymoreBladeEventArgs>? DrawProj_ChlorophyteClaymoreBlade;
+		public static event global::HookEvents.HookDelegate<global::Terraria.Main, global::HookEvents.Terraria.Main.DrawProj_ChlorophyteClaymoreBladeEventArgs>? DrawProj_ChlorophyteClaymoreBlade;
 		
 		public static global::HookEvents.Terraria.Main.DrawProj_ChlorophyteClaymoreBladeEventArgs InvokeDrawProj_ChlorophyteClaymoreBlade(global::Terraria.Main instanceAsSender, global::HookEvents.Terraria.Main.DrawProj_ChlorophyteClaymoreBladeEventArgs.OriginalMethodDelegate originalMethod, global::Terraria.Projectile proj)
 		{
@@ -287,7 +287,7 @@ namespace HookEvents.Terraria
 		}
 		
 		
-		public static event global::HookEvents.Terraria.HookDelegate<global::Terraria.Main, global::HookEvents.Terraria.Main.DrawProj_TrueExcaliburEventArgs>? DrawProj_TrueExcalibur;
+		public static event global::HookEvents.HookDelegate<global::Terraria.Main, global::HookEvents.Terraria.Main.DrawProj_TrueExcaliburEventArgs>? DrawProj_TrueExcalibur;
 		
 		public static global::HookEvents.Terraria.Main.DrawProj_TrueExcaliburEventArgs InvokeDrawProj_TrueExcalibur(global::Terraria.Main instanceAsSender, global::HookEvents.Terraria.Main.DrawProj_TrueExcaliburEventArgs.OriginalMethodDelegate originalMethod, global::Terraria.Projectile proj)
 		{
@@ -297,7 +297,7 @@ namespace HookEvents.Terraria
 		}
 		
 		
-		public static event global::HookEvents.Terraria.HookDelegate<global::Terraria.Main, global::HookEvents.Terraria.Main.DrawProj_TrueNightsEdgeEventArgs>? DrawProj_TrueNightsEdge;
+		public static event global::HookEvents.HookDelegate<global::Terraria.Main, global::HookEvents.Terraria.Main.DrawProj_TrueNightsEdgeEventArgs>? DrawProj_TrueNightsEdge;
 		
 		public static global::HookEvents.Terraria.Main.DrawProj_TrueNightsEdgeEventArgs InvokeDrawProj_TrueNightsEdge(global::Terraria.Main instanceAsSender, global::HookEvents.Terraria.Main.DrawProj_TrueNightsEdgeEventArgs.OriginalMethodDelegate originalMethod, global::Terraria.Projectile proj)
 		{
@@ -307,7 +307,7 @@ namespace HookEvents.Terraria
 		}
 		
 		
-		public static event global::HookEvents.Terraria.HookDelegate<global::Terraria.Main, global::HookEvents.Terraria.Main.DrawProj_TerraBlade2EventArgs>? DrawProj_TerraBlade2;
+		public static event global::HookEvents.HookDelegate<global::Terraria.Main, global::HookEvents.Terraria.Main.DrawProj_TerraBlade2EventArgs>? DrawProj_TerraBlade2;
 		
 		public static global::HookEvents.Terraria.Main.DrawProj_TerraBlade2EventArgs InvokeDrawProj_TerraBlade2(global::Terraria.Main instanceAsSender, global::HookEvents.Terraria.Main.DrawProj_TerraBlade2EventArgs.OriginalMethodDelegate originalMethod, global::Terraria.Projectile proj)
 		{
@@ -317,7 +317,7 @@ namespace HookEvents.Terraria
 		}
 		
 		
-		public static event global::HookEvents.Terraria.HookDelegate<global::Terraria.Main, global::HookEvents.Terraria.Main.DrawProj_TerraBlade2ShotEventArgs>? DrawProj_TerraBlade2Shot;
+		public static event global::HookEvents.HookDelegate<global::Terraria.Main, global::HookEvents.Terraria.Main.DrawProj_TerraBlade2ShotEventArgs>? DrawProj_TerraBlade2Shot;
 		
 		public static global::HookEvents.Terraria.Main.DrawProj_TerraBlade2ShotEventArgs InvokeDrawProj_TerraBlade2Shot(global::Terraria.Main instanceAsSender, global::HookEvents.Terraria.Main.DrawProj_TerraBlade2ShotEventArgs.OriginalMethodDelegate originalMethod, global::Terraria.Projectile proj)
 		{
@@ -327,7 +327,7 @@ namespace HookEvents.Terraria
 		}
 		
 		
-		public static event global::HookEvents.Terraria.HookDelegate<global::Terraria.Main, global::HookEvents.Terraria.Main.DrawProjEventArgs>? DrawProj;
+		public static event global::HookEvents.HookDelegate<global::Terraria.Main, global::HookEvents.Terraria.Main.DrawProjEventArgs>? DrawProj;
 		
 		/// <summary>
 		/// Takes an index rather than a Projectile, so handlers get the number exactly as passed.
@@ -341,7 +341,7 @@ namespace HookEvents.Terraria
 		}
 		
 		
-		public static event global::HookEvents.Terraria.HookDelegate<global::Terraria.Main, global::HookEvents.Terraria.Main.DrawContinuousTrailEventArgs>? DrawContinuousTrail;
+		public static event global::HookEvents.HookDelegate<global::Terraria.Main, global::HookEvents.Terraria.Main.DrawContinuousTrailEventArgs>? DrawContinuousTrail;
 		
 		public static global::HookEvents.Terraria.Main.DrawContinuousTrailEventArgs InvokeDrawContinuousTrail(global::Terraria.Main instanceAsSender, global::HookEvents.Terraria.Main.DrawContinuousTrailEventArgs.OriginalMethodDelegate originalMethod, global::Terraria.Projectile proj)
 		{
@@ -365,7 +365,7 @@ namespace HookEvents.Terraria
 		}
 		
 		
-		public static event global::HookEvents.Terraria.HookDelegate<global::Terraria.Main, global::HookEvents.Terraria.Main.DrawProjDirectEventArgs>? DrawProjDirect;
+		public static event global::HookEvents.HookDelegate<global::Terraria.Main, global::HookEvents.Terraria.Main.DrawProjDirectEventArgs>? DrawProjDirect;
 		
 		/// <summary>
 		/// overridePlayer is passed through as given. Nothing in this method checks it for null
@@ -491,6 +491,6 @@ namespace HookEvents.Terraria
 		/// Declared with Main as the sender type, like the other hooks that pass the game instance
 		/// directly to subscribers.
 		/// </summary>
-		public static event global::HookEvents.Terraria.HookDelegate<global::Terraria.Main, global::HookEvents.Terraria.Main.DrawProj_StardustGuardianPunchingEventArgs>? DrawProj_StardustGuardianPunching;
+		public static event global::HookEvents.HookDelegate<global::Terraria.Main, global::HookEvents.Terraria.Main.DrawProj_StardustGuardianPunchingEventArgs>? DrawProj_StardustGuardianPunching;
 	}
 }

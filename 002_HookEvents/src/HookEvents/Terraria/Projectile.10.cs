@@ -48,7 +48,7 @@ namespace HookEvents.Terraria
 			/// closestPlayer is a reference type and may be left null when nothing sets it. Code
 			/// that reads it after this event should allow for null.
 			/// </summary>
-			public Player closestPlayer;
+			public global::Terraria.Player closestPlayer;
 			public Rectangle playArea;
 			public Rectangle closeToMe;
 			public bool ContinueExecution;
@@ -59,31 +59,31 @@ namespace HookEvents.Terraria
 			/// player and both rectangles back to the caller. A handler replacing it should fill
 			/// all three fields.
 			/// </summary>
-			public delegate void OriginalMethodDelegate(ref Player closestPlayer, ref Rectangle playArea, ref Rectangle closeToMe);
+			public delegate void OriginalMethodDelegate(ref global::Terraria.Player closestPlayer, ref Rectangle playArea, ref Rectangle closeToMe);
 		}
 		public sealed class RainbowBoulder_JumpToPlayerEventArgs
 		{
-			public Player player;
+			public global::Terraria.Player player;
 			public bool ContinueExecution;
 			public RainbowBoulder_JumpToPlayerEventArgs.OriginalMethodDelegate OriginalMethod;
 			public RainbowBoulder_JumpToPlayerEventArgs() { ContinueExecution = true; }
-			public delegate void OriginalMethodDelegate(Player player);
+			public delegate void OriginalMethodDelegate(global::Terraria.Player player);
 		}
 		public sealed class RainbowBoulder_JumpToEnemyEventArgs
 		{
-			public NPC npcProj;
+			public global::Terraria.NPC npcProj;
 			public bool ContinueExecution;
 			public RainbowBoulder_JumpToEnemyEventArgs.OriginalMethodDelegate OriginalMethod;
 			public RainbowBoulder_JumpToEnemyEventArgs() { ContinueExecution = true; }
-			public delegate void OriginalMethodDelegate(NPC npcProj);
+			public delegate void OriginalMethodDelegate(global::Terraria.NPC npcProj);
 		}
 		public sealed class RainbowBoulder_JumpAwayFromEnemyEventArgs
 		{
-			public NPC npcProj;
+			public global::Terraria.NPC npcProj;
 			public bool ContinueExecution;
 			public RainbowBoulder_JumpAwayFromEnemyEventArgs.OriginalMethodDelegate OriginalMethod;
 			public RainbowBoulder_JumpAwayFromEnemyEventArgs() { ContinueExecution = true; }
-			public delegate void OriginalMethodDelegate(NPC npcProj);
+			public delegate void OriginalMethodDelegate(global::Terraria.NPC npcProj);
 		}
 		public sealed class RainbowBoulder_JumpToTreasureEventArgs
 		{
@@ -469,19 +469,19 @@ namespace HookEvents.Terraria
 			/// interruptible.
 			/// </summary>
 			public bool HookReturnValue;
-			public Player player;
+			public global::Terraria.Player player;
 			public bool ContinueExecution;
 			public IsInterruptibleEventArgs.OriginalMethodDelegate OriginalMethod;
 			public IsInterruptibleEventArgs() { ContinueExecution = true; }
-			public delegate bool OriginalMethodDelegate(Player player);
+			public delegate bool OriginalMethodDelegate(global::Terraria.Player player);
 		}
 		public sealed class InterruptEventArgs
 		{
-			public Player player;
+			public global::Terraria.Player player;
 			public bool ContinueExecution;
 			public InterruptEventArgs.OriginalMethodDelegate OriginalMethod;
 			public InterruptEventArgs() { ContinueExecution = true; }
-			public delegate void OriginalMethodDelegate(Player player);
+			public delegate void OriginalMethodDelegate(global::Terraria.Player player);
 		}
 		public sealed class GetNoneSourceEventArgs
 		{
@@ -634,8 +634,8 @@ namespace HookEvents.Terraria
 			/// This is the result of the item-display step and defaults to false.
 			/// </summary>
 			public bool HookReturnValue;
-			public Player doll;
-			public Item weapon;
+			public global::Terraria.Player doll;
+			public global::Terraria.Item weapon;
 			public TEDisplayDoll.DisplayDollPose pose;
 			public float rotationAddon;
 			public bool ContinueExecution;
@@ -645,20 +645,20 @@ namespace HookEvents.Terraria
 			/// The bool result is reported through HookReturnValue when the original logic does not
 			/// run. Its default is false.
 			/// </summary>
-			public delegate bool OriginalMethodDelegate(Player doll, Item weapon, TEDisplayDoll.DisplayDollPose pose, float rotationAddon);
+			public delegate bool OriginalMethodDelegate(global::Terraria.Player doll, global::Terraria.Item weapon, TEDisplayDoll.DisplayDollPose pose, float rotationAddon);
 		}
 		public sealed class AI_DisplayDoll_ResetEventArgs
 		{
-			public Player doll;
+			public global::Terraria.Player doll;
 			public bool ContinueExecution;
 			public AI_DisplayDoll_ResetEventArgs.OriginalMethodDelegate OriginalMethod;
 			public AI_DisplayDoll_ResetEventArgs() { ContinueExecution = true; }
-			public delegate void OriginalMethodDelegate(Player doll);
+			public delegate void OriginalMethodDelegate(global::Terraria.Player doll);
 		}
 		public sealed class AI_DisplayDollEventArgs
 		{
-			public Player doll;
-			public Item weapon;
+			public global::Terraria.Player doll;
+			public global::Terraria.Item weapon;
 			public TEDisplayDoll.DisplayDollPose pose;
 			public bool botherDrawing;
 			public bool ContinueExecution;
@@ -668,7 +668,7 @@ namespace HookEvents.Terraria
 			/// botherDrawing is the only by-reference argument here. Doll, weapon and pose are only
 			/// read. A replacement should decide whether drawing still happens and set this flag.
 			/// </summary>
-			public delegate void OriginalMethodDelegate(Player doll, Item weapon, TEDisplayDoll.DisplayDollPose pose, ref bool botherDrawing);
+			public delegate void OriginalMethodDelegate(global::Terraria.Player doll, global::Terraria.Item weapon, TEDisplayDoll.DisplayDollPose pose, ref bool botherDrawing);
 		}
 		public sealed class AIEventArgs
 		{
@@ -774,7 +774,7 @@ namespace HookEvents.Terraria
 		}
 		public sealed class DoPalAppearEffectEventArgs
 		{
-			public Player master;
+			public global::Terraria.Player master;
 			public bool withParticles;
 			public bool ContinueExecution;
 			public DoPalAppearEffectEventArgs.OriginalMethodDelegate OriginalMethod;
@@ -782,7 +782,7 @@ namespace HookEvents.Terraria
 			/// <summary>
 			/// Both arguments are by value. withParticles only chooses how the effect is shown.
 			/// </summary>
-			public delegate void OriginalMethodDelegate(Player master, bool withParticles);
+			public delegate void OriginalMethodDelegate(global::Terraria.Player master, bool withParticles);
 		}
 		public sealed class GetPettingInfoEventArgs
 		{
@@ -791,11 +791,11 @@ namespace HookEvents.Terraria
 			/// be fully filled in first.
 			/// </summary>
 			public PlayerPettingInfo HookReturnValue;
-			public Player player;
+			public global::Terraria.Player player;
 			public bool ContinueExecution;
 			public GetPettingInfoEventArgs.OriginalMethodDelegate OriginalMethod;
 			public GetPettingInfoEventArgs() { ContinueExecution = true; }
-			public delegate PlayerPettingInfo OriginalMethodDelegate(Player player);
+			public delegate PlayerPettingInfo OriginalMethodDelegate(global::Terraria.Player player);
 		}
 		public sealed class AI_003_BoomerangEventArgs
 		{

@@ -95,7 +95,7 @@ namespace HookEvents.Terraria
 		/// master and stackedIndex pass through unchanged when no listener is attached; with
 		/// listeners, the caller must take both from the returned args.
 		/// </summary>
-		public static AI_158_GetHomeLocationEventArgs InvokeAI_158_GetHomeLocation(Object instanceAsSender, AI_158_GetHomeLocationEventArgs.OriginalMethodDelegate originalMethod, Player master, int stackedIndex)
+		public static AI_158_GetHomeLocationEventArgs InvokeAI_158_GetHomeLocation(Object instanceAsSender, AI_158_GetHomeLocationEventArgs.OriginalMethodDelegate originalMethod, global::Terraria.Player master, int stackedIndex)
 		{
 			AI_158_GetHomeLocationEventArgs args = new AI_158_GetHomeLocationEventArgs{OriginalMethod = originalMethod, master = master, stackedIndex = stackedIndex};
 			if (AI_158_GetHomeLocation is not null)
@@ -537,7 +537,7 @@ namespace HookEvents.Terraria
 		/// currentlyUsable is the result worked out so far; a listener can flip it in the args, and
 		/// the caller must read it back from the returned object for that to count.
 		/// </summary>
-		public static CheckUsabilityEventArgs InvokeCheckUsability(global::Terraria.Projectile instanceAsSender, CheckUsabilityEventArgs.OriginalMethodDelegate originalMethod, Player player, bool currentlyUsable)
+		public static CheckUsabilityEventArgs InvokeCheckUsability(global::Terraria.Projectile instanceAsSender, CheckUsabilityEventArgs.OriginalMethodDelegate originalMethod, global::Terraria.Player player, bool currentlyUsable)
 		{
 			CheckUsabilityEventArgs args = new CheckUsabilityEventArgs{OriginalMethod = originalMethod, player = player, currentlyUsable = currentlyUsable};
 			if (CheckUsability is not null)

@@ -15,12 +15,12 @@ namespace HookEvents.Terraria
         /// args are still built and returned when nobody subscribes, so the caller never gets null
         /// back.
         /// </summary>
-        public static global::Terraria.WorldGen.PlaceDyeEventArgs InvokePlaceDye(object instanceAsSender, global::Terraria.WorldGen.PlaceDyeEventArgs.OriginalMethodDelegate originalMethod, System.Int32 x, System.Int32 y, System.Int32 style)
+        public static global::HookEvents.Terraria.WorldGen.PlaceDyeEventArgs InvokePlaceDye(object instanceAsSender, global::HookEvents.Terraria.WorldGen.PlaceDyeEventArgs.OriginalMethodDelegate originalMethod, System.Int32 x, System.Int32 y, System.Int32 style)
         {
             // One args object is shared by every handler in the invocation list. Handlers run in
             // subscription order on the calling thread, so a change one handler makes to e is what
             // the next handler sees. The caller also sees the state left by the last handler.
-            var e = new global::Terraria.WorldGen.PlaceDyeEventArgs()
+            var e = new global::HookEvents.Terraria.WorldGen.PlaceDyeEventArgs()
             {
                 // Arguments are copied in exactly as received, with no range or bounds check on x,
                 // y or style. Coordinates outside the world reach subscribers unchanged.
@@ -37,14 +37,14 @@ namespace HookEvents.Terraria
         /// HookEvents.Terraria, a bare Terraria resolves to HookEvents.Terraria, and inside this
         /// class a bare WorldGen means this class, not the game's.
         /// </summary>
-        public static event EventHandler<global::Terraria.WorldGen.PlacePotEventArgs>? PlacePot;
+        public static event EventHandler<global::HookEvents.Terraria.WorldGen.PlacePotEventArgs>? PlacePot;
         /// <summary>
         /// type is a UInt16 here, unlike the Int32 type taken by CheckPot. Keep each signature
         /// matched to its OriginalMethodDelegate, or the args cannot be built with the same values.
         /// </summary>
-        public static global::Terraria.WorldGen.PlacePotEventArgs InvokePlacePot(object instanceAsSender, global::Terraria.WorldGen.PlacePotEventArgs.OriginalMethodDelegate originalMethod, System.Int32 x, System.Int32 y, System.UInt16 type, System.Int32 style)
+        public static global::HookEvents.Terraria.WorldGen.PlacePotEventArgs InvokePlacePot(object instanceAsSender, global::HookEvents.Terraria.WorldGen.PlacePotEventArgs.OriginalMethodDelegate originalMethod, System.Int32 x, System.Int32 y, System.UInt16 type, System.Int32 style)
         {
-            var e = new global::Terraria.WorldGen.PlacePotEventArgs()
+            var e = new global::HookEvents.Terraria.WorldGen.PlacePotEventArgs()
             {
                 OriginalMethod = originalMethod, x = x, y = y, type = type, style = style
             };
@@ -52,14 +52,14 @@ namespace HookEvents.Terraria
                 PlacePot(instanceAsSender, e);
             return e;
         }
-        public static event EventHandler<global::Terraria.WorldGen.CheckCactusEventArgs>? CheckCactus;
+        public static event EventHandler<global::HookEvents.Terraria.WorldGen.CheckCactusEventArgs>? CheckCactus;
         /// <summary>
         /// Same pattern as the hooks above: build e, raise CheckCactus if it has subscribers, then
         /// return e either way.
         /// </summary>
-        public static global::Terraria.WorldGen.CheckCactusEventArgs InvokeCheckCactus(object instanceAsSender, global::Terraria.WorldGen.CheckCactusEventArgs.OriginalMethodDelegate originalMethod, System.Int32 i, System.Int32 j)
+        public static global::HookEvents.Terraria.WorldGen.CheckCactusEventArgs InvokeCheckCactus(object instanceAsSender, global::HookEvents.Terraria.WorldGen.CheckCactusEventArgs.OriginalMethodDelegate originalMethod, System.Int32 i, System.Int32 j)
         {
-            var e = new global::Terraria.WorldGen.CheckCactusEventArgs()
+            var e = new global::HookEvents.Terraria.WorldGen.CheckCactusEventArgs()
             {
                 OriginalMethod = originalMethod, i = i, j = j
             };
@@ -67,10 +67,10 @@ namespace HookEvents.Terraria
                 CheckCactus(instanceAsSender, e);
             return e;
         }
-        public static event EventHandler<global::Terraria.WorldGen.PlantCactusEventArgs>? PlantCactus;
-        public static global::Terraria.WorldGen.PlantCactusEventArgs InvokePlantCactus(object instanceAsSender, global::Terraria.WorldGen.PlantCactusEventArgs.OriginalMethodDelegate originalMethod, System.Int32 i, System.Int32 j)
+        public static event EventHandler<global::HookEvents.Terraria.WorldGen.PlantCactusEventArgs>? PlantCactus;
+        public static global::HookEvents.Terraria.WorldGen.PlantCactusEventArgs InvokePlantCactus(object instanceAsSender, global::HookEvents.Terraria.WorldGen.PlantCactusEventArgs.OriginalMethodDelegate originalMethod, System.Int32 i, System.Int32 j)
         {
-            var e = new global::Terraria.WorldGen.PlantCactusEventArgs()
+            var e = new global::HookEvents.Terraria.WorldGen.PlantCactusEventArgs()
             {
                 OriginalMethod = originalMethod, i = i, j = j
             };
@@ -78,10 +78,10 @@ namespace HookEvents.Terraria
                 PlantCactus(instanceAsSender, e);
             return e;
         }
-        public static event EventHandler<global::Terraria.WorldGen.CheckOrbEventArgs>? CheckOrb;
-        public static global::Terraria.WorldGen.CheckOrbEventArgs InvokeCheckOrb(object instanceAsSender, global::Terraria.WorldGen.CheckOrbEventArgs.OriginalMethodDelegate originalMethod, System.Int32 i, System.Int32 j, System.Int32 type)
+        public static event EventHandler<global::HookEvents.Terraria.WorldGen.CheckOrbEventArgs>? CheckOrb;
+        public static global::HookEvents.Terraria.WorldGen.CheckOrbEventArgs InvokeCheckOrb(object instanceAsSender, global::HookEvents.Terraria.WorldGen.CheckOrbEventArgs.OriginalMethodDelegate originalMethod, System.Int32 i, System.Int32 j, System.Int32 type)
         {
-            var e = new global::Terraria.WorldGen.CheckOrbEventArgs()
+            var e = new global::HookEvents.Terraria.WorldGen.CheckOrbEventArgs()
             {
                 OriginalMethod = originalMethod, i = i, j = j, type = type
             };
@@ -89,10 +89,10 @@ namespace HookEvents.Terraria
                 CheckOrb(instanceAsSender, e);
             return e;
         }
-        public static event EventHandler<global::Terraria.WorldGen.CheckPalmTreeEventArgs>? CheckPalmTree;
-        public static global::Terraria.WorldGen.CheckPalmTreeEventArgs InvokeCheckPalmTree(object instanceAsSender, global::Terraria.WorldGen.CheckPalmTreeEventArgs.OriginalMethodDelegate originalMethod, System.Int32 i, System.Int32 j)
+        public static event EventHandler<global::HookEvents.Terraria.WorldGen.CheckPalmTreeEventArgs>? CheckPalmTree;
+        public static global::HookEvents.Terraria.WorldGen.CheckPalmTreeEventArgs InvokeCheckPalmTree(object instanceAsSender, global::HookEvents.Terraria.WorldGen.CheckPalmTreeEventArgs.OriginalMethodDelegate originalMethod, System.Int32 i, System.Int32 j)
         {
-            var e = new global::Terraria.WorldGen.CheckPalmTreeEventArgs()
+            var e = new global::HookEvents.Terraria.WorldGen.CheckPalmTreeEventArgs()
             {
                 OriginalMethod = originalMethod, i = i, j = j
             };
@@ -100,14 +100,14 @@ namespace HookEvents.Terraria
                 CheckPalmTree(instanceAsSender, e);
             return e;
         }
-        public static event EventHandler<global::Terraria.WorldGen.CheckTreeWithSettingsEventArgs>? CheckTreeWithSettings;
+        public static event EventHandler<global::HookEvents.Terraria.WorldGen.CheckTreeWithSettingsEventArgs>? CheckTreeWithSettings;
         /// <summary>
         /// settings is stored as passed. Whether subscribers see a copy or a shared instance
         /// depends on how CheckTreeSettings is declared, so handlers should not count on either.
         /// </summary>
-        public static global::Terraria.WorldGen.CheckTreeWithSettingsEventArgs InvokeCheckTreeWithSettings(object instanceAsSender, global::Terraria.WorldGen.CheckTreeWithSettingsEventArgs.OriginalMethodDelegate originalMethod, System.Int32 x, System.Int32 y, global::Terraria.WorldGen.CheckTreeSettings settings)
+        public static global::HookEvents.Terraria.WorldGen.CheckTreeWithSettingsEventArgs InvokeCheckTreeWithSettings(object instanceAsSender, global::HookEvents.Terraria.WorldGen.CheckTreeWithSettingsEventArgs.OriginalMethodDelegate originalMethod, System.Int32 x, System.Int32 y, global::Terraria.WorldGen.CheckTreeSettings settings)
         {
-            var e = new global::Terraria.WorldGen.CheckTreeWithSettingsEventArgs()
+            var e = new global::HookEvents.Terraria.WorldGen.CheckTreeWithSettingsEventArgs()
             {
                 OriginalMethod = originalMethod, x = x, y = y, settings = settings
             };
@@ -115,10 +115,10 @@ namespace HookEvents.Terraria
                 CheckTreeWithSettings(instanceAsSender, e);
             return e;
         }
-        public static event EventHandler<global::Terraria.WorldGen.CheckTreeEventArgs>? CheckTree;
-        public static global::Terraria.WorldGen.CheckTreeEventArgs InvokeCheckTree(object instanceAsSender, global::Terraria.WorldGen.CheckTreeEventArgs.OriginalMethodDelegate originalMethod, System.Int32 i, System.Int32 j)
+        public static event EventHandler<global::HookEvents.Terraria.WorldGen.CheckTreeEventArgs>? CheckTree;
+        public static global::HookEvents.Terraria.WorldGen.CheckTreeEventArgs InvokeCheckTree(object instanceAsSender, global::HookEvents.Terraria.WorldGen.CheckTreeEventArgs.OriginalMethodDelegate originalMethod, System.Int32 i, System.Int32 j)
         {
-            var e = new global::Terraria.WorldGen.CheckTreeEventArgs()
+            var e = new global::HookEvents.Terraria.WorldGen.CheckTreeEventArgs()
             {
                 OriginalMethod = originalMethod, i = i, j = j
             };
@@ -126,10 +126,10 @@ namespace HookEvents.Terraria
                 CheckTree(instanceAsSender, e);
             return e;
         }
-        public static event EventHandler<global::Terraria.WorldGen.TileIsExposedToAirEventArgs>? TileIsExposedToAir;
-        public static global::Terraria.WorldGen.TileIsExposedToAirEventArgs InvokeTileIsExposedToAir(object instanceAsSender, global::Terraria.WorldGen.TileIsExposedToAirEventArgs.OriginalMethodDelegate originalMethod, System.Int32 x, System.Int32 y)
+        public static event EventHandler<global::HookEvents.Terraria.WorldGen.TileIsExposedToAirEventArgs>? TileIsExposedToAir;
+        public static global::HookEvents.Terraria.WorldGen.TileIsExposedToAirEventArgs InvokeTileIsExposedToAir(object instanceAsSender, global::HookEvents.Terraria.WorldGen.TileIsExposedToAirEventArgs.OriginalMethodDelegate originalMethod, System.Int32 x, System.Int32 y)
         {
-            var e = new global::Terraria.WorldGen.TileIsExposedToAirEventArgs()
+            var e = new global::HookEvents.Terraria.WorldGen.TileIsExposedToAirEventArgs()
             {
                 OriginalMethod = originalMethod, x = x, y = y
             };
@@ -137,14 +137,14 @@ namespace HookEvents.Terraria
                 TileIsExposedToAir(instanceAsSender, e);
             return e;
         }
-        public static event EventHandler<global::Terraria.WorldGen.TryConvertingOrKillingTreesAboveIfTheyWouldBecomeInvalidEventArgs>? TryConvertingOrKillingTreesAboveIfTheyWouldBecomeInvalid;
+        public static event EventHandler<global::HookEvents.Terraria.WorldGen.TryConvertingOrKillingTreesAboveIfTheyWouldBecomeInvalidEventArgs>? TryConvertingOrKillingTreesAboveIfTheyWouldBecomeInvalid;
         /// <summary>
         /// The event and args names mirror the hooked routine's name. Renaming one side without the
         /// other breaks the link between the event, its args type and this invoker.
         /// </summary>
-        public static global::Terraria.WorldGen.TryConvertingOrKillingTreesAboveIfTheyWouldBecomeInvalidEventArgs InvokeTryConvertingOrKillingTreesAboveIfTheyWouldBecomeInvalid(object instanceAsSender, global::Terraria.WorldGen.TryConvertingOrKillingTreesAboveIfTheyWouldBecomeInvalidEventArgs.OriginalMethodDelegate originalMethod, System.Int32 i, System.Int32 j, System.Int32 newFloorType)
+        public static global::HookEvents.Terraria.WorldGen.TryConvertingOrKillingTreesAboveIfTheyWouldBecomeInvalidEventArgs InvokeTryConvertingOrKillingTreesAboveIfTheyWouldBecomeInvalid(object instanceAsSender, global::HookEvents.Terraria.WorldGen.TryConvertingOrKillingTreesAboveIfTheyWouldBecomeInvalidEventArgs.OriginalMethodDelegate originalMethod, System.Int32 i, System.Int32 j, System.Int32 newFloorType)
         {
-            var e = new global::Terraria.WorldGen.TryConvertingOrKillingTreesAboveIfTheyWouldBecomeInvalidEventArgs()
+            var e = new global::HookEvents.Terraria.WorldGen.TryConvertingOrKillingTreesAboveIfTheyWouldBecomeInvalidEventArgs()
             {
                 OriginalMethod = originalMethod, i = i, j = j, newFloorType = newFloorType
             };
@@ -152,10 +152,10 @@ namespace HookEvents.Terraria
                 TryConvertingOrKillingTreesAboveIfTheyWouldBecomeInvalid(instanceAsSender, e);
             return e;
         }
-        public static event EventHandler<global::Terraria.WorldGen.ConvertTreeAndGroundEventArgs>? ConvertTreeAndGround;
-        public static global::Terraria.WorldGen.ConvertTreeAndGroundEventArgs InvokeConvertTreeAndGround(object instanceAsSender, global::Terraria.WorldGen.ConvertTreeAndGroundEventArgs.OriginalMethodDelegate originalMethod, System.Int32 x, System.Int32 y, System.Int32 newFloorType, System.Int32 oldTreeType, System.Int32 newTreeType)
+        public static event EventHandler<global::HookEvents.Terraria.WorldGen.ConvertTreeAndGroundEventArgs>? ConvertTreeAndGround;
+        public static global::HookEvents.Terraria.WorldGen.ConvertTreeAndGroundEventArgs InvokeConvertTreeAndGround(object instanceAsSender, global::HookEvents.Terraria.WorldGen.ConvertTreeAndGroundEventArgs.OriginalMethodDelegate originalMethod, System.Int32 x, System.Int32 y, System.Int32 newFloorType, System.Int32 oldTreeType, System.Int32 newTreeType)
         {
-            var e = new global::Terraria.WorldGen.ConvertTreeAndGroundEventArgs()
+            var e = new global::HookEvents.Terraria.WorldGen.ConvertTreeAndGroundEventArgs()
             {
                 OriginalMethod = originalMethod, x = x, y = y, newFloorType = newFloorType, oldTreeType = oldTreeType, newTreeType = newTreeType
             };
@@ -163,10 +163,10 @@ namespace HookEvents.Terraria
                 ConvertTreeAndGround(instanceAsSender, e);
             return e;
         }
-        public static event EventHandler<global::Terraria.WorldGen.ConvertTreeAndGround_BranchesEventArgs>? ConvertTreeAndGround_Branches;
-        public static global::Terraria.WorldGen.ConvertTreeAndGround_BranchesEventArgs InvokeConvertTreeAndGround_Branches(object instanceAsSender, global::Terraria.WorldGen.ConvertTreeAndGround_BranchesEventArgs.OriginalMethodDelegate originalMethod, System.Int32 x, System.Int32 y, System.Int32 newType)
+        public static event EventHandler<global::HookEvents.Terraria.WorldGen.ConvertTreeAndGround_BranchesEventArgs>? ConvertTreeAndGround_Branches;
+        public static global::HookEvents.Terraria.WorldGen.ConvertTreeAndGround_BranchesEventArgs InvokeConvertTreeAndGround_Branches(object instanceAsSender, global::HookEvents.Terraria.WorldGen.ConvertTreeAndGround_BranchesEventArgs.OriginalMethodDelegate originalMethod, System.Int32 x, System.Int32 y, System.Int32 newType)
         {
-            var e = new global::Terraria.WorldGen.ConvertTreeAndGround_BranchesEventArgs()
+            var e = new global::HookEvents.Terraria.WorldGen.ConvertTreeAndGround_BranchesEventArgs()
             {
                 OriginalMethod = originalMethod, x = x, y = y, newType = newType
             };
@@ -179,10 +179,10 @@ namespace HookEvents.Terraria
         /// hook apart from the five-argument one below. Its args carry size; the other overload's
         /// args do not.
         /// </summary>
-        public static event EventHandler<global::Terraria.WorldGen.Convert_Int32_Int32_Int32_Int32_Boolean_BooleanEventArgs>? Convert_Int32_Int32_Int32_Int32_Boolean_Boolean;
-        public static global::Terraria.WorldGen.Convert_Int32_Int32_Int32_Int32_Boolean_BooleanEventArgs InvokeConvert_Int32_Int32_Int32_Int32_Boolean_Boolean(object instanceAsSender, global::Terraria.WorldGen.Convert_Int32_Int32_Int32_Int32_Boolean_BooleanEventArgs.OriginalMethodDelegate originalMethod, System.Int32 i, System.Int32 j, System.Int32 conversionType, System.Int32 size, System.Boolean tiles, System.Boolean walls)
+        public static event EventHandler<global::HookEvents.Terraria.WorldGen.Convert_Int32_Int32_Int32_Int32_Boolean_BooleanEventArgs>? Convert_Int32_Int32_Int32_Int32_Boolean_Boolean;
+        public static global::HookEvents.Terraria.WorldGen.Convert_Int32_Int32_Int32_Int32_Boolean_BooleanEventArgs InvokeConvert_Int32_Int32_Int32_Int32_Boolean_Boolean(object instanceAsSender, global::HookEvents.Terraria.WorldGen.Convert_Int32_Int32_Int32_Int32_Boolean_BooleanEventArgs.OriginalMethodDelegate originalMethod, System.Int32 i, System.Int32 j, System.Int32 conversionType, System.Int32 size, System.Boolean tiles, System.Boolean walls)
         {
-            var e = new global::Terraria.WorldGen.Convert_Int32_Int32_Int32_Int32_Boolean_BooleanEventArgs()
+            var e = new global::HookEvents.Terraria.WorldGen.Convert_Int32_Int32_Int32_Int32_Boolean_BooleanEventArgs()
             {
                 OriginalMethod = originalMethod, i = i, j = j, conversionType = conversionType, size = size, tiles = tiles, walls = walls
             };
@@ -194,10 +194,10 @@ namespace HookEvents.Terraria
         /// This overload's coordinates are named i2 and j2, and the args fields use the same names.
         /// Subscribers must read i2 and j2, not i and j.
         /// </summary>
-        public static event EventHandler<global::Terraria.WorldGen.Convert_Int32_Int32_Int32_Boolean_BooleanEventArgs>? Convert_Int32_Int32_Int32_Boolean_Boolean;
-        public static global::Terraria.WorldGen.Convert_Int32_Int32_Int32_Boolean_BooleanEventArgs InvokeConvert_Int32_Int32_Int32_Boolean_Boolean(object instanceAsSender, global::Terraria.WorldGen.Convert_Int32_Int32_Int32_Boolean_BooleanEventArgs.OriginalMethodDelegate originalMethod, System.Int32 i2, System.Int32 j2, System.Int32 conversionType, System.Boolean tiles, System.Boolean walls)
+        public static event EventHandler<global::HookEvents.Terraria.WorldGen.Convert_Int32_Int32_Int32_Boolean_BooleanEventArgs>? Convert_Int32_Int32_Int32_Boolean_Boolean;
+        public static global::HookEvents.Terraria.WorldGen.Convert_Int32_Int32_Int32_Boolean_BooleanEventArgs InvokeConvert_Int32_Int32_Int32_Boolean_Boolean(object instanceAsSender, global::HookEvents.Terraria.WorldGen.Convert_Int32_Int32_Int32_Boolean_BooleanEventArgs.OriginalMethodDelegate originalMethod, System.Int32 i2, System.Int32 j2, System.Int32 conversionType, System.Boolean tiles, System.Boolean walls)
         {
-            var e = new global::Terraria.WorldGen.Convert_Int32_Int32_Int32_Boolean_BooleanEventArgs()
+            var e = new global::HookEvents.Terraria.WorldGen.Convert_Int32_Int32_Int32_Boolean_BooleanEventArgs()
             {
                 OriginalMethod = originalMethod, i2 = i2, j2 = j2, conversionType = conversionType, tiles = tiles, walls = walls
             };
@@ -205,14 +205,14 @@ namespace HookEvents.Terraria
                 Convert_Int32_Int32_Int32_Boolean_Boolean(instanceAsSender, e);
             return e;
         }
-        public static event EventHandler<global::Terraria.WorldGen.Convert_ActuallyConvertTorchEventArgs>? Convert_ActuallyConvertTorch;
+        public static event EventHandler<global::HookEvents.Terraria.WorldGen.Convert_ActuallyConvertTorchEventArgs>? Convert_ActuallyConvertTorch;
         /// <summary>
         /// theTile is passed by interface reference. A handler that writes through it acts on
         /// whatever object the caller supplied, not on a snapshot taken for the event.
         /// </summary>
-        public static global::Terraria.WorldGen.Convert_ActuallyConvertTorchEventArgs InvokeConvert_ActuallyConvertTorch(object instanceAsSender, global::Terraria.WorldGen.Convert_ActuallyConvertTorchEventArgs.OriginalMethodDelegate originalMethod, System.Int32 conversionType, System.Int32 x, System.Int32 y, global::Terraria.ITile theTile, System.Int32 newStyle)
+        public static global::HookEvents.Terraria.WorldGen.Convert_ActuallyConvertTorchEventArgs InvokeConvert_ActuallyConvertTorch(object instanceAsSender, global::HookEvents.Terraria.WorldGen.Convert_ActuallyConvertTorchEventArgs.OriginalMethodDelegate originalMethod, System.Int32 conversionType, System.Int32 x, System.Int32 y, global::Terraria.ITile theTile, System.Int32 newStyle)
         {
-            var e = new global::Terraria.WorldGen.Convert_ActuallyConvertTorchEventArgs()
+            var e = new global::HookEvents.Terraria.WorldGen.Convert_ActuallyConvertTorchEventArgs()
             {
                 OriginalMethod = originalMethod, conversionType = conversionType, x = x, y = y, theTile = theTile, newStyle = newStyle
             };
@@ -220,14 +220,14 @@ namespace HookEvents.Terraria
                 Convert_ActuallyConvertTorch(instanceAsSender, e);
             return e;
         }
-        public static event EventHandler<global::Terraria.WorldGen.Convert_ActuallyConvertTileEventArgs>? Convert_ActuallyConvertTile;
+        public static event EventHandler<global::HookEvents.Terraria.WorldGen.Convert_ActuallyConvertTileEventArgs>? Convert_ActuallyConvertTile;
         /// <summary>
         /// Same shape as the torch hook, but it carries newType instead of newStyle. Handlers
         /// switching between the two hooks must read the matching field.
         /// </summary>
-        public static global::Terraria.WorldGen.Convert_ActuallyConvertTileEventArgs InvokeConvert_ActuallyConvertTile(object instanceAsSender, global::Terraria.WorldGen.Convert_ActuallyConvertTileEventArgs.OriginalMethodDelegate originalMethod, System.Int32 conversionType, System.Int32 x, System.Int32 y, global::Terraria.ITile theTile, System.Int32 newType)
+        public static global::HookEvents.Terraria.WorldGen.Convert_ActuallyConvertTileEventArgs InvokeConvert_ActuallyConvertTile(object instanceAsSender, global::HookEvents.Terraria.WorldGen.Convert_ActuallyConvertTileEventArgs.OriginalMethodDelegate originalMethod, System.Int32 conversionType, System.Int32 x, System.Int32 y, global::Terraria.ITile theTile, System.Int32 newType)
         {
-            var e = new global::Terraria.WorldGen.Convert_ActuallyConvertTileEventArgs()
+            var e = new global::HookEvents.Terraria.WorldGen.Convert_ActuallyConvertTileEventArgs()
             {
                 OriginalMethod = originalMethod, conversionType = conversionType, x = x, y = y, theTile = theTile, newType = newType
             };
@@ -235,14 +235,14 @@ namespace HookEvents.Terraria
                 Convert_ActuallyConvertTile(instanceAsSender, e);
             return e;
         }
-        public static event EventHandler<global::Terraria.WorldGen.Convert_ActuallyConvertWallEventArgs>? Convert_ActuallyConvertWall;
+        public static event EventHandler<global::HookEvents.Terraria.WorldGen.Convert_ActuallyConvertWallEventArgs>? Convert_ActuallyConvertWall;
         /// <summary>
         /// Wall conversion uses the same argument order as tile conversion: conversionType first,
         /// then x, y, theTile and newType. Keep that order if either signature changes.
         /// </summary>
-        public static global::Terraria.WorldGen.Convert_ActuallyConvertWallEventArgs InvokeConvert_ActuallyConvertWall(object instanceAsSender, global::Terraria.WorldGen.Convert_ActuallyConvertWallEventArgs.OriginalMethodDelegate originalMethod, System.Int32 conversionType, System.Int32 x, System.Int32 y, global::Terraria.ITile theTile, System.Int32 newType)
+        public static global::HookEvents.Terraria.WorldGen.Convert_ActuallyConvertWallEventArgs InvokeConvert_ActuallyConvertWall(object instanceAsSender, global::HookEvents.Terraria.WorldGen.Convert_ActuallyConvertWallEventArgs.OriginalMethodDelegate originalMethod, System.Int32 conversionType, System.Int32 x, System.Int32 y, global::Terraria.ITile theTile, System.Int32 newType)
         {
-            var e = new global::Terraria.WorldGen.Convert_ActuallyConvertWallEventArgs()
+            var e = new global::HookEvents.Terraria.WorldGen.Convert_ActuallyConvertWallEventArgs()
             {
                 OriginalMethod = originalMethod, conversionType = conversionType, x = x, y = y, theTile = theTile, newType = newType
             };
@@ -250,10 +250,10 @@ namespace HookEvents.Terraria
                 Convert_ActuallyConvertWall(instanceAsSender, e);
             return e;
         }
-        public static event EventHandler<global::Terraria.WorldGen.CactusFrameEventArgs>? CactusFrame;
-        public static global::Terraria.WorldGen.CactusFrameEventArgs InvokeCactusFrame(object instanceAsSender, global::Terraria.WorldGen.CactusFrameEventArgs.OriginalMethodDelegate originalMethod, System.Int32 i, System.Int32 j)
+        public static event EventHandler<global::HookEvents.Terraria.WorldGen.CactusFrameEventArgs>? CactusFrame;
+        public static global::HookEvents.Terraria.WorldGen.CactusFrameEventArgs InvokeCactusFrame(object instanceAsSender, global::HookEvents.Terraria.WorldGen.CactusFrameEventArgs.OriginalMethodDelegate originalMethod, System.Int32 i, System.Int32 j)
         {
-            var e = new global::Terraria.WorldGen.CactusFrameEventArgs()
+            var e = new global::HookEvents.Terraria.WorldGen.CactusFrameEventArgs()
             {
                 OriginalMethod = originalMethod, i = i, j = j
             };
@@ -261,10 +261,10 @@ namespace HookEvents.Terraria
                 CactusFrame(instanceAsSender, e);
             return e;
         }
-        public static event EventHandler<global::Terraria.WorldGen.GrowCactusEventArgs>? GrowCactus;
-        public static global::Terraria.WorldGen.GrowCactusEventArgs InvokeGrowCactus(object instanceAsSender, global::Terraria.WorldGen.GrowCactusEventArgs.OriginalMethodDelegate originalMethod, System.Int32 i, System.Int32 j)
+        public static event EventHandler<global::HookEvents.Terraria.WorldGen.GrowCactusEventArgs>? GrowCactus;
+        public static global::HookEvents.Terraria.WorldGen.GrowCactusEventArgs InvokeGrowCactus(object instanceAsSender, global::HookEvents.Terraria.WorldGen.GrowCactusEventArgs.OriginalMethodDelegate originalMethod, System.Int32 i, System.Int32 j)
         {
-            var e = new global::Terraria.WorldGen.GrowCactusEventArgs()
+            var e = new global::HookEvents.Terraria.WorldGen.GrowCactusEventArgs()
             {
                 OriginalMethod = originalMethod, i = i, j = j
             };
@@ -272,10 +272,10 @@ namespace HookEvents.Terraria
                 GrowCactus(instanceAsSender, e);
             return e;
         }
-        public static event EventHandler<global::Terraria.WorldGen.CheckPotEventArgs>? CheckPot;
-        public static global::Terraria.WorldGen.CheckPotEventArgs InvokeCheckPot(object instanceAsSender, global::Terraria.WorldGen.CheckPotEventArgs.OriginalMethodDelegate originalMethod, System.Int32 i, System.Int32 j, System.Int32 type)
+        public static event EventHandler<global::HookEvents.Terraria.WorldGen.CheckPotEventArgs>? CheckPot;
+        public static global::HookEvents.Terraria.WorldGen.CheckPotEventArgs InvokeCheckPot(object instanceAsSender, global::HookEvents.Terraria.WorldGen.CheckPotEventArgs.OriginalMethodDelegate originalMethod, System.Int32 i, System.Int32 j, System.Int32 type)
         {
-            var e = new global::Terraria.WorldGen.CheckPotEventArgs()
+            var e = new global::HookEvents.Terraria.WorldGen.CheckPotEventArgs()
             {
                 OriginalMethod = originalMethod, i = i, j = j, type = type
             };
@@ -283,10 +283,10 @@ namespace HookEvents.Terraria
                 CheckPot(instanceAsSender, e);
             return e;
         }
-        public static event EventHandler<global::Terraria.WorldGen.GetFruitForPotEventArgs>? GetFruitForPot;
-        public static global::Terraria.WorldGen.GetFruitForPotEventArgs InvokeGetFruitForPot(object instanceAsSender, global::Terraria.WorldGen.GetFruitForPotEventArgs.OriginalMethodDelegate originalMethod, System.Int32 x, System.Int32 y, System.Int32 potStyle)
+        public static event EventHandler<global::HookEvents.Terraria.WorldGen.GetFruitForPotEventArgs>? GetFruitForPot;
+        public static global::HookEvents.Terraria.WorldGen.GetFruitForPotEventArgs InvokeGetFruitForPot(object instanceAsSender, global::HookEvents.Terraria.WorldGen.GetFruitForPotEventArgs.OriginalMethodDelegate originalMethod, System.Int32 x, System.Int32 y, System.Int32 potStyle)
         {
-            var e = new global::Terraria.WorldGen.GetFruitForPotEventArgs()
+            var e = new global::HookEvents.Terraria.WorldGen.GetFruitForPotEventArgs()
             {
                 OriginalMethod = originalMethod, x = x, y = y, potStyle = potStyle
             };
@@ -294,14 +294,14 @@ namespace HookEvents.Terraria
                 GetFruitForPot(instanceAsSender, e);
             return e;
         }
-        public static event EventHandler<global::Terraria.WorldGen.SpawnThingsFromPotEventArgs>? SpawnThingsFromPot;
+        public static event EventHandler<global::HookEvents.Terraria.WorldGen.SpawnThingsFromPotEventArgs>? SpawnThingsFromPot;
         /// <summary>
         /// Two coordinate pairs reach subscribers: i and j, and x2 and y2. They are copied
         /// separately, so a handler that changes one pair does not change the other.
         /// </summary>
-        public static global::Terraria.WorldGen.SpawnThingsFromPotEventArgs InvokeSpawnThingsFromPot(object instanceAsSender, global::Terraria.WorldGen.SpawnThingsFromPotEventArgs.OriginalMethodDelegate originalMethod, System.Int32 i, System.Int32 j, System.Int32 x2, System.Int32 y2, System.Int32 style)
+        public static global::HookEvents.Terraria.WorldGen.SpawnThingsFromPotEventArgs InvokeSpawnThingsFromPot(object instanceAsSender, global::HookEvents.Terraria.WorldGen.SpawnThingsFromPotEventArgs.OriginalMethodDelegate originalMethod, System.Int32 i, System.Int32 j, System.Int32 x2, System.Int32 y2, System.Int32 style)
         {
-            var e = new global::Terraria.WorldGen.SpawnThingsFromPotEventArgs()
+            var e = new global::HookEvents.Terraria.WorldGen.SpawnThingsFromPotEventArgs()
             {
                 OriginalMethod = originalMethod, i = i, j = j, x2 = x2, y2 = y2, style = style
             };
@@ -309,14 +309,14 @@ namespace HookEvents.Terraria
                 SpawnThingsFromPot(instanceAsSender, e);
             return e;
         }
-        public static event EventHandler<global::Terraria.WorldGen.PlaceChestEventArgs>? PlaceChest;
+        public static event EventHandler<global::HookEvents.Terraria.WorldGen.PlaceChestEventArgs>? PlaceChest;
         /// <summary>
         /// notNearOtherChests is passed through untouched. Any spacing rule it implies is applied
         /// by the original routine, not by this invoker.
         /// </summary>
-        public static global::Terraria.WorldGen.PlaceChestEventArgs InvokePlaceChest(object instanceAsSender, global::Terraria.WorldGen.PlaceChestEventArgs.OriginalMethodDelegate originalMethod, System.Int32 x, System.Int32 y, System.UInt16 type, System.Boolean notNearOtherChests, System.Int32 style)
+        public static global::HookEvents.Terraria.WorldGen.PlaceChestEventArgs InvokePlaceChest(object instanceAsSender, global::HookEvents.Terraria.WorldGen.PlaceChestEventArgs.OriginalMethodDelegate originalMethod, System.Int32 x, System.Int32 y, System.UInt16 type, System.Boolean notNearOtherChests, System.Int32 style)
         {
-            var e = new global::Terraria.WorldGen.PlaceChestEventArgs()
+            var e = new global::HookEvents.Terraria.WorldGen.PlaceChestEventArgs()
             {
                 OriginalMethod = originalMethod, x = x, y = y, type = type, notNearOtherChests = notNearOtherChests, style = style
             };
@@ -324,14 +324,14 @@ namespace HookEvents.Terraria
                 PlaceChest(instanceAsSender, e);
             return e;
         }
-        public static event EventHandler<global::Terraria.WorldGen.PlaceChestDirectEventArgs>? PlaceChestDirect;
+        public static event EventHandler<global::HookEvents.Terraria.WorldGen.PlaceChestDirectEventArgs>? PlaceChestDirect;
         /// <summary>
         /// The chest and dresser direct hooks have identical parameter lists but separate events. A
         /// handler on one never fires for the other.
         /// </summary>
-        public static global::Terraria.WorldGen.PlaceChestDirectEventArgs InvokePlaceChestDirect(object instanceAsSender, global::Terraria.WorldGen.PlaceChestDirectEventArgs.OriginalMethodDelegate originalMethod, System.Int32 x, System.Int32 y, System.UInt16 type, System.Int32 style, System.Int32 id)
+        public static global::HookEvents.Terraria.WorldGen.PlaceChestDirectEventArgs InvokePlaceChestDirect(object instanceAsSender, global::HookEvents.Terraria.WorldGen.PlaceChestDirectEventArgs.OriginalMethodDelegate originalMethod, System.Int32 x, System.Int32 y, System.UInt16 type, System.Int32 style, System.Int32 id)
         {
-            var e = new global::Terraria.WorldGen.PlaceChestDirectEventArgs()
+            var e = new global::HookEvents.Terraria.WorldGen.PlaceChestDirectEventArgs()
             {
                 OriginalMethod = originalMethod, x = x, y = y, type = type, style = style, id = id
             };
@@ -339,10 +339,10 @@ namespace HookEvents.Terraria
                 PlaceChestDirect(instanceAsSender, e);
             return e;
         }
-        public static event EventHandler<global::Terraria.WorldGen.PlaceDresserDirectEventArgs>? PlaceDresserDirect;
-        public static global::Terraria.WorldGen.PlaceDresserDirectEventArgs InvokePlaceDresserDirect(object instanceAsSender, global::Terraria.WorldGen.PlaceDresserDirectEventArgs.OriginalMethodDelegate originalMethod, System.Int32 x, System.Int32 y, System.UInt16 type, System.Int32 style, System.Int32 id)
+        public static event EventHandler<global::HookEvents.Terraria.WorldGen.PlaceDresserDirectEventArgs>? PlaceDresserDirect;
+        public static global::HookEvents.Terraria.WorldGen.PlaceDresserDirectEventArgs InvokePlaceDresserDirect(object instanceAsSender, global::HookEvents.Terraria.WorldGen.PlaceDresserDirectEventArgs.OriginalMethodDelegate originalMethod, System.Int32 x, System.Int32 y, System.UInt16 type, System.Int32 style, System.Int32 id)
         {
-            var e = new global::Terraria.WorldGen.PlaceDresserDirectEventArgs()
+            var e = new global::HookEvents.Terraria.WorldGen.PlaceDresserDirectEventArgs()
             {
                 OriginalMethod = originalMethod, x = x, y = y, type = type, style = style, id = id
             };
@@ -350,10 +350,10 @@ namespace HookEvents.Terraria
                 PlaceDresserDirect(instanceAsSender, e);
             return e;
         }
-        public static event EventHandler<global::Terraria.WorldGen.CheckChestEventArgs>? CheckChest;
-        public static global::Terraria.WorldGen.CheckChestEventArgs InvokeCheckChest(object instanceAsSender, global::Terraria.WorldGen.CheckChestEventArgs.OriginalMethodDelegate originalMethod, System.Int32 i, System.Int32 j, System.Int32 type)
+        public static event EventHandler<global::HookEvents.Terraria.WorldGen.CheckChestEventArgs>? CheckChest;
+        public static global::HookEvents.Terraria.WorldGen.CheckChestEventArgs InvokeCheckChest(object instanceAsSender, global::HookEvents.Terraria.WorldGen.CheckChestEventArgs.OriginalMethodDelegate originalMethod, System.Int32 i, System.Int32 j, System.Int32 type)
         {
-            var e = new global::Terraria.WorldGen.CheckChestEventArgs()
+            var e = new global::HookEvents.Terraria.WorldGen.CheckChestEventArgs()
             {
                 OriginalMethod = originalMethod, i = i, j = j, type = type
             };
@@ -361,14 +361,14 @@ namespace HookEvents.Terraria
                 CheckChest(instanceAsSender, e);
             return e;
         }
-        public static event EventHandler<global::Terraria.WorldGen.GetChestIconEventArgs>? GetChestIcon;
+        public static event EventHandler<global::HookEvents.Terraria.WorldGen.GetChestIconEventArgs>? GetChestIcon;
         /// <summary>
         /// containers2 is forwarded as is. This invoker adds no meaning to it beyond handing it to
         /// subscribers.
         /// </summary>
-        public static global::Terraria.WorldGen.GetChestIconEventArgs InvokeGetChestIcon(object instanceAsSender, global::Terraria.WorldGen.GetChestIconEventArgs.OriginalMethodDelegate originalMethod, System.Int32 chestStyle, System.Boolean containers2)
+        public static global::HookEvents.Terraria.WorldGen.GetChestIconEventArgs InvokeGetChestIcon(object instanceAsSender, global::HookEvents.Terraria.WorldGen.GetChestIconEventArgs.OriginalMethodDelegate originalMethod, System.Int32 chestStyle, System.Boolean containers2)
         {
-            var e = new global::Terraria.WorldGen.GetChestIconEventArgs()
+            var e = new global::HookEvents.Terraria.WorldGen.GetChestIconEventArgs()
             {
                 OriginalMethod = originalMethod, chestStyle = chestStyle, containers2 = containers2
             };
@@ -376,14 +376,14 @@ namespace HookEvents.Terraria
                 GetChestIcon(instanceAsSender, e);
             return e;
         }
-        public static event EventHandler<global::Terraria.WorldGen.GetItemDrop_Chests_Int32_Int32_Int32EventArgs>? GetItemDrop_Chests_Int32_Int32_Int32;
+        public static event EventHandler<global::HookEvents.Terraria.WorldGen.GetItemDrop_Chests_Int32_Int32_Int32EventArgs>? GetItemDrop_Chests_Int32_Int32_Int32;
         /// <summary>
         /// The suffix names the overload's parameter types, so another GetItemDrop_Chests overload
         /// would need its own event.
         /// </summary>
-        public static global::Terraria.WorldGen.GetItemDrop_Chests_Int32_Int32_Int32EventArgs InvokeGetItemDrop_Chests_Int32_Int32_Int32(object instanceAsSender, global::Terraria.WorldGen.GetItemDrop_Chests_Int32_Int32_Int32EventArgs.OriginalMethodDelegate originalMethod, System.Int32 x, System.Int32 y, System.Int32 type)
+        public static global::HookEvents.Terraria.WorldGen.GetItemDrop_Chests_Int32_Int32_Int32EventArgs InvokeGetItemDrop_Chests_Int32_Int32_Int32(object instanceAsSender, global::HookEvents.Terraria.WorldGen.GetItemDrop_Chests_Int32_Int32_Int32EventArgs.OriginalMethodDelegate originalMethod, System.Int32 x, System.Int32 y, System.Int32 type)
         {
-            var e = new global::Terraria.WorldGen.GetItemDrop_Chests_Int32_Int32_Int32EventArgs()
+            var e = new global::HookEvents.Terraria.WorldGen.GetItemDrop_Chests_Int32_Int32_Int32EventArgs()
             {
                 OriginalMethod = originalMethod, x = x, y = y, type = type
             };
@@ -391,10 +391,10 @@ namespace HookEvents.Terraria
                 GetItemDrop_Chests_Int32_Int32_Int32(instanceAsSender, e);
             return e;
         }
-        public static event EventHandler<global::Terraria.WorldGen.PlaceActuatorEventArgs>? PlaceActuator;
-        public static global::Terraria.WorldGen.PlaceActuatorEventArgs InvokePlaceActuator(object instanceAsSender, global::Terraria.WorldGen.PlaceActuatorEventArgs.OriginalMethodDelegate originalMethod, System.Int32 i, System.Int32 j)
+        public static event EventHandler<global::HookEvents.Terraria.WorldGen.PlaceActuatorEventArgs>? PlaceActuator;
+        public static global::HookEvents.Terraria.WorldGen.PlaceActuatorEventArgs InvokePlaceActuator(object instanceAsSender, global::HookEvents.Terraria.WorldGen.PlaceActuatorEventArgs.OriginalMethodDelegate originalMethod, System.Int32 i, System.Int32 j)
         {
-            var e = new global::Terraria.WorldGen.PlaceActuatorEventArgs()
+            var e = new global::HookEvents.Terraria.WorldGen.PlaceActuatorEventArgs()
             {
                 OriginalMethod = originalMethod, i = i, j = j
             };
@@ -402,10 +402,10 @@ namespace HookEvents.Terraria
                 PlaceActuator(instanceAsSender, e);
             return e;
         }
-        public static event EventHandler<global::Terraria.WorldGen.KillActuatorEventArgs>? KillActuator;
-        public static global::Terraria.WorldGen.KillActuatorEventArgs InvokeKillActuator(object instanceAsSender, global::Terraria.WorldGen.KillActuatorEventArgs.OriginalMethodDelegate originalMethod, System.Int32 i, System.Int32 j)
+        public static event EventHandler<global::HookEvents.Terraria.WorldGen.KillActuatorEventArgs>? KillActuator;
+        public static global::HookEvents.Terraria.WorldGen.KillActuatorEventArgs InvokeKillActuator(object instanceAsSender, global::HookEvents.Terraria.WorldGen.KillActuatorEventArgs.OriginalMethodDelegate originalMethod, System.Int32 i, System.Int32 j)
         {
-            var e = new global::Terraria.WorldGen.KillActuatorEventArgs()
+            var e = new global::HookEvents.Terraria.WorldGen.KillActuatorEventArgs()
             {
                 OriginalMethod = originalMethod, i = i, j = j
             };
@@ -413,10 +413,10 @@ namespace HookEvents.Terraria
                 KillActuator(instanceAsSender, e);
             return e;
         }
-        public static event EventHandler<global::Terraria.WorldGen.AddWireEventArgs>? AddWire;
-        public static global::Terraria.WorldGen.AddWireEventArgs InvokeAddWire(object instanceAsSender, global::Terraria.WorldGen.AddWireEventArgs.OriginalMethodDelegate originalMethod, System.Int32 x, System.Int32 y, System.Int32 color)
+        public static event EventHandler<global::HookEvents.Terraria.WorldGen.AddWireEventArgs>? AddWire;
+        public static global::HookEvents.Terraria.WorldGen.AddWireEventArgs InvokeAddWire(object instanceAsSender, global::HookEvents.Terraria.WorldGen.AddWireEventArgs.OriginalMethodDelegate originalMethod, System.Int32 x, System.Int32 y, System.Int32 color)
         {
-            var e = new global::Terraria.WorldGen.AddWireEventArgs()
+            var e = new global::HookEvents.Terraria.WorldGen.AddWireEventArgs()
             {
                 OriginalMethod = originalMethod, x = x, y = y, color = color
             };
@@ -424,14 +424,14 @@ namespace HookEvents.Terraria
                 AddWire(instanceAsSender, e);
             return e;
         }
-        public static event EventHandler<global::Terraria.WorldGen.AddWireFromPointToPoint_Point_Point_Int32_BooleanEventArgs>? AddWireFromPointToPoint_Point_Point_Int32_Boolean;
+        public static event EventHandler<global::HookEvents.Terraria.WorldGen.AddWireFromPointToPoint_Point_Point_Int32_BooleanEventArgs>? AddWireFromPointToPoint_Point_Point_Int32_Boolean;
         /// <summary>
         /// The Point overload and the Int32 overload below are raised through separate events. A
         /// subscriber that wants every point-to-point wire call has to attach to both.
         /// </summary>
-        public static global::Terraria.WorldGen.AddWireFromPointToPoint_Point_Point_Int32_BooleanEventArgs InvokeAddWireFromPointToPoint_Point_Point_Int32_Boolean(object instanceAsSender, global::Terraria.WorldGen.AddWireFromPointToPoint_Point_Point_Int32_BooleanEventArgs.OriginalMethodDelegate originalMethod, global::Microsoft.Xna.Framework.Point a, global::Microsoft.Xna.Framework.Point b, System.Int32 wireColor, System.Boolean debugPaint)
+        public static global::HookEvents.Terraria.WorldGen.AddWireFromPointToPoint_Point_Point_Int32_BooleanEventArgs InvokeAddWireFromPointToPoint_Point_Point_Int32_Boolean(object instanceAsSender, global::HookEvents.Terraria.WorldGen.AddWireFromPointToPoint_Point_Point_Int32_BooleanEventArgs.OriginalMethodDelegate originalMethod, global::Microsoft.Xna.Framework.Point a, global::Microsoft.Xna.Framework.Point b, System.Int32 wireColor, System.Boolean debugPaint)
         {
-            var e = new global::Terraria.WorldGen.AddWireFromPointToPoint_Point_Point_Int32_BooleanEventArgs()
+            var e = new global::HookEvents.Terraria.WorldGen.AddWireFromPointToPoint_Point_Point_Int32_BooleanEventArgs()
             {
                 OriginalMethod = originalMethod, a = a, b = b, wireColor = wireColor, debugPaint = debugPaint
             };
@@ -439,14 +439,14 @@ namespace HookEvents.Terraria
                 AddWireFromPointToPoint_Point_Point_Int32_Boolean(instanceAsSender, e);
             return e;
         }
-        public static event EventHandler<global::Terraria.WorldGen.AddWireFromPointToPoint_Int32_Int32_Int32_Int32_Int32_BooleanEventArgs>? AddWireFromPointToPoint_Int32_Int32_Int32_Int32_Int32_Boolean;
+        public static event EventHandler<global::HookEvents.Terraria.WorldGen.AddWireFromPointToPoint_Int32_Int32_Int32_Int32_Int32_BooleanEventArgs>? AddWireFromPointToPoint_Int32_Int32_Int32_Int32_Int32_Boolean;
         /// <summary>
         /// Here a and b are flattened into x, y and x2, y2. wireColor and debugPaint carry the same
         /// names in both overloads.
         /// </summary>
-        public static global::Terraria.WorldGen.AddWireFromPointToPoint_Int32_Int32_Int32_Int32_Int32_BooleanEventArgs InvokeAddWireFromPointToPoint_Int32_Int32_Int32_Int32_Int32_Boolean(object instanceAsSender, global::Terraria.WorldGen.AddWireFromPointToPoint_Int32_Int32_Int32_Int32_Int32_BooleanEventArgs.OriginalMethodDelegate originalMethod, System.Int32 x, System.Int32 y, System.Int32 x2, System.Int32 y2, System.Int32 wireColor, System.Boolean debugPaint)
+        public static global::HookEvents.Terraria.WorldGen.AddWireFromPointToPoint_Int32_Int32_Int32_Int32_Int32_BooleanEventArgs InvokeAddWireFromPointToPoint_Int32_Int32_Int32_Int32_Int32_Boolean(object instanceAsSender, global::HookEvents.Terraria.WorldGen.AddWireFromPointToPoint_Int32_Int32_Int32_Int32_Int32_BooleanEventArgs.OriginalMethodDelegate originalMethod, System.Int32 x, System.Int32 y, System.Int32 x2, System.Int32 y2, System.Int32 wireColor, System.Boolean debugPaint)
         {
-            var e = new global::Terraria.WorldGen.AddWireFromPointToPoint_Int32_Int32_Int32_Int32_Int32_BooleanEventArgs()
+            var e = new global::HookEvents.Terraria.WorldGen.AddWireFromPointToPoint_Int32_Int32_Int32_Int32_Int32_BooleanEventArgs()
             {
                 OriginalMethod = originalMethod, x = x, y = y, x2 = x2, y2 = y2, wireColor = wireColor, debugPaint = debugPaint
             };
@@ -454,14 +454,14 @@ namespace HookEvents.Terraria
                 AddWireFromPointToPoint_Int32_Int32_Int32_Int32_Int32_Boolean(instanceAsSender, e);
             return e;
         }
-        public static event EventHandler<global::Terraria.WorldGen.PlaceWireEventArgs>? PlaceWire;
+        public static event EventHandler<global::HookEvents.Terraria.WorldGen.PlaceWireEventArgs>? PlaceWire;
         /// <summary>
         /// The numbered PlaceWire and KillWire hooks are separate events with identical i, j
         /// payloads. Only the event name tells a subscriber which one fired.
         /// </summary>
-        public static global::Terraria.WorldGen.PlaceWireEventArgs InvokePlaceWire(object instanceAsSender, global::Terraria.WorldGen.PlaceWireEventArgs.OriginalMethodDelegate originalMethod, System.Int32 i, System.Int32 j)
+        public static global::HookEvents.Terraria.WorldGen.PlaceWireEventArgs InvokePlaceWire(object instanceAsSender, global::HookEvents.Terraria.WorldGen.PlaceWireEventArgs.OriginalMethodDelegate originalMethod, System.Int32 i, System.Int32 j)
         {
-            var e = new global::Terraria.WorldGen.PlaceWireEventArgs()
+            var e = new global::HookEvents.Terraria.WorldGen.PlaceWireEventArgs()
             {
                 OriginalMethod = originalMethod, i = i, j = j
             };
@@ -469,10 +469,10 @@ namespace HookEvents.Terraria
                 PlaceWire(instanceAsSender, e);
             return e;
         }
-        public static event EventHandler<global::Terraria.WorldGen.KillWireEventArgs>? KillWire;
-        public static global::Terraria.WorldGen.KillWireEventArgs InvokeKillWire(object instanceAsSender, global::Terraria.WorldGen.KillWireEventArgs.OriginalMethodDelegate originalMethod, System.Int32 i, System.Int32 j)
+        public static event EventHandler<global::HookEvents.Terraria.WorldGen.KillWireEventArgs>? KillWire;
+        public static global::HookEvents.Terraria.WorldGen.KillWireEventArgs InvokeKillWire(object instanceAsSender, global::HookEvents.Terraria.WorldGen.KillWireEventArgs.OriginalMethodDelegate originalMethod, System.Int32 i, System.Int32 j)
         {
-            var e = new global::Terraria.WorldGen.KillWireEventArgs()
+            var e = new global::HookEvents.Terraria.WorldGen.KillWireEventArgs()
             {
                 OriginalMethod = originalMethod, i = i, j = j
             };
@@ -480,10 +480,10 @@ namespace HookEvents.Terraria
                 KillWire(instanceAsSender, e);
             return e;
         }
-        public static event EventHandler<global::Terraria.WorldGen.PlaceWire2EventArgs>? PlaceWire2;
-        public static global::Terraria.WorldGen.PlaceWire2EventArgs InvokePlaceWire2(object instanceAsSender, global::Terraria.WorldGen.PlaceWire2EventArgs.OriginalMethodDelegate originalMethod, System.Int32 i, System.Int32 j)
+        public static event EventHandler<global::HookEvents.Terraria.WorldGen.PlaceWire2EventArgs>? PlaceWire2;
+        public static global::HookEvents.Terraria.WorldGen.PlaceWire2EventArgs InvokePlaceWire2(object instanceAsSender, global::HookEvents.Terraria.WorldGen.PlaceWire2EventArgs.OriginalMethodDelegate originalMethod, System.Int32 i, System.Int32 j)
         {
-            var e = new global::Terraria.WorldGen.PlaceWire2EventArgs()
+            var e = new global::HookEvents.Terraria.WorldGen.PlaceWire2EventArgs()
             {
                 OriginalMethod = originalMethod, i = i, j = j
             };
@@ -491,10 +491,10 @@ namespace HookEvents.Terraria
                 PlaceWire2(instanceAsSender, e);
             return e;
         }
-        public static event EventHandler<global::Terraria.WorldGen.KillWire2EventArgs>? KillWire2;
-        public static global::Terraria.WorldGen.KillWire2EventArgs InvokeKillWire2(object instanceAsSender, global::Terraria.WorldGen.KillWire2EventArgs.OriginalMethodDelegate originalMethod, System.Int32 i, System.Int32 j)
+        public static event EventHandler<global::HookEvents.Terraria.WorldGen.KillWire2EventArgs>? KillWire2;
+        public static global::HookEvents.Terraria.WorldGen.KillWire2EventArgs InvokeKillWire2(object instanceAsSender, global::HookEvents.Terraria.WorldGen.KillWire2EventArgs.OriginalMethodDelegate originalMethod, System.Int32 i, System.Int32 j)
         {
-            var e = new global::Terraria.WorldGen.KillWire2EventArgs()
+            var e = new global::HookEvents.Terraria.WorldGen.KillWire2EventArgs()
             {
                 OriginalMethod = originalMethod, i = i, j = j
             };
@@ -502,10 +502,10 @@ namespace HookEvents.Terraria
                 KillWire2(instanceAsSender, e);
             return e;
         }
-        public static event EventHandler<global::Terraria.WorldGen.PlaceWire3EventArgs>? PlaceWire3;
-        public static global::Terraria.WorldGen.PlaceWire3EventArgs InvokePlaceWire3(object instanceAsSender, global::Terraria.WorldGen.PlaceWire3EventArgs.OriginalMethodDelegate originalMethod, System.Int32 i, System.Int32 j)
+        public static event EventHandler<global::HookEvents.Terraria.WorldGen.PlaceWire3EventArgs>? PlaceWire3;
+        public static global::HookEvents.Terraria.WorldGen.PlaceWire3EventArgs InvokePlaceWire3(object instanceAsSender, global::HookEvents.Terraria.WorldGen.PlaceWire3EventArgs.OriginalMethodDelegate originalMethod, System.Int32 i, System.Int32 j)
         {
-            var e = new global::Terraria.WorldGen.PlaceWire3EventArgs()
+            var e = new global::HookEvents.Terraria.WorldGen.PlaceWire3EventArgs()
             {
                 OriginalMethod = originalMethod, i = i, j = j
             };
@@ -513,10 +513,10 @@ namespace HookEvents.Terraria
                 PlaceWire3(instanceAsSender, e);
             return e;
         }
-        public static event EventHandler<global::Terraria.WorldGen.KillWire3EventArgs>? KillWire3;
-        public static global::Terraria.WorldGen.KillWire3EventArgs InvokeKillWire3(object instanceAsSender, global::Terraria.WorldGen.KillWire3EventArgs.OriginalMethodDelegate originalMethod, System.Int32 i, System.Int32 j)
+        public static event EventHandler<global::HookEvents.Terraria.WorldGen.KillWire3EventArgs>? KillWire3;
+        public static global::HookEvents.Terraria.WorldGen.KillWire3EventArgs InvokeKillWire3(object instanceAsSender, global::HookEvents.Terraria.WorldGen.KillWire3EventArgs.OriginalMethodDelegate originalMethod, System.Int32 i, System.Int32 j)
         {
-            var e = new global::Terraria.WorldGen.KillWire3EventArgs()
+            var e = new global::HookEvents.Terraria.WorldGen.KillWire3EventArgs()
             {
                 OriginalMethod = originalMethod, i = i, j = j
             };
@@ -524,10 +524,10 @@ namespace HookEvents.Terraria
                 KillWire3(instanceAsSender, e);
             return e;
         }
-        public static event EventHandler<global::Terraria.WorldGen.PlaceWire4EventArgs>? PlaceWire4;
-        public static global::Terraria.WorldGen.PlaceWire4EventArgs InvokePlaceWire4(object instanceAsSender, global::Terraria.WorldGen.PlaceWire4EventArgs.OriginalMethodDelegate originalMethod, System.Int32 i, System.Int32 j)
+        public static event EventHandler<global::HookEvents.Terraria.WorldGen.PlaceWire4EventArgs>? PlaceWire4;
+        public static global::HookEvents.Terraria.WorldGen.PlaceWire4EventArgs InvokePlaceWire4(object instanceAsSender, global::HookEvents.Terraria.WorldGen.PlaceWire4EventArgs.OriginalMethodDelegate originalMethod, System.Int32 i, System.Int32 j)
         {
-            var e = new global::Terraria.WorldGen.PlaceWire4EventArgs()
+            var e = new global::HookEvents.Terraria.WorldGen.PlaceWire4EventArgs()
             {
                 OriginalMethod = originalMethod, i = i, j = j
             };
@@ -535,10 +535,10 @@ namespace HookEvents.Terraria
                 PlaceWire4(instanceAsSender, e);
             return e;
         }
-        public static event EventHandler<global::Terraria.WorldGen.KillWire4EventArgs>? KillWire4;
-        public static global::Terraria.WorldGen.KillWire4EventArgs InvokeKillWire4(object instanceAsSender, global::Terraria.WorldGen.KillWire4EventArgs.OriginalMethodDelegate originalMethod, System.Int32 i, System.Int32 j)
+        public static event EventHandler<global::HookEvents.Terraria.WorldGen.KillWire4EventArgs>? KillWire4;
+        public static global::HookEvents.Terraria.WorldGen.KillWire4EventArgs InvokeKillWire4(object instanceAsSender, global::HookEvents.Terraria.WorldGen.KillWire4EventArgs.OriginalMethodDelegate originalMethod, System.Int32 i, System.Int32 j)
         {
-            var e = new global::Terraria.WorldGen.KillWire4EventArgs()
+            var e = new global::HookEvents.Terraria.WorldGen.KillWire4EventArgs()
             {
                 OriginalMethod = originalMethod, i = i, j = j
             };
@@ -546,14 +546,14 @@ namespace HookEvents.Terraria
                 KillWire4(instanceAsSender, e);
             return e;
         }
-        public static event EventHandler<global::Terraria.WorldGen.IsFitToPlaceFlowerInEventArgs>? IsFitToPlaceFlowerIn;
+        public static event EventHandler<global::HookEvents.Terraria.WorldGen.IsFitToPlaceFlowerInEventArgs>? IsFitToPlaceFlowerIn;
         /// <summary>
         /// typeAttemptedToPlace reaches subscribers unvalidated, so handlers should treat any value
         /// as possible.
         /// </summary>
-        public static global::Terraria.WorldGen.IsFitToPlaceFlowerInEventArgs InvokeIsFitToPlaceFlowerIn(object instanceAsSender, global::Terraria.WorldGen.IsFitToPlaceFlowerInEventArgs.OriginalMethodDelegate originalMethod, System.Int32 x, System.Int32 y, System.Int32 typeAttemptedToPlace)
+        public static global::HookEvents.Terraria.WorldGen.IsFitToPlaceFlowerInEventArgs InvokeIsFitToPlaceFlowerIn(object instanceAsSender, global::HookEvents.Terraria.WorldGen.IsFitToPlaceFlowerInEventArgs.OriginalMethodDelegate originalMethod, System.Int32 x, System.Int32 y, System.Int32 typeAttemptedToPlace)
         {
-            var e = new global::Terraria.WorldGen.IsFitToPlaceFlowerInEventArgs()
+            var e = new global::HookEvents.Terraria.WorldGen.IsFitToPlaceFlowerInEventArgs()
             {
                 OriginalMethod = originalMethod, x = x, y = y, typeAttemptedToPlace = typeAttemptedToPlace
             };
@@ -561,14 +561,14 @@ namespace HookEvents.Terraria
                 IsFitToPlaceFlowerIn(instanceAsSender, e);
             return e;
         }
-        public static event EventHandler<global::Terraria.WorldGen.SeaOatWaterCheckEventArgs>? SeaOatWaterCheck;
+        public static event EventHandler<global::HookEvents.Terraria.WorldGen.SeaOatWaterCheckEventArgs>? SeaOatWaterCheck;
         /// <summary>
         /// Like the other Check hooks, this one only raises the event. Any result subscribers want
         /// to report has to travel back to the caller through e.
         /// </summary>
-        public static global::Terraria.WorldGen.SeaOatWaterCheckEventArgs InvokeSeaOatWaterCheck(object instanceAsSender, global::Terraria.WorldGen.SeaOatWaterCheckEventArgs.OriginalMethodDelegate originalMethod, System.Int32 x, System.Int32 y)
+        public static global::HookEvents.Terraria.WorldGen.SeaOatWaterCheckEventArgs InvokeSeaOatWaterCheck(object instanceAsSender, global::HookEvents.Terraria.WorldGen.SeaOatWaterCheckEventArgs.OriginalMethodDelegate originalMethod, System.Int32 x, System.Int32 y)
         {
-            var e = new global::Terraria.WorldGen.SeaOatWaterCheckEventArgs()
+            var e = new global::HookEvents.Terraria.WorldGen.SeaOatWaterCheckEventArgs()
             {
                 OriginalMethod = originalMethod, x = x, y = y
             };
@@ -576,10 +576,10 @@ namespace HookEvents.Terraria
                 SeaOatWaterCheck(instanceAsSender, e);
             return e;
         }
-        public static event EventHandler<global::Terraria.WorldGen.PlantSeaOatEventArgs>? PlantSeaOat;
-        public static global::Terraria.WorldGen.PlantSeaOatEventArgs InvokePlantSeaOat(object instanceAsSender, global::Terraria.WorldGen.PlantSeaOatEventArgs.OriginalMethodDelegate originalMethod, System.Int32 x, System.Int32 y)
+        public static event EventHandler<global::HookEvents.Terraria.WorldGen.PlantSeaOatEventArgs>? PlantSeaOat;
+        public static global::HookEvents.Terraria.WorldGen.PlantSeaOatEventArgs InvokePlantSeaOat(object instanceAsSender, global::HookEvents.Terraria.WorldGen.PlantSeaOatEventArgs.OriginalMethodDelegate originalMethod, System.Int32 x, System.Int32 y)
         {
-            var e = new global::Terraria.WorldGen.PlantSeaOatEventArgs()
+            var e = new global::HookEvents.Terraria.WorldGen.PlantSeaOatEventArgs()
             {
                 OriginalMethod = originalMethod, x = x, y = y
             };
@@ -587,10 +587,10 @@ namespace HookEvents.Terraria
                 PlantSeaOat(instanceAsSender, e);
             return e;
         }
-        public static event EventHandler<global::Terraria.WorldGen.CheckSeaOatEventArgs>? CheckSeaOat;
-        public static global::Terraria.WorldGen.CheckSeaOatEventArgs InvokeCheckSeaOat(object instanceAsSender, global::Terraria.WorldGen.CheckSeaOatEventArgs.OriginalMethodDelegate originalMethod, System.Int32 x, System.Int32 y)
+        public static event EventHandler<global::HookEvents.Terraria.WorldGen.CheckSeaOatEventArgs>? CheckSeaOat;
+        public static global::HookEvents.Terraria.WorldGen.CheckSeaOatEventArgs InvokeCheckSeaOat(object instanceAsSender, global::HookEvents.Terraria.WorldGen.CheckSeaOatEventArgs.OriginalMethodDelegate originalMethod, System.Int32 x, System.Int32 y)
         {
-            var e = new global::Terraria.WorldGen.CheckSeaOatEventArgs()
+            var e = new global::HookEvents.Terraria.WorldGen.CheckSeaOatEventArgs()
             {
                 OriginalMethod = originalMethod, x = x, y = y
             };
@@ -598,6 +598,6 @@ namespace HookEvents.Terraria
                 CheckSeaOat(instanceAsSender, e);
             return e;
         }
-        public static event EventHandler<global::Terraria.WorldGen.GrowSeaOatEventArgs>? GrowSeaOat;
+        public static event EventHandler<global::HookEvents.Terraria.WorldGen.GrowSeaOatEventArgs>? GrowSeaOat;
     }
 }

@@ -13,6 +13,7 @@ namespace HookEvents.Terraria
 {
     public static partial class WorldGen
     {
+        public static event System.EventHandler<IsChestRiggedEventArgs> IsChestRigged;
         /// <summary>
         /// Builds a fresh args object for each call, so nothing one call's handlers write is seen
         /// by another call. With no subscribers the object comes back holding only the caller's
@@ -101,7 +102,7 @@ namespace HookEvents.Terraria
             return handler_args;
         }
         public static event System.EventHandler<AddVoiceChangeItemToChestEventArgs> AddVoiceChangeItemToChest;
-        public static AddVoiceChangeItemToChestEventArgs InvokeAddVoiceChangeItemToChest(object instanceAsSender, AddVoiceChangeItemToChestEventArgs.OriginalMethodDelegate originalMethod, Chest chest, int itemIndex)
+        public static AddVoiceChangeItemToChestEventArgs InvokeAddVoiceChangeItemToChest(object instanceAsSender, AddVoiceChangeItemToChestEventArgs.OriginalMethodDelegate originalMethod, global::Terraria.Chest chest, int itemIndex)
         {
             // Chest is a reference type, so the args hold the same chest the game holds. Anything
             // a handler changes on its item slots lands on the live chest whether or not the
@@ -112,7 +113,7 @@ namespace HookEvents.Terraria
             return handler_args;
         }
         public static event System.EventHandler<AddMonsterVoiceChangeItemToChestEventArgs> AddMonsterVoiceChangeItemToChest;
-        public static AddMonsterVoiceChangeItemToChestEventArgs InvokeAddMonsterVoiceChangeItemToChest(object instanceAsSender, AddMonsterVoiceChangeItemToChestEventArgs.OriginalMethodDelegate originalMethod, Chest chest, int itemIndex)
+        public static AddMonsterVoiceChangeItemToChestEventArgs InvokeAddMonsterVoiceChangeItemToChest(object instanceAsSender, AddMonsterVoiceChangeItemToChestEventArgs.OriginalMethodDelegate originalMethod, global::Terraria.Chest chest, int itemIndex)
         {
             // Same sharing as the voice change raise: item edits made through chest act on the
             // game's own chest object.
