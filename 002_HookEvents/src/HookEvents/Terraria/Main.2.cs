@@ -5,6 +5,7 @@ namespace HookEvents.Terraria
 {
     public static partial class Main
     {
+        public static event HookEvents.HookDelegate<global::Terraria.Main, HookEvents.Terraria.Main.LoadContentEventArgs> LoadContent;
         /// <summary>
         /// Raises LoadContent and returns the same args object the handlers saw, so the patched
         /// routine can read back what they changed. With no subscribers the returned args hold only

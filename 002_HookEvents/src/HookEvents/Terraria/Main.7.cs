@@ -30,6 +30,7 @@ namespace HookEvents.Terraria
 {
     public static partial class Main
     {
+        public static event EventHandler<TryRemovingBuff_CheckBuffHideMiscEventArgs>? TryRemovingBuff_CheckBuffHideMisc;
         /// <summary>
         /// Every Invoke method here follows one pattern. It builds a fresh args object that holds
         /// the original routine and the call's arguments, raises the event, and returns that same

@@ -2,6 +2,7 @@ using Terraria;
 using System;
 namespace HookEvents.Terraria {
   public static partial class WorldGen {
+    public static event EventHandler<PlantCheck_IsBadTypeMatchEventArgs> PlantCheck_IsBadTypeMatch;
     /// <summary>Invokes the &lt;see cref="PlantCheck_IsBadTypeMatch"/&gt; event.</summary>
     public static PlantCheck_IsBadTypeMatchEventArgs InvokePlantCheck_IsBadTypeMatch(object instanceAsSender, PlantCheck_IsBadTypeMatchEventArgs.OriginalMethodDelegate originalMethod, System.Int32 down, System.Int32 @type)
     {
