@@ -1,0 +1,59 @@
+using System;
+using Xunit;
+using WorldGenHooks = HookEvents.Terraria.WorldGen;
+
+namespace Tests.Hooks;
+
+// Each test calls an Invoke method as the patched game does: it raises the event, then runs the
+// original with the arguments the handlers left, unless a handler cleared ContinueExecution, in
+// which case a method with a result returns HookReturnValue. (The namespace is Tests.Hooks: a
+// Tests.HookEvents would hide the HookEvents namespace from the tests that name it.)
+public class HookEventTests
+{
+    [Fact]
+    public void A_handler_changes_an_argument_and_skips_the_original()
+    {
+        var originalRan = false;
+        EventHandler<WorldGenHooks.PlaceDyeEventArgs> handler = (_, args) =>
+        {
+            args.style = 5;
+            args.ContinueExecution = false;
+        };
+        WorldGenHooks.PlaceDye += handler;
+        try
+        {
+            var args = WorldGenHooks.InvokePlaceDye(null!, (x, y, style) => originalRan = true, 10, 20, 1);
+            if (args.ContinueExecution)
+                args.OriginalMethod(args.x, args.y, args.style);
+
+            Assert.Equal((10, 20, 5), (args.x, args.y, args.style));
+            Assert.False(originalRan);
+        }
+        finally
+        {
+            WorldGenHooks.PlaceDye -= handler;
+        }
+    }
+
+    [Fact]
+    public void A_handler_sets_the_return_value()
+    {
+        EventHandler<WorldGenHooks.PlacePotEventArgs> handler = (_, args) =>
+        {
+            args.HookReturnValue = true;
+            args.ContinueExecution = false;
+        };
+        WorldGenHooks.PlacePot += handler;
+        try
+        {
+            var args = WorldGenHooks.InvokePlacePot(null!, (x, y, type, style) => false, 10, 20, 28, 0);
+            var placed = args.ContinueExecution ? args.OriginalMethod(args.x, args.y, args.type, args.style) : args.HookReturnValue;
+
+            Assert.True(placed);
+        }
+        finally
+        {
+            WorldGenHooks.PlacePot -= handler;
+        }
+    }
+}
