@@ -213,7 +213,7 @@ namespace On.HookEvents
             /// Hook points for CycleNPCPortraitModeEventArgs, covering its constructor and its
             /// nested delegate type.
             /// </summary>
-            public static class CycleNPCPortraitModeEventArgs
+            public static partial class CycleNPCPortraitModeEventArgs
             {
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.Main.CycleNPCPortraitModeEventArgs self);
@@ -231,17 +231,13 @@ namespace On.HookEvents
                 /// Hook points for the delegate type nested in CycleNPCPortraitModeEventArgs. Its
                 /// Invoke takes no arguments.
                 /// </summary>
-                public static class OriginalMethodDelegate
+                public static partial class OriginalMethodDelegate
                 {
                     /// <summary>
                     /// The orig parameter is the only way a hook can reach the original Invoke.
                     /// </summary>
                     [EditorBrowsable(EditorBrowsableState.Never)]
                     public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.CycleNPCPortraitModeEventArgs.OriginalMethodDelegate self);
-                    [EditorBrowsable(EditorBrowsableState.Never)]
-                    public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.CycleNPCPortraitModeEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-                    [EditorBrowsable(EditorBrowsableState.Never)]
-                    public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.CycleNPCPortraitModeEventArgs.OriginalMethodDelegate self, IAsyncResult result);
 
 
                     [EditorBrowsable(EditorBrowsableState.Never)]
@@ -282,10 +278,6 @@ namespace On.HookEvents
 
                     [EditorBrowsable(EditorBrowsableState.Never)]
                     public delegate void orig_Invoke(global::HookEvents.Terraria.Main.CycleNPCPortraitModeEventArgs.OriginalMethodDelegate self);
-                    [EditorBrowsable(EditorBrowsableState.Never)]
-                    public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.CycleNPCPortraitModeEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-                    [EditorBrowsable(EditorBrowsableState.Never)]
-                    public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.CycleNPCPortraitModeEventArgs.OriginalMethodDelegate self, IAsyncResult result);
                 }
             }
 

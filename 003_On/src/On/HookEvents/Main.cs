@@ -35,33 +35,8 @@ namespace On.HookEvents{
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.Main.GetCoinValueText_TaxCollectorEventArgs self);
             }
-            public static class GetColorForCurrentDifficultyEventArgs{
-                public static class OriginalMethodDelegate{
-                    /// <summary>
-                    /// BeginInvoke and EndInvoke exist on every delegate type, so each gets a hook
-                    /// pair like any other member. On .NET 9 the runtime throws
-                    /// PlatformNotSupportedException for delegate BeginInvoke, so these pairs only
-                    /// matter if that runtime behaviour is itself replaced.
-                    /// </summary>
-                    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                    public delegate global::System.IAsyncResult hook_BeginInvoke(Main.GetColorForCurrentDifficultyEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.GetColorForCurrentDifficultyEventArgs.OriginalMethodDelegate self, bool includeLegendary, global::System.AsyncCallback callback, object @object);
-                    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                    public delegate global::Microsoft.Xna.Framework.Color hook_EndInvoke(Main.GetColorForCurrentDifficultyEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.GetColorForCurrentDifficultyEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                    /// <summary>
-                    /// Replacement for Invoke on the nested delegate type. Whatever Color it
-                    /// returns becomes the result seen by the caller. Returning orig(self,
-                    /// includeLegendary) unchanged keeps the original behaviour.
-                    /// </summary>
-                    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                    public delegate global::Microsoft.Xna.Framework.Color hook_Invoke(Main.GetColorForCurrentDifficultyEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.GetColorForCurrentDifficultyEventArgs.OriginalMethodDelegate self, bool includeLegendary);
-                    /// <summary>
-                    /// Replacement for the nested delegate's constructor. object is the target
-                    /// instance, null for a static method. method is the native entry point. Both
-                    /// must reach orig unchanged, or the resulting delegate calls something other
-                    /// than what the caller bound.
-                    /// </summary>
-                    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                    public delegate void hook_ctor(Main.GetColorForCurrentDifficultyEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.GetColorForCurrentDifficultyEventArgs.OriginalMethodDelegate self, object @object, nint method);
+            public static partial class GetColorForCurrentDifficultyEventArgs{
+                public static partial class OriginalMethodDelegate{
                     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                     public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.GetColorForCurrentDifficultyEventArgs.OriginalMethodDelegate self, bool includeLegendary, global::System.AsyncCallback callback, object @object);
                     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -80,35 +55,11 @@ namespace On.HookEvents{
                     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                     public delegate void orig_ctor(global::HookEvents.Terraria.Main.GetColorForCurrentDifficultyEventArgs.OriginalMethodDelegate self, object @object, nint method);
                 }
-                /// <summary>
-                /// Outer hook_ctor and orig_ctor refer to the event-args class itself. The ones
-                /// inside OriginalMethodDelegate refer to the nested delegate. The two pairs are
-                /// not interchangeable even though both are named ctor.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(Main.GetColorForCurrentDifficultyEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.GetColorForCurrentDifficultyEventArgs self);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.Main.GetColorForCurrentDifficultyEventArgs self);
             }
-            public static class GetColorForDifficultyEventArgs{
-                public static class OriginalMethodDelegate{
-                    /// <summary>
-                    /// The float argument travels from hook to orig by value. A replacement may
-                    /// substitute its own value before calling orig, and only the orig call sees
-                    /// it.
-                    /// </summary>
-                    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                    public delegate global::System.IAsyncResult hook_BeginInvoke(Main.GetColorForDifficultyEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.GetColorForDifficultyEventArgs.OriginalMethodDelegate self, float gameDifficultyLevel, global::System.AsyncCallback callback, object @object);
-                    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                    public delegate global::Microsoft.Xna.Framework.Color hook_EndInvoke(Main.GetColorForDifficultyEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.GetColorForDifficultyEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                    /// <summary>
-                    /// Replacement for Invoke. The Color returned is final. If orig is never
-                    /// called, the original body does not run at all.
-                    /// </summary>
-                    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                    public delegate global::Microsoft.Xna.Framework.Color hook_Invoke(Main.GetColorForDifficultyEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.GetColorForDifficultyEventArgs.OriginalMethodDelegate self, float gameDifficultyLevel);
-                    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                    public delegate void hook_ctor(Main.GetColorForDifficultyEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.GetColorForDifficultyEventArgs.OriginalMethodDelegate self, object @object, nint method);
+            public static partial class GetColorForDifficultyEventArgs{
+                public static partial class OriginalMethodDelegate{
                     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                     public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.GetColorForDifficultyEventArgs.OriginalMethodDelegate self, float gameDifficultyLevel, global::System.AsyncCallback callback, object @object);
                     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -123,12 +74,10 @@ namespace On.HookEvents{
                     public delegate void orig_ctor(global::HookEvents.Terraria.Main.GetColorForDifficultyEventArgs.OriginalMethodDelegate self, object @object, nint method);
                 }
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(Main.GetColorForDifficultyEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.GetColorForDifficultyEventArgs self);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.Main.GetColorForDifficultyEventArgs self);
             }
-            public static class GetDrawInfoAccCountEventArgs{
-                public static class OriginalMethodDelegate{
+            public static partial class GetDrawInfoAccCountEventArgs{
+                public static partial class OriginalMethodDelegate{
                     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                     public delegate global::System.IAsyncResult hook_BeginInvoke(Main.GetDrawInfoAccCountEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.GetDrawInfoAccCountEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
                     /// <summary>
@@ -163,8 +112,8 @@ namespace On.HookEvents{
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.Main.GetDrawInfoAccCountEventArgs self);
             }
-            public static class GetForestToForestBackgroundLerperValueEventArgs{
-                public static class OriginalMethodDelegate{
+            public static partial class GetForestToForestBackgroundLerperValueEventArgs{
+                public static partial class OriginalMethodDelegate{
                     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                     public delegate global::System.IAsyncResult hook_BeginInvoke(Main.GetForestToForestBackgroundLerperValueEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.GetForestToForestBackgroundLerperValueEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
                     /// <summary>
@@ -195,8 +144,8 @@ namespace On.HookEvents{
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.Main.GetForestToForestBackgroundLerperValueEventArgs self);
             }
-            public static class GetInfoAccIconPositionEventArgs{
-                public static class OriginalMethodDelegate{
+            public static partial class GetInfoAccIconPositionEventArgs{
+                public static partial class OriginalMethodDelegate{
                     /// <summary>
                     /// X and Y are ref. Writes by the original become visible to the caller only if
                     /// the replacement passes its own ref X and ref Y into orig rather than copies.
@@ -236,8 +185,8 @@ namespace On.HookEvents{
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.Main.GetInfoAccIconPositionEventArgs self);
             }
-            public static class GetInputTextEventArgs{
-                public static class OriginalMethodDelegate{
+            public static partial class GetInputTextEventArgs{
+                public static partial class OriginalMethodDelegate{
                     /// <summary>
                     /// oldString may be null as far as this signature goes, since it is a reference
                     /// type with no annotation. A replacement passing it on should expect whatever
@@ -273,8 +222,8 @@ namespace On.HookEvents{
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.Main.GetInputTextEventArgs self);
             }
-            public static class GetItemDrawFrameEventArgs{
-                public static class OriginalMethodDelegate{
+            public static partial class GetItemDrawFrameEventArgs{
+                public static partial class OriginalMethodDelegate{
                     /// <summary>
                     /// itemTexture and itemFrame are ref. Texture2D is a reference type, so a write
                     /// swaps which texture object the caller holds. Rectangle is a value type, so a
@@ -310,8 +259,8 @@ namespace On.HookEvents{
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.Main.GetItemDrawFrameEventArgs self);
             }
-            public static class GetMoonLordColoringEventArgs{
-                public static class OriginalMethodDelegate{
+            public static partial class GetMoonLordColoringEventArgs{
+                public static partial class OriginalMethodDelegate{
                     /// <summary>
                     /// rCurrentNPC is a reference to a live game object. Changes made to it through
                     /// either the hook or orig affect that instance, not a copy.
@@ -346,7 +295,7 @@ namespace On.HookEvents{
                 public delegate void orig_ctor(global::HookEvents.Terraria.Main.GetMoonLordColoringEventArgs self);
             }
             public static partial class GetMoonPhaseEventArgs{
-                public static class OriginalMethodDelegate{
+                public static partial class OriginalMethodDelegate{
                     /// <summary>
                     /// This event-args class is declared partial, unlike its neighbours, so more
                     /// members of it can live in another declaration of the same class.

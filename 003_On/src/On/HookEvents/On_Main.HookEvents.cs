@@ -50,13 +50,6 @@ namespace On.HookEvents
             public delegate global::HookEvents.Terraria.Main.DrawBGEventArgs orig_InvokeDrawBG(global::Terraria.Main instanceAsSender, global::HookEvents.Terraria.Main.DrawBGEventArgs.OriginalMethodDelegate originalMethod, global::Terraria.DataStructures.SpriteBatchBeginner parentSpriteBatchBeginner);
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate global::HookEvents.Terraria.Main.DrawBG_HandleBackgroundTransitionEventArgs orig_InvokeDrawBG_HandleBackgroundTransition(global::Terraria.Main instanceAsSender, global::HookEvents.Terraria.Main.DrawBG_HandleBackgroundTransitionEventArgs.OriginalMethodDelegate originalMethod, int newBackgroundStyle);
-            /// <summary>
-            /// desiredBG2 and transitionAmountOverride are nullable, while desiredBG is not. A
-            /// handler that forwards them to originalMethod should pass a null through as null.
-            /// Replacing it with 0 would hand the original a different argument.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::HookEvents.Terraria.Main.DrawBG_ModifyBGFarBackLayerAlphaEventArgs orig_InvokeDrawBG_ModifyBGFarBackLayerAlpha(global::Terraria.Main instanceAsSender, global::HookEvents.Terraria.Main.DrawBG_ModifyBGFarBackLayerAlphaEventArgs.OriginalMethodDelegate originalMethod, int desiredBG, int? desiredBG2, float? transitionAmountOverride);
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate global::HookEvents.Terraria.Main.DrawBackGoreEventArgs orig_InvokeDrawBackGore(global::Terraria.Main instanceAsSender, global::HookEvents.Terraria.Main.DrawBackGoreEventArgs.OriginalMethodDelegate originalMethod);
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

@@ -15,13 +15,13 @@ namespace On.HookEvents.Terraria
 		/// Hook points for the clothing-style cycling event args. The layout matches the
 		/// voice-style hooks, but Invoke takes only the player.
 		/// </summary>
-		public static class CycleClothingStyleEventArgs
+		public static partial class CycleClothingStyleEventArgs
 		{
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.CycleClothingStyleEventArgs self);
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void orig_ctor(global::HookEvents.Terraria.Main.CycleClothingStyleEventArgs self);
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.CycleClothingStyleEventArgs.OriginalMethodDelegate self, object @object, nint method);
@@ -35,15 +35,6 @@ namespace On.HookEvents.Terraria
 				public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.CycleClothingStyleEventArgs.OriginalMethodDelegate self, global::Terraria.Player plr);
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				public delegate void orig_Invoke(global::HookEvents.Terraria.Main.CycleClothingStyleEventArgs.OriginalMethodDelegate self, global::Terraria.Player plr);
-
-				/// <summary>
-				/// BeginInvoke takes Invoke's player argument followed by the asynchronous
-				/// pattern's callback and state, both annotated as nullable.
-				/// </summary>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.CycleClothingStyleEventArgs.OriginalMethodDelegate self, global::Terraria.Player plr, AsyncCallback? callback, object? @object);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.CycleClothingStyleEventArgs.OriginalMethodDelegate self, global::Terraria.Player plr, AsyncCallback? callback, object? @object);
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.CycleClothingStyleEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 				[EditorBrowsable(EditorBrowsableState.Never)]

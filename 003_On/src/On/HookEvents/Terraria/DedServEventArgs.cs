@@ -17,13 +17,6 @@ public static partial class Main
 {
 	public static partial class DedServEventArgs
 	{
-		/// <summary>
-		/// Handler type for the constructor of the startup event-args class. A handler receives the
-		/// original constructor as orig and runs in its place. If orig is never called, the
-		/// original constructor body does not run on self.
-		/// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DedServEventArgs self);
 		
 		/// <summary>
 		/// The original constructor's signature, with the instance passed as an explicit self
@@ -37,15 +30,9 @@ public static partial class Main
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void orig_ctor(global::HookEvents.Terraria.Main.DedServEventArgs.OriginalMethodDelegate self, object @object, nint method);
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DedServEventArgs.OriginalMethodDelegate self, object @object, nint method);
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void orig_Invoke(global::HookEvents.Terraria.Main.DedServEventArgs.OriginalMethodDelegate self);
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.DedServEventArgs.OriginalMethodDelegate self);
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.DedServEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DedServEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
 			/// <summary>
 			/// Attaches a handler to the BeginInvoke method of the nested delegate type.
 			/// </summary>
@@ -64,8 +51,6 @@ public static partial class Main
 			}
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.DedServEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.DedServEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 			/// <summary>
 			/// Attaches a handler to EndInvoke, which takes the IAsyncResult that BeginInvoke
 			/// returned.

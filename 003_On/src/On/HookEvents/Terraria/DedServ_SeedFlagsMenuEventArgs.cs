@@ -20,14 +20,8 @@ public static partial class Main
 	/// same name as the hooked class, so the hooked type is always written with global::. Without
 	/// it, HookEvents would resolve against the enclosing On namespace.
 	/// </summary>
-	public static class DedServ_SeedFlagsMenuEventArgs
+	public static partial class DedServ_SeedFlagsMenuEventArgs
 	{
-		/// <summary>
-		/// A handler receives the original constructor as orig and the object under construction as
-		/// self. It decides whether, and when, the original body runs.
-		/// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DedServ_SeedFlagsMenuEventArgs self);
 		
 		/// <summary>
 		/// Subscribing installs the handler on the parameterless instance constructor. Type[0]
@@ -54,12 +48,10 @@ public static partial class Main
 		/// Hooks on the delegate type nested in the seed-option event args: its constructor,
 		/// Invoke, BeginInvoke and EndInvoke.
 		/// </summary>
-		public static class OriginalMethodDelegate
+		public static partial class OriginalMethodDelegate
 		{
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void orig_ctor(global::HookEvents.Terraria.Main.DedServ_SeedFlagsMenuEventArgs.OriginalMethodDelegate self, object @object, nint method);
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DedServ_SeedFlagsMenuEventArgs.OriginalMethodDelegate self, object @object, nint method);
 			public static event On.HookEvents.Terraria.Main.DedServ_SeedFlagsMenuEventArgs.OriginalMethodDelegate.hook_ctor ctor {
 				add {
 					// (object, nint) is the target object and method pointer that the
@@ -73,8 +65,6 @@ public static partial class Main
 			}
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void orig_Invoke(global::HookEvents.Terraria.Main.DedServ_SeedFlagsMenuEventArgs.OriginalMethodDelegate self);
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.DedServ_SeedFlagsMenuEventArgs.OriginalMethodDelegate self);
 			/// <summary>
 			/// Attaches a handler to the delegate's Invoke method. The handler sees self but no
 			/// arguments, because Invoke takes none.
@@ -90,8 +80,6 @@ public static partial class Main
 			}
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.DedServ_SeedFlagsMenuEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DedServ_SeedFlagsMenuEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
 			/// <summary>
 			/// Attaches a handler to BeginInvoke. The parameter types (AsyncCallback, object) must
 			/// match the delegate's declaration exactly.
@@ -106,8 +94,6 @@ public static partial class Main
 			}
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.DedServ_SeedFlagsMenuEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.DedServ_SeedFlagsMenuEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 			/// <summary>
 			/// Attaches a handler to EndInvoke. Its single parameter is the IAsyncResult produced
 			/// by BeginInvoke.

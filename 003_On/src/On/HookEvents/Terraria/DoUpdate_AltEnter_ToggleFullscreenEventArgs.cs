@@ -8,7 +8,7 @@ namespace On.HookEvents.Terraria
         /// Fullscreen toggling is hooked here through its argument object and the delegate type
         /// that object carries.
         /// </summary>
-        public static class DoUpdate_AltEnter_ToggleFullscreenEventArgs
+        public static partial class DoUpdate_AltEnter_ToggleFullscreenEventArgs
         {
             /// <summary>
             /// This runs the argument object's real constructor, and hook_ctor receives it as orig.
@@ -24,7 +24,7 @@ namespace On.HookEvents.Terraria
             /// This is the delegate type nested in the fullscreen argument object. Each of its
             /// members gets an orig and hook pair below.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.Main.DoUpdate_AltEnter_ToggleFullscreenEventArgs.OriginalMethodDelegate self, object @object, nint method);

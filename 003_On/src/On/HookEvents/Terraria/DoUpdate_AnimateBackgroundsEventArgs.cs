@@ -8,7 +8,7 @@ namespace On.HookEvents.Terraria
         /// Background animation is hooked here through its argument object and nested delegate
         /// type.
         /// </summary>
-        public static class DoUpdate_AnimateBackgroundsEventArgs
+        public static partial class DoUpdate_AnimateBackgroundsEventArgs
         {
             /// <summary>
             /// This runs the real constructor of the background argument object.
@@ -24,7 +24,7 @@ namespace On.HookEvents.Terraria
             /// This is the nested delegate type whose constructor and invoke members are wrapped
             /// below.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.Main.DoUpdate_AnimateBackgroundsEventArgs.OriginalMethodDelegate self, object @object, nint method);

@@ -8,7 +8,7 @@ namespace On.HookEvents.Terraria
         /// This is kept separate from DoUpdate_AnimateBackgroundsEventArgs, so hooks there do not
         /// cover the forest step.
         /// </summary>
-        public static class DoUpdate_AnimateBackgrounds_UpdateForestEventArgs
+        public static partial class DoUpdate_AnimateBackgrounds_UpdateForestEventArgs
         {
             /// <summary>
             /// This runs the real constructor of the forest-step argument object.
@@ -20,7 +20,7 @@ namespace On.HookEvents.Terraria
             /// </summary>
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DoUpdate_AnimateBackgrounds_UpdateForestEventArgs self);
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// The object and method arguments fix the delegate's target.

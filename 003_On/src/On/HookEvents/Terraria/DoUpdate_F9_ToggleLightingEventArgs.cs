@@ -10,7 +10,7 @@ public static partial class Main
     /// <summary>
     /// Not partial, so every hook for this event args type has to be declared in this file.
     /// </summary>
-    public static class DoUpdate_F9_ToggleLightingEventArgs
+    public static partial class DoUpdate_F9_ToggleLightingEventArgs
     {
         /// <summary>
         /// Runs around the event args' parameterless instance constructor; the empty type array
@@ -24,7 +24,7 @@ public static partial class Main
             remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.Main.DoUpdate_F9_ToggleLightingEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [], null), value);
         }
 
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             /// <summary>
             /// This ctor event uses the nested hook_ctor, which shadows the outer one, so handlers
@@ -63,41 +63,8 @@ public static partial class Main
             }
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult hook_BeginInvoke(
-                orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DoUpdate_F9_ToggleLightingEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_EndInvoke(
-                orig_EndInvoke orig, global::HookEvents.Terraria.Main.DoUpdate_F9_ToggleLightingEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_Invoke(
-                orig_Invoke orig, global::HookEvents.Terraria.Main.DoUpdate_F9_ToggleLightingEventArgs.OriginalMethodDelegate self);
-            /// <summary>
-            /// A handler that never calls orig skips the original delegate constructor.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(
-                orig_ctor orig, global::HookEvents.Terraria.Main.DoUpdate_F9_ToggleLightingEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.DoUpdate_F9_ToggleLightingEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.DoUpdate_F9_ToggleLightingEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_Invoke(global::HookEvents.Terraria.Main.DoUpdate_F9_ToggleLightingEventArgs.OriginalMethodDelegate self);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.DoUpdate_F9_ToggleLightingEventArgs.OriginalMethodDelegate self, object @object, nint method);
         }
-
-        /// <summary>
-        /// Handler shape for the outer parameterless constructor; orig runs the original body and
-        /// the handler may skip it.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(
-            orig_ctor orig, global::HookEvents.Terraria.Main.DoUpdate_F9_ToggleLightingEventArgs self);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::HookEvents.Terraria.Main.DoUpdate_F9_ToggleLightingEventArgs self);

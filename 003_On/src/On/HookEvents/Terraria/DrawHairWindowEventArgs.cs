@@ -15,14 +15,14 @@ namespace On.HookEvents.Terraria
         /// <summary>
         /// Provides access to the <see cref="global::HookEvents.Terraria.Main.DrawHairWindowEventArgs" /> class.
         /// </summary>
-        public static class DrawHairWindowEventArgs
+        public static partial class DrawHairWindowEventArgs
         {
             #region OriginalMethodDelegate
 
                 /// <summary>
                 /// Provides access to the <see cref="global::HookEvents.Terraria.Main.DrawHairWindowEventArgs.OriginalMethodDelegate" /> class.
                 /// </summary>
-                public static class OriginalMethodDelegate 
+                public static partial class OriginalMethodDelegate 
                 {
 
                     /// <summary>
@@ -79,15 +79,6 @@ namespace On.HookEvents.Terraria
                         // detached.
                         remove => HookEndpointManager.Remove<global::On.HookEvents.Terraria.Main.DrawHairWindowEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.Main.DrawHairWindowEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
                     }
-
-                    /// <summary>
-                    /// BeginInvoke takes the Invoke parameters first (none here), then
-                    /// AsyncCallback and a state object.
-                    /// </summary>
-                    [EditorBrowsable(EditorBrowsableState.Never)]
-                    public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.DrawHairWindowEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
-                    [EditorBrowsable(EditorBrowsableState.Never)]
-                    public delegate System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.Main.DrawHairWindowEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DrawHairWindowEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
                     public static event global::On.HookEvents.Terraria.Main.DrawHairWindowEventArgs.OriginalMethodDelegate.hook_BeginInvoke BeginInvoke
                     {
                         // Two types in this order, AsyncCallback then object, select the
@@ -95,13 +86,6 @@ namespace On.HookEvents.Terraria
                         add => HookEndpointManager.Add<global::On.HookEvents.Terraria.Main.DrawHairWindowEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.DrawHairWindowEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(System.AsyncCallback), typeof(object) }, null), value);
                         remove => HookEndpointManager.Remove<global::On.HookEvents.Terraria.Main.DrawHairWindowEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.DrawHairWindowEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(System.AsyncCallback), typeof(object) }, null), value);
                     }
-
-                    /// <summary>
-                    /// EndInvoke returns void because Invoke does. It takes only the IAsyncResult
-                    /// from BeginInvoke.
-                    /// </summary>
-                    [EditorBrowsable(EditorBrowsableState.Never)]
-                    public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.DrawHairWindowEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
                     [EditorBrowsable(EditorBrowsableState.Never)]
                     public delegate void hook_EndInvoke(global::On.HookEvents.Terraria.Main.DrawHairWindowEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.DrawHairWindowEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
                     public static event global::On.HookEvents.Terraria.Main.DrawHairWindowEventArgs.OriginalMethodDelegate.hook_EndInvoke EndInvoke

@@ -115,9 +115,6 @@ namespace On.HookEvents.Terraria
                 public delegate void hook_EndInvoke(global::On.HookEvents.Terraria.Main.DrawUnderworldBackgroundEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.DrawUnderworldBackgroundEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
                 /// <inheritdoc/>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawUnderworldBackgroundEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <inheritdoc/>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_Invoke(global::HookEvents.Terraria.Main.DrawUnderworldBackgroundEventArgs.OriginalMethodDelegate self, float zoomForPushUp);
                 /// <inheritdoc/>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

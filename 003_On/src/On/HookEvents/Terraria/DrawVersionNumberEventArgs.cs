@@ -35,36 +35,11 @@ namespace On.HookEvents.Terraria
             /// event binds to one member by its exact parameter list, so every Type array below
             /// must track the delegate's signature.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.DrawVersionNumberEventArgs.OriginalMethodDelegate self, Microsoft.Xna.Framework.Color menuColor, float upBump, global::System.AsyncCallback callback, object @object);
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.DrawVersionNumberEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                /// <summary>
-                /// Each hook_ type takes the matching orig_ first, so a handler chooses whether,
-                /// when and with what menuColor and upBump the wrapped call runs.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Main.DrawVersionNumberEventArgs.OriginalMethodDelegate self, Microsoft.Xna.Framework.Color menuColor, float upBump);
-
-                /// <summary>
-                /// A delegate constructor takes a target object and a native-sized pointer to the
-                /// method, hence (object, nint).
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawVersionNumberEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DrawVersionNumberEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.DrawVersionNumberEventArgs.OriginalMethodDelegate self, Microsoft.Xna.Framework.Color menuColor, float upBump);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DrawVersionNumberEventArgs.OriginalMethodDelegate self, Microsoft.Xna.Framework.Color menuColor, float upBump, global::System.AsyncCallback callback, object @object);
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.DrawVersionNumberEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);

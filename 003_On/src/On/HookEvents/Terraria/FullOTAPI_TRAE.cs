@@ -38,12 +38,6 @@ public static partial class DrawNPCMapIcons2EventArgs
     /// </summary>
     [global::System.ComponentModel.EditorBrowsable((global::System.ComponentModel.EditorBrowsableState)global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate string orig_EndInvoke(global::HookEvents.Terraria.Main.DrawNPCMapIcons2EventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-    
-    /// <summary>
-    /// self, then the target object and method pointer the delegate is built from.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsable((global::System.ComponentModel.EditorBrowsableState)global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawNPCMapIcons2EventArgs.OriginalMethodDelegate self, object @object, nint method);
 
       /// <summary>
       /// This hook carries ten arguments after self: the string, X2, Y2, scale, alpha, xOff, yOff,
@@ -64,16 +58,6 @@ public static partial class DrawNPCMapIcons2EventArgs
         DrawNPCMapIcons2EventArgs.OriginalMethodDelegate.orig_EndInvoke orig,
         global::HookEvents.Terraria.Main.DrawNPCMapIcons2EventArgs.OriginalMethodDelegate self,
         global::System.IAsyncResult result);
-      
-      /// <summary>
-      /// Same shape as the other delegate-constructor hooks. orig is followed by self and then the
-      /// target and method pointer.
-      /// </summary>
-      [global::System.ComponentModel.EditorBrowsable((global::System.ComponentModel.EditorBrowsableState)global::System.ComponentModel.EditorBrowsableState.Never)]
-      public delegate void hook_ctor(
-        DrawNPCMapIcons2EventArgs.OriginalMethodDelegate.orig_ctor orig,
-        global::HookEvents.Terraria.Main.DrawNPCMapIcons2EventArgs.OriginalMethodDelegate self,
-        object @object, nint method);
   }
 }
 
@@ -81,7 +65,7 @@ public static partial class DrawNPCMapIcons2EventArgs
 /// Static holder for the hook events and delegate shapes of the matching HookEvents.Terraria.Main
 /// type of the same name.
 /// </summary>
-public static class DrawNPCMapIconsEventArgs
+public static partial class DrawNPCMapIconsEventArgs
 {
   /// <summary>
   /// NonPublic lets the lookup find the constructor whatever its accessibility. Static is not in
@@ -125,7 +109,7 @@ public static class DrawNPCMapIconsEventArgs
   /// These events target members of the delegate type itself (its constructor, Invoke, BeginInvoke
   /// and EndInvoke), not the drawing call in Main directly.
   /// </summary>
-  public static class OriginalMethodDelegate
+  public static partial class OriginalMethodDelegate
   {
       public static event DrawNPCMapIconsEventArgs.OriginalMethodDelegate.hook_ctor ctor
       {
@@ -218,12 +202,6 @@ public static class DrawNPCMapIconsEventArgs
     /// </summary>
     [global::System.ComponentModel.EditorBrowsable((global::System.ComponentModel.EditorBrowsableState)global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate string orig_EndInvoke(global::HookEvents.Terraria.Main.DrawNPCMapIconsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-    
-    /// <summary>
-    /// self, then the target object and method pointer the delegate is bound to.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsable((global::System.ComponentModel.EditorBrowsableState)global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawNPCMapIconsEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
       /// <summary>
       /// A handler gets orig first, then self, then the call's arguments in orig_Invoke's order.
@@ -251,23 +229,13 @@ public static class DrawNPCMapIconsEventArgs
         DrawNPCMapIconsEventArgs.OriginalMethodDelegate.orig_EndInvoke orig,
         global::HookEvents.Terraria.Main.DrawNPCMapIconsEventArgs.OriginalMethodDelegate self,
         global::System.IAsyncResult result);
-      
-      /// <summary>
-      /// The handler receives the target object and method pointer the delegate is built from,
-      /// along with orig to continue construction.
-      /// </summary>
-      [global::System.ComponentModel.EditorBrowsable((global::System.ComponentModel.EditorBrowsableState)global::System.ComponentModel.EditorBrowsableState.Never)]
-      public delegate void hook_ctor(
-        DrawNPCMapIconsEventArgs.OriginalMethodDelegate.orig_ctor orig,
-        global::HookEvents.Terraria.Main.DrawNPCMapIconsEventArgs.OriginalMethodDelegate self,
-        object @object, nint method);
   }
 }
 
 /// <summary>
 /// Static holder for the hooks on the type that decides whether a townie's map icon is visible.
 /// </summary>
-public static class DrawNPCMapIcon_CanBeSeen_TownieEventArgs
+public static partial class DrawNPCMapIcon_CanBeSeen_TownieEventArgs
 {
   /// <summary>
   /// Hooks the parameterless instance constructor of the visibility args type.
@@ -306,7 +274,7 @@ public static class DrawNPCMapIcon_CanBeSeen_TownieEventArgs
   /// As with the other OriginalMethodDelegate classes, these events attach to the delegate type's
   /// own members. A handler therefore sees calls made through that delegate type.
   /// </summary>
-  public static class OriginalMethodDelegate
+  public static partial class OriginalMethodDelegate
   {
       public static event DrawNPCMapIcon_CanBeSeen_TownieEventArgs.OriginalMethodDelegate.hook_ctor ctor
       {
@@ -386,13 +354,6 @@ public static class DrawNPCMapIcon_CanBeSeen_TownieEventArgs
     /// </summary>
     [global::System.ComponentModel.EditorBrowsable((global::System.ComponentModel.EditorBrowsableState)global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate bool orig_EndInvoke(global::HookEvents.Terraria.Main.DrawNPCMapIcon_CanBeSeen_TownieEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-    
-    /// <summary>
-    /// self, then the target object and method pointer, matching the constructor lookup's object
-    /// and nint array.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsable((global::System.ComponentModel.EditorBrowsableState)global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawNPCMapIcon_CanBeSeen_TownieEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
       /// <summary>
       /// A handler that returns without calling orig decides visibility for that npc on its own,
@@ -423,16 +384,6 @@ public static class DrawNPCMapIcon_CanBeSeen_TownieEventArgs
         DrawNPCMapIcon_CanBeSeen_TownieEventArgs.OriginalMethodDelegate.orig_EndInvoke orig,
         global::HookEvents.Terraria.Main.DrawNPCMapIcon_CanBeSeen_TownieEventArgs.OriginalMethodDelegate self,
         global::System.IAsyncResult result);
-      
-      /// <summary>
-      /// The argument list must stay object then nint, to line up with the constructor selected by
-      /// the lookup at the ctor event.
-      /// </summary>
-      [global::System.ComponentModel.EditorBrowsable((global::System.ComponentModel.EditorBrowsableState)global::System.ComponentModel.EditorBrowsableState.Never)]
-      public delegate void hook_ctor(
-        DrawNPCMapIcon_CanBeSeen_TownieEventArgs.OriginalMethodDelegate.orig_ctor orig,
-        global::HookEvents.Terraria.Main.DrawNPCMapIcon_CanBeSeen_TownieEventArgs.OriginalMethodDelegate self,
-        object @object, nint method);
   }
 }
 

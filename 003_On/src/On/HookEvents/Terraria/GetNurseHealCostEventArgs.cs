@@ -5,7 +5,7 @@ namespace On.HookEvents.Terraria;
 
 public static partial class Main
 {
-    public static class GetNurseHealCostEventArgs
+    public static partial class GetNurseHealCostEventArgs
     {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::HookEvents.Terraria.Main.GetNurseHealCostEventArgs self);
@@ -30,7 +30,7 @@ public static partial class Main
         /// <summary>
         /// Hooks on the delegate type nested in the nurse heal cost event args.
         /// </summary>
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.Main.GetNurseHealCostEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
@@ -76,10 +76,6 @@ public static partial class Main
                   }
             
             }
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.GetNurseHealCostEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate System.IAsyncResult hook_BeginInvoke(Terraria.Main.GetNurseHealCostEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.GetNurseHealCostEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
             public static event hook_BeginInvoke BeginInvoke
             {
                   add
@@ -94,17 +90,6 @@ public static partial class Main
                   }
             
             }
-            /// <summary>
-            /// EndInvoke also returns int, carrying the result of the call BeginInvoke started.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate int orig_EndInvoke(global::HookEvents.Terraria.Main.GetNurseHealCostEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-            /// <summary>
-            /// The value a hook returns replaces the value EndInvoke would have given. Return
-            /// orig(self, result) to keep it.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate int hook_EndInvoke(Terraria.Main.GetNurseHealCostEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.GetNurseHealCostEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
             public static event hook_EndInvoke EndInvoke
             {
                   add

@@ -59,23 +59,12 @@ public static partial class Main
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, TargetMain.DrawNPCPortraitEventArgs.OriginalMethodDelegate self, XnaColor chatBack, XnaVector2 npcChatTopLeft, AsyncCallback callback, object @object);
 
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_EndInvoke(orig_EndInvoke orig, TargetMain.DrawNPCPortraitEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
             /// <summary>
             /// chatBack and npcChatTopLeft reach the wrapped body only as the handler forwards them
             /// to orig. A handler can therefore pass altered values on.
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void hook_Invoke(orig_Invoke orig, TargetMain.DrawNPCPortraitEventArgs.OriginalMethodDelegate self, XnaColor chatBack, XnaVector2 npcChatTopLeft);
-
-            /// <summary>
-            /// (object, nint) is the shape every delegate constructor takes. The object is the
-            /// target instance, or null for a static method, and the nint points at the method
-            /// being bound.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, TargetMain.DrawNPCPortraitEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
             /// <summary>
             /// Each orig_ delegate is the hooked method with self added as its first parameter. Its
@@ -85,28 +74,11 @@ public static partial class Main
             public delegate IAsyncResult orig_BeginInvoke(TargetMain.DrawNPCPortraitEventArgs.OriginalMethodDelegate self, XnaColor chatBack, XnaVector2 npcChatTopLeft, AsyncCallback callback, object @object);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_EndInvoke(TargetMain.DrawNPCPortraitEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_Invoke(TargetMain.DrawNPCPortraitEventArgs.OriginalMethodDelegate self, XnaColor chatBack, XnaVector2 npcChatTopLeft);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(TargetMain.DrawNPCPortraitEventArgs.OriginalMethodDelegate self, object @object, nint method);
         }
-
-        /// <summary>
-        /// This hooks the constructor of the event-args type itself. self is the object being
-        /// built, so reading it before calling orig sees it before the original constructor body
-        /// has run.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, TargetMain.DrawNPCPortraitEventArgs self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(TargetMain.DrawNPCPortraitEventArgs self);
     }
 
-    public static class CanDryadPlayStardewAnimationEventArgs
+    public static partial class CanDryadPlayStardewAnimationEventArgs
     {
         /// <summary>
         /// Type.EmptyTypes selects the parameterless constructor. Static constructors are never
@@ -124,7 +96,7 @@ public static partial class Main
                 value);
         }
 
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             /// <summary>
             /// The lookup types mirror the (object, nint) delegate constructor. Changing either
@@ -188,54 +160,7 @@ public static partial class Main
                         new[] { typeof(IAsyncResult) }, null),
                     value);
             }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, TargetMain.CanDryadPlayStardewAnimationEventArgs.OriginalMethodDelegate self, global::Terraria.Player player, global::Terraria.NPC npc, AsyncCallback callback, object @object);
-
-            /// <summary>
-            /// The bool this handler returns is what the caller of EndInvoke receives. A handler
-            /// that skips orig must still produce a value.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool hook_EndInvoke(orig_EndInvoke orig, TargetMain.CanDryadPlayStardewAnimationEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-            /// <summary>
-            /// The handler's return value is the answer the caller gets for this player and NPC.
-            /// Returning orig's result unchanged keeps the original decision, and any other value
-            /// overrides it.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool hook_Invoke(orig_Invoke orig, TargetMain.CanDryadPlayStardewAnimationEventArgs.OriginalMethodDelegate self, global::Terraria.Player player, global::Terraria.NPC npc);
-
-            /// <summary>
-            /// self is the OriginalMethodDelegate instance being bound. The object and method
-            /// arguments decide what a later Invoke on it will call.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, TargetMain.CanDryadPlayStardewAnimationEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult orig_BeginInvoke(TargetMain.CanDryadPlayStardewAnimationEventArgs.OriginalMethodDelegate self, global::Terraria.Player player, global::Terraria.NPC npc, AsyncCallback callback, object @object);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool orig_EndInvoke(TargetMain.CanDryadPlayStardewAnimationEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool orig_Invoke(TargetMain.CanDryadPlayStardewAnimationEventArgs.OriginalMethodDelegate self, global::Terraria.Player player, global::Terraria.NPC npc);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(TargetMain.CanDryadPlayStardewAnimationEventArgs.OriginalMethodDelegate self, object @object, nint method);
         }
-
-        /// <summary>
-        /// Same rule as the other args constructors: reading self before calling orig happens
-        /// before the original constructor body has run.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, TargetMain.CanDryadPlayStardewAnimationEventArgs self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(TargetMain.CanDryadPlayStardewAnimationEventArgs self);
     }
 
     /// <summary>
@@ -243,7 +168,7 @@ public static partial class Main
     /// single int shopIndex and returns nothing, so hook_Invoke and hook_EndInvoke have no result
     /// to supply.
     /// </summary>
-    public static class OpenShopEventArgs
+    public static partial class OpenShopEventArgs
     {
         public static event hook_ctor ctor
         {
@@ -257,7 +182,7 @@ public static partial class Main
                 value);
         }
 
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             public static event hook_ctor ctor
             {
@@ -310,49 +235,7 @@ public static partial class Main
                         new[] { typeof(IAsyncResult) }, null),
                     value);
             }
-
-            /// <summary>
-            /// No range check happens on this path. A handler sees whatever int the caller passed
-            /// as shopIndex, negative values included.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, TargetMain.OpenShopEventArgs.OriginalMethodDelegate self, int shopIndex, AsyncCallback callback, object @object);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_EndInvoke(orig_EndInvoke orig, TargetMain.OpenShopEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-            /// <summary>
-            /// Because the method returns void, a handler that skips orig leaves the wrapped body
-            /// unrun with nothing to return in its place.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_Invoke(orig_Invoke orig, TargetMain.OpenShopEventArgs.OriginalMethodDelegate self, int shopIndex);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, TargetMain.OpenShopEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult orig_BeginInvoke(TargetMain.OpenShopEventArgs.OriginalMethodDelegate self, int shopIndex, AsyncCallback callback, object @object);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_EndInvoke(TargetMain.OpenShopEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_Invoke(TargetMain.OpenShopEventArgs.OriginalMethodDelegate self, int shopIndex);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(TargetMain.OpenShopEventArgs.OriginalMethodDelegate self, object @object, nint method);
         }
-
-        /// <summary>
-        /// self is the OpenShopEventArgs under construction. A handler that never calls orig leaves
-        /// the original constructor body unrun.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, TargetMain.OpenShopEventArgs self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(TargetMain.OpenShopEventArgs self);
     }
 
     public static partial class SetNPCShopIndexEventArgs

@@ -51,7 +51,7 @@ namespace On.HookEvents.Terraria
             }
         }
 
-        public static class DrawDustEventArgs
+        public static partial class DrawDustEventArgs
         {
             /// <summary>
             /// The ctor hook wraps construction of the event-args object. The object's state after
@@ -69,7 +69,7 @@ namespace On.HookEvents.Terraria
             /// The hooks below cover construction of the delegate, synchronous Invoke, and the
             /// BeginInvoke and EndInvoke pair.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.DrawDustEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
@@ -115,13 +115,13 @@ namespace On.HookEvents.Terraria
             }
         }
 
-        public static class DrawElderEyeEventArgs
+        public static partial class DrawElderEyeEventArgs
         {
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawElderEyeEventArgs self);
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(global::On.HookEvents.Terraria.Main.DrawElderEyeEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.DrawElderEyeEventArgs self);
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// The parameters before the callback mirror orig_Invoke exactly. The final
@@ -166,13 +166,13 @@ namespace On.HookEvents.Terraria
             }
         }
 
-        public static class DrawEmoteBubblesButtonEventArgs
+        public static partial class DrawEmoteBubblesButtonEventArgs
         {
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawEmoteBubblesButtonEventArgs self);
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(global::On.HookEvents.Terraria.Main.DrawEmoteBubblesButtonEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.DrawEmoteBubblesButtonEventArgs self);
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// The pivot coordinates appear again unchanged in orig_Invoke and in hook_Invoke
@@ -211,7 +211,7 @@ namespace On.HookEvents.Terraria
             }
         }
 
-        public static class DrawEventArgs
+        public static partial class DrawEventArgs
         {
             /// <summary>
             /// The main draw event-args constructor. It is wrapped like the other event-args
@@ -221,13 +221,8 @@ namespace On.HookEvents.Terraria
             public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawEventArgs self);
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(global::On.HookEvents.Terraria.Main.DrawEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.DrawEventArgs self);
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                /// <summary>
-                /// The GameTime comes before the asynchronous callback parameters.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.DrawEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.GameTime gameTime, global::System.AsyncCallback callback, object @object);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.DrawEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
                 /// <summary>
@@ -237,10 +232,6 @@ namespace On.HookEvents.Terraria
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_Invoke(global::HookEvents.Terraria.Main.DrawEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.GameTime gameTime);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.Main.DrawEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DrawEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.GameTime gameTime, global::System.AsyncCallback callback, object @object);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_EndInvoke(global::On.HookEvents.Terraria.Main.DrawEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.DrawEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
                 /// <summary>
                 /// This wraps the callback that receives the frame's GameTime. Skipping orig skips
@@ -248,12 +239,10 @@ namespace On.HookEvents.Terraria
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_Invoke(global::On.HookEvents.Terraria.Main.DrawEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.DrawEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.GameTime gameTime);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(global::On.HookEvents.Terraria.Main.DrawEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.DrawEventArgs.OriginalMethodDelegate self, object @object, nint method);
             }
         }
 
-        public static class DrawFPSEventArgs
+        public static partial class DrawFPSEventArgs
         {
             /// <summary>
             /// Construction hook for the FPS event-args. It has no parameters besides the instance.
@@ -262,7 +251,7 @@ namespace On.HookEvents.Terraria
             public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawFPSEventArgs self);
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(global::On.HookEvents.Terraria.Main.DrawFPSEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.DrawFPSEventArgs self);
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.DrawFPSEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
@@ -289,7 +278,7 @@ namespace On.HookEvents.Terraria
             }
         }
 
-        public static class DrawGamepadInstructionsEventArgs
+        public static partial class DrawGamepadInstructionsEventArgs
         {
             /// <summary>
             /// Construction hook for the gamepad-instructions event-args.
@@ -298,7 +287,7 @@ namespace On.HookEvents.Terraria
             public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawGamepadInstructionsEventArgs self);
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(global::On.HookEvents.Terraria.Main.DrawGamepadInstructionsEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.DrawGamepadInstructionsEventArgs self);
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.DrawGamepadInstructionsEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
@@ -326,7 +315,7 @@ namespace On.HookEvents.Terraria
             }
         }
 
-        public static class DrawGoreBehindEventArgs
+        public static partial class DrawGoreBehindEventArgs
         {
             /// <summary>
             /// Construction hook for the gore-behind event-args. It is separate from
@@ -336,7 +325,7 @@ namespace On.HookEvents.Terraria
             public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawGoreBehindEventArgs self);
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(global::On.HookEvents.Terraria.Main.DrawGoreBehindEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.DrawGoreBehindEventArgs self);
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.DrawGoreBehindEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
@@ -361,7 +350,7 @@ namespace On.HookEvents.Terraria
             }
         }
 
-        public static class DrawGoreEventArgs
+        public static partial class DrawGoreEventArgs
         {
             /// <summary>
             /// Construction hook for the gore event-args.
@@ -370,7 +359,7 @@ namespace On.HookEvents.Terraria
             public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawGoreEventArgs self);
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(global::On.HookEvents.Terraria.Main.DrawGoreEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.DrawGoreEventArgs self);
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.DrawGoreEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
@@ -395,7 +384,7 @@ namespace On.HookEvents.Terraria
             }
         }
 
-        public static class DrawGuideCraftTextEventArgs
+        public static partial class DrawGuideCraftTextEventArgs
         {
             /// <summary>
             /// Construction hook for the guide craft text event-args.
@@ -404,7 +393,7 @@ namespace On.HookEvents.Terraria
             public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawGuideCraftTextEventArgs self);
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(global::On.HookEvents.Terraria.Main.DrawGuideCraftTextEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.DrawGuideCraftTextEventArgs self);
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// Same inventoryX and inventoryY parameter shape as the defense counter callback,

@@ -89,7 +89,7 @@ namespace On.HookEvents.Terraria
 		/// ctor event hooks the event-args constructor, while the nested OriginalMethodDelegate
 		/// hooks the delegate type of that name.
 		/// </summary>
-		public static class DrawInterface_27_InventoryEventArgs
+		public static partial class DrawInterface_27_InventoryEventArgs
 		{
 			/// <summary>
 			/// Every subscription and every removal resolves the constructor by reflection again;
@@ -107,7 +107,7 @@ namespace On.HookEvents.Terraria
 			/// <summary>
 			/// The original method delegate used to call the method for which the event handler is for.
 			/// </summary>
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				/// <summary>
 				/// This hook_ctor is the delegate type declared inside OriginalMethodDelegate,
@@ -172,16 +172,6 @@ namespace On.HookEvents.Terraria
 				/// <param name="orig">The default handler/implementation for the object's method. Call this to use the original method's implementation.</param>
 				/// <param name="self">The instance the method was invoked on.</param>
 				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.DrawInterface_27_InventoryEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-				/// <param name="orig">The default handler/implementation for the object's method. Call this to use the original method's implementation.</param>
-				/// <param name="self">The instance the method was invoked on.</param>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DrawInterface_27_InventoryEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-
-				/// <param name="orig">The default handler/implementation for the object's method. Call this to use the original method's implementation.</param>
-				/// <param name="self">The instance the method was invoked on.</param>
-				[EditorBrowsable(EditorBrowsableState.Never)]
 				public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.DrawInterface_27_InventoryEventArgs.OriginalMethodDelegate self);
 
 				/// <param name="orig">The default handler/implementation for the object's method. Call this to use the original method's implementation.</param>
@@ -228,7 +218,7 @@ namespace On.HookEvents.Terraria
 		/// event-args constructor, and four cover the constructor, Invoke, BeginInvoke and
 		/// EndInvoke of its delegate type.
 		/// </summary>
-		public static class DrawInterface_26_InterfaceLogic3EventArgs
+		public static partial class DrawInterface_26_InterfaceLogic3EventArgs
 		{
 			/// <summary>
 			/// hook_ctor here is the outer one, whose self is the event-args instance. That outer
@@ -246,7 +236,7 @@ namespace On.HookEvents.Terraria
 			/// <summary>
 			/// The original method delegate used to call the method for which the event handler is for.
 			/// </summary>
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				/// <summary>
 				/// This binds to the inner hook_ctor, so handlers receive the delegate instance
@@ -286,28 +276,12 @@ namespace On.HookEvents.Terraria
 				/// <param name="orig">The default handler/implementation for the object's method. Call this to use the original method's implementation.</param>
 				/// <param name="self">The instance the method was invoked on.</param>
 				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.DrawInterface_26_InterfaceLogic3EventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-				/// <param name="orig">The default handler/implementation for the object's method. Call this to use the original method's implementation.</param>
-				/// <param name="self">The instance the method was invoked on.</param>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DrawInterface_26_InterfaceLogic3EventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-
-				/// <param name="orig">The default handler/implementation for the object's method. Call this to use the original method's implementation.</param>
-				/// <param name="self">The instance the method was invoked on.</param>
-				[EditorBrowsable(EditorBrowsableState.Never)]
 				public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.DrawInterface_26_InterfaceLogic3EventArgs.OriginalMethodDelegate self);
 
 				/// <param name="orig">The default handler/implementation for the object's method. Call this to use the original method's implementation.</param>
 				/// <param name="self">The instance the method was invoked on.</param>
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DrawInterface_26_InterfaceLogic3EventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-				/// <summary>
-				/// The original method delegate used to call the method for which the event handler is for.
-				/// </summary>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.DrawInterface_26_InterfaceLogic3EventArgs.OriginalMethodDelegate self, IAsyncResult result);
 				/// <summary>
 				/// The original method delegate used to call the method for which the event handler is for.
 				/// </summary>

@@ -6,9 +6,9 @@ namespace On.HookEvents.Terraria
 		/// Same shape as the NPC set but with no int argument: Invoke, BeginInvoke and their orig
 		/// forms take only self.
 		/// </summary>
-		public static class LoadPlayersEventArgs
+		public static partial class LoadPlayersEventArgs
 		{
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				/// <summary>
 				/// BeginInvoke hook; returns the IAsyncResult later passed to EndInvoke.

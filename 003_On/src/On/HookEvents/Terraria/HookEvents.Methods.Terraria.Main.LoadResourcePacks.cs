@@ -6,16 +6,10 @@ namespace On.HookEvents.Terraria
 		/// Detour signatures for the LoadResourcePacks delegate, whose calls carry a Preferences
 		/// instance rather than an index.
 		/// </summary>
-		public static class LoadResourcePacksEventArgs
+		public static partial class LoadResourcePacksEventArgs
 		{
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
-				/// <summary>
-				/// BeginInvoke hook; prefs comes before callback and state, matching the orig
-				/// order.
-				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.Main.LoadResourcePacksEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.LoadResourcePacksEventArgs.OriginalMethodDelegate self, global::Terraria.IO.Preferences prefs, System.AsyncCallback callback, object @object);
 				/// <summary>
 				/// EndInvoke hook; result pairs with the BeginInvoke result for the same self.
 				/// </summary>
@@ -31,14 +25,6 @@ namespace On.HookEvents.Terraria
 				/// </summary>
 				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void hook_ctor(global::On.HookEvents.Terraria.Main.LoadResourcePacksEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.LoadResourcePacksEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
-				/// <summary>
-				/// The orig_ forms drop the leading orig parameter and are what hooks call to
-				/// continue.
-				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.LoadResourcePacksEventArgs.OriginalMethodDelegate self, global::Terraria.IO.Preferences prefs, System.AsyncCallback callback, object @object);
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.LoadResourcePacksEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
 				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void orig_Invoke(global::HookEvents.Terraria.Main.LoadResourcePacksEventArgs.OriginalMethodDelegate self, global::Terraria.IO.Preferences prefs);
 				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]

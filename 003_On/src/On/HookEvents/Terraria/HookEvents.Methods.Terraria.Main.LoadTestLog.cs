@@ -5,15 +5,10 @@ namespace On.HookEvents.Terraria
 		/// <summary>
 		/// Detour signatures for the LoadTestLog delegate, whose calls carry a string logname.
 		/// </summary>
-		public static class LoadTestLogEventArgs
+		public static partial class LoadTestLogEventArgs
 		{
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
-				/// <summary>
-				/// BeginInvoke hook; logname precedes callback and state, as in orig.
-				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.Main.LoadTestLogEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.LoadTestLogEventArgs.OriginalMethodDelegate self, string logname, System.AsyncCallback callback, object @object);
 				/// <summary>
 				/// EndInvoke hook; result must come from the matching BeginInvoke.
 				/// </summary>
@@ -29,12 +24,6 @@ namespace On.HookEvents.Terraria
 				/// </summary>
 				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void hook_ctor(global::On.HookEvents.Terraria.Main.LoadTestLogEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.LoadTestLogEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.LoadTestLogEventArgs.OriginalMethodDelegate self, string logname, System.AsyncCallback callback, object @object);
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.LoadTestLogEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_Invoke(global::HookEvents.Terraria.Main.LoadTestLogEventArgs.OriginalMethodDelegate self, string logname);
 				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void orig_ctor(global::HookEvents.Terraria.Main.LoadTestLogEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
 			}

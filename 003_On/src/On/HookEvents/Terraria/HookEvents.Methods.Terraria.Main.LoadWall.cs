@@ -5,15 +5,10 @@ namespace On.HookEvents.Terraria
 		/// <summary>
 		/// Detour signatures for the LoadWall delegate; each call carries an int i.
 		/// </summary>
-		public static class LoadWallEventArgs
+		public static partial class LoadWallEventArgs
 		{
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
-				/// <summary>
-				/// BeginInvoke hook; returns the IAsyncResult later passed to EndInvoke.
-				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.Main.LoadWallEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.LoadWallEventArgs.OriginalMethodDelegate self, int i, System.AsyncCallback callback, object @object);
 				/// <summary>
 				/// EndInvoke hook; result must be the one BeginInvoke returned.
 				/// </summary>
@@ -29,10 +24,6 @@ namespace On.HookEvents.Terraria
 				/// </summary>
 				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void hook_ctor(global::On.HookEvents.Terraria.Main.LoadWallEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.LoadWallEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.LoadWallEventArgs.OriginalMethodDelegate self, int i, System.AsyncCallback callback, object @object);
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.LoadWallEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
 				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void orig_Invoke(global::HookEvents.Terraria.Main.LoadWallEventArgs.OriginalMethodDelegate self, int i);
 				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]

@@ -8,18 +8,8 @@ namespace On.HookEvents.Terraria
 			/// Detour signatures for the LoadWorlds delegate; its calls take no argument besides
 			/// self.
 			/// </summary>
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
-				/// <summary>
-				/// BeginInvoke hook; returns the IAsyncResult later handed to EndInvoke.
-				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.Main.LoadWorldsEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.LoadWorldsEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
-				/// <summary>
-				/// EndInvoke hook; result should come from the matching BeginInvoke.
-				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_EndInvoke(global::On.HookEvents.Terraria.Main.LoadWorldsEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.LoadWorldsEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
 				/// <summary>
 				/// Invoke hook; not calling orig skips the wrapped call.
 				/// </summary>
@@ -30,10 +20,6 @@ namespace On.HookEvents.Terraria
 				/// </summary>
 				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void hook_ctor(global::On.HookEvents.Terraria.Main.LoadWorldsEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.LoadWorldsEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.LoadWorldsEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.LoadWorldsEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
 				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void orig_Invoke(global::HookEvents.Terraria.Main.LoadWorldsEventArgs.OriginalMethodDelegate self);
 				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]

@@ -35,20 +35,6 @@ namespace On.HookEvents.Terraria
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.CacheNPCDrawsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                /// <summary>
-                /// A hook_ delegate always takes the matching orig_ delegate first and then the
-                /// original arguments in the original order. Skipping the orig call suppresses the
-                /// original behaviour for every caller of this delegate.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.CacheNPCDrawsEventArgs.OriginalMethodDelegate self);
-                /// <summary>
-                /// Unlike its neighbours, this nested class declares no hook_BeginInvoke or
-                /// hook_EndInvoke. Only Invoke and construction can be intercepted through the
-                /// types listed here.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.CacheNPCDrawsEventArgs.OriginalMethodDelegate self, object @object, nint method);
             }
 
             /// <summary>
@@ -59,21 +45,15 @@ namespace On.HookEvents.Terraria
             /// </summary>
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.Main.CacheNPCDrawsEventArgs self);
-            /// <summary>
-            /// A constructor hook runs in place of construction. If it does not call orig, the
-            /// object's own constructor body never runs on self.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.CacheNPCDrawsEventArgs self);
         }
 
         /// <summary>
         /// This class is declared without partial, unlike the first and last event-args classes.
         /// Any other declaration of this class elsewhere would then be a duplicate definition.
         /// </summary>
-        public static class CacheProjDrawsEventArgs
+        public static partial class CacheProjDrawsEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// The parameter type must match the generated HookEvents type exactly, including
@@ -88,38 +68,15 @@ namespace On.HookEvents.Terraria
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.CacheProjDrawsEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.CacheProjDrawsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                /// <summary>
-                /// Calling orig before or after custom code decides whether the added work runs
-                /// before or after the original Invoke body. Calling orig more than once runs the
-                /// original that many times.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.CacheProjDrawsEventArgs.OriginalMethodDelegate self);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.CacheProjDrawsEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <summary>
-                /// hook_BeginInvoke returns the IAsyncResult. If the hook does not call orig, it
-                /// must still return a value that the matching EndInvoke hook can accept.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.CacheProjDrawsEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-                /// <summary>
-                /// This hook receives only the IAsyncResult. Any state it needs from BeginInvoke
-                /// has to travel through that result or the object argument passed to BeginInvoke.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.CacheProjDrawsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
             }
 
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.Main.CacheProjDrawsEventArgs self);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.CacheProjDrawsEventArgs self);
         }
 
-        public static class CacheSupportedDisplaySizesEventArgs
+        public static partial class CacheSupportedDisplaySizesEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_Invoke(global::HookEvents.Terraria.Main.CacheSupportedDisplaySizesEventArgs.OriginalMethodDelegate self);
@@ -145,59 +102,9 @@ namespace On.HookEvents.Terraria
             public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.CacheSupportedDisplaySizesEventArgs self);
         }
 
-        public static class CalculateDamageNPCsTakeEventArgs
+        public static partial class CalculateDamagePlayersTakeEventArgs
         {
-            public static class OriginalMethodDelegate
-            {
-                /// <summary>
-                /// Damage and Defense come in as int, while the result is double. A hook can return
-                /// fractional values that the original signature permits. Changing the return type
-                /// breaks every existing hook bound to it.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate double orig_Invoke(global::HookEvents.Terraria.Main.CalculateDamageNPCsTakeEventArgs.OriginalMethodDelegate self, int Damage, int Defense);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.CalculateDamageNPCsTakeEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <summary>
-                /// The async form keeps Damage and Defense in the same order as Invoke, before the
-                /// callback and state. A hook that swaps the two ints still compiles, because both
-                /// are int, but reverses their meaning.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.CalculateDamageNPCsTakeEventArgs.OriginalMethodDelegate self, int Damage, int Defense, global::System.AsyncCallback callback, object @object);
-                /// <summary>
-                /// The double result is delivered only here, not by BeginInvoke. A hook on the
-                /// begin side cannot change the final value.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate double orig_EndInvoke(global::HookEvents.Terraria.Main.CalculateDamageNPCsTakeEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                /// <summary>
-                /// The value returned by this hook replaces whatever orig would return. For
-                /// example, if orig yields 40.0 and the hook returns 0.0, the caller sees 0.0.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate double hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.CalculateDamageNPCsTakeEventArgs.OriginalMethodDelegate self, int Damage, int Defense);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.CalculateDamageNPCsTakeEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.CalculateDamageNPCsTakeEventArgs.OriginalMethodDelegate self, int Damage, int Defense, global::System.AsyncCallback callback, object @object);
-                /// <summary>
-                /// The result of this hook replaces the value produced by orig_EndInvoke, in the
-                /// same way that hook_Invoke does for synchronous calls.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate double hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.CalculateDamageNPCsTakeEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-            }
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.CalculateDamageNPCsTakeEventArgs self);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.CalculateDamageNPCsTakeEventArgs self);
-        }
-
-        public static class CalculateDamagePlayersTakeEventArgs
-        {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// Players taking damage uses a separate delegate with the same (int, int) to
@@ -227,9 +134,9 @@ namespace On.HookEvents.Terraria
             public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.CalculateDamagePlayersTakeEventArgs self);
         }
 
-        public static class CalculateDamagePlayersTakeInPVPEventArgs
+        public static partial class CalculateDamagePlayersTakeInPVPEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// The PvP variant again shares the same shape but is a distinct type. Each of the
@@ -239,18 +146,6 @@ namespace On.HookEvents.Terraria
                 public delegate double orig_Invoke(global::HookEvents.Terraria.Main.CalculateDamagePlayersTakeInPVPEventArgs.OriginalMethodDelegate self, int Damage, int Defense);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.Main.CalculateDamagePlayersTakeInPVPEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.CalculateDamagePlayersTakeInPVPEventArgs.OriginalMethodDelegate self, int Damage, int Defense, global::System.AsyncCallback callback, object @object);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate double orig_EndInvoke(global::HookEvents.Terraria.Main.CalculateDamagePlayersTakeInPVPEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate double hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.CalculateDamagePlayersTakeInPVPEventArgs.OriginalMethodDelegate self, int Damage, int Defense);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.CalculateDamagePlayersTakeInPVPEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.CalculateDamagePlayersTakeInPVPEventArgs.OriginalMethodDelegate self, int Damage, int Defense, global::System.AsyncCallback callback, object @object);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate double hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.CalculateDamagePlayersTakeInPVPEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
             }
 
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -259,9 +154,9 @@ namespace On.HookEvents.Terraria
             public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.CalculateDamagePlayersTakeInPVPEventArgs self);
         }
 
-        public static class CalculateWaterStyleEventArgs
+        public static partial class CalculateWaterStyleEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// ignoreFountains is passed through to the original unchanged unless the hook
@@ -271,8 +166,6 @@ namespace On.HookEvents.Terraria
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate int orig_Invoke(global::HookEvents.Terraria.Main.CalculateWaterStyleEventArgs.OriginalMethodDelegate self, bool ignoreFountains);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.CalculateWaterStyleEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.CalculateWaterStyleEventArgs.OriginalMethodDelegate self, bool ignoreFountains, global::System.AsyncCallback callback, object @object);
                 /// <summary>
                 /// The int water-style result comes out here for asynchronous calls. It mirrors the
@@ -280,25 +173,15 @@ namespace On.HookEvents.Terraria
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate int orig_EndInvoke(global::HookEvents.Terraria.Main.CalculateWaterStyleEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate int hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.CalculateWaterStyleEventArgs.OriginalMethodDelegate self, bool ignoreFountains);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.CalculateWaterStyleEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.CalculateWaterStyleEventArgs.OriginalMethodDelegate self, bool ignoreFountains, global::System.AsyncCallback callback, object @object);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate int hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.CalculateWaterStyleEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
             }
 
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.Main.CalculateWaterStyleEventArgs self);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.CalculateWaterStyleEventArgs self);
         }
 
-        public static class CanDryadPlayStardewAnimationEventArgs
+        public static partial class CanDryadPlayStardewAnimationEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// Player and NPC are reference types and are passed as given. Changes a hook makes
@@ -336,9 +219,9 @@ namespace On.HookEvents.Terraria
             public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.CanDryadPlayStardewAnimationEventArgs self);
         }
 
-        public static class CanPauseGameEventArgs
+        public static partial class CanPauseGameEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// This delegate takes no arguments besides self. A hook can only decide the bool
@@ -352,24 +235,10 @@ namespace On.HookEvents.Terraria
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.CanPauseGameEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate bool orig_EndInvoke(global::HookEvents.Terraria.Main.CanPauseGameEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                /// <summary>
-                /// The bool returned here is what the caller sees. A hook that returns a constant
-                /// makes the answer independent of orig.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.CanPauseGameEventArgs.OriginalMethodDelegate self);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.CanPauseGameEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.CanPauseGameEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.CanPauseGameEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
             }
 
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.Main.CanPauseGameEventArgs self);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.CanPauseGameEventArgs self);
         }
 
         public static partial class CanPlayCreditsRollEventArgs
@@ -391,19 +260,6 @@ namespace On.HookEvents.Terraria
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.CanPlayCreditsRollEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate bool orig_EndInvoke(global::HookEvents.Terraria.Main.CanPlayCreditsRollEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.CanPlayCreditsRollEventArgs.OriginalMethodDelegate self);
-                /// <summary>
-                /// The orig_ctor named here takes (object, nint) arguments, so that type has to
-                /// have the same shape as the other nested OriginalMethodDelegate constructors.
-                /// Otherwise the hook cannot call it with these arguments.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.CanPlayCreditsRollEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.CanPlayCreditsRollEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.CanPlayCreditsRollEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
             }
 
         }

@@ -11,7 +11,7 @@ namespace On.HookEvents.Terraria
             /// Hook signatures for the delegate that decides whether an invasion may start, with
             /// its async pair and constructor.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// type and ignoreDelay come before the callback and state, in the same order as in

@@ -11,19 +11,8 @@ namespace On.HookEvents.Terraria
             /// Hook signatures for the delegate that cancels the clothes window, with its async
             /// pair and constructor.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                /// <summary>
-                /// quiet precedes the callback and state object, matching the order of Invoke.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.CancelClothesWindowEventArgs.OriginalMethodDelegate self, System.Boolean quiet, System.AsyncCallback callback, System.Object @object);
-                /// <summary>
-                /// void because Invoke returns void; pass the IAsyncResult from the matching
-                /// BeginInvoke.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.CancelClothesWindowEventArgs.OriginalMethodDelegate self, IAsyncResult result);
                 /// <summary>
                 /// Synchronous cancel of the clothes window; quiet is forwarded to the original
                 /// unchanged.
@@ -35,13 +24,6 @@ namespace On.HookEvents.Terraria
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.Main.CancelClothesWindowEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
-
-                /// <summary>
-                /// Replacement for the async start. It must forward quiet, callback and state in
-                /// this order when calling orig.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.Main.CancelClothesWindowEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.CancelClothesWindowEventArgs.OriginalMethodDelegate self, System.Boolean quiet, System.AsyncCallback callback, System.Object @object);
                 /// <summary>
                 /// Replacement for completing the async call. Without calling orig, the call
                 /// started by BeginInvoke is not ended by the original code.

@@ -11,7 +11,7 @@ namespace On.HookEvents.Terraria
             /// Hook signatures for the delegate that cancels the hair window, with its async pair
             /// and constructor.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// quiet comes before the callback and state object, in the same order as Invoke.

@@ -11,7 +11,7 @@ namespace On.HookEvents.Terraria
             /// Hook signatures for the members of the delegate type itself: Invoke, its
             /// BeginInvoke/EndInvoke async pair and its constructor.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// Mirrors the delegate's BeginInvoke. Invoke takes no arguments, so only the

@@ -11,7 +11,7 @@ namespace On.HookEvents.Terraria
             /// Hook signatures for the delegate that changes rain, with its async pair and
             /// constructor.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// instant and strengthOverride come before the callback and state, matching

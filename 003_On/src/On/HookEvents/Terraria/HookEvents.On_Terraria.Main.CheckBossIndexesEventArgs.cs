@@ -11,29 +11,13 @@ namespace On.HookEvents.Terraria
             /// Hook signatures for the delegate that checks boss indexes, with its async pair and
             /// constructor.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                /// <summary>
-                /// Invoke takes no arguments, so only the callback and state object follow self.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.CheckBossIndexesEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, System.Object @object);
-                /// <summary>
-                /// void because Invoke returns void; use the IAsyncResult from the matching
-                /// BeginInvoke.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.CheckBossIndexesEventArgs.OriginalMethodDelegate self, IAsyncResult result);
                 /// <summary>
                 /// Synchronous run of the boss index check.
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_Invoke(global::HookEvents.Terraria.Main.CheckBossIndexesEventArgs.OriginalMethodDelegate self);
-                /// <summary>
-                /// Delegate constructor shape: target object, then method pointer.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.CheckBossIndexesEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
 
                 /// <summary>
                 /// The replacement returns the IAsyncResult that EndInvoke will later receive.

@@ -11,7 +11,7 @@ namespace On.HookEvents.Terraria
             /// Hook signatures for the delegate behind the bunny check, with its async pair and
             /// constructor.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// Invoke is parameterless, so only the callback and state follow self.

@@ -11,34 +11,13 @@ namespace On.HookEvents.Terraria
             /// Hook signatures for the delegate that checks the moon event score display, with its
             /// async pair and constructor.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                /// <summary>
-                /// Invoke takes no arguments, so only the callback and state object follow self.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.CheckForMoonEventsScoreDisplayEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, System.Object @object);
-                /// <summary>
-                /// void because Invoke returns void; pass the result of the matching BeginInvoke.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.CheckForMoonEventsScoreDisplayEventArgs.OriginalMethodDelegate self, IAsyncResult result);
                 /// <summary>
                 /// Synchronous run of the score display check.
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_Invoke(global::HookEvents.Terraria.Main.CheckForMoonEventsScoreDisplayEventArgs.OriginalMethodDelegate self);
-                /// <summary>
-                /// Delegate constructor shape: target object, then method pointer.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.CheckForMoonEventsScoreDisplayEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
-
-                /// <summary>
-                /// The replacement returns the IAsyncResult consumed later by EndInvoke.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.Main.CheckForMoonEventsScoreDisplayEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.CheckForMoonEventsScoreDisplayEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, System.Object @object);
                 /// <summary>
                 /// Without calling orig, the original code does not end the pending call.
                 /// </summary>

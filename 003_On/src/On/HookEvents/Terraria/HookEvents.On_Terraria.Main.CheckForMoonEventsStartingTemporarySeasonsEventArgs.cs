@@ -11,7 +11,7 @@ namespace On.HookEvents.Terraria
             /// Hook signatures for the delegate that checks moon events starting temporary seasons,
             /// with its async pair and constructor.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// Invoke is parameterless, so only the callback and state object follow self.

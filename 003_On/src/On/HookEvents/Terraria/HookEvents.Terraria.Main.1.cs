@@ -6,7 +6,7 @@ namespace On.HookEvents.Terraria
         /// Hooks for the event-args type and for the delegate type nested inside it; every event
         /// resolves its target by reflection on each add and remove.
         /// </summary>
-        public static class get_onlyDontStarveWorldEventArgs
+        public static partial class get_onlyDontStarveWorldEventArgs
         {
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.Main.get_onlyDontStarveWorldEventArgs self);
@@ -34,7 +34,7 @@ namespace On.HookEvents.Terraria
             /// Hooks on the members of the nested delegate type: its constructor and its three
             /// invocation methods.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate bool orig_Invoke(global::HookEvents.Terraria.Main.get_onlyDontStarveWorldEventArgs.OriginalMethodDelegate self);
@@ -49,22 +49,8 @@ namespace On.HookEvents.Terraria
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.get_onlyDontStarveWorldEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
 
-                /// <summary>
-                /// The handler returns the IAsyncResult the caller keeps, so skipping orig means
-                /// producing that object itself.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.get_onlyDontStarveWorldEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate bool orig_EndInvoke(global::HookEvents.Terraria.Main.get_onlyDontStarveWorldEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                /// <summary>
-                /// The result passed in is the one a BeginInvoke returned; the handler's bool
-                /// becomes EndInvoke's value.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.get_onlyDontStarveWorldEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
                 /// <summary>
                 /// Same two arguments as the runtime delegate constructor: the target object, null

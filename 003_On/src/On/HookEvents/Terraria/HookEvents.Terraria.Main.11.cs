@@ -37,7 +37,7 @@ namespace On.HookEvents.Terraria
         /// Static container named after the args type it hooks. It keeps no state of its own, only
         /// events that register and unregister detours through HookEndpointManager.
         /// </summary>
-        public static class get_CanUpdateGameplayEventArgs
+        public static partial class get_CanUpdateGameplayEventArgs
         {
             /// <summary>
             /// This event hooks the constructor of the args type itself and uses the hook_ctor
@@ -63,7 +63,7 @@ namespace On.HookEvents.Terraria
             /// Mirrors the delegate type nested in the args class. It holds one hook point for each
             /// member every delegate type has: constructor, Invoke, BeginInvoke and EndInvoke.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
 [EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                         public delegate void orig_ctor(global::HookEvents.Terraria.Main.get_CanUpdateGameplayEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
@@ -111,16 +111,6 @@ namespace On.HookEvents.Terraria
                  global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.HookEvents.Terraria.Main.get_CanUpdateGameplayEventArgs.OriginalMethodDelegate.hook_Invoke>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.get_CanUpdateGameplayEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{}, null), value);
             }
         }
-
-/// <summary>
-/// The hook receives the callback and the state object as the caller passed them. The IAsyncResult
-/// it returns is what the caller later hands to EndInvoke.
-/// </summary>
-[EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                        public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.get_CanUpdateGameplayEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
-
-[EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.get_CanUpdateGameplayEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
         
         public static event On.HookEvents.Terraria.Main.get_CanUpdateGameplayEventArgs.OriginalMethodDelegate.hook_BeginInvoke BeginInvoke
         {
@@ -135,12 +125,6 @@ namespace On.HookEvents.Terraria
                  global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.HookEvents.Terraria.Main.get_CanUpdateGameplayEventArgs.OriginalMethodDelegate.hook_BeginInvoke>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.get_CanUpdateGameplayEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{typeof(System.AsyncCallback), typeof(object)}, null), value);
             }
         }
-
-[EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                        public delegate bool orig_EndInvoke(global::HookEvents.Terraria.Main.get_CanUpdateGameplayEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-
-[EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.get_CanUpdateGameplayEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
         
         public static event On.HookEvents.Terraria.Main.get_CanUpdateGameplayEventArgs.OriginalMethodDelegate.hook_EndInvoke EndInvoke
         {
@@ -176,7 +160,7 @@ namespace On.HookEvents.Terraria
         /// Same layout as get_CanUpdateGameplayEventArgs. Only the Invoke family differs: it takes
         /// a bool value and returns nothing.
         /// </summary>
-        public static class set_CanUpdateGameplayEventArgs
+        public static partial class set_CanUpdateGameplayEventArgs
         {
             public static event On.HookEvents.Terraria.Main.set_CanUpdateGameplayEventArgs.hook_ctor ctor
         {
@@ -190,7 +174,7 @@ namespace On.HookEvents.Terraria
             }
         }
     
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
 [EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                         public delegate void orig_ctor(global::HookEvents.Terraria.Main.set_CanUpdateGameplayEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
@@ -234,12 +218,6 @@ namespace On.HookEvents.Terraria
                  global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.HookEvents.Terraria.Main.set_CanUpdateGameplayEventArgs.OriginalMethodDelegate.hook_Invoke>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.set_CanUpdateGameplayEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{typeof(System.Boolean)}, null), value);
             }
         }
-
-[EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                        public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.set_CanUpdateGameplayEventArgs.OriginalMethodDelegate self, System.Boolean value, System.AsyncCallback callback, object @object);
-
-[EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.set_CanUpdateGameplayEventArgs.OriginalMethodDelegate self, System.Boolean value, System.AsyncCallback callback, object @object);
         
         public static event On.HookEvents.Terraria.Main.set_CanUpdateGameplayEventArgs.OriginalMethodDelegate.hook_BeginInvoke BeginInvoke
         {
@@ -254,16 +232,6 @@ namespace On.HookEvents.Terraria
                  global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.HookEvents.Terraria.Main.set_CanUpdateGameplayEventArgs.OriginalMethodDelegate.hook_BeginInvoke>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.set_CanUpdateGameplayEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{typeof(System.Boolean), typeof(System.AsyncCallback), typeof(object)}, null), value);
             }
         }
-
-/// <summary>
-/// EndInvoke returns nothing for the setter, unlike the getter's bool, because the setter's Invoke
-/// returns nothing.
-/// </summary>
-[EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                        public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.set_CanUpdateGameplayEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-
-[EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.set_CanUpdateGameplayEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
         
         public static event On.HookEvents.Terraria.Main.set_CanUpdateGameplayEventArgs.OriginalMethodDelegate.hook_EndInvoke EndInvoke
         {

@@ -44,50 +44,7 @@ public static partial class Main {
                 add => HookEndpointManager.Add<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.GetMoonPhaseEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(IAsyncResult) }, null), value);
                 remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.GetMoonPhaseEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(IAsyncResult) }, null), value);
             }
-
-            /// <summary>
-            /// EditorBrowsable(Never) only hides these delegate types from IDE completion. They
-            /// still compile and stay public, because handlers must be declared with exactly these
-            /// signatures.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.GetMoonPhaseEventArgs.OriginalMethodDelegate self, object @object, nint method);
-            /// <summary>
-            /// Whatever the handler returns is what the caller of Invoke receives. Calling
-            /// orig(self) runs the original Invoke, or the next handler in the chain. Not calling
-            /// it replaces the behaviour entirely.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::Terraria.Enums.MoonPhase hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.GetMoonPhaseEventArgs.OriginalMethodDelegate self);
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.GetMoonPhaseEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-            /// <summary>
-            /// EndInvoke yields the same MoonPhase value that Invoke would, so hooks on both paths
-            /// should agree on what they return.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::Terraria.Enums.MoonPhase hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.GetMoonPhaseEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-            /// <summary>
-            /// Calling orig_ctor performs the real delegate construction. A hook_ctor handler that
-            /// skips it leaves self without its target and method.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.GetMoonPhaseEventArgs.OriginalMethodDelegate self, object @object, nint method);
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::Terraria.Enums.MoonPhase orig_Invoke(global::HookEvents.Terraria.Main.GetMoonPhaseEventArgs.OriginalMethodDelegate self);
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.GetMoonPhaseEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::Terraria.Enums.MoonPhase orig_EndInvoke(global::HookEvents.Terraria.Main.GetMoonPhaseEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
         }
-
-        /// <summary>
-        /// This constructor takes no arguments besides self, matching the parameterless lookup used
-        /// by the ctor events of the sibling classes.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.GetMoonPhaseEventArgs self);
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::HookEvents.Terraria.Main.GetMoonPhaseEventArgs self);
@@ -170,7 +127,7 @@ public static partial class Main {
         public delegate void orig_ctor(global::HookEvents.Terraria.Main.get_HorizonPhaseEventArgs self);
     }
 
-    public static class get_PlayerSceneMetricsEventArgs {
+    public static partial class get_PlayerSceneMetricsEventArgs {
         public static event hook_ctor ctor {
             // The lookup is the same as the horizon phase's: the parameterless constructor, public
             // or not, instance only.
@@ -178,7 +135,7 @@ public static partial class Main {
             remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.Main.get_PlayerSceneMetricsEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
         }
 
-        public static class OriginalMethodDelegate {
+        public static partial class OriginalMethodDelegate {
             public static event hook_ctor ctor {
                 // This is the delegate-constructor signature again. Target and method pointer
                 // arrive unchanged unless a handler alters them before calling orig.
@@ -202,23 +159,6 @@ public static partial class Main {
             }
 
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.get_PlayerSceneMetricsEventArgs.OriginalMethodDelegate self, object @object, nint method);
-            /// <summary>
-            /// The returned SceneMetrics reaches the caller directly. Returning a different
-            /// instance from orig's substitutes the metrics seen downstream.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::Terraria.SceneMetrics hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.get_PlayerSceneMetricsEventArgs.OriginalMethodDelegate self);
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.get_PlayerSceneMetricsEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-            /// <summary>
-            /// EndInvoke's result should match what Invoke returns for the same call, so handlers
-            /// on both should stay consistent.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::Terraria.SceneMetrics hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.get_PlayerSceneMetricsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.Main.get_PlayerSceneMetricsEventArgs.OriginalMethodDelegate self, object @object, nint method);
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate global::Terraria.SceneMetrics orig_Invoke(global::HookEvents.Terraria.Main.get_PlayerSceneMetricsEventArgs.OriginalMethodDelegate self);
@@ -231,9 +171,6 @@ public static partial class Main {
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate global::Terraria.SceneMetrics orig_EndInvoke(global::HookEvents.Terraria.Main.get_PlayerSceneMetricsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
         }
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.get_PlayerSceneMetricsEventArgs self);
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::HookEvents.Terraria.Main.get_PlayerSceneMetricsEventArgs self);

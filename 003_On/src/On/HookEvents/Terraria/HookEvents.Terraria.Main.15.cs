@@ -10,20 +10,8 @@ namespace On.HookEvents.Terraria
 		/// Holds the hook points for the game's LoadSettingsEventArgs. One is for its constructor,
 		/// and the nested class covers the members of its OriginalMethodDelegate.
 		/// </summary>
-		public static class LoadSettingsEventArgs
+		public static partial class LoadSettingsEventArgs
 		{
-			/// <summary>
-			/// A hook gets the original constructor as orig. If it never calls orig, the original
-			/// body does not run on self; if it calls orig, it can run code both before and after.
-			/// </summary>
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.LoadSettingsEventArgs self);
-			/// <summary>
-			/// EditorBrowsable only hides these delegates from completion lists. They stay public
-			/// because the public events below are typed by them.
-			/// </summary>
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.Main.LoadSettingsEventArgs self);
 			/// <summary>
 			/// Adding a handler installs it on the constructor. Removing needs a delegate equal to
 			/// the one that was added, or nothing is detached.
@@ -42,12 +30,8 @@ namespace On.HookEvents.Terraria
 			/// OriginalMethodDelegate is a delegate type, so its hookable members are the binding
 			/// constructor and Invoke, BeginInvoke and EndInvoke.
 			/// </summary>
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.Main.LoadSettingsEventArgs.OriginalMethodDelegate self, object @object, nint method);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.LoadSettingsEventArgs.OriginalMethodDelegate self, object @object, nint method);
 				public static event hook_ctor ctor
 				{
 					// Every delegate constructor takes the target object and a native pointer to
@@ -55,11 +39,6 @@ namespace On.HookEvents.Terraria
 					add => HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.Main.LoadSettingsEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, [typeof(object), typeof(nint)], null), value);
 					remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.Main.LoadSettingsEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, [typeof(object), typeof(nint)], null), value);
 				}
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_Invoke(global::HookEvents.Terraria.Main.LoadSettingsEventArgs.OriginalMethodDelegate self);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.LoadSettingsEventArgs.OriginalMethodDelegate self);
 				public static event hook_Invoke Invoke
 				{
 					// Invoke is found by name with no parameter types, matching a delegate that
@@ -70,18 +49,11 @@ namespace On.HookEvents.Terraria
 
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.LoadSettingsEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.LoadSettingsEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
 				public static event hook_BeginInvoke BeginInvoke
 				{
 					add => HookEndpointManager.Add<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.LoadSettingsEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, [typeof(System.AsyncCallback), typeof(object)], null), value);
 					remove => HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.LoadSettingsEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, [typeof(System.AsyncCallback), typeof(object)], null), value);
 				}
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.LoadSettingsEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.LoadSettingsEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
 				public static event hook_EndInvoke EndInvoke
 				{
 					// EndInvoke takes only the IAsyncResult because Invoke returns void and has no
@@ -97,7 +69,7 @@ namespace On.HookEvents.Terraria
 		/// target signature changes, the delegate and the type list in both lookups must change
 		/// together.
 		/// </summary>
-		public static class OpenLegacySettingsEventArgs
+		public static partial class OpenLegacySettingsEventArgs
 		{
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.OpenLegacySettingsEventArgs self);
@@ -108,7 +80,7 @@ namespace On.HookEvents.Terraria
 				add => HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.Main.OpenLegacySettingsEventArgs).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, [], null), value);
 				remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.Main.OpenLegacySettingsEventArgs).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, [], null), value);
 			}
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				public delegate void orig_ctor(global::HookEvents.Terraria.Main.OpenLegacySettingsEventArgs.OriginalMethodDelegate self, object @object, nint method);
@@ -129,21 +101,11 @@ namespace On.HookEvents.Terraria
 					add => HookEndpointManager.Add<hook_Invoke>(typeof(global::HookEvents.Terraria.Main.OpenLegacySettingsEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, [], null), value);
 					remove => HookEndpointManager.Remove<hook_Invoke>(typeof(global::HookEvents.Terraria.Main.OpenLegacySettingsEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, [], null), value);
 				}
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.OpenLegacySettingsEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.OpenLegacySettingsEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
 				public static event hook_BeginInvoke BeginInvoke
 				{
 					add => HookEndpointManager.Add<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.OpenLegacySettingsEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, [typeof(System.AsyncCallback), typeof(object)], null), value);
 					remove => HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.OpenLegacySettingsEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, [typeof(System.AsyncCallback), typeof(object)], null), value);
 				}
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.OpenLegacySettingsEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.OpenLegacySettingsEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
 				public static event hook_EndInvoke EndInvoke
 				{
 					add => HookEndpointManager.Add<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.OpenLegacySettingsEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, [typeof(System.IAsyncResult)], null), value);

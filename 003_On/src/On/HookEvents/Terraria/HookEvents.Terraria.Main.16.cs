@@ -36,13 +36,6 @@ namespace On.HookEvents.Terraria {
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void orig_Invoke(global::HookEvents.Terraria.Main.CollectDisplayResolutionsFromAdapterEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Graphics.GraphicsAdapter adapter);
 				/// <summary>
-				/// A delegate constructor takes the target object and a native pointer to the
-				/// method. The nint carries that pointer, and every ctor lookup below uses the same
-				/// (object, nint) pair.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.Main.CollectDisplayResolutionsFromAdapterEventArgs.OriginalMethodDelegate self, object @object, nint method);
-				/// <summary>
 				/// A hook receives orig first, then self, then the member's own arguments in their
 				/// declared order. Calling orig runs the hooked member. Returning without calling
 				/// it skips the member, and the IAsyncResult returned here is what the caller gets.
@@ -53,8 +46,6 @@ namespace On.HookEvents.Terraria {
 				public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.CollectDisplayResolutionsFromAdapterEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.CollectDisplayResolutionsFromAdapterEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Graphics.GraphicsAdapter adapter);
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.CollectDisplayResolutionsFromAdapterEventArgs.OriginalMethodDelegate self, object @object, nint method);
 				#endregion
 			}
 			#region Delegates

@@ -86,7 +86,7 @@ namespace On.HookEvents.Terraria
             /// The class is static and holds only events and delegate types. Instances of the
             /// hooked delegate appear only as the self argument.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// Inside this nested class, hook_ctor resolves to the nested delegate declared
@@ -133,12 +133,6 @@ namespace On.HookEvents.Terraria
                 /// then sees the altered value.
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.ScrollCraftingListEventArgs.OriginalMethodDelegate self, int mouseWheel);
-                /// <summary>
-                /// Same constructor shape as the other OriginalMethodDelegate types: target object,
-                /// then method pointer.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_ctor(global::HookEvents.Terraria.Main.ScrollCraftingListEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.ScrollCraftingListEventArgs.OriginalMethodDelegate self, object @object, nint method);
             }
         }
         public static partial class ScrollCraftingGridEventArgs
@@ -154,7 +148,7 @@ namespace On.HookEvents.Terraria
                 add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.Main.ScrollCraftingGridEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
                 remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.Main.ScrollCraftingGridEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 public static event hook_ctor ctor
                 {
@@ -198,12 +192,6 @@ namespace On.HookEvents.Terraria
                 /// the order mouseWheel, width.
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.ScrollCraftingGridEventArgs.OriginalMethodDelegate self, int mouseWheel, int width);
-                /// <summary>
-                /// Same (object, nint) constructor shape. The matching GetConstructor lookups above
-                /// must list typeof(object) before typeof(nint).
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_ctor(global::HookEvents.Terraria.Main.ScrollCraftingGridEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.ScrollCraftingGridEventArgs.OriginalMethodDelegate self, object @object, nint method);
             }
         }
         public static partial class UpdateUIStatesEventArgs

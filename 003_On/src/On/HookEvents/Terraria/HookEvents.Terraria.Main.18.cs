@@ -14,29 +14,6 @@ namespace On.HookEvents.Terraria
             public static partial class OriginalMethodDelegate
             {
                 /// <summary>
-                /// A hook receives orig first and the instance second, followed by the target's own
-                /// parameters. The listener decides whether and when to call orig. If it never
-                /// calls orig, the real constructor body does not run.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.UpdateWorld_GoresEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <summary>
-                /// The hook returns IAsyncResult because it stands in for BeginInvoke. Whatever the
-                /// listener returns, whether that is orig's result or its own, is what the caller
-                /// receives and later passes to EndInvoke.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.UpdateWorld_GoresEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.UpdateWorld_GoresEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                /// <summary>
-                /// Invoke has no parameters and returns void, so this hook carries only the orig
-                /// callback and the instance. A listener that skips orig suppresses the call for
-                /// that instance.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.UpdateWorld_GoresEventArgs.OriginalMethodDelegate self);
-                /// <summary>
                 /// Add an event listener to execute <c>On.HookEvents.Terraria.Main.UpdateWorld_GoresEventArgs.OriginalMethodDelegate.Invoke</c> when targeting <c>HookEvents.Terraria.Main.UpdateWorld_GoresEventArgs.OriginalMethodDelegate.Invoke</c>.
                 /// </summary>
                 public static event hook_Invoke Invoke
@@ -79,19 +56,8 @@ namespace On.HookEvents.Terraria
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.Main.UpdateWorld_GoresEventArgs.OriginalMethodDelegate self, object @object, nint method);
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.UpdateWorld_GoresEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.UpdateWorld_GoresEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_Invoke(global::HookEvents.Terraria.Main.UpdateWorld_GoresEventArgs.OriginalMethodDelegate self);
             }
-
-            /// <summary>
-            /// The event-args constructor uses the same orig-then-self layout, with no further
-            /// parameters because that constructor takes none.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.UpdateWorld_GoresEventArgs self);
             /// <summary>
             /// Calling this with the instance runs the remaining chain, ending in the real
             /// parameterless constructor.
@@ -103,7 +69,7 @@ namespace On.HookEvents.Terraria
         /// <summary>
         /// Provides access to all events in the OTAPI hook "Terraria.Main.UpdateWorld_Projectiles".
         /// </summary>
-        public static class UpdateWorld_ProjectilesEventArgs
+        public static partial class UpdateWorld_ProjectilesEventArgs
         {
             /// <summary>
             /// Add an event listener to execute <c>On.HookEvents.Terraria.Main.UpdateWorld_ProjectilesEventArgs.ctor</c> when targeting <c>HookEvents.Terraria.Main.UpdateWorld_ProjectilesEventArgs..ctor</c>.
@@ -121,7 +87,7 @@ namespace On.HookEvents.Terraria
             /// Both the events and their detours are static. A listener added here applies to every
             /// instance of the delegate type until it is removed, not to one object.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// These delegate types are hidden from IntelliSense because listeners attach
@@ -130,10 +96,6 @@ namespace On.HookEvents.Terraria
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.UpdateWorld_ProjectilesEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.UpdateWorld_ProjectilesEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.UpdateWorld_ProjectilesEventArgs.OriginalMethodDelegate self, IAsyncResult result);
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.UpdateWorld_ProjectilesEventArgs.OriginalMethodDelegate self);
                 /// <summary>
@@ -186,10 +148,6 @@ namespace On.HookEvents.Terraria
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.Main.UpdateWorld_ProjectilesEventArgs.OriginalMethodDelegate self, object @object, nint method);
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.UpdateWorld_ProjectilesEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.UpdateWorld_ProjectilesEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_Invoke(global::HookEvents.Terraria.Main.UpdateWorld_ProjectilesEventArgs.OriginalMethodDelegate self);
             }
 
@@ -202,7 +160,7 @@ namespace On.HookEvents.Terraria
         /// <summary>
         /// Provides access to all events in the OTAPI hook "Terraria.Main.UpdateWorld_Items".
         /// </summary>
-        public static class UpdateWorld_ItemsEventArgs
+        public static partial class UpdateWorld_ItemsEventArgs
         {
             /// <summary>
             /// Add an event listener to execute <c>On.HookEvents.Terraria.Main.UpdateWorld_ItemsEventArgs.ctor</c> when targeting <c>HookEvents.Terraria.Main.UpdateWorld_ItemsEventArgs..ctor</c>.
@@ -220,16 +178,8 @@ namespace On.HookEvents.Terraria
             /// This class holds the same four hook points as the projectiles class, bound to the
             /// items delegate type. A listener on one type never fires for the other.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.UpdateWorld_ItemsEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.UpdateWorld_ItemsEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.UpdateWorld_ItemsEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.UpdateWorld_ItemsEventArgs.OriginalMethodDelegate self);
                 /// <summary>
                 /// Add an event listener to execute <c>On.HookEvents.Terraria.Main.UpdateWorld_ItemsEventArgs.OriginalMethodDelegate.ctor</c> when targeting <c>HookEvents.Terraria.Main.UpdateWorld_ItemsEventArgs.OriginalMethodDelegate..ctor</c>.
                 /// </summary>
@@ -270,15 +220,8 @@ namespace On.HookEvents.Terraria
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.Main.UpdateWorld_ItemsEventArgs.OriginalMethodDelegate self, object @object, nint method);
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.UpdateWorld_ItemsEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.UpdateWorld_ItemsEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_Invoke(global::HookEvents.Terraria.Main.UpdateWorld_ItemsEventArgs.OriginalMethodDelegate self);
             }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.UpdateWorld_ItemsEventArgs self);
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.Main.UpdateWorld_ItemsEventArgs self);
         }

@@ -66,9 +66,9 @@ namespace On.HookEvents.Terraria
         /// EditorBrowsable(Never) on every member only hides them from IntelliSense; they stay
         /// public and callable.
         /// </summary>
-        public static class PreDrawMenuEventArgs
+        public static partial class PreDrawMenuEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// The two screen sizes are passed by ref through the async pair as well. Any
@@ -91,12 +91,6 @@ namespace On.HookEvents.Terraria
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.PreDrawMenuEventArgs.OriginalMethodDelegate self, ref global::Microsoft.Xna.Framework.Point screenSizeCache, ref global::Microsoft.Xna.Framework.Point screenSizeCacheAfterScaling);
                 /// <summary>
-                /// The same target-and-pointer constructor shape as every other
-                /// OriginalMethodDelegate here.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.PreDrawMenuEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
-                /// <summary>
                 /// The ref Points are part of the signature, so a replacement must declare them ref
                 /// too or it will not bind.
                 /// </summary>
@@ -110,8 +104,6 @@ namespace On.HookEvents.Terraria
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_Invoke(global::HookEvents.Terraria.Main.PreDrawMenuEventArgs.OriginalMethodDelegate self, ref global::Microsoft.Xna.Framework.Point screenSizeCache, ref global::Microsoft.Xna.Framework.Point screenSizeCacheAfterScaling);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.PreDrawMenuEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
             }
 
             /// <summary>
@@ -128,9 +120,9 @@ namespace On.HookEvents.Terraria
         /// This is the projectile pre-update group. It has no payload, so hooks can only decide
         /// whether and when orig runs.
         /// </summary>
-        public static class PreUpdateAllProjectilesEventArgs
+        public static partial class PreUpdateAllProjectilesEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// There is no argument besides callback and state. An asynchronous start carries
@@ -172,37 +164,16 @@ namespace On.HookEvents.Terraria
         /// This group covers the drawn-entity preparation args, which carry the entity, the shader
         /// id and an optional matrix.
         /// </summary>
-        public static class PrepareDrawnEntityDrawingEventArgs
+        public static partial class PrepareDrawnEntityDrawingEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                /// <summary>
-                /// overrideMatrix is a nullable Matrix. A hook that passes null to orig hands over
-                /// no override, which differs from passing any concrete matrix.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.PrepareDrawnEntityDrawingEventArgs.OriginalMethodDelegate self, global::Terraria.Entity entity, int intendedShader, global::Microsoft.Xna.Framework.Matrix? overrideMatrix, global::System.AsyncCallback callback, object @object);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.PrepareDrawnEntityDrawingEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                /// <summary>
-                /// A hook may substitute entity, intendedShader or overrideMatrix when calling
-                /// orig. Orig sees only the substituted values, and nothing flows back because none
-                /// are ref.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.PrepareDrawnEntityDrawingEventArgs.OriginalMethodDelegate self, global::Terraria.Entity entity, int intendedShader, global::Microsoft.Xna.Framework.Matrix? overrideMatrix);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.PrepareDrawnEntityDrawingEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.PrepareDrawnEntityDrawingEventArgs.OriginalMethodDelegate self, global::Terraria.Entity entity, int intendedShader, global::Microsoft.Xna.Framework.Matrix? overrideMatrix, global::System.AsyncCallback callback, object @object);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.PrepareDrawnEntityDrawingEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                /// <summary>
-                /// intendedShader is a plain int with no range enforced by this signature. Whatever
-                /// value arrives is forwarded as is.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Main.PrepareDrawnEntityDrawingEventArgs.OriginalMethodDelegate self, global::Terraria.Entity entity, int intendedShader, global::Microsoft.Xna.Framework.Matrix? overrideMatrix);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.Main.PrepareDrawnEntityDrawingEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
             }
@@ -217,9 +188,9 @@ namespace On.HookEvents.Terraria
         /// This group covers the drawn-projectile preparation args, which carry a single
         /// Projectile.
         /// </summary>
-        public static class PrepareDrawnProjectileDrawingEventArgs
+        public static partial class PrepareDrawnProjectileDrawingEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.PrepareDrawnProjectileDrawingEventArgs.OriginalMethodDelegate self, global::Terraria.Projectile proj, global::System.AsyncCallback callback, object @object);
@@ -253,9 +224,9 @@ namespace On.HookEvents.Terraria
         /// This group covers the timed-message args, which carry a message string and its argument
         /// array.
         /// </summary>
-        public static class PrintTimedMessageEventArgs
+        public static partial class PrintTimedMessageEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.PrintTimedMessageEventArgs.OriginalMethodDelegate self, string message, object[] arguments, global::System.AsyncCallback callback, object @object);
@@ -293,25 +264,10 @@ namespace On.HookEvents.Terraria
         /// <summary>
         /// This group covers the args for queueing work to the main thread.
         /// </summary>
-        public static class QueueMainThreadActionEventArgs
+        public static partial class QueueMainThreadActionEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.QueueMainThreadActionEventArgs.OriginalMethodDelegate self, global::System.Action action, global::System.AsyncCallback callback, object @object);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.QueueMainThreadActionEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                /// <summary>
-                /// The action is only a reference to a delegate. A hook that drops it or fails to
-                /// pass it to orig means it is never queued, and a hook that wraps it changes what
-                /// eventually runs.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.QueueMainThreadActionEventArgs.OriginalMethodDelegate self, global::System.Action action);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.QueueMainThreadActionEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.QueueMainThreadActionEventArgs.OriginalMethodDelegate self, global::System.Action action, global::System.AsyncCallback callback, object @object);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.QueueMainThreadActionEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
                 /// <summary>
@@ -320,12 +276,7 @@ namespace On.HookEvents.Terraria
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_Invoke(global::HookEvents.Terraria.Main.QueueMainThreadActionEventArgs.OriginalMethodDelegate self, global::System.Action action);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.QueueMainThreadActionEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
             }
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.QueueMainThreadActionEventArgs self);
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.Main.QueueMainThreadActionEventArgs self);
         }    // class QueueMainThreadActionEventArgs
@@ -334,20 +285,14 @@ namespace On.HookEvents.Terraria
         /// This group covers the quit-game args. It has no payload, so a hook controls only whether
         /// orig runs.
         /// </summary>
-        public static class QuitGameEventArgs
+        public static partial class QuitGameEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.QuitGameEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.QuitGameEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                /// <summary>
-                /// Skipping orig here skips the wrapped quit handler entirely. There is no return
-                /// value to signal that to the caller.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.QuitGameEventArgs.OriginalMethodDelegate self);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.QuitGameEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -359,9 +304,6 @@ namespace On.HookEvents.Terraria
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.Main.QuitGameEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
             }
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.QuitGameEventArgs self);
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.Main.QuitGameEventArgs self);
         }    // class QuitGameEventArgs
@@ -369,9 +311,9 @@ namespace On.HookEvents.Terraria
         /// <summary>
         /// This group covers the music callback args, which carry a track index and a repeat count.
         /// </summary>
-        public static class RainbowBoulderMusicPlayCallbackEventArgs
+        public static partial class RainbowBoulderMusicPlayCallbackEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.RainbowBoulderMusicPlayCallbackEventArgs.OriginalMethodDelegate self, int trackIndex, int sequentialTimesPlayed, global::System.AsyncCallback callback, object @object);

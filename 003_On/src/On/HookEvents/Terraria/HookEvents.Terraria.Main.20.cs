@@ -22,62 +22,7 @@ namespace On.HookEvents.Terraria {
                                 typeof(global::System.IAsyncResult)}, null), value);
                     }
                 }
-                
-                /// <summary>
-                /// EditorBrowsable Never keeps these delegates out of completion lists. They stay
-                /// public because the event types and handler signatures have to be usable from
-                /// mods.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(global::On.HookEvents.Terraria.Main.DrawGoreEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.DrawGoreEventArgs.OriginalMethodDelegate self);
-                
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.Main.DrawGoreEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DrawGoreEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-                
-                /// <summary>
-                /// The hook and orig pairs here differ only by the leading orig parameter. A
-                /// handler built against one must match the other exactly.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(global::On.HookEvents.Terraria.Main.DrawGoreEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.DrawGoreEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                
-                /// <summary>
-                /// The object and method arguments are the delegate's target and function pointer.
-                /// A handler that means to keep normal binding passes them on to orig unchanged.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(global::On.HookEvents.Terraria.Main.DrawGoreEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.DrawGoreEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                
-                /// <summary>
-                /// Calling this runs the remaining handlers and then the original Invoke. Skipping
-                /// it means the original drawing callback does not run for that call.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Main.DrawGoreEventArgs.OriginalMethodDelegate self);
-                
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.DrawGoreEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-                
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.DrawGoreEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawGoreEventArgs.OriginalMethodDelegate self, object @object, nint method);
             }
-            
-            /// <summary>
-            /// self is the args object under construction. Whatever state the original constructor
-            /// sets up exists only after orig has returned, so reads of self belong after that
-            /// call.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(global::On.HookEvents.Terraria.Main.DrawGoreEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.DrawGoreEventArgs self);
-            
-            /// <summary>
-            /// Takes only self because the hooked constructor has no parameters.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawGoreEventArgs self);
         }
         
         public static partial class DrawHealthBarEventArgs {
@@ -99,9 +44,6 @@ namespace On.HookEvents.Terraria {
             }
             
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(global::HookEvents.Terraria.Main.DrawHealthBarEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.DrawHealthBarEventArgs self);
-            
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawHealthBarEventArgs self);
             
             public static partial class OriginalMethodDelegate {
@@ -120,27 +62,6 @@ namespace On.HookEvents.Terraria {
                                 typeof(nint)}, null), value);
                     }
                 }
-                
-                /// <summary>
-                /// After orig and self, the parameters mirror Invoke in order: X, Y, Health,
-                /// MaxHealth, alpha, scale, noFlip. A handler can alter any of them before passing
-                /// them to orig, which changes the bar without replacing the drawing itself.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(global::HookEvents.Terraria.Main.DrawHealthBarEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.DrawHealthBarEventArgs.OriginalMethodDelegate self, float X, float Y, int Health, int MaxHealth, float alpha, float scale, bool noFlip);
-                
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(global::HookEvents.Terraria.Main.DrawHealthBarEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DrawHealthBarEventArgs.OriginalMethodDelegate self, float X, float Y, int Health, int MaxHealth, float alpha, float scale, bool noFlip, global::System.AsyncCallback callback, object @object);
-                
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(global::HookEvents.Terraria.Main.DrawHealthBarEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.DrawHealthBarEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                
-                /// <summary>
-                /// Same shape as every delegate hook_ctor here. self is the delegate being built,
-                /// and object and method are what orig binds into it.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(global::HookEvents.Terraria.Main.DrawHealthBarEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.DrawHealthBarEventArgs.OriginalMethodDelegate self, object @object, nint method);
                 
                 /// <summary>
                 /// The arguments given here are the ones the remaining chain sees. Values changed
@@ -253,9 +174,6 @@ namespace On.HookEvents.Terraria {
             }
             
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(global::HookEvents.Terraria.Main.NPCAddHeightEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.NPCAddHeightEventArgs self);
-            
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.Main.NPCAddHeightEventArgs self);
             
             public static partial class OriginalMethodDelegate {
@@ -276,48 +194,11 @@ namespace On.HookEvents.Terraria {
                     }
                 }
                 
-                /// <summary>
-                /// The handler receives orig, which is the next handler in the chain or the
-                /// original Invoke, and the delegate instance as self. The float it returns is what
-                /// the caller gets, so a handler that never calls orig must supply its own height
-                /// value.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate float hook_Invoke(global::HookEvents.Terraria.Main.NPCAddHeightEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.NPCAddHeightEventArgs.OriginalMethodDelegate self, global::Terraria.NPC theNPC);
-                
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(global::HookEvents.Terraria.Main.NPCAddHeightEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.NPCAddHeightEventArgs.OriginalMethodDelegate self, global::Terraria.NPC theNPC, global::System.AsyncCallback callback, object @object);
-                
-                /// <summary>
-                /// The return type is float because this Invoke returns float. EndInvoke yields the
-                /// result of an earlier BeginInvoke, and the hook's return value is what that
-                /// EndInvoke call hands back.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate float hook_EndInvoke(global::HookEvents.Terraria.Main.NPCAddHeightEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.NPCAddHeightEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                
-                /// <summary>
-                /// Signature copied from the delegate constructor (object, nint); it must stay in
-                /// step with the (object, nint) lookup in the ctor event above.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(global::HookEvents.Terraria.Main.NPCAddHeightEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.NPCAddHeightEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                
-                /// <summary>
-                /// Mirrors the target Invoke with the instance first. Calling it runs the rest of
-                /// the chain and returns its float.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate float orig_Invoke(global::HookEvents.Terraria.Main.NPCAddHeightEventArgs.OriginalMethodDelegate self, global::Terraria.NPC theNPC);
-                
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.NPCAddHeightEventArgs.OriginalMethodDelegate self, global::Terraria.NPC theNPC, global::System.AsyncCallback callback, object @object);
                 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate float orig_EndInvoke(global::HookEvents.Terraria.Main.NPCAddHeightEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.NPCAddHeightEventArgs.OriginalMethodDelegate self, object @object, nint method);
             }
             
             public static partial class OriginalMethodDelegate {
@@ -401,19 +282,6 @@ namespace On.HookEvents.Terraria {
                                 typeof(nint)}, null), value);
                     }
                 }
-                
-                /// <summary>
-                /// With nothing but self to pass on, a handler's only choices are whether and when
-                /// to call orig.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(global::HookEvents.Terraria.Main.DrawProjectilesEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.DrawProjectilesEventArgs.OriginalMethodDelegate self);
-                
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(global::HookEvents.Terraria.Main.DrawProjectilesEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DrawProjectilesEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-                
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(global::HookEvents.Terraria.Main.DrawProjectilesEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.DrawProjectilesEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
             }
             
             public static partial class OriginalMethodDelegate {

@@ -297,7 +297,7 @@ public static partial class Main
     /// Hook points for CraftItem_GrantItemEventArgs. The constructor, nested delegate and parameter
     /// lists follow the HandleWeirdCraftsEventArgs layout exactly.
     /// </summary>
-    public static class CraftItem_GrantItemEventArgs
+    public static partial class CraftItem_GrantItemEventArgs
     {
         public static event hook_ctor ctor
         {
@@ -323,7 +323,7 @@ public static partial class Main
         /// and into the orig_ and hook_ delegates below, or the lookups and the handler shapes fall
         /// out of step.
         /// </summary>
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             public static event hook_ctor ctor
             {
@@ -408,36 +408,10 @@ public static partial class Main
             }
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.CraftItem_GrantItemEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_Invoke(global::HookEvents.Terraria.Main.CraftItem_GrantItemEventArgs.OriginalMethodDelegate self, global::Terraria.Recipe recipe, global::Terraria.Item result, bool quickCraft);
-
-            /// <summary>
-            /// orig_BeginInvoke mirrors the five-entry Type array used to look up BeginInvoke
-            /// above. Both must change together.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.CraftItem_GrantItemEventArgs.OriginalMethodDelegate self, global::Terraria.Recipe recipe, global::Terraria.Item result, bool quickCraft, AsyncCallback callback, object @object);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.CraftItem_GrantItemEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-            /// <summary>
-            /// A ctor handler receives the delegate's target and method pointer before the delegate
-            /// exists. Not calling orig leaves the delegate unbound.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.CraftItem_GrantItemEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.CraftItem_GrantItemEventArgs.OriginalMethodDelegate self, global::Terraria.Recipe recipe, global::Terraria.Item result, bool quickCraft);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.CraftItem_GrantItemEventArgs.OriginalMethodDelegate self, global::Terraria.Recipe recipe, global::Terraria.Item result, bool quickCraft, AsyncCallback callback, object @object);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.CraftItem_GrantItemEventArgs.OriginalMethodDelegate self, IAsyncResult result);
         }
     }
 }

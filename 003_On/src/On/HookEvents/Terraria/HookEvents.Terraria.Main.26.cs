@@ -32,44 +32,22 @@ namespace On.HookEvents.Terraria
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void hook_ctor(global::On.HookEvents.Terraria.Main.CalculateWaterStyleEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.CalculateWaterStyleEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
 				/// <summary>
-				/// Hook arguments for <see cref="On.HookEvents.Terraria.Main.CalculateWaterStyleEventArgs.OriginalMethodDelegate.Invoke"/>.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate int orig_Invoke(global::HookEvents.Terraria.Main.CalculateWaterStyleEventArgs.OriginalMethodDelegate self, bool ignoreFountains);
-				/// <summary>
 				/// Delegate definition for <see cref="HookEvents.Terraria.Main.CalculateWaterStyleEventArgs.OriginalMethodDelegate.Invoke"/>.
 				/// </summary>
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate int hook_Invoke(global::On.HookEvents.Terraria.Main.CalculateWaterStyleEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.CalculateWaterStyleEventArgs.OriginalMethodDelegate self, bool ignoreFountains);
-				/// <summary>
-				/// Hook arguments for <see cref="HookEvents.Terraria.Main.CalculateWaterStyleEventArgs.OriginalMethodDelegate.BeginInvoke"/>.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.CalculateWaterStyleEventArgs.OriginalMethodDelegate self, bool ignoreFountains, global::System.AsyncCallback callback, object @object);
 				/// <summary>
 				/// Delegate definition for <see cref="HookEvents.Terraria.Main.CalculateWaterStyleEventArgs.OriginalMethodDelegate.BeginInvoke"/>.
 				/// </summary>
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.Main.CalculateWaterStyleEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.CalculateWaterStyleEventArgs.OriginalMethodDelegate self, bool ignoreFountains, global::System.AsyncCallback callback, object @object);
 				/// <summary>
-				/// Hook arguments for <see cref="HookEvents.Terraria.Main.CalculateWaterStyleEventArgs.OriginalMethodDelegate.EndInvoke"/>.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate int orig_EndInvoke(global::HookEvents.Terraria.Main.CalculateWaterStyleEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-				/// <summary>
 				/// Delegate definition for <see cref="HookEvents.Terraria.Main.CalculateWaterStyleEventArgs.OriginalMethodDelegate.EndInvoke"/>.
 				/// </summary>
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate int hook_EndInvoke(global::On.HookEvents.Terraria.Main.CalculateWaterStyleEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.CalculateWaterStyleEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 			}
-
-			#endregion // On.HookEvents.Terraria.Main.CalculateWaterStyleEventArgs.OriginalMethodDelegate
-
-			/// <summary>
-			/// Hook arguments for <see cref="HookEvents.Terraria.Main.CalculateWaterStyleEventArgs.ctor"/>.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.Main.CalculateWaterStyleEventArgs self);
+#endregion // On.HookEvents.Terraria.Main.CalculateWaterStyleEventArgs.OriginalMethodDelegate
 			/// <summary>
 			/// Delegate definition for <see cref="HookEvents.Terraria.Main.CalculateWaterStyleEventArgs.ctor"/>.
 			/// </summary>

@@ -93,16 +93,6 @@ namespace On.HookEvents.Terraria
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HookEvents.Terraria.Main.DrawSurfaceBG_DrawBackMountainsLayerEventArgs.OriginalMethodDelegate.hook_EndInvoke>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.DrawSurfaceBG_DrawBackMountainsLayerEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(System.IAsyncResult) }, null), (global::System.Delegate)value);
                     }
                 }
-
-                /// <summary>
-                /// Each orig_ delegate describes the method being hooked, with the instance passed
-                /// explicitly as self. A handler receives one as orig and calls it to run the next
-                /// hook or the original body.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.DrawSurfaceBG_DrawBackMountainsLayerEventArgs.OriginalMethodDelegate self, int bgTextureIndex, System.AsyncCallback callback, object @object);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.DrawSurfaceBG_DrawBackMountainsLayerEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_Invoke(global::HookEvents.Terraria.Main.DrawSurfaceBG_DrawBackMountainsLayerEventArgs.OriginalMethodDelegate self, int bgTextureIndex);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -132,14 +122,12 @@ namespace On.HookEvents.Terraria
             /// </summary>
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawSurfaceBG_DrawBackMountainsLayerEventArgs self);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DrawSurfaceBG_DrawBackMountainsLayerEventArgs self);
         }
         /// <summary>
         /// This class is not partial, unlike the two classes above, so every hook for this type and
         /// its OriginalMethodDelegate has to be declared in this one block.
         /// </summary>
-        public static class DrawSurfaceBG_GetLayerYOffsetEventArgs
+        public static partial class DrawSurfaceBG_GetLayerYOffsetEventArgs
         {
             /// <summary>
             /// This is the same parameterless-constructor lookup as the other event-args hooks. The
@@ -164,7 +152,7 @@ namespace On.HookEvents.Terraria
             /// This is a nested delegate type of the event-args class. The hooks declared here act
             /// on the delegate's constructor and invoke methods, not on the event-args object.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 public static event global::On.HookEvents.Terraria.Main.DrawSurfaceBG_GetLayerYOffsetEventArgs.OriginalMethodDelegate.hook_ctor ctor
                 {
@@ -232,39 +220,20 @@ namespace On.HookEvents.Terraria
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HookEvents.Terraria.Main.DrawSurfaceBG_GetLayerYOffsetEventArgs.OriginalMethodDelegate.hook_EndInvoke>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.DrawSurfaceBG_GetLayerYOffsetEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(System.IAsyncResult) }, null), (global::System.Delegate)value);
                     }
                 }
-
-                /// <summary>
-                /// Return types follow Invoke: int for this delegate, float for the forest lerper
-                /// value, and void for the back mountains layer.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate int orig_EndInvoke(global::HookEvents.Terraria.Main.DrawSurfaceBG_GetLayerYOffsetEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate int orig_Invoke(global::HookEvents.Terraria.Main.DrawSurfaceBG_GetLayerYOffsetEventArgs.OriginalMethodDelegate self, int bgTextureIndex);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.DrawSurfaceBG_GetLayerYOffsetEventArgs.OriginalMethodDelegate self, int bgTextureIndex, System.AsyncCallback callback, object @object);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawSurfaceBG_GetLayerYOffsetEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate int hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.DrawSurfaceBG_GetLayerYOffsetEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate int hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.DrawSurfaceBG_GetLayerYOffsetEventArgs.OriginalMethodDelegate self, int bgTextureIndex);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DrawSurfaceBG_GetLayerYOffsetEventArgs.OriginalMethodDelegate self, int bgTextureIndex, System.AsyncCallback callback, object @object);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DrawSurfaceBG_GetLayerYOffsetEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
             }
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawSurfaceBG_GetLayerYOffsetEventArgs self);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DrawSurfaceBG_GetLayerYOffsetEventArgs self);
         }
 
         /// <summary>
         /// This class is also not partial. Its OriginalMethodDelegate wraps a method that takes no
         /// arguments and returns a float.
         /// </summary>
-        public static class GetForestToForestBackgroundLerperValueEventArgs
+        public static partial class GetForestToForestBackgroundLerperValueEventArgs
         {
             public static event global::On.HookEvents.Terraria.Main.GetForestToForestBackgroundLerperValueEventArgs.hook_ctor ctor
             {
@@ -280,7 +249,7 @@ namespace On.HookEvents.Terraria
                 }
             }
 
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 public static event global::On.HookEvents.Terraria.Main.GetForestToForestBackgroundLerperValueEventArgs.OriginalMethodDelegate.hook_ctor ctor
                 {
@@ -333,40 +302,7 @@ namespace On.HookEvents.Terraria
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HookEvents.Terraria.Main.GetForestToForestBackgroundLerperValueEventArgs.OriginalMethodDelegate.hook_EndInvoke>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.GetForestToForestBackgroundLerperValueEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(System.IAsyncResult) }, null), (global::System.Delegate)value);
                     }
                 }
-
-                /// <summary>
-                /// The return type is float here because the wrapped method returns float. A void
-                /// delegate's EndInvoke, as in DrawBackMountainsLayer, returns void instead.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate float orig_EndInvoke(global::HookEvents.Terraria.Main.GetForestToForestBackgroundLerperValueEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate float orig_Invoke(global::HookEvents.Terraria.Main.GetForestToForestBackgroundLerperValueEventArgs.OriginalMethodDelegate self);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.GetForestToForestBackgroundLerperValueEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.GetForestToForestBackgroundLerperValueEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
-                /// <summary>
-                /// A hook_EndInvoke handler must return a float. Whatever it returns replaces the
-                /// value the caller would otherwise get from orig.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate float hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.GetForestToForestBackgroundLerperValueEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate float hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.GetForestToForestBackgroundLerperValueEventArgs.OriginalMethodDelegate self);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.GetForestToForestBackgroundLerperValueEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.GetForestToForestBackgroundLerperValueEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
             }
-            /// <summary>
-            /// This has the same shape as the other event-args constructor delegates: the
-            /// constructor has no parameters, so only self is passed.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.GetForestToForestBackgroundLerperValueEventArgs self);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.GetForestToForestBackgroundLerperValueEventArgs self);
         }
     }
 }

@@ -139,13 +139,8 @@ namespace On.HookEvents.Terraria
         /// Exposes hooks for constructing DrawEventArgs and for creating and invoking its
         /// OriginalMethodDelegate.
         /// </summary>
-        public static class DrawEventArgs
+        public static partial class DrawEventArgs
 		{
-			/// <summary>
-			/// self is the DrawEventArgs being constructed. The constructor takes nothing else.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawEventArgs self);
 
 			/// <summary>
 			/// The empty Type array matches only the parameterless constructor. If that constructor
@@ -171,19 +166,12 @@ namespace On.HookEvents.Terraria
 			/// GameTime instead of sender and EventArgs. All signatures below follow from that one
 			/// difference.
 			/// </summary>
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawEventArgs.OriginalMethodDelegate self, global::System.Object @object, global::System.IntPtr method);
-				/// <summary>
-				/// The draw callback takes only the GameTime. self is the delegate being invoked.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_Invoke(global::HookEvents.Terraria.Main.DrawEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.GameTime gameTime);
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.DrawEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.GameTime gameTime, global::System.AsyncCallback callback, global::System.Object @object);
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.DrawEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void hook_ctor(global::On.HookEvents.Terraria.Main.DrawEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.DrawEventArgs.OriginalMethodDelegate self, global::System.Object @object, global::System.IntPtr method);
@@ -202,8 +190,6 @@ namespace On.HookEvents.Terraria
 						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HookEvents.Terraria.Main.DrawEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Main.DrawEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(System.Object), typeof(System.IntPtr)}, null), value);
 					}
 				}
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_Invoke(global::On.HookEvents.Terraria.Main.DrawEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.DrawEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.GameTime gameTime);
 				/// <summary>
 				/// Firing happens each time the draw callback is invoked, so a subscribed hook runs
 				/// on every such call until it is removed.
@@ -238,8 +224,6 @@ namespace On.HookEvents.Terraria
 						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HookEvents.Terraria.Main.DrawEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.DrawEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(Microsoft.Xna.Framework.GameTime), typeof(System.AsyncCallback), typeof(System.Object)}, null), value);
 					}
 				}
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_EndInvoke(global::On.HookEvents.Terraria.Main.DrawEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.DrawEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 				/// <summary>
 				/// Keyed on IAsyncResult alone, like every EndInvoke lookup in this file.
 				/// </summary>
@@ -255,8 +239,6 @@ namespace On.HookEvents.Terraria
 					}
 				}
 			}
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_ctor(global::On.HookEvents.Terraria.Main.DrawEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.DrawEventArgs self);
 		}
 
         /// <summary>

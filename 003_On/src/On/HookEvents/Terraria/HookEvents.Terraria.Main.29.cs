@@ -32,45 +32,11 @@ namespace On.HookEvents.Terraria
 				public delegate void orig_ctor(global::HookEvents.Terraria.Main.DoDrawEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
 				/// <summary>
-				/// Shape of the original Invoke with the instance first: self, then the GameTime
-				/// the delegate is called with.
-				/// </summary>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_Invoke(global::HookEvents.Terraria.Main.DoDrawEventArgs.OriginalMethodDelegate self, GameTime gameTime);
-
-				/// <summary>
-				/// Shape of BeginInvoke with self first: the delegate's own GameTime argument, then
-				/// the AsyncCallback and state object that every BeginInvoke appends.
-				/// </summary>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.DoDrawEventArgs.OriginalMethodDelegate self, GameTime gameTime, AsyncCallback callback, object @object);
-
-				/// <summary>
-				/// EndInvoke keeps only the IAsyncResult from BeginInvoke; the GameTime argument
-				/// does not appear again.
-				/// </summary>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.DoDrawEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-				/// <summary>
 				/// Same (object, nint) pair as orig_ctor, with orig first so the hook decides
 				/// whether and when the delegate is actually built.
 				/// </summary>
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				public delegate void hook_ctor(global::On.HookEvents.Terraria.Main.DoDrawEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.DoDrawEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_Invoke(global::On.HookEvents.Terraria.Main.DoDrawEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.DoDrawEventArgs.OriginalMethodDelegate self, GameTime gameTime);
-
-				/// <summary>
-				/// The hook must return an IAsyncResult. The one returned by orig is the value that
-				/// the matching EndInvoke later receives.
-				/// </summary>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.Main.DoDrawEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DoDrawEventArgs.OriginalMethodDelegate self, GameTime gameTime, AsyncCallback callback, object @object);
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_EndInvoke(global::On.HookEvents.Terraria.Main.DoDrawEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.DoDrawEventArgs.OriginalMethodDelegate self, IAsyncResult result);
 	
 				/// <summary>
 				/// += installs the handler as a detour on the delegate type's BeginInvoke, and -=
@@ -124,13 +90,13 @@ namespace On.HookEvents.Terraria
 		/// constructor and the Invoke, BeginInvoke and EndInvoke members of its nested delegate
 		/// type.
 		/// </summary>
-		public static class DrawLensFlareEventArgs
+		public static partial class DrawLensFlareEventArgs
 		{
 			/// <summary>
 			/// Each event below pairs an orig_ delegate, the original signature with self first,
 			/// with a hook_ delegate that adds orig in front of it.
 			/// </summary>
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawLensFlareEventArgs.OriginalMethodDelegate self, object @object, nint method);
@@ -142,19 +108,10 @@ namespace On.HookEvents.Terraria
 				public delegate void orig_Invoke(global::HookEvents.Terraria.Main.DrawLensFlareEventArgs.OriginalMethodDelegate self);
 
 				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.DrawLensFlareEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.DrawLensFlareEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
 				public delegate void hook_ctor(global::On.HookEvents.Terraria.Main.DrawLensFlareEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.DrawLensFlareEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				public delegate void hook_Invoke(global::On.HookEvents.Terraria.Main.DrawLensFlareEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.DrawLensFlareEventArgs.OriginalMethodDelegate self);
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.Main.DrawLensFlareEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DrawLensFlareEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
 
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				public delegate void hook_EndInvoke(global::On.HookEvents.Terraria.Main.DrawLensFlareEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.DrawLensFlareEventArgs.OriginalMethodDelegate self, IAsyncResult result);

@@ -6,13 +6,6 @@ namespace On.HookEvents.Terraria
 
         public static partial class TrySupporting8KEventArgs
         {
-            /// <summary>
-            /// EditorBrowsable(Never) only hides this type from IntelliSense completion. It stays
-            /// public and callable, so renaming or removing it still breaks any code that binds to
-            /// it.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.TrySupporting8KEventArgs self);
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.Main.TrySupporting8KEventArgs self);
         }
@@ -25,14 +18,14 @@ namespace On.HookEvents.Terraria
         /// Each *EventArgs class groups hooks for one routine's event-argument type. The nested
         /// OriginalMethodDelegate class groups hooks for the members of that type's delegate.
         /// </summary>
-        public static class TrySyncingItemArrayEventArgs
+        public static partial class TrySyncingItemArrayEventArgs
         {
             /// <summary>
             /// The eight delegates below pair up as hook_X and orig_X for BeginInvoke, EndInvoke,
             /// Invoke and the constructor. Each hook_X signature equals orig_X with orig prepended.
             /// Keep the pairs in sync.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// The ref bool on BeginInvoke mirrors Invoke's signature. A wrapper must forward
@@ -97,9 +90,9 @@ namespace On.HookEvents.Terraria
         /// This follows the same layout as TrySyncingItemArrayEventArgs, but Invoke takes no
         /// arguments apart from self.
         /// </summary>
-        public static class TrySyncingMyPlayerEventArgs
+        public static partial class TrySyncingMyPlayerEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.TrySyncingMyPlayerEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
@@ -136,9 +129,9 @@ namespace On.HookEvents.Terraria
         /// In this group Invoke and EndInvoke return bool. The hook and orig types must keep that
         /// return type matched.
         /// </summary>
-        public static class TryingToBulkCraftEventArgs
+        public static partial class TryingToBulkCraftEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.TryingToBulkCraftEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
@@ -181,9 +174,9 @@ namespace On.HookEvents.Terraria
         /// Invoke is void with no arguments, like the player sync group. A hook that never calls
         /// orig skips the wrapped routine completely.
         /// </summary>
-        public static class UnloadContentEventArgs
+        public static partial class UnloadContentEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.UnloadContentEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
@@ -215,9 +208,9 @@ namespace On.HookEvents.Terraria
         /// <summary>
         /// In this group Invoke and EndInvoke return int.
         /// </summary>
-        public static class UnlockedMaxHairEventArgs
+        public static partial class UnlockedMaxHairEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.UnlockedMaxHairEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
@@ -227,14 +220,6 @@ namespace On.HookEvents.Terraria
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate int hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.UnlockedMaxHairEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                /// <summary>
-                /// The int returned here reaches whoever invokes the delegate. A hook may return
-                /// orig's value unchanged, or substitute its own.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate int hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.UnlockedMaxHairEventArgs.OriginalMethodDelegate self);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.UnlockedMaxHairEventArgs.OriginalMethodDelegate self, object @object, nint method);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.UnlockedMaxHairEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -244,8 +229,6 @@ namespace On.HookEvents.Terraria
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.Main.UnlockedMaxHairEventArgs.OriginalMethodDelegate self, object @object, nint method);
             }
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.UnlockedMaxHairEventArgs self);
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.Main.UnlockedMaxHairEventArgs self);
         }
@@ -258,9 +241,9 @@ namespace On.HookEvents.Terraria
         /// Invoke takes a single float y, and BeginInvoke places it before the callback and state
         /// arguments.
         /// </summary>
-        public static class UpdateAtmosphereTransparencyToSkyColorEventArgs
+        public static partial class UpdateAtmosphereTransparencyToSkyColorEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.UpdateAtmosphereTransparencyToSkyColorEventArgs.OriginalMethodDelegate self, float y, global::System.AsyncCallback callback, object @object);
@@ -300,9 +283,9 @@ namespace On.HookEvents.Terraria
         /// <summary>
         /// This group uses the same void, no-argument layout as UnloadContentEventArgs.
         /// </summary>
-        public static class UpdateAudioEventArgs
+        public static partial class UpdateAudioEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.UpdateAudioEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
@@ -335,9 +318,9 @@ namespace On.HookEvents.Terraria
         /// This group has the same void, no-argument shape as UpdateAudioEventArgs. It is hooked
         /// independently, so wrapping one does not wrap the other.
         /// </summary>
-        public static class UpdateAudio_DecideOnNewMusicEventArgs
+        public static partial class UpdateAudio_DecideOnNewMusicEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.UpdateAudio_DecideOnNewMusicEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
@@ -374,9 +357,9 @@ namespace On.HookEvents.Terraria
         /// This group also has the void, no-argument shape. Its hooks are independent of both
         /// UpdateAudioEventArgs and UpdateAudio_DecideOnNewMusicEventArgs.
         /// </summary>
-        public static class UpdateAudio_DecideOnTOWMusicEventArgs
+        public static partial class UpdateAudio_DecideOnTOWMusicEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.UpdateAudio_DecideOnTOWMusicEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);

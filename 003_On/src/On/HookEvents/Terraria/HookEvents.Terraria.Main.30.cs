@@ -152,7 +152,7 @@ namespace On.HookEvents.Terraria
         /// Same layout as ClearPendingPlayerSelectCallbacksEventArgs, except that the nested
         /// delegate takes a PlayerFileData argument.
         /// </summary>
-        public static class SelectPlayerEventArgs
+        public static partial class SelectPlayerEventArgs
         {
             public static event hook_ctor ctor
             {
@@ -165,7 +165,7 @@ namespace On.HookEvents.Terraria
             /// PlayerFileData argument, while the constructor and EndInvoke have the same shape as
             /// for every delegate type.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// Resolved anew on each add and remove, with the same type list in both accessors.
@@ -207,8 +207,6 @@ namespace On.HookEvents.Terraria
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.SelectPlayerEventArgs.OriginalMethodDelegate self, global::Terraria.IO.PlayerFileData data, global::System.AsyncCallback callback, object @object);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.SelectPlayerEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.SelectPlayerEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
                 /// <summary>
                 /// data is passed through to orig unchanged unless the hook passes a different
@@ -219,8 +217,6 @@ namespace On.HookEvents.Terraria
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.SelectPlayerEventArgs.OriginalMethodDelegate self, global::Terraria.IO.PlayerFileData data, global::System.AsyncCallback callback, object @object);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.SelectPlayerEventArgs.OriginalMethodDelegate self, object @object, nint method);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.SelectPlayerEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

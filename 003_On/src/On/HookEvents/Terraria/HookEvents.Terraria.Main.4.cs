@@ -37,9 +37,9 @@ public static partial class Main
 	/// signature adds the orig delegate as its first argument so a hook can decide whether to run
 	/// the original.
 	/// </summary>
-	public static class get_ShouldPVPDrawEventArgs
+	public static partial class get_ShouldPVPDrawEventArgs
 	{
-		public static class OriginalMethodDelegate {
+		public static partial class OriginalMethodDelegate {
 			/// <summary>
 			/// Invoke, BeginInvoke and EndInvoke are hooked separately, so a hook on Invoke alone
 			/// does not see calls made through the BeginInvoke/EndInvoke pair.
@@ -95,21 +95,13 @@ public static partial class Main
 	/// <summary>
 	/// Same layout as the combat-visibility entry above, with a bool result for the music check.
 	/// </summary>
-	public static class get_ShouldPlayRainbowBoulderMusicEventArgs
+	public static partial class get_ShouldPlayRainbowBoulderMusicEventArgs
 	{
-		public static class OriginalMethodDelegate {
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.get_ShouldPlayRainbowBoulderMusicEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.get_ShouldPlayRainbowBoulderMusicEventArgs.OriginalMethodDelegate self, IAsyncResult result);
+		public static partial class OriginalMethodDelegate {
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.get_ShouldPlayRainbowBoulderMusicEventArgs.OriginalMethodDelegate self);
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.get_ShouldPlayRainbowBoulderMusicEventArgs.OriginalMethodDelegate self, object @object, nint method);
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.get_ShouldPlayRainbowBoulderMusicEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate bool orig_EndInvoke(global::HookEvents.Terraria.Main.get_ShouldPlayRainbowBoulderMusicEventArgs.OriginalMethodDelegate self, IAsyncResult result);
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate bool orig_Invoke(global::HookEvents.Terraria.Main.get_ShouldPlayRainbowBoulderMusicEventArgs.OriginalMethodDelegate self);
 			[EditorBrowsable(EditorBrowsableState.Never)]
@@ -125,9 +117,9 @@ public static partial class Main
 	/// Same layout as the combat-visibility entry, with a bool result for team-selection
 	/// visibility.
 	/// </summary>
-	public static class get_ShouldTeamSelectDrawEventArgs
+	public static partial class get_ShouldTeamSelectDrawEventArgs
 	{
-		public static class OriginalMethodDelegate {
+		public static partial class OriginalMethodDelegate {
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.get_ShouldTeamSelectDrawEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
 			[EditorBrowsable(EditorBrowsableState.Never)]
@@ -154,9 +146,9 @@ public static partial class Main
 	/// <summary>
 	/// Same layout again; the bool result is whether smart cursor is in use.
 	/// </summary>
-	public static class get_SmartCursorIsUsedEventArgs
+	public static partial class get_SmartCursorIsUsedEventArgs
 	{
-		public static class OriginalMethodDelegate {
+		public static partial class OriginalMethodDelegate {
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.get_SmartCursorIsUsedEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
 			[EditorBrowsable(EditorBrowsableState.Never)]
@@ -184,9 +176,9 @@ public static partial class Main
 	/// Same layout again; the bool result is whether smart cursor is wanted, a separate getter from
 	/// the in-use one above.
 	/// </summary>
-	public static class get_SmartCursorWantedEventArgs
+	public static partial class get_SmartCursorWantedEventArgs
 	{
-		public static class OriginalMethodDelegate {
+		public static partial class OriginalMethodDelegate {
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.get_SmartCursorWantedEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
 			[EditorBrowsable(EditorBrowsableState.Never)]
@@ -213,9 +205,9 @@ public static partial class Main
 	/// <summary>
 	/// Same layout again; the bool result is the cursor-thickness flag.
 	/// </summary>
-	public static class get_ThickMouseEventArgs
+	public static partial class get_ThickMouseEventArgs
 	{
-		public static class OriginalMethodDelegate {
+		public static partial class OriginalMethodDelegate {
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.get_ThickMouseEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
 			[EditorBrowsable(EditorBrowsableState.Never)]
@@ -243,25 +235,13 @@ public static partial class Main
 	/// Unlike the bool entries, Invoke and EndInvoke here return an XNA Matrix, so a hook must
 	/// return a full matrix; returning default gives an all-zero matrix rather than identity.
 	/// </summary>
-	public static class get_TransformEventArgs
+	public static partial class get_TransformEventArgs
 	{
-		public static class OriginalMethodDelegate {
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.get_TransformEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-			/// <summary>
-			/// A zero matrix returned here collapses every transformed point to the origin, so a
-			/// replacement should start from the orig result or Matrix.Identity.
-			/// </summary>
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate global::Microsoft.Xna.Framework.Matrix hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.get_TransformEventArgs.OriginalMethodDelegate self, IAsyncResult result);
+		public static partial class OriginalMethodDelegate {
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate global::Microsoft.Xna.Framework.Matrix hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.get_TransformEventArgs.OriginalMethodDelegate self);
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.get_TransformEventArgs.OriginalMethodDelegate self, object @object, nint method);
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.get_TransformEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate global::Microsoft.Xna.Framework.Matrix orig_EndInvoke(global::HookEvents.Terraria.Main.get_TransformEventArgs.OriginalMethodDelegate self, IAsyncResult result);
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate global::Microsoft.Xna.Framework.Matrix orig_Invoke(global::HookEvents.Terraria.Main.get_TransformEventArgs.OriginalMethodDelegate self);
 			[EditorBrowsable(EditorBrowsableState.Never)]
@@ -276,9 +256,9 @@ public static partial class Main
 	/// <summary>
 	/// The getter result here is a float; hooks replacing it return the scale value directly.
 	/// </summary>
-	public static class get_UIScaleEventArgs
+	public static partial class get_UIScaleEventArgs
 	{
-		public static class OriginalMethodDelegate {
+		public static partial class OriginalMethodDelegate {
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.get_UIScaleEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
 			/// <summary>
@@ -310,9 +290,9 @@ public static partial class Main
 	/// Matrix-returning entry like the screen-transform one; the same all-zero default concern
 	/// applies to the value a hook returns.
 	/// </summary>
-	public static class get_UIScaleMatrixEventArgs
+	public static partial class get_UIScaleMatrixEventArgs
 	{
-		public static class OriginalMethodDelegate {
+		public static partial class OriginalMethodDelegate {
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.get_UIScaleMatrixEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
 			/// <summary>

@@ -2,7 +2,7 @@ using System.ComponentModel;
 
 namespace On.HookEvents.Terraria
 {
-    public static class Main
+    public static partial class Main
     {
         /// <summary>
         /// Lets you fully override the original member. To call the default behavior, invoke the passed delegate with its parameters.
@@ -515,30 +515,6 @@ namespace On.HookEvents.Terraria
         /// <param name="originalMethod">Passed delegate you can invoke to execute the default code.</param>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate global::HookEvents.Terraria.Main.EntitySpriteDraw_DrawDataEventArgs orig_InvokeEntitySpriteDraw_DrawData(object instanceAsSender, global::HookEvents.Terraria.Main.EntitySpriteDraw_DrawDataEventArgs.OriginalMethodDelegate originalMethod, global::Terraria.DataStructures.DrawData data);
-
-        /// <summary>
-        /// Lets you fully override the original member. To call the default behavior, invoke the passed delegate with its parameters.
-        /// </summary>
-        /// <param name="instanceAsSender">The object which caused the event.</param>
-        /// <param name="originalMethod">Passed delegate you can invoke to execute the default code.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Main.ErasePlayerEventArgs orig_InvokeErasePlayer(object instanceAsSender, global::HookEvents.Terraria.Main.ErasePlayerEventArgs.OriginalMethodDelegate originalMethod, int i);
-
-        /// <summary>
-        /// Lets you fully override the original member. To call the default behavior, invoke the passed delegate with its parameters.
-        /// </summary>
-        /// <param name="instanceAsSender">The object which caused the event.</param>
-        /// <param name="originalMethod">Passed delegate you can invoke to execute the default code.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Main.EraseWorldEventArgs orig_InvokeEraseWorld(object instanceAsSender, global::HookEvents.Terraria.Main.EraseWorldEventArgs.OriginalMethodDelegate originalMethod, int i);
-
-        /// <summary>
-        /// Lets you fully override the original member. To call the default behavior, invoke the passed delegate with its parameters.
-        /// </summary>
-        /// <param name="instanceAsSender">The object which caused the event.</param>
-        /// <param name="originalMethod">Passed delegate you can invoke to execute the default code.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Main.EstimatedMonospacedWidthEventArgs orig_InvokeEstimatedMonospacedWidth(object instanceAsSender, global::HookEvents.Terraria.Main.EstimatedMonospacedWidthEventArgs.OriginalMethodDelegate originalMethod, string text);
 
         /// <summary>
         /// Lets you fully override the original member. To call the default behavior, invoke the passed delegate with its parameters.

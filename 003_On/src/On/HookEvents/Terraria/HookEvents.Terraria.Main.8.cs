@@ -8,7 +8,7 @@ namespace On.HookEvents.Terraria {
     /// reordering or retyping any parameter changes the delegate signature, and every handler built
     /// against it stops binding.
     /// </summary>
-    public static class Main {
+    public static partial class Main {
         /// <summary>
         /// EditorBrowsable Never only hides these types from editor completion lists. The delegates
         /// stay public and callable, so changing them still breaks any plugin that names them

@@ -5,15 +5,8 @@ public static partial class Main {
     /// This class holds only static hook events and their delegate types. Attached hooks live in
     /// the HookEndpointManager, not in fields here.
     /// </summary>
-    public static class Debug_PrettifyMapEventArgs {
-        public static class OriginalMethodDelegate {
-
-            /// <summary>
-            /// EditorBrowsable(Never) only hides these delegate types from IntelliSense. They stay
-            /// public so add-ons can name them in hook method signatures.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.Debug_PrettifyMapEventArgs.OriginalMethodDelegate self);
+    public static partial class Debug_PrettifyMapEventArgs {
+        public static partial class OriginalMethodDelegate {
             /// <summary>
             /// Invoke on this delegate takes no arguments, so the lookup passes an empty type
             /// array. That matches only the parameterless Invoke.
@@ -28,8 +21,6 @@ public static partial class Main {
                 remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Invoke>(
                     typeof(global::HookEvents.Terraria.Main.Debug_PrettifyMapEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
             }
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.Debug_PrettifyMapEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
             /// <summary>
             /// BeginInvoke here takes only AsyncCallback and object, because the wrapped routine
             /// has no parameters of its own.
@@ -40,8 +31,6 @@ public static partial class Main {
                 remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BeginInvoke>(
                     typeof(global::HookEvents.Terraria.Main.Debug_PrettifyMapEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::System.AsyncCallback),typeof(object)}, null), value);
             }
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.Debug_PrettifyMapEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
             /// <summary>
             /// This is looked up by its single IAsyncResult parameter. A hook sees the result
             /// object that its matching BeginInvoke produced.
@@ -54,8 +43,6 @@ public static partial class Main {
             }
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.Main.Debug_PrettifyMapEventArgs.OriginalMethodDelegate self, object @object, nint method);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.Debug_PrettifyMapEventArgs.OriginalMethodDelegate self, object @object, nint method);
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_Invoke(global::HookEvents.Terraria.Main.Debug_PrettifyMapEventArgs.OriginalMethodDelegate self);
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -73,13 +60,6 @@ public static partial class Main {
                     typeof(global::HookEvents.Terraria.Main.Debug_PrettifyMapEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(object),typeof(nint)}, null), value);
             }
         }
-
-        /// <summary>
-        /// A hook here runs when Debug_PrettifyMapEventArgs is constructed. The original
-        /// constructor body runs only if the hook calls orig(self).
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.Debug_PrettifyMapEventArgs self);
         /// <summary>
         /// The empty type array selects the parameterless constructor only.
         /// </summary>

@@ -7,13 +7,13 @@ namespace On.HookEvents.Terraria
         /// matches its target's signature with the instance first. Each hook_X takes that orig
         /// first, so a handler can run the original, wrap it, or skip it.
         /// </summary>
-        public static class DrawInterface_35_YouDiedEventArgs
+        public static partial class DrawInterface_35_YouDiedEventArgs
         {
             /// <summary>
             /// Nested to match the delegate type nested in the event-args type, whose runtime
             /// members are the hook targets here.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// Standard delegate constructor shape: the target object, null for a static

@@ -6,13 +6,13 @@ namespace On.HookEvents.Terraria
         /// Detour signatures for the cursor event-args type and its nested delegate. A hook_X
         /// always takes the matching orig_X first, then the target's own parameters.
         /// </summary>
-        public static class DrawInterface_36_CursorEventArgs
+        public static partial class DrawInterface_36_CursorEventArgs
         {
             /// <summary>
             /// The members below are the runtime-provided members of a delegate: constructor,
             /// BeginInvoke, EndInvoke and Invoke.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Implicitly used by type extender functionality")]
                 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]

@@ -6,13 +6,13 @@ namespace On.HookEvents.Terraria
         /// These names use global:: qualification throughout, so they resolve the same way even
         /// though this class is itself named Main inside a Terraria namespace.
         /// </summary>
-        public static class DrawInterface_37_DebugStuffEventArgs
+        public static partial class DrawInterface_37_DebugStuffEventArgs
         {
             /// <summary>
             /// Mirrors the delegate type nested in the debug-stuff event args; each orig_ and hook_
             /// pair below targets one of its runtime members.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// Constructor shape shared by every delegate type: the target object and a native

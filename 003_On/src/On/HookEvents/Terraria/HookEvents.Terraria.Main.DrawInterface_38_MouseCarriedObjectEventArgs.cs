@@ -7,13 +7,13 @@ namespace On.HookEvents.Terraria
         /// parameter of every hook is the original method, and calling it is the only way the
         /// original body runs.
         /// </summary>
-        public static class DrawInterface_38_MouseCarriedObjectEventArgs
+        public static partial class DrawInterface_38_MouseCarriedObjectEventArgs
         {
             /// <summary>
             /// Matches the nested delegate type of the event args; the hooks below cover all four
             /// runtime members of that delegate.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Implicitly used by type extender functionality")]
                 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]

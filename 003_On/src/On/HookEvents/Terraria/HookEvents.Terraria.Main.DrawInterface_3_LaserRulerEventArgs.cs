@@ -6,13 +6,13 @@ namespace On.HookEvents.Terraria
         /// Hook types for the laser-ruler event args. Attribute types here are globally qualified
         /// so they resolve regardless of the surrounding Terraria names.
         /// </summary>
-        public static class DrawInterface_3_LaserRulerEventArgs
+        public static partial class DrawInterface_3_LaserRulerEventArgs
         {
             /// <summary>
             /// Covers the runtime members of the delegate type nested in the laser-ruler event
             /// args.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Implicitly used by type extender functionality")]
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

@@ -6,13 +6,13 @@ namespace On.HookEvents.Terraria
         /// Delegate types for detouring the interact-item-icon event args. Each hook gets its
         /// original as the first argument and decides whether to call it.
         /// </summary>
-        public static class DrawInterface_40_InteractItemIconEventArgs
+        public static partial class DrawInterface_40_InteractItemIconEventArgs
         {
             /// <summary>
             /// The orig_ and hook_ pairs below match the four runtime members of the nested
             /// delegate.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// Standard delegate constructor: target object, null when static, and native

@@ -7,12 +7,12 @@ namespace On.HookEvents.Terraria
         /// them. The IDE1006 suppression keeps the orig_ and hook_ names, which the type extender
         /// relies on.
         /// </summary>
-        public static class DrawInterface_41_InterfaceLogic4EventArgs
+        public static partial class DrawInterface_41_InterfaceLogic4EventArgs
         {
             /// <summary>
             /// Each member of the nested delegate type gets one orig_ and one hook_ delegate here.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Implicitly used by type extender functionality")]
                 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]

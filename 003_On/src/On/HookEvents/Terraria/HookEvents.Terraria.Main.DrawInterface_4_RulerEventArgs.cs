@@ -8,7 +8,7 @@ namespace On.HookEvents.Terraria
             /// Covers the runtime members of the delegate type nested in the ruler event args. Each
             /// hook_X takes orig_X first, then the same parameters.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Implicitly used by type extender functionality")]
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

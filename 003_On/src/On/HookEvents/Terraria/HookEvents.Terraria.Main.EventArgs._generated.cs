@@ -144,12 +144,6 @@ public static partial class Main
         /// <summary>This delegate contains the original behaviour of the method Main.ShouldDrawBackgroundTileAtEventArgs.</summary>
         public static partial class OriginalMethodDelegate
         {
-            /// <inheritdoc cref="orig_ctor"/>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.ShouldDrawBackgroundTileAtEventArgs.OriginalMethodDelegate self, object @object, nint method);
-            /// <inheritdoc cref="Invoke"/>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.ShouldDrawBackgroundTileAtEventArgs.OriginalMethodDelegate self, int i, int j);
             /// <inheritdoc cref="BeginInvoke"/>
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.ShouldDrawBackgroundTileAtEventArgs.OriginalMethodDelegate self, int i, int j, global::System.AsyncCallback callback, object @object);
@@ -206,9 +200,6 @@ public static partial class Main
         /// <summary>Original constructor.</summary>
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::HookEvents.Terraria.Main.ShouldDrawBackgroundTileAtEventArgs self);
-        /// <inheritdoc cref="orig_ctor"/>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.ShouldDrawBackgroundTileAtEventArgs self);
     }
 
     /// <summary>Event for when WallLightAt_Int32_Int32EventArgs is invoked.</summary>

@@ -13,7 +13,7 @@ public static partial class Main {
 	/// first and must call it for the object to be initialised as usual. It may run its own code
 	/// before or after that call.
 	/// </summary>
-	public static class GetMoonlordSmolBulletWarningTimesEventArgs {
+	public static partial class GetMoonlordSmolBulletWarningTimesEventArgs {
 		/// <summary>Provides the delegate to invoke in order to execute the original method.</summary>
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_ctor(global::HookEvents.Terraria.Main.GetMoonlordSmolBulletWarningTimesEventArgs self);
@@ -28,7 +28,7 @@ public static partial class Main {
 		/// ints are the only way results come back. The orig_EndInvoke and hook_EndInvoke shown
 		/// here take only the IAsyncResult, with no ref frame counts.
 		/// </summary>
-		public static class OriginalMethodDelegate {
+		public static partial class OriginalMethodDelegate {
 			/// <summary>Provides the delegate to invoke in order to execute the original method.</summary>
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void orig_Invoke(global::HookEvents.Terraria.Main.GetMoonlordSmolBulletWarningTimesEventArgs.OriginalMethodDelegate self, ref int framesBeforeSmolBeam, ref int framesBeforeSmolBeam2);

@@ -11,10 +11,7 @@ public static partial class Main {
 	/// orig_ctor takes only the instance being built. A hook_ctor receives orig_ctor and decides
 	/// whether, and when, the normal construction runs.
 	/// </summary>
-	public static class GetNurseHealCostEventArgs {
-		/// <summary>Provides the delegate to invoke in order to execute the original method.</summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_ctor(global::HookEvents.Terraria.Main.GetNurseHealCostEventArgs self);
+	public static partial class GetNurseHealCostEventArgs {
 
 		/// <summary>
 		/// Hook delegates for the OriginalMethodDelegate members. Invoke takes no arguments besides
@@ -23,14 +20,7 @@ public static partial class Main {
 		/// EndInvoke returns the same int type for the asynchronous path. The constructor pair
 		/// takes the target object and an nint method pointer, as delegate constructors do.
 		/// </summary>
-		public static class OriginalMethodDelegate {
-			/// <summary>Provides the delegate to invoke in order to execute the original method.</summary>
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate int orig_Invoke(global::HookEvents.Terraria.Main.GetNurseHealCostEventArgs.OriginalMethodDelegate self);
-
-			/// <summary>Provides the delegate to invoke in order to execute the original method.</summary>
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.Main.GetNurseHealCostEventArgs.OriginalMethodDelegate self, object @object, nint method);
+		public static partial class OriginalMethodDelegate {
 
 			/// <summary>Provides the delegate to invoke in order to execute the original method.</summary>
 			[EditorBrowsable(EditorBrowsableState.Never)]
@@ -42,23 +32,11 @@ public static partial class Main {
 
 			/// <summary>Provides the delegate to perform post-hook actions on the original method.</summary>
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate int hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.GetNurseHealCostEventArgs.OriginalMethodDelegate self);
-
-			/// <summary>Provides the delegate to perform post-hook actions on the original method.</summary>
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.GetNurseHealCostEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-			/// <summary>Provides the delegate to perform post-hook actions on the original method.</summary>
-			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.GetNurseHealCostEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
 
 			/// <summary>Provides the delegate to perform post-hook actions on the original method.</summary>
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate int hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.GetNurseHealCostEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 		}
-
-		/// <summary>Provides the delegate to perform post-hook actions on the original method.</summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.GetNurseHealCostEventArgs self);
 	}
 }

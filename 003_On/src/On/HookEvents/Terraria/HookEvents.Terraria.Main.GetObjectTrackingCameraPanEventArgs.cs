@@ -10,7 +10,7 @@ public static partial class Main {
 	/// Hook delegates for constructing the event args object behind object-tracking camera panning.
 	/// The orig_ctor takes only the instance being built. A hook_ctor wraps that call.
 	/// </summary>
-	public static class GetObjectTrackingCameraPanEventArgs {
+	public static partial class GetObjectTrackingCameraPanEventArgs {
 		/// <summary>Provides the delegate to invoke in order to execute the original method.</summary>
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_ctor(global::HookEvents.Terraria.Main.GetObjectTrackingCameraPanEventArgs self);
@@ -23,7 +23,7 @@ public static partial class Main {
 		/// original's. BeginInvoke carries the same three ref arguments plus the AsyncCallback and
 		/// state object. EndInvoke returns the bool from the IAsyncResult alone.
 		/// </summary>
-		public static class OriginalMethodDelegate {
+		public static partial class OriginalMethodDelegate {
 			/// <summary>Provides the delegate to invoke in order to execute the original method.</summary>
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate bool orig_Invoke(global::HookEvents.Terraria.Main.GetObjectTrackingCameraPanEventArgs.OriginalMethodDelegate self, ref Vector2 trackedPosition, ref float panRate, ref float doubleRateDist);

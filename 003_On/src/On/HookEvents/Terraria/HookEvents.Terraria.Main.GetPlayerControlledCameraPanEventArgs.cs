@@ -11,7 +11,7 @@ public static partial class Main {
 	/// panning. The orig_ctor takes only the instance being built. A hook_ctor wraps that call and
 	/// may add work around it.
 	/// </summary>
-	public static class GetPlayerControlledCameraPanEventArgs {
+	public static partial class GetPlayerControlledCameraPanEventArgs {
 		/// <summary>Provides the delegate to invoke in order to execute the original method.</summary>
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_ctor(global::HookEvents.Terraria.Main.GetPlayerControlledCameraPanEventArgs self);
@@ -25,7 +25,7 @@ public static partial class Main {
 		/// and state object after the two ref arguments. EndInvoke returns the bool from the
 		/// IAsyncResult.
 		/// </summary>
-		public static class OriginalMethodDelegate {
+		public static partial class OriginalMethodDelegate {
 			/// <summary>Provides the delegate to invoke in order to execute the original method.</summary>
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate bool orig_Invoke(global::HookEvents.Terraria.Main.GetPlayerControlledCameraPanEventArgs.OriginalMethodDelegate self, ref Vector2 targetPan, ref float maxPanSpeed);

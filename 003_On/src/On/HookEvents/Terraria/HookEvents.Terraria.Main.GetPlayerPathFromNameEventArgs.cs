@@ -9,7 +9,7 @@ public static partial class Main {
 	/// Hook delegates for constructing the event args object behind resolving a player save path
 	/// from a name. The orig_ctor takes only the instance being built. A hook_ctor wraps that call.
 	/// </summary>
-	public static class GetPlayerPathFromNameEventArgs {
+	public static partial class GetPlayerPathFromNameEventArgs {
 		/// <summary>Provides the delegate to invoke in order to execute the original method.</summary>
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_ctor(global::HookEvents.Terraria.Main.GetPlayerPathFromNameEventArgs self);
@@ -22,7 +22,7 @@ public static partial class Main {
 		/// one. BeginInvoke adds the AsyncCallback and state object. EndInvoke returns the string
 		/// from the IAsyncResult.
 		/// </summary>
-		public static class OriginalMethodDelegate {
+		public static partial class OriginalMethodDelegate {
 			/// <summary>Provides the delegate to invoke in order to execute the original method.</summary>
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate string orig_Invoke(global::HookEvents.Terraria.Main.GetPlayerPathFromNameEventArgs.OriginalMethodDelegate self, string playerName, bool cloudSave);

@@ -10,7 +10,7 @@ public static partial class Main {
 	/// background style. The orig_ctor takes only the instance being built. A hook_ctor decides
 	/// when normal construction runs and may do its own work before or after it.
 	/// </summary>
-	public static class GetPreferredBGStyleForPlayerEventArgs {
+	public static partial class GetPreferredBGStyleForPlayerEventArgs {
 		/// <summary>Provides the delegate to invoke in order to execute the original method.</summary>
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_ctor(global::HookEvents.Terraria.Main.GetPreferredBGStyleForPlayerEventArgs self);
@@ -22,7 +22,7 @@ public static partial class Main {
 		/// int goes straight to the caller. BeginInvoke takes just the AsyncCallback and state
 		/// object. EndInvoke returns the int from the IAsyncResult.
 		/// </summary>
-		public static class OriginalMethodDelegate {
+		public static partial class OriginalMethodDelegate {
 			/// <summary>Provides the delegate to invoke in order to execute the original method.</summary>
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate int orig_Invoke(global::HookEvents.Terraria.Main.GetPreferredBGStyleForPlayerEventArgs.OriginalMethodDelegate self);

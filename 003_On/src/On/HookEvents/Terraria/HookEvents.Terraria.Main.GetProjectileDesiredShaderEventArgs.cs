@@ -10,7 +10,7 @@ public static partial class Main {
 	/// Hook delegates for constructing the event args object behind picking a projectile's shader.
 	/// The orig_ctor takes only the instance being built. A hook_ctor wraps that call.
 	/// </summary>
-	public static class GetProjectileDesiredShaderEventArgs {
+	public static partial class GetProjectileDesiredShaderEventArgs {
 		/// <summary>Provides the delegate to invoke in order to execute the original method.</summary>
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_ctor(global::HookEvents.Terraria.Main.GetProjectileDesiredShaderEventArgs self);
@@ -23,7 +23,7 @@ public static partial class Main {
 		/// by the hook. BeginInvoke appends the AsyncCallback and state object. EndInvoke returns
 		/// the int.
 		/// </summary>
-		public static class OriginalMethodDelegate {
+		public static partial class OriginalMethodDelegate {
 			/// <summary>Provides the delegate to invoke in order to execute the original method.</summary>
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate int orig_Invoke(global::HookEvents.Terraria.Main.GetProjectileDesiredShaderEventArgs.OriginalMethodDelegate self, global::Terraria.Projectile proj);

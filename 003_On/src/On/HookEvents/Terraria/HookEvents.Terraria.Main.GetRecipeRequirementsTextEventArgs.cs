@@ -15,7 +15,7 @@ public static partial class Main {
 		/// object. EndInvoke returns the string from the IAsyncResult. This class is declared
 		/// partial.
 		/// </summary>
-		public static class OriginalMethodDelegate {
+		public static partial class OriginalMethodDelegate {
 			/// <summary>Provides the delegate to invoke in order to execute the original method.</summary>
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate string orig_Invoke(global::HookEvents.Terraria.Main.GetRecipeRequirementsTextEventArgs.OriginalMethodDelegate self, global::Terraria.Recipe recipe, bool explicitNone);

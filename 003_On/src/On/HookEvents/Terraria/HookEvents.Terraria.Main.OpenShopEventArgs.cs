@@ -5,12 +5,12 @@ public static partial class Main
     /// <summary>
     /// Signatures for OpenShopEventArgs. Every invoke form carries shopIndex as an int.
     /// </summary>
-    public static class OpenShopEventArgs
+    public static partial class OpenShopEventArgs
     {
         /// <summary>
         /// Nested delegate members. shopIndex stays before callback and state in the begin forms.
         /// </summary>
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             #region hook_*
 

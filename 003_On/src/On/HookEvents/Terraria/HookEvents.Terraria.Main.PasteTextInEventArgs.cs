@@ -6,12 +6,12 @@ public static partial class Main
     /// Signatures for PasteTextInEventArgs. Unlike most helpers here, its invoke forms return a
     /// string, so a hook decides the text the caller receives.
     /// </summary>
-    public static class PasteTextInEventArgs
+    public static partial class PasteTextInEventArgs
     {
         /// <summary>
         /// Nested delegate members. The string result flows through Invoke and EndInvoke.
         /// </summary>
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             #region hook_*
 

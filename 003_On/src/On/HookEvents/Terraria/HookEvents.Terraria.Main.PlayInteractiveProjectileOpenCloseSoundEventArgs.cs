@@ -6,12 +6,12 @@ public static partial class Main
     /// Signatures for PlayInteractiveProjectileOpenCloseSoundEventArgs. The invoke forms carry
     /// projType and an open flag, so one delegate serves both the open case and the close case.
     /// </summary>
-    public static class PlayInteractiveProjectileOpenCloseSoundEventArgs
+    public static partial class PlayInteractiveProjectileOpenCloseSoundEventArgs
     {
         /// <summary>
         /// Nested delegate members. projType precedes open in every form.
         /// </summary>
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             #region hook_*
 

@@ -6,12 +6,12 @@ public static partial class Main
     /// Signatures for PlayerFocusedScreenPositionEventArgs. The invoke forms return a Vector2, so a
     /// hook decides the position the caller uses.
     /// </summary>
-    public static class PlayerFocusedScreenPositionEventArgs
+    public static partial class PlayerFocusedScreenPositionEventArgs
     {
         /// <summary>
         /// Nested delegate members. The Vector2 result is returned by Invoke and EndInvoke.
         /// </summary>
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             #region hook_*
 

@@ -6,12 +6,12 @@ public static partial class Main
     /// Signatures for PlayerListSortMethodEventArgs. The invoke forms compare two PlayerFileData
     /// values and return an int.
     /// </summary>
-    public static class PlayerListSortMethodEventArgs
+    public static partial class PlayerListSortMethodEventArgs
     {
         /// <summary>
         /// Nested delegate members. The result has comparison shape: negative, zero or positive.
         /// </summary>
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             #region hook_*
 

@@ -7,59 +7,22 @@ public static partial class Main
     /// its nested delegate type. Each hook_ signature is the orig_ signature with the orig delegate
     /// added in front, so a handler can run code before or after calling orig, or skip it.
     /// </summary>
-    public static class PostContentLoadInitializeEventArgs
+    public static partial class PostContentLoadInitializeEventArgs
     {
         /// <summary>
         /// Signatures for members of the nested OriginalMethodDelegate delegate type. The receiver
         /// comes first as self, because the hooked members are instance members.
         /// </summary>
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
-            #region hook_*
-
-        #region hook_Invoke
-
-        /// <summary>
-        /// Hidden from IntelliSense, like every signature here, so it stays out of add-on authors'
-        /// completion lists. It is still public and callable. The handler must call orig(self) for
-        /// the original invocation to run.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Invoke(HookEvents.Terraria.Main.PostContentLoadInitializeEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.PostContentLoadInitializeEventArgs.OriginalMethodDelegate self);
-
-        #endregion
-
-        #region hook_BeginInvoke
-
-        /// <summary>
-        /// The asynchronous begin half. Returning without calling orig means no asynchronous
-        /// operation starts, so the handler must then return its own IAsyncResult for the matching
-        /// EndInvoke.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::System.IAsyncResult hook_BeginInvoke(HookEvents.Terraria.Main.PostContentLoadInitializeEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.PostContentLoadInitializeEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-
-        #endregion
-
-        #region hook_EndInvoke
-
-        /// <summary>
-        /// Must be paired with the IAsyncResult returned by the matching BeginInvoke. The result
-        /// comes from the same begin/end pair on this delegate type.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_EndInvoke(HookEvents.Terraria.Main.PostContentLoadInitializeEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.PostContentLoadInitializeEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-        #endregion
-
-        #region hook_ctor
-
-        /// <summary>
-        /// Delegate construction takes a target object and a native method pointer (nint). Changing
-        /// either before calling orig changes what the delegate later invokes.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(HookEvents.Terraria.Main.PostContentLoadInitializeEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.PostContentLoadInitializeEventArgs.OriginalMethodDelegate self, object @object, nint method);
+#region hook_*
+#region hook_Invoke
+#endregion
+#region hook_BeginInvoke
+#endregion
+#region hook_EndInvoke
+#endregion
+#region hook_ctor
 
         #endregion
 
@@ -108,15 +71,7 @@ public static partial class Main
 
             #endregion
         }
-
-        #region hook_ctor
-
-        /// <summary>
-        /// Hook for constructing the helper type itself. It has no parameters beyond self, so
-        /// skipping orig leaves the instance without its original constructor work.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(HookEvents.Terraria.Main.PostContentLoadInitializeEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.PostContentLoadInitializeEventArgs self);
+#region hook_ctor
 
         #endregion
 

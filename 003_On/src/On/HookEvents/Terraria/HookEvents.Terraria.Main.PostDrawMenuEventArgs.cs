@@ -6,13 +6,13 @@ public static partial class Main
     /// Signatures for PostDrawMenuEventArgs and its nested delegate. The two Point arguments are
     /// carried through every invoke form, so they stay in the same order everywhere.
     /// </summary>
-    public static class PostDrawMenuEventArgs
+    public static partial class PostDrawMenuEventArgs
     {
         /// <summary>
         /// Members of the nested delegate type. The extra Point parameters appear in Invoke and
         /// BeginInvoke only, and EndInvoke takes just the result.
         /// </summary>
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             #region hook_*
 
@@ -46,16 +46,8 @@ public static partial class Main
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_EndInvoke(HookEvents.Terraria.Main.PostDrawMenuEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.PostDrawMenuEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-        #endregion
-
-        #region hook_ctor
-
-        /// <summary>
-        /// Constructor hook for the delegate type: a target object plus a native method pointer.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(HookEvents.Terraria.Main.PostDrawMenuEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.PostDrawMenuEventArgs.OriginalMethodDelegate self, object @object, nint method);
+#endregion
+#region hook_ctor
 
         #endregion
 
@@ -91,13 +83,8 @@ public static partial class Main
             /// </summary>
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.PostDrawMenuEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-            #endregion
-
-            #region orig_ctor
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.PostDrawMenuEventArgs.OriginalMethodDelegate self, object @object, nint method);
+#endregion
+#region orig_ctor
 
             #endregion
 

@@ -10,103 +10,61 @@ namespace On.HookEvents.Terraria
 	{
 		public static partial class get_SmartCursorIsUsedEventArgs
 		{
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_ctor(self.get_SmartCursorIsUsedEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_ctor(Main.get_SmartCursorIsUsedEventArgs.OriginalMethodDelegate.orig_ctor orig, self.get_SmartCursorIsUsedEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
 				public static event hook_ctor ctor
 				{
 					add => HookEndpointManager.Add<hook_ctor>(typeof(self.get_SmartCursorIsUsedEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, Type.DefaultBinder, new Type[] { typeof(object), typeof(IntPtr), }, null), value);
 					remove => HookEndpointManager.Remove<hook_ctor>(typeof(self.get_SmartCursorIsUsedEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, Type.DefaultBinder, new Type[] { typeof(object), typeof(IntPtr), }, null), value);
 				}
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate bool orig_Invoke(self.get_SmartCursorIsUsedEventArgs.OriginalMethodDelegate self);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate bool hook_Invoke(Main.get_SmartCursorIsUsedEventArgs.OriginalMethodDelegate.orig_Invoke orig, self.get_SmartCursorIsUsedEventArgs.OriginalMethodDelegate self);
 				public static event hook_Invoke Invoke
 				{
 					add => HookEndpointManager.Add<hook_Invoke>(typeof(self.get_SmartCursorIsUsedEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, Type.DefaultBinder, new Type[]{}, null), value);
 					remove => HookEndpointManager.Remove<hook_Invoke>(typeof(self.get_SmartCursorIsUsedEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, Type.DefaultBinder, new Type[]{}, null), value);
 				}
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate IAsyncResult orig_BeginInvoke(self.get_SmartCursorIsUsedEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate IAsyncResult hook_BeginInvoke(Main.get_SmartCursorIsUsedEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, self.get_SmartCursorIsUsedEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
 				public static event hook_BeginInvoke BeginInvoke
 				{
 					add => HookEndpointManager.Add<hook_BeginInvoke>(typeof(self.get_SmartCursorIsUsedEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, Type.DefaultBinder, new Type[]{typeof(global::System.AsyncCallback), typeof(object), }, null), value);
 					remove => HookEndpointManager.Remove<hook_BeginInvoke>(typeof(self.get_SmartCursorIsUsedEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, Type.DefaultBinder, new Type[]{typeof(global::System.AsyncCallback), typeof(object), }, null), value);
 				}
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate bool orig_EndInvoke(self.get_SmartCursorIsUsedEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate bool hook_EndInvoke(Main.get_SmartCursorIsUsedEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, self.get_SmartCursorIsUsedEventArgs.OriginalMethodDelegate self, IAsyncResult result);
 				public static event hook_EndInvoke EndInvoke
 				{
 					add => HookEndpointManager.Add<hook_EndInvoke>(typeof(self.get_SmartCursorIsUsedEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, Type.DefaultBinder, new Type[]{typeof(global::System.IAsyncResult), }, null), value);
 					remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(self.get_SmartCursorIsUsedEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, Type.DefaultBinder, new Type[]{typeof(global::System.IAsyncResult), }, null), value);
 				}
 			}
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_ctor(self.get_SmartCursorIsUsedEventArgs self);
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_ctor(Main.get_SmartCursorIsUsedEventArgs.orig_ctor orig, self.get_SmartCursorIsUsedEventArgs self);
 		}
 
-		public static class get_HasSmartInteractTargetEventArgs
+		public static partial class get_HasSmartInteractTargetEventArgs
 		{
 			public static event Main.get_HasSmartInteractTargetEventArgs.hook_ctor ctor
 			{
 				add => HookEndpointManager.Add<Main.get_HasSmartInteractTargetEventArgs.hook_ctor>(typeof(self.get_HasSmartInteractTargetEventArgs).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, Type.DefaultBinder, global::System.Type.EmptyTypes, null), value);
 				remove => HookEndpointManager.Remove<Main.get_HasSmartInteractTargetEventArgs.hook_ctor>(typeof(self.get_HasSmartInteractTargetEventArgs).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, Type.DefaultBinder, global::System.Type.EmptyTypes, null), value);
 			}
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_ctor(self.get_HasSmartInteractTargetEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_ctor(Main.get_HasSmartInteractTargetEventArgs.OriginalMethodDelegate.orig_ctor orig, self.get_HasSmartInteractTargetEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
 				public static event hook_ctor ctor
 				{
 					add => HookEndpointManager.Add<hook_ctor>(typeof(self.get_HasSmartInteractTargetEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, Type.DefaultBinder, new Type[] { typeof(object), typeof(IntPtr), }, null), value);
 					remove => HookEndpointManager.Remove<hook_ctor>(typeof(self.get_HasSmartInteractTargetEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, Type.DefaultBinder, new Type[] { typeof(object), typeof(IntPtr), }, null), value);
 				}
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate bool orig_Invoke(self.get_HasSmartInteractTargetEventArgs.OriginalMethodDelegate self);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate bool hook_Invoke(Main.get_HasSmartInteractTargetEventArgs.OriginalMethodDelegate.orig_Invoke orig, self.get_HasSmartInteractTargetEventArgs.OriginalMethodDelegate self);
 				public static event hook_Invoke Invoke
 				{
 					add => HookEndpointManager.Add<hook_Invoke>(typeof(self.get_HasSmartInteractTargetEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, Type.DefaultBinder, new Type[]{}, null), value);
 					remove => HookEndpointManager.Remove<hook_Invoke>(typeof(self.get_HasSmartInteractTargetEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, Type.DefaultBinder, new Type[]{}, null), value);
 				}
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate IAsyncResult orig_BeginInvoke(self.get_HasSmartInteractTargetEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate IAsyncResult hook_BeginInvoke(Main.get_HasSmartInteractTargetEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, self.get_HasSmartInteractTargetEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
 				public static event hook_BeginInvoke BeginInvoke
 				{
 					add => HookEndpointManager.Add<hook_BeginInvoke>(typeof(self.get_HasSmartInteractTargetEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, Type.DefaultBinder, new Type[]{typeof(global::System.AsyncCallback), typeof(object), }, null), value);
 					remove => HookEndpointManager.Remove<hook_BeginInvoke>(typeof(self.get_HasSmartInteractTargetEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, Type.DefaultBinder, new Type[]{typeof(global::System.AsyncCallback), typeof(object), }, null), value);
 				}
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate bool orig_EndInvoke(self.get_HasSmartInteractTargetEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate bool hook_EndInvoke(Main.get_HasSmartInteractTargetEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, self.get_HasSmartInteractTargetEventArgs.OriginalMethodDelegate self, IAsyncResult result);
 				public static event hook_EndInvoke EndInvoke
 				{
 					add => HookEndpointManager.Add<hook_EndInvoke>(typeof(self.get_HasSmartInteractTargetEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, Type.DefaultBinder, new Type[]{typeof(global::System.IAsyncResult), }, null), value);
 					remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(self.get_HasSmartInteractTargetEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, Type.DefaultBinder, new Type[]{typeof(global::System.IAsyncResult), }, null), value);
 				}
 			}
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_ctor(self.get_HasSmartInteractTargetEventArgs self);
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_ctor(Main.get_HasSmartInteractTargetEventArgs.orig_ctor orig, self.get_HasSmartInteractTargetEventArgs self);
 		}
 
 		public static class UpdateParticleSystems_WorldEventArgs

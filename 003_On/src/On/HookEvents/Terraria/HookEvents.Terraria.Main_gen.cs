@@ -20,26 +20,6 @@ namespace On.HookEvents.Terraria
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.Main.PostDrawMenuEventArgs.OriginalMethodDelegate self, global::System.Object @object, global::System.IntPtr method);
-                /// <summary>
-                /// EditorBrowsable Never hides these delegate types from IntelliSense. They stay
-                /// public because hook handlers have to be written against them.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.PostDrawMenuEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Point screenSizeCache, global::Microsoft.Xna.Framework.Point screenSizeCacheAfterScaling);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Main.PostDrawMenuEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Point screenSizeCache, global::Microsoft.Xna.Framework.Point screenSizeCacheAfterScaling);
-                /// <summary>
-                /// The IAsyncResult returned here is the one later handed to EndInvoke. A hook that
-                /// does not call orig has to supply a usable one itself.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.PostDrawMenuEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Point screenSizeCache, global::Microsoft.Xna.Framework.Point screenSizeCacheAfterScaling, global::System.AsyncCallback callback, object @object);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.PostDrawMenuEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Point screenSizeCache, global::Microsoft.Xna.Framework.Point screenSizeCacheAfterScaling, global::System.AsyncCallback callback, object @object);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.PostDrawMenuEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.PostDrawMenuEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
                 // Event implementations:
                 public static event hook_Invoke Invoke {
@@ -66,54 +46,24 @@ namespace On.HookEvents.Terraria
                     remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.PostDrawMenuEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value);
                 }
             }
-            // Events, orig & hook delegates:
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.PostDrawMenuEventArgs self);
-            /// <summary>
-            /// For the event-args type itself the constructor has no parameters, so self is the
-            /// only argument orig receives.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.PostDrawMenuEventArgs self);
         }
 
         /// <summary>
         /// Hook points for the pre-draw menu event-args type and for the delegate type nested
         /// inside it.
         /// </summary>
-        public static class PreDrawMenuEventArgs
+        public static partial class PreDrawMenuEventArgs
         {
             /// <summary>
             /// Mirrors the delegate type nested in the event-args type of the same name. Its hooks
             /// cover that delegate's construction and its synchronous and asynchronous invocation.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.PreDrawMenuEventArgs.OriginalMethodDelegate self, global::System.Object @object, global::System.IntPtr method);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.Main.PreDrawMenuEventArgs.OriginalMethodDelegate self, global::System.Object @object, global::System.IntPtr method);
-                /// <summary>
-                /// Both screen sizes are passed by ref, so a hook can overwrite them before or
-                /// after calling orig. Whatever values it leaves in place are the ones the caller
-                /// sees once Invoke returns.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.PreDrawMenuEventArgs.OriginalMethodDelegate self, ref global::Microsoft.Xna.Framework.Point screenSizeCache, ref global::Microsoft.Xna.Framework.Point screenSizeCacheAfterScaling);
-                /// <summary>
-                /// orig_Invoke also takes the sizes by ref, so values a hook changes before calling
-                /// orig are the ones the original body receives.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Main.PreDrawMenuEventArgs.OriginalMethodDelegate self, ref global::Microsoft.Xna.Framework.Point screenSizeCache, ref global::Microsoft.Xna.Framework.Point screenSizeCacheAfterScaling);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.PreDrawMenuEventArgs.OriginalMethodDelegate self, ref global::Microsoft.Xna.Framework.Point screenSizeCache, ref global::Microsoft.Xna.Framework.Point screenSizeCacheAfterScaling, global::System.AsyncCallback callback, object @object);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.PreDrawMenuEventArgs.OriginalMethodDelegate self, ref global::Microsoft.Xna.Framework.Point screenSizeCache, ref global::Microsoft.Xna.Framework.Point screenSizeCacheAfterScaling, global::System.AsyncCallback callback, object @object);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.PreDrawMenuEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.PreDrawMenuEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
                 // Event implementations:
                 public static event hook_ctor ctor {
@@ -154,11 +104,6 @@ namespace On.HookEvents.Terraria
                     remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.PreDrawMenuEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value);
                 }
             }
-            // Events, orig & hook delegates:
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.PreDrawMenuEventArgs self);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.PreDrawMenuEventArgs self);
 
             // Event implementations:
             public static event hook_ctor ctor {

@@ -6,17 +6,7 @@ namespace On.HookEvents.Terraria
         {
             public static partial class OriginalMethodDelegate
             {
-                #region Original Method Delegate interfaces
-
-                /// <summary>
-                /// The delegates in this section mirror the members of a delegate type. Each takes
-                /// the instance as its first parameter, self, followed by that member's own
-                /// parameters. The (object, nint) pair has the shape of a delegate constructor: a
-                /// target object and a native pointer to the bound method. EditorBrowsable(Never)
-                /// only hides the type from editor completion, and it stays public and callable.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.SaveRecentEventArgs.OriginalMethodDelegate self, object @object, nint method);
+#region Original Method Delegate interfaces
 
                 /// <summary>
                 /// Invoke takes no arguments and returns nothing here, so orig_Invoke carries only
@@ -24,20 +14,6 @@ namespace On.HookEvents.Terraria
                 /// </summary>
                 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_Invoke(global::HookEvents.Terraria.Main.SaveRecentEventArgs.OriginalMethodDelegate self);
-
-                /// <summary>
-                /// BeginInvoke follows the asynchronous pattern. It takes a completion callback
-                /// plus a caller-supplied state object, and returns the IAsyncResult that is later
-                /// handed to EndInvoke.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.SaveRecentEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
-
-                /// <summary>
-                /// EndInvoke returns whatever Invoke returns, which is void for this delegate.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.SaveRecentEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
 
                 #endregion // Original Method Delegate interfaces
             }
@@ -67,14 +43,7 @@ namespace On.HookEvents.Terraria
         {
             public static partial class OriginalMethodDelegate
             {
-                #region Original Method Delegate interfaces
-
-                /// <summary>
-                /// The same delegate shape as above. The (object, nint) pair is the target and the
-                /// method pointer the delegate is built from.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.SaveSettingsEventArgs.OriginalMethodDelegate self, object @object, nint method);
+#region Original Method Delegate interfaces
 
                 /// <summary>
                 /// Invoke returns bool for this delegate, so orig_Invoke, orig_EndInvoke and their
@@ -82,24 +51,8 @@ namespace On.HookEvents.Terraria
                 /// </summary>
                 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate bool orig_Invoke(global::HookEvents.Terraria.Main.SaveSettingsEventArgs.OriginalMethodDelegate self);
-
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.SaveSettingsEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
-
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool orig_EndInvoke(global::HookEvents.Terraria.Main.SaveSettingsEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-
-                #endregion // Original Method Delegate interfaces
-
-                #region Hook Event handler
-
-                /// <summary>
-                /// The constructor arguments follow orig in the same order. Whatever the handler
-                /// passes to orig is what the instance is constructed with, so changing object or
-                /// method here rebinds the delegate.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.SaveSettingsEventArgs.OriginalMethodDelegate self, object @object, nint method);
+#endregion // Original Method Delegate interfaces
+#region Hook Event handler
                 /// <summary>
                 /// This is a static event, so one subscription applies to every instance of the
                 /// target type until it is removed. Each add or remove runs the reflection lookup
@@ -133,9 +86,6 @@ namespace On.HookEvents.Terraria
                     add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Invoke>(typeof(global::HookEvents.Terraria.Main.SaveSettingsEventArgs.OriginalMethodDelegate).GetMethod(nameof(Invoke), global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
                     remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Invoke>(typeof(global::HookEvents.Terraria.Main.SaveSettingsEventArgs.OriginalMethodDelegate).GetMethod(nameof(Invoke), global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
                 }
-
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.SaveSettingsEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
                 /// <summary>
                 /// BeginInvoke is looked up by the pair (AsyncCallback, object) in that order.
                 /// Reordering the array would match a different signature or none.
@@ -147,13 +97,6 @@ namespace On.HookEvents.Terraria
                     add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.SaveSettingsEventArgs.OriginalMethodDelegate).GetMethod(nameof(BeginInvoke), global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::System.AsyncCallback),typeof(object)}, null), value);
                     remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.SaveSettingsEventArgs.OriginalMethodDelegate).GetMethod(nameof(BeginInvoke), global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::System.AsyncCallback),typeof(object)}, null), value);
                 }
-
-                /// <summary>
-                /// The handler is given the same IAsyncResult the caller passed in. It must return
-                /// the bool result that EndInvoke would otherwise produce.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.SaveSettingsEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
                 public static event hook_EndInvoke EndInvoke
                 {
                     // This is matched by a single IAsyncResult parameter.
@@ -195,38 +138,9 @@ namespace On.HookEvents.Terraria
         {
             public static partial class OriginalMethodDelegate
             {
-                #region Original Method Delegate interfaces
-
-                /// <summary>
-                /// The (object, nint) pair is the delegate constructor's target and method pointer,
-                /// so it follows the same pattern as the other nested delegate types.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.CheckBunnyEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                /// <summary>
-                /// Invoke is void for this delegate, so hook_Invoke below returns nothing. A
-                /// handler can only run code around the call or suppress it.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Main.CheckBunnyEventArgs.OriginalMethodDelegate self);
-
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.CheckBunnyEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
-
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.CheckBunnyEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-
-                #endregion // Original Method Delegate interfaces
-
-                #region Hook Event handler
-
-                /// <summary>
-                /// Arguments given to orig become the constructed delegate's target and method
-                /// pointer. Passing the received values through leaves construction unchanged.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.CheckBunnyEventArgs.OriginalMethodDelegate self, object @object, nint method);
+#region Original Method Delegate interfaces
+#endregion // Original Method Delegate interfaces
+#region Hook Event handler
                 /// <summary>
                 /// The subscription is process-wide and lasts until it is removed through the
                 /// matching remove accessor.
@@ -236,13 +150,6 @@ namespace On.HookEvents.Terraria
                     add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.Main.CheckBunnyEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(object),typeof(nint)}, null), value);
                     remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.Main.CheckBunnyEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(object),typeof(nint)}, null), value);
                 }
-
-                /// <summary>
-                /// If a handler returns without calling orig, the wrapped invocation is skipped
-                /// entirely.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.CheckBunnyEventArgs.OriginalMethodDelegate self);
                 public static event hook_Invoke Invoke
                 {
                     // The lookup uses the event name through nameof, so the event and the hooked
@@ -250,9 +157,6 @@ namespace On.HookEvents.Terraria
                     add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Invoke>(typeof(global::HookEvents.Terraria.Main.CheckBunnyEventArgs.OriginalMethodDelegate).GetMethod(nameof(Invoke), global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
                     remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Invoke>(typeof(global::HookEvents.Terraria.Main.CheckBunnyEventArgs.OriginalMethodDelegate).GetMethod(nameof(Invoke), global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
                 }
-
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.CheckBunnyEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
                 /// <summary>
                 /// The handler must return an IAsyncResult. Returning orig's result keeps EndInvoke
                 /// able to complete the same operation.
@@ -262,13 +166,6 @@ namespace On.HookEvents.Terraria
                     add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.CheckBunnyEventArgs.OriginalMethodDelegate).GetMethod(nameof(BeginInvoke), global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::System.AsyncCallback),typeof(object)}, null), value);
                     remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.CheckBunnyEventArgs.OriginalMethodDelegate).GetMethod(nameof(BeginInvoke), global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::System.AsyncCallback),typeof(object)}, null), value);
                 }
-
-                /// <summary>
-                /// EndInvoke is void here, matching Invoke. The handler only observes or wraps
-                /// completion.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.CheckBunnyEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
                 public static event hook_EndInvoke EndInvoke
                 {
                     // Add and remove each perform their own lookup. A change to the parameter list
@@ -279,20 +176,9 @@ namespace On.HookEvents.Terraria
 
                 #endregion // Hook Event handler
             }
-            #region Original Method Delegate interfaces
-
-            /// <summary>
-            /// Only the instance is passed, because the event-args constructor takes no arguments.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.CheckBunnyEventArgs self);
-
-            #endregion // Original Method Delegate interfaces
-
-            #region Hook Event handler
-
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.CheckBunnyEventArgs self);
+#region Original Method Delegate interfaces
+#endregion // Original Method Delegate interfaces
+#region Hook Event handler
             /// <summary>
             /// This intercepts every construction of the event-args type, whichever code creates
             /// it.

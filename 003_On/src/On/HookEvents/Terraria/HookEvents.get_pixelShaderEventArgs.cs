@@ -6,9 +6,9 @@ namespace On.HookEvents.Terraria
 		/// Getter returns an XNA Effect object rather than a value, so hooks can substitute a
 		/// different Effect instance.
 		/// </summary>
-		public static class get_pixelShaderEventArgs
+		public static partial class get_pixelShaderEventArgs
 		{
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				/// <summary>
 				/// Unhooked Invoke returning the Effect; a hook may return another Effect or null

@@ -5,9 +5,9 @@ namespace On.HookEvents.Terraria
 		/// <summary>
 		/// Getter yields a string, so hooks can rewrite the value before callers see it.
 		/// </summary>
-		public static class get_playerPathNameEventArgs
+		public static partial class get_playerPathNameEventArgs
 		{
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				/// <summary>
 				/// Unhooked Invoke returning the original string.
@@ -26,31 +26,6 @@ namespace On.HookEvents.Terraria
 				public delegate string orig_EndInvoke(global::HookEvents.Terraria.Main.get_playerPathNameEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void orig_ctor(global::HookEvents.Terraria.Main.get_playerPathNameEventArgs.OriginalMethodDelegate self, object @object, nint method);
-				
-				/// <summary>
-				/// The returned string replaces the original whenever orig's value is not passed
-				/// through.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate string hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.get_playerPathNameEventArgs.OriginalMethodDelegate self);
-				
-				/// <summary>
-				/// Bypassing orig here requires a compatible EndInvoke hook for the same result.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.get_playerPathNameEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-				
-				/// <summary>
-				/// Can alter the string coming out of the asynchronous call.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate string hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.get_playerPathNameEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-				
-				/// <summary>
-				/// Sees the delegate target and native method pointer before the delegate is bound.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.get_playerPathNameEventArgs.OriginalMethodDelegate self, object @object, nint method);
 			}
 			
 			/// <summary>

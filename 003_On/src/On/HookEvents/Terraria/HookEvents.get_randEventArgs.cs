@@ -6,9 +6,9 @@ namespace On.HookEvents.Terraria
 		/// Getter yields a UnifiedRandom instance, so hooks can substitute the random source
 		/// callers use.
 		/// </summary>
-		public static class get_randEventArgs
+		public static partial class get_randEventArgs
 		{
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				/// <summary>
 				/// Unhooked Invoke returning the original random instance.

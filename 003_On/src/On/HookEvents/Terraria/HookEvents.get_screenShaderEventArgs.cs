@@ -6,9 +6,9 @@ namespace On.HookEvents.Terraria
 		/// Same shape as the pixel shader getter, but hooks here apply only to the screen shader
 		/// path.
 		/// </summary>
-		public static class get_screenShaderEventArgs
+		public static partial class get_screenShaderEventArgs
 		{
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				/// <summary>
 				/// Unhooked Invoke returning the screen Effect.

@@ -5,9 +5,9 @@ namespace On.HookEvents.Terraria
 		/// <summary>
 		/// String getter; hooks can rewrite the status text before callers read it.
 		/// </summary>
-		public static class get_statusTextEventArgs
+		public static partial class get_statusTextEventArgs
 		{
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				/// <summary>
 				/// Unhooked Invoke returning the original string.

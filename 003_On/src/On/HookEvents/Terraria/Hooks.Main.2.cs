@@ -105,7 +105,7 @@ namespace On.HookEvents.Terraria
 		/// Exposes hooks on the constructor of this args type and on the constructor, BeginInvoke,
 		/// EndInvoke and Invoke of its nested delegate type.
 		/// </summary>
-		public static class DrawProj_LightsBaneEventArgs
+		public static partial class DrawProj_LightsBaneEventArgs
 		{
 			/// <summary>
 			/// An empty Type array matches only a parameterless instance constructor. If that
@@ -124,7 +124,7 @@ namespace On.HookEvents.Terraria
 					MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(System.Reflection.MethodBase.GetMethodFromHandle(typeof(global::HookEvents.Terraria.Main.DrawProj_LightsBaneEventArgs).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] {}, null).MethodHandle), value);
 				}
 			}
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				public static event global::On.HookEvents.Terraria.Main.DrawProj_LightsBaneEventArgs.OriginalMethodDelegate.hook_ctor ctor
 				{
@@ -196,26 +196,16 @@ namespace On.HookEvents.Terraria
 				/// </summary>
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void hook_ctor( global::On.HookEvents.Terraria.Main.DrawProj_LightsBaneEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.DrawProj_LightsBaneEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.DrawProj_LightsBaneEventArgs.OriginalMethodDelegate self, global::Terraria.Projectile proj, global::System.AsyncCallback callback, object @object);
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.DrawProj_LightsBaneEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_Invoke(global::HookEvents.Terraria.Main.DrawProj_LightsBaneEventArgs.OriginalMethodDelegate self, global::Terraria.Projectile proj);
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawProj_LightsBaneEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
 			}
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void hook_ctor( global::On.HookEvents.Terraria.Main.DrawProj_LightsBaneEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.DrawProj_LightsBaneEventArgs self);
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor( global::HookEvents.Terraria.Main.DrawProj_LightsBaneEventArgs self);
 		}
 		/// <summary>
 		/// The lookups here have the same shapes as those in DrawProj_LightsBaneEventArgs but name
 		/// this type in every typeof. A signature change on one type does not carry over to the
 		/// other.
 		/// </summary>
-		public static class DrawProj_NightsEdgeEventArgs
+		public static partial class DrawProj_NightsEdgeEventArgs
 		{
 			public static event global::On.HookEvents.Terraria.Main.DrawProj_NightsEdgeEventArgs.hook_ctor ctor
 			{
@@ -230,7 +220,7 @@ namespace On.HookEvents.Terraria
 					MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(System.Reflection.MethodBase.GetMethodFromHandle(typeof(global::HookEvents.Terraria.Main.DrawProj_NightsEdgeEventArgs).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] {}, null).MethodHandle), value);
 				}
 			}
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				public static event global::On.HookEvents.Terraria.Main.DrawProj_NightsEdgeEventArgs.OriginalMethodDelegate.hook_ctor ctor
 				{
@@ -296,22 +286,12 @@ namespace On.HookEvents.Terraria
 				/// </summary>
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void hook_ctor( global::On.HookEvents.Terraria.Main.DrawProj_NightsEdgeEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.DrawProj_NightsEdgeEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.DrawProj_NightsEdgeEventArgs.OriginalMethodDelegate self, global::Terraria.Projectile proj, global::System.AsyncCallback callback, object @object);
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.DrawProj_NightsEdgeEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_Invoke(global::HookEvents.Terraria.Main.DrawProj_NightsEdgeEventArgs.OriginalMethodDelegate self, global::Terraria.Projectile proj);
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawProj_NightsEdgeEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
 			}
 			/// <summary>
 			/// Constructor hook for the args type itself; self is the instance being initialised.
 			/// </summary>
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void hook_ctor( global::On.HookEvents.Terraria.Main.DrawProj_NightsEdgeEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.DrawProj_NightsEdgeEventArgs self);
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor( global::HookEvents.Terraria.Main.DrawProj_NightsEdgeEventArgs self);
 		}
 		public static partial class DrawProj_DeadCellsFlintSlashEventArgs
 		{

@@ -12,13 +12,6 @@ namespace On.HookEvents.Terraria {
             /// </summary>
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawInterface_TestsEventArgs self);
-            /// <summary>
-            /// The hook receives orig first, and calling orig(self) runs the original constructor.
-            /// A hook that never calls it skips the original body, leaving the object with only
-            /// what the hook itself sets.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DrawInterface_TestsEventArgs self);
             public static partial class OriginalMethodDelegate {
                 /// <summary>
                 /// This part declares delegate shapes only and holds no event that attaches them.
@@ -37,7 +30,7 @@ namespace On.HookEvents.Terraria {
         /// global::HookEvents.Terraria.Main. Its ctor event targets that type's constructor, and
         /// its OriginalMethodDelegate class targets the delegate type nested inside it.
         /// </summary>
-        public static class DrawWallOfCopperShortswordsEventArgs {
+        public static partial class DrawWallOfCopperShortswordsEventArgs {
             public static event hook_ctor ctor {
                 add {
                     // The lookup finds the parameterless instance constructor, whether public or
@@ -57,7 +50,7 @@ namespace On.HookEvents.Terraria {
             public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawWallOfCopperShortswordsEventArgs self);
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DrawWallOfCopperShortswordsEventArgs self);
-            public static class OriginalMethodDelegate {
+            public static partial class OriginalMethodDelegate {
                 public static event hook_ctor ctor {
                     add {
                         // The (object, nint) list is the constructor every delegate type carries:
@@ -114,18 +107,11 @@ namespace On.HookEvents.Terraria {
                 public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DrawWallOfCopperShortswordsEventArgs.OriginalMethodDelegate self, object @object, nint method);
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.DrawWallOfCopperShortswordsEventArgs.OriginalMethodDelegate self);
-                /// <summary>
-                /// A hook that skips orig must still return an IAsyncResult of its own. Callers
-                /// later pass that value to EndInvoke, so it has to be one that EndInvoke can
-                /// accept.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DrawWallOfCopperShortswordsEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.DrawWallOfCopperShortswordsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
             }
         }
-        public static class DrawInterfaceEventArgs {
+        public static partial class DrawInterfaceEventArgs {
             public static event hook_ctor ctor {
                 add {
                     HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.Main.DrawInterfaceEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
@@ -138,7 +124,7 @@ namespace On.HookEvents.Terraria {
             public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawInterfaceEventArgs self);
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DrawInterfaceEventArgs self);
-            public static class OriginalMethodDelegate {
+            public static partial class OriginalMethodDelegate {
                 /// <summary>
                 /// Same (object, nint) constructor lookup as in the other classes. The delegate
                 /// type here differs only in Invoke taking a GameTime.
@@ -186,21 +172,9 @@ namespace On.HookEvents.Terraria {
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawInterfaceEventArgs.OriginalMethodDelegate self, object @object, nint method);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Main.DrawInterfaceEventArgs.OriginalMethodDelegate self, Microsoft.Xna.Framework.GameTime gameTime);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.DrawInterfaceEventArgs.OriginalMethodDelegate self, Microsoft.Xna.Framework.GameTime gameTime, System.AsyncCallback callback, object @object);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.DrawInterfaceEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DrawInterfaceEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <summary>
-                /// gameTime is forwarded as received. A hook may hand orig a different GameTime or
-                /// not call orig at all.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.DrawInterfaceEventArgs.OriginalMethodDelegate self, Microsoft.Xna.Framework.GameTime gameTime);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DrawInterfaceEventArgs.OriginalMethodDelegate self, Microsoft.Xna.Framework.GameTime gameTime, System.AsyncCallback callback, object @object);
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.DrawInterfaceEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
             }

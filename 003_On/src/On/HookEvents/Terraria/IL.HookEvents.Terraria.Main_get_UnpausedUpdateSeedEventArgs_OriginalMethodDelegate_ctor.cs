@@ -7,12 +7,6 @@ namespace On.HookEvents.Terraria
 			public static partial class OriginalMethodDelegate
 			{
 				/// <summary>
-				/// Original constructor of OriginalMethodDelegate: binds a target object to a
-				/// native method pointer.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.Main.get_UnpausedUpdateSeedEventArgs.OriginalMethodDelegate self, object @object, nint method);
-				/// <summary>
 				/// Hook form of that constructor; orig must be called with the same object and
 				/// method to bind the delegate.
 				/// </summary>

@@ -31,38 +31,6 @@ namespace On.HookEvents.Terraria
                     // same member it was attached to.
                     remove { HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.IsValidPlayerStyleEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::System.IAsyncResult) }, null), value); }
                 }
-                /// <summary>
-                /// Returns bool because EndInvoke hands back the result of Invoke, which returns
-                /// bool here.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool orig_EndInvoke(
-                    global::HookEvents.Terraria.Main.IsValidPlayerStyleEventArgs.OriginalMethodDelegate self,
-                    global::System.IAsyncResult result);
-                /// <summary>
-                /// The handler receives orig first, and the original EndInvoke runs only if the
-                /// handler calls it. Returning a value without calling it replaces the result.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool hook_EndInvoke(
-                    orig_EndInvoke orig,
-                    global::HookEvents.Terraria.Main.IsValidPlayerStyleEventArgs.OriginalMethodDelegate self,
-                    global::System.IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool orig_Invoke(
-                    global::HookEvents.Terraria.Main.IsValidPlayerStyleEventArgs.OriginalMethodDelegate self,
-                    global::Terraria.Player plr);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool hook_Invoke(
-                    orig_Invoke orig,
-                    global::HookEvents.Terraria.Main.IsValidPlayerStyleEventArgs.OriginalMethodDelegate self,
-                    global::Terraria.Player plr);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(
-                    global::HookEvents.Terraria.Main.IsValidPlayerStyleEventArgs.OriginalMethodDelegate self,
-                    global::Terraria.Player plr,
-                    global::System.AsyncCallback callback,
-                    object @object);
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult hook_BeginInvoke(
                     orig_BeginInvoke orig,
@@ -70,35 +38,8 @@ namespace On.HookEvents.Terraria
                     global::Terraria.Player plr,
                     global::System.AsyncCallback callback,
                     object @object);
-                /// <summary>
-                /// A delegate constructor takes a target object and a native method pointer.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(
-                    global::HookEvents.Terraria.Main.IsValidPlayerStyleEventArgs.OriginalMethodDelegate self,
-                    object @object,
-                    nint method);
-                /// <summary>
-                /// A handler can swap the target or pointer before passing them on to orig.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(
-                    orig_ctor orig,
-                    global::HookEvents.Terraria.Main.IsValidPlayerStyleEventArgs.OriginalMethodDelegate self,
-                    object @object,
-                    nint method);
             }
-            #endregion Original Method Delegate Custom Event
-            /// <summary>
-            /// Self is the args instance being initialised by its own parameterless constructor.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(
-                global::HookEvents.Terraria.Main.IsValidPlayerStyleEventArgs self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(
-                orig_ctor orig,
-                global::HookEvents.Terraria.Main.IsValidPlayerStyleEventArgs self);
+#endregion Original Method Delegate Custom Event
         }
         #endregion
     }

@@ -4,10 +4,10 @@ namespace On.HookEvents.Terraria
     public static partial class Main
     {
         /// <summary>MonoMod patch and events for <c cref="global::Terraria.Main.DrawHairWindow">Terraria.Main.DrawHairWindow</c></summary>
-        public static class DrawHairWindowEventArgs
+        public static partial class DrawHairWindowEventArgs
         {
             /// <summary>The signatures for <c cref="global::Terraria.Main.DrawHairWindow">Terraria.Main.DrawHairWindow</c></summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// Every hook_ delegate takes the matching orig_ delegate first and then the
@@ -19,28 +19,6 @@ namespace On.HookEvents.Terraria
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult hook_BeginInvoke(DrawHairWindowEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DrawHairWindowEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
                 /// <summary>
-                /// EndInvoke takes only the IAsyncResult that BeginInvoke returned, so a hook on
-                /// this member sees no arguments from the original call. Any state it needs must
-                /// travel in that result.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(DrawHairWindowEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.DrawHairWindowEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                /// <summary>
-                /// This is the usual entry point for hooking the hair window delegate. The original
-                /// takes no arguments beyond the delegate instance, so the hook gets only orig and
-                /// self. Calling orig(self) once keeps the default behaviour; not calling it
-                /// suppresses it.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(DrawHairWindowEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.DrawHairWindowEventArgs.OriginalMethodDelegate self);
-                /// <summary>
-                /// The (object, nint) pair is the standard delegate constructor shape: the target
-                /// instance, or null for a static method, and a native function pointer. A hook
-                /// here that does not call orig leaves the delegate instance unbound.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(DrawHairWindowEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.DrawHairWindowEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <summary>
                 /// The orig_ signatures match the hook_ signatures without their leading orig
                 /// parameter. A hook therefore forwards its own arguments unchanged, in the same
                 /// order, to continue the chain.
@@ -49,34 +27,14 @@ namespace On.HookEvents.Terraria
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.DrawHairWindowEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.DrawHairWindowEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                /// <summary>
-                /// Calling this from inside a hook runs the next hook in the chain, or the original
-                /// routine if none is left. It is not a direct call to the untouched routine.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Main.DrawHairWindowEventArgs.OriginalMethodDelegate self);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawHairWindowEventArgs.OriginalMethodDelegate self, object @object, nint method);
             }
-            /// <summary>
-            /// This hooks the parameterless constructor of the EventArgs type itself, not the
-            /// drawing routine. self is the instance under construction, so orig(self) must run
-            /// before the hook reads any state set by the constructor.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(DrawHairWindowEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.DrawHairWindowEventArgs self);
-            /// <summary>
-            /// Only self is passed, which matches a constructor that takes no arguments.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawHairWindowEventArgs self);
         }
 
         /// <summary>MonoMod patch and events for <c cref="global::Terraria.Main.DrawHealthBar">Terraria.Main.DrawHealthBar</c></summary>
-        public static class DrawHealthBarEventArgs
+        public static partial class DrawHealthBarEventArgs
         {
             /// <summary>The signatures for <c cref="global::Terraria.Main.DrawHealthBar">Terraria.Main.DrawHealthBar</c></summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult hook_BeginInvoke(DrawHealthBarEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DrawHealthBarEventArgs.OriginalMethodDelegate self, float X, float Y, int Health, int MaxHealth, float alpha, float scale, bool noFlip, global::System.AsyncCallback callback, object @object);
@@ -92,37 +50,19 @@ namespace On.HookEvents.Terraria
                 public delegate void hook_Invoke(DrawHealthBarEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.DrawHealthBarEventArgs.OriginalMethodDelegate self, float X, float Y, int Health, int MaxHealth, float alpha, float scale, bool noFlip);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_ctor(DrawHealthBarEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.DrawHealthBarEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <summary>
-                /// This has the same parameter order as hook_BeginInvoke minus orig. The
-                /// IAsyncResult it returns is the value a later EndInvoke expects.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.DrawHealthBarEventArgs.OriginalMethodDelegate self, float X, float Y, int Health, int MaxHealth, float alpha, float scale, bool noFlip, global::System.AsyncCallback callback, object @object);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.DrawHealthBarEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                /// <summary>
-                /// Health and MaxHealth are plain ints passed by value. Changes a hook makes to
-                /// them affect only the call it forwards, not the caller's variables.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Main.DrawHealthBarEventArgs.OriginalMethodDelegate self, float X, float Y, int Health, int MaxHealth, float alpha, float scale, bool noFlip);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawHealthBarEventArgs.OriginalMethodDelegate self, object @object, nint method);
             }
             /// <summary>
             /// This hooks construction of the health bar EventArgs type, not the drawing of a bar.
             /// </summary>
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(DrawHealthBarEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.DrawHealthBarEventArgs self);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawHealthBarEventArgs self);
         }
 
         /// <summary>MonoMod patch and events for <c cref="global::Terraria.Main.DrawHotbarLockIcon">Terraria.Main.DrawHotbarLockIcon</c></summary>
-        public static class DrawHotbarLockIconEventArgs
+        public static partial class DrawHotbarLockIconEventArgs
         {
             /// <summary>The signatures for <c cref="global::Terraria.Main.DrawHotbarLockIcon">Terraria.Main.DrawHotbarLockIcon</c></summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// pivotTopLeftX and pivotTopLeftY are ints here, so any position a hook computes
@@ -162,54 +102,11 @@ namespace On.HookEvents.Terraria
             public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawHotbarLockIconEventArgs self);
         }
 
-        /// <summary>MonoMod patch and events for <c cref="global::Terraria.Main.DrawIMEPanel">Terraria.Main.DrawIMEPanel</c></summary>
-        public static class DrawIMEPanelEventArgs
-        {
-            /// <summary>The signatures for <c cref="global::Terraria.Main.DrawIMEPanel">Terraria.Main.DrawIMEPanel</c></summary>
-            public static class OriginalMethodDelegate
-            {
-                /// <summary>
-                /// The text input panel routine takes no arguments, so only the callback and state
-                /// object follow self.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(DrawIMEPanelEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DrawIMEPanelEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(DrawIMEPanelEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.DrawIMEPanelEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                /// <summary>
-                /// With no arguments to change, a hook here can only run code around orig(self), or
-                /// replace the call by not invoking orig.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(DrawIMEPanelEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.DrawIMEPanelEventArgs.OriginalMethodDelegate self);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(DrawIMEPanelEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.DrawIMEPanelEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.DrawIMEPanelEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.DrawIMEPanelEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                /// <summary>
-                /// Invoking this continues the hook chain for the text input panel.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Main.DrawIMEPanelEventArgs.OriginalMethodDelegate self);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawIMEPanelEventArgs.OriginalMethodDelegate self, object @object, nint method);
-            }
-            /// <summary>
-            /// This hooks construction of the text input panel EventArgs type.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(DrawIMEPanelEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.DrawIMEPanelEventArgs self);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawIMEPanelEventArgs self);
-        }
-
         /// <summary>MonoMod patch and events for <c cref="global::Terraria.Main.DrawInfernoRings">Terraria.Main.DrawInfernoRings</c></summary>
-        public static class DrawInfernoRingsEventArgs
+        public static partial class DrawInfernoRingsEventArgs
         {
             /// <summary>The signatures for <c cref="global::Terraria.Main.DrawInfernoRings">Terraria.Main.DrawInfernoRings</c></summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// The inferno rings routine takes no arguments, so BeginInvoke carries only the
@@ -246,10 +143,10 @@ namespace On.HookEvents.Terraria
         }
 
         /// <summary>MonoMod patch and events for <c cref="global::Terraria.Main.DrawInfoAccs">Terraria.Main.DrawInfoAccs</c></summary>
-        public static class DrawInfoAccsEventArgs
+        public static partial class DrawInfoAccsEventArgs
         {
             /// <summary>The signatures for <c cref="global::Terraria.Main.DrawInfoAccs">Terraria.Main.DrawInfoAccs</c></summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// The info accessories routine takes no arguments beyond the delegate instance.
@@ -285,10 +182,10 @@ namespace On.HookEvents.Terraria
         }
 
         /// <summary>MonoMod patch and events for <c cref="global::Terraria.Main.DrawInfoAccs_AdjustInfoTextColorsForNPC">Terraria.Main.DrawInfoAccs_AdjustInfoTextColorsForNPC</c></summary>
-        public static class DrawInfoAccs_AdjustInfoTextColorsForNPCEventArgs
+        public static partial class DrawInfoAccs_AdjustInfoTextColorsForNPCEventArgs
         {
             /// <summary>The signatures for <c cref="global::Terraria.Main.DrawInfoAccs_AdjustInfoTextColorsForNPC">Terraria.Main.DrawInfoAccs_AdjustInfoTextColorsForNPC</c></summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// infoTextColor and infoTextShadowColor are ref parameters, so BeginInvoke takes
@@ -336,10 +233,10 @@ namespace On.HookEvents.Terraria
         }
 
         /// <summary>MonoMod patch and events for <c cref="global::Terraria.Main.DrawInterface">Terraria.Main.DrawInterface</c></summary>
-        public static class DrawInterfaceEventArgs
+        public static partial class DrawInterfaceEventArgs
         {
             /// <summary>The signatures for <c cref="global::Terraria.Main.DrawInterface">Terraria.Main.DrawInterface</c></summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// GameTime sits before the asynchronous-call parameters, as the single argument of
@@ -347,8 +244,6 @@ namespace On.HookEvents.Terraria
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult hook_BeginInvoke(DrawInterfaceEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DrawInterfaceEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.GameTime gameTime, global::System.AsyncCallback callback, object @object);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(DrawInterfaceEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.DrawInterfaceEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
                 /// <summary>
                 /// This wraps the whole interface drawing entry point. A hook that does not call
                 /// orig(self, gameTime) skips every interface pass that this routine runs.
@@ -356,34 +251,21 @@ namespace On.HookEvents.Terraria
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_Invoke(DrawInterfaceEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.DrawInterfaceEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.GameTime gameTime);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(DrawInterfaceEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.DrawInterfaceEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.DrawInterfaceEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.GameTime gameTime, global::System.AsyncCallback callback, object @object);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.DrawInterfaceEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
                 /// <summary>
                 /// gameTime is a reference to the caller's object. A hook forwards it so the passes
                 /// in the original use the same frame timing.
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_Invoke(global::HookEvents.Terraria.Main.DrawInterfaceEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.GameTime gameTime);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawInterfaceEventArgs.OriginalMethodDelegate self, object @object, nint method);
             }
-            /// <summary>
-            /// This hooks construction of the interface EventArgs type.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(DrawInterfaceEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.DrawInterfaceEventArgs self);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawInterfaceEventArgs self);
         }
 
         /// <summary>MonoMod patch and events for <c cref="global::Terraria.Main.DrawInterface_0_InterfaceLogic1">Terraria.Main.DrawInterface_0_InterfaceLogic1</c></summary>
-        public static class DrawInterface_0_InterfaceLogic1EventArgs
+        public static partial class DrawInterface_0_InterfaceLogic1EventArgs
         {
             /// <summary>The signatures for <c cref="global::Terraria.Main.DrawInterface_0_InterfaceLogic1">Terraria.Main.DrawInterface_0_InterfaceLogic1</c></summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// The first interface logic pass takes no arguments beyond the delegate instance.

@@ -51,57 +51,7 @@ namespace On.HookEvents.Terraria
 						HookEndpointManager.Remove<hook_EndInvoke>(typeof(Target.SetMonitorOnceEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
 					}
 				}
-
-				/// <summary>
-				/// A hook receives the original as orig, then the instance as self, then the
-				/// method's own arguments. Calling orig runs the original behaviour, and returning
-				/// without calling it replaces that behaviour. EditorBrowsable(Never) hides the
-				/// type from completion lists. The type stays public because the public event's
-				/// type has to be at least as accessible as the event.
-				/// </summary>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, Target.SetMonitorOnceEventArgs.OriginalMethodDelegate self, object sender, PreparingDeviceSettingsEventArgs e, AsyncCallback callback, object @object);
-
-				/// <summary>
-				/// The return type and parameters mirror EndInvoke so the hook can forward result
-				/// to orig unchanged.
-				/// </summary>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_EndInvoke(orig_EndInvoke orig, Target.SetMonitorOnceEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_Invoke(orig_Invoke orig, Target.SetMonitorOnceEventArgs.OriginalMethodDelegate self, object sender, PreparingDeviceSettingsEventArgs e);
-
-				/// <summary>
-				/// Every delegate type's constructor takes the bound target object and a native
-				/// function pointer (nint). Hooking it intercepts each construction of an
-				/// OriginalMethodDelegate instance.
-				/// </summary>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_ctor(orig_ctor orig, Target.SetMonitorOnceEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-				/// <summary>
-				/// This has the same shape as the hook without the leading orig. The instance is
-				/// passed explicitly as self because the hooked member is an instance method.
-				/// </summary>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate IAsyncResult orig_BeginInvoke(Target.SetMonitorOnceEventArgs.OriginalMethodDelegate self, object sender, PreparingDeviceSettingsEventArgs e, AsyncCallback callback, object @object);
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_EndInvoke(Target.SetMonitorOnceEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_Invoke(Target.SetMonitorOnceEventArgs.OriginalMethodDelegate self, object sender, PreparingDeviceSettingsEventArgs e);
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_ctor(Target.SetMonitorOnceEventArgs.OriginalMethodDelegate self, object @object, nint method);
 			}
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, Target.SetMonitorOnceEventArgs self);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_ctor(Target.SetMonitorOnceEventArgs self);
 		}
 		#endregion Main.SetMonitorOnceEventArgs
 		#region Main.SetTitleEventArgs

@@ -9,13 +9,13 @@ namespace On.HookEvents.Terraria {
         /// parameterless constructor. OriginalMethodDelegate has one event per member of the
         /// delegate that wraps the original method.
         /// </summary>
-        public static class LoadResourcePacksEventArgs {
+        public static partial class LoadResourcePacksEventArgs {
             /// <summary>
             /// The typeof calls below name the game's delegate type of the same name, not this
             /// static class. The hooks attach to that delegate's constructor, Invoke, BeginInvoke
             /// and EndInvoke.
             /// </summary>
-            public static class OriginalMethodDelegate {
+            public static partial class OriginalMethodDelegate {
                 /// <summary>
                 /// Every add or remove repeats the reflection lookup and nothing is cached, so each
                 /// attach or detach pays that cost again.
@@ -68,19 +68,6 @@ namespace On.HookEvents.Terraria {
                 /// <param name="object">The object parameter.</param>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.LoadResourcePacksEventArgs.OriginalMethodDelegate self, global::Terraria.IO.Preferences prefs, global::System.AsyncCallback callback, object @object);
-                /// <param name="object">The object parameter.</param>
-                /// <param name="method">The method parameter.</param>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.LoadResourcePacksEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
-                /// <param name="result">The result parameter.</param>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.LoadResourcePacksEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                /// <param name="prefs">The prefs parameter.</param>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.LoadResourcePacksEventArgs.OriginalMethodDelegate self, global::Terraria.IO.Preferences prefs);
-                /// <param name="prefs">The prefs parameter.</param>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Main.LoadResourcePacksEventArgs.OriginalMethodDelegate self, global::Terraria.IO.Preferences prefs);
                 /// <param name="prefs">The prefs parameter.</param>
                 /// <param name="callback">The callback parameter.</param>
                 /// <param name="object">The object parameter.</param>
@@ -89,10 +76,6 @@ namespace On.HookEvents.Terraria {
                 /// <param name="result">The result parameter.</param>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.LoadResourcePacksEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                /// <param name="object">The object parameter.</param>
-                /// <param name="method">The method parameter.</param>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.LoadResourcePacksEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
             }
             /// <summary>
             /// Wraps construction of the event-args object itself, not the delegate held inside it.
@@ -106,19 +89,6 @@ namespace On.HookEvents.Terraria {
                 // different member.
                 remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.Main.LoadResourcePacksEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
             }
-            /// <summary>
-            /// The handler receives orig and the instance under construction. A handler that never
-            /// calls orig keeps the original constructor body from running on that instance.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.LoadResourcePacksEventArgs self);
-
-            /// <summary>
-            /// Takes only self because the hooked constructor has no parameters. Its parameter list
-            /// must mirror the hooked member after self for the hook to bind.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.LoadResourcePacksEventArgs self);
 
         }
         public static partial class ResetGameCounterEventArgs {

@@ -7,7 +7,7 @@ namespace On.HookEvents.Terraria
 		/// constructor. The nested class wraps construction and invocation of its callback delegate
 		/// type.
 		/// </summary>
-		public static class SaveResourcePacksEventArgs
+		public static partial class SaveResourcePacksEventArgs
 		{
 			/// <summary>
 			/// Every type name carries global:: on purpose. Inside this namespace, HookEvents and
@@ -42,16 +42,8 @@ namespace On.HookEvents.Terraria
 			/// here sees every construction and every Invoke, BeginInvoke and EndInvoke routed
 			/// through that type's methods.
 			/// </summary>
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
-				/// <summary>
-				/// EditorBrowsable(Never) only hides these delegate types from completion lists.
-				/// They stay public, and handlers must still match them exactly.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.Main.SaveResourcePacksEventArgs.OriginalMethodDelegate self, object @object, nint method);
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.SaveResourcePacksEventArgs.OriginalMethodDelegate self, object @object, nint method);
 				public static event hook_ctor ctor
 				{
 					add

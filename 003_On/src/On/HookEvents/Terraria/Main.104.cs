@@ -460,36 +460,8 @@ namespace On.HookEvents.Terraria
             /// <para></para>
             /// <see cref="global::Terraria.Main.PostContentLoadInitialize"/>
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                /// <summary>
-                /// Auto-Generated - Do not modify
-                /// <para></para>
-                /// <see cref="global::Terraria.Main.PostContentLoadInitialize"/>
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Main.PostContentLoadInitializeEventArgs.OriginalMethodDelegate self);
-                /// <summary>
-                /// Auto-Generated - Do not modify
-                /// <para></para>
-                /// <see cref="global::Terraria.Main.PostContentLoadInitialize"/>
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.PostContentLoadInitializeEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <summary>
-                /// Auto-Generated - Do not modify
-                /// <para></para>
-                /// <see cref="global::Terraria.Main.PostContentLoadInitialize"/>
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.PostContentLoadInitializeEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-                /// <summary>
-                /// Auto-Generated - Do not modify
-                /// <para></para>
-                /// <see cref="global::Terraria.Main.PostContentLoadInitialize"/>
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.PostContentLoadInitializeEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
                 /// <summary>
                 /// Auto-Generated - Do not modify
                 /// <para></para>

@@ -84,13 +84,13 @@ namespace On.HookEvents.Terraria
         /// <br />
         /// **OriginalMethodDelegate:**<br />
         /// `private bool get_WindyEnoughForKiteDrops();`</summary>
-        public static class get_WindyEnoughForKiteDropsEventArgs
+        public static partial class get_WindyEnoughForKiteDropsEventArgs
         {
             /// <summary>Event args containing the faux hook signature for the `get_WindyEnoughForKiteDrops` method.<br />
             /// <br />
             /// **OriginalMethodDelegate:**<br />
             /// `private bool get_WindyEnoughForKiteDrops();`</summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>Event fired when a hook hooks into the `ctor` method.<br />
                 /// <br />
@@ -205,62 +205,6 @@ namespace On.HookEvents.Terraria
                             value!);
                     }
                 }
-
-                /// <summary>Event args containing the faux hook signature for the `get_WindyEnoughForKiteDrops` method.<br />
-                /// <br />
-                /// **OriginalMethodDelegate:**<br />
-                /// `private bool get_WindyEnoughForKiteDrops();`</summary>
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool orig_Invoke(global::HookEvents.Terraria.Main.get_WindyEnoughForKiteDropsEventArgs.OriginalMethodDelegate self);
-
-                /// <summary>Event args containing the faux hook signature for the `get_WindyEnoughForKiteDrops` method.<br />
-                /// <br />
-                /// **OriginalMethodDelegate:**<br />
-                /// `private bool get_WindyEnoughForKiteDrops();`</summary>
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.get_WindyEnoughForKiteDropsEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback? callback, object? @object);
-
-                /// <summary>Event args containing the faux hook signature for the `get_WindyEnoughForKiteDrops` method.<br />
-                /// <br />
-                /// **OriginalMethodDelegate:**<br />
-                /// `private bool get_WindyEnoughForKiteDrops();`</summary>
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool orig_EndInvoke(global::HookEvents.Terraria.Main.get_WindyEnoughForKiteDropsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                /// <summary>Event args containing the faux hook signature for the `get_WindyEnoughForKiteDrops` method.<br />
-                /// <br />
-                /// **OriginalMethodDelegate:**<br />
-                /// `private bool get_WindyEnoughForKiteDrops();`</summary>
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.get_WindyEnoughForKiteDropsEventArgs.OriginalMethodDelegate self, object? @object, nint method);
-
-                /// <summary>Event args containing the faux hook signature for the `get_WindyEnoughForKiteDrops` method.<br />
-                /// <br />
-                /// **OriginalMethodDelegate:**<br />
-                /// `private bool get_WindyEnoughForKiteDrops();`</summary>
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.get_WindyEnoughForKiteDropsEventArgs.OriginalMethodDelegate self);
-
-                /// <summary>Event args containing the faux hook signature for the `get_WindyEnoughForKiteDrops` method.<br />
-                /// <br />
-                /// **OriginalMethodDelegate:**<br />
-                /// `private bool get_WindyEnoughForKiteDrops();`</summary>
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.get_WindyEnoughForKiteDropsEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback? callback, object? @object);
-
-                /// <summary>Event args containing the faux hook signature for the `get_WindyEnoughForKiteDrops` method.<br />
-                /// <br />
-                /// **OriginalMethodDelegate:**<br />
-                /// `private bool get_WindyEnoughForKiteDrops();`</summary>
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.get_WindyEnoughForKiteDropsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                /// <summary>Event args containing the faux hook signature for the `get_WindyEnoughForKiteDrops` method.<br />
-                /// <br />
-                /// **OriginalMethodDelegate:**<br />
-                /// `private bool get_WindyEnoughForKiteDrops();`</summary>
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.get_WindyEnoughForKiteDropsEventArgs.OriginalMethodDelegate self, object? @object, nint method);
             }
 
             /// <summary>Event fired when a hook hooks into the `ctor` method.<br />
@@ -290,33 +234,19 @@ namespace On.HookEvents.Terraria
                         value!);
                 }
             }
-
-            /// <summary>Event args containing the faux hook signature for the `get_WindyEnoughForKiteDrops` method.<br />
-            /// <br />
-            /// **OriginalMethodDelegate:**<br />
-            /// `private bool get_WindyEnoughForKiteDrops();`</summary>
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.get_WindyEnoughForKiteDropsEventArgs self);
-
-            /// <summary>Event args containing the faux hook signature for the `get_WindyEnoughForKiteDrops` method.<br />
-            /// <br />
-            /// **OriginalMethodDelegate:**<br />
-            /// `private bool get_WindyEnoughForKiteDrops();`</summary>
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.get_WindyEnoughForKiteDropsEventArgs self);
         }
 
         /// <summary>Event args containing the faux hook signature for the `UpdateAudio_DecideOnTOWMusic` method.<br />
         /// <br />
         /// **OriginalMethodDelegate:**<br />
         /// `private void UpdateAudio_DecideOnTOWMusic();`</summary>
-        public static class UpdateAudio_DecideOnTOWMusicEventArgs
+        public static partial class UpdateAudio_DecideOnTOWMusicEventArgs
         {
             /// <summary>Event args containing the faux hook signature for the `UpdateAudio_DecideOnTOWMusic` method.<br />
             /// <br />
             /// **OriginalMethodDelegate:**<br />
             /// `private void UpdateAudio_DecideOnTOWMusic();`</summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>Event fired when a hook hooks into the `ctor` method.<br />
                 /// <br />
@@ -425,62 +355,6 @@ namespace On.HookEvents.Terraria
                             value!);
                     }
                 }
-
-                /// <summary>Event args containing the faux hook signature for the `UpdateAudio_DecideOnTOWMusic` method.<br />
-                /// <br />
-                /// **OriginalMethodDelegate:**<br />
-                /// `private void UpdateAudio_DecideOnTOWMusic();`</summary>
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Main.UpdateAudio_DecideOnTOWMusicEventArgs.OriginalMethodDelegate self);
-
-                /// <summary>Event args containing the faux hook signature for the `UpdateAudio_DecideOnTOWMusic` method.<br />
-                /// <br />
-                /// **OriginalMethodDelegate:**<br />
-                /// `private void UpdateAudio_DecideOnTOWMusic();`</summary>
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.UpdateAudio_DecideOnTOWMusicEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback? callback, object? @object);
-
-                /// <summary>Event args containing the faux hook signature for the `UpdateAudio_DecideOnTOWMusic` method.<br />
-                /// <br />
-                /// **OriginalMethodDelegate:**<br />
-                /// `private void UpdateAudio_DecideOnTOWMusic();`</summary>
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.UpdateAudio_DecideOnTOWMusicEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                /// <summary>Event args containing the faux hook signature for the `UpdateAudio_DecideOnTOWMusic` method.<br />
-                /// <br />
-                /// **OriginalMethodDelegate:**<br />
-                /// `private void UpdateAudio_DecideOnTOWMusic();`</summary>
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.UpdateAudio_DecideOnTOWMusicEventArgs.OriginalMethodDelegate self, object? @object, nint method);
-
-                /// <summary>Event args containing the faux hook signature for the `UpdateAudio_DecideOnTOWMusic` method.<br />
-                /// <br />
-                /// **OriginalMethodDelegate:**<br />
-                /// `private void UpdateAudio_DecideOnTOWMusic();`</summary>
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.UpdateAudio_DecideOnTOWMusicEventArgs.OriginalMethodDelegate self);
-
-                /// <summary>Event args containing the faux hook signature for the `UpdateAudio_DecideOnTOWMusic` method.<br />
-                /// <br />
-                /// **OriginalMethodDelegate:**<br />
-                /// `private void UpdateAudio_DecideOnTOWMusic();`</summary>
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.UpdateAudio_DecideOnTOWMusicEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback? callback, object? @object);
-
-                /// <summary>Event args containing the faux hook signature for the `UpdateAudio_DecideOnTOWMusic` method.<br />
-                /// <br />
-                /// **OriginalMethodDelegate:**<br />
-                /// `private void UpdateAudio_DecideOnTOWMusic();`</summary>
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.UpdateAudio_DecideOnTOWMusicEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                /// <summary>Event args containing the faux hook signature for the `UpdateAudio_DecideOnTOWMusic` method.<br />
-                /// <br />
-                /// **OriginalMethodDelegate:**<br />
-                /// `private void UpdateAudio_DecideOnTOWMusic();`</summary>
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.UpdateAudio_DecideOnTOWMusicEventArgs.OriginalMethodDelegate self, object? @object, nint method);
             }
 
             /// <summary>Event fired when a hook hooks into the `ctor` method.<br />
@@ -510,20 +384,6 @@ namespace On.HookEvents.Terraria
                         value!);
                 }
             }
-
-            /// <summary>Event args containing the faux hook signature for the `UpdateAudio_DecideOnTOWMusic` method.<br />
-            /// <br />
-            /// **OriginalMethodDelegate:**<br />
-            /// `private void UpdateAudio_DecideOnTOWMusic();`</summary>
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.UpdateAudio_DecideOnTOWMusicEventArgs self);
-
-            /// <summary>Event args containing the faux hook signature for the `UpdateAudio_DecideOnTOWMusic` method.<br />
-            /// <br />
-            /// **OriginalMethodDelegate:**<br />
-            /// `private void UpdateAudio_DecideOnTOWMusic();`</summary>
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.UpdateAudio_DecideOnTOWMusicEventArgs self);
         }
 
         /// <summary>Event args containing the faux hook signature for the `UpdateAudio_DecideOnNewMusic` method.<br />
@@ -666,27 +526,6 @@ namespace On.HookEvents.Terraria
                             value!);
                     }
                 }
-
-                /// <summary>Event args containing the faux hook signature for the `UpdateAudio_DecideOnNewMusic` method.<br />
-                /// <br />
-                /// **OriginalMethodDelegate:**<br />
-                /// `private void UpdateAudio_DecideOnNewMusic();`</summary>
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.UpdateAudio_DecideOnNewMusicEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback? callback, object? @object);
-
-                /// <summary>Event args containing the faux hook signature for the `UpdateAudio_DecideOnNewMusic` method.<br />
-                /// <br />
-                /// **OriginalMethodDelegate:**<br />
-                /// `private void UpdateAudio_DecideOnNewMusic();`</summary>
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.UpdateAudio_DecideOnNewMusicEventArgs.OriginalMethodDelegate self);
-
-                /// <summary>Event args containing the faux hook signature for the `UpdateAudio_DecideOnNewMusic` method.<br />
-                /// <br />
-                /// **OriginalMethodDelegate:**<br />
-                /// `private void UpdateAudio_DecideOnNewMusic();`</summary>
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.UpdateAudio_DecideOnNewMusicEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
             }
         }
     }

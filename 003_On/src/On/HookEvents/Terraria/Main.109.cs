@@ -10,7 +10,7 @@ namespace On.HookEvents.Terraria
             /// its Invoke, BeginInvoke and EndInvoke members. Each event attaches or detaches a
             /// MonoMod detour on the matching member.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// Subscribing with += installs a detour through HookEndpointManager, and -=
@@ -139,22 +139,6 @@ namespace On.HookEvents.Terraria
                 public delegate bool hook_EndInvoke(Main.isHalloweenDateNowEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.isHalloweenDateNowEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
                 /// <summary>
-                /// Returns bool because the wrapped delegate's Invoke returns bool. The hook's
-                /// return value is what callers receive, so a hook that skips orig must supply the
-                /// result itself.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool hook_Invoke(Main.isHalloweenDateNowEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.isHalloweenDateNowEventArgs.OriginalMethodDelegate self);
-
-                /// <summary>
-                /// The object and method parameters mirror the delegate constructor's target and
-                /// function pointer. Passing them to orig unchanged keeps the new delegate bound to
-                /// the same method.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(Main.isHalloweenDateNowEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.isHalloweenDateNowEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                /// <summary>
                 /// The orig delegates are what hooks receive and call to run the original member.
                 /// The instance comes first, then that member's own parameters.
                 /// </summary>
@@ -177,13 +161,6 @@ namespace On.HookEvents.Terraria
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.Main.isHalloweenDateNowEventArgs.OriginalMethodDelegate self, object @object, nint method);
             }
-
-            /// <summary>
-            /// No parameters beyond the instance, because the event-args type is built with its
-            /// parameterless constructor, matching the EmptyTypes lookup used for its ctor event.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(Main.isHalloweenDateNowEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.isHalloweenDateNowEventArgs self);
 
             /// <summary>
             /// The hook must call this to run the event-args constructor body. Skipping it leaves

@@ -11,12 +11,6 @@ namespace On.HookEvents.Terraria
         {
             public static partial class OriginalMethodDelegate
             {
-                /// <summary>
-                /// A hook for BeginInvoke receives the original as orig and should call it to start
-                /// the asynchronous invocation unless it supplies its own IAsyncResult.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DrawInterface_1_1_DrawEmoteBubblesInWorldEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, System.Object @object);
 
                 /// <summary>
                 /// EndInvoke returns void here because the wrapped delegate returns nothing, so a

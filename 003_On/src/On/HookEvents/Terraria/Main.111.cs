@@ -14,7 +14,7 @@ namespace On.HookEvents.Terraria
         /// Hook events for the NotifyOfEventEventArgs constructor and for the members of its nested
         /// delegate type.
         /// </summary>
-        public static class NotifyOfEventEventArgs
+        public static partial class NotifyOfEventEventArgs
         {
             /// <summary>
             /// Instance is required because constructors and delegate Invoke methods are instance
@@ -43,7 +43,7 @@ namespace On.HookEvents.Terraria
             /// Targets the nested OriginalMethodDelegate type, so these hooks catch that delegate's
             /// construction and invocation, not the event args object.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// Delegate types always have a constructor taking the target object and a native
@@ -88,50 +88,14 @@ namespace On.HookEvents.Terraria
                     add { HookEndpointManager.Add<hook_EndInvoke>(Method("EndInvoke", typeof(IAsyncResult)), value); }
                     remove { HookEndpointManager.Remove<hook_EndInvoke>(Method("EndInvoke", typeof(IAsyncResult)), value); }
                 }
-
-                /// <summary>
-                /// Each hook_ delegate takes orig and self first, followed by the target's
-                /// parameters in order. A hook that never calls orig stops the original body from
-                /// running.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, TargetMain.NotifyOfEventEventArgs.OriginalMethodDelegate self, GameNotificationType type, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, TargetMain.NotifyOfEventEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, TargetMain.NotifyOfEventEventArgs.OriginalMethodDelegate self, GameNotificationType type);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, TargetMain.NotifyOfEventEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <summary>
-                /// Each orig_ delegate has the target's own signature with self added first. Its
-                /// parameters must stay in step with the matching hook_ delegate and with the
-                /// target method.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(TargetMain.NotifyOfEventEventArgs.OriginalMethodDelegate self, GameNotificationType type, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(TargetMain.NotifyOfEventEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(TargetMain.NotifyOfEventEventArgs.OriginalMethodDelegate self, GameNotificationType type);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(TargetMain.NotifyOfEventEventArgs.OriginalMethodDelegate self, object @object, nint method);
             }
-
-            /// <summary>
-            /// A constructor hook must call orig(self) for the parameterless constructor to run on
-            /// self.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, TargetMain.NotifyOfEventEventArgs self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(TargetMain.NotifyOfEventEventArgs self);
         }
 
         /// <summary>
         /// Same layout as NotifyOfEventEventArgs, except that the nested delegate passes GameTime
         /// by reference.
         /// </summary>
-        public static class DoUpdateEventArgs
+        public static partial class DoUpdateEventArgs
         {
             private const BindingFlags AnyInstance = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
 
@@ -144,7 +108,7 @@ namespace On.HookEvents.Terraria
                 remove { HookEndpointManager.Remove<hook_ctor>(Constructor, value); }
             }
 
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 private static MethodBase Constructor =>
                     typeof(TargetMain.DoUpdateEventArgs.OriginalMethodDelegate).GetConstructor(AnyInstance, null, new[] { typeof(object), typeof(nint) }, null);
@@ -180,40 +144,14 @@ namespace On.HookEvents.Terraria
                     add { HookEndpointManager.Add<hook_EndInvoke>(Method("EndInvoke", typeof(IAsyncResult)), value); }
                     remove { HookEndpointManager.Remove<hook_EndInvoke>(Method("EndInvoke", typeof(IAsyncResult)), value); }
                 }
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, TargetMain.DoUpdateEventArgs.OriginalMethodDelegate self, ref GameTime gameTime, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, TargetMain.DoUpdateEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                /// <summary>
-                /// The ref parameter lets a hook replace gameTime before calling orig, and the
-                /// caller sees that change after Invoke returns.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, TargetMain.DoUpdateEventArgs.OriginalMethodDelegate self, ref GameTime gameTime);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, TargetMain.DoUpdateEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(TargetMain.DoUpdateEventArgs.OriginalMethodDelegate self, ref GameTime gameTime, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(TargetMain.DoUpdateEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(TargetMain.DoUpdateEventArgs.OriginalMethodDelegate self, ref GameTime gameTime);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(TargetMain.DoUpdateEventArgs.OriginalMethodDelegate self, object @object, nint method);
             }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, TargetMain.DoUpdateEventArgs self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(TargetMain.DoUpdateEventArgs self);
         }
 
         /// <summary>
         /// Same layout, but the nested delegate has no parameters of its own, so BeginInvoke takes
         /// only the callback and state.
         /// </summary>
-        public static class UpdateCreativeGameModeOverrideEventArgs
+        public static partial class UpdateCreativeGameModeOverrideEventArgs
         {
             private const BindingFlags AnyInstance = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
 
@@ -226,7 +164,7 @@ namespace On.HookEvents.Terraria
                 remove { HookEndpointManager.Remove<hook_ctor>(Constructor, value); }
             }
 
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 private static MethodBase Constructor =>
                     typeof(TargetMain.UpdateCreativeGameModeOverrideEventArgs.OriginalMethodDelegate).GetConstructor(AnyInstance, null, new[] { typeof(object), typeof(nint) }, null);
@@ -259,29 +197,7 @@ namespace On.HookEvents.Terraria
                     add { HookEndpointManager.Add<hook_EndInvoke>(Method("EndInvoke", typeof(IAsyncResult)), value); }
                     remove { HookEndpointManager.Remove<hook_EndInvoke>(Method("EndInvoke", typeof(IAsyncResult)), value); }
                 }
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, TargetMain.UpdateCreativeGameModeOverrideEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, TargetMain.UpdateCreativeGameModeOverrideEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, TargetMain.UpdateCreativeGameModeOverrideEventArgs.OriginalMethodDelegate self);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, TargetMain.UpdateCreativeGameModeOverrideEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(TargetMain.UpdateCreativeGameModeOverrideEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(TargetMain.UpdateCreativeGameModeOverrideEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(TargetMain.UpdateCreativeGameModeOverrideEventArgs.OriginalMethodDelegate self);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(TargetMain.UpdateCreativeGameModeOverrideEventArgs.OriginalMethodDelegate self, object @object, nint method);
             }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, TargetMain.UpdateCreativeGameModeOverrideEventArgs self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(TargetMain.UpdateCreativeGameModeOverrideEventArgs self);
         }
 
         public static partial class TryPlayingCreditsRollEventArgs

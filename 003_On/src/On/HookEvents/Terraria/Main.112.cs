@@ -6,22 +6,11 @@ using MonoMod.RuntimeDetour.HookGen;
 namespace On.HookEvents.Terraria {
     public static partial class Main {
 
-        public static partial class TrySyncingItemArrayEventArgs {
-            /// <summary>
-            /// The shape of a hook on the TrySyncingItemArrayEventArgs constructor: orig runs the
-            /// original body for self, and skipping it leaves that body unrun.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.TrySyncingItemArrayEventArgs self);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.TrySyncingItemArrayEventArgs self);
-        }
-
         /// <summary>
         /// Hook points for ShouldUpdateEntitiesEventArgs: its parameterless constructor, plus the
         /// constructor and call paths of its nested OriginalMethodDelegate.
         /// </summary>
-        public static class ShouldUpdateEntitiesEventArgs {
+        public static partial class ShouldUpdateEntitiesEventArgs {
             /// <summary>
             /// Each add and remove resolves the target by reflection again, so the lookup cost
             /// falls on subscribing and unsubscribing, not on every construction of the argument
@@ -40,14 +29,6 @@ namespace On.HookEvents.Terraria {
                 remove { HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.Main.ShouldUpdateEntitiesEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value); }
             }
             /// <summary>
-            /// The hook receives orig and self. The original constructor body runs only if the hook
-            /// calls orig(self), and the hook can act before or after that call. EditorBrowsable
-            /// Never hides the type from completion lists; it stays public because the event
-            /// signature needs it.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.ShouldUpdateEntitiesEventArgs self);
-            /// <summary>
             /// Matches the detoured constructor's own signature, with the instance passed
             /// explicitly as the first argument.
             /// </summary>
@@ -57,7 +38,7 @@ namespace On.HookEvents.Terraria {
             /// OriginalMethodDelegate is itself a delegate type, so the members hooked here are the
             /// runtime-provided constructor, Invoke, BeginInvoke and EndInvoke.
             /// </summary>
-            public static class OriginalMethodDelegate {
+            public static partial class OriginalMethodDelegate {
                 public static event hook_ctor ctor {
                     // The (object, nint) shape is the standard delegate constructor, taking the
                     // target instance and a pointer to the method it will call. This hook runs
@@ -65,8 +46,6 @@ namespace On.HookEvents.Terraria {
                     add { HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.Main.ShouldUpdateEntitiesEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(object), typeof(nint) }, null), value); }
                     remove { HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.Main.ShouldUpdateEntitiesEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(object), typeof(nint) }, null), value); }
                 }
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.ShouldUpdateEntitiesEventArgs.OriginalMethodDelegate self, object @object, nint method);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.Main.ShouldUpdateEntitiesEventArgs.OriginalMethodDelegate self, object @object, nint method);
                 public static event hook_EndInvoke EndInvoke {
@@ -87,11 +66,6 @@ namespace On.HookEvents.Terraria {
                     add { HookEndpointManager.Add<hook_Invoke>(typeof(global::HookEvents.Terraria.Main.ShouldUpdateEntitiesEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value); }
                     remove { HookEndpointManager.Remove<hook_Invoke>(typeof(global::HookEvents.Terraria.Main.ShouldUpdateEntitiesEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value); }
                 }
-                /// <summary>
-                /// The return type must stay bool to match the detoured Invoke.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.ShouldUpdateEntitiesEventArgs.OriginalMethodDelegate self);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate bool orig_Invoke(global::HookEvents.Terraria.Main.ShouldUpdateEntitiesEventArgs.OriginalMethodDelegate self);
                 public static event hook_BeginInvoke BeginInvoke {

@@ -9,18 +9,6 @@ namespace On.HookEvents.Terraria
         {
             public static partial class OriginalMethodDelegate
             {
-                /// <summary>
-                /// Hidden from IntelliSense only; the type stays public. Hook code normally meets
-                /// it as the first parameter of hook_BeginInvoke rather than naming it directly.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.UpdateWorld_DustEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-                /// <summary>
-                /// The return value is what the hooked BeginInvoke returns to its caller. Return
-                /// orig's result unless the hook means to replace it.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.UpdateWorld_DustEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
 
                 /// <summary>
                 /// Adding or removing a handler on this event installs or detaches a runtime detour
@@ -55,17 +43,6 @@ namespace On.HookEvents.Terraria
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.Main.UpdateWorld_DustEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.UpdateWorld_DustEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.UpdateWorld_DustEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                /// <summary>
-                /// orig receives the IAsyncResult handed to EndInvoke. Passing a different one
-                /// changes which call the original completes.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.UpdateWorld_DustEventArgs.OriginalMethodDelegate self, IAsyncResult result);
 
                 public static event hook_EndInvoke EndInvoke
                 {
@@ -88,14 +65,6 @@ namespace On.HookEvents.Terraria
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_Invoke(global::HookEvents.Terraria.Main.UpdateWorld_DustEventArgs.OriginalMethodDelegate self);
-                /// <summary>
-                /// A hook_ delegate always takes the orig_ delegate first and then the original
-                /// arguments. Calling orig runs the original body (or the next hook in the chain).
-                /// Not calling it skips that body entirely, so a hook that only observes must still
-                /// call orig and pass its result on.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.UpdateWorld_DustEventArgs.OriginalMethodDelegate self);
             }
 
             /// <summary>
@@ -104,22 +73,14 @@ namespace On.HookEvents.Terraria
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.Main.UpdateWorld_DustEventArgs self);
-            /// <summary>
-            /// self is the instance under construction. Fields set by the constructor body are only
-            /// in place after orig returns, so read them after the call, not before.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.UpdateWorld_DustEventArgs self);
         }
 
-        public static class UpdateWorld_FloatingTextEventArgs
+        public static partial class UpdateWorld_FloatingTextEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.Main.UpdateWorld_FloatingTextEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.UpdateWorld_FloatingTextEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
                 /// <summary>
                 /// Hooks the delegate type's own constructor, not the event-args constructor. It
@@ -144,8 +105,6 @@ namespace On.HookEvents.Terraria
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_Invoke(global::HookEvents.Terraria.Main.UpdateWorld_FloatingTextEventArgs.OriginalMethodDelegate self);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.UpdateWorld_FloatingTextEventArgs.OriginalMethodDelegate self);
 
                 /// <summary>
                 /// Invoke is the synchronous call of the delegate, so a hook here wraps every
@@ -166,11 +125,6 @@ namespace On.HookEvents.Terraria
                     }
                 }
 
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.UpdateWorld_FloatingTextEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.UpdateWorld_FloatingTextEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-
                 /// <summary>
                 /// Same BeginInvoke detour as the dust delegate, but keyed to the floating-text
                 /// delegate type, so hooks on one never fire for the other.
@@ -186,11 +140,6 @@ namespace On.HookEvents.Terraria
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.UpdateWorld_FloatingTextEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(AsyncCallback), typeof(object) }, null), value);
                     }
                 }
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.UpdateWorld_FloatingTextEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.UpdateWorld_FloatingTextEventArgs.OriginalMethodDelegate self, IAsyncResult result);
 
                 /// <summary>
                 /// Paired with BeginInvoke above. A hook that swaps the IAsyncResult in BeginInvoke
@@ -211,8 +160,6 @@ namespace On.HookEvents.Terraria
 
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.Main.UpdateWorld_FloatingTextEventArgs self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.UpdateWorld_FloatingTextEventArgs self);
 
             /// <summary>
             /// Hooks the parameterless UpdateWorld_FloatingTextEventArgs constructor, which runs
@@ -237,9 +184,9 @@ namespace On.HookEvents.Terraria
         /// Same layout as the floating-text class: hooks for the event-args constructor, plus the
         /// delegate's constructor, Invoke, BeginInvoke and EndInvoke.
         /// </summary>
-        public static class UpdateWorld_TimeEventArgs
+        public static partial class UpdateWorld_TimeEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.Main.UpdateWorld_TimeEventArgs.OriginalMethodDelegate self, object @object, nint method);
@@ -283,11 +230,6 @@ namespace On.HookEvents.Terraria
                     }
                 }
 
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.UpdateWorld_TimeEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.UpdateWorld_TimeEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-
                 /// <summary>
                 /// Keyed to the time delegate's BeginInvoke. The types (AsyncCallback, object) must
                 /// stay identical in add and remove.
@@ -303,11 +245,6 @@ namespace On.HookEvents.Terraria
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.UpdateWorld_TimeEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(AsyncCallback), typeof(object) }, null), value);
                     }
                 }
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.UpdateWorld_TimeEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.UpdateWorld_TimeEventArgs.OriginalMethodDelegate self, IAsyncResult result);
 
                 public static event hook_EndInvoke EndInvoke
                 {

@@ -54,34 +54,8 @@ namespace On.HookEvents.Terraria
     {
         public static partial class DoUpdate_AltEnter_ToggleFullscreenEventArgs
         {
-            /// <summary>
-            /// The orig delegate mirrors the hooked member with the instance moved to the first
-            /// parameter, so self is the object being constructed. It is hidden from editor
-            /// completion because mods attach through the event rather than naming this type.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.DoUpdate_AltEnter_ToggleFullscreenEventArgs self);
-            /// <summary>
-            /// A hook receives the original as its first argument. Calling orig(self) runs the
-            /// original constructor body, and returning without calling it skips that body
-            /// entirely, so a hook that only adds behaviour must still call orig.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DoUpdate_AltEnter_ToggleFullscreenEventArgs self);
             public static partial class OriginalMethodDelegate
             {
-                /// <summary>
-                /// Every delegate type is constructed from a target object and a native method
-                /// pointer, which is why this constructor takes object and nint.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.DoUpdate_AltEnter_ToggleFullscreenEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DoUpdate_AltEnter_ToggleFullscreenEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Main.DoUpdate_AltEnter_ToggleFullscreenEventArgs.OriginalMethodDelegate self);
-                [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.DoUpdate_AltEnter_ToggleFullscreenEventArgs.OriginalMethodDelegate self);
                 /// <summary>
                 /// This is a static event, so a handler applies to every call in the process, not
                 /// to one instance. It stays attached until the same delegate is removed.
@@ -104,10 +78,6 @@ namespace On.HookEvents.Terraria
                         HookEndpointManager.Remove<hook_Invoke>(typeof(global::HookEvents.Terraria.Main.DoUpdate_AltEnter_ToggleFullscreenEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
                     }
                 }
-                [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.DoUpdate_AltEnter_ToggleFullscreenEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-                [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DoUpdate_AltEnter_ToggleFullscreenEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
                 public static event hook_BeginInvoke BeginInvoke
                 {
                     add
@@ -130,10 +100,6 @@ namespace On.HookEvents.Terraria
                         }, null), value);
                     }
                 }
-                [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.DoUpdate_AltEnter_ToggleFullscreenEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.DoUpdate_AltEnter_ToggleFullscreenEventArgs.OriginalMethodDelegate self, IAsyncResult result);
                 public static event hook_EndInvoke EndInvoke
                 {
                     add

@@ -9,16 +9,6 @@ public static partial class Main
 {
     public static partial class DoUpdate_AnimateBackgroundsEventArgs
     {
-        /// <summary>
-        /// Inside the OriginalMethodDelegate class below, the names orig_ctor and hook_ctor refer
-        /// to that class's own (object, nint) versions, not to these parameterless ones.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_ctor(global::HookEvents.Terraria.Main.DoUpdate_AnimateBackgroundsEventArgs self);
-        /// <summary>
-        /// A hook receives the original as orig. Calling orig(self) runs the constructor body, and
-        /// returning without calling it skips that body for this instance.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DoUpdate_AnimateBackgroundsEventArgs self);
         public static partial class OriginalMethodDelegate
         {
             /// <summary>
@@ -53,30 +43,6 @@ public static partial class Main
                 add => HookEndpointManager.Add<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.DoUpdate_AnimateBackgroundsEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
                 remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.DoUpdate_AnimateBackgroundsEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
             }
-
-            /// <summary>
-            /// The hook signature is the orig signature with orig put first. This pairing is what
-            /// lets a handler wrap, replace or skip the original call.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.DoUpdate_AnimateBackgroundsEventArgs.OriginalMethodDelegate self);
-    
-            [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_Invoke(global::HookEvents.Terraria.Main.DoUpdate_AnimateBackgroundsEventArgs.OriginalMethodDelegate self);
-    
-            [EditorBrowsable(EditorBrowsableState.Never)] public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DoUpdate_AnimateBackgroundsEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
-    
-            [EditorBrowsable(EditorBrowsableState.Never)] public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.DoUpdate_AnimateBackgroundsEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
-    
-            [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.DoUpdate_AnimateBackgroundsEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-    
-            [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.DoUpdate_AnimateBackgroundsEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-    
-            /// <summary>
-            /// (object, nint) is the constructor every delegate type has: the target instance, or
-            /// null for a static method, and a native pointer to the method.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DoUpdate_AnimateBackgroundsEventArgs.OriginalMethodDelegate self, object @object, nint method);
-    
-            [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_ctor(global::HookEvents.Terraria.Main.DoUpdate_AnimateBackgroundsEventArgs.OriginalMethodDelegate self, object @object, nint method);
         }
     }
     /// <summary>
@@ -84,7 +50,7 @@ public static partial class Main
     /// HookEvents would resolve to On.HookEvents, so the hook would be aimed at this class instead
     /// of the event-argument type.
     /// </summary>
-    public static class DoUpdate_AnimateBackgrounds_UpdateForestEventArgs
+    public static partial class DoUpdate_AnimateBackgrounds_UpdateForestEventArgs
     {
         /// <summary>
         /// Attaching here hooks the parameterless instance constructor of the event-argument type.
@@ -97,14 +63,11 @@ public static partial class Main
             add => HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.Main.DoUpdate_AnimateBackgrounds_UpdateForestEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
             remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.Main.DoUpdate_AnimateBackgrounds_UpdateForestEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_ctor(global::HookEvents.Terraria.Main.DoUpdate_AnimateBackgrounds_UpdateForestEventArgs self);
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DoUpdate_AnimateBackgrounds_UpdateForestEventArgs self);
         /// <summary>
         /// Holds hooks on the callback delegate type itself: its construction and its Invoke,
         /// BeginInvoke and EndInvoke methods.
         /// </summary>
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             public static event hook_ctor ctor
             {
@@ -136,27 +99,6 @@ public static partial class Main
                 add => HookEndpointManager.Add<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.DoUpdate_AnimateBackgrounds_UpdateForestEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
                 remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.DoUpdate_AnimateBackgrounds_UpdateForestEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
             }
-
-            /// <summary>
-            /// bgIndex and bgSet reach the handler as they were passed in. bgSet is an array, so a
-            /// handler that changes its elements before calling orig changes what the original
-            /// sees.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.DoUpdate_AnimateBackgrounds_UpdateForestEventArgs.OriginalMethodDelegate self, int bgIndex, int[] bgSet);
-    
-            [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_Invoke(global::HookEvents.Terraria.Main.DoUpdate_AnimateBackgrounds_UpdateForestEventArgs.OriginalMethodDelegate self, int bgIndex, int[] bgSet);
-    
-            [EditorBrowsable(EditorBrowsableState.Never)] public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DoUpdate_AnimateBackgrounds_UpdateForestEventArgs.OriginalMethodDelegate self, int bgIndex, int[] bgSet, System.AsyncCallback callback, object @object);
-    
-            [EditorBrowsable(EditorBrowsableState.Never)] public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.DoUpdate_AnimateBackgrounds_UpdateForestEventArgs.OriginalMethodDelegate self, int bgIndex, int[] bgSet, System.AsyncCallback callback, object @object);
-    
-            [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.DoUpdate_AnimateBackgrounds_UpdateForestEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-    
-            [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.DoUpdate_AnimateBackgrounds_UpdateForestEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-    
-            [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DoUpdate_AnimateBackgrounds_UpdateForestEventArgs.OriginalMethodDelegate self, object @object, nint method);
-    
-            [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_ctor(global::HookEvents.Terraria.Main.DoUpdate_AnimateBackgrounds_UpdateForestEventArgs.OriginalMethodDelegate self, object @object, nint method);
         }
     }
     public static class DoUpdate_AutoSaveEventArgs

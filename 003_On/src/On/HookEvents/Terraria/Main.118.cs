@@ -54,7 +54,7 @@ namespace On.HookEvents.Terraria
         /// Hook points for UpdateMenuEventArgs: its parameterless constructor plus the constructor
         /// and invoke members of its nested delegate type.
         /// </summary>
-        public static class UpdateMenuEventArgs
+        public static partial class UpdateMenuEventArgs
         {
             /// <summary>
             /// Add and remove resolve the same constructor with identical flags and an empty type
@@ -64,7 +64,7 @@ namespace On.HookEvents.Terraria
             /// <summary>
             /// Mirrors the nested delegate type so its members can be hooked by the same names.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// A delegate type's constructor takes the target object and a native method
@@ -85,11 +85,6 @@ namespace On.HookEvents.Terraria
                 /// </summary>
                 public static event hook_BeginInvoke BeginInvoke { add => HookEndpointManager.Add(typeof(global::HookEvents.Terraria.Main.UpdateMenuEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.AsyncCallback), typeof(object) }, null), value); remove => HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.Main.UpdateMenuEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.AsyncCallback), typeof(object) }, null), value); }
                 public static event hook_EndInvoke EndInvoke { add => HookEndpointManager.Add(typeof(global::HookEvents.Terraria.Main.UpdateMenuEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.IAsyncResult) }, null), value); remove => HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.Main.UpdateMenuEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.IAsyncResult) }, null), value); }
-                /// <summary>
-                /// orig_ and hook_ delegates are hidden from IntelliSense; callers normally meet
-                /// them only as the types of the events above.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)] public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.UpdateMenuEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
                 [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.UpdateMenuEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
                 [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_Invoke(global::HookEvents.Terraria.Main.UpdateMenuEventArgs.OriginalMethodDelegate self);
                 /// <summary>
@@ -97,7 +92,6 @@ namespace On.HookEvents.Terraria
                 /// InputTextSignCancelEventArgs.
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_ctor(global::HookEvents.Terraria.Main.UpdateMenuEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-                [EditorBrowsable(EditorBrowsableState.Never)] public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.UpdateMenuEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
                 [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.UpdateMenuEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
                 [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.UpdateMenuEventArgs.OriginalMethodDelegate self);
                 [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.UpdateMenuEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
@@ -154,7 +148,7 @@ namespace On.HookEvents.Terraria
             /// arguments and a string result.
             /// </summary>
             public static event hook_ctor ctor { add => HookEndpointManager.Add(typeof(global::HookEvents.Terraria.Main.GetInputTextEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value); remove => HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.Main.GetInputTextEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value); }
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// Fires when a GetInputTextEventArgs.OriginalMethodDelegate is constructed, before
@@ -173,22 +167,6 @@ namespace On.HookEvents.Terraria
                 /// </summary>
                 public static event hook_BeginInvoke BeginInvoke { add => HookEndpointManager.Add(typeof(global::HookEvents.Terraria.Main.GetInputTextEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string), typeof(bool), typeof(global::System.AsyncCallback), typeof(object) }, null), value); remove => HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.Main.GetInputTextEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string), typeof(bool), typeof(global::System.AsyncCallback), typeof(object) }, null), value); }
                 public static event hook_EndInvoke EndInvoke { add => HookEndpointManager.Add(typeof(global::HookEvents.Terraria.Main.GetInputTextEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.IAsyncResult) }, null), value); remove => HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.Main.GetInputTextEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.IAsyncResult) }, null), value); }
-                [EditorBrowsable(EditorBrowsableState.Never)] public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.GetInputTextEventArgs.OriginalMethodDelegate self, string oldString, bool allowMultiLine, global::System.AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)] public delegate string orig_EndInvoke(global::HookEvents.Terraria.Main.GetInputTextEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                /// <summary>
-                /// oldString and allowMultiLine pass through unchanged unless a hook substitutes
-                /// them before calling orig.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)] public delegate string orig_Invoke(global::HookEvents.Terraria.Main.GetInputTextEventArgs.OriginalMethodDelegate self, string oldString, bool allowMultiLine);
-                [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_ctor(global::HookEvents.Terraria.Main.GetInputTextEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-                [EditorBrowsable(EditorBrowsableState.Never)] public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.GetInputTextEventArgs.OriginalMethodDelegate self, string oldString, bool allowMultiLine, global::System.AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)] public delegate string hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.GetInputTextEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                /// <summary>
-                /// The string this hook returns becomes the result of Invoke, so a hook that never
-                /// calls orig can supply its own text without running the wrapped callback.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)] public delegate string hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.GetInputTextEventArgs.OriginalMethodDelegate self, string oldString, bool allowMultiLine);
-                [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.GetInputTextEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
             }
         }
     }

@@ -4,23 +4,7 @@ namespace On.HookEvents.Terraria
 {
    public static partial class Main
    {
-      #region GetInputTextEventArgs
-      public static partial class GetInputTextEventArgs
-      {
-         /// <summary>
-         /// Event Delegate
-         /// </summary>
-         /// <param name="orig">Pointer to the original method</param>
-         /// <param name="self">Reference to the type</param>
-         [EditorBrowsable(EditorBrowsableState.Never)]
-         public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.GetInputTextEventArgs self);
-         /// <summary>
-         /// Original method delegate
-         /// </summary>
-         /// <param name="self">Reference to the type</param>
-         [EditorBrowsable(EditorBrowsableState.Never)]
-         public delegate void orig_ctor(global::HookEvents.Terraria.Main.GetInputTextEventArgs self);
-      }
+#region GetInputTextEventArgs
       #endregion
       
       #region PasteTextInEventArgs
@@ -28,7 +12,7 @@ namespace On.HookEvents.Terraria
       /// Hooks for PasteTextInEventArgs: its parameterless constructor, plus the members of its
       /// nested OriginalMethodDelegate type.
       /// </summary>
-      public static class PasteTextInEventArgs
+      public static partial class PasteTextInEventArgs
       {
          /// <summary>
          /// Each += detours the constructor through HookEndpointManager. The reflection lookup runs
@@ -56,26 +40,12 @@ namespace On.HookEvents.Terraria
                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(d, value);
             }
          }
-         
-         /// <summary>
-         /// Event Delegate
-         /// </summary>
-         /// <param name="orig">Pointer to the original method</param>
-         /// <param name="self">Reference to the type</param>
-         [EditorBrowsable(EditorBrowsableState.Never)]
-         public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.PasteTextInEventArgs self);
-         /// <summary>
-         /// Original method delegate
-         /// </summary>
-         /// <param name="self">Reference to the type</param>
-         [EditorBrowsable(EditorBrowsableState.Never)]
-         public delegate void orig_ctor(global::HookEvents.Terraria.Main.PasteTextInEventArgs self);
          /// <summary>
          /// Mirrors the delegate type of the same name. Each event hooks one runtime-provided
          /// member, Invoke, BeginInvoke, EndInvoke or the constructor, through a hook_/orig_ pair
          /// whose parameters are the member's own, preceded by orig and self.
          /// </summary>
-         public static class OriginalMethodDelegate
+         public static partial class OriginalMethodDelegate
          {
             /// <summary>
             /// Subscribing detours the delegate's Invoke method; the lookup in remove must match
@@ -138,48 +108,6 @@ namespace On.HookEvents.Terraria
                   MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>(d, value);
                }
             }
-            
-            /// <summary>
-            /// Event Delegate
-            /// </summary>
-            /// <param name="orig">Pointer to the original method</param>
-            /// <param name="self">Reference to the type</param>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.PasteTextInEventArgs.OriginalMethodDelegate self, bool allowMultiLine, string newKeys, global::System.AsyncCallback callback, object @object);
-            /// <summary>
-            /// Original method delegate
-            /// </summary>
-            /// <param name="self">Reference to the type</param>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.PasteTextInEventArgs.OriginalMethodDelegate self, bool allowMultiLine, string newKeys, global::System.AsyncCallback callback, object @object);
-
-            /// <summary>
-            /// Event Delegate
-            /// </summary>
-            /// <param name="orig">Pointer to the original method</param>
-            /// <param name="self">Reference to the type</param>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate string hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.PasteTextInEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-            /// <summary>
-            /// Original method delegate
-            /// </summary>
-            /// <param name="self">Reference to the type</param>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate string orig_EndInvoke(global::HookEvents.Terraria.Main.PasteTextInEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-            /// <summary>
-            /// Event Delegate
-            /// </summary>
-            /// <param name="orig">Pointer to the original method</param>
-            /// <param name="self">Reference to the type</param>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate string hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.PasteTextInEventArgs.OriginalMethodDelegate self, bool allowMultiLine, string newKeys);
-            /// <summary>
-            /// Original method delegate
-            /// </summary>
-            /// <param name="self">Reference to the type</param>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate string orig_Invoke(global::HookEvents.Terraria.Main.PasteTextInEventArgs.OriginalMethodDelegate self, bool allowMultiLine, string newKeys);
 
             /// <summary>
             /// Hooks construction of OriginalMethodDelegate instances, which is distinct from the
@@ -201,20 +129,6 @@ namespace On.HookEvents.Terraria
                   MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(d, value);
                }
             }
-            
-            /// <summary>
-            /// Event Delegate
-            /// </summary>
-            /// <param name="orig">Pointer to the original method</param>
-            /// <param name="self">Reference to the type</param>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.PasteTextInEventArgs.OriginalMethodDelegate self, object @object, nint method);
-            /// <summary>
-            /// Original method delegate
-            /// </summary>
-            /// <param name="self">Reference to the type</param>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.PasteTextInEventArgs.OriginalMethodDelegate self, object @object, nint method);
          }
       }
       #endregion

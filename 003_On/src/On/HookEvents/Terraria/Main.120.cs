@@ -13,12 +13,6 @@ namespace On.HookEvents.Terraria
 	{
 		public static partial class DisplayAndGetFakeItemEventArgs
 		{
-			/// <summary>
-			/// Each hook_ delegate receives orig first. Calling orig runs the default constructor,
-			/// and a hook that never calls it skips that work.
-			/// </summary>
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DisplayAndGetFakeItemEventArgs self);
 
 			/// <summary>
 			/// orig_ctor is hook_ctor without its leading orig parameter. This is the form in which
@@ -29,60 +23,9 @@ namespace On.HookEvents.Terraria
 				
 			public static partial class OriginalMethodDelegate
 			{
-				/// <summary>
-				/// A hook sees the target and the method pointer before the delegate stores them,
-				/// and whatever it passes to orig is what the delegate ends up holding.
-				/// </summary>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DisplayAndGetFakeItemEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.Main.DisplayAndGetFakeItemEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                
-				/// <summary>
-				/// Whatever this hook returns becomes the Item the caller gets. A hook can
-				/// substitute its own Item or return what orig produced for the same color.
-				/// </summary>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate global::Terraria.Item hook_Invoke(
-					orig_Invoke orig,
-                    global::HookEvents.Terraria.Main.DisplayAndGetFakeItemEventArgs.OriginalMethodDelegate self,
-                    ItemRarityColor color
-                    );
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate global::Terraria.Item orig_Invoke(
-                    global::HookEvents.Terraria.Main.DisplayAndGetFakeItemEventArgs.OriginalMethodDelegate self,
-                    ItemRarityColor color
-                    );
-
-				/// <summary>
-				/// The callback and state object follow the color as the async delegate pattern
-				/// orders them: Invoke's arguments first, then the callback, then caller state.
-				/// </summary>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate IAsyncResult orig_BeginInvoke(
-                    global::HookEvents.Terraria.Main.DisplayAndGetFakeItemEventArgs.OriginalMethodDelegate self,
-                    ItemRarityColor color,
-                     AsyncCallback callback, object @object
-                    );
-				
-				/// <summary>
-				/// The IAsyncResult has to come from BeginInvoke on the same delegate instance. The
-				/// Item returned here is the result of that earlier call.
-				/// </summary>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate global::Terraria.Item hook_EndInvoke(
-					orig_EndInvoke orig,
-                    global::HookEvents.Terraria.Main.DisplayAndGetFakeItemEventArgs.OriginalMethodDelegate self,
-                    IAsyncResult result
-                    );
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate global::Terraria.Item orig_EndInvoke(
-                    global::HookEvents.Terraria.Main.DisplayAndGetFakeItemEventArgs.OriginalMethodDelegate self,
-                    IAsyncResult result
-                    );
 			}
 		}
 

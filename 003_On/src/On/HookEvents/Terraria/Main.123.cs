@@ -11,7 +11,7 @@ namespace On.HookEvents.Terraria
         /// Each nested static class mirrors one event-args type. Its events attach to that type's
         /// members, and its OriginalMethodDelegate class attaches to the matching nested delegate.
         /// </summary>
-        public static class DrawGoreBehindEventArgs
+        public static partial class DrawGoreBehindEventArgs
         {
             /// <summary>
             /// Constructor hook handler (allows self-taking transformer)
@@ -29,7 +29,7 @@ namespace On.HookEvents.Terraria
             /// Events here hook the members of the nested delegate type: its constructor, Invoke,
             /// BeginInvoke and EndInvoke.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// Constructor hook handler (allows self-taking transformer)
@@ -72,39 +72,7 @@ namespace On.HookEvents.Terraria
                     add => HookEndpointManager.Add<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.DrawGoreBehindEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
                     remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.DrawGoreBehindEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
                 }
-                /// <summary>
-                /// EditorBrowsable(Never) keeps these delegate types out of code completion. They
-                /// stay public and remain usable as handler signatures.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DrawGoreBehindEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.DrawGoreBehindEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                /// <summary>
-                /// A hook receives the original as its first argument and the instance second; if
-                /// it never calls orig, the original body does not run.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.DrawGoreBehindEventArgs.OriginalMethodDelegate self);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DrawGoreBehindEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.DrawGoreBehindEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.DrawGoreBehindEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Main.DrawGoreBehindEventArgs.OriginalMethodDelegate self);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawGoreBehindEventArgs.OriginalMethodDelegate self, object @object, nint method);
             }
-            /// <summary>
-            /// In this self-taking form the hook receives the new instance, and orig runs the
-            /// parameterless constructor body on it.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DrawGoreBehindEventArgs self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawGoreBehindEventArgs self);
         }
         public static partial class DrawGoreEventArgs
         {
@@ -152,7 +120,7 @@ namespace On.HookEvents.Terraria
                 }
             }
         }
-        public static class DrawTilesEventArgs
+        public static partial class DrawTilesEventArgs
         {
             /// <summary>
             /// Constructor hook handler (allows self-taking transformer)
@@ -164,7 +132,7 @@ namespace On.HookEvents.Terraria
                 add => HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.Main.DrawTilesEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
                 remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.Main.DrawTilesEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// Constructor hook handler (allows self-taking transformer)
@@ -207,14 +175,6 @@ namespace On.HookEvents.Terraria
                     remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.DrawTilesEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
                 }
                 /// <summary>
-                /// This signature is orig_BeginInvoke with orig prepended, so the parameter lists
-                /// of the two must stay in step.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DrawTilesEventArgs.OriginalMethodDelegate self, bool solidLayer, bool intoRenderTargets, int waterStyleOverride, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.DrawTilesEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                /// <summary>
                 /// The bool and int arguments reach the hook unchanged, and the hook chooses what
                 /// to pass on to orig.
                 /// </summary>
@@ -222,10 +182,6 @@ namespace On.HookEvents.Terraria
                 public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.DrawTilesEventArgs.OriginalMethodDelegate self, bool solidLayer, bool intoRenderTargets, int waterStyleOverride);
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DrawTilesEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.DrawTilesEventArgs.OriginalMethodDelegate self, bool solidLayer, bool intoRenderTargets, int waterStyleOverride, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.DrawTilesEventArgs.OriginalMethodDelegate self, IAsyncResult result);
                 /// <summary>
                 /// Calling orig runs the original Invoke with the arguments given to it, which need
                 /// not be the ones the hook received.
@@ -271,34 +227,14 @@ namespace On.HookEvents.Terraria
                     remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.IsTileBiomeSightableEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
                 }
                 /// <summary>
-                /// BeginInvoke takes the same leading parameters as Invoke, ref Color included,
-                /// with the callback and state object always last.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.IsTileBiomeSightableEventArgs.OriginalMethodDelegate self, ushort type, short tileFrameX, short tileFrameY, ref Color sightColor, AsyncCallback callback, object @object);
-                /// <summary>
                 /// EndInvoke returns bool here because it yields Invoke's bool result.
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.IsTileBiomeSightableEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                /// <summary>
-                /// The bool this hook returns is what the caller receives, and any write to
-                /// sightColor reaches the caller's variable, so a hook that skips orig decides both
-                /// the result and the colour the caller sees.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.IsTileBiomeSightableEventArgs.OriginalMethodDelegate self, ushort type, short tileFrameX, short tileFrameY, ref Color sightColor);
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.IsTileBiomeSightableEventArgs.OriginalMethodDelegate self, object @object, nint method);
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.IsTileBiomeSightableEventArgs.OriginalMethodDelegate self, ushort type, short tileFrameX, short tileFrameY, ref Color sightColor, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate bool orig_EndInvoke(global::HookEvents.Terraria.Main.IsTileBiomeSightableEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                /// <summary>
-                /// orig returns the original bool and may update sightColor through the reference.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool orig_Invoke(global::HookEvents.Terraria.Main.IsTileBiomeSightableEventArgs.OriginalMethodDelegate self, ushort type, short tileFrameX, short tileFrameY, ref Color sightColor);
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.Main.IsTileBiomeSightableEventArgs.OriginalMethodDelegate self, object @object, nint method);
             }

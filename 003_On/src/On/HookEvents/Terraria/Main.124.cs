@@ -8,7 +8,7 @@ public static partial class Main
     /// takes that detour off again. Subscribing with += and unsubscribing with -= is the whole
     /// interface.
     /// </summary>
-    public static class DrawNPCsEventArgs
+    public static partial class DrawNPCsEventArgs
     {
         /// <summary>
         /// A handler receives orig and self and decides whether and when to call orig(self). The
@@ -30,7 +30,7 @@ public static partial class Main
         /// Hooks for members of the nested OriginalMethodDelegate type: its constructor, and the
         /// Invoke, BeginInvoke and EndInvoke members every delegate type carries.
         /// </summary>
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             /// <summary>
             /// Intercepts construction of the original-method delegate itself, not a call through
@@ -40,9 +40,6 @@ public static partial class Main
             /// </summary>
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(global::On.HookEvents.Terraria.Main.DrawNPCsEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.DrawNPCsEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawNPCsEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
             /// <summary>
             /// Handlers for a call through the original-method delegate. The value of behindTiles
@@ -163,44 +160,11 @@ public static partial class Main
     /// Same layout as DrawNPCsEventArgs; only the parameter list of Invoke, and with it
     /// BeginInvoke, differs.
     /// </summary>
-    public static class DrawElderEyeEventArgs
+    public static partial class DrawElderEyeEventArgs
     {
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(global::On.HookEvents.Terraria.Main.DrawElderEyeEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.DrawElderEyeEventArgs self);
 
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawElderEyeEventArgs self);
-
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(global::On.HookEvents.Terraria.Main.DrawElderEyeEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.DrawElderEyeEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawElderEyeEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-            /// <summary>
-            /// The six drawing arguments reach the original only through orig, in this order.
-            /// Opacity and scale are both float, so swapping them in a call to orig still compiles
-            /// and silently exchanges the two values.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_Invoke(global::On.HookEvents.Terraria.Main.DrawElderEyeEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.DrawElderEyeEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Graphics.SpriteBatch spriteBatch, global::Microsoft.Xna.Framework.Vector2 worldPosition, float opacity, float scale, int frameNumber, global::Microsoft.Xna.Framework.Color passedColor);
-
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_Invoke(global::HookEvents.Terraria.Main.DrawElderEyeEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Graphics.SpriteBatch spriteBatch, global::Microsoft.Xna.Framework.Vector2 worldPosition, float opacity, float scale, int frameNumber, global::Microsoft.Xna.Framework.Color passedColor);
-
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.Main.DrawElderEyeEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DrawElderEyeEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Graphics.SpriteBatch spriteBatch, global::Microsoft.Xna.Framework.Vector2 worldPosition, float opacity, float scale, int frameNumber, global::Microsoft.Xna.Framework.Color passedColor, global::System.AsyncCallback callback, object @object);
-
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.DrawElderEyeEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Graphics.SpriteBatch spriteBatch, global::Microsoft.Xna.Framework.Vector2 worldPosition, float opacity, float scale, int frameNumber, global::Microsoft.Xna.Framework.Color passedColor, global::System.AsyncCallback callback, object @object);
-
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_EndInvoke(global::On.HookEvents.Terraria.Main.DrawElderEyeEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.DrawElderEyeEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.DrawElderEyeEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
             public static event global::On.HookEvents.Terraria.Main.DrawElderEyeEventArgs.OriginalMethodDelegate.hook_ctor ctor
             {

@@ -25,7 +25,7 @@ namespace On.HookEvents.Terraria {
         /// Hooks for the constructor of DrawNPCDirectEventArgs and for the members of its nested
         /// OriginalMethodDelegate. Class and event names mirror the hooked types and members.
         /// </summary>
-        public static class DrawNPCDirectEventArgs {
+        public static partial class DrawNPCDirectEventArgs {
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawNPCDirectEventArgs self);
             [EditorBrowsable(EditorBrowsableState.Never)]
@@ -53,7 +53,7 @@ namespace On.HookEvents.Terraria {
             /// Invoke, BeginInvoke and EndInvoke. Each one gets its own orig/hook delegate pair and
             /// event.
             /// </summary>
-            public static class OriginalMethodDelegate {
+            public static partial class OriginalMethodDelegate {
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawNPCDirectEventArgs.OriginalMethodDelegate self, object @object, nint method);
                 [EditorBrowsable(EditorBrowsableState.Never)]
@@ -66,14 +66,6 @@ namespace On.HookEvents.Terraria {
                 public delegate void orig_Invoke(global::HookEvents.Terraria.Main.DrawNPCDirectEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Graphics.SpriteBatch mySpriteBatch, global::Terraria.NPC rCurrentNPC, bool behindTiles, global::Microsoft.Xna.Framework.Vector2 screenPos);
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.DrawNPCDirectEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Graphics.SpriteBatch mySpriteBatch, global::Terraria.NPC rCurrentNPC, bool behindTiles, global::Microsoft.Xna.Framework.Vector2 screenPos);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.DrawNPCDirectEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Graphics.SpriteBatch mySpriteBatch, global::Terraria.NPC rCurrentNPC, bool behindTiles, global::Microsoft.Xna.Framework.Vector2 screenPos, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DrawNPCDirectEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Graphics.SpriteBatch mySpriteBatch, global::Terraria.NPC rCurrentNPC, bool behindTiles, global::Microsoft.Xna.Framework.Vector2 screenPos, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.DrawNPCDirectEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.DrawNPCDirectEventArgs.OriginalMethodDelegate self, IAsyncResult result);
                 public static event hook_ctor ctor {
                     add {
                         // The type array {object, nint} picks the delegate constructor. Instance
@@ -122,11 +114,7 @@ namespace On.HookEvents.Terraria {
         /// Same layout as DrawNPCDirectEventArgs. Only the Invoke signature differs, and it uses
         /// two ref int counts.
         /// </summary>
-        public static class GetMoonlordSmolBulletWarningTimesEventArgs {
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.GetMoonlordSmolBulletWarningTimesEventArgs self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.GetMoonlordSmolBulletWarningTimesEventArgs self);
+        public static partial class GetMoonlordSmolBulletWarningTimesEventArgs {
             public static event hook_ctor ctor {
                 add {
                     HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.Main.GetMoonlordSmolBulletWarningTimesEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[]{}, null), value);
@@ -136,34 +124,7 @@ namespace On.HookEvents.Terraria {
                 }
             }
 
-            public static class OriginalMethodDelegate {
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.GetMoonlordSmolBulletWarningTimesEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.GetMoonlordSmolBulletWarningTimesEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <summary>
-                /// framesBeforeSmolBeam and framesBeforeSmolBeam2 are ref parameters, so a handler
-                /// shares the caller's storage. For example, writing 30 before calling orig means
-                /// orig starts from 30. Writing 30 after orig returns means the caller sees 30,
-                /// whatever orig stored.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Main.GetMoonlordSmolBulletWarningTimesEventArgs.OriginalMethodDelegate self, ref int framesBeforeSmolBeam, ref int framesBeforeSmolBeam2);
-                /// <summary>
-                /// The handler receives orig first and then the same ref parameters. If it never
-                /// calls orig, the original body does not run for that call, and the caller keeps
-                /// whatever values the handler left in the two counts.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.GetMoonlordSmolBulletWarningTimesEventArgs.OriginalMethodDelegate self, ref int framesBeforeSmolBeam, ref int framesBeforeSmolBeam2);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.GetMoonlordSmolBulletWarningTimesEventArgs.OriginalMethodDelegate self, ref int framesBeforeSmolBeam, ref int framesBeforeSmolBeam2, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.GetMoonlordSmolBulletWarningTimesEventArgs.OriginalMethodDelegate self, ref int framesBeforeSmolBeam, ref int framesBeforeSmolBeam2, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.GetMoonlordSmolBulletWarningTimesEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.GetMoonlordSmolBulletWarningTimesEventArgs.OriginalMethodDelegate self, IAsyncResult result);
+            public static partial class OriginalMethodDelegate {
                 public static event hook_ctor ctor {
                     add {
                         HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.Main.GetMoonlordSmolBulletWarningTimesEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[]{typeof(object), typeof(nint)}, null), value);
@@ -218,27 +179,6 @@ namespace On.HookEvents.Terraria {
             }
 
             public static partial class OriginalMethodDelegate {
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.GetMoonLordColoringEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <summary>
-                /// The Color a handler returns is what the caller of Invoke gets. The handler
-                /// either passes on orig's result or replaces it, and it must return a value even
-                /// when it skips orig.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate global::Microsoft.Xna.Framework.Color hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.GetMoonLordColoringEventArgs.OriginalMethodDelegate self, global::Terraria.NPC rCurrentNPC);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.GetMoonLordColoringEventArgs.OriginalMethodDelegate self, global::Terraria.NPC rCurrentNPC, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.GetMoonLordColoringEventArgs.OriginalMethodDelegate self, global::Terraria.NPC rCurrentNPC, AsyncCallback callback, object @object);
-                /// <summary>
-                /// orig_EndInvoke returns Color to match Invoke's return type, because EndInvoke
-                /// hands back the result of an asynchronous Invoke.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate global::Microsoft.Xna.Framework.Color orig_EndInvoke(global::HookEvents.Terraria.Main.GetMoonLordColoringEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate global::Microsoft.Xna.Framework.Color hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.GetMoonLordColoringEventArgs.OriginalMethodDelegate self, IAsyncResult result);
                 public static event hook_ctor ctor {
                     add {
                         HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.Main.GetMoonLordColoringEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[]{typeof(object), typeof(nint)}, null), value);

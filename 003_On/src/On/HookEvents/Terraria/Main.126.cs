@@ -5,41 +5,6 @@ namespace On.HookEvents.Terraria
 {
 	public static partial class Main
 	{
-		public static partial class GetMoonLordColoringEventArgs
-		{
-			/// <summary>
-			/// Hidden from IntelliSense only. The type stays public and can still be named and used
-			/// by plugins.
-			/// </summary>
-			[EditorBrowsableAttribute(EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.Main.GetMoonLordColoringEventArgs self);
-			/// <summary>
-			/// global:: is required here. Inside namespace On.HookEvents.Terraria, a bare
-			/// HookEvents.Terraria.Main would bind to On.HookEvents and so to this hook class, not
-			/// the hooked type. A bare Main already means this class, as in the event declarations
-			/// below.
-			/// </summary>
-			[EditorBrowsableAttribute(EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.GetMoonLordColoringEventArgs self);
-
-			public static partial class OriginalMethodDelegate
-			{
-				/// <summary>
-				/// self comes first, followed by the two delegate-constructor arguments in their
-				/// declared order.
-				/// </summary>
-				[EditorBrowsableAttribute(EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.Main.GetMoonLordColoringEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-				/// <summary>
-				/// The Color returned here is what the caller receives. A hook can replace the tint
-				/// by returning another value instead of calling orig, or by changing the result
-				/// orig returns.
-				/// </summary>
-				[EditorBrowsableAttribute(EditorBrowsableState.Never)]
-				public delegate global::Microsoft.Xna.Framework.Color orig_Invoke(global::HookEvents.Terraria.Main.GetMoonLordColoringEventArgs.OriginalMethodDelegate self, global::Terraria.NPC rCurrentNPC);
-			}
-		}
 
 		/// <summary>
 		/// This class is not partial, so every hook delegate and event for this type has to stay in

@@ -26,49 +26,6 @@ namespace On.HookEvents.Terraria
                   nint method);
 
                 /// <summary>
-                /// EndInvoke's only parameter is the IAsyncResult from BeginInvoke. The hook
-                /// therefore sees none of the drawing arguments.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(
-                  global::HookEvents.Terraria.Main.DrawNPCDirect_FaelingEventArgs.OriginalMethodDelegate self,
-                  IAsyncResult result);
-
-                /// <summary>
-                /// The parameter order after self must match the Type array in the Invoke event
-                /// below. Both describe the same method, with ref kept on screenPos, npcColor and
-                /// halfSize.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(
-                  global::HookEvents.Terraria.Main.DrawNPCDirect_FaelingEventArgs.OriginalMethodDelegate self,
-                  SpriteBatch mySpriteBatch,
-                  global::Terraria.NPC rCurrentNPC,
-                  ref Vector2 screenPos,
-                  int typeCache,
-                  ref Color npcColor,
-                  ref Vector2 halfSize,
-                  SpriteEffects npcSpriteEffect);
-
-                /// <summary>
-                /// Same parameters as orig_Invoke, plus the callback and state object that the
-                /// delegate's BeginInvoke appends. It returns the IAsyncResult later handed to
-                /// EndInvoke.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(
-                  global::HookEvents.Terraria.Main.DrawNPCDirect_FaelingEventArgs.OriginalMethodDelegate self,
-                  SpriteBatch mySpriteBatch,
-                  global::Terraria.NPC rCurrentNPC,
-                  ref Vector2 screenPos,
-                  int typeCache,
-                  ref Color npcColor,
-                  ref Vector2 halfSize,
-                  SpriteEffects npcSpriteEffect,
-                  AsyncCallback callback,
-                  object @object);
-
-                /// <summary>
                 /// Every hook_ delegate receives orig first and self second, followed by the
                 /// original parameters. A handler that never calls orig skips the original body
                 /// entirely.
@@ -79,44 +36,6 @@ namespace On.HookEvents.Terraria
                   global::HookEvents.Terraria.Main.DrawNPCDirect_FaelingEventArgs.OriginalMethodDelegate self,
                   object @object,
                   nint method);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(
-                  Main.DrawNPCDirect_FaelingEventArgs.OriginalMethodDelegate.orig_EndInvoke orig,
-                  global::HookEvents.Terraria.Main.DrawNPCDirect_FaelingEventArgs.OriginalMethodDelegate self,
-                  IAsyncResult result);
-
-                /// <summary>
-                /// screenPos, npcColor and halfSize are ref, so a handler can replace them before
-                /// passing them on to orig. Changes made by the handler or by orig reach the
-                /// caller. typeCache and npcSpriteEffect are passed by value, so changing them
-                /// affects only what orig sees.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(
-                  Main.DrawNPCDirect_FaelingEventArgs.OriginalMethodDelegate.orig_Invoke orig,
-                  global::HookEvents.Terraria.Main.DrawNPCDirect_FaelingEventArgs.OriginalMethodDelegate self,
-                  SpriteBatch mySpriteBatch,
-                  global::Terraria.NPC rCurrentNPC,
-                  ref Vector2 screenPos,
-                  int typeCache,
-                  ref Color npcColor,
-                  ref Vector2 halfSize,
-                  SpriteEffects npcSpriteEffect);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(
-                  Main.DrawNPCDirect_FaelingEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig,
-                  global::HookEvents.Terraria.Main.DrawNPCDirect_FaelingEventArgs.OriginalMethodDelegate self,
-                  SpriteBatch mySpriteBatch,
-                  global::Terraria.NPC rCurrentNPC,
-                  ref Vector2 screenPos,
-                  int typeCache,
-                  ref Color npcColor,
-                  ref Vector2 halfSize,
-                  SpriteEffects npcSpriteEffect,
-                  AsyncCallback callback,
-                  object @object);
 
                 /// <summary>
                 /// Each add registers a detour on the delegate type's Invoke, so the handler runs
@@ -242,7 +161,7 @@ namespace On.HookEvents.Terraria
         /// Hook events for the holy boss drawing helper: its event-args constructor, plus the
         /// constructor, Invoke, BeginInvoke and EndInvoke of its OriginalMethodDelegate.
         /// </summary>
-        public static class DrawNPCDirect_HallowBossEventArgs
+        public static partial class DrawNPCDirect_HallowBossEventArgs
         {
             /// <summary>
             /// HookEvents without global:: binds to the enclosing On.HookEvents namespace, so this
@@ -268,7 +187,7 @@ namespace On.HookEvents.Terraria
             /// The delegate signatures here match the faeling ones one for one. Only the self type
             /// differs, so a handler written for one does not fit the other.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_ctor(
@@ -282,30 +201,6 @@ namespace On.HookEvents.Terraria
                   IAsyncResult result);
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(
-                  global::HookEvents.Terraria.Main.DrawNPCDirect_HallowBossEventArgs.OriginalMethodDelegate self,
-                  SpriteBatch mySpriteBatch,
-                  global::Terraria.NPC rCurrentNPC,
-                  ref Vector2 screenPos,
-                  int typeCache,
-                  ref Color npcColor,
-                  ref Vector2 halfSize,
-                  SpriteEffects npcSpriteEffect);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(
-                  global::HookEvents.Terraria.Main.DrawNPCDirect_HallowBossEventArgs.OriginalMethodDelegate self,
-                  SpriteBatch mySpriteBatch,
-                  global::Terraria.NPC rCurrentNPC,
-                  ref Vector2 screenPos,
-                  int typeCache,
-                  ref Color npcColor,
-                  ref Vector2 halfSize,
-                  SpriteEffects npcSpriteEffect,
-                  AsyncCallback callback,
-                  object @object);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void hook_ctor(
                   HookEvents.Terraria.Main.DrawNPCDirect_HallowBossEventArgs.OriginalMethodDelegate.orig_ctor orig,
                   global::HookEvents.Terraria.Main.DrawNPCDirect_HallowBossEventArgs.OriginalMethodDelegate self,
@@ -317,32 +212,6 @@ namespace On.HookEvents.Terraria
                   HookEvents.Terraria.Main.DrawNPCDirect_HallowBossEventArgs.OriginalMethodDelegate.orig_EndInvoke orig,
                   global::HookEvents.Terraria.Main.DrawNPCDirect_HallowBossEventArgs.OriginalMethodDelegate self,
                   IAsyncResult result);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(
-                  HookEvents.Terraria.Main.DrawNPCDirect_HallowBossEventArgs.OriginalMethodDelegate.orig_Invoke orig,
-                  global::HookEvents.Terraria.Main.DrawNPCDirect_HallowBossEventArgs.OriginalMethodDelegate self,
-                  SpriteBatch mySpriteBatch,
-                  global::Terraria.NPC rCurrentNPC,
-                  ref Vector2 screenPos,
-                  int typeCache,
-                  ref Color npcColor,
-                  ref Vector2 halfSize,
-                  SpriteEffects npcSpriteEffect);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(
-                  HookEvents.Terraria.Main.DrawNPCDirect_HallowBossEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig,
-                  global::HookEvents.Terraria.Main.DrawNPCDirect_HallowBossEventArgs.OriginalMethodDelegate self,
-                  SpriteBatch mySpriteBatch,
-                  global::Terraria.NPC rCurrentNPC,
-                  ref Vector2 screenPos,
-                  int typeCache,
-                  ref Color npcColor,
-                  ref Vector2 halfSize,
-                  SpriteEffects npcSpriteEffect,
-                  AsyncCallback callback,
-                  object @object);
 
                 /// <summary>
                 /// Hooks construction of the delegate itself, meaning a handler runs whenever an

@@ -255,7 +255,7 @@ namespace On.HookEvents.Terraria
         /// change to how one of these classes resolves or registers its hooks should be made to all
         /// of them, so that every class behaves alike.
         /// </summary>
-        public static class DrawProj_TheHorsemansBladeEventArgs
+        public static partial class DrawProj_TheHorsemansBladeEventArgs
         {
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(global::On.HookEvents.Terraria.Main.DrawProj_TheHorsemansBladeEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.DrawProj_TheHorsemansBladeEventArgs self);
@@ -284,7 +284,7 @@ namespace On.HookEvents.Terraria
             /// They fire only for calls on that delegate type, not for the delegates of the other
             /// event-argument classes.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.Main.DrawProj_TheHorsemansBladeEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DrawProj_TheHorsemansBladeEventArgs.OriginalMethodDelegate self, global::Terraria.Projectile proj, global::System.AsyncCallback callback, object @object);
@@ -300,8 +300,6 @@ namespace On.HookEvents.Terraria
                 public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.DrawProj_TheHorsemansBladeEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_Invoke(global::HookEvents.Terraria.Main.DrawProj_TheHorsemansBladeEventArgs.OriginalMethodDelegate self, global::Terraria.Projectile proj);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawProj_TheHorsemansBladeEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
                 /// <summary>
                 /// Invoke, BeginInvoke and EndInvoke are separate methods with separate detours. To

@@ -6,27 +6,6 @@ namespace On.HookEvents.Terraria
   {
     public static partial class DrawProj_FlailChains_OldEventArgs
     {
-      /// <summary>
-      /// This attribute hides the type from IntelliSense completion only; it stays public and
-      /// callable. orig_ctor is the shape of the call a hook_ctor gets as orig, with the instance
-      /// under construction as self.
-      /// </summary>
-      [System.ComponentModel.EditorBrowsable(
-        System.ComponentModel.EditorBrowsableState.Never)
-      ]
-      public delegate void orig_ctor(
-        global::HookEvents.Terraria.Main.DrawProj_FlailChains_OldEventArgs self);
-
-      /// <summary>
-      /// A hook_ctor receives the original constructor as orig. If orig is never called, the
-      /// original constructor body does not run for that instance.
-      /// </summary>
-      [System.ComponentModel.EditorBrowsable(
-        System.ComponentModel.EditorBrowsableState.Never)
-      ]
-      public delegate void hook_ctor(
-        orig_ctor orig,
-        global::HookEvents.Terraria.Main.DrawProj_FlailChains_OldEventArgs self);
 
       public static partial class OriginalMethodDelegate
       {
@@ -379,7 +358,7 @@ namespace On.HookEvents.Terraria
     /// Same layout as TryApplyingPlayerStringColorEventArgs, here for DrawProj_FishingLineEventArgs
     /// and its nested delegate.
     /// </summary>
-    public static class DrawProj_FishingLineEventArgs
+    public static partial class DrawProj_FishingLineEventArgs
     {
       [System.ComponentModel.EditorBrowsable(
         System.ComponentModel.EditorBrowsableState.Never)
@@ -428,7 +407,7 @@ namespace On.HookEvents.Terraria
       /// References to the hooked delegate type stay global::-qualified, since this class shadows
       /// its simple name.
       /// </summary>
-      public static class OriginalMethodDelegate
+      public static partial class OriginalMethodDelegate
       {
         [System.ComponentModel.EditorBrowsable(
           System.ComponentModel.EditorBrowsableState.Never)
@@ -490,37 +469,6 @@ namespace On.HookEvents.Terraria
           }
         }
 
-        /// <summary>
-        /// polePosX and polePosY are passed by ref, so writes made by the original or by a hook
-        /// reach the caller.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(
-          System.ComponentModel.EditorBrowsableState.Never)
-        ]
-        public delegate void orig_Invoke(
-          global::HookEvents.Terraria.Main.DrawProj_FishingLineEventArgs.OriginalMethodDelegate self,
-          global::Terraria.Projectile proj,
-          global::Terraria.Player theOwner,
-          ref float polePosX,
-          ref float polePosY,
-          Microsoft.Xna.Framework.Vector2 mountedCenter);
-
-        /// <summary>
-        /// A hook that changes polePosX or polePosY before calling orig passes the new values into
-        /// it. Changing them after orig returns overrides whatever orig wrote.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(
-          System.ComponentModel.EditorBrowsableState.Never)
-        ]
-        public delegate void hook_Invoke(
-          orig_Invoke orig,
-          global::HookEvents.Terraria.Main.DrawProj_FishingLineEventArgs.OriginalMethodDelegate self,
-          global::Terraria.Projectile proj,
-          global::Terraria.Player theOwner,
-          ref float polePosX,
-          ref float polePosY,
-          Microsoft.Xna.Framework.Vector2 mountedCenter);
-
         public static event hook_Invoke Invoke
         {
           add
@@ -567,40 +515,6 @@ namespace On.HookEvents.Terraria
               null)), value);
           }
         }
-
-        /// <summary>
-        /// The ref on polePosX and polePosY carries into BeginInvoke's signature as well.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(
-          System.ComponentModel.EditorBrowsableState.Never)
-        ]
-        public delegate System.IAsyncResult orig_BeginInvoke(
-          global::HookEvents.Terraria.Main.DrawProj_FishingLineEventArgs.OriginalMethodDelegate self,
-          global::Terraria.Projectile proj,
-          global::Terraria.Player theOwner,
-          ref float polePosX,
-          ref float polePosY,
-          Microsoft.Xna.Framework.Vector2 mountedCenter,
-          global::System.AsyncCallback callback,
-          object @object);
-
-        /// <summary>
-        /// A hook here sees the same ref floats as a hook on Invoke, plus the callback and state
-        /// object.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(
-          System.ComponentModel.EditorBrowsableState.Never)
-        ]
-        public delegate global::System.IAsyncResult hook_BeginInvoke(
-          orig_BeginInvoke orig,
-          global::HookEvents.Terraria.Main.DrawProj_FishingLineEventArgs.OriginalMethodDelegate self,
-          global::Terraria.Projectile proj,
-          global::Terraria.Player theOwner,
-          ref float polePosX,
-          ref float polePosY,
-          Microsoft.Xna.Framework.Vector2 mountedCenter,
-          global::System.AsyncCallback callback,
-          object @object);
 
         public static event hook_BeginInvoke BeginInvoke
         {
@@ -652,27 +566,6 @@ namespace On.HookEvents.Terraria
               null)), value);
           }
         }
-
-        /// <summary>
-        /// This returns void because the hooked Invoke does.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(
-          System.ComponentModel.EditorBrowsableState.Never)
-        ]
-        public delegate void orig_EndInvoke(
-          global::HookEvents.Terraria.Main.DrawProj_FishingLineEventArgs.OriginalMethodDelegate self,
-          System.IAsyncResult result);
-
-        /// <summary>
-        /// The hook returns nothing, matching the void EndInvoke.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(
-          System.ComponentModel.EditorBrowsableState.Never)
-        ]
-        public delegate void hook_EndInvoke(
-          orig_EndInvoke orig,
-          global::HookEvents.Terraria.Main.DrawProj_FishingLineEventArgs.OriginalMethodDelegate self,
-          System.IAsyncResult result);
 
         public static event hook_EndInvoke EndInvoke
         {
@@ -809,18 +702,6 @@ namespace On.HookEvents.Terraria
           }
         }
 
-        /// <summary>
-        /// This delegate's Invoke takes only the projectile and returns void, so the hook returns
-        /// nothing.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(
-          System.ComponentModel.EditorBrowsableState.Never)
-        ]
-        public delegate void hook_Invoke(
-          orig_Invoke orig,
-          global::HookEvents.Terraria.Main.DrawProj_StardustGuardianPunchingEventArgs.OriginalMethodDelegate self,
-          global::Terraria.Projectile proj);
-
         public static event hook_Invoke Invoke
         {
           add
@@ -858,31 +739,6 @@ namespace On.HookEvents.Terraria
               null)), value);
           }
         }
-
-        /// <summary>
-        /// BeginInvoke carries the one Invoke parameter before the callback and state object.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(
-          System.ComponentModel.EditorBrowsableState.Never)
-        ]
-        public delegate System.IAsyncResult orig_BeginInvoke(
-          global::HookEvents.Terraria.Main.DrawProj_StardustGuardianPunchingEventArgs.OriginalMethodDelegate self,
-          global::Terraria.Projectile proj,
-          global::System.AsyncCallback callback,
-          object @object);
-
-        /// <summary>
-        /// A hook gets orig, the delegate instance as self, and BeginInvoke's three arguments.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(
-          System.ComponentModel.EditorBrowsableState.Never)
-        ]
-        public delegate global::System.IAsyncResult hook_BeginInvoke(
-          orig_BeginInvoke orig,
-          global::HookEvents.Terraria.Main.DrawProj_StardustGuardianPunchingEventArgs.OriginalMethodDelegate self,
-          global::Terraria.Projectile proj,
-          global::System.AsyncCallback callback,
-          object @object);
 
         public static event hook_BeginInvoke BeginInvoke
         {
@@ -925,17 +781,6 @@ namespace On.HookEvents.Terraria
               null)), value);
           }
         }
-
-        /// <summary>
-        /// This returns void because the hooked Invoke does.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(
-          System.ComponentModel.EditorBrowsableState.Never)
-        ]
-        public delegate void hook_EndInvoke(
-          orig_EndInvoke orig,
-          global::HookEvents.Terraria.Main.DrawProj_StardustGuardianPunchingEventArgs.OriginalMethodDelegate self,
-          System.IAsyncResult result);
 
         public static event hook_EndInvoke EndInvoke
         {

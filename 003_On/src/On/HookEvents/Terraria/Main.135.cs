@@ -13,7 +13,7 @@ namespace On.HookEvents.Terraria {
 		/// event per hookable member. Writing += attaches a detour through HookEndpointManager, and
 		/// -= detaches it.
 		/// </summary>
-		public static class DrawTwinsPetEventArgs {
+		public static partial class DrawTwinsPetEventArgs {
 			public static event global::On.HookEvents.Terraria.Main.DrawTwinsPetEventArgs.hook_ctor ctor {
 				add {
 					// The lookup runs on every += and nothing is cached. The result is cast to
@@ -31,7 +31,7 @@ namespace On.HookEvents.Terraria {
 			/// that delegate's constructor and its Invoke, BeginInvoke and EndInvoke, not the
 			/// drawing method itself.
 			/// </summary>
-			public static class OriginalMethodDelegate {
+			public static partial class OriginalMethodDelegate {
 				/// <summary>
 				/// Subscribing here affects every OriginalMethodDelegate of this type that is
 				/// created while the hook is attached, not one instance.
@@ -95,13 +95,6 @@ namespace On.HookEvents.Terraria {
 				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.DrawTwinsPetEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void orig_Invoke(global::HookEvents.Terraria.Main.DrawTwinsPetEventArgs.OriginalMethodDelegate self, global::Terraria.Projectile proj);
-				/// <summary>
-				/// This mirrors the runtime constructor shape shared by all delegate types, which
-				/// is why every OriginalMethodDelegate class below uses the same object and nint
-				/// pair.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawTwinsPetEventArgs.OriginalMethodDelegate self, object @object, nint method);
 			}
 			/// <summary>
 			/// Hooks on the event-args constructor run each time such an object is built. Code
@@ -187,7 +180,7 @@ namespace On.HookEvents.Terraria {
 		/// parameters, which change the Invoke and BeginInvoke lookups and the hook and orig
 		/// signatures.
 		/// </summary>
-		public static class DrawKiteEventArgs {
+		public static partial class DrawKiteEventArgs {
 			public static event global::On.HookEvents.Terraria.Main.DrawKiteEventArgs.hook_ctor ctor {
 				add {
 					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.HookEvents.Terraria.Main.DrawKiteEventArgs.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.DrawKiteEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), (global::System.Delegate)value);
@@ -195,7 +188,7 @@ namespace On.HookEvents.Terraria {
 					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HookEvents.Terraria.Main.DrawKiteEventArgs.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.DrawKiteEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), (global::System.Delegate)value);
 				}
 			}
-			public static class OriginalMethodDelegate {
+			public static partial class OriginalMethodDelegate {
 				public static event global::On.HookEvents.Terraria.Main.DrawKiteEventArgs.OriginalMethodDelegate.hook_ctor ctor {
 					add {
 						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.HookEvents.Terraria.Main.DrawKiteEventArgs.OriginalMethodDelegate.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.DrawKiteEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(object), typeof(nint)}, null), (global::System.Delegate)value);
@@ -238,19 +231,9 @@ namespace On.HookEvents.Terraria {
 				public delegate void hook_Invoke(global::On.HookEvents.Terraria.Main.DrawKiteEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.DrawKiteEventArgs.OriginalMethodDelegate self, global::Terraria.Projectile proj, global::Microsoft.Xna.Framework.Vector2 anchorPos, float wind);
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void hook_ctor(global::On.HookEvents.Terraria.Main.DrawKiteEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.DrawKiteEventArgs.OriginalMethodDelegate self, object @object, nint method);
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.DrawKiteEventArgs.OriginalMethodDelegate self, global::Terraria.Projectile proj, global::Microsoft.Xna.Framework.Vector2 anchorPos, float wind, global::System.AsyncCallback callback, object @object);
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.DrawKiteEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_Invoke(global::HookEvents.Terraria.Main.DrawKiteEventArgs.OriginalMethodDelegate self, global::Terraria.Projectile proj, global::Microsoft.Xna.Framework.Vector2 anchorPos, float wind);
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawKiteEventArgs.OriginalMethodDelegate self, object @object, nint method);
 			}
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void hook_ctor(global::On.HookEvents.Terraria.Main.DrawKiteEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.DrawKiteEventArgs self);
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawKiteEventArgs self);
 		}
 		public static partial class DrawProjWithStarryTrailEventArgs {
 			/// <summary>

@@ -8,22 +8,7 @@ namespace On.HookEvents.Terraria {
             /// shape of a delegate type. The events here therefore hook the creation and calling of
             /// that delegate, not of the event-args object.
             /// </summary>
-            public static class OriginalMethodDelegate {
-                /// <summary>
-                /// Hidden from IntelliSense because add-ons normally subscribe through the event
-                /// below. The delegate type must stay public anyway, since it is the handler type
-                /// the event takes.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(Main.PrepareDrawnProjectileDrawingEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.PrepareDrawnProjectileDrawingEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                /// <summary>
-                /// The orig delegate takes the same arguments as the hooked member, minus the orig
-                /// parameter. Calling it from a handler runs the hooked code, and a handler that
-                /// never calls it replaces that code.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.PrepareDrawnProjectileDrawingEventArgs.OriginalMethodDelegate self, object @object, nint method);
+            public static partial class OriginalMethodDelegate {
 
                 /// <summary>
                 /// This event has no backing field, so nothing ever raises it directly. Adding a
@@ -48,17 +33,6 @@ namespace On.HookEvents.Terraria {
                 }
 
                 /// <summary>
-                /// self is the delegate instance being invoked and proj is the argument it was
-                /// called with. A handler may change proj before passing it to orig, or skip orig
-                /// to suppress the call.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(Main.PrepareDrawnProjectileDrawingEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.PrepareDrawnProjectileDrawingEventArgs.OriginalMethodDelegate self, global::Terraria.Projectile proj);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Main.PrepareDrawnProjectileDrawingEventArgs.OriginalMethodDelegate self, global::Terraria.Projectile proj);
-
-                /// <summary>
                 /// Lookup is by the name "Invoke" plus the parameter list. Both must keep matching
                 /// the target delegate's Invoke, or the reflection lookup yields null.
                 /// </summary>
@@ -75,18 +49,6 @@ namespace On.HookEvents.Terraria {
                 }
 
                 /// <summary>
-                /// BeginInvoke carries the hooked call's arguments followed by the AsyncCallback
-                /// and the state object, which is the standard delegate pattern. The handler must
-                /// return the IAsyncResult it obtains, normally from orig, because EndInvoke later
-                /// receives it.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(Main.PrepareDrawnProjectileDrawingEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.PrepareDrawnProjectileDrawingEventArgs.OriginalMethodDelegate self, global::Terraria.Projectile proj, global::System.AsyncCallback callback, object @object);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.PrepareDrawnProjectileDrawingEventArgs.OriginalMethodDelegate self, global::Terraria.Projectile proj, global::System.AsyncCallback callback, object @object);
-
-                /// <summary>
                 /// The type array holds the Invoke parameters plus AsyncCallback and object, in
                 /// that order. Reordering the array or leaving one out makes the lookup miss.
                 /// </summary>
@@ -99,16 +61,6 @@ namespace On.HookEvents.Terraria {
                     }
                 }
 
-                /// <summary>
-                /// EndInvoke gets only the IAsyncResult produced by the matching BeginInvoke. The
-                /// original Invoke arguments are not passed here.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(Main.PrepareDrawnProjectileDrawingEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.PrepareDrawnProjectileDrawingEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.PrepareDrawnProjectileDrawingEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
                 public static event Main.PrepareDrawnProjectileDrawingEventArgs.OriginalMethodDelegate.hook_EndInvoke EndInvoke {
                     add {
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Main.PrepareDrawnProjectileDrawingEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.PrepareDrawnProjectileDrawingEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1]{ typeof(global::System.IAsyncResult) }, null), value);
@@ -118,29 +70,13 @@ namespace On.HookEvents.Terraria {
                     }
                 }
             }
-
-            /// <summary>
-            /// self is the event-args object under construction, so it is already allocated when
-            /// the handler runs. Fields set before orig may be overwritten by the original
-            /// constructor body.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(Main.PrepareDrawnProjectileDrawingEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.PrepareDrawnProjectileDrawingEventArgs self);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.PrepareDrawnProjectileDrawingEventArgs self);
         }
 
         /// <summary>
         /// Hooks for the entity variant follow the same pattern as the projectile variant. There is
         /// one set for the event-args class itself and one for its nested delegate type.
         /// </summary>
-        public static class PrepareDrawnEntityDrawingEventArgs {
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(Main.PrepareDrawnEntityDrawingEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.PrepareDrawnEntityDrawingEventArgs self);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.PrepareDrawnEntityDrawingEventArgs self);
+        public static partial class PrepareDrawnEntityDrawingEventArgs {
 
             /// <summary>
             /// Targets the event-args class's own constructor rather than the nested delegate's, so
@@ -161,12 +97,7 @@ namespace On.HookEvents.Terraria {
             /// Hooks the construction and calling of the delegate type nested in the entity
             /// event-args class. Its Invoke takes (Entity, int, Matrix?).
             /// </summary>
-            public static class OriginalMethodDelegate {
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(Main.PrepareDrawnEntityDrawingEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.PrepareDrawnEntityDrawingEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.PrepareDrawnEntityDrawingEventArgs.OriginalMethodDelegate self, object @object, nint method);
+            public static partial class OriginalMethodDelegate {
 
                 public static event Main.PrepareDrawnEntityDrawingEventArgs.OriginalMethodDelegate.hook_ctor ctor {
                     add {
@@ -219,12 +150,6 @@ namespace On.HookEvents.Terraria {
                     }
                 }
 
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(Main.PrepareDrawnEntityDrawingEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.PrepareDrawnEntityDrawingEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.PrepareDrawnEntityDrawingEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
                 public static event Main.PrepareDrawnEntityDrawingEventArgs.OriginalMethodDelegate.hook_EndInvoke EndInvoke {
                     add {
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Main.PrepareDrawnEntityDrawingEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.PrepareDrawnEntityDrawingEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1]{ typeof(global::System.IAsyncResult) }, null), value);
@@ -240,12 +165,7 @@ namespace On.HookEvents.Terraria {
         /// Hooks for the sprite-draw event-args class and its nested delegate, whose Invoke takes a
         /// DrawData.
         /// </summary>
-        public static class EntitySpriteDraw_DrawDataEventArgs {
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(Main.EntitySpriteDraw_DrawDataEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.EntitySpriteDraw_DrawDataEventArgs self);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.EntitySpriteDraw_DrawDataEventArgs self);
+        public static partial class EntitySpriteDraw_DrawDataEventArgs {
 
             /// <summary>
             /// Each += installs a further detour on the parameterless constructor. The same handler
@@ -264,12 +184,7 @@ namespace On.HookEvents.Terraria {
             /// Same delegate-type hooks as the other two classes. Only the payload differs: a
             /// single DrawData argument.
             /// </summary>
-            public static class OriginalMethodDelegate {
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(Main.EntitySpriteDraw_DrawDataEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.EntitySpriteDraw_DrawDataEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.EntitySpriteDraw_DrawDataEventArgs.OriginalMethodDelegate self, object @object, nint method);
+            public static partial class OriginalMethodDelegate {
 
                 public static event Main.EntitySpriteDraw_DrawDataEventArgs.OriginalMethodDelegate.hook_ctor ctor {
                     add {

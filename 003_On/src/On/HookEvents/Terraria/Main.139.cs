@@ -9,12 +9,6 @@ namespace On.HookEvents.Terraria {
       /// </summary>
       [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
       public delegate void orig_ctor(global::HookEvents.Terraria.Main.SortDrawCacheWormsEventArgs self);
-      /// <summary>
-      /// Handler shape for that constructor. It receives orig and self, and the original body runs
-      /// only if the handler invokes orig.
-      /// </summary>
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.SortDrawCacheWormsEventArgs self);
       public static partial class OriginalMethodDelegate {
         /// <summary>
         /// A delegate constructor takes the target object and a native method pointer, so hooks see
@@ -30,8 +24,6 @@ namespace On.HookEvents.Terraria {
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_Invoke(global::HookEvents.Terraria.Main.SortDrawCacheWormsEventArgs.OriginalMethodDelegate self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.SortDrawCacheWormsEventArgs.OriginalMethodDelegate self);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.SortDrawCacheWormsEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, global::System.Object @object);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

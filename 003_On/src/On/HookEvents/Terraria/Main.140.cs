@@ -41,13 +41,6 @@ namespace On.HookEvents.Terraria
 			public static partial class OriginalMethodDelegate
 			{
 				/// <summary>
-				/// object is the delegate's target, which is null for a static method, and method
-				/// is the native entry point. Both are fixed when the delegate is created, not
-				/// supplied by game data.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawWOFTongueToPlayerEventArgs.OriginalMethodDelegate self, object @object, nint method);
-				/// <summary>
 				/// self is the delegate instance being invoked, and i is Invoke's single argument.
 				/// </summary>
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

@@ -16,13 +16,6 @@ public static partial class Main
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawItem_AnimateSlotEventArgs self);
 
-    /// <summary>
-    /// A hook gets the original as its first argument. Calling orig runs the wrapped method or the
-    /// next hook in the chain. A hook that never calls orig stops the original from running.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DrawItem_AnimateSlotEventArgs self);
-
     public static partial class OriginalMethodDelegate
     {
       /// <summary>
@@ -42,17 +35,7 @@ public static partial class Main
       public delegate void hook_Invoke(DrawItem_AnimateSlotEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.DrawItem_AnimateSlotEventArgs.OriginalMethodDelegate self, int slot, int gameFramesPerSpriteFrame, int spriteFramesAmount);
 
       [EditorBrowsable(EditorBrowsableState.Never)]
-      public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.DrawItem_AnimateSlotEventArgs.OriginalMethodDelegate self, int slot, int gameFramesPerSpriteFrame, int spriteFramesAmount, AsyncCallback callback, object @object);
-
-      [EditorBrowsable(EditorBrowsableState.Never)]
       public delegate IAsyncResult hook_BeginInvoke(DrawItem_AnimateSlotEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DrawItem_AnimateSlotEventArgs.OriginalMethodDelegate self, int slot, int gameFramesPerSpriteFrame, int spriteFramesAmount, AsyncCallback callback, object @object);
-
-      /// <summary>
-      /// result is expected to be the IAsyncResult returned by the matching BeginInvoke on the same
-      /// delegate.
-      /// </summary>
-      [EditorBrowsable(EditorBrowsableState.Never)]
-      public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.DrawItem_AnimateSlotEventArgs.OriginalMethodDelegate self, IAsyncResult result);
 
       [EditorBrowsable(EditorBrowsableState.Never)]
       public delegate void hook_EndInvoke(DrawItem_AnimateSlotEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.DrawItem_AnimateSlotEventArgs.OriginalMethodDelegate self, IAsyncResult result);
@@ -108,7 +91,7 @@ public static partial class Main
   /// Covers the item-drawing event-args type: its own constructor, plus the constructor, Invoke,
   /// BeginInvoke and EndInvoke of its nested delegate.
   /// </summary>
-  public static class DrawItemEventArgs
+  public static partial class DrawItemEventArgs
   {
     public static event hook_ctor ctor
     {
@@ -122,10 +105,7 @@ public static partial class Main
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawItemEventArgs self);
 
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DrawItemEventArgs self);
-
-    public static class OriginalMethodDelegate
+    public static partial class OriginalMethodDelegate
     {
       public static event DrawItemEventArgs.OriginalMethodDelegate.hook_ctor ctor
       {
@@ -207,14 +187,6 @@ public static partial class Main
       }
 
       [EditorBrowsable(EditorBrowsableState.Never)]
-      public delegate IAsyncResult orig_BeginInvoke(
-        global::HookEvents.Terraria.Main.DrawItemEventArgs.OriginalMethodDelegate self,
-        global::Terraria.WorldItem item,
-        int whoami,
-        AsyncCallback callback,
-        object @object);
-
-      [EditorBrowsable(EditorBrowsableState.Never)]
       public delegate IAsyncResult hook_BeginInvoke(
         DrawItemEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig,
         global::HookEvents.Terraria.Main.DrawItemEventArgs.OriginalMethodDelegate self,
@@ -236,11 +208,6 @@ public static partial class Main
       }
 
       [EditorBrowsable(EditorBrowsableState.Never)]
-      public delegate void orig_EndInvoke(
-        global::HookEvents.Terraria.Main.DrawItemEventArgs.OriginalMethodDelegate self,
-        IAsyncResult result);
-
-      [EditorBrowsable(EditorBrowsableState.Never)]
       public delegate void hook_EndInvoke(
         DrawItemEventArgs.OriginalMethodDelegate.orig_EndInvoke orig,
         global::HookEvents.Terraria.Main.DrawItemEventArgs.OriginalMethodDelegate self,
@@ -251,7 +218,7 @@ public static partial class Main
   /// <summary>
   /// Covers the draw-all-items event-args type. Its delegate's Invoke takes no drawing arguments.
   /// </summary>
-  public static class DrawItemsEventArgs
+  public static partial class DrawItemsEventArgs
   {
     public static event hook_ctor ctor
     {
@@ -259,25 +226,13 @@ public static partial class Main
       remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.Main.DrawItemsEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
     }
 
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawItemsEventArgs self);
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DrawItemsEventArgs self);
-
-    public static class OriginalMethodDelegate
+    public static partial class OriginalMethodDelegate
     {
       public static event DrawItemsEventArgs.OriginalMethodDelegate.hook_ctor ctor
       {
         add => HookEndpointManager.Add<DrawItemsEventArgs.OriginalMethodDelegate.hook_ctor>(typeof (global::HookEvents.Terraria.Main.DrawItemsEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2]{ typeof (object), typeof (IntPtr) }, null), value);
         remove => HookEndpointManager.Remove<DrawItemsEventArgs.OriginalMethodDelegate.hook_ctor>(typeof (global::HookEvents.Terraria.Main.DrawItemsEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2]{ typeof (object), typeof (IntPtr) }, null), value);
       }
-
-      [EditorBrowsable(EditorBrowsableState.Never)]
-      public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawItemsEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-
-      [EditorBrowsable(EditorBrowsableState.Never)]
-      public delegate void hook_ctor(DrawItemsEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.DrawItemsEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
 
       public static event DrawItemsEventArgs.OriginalMethodDelegate.hook_Invoke Invoke
       {
@@ -286,12 +241,6 @@ public static partial class Main
         add => HookEndpointManager.Add<DrawItemsEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof (global::HookEvents.Terraria.Main.DrawItemsEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
         remove => HookEndpointManager.Remove<DrawItemsEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof (global::HookEvents.Terraria.Main.DrawItemsEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
       }
-
-      [EditorBrowsable(EditorBrowsableState.Never)]
-      public delegate void orig_Invoke(global::HookEvents.Terraria.Main.DrawItemsEventArgs.OriginalMethodDelegate self);
-
-      [EditorBrowsable(EditorBrowsableState.Never)]
-      public delegate void hook_Invoke(DrawItemsEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.DrawItemsEventArgs.OriginalMethodDelegate self);
 
       public static event DrawItemsEventArgs.OriginalMethodDelegate.hook_BeginInvoke BeginInvoke
       {
@@ -308,19 +257,6 @@ public static partial class Main
         }, null), value);
       }
 
-      [EditorBrowsable(EditorBrowsableState.Never)]
-      public delegate IAsyncResult orig_BeginInvoke(
-        global::HookEvents.Terraria.Main.DrawItemsEventArgs.OriginalMethodDelegate self,
-        AsyncCallback callback,
-        object @object);
-
-      [EditorBrowsable(EditorBrowsableState.Never)]
-      public delegate IAsyncResult hook_BeginInvoke(
-        DrawItemsEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig,
-        global::HookEvents.Terraria.Main.DrawItemsEventArgs.OriginalMethodDelegate self,
-        AsyncCallback callback,
-        object @object);
-
       public static event DrawItemsEventArgs.OriginalMethodDelegate.hook_EndInvoke EndInvoke
       {
         add => HookEndpointManager.Add<DrawItemsEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof (global::HookEvents.Terraria.Main.DrawItemsEventArgs.OriginalMethodDelegate).GetMethod(nameof (EndInvoke), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1]
@@ -332,17 +268,6 @@ public static partial class Main
           typeof (IAsyncResult)
         }, null), value);
       }
-
-      [EditorBrowsable(EditorBrowsableState.Never)]
-      public delegate void orig_EndInvoke(
-        global::HookEvents.Terraria.Main.DrawItemsEventArgs.OriginalMethodDelegate self,
-        IAsyncResult result);
-
-      [EditorBrowsable(EditorBrowsableState.Never)]
-      public delegate void hook_EndInvoke(
-        DrawItemsEventArgs.OriginalMethodDelegate.orig_EndInvoke orig,
-        global::HookEvents.Terraria.Main.DrawItemsEventArgs.OriginalMethodDelegate self,
-        IAsyncResult result);
     }
   }
 
@@ -399,17 +324,6 @@ public static partial class Main
           typeof (IAsyncResult)
         }, null), value);
       }
-
-      /// <summary>
-      /// The first parameter is the original BeginInvoke, so the hook decides whether the
-      /// asynchronous call starts at all. It also decides which IAsyncResult the caller gets back.
-      /// </summary>
-      [EditorBrowsable(EditorBrowsableState.Never)]
-      public delegate IAsyncResult hook_BeginInvoke(
-        DrawRainEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig,
-        global::HookEvents.Terraria.Main.DrawRainEventArgs.OriginalMethodDelegate self,
-        AsyncCallback callback,
-        object @object);
     }
   }
 }

@@ -6,14 +6,6 @@ public static partial class Main
     {
         public static partial class OriginalMethodDelegate
         {
-            /// <summary>
-            /// The orig_ delegates mirror a member of the hooked delegate type, with the instance
-            /// passed first as self. The object and nint pair is the target and method pointer that
-            /// every delegate constructor receives, so this describes hooking the creation of the
-            /// delegate itself.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawRainEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
             /// <summary>
             /// Invoke takes nothing but self and returns void, which matches a hooked delegate with
@@ -23,36 +15,8 @@ public static partial class Main
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_Invoke(global::HookEvents.Terraria.Main.DrawRainEventArgs.OriginalMethodDelegate self);
 
-            /// <summary>
-            /// The object parameter is the caller's async state. It is passed through to the
-            /// callback and is not an argument of the hooked delegate.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.DrawRainEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
-
-            /// <summary>
-            /// EndInvoke returns void because the hooked delegate does, and it takes only the
-            /// IAsyncResult that BeginInvoke handed out.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.DrawRainEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-
-            /// <summary>
-            /// Every hook_ delegate takes the matching orig_ delegate first, followed by the same
-            /// parameters as orig_. A handler that never calls orig skips the original member
-            /// entirely. Calling orig twice runs the original twice.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(Terraria.Main.DrawRainEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.DrawRainEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_Invoke(Terraria.Main.DrawRainEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.DrawRainEventArgs.OriginalMethodDelegate self);
-
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate System.IAsyncResult hook_BeginInvoke(Terraria.Main.DrawRainEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DrawRainEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
-
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_EndInvoke(Terraria.Main.DrawRainEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.DrawRainEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
         }
 
         /// <summary>
@@ -75,48 +39,16 @@ public static partial class Main
     /// Unlike DrawRainEventArgs, this class is not partial, so every delegate and event it needs is
     /// declared in this body.
     /// </summary>
-    public static class DrawDustEventArgs
+    public static partial class DrawDustEventArgs
     {
-        /// <summary>
-        /// These are hidden from IntelliSense so that consumers reach hooks through the events
-        /// below. They stay public because the event signatures expose them.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawDustEventArgs self);
-
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(Terraria.Main.DrawDustEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.DrawDustEventArgs self);
 
         /// <summary>
         /// This holds hooks on the members of the delegate type nested in the event-args type,
         /// rather than on the event-args type itself. Each event here detours one of that
         /// delegate's four members.
         /// </summary>
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawDustEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_Invoke(global::HookEvents.Terraria.Main.DrawDustEventArgs.OriginalMethodDelegate self);
-
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.DrawDustEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
-
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.DrawDustEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(Terraria.Main.DrawDustEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.DrawDustEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_Invoke(Terraria.Main.DrawDustEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.DrawDustEventArgs.OriginalMethodDelegate self);
-
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate System.IAsyncResult hook_BeginInvoke(Terraria.Main.DrawDustEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DrawDustEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
-
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_EndInvoke(Terraria.Main.DrawDustEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.DrawDustEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
 
             /// <summary>
             /// These are custom accessors with no backing field. Each += installs a detour on the
@@ -336,7 +268,7 @@ public static partial class Main
     /// This has the same layout as the classes above, here for the chat-panel draw event-args and
     /// its nested delegate.
     /// </summary>
-    public static class GUIChatDrawInnerEventArgs
+    public static partial class GUIChatDrawInnerEventArgs
     {
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::HookEvents.Terraria.Main.GUIChatDrawInnerEventArgs self);
@@ -344,7 +276,7 @@ public static partial class Main
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor(Terraria.Main.GUIChatDrawInnerEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.GUIChatDrawInnerEventArgs self);
 
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.Main.GUIChatDrawInnerEventArgs.OriginalMethodDelegate self, object @object, nint method);
@@ -353,22 +285,10 @@ public static partial class Main
             public delegate void orig_Invoke(global::HookEvents.Terraria.Main.GUIChatDrawInnerEventArgs.OriginalMethodDelegate self);
 
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.GUIChatDrawInnerEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
-
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.GUIChatDrawInnerEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(Terraria.Main.GUIChatDrawInnerEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.GUIChatDrawInnerEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_Invoke(Terraria.Main.GUIChatDrawInnerEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.GUIChatDrawInnerEventArgs.OriginalMethodDelegate self);
-
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate System.IAsyncResult hook_BeginInvoke(Terraria.Main.GUIChatDrawInnerEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.GUIChatDrawInnerEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
-
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_EndInvoke(Terraria.Main.GUIChatDrawInnerEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.GUIChatDrawInnerEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
 
             /// <summary>
             /// The handler receives the target object and method pointer before orig runs. Passing

@@ -24,16 +24,8 @@ public static partial class Main
         /// Hooks on the nested delegate type of the event args: its constructor and its Invoke,
         /// BeginInvoke and EndInvoke methods.
         /// </summary>
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
-            /// <summary>
-            /// (object, IntPtr) is the constructor every CLR delegate has. It takes the target
-            /// instance, null for a static method, and a pointer to the method.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.NPCChatText_GuideReverseCraftingEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(Terraria.Main.NPCChatText_GuideReverseCraftingEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.NPCChatText_GuideReverseCraftingEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
             public static event hook_ctor ctor
             {
                   add
@@ -69,14 +61,6 @@ public static partial class Main
                   }
             
             }
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.NPCChatText_GuideReverseCraftingEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
-            /// <summary>
-            /// After self come the callback and the state object, in the order BeginInvoke declares
-            /// them. The hook must return the IAsyncResult that orig gives back.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate System.IAsyncResult hook_BeginInvoke(Terraria.Main.NPCChatText_GuideReverseCraftingEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.NPCChatText_GuideReverseCraftingEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
             public static event hook_BeginInvoke BeginInvoke
             {
                   add
@@ -89,10 +73,6 @@ public static partial class Main
                   }
             
             }
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.NPCChatText_GuideReverseCraftingEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_EndInvoke(Terraria.Main.NPCChatText_GuideReverseCraftingEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.NPCChatText_GuideReverseCraftingEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
             public static event hook_EndInvoke EndInvoke
             {
                   add

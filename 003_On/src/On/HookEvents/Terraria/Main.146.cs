@@ -285,7 +285,7 @@ namespace On.HookEvents.Terraria
         /// <summary>
         /// Provides hooks for the NPCBannerSorter event arguments.
         /// </summary>
-        public static class NPCBannerSorterEventArgs
+        public static partial class NPCBannerSorterEventArgs
         {
             /// <summary>
             /// Represents the original method that will be called after all event handlers.
@@ -303,39 +303,8 @@ namespace On.HookEvents.Terraria
             /// <summary>
             /// Provides hooks for the original method delegate.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                /// <summary>
-                /// Represents the original method that will be called after all event handlers.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate int orig_Invoke(global::HookEvents.Terraria.Main.NPCBannerSorterEventArgs.OriginalMethodDelegate self, int npcIndex1, int npcIndex2);
-
-                /// <summary>
-                /// Represents the method that will be called in place of the original method.
-                /// To call the original method, use the <paramref name="orig"/> parameter.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate int hook_Invoke(global::On.HookEvents.Terraria.Main.NPCBannerSorterEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.NPCBannerSorterEventArgs.OriginalMethodDelegate self, int npcIndex1, int npcIndex2);
-
-                /// <summary>
-                /// Represents the original method that will be called after all event handlers.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.NPCBannerSorterEventArgs.OriginalMethodDelegate self, int npcIndex1, int npcIndex2, global::System.AsyncCallback callback, object @object);
-
-                /// <summary>
-                /// Represents the method that will be called in place of the original method.
-                /// To call the original method, use the <paramref name="orig"/> parameter.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.Main.NPCBannerSorterEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.NPCBannerSorterEventArgs.OriginalMethodDelegate self, int npcIndex1, int npcIndex2, global::System.AsyncCallback callback, object @object);
-
-                /// <summary>
-                /// Represents the original method that will be called after all event handlers.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate int orig_EndInvoke(global::HookEvents.Terraria.Main.NPCBannerSorterEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
                 /// <summary>
                 /// Represents the method that will be called in place of the original method.
@@ -343,19 +312,6 @@ namespace On.HookEvents.Terraria
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate int hook_EndInvoke(global::On.HookEvents.Terraria.Main.NPCBannerSorterEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.NPCBannerSorterEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                /// <summary>
-                /// Represents the original method that will be called after all event handlers.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.NPCBannerSorterEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                /// <summary>
-                /// Represents the method that will be called in place of the original method.
-                /// To call the original method, use the <paramref name="orig"/> parameter.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(global::On.HookEvents.Terraria.Main.NPCBannerSorterEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.NPCBannerSorterEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
                 /// <summary>
                 /// Occurs after any event handlers and before the original delegate.
@@ -484,7 +440,7 @@ namespace On.HookEvents.Terraria
             /// <summary>
             /// Provides hooks for the original method delegate.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// Represents the original method that will be called after all event handlers.
@@ -524,12 +480,6 @@ namespace On.HookEvents.Terraria
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_EndInvoke(global::On.HookEvents.Terraria.Main.DrawNPCHousesInWorldEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.DrawNPCHousesInWorldEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                /// <summary>
-                /// Represents the original method that will be called after all event handlers.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawNPCHousesInWorldEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
                 /// <summary>
                 /// Represents the method that will be called in place of the original method.

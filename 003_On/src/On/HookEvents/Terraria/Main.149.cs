@@ -74,97 +74,13 @@ namespace On.HookEvents.Terraria
                     }
                 }
 
-                /// <summary>
-                /// Delegate type for hooking <see cref="M:Terraria.Main.DrawLoadoutButtons(System.Int32,System.Boolean,System.Boolean)" />.
-                /// </summary>
-                /// <param name="inventoryTop"></param>
-                /// <param name="demonHeartSlotAvailable"></param>
-                /// <param name="masterModeSlotAvailable"></param>
-                /// <returns></returns>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Main.DrawLoadoutButtonsEventArgs.OriginalMethodDelegate self, System.Int32 inventoryTop, System.Boolean demonHeartSlotAvailable, System.Boolean masterModeSlotAvailable);
-                /// <summary>
-                /// Delegate type for hooking <see cref="M:Terraria.Main.DrawLoadoutButtons(System.Int32,System.Boolean,System.Boolean)" />.
-                /// </summary>
-                /// <param name="inventoryTop"></param>
-                /// <param name="demonHeartSlotAvailable"></param>
-                /// <param name="masterModeSlotAvailable"></param>
-                /// <returns></returns>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(Main.DrawLoadoutButtonsEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.DrawLoadoutButtonsEventArgs.OriginalMethodDelegate self, System.Int32 inventoryTop, System.Boolean demonHeartSlotAvailable, System.Boolean masterModeSlotAvailable);
-
-                /// <summary>
-                /// Delegate type for hooking <see cref="M:Terraria.Main.DrawLoadoutButtons(System.Int32,System.Boolean,System.Boolean).BeginInvoke" />.
-                /// </summary>
-                /// <param name="inventoryTop"></param>
-                /// <param name="demonHeartSlotAvailable"></param>
-                /// <param name="masterModeSlotAvailable"></param>
-                /// <param name="callback"></param>
-                /// <param name="object"></param>
-                /// <returns></returns>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.DrawLoadoutButtonsEventArgs.OriginalMethodDelegate self, System.Int32 inventoryTop, System.Boolean demonHeartSlotAvailable, System.Boolean masterModeSlotAvailable, System.AsyncCallback callback, System.Object @object);
-                /// <summary>
-                /// Delegate type for hooking <see cref="M:Terraria.Main.DrawLoadoutButtons(System.Int32,System.Boolean,System.Boolean).BeginInvoke" />.
-                /// </summary>
-                /// <param name="inventoryTop"></param>
-                /// <param name="demonHeartSlotAvailable"></param>
-                /// <param name="masterModeSlotAvailable"></param>
-                /// <param name="callback"></param>
-                /// <param name="object"></param>
-                /// <returns></returns>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(Main.DrawLoadoutButtonsEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DrawLoadoutButtonsEventArgs.OriginalMethodDelegate self, System.Int32 inventoryTop, System.Boolean demonHeartSlotAvailable, System.Boolean masterModeSlotAvailable, System.AsyncCallback callback, System.Object @object);
-
-                /// <summary>
-                /// Delegate type for hooking <see cref="M:Terraria.Main.DrawLoadoutButtons(System.Int32,System.Boolean,System.Boolean).EndInvoke" />.
-                /// </summary>
-                /// <param name="result"></param>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.DrawLoadoutButtonsEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-                /// <summary>
-                /// Delegate type for hooking <see cref="M:Terraria.Main.DrawLoadoutButtons(System.Int32,System.Boolean,System.Boolean).EndInvoke" />.
-                /// </summary>
-                /// <param name="result"></param>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(Main.DrawLoadoutButtonsEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.DrawLoadoutButtonsEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-
-                /// <summary>
-                /// Delegate type for hooking <see cref="M:Terraria.Main.DrawLoadoutButtons(System.Int32,System.Boolean,System.Boolean)::.ctor" />.
-                /// </summary>
-                /// <param name="object"></param>
-                /// <param name="method"></param>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawLoadoutButtonsEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
-                /// <summary>
-                /// Delegate type for hooking <see cref="M:Terraria.Main.DrawLoadoutButtons(System.Int32,System.Boolean,System.Boolean)::.ctor" />.
-                /// </summary>
-                /// <param name="object"></param>
-                /// <param name="method"></param>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(Main.DrawLoadoutButtonsEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.DrawLoadoutButtonsEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
-
 
             }
-        /// <summary>
-        /// The delegate for the args-class constructor takes only self, since the hooked
-        /// constructor is parameterless. EditorBrowsable Never hides it from completion lists, but
-        /// plugin code can still name it.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawLoadoutButtonsEventArgs self);
-        /// <summary>
-        /// A handler that never calls orig skips the constructor body. The object is still
-        /// allocated, but any field initializers are not run, so its fields keep their default
-        /// values.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(Main.DrawLoadoutButtonsEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.DrawLoadoutButtonsEventArgs self);
         }
         /// <summary>
         /// Hook for <see cref="Terraria.Main.DrawNPCHousesInUI(System.Int32)" />.
         /// </summary>
-        public static class DrawNPCHousesInUIEventArgs
+        public static partial class DrawNPCHousesInUIEventArgs
         {
             /// <summary>
             /// The event has no backing field, so += and -= go straight to HookEndpointManager,
@@ -190,7 +106,7 @@ namespace On.HookEvents.Terraria
             /// Groups the hooks on the nested delegate type: its constructor, Invoke, BeginInvoke
             /// and EndInvoke. Each event resolves exactly one member of that type.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// Subscribing hooks the delegate type's (object, IntPtr) constructor. A handler
@@ -274,16 +190,6 @@ namespace On.HookEvents.Terraria
                 /// <param name="inventoryTop"></param>
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void hook_Invoke(Main.DrawNPCHousesInUIEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.DrawNPCHousesInUIEventArgs.OriginalMethodDelegate self, System.Int32 inventoryTop);
-
-                /// <summary>
-                /// Delegate type for hooking <see cref="M:Terraria.Main.DrawNPCHousesInUI(System.Int32).BeginInvoke" />.
-                /// </summary>
-                /// <param name="inventoryTop"></param>
-                /// <param name="callback"></param>
-                /// <param name="object"></param>
-                /// <returns></returns>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.DrawNPCHousesInUIEventArgs.OriginalMethodDelegate self, System.Int32 inventoryTop, System.AsyncCallback callback, System.Object @object);
                 /// <summary>
                 /// Delegate type for hooking <see cref="M:Terraria.Main.DrawNPCHousesInUI(System.Int32).BeginInvoke" />.
                 /// </summary>
@@ -293,34 +199,6 @@ namespace On.HookEvents.Terraria
                 /// <returns></returns>
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate System.IAsyncResult hook_BeginInvoke(Main.DrawNPCHousesInUIEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DrawNPCHousesInUIEventArgs.OriginalMethodDelegate self, System.Int32 inventoryTop, System.AsyncCallback callback, System.Object @object);
-
-                /// <summary>
-                /// Delegate type for hooking <see cref="M:Terraria.Main.DrawNPCHousesInUI(System.Int32).EndInvoke" />.
-                /// </summary>
-                /// <param name="result"></param>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.DrawNPCHousesInUIEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-                /// <summary>
-                /// Delegate type for hooking <see cref="M:Terraria.Main.DrawNPCHousesInUI(System.Int32).EndInvoke" />.
-                /// </summary>
-                /// <param name="result"></param>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(Main.DrawNPCHousesInUIEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.DrawNPCHousesInUIEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-
-                /// <summary>
-                /// Delegate type for hooking <see cref="M:Terraria.Main.DrawNPCHousesInUI(System.Int32)::.ctor" />.
-                /// </summary>
-                /// <param name="object"></param>
-                /// <param name="method"></param>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawNPCHousesInUIEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
-                /// <summary>
-                /// Delegate type for hooking <see cref="M:Terraria.Main.DrawNPCHousesInUI(System.Int32)::.ctor" />.
-                /// </summary>
-                /// <param name="object"></param>
-                /// <param name="method"></param>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(Main.DrawNPCHousesInUIEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.DrawNPCHousesInUIEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
 
 
             }
@@ -332,7 +210,7 @@ namespace On.HookEvents.Terraria
         /// <summary>
         /// Hook for <see cref="Terraria.Main.DrawDefenseCounter(System.Int32,System.Int32)" />.
         /// </summary>
-        public static class DrawDefenseCounterEventArgs
+        public static partial class DrawDefenseCounterEventArgs
         {
             /// <summary>
             /// Subscribing hooks the parameterless constructor of the defence-counter args class.
@@ -356,7 +234,7 @@ namespace On.HookEvents.Terraria
             /// resolves its target again on every add and remove, so each subscription pays for one
             /// reflection lookup.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 public static event Main.DrawDefenseCounterEventArgs.OriginalMethodDelegate.hook_ctor ctor
                 {
@@ -411,14 +289,6 @@ namespace On.HookEvents.Terraria
                         HookEndpointManager.Remove<Main.DrawDefenseCounterEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.DrawDefenseCounterEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
                     }
                 }
-
-                /// <summary>
-                /// Delegate type for hooking <see cref="M:Terraria.Main.DrawDefenseCounter(System.Int32,System.Int32)" />.
-                /// </summary>
-                /// <param name="inventoryX"></param>
-                /// <param name="inventoryY"></param>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Main.DrawDefenseCounterEventArgs.OriginalMethodDelegate self, System.Int32 inventoryX, System.Int32 inventoryY);
                 /// <summary>
                 /// Delegate type for hooking <see cref="M:Terraria.Main.DrawDefenseCounter(System.Int32,System.Int32)" />.
                 /// </summary>
@@ -427,61 +297,8 @@ namespace On.HookEvents.Terraria
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void hook_Invoke(Main.DrawDefenseCounterEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.DrawDefenseCounterEventArgs.OriginalMethodDelegate self, System.Int32 inventoryX, System.Int32 inventoryY);
 
-                /// <summary>
-                /// Delegate type for hooking <see cref="M:Terraria.Main.DrawDefenseCounter(System.Int32,System.Int32).BeginInvoke" />.
-                /// </summary>
-                /// <param name="inventoryX"></param>
-                /// <param name="inventoryY"></param>
-                /// <param name="callback"></param>
-                /// <param name="object"></param>
-                /// <returns></returns>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.DrawDefenseCounterEventArgs.OriginalMethodDelegate self, System.Int32 inventoryX, System.Int32 inventoryY, System.AsyncCallback callback, System.Object @object);
-                /// <summary>
-                /// Delegate type for hooking <see cref="M:Terraria.Main.DrawDefenseCounter(System.Int32,System.Int32).BeginInvoke" />.
-                /// </summary>
-                /// <param name="inventoryX"></param>
-                /// <param name="inventoryY"></param>
-                /// <param name="callback"></param>
-                /// <param name="object"></param>
-                /// <returns></returns>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(Main.DrawDefenseCounterEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DrawDefenseCounterEventArgs.OriginalMethodDelegate self, System.Int32 inventoryX, System.Int32 inventoryY, System.AsyncCallback callback, System.Object @object);
-
-                /// <summary>
-                /// Delegate type for hooking <see cref="M:Terraria.Main.DrawDefenseCounter(System.Int32,System.Int32).EndInvoke" />.
-                /// </summary>
-                /// <param name="result"></param>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.DrawDefenseCounterEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-                /// <summary>
-                /// Delegate type for hooking <see cref="M:Terraria.Main.DrawDefenseCounter(System.Int32,System.Int32).EndInvoke" />.
-                /// </summary>
-                /// <param name="result"></param>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(Main.DrawDefenseCounterEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.DrawDefenseCounterEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-
-                /// <summary>
-                /// Delegate type for hooking <see cref="M:Terraria.Main.DrawDefenseCounter(System.Int32,System.Int32)::.ctor" />.
-                /// </summary>
-                /// <param name="object"></param>
-                /// <param name="method"></param>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawDefenseCounterEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
-                /// <summary>
-                /// Delegate type for hooking <see cref="M:Terraria.Main.DrawDefenseCounter(System.Int32,System.Int32)::.ctor" />.
-                /// </summary>
-                /// <param name="object"></param>
-                /// <param name="method"></param>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(Main.DrawDefenseCounterEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.DrawDefenseCounterEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
-
 
             }
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawDefenseCounterEventArgs self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(Main.DrawDefenseCounterEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.DrawDefenseCounterEventArgs self);
         }
         /// <summary>
         /// Hook for <see cref="Terraria.Main.DrawGuideCraftText" />.

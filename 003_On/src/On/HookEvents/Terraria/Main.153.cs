@@ -45,19 +45,13 @@ namespace On.HookEvents.Terraria
             /// </summary>
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawInterface_Resources_BreathEventArgs self);
-
-            /// <summary>
-            ///  Detour hook delegate
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DrawInterface_Resources_BreathEventArgs self);
         }
 
 
         /// <summary>
         ///  Event registry for <see cref="global::Terraria.Main.DrawInterface_Resources_GolfPower.EventArgs"/>
         /// </summary>
-        public static class DrawInterface_Resources_GolfPowerEventArgs
+        public static partial class DrawInterface_Resources_GolfPowerEventArgs
         {
             /// <summary>
             ///  Event registry for <see cref="global::Terraria.Main.DrawInterface_Resources_GolfPower.EventArgs.OriginalMethodDelegate"/>
@@ -319,12 +313,6 @@ namespace On.HookEvents.Terraria
             /// </summary>
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawInterface_Resources_GolfPowerEventArgs self);
-
-            /// <summary>
-            ///  Detour hook delegate
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DrawInterface_Resources_GolfPowerEventArgs self);
             /// <summary>
             /// This event detours the EventArgs type's own constructor, not the delegate
             /// constructor above. Here orig_ctor and hook_ctor carry only self, because that
@@ -375,12 +363,12 @@ namespace On.HookEvents.Terraria
         /// <summary>
         ///  Event registry for <see cref="global::Terraria.Main.DrawInterface_GolfBallIndicator"/>
         /// </summary>
-        public static class DrawInterface_GolfBallIndicatorEventArgs
+        public static partial class DrawInterface_GolfBallIndicatorEventArgs
         {
             /// <summary>
             ///  Event registry for <see cref="global::Terraria.Main.DrawInterface_GolfBallIndicator.OriginalMethodDelegate"/>
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 ///  Hook event delegate
@@ -405,30 +393,6 @@ namespace On.HookEvents.Terraria
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.DrawInterface_GolfBallIndicatorEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                /// <summary>
-                ///  Detour hook delegate
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DrawInterface_GolfBallIndicatorEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                /// <summary>
-                ///  Detour hook delegate
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.DrawInterface_GolfBallIndicatorEventArgs.OriginalMethodDelegate self);
-
-                /// <summary>
-                ///  Detour hook delegate
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DrawInterface_GolfBallIndicatorEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-
-                /// <summary>
-                ///  Detour hook delegate
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.DrawInterface_GolfBallIndicatorEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
                 /// <summary>
                 /// Forwards += and -= to HookEndpointManager, with no backing field. The hook calls
                 /// orig to run the original delegate constructor.
@@ -605,12 +569,6 @@ namespace On.HookEvents.Terraria
             /// </summary>
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawInterface_GolfBallIndicatorEventArgs self);
-
-            /// <summary>
-            ///  Detour hook delegate
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DrawInterface_GolfBallIndicatorEventArgs self);
             /// <summary>
             /// Detours the GolfBallIndicator EventArgs constructor itself. The hook sees only orig
             /// and self.
@@ -661,19 +619,8 @@ namespace On.HookEvents.Terraria
             /// <summary>
             ///  Event registry for <see cref="global::Terraria.Main.GUIHotbarDrawInner.OriginalMethodDelegate"/>
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                /// <summary>
-                ///  Hook event delegate
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.GUIHotbarDrawInnerEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                /// <summary>
-                ///  Hook event delegate
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Main.GUIHotbarDrawInnerEventArgs.OriginalMethodDelegate self);
 
                 /// <summary>
                 ///  Hook event delegate

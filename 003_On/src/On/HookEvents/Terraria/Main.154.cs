@@ -15,7 +15,7 @@ namespace On.HookEvents.Terraria
     {
         public static partial class DrawPendingMouseTextEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// TargetMain names the hooked game type. Inside this namespace a plain Main would
@@ -51,56 +51,14 @@ namespace On.HookEvents.Terraria
                     add => HookEndpointManager.Add<hook_EndInvoke>(HookTarget.Method(typeof(TargetMain.DrawPendingMouseTextEventArgs.OriginalMethodDelegate), "EndInvoke", typeof(IAsyncResult)), value);
                     remove => HookEndpointManager.Remove<hook_EndInvoke>(HookTarget.Method(typeof(TargetMain.DrawPendingMouseTextEventArgs.OriginalMethodDelegate), "EndInvoke", typeof(IAsyncResult)), value);
                 }
-
-                /// <summary>
-                /// Hidden from IntelliSense. These delegate types exist only as signatures for the
-                /// events above.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, TargetMain.DrawPendingMouseTextEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, TargetMain.DrawPendingMouseTextEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-                /// <summary>
-                /// The handler receives the delegate instance as self. Not calling orig skips the
-                /// original invocation.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, TargetMain.DrawPendingMouseTextEventArgs.OriginalMethodDelegate self);
-
-                /// <summary>
-                /// orig runs the next attached handler or the original constructor. A handler that
-                /// never calls it leaves the instance unconstructed by that body.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, TargetMain.DrawPendingMouseTextEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(TargetMain.DrawPendingMouseTextEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(TargetMain.DrawPendingMouseTextEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(TargetMain.DrawPendingMouseTextEventArgs.OriginalMethodDelegate self);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(TargetMain.DrawPendingMouseTextEventArgs.OriginalMethodDelegate self, object @object, nint method);
             }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, TargetMain.DrawPendingMouseTextEventArgs self);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(TargetMain.DrawPendingMouseTextEventArgs self);
         }
 
         /// <summary>
         /// One event per hookable member of the event-args type. The nested OriginalMethodDelegate
         /// class carries the hooks for its delegate type.
         /// </summary>
-        public static class DrawInterface_40_InteractItemIconEventArgs
+        public static partial class DrawInterface_40_InteractItemIconEventArgs
         {
             public static event hook_ctor ctor
             {
@@ -109,7 +67,7 @@ namespace On.HookEvents.Terraria
                 remove => HookEndpointManager.Remove<hook_ctor>(HookTarget.Constructor(typeof(TargetMain.DrawInterface_40_InteractItemIconEventArgs)), value);
             }
 
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 public static event hook_ctor ctor
                 {
@@ -134,40 +92,10 @@ namespace On.HookEvents.Terraria
                     add => HookEndpointManager.Add<hook_EndInvoke>(HookTarget.Method(typeof(TargetMain.DrawInterface_40_InteractItemIconEventArgs.OriginalMethodDelegate), "EndInvoke", typeof(IAsyncResult)), value);
                     remove => HookEndpointManager.Remove<hook_EndInvoke>(HookTarget.Method(typeof(TargetMain.DrawInterface_40_InteractItemIconEventArgs.OriginalMethodDelegate), "EndInvoke", typeof(IAsyncResult)), value);
                 }
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, TargetMain.DrawInterface_40_InteractItemIconEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, TargetMain.DrawInterface_40_InteractItemIconEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, TargetMain.DrawInterface_40_InteractItemIconEventArgs.OriginalMethodDelegate self);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, TargetMain.DrawInterface_40_InteractItemIconEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(TargetMain.DrawInterface_40_InteractItemIconEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(TargetMain.DrawInterface_40_InteractItemIconEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(TargetMain.DrawInterface_40_InteractItemIconEventArgs.OriginalMethodDelegate self);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(TargetMain.DrawInterface_40_InteractItemIconEventArgs.OriginalMethodDelegate self, object @object, nint method);
             }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, TargetMain.DrawInterface_40_InteractItemIconEventArgs self);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(TargetMain.DrawInterface_40_InteractItemIconEventArgs self);
         }
 
-        public static class TryGetAmmoEventArgs
+        public static partial class TryGetAmmoEventArgs
         {
             public static event hook_ctor ctor
             {
@@ -176,7 +104,7 @@ namespace On.HookEvents.Terraria
                 remove => HookEndpointManager.Remove<hook_ctor>(HookTarget.Constructor(typeof(TargetMain.TryGetAmmoEventArgs)), value);
             }
 
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// The order and by-ref markers must match Invoke's signature exactly. ref Item is
@@ -233,12 +161,6 @@ namespace On.HookEvents.Terraria
                 public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, TargetMain.TryGetAmmoEventArgs.OriginalMethodDelegate self, global::Terraria.Item sourceItem, ref global::Terraria.Item ammoItem, ref Color ammoColor, ref float ammoScale, ref Vector2 ammoOffset, AsyncCallback callback, object @object);
 
                 /// <summary>
-                /// EndInvoke's result is returned as the bool outcome of the asynchronous Invoke.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool hook_EndInvoke(orig_EndInvoke orig, TargetMain.TryGetAmmoEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-                /// <summary>
                 /// The handler gets orig and self ahead of the original arguments. Through the ref
                 /// parameters it can read or replace the ammo item, colour, scale and offset before
                 /// or after calling orig. The bool it returns is what the caller sees, whatever
@@ -248,30 +170,11 @@ namespace On.HookEvents.Terraria
                 public delegate bool hook_Invoke(orig_Invoke orig, TargetMain.TryGetAmmoEventArgs.OriginalMethodDelegate self, global::Terraria.Item sourceItem, ref global::Terraria.Item ammoItem, ref Color ammoColor, ref float ammoScale, ref Vector2 ammoOffset);
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, TargetMain.TryGetAmmoEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate IAsyncResult orig_BeginInvoke(TargetMain.TryGetAmmoEventArgs.OriginalMethodDelegate self, global::Terraria.Item sourceItem, ref global::Terraria.Item ammoItem, ref Color ammoColor, ref float ammoScale, ref Vector2 ammoOffset, AsyncCallback callback, object @object);
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool orig_EndInvoke(TargetMain.TryGetAmmoEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate bool orig_Invoke(TargetMain.TryGetAmmoEventArgs.OriginalMethodDelegate self, global::Terraria.Item sourceItem, ref global::Terraria.Item ammoItem, ref Color ammoColor, ref float ammoScale, ref Vector2 ammoOffset);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(TargetMain.TryGetAmmoEventArgs.OriginalMethodDelegate self, object @object, nint method);
             }
-
-            /// <summary>
-            /// Called when the event-args object is constructed. Calling orig lets the original
-            /// constructor body run.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, TargetMain.TryGetAmmoEventArgs self);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(TargetMain.TryGetAmmoEventArgs self);
         }
 
         public static partial class DrawInterface_39_MouseOverEventArgs

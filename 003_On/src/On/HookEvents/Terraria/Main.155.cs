@@ -40,18 +40,6 @@ namespace On.HookEvents.Terraria
             public static partial class OriginalMethodDelegate
             {
                 /// <summary>
-                /// Hidden from IntelliSense. Mods normally attach through the events below rather
-                /// than naming this delegate.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DrawInterface_22_DresserWindowEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, System.Object @object);
-                /// <summary>
-                /// The hook receives the result handle produced by the matching BeginInvoke. A hook
-                /// that calls orig must hand it that same handle.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.DrawInterface_22_DresserWindowEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-                /// <summary>
                 /// This has the same shape as the arguments' constructor event, but it targets the
                 /// constructor of the callback delegate type, which runs whenever such a delegate
                 /// is created.
@@ -140,7 +128,7 @@ namespace On.HookEvents.Terraria
         /// nested class for its callback delegate. Every event resolves its target by reflection
         /// each time a handler is attached or detached.
         /// </summary>
-        public static class DrawInterface_23_NPCSignsDialogEventArgs
+        public static partial class DrawInterface_23_NPCSignsDialogEventArgs
         {
             /// <summary>
             /// The hook gets orig first and self second. If orig is never called, the constructor
@@ -178,7 +166,7 @@ namespace On.HookEvents.Terraria
             /// BeginInvoke and EndInvoke members. Each hook_ delegate equals the matching orig_
             /// delegate with orig prepended.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// Instance members are hooked through delegates with the instance as an explicit
@@ -187,14 +175,6 @@ namespace On.HookEvents.Terraria
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawInterface_23_NPCSignsDialogEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
-                /// <summary>
-                /// Mirrors the delegate's own BeginInvoke with self prepended. The returned
-                /// IAsyncResult is what EndInvoke later expects.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.DrawInterface_23_NPCSignsDialogEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, System.Object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.DrawInterface_23_NPCSignsDialogEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
                 /// <summary>
                 /// The callback returns nothing and takes nothing, so orig_Invoke needs only self.
                 /// </summary>
@@ -207,10 +187,6 @@ namespace On.HookEvents.Terraria
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DrawInterface_23_NPCSignsDialogEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DrawInterface_23_NPCSignsDialogEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, System.Object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.DrawInterface_23_NPCSignsDialogEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
                 /// <summary>
                 /// A hook here sees only orig and self. Calling orig(self) runs the callback
                 /// unchanged, and returning without it skips the drawing step's callback.
@@ -294,7 +270,7 @@ namespace On.HookEvents.Terraria
         /// This has the same layout as the sign-dialog section, targeting the second interface
         /// logic step's arguments object and callback delegate.
         /// </summary>
-        public static class DrawInterface_24_InterfaceLogic2EventArgs
+        public static partial class DrawInterface_24_InterfaceLogic2EventArgs
         {
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DrawInterface_24_InterfaceLogic2EventArgs self);
@@ -319,22 +295,14 @@ namespace On.HookEvents.Terraria
             /// Hooks for this step's callback delegate. Its members have the same parameter lists
             /// as in the sign-dialog section, so the type arrays below are the same.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawInterface_24_InterfaceLogic2EventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.DrawInterface_24_InterfaceLogic2EventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, System.Object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.DrawInterface_24_InterfaceLogic2EventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_Invoke(global::HookEvents.Terraria.Main.DrawInterface_24_InterfaceLogic2EventArgs.OriginalMethodDelegate self);
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DrawInterface_24_InterfaceLogic2EventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DrawInterface_24_InterfaceLogic2EventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, System.Object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.DrawInterface_24_InterfaceLogic2EventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.DrawInterface_24_InterfaceLogic2EventArgs.OriginalMethodDelegate self);
                 /// <summary>
@@ -429,10 +397,6 @@ namespace On.HookEvents.Terraria
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawInterface_25_ResourceBarsEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.DrawInterface_25_ResourceBarsEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, System.Object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.DrawInterface_25_ResourceBarsEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_Invoke(global::HookEvents.Terraria.Main.DrawInterface_25_ResourceBarsEventArgs.OriginalMethodDelegate self);
                 /// <summary>
                 /// The hook receives the bound target and method pointer that were passed to the
@@ -440,10 +404,6 @@ namespace On.HookEvents.Terraria
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DrawInterface_25_ResourceBarsEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DrawInterface_25_ResourceBarsEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, System.Object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.DrawInterface_25_ResourceBarsEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
                 /// <summary>
                 /// Invoke has no parameters of its own, so the hook carries only orig and self.
                 /// </summary>

@@ -136,7 +136,7 @@ namespace On.HookEvents.Terraria {
         /// parameterless constructor, plus the ctor, Invoke, BeginInvoke and EndInvoke members of
         /// its nested delegate type.
         /// </summary>
-        public static class DrawInterface_20_MultiplayerPlayerNamesEventArgs {
+        public static partial class DrawInterface_20_MultiplayerPlayerNamesEventArgs {
             /// <summary>
             /// Attaches a hook to the parameterless constructor of the player names argument type.
             /// Add and remove must resolve the same constructor.
@@ -156,7 +156,7 @@ namespace On.HookEvents.Terraria {
             /// This class holds the hooks for the runtime members of the nested delegate type. The
             /// target type is named through global:: for the same reason as in the outer lookups.
             /// </summary>
-            public static class OriginalMethodDelegate {
+            public static partial class OriginalMethodDelegate {
                 /// <summary>
                 /// The (object, IntPtr) list is what selects the delegate constructor. Without it,
                 /// the lookup would look for the parameterless constructor instead.
@@ -225,19 +225,6 @@ namespace On.HookEvents.Terraria {
                         Main.DrawInterface_20_MultiplayerPlayerNamesEventArgs.OriginalMethodDelegate.orig_Invoke orig, 
                         global::HookEvents.Terraria.Main.DrawInterface_20_MultiplayerPlayerNamesEventArgs.OriginalMethodDelegate self);
                 
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(
-                        Main.DrawInterface_20_MultiplayerPlayerNamesEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, 
-                        global::HookEvents.Terraria.Main.DrawInterface_20_MultiplayerPlayerNamesEventArgs.OriginalMethodDelegate self, 
-                        System.AsyncCallback callback, 
-                        object @object);
-                
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(
-                        Main.DrawInterface_20_MultiplayerPlayerNamesEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, 
-                        global::HookEvents.Terraria.Main.DrawInterface_20_MultiplayerPlayerNamesEventArgs.OriginalMethodDelegate self, 
-                        System.IAsyncResult result);
-                
                 /// <summary>
                 /// Here object and method are the target and function pointer that the delegate is
                 /// being built from. A hook may pass different values to orig.
@@ -248,22 +235,6 @@ namespace On.HookEvents.Terraria {
                         global::HookEvents.Terraria.Main.DrawInterface_20_MultiplayerPlayerNamesEventArgs.OriginalMethodDelegate self, 
                         object @object, 
                         IntPtr method);
-                
-                /// <summary>
-                /// Each orig_ delegate equals its hook_ counterpart without the leading orig
-                /// parameter. Keep each pair in step: a hook has the target's parameters plus orig
-                /// in front.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(
-                        global::HookEvents.Terraria.Main.DrawInterface_20_MultiplayerPlayerNamesEventArgs.OriginalMethodDelegate self, 
-                        System.AsyncCallback callback, 
-                        object @object);
-                
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(
-                        global::HookEvents.Terraria.Main.DrawInterface_20_MultiplayerPlayerNamesEventArgs.OriginalMethodDelegate self, 
-                        System.IAsyncResult result);
                 
                 /// <summary>
                 /// orig_Invoke takes only the delegate instance. Calling it continues the call to
@@ -302,7 +273,7 @@ namespace On.HookEvents.Terraria {
         /// This class holds the hooks for the hair window argument type and its nested delegate
         /// type. The layout is the same as for the player names class.
         /// </summary>
-        public static class DrawInterface_21_HairWindowEventArgs {
+        public static partial class DrawInterface_21_HairWindowEventArgs {
             /// <summary>
             /// Attaches to the parameterless constructor of the hair window argument type.
             /// </summary>
@@ -321,7 +292,7 @@ namespace On.HookEvents.Terraria {
             /// Hooks for the hair window's delegate constructor and its Invoke, BeginInvoke and
             /// EndInvoke members.
             /// </summary>
-            public static class OriginalMethodDelegate {
+            public static partial class OriginalMethodDelegate {
                 /// <summary>
                 /// The (object, IntPtr) list selects the delegate constructor, not a parameterless
                 /// one.
@@ -390,33 +361,6 @@ namespace On.HookEvents.Terraria {
                         global::HookEvents.Terraria.Main.DrawInterface_21_HairWindowEventArgs.OriginalMethodDelegate self);
                 
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(
-                        Main.DrawInterface_21_HairWindowEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, 
-                        global::HookEvents.Terraria.Main.DrawInterface_21_HairWindowEventArgs.OriginalMethodDelegate self, 
-                        System.AsyncCallback callback, 
-                        object @object);
-                
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(
-                        Main.DrawInterface_21_HairWindowEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, 
-                        global::HookEvents.Terraria.Main.DrawInterface_21_HairWindowEventArgs.OriginalMethodDelegate self, 
-                        System.IAsyncResult result);
-                
-                /// <summary>
-                /// This mirrors hook_BeginInvoke without its leading orig parameter.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(
-                        global::HookEvents.Terraria.Main.DrawInterface_21_HairWindowEventArgs.OriginalMethodDelegate self, 
-                        System.AsyncCallback callback, 
-                        object @object);
-                
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(
-                        global::HookEvents.Terraria.Main.DrawInterface_21_HairWindowEventArgs.OriginalMethodDelegate self, 
-                        System.IAsyncResult result);
-                
-                [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_Invoke(
                         global::HookEvents.Terraria.Main.DrawInterface_21_HairWindowEventArgs.OriginalMethodDelegate self);
                 
@@ -458,21 +402,6 @@ namespace On.HookEvents.Terraria {
                 public delegate void hook_Invoke(
                         Main.DrawInterface_22_DresserWindowEventArgs.OriginalMethodDelegate.orig_Invoke orig, 
                         global::HookEvents.Terraria.Main.DrawInterface_22_DresserWindowEventArgs.OriginalMethodDelegate self);
-                
-                /// <summary>
-                /// orig_BeginInvoke carries self, then the callback, then the state object. This is
-                /// the same order the hook delegates pass on.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(
-                        global::HookEvents.Terraria.Main.DrawInterface_22_DresserWindowEventArgs.OriginalMethodDelegate self, 
-                        System.AsyncCallback callback, 
-                        object @object);
-                
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(
-                        global::HookEvents.Terraria.Main.DrawInterface_22_DresserWindowEventArgs.OriginalMethodDelegate self, 
-                        System.IAsyncResult result);
                 
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_Invoke(

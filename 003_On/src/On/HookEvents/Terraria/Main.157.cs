@@ -8,42 +8,12 @@ namespace On.HookEvents.Terraria;
 
 public static partial class Main
 {
-    public static partial class get_RecommendedEquipmentAreaPushUpEventArgs
-    {
-        public static partial class OriginalMethodDelegate
-        {
-            /// <summary>
-            /// The int return mirrors the Invoke of the type this delegate stands for, so the two
-            /// must stay in step.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate int orig_Invoke(TerrariaHooks.get_RecommendedEquipmentAreaPushUpEventArgs.OriginalMethodDelegate self);
-
-            /// <summary>
-            /// The object and nint pair follows the same delegate-constructor shape used by the
-            /// OriginalMethodDelegate hooks below.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(TerrariaHooks.get_RecommendedEquipmentAreaPushUpEventArgs.OriginalMethodDelegate self, object @object, nint method);
-        }
-
-        /// <summary>
-        /// orig_ctor here resolves to the delegate declared in this class, which takes only self.
-        /// It does not resolve to the one nested in OriginalMethodDelegate, which also carries
-        /// object and nint.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, TerrariaHooks.get_RecommendedEquipmentAreaPushUpEventArgs self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(TerrariaHooks.get_RecommendedEquipmentAreaPushUpEventArgs self);
-    }
 
     /// <summary>
     /// Each event targets the member of the same-named type reached through the TerrariaHooks
     /// alias. Without the alias, typeof would resolve to this nested class instead.
     /// </summary>
-    public static class DrawInterface_15_InvasionProgressBarsEventArgs
+    public static partial class DrawInterface_15_InvasionProgressBarsEventArgs
     {
         /// <summary>
         /// A handler receives orig and the new instance. The real constructor body runs only if the
@@ -70,7 +40,7 @@ public static partial class Main
         /// These hooks target the members every delegate type has: its constructor, Invoke,
         /// BeginInvoke and EndInvoke. They do not target the event-args constructor.
         /// </summary>
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             public static event hook_ctor ctor
             {
@@ -131,60 +101,14 @@ public static partial class Main
                     HookEndpointManager.Remove<hook_EndInvoke>(typeof(TerrariaHooks.DrawInterface_15_InvasionProgressBarsEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(IAsyncResult) }, null), value);
                 }
             }
-
-            /// <summary>
-            /// Every hook delegate takes its matching orig delegate first, then self, then the
-            /// target's own parameters. The hook decides whether and when orig runs.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, TerrariaHooks.DrawInterface_15_InvasionProgressBarsEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_EndInvoke(orig_EndInvoke orig, TerrariaHooks.DrawInterface_15_InvasionProgressBarsEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_Invoke(orig_Invoke orig, TerrariaHooks.DrawInterface_15_InvasionProgressBarsEventArgs.OriginalMethodDelegate self);
-
-            /// <summary>
-            /// This mirrors the delegate constructor: object is the bound target and method is the
-            /// native pointer to the bound method.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, TerrariaHooks.DrawInterface_15_InvasionProgressBarsEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult orig_BeginInvoke(TerrariaHooks.DrawInterface_15_InvasionProgressBarsEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_EndInvoke(TerrariaHooks.DrawInterface_15_InvasionProgressBarsEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-            /// <summary>
-            /// Orig delegates take the instance as an explicit first parameter because they stand
-            /// for an instance member called through a plain delegate.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_Invoke(TerrariaHooks.DrawInterface_15_InvasionProgressBarsEventArgs.OriginalMethodDelegate self);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(TerrariaHooks.DrawInterface_15_InvasionProgressBarsEventArgs.OriginalMethodDelegate self, object @object, nint method);
         }
-
-        /// <summary>
-        /// As with the hook above, orig_ctor resolves to this class's single-parameter delegate,
-        /// not the nested one with object and nint.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, TerrariaHooks.DrawInterface_15_InvasionProgressBarsEventArgs self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(TerrariaHooks.DrawInterface_15_InvasionProgressBarsEventArgs self);
     }
 
     /// <summary>
     /// This has the same layout as the invasion-bar class: a parameterless-constructor hook, plus
     /// ctor, Invoke, BeginInvoke and EndInvoke hooks on its delegate type.
     /// </summary>
-    public static class DrawInterface_14_EntityHealthBarsEventArgs
+    public static partial class DrawInterface_14_EntityHealthBarsEventArgs
     {
         public static event hook_ctor ctor
         {
@@ -198,7 +122,7 @@ public static partial class Main
             }
         }
 
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             public static event hook_ctor ctor
             {
@@ -247,37 +171,7 @@ public static partial class Main
                     HookEndpointManager.Remove<hook_EndInvoke>(typeof(TerrariaHooks.DrawInterface_14_EntityHealthBarsEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(IAsyncResult) }, null), value);
                 }
             }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, TerrariaHooks.DrawInterface_14_EntityHealthBarsEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_EndInvoke(orig_EndInvoke orig, TerrariaHooks.DrawInterface_14_EntityHealthBarsEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_Invoke(orig_Invoke orig, TerrariaHooks.DrawInterface_14_EntityHealthBarsEventArgs.OriginalMethodDelegate self);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, TerrariaHooks.DrawInterface_14_EntityHealthBarsEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult orig_BeginInvoke(TerrariaHooks.DrawInterface_14_EntityHealthBarsEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_EndInvoke(TerrariaHooks.DrawInterface_14_EntityHealthBarsEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_Invoke(TerrariaHooks.DrawInterface_14_EntityHealthBarsEventArgs.OriginalMethodDelegate self);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(TerrariaHooks.DrawInterface_14_EntityHealthBarsEventArgs.OriginalMethodDelegate self, object @object, nint method);
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, TerrariaHooks.DrawInterface_14_EntityHealthBarsEventArgs self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(TerrariaHooks.DrawInterface_14_EntityHealthBarsEventArgs self);
     }
 
     public static partial class DrawInterface_Healthbar_WormEventArgs
@@ -352,35 +246,6 @@ public static partial class Main
                     HookEndpointManager.Remove<hook_EndInvoke>(typeof(TerrariaHooks.DrawInterface_Healthbar_WormEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(IAsyncResult) }, null), value);
                 }
             }
-
-            /// <summary>
-            /// head, tailID and scale are named and ordered as on the hooked Invoke. A hook may
-            /// forward them to orig unchanged or pass other values.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, TerrariaHooks.DrawInterface_Healthbar_WormEventArgs.OriginalMethodDelegate self, global::Terraria.NPC head, int tailID, float scale, AsyncCallback callback, object @object);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_EndInvoke(orig_EndInvoke orig, TerrariaHooks.DrawInterface_Healthbar_WormEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-            /// <summary>
-            /// This must stay parameter-for-parameter in line with orig_Invoke and with the types
-            /// listed in the Invoke lookup. A mismatch in either breaks the hook.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_Invoke(orig_Invoke orig, TerrariaHooks.DrawInterface_Healthbar_WormEventArgs.OriginalMethodDelegate self, global::Terraria.NPC head, int tailID, float scale);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, TerrariaHooks.DrawInterface_Healthbar_WormEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult orig_BeginInvoke(TerrariaHooks.DrawInterface_Healthbar_WormEventArgs.OriginalMethodDelegate self, global::Terraria.NPC head, int tailID, float scale, AsyncCallback callback, object @object);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_EndInvoke(TerrariaHooks.DrawInterface_Healthbar_WormEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_Invoke(TerrariaHooks.DrawInterface_Healthbar_WormEventArgs.OriginalMethodDelegate self, global::Terraria.NPC head, int tailID, float scale);
         }
     }
 }

@@ -15,7 +15,7 @@ namespace On.HookEvents.Terraria {
         /// HookEvents.Terraria.Main.DrawInterface_8_CheckF11UIHideToggleEventArgs. The class holds
         /// no fields, so active subscriptions are kept only by HookEndpointManager.
         /// </summary>
-        public static class DrawInterface_8_CheckF11UIHideToggleEventArgs {
+        public static partial class DrawInterface_8_CheckF11UIHideToggleEventArgs {
             public static event hook_ctor ctor {
                 add {
                     // The empty Type[] selects only a constructor with no parameters. The
@@ -36,7 +36,7 @@ namespace On.HookEvents.Terraria {
             /// Hooks here target members of the delegate type OriginalMethodDelegate itself: its
             /// constructor, Invoke, BeginInvoke and EndInvoke.
             /// </summary>
-            public static class OriginalMethodDelegate {
+            public static partial class OriginalMethodDelegate {
                 /// <summary>
                 /// Inside OriginalMethodDelegate the name hook_ctor resolves to the nested delegate
                 /// taking (object, IntPtr), not to the outer hook_ctor. This event and the outer
@@ -93,27 +93,6 @@ namespace On.HookEvents.Terraria {
                 }
 
                 /// <summary>
-                /// After orig and self, the parameters must line up one for one with the Type[] in
-                /// the ctor lookup above: object, then IntPtr. Changing either side alone leaves
-                /// the handler shape disagreeing with the member being hooked.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DrawInterface_8_CheckF11UIHideToggleEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
-                /// <summary>
-                /// The bool a handler returns is what the caller of Invoke receives. A handler that
-                /// skips orig must choose that result itself.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.DrawInterface_8_CheckF11UIHideToggleEventArgs.OriginalMethodDelegate self);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DrawInterface_8_CheckF11UIHideToggleEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-                /// <summary>
-                /// EndInvoke returns bool, the same result type as Invoke on this delegate.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.DrawInterface_8_CheckF11UIHideToggleEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                /// <summary>
                 /// orig_ctor is what a hook_ctor handler calls to go on to the real delegate
                 /// constructor. It takes the same arguments minus orig.
                 /// </summary>
@@ -126,14 +105,6 @@ namespace On.HookEvents.Terraria {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate bool orig_EndInvoke(global::HookEvents.Terraria.Main.DrawInterface_8_CheckF11UIHideToggleEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
             }
-
-            /// <summary>
-            /// A ctor handler runs in place of the parameterless constructor. If it never calls
-            /// orig, the constructor body does not run for self, including any field initializers
-            /// compiled into it.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DrawInterface_8_CheckF11UIHideToggleEventArgs self);
 
             /// <summary>
             /// This outer orig_ctor takes only self, since the hooked constructor has no
@@ -149,7 +120,7 @@ namespace On.HookEvents.Terraria {
         /// HookEvents.Terraria.Main.DrawInterface_10_CheckCaptureManagerEventArgs. Its Invoke
         /// returns bool, like the hide-toggle delegate.
         /// </summary>
-        public static class DrawInterface_10_CheckCaptureManagerEventArgs {
+        public static partial class DrawInterface_10_CheckCaptureManagerEventArgs {
             public static event hook_ctor ctor {
                 add {
                     // Only a parameterless constructor matches, found whatever its access. The
@@ -165,7 +136,7 @@ namespace On.HookEvents.Terraria {
             /// Hooks on the capture step's delegate type itself, not on any method an instance of
             /// it points to.
             /// </summary>
-            public static class OriginalMethodDelegate {
+            public static partial class OriginalMethodDelegate {
                 public static event hook_ctor ctor {
                     add {
                         // (object, IntPtr) is the standard delegate constructor shape, target then
@@ -209,10 +180,6 @@ namespace On.HookEvents.Terraria {
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.DrawInterface_10_CheckCaptureManagerEventArgs.OriginalMethodDelegate self);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DrawInterface_10_CheckCaptureManagerEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.DrawInterface_10_CheckCaptureManagerEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawInterface_10_CheckCaptureManagerEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
@@ -239,7 +206,7 @@ namespace On.HookEvents.Terraria {
         /// HookEvents.Terraria.Main.DrawInterface_9_WireSelectionEventArgs. Its Invoke and
         /// EndInvoke return void.
         /// </summary>
-        public static class DrawInterface_9_WireSelectionEventArgs {
+        public static partial class DrawInterface_9_WireSelectionEventArgs {
             public static event hook_ctor ctor {
                 add {
                     // Only a parameterless constructor matches. Remove must repeat this lookup
@@ -255,7 +222,7 @@ namespace On.HookEvents.Terraria {
             /// Hooks on the wire selection delegate type itself: creation, Invoke, BeginInvoke and
             /// EndInvoke.
             /// </summary>
-            public static class OriginalMethodDelegate {
+            public static partial class OriginalMethodDelegate {
                 public static event hook_ctor ctor {
                     add {
                         // Same (object, IntPtr) delegate constructor shape as on the other two
@@ -291,27 +258,6 @@ namespace On.HookEvents.Terraria {
                     }
                 }
 
-                /// <summary>
-                /// The parameters after orig and self must match the (object, IntPtr) lookup used
-                /// by the ctor event above.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DrawInterface_9_WireSelectionEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
-                /// <summary>
-                /// Invoke here returns void, unlike on the hide-toggle and capture delegates. Wire
-                /// selection handlers return nothing, and a bool-returning hook_Invoke handler from
-                /// the other two cannot be reused here.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.DrawInterface_9_WireSelectionEventArgs.OriginalMethodDelegate self);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DrawInterface_9_WireSelectionEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-                /// <summary>
-                /// EndInvoke is void here as well, matching the void Invoke above.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.DrawInterface_9_WireSelectionEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawInterface_9_WireSelectionEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -321,12 +267,6 @@ namespace On.HookEvents.Terraria {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.DrawInterface_9_WireSelectionEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
             }
-
-            /// <summary>
-            /// Not calling orig leaves the constructor body unrun for self.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DrawInterface_9_WireSelectionEventArgs self);
 
             /// <summary>
             /// Takes only self, matching the parameterless constructor hooked by the outer ctor

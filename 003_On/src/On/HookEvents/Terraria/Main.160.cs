@@ -7,21 +7,8 @@ namespace On.HookEvents.Terraria
         /// HookEvents.Terraria.Main.DrawInterface_0_InterfaceLogic1EventArgs type. It keeps no
         /// state of its own; every subscription lives in the detour manager.
         /// </summary>
-        public static class DrawInterface_0_InterfaceLogic1EventArgs
+        public static partial class DrawInterface_0_InterfaceLogic1EventArgs
         {
-            /// <summary>
-            /// orig comes first. Calling orig(self) runs the original constructor, and anything
-            /// placed before or after that call runs around it.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DrawInterface_0_InterfaceLogic1EventArgs self);
-
-            /// <summary>
-            /// The only argument is self, because the instance is the sole argument of a
-            /// parameterless instance constructor.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawInterface_0_InterfaceLogic1EventArgs self);
 
             /// <summary>
             /// The event is named ctor because the metadata name .ctor is not a valid identifier.
@@ -51,22 +38,8 @@ namespace On.HookEvents.Terraria
             /// each of those members on the OriginalMethodDelegate type, so a handler can run
             /// whenever such a delegate is built or called.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                /// <summary>
-                /// After orig comes self, then the target's own arguments in declaration order. A
-                /// handler that never calls orig stops the original constructor body from running,
-                /// so the delegate never takes its target and pointer.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DrawInterface_0_InterfaceLogic1EventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                /// <summary>
-                /// Mirrors the target constructor with the instance first. This is the form a
-                /// hook_ctor handler calls to continue into the original.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawInterface_0_InterfaceLogic1EventArgs.OriginalMethodDelegate self, object @object, nint method);
 
                 /// <summary>
                 /// One detour per subscription is registered on the delegate constructor. Several
@@ -89,17 +62,6 @@ namespace On.HookEvents.Terraria
                             .GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(object), typeof(nint)}, null),
                         value);
                 }
-                /// <summary>
-                /// Invoke takes no arguments here, so the hook carries only orig and self.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.DrawInterface_0_InterfaceLogic1EventArgs.OriginalMethodDelegate self);
-
-                /// <summary>
-                /// Calling this from a handler runs the original Invoke body.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Main.DrawInterface_0_InterfaceLogic1EventArgs.OriginalMethodDelegate self);
 
                 /// <summary>
                 /// A handler here runs on each call of the delegate. It must call orig(self) for
@@ -119,19 +81,6 @@ namespace On.HookEvents.Terraria
                             .GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null),
                         value);
                 }
-                /// <summary>
-                /// The hook returns IAsyncResult like the method it wraps, so the value from orig
-                /// can be passed back unchanged.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DrawInterface_0_InterfaceLogic1EventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-
-                /// <summary>
-                /// self comes first, then callback and state in the order of the wrapped
-                /// BeginInvoke.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.DrawInterface_0_InterfaceLogic1EventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
 
                 /// <summary>
                 /// The event attaches to BeginInvoke on the delegate type. It is resolved by
@@ -151,18 +100,6 @@ namespace On.HookEvents.Terraria
                             .GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(global::System.AsyncCallback), typeof(object)}, null),
                         value);
                 }
-                /// <summary>
-                /// The result parameter carries the IAsyncResult handed to EndInvoke.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.DrawInterface_0_InterfaceLogic1EventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                /// <summary>
-                /// Calling this from a handler runs the original EndInvoke with the same result
-                /// object.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.DrawInterface_0_InterfaceLogic1EventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
                 /// <summary>
                 /// Each add and remove repeats the reflection lookup, because nothing is cached
@@ -189,10 +126,8 @@ namespace On.HookEvents.Terraria
         /// DrawInterface_7_TownNPCHouseBannersEventArgs. Changes to one block need copying to the
         /// others.
         /// </summary>
-        public static class DrawInterface_7_TownNPCHouseBannersEventArgs
+        public static partial class DrawInterface_7_TownNPCHouseBannersEventArgs
         {
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DrawInterface_7_TownNPCHouseBannersEventArgs self);
 
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawInterface_7_TownNPCHouseBannersEventArgs self);
@@ -215,14 +150,8 @@ namespace On.HookEvents.Terraria
             /// These hooks cover the banners type's nested delegate: its (object, nint)
             /// constructor, Invoke, BeginInvoke and EndInvoke.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                /// <summary>
-                /// orig comes first, then self, target object and function pointer, matching the
-                /// delegate constructor.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DrawInterface_7_TownNPCHouseBannersEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawInterface_7_TownNPCHouseBannersEventArgs.OriginalMethodDelegate self, object @object, nint method);
@@ -239,8 +168,6 @@ namespace On.HookEvents.Terraria
                             .GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(object), typeof(nint)}, null),
                         value);
                 }
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.DrawInterface_7_TownNPCHouseBannersEventArgs.OriginalMethodDelegate self);
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_Invoke(global::HookEvents.Terraria.Main.DrawInterface_7_TownNPCHouseBannersEventArgs.OriginalMethodDelegate self);
@@ -260,12 +187,6 @@ namespace On.HookEvents.Terraria
                             .GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null),
                         value);
                 }
-                /// <summary>
-                /// The return type matches the wrapped BeginInvoke, so orig's result can be
-                /// returned directly.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DrawInterface_7_TownNPCHouseBannersEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.DrawInterface_7_TownNPCHouseBannersEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
@@ -285,8 +206,6 @@ namespace On.HookEvents.Terraria
                             .GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(global::System.AsyncCallback), typeof(object)}, null),
                         value);
                 }
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.DrawInterface_7_TownNPCHouseBannersEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.DrawInterface_7_TownNPCHouseBannersEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
@@ -312,10 +231,8 @@ namespace On.HookEvents.Terraria
         /// Same layout again, aimed at DrawInterface_6_TileGridOptionEventArgs, the tile grid
         /// option step.
         /// </summary>
-        public static class DrawInterface_6_TileGridOptionEventArgs
+        public static partial class DrawInterface_6_TileGridOptionEventArgs
         {
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DrawInterface_6_TileGridOptionEventArgs self);
 
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawInterface_6_TileGridOptionEventArgs self);
@@ -338,14 +255,8 @@ namespace On.HookEvents.Terraria
             /// These hooks cover the nested delegate type of the tile grid option args, one event
             /// per compiled delegate member.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                /// <summary>
-                /// The order is orig, self, target object, then function pointer, as the
-                /// constructor declares them.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DrawInterface_6_TileGridOptionEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawInterface_6_TileGridOptionEventArgs.OriginalMethodDelegate self, object @object, nint method);
@@ -364,8 +275,6 @@ namespace On.HookEvents.Terraria
                             .GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(object), typeof(nint)}, null),
                         value);
                 }
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.DrawInterface_6_TileGridOptionEventArgs.OriginalMethodDelegate self);
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_Invoke(global::HookEvents.Terraria.Main.DrawInterface_6_TileGridOptionEventArgs.OriginalMethodDelegate self);
@@ -385,11 +294,6 @@ namespace On.HookEvents.Terraria
                             .GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null),
                         value);
                 }
-                /// <summary>
-                /// This returns IAsyncResult to mirror the wrapped BeginInvoke.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DrawInterface_6_TileGridOptionEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.DrawInterface_6_TileGridOptionEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
@@ -407,8 +311,6 @@ namespace On.HookEvents.Terraria
                             .GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(global::System.AsyncCallback), typeof(object)}, null),
                         value);
                 }
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.DrawInterface_6_TileGridOptionEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.DrawInterface_6_TileGridOptionEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);

@@ -13,7 +13,7 @@ namespace On.HookEvents.Terraria
 		/// The global:: prefix on every type name is needed. Inside On.HookEvents.Terraria, a bare
 		/// HookEvents or Main would bind to the classes declared here instead of the hooked types.
 		/// </summary>
-		public static class DrawInterface_1_1_DrawEmoteBubblesInWorldEventArgs
+		public static partial class DrawInterface_1_1_DrawEmoteBubblesInWorldEventArgs
 		{
 			/// <summary>
 			/// This is hidden from editor completion but stays public. It is the shape of the
@@ -59,7 +59,7 @@ namespace On.HookEvents.Terraria
 			/// the usual delegate pair of a target object and a method pointer. Invoke, BeginInvoke
 			/// and EndInvoke mirror the members every delegate type declares.
 			/// </summary>
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawInterface_1_1_DrawEmoteBubblesInWorldEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
@@ -69,9 +69,6 @@ namespace On.HookEvents.Terraria
 
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.DrawInterface_1_1_DrawEmoteBubblesInWorldEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.DrawInterface_1_1_DrawEmoteBubblesInWorldEventArgs.OriginalMethodDelegate self, IAsyncResult result);
 
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DrawInterface_1_1_DrawEmoteBubblesInWorldEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
@@ -85,9 +82,6 @@ namespace On.HookEvents.Terraria
 
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DrawInterface_1_1_DrawEmoteBubblesInWorldEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.DrawInterface_1_1_DrawEmoteBubblesInWorldEventArgs.OriginalMethodDelegate self, IAsyncResult result);
 
 				public static event hook_ctor ctor
 				{
@@ -163,7 +157,7 @@ namespace On.HookEvents.Terraria
 		/// This class has the same layout as the emote-bubble class above. It targets the
 		/// entity-marker event-args type and its nested delegate type.
 		/// </summary>
-		public static class DrawInterface_1_2_DrawEntityMarkersInWorldEventArgs
+		public static partial class DrawInterface_1_2_DrawEntityMarkersInWorldEventArgs
 		{
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawInterface_1_2_DrawEntityMarkersInWorldEventArgs self);
@@ -194,7 +188,7 @@ namespace On.HookEvents.Terraria
 			/// The constructor signature (object, IntPtr) and the Invoke, BeginInvoke and EndInvoke
 			/// signatures follow the same rules as the emote-bubble delegate above.
 			/// </summary>
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawInterface_1_2_DrawEntityMarkersInWorldEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
@@ -206,9 +200,6 @@ namespace On.HookEvents.Terraria
 				public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.DrawInterface_1_2_DrawEntityMarkersInWorldEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
 
 				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.DrawInterface_1_2_DrawEntityMarkersInWorldEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
 				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DrawInterface_1_2_DrawEntityMarkersInWorldEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
 
 				[EditorBrowsable(EditorBrowsableState.Never)]
@@ -216,9 +207,6 @@ namespace On.HookEvents.Terraria
 
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DrawInterface_1_2_DrawEntityMarkersInWorldEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.DrawInterface_1_2_DrawEntityMarkersInWorldEventArgs.OriginalMethodDelegate self, IAsyncResult result);
 
 				public static event hook_ctor ctor
 				{

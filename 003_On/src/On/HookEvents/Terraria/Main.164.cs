@@ -172,7 +172,7 @@ namespace On.HookEvents.Terraria
         /// HookEvents.Terraria.Main.DrawInvasionProgressEventArgs and its nested
         /// OriginalMethodDelegate, resolved the same way as for ReportInvasionProgressEventArgs.
         /// </summary>
-        public static class DrawInvasionProgressEventArgs
+        public static partial class DrawInvasionProgressEventArgs
         {
             public static event global::On.HookEvents.Terraria.Main.DrawInvasionProgressEventArgs.hook_ctor ctor
             {
@@ -190,7 +190,7 @@ namespace On.HookEvents.Terraria
             /// parameters. Each Type array below therefore lists only the trailing callback, state
             /// or result arguments.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 public static event global::On.HookEvents.Terraria.Main.DrawInvasionProgressEventArgs.OriginalMethodDelegate.hook_ctor ctor
                 {
@@ -257,10 +257,6 @@ namespace On.HookEvents.Terraria
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_ctor(global::On.HookEvents.Terraria.Main.DrawInvasionProgressEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.DrawInvasionProgressEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.DrawInvasionProgressEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.DrawInvasionProgressEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_Invoke(global::HookEvents.Terraria.Main.DrawInvasionProgressEventArgs.OriginalMethodDelegate self);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawInvasionProgressEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
@@ -274,7 +270,7 @@ namespace On.HookEvents.Terraria
         /// Same structure as DrawInvasionProgressEventArgs: a parameterless constructor and a
         /// parameterless OriginalMethodDelegate.Invoke.
         /// </summary>
-        public static class QuitGameEventArgs
+        public static partial class QuitGameEventArgs
         {
             public static event global::On.HookEvents.Terraria.Main.QuitGameEventArgs.hook_ctor ctor
             {
@@ -292,7 +288,7 @@ namespace On.HookEvents.Terraria
             /// BeginInvoke and EndInvoke lookups use the same Type arrays as
             /// DrawInvasionProgressEventArgs.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 public static event global::On.HookEvents.Terraria.Main.QuitGameEventArgs.OriginalMethodDelegate.hook_ctor ctor
                 {
@@ -340,31 +336,11 @@ namespace On.HookEvents.Terraria
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.QuitGameEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), (global::System.Delegate)value);
                     }
                 }
-                /// <summary>
-                /// The callback and the state should be handed on to orig unchanged unless the
-                /// handler completes the asynchronous call itself.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.Main.QuitGameEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.QuitGameEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(global::On.HookEvents.Terraria.Main.QuitGameEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.QuitGameEventArgs.OriginalMethodDelegate self, IAsyncResult result);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_Invoke(global::On.HookEvents.Terraria.Main.QuitGameEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.QuitGameEventArgs.OriginalMethodDelegate self);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(global::On.HookEvents.Terraria.Main.QuitGameEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.QuitGameEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.QuitGameEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.QuitGameEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Main.QuitGameEventArgs.OriginalMethodDelegate self);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.QuitGameEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
             }
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(global::On.HookEvents.Terraria.Main.QuitGameEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.QuitGameEventArgs self);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.QuitGameEventArgs self);
         }
         public static partial class Main_ExitingEventArgs
         {

@@ -165,7 +165,7 @@ namespace On.HookEvents.Terraria
 		/// returns a Microsoft.Xna.Framework.Point instead of void. The Invoke and EndInvoke hooks
 		/// below must return one as a result.
 		/// </summary>
-		public static class get_ScreenSizeEventArgs
+		public static partial class get_ScreenSizeEventArgs
     	{
         	public static event On.HookEvents.Terraria.Main.get_ScreenSizeEventArgs.hook_ctor ctor
         	{
@@ -179,7 +179,7 @@ namespace On.HookEvents.Terraria
         	    }
         	}
 
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				public static event On.HookEvents.Terraria.Main.get_ScreenSizeEventArgs.OriginalMethodDelegate.hook_ctor ctor
 				{
@@ -230,40 +230,17 @@ namespace On.HookEvents.Terraria
 				}
 
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.get_ScreenSizeEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void orig_ctor(global::HookEvents.Terraria.Main.get_ScreenSizeEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-				/// <summary>
-				/// Whatever Point this hook returns is what the caller of Invoke receives. A hook
-				/// can therefore substitute the reported size, with or without calling orig.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate global::Microsoft.Xna.Framework.Point hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.get_ScreenSizeEventArgs.OriginalMethodDelegate self);
 
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate global::Microsoft.Xna.Framework.Point orig_Invoke(global::HookEvents.Terraria.Main.get_ScreenSizeEventArgs.OriginalMethodDelegate self);
 
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.get_ScreenSizeEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.get_ScreenSizeEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-
-				/// <summary>
-				/// EndInvoke reports the same Point type as Invoke, so a hook on it must also
-				/// produce a Point.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate global::Microsoft.Xna.Framework.Point hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.get_ScreenSizeEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate global::Microsoft.Xna.Framework.Point orig_EndInvoke(global::HookEvents.Terraria.Main.get_ScreenSizeEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 			}
-			
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.get_ScreenSizeEventArgs self);
 
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void orig_ctor(global::HookEvents.Terraria.Main.get_ScreenSizeEventArgs self);

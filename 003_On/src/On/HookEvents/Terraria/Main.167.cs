@@ -15,16 +15,6 @@ namespace On.HookEvents.Terraria
                 public delegate void orig_Invoke(global::HookEvents.Terraria.Main.StartClientGameplayEventArgs.OriginalMethodDelegate self);
 
                 /// <summary>
-                /// BeginInvoke and EndInvoke are the asynchronous pair every delegate type carries.
-                /// They are given their own delegates so each can be hooked like Invoke.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.StartClientGameplayEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.StartClientGameplayEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-
-                /// <summary>
                 /// A delegate's constructor takes the target object and a native pointer to the
                 /// method to call, so those are its two parameters after self. Self is the delegate
                 /// being built.
@@ -39,16 +29,6 @@ namespace On.HookEvents.Terraria
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_Invoke(On.HookEvents.Terraria.Main.StartClientGameplayEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.StartClientGameplayEventArgs.OriginalMethodDelegate self);
-
-                /// <summary>
-                /// The handler has to produce an IAsyncResult, normally by returning what orig
-                /// returns. EndInvoke is later called with that result.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(On.HookEvents.Terraria.Main.StartClientGameplayEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.StartClientGameplayEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(On.HookEvents.Terraria.Main.StartClientGameplayEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.StartClientGameplayEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
 
                 /// <summary>
                 /// Constructor hook for the delegate object. The object and method arguments arrive

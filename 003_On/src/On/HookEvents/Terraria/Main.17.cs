@@ -1,194 +1,16 @@
 namespace On.HookEvents.Terraria
 {
-    #region On.HookEvents.Terraria.Main.DrawNetplayStatusTextEventArgs
-    
-    public static partial class Main
-    {
-        #region Original method delegates declarations
-        
-        public static partial class DrawNetplayStatusTextEventArgs
-        {
-            public static partial class OriginalMethodDelegate
-            {
-                /// <summary>
-                /// The async pair and Invoke here must match the shape of the delegate type they
-                /// wrap. A detour built from a mismatched signature fails when it is applied, not
-                /// at compile time.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.DrawNetplayStatusTextEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-
-                /// <summary>
-                /// Invoke hooks run on each synchronous call of the wrapped delegate. Calling orig
-                /// passes control to the next hook in the chain or to the delegate body; not
-                /// calling it skips the drawing.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.DrawNetplayStatusTextEventArgs.OriginalMethodDelegate self);
-
-                /// <summary>
-                /// Delegate constructors always take a target object and a native method pointer.
-                /// The target is null when the delegate wraps a static method.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DrawNetplayStatusTextEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
-
-                /// <summary>
-                /// BeginInvoke follows the classic asynchronous delegate pattern. The trailing
-                /// object is the caller's state and ends up in the returned IAsyncResult.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.DrawNetplayStatusTextEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
-
-                /// <summary>
-                /// EndInvoke needs the IAsyncResult from the matching BeginInvoke on the same
-                /// delegate instance.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.DrawNetplayStatusTextEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Main.DrawNetplayStatusTextEventArgs.OriginalMethodDelegate self);
-
-                /// <summary>
-                /// orig_ctor runs the real delegate constructor. A hook_ctor that skips it leaves
-                /// the delegate without a target or method.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawNetplayStatusTextEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
-            }
-
-            /// <summary>
-            /// This constructor hook fires whenever the event-args object is created, so it runs
-            /// once per raised event. Keep its work light because it sits on a drawing path.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DrawNetplayStatusTextEventArgs self);
-
-            /// <summary>
-            /// The event-args constructor takes no arguments beyond the instance. Any state the
-            /// hook needs has to be set after orig returns.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawNetplayStatusTextEventArgs self);
-        }
-        #endregion
-    }
-    #endregion
-    
-    #region On.HookEvents.Terraria.Main.DrawPVPIconsEventArgs
-    
-    public static partial class Main
-    {
-        #region Original method delegates declarations
-        
-        /// <summary>
-        /// This class only groups delegate shapes. The detours that use them are attached elsewhere
-        /// by name and signature.
-        /// </summary>
-        public static class DrawPVPIconsEventArgs
-        {
-            /// <summary>
-            /// These shapes target the delegate type nested in the event args. Hooking it
-            /// intercepts every call made through that delegate, whatever code holds it.
-            /// </summary>
-            public static class OriginalMethodDelegate
-            {
-                /// <summary>
-                /// On .NET Core and later, BeginInvoke on a delegate throws
-                /// PlatformNotSupportedException. A hook here only runs when that call is
-                /// attempted, and orig will throw.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DrawPVPIconsEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
-
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.DrawPVPIconsEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.DrawPVPIconsEventArgs.OriginalMethodDelegate self);
-
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DrawPVPIconsEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
-
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.DrawPVPIconsEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
-
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.DrawPVPIconsEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Main.DrawPVPIconsEventArgs.OriginalMethodDelegate self);
-
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawPVPIconsEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
-            }
-
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DrawPVPIconsEventArgs self);
-
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawPVPIconsEventArgs self);
-        }
-        #endregion
-    }
-    #endregion
-    
-    #region On.HookEvents.Terraria.Main.DrawPageIconsEventArgs
-    
-    public static partial class Main
-    {
-        #region Original method delegates declarations
-        
-        public static class DrawPageIconsEventArgs
-        {
-            public static class OriginalMethodDelegate
-            {
-                /// <summary>
-                /// yPos is passed through unchanged to orig unless the hook replaces it. Both Begin
-                /// and Invoke carry it so the async and sync paths see the same input.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DrawPageIconsEventArgs.OriginalMethodDelegate self, int yPos, System.AsyncCallback callback, object @object);
-
-                /// <summary>
-                /// EndInvoke yields the same int that Invoke would have returned. A hook must
-                /// return a value, usually the one orig gives back.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate int hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.DrawPageIconsEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-
-                /// <summary>
-                /// The int result goes back to the drawing code that called through the delegate. A
-                /// hook that skips orig has to supply that int itself.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate int hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.DrawPageIconsEventArgs.OriginalMethodDelegate self, int yPos);
-
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DrawPageIconsEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
-
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.DrawPageIconsEventArgs.OriginalMethodDelegate self, int yPos, System.AsyncCallback callback, object @object);
-
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate int orig_EndInvoke(global::HookEvents.Terraria.Main.DrawPageIconsEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate int orig_Invoke(global::HookEvents.Terraria.Main.DrawPageIconsEventArgs.OriginalMethodDelegate self, int yPos);
-
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawPageIconsEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
-            }
-
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DrawPageIconsEventArgs self);
-
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawPageIconsEventArgs self);
-        }
-        #endregion
-    }
+#region On.HookEvents.Terraria.Main.DrawNetplayStatusTextEventArgs
+#region Original method delegates declarations
+#endregion
+#endregion
+#region On.HookEvents.Terraria.Main.DrawPVPIconsEventArgs
+#region Original method delegates declarations
+#endregion
+#endregion
+#region On.HookEvents.Terraria.Main.DrawPageIconsEventArgs
+#region Original method delegates declarations
+#endregion
     #endregion
     
     #region On.HookEvents.Terraria.Main.DrawPaladinsShieldBoundaryEventArgs
@@ -197,9 +19,9 @@ namespace On.HookEvents.Terraria
     {
         #region Original method delegates declarations
         
-        public static class DrawPaladinsShieldBoundaryEventArgs
+        public static partial class DrawPaladinsShieldBoundaryEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// from and to are Vector2 structs, so they are passed by value. Changing them
@@ -250,9 +72,9 @@ namespace On.HookEvents.Terraria
     {
         #region Original method delegates declarations
         
-        public static class DrawPaladinsShieldEventArgs
+        public static partial class DrawPaladinsShieldEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DrawPaladinsShieldEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
@@ -295,9 +117,9 @@ namespace On.HookEvents.Terraria
     {
         #region Original method delegates declarations
         
-        public static class DrawPendingMouseTextEventArgs
+        public static partial class DrawPendingMouseTextEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DrawPendingMouseTextEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
@@ -340,15 +162,12 @@ namespace On.HookEvents.Terraria
     {
         #region Original method delegates declarations
         
-        public static class DrawPlayerChatBubblesEventArgs
+        public static partial class DrawPlayerChatBubblesEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DrawPlayerChatBubblesEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
-
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.DrawPlayerChatBubblesEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
 
                 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.DrawPlayerChatBubblesEventArgs.OriginalMethodDelegate self);
@@ -377,51 +196,10 @@ namespace On.HookEvents.Terraria
         }
         #endregion
     }
-    #endregion
-    
-    #region On.HookEvents.Terraria.Main.DrawPlayerChatEventArgs
-    
-    public static partial class Main
-    {
-        #region Original method delegates declarations
-        
-        public static class DrawPlayerChatEventArgs
-        {
-            public static class OriginalMethodDelegate
-            {
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DrawPlayerChatEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
-
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.DrawPlayerChatEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.DrawPlayerChatEventArgs.OriginalMethodDelegate self);
-
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DrawPlayerChatEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
-
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.DrawPlayerChatEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
-
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.DrawPlayerChatEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Main.DrawPlayerChatEventArgs.OriginalMethodDelegate self);
-
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawPlayerChatEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
-            }
-
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DrawPlayerChatEventArgs self);
-
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawPlayerChatEventArgs self);
-        }
-        #endregion
-    }
+#endregion
+#region On.HookEvents.Terraria.Main.DrawPlayerChatEventArgs
+#region Original method delegates declarations
+#endregion
     #endregion
     
     #region On.HookEvents.Terraria.Main.DrawPlayerDeathMarkerEventArgs
@@ -430,23 +208,10 @@ namespace On.HookEvents.Terraria
     {
         #region Original method delegates declarations
         
-        public static class DrawPlayerDeathMarkerEventArgs
+        public static partial class DrawPlayerDeathMarkerEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                /// <summary>
-                /// The argument list must keep this exact order and these types, with eight values
-                /// before the callback and state. A detour is matched by signature, so reordering
-                /// breaks the binding.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DrawPlayerDeathMarkerEventArgs.OriginalMethodDelegate self, float X, float Y, float scale, float left, float top, float headScale, int i, int alpha, System.AsyncCallback callback, object @object);
-
-                /// <summary>
-                /// The bool returned from EndInvoke mirrors the result of Invoke for the same call.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.DrawPlayerDeathMarkerEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
 
                 /// <summary>
                 /// The bool result is returned to the caller of the delegate. A hook that does not
@@ -457,12 +222,6 @@ namespace On.HookEvents.Terraria
 
                 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DrawPlayerDeathMarkerEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
-
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.DrawPlayerDeathMarkerEventArgs.OriginalMethodDelegate self, float X, float Y, float scale, float left, float top, float headScale, int i, int alpha, System.AsyncCallback callback, object @object);
-
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool orig_EndInvoke(global::HookEvents.Terraria.Main.DrawPlayerDeathMarkerEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
 
                 /// <summary>
                 /// i and alpha are ints while the positions and scales are floats. Passing a scale
@@ -496,36 +255,9 @@ namespace On.HookEvents.Terraria
         {
             public static partial class OriginalMethodDelegate
             {
-                /// <summary>
-                /// gravdir and itemtype are forwarded to orig as given. A hook can rewrite them
-                /// before the call.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DrawPlayerItemPosEventArgs.OriginalMethodDelegate self, float gravdir, int itemtype, System.AsyncCallback callback, object @object);
-
-                /// <summary>
-                /// The Vector2 returned here is a struct copy. Changing it after orig returns
-                /// affects only what this hook hands back.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate Microsoft.Xna.Framework.Vector2 hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.DrawPlayerItemPosEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-
-                /// <summary>
-                /// The Vector2 result is the value the caller receives. When orig is skipped, the
-                /// hook's own vector is used in its place.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate Microsoft.Xna.Framework.Vector2 hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.DrawPlayerItemPosEventArgs.OriginalMethodDelegate self, float gravdir, int itemtype);
 
                 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DrawPlayerItemPosEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
-
-                /// <summary>
-                /// The orig shape lists the same parameters as its hook minus the leading orig.
-                /// Keeping the two in step is what lets a hook forward its arguments directly.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.DrawPlayerItemPosEventArgs.OriginalMethodDelegate self, float gravdir, int itemtype, System.AsyncCallback callback, object @object);
             }
         }
         #endregion

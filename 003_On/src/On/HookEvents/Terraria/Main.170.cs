@@ -15,13 +15,13 @@ namespace On.HookEvents.Terraria
 		/// Hook points for the voice-style cycling event args and the callback delegate nested in
 		/// it. Each event below attaches or detaches a runtime detour on one member.
 		/// </summary>
-		public static class CycleVoiceStyleEventArgs
+		public static partial class CycleVoiceStyleEventArgs
 		{
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.CycleVoiceStyleEventArgs self);
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void orig_ctor(global::HookEvents.Terraria.Main.CycleVoiceStyleEventArgs self);
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.CycleVoiceStyleEventArgs.OriginalMethodDelegate self, object @object, nint method);
@@ -36,11 +36,6 @@ namespace On.HookEvents.Terraria
 				public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.CycleVoiceStyleEventArgs.OriginalMethodDelegate self, global::Terraria.Player plr, int offset);
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				public delegate void orig_Invoke(global::HookEvents.Terraria.Main.CycleVoiceStyleEventArgs.OriginalMethodDelegate self, global::Terraria.Player plr, int offset);
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.CycleVoiceStyleEventArgs.OriginalMethodDelegate self, global::Terraria.Player plr, int offset, AsyncCallback? callback, object? @object);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.CycleVoiceStyleEventArgs.OriginalMethodDelegate self, global::Terraria.Player plr, int offset, AsyncCallback? callback, object? @object);
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.CycleVoiceStyleEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 				[EditorBrowsable(EditorBrowsableState.Never)]

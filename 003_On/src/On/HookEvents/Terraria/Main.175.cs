@@ -2,70 +2,13 @@ namespace On.HookEvents.Terraria
 {
     public static partial class Main
     {
-        public static partial class DrawMapFullscreenBackgroundEventArgs
-        {
-            /// <summary>
-            /// Every hook delegate takes the matching orig delegate first, then the instance as
-            /// self, then the original parameters in their declared order. Calling orig runs the
-            /// rest of the chain down to the original body. A hook that never calls it leaves the
-            /// original constructor body unrun.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DrawMapFullscreenBackgroundEventArgs self);
-            /// <summary>
-            /// The orig delegate has the same shape as the hook minus the leading orig parameter.
-            /// Both are marked EditorBrowsable Never so they stay out of completion lists while
-            /// still usable as types in handler signatures.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawMapFullscreenBackgroundEventArgs self);
-            public static partial class OriginalMethodDelegate
-            {
-                /// <summary>
-                /// Every delegate type's constructor takes a target object and a native method
-                /// pointer. The nint here is the same type as the IntPtr used in reflection
-                /// lookups, so the two spellings match.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DrawMapFullscreenBackgroundEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawMapFullscreenBackgroundEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <summary>
-                /// Invoke carries screenPosition, screenWidth and screenHeight in that order. The
-                /// hook and orig signatures must keep exactly this order and these types to line up
-                /// with the method being hooked.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.DrawMapFullscreenBackgroundEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Vector2 screenPosition, int screenWidth, int screenHeight);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Main.DrawMapFullscreenBackgroundEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Vector2 screenPosition, int screenWidth, int screenHeight);
-                /// <summary>
-                /// BeginInvoke takes Invoke's three parameters followed by an AsyncCallback and a
-                /// state object. A hook must return an IAsyncResult, either from orig or its own.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DrawMapFullscreenBackgroundEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Vector2 screenPosition, int screenWidth, int screenHeight, global::System.AsyncCallback callback, object @object);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.DrawMapFullscreenBackgroundEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Vector2 screenPosition, int screenWidth, int screenHeight, global::System.AsyncCallback callback, object @object);
-                /// <summary>
-                /// EndInvoke returns void here because Invoke returns void. The two return types
-                /// always correspond.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.DrawMapFullscreenBackgroundEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.DrawMapFullscreenBackgroundEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-            }
-        }
         /// <summary>
         /// Each event below turns += and -= into HookEndpointManager.Add and Remove calls on a
         /// member found through reflection. Handlers therefore attach at run time without touching
         /// the game's code.
         /// </summary>
-        public static class DrawPlayerDeathMarkerEventArgs
+        public static partial class DrawPlayerDeathMarkerEventArgs
         {
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DrawPlayerDeathMarkerEventArgs self);
             /// <summary>
             /// Both accessors look up the parameterless instance constructor with identical
             /// arguments. Keep the two lookups in step, otherwise Remove is handed a different
@@ -88,17 +31,13 @@ namespace On.HookEvents.Terraria
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HookEvents.Terraria.Main.DrawPlayerDeathMarkerEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.Main.DrawPlayerDeathMarkerEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, global::System.Array.Empty<global::System.Type>(), null), value);
                 }
             }
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawPlayerDeathMarkerEventArgs self);
             /// <summary>
             /// OriginalMethodDelegate is itself a delegate type. Its hookable members are its
             /// constructor plus the Invoke, BeginInvoke and EndInvoke methods that every delegate
             /// type carries.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DrawPlayerDeathMarkerEventArgs.OriginalMethodDelegate self, object @object, nint method);
                 /// <summary>
                 /// This event hooks the construction of OriginalMethodDelegate instances, not their
                 /// calls. Handlers see the target object and method pointer before the delegate is
@@ -126,14 +65,6 @@ namespace On.HookEvents.Terraria
                         }, null), value);
                     }
                 }
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawPlayerDeathMarkerEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <summary>
-                /// Invoke returns bool, so a hook that skips orig has to supply a value of its own.
-                /// The caller then sees that value instead of the original result.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.DrawPlayerDeathMarkerEventArgs.OriginalMethodDelegate self, float X, float Y, float scale, float left, float top, float headScale, int i, int alpha);
                 public static event global::On.HookEvents.Terraria.Main.DrawPlayerDeathMarkerEventArgs.OriginalMethodDelegate.hook_Invoke Invoke
                 {
                     add
@@ -157,8 +88,6 @@ namespace On.HookEvents.Terraria
                         }, null), value);
                     }
                 }
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool orig_Invoke(global::HookEvents.Terraria.Main.DrawPlayerDeathMarkerEventArgs.OriginalMethodDelegate self, float X, float Y, float scale, float left, float top, float headScale, int i, int alpha);
                 /// <summary>
                 /// BeginInvoke's parameter list is Invoke's eight followed by AsyncCallback and a
                 /// state object, ten in all.
@@ -218,10 +147,8 @@ namespace On.HookEvents.Terraria
         /// Same pattern as the death marker types. Here Invoke draws with a SpriteBatch and returns
         /// void, and one parameter is passed by reference.
         /// </summary>
-        public static class DrawMiscMapIconsEventArgs
+        public static partial class DrawMiscMapIconsEventArgs
         {
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DrawMiscMapIconsEventArgs self);
             /// <summary>
             /// Hooks the parameterless instance constructor of DrawMiscMapIconsEventArgs, found
             /// whatever its access level.
@@ -237,12 +164,8 @@ namespace On.HookEvents.Terraria
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HookEvents.Terraria.Main.DrawMiscMapIconsEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.Main.DrawMiscMapIconsEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, global::System.Array.Empty<global::System.Type>(), null), value);
                 }
             }
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawMiscMapIconsEventArgs self);
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DrawMiscMapIconsEventArgs.OriginalMethodDelegate self, object @object, nint method);
                 public static event global::On.HookEvents.Terraria.Main.DrawMiscMapIconsEventArgs.OriginalMethodDelegate.hook_ctor ctor
                 {
                     add
@@ -262,8 +185,6 @@ namespace On.HookEvents.Terraria
                         }, null), value);
                     }
                 }
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawMiscMapIconsEventArgs.OriginalMethodDelegate self, object @object, nint method);
                 /// <summary>
                 /// mouseTextString is a ref parameter. A hook that calls orig must pass it with ref
                 /// so text the original writes reaches the caller, and the hook may also set it

@@ -11,42 +11,14 @@ namespace On.HookEvents.Terraria
 	/// target's parameterless constructor and, under OriginalMethodDelegate, the nested delegate
 	/// type's members.
 	/// </summary>
-	public static class Main
+	public static partial class Main
 	{
-		public static class DrawMapIcons_LastGolfballHitEventArgs
+		public static partial class DrawMapIcons_LastGolfballHitEventArgs
 		{
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
-				/// <summary>
-				/// mouseTextString is passed by ref. A hook that assigns it before calling orig
-				/// changes what the original sees, and one that assigns it after orig overwrites
-				/// whatever the original wrote back to the caller.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_Invoke(global::HookEvents.Terraria.Main.DrawMapIcons_LastGolfballHitEventArgs.OriginalMethodDelegate self, SpriteBatch spriteBatch, Vector2 mapTopLeft, Vector2 mapX2Y2AndOff, Rectangle? mapRect, float mapScale, float drawScale, ref string mouseTextString);
-				/// <summary>
-				/// A hook receives orig first and decides whether the original runs. Not calling
-				/// orig skips the original body entirely, and calling it twice runs it twice.
-				/// mapRect is nullable, so a hook must allow for a missing rectangle.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_Invoke(global::On.HookEvents.Terraria.Main.DrawMapIcons_LastGolfballHitEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.DrawMapIcons_LastGolfballHitEventArgs.OriginalMethodDelegate self, SpriteBatch spriteBatch, Vector2 mapTopLeft, Vector2 mapX2Y2AndOff, Rectangle? mapRect, float mapScale, float drawScale, ref string mouseTextString);
-				/// <summary>
-				/// The (object, IntPtr) pair is the constructor shape every delegate type has: the
-				/// bound target and the method pointer.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawMapIcons_LastGolfballHitEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void hook_ctor(global::On.HookEvents.Terraria.Main.DrawMapIcons_LastGolfballHitEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.DrawMapIcons_LastGolfballHitEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.DrawMapIcons_LastGolfballHitEventArgs.OriginalMethodDelegate self, SpriteBatch spriteBatch, Vector2 mapTopLeft, Vector2 mapX2Y2AndOff, Rectangle? mapRect, float mapScale, float drawScale, ref string mouseTextString, AsyncCallback callback, object @object);
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.Main.DrawMapIcons_LastGolfballHitEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DrawMapIcons_LastGolfballHitEventArgs.OriginalMethodDelegate self, SpriteBatch spriteBatch, Vector2 mapTopLeft, Vector2 mapX2Y2AndOff, Rectangle? mapRect, float mapScale, float drawScale, ref string mouseTextString, AsyncCallback callback, object @object);
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.DrawMapIcons_LastGolfballHitEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_EndInvoke(global::On.HookEvents.Terraria.Main.DrawMapIcons_LastGolfballHitEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.DrawMapIcons_LastGolfballHitEventArgs.OriginalMethodDelegate self, IAsyncResult result);
 				/// <summary>
 				/// Attaching here detours EndInvoke for every instance of this delegate type, not
 				/// for one instance. The detour is keyed by the method, so a handler sees calls
@@ -78,12 +50,6 @@ namespace On.HookEvents.Terraria
 					}
 				}
 			}
-			/// <summary>
-			/// Shape of the parameterless DrawMapIcons_LastGolfballHitEventArgs constructor, with
-			/// self as the only argument.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawMapIcons_LastGolfballHitEventArgs self);
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void hook_ctor(global::On.HookEvents.Terraria.Main.DrawMapIcons_LastGolfballHitEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.DrawMapIcons_LastGolfballHitEventArgs self);
 		}
@@ -227,7 +193,7 @@ namespace On.HookEvents.Terraria
 				}
 			}
 		}
-		public static class DrawNPCHeadFriendlyEventArgs
+		public static partial class DrawNPCHeadFriendlyEventArgs
 		{
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawNPCHeadFriendlyEventArgs self);
@@ -256,14 +222,8 @@ namespace On.HookEvents.Terraria
 			/// Mirrors the nested delegate type. Hooks on its Invoke intercept calls through every
 			/// instance of that type, whichever method the instance is bound to.
 			/// </summary>
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
-				/// <summary>
-				/// alpha is a byte, so any value handed to orig must lie in 0 to 255. theNPC is
-				/// typed as Entity, so a hook receives the base type.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_Invoke(global::HookEvents.Terraria.Main.DrawNPCHeadFriendlyEventArgs.OriginalMethodDelegate self, global::Terraria.Entity theNPC, byte alpha, float headScale, SpriteEffects dir, int townHeadId, float x, float y);
 				/// <summary>
 				/// The hook takes every argument of orig_Invoke after orig itself. Passing modified
 				/// values on to orig is how a handler alters the draw without replacing it.
@@ -307,8 +267,6 @@ namespace On.HookEvents.Terraria
 				public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawNPCHeadFriendlyEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void hook_ctor(global::On.HookEvents.Terraria.Main.DrawNPCHeadFriendlyEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.DrawNPCHeadFriendlyEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.DrawNPCHeadFriendlyEventArgs.OriginalMethodDelegate self, global::Terraria.Entity theNPC, byte alpha, float headScale, SpriteEffects dir, int townHeadId, float x, float y, AsyncCallback callback, object @object);
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.Main.DrawNPCHeadFriendlyEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DrawNPCHeadFriendlyEventArgs.OriginalMethodDelegate self, global::Terraria.Entity theNPC, byte alpha, float headScale, SpriteEffects dir, int townHeadId, float x, float y, AsyncCallback callback, object @object);
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -388,7 +346,7 @@ namespace On.HookEvents.Terraria
 				}
 			}
 		}
-		public static class DrawNPCHeadBossEventArgs
+		public static partial class DrawNPCHeadBossEventArgs
 		{
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawNPCHeadBossEventArgs self);
@@ -413,16 +371,8 @@ namespace On.HookEvents.Terraria
 					}, null), value);
 				}
 			}
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
-				/// <summary>
-				/// scale and rotation are adjacent floats. Passing them to orig in swapped order
-				/// compiles and runs, so the compiler will not catch a mix-up here.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_Invoke(global::HookEvents.Terraria.Main.DrawNPCHeadBossEventArgs.OriginalMethodDelegate self, global::Terraria.Entity theNPC, byte alpha, float scale, float rotation, SpriteEffects spriteEffects, int gameProgressOverride, float x, float y);
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_Invoke(global::On.HookEvents.Terraria.Main.DrawNPCHeadBossEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.DrawNPCHeadBossEventArgs.OriginalMethodDelegate self, global::Terraria.Entity theNPC, byte alpha, float scale, float rotation, SpriteEffects spriteEffects, int gameProgressOverride, float x, float y);
 				public static event global::On.HookEvents.Terraria.Main.DrawNPCHeadBossEventArgs.OriginalMethodDelegate.hook_Invoke Invoke
 				{
 					add
@@ -458,8 +408,6 @@ namespace On.HookEvents.Terraria
 						}, null), value);
 					}
 				}
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawNPCHeadBossEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void hook_ctor(global::On.HookEvents.Terraria.Main.DrawNPCHeadBossEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.DrawNPCHeadBossEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
 				/// <summary>

@@ -12,7 +12,7 @@ namespace On.HookEvents.Terraria
             /// member here mirrors one runtime member of that delegate type: its constructor,
             /// Invoke, BeginInvoke and EndInvoke.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// This is the CLR delegate constructor shape: a target object plus a native method
@@ -53,13 +53,6 @@ namespace On.HookEvents.Terraria
         }, null), value);
                     }
                 }
-
-                /// <summary>
-                /// self is the delegate instance being invoked. The remaining five parameters
-                /// follow Invoke's own order.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate string orig_Invoke(global::HookEvents.Terraria.Main.DrawMap_FindChestNameEventArgs.OriginalMethodDelegate self, global::Terraria.Localization.LocalizedText[] chestNames, global::Terraria.ITile chestTile, int x, int y, int fullTileWidth);
                 /// <summary>
                 /// Worked count: orig_Invoke takes 6 arguments (self plus 5) and hook_Invoke takes
                 /// 7, because orig comes first. The string a handler returns is what the caller of
@@ -176,13 +169,6 @@ namespace On.HookEvents.Terraria
                 }
 
             }
-
-            /// <summary>
-            /// This delegate pair describes the parameterless constructor of the event-args type
-            /// itself, where self is the object under construction.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawMap_FindChestNameEventArgs self);
             /// <summary>
             /// orig must stay the first parameter so HookEndpointManager can chain handlers.
             /// </summary>

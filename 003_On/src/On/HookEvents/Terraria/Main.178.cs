@@ -308,18 +308,6 @@ namespace On.HookEvents.Terraria
             }
             public static partial class OriginalMethodDelegate
             {
-                /// <summary>
-                /// ignoreFountains comes before callback and state, matching Invoke(bool) followed
-                /// by the two async parameters. The lookup array below must keep that order.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, HookEvents.CalculateWaterStyleEventArgs.OriginalMethodDelegate self, bool ignoreFountains, AsyncCallback callback, object @object);
-                /// <summary>
-                /// hook_EndInvoke returns int because this callback yields an int result. A handler
-                /// must return a value, normally the one obtained from orig.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate int hook_EndInvoke(orig_EndInvoke orig, HookEvents.CalculateWaterStyleEventArgs.OriginalMethodDelegate self, IAsyncResult result);
 
                 public static event hook_ctor ctor
                 {

@@ -65,13 +65,6 @@ namespace On.HookEvents.Terraria {
                 /// <inheritdoc cref="global::Terraria.Main.LoadNPCEventArgs.OriginalMethodDelegate.BeginInvoke(System.Int32, System.AsyncCallback, System.Object)" />
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.LoadNPCEventArgs.OriginalMethodDelegate self, int i, global::System.AsyncCallback callback, object @object);
-                /// <inheritdoc cref="global::Terraria.Main.LoadNPCEventArgs.OriginalMethodDelegate.EndInvoke(System.IAsyncResult)" />
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.LoadNPCEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                /// <inheritdoc cref="global::Terraria.Main.LoadNPCEventArgs.OriginalMethodDelegate.Invoke(System.Int32)" />
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.LoadNPCEventArgs.OriginalMethodDelegate self, int i);
 
                 /// <inheritdoc cref="global::Terraria.Main.LoadNPCEventArgs.OriginalMethodDelegate.BeginInvoke(System.Int32, System.AsyncCallback, System.Object)" />
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -79,49 +72,9 @@ namespace On.HookEvents.Terraria {
                 /// <inheritdoc cref="global::Terraria.Main.LoadNPCEventArgs.OriginalMethodDelegate.EndInvoke(System.IAsyncResult)" />
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.LoadNPCEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-
-
-
-                /// <inheritdoc cref="global::Terraria.Main.LoadNPCEventArgs.OriginalMethodDelegate.Invoke(System.Int32)" />
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Main.LoadNPCEventArgs.OriginalMethodDelegate self, int i);
-
-
-                /// <summary>
-                /// The handler runs in place of the delegate constructor. It receives orig, the
-                /// instance being built, and the (object, nint) pair. The original initialisation
-                /// runs only if the handler calls orig with those arguments. EditorBrowsable Never
-                /// keeps these signature types out of completion lists, so callers meet them only
-                /// through the events.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.LoadNPCEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                /// <summary>
-                /// Same parameters as hook_ctor without orig. A handler calls this to run the
-                /// original constructor body, and whatever target and pointer it passes here are
-                /// the ones that body receives.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.LoadNPCEventArgs.OriginalMethodDelegate self, object @object, nint method);
                 #endregion
             }
-            #region Delegates
-
-            /// <summary>
-            /// Matches the parameterless constructor. Besides orig, the only argument is self, the
-            /// instance under construction.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.LoadNPCEventArgs self);
-
-            /// <summary>
-            /// Calling orig(self) runs the original constructor body. A handler that returns
-            /// without calling it leaves self without whatever that body sets.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.LoadNPCEventArgs self);
+#region Delegates
 
 
 
@@ -130,7 +83,7 @@ namespace On.HookEvents.Terraria {
         /// <summary>
         /// Terraria.Main.LoadProjectileEventArgs.
         /// </summary>
-        public static class LoadProjectileEventArgs
+        public static partial class LoadProjectileEventArgs
         {
 
             /// <inheritdoc cref="global::Terraria.Main.LoadProjectileEventArgs.ctor" />
@@ -147,7 +100,7 @@ namespace On.HookEvents.Terraria {
             /// <summary>
             /// Terraria.Main.LoadProjectileEventArgs.OriginalMethodDelegate.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
 
 
@@ -198,13 +151,6 @@ namespace On.HookEvents.Terraria {
                 /// <inheritdoc cref="global::Terraria.Main.LoadProjectileEventArgs.OriginalMethodDelegate.BeginInvoke(System.Int32, System.AsyncCallback, System.Object)" />
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.LoadProjectileEventArgs.OriginalMethodDelegate self, int i, global::System.AsyncCallback callback, object @object);
-                /// <inheritdoc cref="global::Terraria.Main.LoadProjectileEventArgs.OriginalMethodDelegate.EndInvoke(System.IAsyncResult)" />
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.LoadProjectileEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                /// <inheritdoc cref="global::Terraria.Main.LoadProjectileEventArgs.OriginalMethodDelegate.Invoke(System.Int32)" />
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.LoadProjectileEventArgs.OriginalMethodDelegate self, int i);
 
                 /// <inheritdoc cref="global::Terraria.Main.LoadProjectileEventArgs.OriginalMethodDelegate.BeginInvoke(System.Int32, System.AsyncCallback, System.Object)" />
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -212,35 +158,9 @@ namespace On.HookEvents.Terraria {
                 /// <inheritdoc cref="global::Terraria.Main.LoadProjectileEventArgs.OriginalMethodDelegate.EndInvoke(System.IAsyncResult)" />
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.LoadProjectileEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-
-                /// <inheritdoc cref="global::Terraria.Main.LoadProjectileEventArgs.OriginalMethodDelegate.ctor(System.Object, intptr)" />
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.LoadProjectileEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                /// <inheritdoc cref="global::Terraria.Main.LoadProjectileEventArgs.OriginalMethodDelegate.Invoke(System.Int32)" />
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Main.LoadProjectileEventArgs.OriginalMethodDelegate self, int i);
-
-                /// <inheritdoc cref="global::Terraria.Main.LoadProjectileEventArgs.OriginalMethodDelegate.ctor(System.Object, intptr)" />
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.LoadProjectileEventArgs.OriginalMethodDelegate self, object @object, nint method);
                 #endregion
             }
-            #region Delegates
-
-            /// <summary>
-            /// Signature used by the ctor event above: orig and self only, because the hooked
-            /// constructor takes no arguments.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.LoadProjectileEventArgs self);
-
-            /// <summary>
-            /// Handlers call this with self to run the original parameterless constructor body.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.LoadProjectileEventArgs self);
+#region Delegates
 
 
 

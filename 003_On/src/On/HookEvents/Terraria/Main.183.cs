@@ -22,24 +22,6 @@ namespace On.HookEvents.Terraria
 				/// </summary>
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.LoadWallEventArgs.OriginalMethodDelegate self, int i, global::System.AsyncCallback callback, object @object);
-
-				/// <summary>
-				/// Hook delegate signature for 'HookEvents.Terraria.Main.LoadWallEventArgs.OriginalMethodDelegate.EndInvoke'.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.LoadWallEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-				/// <summary>
-				/// Hook delegate signature for 'HookEvents.Terraria.Main.LoadWallEventArgs.OriginalMethodDelegate.Invoke'.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.LoadWallEventArgs.OriginalMethodDelegate self, int i);
-
-				/// <summary>
-				/// Hook delegate signature for 'HookEvents.Terraria.Main.LoadWallEventArgs.OriginalMethodDelegate.ctor'.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.LoadWallEventArgs.OriginalMethodDelegate self, object @object, nint method);
 				
 				/// <summary>
 				/// Event raised for 'HookEvents.Terraria.Main.LoadWallEventArgs.OriginalMethodDelegate.EndInvoke'.
@@ -67,36 +49,13 @@ namespace On.HookEvents.Terraria
 				/// </summary>
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.LoadWallEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-			
-				/// <summary>
-				/// Original delegate signature for 'HookEvents.Terraria.Main.LoadWallEventArgs.OriginalMethodDelegate.Invoke'.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_Invoke(global::HookEvents.Terraria.Main.LoadWallEventArgs.OriginalMethodDelegate self, int i);
-			
-				/// <summary>
-				/// Original delegate signature for 'HookEvents.Terraria.Main.LoadWallEventArgs.OriginalMethodDelegate.ctor'.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.Main.LoadWallEventArgs.OriginalMethodDelegate self, object @object, nint method);
 			}
-			/// <summary>
-			/// Hook delegate signature for 'HookEvents.Terraria.Main.LoadWallEventArgs.ctor'.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.LoadWallEventArgs self);
-
-			/// <summary>
-			/// Original delegate signature for 'HookEvents.Terraria.Main.LoadWallEventArgs.ctor'.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.Main.LoadWallEventArgs self);
 		}
 
 		/// <summary>
 		/// Event hooks for the 'HookEvents.Terraria.Main.LoadTilesEventArgs' nested class.
 		/// </summary>
-		public static class LoadTilesEventArgs
+		public static partial class LoadTilesEventArgs
 		{
 			/// <summary>
 			/// Event raised for 'HookEvents.Terraria.Main.LoadTilesEventArgs.ctor'.
@@ -115,7 +74,7 @@ namespace On.HookEvents.Terraria
 			/// <summary>
 			/// Nested class for 'HookEvents.Terraria.Main.LoadTilesEventArgs.OriginalMethodDelegate'.
 			/// </summary>
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				/// <summary>
 				/// Event raised for 'HookEvents.Terraria.Main.LoadTilesEventArgs.OriginalMethodDelegate.ctor'.
@@ -182,24 +141,6 @@ namespace On.HookEvents.Terraria
 				public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.LoadTilesEventArgs.OriginalMethodDelegate self, int i, global::System.AsyncCallback callback, object @object);
 
 				/// <summary>
-				/// Hook delegate signature for 'HookEvents.Terraria.Main.LoadTilesEventArgs.OriginalMethodDelegate.EndInvoke'.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.LoadTilesEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-				/// <summary>
-				/// Hook delegate signature for 'HookEvents.Terraria.Main.LoadTilesEventArgs.OriginalMethodDelegate.Invoke'.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.LoadTilesEventArgs.OriginalMethodDelegate self, int i);
-
-				/// <summary>
-				/// Hook delegate signature for 'HookEvents.Terraria.Main.LoadTilesEventArgs.OriginalMethodDelegate.ctor'.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.LoadTilesEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-				/// <summary>
 				/// Original delegate signature for 'HookEvents.Terraria.Main.LoadTilesEventArgs.OriginalMethodDelegate.BeginInvoke'.
 				/// </summary>
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -210,30 +151,7 @@ namespace On.HookEvents.Terraria
 				/// </summary>
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.LoadTilesEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-			
-				/// <summary>
-				/// Original delegate signature for 'HookEvents.Terraria.Main.LoadTilesEventArgs.OriginalMethodDelegate.Invoke'.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_Invoke(global::HookEvents.Terraria.Main.LoadTilesEventArgs.OriginalMethodDelegate self, int i);
-			
-				/// <summary>
-				/// Original delegate signature for 'HookEvents.Terraria.Main.LoadTilesEventArgs.OriginalMethodDelegate.ctor'.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.Main.LoadTilesEventArgs.OriginalMethodDelegate self, object @object, nint method);
 			}
-			/// <summary>
-			/// Hook delegate signature for 'HookEvents.Terraria.Main.LoadTilesEventArgs.ctor'.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.LoadTilesEventArgs self);
-
-			/// <summary>
-			/// Original delegate signature for 'HookEvents.Terraria.Main.LoadTilesEventArgs.ctor'.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.Main.LoadTilesEventArgs self);
 		}
 
 		/// <summary>
@@ -459,24 +377,6 @@ namespace On.HookEvents.Terraria
 				public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.LoadWingsEventArgs.OriginalMethodDelegate self, int i, global::System.AsyncCallback callback, object @object);
 
 				/// <summary>
-				/// Hook delegate signature for 'HookEvents.Terraria.Main.LoadWingsEventArgs.OriginalMethodDelegate.EndInvoke'.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.LoadWingsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-				/// <summary>
-				/// Hook delegate signature for 'HookEvents.Terraria.Main.LoadWingsEventArgs.OriginalMethodDelegate.Invoke'.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.LoadWingsEventArgs.OriginalMethodDelegate self, int i);
-
-				/// <summary>
-				/// Hook delegate signature for 'HookEvents.Terraria.Main.LoadWingsEventArgs.OriginalMethodDelegate.ctor'.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.LoadWingsEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-				/// <summary>
 				/// Original delegate signature for 'HookEvents.Terraria.Main.LoadWingsEventArgs.OriginalMethodDelegate.BeginInvoke'.
 				/// </summary>
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -487,12 +387,6 @@ namespace On.HookEvents.Terraria
 				/// </summary>
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.LoadWingsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-			
-				/// <summary>
-				/// Original delegate signature for 'HookEvents.Terraria.Main.LoadWingsEventArgs.OriginalMethodDelegate.Invoke'.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_Invoke(global::HookEvents.Terraria.Main.LoadWingsEventArgs.OriginalMethodDelegate self, int i);
 			}
 		}
 	}

@@ -2,30 +2,6 @@ namespace On.HookEvents.Terraria
 {
     public static partial class Main
     {
-        public static partial class LoadWingsEventArgs
-        {
-            /// <summary>
-            /// EditorBrowsable Never keeps these helper delegates out of code completion. They stay
-            /// public because public hook signatures use them as parameter types.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.LoadWingsEventArgs self);
-            /// <summary>
-            /// Wings constructor hook signature: orig first, then the instance under construction.
-            /// Skipping orig skips the original constructor body.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(global::On.HookEvents.Terraria.Main.LoadWingsEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.LoadWingsEventArgs self);
-            public static partial class OriginalMethodDelegate
-            {
-                /// <summary>
-                /// The target object and method pointer that the nested delegate type is
-                /// constructed from.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.LoadWingsEventArgs.OriginalMethodDelegate self, object @object, nint method);
-            }
-        }
 
         /// <summary>
         /// Hook points for the LoadHairEventArgs type in the HookEvents namespace. The On. prefix

@@ -24,19 +24,6 @@ namespace On.HookEvents.Terraria
 		{
 			public static partial class OriginalMethodDelegate
 			{
-				/// <summary>
-				/// The instance comes first as self because the hooked method is an instance method
-				/// of the delegate type. The remaining parameters follow its declared order.
-				/// </summary>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.DrawClouds_CloserEventArgs.OriginalMethodDelegate self, float globalCloudAlpha, AsyncCallback callback, object @object);
-
-				/// <summary>
-				/// A hook receives orig first. Calling it runs the original BeginInvoke, or the
-				/// next hook in the chain; not calling it replaces the call outright.
-				/// </summary>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DrawClouds_CloserEventArgs.OriginalMethodDelegate self, float globalCloudAlpha, AsyncCallback callback, object @object);
 
 				/// <summary>
 				/// Each add or remove runs the reflection lookup again; nothing is cached between
@@ -59,12 +46,6 @@ namespace On.HookEvents.Terraria
 						HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.Main.DrawClouds_CloserEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[] { typeof(float), typeof(AsyncCallback), typeof(object) }, null), value);
 					}
 				}
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.DrawClouds_CloserEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.DrawClouds_CloserEventArgs.OriginalMethodDelegate self, IAsyncResult result);
 
 				public static event hook_EndInvoke EndInvoke
 				{
@@ -110,7 +91,7 @@ namespace On.HookEvents.Terraria
 		/// <summary>
 		/// Hooks for the distant-cloud event-args type and the callback delegate nested in it.
 		/// </summary>
-		public static class DrawClouds_DistantEventArgs
+		public static partial class DrawClouds_DistantEventArgs
 		{
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawClouds_DistantEventArgs self);
@@ -136,13 +117,8 @@ namespace On.HookEvents.Terraria
 				}
 			}
 
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.DrawClouds_DistantEventArgs.OriginalMethodDelegate self, bool drawBackground, float backgroundTopMagicNumber, int pushBGTopHack, float globalCloudAlpha, AsyncCallback callback, object @object);
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DrawClouds_DistantEventArgs.OriginalMethodDelegate self, bool drawBackground, float backgroundTopMagicNumber, int pushBGTopHack, float globalCloudAlpha, AsyncCallback callback, object @object);
 
 				public static event hook_BeginInvoke BeginInvoke
 				{
@@ -157,12 +133,6 @@ namespace On.HookEvents.Terraria
 						HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.Main.DrawClouds_DistantEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[] { typeof(bool), typeof(float), typeof(int), typeof(float), typeof(AsyncCallback), typeof(object) }, null), value);
 					}
 				}
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.DrawClouds_DistantEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.DrawClouds_DistantEventArgs.OriginalMethodDelegate self, IAsyncResult result);
 
 				/// <summary>
 				/// EndInvoke takes only the IAsyncResult returned by a matching BeginInvoke, so its
@@ -234,7 +204,7 @@ namespace On.HookEvents.Terraria
 		/// <summary>
 		/// Hooks for the start-of-drawing event args. Its callback takes no drawing arguments.
 		/// </summary>
-		public static class StartDrawingCloudsEventArgs
+		public static partial class StartDrawingCloudsEventArgs
 		{
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void orig_ctor(global::HookEvents.Terraria.Main.StartDrawingCloudsEventArgs self);
@@ -254,13 +224,8 @@ namespace On.HookEvents.Terraria
 				}
 			}
 
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.StartDrawingCloudsEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.StartDrawingCloudsEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
 
 				public static event hook_BeginInvoke BeginInvoke
 				{
@@ -275,12 +240,6 @@ namespace On.HookEvents.Terraria
 						HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.Main.StartDrawingCloudsEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[] { typeof(AsyncCallback), typeof(object) }, null), value);
 					}
 				}
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.StartDrawingCloudsEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.StartDrawingCloudsEventArgs.OriginalMethodDelegate self, IAsyncResult result);
 
 				public static event hook_EndInvoke EndInvoke
 				{

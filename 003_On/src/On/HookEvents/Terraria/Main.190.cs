@@ -29,30 +29,6 @@ namespace On.HookEvents.Terraria
                 public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.BlackFadeCameraTeleportEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
                 /// <summary>
-                /// Hook: System.IAsyncResult HookEvents.Terraria.Main/BlackFadeCameraTeleportEventArgs/OriginalMethodDelegate::BeginInvoke(HookEvents.Terraria.Main/BlackFadeCameraTeleportEventArgs/OriginalMethodDelegate,System.AsyncCallback,System.Object)
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.BlackFadeCameraTeleportEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-
-                /// <summary>
-                /// Hook: System.IAsyncResult HookEvents.Terraria.Main/BlackFadeCameraTeleportEventArgs/OriginalMethodDelegate::BeginInvoke(HookEvents.Terraria.Main/BlackFadeCameraTeleportEventArgs/OriginalMethodDelegate,System.AsyncCallback,System.Object)
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.BlackFadeCameraTeleportEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-
-                /// <summary>
-                /// Hook: void HookEvents.Terraria.Main/BlackFadeCameraTeleportEventArgs/OriginalMethodDelegate::EndInvoke(HookEvents.Terraria.Main/BlackFadeCameraTeleportEventArgs/OriginalMethodDelegate,System.IAsyncResult)
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.BlackFadeCameraTeleportEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-                /// <summary>
-                /// Hook: void HookEvents.Terraria.Main/BlackFadeCameraTeleportEventArgs/OriginalMethodDelegate::EndInvoke(HookEvents.Terraria.Main/BlackFadeCameraTeleportEventArgs/OriginalMethodDelegate,System.IAsyncResult)
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.BlackFadeCameraTeleportEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-                /// <summary>
                 /// Hook: void HookEvents.Terraria.Main/BlackFadeCameraTeleportEventArgs/OriginalMethodDelegate::Invoke(HookEvents.Terraria.Main/BlackFadeCameraTeleportEventArgs/OriginalMethodDelegate)
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
@@ -78,10 +54,10 @@ namespace On.HookEvents.Terraria
             public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.BlackFadeCameraTeleportEventArgs self);
         } // HookEvents.Terraria.Main/BlackFadeCameraTeleportEventArgs
         // TypeDef HookEvents.Terraria.Main+get_BlackFadeDistEventArgs 
-        public static class get_BlackFadeDistEventArgs
+        public static partial class get_BlackFadeDistEventArgs
         {
             // TypeDef HookEvents.Terraria.Main+get_BlackFadeDistEventArgs+OriginalMethodDelegate 
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// Event: HookEvents.Terraria.Main/get_BlackFadeDistEventArgs/OriginalMethodDelegate::.ctor
@@ -126,18 +102,6 @@ namespace On.HookEvents.Terraria
                     // attached.
                     remove => HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.get_BlackFadeDistEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {typeof(AsyncCallback), typeof(object)}, null), value);
                 }
-
-                /// <summary>
-                /// Hook: System.IAsyncResult HookEvents.Terraria.Main/get_BlackFadeDistEventArgs/OriginalMethodDelegate::BeginInvoke(HookEvents.Terraria.Main/get_BlackFadeDistEventArgs/OriginalMethodDelegate,System.AsyncCallback,System.Object)
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.get_BlackFadeDistEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-
-                /// <summary>
-                /// Hook: System.IAsyncResult HookEvents.Terraria.Main/get_BlackFadeDistEventArgs/OriginalMethodDelegate::BeginInvoke(HookEvents.Terraria.Main/get_BlackFadeDistEventArgs/OriginalMethodDelegate,System.AsyncCallback,System.Object)
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.get_BlackFadeDistEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
                 /// <summary>
                 /// Event: HookEvents.Terraria.Main/get_BlackFadeDistEventArgs/OriginalMethodDelegate::EndInvoke
                 /// </summary>
@@ -151,18 +115,6 @@ namespace On.HookEvents.Terraria
                     // Mirrors the EndInvoke lookup in add; change both together.
                     remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.get_BlackFadeDistEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {typeof(IAsyncResult)}, null), value);
                 }
-
-                /// <summary>
-                /// Hook: System.Single HookEvents.Terraria.Main/get_BlackFadeDistEventArgs/OriginalMethodDelegate::EndInvoke(HookEvents.Terraria.Main/get_BlackFadeDistEventArgs/OriginalMethodDelegate,System.IAsyncResult)
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate float orig_EndInvoke(global::HookEvents.Terraria.Main.get_BlackFadeDistEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-                /// <summary>
-                /// Hook: System.Single HookEvents.Terraria.Main/get_BlackFadeDistEventArgs/OriginalMethodDelegate::EndInvoke(HookEvents.Terraria.Main/get_BlackFadeDistEventArgs/OriginalMethodDelegate,System.IAsyncResult)
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate float hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.get_BlackFadeDistEventArgs.OriginalMethodDelegate self, IAsyncResult result);
                 /// <summary>
                 /// Event: HookEvents.Terraria.Main/get_BlackFadeDistEventArgs/OriginalMethodDelegate::Invoke
                 /// </summary>
@@ -219,10 +171,10 @@ namespace On.HookEvents.Terraria
             public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.get_BlackFadeDistEventArgs self);
         } // HookEvents.Terraria.Main/get_BlackFadeDistEventArgs
         // TypeDef HookEvents.Terraria.Main+PlayerFocusedScreenPositionEventArgs 
-        public static class PlayerFocusedScreenPositionEventArgs
+        public static partial class PlayerFocusedScreenPositionEventArgs
         {
             // TypeDef HookEvents.Terraria.Main+PlayerFocusedScreenPositionEventArgs+OriginalMethodDelegate 
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// Event: HookEvents.Terraria.Main/PlayerFocusedScreenPositionEventArgs/OriginalMethodDelegate::.ctor
@@ -237,18 +189,6 @@ namespace On.HookEvents.Terraria
                     // added.
                     remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.Main.PlayerFocusedScreenPositionEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {typeof(object), typeof(nint)}, null), value);
                 }
-
-                /// <summary>
-                /// Hook: void HookEvents.Terraria.Main/PlayerFocusedScreenPositionEventArgs/OriginalMethodDelegate::.ctor(HookEvents.Terraria.Main/PlayerFocusedScreenPositionEventArgs/OriginalMethodDelegate,System.Object,System.IntPtr)
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.PlayerFocusedScreenPositionEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                /// <summary>
-                /// Hook: void HookEvents.Terraria.Main/PlayerFocusedScreenPositionEventArgs/OriginalMethodDelegate::.ctor(HookEvents.Terraria.Main/PlayerFocusedScreenPositionEventArgs/OriginalMethodDelegate,System.Object,System.IntPtr)
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.PlayerFocusedScreenPositionEventArgs.OriginalMethodDelegate self, object @object, nint method);
                 /// <summary>
                 /// Event: HookEvents.Terraria.Main/PlayerFocusedScreenPositionEventArgs/OriginalMethodDelegate::BeginInvoke
                 /// </summary>
@@ -261,18 +201,6 @@ namespace On.HookEvents.Terraria
                     // Must match the BeginInvoke lookup in add exactly.
                     remove => HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.PlayerFocusedScreenPositionEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {typeof(AsyncCallback), typeof(object)}, null), value);
                 }
-
-                /// <summary>
-                /// Hook: System.IAsyncResult HookEvents.Terraria.Main/PlayerFocusedScreenPositionEventArgs/OriginalMethodDelegate::BeginInvoke(HookEvents.Terraria.Main/PlayerFocusedScreenPositionEventArgs/OriginalMethodDelegate,System.AsyncCallback,System.Object)
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.PlayerFocusedScreenPositionEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-
-                /// <summary>
-                /// Hook: System.IAsyncResult HookEvents.Terraria.Main/PlayerFocusedScreenPositionEventArgs/OriginalMethodDelegate::BeginInvoke(HookEvents.Terraria.Main/PlayerFocusedScreenPositionEventArgs/OriginalMethodDelegate,System.AsyncCallback,System.Object)
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.PlayerFocusedScreenPositionEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
                 /// <summary>
                 /// Event: HookEvents.Terraria.Main/PlayerFocusedScreenPositionEventArgs/OriginalMethodDelegate::EndInvoke
                 /// </summary>
@@ -284,18 +212,6 @@ namespace On.HookEvents.Terraria
                     // Same EndInvoke lookup as in add.
                     remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.PlayerFocusedScreenPositionEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {typeof(IAsyncResult)}, null), value);
                 }
-
-                /// <summary>
-                /// Hook: Microsoft.Xna.Framework.Vector2 HookEvents.Terraria.Main/PlayerFocusedScreenPositionEventArgs/OriginalMethodDelegate::EndInvoke(HookEvents.Terraria.Main/PlayerFocusedScreenPositionEventArgs/OriginalMethodDelegate,System.IAsyncResult)
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate Vector2 orig_EndInvoke(global::HookEvents.Terraria.Main.PlayerFocusedScreenPositionEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-                /// <summary>
-                /// Hook: Microsoft.Xna.Framework.Vector2 HookEvents.Terraria.Main/PlayerFocusedScreenPositionEventArgs/OriginalMethodDelegate::EndInvoke(HookEvents.Terraria.Main/PlayerFocusedScreenPositionEventArgs/OriginalMethodDelegate,System.IAsyncResult)
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate Vector2 hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.PlayerFocusedScreenPositionEventArgs.OriginalMethodDelegate self, IAsyncResult result);
                 /// <summary>
                 /// Event: HookEvents.Terraria.Main/PlayerFocusedScreenPositionEventArgs/OriginalMethodDelegate::Invoke
                 /// </summary>
@@ -308,18 +224,6 @@ namespace On.HookEvents.Terraria
                     // Same Invoke lookup as in add; Type.EmptyTypes must stay in step with it.
                     remove => HookEndpointManager.Remove<hook_Invoke>(typeof(global::HookEvents.Terraria.Main.PlayerFocusedScreenPositionEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
                 }
-
-                /// <summary>
-                /// Hook: Microsoft.Xna.Framework.Vector2 HookEvents.Terraria.Main/PlayerFocusedScreenPositionEventArgs/OriginalMethodDelegate::Invoke(HookEvents.Terraria.Main/PlayerFocusedScreenPositionEventArgs/OriginalMethodDelegate)
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate Vector2 orig_Invoke(global::HookEvents.Terraria.Main.PlayerFocusedScreenPositionEventArgs.OriginalMethodDelegate self);
-
-                /// <summary>
-                /// Hook: Microsoft.Xna.Framework.Vector2 HookEvents.Terraria.Main/PlayerFocusedScreenPositionEventArgs/OriginalMethodDelegate::Invoke(HookEvents.Terraria.Main/PlayerFocusedScreenPositionEventArgs/OriginalMethodDelegate)
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate Vector2 hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.PlayerFocusedScreenPositionEventArgs.OriginalMethodDelegate self);
             } // HookEvents.Terraria.Main/PlayerFocusedScreenPositionEventArgs/OriginalMethodDelegate
 
             /// <summary>
@@ -333,18 +237,6 @@ namespace On.HookEvents.Terraria
                 // Same constructor lookup as in add.
                 remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.Main.PlayerFocusedScreenPositionEventArgs).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
             }
-
-            /// <summary>
-            /// Hook: void HookEvents.Terraria.Main/PlayerFocusedScreenPositionEventArgs::.ctor(HookEvents.Terraria.Main/PlayerFocusedScreenPositionEventArgs)
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.PlayerFocusedScreenPositionEventArgs self);
-
-            /// <summary>
-            /// Hook: void HookEvents.Terraria.Main/PlayerFocusedScreenPositionEventArgs::.ctor(HookEvents.Terraria.Main/PlayerFocusedScreenPositionEventArgs)
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.PlayerFocusedScreenPositionEventArgs self);
         } // HookEvents.Terraria.Main/PlayerFocusedScreenPositionEventArgs
         // TypeDef HookEvents.Terraria.Main+StartCameraTransitionForPlayerTeleportEventArgs 
         public static partial class StartCameraTransitionForPlayerTeleportEventArgs
@@ -396,12 +288,6 @@ namespace On.HookEvents.Terraria
                     // AsyncCallback and object.
                     remove => HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.StartCameraTransitionForPlayerTeleportEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {typeof(Microsoft.Xna.Framework.Vector2), typeof(float), typeof(int), typeof(AsyncCallback), typeof(object)}, null), value);
                 }
-
-                /// <summary>
-                /// Hook: System.IAsyncResult HookEvents.Terraria.Main/StartCameraTransitionForPlayerTeleportEventArgs/OriginalMethodDelegate::BeginInvoke(HookEvents.Terraria.Main/StartCameraTransitionForPlayerTeleportEventArgs/OriginalMethodDelegate,Microsoft.Xna.Framework.Vector2,System.Single,System.Int32,System.AsyncCallback,System.Object)
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.StartCameraTransitionForPlayerTeleportEventArgs.OriginalMethodDelegate self, Microsoft.Xna.Framework.Vector2 oldPosition, float lerp, int lerpSpeedupDelay, AsyncCallback callback, object @object);
                 /// <summary>
                 /// Event: HookEvents.Terraria.Main/StartCameraTransitionForPlayerTeleportEventArgs/OriginalMethodDelegate::EndInvoke
                 /// </summary>
@@ -413,18 +299,6 @@ namespace On.HookEvents.Terraria
                     // Same EndInvoke lookup as in add.
                     remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.StartCameraTransitionForPlayerTeleportEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {typeof(IAsyncResult)}, null), value);
                 }
-
-                /// <summary>
-                /// Hook: void HookEvents.Terraria.Main/StartCameraTransitionForPlayerTeleportEventArgs/OriginalMethodDelegate::EndInvoke(HookEvents.Terraria.Main/StartCameraTransitionForPlayerTeleportEventArgs/OriginalMethodDelegate,System.IAsyncResult)
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.StartCameraTransitionForPlayerTeleportEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-                /// <summary>
-                /// Hook: void HookEvents.Terraria.Main/StartCameraTransitionForPlayerTeleportEventArgs/OriginalMethodDelegate::Invoke(HookEvents.Terraria.Main/StartCameraTransitionForPlayerTeleportEventArgs/OriginalMethodDelegate,Microsoft.Xna.Framework.Vector2,System.Single,System.Int32)
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.StartCameraTransitionForPlayerTeleportEventArgs.OriginalMethodDelegate self, Microsoft.Xna.Framework.Vector2 oldPosition, float lerp, int lerpSpeedupDelay);
             } // HookEvents.Terraria.Main/StartCameraTransitionForPlayerTeleportEventArgs/OriginalMethodDelegate
 
             /// <summary>

@@ -83,7 +83,7 @@ namespace On.HookEvents.Terraria
         /// class. This class is static and not partial, so every member it has is in this
         /// declaration.
         /// </summary>
-        public static class DoDraw_Tiles_SolidEventArgs
+        public static partial class DoDraw_Tiles_SolidEventArgs
         {
             /// <summary>
             /// Subscribing detours the constructor itself, so the handler runs for every instance
@@ -109,7 +109,7 @@ namespace On.HookEvents.Terraria
             /// here. Each event is typed by the hook delegate, and its handler is given the orig
             /// delegate to call on.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.DoDraw_Tiles_SolidEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
@@ -181,15 +181,6 @@ namespace On.HookEvents.Terraria
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.HookEvents.Terraria.Main.DoDraw_Tiles_SolidEventArgs.OriginalMethodDelegate.hook_EndInvoke>((global::System.Reflection.MethodBase)(typeof(global::HookEvents.Terraria.Main.DoDraw_Tiles_SolidEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, new global::System.Type[] { typeof(global::System.IAsyncResult), }, null)), (global::System.Delegate)value);
                     }
                 }
-                /// <summary>
-                /// Both the hook and the BeginInvoke event for this type must keep this exact
-                /// delegate type. The generic argument of Add names it, and the attached value is
-                /// cast to Delegate on that basis.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(HookEvents.Terraria.Main.DoDraw_Tiles_SolidEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DoDraw_Tiles_SolidEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(HookEvents.Terraria.Main.DoDraw_Tiles_SolidEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.DoDraw_Tiles_SolidEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_Invoke(HookEvents.Terraria.Main.DoDraw_Tiles_SolidEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.DoDraw_Tiles_SolidEventArgs.OriginalMethodDelegate self);
                 /// <summary>
@@ -209,7 +200,7 @@ namespace On.HookEvents.Terraria
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(HookEvents.Terraria.Main.DoDraw_Tiles_SolidEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.DoDraw_Tiles_SolidEventArgs self);
         }
-        public static class DoDraw_Tiles_NonSolidEventArgs
+        public static partial class DoDraw_Tiles_NonSolidEventArgs
         {
             /// <summary>
             /// Same shape as the solid-tile constructor hook. The generic argument and the
@@ -231,7 +222,7 @@ namespace On.HookEvents.Terraria
             /// Holds the same set of orig, hook and event members as the solid-tile nested class,
             /// typed to the non-solid callback delegate.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.DoDraw_Tiles_NonSolidEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
@@ -301,31 +292,9 @@ namespace On.HookEvents.Terraria
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.HookEvents.Terraria.Main.DoDraw_Tiles_NonSolidEventArgs.OriginalMethodDelegate.hook_EndInvoke>((global::System.Reflection.MethodBase)(typeof(global::HookEvents.Terraria.Main.DoDraw_Tiles_NonSolidEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, new global::System.Type[] { typeof(global::System.IAsyncResult), }, null)), (global::System.Delegate)value);
                     }
                 }
-                /// <summary>
-                /// Mirrors the solid-tile BeginInvoke hook but binds to the non-solid delegate
-                /// type. The two are not interchangeable.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(HookEvents.Terraria.Main.DoDraw_Tiles_NonSolidEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DoDraw_Tiles_NonSolidEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(HookEvents.Terraria.Main.DoDraw_Tiles_NonSolidEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.DoDraw_Tiles_NonSolidEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(HookEvents.Terraria.Main.DoDraw_Tiles_NonSolidEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.DoDraw_Tiles_NonSolidEventArgs.OriginalMethodDelegate self);
-                /// <summary>
-                /// The orig argument here constructs a non-solid callback delegate; passing it a
-                /// solid-tile instance does not compile.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(HookEvents.Terraria.Main.DoDraw_Tiles_NonSolidEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.DoDraw_Tiles_NonSolidEventArgs.OriginalMethodDelegate self, object @object, nint method);
             }
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.Main.DoDraw_Tiles_NonSolidEventArgs self);
-            /// <summary>
-            /// Signature for the non-solid constructor hook. Orig must be called with the same self
-            /// to run that object's constructor body.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(HookEvents.Terraria.Main.DoDraw_Tiles_NonSolidEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.DoDraw_Tiles_NonSolidEventArgs self);
         }
         public static partial class DoDraw_DrawNPCsOverTilesEventArgs
         {

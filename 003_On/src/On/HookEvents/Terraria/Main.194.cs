@@ -8,28 +8,6 @@ namespace On.HookEvents.Terraria {
         public static partial class DoDraw_DrawNPCsOverTilesEventArgs {
             public static partial class OriginalMethodDelegate {
                 /// <summary>
-                /// Every hook_ delegate takes the orig_ delegate first, then self, then the target
-                /// method's own arguments. Calling orig passes control to the next hook or the
-                /// original method; not calling it skips the original. A hook_BeginInvoke's return
-                /// value becomes what the caller receives.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(Main.DoDraw_DrawNPCsOverTilesEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DoDraw_DrawNPCsOverTilesEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-                /// <summary>
-                /// EndInvoke's hook receives the IAsyncResult that a BeginInvoke call returned. It
-                /// passes it on to orig so the pending call can complete.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(Main.DoDraw_DrawNPCsOverTilesEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.DoDraw_DrawNPCsOverTilesEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                /// <summary>
-                /// Invoke's hook sees each call of the delegate. Not calling orig means the wrapped
-                /// method never runs for that call.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(Main.DoDraw_DrawNPCsOverTilesEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.DoDraw_DrawNPCsOverTilesEventArgs.OriginalMethodDelegate self);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(Main.DoDraw_DrawNPCsOverTilesEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.DoDraw_DrawNPCsOverTilesEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <summary>
                 /// The orig_ delegates are the instance methods recast as static. self is the
                 /// instance the call was made on, followed by that method's parameters in the same
                 /// order.
@@ -54,13 +32,6 @@ namespace On.HookEvents.Terraria {
                 public delegate void orig_ctor(global::HookEvents.Terraria.Main.DoDraw_DrawNPCsOverTilesEventArgs.OriginalMethodDelegate self, object @object, nint method);
             }
             /// <summary>
-            /// The handler gets orig first, then the instance being built. Calling orig runs the
-            /// next hook or the real constructor. Skipping it leaves the constructor body and its
-            /// field initializers unrun, so self keeps default field values.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(Main.DoDraw_DrawNPCsOverTilesEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.DoDraw_DrawNPCsOverTilesEventArgs self);
-            /// <summary>
             /// Only self is passed, since the hooked constructor is parameterless.
             /// </summary>
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -72,7 +43,7 @@ namespace On.HookEvents.Terraria {
         /// HookEvents.Terraria.Main resolves to this mirror class, not the real type. An unprefixed
         /// Main.X always names the mirror.
         /// </summary>
-        public static class DoDraw_DrawNPCsBehindTilesEventArgs {
+        public static partial class DoDraw_DrawNPCsBehindTilesEventArgs {
             /// <summary>
             /// This event has explicit add and remove and no field behind it. += and -= go straight
             /// to HookEndpointManager, which owns the detour on the resolved constructor.
@@ -97,7 +68,7 @@ namespace On.HookEvents.Terraria {
             /// detour that delegate type's constructor and its Invoke, BeginInvoke and EndInvoke
             /// methods.
             /// </summary>
-            public static class OriginalMethodDelegate {
+            public static partial class OriginalMethodDelegate {
                 /// <summary>
                 /// The handler list lives in HookEndpointManager, not in this class. Adding the
                 /// same handler twice and removing it once depends on that manager's bookkeeping.
@@ -160,23 +131,6 @@ namespace On.HookEvents.Terraria {
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Main.DoDraw_DrawNPCsBehindTilesEventArgs.OriginalMethodDelegate.hook_EndInvoke>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.DoDraw_DrawNPCsBehindTilesEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), (global::System.Delegate)value);
                     }
                 }
-                /// <summary>
-                /// EditorBrowsable Never hides these delegate types from IntelliSense. They must
-                /// still be public, because the public events above use them as their types, and an
-                /// event cannot be more accessible than its type.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(Main.DoDraw_DrawNPCsBehindTilesEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DoDraw_DrawNPCsBehindTilesEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(Main.DoDraw_DrawNPCsBehindTilesEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.DoDraw_DrawNPCsBehindTilesEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(Main.DoDraw_DrawNPCsBehindTilesEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.DoDraw_DrawNPCsBehindTilesEventArgs.OriginalMethodDelegate self);
-                /// <summary>
-                /// orig must get the same object and nint the caller supplied, or the delegate is
-                /// built around another target or method.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(Main.DoDraw_DrawNPCsBehindTilesEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.DoDraw_DrawNPCsBehindTilesEventArgs.OriginalMethodDelegate self, object @object, nint method);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.DoDraw_DrawNPCsBehindTilesEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -186,11 +140,6 @@ namespace On.HookEvents.Terraria {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.Main.DoDraw_DrawNPCsBehindTilesEventArgs.OriginalMethodDelegate self, object @object, nint method);
             }
-            /// <summary>
-            /// Skipping orig leaves the constructor body unrun, as with the other event-args hooks.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(Main.DoDraw_DrawNPCsBehindTilesEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.DoDraw_DrawNPCsBehindTilesEventArgs self);
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.Main.DoDraw_DrawNPCsBehindTilesEventArgs self);
         }
@@ -198,7 +147,7 @@ namespace On.HookEvents.Terraria {
         /// Same layout as the NPC-drawing event args: a parameterless-constructor event, then a
         /// mirror of the nested delegate type.
         /// </summary>
-        public static class DrawBackGoreEventArgs {
+        public static partial class DrawBackGoreEventArgs {
             public static event Main.DrawBackGoreEventArgs.hook_ctor ctor {
                 add {
                     // The empty type array again selects only the parameterless instance
@@ -215,7 +164,7 @@ namespace On.HookEvents.Terraria {
             /// The events here cover the delegate type nested in DrawBackGoreEventArgs, each
             /// resolved by exact signature.
             /// </summary>
-            public static class OriginalMethodDelegate {
+            public static partial class OriginalMethodDelegate {
                 public static event Main.DrawBackGoreEventArgs.OriginalMethodDelegate.hook_ctor ctor {
                     add {
                         // (object, nint) is the delegate constructor's target and method pointer.
@@ -254,27 +203,12 @@ namespace On.HookEvents.Terraria {
                     }
                 }
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(Main.DrawBackGoreEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DrawBackGoreEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(Main.DrawBackGoreEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.DrawBackGoreEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(Main.DrawBackGoreEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.DrawBackGoreEventArgs.OriginalMethodDelegate self);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(Main.DrawBackGoreEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.DrawBackGoreEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.DrawBackGoreEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.DrawBackGoreEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_Invoke(global::HookEvents.Terraria.Main.DrawBackGoreEventArgs.OriginalMethodDelegate self);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawBackGoreEventArgs.OriginalMethodDelegate self, object @object, nint method);
             }
-            /// <summary>
-            /// The handler must call orig for the constructor body to run.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(Main.DrawBackGoreEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.DrawBackGoreEventArgs self);
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawBackGoreEventArgs self);
         }

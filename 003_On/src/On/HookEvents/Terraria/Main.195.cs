@@ -11,12 +11,6 @@ namespace On.HookEvents.Terraria
             public static partial class OriginalMethodDelegate
             {
                 /// <summary>
-                /// The attribute hides these delegates from editor completion. They stay public
-                /// because the hook events expose them in their signatures.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)] public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.DoDraw_WallsAndBlacksEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.DoDraw_WallsAndBlacksEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-                /// <summary>
                 /// Invoke here takes nothing beyond the instance and returns nothing, so hooks of
                 /// this shape can only wrap or suppress the call.
                 /// </summary>
@@ -40,7 +34,7 @@ namespace On.HookEvents.Terraria
         /// Static holder for the hook events on SetBackColorEventArgs. Subscribing installs a
         /// detour, and unsubscribing with the same delegate removes it.
         /// </summary>
-        public static class SetBackColorEventArgs
+        public static partial class SetBackColorEventArgs
         {
             /// <summary>
             /// Add and remove each resolve the constructor again through reflection, so both must
@@ -72,7 +66,7 @@ namespace On.HookEvents.Terraria
             /// Hooks on the delegate type carried by the event args. They intercept its
             /// construction and every way of calling it, synchronously or asynchronously.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 public static event hook_ctor ctor
                 {
@@ -145,41 +139,19 @@ namespace On.HookEvents.Terraria
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.SetBackColorEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[]{typeof(System.IAsyncResult)}, null), value);
                     }
                 }
-
-                /// <summary>
-                /// Hook delegates take the original as their first argument, then the instance as
-                /// self, then the method's own parameters. The hook decides whether and when orig
-                /// runs.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)] public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.SetBackColorEventArgs.OriginalMethodDelegate self, global::Terraria.Main.InfoToSetBackColor info, ref global::Microsoft.Xna.Framework.Color sunColor, ref global::Microsoft.Xna.Framework.Color moonColor, System.AsyncCallback callback, object @object);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.SetBackColorEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
                 /// <summary>
                 /// Because sunColor and moonColor are ref, a hook can change them before calling
                 /// orig, or read and overwrite what orig wrote after it returns.
                 /// </summary>
                 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.SetBackColorEventArgs.OriginalMethodDelegate self, global::Terraria.Main.InfoToSetBackColor info, ref global::Microsoft.Xna.Framework.Color sunColor, ref global::Microsoft.Xna.Framework.Color moonColor);
-                /// <summary>
-                /// This nested hook_ctor hides the outer SetBackColorEventArgs.hook_ctor inside
-                /// this class, so the ctor event above binds to this (object, nint) shape. Renaming
-                /// it would silently switch that event to the outer, parameterless shape.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.SetBackColorEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <summary>
-                /// Each orig_ delegate mirrors its hook_ delegate without the leading orig
-                /// argument, so calling it runs the next detour in the chain or the original
-                /// method.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)] public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.SetBackColorEventArgs.OriginalMethodDelegate self, global::Terraria.Main.InfoToSetBackColor info, ref global::Microsoft.Xna.Framework.Color sunColor, ref global::Microsoft.Xna.Framework.Color moonColor, System.AsyncCallback callback, object @object);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.SetBackColorEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
                 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_Invoke(global::HookEvents.Terraria.Main.SetBackColorEventArgs.OriginalMethodDelegate self, global::Terraria.Main.InfoToSetBackColor info, ref global::Microsoft.Xna.Framework.Color sunColor, ref global::Microsoft.Xna.Framework.Color moonColor);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_ctor(global::HookEvents.Terraria.Main.SetBackColorEventArgs.OriginalMethodDelegate self, object @object, nint method);
             }
         }
 
         /// <summary>
         /// Static holder for the hook events on GetAreaToLightEventArgs and its delegate type.
         /// </summary>
-        public static class GetAreaToLightEventArgs
+        public static partial class GetAreaToLightEventArgs
         {
             public static event hook_ctor ctor
             {
@@ -195,13 +167,10 @@ namespace On.HookEvents.Terraria
                 }
             }
 
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.GetAreaToLightEventArgs self);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_ctor(global::HookEvents.Terraria.Main.GetAreaToLightEventArgs self);
-
             /// <summary>
             /// Hooks on the delegate type whose Invoke yields the Rectangle to light.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// The hook_ctor used here resolves to the nested one declared below, not the
@@ -265,27 +234,6 @@ namespace On.HookEvents.Terraria
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.GetAreaToLightEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[]{typeof(System.IAsyncResult)}, null), value);
                     }
                 }
-
-                /// <summary>
-                /// The state object passed here reaches the callback through the returned
-                /// IAsyncResult, so a hook that replaces the call should keep passing it on.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)] public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.GetAreaToLightEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
-                /// <summary>
-                /// The Rectangle returned here becomes the result of the asynchronous call as seen
-                /// by the caller of EndInvoke.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)] public delegate global::Microsoft.Xna.Framework.Rectangle hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.GetAreaToLightEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-                /// <summary>
-                /// The Rectangle this hook returns is what callers of Invoke receive, so a hook
-                /// that skips orig must still produce a value itself.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)] public delegate global::Microsoft.Xna.Framework.Rectangle hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.GetAreaToLightEventArgs.OriginalMethodDelegate self);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.GetAreaToLightEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)] public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.GetAreaToLightEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)] public delegate global::Microsoft.Xna.Framework.Rectangle orig_EndInvoke(global::HookEvents.Terraria.Main.GetAreaToLightEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)] public delegate global::Microsoft.Xna.Framework.Rectangle orig_Invoke(global::HookEvents.Terraria.Main.GetAreaToLightEventArgs.OriginalMethodDelegate self);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_ctor(global::HookEvents.Terraria.Main.GetAreaToLightEventArgs.OriginalMethodDelegate self, object @object, nint method);
             }
         }
 

@@ -11,7 +11,7 @@ namespace On.HookEvents.Terraria
         /// Hook points for the event-args type of the same name. Each event attaches a detour to
         /// one member of that type on add and detaches it on remove.
         /// </summary>
-        public static class GetPreferredBGStyleForPlayerEventArgs
+        public static partial class GetPreferredBGStyleForPlayerEventArgs
         {
             /// <summary>
             /// Subscribing with += installs a detour through HookEndpointManager. Unsubscribing
@@ -40,26 +40,11 @@ namespace On.HookEvents.Terraria
             }
 
             /// <summary>
-            /// The instance under construction arrives as self. It is the only argument because the
-            /// hooked constructor is parameterless.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.GetPreferredBGStyleForPlayerEventArgs self);
-
-            /// <summary>
-            /// A hook receives the original constructor as orig and decides whether and when to
-            /// call it. Code before orig(self) runs before the constructor body, and code after it
-            /// sees the initialized object. Not calling orig skips the body entirely.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(Main.GetPreferredBGStyleForPlayerEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.GetPreferredBGStyleForPlayerEventArgs self);
-
-            /// <summary>
             /// Hook points on the nested delegate type rather than on the event-args object. They
             /// cover its construction and the three members every delegate declares: Invoke,
             /// BeginInvoke and EndInvoke.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 public static event Main.GetPreferredBGStyleForPlayerEventArgs.OriginalMethodDelegate.hook_ctor ctor
                 {
@@ -142,41 +127,6 @@ namespace On.HookEvents.Terraria
                         }, (ParameterModifier[])null), (Delegate)value);
                     }
                 }
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.GetPreferredBGStyleForPlayerEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(Main.GetPreferredBGStyleForPlayerEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.GetPreferredBGStyleForPlayerEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-
-                /// <summary>
-                /// EditorBrowsable Never only hides these from completion lists. They stay public
-                /// and can still be named in code.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate int orig_Invoke(global::HookEvents.Terraria.Main.GetPreferredBGStyleForPlayerEventArgs.OriginalMethodDelegate self);
-
-                /// <summary>
-                /// Whatever the hook returns replaces what Invoke would have returned. Returning
-                /// orig(self) unchanged keeps the original result.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate int hook_Invoke(Main.GetPreferredBGStyleForPlayerEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.GetPreferredBGStyleForPlayerEventArgs.OriginalMethodDelegate self);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.GetPreferredBGStyleForPlayerEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(Main.GetPreferredBGStyleForPlayerEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.GetPreferredBGStyleForPlayerEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-
-                /// <summary>
-                /// Returns int to match Invoke's return type.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate int orig_EndInvoke(global::HookEvents.Terraria.Main.GetPreferredBGStyleForPlayerEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate int hook_EndInvoke(Main.GetPreferredBGStyleForPlayerEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.GetPreferredBGStyleForPlayerEventArgs.OriginalMethodDelegate self, IAsyncResult result);
             }
         }
 
@@ -184,7 +134,7 @@ namespace On.HookEvents.Terraria
         /// Hook points for the event-args type of the same name. Its nested delegate takes a
         /// background id, an optional second id and an optional transition amount.
         /// </summary>
-        public static class DrawBG_ModifyBGFarBackLayerAlphaEventArgs
+        public static partial class DrawBG_ModifyBGFarBackLayerAlphaEventArgs
         {
             public static event Main.DrawBG_ModifyBGFarBackLayerAlphaEventArgs.hook_ctor ctor
             {
@@ -201,14 +151,11 @@ namespace On.HookEvents.Terraria
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawBG_ModifyBGFarBackLayerAlphaEventArgs self);
 
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(Main.DrawBG_ModifyBGFarBackLayerAlphaEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.DrawBG_ModifyBGFarBackLayerAlphaEventArgs self);
-
             /// <summary>
             /// Same delegate members as the other OriginalMethodDelegate classes, but Invoke takes
             /// three arguments here, so BeginInvoke carries five.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 public static event Main.DrawBG_ModifyBGFarBackLayerAlphaEventArgs.OriginalMethodDelegate.hook_ctor ctor
                 {
@@ -308,42 +255,6 @@ namespace On.HookEvents.Terraria
                         }, (ParameterModifier[])null), (Delegate)value);
                     }
                 }
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawBG_ModifyBGFarBackLayerAlphaEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(Main.DrawBG_ModifyBGFarBackLayerAlphaEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.DrawBG_ModifyBGFarBackLayerAlphaEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-
-                /// <summary>
-                /// desiredBG2 and transitionAmountOverride are nullable, so a hook must accept and
-                /// forward null as a valid value rather than treat it as missing.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Main.DrawBG_ModifyBGFarBackLayerAlphaEventArgs.OriginalMethodDelegate self, int desiredBG, int? desiredBG2, float? transitionAmountOverride);
-
-                /// <summary>
-                /// Invoke returns nothing here. A hook affects the call through the arguments it
-                /// forwards to orig, such as a different desiredBG or a non-null
-                /// transitionAmountOverride, or by not calling orig at all.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(Main.DrawBG_ModifyBGFarBackLayerAlphaEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.DrawBG_ModifyBGFarBackLayerAlphaEventArgs.OriginalMethodDelegate self, int desiredBG, int? desiredBG2, float? transitionAmountOverride);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.DrawBG_ModifyBGFarBackLayerAlphaEventArgs.OriginalMethodDelegate self, int desiredBG, int? desiredBG2, float? transitionAmountOverride, AsyncCallback callback, object @object);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(Main.DrawBG_ModifyBGFarBackLayerAlphaEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DrawBG_ModifyBGFarBackLayerAlphaEventArgs.OriginalMethodDelegate self, int desiredBG, int? desiredBG2, float? transitionAmountOverride, AsyncCallback callback, object @object);
-
-                /// <summary>
-                /// Returns void because Invoke returns void.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.DrawBG_ModifyBGFarBackLayerAlphaEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(Main.DrawBG_ModifyBGFarBackLayerAlphaEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.DrawBG_ModifyBGFarBackLayerAlphaEventArgs.OriginalMethodDelegate self, IAsyncResult result);
             }
         }
 
@@ -379,17 +290,10 @@ namespace On.HookEvents.Terraria
             }
 
             /// <summary>
-            /// The hook receives the original constructor as orig. Calling orig(self) runs it, and
-            /// leaving it out skips the body.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(Main.DrawInfernoRingsEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.DrawInfernoRingsEventArgs self);
-
-            /// <summary>
             /// Invoke here takes no parameters and returns nothing, so hooks on it can only run
             /// code around the call or suppress it.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 public static event Main.DrawInfernoRingsEventArgs.OriginalMethodDelegate.hook_ctor ctor
                 {
@@ -466,38 +370,6 @@ namespace On.HookEvents.Terraria
                         }, (ParameterModifier[])null), (Delegate)value);
                     }
                 }
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawInfernoRingsEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(Main.DrawInfernoRingsEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.DrawInfernoRingsEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Main.DrawInfernoRingsEventArgs.OriginalMethodDelegate self);
-
-                /// <summary>
-                /// Because the result is void, hooks that need to observe the call must do so by
-                /// side effects before or after orig(self).
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(Main.DrawInfernoRingsEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.DrawInfernoRingsEventArgs.OriginalMethodDelegate self);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.DrawInfernoRingsEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(Main.DrawInfernoRingsEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DrawInfernoRingsEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-
-                /// <summary>
-                /// Returns void because Invoke returns void; EndInvoke only completes the call
-                /// begun by BeginInvoke.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.DrawInfernoRingsEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(Main.DrawInfernoRingsEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.DrawInfernoRingsEventArgs.OriginalMethodDelegate self, IAsyncResult result);
             }
         }
     }

@@ -10,18 +10,7 @@ namespace On.HookEvents.Terraria{
 		/// <var>orig_</var> refers to the original routine, and will always call it.<br />
 		/// <var>hook_</var> will replace the original routine, and will never call it unless you do.
 		/// </remarks>
-		public static partial class DrawInfernoRingsEventArgs {
-			/// <remarks>
-			/// This <see cref="delegate"/> calls the original routine.
-			/// </remarks>
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawInfernoRingsEventArgs self);
-		}
-		/// <remarks>
-		/// <var>orig_</var> refers to the original routine, and will always call it.<br />
-		/// <var>hook_</var> will replace the original routine, and will never call it unless you do.
-		/// </remarks>
-		public static class UpdateInvasionEventArgs {
+		public static partial class UpdateInvasionEventArgs {
 			/// <summary>
 			/// The target is the parameterless constructor, looked up with Public, NonPublic and
 			/// Instance. It is found whatever its access level, and the static constructor is never
@@ -41,7 +30,7 @@ namespace On.HookEvents.Terraria{
 			/// <remarks>
 			/// Provides a way to call and manipulate the original routine.
 			/// </remarks>
-			public static class OriginalMethodDelegate {
+			public static partial class OriginalMethodDelegate {
 				/// <summary>
 				/// Inside OriginalMethodDelegate, the name hook_ctor binds to the nested delegate
 				/// declared below, which takes an object and an nint. It does not bind to the outer
@@ -88,28 +77,6 @@ namespace On.HookEvents.Terraria{
 					 }, null), value);
 				}
 				/// <remarks>
-				///  Use this with <var>OriginalMethodDelegate.BeginInvoke</var><br />
-				/// This <see cref="delegate"/> calls the original routine.
-				/// </remarks>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.UpdateInvasionEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
-				/// <remarks>
-				/// Use this as a <var>hook_</var> which replaces the original method.
-				/// </remarks>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate System.IAsyncResult hook_BeginInvoke(Main.UpdateInvasionEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.UpdateInvasionEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
-				/// <remarks>
-				///  Use this with <var>OriginalMethodDelegate.EndInvoke</var><br />
-				/// This <see cref="delegate"/> calls the original routine.
-				/// </remarks>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.UpdateInvasionEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-				/// <remarks>
-				/// Use this as a <var>hook_</var> which replaces the original method.
-				/// </remarks>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_EndInvoke(Main.UpdateInvasionEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.UpdateInvasionEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-				/// <remarks>
 				///  Use this with <var>OriginalMethodDelegate.Invoke</var><br />
 				/// This <see cref="delegate"/> calls the original routine.
 				/// </remarks>
@@ -148,7 +115,7 @@ namespace On.HookEvents.Terraria{
 		/// <var>orig_</var> refers to the original routine, and will always call it.<br />
 		/// <var>hook_</var> will replace the original routine, and will never call it unless you do.
 		/// </remarks>
-		public static class InvasionWarningEventArgs {
+		public static partial class InvasionWarningEventArgs {
 			/// <summary>
 			/// As with UpdateInvasionEventArgs, this hooks only the parameterless instance
 			/// constructor. The add and remove accessors must keep identical arguments so they name
@@ -161,7 +128,7 @@ namespace On.HookEvents.Terraria{
 			/// <remarks>
 			/// Provides a way to call and manipulate the original routine.
 			/// </remarks>
-			public static class OriginalMethodDelegate {
+			public static partial class OriginalMethodDelegate {
 				public static event hook_ctor ctor {
 					add => HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.Main.InvasionWarningEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[] {	typeof(object), typeof(nint)
 					 }, null), value);
@@ -190,17 +157,6 @@ namespace On.HookEvents.Terraria{
 					remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.InvasionWarningEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[] {	typeof(IAsyncResult)
 					 }, null), value);
 				}
-				/// <remarks>
-				///  Use this with <var>OriginalMethodDelegate.BeginInvoke</var><br />
-				/// This <see cref="delegate"/> calls the original routine.
-				/// </remarks>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.InvasionWarningEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
-				/// <remarks>
-				/// Use this as a <var>hook_</var> which replaces the original method.
-				/// </remarks>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate System.IAsyncResult hook_BeginInvoke(Main.InvasionWarningEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.InvasionWarningEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
 				/// <remarks>
 				///  Use this with <var>OriginalMethodDelegate.EndInvoke</var><br />
 				/// This <see cref="delegate"/> calls the original routine.
@@ -251,7 +207,7 @@ namespace On.HookEvents.Terraria{
 		/// <var>orig_</var> refers to the original routine, and will always call it.<br />
 		/// <var>hook_</var> will replace the original routine, and will never call it unless you do.
 		/// </remarks>
-		public static class CanStartInvasionEventArgs {
+		public static partial class CanStartInvasionEventArgs {
 			/// <summary>
 			/// The constructor of CanStartInvasionEventArgs still takes no parameters. Only its
 			/// OriginalMethodDelegate.Invoke carries the type and ignoreDelay arguments, so this
@@ -264,7 +220,7 @@ namespace On.HookEvents.Terraria{
 			/// <remarks>
 			/// Provides a way to call and manipulate the original routine.
 			/// </remarks>
-			public static class OriginalMethodDelegate {
+			public static partial class OriginalMethodDelegate {
 				public static event hook_ctor ctor {
 					// The delegate constructor keeps the object and nint shape even though Invoke
 					// takes an Int32 and a Boolean. Constructor parameters never follow Invoke's,
@@ -304,62 +260,7 @@ namespace On.HookEvents.Terraria{
 					remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.CanStartInvasionEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[] {	typeof(IAsyncResult)
 					 }, null), value);
 				}
-				/// <remarks>
-				///  Use this with <var>OriginalMethodDelegate.BeginInvoke</var><br />
-				/// This <see cref="delegate"/> calls the original routine.
-				/// </remarks>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.CanStartInvasionEventArgs.OriginalMethodDelegate self, System.Int32 type, System.Boolean ignoreDelay, System.AsyncCallback callback, object @object);
-				/// <remarks>
-				/// Use this as a <var>hook_</var> which replaces the original method.
-				/// </remarks>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate System.IAsyncResult hook_BeginInvoke(Main.CanStartInvasionEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.CanStartInvasionEventArgs.OriginalMethodDelegate self, System.Int32 type, System.Boolean ignoreDelay, System.AsyncCallback callback, object @object);
-				/// <remarks>
-				///  Use this with <var>OriginalMethodDelegate.EndInvoke</var><br />
-				/// This <see cref="delegate"/> calls the original routine.
-				/// </remarks>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate System.Boolean orig_EndInvoke(global::HookEvents.Terraria.Main.CanStartInvasionEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-				/// <remarks>
-				/// Use this as a <var>hook_</var> which replaces the original method.
-				/// </remarks>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate System.Boolean hook_EndInvoke(Main.CanStartInvasionEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.CanStartInvasionEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-				/// <remarks>
-				///  Use this with <var>OriginalMethodDelegate.Invoke</var><br />
-				/// This <see cref="delegate"/> calls the original routine.
-				/// </remarks>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate System.Boolean orig_Invoke(global::HookEvents.Terraria.Main.CanStartInvasionEventArgs.OriginalMethodDelegate self, System.Int32 type, System.Boolean ignoreDelay);
-				/// <remarks>
-				/// Use this as a <var>hook_</var> which replaces the original method.
-				/// </remarks>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate System.Boolean hook_Invoke(Main.CanStartInvasionEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.CanStartInvasionEventArgs.OriginalMethodDelegate self, System.Int32 type, System.Boolean ignoreDelay);
-				/// <remarks>
-				///  Use this with <var>OriginalMethodDelegate.ctor</var><br />
-				/// This <see cref="delegate"/> calls the original routine.
-				/// </remarks>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.Main.CanStartInvasionEventArgs.OriginalMethodDelegate self, object @object, nint method);
-				/// <remarks>
-				/// Use this as a <var>hook_</var> which replaces the original method.
-				/// </remarks>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_ctor(Main.CanStartInvasionEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.CanStartInvasionEventArgs.OriginalMethodDelegate self, object @object, nint method);
 			}
-			/// <remarks>
-			///  Use this with <var>ctor</var><br />
-			/// This <see cref="delegate"/> calls the original routine.
-			/// </remarks>
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.Main.CanStartInvasionEventArgs self);
-			/// <remarks>
-			/// Use this as a <var>hook_</var> which replaces the original method.
-			/// </remarks>
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_ctor(Main.CanStartInvasionEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.CanStartInvasionEventArgs self);
 		}
 		/// <remarks>
 		/// <var>orig_</var> refers to the original routine, and will always call it.<br />

@@ -10,7 +10,7 @@ public static partial class Main
 	/// parameter list is therefore not caught when this file builds; the lookup only runs when a
 	/// handler is attached or detached.
 	/// </summary>
-	public static class NewText_String_ColorEventArgs
+	public static partial class NewText_String_ColorEventArgs
 	{
 		/// <summary>
 		/// Shape of the real parameterless constructor as a hook sees it, with the instance being
@@ -38,22 +38,8 @@ public static partial class Main
 		/// Hooks for the delegate type nested in the target. Invoke, BeginInvoke, EndInvoke and the
 		/// (object, nint) constructor are the members every delegate type carries.
 		/// </summary>
-		public static class OriginalMethodDelegate
+		public static partial class OriginalMethodDelegate
 		{
-			/// <summary>
-			/// self is the delegate instance being invoked; newText and color are the arguments
-			/// passed to Invoke.
-			/// </summary>
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_Invoke(global::HookEvents.Terraria.Main.NewText_String_ColorEventArgs.OriginalMethodDelegate self, string newText, Microsoft.Xna.Framework.Color color);
-
-			/// <summary>
-			/// A handler can pass a changed newText or color to orig, and Invoke then sees only the
-			/// changed values. When several handlers are attached, orig may lead to another handler
-			/// instead of straight to Invoke.
-			/// </summary>
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_Invoke(HookEvents.Terraria.Main.NewText_String_ColorEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.NewText_String_ColorEventArgs.OriginalMethodDelegate self, string newText, Microsoft.Xna.Framework.Color color);
 			/// <summary>
 			/// The Type[] lists only the declared parameters, in order: string, then Color. self is
 			/// left out because Instance binding supplies the receiver. Remove repeats the same
@@ -80,16 +66,6 @@ public static partial class Main
 			/// delegate constructor.
 			/// </summary>
 			public static event HookEvents.Terraria.Main.NewText_String_ColorEventArgs.OriginalMethodDelegate.hook_ctor ctor { add { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<HookEvents.Terraria.Main.NewText_String_ColorEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Main.NewText_String_ColorEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[]{typeof(object), typeof(nint)}, null), value); } remove { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<HookEvents.Terraria.Main.NewText_String_ColorEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Main.NewText_String_ColorEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[]{typeof(object), typeof(nint)}, null), value); } }
-
-			/// <summary>
-			/// BeginInvoke takes Invoke's parameters followed by a callback and a state object, and
-			/// returns the IAsyncResult that EndInvoke later takes.
-			/// </summary>
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.NewText_String_ColorEventArgs.OriginalMethodDelegate self, string newText, Microsoft.Xna.Framework.Color color, System.AsyncCallback callback, object @object);
-
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate System.IAsyncResult hook_BeginInvoke(HookEvents.Terraria.Main.NewText_String_ColorEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.NewText_String_ColorEventArgs.OriginalMethodDelegate self, string newText, Microsoft.Xna.Framework.Color color, System.AsyncCallback callback, object @object);
 			/// <summary>
 			/// AsyncCallback and object come after string and Color in the Type[]. Dropping or
 			/// reordering any entry makes the lookup seek a different signature.

@@ -9,7 +9,7 @@ namespace On.HookEvents.Terraria
             /// BeginInvoke/EndInvoke pair. Each hook gets the matching orig as its first argument
             /// and decides whether and when to call it.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// Hook on the deferred start of the arm-frame call. The three ref ints are the

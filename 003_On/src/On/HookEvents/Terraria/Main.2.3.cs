@@ -11,7 +11,7 @@ namespace On.HookEvents.Terraria
 		/// Each event here detours one member of the event-args type or of its nested delegate
 		/// type. A handler receives the original call, so it can run it, skip it or wrap it.
 		/// </summary>
-		public static class LoadMusic_InStepsEventArgs
+		public static partial class LoadMusic_InStepsEventArgs
 		{
 			public static event global::On.HookEvents.Terraria.Main.LoadMusic_InStepsEventArgs.hook_ctor ctor
 			{
@@ -31,18 +31,10 @@ namespace On.HookEvents.Terraria
 				}
 			}
 			/// <summary>
-			/// The handler's parameters are the original's with orig placed first. A handler that
-			/// never calls orig(self) leaves the original constructor body unrun for that instance.
-			/// </summary>
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public unsafe delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.LoadMusic_InStepsEventArgs self);
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public unsafe delegate void orig_ctor(global::HookEvents.Terraria.Main.LoadMusic_InStepsEventArgs self);
-			/// <summary>
 			/// Delegate types get a runtime-provided constructor plus Invoke, BeginInvoke and
 			/// EndInvoke, which is why those four members are hookable here.
 			/// </summary>
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				public static event global::On.HookEvents.Terraria.Main.LoadMusic_InStepsEventArgs.OriginalMethodDelegate.hook_ctor ctor
 				{
@@ -57,8 +49,6 @@ namespace On.HookEvents.Terraria
 						MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove< hook_ctor>(typeof(global::HookEvents.Terraria.Main.LoadMusic_InStepsEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(object), typeof(nint) }, null), value);
 					}
 				}
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public unsafe delegate void orig_ctor(global::HookEvents.Terraria.Main.LoadMusic_InStepsEventArgs.OriginalMethodDelegate self, object @object, nint method);
 				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 				public unsafe delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.LoadMusic_InStepsEventArgs.OriginalMethodDelegate self, object @object, nint method);
 				public static event global::On.HookEvents.Terraria.Main.LoadMusic_InStepsEventArgs.OriginalMethodDelegate.hook_Invoke Invoke

@@ -6,7 +6,7 @@ namespace On.HookEvents.Terraria
         /// Holds the hook and original delegate shapes and the events for the eel whip argument
         /// type. The class is not partial, so all of its members are declared here.
         /// </summary>
-        public static class DrawWhip_EelWhipEventArgs
+        public static partial class DrawWhip_EelWhipEventArgs
         {
             /// <summary>
             /// EditorBrowsable Never only hides this from code completion in other projects.
@@ -43,7 +43,7 @@ namespace On.HookEvents.Terraria
             /// Mirrors the nested delegate type of the eel whip argument type: its constructor and
             /// its Invoke, BeginInvoke and EndInvoke methods.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// The Vector2 a handler returns is what callers of Invoke receive. Calling
@@ -62,16 +62,6 @@ namespace On.HookEvents.Terraria
                 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_ctor(global::On.HookEvents.Terraria.Main.DrawWhip_EelWhipEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.DrawWhip_EelWhipEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
-                
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.DrawWhip_EelWhipEventArgs.OriginalMethodDelegate self, global::Terraria.Projectile proj, global::System.Collections.Generic.List<global::Microsoft.Xna.Framework.Vector2> controlPoints, global::System.AsyncCallback callback, object @object);
-                
-                /// <summary>
-                /// Takes only the IAsyncResult from the matching BeginInvoke and returns the same
-                /// Vector2 type as Invoke.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::Microsoft.Xna.Framework.Vector2 orig_EndInvoke(global::HookEvents.Terraria.Main.DrawWhip_EelWhipEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
                 
                 /// <summary>
                 /// The delegate instance comes first as self, then the Invoke parameters in their

@@ -11,12 +11,6 @@ namespace On.HookEvents.Terraria {
       [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
       public delegate void orig_ctor(global::HookEvents.Terraria.Main.SortBabyBirdProjectilesEventArgs self);
       /// <summary>
-      /// A handler may run code before or after calling orig. Skipping orig skips the constructor
-      /// body entirely.
-      /// </summary>
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.SortBabyBirdProjectilesEventArgs self);
-      /// <summary>
       /// Subscribing installs a detour on the parameterless instance constructor. Unsubscribing
       /// with the same delegate takes it off again.
       /// </summary>

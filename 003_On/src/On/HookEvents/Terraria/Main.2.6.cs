@@ -9,7 +9,7 @@ public static partial class Main
     /// Detour points for the party-music event-args type and for its nested delegate type. Each
     /// event attaches on add and detaches on remove through HookEndpointManager.
     /// </summary>
-    public static class NPCChatText_PartyGirlSwapMusicEventArgs
+    public static partial class NPCChatText_PartyGirlSwapMusicEventArgs
     {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::HookEvents.Terraria.Main.NPCChatText_PartyGirlSwapMusicEventArgs self);
@@ -40,16 +40,8 @@ public static partial class Main
         /// <summary>
         /// Same hook set as the outer class, aimed at the delegate type nested in the event args.
         /// </summary>
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
-            /// <summary>
-            /// The (object, IntPtr) pair is the standard delegate constructor shape: the target and
-            /// a pointer to the method.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.NPCChatText_PartyGirlSwapMusicEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(Terraria.Main.NPCChatText_PartyGirlSwapMusicEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.NPCChatText_PartyGirlSwapMusicEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
             public static event hook_ctor ctor
             {
                   add
@@ -82,10 +74,6 @@ public static partial class Main
                   }
             
             }
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.NPCChatText_PartyGirlSwapMusicEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate System.IAsyncResult hook_BeginInvoke(Terraria.Main.NPCChatText_PartyGirlSwapMusicEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.NPCChatText_PartyGirlSwapMusicEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
             public static event hook_BeginInvoke BeginInvoke
             {
                   add
@@ -100,10 +88,6 @@ public static partial class Main
                   }
             
             }
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.NPCChatText_PartyGirlSwapMusicEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_EndInvoke(Terraria.Main.NPCChatText_PartyGirlSwapMusicEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.NPCChatText_PartyGirlSwapMusicEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
             public static event hook_EndInvoke EndInvoke
             {
                   add

@@ -10,15 +10,7 @@ namespace On.HookEvents.Terraria
 		{
 			public static partial class OriginalMethodDelegate
 			{
-				#pragma warning disable CS0108 // Member hides inherited member; missing new keyword
-				/// <summary>
-				/// Hidden from editor completion so these plumbing types stay out of add-on
-				/// authors' suggestion lists. They still compile and bind normally.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_Invoke(global::HookEvents.Terraria.Main.StartCameraTransitionForPlayerTeleportEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Vector2 oldPosition, float lerp, int lerpSpeedupDelay);
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.Main.StartCameraTransitionForPlayerTeleportEventArgs.OriginalMethodDelegate self, object @object, nint method);
+#pragma warning disable CS0108 // Member hides inherited member; missing new keyword
 
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.StartCameraTransitionForPlayerTeleportEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Vector2 oldPosition, float lerp, int lerpSpeedupDelay, global::System.AsyncCallback callback, object @object);
@@ -34,55 +26,20 @@ namespace On.HookEvents.Terraria
 				/// </summary>
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.StartCameraTransitionForPlayerTeleportEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Vector2 oldPosition, float lerp, int lerpSpeedupDelay);
-				/// <summary>
-				/// Lets an add-on run around construction of the delegate itself. The target and
-				/// method pointer must reach orig unchanged, or the resulting delegate will call
-				/// something else. Skipping orig leaves self unconstructed.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.StartCameraTransitionForPlayerTeleportEventArgs.OriginalMethodDelegate self, object @object, nint method);
 			}
-
-			/// <summary>
-			/// Receives the event-args instance being constructed. Self is the only parameter
-			/// because the constructor takes no other arguments.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.Main.StartCameraTransitionForPlayerTeleportEventArgs self);
-			/// <summary>
-			/// Wraps the parameterless constructor. If orig is never called, the instance is left
-			/// without its construction logic.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.StartCameraTransitionForPlayerTeleportEventArgs self);
 		}
 
-		public static class StartClientGameplayEventArgs
+		public static partial class StartClientGameplayEventArgs
 		{
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
-				#pragma warning disable CS0108 // Member hides inherited member; missing new keyword
-				/// <summary>
-				/// Takes no arguments beyond self, the receiver.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_Invoke(global::HookEvents.Terraria.Main.StartClientGameplayEventArgs.OriginalMethodDelegate self);
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.Main.StartClientGameplayEventArgs.OriginalMethodDelegate self, object @object, nint method);
+#pragma warning disable CS0108 // Member hides inherited member; missing new keyword
 
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.StartClientGameplayEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.StartClientGameplayEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-				#pragma warning restore CS0108 // Member hides inherited member; missing new keyword
-
-				/// <summary>
-				/// Omitting orig stops client gameplay start from running through this delegate.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.StartClientGameplayEventArgs.OriginalMethodDelegate self);
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.StartClientGameplayEventArgs.OriginalMethodDelegate self, object @object, nint method);
+#pragma warning restore CS0108 // Member hides inherited member; missing new keyword
 				/// <summary>
 				/// Same note as the other async-begin hooks: on .NET 9 forwarding to orig throws
 				/// PlatformNotSupportedException.
@@ -95,54 +52,29 @@ namespace On.HookEvents.Terraria
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.StartClientGameplayEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 			}
-
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.Main.StartClientGameplayEventArgs self);
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.StartClientGameplayEventArgs self);
 		}
 
-		public static class StartDrawingCloudsEventArgs
+		public static partial class StartDrawingCloudsEventArgs
 		{
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
-				#pragma warning disable CS0108 // Member hides inherited member; missing new keyword
-				/// <summary>
-				/// Takes no arguments beyond self, the receiver.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_Invoke(global::HookEvents.Terraria.Main.StartDrawingCloudsEventArgs.OriginalMethodDelegate self);
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.Main.StartDrawingCloudsEventArgs.OriginalMethodDelegate self, object @object, nint method);
+#pragma warning disable CS0108 // Member hides inherited member; missing new keyword
 
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.StartDrawingCloudsEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.StartDrawingCloudsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-				#pragma warning restore CS0108 // Member hides inherited member; missing new keyword
-
-				/// <summary>
-				/// Omitting orig skips cloud drawing for that invocation.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.StartDrawingCloudsEventArgs.OriginalMethodDelegate self);
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.StartDrawingCloudsEventArgs.OriginalMethodDelegate self, object @object, nint method);
+#pragma warning restore CS0108 // Member hides inherited member; missing new keyword
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.StartDrawingCloudsEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.StartDrawingCloudsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 			}
-
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.Main.StartDrawingCloudsEventArgs self);
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.StartDrawingCloudsEventArgs self);
 		}
 
-		public static class StartInvasionEventArgs
+		public static partial class StartInvasionEventArgs
 		{
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				#pragma warning disable CS0108 // Member hides inherited member; missing new keyword
 				/// <summary>
@@ -158,18 +90,9 @@ namespace On.HookEvents.Terraria
 				public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.StartInvasionEventArgs.OriginalMethodDelegate self, int type, global::System.AsyncCallback callback, object @object);
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.StartInvasionEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-				#pragma warning restore CS0108 // Member hides inherited member; missing new keyword
-
-				/// <summary>
-				/// A hook may substitute type before forwarding, or decline to forward and so
-				/// cancel starting the invasion.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.StartInvasionEventArgs.OriginalMethodDelegate self, int type);
+#pragma warning restore CS0108 // Member hides inherited member; missing new keyword
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.StartInvasionEventArgs.OriginalMethodDelegate self, object @object, nint method);
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.StartInvasionEventArgs.OriginalMethodDelegate self, int type, global::System.AsyncCallback callback, object @object);
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.StartInvasionEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 			}
@@ -180,9 +103,9 @@ namespace On.HookEvents.Terraria
 			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.StartInvasionEventArgs self);
 		}
 
-		public static class StartRainEventArgs
+		public static partial class StartRainEventArgs
 		{
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				#pragma warning disable CS0108 // Member hides inherited member; missing new keyword
 				/// <summary>
@@ -223,9 +146,9 @@ namespace On.HookEvents.Terraria
 			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.StartRainEventArgs self);
 		}
 
-		public static class StartSlimeRainEventArgs
+		public static partial class StartSlimeRainEventArgs
 		{
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				#pragma warning disable CS0108 // Member hides inherited member; missing new keyword
 				/// <summary>
@@ -263,9 +186,9 @@ namespace On.HookEvents.Terraria
 			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.StartSlimeRainEventArgs self);
 		}
 
-		public static class StopRainEventArgs
+		public static partial class StopRainEventArgs
 		{
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				#pragma warning disable CS0108 // Member hides inherited member; missing new keyword
 				/// <summary>
@@ -302,9 +225,9 @@ namespace On.HookEvents.Terraria
 			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.StopRainEventArgs self);
 		}
 
-		public static class StopSlimeRainEventArgs
+		public static partial class StopSlimeRainEventArgs
 		{
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				#pragma warning disable CS0108 // Member hides inherited member; missing new keyword
 				/// <summary>
@@ -339,49 +262,12 @@ namespace On.HookEvents.Terraria
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.StopSlimeRainEventArgs self);
 		}
+#pragma warning disable CS0108 // Member hides inherited member; missing new keyword
+#pragma warning restore CS0108 // Member hides inherited member; missing new keyword
 
-		public static class SubmitSignTextEventArgs
+		public static partial class SundialingEventArgs
 		{
-			public static class OriginalMethodDelegate
-			{
-				#pragma warning disable CS0108 // Member hides inherited member; missing new keyword
-				/// <summary>
-				/// Takes no arguments beyond self. Any sign text the original reads comes from
-				/// state outside this signature, so a hook cannot swap it through parameters.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_Invoke(global::HookEvents.Terraria.Main.SubmitSignTextEventArgs.OriginalMethodDelegate self);
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.Main.SubmitSignTextEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.SubmitSignTextEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.SubmitSignTextEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-				#pragma warning restore CS0108 // Member hides inherited member; missing new keyword
-
-				/// <summary>
-				/// A hook that omits the call to orig prevents the sign text from being submitted.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.SubmitSignTextEventArgs.OriginalMethodDelegate self);
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.SubmitSignTextEventArgs.OriginalMethodDelegate self, object @object, nint method);
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.SubmitSignTextEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.SubmitSignTextEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-			}
-
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.Main.SubmitSignTextEventArgs self);
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.SubmitSignTextEventArgs self);
-		}
-
-		public static class SundialingEventArgs
-		{
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				#pragma warning disable CS0108 // Member hides inherited member; missing new keyword
 				/// <summary>

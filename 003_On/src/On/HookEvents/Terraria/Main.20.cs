@@ -2,30 +2,9 @@ namespace On.HookEvents.Terraria;
 
 public static partial class Main
 {
-    #region On.HookEvents.Terraria.Main.DrawSurfaceBG_MushroomEventArgs
-    public static partial class DrawSurfaceBG_MushroomEventArgs
-    {
-        #region Function Delegates
-
-        ///<summary>
-        /// A delegate for the constructor of the <see cref="global::HookEvents.Terraria.Main.DrawSurfaceBG_MushroomEventArgs"/> type.
-        ///</summary>
-        ///<param name="orig">A delegate to invoke the original constructor of the <see cref="global::HookEvents.Terraria.Main.DrawSurfaceBG_MushroomEventArgs"/> type.</param>
-        ///<param name="self">The instance of the type that is being constructed.</param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DrawSurfaceBG_MushroomEventArgs self);
-
-        ///<summary>
-        /// A delegate for the constructor of the <see cref="global::HookEvents.Terraria.Main.DrawSurfaceBG_MushroomEventArgs"/> type.
-        ///</summary>
-        ///<param name="self">The instance of the type that is being constructed.</param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawSurfaceBG_MushroomEventArgs self);
-
-        #endregion Function Delegates
-
-        
-    }
+#region On.HookEvents.Terraria.Main.DrawSurfaceBG_MushroomEventArgs
+#region Function Delegates
+#endregion Function Delegates
     #endregion
 
     #region On.HookEvents.Terraria.Main.DrawSurfaceBG_SnowEventArgs
@@ -37,31 +16,16 @@ public static partial class Main
     /// Unlike DrawSurfaceBG_MushroomEventArgs, this class is not partial, so no other file can add
     /// members to it.
     /// </summary>
-    public static class DrawSurfaceBG_SnowEventArgs
+    public static partial class DrawSurfaceBG_SnowEventArgs
     {
-        #region Function Delegates
-
-        ///<summary>
-        /// A delegate for the constructor of the <see cref="global::HookEvents.Terraria.Main.DrawSurfaceBG_SnowEventArgs"/> type.
-        ///</summary>
-        ///<param name="orig">A delegate to invoke the original constructor of the <see cref="global::HookEvents.Terraria.Main.DrawSurfaceBG_SnowEventArgs"/> type.</param>
-        ///<param name="self">The instance of the type that is being constructed.</param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DrawSurfaceBG_SnowEventArgs self);
-
-        ///<summary>
-        /// A delegate for the constructor of the <see cref="global::HookEvents.Terraria.Main.DrawSurfaceBG_SnowEventArgs"/> type.
-        ///</summary>
-        ///<param name="self">The instance of the type that is being constructed.</param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawSurfaceBG_SnowEventArgs self);
+#region Function Delegates
 
         #endregion Function Delegates
 
         ///<summary>
         /// Contains delegates to methods that will (maybe) be invoked.
         ///</summary>
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             ///<summary>
             /// The exposed method
@@ -81,24 +45,6 @@ public static partial class Main
             ///<param name="result">The value The method has for result.</param>
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.DrawSurfaceBG_SnowEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-            
-            ///<summary>
-            /// The exposed method
-            ///</summary>
-            ///<param name="backgroundTopMagicNumber">The value The method has for backgroundTopMagicNumber.</param>
-            ///<param name="bgGlobalScaleMultiplier">The value The method has for bgGlobalScaleMultiplier.</param>
-            ///<param name="pushBGTopHack">The value The method has for pushBGTopHack.</param>
-            ///<param name="bgTexIndexes">The value The method has for bgTexIndexes.</param>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_Invoke(global::HookEvents.Terraria.Main.DrawSurfaceBG_SnowEventArgs.OriginalMethodDelegate self, float backgroundTopMagicNumber, float bgGlobalScaleMultiplier, int pushBGTopHack, int[] bgTexIndexes);
-            
-            ///<summary>
-            /// Method invoked when creating an instance of the delegate.
-            ///</summary>
-            ///<param name="object">The object that creates the method.</param>
-            ///<param name="method">The nint that creates the method.</param>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawSurfaceBG_SnowEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
 
             ///<summary>
@@ -123,28 +69,6 @@ public static partial class Main
             ///<param name="result">The value The method has for result. It can be changed and the new value will be passed to the method when it is executed.</param>
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.DrawSurfaceBG_SnowEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-            ///<summary>
-            /// The exposed method
-            ///</summary>
-            ///<param name="orig">A delegate that executes the method as it would have executed if it hadn't been detoured.</param>
-            ///<param name="self">The instance of the type that owns the method.</param>
-            ///<param name="backgroundTopMagicNumber">The value The method has for backgroundTopMagicNumber. It can be changed and the new value will be passed to the method when it is executed.</param>
-            ///<param name="bgGlobalScaleMultiplier">The value The method has for bgGlobalScaleMultiplier. It can be changed and the new value will be passed to the method when it is executed.</param>
-            ///<param name="pushBGTopHack">The value The method has for pushBGTopHack. It can be changed and the new value will be passed to the method when it is executed.</param>
-            ///<param name="bgTexIndexes">The value The method has for bgTexIndexes. It can be changed and the new value will be passed to the method when it is executed.</param>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.DrawSurfaceBG_SnowEventArgs.OriginalMethodDelegate self, float backgroundTopMagicNumber, float bgGlobalScaleMultiplier, int pushBGTopHack, int[] bgTexIndexes);
-
-            ///<summary>
-            /// Method invoked when creating an instance of the delegate.
-            ///</summary>
-            ///<param name="orig">Method invoked when creating an instance of the delegate.</param>
-            ///<param name="self">The delegate instance being created.</param>
-            ///<param name="object">The object that creates the method.</param>
-            ///<param name="method">The nint that creates the method.</param>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DrawSurfaceBG_SnowEventArgs.OriginalMethodDelegate self, object @object, nint method);
         }
     }
     #endregion
@@ -159,7 +83,7 @@ public static partial class Main
     /// PlatformNotSupportedException, so hooks on that pair only take effect if something calls
     /// them by reflection or detour.
     /// </summary>
-    public static class DrawThickCursorEventArgs
+    public static partial class DrawThickCursorEventArgs
     {
         #region Function Delegates
 
@@ -183,7 +107,7 @@ public static partial class Main
         ///<summary>
         /// Contains delegates to methods that will (maybe) be invoked.
         ///</summary>
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             ///<summary>
             /// The exposed method
@@ -216,36 +140,6 @@ public static partial class Main
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawThickCursorEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
-
-            ///<summary>
-            /// The exposed method
-            ///</summary>
-            ///<param name="orig">A delegate that executes the method as it would have executed if it hadn't been detoured.</param>
-            ///<param name="self">The instance of the type that owns the method.</param>
-            ///<param name="smart">The value The method has for smart. It can be changed and the new value will be passed to the method when it is executed.</param>
-            ///<param name="callback">The value The method has for callback. It can be changed and the new value will be passed to the method when it is executed.</param>
-            ///<param name="object">The value The method has for object. It can be changed and the new value will be passed to the method when it is executed.</param>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DrawThickCursorEventArgs.OriginalMethodDelegate self, bool smart, global::System.AsyncCallback callback, object @object);
-
-            ///<summary>
-            /// The exposed method
-            ///</summary>
-            ///<param name="orig">A delegate that executes the method as it would have executed if it hadn't been detoured.</param>
-            ///<param name="self">The instance of the type that owns the method.</param>
-            ///<param name="result">The value The method has for result. It can be changed and the new value will be passed to the method when it is executed.</param>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::Microsoft.Xna.Framework.Vector2 hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.DrawThickCursorEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-            ///<summary>
-            /// The exposed method
-            ///</summary>
-            ///<param name="orig">A delegate that executes the method as it would have executed if it hadn't been detoured.</param>
-            ///<param name="self">The instance of the type that owns the method.</param>
-            ///<param name="smart">The value The method has for smart. It can be changed and the new value will be passed to the method when it is executed.</param>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::Microsoft.Xna.Framework.Vector2 hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.DrawThickCursorEventArgs.OriginalMethodDelegate self, bool smart);
-
             ///<summary>
             /// Method invoked when creating an instance of the delegate.
             ///</summary>
@@ -257,221 +151,14 @@ public static partial class Main
             public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DrawThickCursorEventArgs.OriginalMethodDelegate self, object @object, nint method);
         }
     }
-    #endregion
-
-    #region On.HookEvents.Terraria.Main.DrawTileCracksEventArgs
-    /// <summary>
-    /// Hook shapes for DrawTileCracksEventArgs. The hitter argument is a global::Terraria.HitTile
-    /// reference. A hook that replaces it before calling orig changes the instance the original
-    /// routine sees. A hook that mutates it instead changes it for the caller as well.
-    /// </summary>
-    public static class DrawTileCracksEventArgs
-    {
-        #region Function Delegates
-
-        ///<summary>
-        /// A delegate for the constructor of the <see cref="global::HookEvents.Terraria.Main.DrawTileCracksEventArgs"/> type.
-        ///</summary>
-        ///<param name="orig">A delegate to invoke the original constructor of the <see cref="global::HookEvents.Terraria.Main.DrawTileCracksEventArgs"/> type.</param>
-        ///<param name="self">The instance of the type that is being constructed.</param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DrawTileCracksEventArgs self);
-
-        ///<summary>
-        /// A delegate for the constructor of the <see cref="global::HookEvents.Terraria.Main.DrawTileCracksEventArgs"/> type.
-        ///</summary>
-        ///<param name="self">The instance of the type that is being constructed.</param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawTileCracksEventArgs self);
-
-        #endregion Function Delegates
-
-        ///<summary>
-        /// Contains delegates to methods that will (maybe) be invoked.
-        ///</summary>
-        public static class OriginalMethodDelegate
-        {
-            ///<summary>
-            /// The exposed method
-            ///</summary>
-            ///<param name="crackType">The value The method has for crackType.</param>
-            ///<param name="hitter">The value The method has for hitter.</param>
-            ///<param name="callback">The value The method has for callback.</param>
-            ///<param name="object">The value The method has for object.</param>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.DrawTileCracksEventArgs.OriginalMethodDelegate self, int crackType, global::Terraria.HitTile hitter, global::System.AsyncCallback callback, object @object);
-            
-            ///<summary>
-            /// The exposed method
-            ///</summary>
-            ///<param name="result">The value The method has for result.</param>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.DrawTileCracksEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-            
-            ///<summary>
-            /// The exposed method
-            ///</summary>
-            ///<param name="crackType">The value The method has for crackType.</param>
-            ///<param name="hitter">The value The method has for hitter.</param>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_Invoke(global::HookEvents.Terraria.Main.DrawTileCracksEventArgs.OriginalMethodDelegate self, int crackType, global::Terraria.HitTile hitter);
-            
-            ///<summary>
-            /// Method invoked when creating an instance of the delegate.
-            ///</summary>
-            ///<param name="object">The object that creates the method.</param>
-            ///<param name="method">The nint that creates the method.</param>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawTileCracksEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-
-            ///<summary>
-            /// The exposed method
-            ///</summary>
-            ///<param name="orig">A delegate that executes the method as it would have executed if it hadn't been detoured.</param>
-            ///<param name="self">The instance of the type that owns the method.</param>
-            ///<param name="crackType">The value The method has for crackType. It can be changed and the new value will be passed to the method when it is executed.</param>
-            ///<param name="hitter">The value The method has for hitter. It can be changed and the new value will be passed to the method when it is executed.</param>
-            ///<param name="callback">The value The method has for callback. It can be changed and the new value will be passed to the method when it is executed.</param>
-            ///<param name="object">The value The method has for object. It can be changed and the new value will be passed to the method when it is executed.</param>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DrawTileCracksEventArgs.OriginalMethodDelegate self, int crackType, global::Terraria.HitTile hitter, global::System.AsyncCallback callback, object @object);
-
-            ///<summary>
-            /// The exposed method
-            ///</summary>
-            ///<param name="orig">A delegate that executes the method as it would have executed if it hadn't been detoured.</param>
-            ///<param name="self">The instance of the type that owns the method.</param>
-            ///<param name="result">The value The method has for result. It can be changed and the new value will be passed to the method when it is executed.</param>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.DrawTileCracksEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-            ///<summary>
-            /// The exposed method
-            ///</summary>
-            ///<param name="orig">A delegate that executes the method as it would have executed if it hadn't been detoured.</param>
-            ///<param name="self">The instance of the type that owns the method.</param>
-            ///<param name="crackType">The value The method has for crackType. It can be changed and the new value will be passed to the method when it is executed.</param>
-            ///<param name="hitter">The value The method has for hitter. It can be changed and the new value will be passed to the method when it is executed.</param>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.DrawTileCracksEventArgs.OriginalMethodDelegate self, int crackType, global::Terraria.HitTile hitter);
-
-            ///<summary>
-            /// Method invoked when creating an instance of the delegate.
-            ///</summary>
-            ///<param name="orig">Method invoked when creating an instance of the delegate.</param>
-            ///<param name="self">The delegate instance being created.</param>
-            ///<param name="object">The object that creates the method.</param>
-            ///<param name="method">The nint that creates the method.</param>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DrawTileCracksEventArgs.OriginalMethodDelegate self, object @object, nint method);
-        }
-    }
-    #endregion
-
-    #region On.HookEvents.Terraria.Main.DrawTileEntitiesEventArgs
-    /// <summary>
-    /// Hook shapes for DrawTileEntitiesEventArgs. The single bool solidLayer is passed by value, so
-    /// a hook can flip it before calling orig without affecting the caller's copy.
-    /// </summary>
-    public static class DrawTileEntitiesEventArgs
-    {
-        #region Function Delegates
-
-        ///<summary>
-        /// A delegate for the constructor of the <see cref="global::HookEvents.Terraria.Main.DrawTileEntitiesEventArgs"/> type.
-        ///</summary>
-        ///<param name="orig">A delegate to invoke the original constructor of the <see cref="global::HookEvents.Terraria.Main.DrawTileEntitiesEventArgs"/> type.</param>
-        ///<param name="self">The instance of the type that is being constructed.</param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DrawTileEntitiesEventArgs self);
-
-        ///<summary>
-        /// A delegate for the constructor of the <see cref="global::HookEvents.Terraria.Main.DrawTileEntitiesEventArgs"/> type.
-        ///</summary>
-        ///<param name="self">The instance of the type that is being constructed.</param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawTileEntitiesEventArgs self);
-
-        #endregion Function Delegates
-
-        ///<summary>
-        /// Contains delegates to methods that will (maybe) be invoked.
-        ///</summary>
-        public static class OriginalMethodDelegate
-        {
-            ///<summary>
-            /// The exposed method
-            ///</summary>
-            ///<param name="solidLayer">The value The method has for solidLayer.</param>
-            ///<param name="callback">The value The method has for callback.</param>
-            ///<param name="object">The value The method has for object.</param>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.DrawTileEntitiesEventArgs.OriginalMethodDelegate self, bool solidLayer, global::System.AsyncCallback callback, object @object);
-            
-            ///<summary>
-            /// The exposed method
-            ///</summary>
-            ///<param name="result">The value The method has for result.</param>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.DrawTileEntitiesEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-            
-            ///<summary>
-            /// The exposed method
-            ///</summary>
-            ///<param name="solidLayer">The value The method has for solidLayer.</param>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_Invoke(global::HookEvents.Terraria.Main.DrawTileEntitiesEventArgs.OriginalMethodDelegate self, bool solidLayer);
-            
-            ///<summary>
-            /// Method invoked when creating an instance of the delegate.
-            ///</summary>
-            ///<param name="object">The object that creates the method.</param>
-            ///<param name="method">The nint that creates the method.</param>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawTileEntitiesEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-
-            ///<summary>
-            /// The exposed method
-            ///</summary>
-            ///<param name="orig">A delegate that executes the method as it would have executed if it hadn't been detoured.</param>
-            ///<param name="self">The instance of the type that owns the method.</param>
-            ///<param name="solidLayer">The value The method has for solidLayer. It can be changed and the new value will be passed to the method when it is executed.</param>
-            ///<param name="callback">The value The method has for callback. It can be changed and the new value will be passed to the method when it is executed.</param>
-            ///<param name="object">The value The method has for object. It can be changed and the new value will be passed to the method when it is executed.</param>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DrawTileEntitiesEventArgs.OriginalMethodDelegate self, bool solidLayer, global::System.AsyncCallback callback, object @object);
-
-            ///<summary>
-            /// The exposed method
-            ///</summary>
-            ///<param name="orig">A delegate that executes the method as it would have executed if it hadn't been detoured.</param>
-            ///<param name="self">The instance of the type that owns the method.</param>
-            ///<param name="result">The value The method has for result. It can be changed and the new value will be passed to the method when it is executed.</param>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.DrawTileEntitiesEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-            ///<summary>
-            /// The exposed method
-            ///</summary>
-            ///<param name="orig">A delegate that executes the method as it would have executed if it hadn't been detoured.</param>
-            ///<param name="self">The instance of the type that owns the method.</param>
-            ///<param name="solidLayer">The value The method has for solidLayer. It can be changed and the new value will be passed to the method when it is executed.</param>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.DrawTileEntitiesEventArgs.OriginalMethodDelegate self, bool solidLayer);
-
-            ///<summary>
-            /// Method invoked when creating an instance of the delegate.
-            ///</summary>
-            ///<param name="orig">Method invoked when creating an instance of the delegate.</param>
-            ///<param name="self">The delegate instance being created.</param>
-            ///<param name="object">The object that creates the method.</param>
-            ///<param name="method">The nint that creates the method.</param>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DrawTileEntitiesEventArgs.OriginalMethodDelegate self, object @object, nint method);
-        }
-    }
+#endregion
+#region On.HookEvents.Terraria.Main.DrawTileCracksEventArgs
+#region Function Delegates
+#endregion Function Delegates
+#endregion
+#region On.HookEvents.Terraria.Main.DrawTileEntitiesEventArgs
+#region Function Delegates
+#endregion Function Delegates
     #endregion
 
     #region On.HookEvents.Terraria.Main.DrawTileInWaterEventArgs
@@ -480,17 +167,9 @@ public static partial class Main
     /// edits made inside a hook reach only the orig call it makes. The x and y order must stay as
     /// declared, because both are int and a swap would still compile.
     /// </summary>
-    public static class DrawTileInWaterEventArgs
+    public static partial class DrawTileInWaterEventArgs
     {
-        #region Function Delegates
-
-        ///<summary>
-        /// A delegate for the constructor of the <see cref="global::HookEvents.Terraria.Main.DrawTileInWaterEventArgs"/> type.
-        ///</summary>
-        ///<param name="orig">A delegate to invoke the original constructor of the <see cref="global::HookEvents.Terraria.Main.DrawTileInWaterEventArgs"/> type.</param>
-        ///<param name="self">The instance of the type that is being constructed.</param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DrawTileInWaterEventArgs self);
+#region Function Delegates
 
         ///<summary>
         /// A delegate for the constructor of the <see cref="global::HookEvents.Terraria.Main.DrawTileInWaterEventArgs"/> type.
@@ -504,7 +183,7 @@ public static partial class Main
         ///<summary>
         /// Contains delegates to methods that will (maybe) be invoked.
         ///</summary>
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             ///<summary>
             /// The exposed method
@@ -594,31 +273,16 @@ public static partial class Main
     /// intoRenderTargets, sit next to each other with the same type. Swapping them in a hook's call
     /// to orig compiles silently but passes the wrong flags.
     /// </summary>
-    public static class DrawTilesEventArgs
+    public static partial class DrawTilesEventArgs
     {
-        #region Function Delegates
-
-        ///<summary>
-        /// A delegate for the constructor of the <see cref="global::HookEvents.Terraria.Main.DrawTilesEventArgs"/> type.
-        ///</summary>
-        ///<param name="orig">A delegate to invoke the original constructor of the <see cref="global::HookEvents.Terraria.Main.DrawTilesEventArgs"/> type.</param>
-        ///<param name="self">The instance of the type that is being constructed.</param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DrawTilesEventArgs self);
-
-        ///<summary>
-        /// A delegate for the constructor of the <see cref="global::HookEvents.Terraria.Main.DrawTilesEventArgs"/> type.
-        ///</summary>
-        ///<param name="self">The instance of the type that is being constructed.</param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawTilesEventArgs self);
+#region Function Delegates
 
         #endregion Function Delegates
 
         ///<summary>
         /// Contains delegates to methods that will (maybe) be invoked.
         ///</summary>
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             ///<summary>
             /// The exposed method
@@ -637,23 +301,6 @@ public static partial class Main
             ///<param name="result">The value The method has for result.</param>
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.DrawTilesEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-            
-            ///<summary>
-            /// The exposed method
-            ///</summary>
-            ///<param name="solidLayer">The value The method has for solidLayer.</param>
-            ///<param name="intoRenderTargets">The value The method has for intoRenderTargets.</param>
-            ///<param name="waterStyleOverride">The value The method has for waterStyleOverride.</param>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_Invoke(global::HookEvents.Terraria.Main.DrawTilesEventArgs.OriginalMethodDelegate self, bool solidLayer, bool intoRenderTargets, int waterStyleOverride);
-            
-            ///<summary>
-            /// Method invoked when creating an instance of the delegate.
-            ///</summary>
-            ///<param name="object">The object that creates the method.</param>
-            ///<param name="method">The nint that creates the method.</param>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawTilesEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
 
             ///<summary>
@@ -677,27 +324,6 @@ public static partial class Main
             ///<param name="result">The value The method has for result. It can be changed and the new value will be passed to the method when it is executed.</param>
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.DrawTilesEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-            ///<summary>
-            /// The exposed method
-            ///</summary>
-            ///<param name="orig">A delegate that executes the method as it would have executed if it hadn't been detoured.</param>
-            ///<param name="self">The instance of the type that owns the method.</param>
-            ///<param name="solidLayer">The value The method has for solidLayer. It can be changed and the new value will be passed to the method when it is executed.</param>
-            ///<param name="intoRenderTargets">The value The method has for intoRenderTargets. It can be changed and the new value will be passed to the method when it is executed.</param>
-            ///<param name="waterStyleOverride">The value The method has for waterStyleOverride. It can be changed and the new value will be passed to the method when it is executed.</param>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.DrawTilesEventArgs.OriginalMethodDelegate self, bool solidLayer, bool intoRenderTargets, int waterStyleOverride);
-
-            ///<summary>
-            /// Method invoked when creating an instance of the delegate.
-            ///</summary>
-            ///<param name="orig">Method invoked when creating an instance of the delegate.</param>
-            ///<param name="self">The delegate instance being created.</param>
-            ///<param name="object">The object that creates the method.</param>
-            ///<param name="method">The nint that creates the method.</param>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DrawTilesEventArgs.OriginalMethodDelegate self, object @object, nint method);
         }
     }
     #endregion
@@ -708,31 +334,16 @@ public static partial class Main
     /// that does not call orig decides that result on its own. pivotTopLeftX and pivotTopLeftY are
     /// both int and must be passed to orig in this order.
     /// </summary>
-    public static class DrawTorchBiomeSwapIconEventArgs
+    public static partial class DrawTorchBiomeSwapIconEventArgs
     {
-        #region Function Delegates
-
-        ///<summary>
-        /// A delegate for the constructor of the <see cref="global::HookEvents.Terraria.Main.DrawTorchBiomeSwapIconEventArgs"/> type.
-        ///</summary>
-        ///<param name="orig">A delegate to invoke the original constructor of the <see cref="global::HookEvents.Terraria.Main.DrawTorchBiomeSwapIconEventArgs"/> type.</param>
-        ///<param name="self">The instance of the type that is being constructed.</param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DrawTorchBiomeSwapIconEventArgs self);
-
-        ///<summary>
-        /// A delegate for the constructor of the <see cref="global::HookEvents.Terraria.Main.DrawTorchBiomeSwapIconEventArgs"/> type.
-        ///</summary>
-        ///<param name="self">The instance of the type that is being constructed.</param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawTorchBiomeSwapIconEventArgs self);
+#region Function Delegates
 
         #endregion Function Delegates
 
         ///<summary>
         /// Contains delegates to methods that will (maybe) be invoked.
         ///</summary>
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             ///<summary>
             /// The exposed method
@@ -752,24 +363,6 @@ public static partial class Main
             ///<param name="result">The value The method has for result.</param>
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate bool orig_EndInvoke(global::HookEvents.Terraria.Main.DrawTorchBiomeSwapIconEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-            
-            ///<summary>
-            /// The exposed method
-            ///</summary>
-            ///<param name="pivotTopLeftX">The value The method has for pivotTopLeftX.</param>
-            ///<param name="pivotTopLeftY">The value The method has for pivotTopLeftY.</param>
-            ///<param name="pushSideToolsUp">The value The method has for pushSideToolsUp.</param>
-            ///<param name="gamepadPointOffset">The value The method has for gamepadPointOffset.</param>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate bool orig_Invoke(global::HookEvents.Terraria.Main.DrawTorchBiomeSwapIconEventArgs.OriginalMethodDelegate self, int pivotTopLeftX, int pivotTopLeftY, bool pushSideToolsUp, int gamepadPointOffset);
-            
-            ///<summary>
-            /// Method invoked when creating an instance of the delegate.
-            ///</summary>
-            ///<param name="object">The object that creates the method.</param>
-            ///<param name="method">The nint that creates the method.</param>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawTorchBiomeSwapIconEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
 
             ///<summary>
@@ -794,146 +387,12 @@ public static partial class Main
             ///<param name="result">The value The method has for result. It can be changed and the new value will be passed to the method when it is executed.</param>
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.DrawTorchBiomeSwapIconEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-            ///<summary>
-            /// The exposed method
-            ///</summary>
-            ///<param name="orig">A delegate that executes the method as it would have executed if it hadn't been detoured.</param>
-            ///<param name="self">The instance of the type that owns the method.</param>
-            ///<param name="pivotTopLeftX">The value The method has for pivotTopLeftX. It can be changed and the new value will be passed to the method when it is executed.</param>
-            ///<param name="pivotTopLeftY">The value The method has for pivotTopLeftY. It can be changed and the new value will be passed to the method when it is executed.</param>
-            ///<param name="pushSideToolsUp">The value The method has for pushSideToolsUp. It can be changed and the new value will be passed to the method when it is executed.</param>
-            ///<param name="gamepadPointOffset">The value The method has for gamepadPointOffset. It can be changed and the new value will be passed to the method when it is executed.</param>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.DrawTorchBiomeSwapIconEventArgs.OriginalMethodDelegate self, int pivotTopLeftX, int pivotTopLeftY, bool pushSideToolsUp, int gamepadPointOffset);
-
-            ///<summary>
-            /// Method invoked when creating an instance of the delegate.
-            ///</summary>
-            ///<param name="orig">Method invoked when creating an instance of the delegate.</param>
-            ///<param name="self">The delegate instance being created.</param>
-            ///<param name="object">The object that creates the method.</param>
-            ///<param name="method">The nint that creates the method.</param>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DrawTorchBiomeSwapIconEventArgs.OriginalMethodDelegate self, object @object, nint method);
         }
     }
-    #endregion
-
-    #region On.HookEvents.Terraria.Main.DrawTrailEventArgs
-    /// <summary>
-    /// Hook shapes for DrawTrailEventArgs. proj is a Projectile reference, and any change made to
-    /// it inside a hook is visible to the caller after the call returns. rotatableOffsetFromCenter
-    /// and baseColor are structs, copied per call. In every class, the ctor hooks taking an object
-    /// and an nint mirror the standard delegate constructor, which receives a target and a method
-    /// pointer. A hook that never calls orig leaves that delegate instance unbound.
-    /// </summary>
-    public static class DrawTrailEventArgs
-    {
-        #region Function Delegates
-
-        ///<summary>
-        /// A delegate for the constructor of the <see cref="global::HookEvents.Terraria.Main.DrawTrailEventArgs"/> type.
-        ///</summary>
-        ///<param name="orig">A delegate to invoke the original constructor of the <see cref="global::HookEvents.Terraria.Main.DrawTrailEventArgs"/> type.</param>
-        ///<param name="self">The instance of the type that is being constructed.</param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DrawTrailEventArgs self);
-
-        ///<summary>
-        /// A delegate for the constructor of the <see cref="global::HookEvents.Terraria.Main.DrawTrailEventArgs"/> type.
-        ///</summary>
-        ///<param name="self">The instance of the type that is being constructed.</param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawTrailEventArgs self);
-
-        #endregion Function Delegates
-
-        ///<summary>
-        /// Contains delegates to methods that will (maybe) be invoked.
-        ///</summary>
-        public static class OriginalMethodDelegate
-        {
-            ///<summary>
-            /// The exposed method
-            ///</summary>
-            ///<param name="proj">The value The method has for proj.</param>
-            ///<param name="rotatableOffsetFromCenter">The value The method has for rotatableOffsetFromCenter.</param>
-            ///<param name="baseColor">The value The method has for baseColor.</param>
-            ///<param name="callback">The value The method has for callback.</param>
-            ///<param name="object">The value The method has for object.</param>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.DrawTrailEventArgs.OriginalMethodDelegate self, global::Terraria.Projectile proj, global::Microsoft.Xna.Framework.Vector2 rotatableOffsetFromCenter, global::Microsoft.Xna.Framework.Color baseColor, global::System.AsyncCallback callback, object @object);
-            
-            ///<summary>
-            /// The exposed method
-            ///</summary>
-            ///<param name="result">The value The method has for result.</param>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.DrawTrailEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-            
-            ///<summary>
-            /// The exposed method
-            ///</summary>
-            ///<param name="proj">The value The method has for proj.</param>
-            ///<param name="rotatableOffsetFromCenter">The value The method has for rotatableOffsetFromCenter.</param>
-            ///<param name="baseColor">The value The method has for baseColor.</param>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_Invoke(global::HookEvents.Terraria.Main.DrawTrailEventArgs.OriginalMethodDelegate self, global::Terraria.Projectile proj, global::Microsoft.Xna.Framework.Vector2 rotatableOffsetFromCenter, global::Microsoft.Xna.Framework.Color baseColor);
-            
-            ///<summary>
-            /// Method invoked when creating an instance of the delegate.
-            ///</summary>
-            ///<param name="object">The object that creates the method.</param>
-            ///<param name="method">The nint that creates the method.</param>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawTrailEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-
-            ///<summary>
-            /// The exposed method
-            ///</summary>
-            ///<param name="orig">A delegate that executes the method as it would have executed if it hadn't been detoured.</param>
-            ///<param name="self">The instance of the type that owns the method.</param>
-            ///<param name="proj">The value The method has for proj. It can be changed and the new value will be passed to the method when it is executed.</param>
-            ///<param name="rotatableOffsetFromCenter">The value The method has for rotatableOffsetFromCenter. It can be changed and the new value will be passed to the method when it is executed.</param>
-            ///<param name="baseColor">The value The method has for baseColor. It can be changed and the new value will be passed to the method when it is executed.</param>
-            ///<param name="callback">The value The method has for callback. It can be changed and the new value will be passed to the method when it is executed.</param>
-            ///<param name="object">The value The method has for object. It can be changed and the new value will be passed to the method when it is executed.</param>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DrawTrailEventArgs.OriginalMethodDelegate self, global::Terraria.Projectile proj, global::Microsoft.Xna.Framework.Vector2 rotatableOffsetFromCenter, global::Microsoft.Xna.Framework.Color baseColor, global::System.AsyncCallback callback, object @object);
-
-            ///<summary>
-            /// The exposed method
-            ///</summary>
-            ///<param name="orig">A delegate that executes the method as it would have executed if it hadn't been detoured.</param>
-            ///<param name="self">The instance of the type that owns the method.</param>
-            ///<param name="result">The value The method has for result. It can be changed and the new value will be passed to the method when it is executed.</param>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.DrawTrailEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-            ///<summary>
-            /// The exposed method
-            ///</summary>
-            ///<param name="orig">A delegate that executes the method as it would have executed if it hadn't been detoured.</param>
-            ///<param name="self">The instance of the type that owns the method.</param>
-            ///<param name="proj">The value The method has for proj. It can be changed and the new value will be passed to the method when it is executed.</param>
-            ///<param name="rotatableOffsetFromCenter">The value The method has for rotatableOffsetFromCenter. It can be changed and the new value will be passed to the method when it is executed.</param>
-            ///<param name="baseColor">The value The method has for baseColor. It can be changed and the new value will be passed to the method when it is executed.</param>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.DrawTrailEventArgs.OriginalMethodDelegate self, global::Terraria.Projectile proj, global::Microsoft.Xna.Framework.Vector2 rotatableOffsetFromCenter, global::Microsoft.Xna.Framework.Color baseColor);
-
-            ///<summary>
-            /// Method invoked when creating an instance of the delegate.
-            ///</summary>
-            ///<param name="orig">Method invoked when creating an instance of the delegate.</param>
-            ///<param name="self">The delegate instance being created.</param>
-            ///<param name="object">The object that creates the method.</param>
-            ///<param name="method">The nint that creates the method.</param>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DrawTrailEventArgs.OriginalMethodDelegate self, object @object, nint method);
-        }
-    }
+#endregion
+#region On.HookEvents.Terraria.Main.DrawTrailEventArgs
+#region Function Delegates
+#endregion Function Delegates
     #endregion
 
     #region On.HookEvents.Terraria.Main.DrawTrashItemSlotEventArgs
@@ -954,7 +413,7 @@ public static partial class Main
         ///<summary>
         /// Contains delegates to methods that will (maybe) be invoked.
         ///</summary>
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             ///<summary>
             /// The exposed method

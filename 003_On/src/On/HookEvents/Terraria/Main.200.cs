@@ -14,11 +14,6 @@ public static partial class Main
         /// </summary>
         public static partial class OriginalMethodDelegate
         {
-            /// <summary>
-            /// Original Method BeginInvoke delegate (internal use only)
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.NewTextMultilineEventArgs.OriginalMethodDelegate self, System.String text, System.Boolean force, Microsoft.Xna.Framework.Color c, System.Int32 WidthLimit, System.AsyncCallback callback, System.Object @object);
 
             /// <summary>
             /// Original Method EndInvoke delegate (internal use only)
@@ -27,34 +22,16 @@ public static partial class Main
             public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.NewTextMultilineEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
 
             /// <summary>
-            /// Original Method Invoke delegate (internal use only)
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_Invoke(global::HookEvents.Terraria.Main.NewTextMultilineEventArgs.OriginalMethodDelegate self, System.String text, System.Boolean force, Microsoft.Xna.Framework.Color c, System.Int32 WidthLimit);
-
-            /// <summary>
             /// Original Method ctor delegate (internal use only)
             /// </summary>
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.Main.NewTextMultilineEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
 
             /// <summary>
-            /// Hook BeginInvoke delegate (internal use only)
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate System.IAsyncResult hook_BeginInvoke(On.HookEvents.Terraria.Main.NewTextMultilineEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.NewTextMultilineEventArgs.OriginalMethodDelegate self, System.String text, System.Boolean force, Microsoft.Xna.Framework.Color c, System.Int32 WidthLimit, System.AsyncCallback callback, System.Object @object);
-
-            /// <summary>
             /// Hook EndInvoke delegate (internal use only)
             /// </summary>
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_EndInvoke(On.HookEvents.Terraria.Main.NewTextMultilineEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.NewTextMultilineEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-
-            /// <summary>
-            /// Hook Invoke delegate (internal use only)
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_Invoke(On.HookEvents.Terraria.Main.NewTextMultilineEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.NewTextMultilineEventArgs.OriginalMethodDelegate self, System.String text, System.Boolean force, Microsoft.Xna.Framework.Color c, System.Int32 WidthLimit);
 
             /// <summary>
             /// Hook ctor delegate (internal use only)
@@ -79,12 +56,12 @@ public static partial class Main
     /// <summary>
     /// get_IsRainingForeverEventArgs class
     /// </summary>
-    public static class get_IsRainingForeverEventArgs
+    public static partial class get_IsRainingForeverEventArgs
     {
         /// <summary>
         /// OriginalMethodDelegate class
         /// </summary>
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             /// <summary>
             /// Add hook to ctor
@@ -270,18 +247,6 @@ public static partial class Main
             }
 
             /// <summary>
-            /// Original Method BeginInvoke delegate (internal use only)
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.get_IsRainingForeverEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, System.Object @object);
-
-            /// <summary>
-            /// Original Method EndInvoke delegate (internal use only)
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate System.Boolean orig_EndInvoke(global::HookEvents.Terraria.Main.get_IsRainingForeverEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-
-            /// <summary>
             /// Original Method Invoke delegate (internal use only)
             /// </summary>
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -292,18 +257,6 @@ public static partial class Main
             /// </summary>
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.Main.get_IsRainingForeverEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
-
-            /// <summary>
-            /// Hook BeginInvoke delegate (internal use only)
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate System.IAsyncResult hook_BeginInvoke(On.HookEvents.Terraria.Main.get_IsRainingForeverEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.get_IsRainingForeverEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, System.Object @object);
-
-            /// <summary>
-            /// Hook EndInvoke delegate (internal use only)
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate System.Boolean hook_EndInvoke(On.HookEvents.Terraria.Main.get_IsRainingForeverEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.get_IsRainingForeverEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
 
             /// <summary>
             /// Hook Invoke delegate (internal use only)
@@ -375,12 +328,12 @@ public static partial class Main
     /// <summary>
     /// StopRainEventArgs class
     /// </summary>
-    public static class StopRainEventArgs
+    public static partial class StopRainEventArgs
     {
         /// <summary>
         /// OriginalMethodDelegate class
         /// </summary>
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             /// <summary>
             /// Add hook to ctor
@@ -557,61 +510,7 @@ public static partial class Main
                     MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>(method, value);
                 }
             }
-
-            /// <summary>
-            /// Original Method BeginInvoke delegate (internal use only)
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.StopRainEventArgs.OriginalMethodDelegate self, System.Boolean instant, System.AsyncCallback callback, System.Object @object);
-
-            /// <summary>
-            /// Original Method EndInvoke delegate (internal use only)
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.StopRainEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-
-            /// <summary>
-            /// Original Method Invoke delegate (internal use only)
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_Invoke(global::HookEvents.Terraria.Main.StopRainEventArgs.OriginalMethodDelegate self, System.Boolean instant);
-
-            /// <summary>
-            /// Original Method ctor delegate (internal use only)
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.StopRainEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
-
-            /// <summary>
-            /// Hook BeginInvoke delegate (internal use only)
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate System.IAsyncResult hook_BeginInvoke(On.HookEvents.Terraria.Main.StopRainEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.StopRainEventArgs.OriginalMethodDelegate self, System.Boolean instant, System.AsyncCallback callback, System.Object @object);
-
-            /// <summary>
-            /// Hook EndInvoke delegate (internal use only)
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_EndInvoke(On.HookEvents.Terraria.Main.StopRainEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.StopRainEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-
-            /// <summary>
-            /// Hook Invoke delegate (internal use only)
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_Invoke(On.HookEvents.Terraria.Main.StopRainEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.StopRainEventArgs.OriginalMethodDelegate self, System.Boolean instant);
-
-            /// <summary>
-            /// Hook ctor delegate (internal use only)
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(On.HookEvents.Terraria.Main.StopRainEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.StopRainEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
         }
-
-        /// <summary>
-        /// Original Method ctor delegate (internal use only)
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::HookEvents.Terraria.Main.StopRainEventArgs self);
 
         /// <summary>
         /// Add hook to ctor
@@ -649,23 +548,17 @@ public static partial class Main
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(method, value);
             }
         }
-
-        /// <summary>
-        /// Hook ctor delegate (internal use only)
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(On.HookEvents.Terraria.Main.StopRainEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.StopRainEventArgs self);
     }
 
     /// <summary>
     /// StartRainEventArgs class
     /// </summary>
-    public static class StartRainEventArgs
+    public static partial class StartRainEventArgs
     {
         /// <summary>
         /// OriginalMethodDelegate class
         /// </summary>
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             /// <summary>
             /// Add hook to ctor
@@ -851,61 +744,7 @@ public static partial class Main
                     MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>(method, value);
                 }
             }
-
-            /// <summary>
-            /// Original Method BeginInvoke delegate (internal use only)
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.StartRainEventArgs.OriginalMethodDelegate self, System.Boolean instant, System.Nullable<System.Single> strengthOverride, System.Boolean guaranteeCoinRain, System.AsyncCallback callback, System.Object @object);
-
-            /// <summary>
-            /// Original Method EndInvoke delegate (internal use only)
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.StartRainEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-
-            /// <summary>
-            /// Original Method Invoke delegate (internal use only)
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_Invoke(global::HookEvents.Terraria.Main.StartRainEventArgs.OriginalMethodDelegate self, System.Boolean instant, System.Nullable<System.Single> strengthOverride, System.Boolean guaranteeCoinRain);
-
-            /// <summary>
-            /// Original Method ctor delegate (internal use only)
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.StartRainEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
-
-            /// <summary>
-            /// Hook BeginInvoke delegate (internal use only)
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate System.IAsyncResult hook_BeginInvoke(On.HookEvents.Terraria.Main.StartRainEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.StartRainEventArgs.OriginalMethodDelegate self, System.Boolean instant, System.Nullable<System.Single> strengthOverride, System.Boolean guaranteeCoinRain, System.AsyncCallback callback, System.Object @object);
-
-            /// <summary>
-            /// Hook EndInvoke delegate (internal use only)
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_EndInvoke(On.HookEvents.Terraria.Main.StartRainEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.StartRainEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-
-            /// <summary>
-            /// Hook Invoke delegate (internal use only)
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_Invoke(On.HookEvents.Terraria.Main.StartRainEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.StartRainEventArgs.OriginalMethodDelegate self, System.Boolean instant, System.Nullable<System.Single> strengthOverride, System.Boolean guaranteeCoinRain);
-
-            /// <summary>
-            /// Hook ctor delegate (internal use only)
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(On.HookEvents.Terraria.Main.StartRainEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.StartRainEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
         }
-
-        /// <summary>
-        /// Original Method ctor delegate (internal use only)
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::HookEvents.Terraria.Main.StartRainEventArgs self);
 
         /// <summary>
         /// Add hook to ctor
@@ -943,11 +782,5 @@ public static partial class Main
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(method, value);
             }
         }
-
-        /// <summary>
-        /// Hook ctor delegate (internal use only)
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(On.HookEvents.Terraria.Main.StartRainEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.StartRainEventArgs self);
     }
 }

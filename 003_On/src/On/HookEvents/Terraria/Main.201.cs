@@ -13,7 +13,7 @@ namespace On.HookEvents.Terraria
         /// Hook points for the event-argument type used for rain changes and for the delegate type
         /// nested inside it.
         /// </summary>
-        public static class ChangeRainEventArgs
+        public static partial class ChangeRainEventArgs
         {
             /// <summary>
             /// Attaching and detaching go through HookEndpointManager, which applies the detour to
@@ -36,7 +36,7 @@ namespace On.HookEvents.Terraria
             /// the delegate's own constructor and invoke methods, not the method the delegate
             /// points to.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 public static event hook_ctor ctor
                 {
@@ -72,58 +72,14 @@ namespace On.HookEvents.Terraria
                     add => HookEndpointManager.Add<hook_EndInvoke>(typeof(TerrariaMain.ChangeRainEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
                     remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(TerrariaMain.ChangeRainEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
                 }
-
-                /// <summary>
-                /// EditorBrowsableState.Never hides these delegate types from code completion. They
-                /// stay public because handlers must be declared against them.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, TerrariaMain.ChangeRainEventArgs.OriginalMethodDelegate self, bool instant, float? strengthOverride, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, TerrariaMain.ChangeRainEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                /// <summary>
-                /// A handler receives orig and the delegate instance. Calling orig(self, instant,
-                /// strengthOverride) runs the original Invoke, and skipping the call replaces it
-                /// entirely. Arguments may be altered before they are passed on.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, TerrariaMain.ChangeRainEventArgs.OriginalMethodDelegate self, bool instant, float? strengthOverride);
-                /// <summary>
-                /// object and method are the target and function pointer being bound. A handler
-                /// that changes them before calling orig changes what the delegate will call.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, TerrariaMain.ChangeRainEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(TerrariaMain.ChangeRainEventArgs.OriginalMethodDelegate self, bool instant, float? strengthOverride, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(TerrariaMain.ChangeRainEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                /// <summary>
-                /// Each orig_ signature is the matching hook_ signature without the leading orig
-                /// parameter. The two must stay in step, or a handler cannot forward the call.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(TerrariaMain.ChangeRainEventArgs.OriginalMethodDelegate self, bool instant, float? strengthOverride);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(TerrariaMain.ChangeRainEventArgs.OriginalMethodDelegate self, object @object, nint method);
             }
-
-            /// <summary>
-            /// A constructor hook gets the already allocated instance as self. Calling orig runs
-            /// the original constructor body on it, so fields read before that call still hold
-            /// their default values.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, TerrariaMain.ChangeRainEventArgs self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(TerrariaMain.ChangeRainEventArgs self);
         }
 
         /// <summary>
         /// Same layout as ChangeRainEventArgs. The nested delegate's Invoke takes only the announce
         /// flag.
         /// </summary>
-        public static class StartSlimeRainEventArgs
+        public static partial class StartSlimeRainEventArgs
         {
             public static event hook_ctor ctor
             {
@@ -131,7 +87,7 @@ namespace On.HookEvents.Terraria
                 remove => HookEndpointManager.Remove<hook_ctor>(typeof(TerrariaMain.StartSlimeRainEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
             }
 
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 public static event hook_ctor ctor
                 {
@@ -161,39 +117,13 @@ namespace On.HookEvents.Terraria
                     add => HookEndpointManager.Add<hook_EndInvoke>(typeof(TerrariaMain.StartSlimeRainEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
                     remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(TerrariaMain.StartSlimeRainEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
                 }
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, TerrariaMain.StartSlimeRainEventArgs.OriginalMethodDelegate self, bool announce, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, TerrariaMain.StartSlimeRainEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, TerrariaMain.StartSlimeRainEventArgs.OriginalMethodDelegate self, bool announce);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, TerrariaMain.StartSlimeRainEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(TerrariaMain.StartSlimeRainEventArgs.OriginalMethodDelegate self, bool announce, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(TerrariaMain.StartSlimeRainEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(TerrariaMain.StartSlimeRainEventArgs.OriginalMethodDelegate self, bool announce);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(TerrariaMain.StartSlimeRainEventArgs.OriginalMethodDelegate self, object @object, nint method);
             }
-
-            /// <summary>
-            /// self is the freshly allocated event-argument object. Not calling orig leaves its
-            /// constructor body unrun.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, TerrariaMain.StartSlimeRainEventArgs self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(TerrariaMain.StartSlimeRainEventArgs self);
         }
 
         /// <summary>
         /// Same layout as StartSlimeRainEventArgs, with an identical Invoke signature of one bool.
         /// </summary>
-        public static class StopSlimeRainEventArgs
+        public static partial class StopSlimeRainEventArgs
         {
             public static event hook_ctor ctor
             {
@@ -201,7 +131,7 @@ namespace On.HookEvents.Terraria
                 remove => HookEndpointManager.Remove<hook_ctor>(typeof(TerrariaMain.StopSlimeRainEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
             }
 
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 public static event hook_ctor ctor
                 {
@@ -231,29 +161,7 @@ namespace On.HookEvents.Terraria
                     add => HookEndpointManager.Add<hook_EndInvoke>(typeof(TerrariaMain.StopSlimeRainEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
                     remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(TerrariaMain.StopSlimeRainEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
                 }
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, TerrariaMain.StopSlimeRainEventArgs.OriginalMethodDelegate self, bool announce, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, TerrariaMain.StopSlimeRainEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, TerrariaMain.StopSlimeRainEventArgs.OriginalMethodDelegate self, bool announce);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, TerrariaMain.StopSlimeRainEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(TerrariaMain.StopSlimeRainEventArgs.OriginalMethodDelegate self, bool announce, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(TerrariaMain.StopSlimeRainEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(TerrariaMain.StopSlimeRainEventArgs.OriginalMethodDelegate self, bool announce);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(TerrariaMain.StopSlimeRainEventArgs.OriginalMethodDelegate self, object @object, nint method);
             }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, TerrariaMain.StopSlimeRainEventArgs self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(TerrariaMain.StopSlimeRainEventArgs self);
         }
 
         public static partial class UpdateTimeEventArgs

@@ -22,59 +22,14 @@ namespace On.HookEvents.Terraria
     {
         public static partial class get_statusTextEventArgs
         {
-            /// <summary>
-            /// Delegates hidden with EditorBrowsable(Never) are left out of completion lists but
-            /// stay public. Subscribers still name them when they declare handler signatures.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.get_statusTextEventArgs self);
-
-            /// <summary>
-            /// The hook must call orig(self) for the event-args object's own constructor body to
-            /// run. Skipping it leaves the object unconstructed beyond field defaults.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.get_statusTextEventArgs self);
 
             /// <summary>
             /// Each event in this class targets one member of the delegate type itself: its
             /// constructor, Invoke, BeginInvoke or EndInvoke. A handler added here runs whenever
             /// that member runs on this delegate type.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.get_statusTextEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                /// <summary>
-                /// The instance that Invoke is called on appears here as the explicit first
-                /// parameter. Every orig and hook delegate in this file follows that rule.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate string orig_Invoke(global::HookEvents.Terraria.Main.get_statusTextEventArgs.OriginalMethodDelegate self);
-
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.get_statusTextEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate string orig_EndInvoke(global::HookEvents.Terraria.Main.get_statusTextEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(Main.get_statusTextEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.get_statusTextEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                /// <summary>
-                /// The hook receives orig first and the instance second. Calling orig(self) yields
-                /// the string the read would have produced. Returning without calling it replaces
-                /// that string entirely.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate string hook_Invoke(Main.get_statusTextEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.get_statusTextEventArgs.OriginalMethodDelegate self);
-
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(Main.get_statusTextEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.get_statusTextEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate string hook_EndInvoke(Main.get_statusTextEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.get_statusTextEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
                 /// <summary>
                 /// These events have no backing field, so add and remove forward straight to
@@ -280,13 +235,8 @@ namespace On.HookEvents.Terraria
         /// Same layout as the status-text hooks, but the value read is a UnifiedRandom instead of a
         /// string.
         /// </summary>
-        public static class get_randEventArgs
+        public static partial class get_randEventArgs
         {
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.get_randEventArgs self);
-
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.get_randEventArgs self);
 
             public static event Main.get_randEventArgs.hook_ctor ctor
             {
@@ -303,41 +253,8 @@ namespace On.HookEvents.Terraria
                 }
             }
 
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.get_randEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                /// <summary>
-                /// orig_Invoke returns the UnifiedRandom that the original read would hand back.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::Terraria.Utilities.UnifiedRandom orig_Invoke(global::HookEvents.Terraria.Main.get_randEventArgs.OriginalMethodDelegate self);
-
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.get_randEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::Terraria.Utilities.UnifiedRandom orig_EndInvoke(
-                    global::HookEvents.Terraria.Main.get_randEventArgs.OriginalMethodDelegate self,
-                    global::System.IAsyncResult result);
-
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(Main.get_randEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.get_randEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                /// <summary>
-                /// A hook may return a different UnifiedRandom instance, and callers of the read
-                /// then use that instance.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::Terraria.Utilities.UnifiedRandom hook_Invoke(
-                    Main.get_randEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.get_randEventArgs.OriginalMethodDelegate self);
-
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(Main.get_randEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.get_randEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::Terraria.Utilities.UnifiedRandom hook_EndInvoke(Main.get_randEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.get_randEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
                 public static event Main.get_randEventArgs.OriginalMethodDelegate.hook_ctor ctor
                 {

@@ -227,35 +227,5 @@ namespace On.HookEvents.Terraria
         public delegate global::HookEvents.Terraria.Main.CloseNPCChatOrSignEventArgs hook_InvokeCloseNPCChatOrSign(Main.orig_InvokeCloseNPCChatOrSign orig, object instanceAsSender, global::HookEvents.Terraria.Main.CloseNPCChatOrSignEventArgs.OriginalMethodDelegate originalMethod, bool quiet);
         [EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::HookEvents.Terraria.Main.ClosePlayerChatEventArgs hook_InvokeClosePlayerChat(Main.orig_InvokeClosePlayerChat orig, object instanceAsSender, global::HookEvents.Terraria.Main.ClosePlayerChatEventArgs.OriginalMethodDelegate originalMethod);
-        [EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Main.CollectDisplayResolutionsFromAdapterEventArgs hook_InvokeCollectDisplayResolutionsFromAdapter(Main.orig_InvokeCollectDisplayResolutionsFromAdapter orig, object instanceAsSender, global::HookEvents.Terraria.Main.CollectDisplayResolutionsFromAdapterEventArgs.OriginalMethodDelegate originalMethod, global::Microsoft.Xna.Framework.Graphics.GraphicsAdapter adapter);
-        [EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Main.ComputeScAdjEventArgs hook_InvokeComputeScAdj(Main.orig_InvokeComputeScAdj orig, object instanceAsSender, global::HookEvents.Terraria.Main.ComputeScAdjEventArgs.OriginalMethodDelegate originalMethod, float screenY, float screenHeight);
-        [EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Main.ConsumeAllMainThreadActionsEventArgs hook_InvokeConsumeAllMainThreadActions(Main.orig_InvokeConsumeAllMainThreadActions orig, object instanceAsSender, global::HookEvents.Terraria.Main.ConsumeAllMainThreadActionsEventArgs.OriginalMethodDelegate originalMethod);
-        [EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Main.ContentFileUpdatedEventArgs hook_InvokeContentFileUpdated(Main.orig_InvokeContentFileUpdated orig, global::Terraria.Main instanceAsSender, global::HookEvents.Terraria.Main.ContentFileUpdatedEventArgs.OriginalMethodDelegate originalMethod, global::ReLogic.Content.Sources.IContentSource contentSource, string path, string fullPath);
-        [EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Main.ConvertFromSafeArgumentEventArgs hook_InvokeConvertFromSafeArgument(Main.orig_InvokeConvertFromSafeArgument orig, object instanceAsSender, global::HookEvents.Terraria.Main.ConvertFromSafeArgumentEventArgs.OriginalMethodDelegate originalMethod, string arg);
-        /// <summary>
-        /// All three inputs are value types passed through to orig. Changing them in the handler
-        /// affects only this call, not the caller's variables.
-        /// </summary>
-        [EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Main.ConvertPaintIdToTileShaderIndexEventArgs hook_InvokeConvertPaintIdToTileShaderIndex(Main.orig_InvokeConvertPaintIdToTileShaderIndex orig, object instanceAsSender, global::HookEvents.Terraria.Main.ConvertPaintIdToTileShaderIndexEventArgs.OriginalMethodDelegate originalMethod, int paintIndexOnTile, bool isUsedForPaintingGrass, bool useWallShaderHacks);
-        [EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Main.ConvertToSafeArgumentEventArgs hook_InvokeConvertToSafeArgument(Main.orig_InvokeConvertToSafeArgument orig, object instanceAsSender, global::HookEvents.Terraria.Main.ConvertToSafeArgumentEventArgs.OriginalMethodDelegate originalMethod, string arg);
-        /// <summary>
-        /// recipe and result are passed as the references the caller supplied, so the handler and
-        /// orig see the same objects.
-        /// </summary>
-        [EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Main.CraftItem_GrantItemEventArgs hook_InvokeCraftItem_GrantItem(Main.orig_InvokeCraftItem_GrantItem orig, object instanceAsSender, global::HookEvents.Terraria.Main.CraftItem_GrantItemEventArgs.OriginalMethodDelegate originalMethod, global::Terraria.Recipe recipe, global::Terraria.Item result, bool quickCraft);
-        [EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Main.CreateGoToMenuEventEventArgs hook_InvokeCreateGoToMenuEvent(Main.orig_InvokeCreateGoToMenuEvent orig, object instanceAsSender, global::HookEvents.Terraria.Main.CreateGoToMenuEventEventArgs.OriginalMethodDelegate originalMethod, int menu);
-        [EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Main.CursorColorEventArgs hook_InvokeCursorColor(Main.orig_InvokeCursorColor orig, object instanceAsSender, global::HookEvents.Terraria.Main.CursorColorEventArgs.OriginalMethodDelegate originalMethod);
-        [EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Main.CursorHasSpaceToCraftRecipeEventArgs hook_InvokeCursorHasSpaceToCraftRecipe(Main.orig_InvokeCursorHasSpaceToCraftRecipe orig, object instanceAsSender, global::HookEvents.Terraria.Main.CursorHasSpaceToCraftRecipeEventArgs.OriginalMethodDelegate originalMethod, global::Terraria.Recipe currentRecipe);
     }
 }

@@ -7,33 +7,8 @@ namespace On.HookEvents.Terraria
     /// namespace, so every type below is written with global::. Removing that prefix would make the
     /// signatures point at the wrong types or fail to compile.
     /// </summary>
-    public static class Main
+    public static partial class Main
     {
-        /// <summary>
-        /// EditorBrowsable(Never) only hides these delegates from editor completion lists. They
-        /// stay public and callable, so renaming or removing one still breaks any mod that names
-        /// it. Each orig_ delegate is the shape of the call a hook forwards to: the sender, then
-        /// originalMethod, then any extra arguments. It returns the matching event-args type rather
-        /// than void, so a wrapper must hand back a value of that type, usually what its inner call
-        /// returned.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Main.DrawInterface_21_HairWindowEventArgs orig_InvokeDrawInterface_21_HairWindow(global::Terraria.Main instanceAsSender, global::HookEvents.Terraria.Main.DrawInterface_21_HairWindowEventArgs.OriginalMethodDelegate originalMethod);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Main.DrawInterface_22_DresserWindowEventArgs orig_InvokeDrawInterface_22_DresserWindow(global::Terraria.Main instanceAsSender, global::HookEvents.Terraria.Main.DrawInterface_22_DresserWindowEventArgs.OriginalMethodDelegate originalMethod);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Main.DrawInterface_23_NPCSignsDialogEventArgs orig_InvokeDrawInterface_23_NPCSignsDialog(global::Terraria.Main instanceAsSender, global::HookEvents.Terraria.Main.DrawInterface_23_NPCSignsDialogEventArgs.OriginalMethodDelegate originalMethod);
-        /// <summary>
-        /// Unlike most signatures here, the sender is typed object, not global::Terraria.Main. A
-        /// handler gets no typed game instance and must test or cast it before use. Changing this
-        /// type later would break every handler compiled against object.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Main.DrawInterface_24_InterfaceLogic2EventArgs orig_InvokeDrawInterface_24_InterfaceLogic2(object instanceAsSender, global::HookEvents.Terraria.Main.DrawInterface_24_InterfaceLogic2EventArgs.OriginalMethodDelegate originalMethod);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Main.DrawInterface_25_ResourceBarsEventArgs orig_InvokeDrawInterface_25_ResourceBars(global::Terraria.Main instanceAsSender, global::HookEvents.Terraria.Main.DrawInterface_25_ResourceBarsEventArgs.OriginalMethodDelegate originalMethod);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Main.DrawInterface_26_InterfaceLogic3EventArgs orig_InvokeDrawInterface_26_InterfaceLogic3(object instanceAsSender, global::HookEvents.Terraria.Main.DrawInterface_26_InterfaceLogic3EventArgs.OriginalMethodDelegate originalMethod);
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::HookEvents.Terraria.Main.DrawInterface_27_InventoryEventArgs orig_InvokeDrawInterface_27_Inventory(global::Terraria.Main instanceAsSender, global::HookEvents.Terraria.Main.DrawInterface_27_InventoryEventArgs.OriginalMethodDelegate originalMethod);
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]

@@ -17,45 +17,13 @@ namespace On.HookEvents.Terraria
 {
     public static partial class Main
     {
-        #region Delegates
-
-        #region Delegate Types
-
-        #region InvokeEndDrawingClouds
-
-        /// <summary>
-        /// The global:: prefixes are needed because this code sits inside the namespace
-        /// On.HookEvents.Terraria and inside a class named Main. Written without the prefix,
-        /// Terraria would resolve to On.HookEvents.Terraria, HookEvents to On.HookEvents, and Main
-        /// to this enclosing class. Any new delegate added to this file has to keep the global::
-        /// form.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Main.EndDrawingCloudsEventArgs orig_InvokeEndDrawingClouds(global::Terraria.Main instanceAsSender, global::HookEvents.Terraria.Main.EndDrawingCloudsEventArgs.OriginalMethodDelegate originalMethod);
-
-        #endregion InvokeEndDrawingClouds
-        #region InvokeEnsureRenderTargetContent
-
-        /// <summary>
-        /// Each delegate's originalMethod is the OriginalMethodDelegate nested in its own
-        /// event-args type. These nested types are distinct, so one taken from a different
-        /// event-args class cannot be passed here even if its parameters line up. The same rule
-        /// applies to every delegate in this file.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Main.EnsureRenderTargetContentEventArgs orig_InvokeEnsureRenderTargetContent(global::Terraria.Main instanceAsSender, global::HookEvents.Terraria.Main.EnsureRenderTargetContentEventArgs.OriginalMethodDelegate originalMethod);
-
-        #endregion InvokeEnsureRenderTargetContent
-        #region InvokeEntitySpriteDraw_DrawData
-
-        /// <summary>
-        /// The sender here is typed object, not Terraria.Main as in
-        /// orig_InvokeEnsureRenderTargetContent. A handler has to test or cast it before using any
-        /// Terraria.Main members. The same applies to every delegate below whose sender is
-        /// System.Object.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Main.EntitySpriteDraw_DrawDataEventArgs orig_InvokeEntitySpriteDraw_DrawData(System.Object instanceAsSender, global::HookEvents.Terraria.Main.EntitySpriteDraw_DrawDataEventArgs.OriginalMethodDelegate originalMethod, global::Terraria.DataStructures.DrawData data);
+#region Delegates
+#region Delegate Types
+#region InvokeEndDrawingClouds
+#endregion InvokeEndDrawingClouds
+#region InvokeEnsureRenderTargetContent
+#endregion InvokeEnsureRenderTargetContent
+#region InvokeEntitySpriteDraw_DrawData
 
         #endregion InvokeEntitySpriteDraw_DrawData
         #region InvokeErasePlayer
@@ -82,12 +50,8 @@ namespace On.HookEvents.Terraria
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate global::HookEvents.Terraria.Main.EstimatedMonospacedWidthEventArgs orig_InvokeEstimatedMonospacedWidth(System.Object instanceAsSender, global::HookEvents.Terraria.Main.EstimatedMonospacedWidthEventArgs.OriginalMethodDelegate originalMethod, global::System.String text);
-
-        #endregion InvokeEstimatedMonospacedWidth
-        #region InvokeExitServerPasswordMenu
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Main.ExitServerPasswordMenuEventArgs orig_InvokeExitServerPasswordMenu(System.Object instanceAsSender, global::HookEvents.Terraria.Main.ExitServerPasswordMenuEventArgs.OriginalMethodDelegate originalMethod);
+#endregion InvokeEstimatedMonospacedWidth
+#region InvokeExitServerPasswordMenu
 
         #endregion InvokeExitServerPasswordMenu
         #region InvokeFakeLoadInvasionStart

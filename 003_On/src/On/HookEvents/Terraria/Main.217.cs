@@ -7,7 +7,7 @@ namespace On.HookEvents.Terraria
     /// <summary>
     /// Provides hooks and events for the <see cref="global::Terraria.Main"/> class.
     /// </summary>
-    public static class Main
+    public static partial class Main
     {
         /// <param name="instanceAsSender">The value of "this".</param>
         [EditorBrowsable(EditorBrowsableState.Never)]

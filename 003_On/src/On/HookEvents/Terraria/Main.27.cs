@@ -20,7 +20,7 @@ namespace On.HookEvents.Terraria
 		/// signature of the wrapped member with the instance first as self. Each hook_ form adds
 		/// the matching orig_ delegate in front of that.
 		/// </summary>
-		public static class LocalPlayerHasPendingInventoryActionsEventArgs
+		public static partial class LocalPlayerHasPendingInventoryActionsEventArgs
 		{
 			/// <summary>
 			/// Wraps a delegate type, so its members follow the runtime delegate shape: a
@@ -28,7 +28,7 @@ namespace On.HookEvents.Terraria
 			/// BeginInvoke/EndInvoke pair. Every signature must match that member exactly, in
 			/// parameter order, or the detour cannot bind to it.
 			/// </summary>
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				/// <summary>
 				/// The object is the delegate's target, which is null for a static method. The
@@ -112,9 +112,9 @@ namespace On.HookEvents.Terraria
 		/// Same layout as the other event-argument wrappers. The wrapped delegate here returns
 		/// void, so Invoke and EndInvoke return nothing.
 		/// </summary>
-		public static class LockCraftingForThisCraftClickDurationEventArgs
+		public static partial class LockCraftingForThisCraftClickDurationEventArgs
 		{
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				/// <summary>
 				/// The target and method pointer are the standard delegate constructor arguments.
@@ -160,9 +160,9 @@ namespace On.HookEvents.Terraria
 		/// The wrapped delegate has the EventHandler shape (object sender, EventArgs e). Both
 		/// arguments pass through every Invoke and BeginInvoke form in that order.
 		/// </summary>
-		public static class Main_ExitingEventArgs
+		public static partial class Main_ExitingEventArgs
 		{
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void orig_ctor(global::HookEvents.Terraria.Main.Main_ExitingEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
@@ -211,9 +211,9 @@ namespace On.HookEvents.Terraria
 		/// The wrapped delegate takes no arguments and returns void, so the Invoke forms carry only
 		/// self.
 		/// </summary>
-		public static class MoondialingEventArgs
+		public static partial class MoondialingEventArgs
 		{
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void orig_ctor(global::HookEvents.Terraria.Main.MoondialingEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
@@ -226,18 +226,6 @@ namespace On.HookEvents.Terraria
 
 				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void hook_Invoke(On.HookEvents.Terraria.Main.MoondialingEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.MoondialingEventArgs.OriginalMethodDelegate self);
-
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.MoondialingEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate IAsyncResult hook_BeginInvoke(On.HookEvents.Terraria.Main.MoondialingEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.MoondialingEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.MoondialingEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_EndInvoke(On.HookEvents.Terraria.Main.MoondialingEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.MoondialingEventArgs.OriginalMethodDelegate self, IAsyncResult result);
 			}
 
 			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -248,86 +236,12 @@ namespace On.HookEvents.Terraria
 		}
 
 		/// <summary>
-		/// Same parameterless void shape as the Moondialing wrapper.
-		/// </summary>
-		public static class MouseOversClearEventArgs
-		{
-			public static class OriginalMethodDelegate
-			{
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.Main.MouseOversClearEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_Invoke(global::HookEvents.Terraria.Main.MouseOversClearEventArgs.OriginalMethodDelegate self);
-
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_ctor(On.HookEvents.Terraria.Main.MouseOversClearEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.MouseOversClearEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_Invoke(On.HookEvents.Terraria.Main.MouseOversClearEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.MouseOversClearEventArgs.OriginalMethodDelegate self);
-
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.MouseOversClearEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate IAsyncResult hook_BeginInvoke(On.HookEvents.Terraria.Main.MouseOversClearEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.MouseOversClearEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.MouseOversClearEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_EndInvoke(On.HookEvents.Terraria.Main.MouseOversClearEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.MouseOversClearEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-			}
-
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.Main.MouseOversClearEventArgs self);
-
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_ctor(On.HookEvents.Terraria.Main.MouseOversClearEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.MouseOversClearEventArgs self);
-		}
-
-		/// <summary>
 		/// The overload suffix in the class name keeps this wrapper apart from the other
 		/// MouseTextHackZoom overload below. Renaming either class changes the type that add-ons
 		/// reference.
 		/// </summary>
-		public static class MouseTextHackZoom_String_Int32_Byte_String_BooleanEventArgs
+		public static partial class MouseTextHackZoom_String_Int32_Byte_String_BooleanEventArgs
 		{
-			public static class OriginalMethodDelegate
-			{
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.Main.MouseTextHackZoom_String_Int32_Byte_String_BooleanEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-
-				/// <summary>
-				/// The five parameters are in the order of the wrapped overload: text, itemRarity,
-				/// diff, buffTooltip, noOverride. A hook must pass them to orig in the same order.
-				/// diff is a byte, so any value a hook computes for it must fit in 0 to 255.
-				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_Invoke(global::HookEvents.Terraria.Main.MouseTextHackZoom_String_Int32_Byte_String_BooleanEventArgs.OriginalMethodDelegate self, string text, int itemRarity, byte diff, string buffTooltip, bool noOverride);
-
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_ctor(On.HookEvents.Terraria.Main.MouseTextHackZoom_String_Int32_Byte_String_BooleanEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.MouseTextHackZoom_String_Int32_Byte_String_BooleanEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_Invoke(On.HookEvents.Terraria.Main.MouseTextHackZoom_String_Int32_Byte_String_BooleanEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.MouseTextHackZoom_String_Int32_Byte_String_BooleanEventArgs.OriginalMethodDelegate self, string text, int itemRarity, byte diff, string buffTooltip, bool noOverride);
-
-				/// <summary>
-				/// The five Invoke parameters come first, followed by callback and state, which
-				/// gives seven arguments after self.
-				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.MouseTextHackZoom_String_Int32_Byte_String_BooleanEventArgs.OriginalMethodDelegate self, string text, int itemRarity, byte diff, string buffTooltip, bool noOverride, AsyncCallback callback, object @object);
-
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate IAsyncResult hook_BeginInvoke(On.HookEvents.Terraria.Main.MouseTextHackZoom_String_Int32_Byte_String_BooleanEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.MouseTextHackZoom_String_Int32_Byte_String_BooleanEventArgs.OriginalMethodDelegate self, string text, int itemRarity, byte diff, string buffTooltip, bool noOverride, AsyncCallback callback, object @object);
-
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.MouseTextHackZoom_String_Int32_Byte_String_BooleanEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_EndInvoke(On.HookEvents.Terraria.Main.MouseTextHackZoom_String_Int32_Byte_String_BooleanEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.MouseTextHackZoom_String_Int32_Byte_String_BooleanEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-			}
 
 			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void orig_ctor(global::HookEvents.Terraria.Main.MouseTextHackZoom_String_Int32_Byte_String_BooleanEventArgs self);
@@ -337,55 +251,11 @@ namespace On.HookEvents.Terraria
 		}
 
 		/// <summary>
-		/// The three-parameter overload (text, buffTooltip, noOverride). It is a separate type from
-		/// the five-parameter one, so a hook on one does not run for the other.
-		/// </summary>
-		public static class MouseTextHackZoom_String_String_BooleanEventArgs
-		{
-			public static class OriginalMethodDelegate
-			{
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.Main.MouseTextHackZoom_String_String_BooleanEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-
-				/// <summary>
-				/// Shares parameter names with the larger overload but not positions. Here
-				/// buffTooltip is the second argument, not the fourth.
-				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_Invoke(global::HookEvents.Terraria.Main.MouseTextHackZoom_String_String_BooleanEventArgs.OriginalMethodDelegate self, string text, string buffTooltip, bool noOverride);
-
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_ctor(On.HookEvents.Terraria.Main.MouseTextHackZoom_String_String_BooleanEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.MouseTextHackZoom_String_String_BooleanEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_Invoke(On.HookEvents.Terraria.Main.MouseTextHackZoom_String_String_BooleanEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.MouseTextHackZoom_String_String_BooleanEventArgs.OriginalMethodDelegate self, string text, string buffTooltip, bool noOverride);
-
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.MouseTextHackZoom_String_String_BooleanEventArgs.OriginalMethodDelegate self, string text, string buffTooltip, bool noOverride, AsyncCallback callback, object @object);
-
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate IAsyncResult hook_BeginInvoke(On.HookEvents.Terraria.Main.MouseTextHackZoom_String_String_BooleanEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.MouseTextHackZoom_String_String_BooleanEventArgs.OriginalMethodDelegate self, string text, string buffTooltip, bool noOverride, AsyncCallback callback, object @object);
-
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.MouseTextHackZoom_String_String_BooleanEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_EndInvoke(On.HookEvents.Terraria.Main.MouseTextHackZoom_String_String_BooleanEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.MouseTextHackZoom_String_String_BooleanEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-			}
-
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.Main.MouseTextHackZoom_String_String_BooleanEventArgs self);
-
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_ctor(On.HookEvents.Terraria.Main.MouseTextHackZoom_String_String_BooleanEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.MouseTextHackZoom_String_String_BooleanEventArgs self);
-		}
-
-		/// <summary>
 		/// The wrapped delegate takes a single Terraria.Main.MouseTextCache value.
 		/// </summary>
-		public static class MouseTextInnerEventArgs
+		public static partial class MouseTextInnerEventArgs
 		{
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void orig_ctor(global::HookEvents.Terraria.Main.MouseTextInnerEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
@@ -402,22 +272,6 @@ namespace On.HookEvents.Terraria
 
 				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void hook_Invoke(On.HookEvents.Terraria.Main.MouseTextInnerEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.MouseTextInnerEventArgs.OriginalMethodDelegate self, global::Terraria.Main.MouseTextCache info);
-
-				/// <summary>
-				/// info comes before the callback and state object, as the BeginInvoke convention
-				/// requires.
-				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.MouseTextInnerEventArgs.OriginalMethodDelegate self, global::Terraria.Main.MouseTextCache info, AsyncCallback callback, object @object);
-
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate IAsyncResult hook_BeginInvoke(On.HookEvents.Terraria.Main.MouseTextInnerEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.MouseTextInnerEventArgs.OriginalMethodDelegate self, global::Terraria.Main.MouseTextCache info, AsyncCallback callback, object @object);
-
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.MouseTextInnerEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_EndInvoke(On.HookEvents.Terraria.Main.MouseTextInnerEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.MouseTextInnerEventArgs.OriginalMethodDelegate self, IAsyncResult result);
 			}
 
 			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -431,9 +285,9 @@ namespace On.HookEvents.Terraria
 		/// The wrapped delegate has eight parameters. Every Invoke and BeginInvoke form must list
 		/// them in the same order for the signatures to match.
 		/// </summary>
-		public static class MouseTextNoOverrideEventArgs
+		public static partial class MouseTextNoOverrideEventArgs
 		{
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void orig_ctor(global::HookEvents.Terraria.Main.MouseTextNoOverrideEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
@@ -451,22 +305,6 @@ namespace On.HookEvents.Terraria
 
 				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void hook_Invoke(On.HookEvents.Terraria.Main.MouseTextNoOverrideEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.MouseTextNoOverrideEventArgs.OriginalMethodDelegate self, string cursorText, int rare, byte diff, int hackedMouseX, int hackedMouseY, int hackedScreenWidth, int hackedScreenHeight, int pushWidthX);
-
-				/// <summary>
-				/// The eight Invoke parameters come first, followed by callback and state, for ten
-				/// arguments after self.
-				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.MouseTextNoOverrideEventArgs.OriginalMethodDelegate self, string cursorText, int rare, byte diff, int hackedMouseX, int hackedMouseY, int hackedScreenWidth, int hackedScreenHeight, int pushWidthX, AsyncCallback callback, object @object);
-
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate IAsyncResult hook_BeginInvoke(On.HookEvents.Terraria.Main.MouseTextNoOverrideEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.MouseTextNoOverrideEventArgs.OriginalMethodDelegate self, string cursorText, int rare, byte diff, int hackedMouseX, int hackedMouseY, int hackedScreenWidth, int hackedScreenHeight, int pushWidthX, AsyncCallback callback, object @object);
-
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.MouseTextNoOverrideEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_EndInvoke(On.HookEvents.Terraria.Main.MouseTextNoOverrideEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.MouseTextNoOverrideEventArgs.OriginalMethodDelegate self, IAsyncResult result);
 			}
 
 			/// <summary>

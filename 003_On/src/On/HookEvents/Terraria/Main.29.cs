@@ -54,26 +54,13 @@ namespace On.HookEvents.Terraria
 		/// <summary>
 		/// Event args for the <code>SeedSelected</code> event.
 		/// </summary> 
-		public static class OnSeedSelectedEventArgs
+		public static partial class OnSeedSelectedEventArgs
 		{
 			/// <summary>
 			/// Delegate definitions for the original methods and their hooks.
 			/// </summary>
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
-				/// <summary>
-				/// Original Method definition for:
-				/// <code>System.IAsyncResult Terraria.Main.SeedSelected.BeginInvoke(System.String text, System.AsyncCallback callback, System.Object @object)</code>
-				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.OnSeedSelectedEventArgs.OriginalMethodDelegate self, string text, System.AsyncCallback callback, object @object);
-				
-				/// <summary>
-				/// Original Method definition for:
-				/// <code>System.Void Terraria.Main.SeedSelected.EndInvoke(System.IAsyncResult result)</code>
-				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.OnSeedSelectedEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
 				
 				/// <summary>
 				/// Original Method definition for:
@@ -88,24 +75,6 @@ namespace On.HookEvents.Terraria
 				/// </summary>
 				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void orig_ctor(global::HookEvents.Terraria.Main.OnSeedSelectedEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
-
-				/// <summary>
-				/// Hook definition for the original method: 
-				/// <code>System.IAsyncResult Terraria.Main.SeedSelected.BeginInvoke(System.String text, System.AsyncCallback callback, System.Object @object)</code>
-				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate System.IAsyncResult hook_BeginInvoke(
-					On.HookEvents.Terraria.Main.OnSeedSelectedEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, 
-					global::HookEvents.Terraria.Main.OnSeedSelectedEventArgs.OriginalMethodDelegate self, string text, System.AsyncCallback callback, object @object);
-					
-				/// <summary>
-				/// Hook definition for the original method: 
-				/// <code>System.Void Terraria.Main.SeedSelected.EndInvoke(System.IAsyncResult result)</code>
-				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_EndInvoke(
-					On.HookEvents.Terraria.Main.OnSeedSelectedEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, 
-					global::HookEvents.Terraria.Main.OnSeedSelectedEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
 					
 				/// <summary>
 				/// Hook definition for the original method: 
@@ -146,310 +115,15 @@ namespace On.HookEvents.Terraria
 		}
 
 		/// <summary>
-		/// Event args for the <code>SubmitServerIP</code> event.
-		/// </summary> 
-		public static class OnSubmitServerIPEventArgs
-		{
-			/// <summary>
-			/// Delegate definitions for the original methods and their hooks.
-			/// </summary>
-			public static class OriginalMethodDelegate
-			{
-				/// <summary>
-				/// Original Method definition for:
-				/// <code>System.IAsyncResult Terraria.Main.SubmitServerIP.BeginInvoke(System.String inputText, System.AsyncCallback callback, System.Object @object)</code>
-				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.OnSubmitServerIPEventArgs.OriginalMethodDelegate self, string inputText, System.AsyncCallback callback, object @object);
-				
-				/// <summary>
-				/// Original Method definition for:
-				/// <code>System.Void Terraria.Main.SubmitServerIP.EndInvoke(System.IAsyncResult result)</code>
-				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.OnSubmitServerIPEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-				
-				/// <summary>
-				/// Original Method definition for:
-				/// <code>System.Void Terraria.Main.SubmitServerIP.Invoke(System.String inputText)</code>
-				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_Invoke(global::HookEvents.Terraria.Main.OnSubmitServerIPEventArgs.OriginalMethodDelegate self, string inputText);
-				
-				/// <summary>
-				/// Original Method definition for:
-				/// <code>System.Void Terraria.Main.SubmitServerIP..ctor(System.Object @object, System.IntPtr method)</code>
-				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.Main.OnSubmitServerIPEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
-
-				/// <summary>
-				/// Hook definition for the original method: 
-				/// <code>System.IAsyncResult Terraria.Main.SubmitServerIP.BeginInvoke(System.String inputText, System.AsyncCallback callback, System.Object @object)</code>
-				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate System.IAsyncResult hook_BeginInvoke(
-					On.HookEvents.Terraria.Main.OnSubmitServerIPEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, 
-					global::HookEvents.Terraria.Main.OnSubmitServerIPEventArgs.OriginalMethodDelegate self, string inputText, System.AsyncCallback callback, object @object);
-					
-				/// <summary>
-				/// Hook definition for the original method: 
-				/// <code>System.Void Terraria.Main.SubmitServerIP.EndInvoke(System.IAsyncResult result)</code>
-				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_EndInvoke(
-					On.HookEvents.Terraria.Main.OnSubmitServerIPEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, 
-					global::HookEvents.Terraria.Main.OnSubmitServerIPEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-					
-				/// <summary>
-				/// Hook definition for the original method: 
-				/// <code>System.Void Terraria.Main.SubmitServerIP.Invoke(System.String inputText)</code>
-				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_Invoke(
-					On.HookEvents.Terraria.Main.OnSubmitServerIPEventArgs.OriginalMethodDelegate.orig_Invoke orig, 
-					global::HookEvents.Terraria.Main.OnSubmitServerIPEventArgs.OriginalMethodDelegate self, string inputText);
-					
-				/// <summary>
-				/// Hook definition for the original method: 
-				/// <code>System.Void Terraria.Main.SubmitServerIP..ctor(System.Object @object, System.IntPtr method)</code>
-				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_ctor(
-					On.HookEvents.Terraria.Main.OnSubmitServerIPEventArgs.OriginalMethodDelegate.orig_ctor orig, 
-					global::HookEvents.Terraria.Main.OnSubmitServerIPEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
-
-			}
-
-			/// <summary>
-			/// Hook definition for the original method: 
-			/// <code>System.Void HookEvents.Terraria.Main.OnSubmitServerIPEventArgs..ctor()</code>
-			/// </summary>
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_ctor(
-				On.HookEvents.Terraria.Main.OnSubmitServerIPEventArgs.orig_ctor orig, 
-				global::HookEvents.Terraria.Main.OnSubmitServerIPEventArgs self);
-			
-			/// <summary>
-			/// Original Method definition for: 
-			/// <code>System.Void HookEvents.Terraria.Main.OnSubmitServerIPEventArgs..ctor()</code>
-			/// </summary>
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.Main.OnSubmitServerIPEventArgs self);
-
-		}
-
-		/// <summary>
-		/// Event args for the <code>SubmitServerPassword</code> event.
-		/// </summary> 
-		public static class OnSubmitServerPasswordEventArgs
-		{
-			/// <summary>
-			/// Delegate definitions for the original methods and their hooks.
-			/// </summary>
-			public static class OriginalMethodDelegate
-			{
-				/// <summary>
-				/// Original Method definition for:
-				/// <code>System.IAsyncResult Terraria.Main.SubmitServerPassword.BeginInvoke(System.String passwordCandidate, System.AsyncCallback callback, System.Object @object)</code>
-				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.OnSubmitServerPasswordEventArgs.OriginalMethodDelegate self, string passwordCandidate, System.AsyncCallback callback, object @object);
-				
-				/// <summary>
-				/// Original Method definition for:
-				/// <code>System.Void Terraria.Main.SubmitServerPassword.EndInvoke(System.IAsyncResult result)</code>
-				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.OnSubmitServerPasswordEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-				
-				/// <summary>
-				/// Original Method definition for:
-				/// <code>System.Void Terraria.Main.SubmitServerPassword.Invoke(System.String passwordCandidate)</code>
-				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_Invoke(global::HookEvents.Terraria.Main.OnSubmitServerPasswordEventArgs.OriginalMethodDelegate self, string passwordCandidate);
-				
-				/// <summary>
-				/// Original Method definition for:
-				/// <code>System.Void Terraria.Main.SubmitServerPassword..ctor(System.Object @object, System.IntPtr method)</code>
-				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.Main.OnSubmitServerPasswordEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
-
-				/// <summary>
-				/// Hook definition for the original method: 
-				/// <code>System.IAsyncResult Terraria.Main.SubmitServerPassword.BeginInvoke(System.String passwordCandidate, System.AsyncCallback callback, System.Object @object)</code>
-				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate System.IAsyncResult hook_BeginInvoke(
-					On.HookEvents.Terraria.Main.OnSubmitServerPasswordEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, 
-					global::HookEvents.Terraria.Main.OnSubmitServerPasswordEventArgs.OriginalMethodDelegate self, string passwordCandidate, System.AsyncCallback callback, object @object);
-					
-				/// <summary>
-				/// Hook definition for the original method: 
-				/// <code>System.Void Terraria.Main.SubmitServerPassword.EndInvoke(System.IAsyncResult result)</code>
-				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_EndInvoke(
-					On.HookEvents.Terraria.Main.OnSubmitServerPasswordEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, 
-					global::HookEvents.Terraria.Main.OnSubmitServerPasswordEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-					
-				/// <summary>
-				/// Hook definition for the original method: 
-				/// <code>System.Void Terraria.Main.SubmitServerPassword.Invoke(System.String passwordCandidate)</code>
-				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_Invoke(
-					On.HookEvents.Terraria.Main.OnSubmitServerPasswordEventArgs.OriginalMethodDelegate.orig_Invoke orig, 
-					global::HookEvents.Terraria.Main.OnSubmitServerPasswordEventArgs.OriginalMethodDelegate self, string passwordCandidate);
-					
-				/// <summary>
-				/// Hook definition for the original method: 
-				/// <code>System.Void Terraria.Main.SubmitServerPassword..ctor(System.Object @object, System.IntPtr method)</code>
-				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_ctor(
-					On.HookEvents.Terraria.Main.OnSubmitServerPasswordEventArgs.OriginalMethodDelegate.orig_ctor orig, 
-					global::HookEvents.Terraria.Main.OnSubmitServerPasswordEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
-
-			}
-
-			/// <summary>
-			/// Hook definition for the original method: 
-			/// <code>System.Void HookEvents.Terraria.Main.OnSubmitServerPasswordEventArgs..ctor()</code>
-			/// </summary>
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_ctor(
-				On.HookEvents.Terraria.Main.OnSubmitServerPasswordEventArgs.orig_ctor orig, 
-				global::HookEvents.Terraria.Main.OnSubmitServerPasswordEventArgs self);
-			
-			/// <summary>
-			/// Original Method definition for: 
-			/// <code>System.Void HookEvents.Terraria.Main.OnSubmitServerPasswordEventArgs..ctor()</code>
-			/// </summary>
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.Main.OnSubmitServerPasswordEventArgs self);
-
-		}
-
-		/// <summary>
-		/// Event args for the <code>SubmitServerPasswordFromRequest</code> event.
-		/// </summary> 
-		public static class OnSubmitServerPasswordFromRequestEventArgs
-		{
-			/// <summary>
-			/// Delegate definitions for the original methods and their hooks.
-			/// </summary>
-			public static class OriginalMethodDelegate
-			{
-				/// <summary>
-				/// Original Method definition for:
-				/// <code>System.IAsyncResult Terraria.Main.SubmitServerPasswordFromRequest.BeginInvoke(System.AsyncCallback callback, System.Object @object)</code>
-				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.OnSubmitServerPasswordFromRequestEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
-				
-				/// <summary>
-				/// Original Method definition for:
-				/// <code>System.Void Terraria.Main.SubmitServerPasswordFromRequest.EndInvoke(System.IAsyncResult result)</code>
-				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.OnSubmitServerPasswordFromRequestEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-				
-				/// <summary>
-				/// Original Method definition for:
-				/// <code>System.Void Terraria.Main.SubmitServerPasswordFromRequest.Invoke()</code>
-				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_Invoke(global::HookEvents.Terraria.Main.OnSubmitServerPasswordFromRequestEventArgs.OriginalMethodDelegate self);
-				
-				/// <summary>
-				/// Original Method definition for:
-				/// <code>System.Void Terraria.Main.SubmitServerPasswordFromRequest..ctor(System.Object @object, System.IntPtr method)</code>
-				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.Main.OnSubmitServerPasswordFromRequestEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
-
-				/// <summary>
-				/// Hook definition for the original method: 
-				/// <code>System.IAsyncResult Terraria.Main.SubmitServerPasswordFromRequest.BeginInvoke(System.AsyncCallback callback, System.Object @object)</code>
-				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate System.IAsyncResult hook_BeginInvoke(
-					On.HookEvents.Terraria.Main.OnSubmitServerPasswordFromRequestEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, 
-					global::HookEvents.Terraria.Main.OnSubmitServerPasswordFromRequestEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
-					
-				/// <summary>
-				/// Hook definition for the original method: 
-				/// <code>System.Void Terraria.Main.SubmitServerPasswordFromRequest.EndInvoke(System.IAsyncResult result)</code>
-				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_EndInvoke(
-					On.HookEvents.Terraria.Main.OnSubmitServerPasswordFromRequestEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, 
-					global::HookEvents.Terraria.Main.OnSubmitServerPasswordFromRequestEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-					
-				/// <summary>
-				/// Hook definition for the original method: 
-				/// <code>System.Void Terraria.Main.SubmitServerPasswordFromRequest.Invoke()</code>
-				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_Invoke(
-					On.HookEvents.Terraria.Main.OnSubmitServerPasswordFromRequestEventArgs.OriginalMethodDelegate.orig_Invoke orig, 
-					global::HookEvents.Terraria.Main.OnSubmitServerPasswordFromRequestEventArgs.OriginalMethodDelegate self);
-					
-				/// <summary>
-				/// Hook definition for the original method: 
-				/// <code>System.Void Terraria.Main.SubmitServerPasswordFromRequest..ctor(System.Object @object, System.IntPtr method)</code>
-				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_ctor(
-					On.HookEvents.Terraria.Main.OnSubmitServerPasswordFromRequestEventArgs.OriginalMethodDelegate.orig_ctor orig, 
-					global::HookEvents.Terraria.Main.OnSubmitServerPasswordFromRequestEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
-
-			}
-
-			/// <summary>
-			/// Hook definition for the original method: 
-			/// <code>System.Void HookEvents.Terraria.Main.OnSubmitServerPasswordFromRequestEventArgs..ctor()</code>
-			/// </summary>
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_ctor(
-				On.HookEvents.Terraria.Main.OnSubmitServerPasswordFromRequestEventArgs.orig_ctor orig, 
-				global::HookEvents.Terraria.Main.OnSubmitServerPasswordFromRequestEventArgs self);
-			
-			/// <summary>
-			/// Original Method definition for: 
-			/// <code>System.Void HookEvents.Terraria.Main.OnSubmitServerPasswordFromRequestEventArgs..ctor()</code>
-			/// </summary>
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.Main.OnSubmitServerPasswordFromRequestEventArgs self);
-
-		}
-
-		/// <summary>
 		/// Event args for the <code>SubmitServerPasswordFromRequest_String</code> event.
 		/// </summary> 
-		public static class OnSubmitServerPasswordFromRequest_StringEventArgs
+		public static partial class OnSubmitServerPasswordFromRequest_StringEventArgs
 		{
 			/// <summary>
 			/// Delegate definitions for the original methods and their hooks.
 			/// </summary>
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
-				/// <summary>
-				/// Original Method definition for:
-				/// <code>System.IAsyncResult Terraria.Main.SubmitServerPasswordFromRequest_String.BeginInvoke(System.String passwordCandidate, System.AsyncCallback callback, System.Object @object)</code>
-				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.OnSubmitServerPasswordFromRequest_StringEventArgs.OriginalMethodDelegate self, string passwordCandidate, System.AsyncCallback callback, object @object);
-				
-				/// <summary>
-				/// Original Method definition for:
-				/// <code>System.Void Terraria.Main.SubmitServerPasswordFromRequest_String.EndInvoke(System.IAsyncResult result)</code>
-				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.OnSubmitServerPasswordFromRequest_StringEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
 				
 				/// <summary>
 				/// Original Method definition for:
@@ -464,24 +138,6 @@ namespace On.HookEvents.Terraria
 				/// </summary>
 				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void orig_ctor(global::HookEvents.Terraria.Main.OnSubmitServerPasswordFromRequest_StringEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
-
-				/// <summary>
-				/// Hook definition for the original method: 
-				/// <code>System.IAsyncResult Terraria.Main.SubmitServerPasswordFromRequest_String.BeginInvoke(System.String passwordCandidate, System.AsyncCallback callback, System.Object @object)</code>
-				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate System.IAsyncResult hook_BeginInvoke(
-					On.HookEvents.Terraria.Main.OnSubmitServerPasswordFromRequest_StringEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, 
-					global::HookEvents.Terraria.Main.OnSubmitServerPasswordFromRequest_StringEventArgs.OriginalMethodDelegate self, string passwordCandidate, System.AsyncCallback callback, object @object);
-					
-				/// <summary>
-				/// Hook definition for the original method: 
-				/// <code>System.Void Terraria.Main.SubmitServerPasswordFromRequest_String.EndInvoke(System.IAsyncResult result)</code>
-				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_EndInvoke(
-					On.HookEvents.Terraria.Main.OnSubmitServerPasswordFromRequest_StringEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, 
-					global::HookEvents.Terraria.Main.OnSubmitServerPasswordFromRequest_StringEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
 					
 				/// <summary>
 				/// Hook definition for the original method: 
@@ -522,108 +178,14 @@ namespace On.HookEvents.Terraria
 		}
 
 		/// <summary>
-		/// Event args for the <code>SubmitServerPort</code> event.
-		/// </summary> 
-		public static class OnSubmitServerPortEventArgs
-		{
-			/// <summary>
-			/// Delegate definitions for the original methods and their hooks.
-			/// </summary>
-			public static class OriginalMethodDelegate
-			{
-				/// <summary>
-				/// Original Method definition for:
-				/// <code>System.IAsyncResult Terraria.Main.SubmitServerPort.BeginInvoke(System.String candidatePort, System.AsyncCallback callback, System.Object @object)</code>
-				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.OnSubmitServerPortEventArgs.OriginalMethodDelegate self, string candidatePort, System.AsyncCallback callback, object @object);
-				
-				/// <summary>
-				/// Original Method definition for:
-				/// <code>System.Void Terraria.Main.SubmitServerPort.EndInvoke(System.IAsyncResult result)</code>
-				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.OnSubmitServerPortEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-				
-				/// <summary>
-				/// Original Method definition for:
-				/// <code>System.Void Terraria.Main.SubmitServerPort.Invoke(System.String candidatePort)</code>
-				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_Invoke(global::HookEvents.Terraria.Main.OnSubmitServerPortEventArgs.OriginalMethodDelegate self, string candidatePort);
-				
-				/// <summary>
-				/// Original Method definition for:
-				/// <code>System.Void Terraria.Main.SubmitServerPort..ctor(System.Object @object, System.IntPtr method)</code>
-				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.Main.OnSubmitServerPortEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
-
-				/// <summary>
-				/// Hook definition for the original method: 
-				/// <code>System.IAsyncResult Terraria.Main.SubmitServerPort.BeginInvoke(System.String candidatePort, System.AsyncCallback callback, System.Object @object)</code>
-				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate System.IAsyncResult hook_BeginInvoke(
-					On.HookEvents.Terraria.Main.OnSubmitServerPortEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, 
-					global::HookEvents.Terraria.Main.OnSubmitServerPortEventArgs.OriginalMethodDelegate self, string candidatePort, System.AsyncCallback callback, object @object);
-					
-				/// <summary>
-				/// Hook definition for the original method: 
-				/// <code>System.Void Terraria.Main.SubmitServerPort.EndInvoke(System.IAsyncResult result)</code>
-				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_EndInvoke(
-					On.HookEvents.Terraria.Main.OnSubmitServerPortEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, 
-					global::HookEvents.Terraria.Main.OnSubmitServerPortEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-					
-				/// <summary>
-				/// Hook definition for the original method: 
-				/// <code>System.Void Terraria.Main.SubmitServerPort.Invoke(System.String candidatePort)</code>
-				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_Invoke(
-					On.HookEvents.Terraria.Main.OnSubmitServerPortEventArgs.OriginalMethodDelegate.orig_Invoke orig, 
-					global::HookEvents.Terraria.Main.OnSubmitServerPortEventArgs.OriginalMethodDelegate self, string candidatePort);
-					
-				/// <summary>
-				/// Hook definition for the original method: 
-				/// <code>System.Void Terraria.Main.SubmitServerPort..ctor(System.Object @object, System.IntPtr method)</code>
-				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_ctor(
-					On.HookEvents.Terraria.Main.OnSubmitServerPortEventArgs.OriginalMethodDelegate.orig_ctor orig, 
-					global::HookEvents.Terraria.Main.OnSubmitServerPortEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
-
-			}
-
-			/// <summary>
-			/// Hook definition for the original method: 
-			/// <code>System.Void HookEvents.Terraria.Main.OnSubmitServerPortEventArgs..ctor()</code>
-			/// </summary>
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_ctor(
-				On.HookEvents.Terraria.Main.OnSubmitServerPortEventArgs.orig_ctor orig, 
-				global::HookEvents.Terraria.Main.OnSubmitServerPortEventArgs self);
-			
-			/// <summary>
-			/// Original Method definition for: 
-			/// <code>System.Void HookEvents.Terraria.Main.OnSubmitServerPortEventArgs..ctor()</code>
-			/// </summary>
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.Main.OnSubmitServerPortEventArgs self);
-
-		}
-
-		/// <summary>
 		/// Event args for the <code>TileChangeEvent</code> event.
 		/// </summary> 
-		public static class OnTileChangeEventEventArgs
+		public static partial class OnTileChangeEventEventArgs
 		{
 			/// <summary>
 			/// Delegate definitions for the original methods and their hooks.
 			/// </summary>
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				/// <summary>
 				/// Original Method definition for:
@@ -712,26 +274,13 @@ namespace On.HookEvents.Terraria
 		/// <summary>
 		/// Event args for the <code>WorldNamed</code> event.
 		/// </summary> 
-		public static class OnWorldNamedEventArgs
+		public static partial class OnWorldNamedEventArgs
 		{
 			/// <summary>
 			/// Delegate definitions for the original methods and their hooks.
 			/// </summary>
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
-				/// <summary>
-				/// Original Method definition for:
-				/// <code>System.IAsyncResult Terraria.Main.WorldNamed.BeginInvoke(System.String text, System.AsyncCallback callback, System.Object @object)</code>
-				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.OnWorldNamedEventArgs.OriginalMethodDelegate self, string text, System.AsyncCallback callback, object @object);
-				
-				/// <summary>
-				/// Original Method definition for:
-				/// <code>System.Void Terraria.Main.WorldNamed.EndInvoke(System.IAsyncResult result)</code>
-				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.OnWorldNamedEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
 				
 				/// <summary>
 				/// Original Method definition for:
@@ -746,24 +295,6 @@ namespace On.HookEvents.Terraria
 				/// </summary>
 				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void orig_ctor(global::HookEvents.Terraria.Main.OnWorldNamedEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
-
-				/// <summary>
-				/// Hook definition for the original method: 
-				/// <code>System.IAsyncResult Terraria.Main.WorldNamed.BeginInvoke(System.String text, System.AsyncCallback callback, System.Object @object)</code>
-				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate System.IAsyncResult hook_BeginInvoke(
-					On.HookEvents.Terraria.Main.OnWorldNamedEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, 
-					global::HookEvents.Terraria.Main.OnWorldNamedEventArgs.OriginalMethodDelegate self, string text, System.AsyncCallback callback, object @object);
-					
-				/// <summary>
-				/// Hook definition for the original method: 
-				/// <code>System.Void Terraria.Main.WorldNamed.EndInvoke(System.IAsyncResult result)</code>
-				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_EndInvoke(
-					On.HookEvents.Terraria.Main.OnWorldNamedEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, 
-					global::HookEvents.Terraria.Main.OnWorldNamedEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
 					
 				/// <summary>
 				/// Hook definition for the original method: 
@@ -806,33 +337,13 @@ namespace On.HookEvents.Terraria
 		/// <summary>
 		/// Event args for the <code>OnceFailedLoadingAnAsset</code> event.
 		/// </summary> 
-		public static class OnceFailedLoadingAnAssetEventArgs
+		public static partial class OnceFailedLoadingAnAssetEventArgs
 		{
 			/// <summary>
 			/// Delegate definitions for the original methods and their hooks.
 			/// </summary>
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
-				/// <summary>
-				/// Original Method definition for:
-				/// <code>System.IAsyncResult Terraria.Main.OnceFailedLoadingAnAsset.BeginInvoke(System.String assetPath, System.Exception e, System.AsyncCallback callback, System.Object @object)</code>
-				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.OnceFailedLoadingAnAssetEventArgs.OriginalMethodDelegate self, string assetPath, System.Exception e, System.AsyncCallback callback, object @object);
-				
-				/// <summary>
-				/// Original Method definition for:
-				/// <code>System.Void Terraria.Main.OnceFailedLoadingAnAsset.EndInvoke(System.IAsyncResult result)</code>
-				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.OnceFailedLoadingAnAssetEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-				
-				/// <summary>
-				/// Original Method definition for:
-				/// <code>System.Void Terraria.Main.OnceFailedLoadingAnAsset.Invoke(System.String assetPath, System.Exception e)</code>
-				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_Invoke(global::HookEvents.Terraria.Main.OnceFailedLoadingAnAssetEventArgs.OriginalMethodDelegate self, string assetPath, System.Exception e);
 				
 				/// <summary>
 				/// Original Method definition for:
@@ -840,33 +351,6 @@ namespace On.HookEvents.Terraria
 				/// </summary>
 				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void orig_ctor(global::HookEvents.Terraria.Main.OnceFailedLoadingAnAssetEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
-
-				/// <summary>
-				/// Hook definition for the original method: 
-				/// <code>System.IAsyncResult Terraria.Main.OnceFailedLoadingAnAsset.BeginInvoke(System.String assetPath, System.Exception e, System.AsyncCallback callback, System.Object @object)</code>
-				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate System.IAsyncResult hook_BeginInvoke(
-					On.HookEvents.Terraria.Main.OnceFailedLoadingAnAssetEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, 
-					global::HookEvents.Terraria.Main.OnceFailedLoadingAnAssetEventArgs.OriginalMethodDelegate self, string assetPath, System.Exception e, System.AsyncCallback callback, object @object);
-					
-				/// <summary>
-				/// Hook definition for the original method: 
-				/// <code>System.Void Terraria.Main.OnceFailedLoadingAnAsset.EndInvoke(System.IAsyncResult result)</code>
-				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_EndInvoke(
-					On.HookEvents.Terraria.Main.OnceFailedLoadingAnAssetEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, 
-					global::HookEvents.Terraria.Main.OnceFailedLoadingAnAssetEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-					
-				/// <summary>
-				/// Hook definition for the original method: 
-				/// <code>System.Void Terraria.Main.OnceFailedLoadingAnAsset.Invoke(System.String assetPath, System.Exception e)</code>
-				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_Invoke(
-					On.HookEvents.Terraria.Main.OnceFailedLoadingAnAssetEventArgs.OriginalMethodDelegate.orig_Invoke orig, 
-					global::HookEvents.Terraria.Main.OnceFailedLoadingAnAssetEventArgs.OriginalMethodDelegate self, string assetPath, System.Exception e);
 					
 				/// <summary>
 				/// Hook definition for the original method: 
@@ -894,28 +378,6 @@ namespace On.HookEvents.Terraria
 			/// </summary>
 			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void orig_ctor(global::HookEvents.Terraria.Main.OnceFailedLoadingAnAssetEventArgs self);
-
-		}
-
-		/// <summary>
-		/// Event args for the <code>OpenCharacterSelectUI</code> event.
-		/// </summary> 
-		public static partial class OpenCharacterSelectUIEventArgs
-		{
-			/// <summary>
-			/// Delegate definitions for the original methods and their hooks.
-			/// </summary>
-			public static partial class OriginalMethodDelegate
-			{
-				/// <summary>
-				/// Hook definition for the original method: 
-				/// <code>System.IAsyncResult Terraria.Main.OpenCharacterSelectUI.BeginInvoke(System.AsyncCallback callback, System.Object @object)</code>
-				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate System.IAsyncResult hook_BeginInvoke(
-					On.HookEvents.Terraria.Main.OpenCharacterSelectUIEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, 
-					global::HookEvents.Terraria.Main.OpenCharacterSelectUIEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
-			}
 
 		}
 

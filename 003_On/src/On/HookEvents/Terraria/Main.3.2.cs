@@ -8,7 +8,7 @@ namespace On.HookEvents.Terraria
             /// Hooks on the delegate type used for this drawing step. Each hook takes its orig
             /// first and can run code before, after or instead of it.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// Deferred start of the drawing call. The ref Vector2 and Color arguments follow
@@ -31,17 +31,6 @@ namespace On.HookEvents.Terraria
                 );
 
                 /// <summary>
-                /// Finishes a deferred drawing call; pass the result that the paired BeginInvoke
-                /// returned.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(
-                    Main.DrawNPCDirect_HallowBossEventArgs.OriginalMethodDelegate.orig_EndInvoke orig,
-                    global::HookEvents.Terraria.Main.DrawNPCDirect_HallowBossEventArgs.OriginalMethodDelegate self,
-                    System.IAsyncResult result
-                );
-
-                /// <summary>
                 /// Hook on the direct drawing call. screenPos, npcColor and halfSize are by ref, so
                 /// changes made before orig affect the drawing, and changes made after orig reach
                 /// the caller. typeCache and npcSpriteEffect are copies.
@@ -57,28 +46,6 @@ namespace On.HookEvents.Terraria
                     ref global::Microsoft.Xna.Framework.Color npcColor,
                     ref global::Microsoft.Xna.Framework.Vector2 halfSize,
                     global::Microsoft.Xna.Framework.Graphics.SpriteEffects npcSpriteEffect
-                );
-
-                /// <summary>
-                /// Hook on binding a target object and native method pointer into this delegate
-                /// type.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(
-                    Main.DrawNPCDirect_HallowBossEventArgs.OriginalMethodDelegate.orig_ctor orig,
-                    global::HookEvents.Terraria.Main.DrawNPCDirect_HallowBossEventArgs.OriginalMethodDelegate self,
-                    object @object,
-                    nint method
-                );
-
-                /// <summary>
-                /// The untouched delegate constructor.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(
-                    global::HookEvents.Terraria.Main.DrawNPCDirect_HallowBossEventArgs.OriginalMethodDelegate self,
-                    object @object,
-                    nint method
                 );
 
                 /// <summary>
@@ -100,15 +67,6 @@ namespace On.HookEvents.Terraria
                 );
 
                 /// <summary>
-                /// The untouched deferred finish.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(
-                    global::HookEvents.Terraria.Main.DrawNPCDirect_HallowBossEventArgs.OriginalMethodDelegate self,
-                    System.IAsyncResult result
-                );
-
-                /// <summary>
                 /// The untouched drawing call that hook_Invoke wraps.
                 /// </summary>
                 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -123,23 +81,6 @@ namespace On.HookEvents.Terraria
                     global::Microsoft.Xna.Framework.Graphics.SpriteEffects npcSpriteEffect
                 );
             }
-
-            /// <summary>
-            /// Hook on building the event-args object; call orig before reading its fields.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(
-                Main.DrawNPCDirect_HallowBossEventArgs.orig_ctor orig,
-                global::HookEvents.Terraria.Main.DrawNPCDirect_HallowBossEventArgs self
-            );
-
-            /// <summary>
-            /// The untouched event-args constructor.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(
-                global::HookEvents.Terraria.Main.DrawNPCDirect_HallowBossEventArgs self
-            );
         }
     }
 }

@@ -11,7 +11,7 @@ namespace On.HookEvents.Terraria
 		/// Same hook layout as the other event-args types. Here the nested delegate returns void,
 		/// so none of the Invoke hooks have a result to pass back.
 		/// </summary>
-		public static class UnloadContentEventArgs
+		public static partial class UnloadContentEventArgs
 		{
 			public static event global::On.HookEvents.Terraria.Main.UnloadContentEventArgs.hook_ctor ctor
 			{
@@ -30,18 +30,10 @@ namespace On.HookEvents.Terraria
 				}
 			}
 			/// <summary>
-			/// orig comes first and then the instance being built. The original constructor runs
-			/// only if the handler invokes orig.
-			/// </summary>
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public unsafe delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.UnloadContentEventArgs self);
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public unsafe delegate void orig_ctor(global::HookEvents.Terraria.Main.UnloadContentEventArgs self);
-			/// <summary>
 			/// The hooks below target the runtime-provided members of the nested delegate type, not
 			/// any method written in source.
 			/// </summary>
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				public static event global::On.HookEvents.Terraria.Main.UnloadContentEventArgs.OriginalMethodDelegate.hook_ctor ctor
 				{
@@ -56,10 +48,6 @@ namespace On.HookEvents.Terraria
 						MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove< hook_ctor>(typeof(global::HookEvents.Terraria.Main.UnloadContentEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(object), typeof(nint) }, null), value);
 					}
 				}
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public unsafe delegate void orig_ctor(global::HookEvents.Terraria.Main.UnloadContentEventArgs.OriginalMethodDelegate self, object @object, nint method);
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public unsafe delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.UnloadContentEventArgs.OriginalMethodDelegate self, object @object, nint method);
 				public static event global::On.HookEvents.Terraria.Main.UnloadContentEventArgs.OriginalMethodDelegate.hook_Invoke Invoke
 				{
 					add
@@ -73,14 +61,6 @@ namespace On.HookEvents.Terraria
 						MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove< hook_Invoke>(typeof(global::HookEvents.Terraria.Main.UnloadContentEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
 					}
 				}
-				/// <summary>
-				/// Invoke returns void, so a hook only decides whether, and around what, orig(self)
-				/// runs.
-				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public unsafe delegate void orig_Invoke(global::HookEvents.Terraria.Main.UnloadContentEventArgs.OriginalMethodDelegate self);
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public unsafe delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.UnloadContentEventArgs.OriginalMethodDelegate self);
 				public static event global::On.HookEvents.Terraria.Main.UnloadContentEventArgs.OriginalMethodDelegate.hook_BeginInvoke BeginInvoke
 				{
 					add
@@ -94,10 +74,6 @@ namespace On.HookEvents.Terraria
 						MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove< hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.UnloadContentEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(AsyncCallback), typeof(object) }, null), value);
 					}
 				}
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public unsafe delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.UnloadContentEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public unsafe delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.UnloadContentEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
 				public static event global::On.HookEvents.Terraria.Main.UnloadContentEventArgs.OriginalMethodDelegate.hook_EndInvoke EndInvoke
 				{
 					add
@@ -111,14 +87,6 @@ namespace On.HookEvents.Terraria
 						MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove< hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.UnloadContentEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(System.IAsyncResult) }, null), value);
 					}
 				}
-				/// <summary>
-				/// Returns void to mirror Invoke, since EndInvoke yields whatever Invoke would
-				/// return.
-				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public unsafe delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.UnloadContentEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public unsafe delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.UnloadContentEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
 			}
 		}
 	}

@@ -6,7 +6,7 @@ namespace On.HookEvents.Terraria
         /// Hook and original delegate shapes plus events for the meteor whip argument type. Every
         /// member is declared in this non-partial class.
         /// </summary>
-        public static class DrawWhip_MeteorWhipEventArgs
+        public static partial class DrawWhip_MeteorWhipEventArgs
         {
             /// <summary>
             /// The handler receives orig first. If it never calls orig(self), the original
@@ -41,7 +41,7 @@ namespace On.HookEvents.Terraria
             /// Covers the nested delegate type's constructor and its Invoke, BeginInvoke and
             /// EndInvoke methods.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// The handler's Vector2 return value replaces what callers of Invoke see. Call
@@ -59,16 +59,6 @@ namespace On.HookEvents.Terraria
                 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_ctor(global::On.HookEvents.Terraria.Main.DrawWhip_MeteorWhipEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.DrawWhip_MeteorWhipEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
-                
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.DrawWhip_MeteorWhipEventArgs.OriginalMethodDelegate self, global::Terraria.Projectile proj, global::System.Collections.Generic.List<global::Microsoft.Xna.Framework.Vector2> controlPoints, global::System.AsyncCallback callback, object @object);
-                
-                /// <summary>
-                /// Returns the same Vector2 type as Invoke and takes only the IAsyncResult from the
-                /// matching BeginInvoke.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::Microsoft.Xna.Framework.Vector2 orig_EndInvoke(global::HookEvents.Terraria.Main.DrawWhip_MeteorWhipEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
                 
                 /// <summary>
                 /// self is the delegate instance, followed by proj and controlPoints exactly as

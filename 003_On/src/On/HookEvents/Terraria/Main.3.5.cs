@@ -10,12 +10,6 @@ namespace On.HookEvents.Terraria {
       [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
       public delegate void orig_ctor(global::HookEvents.Terraria.Main.SortStardustDragonProjectilesEventArgs self);
       /// <summary>
-      /// The attribute hides this from editor completion. Plug-ins normally meet it as the
-      /// parameter type of the ctor event below.
-      /// </summary>
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.SortStardustDragonProjectilesEventArgs self);
-      /// <summary>
       /// Each subscription adds one more detour layer on the same constructor. If any layer skips
       /// orig, the constructor body does not run.
       /// </summary>

@@ -147,7 +147,7 @@ namespace On.HookEvents.Terraria
         /// constructor here, and events for each member of its delegate type in
         /// OriginalMethodDelegate.
         /// </summary>
-        public static class DrawProj_TrueExcaliburEventArgs
+        public static partial class DrawProj_TrueExcaliburEventArgs
         {
             /// <summary>
             /// A handler added here runs whenever a DrawProj_TrueExcaliburEventArgs is constructed.
@@ -168,13 +168,8 @@ namespace On.HookEvents.Terraria
             /// delegate type. Its constructor, Invoke, BeginInvoke and EndInvoke each get an
             /// orig/hook delegate pair and an event.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawProj_TrueExcaliburEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(Main.DrawProj_TrueExcaliburEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.DrawProj_TrueExcaliburEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_Invoke(global::HookEvents.Terraria.Main.DrawProj_TrueExcaliburEventArgs.OriginalMethodDelegate self, global::Terraria.Projectile proj);
@@ -215,26 +210,6 @@ namespace On.HookEvents.Terraria
                         typeof(global::Terraria.Projectile)
                     }, null), value);
                 }
-
-                /// <summary>
-                /// This has the same shape as BeginInvoke: the projectile, an optional completion
-                /// callback and the caller's state object.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.DrawProj_TrueExcaliburEventArgs.OriginalMethodDelegate self, global::Terraria.Projectile proj, AsyncCallback callback, object @object);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(Main.DrawProj_TrueExcaliburEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DrawProj_TrueExcaliburEventArgs.OriginalMethodDelegate self, global::Terraria.Projectile proj, AsyncCallback callback, object @object);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.DrawProj_TrueExcaliburEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-                /// <summary>
-                /// The hook sees the IAsyncResult from the matching BeginInvoke. Calling orig
-                /// completes that call.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(Main.DrawProj_TrueExcaliburEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.DrawProj_TrueExcaliburEventArgs.OriginalMethodDelegate self, IAsyncResult result);
 
                 public static event Main.DrawProj_TrueExcaliburEventArgs.OriginalMethodDelegate.hook_BeginInvoke BeginInvoke
                 {
@@ -277,7 +252,7 @@ namespace On.HookEvents.Terraria
         /// names this class's own types. When copying a block between the two, update each typeof
         /// and each generic argument, or the hook attaches to the other class.
         /// </summary>
-        public static class DrawProj_TrueNightsEdgeEventArgs
+        public static partial class DrawProj_TrueNightsEdgeEventArgs
         {
             public static event Main.DrawProj_TrueNightsEdgeEventArgs.hook_ctor ctor
             {
@@ -286,13 +261,8 @@ namespace On.HookEvents.Terraria
                 add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Main.DrawProj_TrueNightsEdgeEventArgs.hook_ctor>((MethodBase)typeof(global::HookEvents.Terraria.Main.DrawProj_TrueNightsEdgeEventArgs).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{}, null), value);
                 remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Main.DrawProj_TrueNightsEdgeEventArgs.hook_ctor>((MethodBase)typeof(global::HookEvents.Terraria.Main.DrawProj_TrueNightsEdgeEventArgs).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{}, null), value);
             }
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawProj_TrueNightsEdgeEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(Main.DrawProj_TrueNightsEdgeEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.DrawProj_TrueNightsEdgeEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_Invoke(global::HookEvents.Terraria.Main.DrawProj_TrueNightsEdgeEventArgs.OriginalMethodDelegate self, global::Terraria.Projectile proj);
@@ -329,18 +299,6 @@ namespace On.HookEvents.Terraria
                         typeof(global::Terraria.Projectile)
                     }, null), value);
                 }
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.DrawProj_TrueNightsEdgeEventArgs.OriginalMethodDelegate self, global::Terraria.Projectile proj, AsyncCallback callback, object @object);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(Main.DrawProj_TrueNightsEdgeEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DrawProj_TrueNightsEdgeEventArgs.OriginalMethodDelegate self, global::Terraria.Projectile proj, AsyncCallback callback, object @object);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.DrawProj_TrueNightsEdgeEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(Main.DrawProj_TrueNightsEdgeEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.DrawProj_TrueNightsEdgeEventArgs.OriginalMethodDelegate self, IAsyncResult result);
 
                 public static event Main.DrawProj_TrueNightsEdgeEventArgs.OriginalMethodDelegate.hook_BeginInvoke BeginInvoke
                 {

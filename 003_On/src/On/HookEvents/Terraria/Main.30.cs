@@ -6,32 +6,6 @@ namespace On.HookEvents.Terraria
         {
             public static partial class OriginalMethodDelegate
             {
-                /// <summary>
-                /// Inside this namespace the bare name Main binds to the enclosing class here, so
-                /// Main.… picks the orig_ delegates declared in this file. The hooked delegate type
-                /// is reached through global::HookEvents.Terraria.Main. Without the global::
-                /// prefix, HookEvents would resolve to On.HookEvents, and self would name a type
-                /// from this file instead of the real one.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(Main.OpenCharacterSelectUIEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.OpenCharacterSelectUIEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-/// <summary>
-/// A hook gets orig and the delegate instance. If it returns without calling orig, the delegate
-/// body never runs for that call. If it calls orig twice, the body runs twice. Hooks are chained,
-/// so orig may be the next hook and not the original body.
-/// </summary>
-[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(Main.OpenCharacterSelectUIEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.OpenCharacterSelectUIEventArgs.OriginalMethodDelegate self);
-
-/// <summary>
-/// The constructor of a delegate takes the bound target as object and the entry point as a native
-/// pointer in method. Together these decide what every later Invoke on that instance calls. A hook
-/// that passes a different object or pointer to orig redirects all later calls made through the
-/// delegate, not just one.
-/// </summary>
-[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(Main.OpenCharacterSelectUIEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.OpenCharacterSelectUIEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.OpenCharacterSelectUIEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
@@ -50,13 +24,6 @@ namespace On.HookEvents.Terraria
                 public delegate void orig_ctor(global::HookEvents.Terraria.Main.OpenCharacterSelectUIEventArgs.OriginalMethodDelegate self, object @object, nint method);
             }
             /// <summary>
-            /// This hooks construction of the event-args object itself. self is the instance under
-            /// construction. If the hook returns without calling orig, the constructor body never
-            /// runs and self keeps default field values when the caller receives it.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(Main.OpenCharacterSelectUIEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.OpenCharacterSelectUIEventArgs self);
-            /// <summary>
             /// The constructor has no parameters besides the instance. A hook can act before or
             /// after it, or skip it, but cannot alter any constructor argument.
             /// </summary>
@@ -68,14 +35,14 @@ namespace On.HookEvents.Terraria
         /// followed by the exact parameters of orig_X, so changing any signature here means
         /// changing its partner to match.
         /// </summary>
-        public static class OpenClothesWindowEventArgs
+        public static partial class OpenClothesWindowEventArgs
         {
             /// <summary>
             /// Hooks on the delegate type that wraps the original method. Construction, synchronous
             /// Invoke and the BeginInvoke/EndInvoke pair are each hooked separately, so
             /// intercepting Invoke alone does not catch asynchronous calls.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// Whatever a hook returns here is what callers later pass to EndInvoke. If a hook
@@ -91,20 +58,6 @@ namespace On.HookEvents.Terraria
 /// </summary>
 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_EndInvoke(Main.OpenClothesWindowEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.OpenClothesWindowEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-/// <summary>
-/// Invoke here has no arguments beyond the instance. A hook can only choose whether, when, and how
-/// often orig runs.
-/// </summary>
-[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(Main.OpenClothesWindowEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.OpenClothesWindowEventArgs.OriginalMethodDelegate self);
-
-/// <summary>
-/// Applies to every instance of this delegate type, not one delegate. A hook sees each construction
-/// and must call orig for the instance to become bound at all.
-/// </summary>
-[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(Main.OpenClothesWindowEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.OpenClothesWindowEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
 /// <summary>
 /// Declares the exact call shape that hook_BeginInvoke receives as orig. It must stay in step with
@@ -127,17 +80,15 @@ namespace On.HookEvents.Terraria
                 public delegate void orig_ctor(global::HookEvents.Terraria.Main.OpenClothesWindowEventArgs.OriginalMethodDelegate self, object @object, nint method);
             }
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(Main.OpenClothesWindowEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.OpenClothesWindowEventArgs self);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.Main.OpenClothesWindowEventArgs self);
         }
         /// <summary>
         /// Parameterless like the clothes window. The only inputs a hook can change are the
         /// delegate instance and, for the asynchronous pair, the callback and state.
         /// </summary>
-        public static class OpenHairWindowEventArgs
+        public static partial class OpenHairWindowEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult hook_BeginInvoke(Main.OpenHairWindowEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.OpenHairWindowEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
@@ -172,9 +123,9 @@ namespace On.HookEvents.Terraria
         /// Same parameterless shape. Hooks here are independent of those on the other window types,
         /// even where signatures are identical.
         /// </summary>
-        public static class OpenLegacySettingsEventArgs
+        public static partial class OpenLegacySettingsEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult hook_BeginInvoke(Main.OpenLegacySettingsEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.OpenLegacySettingsEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
@@ -183,35 +134,19 @@ namespace On.HookEvents.Terraria
                 public delegate void hook_EndInvoke(Main.OpenLegacySettingsEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.OpenLegacySettingsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(Main.OpenLegacySettingsEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.OpenLegacySettingsEventArgs.OriginalMethodDelegate self);
-
-[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(Main.OpenLegacySettingsEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.OpenLegacySettingsEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.OpenLegacySettingsEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
 
 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.OpenLegacySettingsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Main.OpenLegacySettingsEventArgs.OriginalMethodDelegate self);
-
-[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.OpenLegacySettingsEventArgs.OriginalMethodDelegate self, object @object, nint method);
             }
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(Main.OpenLegacySettingsEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.OpenLegacySettingsEventArgs self);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.OpenLegacySettingsEventArgs self);
         }
         /// <summary>
         /// Same parameterless shape. Invoke and BeginInvoke carry no arguments of their own beyond
         /// the instance.
         /// </summary>
-        public static class OpenPlayerChatEventArgs
+        public static partial class OpenPlayerChatEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult hook_BeginInvoke(Main.OpenPlayerChatEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.OpenPlayerChatEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
@@ -223,9 +158,6 @@ namespace On.HookEvents.Terraria
                 public delegate void hook_Invoke(Main.OpenPlayerChatEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.OpenPlayerChatEventArgs.OriginalMethodDelegate self);
 
 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(Main.OpenPlayerChatEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.OpenPlayerChatEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.OpenPlayerChatEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
 
 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -233,9 +165,6 @@ namespace On.HookEvents.Terraria
 
 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_Invoke(global::HookEvents.Terraria.Main.OpenPlayerChatEventArgs.OriginalMethodDelegate self);
-
-[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.OpenPlayerChatEventArgs.OriginalMethodDelegate self, object @object, nint method);
             }
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(Main.OpenPlayerChatEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.OpenPlayerChatEventArgs self);
@@ -246,9 +175,9 @@ namespace On.HookEvents.Terraria
         /// The first group here whose Invoke carries an argument, the onPlayerSelected Action. Its
         /// BeginInvoke therefore takes that Action ahead of the callback and state.
         /// </summary>
-        public static class OpenPlayerSelectEventArgs
+        public static partial class OpenPlayerSelectEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult hook_BeginInvoke(Main.OpenPlayerSelectEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.OpenPlayerSelectEventArgs.OriginalMethodDelegate self, global::System.Action onPlayerSelected, global::System.AsyncCallback callback, object @object);
@@ -289,9 +218,9 @@ namespace On.HookEvents.Terraria
         /// A hook registered on one never fires for calls made through the other, so code meant to
         /// cover both paths must hook both.
         /// </summary>
-        public static class OpenPlayerSelectFromNetEventArgs
+        public static partial class OpenPlayerSelectFromNetEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult hook_BeginInvoke(Main.OpenPlayerSelectFromNetEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.OpenPlayerSelectFromNetEventArgs.OriginalMethodDelegate self, global::System.Action onPlayerSelected, global::System.AsyncCallback callback, object @object);
@@ -326,9 +255,9 @@ namespace On.HookEvents.Terraria
         /// Parameterless shape again. Only the instance, plus callback and state on the
         /// asynchronous pair, can be changed by a hook.
         /// </summary>
-        public static class OpenRecentEventArgs
+        public static partial class OpenRecentEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult hook_BeginInvoke(Main.OpenRecentEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.OpenRecentEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
@@ -363,21 +292,10 @@ namespace On.HookEvents.Terraria
         /// Parameterless shape. The event-args constructor hook below follows the same rule as the
         /// others: self only, no arguments.
         /// </summary>
-        public static class OpenReportsMenuEventArgs
+        public static partial class OpenReportsMenuEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(Main.OpenReportsMenuEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.OpenReportsMenuEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-
-[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(Main.OpenReportsMenuEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.OpenReportsMenuEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(Main.OpenReportsMenuEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.OpenReportsMenuEventArgs.OriginalMethodDelegate self);
-
-[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(Main.OpenReportsMenuEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.OpenReportsMenuEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.OpenReportsMenuEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
@@ -392,8 +310,6 @@ namespace On.HookEvents.Terraria
                 public delegate void orig_ctor(global::HookEvents.Terraria.Main.OpenReportsMenuEventArgs.OriginalMethodDelegate self, object @object, nint method);
             }
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(Main.OpenReportsMenuEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.OpenReportsMenuEventArgs self);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.Main.OpenReportsMenuEventArgs self);
         }
         public static partial class OpenResourcePacksMenuEventArgs
@@ -402,7 +318,7 @@ namespace On.HookEvents.Terraria
             /// The only group whose Invoke takes a UIState. It is threaded through Invoke and
             /// BeginInvoke in the same position, ahead of callback and state.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// uiStateToGoBackTo is forwarded unchanged unless the hook passes a different

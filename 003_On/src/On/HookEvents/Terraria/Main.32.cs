@@ -31,15 +31,6 @@ namespace On.HookEvents.Terraria
     {
         public static partial class SaveRecentEventArgs
         {
-            /// <summary>
-            /// The same pattern holds here: hook_ctor wraps orig_ctor for the SaveRecentEventArgs
-            /// constructor.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.SaveRecentEventArgs self);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.SaveRecentEventArgs self);
 
             public static partial class OriginalMethodDelegate
             {
@@ -48,13 +39,6 @@ namespace On.HookEvents.Terraria
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.SaveRecentEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
-
-                /// <summary>
-                /// Invoke takes no arguments beyond self and returns void, so a hook can only run
-                /// code around orig or suppress it.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Main.SaveRecentEventArgs.OriginalMethodDelegate self);
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.SaveRecentEventArgs.OriginalMethodDelegate self);
@@ -78,28 +62,15 @@ namespace On.HookEvents.Terraria
         /// Within it, every orig_ delegate has the original signature with the instance first, and
         /// the matching hook_ delegate takes that orig_ delegate as an extra first parameter.
         /// </summary>
-        public static class SaveResourcePacksEventArgs
+        public static partial class SaveResourcePacksEventArgs
         {
-            /// <summary>
-            /// EditorBrowsable(Never) hides these types from IntelliSense. They can still be used
-            /// by name, so removing the attribute changes only what editors show.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.SaveResourcePacksEventArgs self);
-
-            /// <summary>
-            /// A hook that never calls orig stops the original constructor from running. Any state
-            /// that constructor would set is then left at its default values.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.SaveResourcePacksEventArgs self);
 
             /// <summary>
             /// These signatures describe the delegate type that carries the original method, not
             /// the game routine itself. That is why each orig_ delegate takes that delegate type as
             /// self.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// The object plus IntPtr pair is the shape every delegate constructor has: a
@@ -111,80 +82,20 @@ namespace On.HookEvents.Terraria
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.SaveResourcePacksEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
-
-                /// <summary>
-                /// The Preferences object is passed by reference type. Changes a hook makes to its
-                /// contents are visible to the original and to later readers, even though the
-                /// parameter itself is not ref.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Main.SaveResourcePacksEventArgs.OriginalMethodDelegate self, global::Terraria.IO.Preferences prefs);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.SaveResourcePacksEventArgs.OriginalMethodDelegate self, global::Terraria.IO.Preferences prefs);
-
-
-                /// <summary>
-                /// The parameter lists of BeginInvoke and EndInvoke must stay in step with Invoke.
-                /// BeginInvoke takes the Invoke arguments, then the callback, then a state object.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.SaveResourcePacksEventArgs.OriginalMethodDelegate self, global::Terraria.IO.Preferences prefs, global::System.AsyncCallback callback, object @object);
-
-                /// <summary>
-                /// On .NET, calling BeginInvoke on a delegate throws PlatformNotSupportedException.
-                /// A hook placed here only runs if something reaches it by that path.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.SaveResourcePacksEventArgs.OriginalMethodDelegate self, global::Terraria.IO.Preferences prefs, global::System.AsyncCallback callback, object @object);
-
-
-                /// <summary>
-                /// EndInvoke takes only the IAsyncResult and returns what Invoke returns. It is
-                /// void here because Invoke is void.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.SaveResourcePacksEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.SaveResourcePacksEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
             }
         }
 
 
-        public static class SaveSettingsEventArgs
+        public static partial class SaveSettingsEventArgs
         {
-            /// <summary>
-            /// The hook_ctor and orig_ctor pair repeats for every routine below. Only the self type
-            /// changes, so edits here must be applied to each class in the same way.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.SaveSettingsEventArgs self);
 
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.SaveSettingsEventArgs self);
-
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.Main.SaveSettingsEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.SaveSettingsEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
-
-                /// <summary>
-                /// Invoke returns bool here, so every hook must return a value. If a hook skips
-                /// orig, its own return value becomes the result the caller sees.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool orig_Invoke(global::HookEvents.Terraria.Main.SaveSettingsEventArgs.OriginalMethodDelegate self);
-
-                /// <summary>
-                /// To keep the original result, return what orig returns. Returning a constant
-                /// overrides it for every caller.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.SaveSettingsEventArgs.OriginalMethodDelegate self);
 
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
@@ -207,171 +118,58 @@ namespace On.HookEvents.Terraria
         }
 
 
-        public static class ScrollCraftingGridEventArgs
+        public static partial class ScrollCraftingGridEventArgs
         {
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.ScrollCraftingGridEventArgs self);
 
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.ScrollCraftingGridEventArgs self);
-
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.Main.ScrollCraftingGridEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.ScrollCraftingGridEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
-
-                /// <summary>
-                /// The mouseWheel and width values are passed by value. A hook can call orig with
-                /// altered numbers, and the caller's variables are not changed.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Main.ScrollCraftingGridEventArgs.OriginalMethodDelegate self, int mouseWheel, int width);
-
-                /// <summary>
-                /// A hook that changes width before calling orig changes only what the original
-                /// routine sees for that call.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.ScrollCraftingGridEventArgs.OriginalMethodDelegate self, int mouseWheel, int width);
-
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.ScrollCraftingGridEventArgs.OriginalMethodDelegate self, int mouseWheel, int width, global::System.AsyncCallback callback, object @object);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.ScrollCraftingGridEventArgs.OriginalMethodDelegate self, int mouseWheel, int width, global::System.AsyncCallback callback, object @object);
-
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.ScrollCraftingGridEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.ScrollCraftingGridEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
             }
         }
 
 
-        public static class ScrollCraftingListEventArgs
+        public static partial class ScrollCraftingListEventArgs
         {
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.ScrollCraftingListEventArgs self);
 
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.ScrollCraftingListEventArgs self);
-
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.Main.ScrollCraftingListEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.ScrollCraftingListEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
-
-                /// <summary>
-                /// Unlike the grid variant, this signature carries only mouseWheel, so a hook here
-                /// cannot read or change a width.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Main.ScrollCraftingListEventArgs.OriginalMethodDelegate self, int mouseWheel);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.ScrollCraftingListEventArgs.OriginalMethodDelegate self, int mouseWheel);
-
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.ScrollCraftingListEventArgs.OriginalMethodDelegate self, int mouseWheel, global::System.AsyncCallback callback, object @object);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.ScrollCraftingListEventArgs.OriginalMethodDelegate self, int mouseWheel, global::System.AsyncCallback callback, object @object);
-
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.ScrollCraftingListEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.ScrollCraftingListEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
             }
         }
 
 
-        public static class SelectPlayerEventArgs
+        public static partial class SelectPlayerEventArgs
         {
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.SelectPlayerEventArgs self);
 
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.SelectPlayerEventArgs self);
-
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.Main.SelectPlayerEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.SelectPlayerEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
-
-                /// <summary>
-                /// PlayerFileData is passed as a reference. A hook can inspect or alter the same
-                /// object the original receives, and it may substitute another instance when it
-                /// calls orig.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Main.SelectPlayerEventArgs.OriginalMethodDelegate self, global::Terraria.IO.PlayerFileData data);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.SelectPlayerEventArgs.OriginalMethodDelegate self, global::Terraria.IO.PlayerFileData data);
-
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.SelectPlayerEventArgs.OriginalMethodDelegate self, global::Terraria.IO.PlayerFileData data, global::System.AsyncCallback callback, object @object);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.SelectPlayerEventArgs.OriginalMethodDelegate self, global::Terraria.IO.PlayerFileData data, global::System.AsyncCallback callback, object @object);
-
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.SelectPlayerEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.SelectPlayerEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
             }
         }
 
 
-        public static class SetBackColorEventArgs
+        public static partial class SetBackColorEventArgs
         {
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.SetBackColorEventArgs self);
 
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.SetBackColorEventArgs self);
-
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.Main.SetBackColorEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.SetBackColorEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
-
-                /// <summary>
-                /// sunColor and moonColor are ref parameters, so the original writes its results
-                /// back through them. A hook has to pass the same refs to orig, or assign them
-                /// itself, for the caller to see any colours.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Main.SetBackColorEventArgs.OriginalMethodDelegate self, global::Terraria.Main.InfoToSetBackColor info, ref global::Microsoft.Xna.Framework.Color sunColor, ref global::Microsoft.Xna.Framework.Color moonColor);
-
-                /// <summary>
-                /// Assignments a hook makes to sunColor or moonColor after orig returns override
-                /// the original's output. Assignments made before orig are seen by the original as
-                /// input.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.SetBackColorEventArgs.OriginalMethodDelegate self, global::Terraria.Main.InfoToSetBackColor info, ref global::Microsoft.Xna.Framework.Color sunColor, ref global::Microsoft.Xna.Framework.Color moonColor);
 
 
                 /// <summary>
@@ -398,7 +196,7 @@ namespace On.HookEvents.Terraria
         }
 
 
-        public static class SetBackgroundOffsetsEventArgs
+        public static partial class SetBackgroundOffsetsEventArgs
         {
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.Main.SetBackgroundOffsetsEventArgs self);
@@ -406,7 +204,7 @@ namespace On.HookEvents.Terraria
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.SetBackgroundOffsetsEventArgs self);
 
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.Main.SetBackgroundOffsetsEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
@@ -446,7 +244,7 @@ namespace On.HookEvents.Terraria
         }
 
 
-        public static class SetBorderlessFormStyleEventArgs
+        public static partial class SetBorderlessFormStyleEventArgs
         {
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.Main.SetBorderlessFormStyleEventArgs self);
@@ -454,7 +252,7 @@ namespace On.HookEvents.Terraria
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.SetBorderlessFormStyleEventArgs self);
 
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.Main.SetBorderlessFormStyleEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);

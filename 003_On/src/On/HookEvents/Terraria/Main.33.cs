@@ -36,14 +36,14 @@ public static partial class Main
     /// orig_/hook_ pairs for Invoke, BeginInvoke, EndInvoke and the delegate constructor, and the
     /// outer class holds the pair for its own constructor.
     /// </summary>
-    public static class SetDisplayModeAsBorderlessEventArgs
+    public static partial class SetDisplayModeAsBorderlessEventArgs
     {
         /// <summary>
         /// Each orig_ type takes self as its first parameter, because the detoured members are
         /// instance members of the delegate type. Parameter order must match the target exactly for
         /// the hook to attach.
         /// </summary>
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             /// <summary>
             /// All these types are marked EditorBrowsable Never. That hides them from IntelliSense
@@ -94,9 +94,9 @@ public static partial class Main
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_ctor(Main.SetDisplayModeAsBorderlessEventArgs.orig_ctor orig,global::HookEvents.Terraria.Main.SetDisplayModeAsBorderlessEventArgs self);
     }    
-    public static class SetDisplayModeEventArgs
+    public static partial class SetDisplayModeEventArgs
     {
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             /// <summary>
             /// On .NET 9 BeginInvoke on a delegate throws PlatformNotSupportedException; this
@@ -133,39 +133,21 @@ public static partial class Main
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_ctor(Main.SetDisplayModeEventArgs.orig_ctor orig,global::HookEvents.Terraria.Main.SetDisplayModeEventArgs self);
     }    
-    public static class SetDisplayMonitorEventArgs
+    public static partial class SetDisplayMonitorEventArgs
     {
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.SetDisplayMonitorEventArgs.OriginalMethodDelegate self,AsyncCallback callback,object @object);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.SetDisplayMonitorEventArgs.OriginalMethodDelegate self,IAsyncResult result);
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_Invoke(global::HookEvents.Terraria.Main.SetDisplayMonitorEventArgs.OriginalMethodDelegate self);
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.Main.SetDisplayMonitorEventArgs.OriginalMethodDelegate self,object @object,IntPtr method);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult hook_BeginInvoke(Main.SetDisplayMonitorEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig,global::HookEvents.Terraria.Main.SetDisplayMonitorEventArgs.OriginalMethodDelegate self,AsyncCallback callback,object @object);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_EndInvoke(Main.SetDisplayMonitorEventArgs.OriginalMethodDelegate.orig_EndInvoke orig,global::HookEvents.Terraria.Main.SetDisplayMonitorEventArgs.OriginalMethodDelegate self,IAsyncResult result);
-            /// <summary>
-            /// This operation takes no arguments besides self, so a hook can only decide whether,
-            /// and when, orig runs.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_Invoke(Main.SetDisplayMonitorEventArgs.OriginalMethodDelegate.orig_Invoke orig,global::HookEvents.Terraria.Main.SetDisplayMonitorEventArgs.OriginalMethodDelegate self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(Main.SetDisplayMonitorEventArgs.OriginalMethodDelegate.orig_ctor orig,global::HookEvents.Terraria.Main.SetDisplayMonitorEventArgs.OriginalMethodDelegate self,object @object,IntPtr method);
         }
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::HookEvents.Terraria.Main.SetDisplayMonitorEventArgs self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(Main.SetDisplayMonitorEventArgs.orig_ctor orig,global::HookEvents.Terraria.Main.SetDisplayMonitorEventArgs self);
     }    
-    public static class SetFullScreenEventArgs
+    public static partial class SetFullScreenEventArgs
     {
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.SetFullScreenEventArgs.OriginalMethodDelegate self,bool fullscreen,AsyncCallback callback,object @object);
@@ -192,104 +174,31 @@ public static partial class Main
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_ctor(Main.SetFullScreenEventArgs.orig_ctor orig,global::HookEvents.Terraria.Main.SetFullScreenEventArgs self);
     }    
-    public static class SetGraphicsProfileEventArgs
+    public static partial class SetGraphicsProfileEventArgs
     {
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
-            /// <summary>
-            /// GraphicsProfile comes from the XNA Framework graphics namespace. The forceSet flag
-            /// is forwarded as given, so a hook that alters it changes whether the original treats
-            /// the call as forced.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.SetGraphicsProfileEventArgs.OriginalMethodDelegate self,Microsoft.Xna.Framework.Graphics.GraphicsProfile profile,bool forceSet,AsyncCallback callback,object @object);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.SetGraphicsProfileEventArgs.OriginalMethodDelegate self,IAsyncResult result);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_Invoke(global::HookEvents.Terraria.Main.SetGraphicsProfileEventArgs.OriginalMethodDelegate self,Microsoft.Xna.Framework.Graphics.GraphicsProfile profile,bool forceSet);
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.Main.SetGraphicsProfileEventArgs.OriginalMethodDelegate self,object @object,IntPtr method);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult hook_BeginInvoke(Main.SetGraphicsProfileEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig,global::HookEvents.Terraria.Main.SetGraphicsProfileEventArgs.OriginalMethodDelegate self,Microsoft.Xna.Framework.Graphics.GraphicsProfile profile,bool forceSet,AsyncCallback callback,object @object);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_EndInvoke(Main.SetGraphicsProfileEventArgs.OriginalMethodDelegate.orig_EndInvoke orig,global::HookEvents.Terraria.Main.SetGraphicsProfileEventArgs.OriginalMethodDelegate self,IAsyncResult result);
-            /// <summary>
-            /// Calling orig with a different profile changes which graphics profile the original
-            /// applies.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_Invoke(Main.SetGraphicsProfileEventArgs.OriginalMethodDelegate.orig_Invoke orig,global::HookEvents.Terraria.Main.SetGraphicsProfileEventArgs.OriginalMethodDelegate self,Microsoft.Xna.Framework.Graphics.GraphicsProfile profile,bool forceSet);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(Main.SetGraphicsProfileEventArgs.OriginalMethodDelegate.orig_ctor orig,global::HookEvents.Terraria.Main.SetGraphicsProfileEventArgs.OriginalMethodDelegate self,object @object,IntPtr method);
         }
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::HookEvents.Terraria.Main.SetGraphicsProfileEventArgs self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(Main.SetGraphicsProfileEventArgs.orig_ctor orig,global::HookEvents.Terraria.Main.SetGraphicsProfileEventArgs self);
     }    
-    public static class SetGraphicsProfileInternalEventArgs
+    public static partial class SetGraphicsProfileInternalEventArgs
     {
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.SetGraphicsProfileInternalEventArgs.OriginalMethodDelegate self,AsyncCallback callback,object @object);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.SetGraphicsProfileInternalEventArgs.OriginalMethodDelegate self,IAsyncResult result);
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_Invoke(global::HookEvents.Terraria.Main.SetGraphicsProfileInternalEventArgs.OriginalMethodDelegate self);
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.Main.SetGraphicsProfileInternalEventArgs.OriginalMethodDelegate self,object @object,IntPtr method);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult hook_BeginInvoke(Main.SetGraphicsProfileInternalEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig,global::HookEvents.Terraria.Main.SetGraphicsProfileInternalEventArgs.OriginalMethodDelegate self,AsyncCallback callback,object @object);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_EndInvoke(Main.SetGraphicsProfileInternalEventArgs.OriginalMethodDelegate.orig_EndInvoke orig,global::HookEvents.Terraria.Main.SetGraphicsProfileInternalEventArgs.OriginalMethodDelegate self,IAsyncResult result);
-            /// <summary>
-            /// Like the other argument-less operations, a hook here controls only whether and when
-            /// orig runs.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_Invoke(Main.SetGraphicsProfileInternalEventArgs.OriginalMethodDelegate.orig_Invoke orig,global::HookEvents.Terraria.Main.SetGraphicsProfileInternalEventArgs.OriginalMethodDelegate self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(Main.SetGraphicsProfileInternalEventArgs.OriginalMethodDelegate.orig_ctor orig,global::HookEvents.Terraria.Main.SetGraphicsProfileInternalEventArgs.OriginalMethodDelegate self,object @object,IntPtr method);
         }
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::HookEvents.Terraria.Main.SetGraphicsProfileInternalEventArgs self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(Main.SetGraphicsProfileInternalEventArgs.orig_ctor orig,global::HookEvents.Terraria.Main.SetGraphicsProfileInternalEventArgs self);
     }    
-    public static class SetIMEPanelAnchorEventArgs
+    public static partial class SetMonitorOnceEventArgs
     {
-        public static class OriginalMethodDelegate
-        {
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.SetIMEPanelAnchorEventArgs.OriginalMethodDelegate self,Microsoft.Xna.Framework.Vector2 position,float xAnchor,AsyncCallback callback,object @object);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.SetIMEPanelAnchorEventArgs.OriginalMethodDelegate self,IAsyncResult result);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_Invoke(global::HookEvents.Terraria.Main.SetIMEPanelAnchorEventArgs.OriginalMethodDelegate self,Microsoft.Xna.Framework.Vector2 position,float xAnchor);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.SetIMEPanelAnchorEventArgs.OriginalMethodDelegate self,object @object,IntPtr method);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult hook_BeginInvoke(Main.SetIMEPanelAnchorEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig,global::HookEvents.Terraria.Main.SetIMEPanelAnchorEventArgs.OriginalMethodDelegate self,Microsoft.Xna.Framework.Vector2 position,float xAnchor,AsyncCallback callback,object @object);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_EndInvoke(Main.SetIMEPanelAnchorEventArgs.OriginalMethodDelegate.orig_EndInvoke orig,global::HookEvents.Terraria.Main.SetIMEPanelAnchorEventArgs.OriginalMethodDelegate self,IAsyncResult result);
-            /// <summary>
-            /// Position is an XNA Vector2, a value type, so orig receives a copy. Changes a hook
-            /// makes to it after calling orig have no effect on the original.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_Invoke(Main.SetIMEPanelAnchorEventArgs.OriginalMethodDelegate.orig_Invoke orig,global::HookEvents.Terraria.Main.SetIMEPanelAnchorEventArgs.OriginalMethodDelegate self,Microsoft.Xna.Framework.Vector2 position,float xAnchor);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(Main.SetIMEPanelAnchorEventArgs.OriginalMethodDelegate.orig_ctor orig,global::HookEvents.Terraria.Main.SetIMEPanelAnchorEventArgs.OriginalMethodDelegate self,object @object,IntPtr method);
-        }
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::HookEvents.Terraria.Main.SetIMEPanelAnchorEventArgs self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(Main.SetIMEPanelAnchorEventArgs.orig_ctor orig,global::HookEvents.Terraria.Main.SetIMEPanelAnchorEventArgs self);
-    }    
-    public static class SetMonitorOnceEventArgs
-    {
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             /// <summary>
             /// Sender is typed as object, so a hook must not assume a particular sender type
@@ -322,9 +231,9 @@ public static partial class Main
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_ctor(Main.SetMonitorOnceEventArgs.orig_ctor orig,global::HookEvents.Terraria.Main.SetMonitorOnceEventArgs self);
     }    
-    public static class SetMouseNPCEventArgs
+    public static partial class SetMouseNPCEventArgs
     {
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.SetMouseNPCEventArgs.OriginalMethodDelegate self,int index,int type,AsyncCallback callback,object @object);
@@ -334,10 +243,6 @@ public static partial class Main
             public delegate void orig_Invoke(global::HookEvents.Terraria.Main.SetMouseNPCEventArgs.OriginalMethodDelegate self,int index,int type);
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.Main.SetMouseNPCEventArgs.OriginalMethodDelegate self,object @object,IntPtr method);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult hook_BeginInvoke(Main.SetMouseNPCEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig,global::HookEvents.Terraria.Main.SetMouseNPCEventArgs.OriginalMethodDelegate self,int index,int type,AsyncCallback callback,object @object);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_EndInvoke(Main.SetMouseNPCEventArgs.OriginalMethodDelegate.orig_EndInvoke orig,global::HookEvents.Terraria.Main.SetMouseNPCEventArgs.OriginalMethodDelegate self,IAsyncResult result);
             /// <summary>
             /// Index and type are plain ints forwarded to orig. A hook that rewrites them before
             /// the call changes which target the original records.

@@ -71,44 +71,6 @@ public static partial class Main
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public unsafe delegate void orig_ctor(global::HookEvents.Terraria.Main.SetMouseNPC_ToHousingQueryEventArgs self);
 	}
-	public static partial class SetNPCShopIndexEventArgs
-	{
-		public static partial class OriginalMethodDelegate
-		{
-			/// <summary>
-			/// index reaches the original only through the call to orig. A hook may hand orig a
-			/// different index, and the original then sees only the substituted value.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public unsafe delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.SetNPCShopIndexEventArgs.OriginalMethodDelegate self, int index, global::System.AsyncCallback callback, object @object);
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public unsafe delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.SetNPCShopIndexEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-			/// <summary>
-			/// Because the hook receives index before the original does, it can reject a value by
-			/// returning without calling orig. In that case the original never runs for that index.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public unsafe delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.SetNPCShopIndexEventArgs.OriginalMethodDelegate self, int index);
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public unsafe delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.SetNPCShopIndexEventArgs.OriginalMethodDelegate self, object @object, nint method);
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public unsafe delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.SetNPCShopIndexEventArgs.OriginalMethodDelegate self, int index, global::System.AsyncCallback callback, object @object);
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public unsafe delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.SetNPCShopIndexEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public unsafe delegate void orig_Invoke(global::HookEvents.Terraria.Main.SetNPCShopIndexEventArgs.OriginalMethodDelegate self, int index);
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public unsafe delegate void orig_ctor(global::HookEvents.Terraria.Main.SetNPCShopIndexEventArgs.OriginalMethodDelegate self, object @object, nint method);
-		}
-		/// <summary>
-		/// This is the same constructor rule as for the other event-args types: skipping orig
-		/// leaves this instance with default fields.
-		/// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public unsafe delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.SetNPCShopIndexEventArgs self);
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public unsafe delegate void orig_ctor(global::HookEvents.Terraria.Main.SetNPCShopIndexEventArgs self);
-	}
 	public static partial class SetNetPlayersEventArgs
 	{
 		public static partial class OriginalMethodDelegate
@@ -179,74 +141,6 @@ public static partial class Main
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public unsafe delegate void orig_ctor(global::HookEvents.Terraria.Main.SetResolutionEventArgs self);
 	}
-	public static partial class SetTileValueEventArgs
-	{
-		public static partial class OriginalMethodDelegate
-		{
-			/// <summary>
-			/// Apart from self there are no arguments, so a hook can only decide whether and when
-			/// orig runs, not what it receives.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public unsafe delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.SetTileValueEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public unsafe delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.SetTileValueEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-			/// <summary>
-			/// Work placed after orig here sees whatever state the original left behind, and work
-			/// placed before it sees the state as it was.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public unsafe delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.SetTileValueEventArgs.OriginalMethodDelegate self);
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public unsafe delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.SetTileValueEventArgs.OriginalMethodDelegate self, object @object, nint method);
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public unsafe delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.SetTileValueEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public unsafe delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.SetTileValueEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public unsafe delegate void orig_Invoke(global::HookEvents.Terraria.Main.SetTileValueEventArgs.OriginalMethodDelegate self);
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public unsafe delegate void orig_ctor(global::HookEvents.Terraria.Main.SetTileValueEventArgs.OriginalMethodDelegate self, object @object, nint method);
-		}
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public unsafe delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.SetTileValueEventArgs self);
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public unsafe delegate void orig_ctor(global::HookEvents.Terraria.Main.SetTileValueEventArgs self);
-	}
-	public static partial class SetTitleEventArgs
-	{
-		public static partial class OriginalMethodDelegate
-		{
-			/// <summary>
-			/// initialSetup goes to orig unchanged unless the hook passes the other value. The
-			/// original then acts on the flag it receives.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public unsafe delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.SetTitleEventArgs.OriginalMethodDelegate self, bool initialSetup, global::System.AsyncCallback callback, object @object);
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public unsafe delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.SetTitleEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-			/// <summary>
-			/// Because the flag is a plain bool, a hook that wants both behaviours has to call orig
-			/// twice, once with each value.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public unsafe delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.SetTitleEventArgs.OriginalMethodDelegate self, bool initialSetup);
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public unsafe delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.SetTitleEventArgs.OriginalMethodDelegate self, object @object, nint method);
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public unsafe delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.SetTitleEventArgs.OriginalMethodDelegate self, bool initialSetup, global::System.AsyncCallback callback, object @object);
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public unsafe delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.SetTitleEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public unsafe delegate void orig_Invoke(global::HookEvents.Terraria.Main.SetTitleEventArgs.OriginalMethodDelegate self, bool initialSetup);
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public unsafe delegate void orig_ctor(global::HookEvents.Terraria.Main.SetTitleEventArgs.OriginalMethodDelegate self, object @object, nint method);
-		}
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public unsafe delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.SetTitleEventArgs self);
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public unsafe delegate void orig_ctor(global::HookEvents.Terraria.Main.SetTitleEventArgs self);
-	}
 	public static partial class SetWorldEventArgs
 	{
 		public static partial class OriginalMethodDelegate
@@ -313,40 +207,6 @@ public static partial class Main
 		public unsafe delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.SetWorldNameEventArgs self);
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public unsafe delegate void orig_ctor(global::HookEvents.Terraria.Main.SetWorldNameEventArgs self);
-	}
-	public static partial class SetupDrawInterfaceLayersEventArgs
-	{
-		public static partial class OriginalMethodDelegate
-		{
-			/// <summary>
-			/// As with the other parameterless targets, the only choices a hook has are whether
-			/// orig runs and what happens around it.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public unsafe delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.SetupDrawInterfaceLayersEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public unsafe delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.SetupDrawInterfaceLayersEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-			/// <summary>
-			/// Several hooks on the same target nest. Each one's orig is the next hook in the
-			/// chain, so only the innermost call reaches the original method.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public unsafe delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.SetupDrawInterfaceLayersEventArgs.OriginalMethodDelegate self);
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public unsafe delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.SetupDrawInterfaceLayersEventArgs.OriginalMethodDelegate self, object @object, nint method);
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public unsafe delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.SetupDrawInterfaceLayersEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public unsafe delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.SetupDrawInterfaceLayersEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public unsafe delegate void orig_Invoke(global::HookEvents.Terraria.Main.SetupDrawInterfaceLayersEventArgs.OriginalMethodDelegate self);
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public unsafe delegate void orig_ctor(global::HookEvents.Terraria.Main.SetupDrawInterfaceLayersEventArgs.OriginalMethodDelegate self, object @object, nint method);
-		}
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public unsafe delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.SetupDrawInterfaceLayersEventArgs self);
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public unsafe delegate void orig_ctor(global::HookEvents.Terraria.Main.SetupDrawInterfaceLayersEventArgs self);
 	}
 	public static partial class SetupTileMergeEventArgs
 	{

@@ -64,25 +64,6 @@ namespace On.HookEvents.Terraria {
                 [System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_Invoke(OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.UpdateBGVisibility_BackLayerEventArgs.OriginalMethodDelegate self, global::System.Nullable<int> targetBiomeOverride, global::System.Nullable<float> transitionAmountOverride);
             }
-            
-            
-            /// <summary>
-            /// Type names are written with global:: because, inside namespace
-            /// On.HookEvents.Terraria, an unqualified HookEvents resolves to On.HookEvents and Main
-            /// to this static container, not to the real types. This orig_ctor takes only self,
-            /// which matches a parameterless instance constructor.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.UpdateBGVisibility_BackLayerEventArgs self);
-            
-            
-            /// <summary>
-            /// The object is already allocated when this hook runs. If orig is not called, the
-            /// constructor body, including field initializers, does not run, and the fields keep
-            /// their default values.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.UpdateBGVisibility_BackLayerEventArgs self);
         }
         
         /// <summary>
@@ -90,14 +71,14 @@ namespace On.HookEvents.Terraria {
         /// every hook delegate sits at the same path as the member it replaces. The class holds no
         /// state and no callable members.
         /// </summary>
-        public static class UpdateBGVisibility_FrontLayerEventArgs {
+        public static partial class UpdateBGVisibility_FrontLayerEventArgs {
             
             
             /// <summary>
             /// OriginalMethodDelegate here stands for a delegate type, so its hookable members are
             /// the four every delegate has: constructor, Invoke, BeginInvoke and EndInvoke.
             /// </summary>
-            public static class OriginalMethodDelegate {
+            public static partial class OriginalMethodDelegate {
                 
                 
                 [System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -150,10 +131,10 @@ namespace On.HookEvents.Terraria {
             public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.UpdateBGVisibility_FrontLayerEventArgs self);
         }
         
-        public static class UpdateBGVisibility_FrontLayer_IsDesertVariantSwapEventArgs {
+        public static partial class UpdateBGVisibility_FrontLayer_IsDesertVariantSwapEventArgs {
             
             
-            public static class OriginalMethodDelegate {
+            public static partial class OriginalMethodDelegate {
                 
                 
                 [System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -210,22 +191,10 @@ namespace On.HookEvents.Terraria {
             public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.UpdateBGVisibility_FrontLayer_IsDesertVariantSwapEventArgs self);
         }
         
-        public static class UpdateCameraLerpEventArgs {
+        public static partial class UpdateCameraLerpEventArgs {
             
             
-            public static class OriginalMethodDelegate {
-                
-                
-                [System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.UpdateCameraLerpEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                
-                
-                /// <summary>
-                /// Invoke takes nothing besides self, so a hook can run, wrap or skip the original
-                /// call but cannot change its inputs.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Main.UpdateCameraLerpEventArgs.OriginalMethodDelegate self);
+            public static partial class OriginalMethodDelegate {
                 
                 
                 [System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -237,42 +206,18 @@ namespace On.HookEvents.Terraria {
                 
                 
                 [System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.UpdateCameraLerpEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                
-                
-                [System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.UpdateCameraLerpEventArgs.OriginalMethodDelegate self);
-                
-                
-                [System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_EndInvoke(OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.UpdateCameraLerpEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
                 
                 
                 [System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult hook_BeginInvoke(OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.UpdateCameraLerpEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
             }
-            
-            
-            [System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.UpdateCameraLerpEventArgs self);
-            
-            
-            [System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.UpdateCameraLerpEventArgs self);
         }
         
-        public static class UpdateCameraPanEventArgs {
+        public static partial class UpdateCameraPanEventArgs {
             
             
-            public static class OriginalMethodDelegate {
-                
-                
-                [System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.UpdateCameraPanEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                
-                
-                [System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Main.UpdateCameraPanEventArgs.OriginalMethodDelegate self);
+            public static partial class OriginalMethodDelegate {
                 
                 
                 [System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -284,34 +229,18 @@ namespace On.HookEvents.Terraria {
                 
                 
                 [System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.UpdateCameraPanEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                
-                
-                [System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.UpdateCameraPanEventArgs.OriginalMethodDelegate self);
-                
-                
-                [System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_EndInvoke(OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.UpdateCameraPanEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
                 
                 
                 [System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult hook_BeginInvoke(OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.UpdateCameraPanEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
             }
-            
-            
-            [System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.UpdateCameraPanEventArgs self);
-            
-            
-            [System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.UpdateCameraPanEventArgs self);
         }
         
-        public static class UpdateClientEventArgs {
+        public static partial class UpdateClientEventArgs {
             
             
-            public static class OriginalMethodDelegate {
+            public static partial class OriginalMethodDelegate {
                 
                 
                 [System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -355,10 +284,10 @@ namespace On.HookEvents.Terraria {
             public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.UpdateClientEventArgs self);
         }
         
-        public static class UpdateCreativeGameModeOverrideEventArgs {
+        public static partial class UpdateCreativeGameModeOverrideEventArgs {
             
             
-            public static class OriginalMethodDelegate {
+            public static partial class OriginalMethodDelegate {
                 
                 
                 [System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -402,131 +331,19 @@ namespace On.HookEvents.Terraria {
             public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.UpdateCreativeGameModeOverrideEventArgs self);
         }
         
-        public static class UpdateDisplaySettingsEventArgs {
-            
-            
-            public static class OriginalMethodDelegate {
-                
-                
-                [System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.UpdateDisplaySettingsEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                
-                
-                [System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Main.UpdateDisplaySettingsEventArgs.OriginalMethodDelegate self);
-                
-                
-                [System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.UpdateDisplaySettingsEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-                
-                
-                [System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.UpdateDisplaySettingsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                
-                
-                [System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.UpdateDisplaySettingsEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                
-                
-                [System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.UpdateDisplaySettingsEventArgs.OriginalMethodDelegate self);
-                
-                
-                [System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.UpdateDisplaySettingsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                
-                
-                [System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.UpdateDisplaySettingsEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-            }
-            
-            
-            [System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.UpdateDisplaySettingsEventArgs self);
-            
-            
-            [System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.UpdateDisplaySettingsEventArgs self);
-        }
-        
-        public static class UpdateDragonflyJarFrameEventArgs {
-            
-            
-            public static class OriginalMethodDelegate {
-                
-                
-                [System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.UpdateDragonflyJarFrameEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                
-                
-                /// <summary>
-                /// frames and frameCounters are array references. The hook and orig see the same
-                /// array objects, so writes orig makes are visible to the hook after orig returns,
-                /// and writes the hook makes before calling orig are seen by orig.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Main.UpdateDragonflyJarFrameEventArgs.OriginalMethodDelegate self, int[,] frames, int[,] frameCounters, int style, int variation);
-                
-                
-                [System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.UpdateDragonflyJarFrameEventArgs.OriginalMethodDelegate self, int[,] frames, int[,] frameCounters, int style, int variation, global::System.AsyncCallback callback, object @object);
-                
-                
-                [System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.UpdateDragonflyJarFrameEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                
-                
-                [System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.UpdateDragonflyJarFrameEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                
-                
-                /// <summary>
-                /// Passing frames, frameCounters, style and variation through unchanged keeps the
-                /// original working on the caller's data. Substituting other arrays or values
-                /// before calling orig redirects its work to them.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.UpdateDragonflyJarFrameEventArgs.OriginalMethodDelegate self, int[,] frames, int[,] frameCounters, int style, int variation);
-                
-                
-                [System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.UpdateDragonflyJarFrameEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                
-                
-                [System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.UpdateDragonflyJarFrameEventArgs.OriginalMethodDelegate self, int[,] frames, int[,] frameCounters, int style, int variation, global::System.AsyncCallback callback, object @object);
-            }
-            
-            
-            [System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.UpdateDragonflyJarFrameEventArgs self);
-            
-            
-            [System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.UpdateDragonflyJarFrameEventArgs self);
-        }
-        
-        public static partial class UpdateDragonflyJarFramesEventArgs {
+        public static partial class UpdateDragonflyJarFrameEventArgs {
             
             
             public static partial class OriginalMethodDelegate {
                 
                 
-                /// <summary>
-                /// Invoke here has no arguments beyond self, so the hook can only wrap, run or
-                /// replace the whole call.
-                /// </summary>
                 [System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.UpdateDragonflyJarFramesEventArgs.OriginalMethodDelegate self);
-                
-                
-                [System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.UpdateDragonflyJarFramesEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                
-                
-                [System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.UpdateDragonflyJarFramesEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
+                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.UpdateDragonflyJarFrameEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
             }
+            
+            
+            [System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void orig_ctor(global::HookEvents.Terraria.Main.UpdateDragonflyJarFrameEventArgs self);
         }
     }
 }

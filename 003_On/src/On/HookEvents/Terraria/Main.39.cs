@@ -36,14 +36,14 @@ namespace On.HookEvents.Terraria
 		/// same layout repeats for each routine below, so a change to one pattern should be made to
 		/// all of them.
 		/// </summary>
-		public static class UpdateUIStatesEventArgs
+		public static partial class UpdateUIStatesEventArgs
 		{
 			/// <summary>
 			/// OriginalMethodDelegate is a delegate type, so the members hooked here are the ones
 			/// the runtime gives every delegate: Invoke, BeginInvoke, EndInvoke and the (object,
 			/// nint) constructor.
 			/// </summary>
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				/// <summary>
 				/// The BeginInvoke hook carries the delegate's own arguments, then the
@@ -107,9 +107,9 @@ namespace On.HookEvents.Terraria
 		/// The zoom-key routine takes no arguments, so Invoke carries only self. BeginInvoke
 		/// carries only the callback and state object.
 		/// </summary>
-		public static class UpdateViewZoomKeysEventArgs
+		public static partial class UpdateViewZoomKeysEventArgs
 		{
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				/// <summary>
 				/// With no routine arguments, the only parameters after self are the async callback
@@ -150,9 +150,9 @@ namespace On.HookEvents.Terraria
 		/// GameTime and an int currentDayRateIteration. Every hook and orig for it must keep both,
 		/// in that order.
 		/// </summary>
-		public static class UpdateWeatherEventArgs
+		public static partial class UpdateWeatherEventArgs
 		{
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				/// <summary>
 				/// The argument order is gameTime, then currentDayRateIteration, then callback and
@@ -197,9 +197,9 @@ namespace On.HookEvents.Terraria
 		/// The windy-day routine uses the same argument-less layout as the zoom keys: self only for
 		/// Invoke.
 		/// </summary>
-		public static class UpdateWindyDayStateEventArgs
+		public static partial class UpdateWindyDayStateEventArgs
 		{
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.Main.UpdateWindyDayStateEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.UpdateWindyDayStateEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
@@ -230,9 +230,9 @@ namespace On.HookEvents.Terraria
 		/// <summary>
 		/// World-preparation state update, with no routine arguments.
 		/// </summary>
-		public static class UpdateWorldPreparationStateEventArgs
+		public static partial class UpdateWorldPreparationStateEventArgs
 		{
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.Main.UpdateWorldPreparationStateEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.UpdateWorldPreparationStateEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
@@ -264,9 +264,9 @@ namespace On.HookEvents.Terraria
 		/// Dust update routine. The declarations here match the floating-text, gore and item
 		/// classes that follow, apart from the type names.
 		/// </summary>
-		public static class UpdateWorld_DustEventArgs
+		public static partial class UpdateWorld_DustEventArgs
 		{
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.Main.UpdateWorld_DustEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.UpdateWorld_DustEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
@@ -281,25 +281,19 @@ namespace On.HookEvents.Terraria
 				public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.UpdateWorld_DustEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.UpdateWorld_DustEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_Invoke(global::HookEvents.Terraria.Main.UpdateWorld_DustEventArgs.OriginalMethodDelegate self);
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.Main.UpdateWorld_DustEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
 			}
 
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void hook_ctor(global::On.HookEvents.Terraria.Main.UpdateWorld_DustEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.UpdateWorld_DustEventArgs self);
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.Main.UpdateWorld_DustEventArgs self);
 		}
 
 		/// <summary>
 		/// Floating-text update routine, with no routine arguments.
 		/// </summary>
-		public static class UpdateWorld_FloatingTextEventArgs
+		public static partial class UpdateWorld_FloatingTextEventArgs
 		{
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.Main.UpdateWorld_FloatingTextEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.UpdateWorld_FloatingTextEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
@@ -314,25 +308,19 @@ namespace On.HookEvents.Terraria
 				public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.UpdateWorld_FloatingTextEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.UpdateWorld_FloatingTextEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_Invoke(global::HookEvents.Terraria.Main.UpdateWorld_FloatingTextEventArgs.OriginalMethodDelegate self);
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.Main.UpdateWorld_FloatingTextEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
 			}
 
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void hook_ctor(global::On.HookEvents.Terraria.Main.UpdateWorld_FloatingTextEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.UpdateWorld_FloatingTextEventArgs self);
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.Main.UpdateWorld_FloatingTextEventArgs self);
 		}
 
 		/// <summary>
 		/// Gore update routine, with no routine arguments.
 		/// </summary>
-		public static class UpdateWorld_GoresEventArgs
+		public static partial class UpdateWorld_GoresEventArgs
 		{
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.Main.UpdateWorld_GoresEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.UpdateWorld_GoresEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
@@ -347,25 +335,19 @@ namespace On.HookEvents.Terraria
 				public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.UpdateWorld_GoresEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.UpdateWorld_GoresEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_Invoke(global::HookEvents.Terraria.Main.UpdateWorld_GoresEventArgs.OriginalMethodDelegate self);
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.Main.UpdateWorld_GoresEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
 			}
 
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void hook_ctor(global::On.HookEvents.Terraria.Main.UpdateWorld_GoresEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.UpdateWorld_GoresEventArgs self);
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.Main.UpdateWorld_GoresEventArgs self);
 		}
 
 		/// <summary>
 		/// Item update routine, with no routine arguments.
 		/// </summary>
-		public static class UpdateWorld_ItemsEventArgs
+		public static partial class UpdateWorld_ItemsEventArgs
 		{
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.Main.UpdateWorld_ItemsEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.UpdateWorld_ItemsEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
@@ -380,17 +362,11 @@ namespace On.HookEvents.Terraria
 				public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.UpdateWorld_ItemsEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.UpdateWorld_ItemsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_Invoke(global::HookEvents.Terraria.Main.UpdateWorld_ItemsEventArgs.OriginalMethodDelegate self);
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.Main.UpdateWorld_ItemsEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
 			}
 
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void hook_ctor(global::On.HookEvents.Terraria.Main.UpdateWorld_ItemsEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.UpdateWorld_ItemsEventArgs self);
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.Main.UpdateWorld_ItemsEventArgs self);
 		}
 
 		public static partial class UpdateWorld_NPCsEventArgs

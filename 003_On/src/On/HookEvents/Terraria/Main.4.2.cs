@@ -9,35 +9,8 @@ namespace On.HookEvents.Terraria
             /// change only its own copies before calling orig and cannot pass values back to the
             /// caller.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                /// <summary>
-                /// Deferred start of the wings call. The argument order puts the NPC before the
-                /// SpriteBatch, unlike the direct drawing delegates, and the returned handle goes
-                /// to EndInvoke.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(
-                    Main.DrawNPCDirect_QueenSlimeWingsEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig,
-                    global::HookEvents.Terraria.Main.DrawNPCDirect_QueenSlimeWingsEventArgs.OriginalMethodDelegate self,
-                    global::Terraria.NPC rCurrentNPC,
-                    global::Microsoft.Xna.Framework.Graphics.SpriteBatch mySpriteBatch,
-                    global::Microsoft.Xna.Framework.Vector2 screenPos,
-                    global::Microsoft.Xna.Framework.Vector2 drawCenter,
-                    global::Microsoft.Xna.Framework.Color originColor,
-                    System.AsyncCallback callback,
-                    object @object
-                );
-
-                /// <summary>
-                /// Finishes a deferred wings call; result comes from the paired BeginInvoke.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(
-                    Main.DrawNPCDirect_QueenSlimeWingsEventArgs.OriginalMethodDelegate.orig_EndInvoke orig,
-                    global::HookEvents.Terraria.Main.DrawNPCDirect_QueenSlimeWingsEventArgs.OriginalMethodDelegate self,
-                    System.IAsyncResult result
-                );
 
                 /// <summary>
                 /// Hook on the direct wings call. To replace the drawing, skip orig; to change what
@@ -77,30 +50,6 @@ namespace On.HookEvents.Terraria
                 );
 
                 /// <summary>
-                /// The untouched deferred start of the wings call.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(
-                    global::HookEvents.Terraria.Main.DrawNPCDirect_QueenSlimeWingsEventArgs.OriginalMethodDelegate self,
-                    global::Terraria.NPC rCurrentNPC,
-                    global::Microsoft.Xna.Framework.Graphics.SpriteBatch mySpriteBatch,
-                    global::Microsoft.Xna.Framework.Vector2 screenPos,
-                    global::Microsoft.Xna.Framework.Vector2 drawCenter, 
-                    global::Microsoft.Xna.Framework.Color originColor,
-                    System.AsyncCallback callback,
-                    object @object
-                );
-
-                /// <summary>
-                /// The untouched deferred finish.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(
-                    global::HookEvents.Terraria.Main.DrawNPCDirect_QueenSlimeWingsEventArgs.OriginalMethodDelegate self,
-                    System.IAsyncResult result
-                );
-
-                /// <summary>
                 /// The untouched wings call.
                 /// </summary>
                 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -113,23 +62,6 @@ namespace On.HookEvents.Terraria
                     global::Microsoft.Xna.Framework.Color originColor
                 );
             }
-
-            /// <summary>
-            /// Hook on building the event-args object; fields are set only after orig.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(
-                Main.DrawNPCDirect_QueenSlimeWingsEventArgs.orig_ctor orig,
-                global::HookEvents.Terraria.Main.DrawNPCDirect_QueenSlimeWingsEventArgs self
-            );
-
-            /// <summary>
-            /// The untouched event-args constructor.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(
-                global::HookEvents.Terraria.Main.DrawNPCDirect_QueenSlimeWingsEventArgs self
-            );
         }
     }
 }

@@ -12,7 +12,7 @@ namespace On.HookEvents.Terraria
 		/// delegate type. Handlers attach and detach at runtime through the add and remove
 		/// accessors.
 		/// </summary>
-		public static class CheckForMoonEventsStartingTemporarySeasonsEventArgs
+		public static partial class CheckForMoonEventsStartingTemporarySeasonsEventArgs
 		{
 			public static event global::On.HookEvents.Terraria.Main.CheckForMoonEventsStartingTemporarySeasonsEventArgs.hook_ctor ctor
 			{
@@ -31,18 +31,10 @@ namespace On.HookEvents.Terraria
 				}
 			}
 			/// <summary>
-			/// The hook's parameter list is the original's, prefixed with orig. If the handler does
-			/// not call orig, the constructor body does not run.
-			/// </summary>
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public unsafe delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.CheckForMoonEventsStartingTemporarySeasonsEventArgs self);
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public unsafe delegate void orig_ctor(global::HookEvents.Terraria.Main.CheckForMoonEventsStartingTemporarySeasonsEventArgs self);
-			/// <summary>
 			/// The nested delegate type has runtime-provided members: a constructor, Invoke,
 			/// BeginInvoke and EndInvoke. Each one is exposed as an event below.
 			/// </summary>
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				public static event global::On.HookEvents.Terraria.Main.CheckForMoonEventsStartingTemporarySeasonsEventArgs.OriginalMethodDelegate.hook_ctor ctor
 				{
@@ -58,10 +50,6 @@ namespace On.HookEvents.Terraria
 						MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove< hook_ctor>(typeof(global::HookEvents.Terraria.Main.CheckForMoonEventsStartingTemporarySeasonsEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(object), typeof(nint) }, null), value);
 					}
 				}
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public unsafe delegate void orig_ctor(global::HookEvents.Terraria.Main.CheckForMoonEventsStartingTemporarySeasonsEventArgs.OriginalMethodDelegate self, object @object, nint method);
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public unsafe delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.CheckForMoonEventsStartingTemporarySeasonsEventArgs.OriginalMethodDelegate self, object @object, nint method);
 				public static event global::On.HookEvents.Terraria.Main.CheckForMoonEventsStartingTemporarySeasonsEventArgs.OriginalMethodDelegate.hook_Invoke Invoke
 				{
 					add
@@ -76,14 +64,6 @@ namespace On.HookEvents.Terraria
 						MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove< hook_Invoke>(typeof(global::HookEvents.Terraria.Main.CheckForMoonEventsStartingTemporarySeasonsEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
 					}
 				}
-				/// <summary>
-				/// Invoke returns void here, so a hook has no result to produce and only controls
-				/// whether orig(self) runs.
-				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public unsafe delegate void orig_Invoke(global::HookEvents.Terraria.Main.CheckForMoonEventsStartingTemporarySeasonsEventArgs.OriginalMethodDelegate self);
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public unsafe delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.CheckForMoonEventsStartingTemporarySeasonsEventArgs.OriginalMethodDelegate self);
 				public static event global::On.HookEvents.Terraria.Main.CheckForMoonEventsStartingTemporarySeasonsEventArgs.OriginalMethodDelegate.hook_BeginInvoke BeginInvoke
 				{
 					add
@@ -98,10 +78,6 @@ namespace On.HookEvents.Terraria
 						MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove< hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.CheckForMoonEventsStartingTemporarySeasonsEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(AsyncCallback), typeof(object) }, null), value);
 					}
 				}
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public unsafe delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.CheckForMoonEventsStartingTemporarySeasonsEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public unsafe delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.CheckForMoonEventsStartingTemporarySeasonsEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
 				public static event global::On.HookEvents.Terraria.Main.CheckForMoonEventsStartingTemporarySeasonsEventArgs.OriginalMethodDelegate.hook_EndInvoke EndInvoke
 				{
 					add
@@ -115,13 +91,6 @@ namespace On.HookEvents.Terraria
 						MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove< hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.CheckForMoonEventsStartingTemporarySeasonsEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(System.IAsyncResult) }, null), value);
 					}
 				}
-				/// <summary>
-				/// Returns void because EndInvoke carries Invoke's return type.
-				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public unsafe delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.CheckForMoonEventsStartingTemporarySeasonsEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public unsafe delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.CheckForMoonEventsStartingTemporarySeasonsEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
 			}
 		}
 	}

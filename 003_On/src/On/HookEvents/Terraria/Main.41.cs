@@ -8,15 +8,8 @@ public static partial class Main
     /// name with the get_ prefix is kept because it matches the target type in the
     /// HookEvents.Terraria.Main namespace.
     /// </summary>
-    public static class get_GameModeEventArgs
+    public static partial class get_GameModeEventArgs
     {
-        /// <summary>
-        /// The hook takes the original constructor as its first argument and then the same
-        /// parameters as orig_ctor. Leaving out the call to orig(self) skips the original
-        /// constructor body for that instance.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.get_GameModeEventArgs self);
         /// <summary>
         /// The orig delegate must have exactly the same parameters as the hook after its first
         /// argument. Any change here must be made in both places.
@@ -29,16 +22,8 @@ public static partial class Main
         /// OriginalMethodDelegate: its constructor, Invoke, BeginInvoke and EndInvoke. It has no
         /// hooks for the event-args object itself.
         /// </summary>
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.get_GameModeEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object? @object);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate int hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.get_GameModeEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate int hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.get_GameModeEventArgs.OriginalMethodDelegate self);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.get_GameModeEventArgs.OriginalMethodDelegate self, object @object, nint method);
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.get_GameModeEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object? @object);
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -56,7 +41,7 @@ public static partial class Main
     /// This class follows the same layout as get_GameModeEventArgs; only the return type, uint,
     /// differs.
     /// </summary>
-    public static class get_GameUpdateCountEventArgs
+    public static partial class get_GameUpdateCountEventArgs
     {
         /// <summary>
         /// Every constructor hook in this file has the same shape: orig first, then the event-args
@@ -67,7 +52,7 @@ public static partial class Main
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::HookEvents.Terraria.Main.get_GameUpdateCountEventArgs self);
 
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.get_GameUpdateCountEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object? @object);
@@ -93,14 +78,14 @@ public static partial class Main
     /// <summary>
     /// This class follows the same layout, with bool results.
     /// </summary>
-    public static class get_GamepadDisableCursorItemIconEventArgs
+    public static partial class get_GamepadDisableCursorItemIconEventArgs
     {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.get_GamepadDisableCursorItemIconEventArgs self);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::HookEvents.Terraria.Main.get_GamepadDisableCursorItemIconEventArgs self);
 
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.get_GamepadDisableCursorItemIconEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object? @object);
@@ -126,14 +111,14 @@ public static partial class Main
     /// <summary>
     /// This class follows the same layout, with bool results.
     /// </summary>
-    public static class get_HasSmartInteractTargetEventArgs
+    public static partial class get_HasSmartInteractTargetEventArgs
     {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.get_HasSmartInteractTargetEventArgs self);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::HookEvents.Terraria.Main.get_HasSmartInteractTargetEventArgs self);
 
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.get_HasSmartInteractTargetEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object? @object);
@@ -159,80 +144,37 @@ public static partial class Main
     /// <summary>
     /// This class follows the same layout, with bool results.
     /// </summary>
-    public static class get_HasSpaceForControllerAchievementAdvisorEventArgs
+    public static partial class get_HasSpaceForControllerAchievementAdvisorEventArgs
     {
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.get_HasSpaceForControllerAchievementAdvisorEventArgs self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::HookEvents.Terraria.Main.get_HasSpaceForControllerAchievementAdvisorEventArgs self);
 
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.get_HasSpaceForControllerAchievementAdvisorEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object? @object);
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.get_HasSpaceForControllerAchievementAdvisorEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.get_HasSpaceForControllerAchievementAdvisorEventArgs.OriginalMethodDelegate self);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.get_HasSpaceForControllerAchievementAdvisorEventArgs.OriginalMethodDelegate self, object @object, nint method);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.get_HasSpaceForControllerAchievementAdvisorEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object? @object);
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate bool orig_EndInvoke(global::HookEvents.Terraria.Main.get_HasSpaceForControllerAchievementAdvisorEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate bool orig_Invoke(global::HookEvents.Terraria.Main.get_HasSpaceForControllerAchievementAdvisorEventArgs.OriginalMethodDelegate self);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.get_HasSpaceForControllerAchievementAdvisorEventArgs.OriginalMethodDelegate self, object @object, nint method);
         }
     }
-    #endregion HasSpaceForControllerAchievementAdvisorEventArgs
-
-    #region HorizonPhaseEventArgs
-    /// <summary>
-    /// This class follows the same layout, with int results.
-    /// </summary>
-    public static class get_HorizonPhaseEventArgs
-    {
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.get_HorizonPhaseEventArgs self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::HookEvents.Terraria.Main.get_HorizonPhaseEventArgs self);
-
-        public static class OriginalMethodDelegate
-        {
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.get_HorizonPhaseEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object? @object);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate int hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.get_HorizonPhaseEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate int hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.get_HorizonPhaseEventArgs.OriginalMethodDelegate self);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.get_HorizonPhaseEventArgs.OriginalMethodDelegate self, object @object, nint method);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.get_HorizonPhaseEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object? @object);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate int orig_EndInvoke(global::HookEvents.Terraria.Main.get_HorizonPhaseEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate int orig_Invoke(global::HookEvents.Terraria.Main.get_HorizonPhaseEventArgs.OriginalMethodDelegate self);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.get_HorizonPhaseEventArgs.OriginalMethodDelegate self, object @object, nint method);
-        }
-    }
+#endregion HasSpaceForControllerAchievementAdvisorEventArgs
+#region HorizonPhaseEventArgs
     #endregion HorizonPhaseEventArgs
 
     #region HoveringAnInteractableEventArgs
     /// <summary>
     /// This class follows the same layout, with bool results.
     /// </summary>
-    public static class get_HoveringAnInteractableEventArgs
+    public static partial class get_HoveringAnInteractableEventArgs
     {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.get_HoveringAnInteractableEventArgs self);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::HookEvents.Terraria.Main.get_HoveringAnInteractableEventArgs self);
 
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.get_HoveringAnInteractableEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object? @object);
@@ -258,23 +200,13 @@ public static partial class Main
     /// <summary>
     /// This class follows the same layout, with bool results.
     /// </summary>
-    public static class get_InPipBannerEventArgs
+    public static partial class get_InPipBannerEventArgs
     {
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.get_InPipBannerEventArgs self);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::HookEvents.Terraria.Main.get_InPipBannerEventArgs self);
 
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.get_InPipBannerEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object? @object);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.get_InPipBannerEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.get_InPipBannerEventArgs.OriginalMethodDelegate self);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.get_InPipBannerEventArgs.OriginalMethodDelegate self, object @object, nint method);
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.get_InPipBannerEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object? @object);
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -291,23 +223,13 @@ public static partial class Main
     /// <summary>
     /// This class follows the same layout, with bool results.
     /// </summary>
-    public static class get_InPipCraftingEventArgs
+    public static partial class get_InPipCraftingEventArgs
     {
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.get_InPipCraftingEventArgs self);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::HookEvents.Terraria.Main.get_InPipCraftingEventArgs self);
 
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.get_InPipCraftingEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object? @object);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.get_InPipCraftingEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.get_InPipCraftingEventArgs.OriginalMethodDelegate self);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.get_InPipCraftingEventArgs.OriginalMethodDelegate self, object @object, nint method);
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.get_InPipCraftingEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object? @object);
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

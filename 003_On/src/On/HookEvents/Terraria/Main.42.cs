@@ -70,9 +70,9 @@ public static partial class Main
     /// world coordinates. The value is still a Vector2, so a replacement must return a Vector2 in
     /// the same space that the original produces.
     /// </summary>
-    public static class get_MouseWorldEventArgs
+    public static partial class get_MouseWorldEventArgs
     {
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.Main.get_MouseWorldEventArgs.OriginalMethodDelegate self, object @object, nint method);
@@ -112,9 +112,9 @@ public static partial class Main
     /// The lookup here yields a bool, so every Invoke and EndInvoke in this set returns bool, and
     /// the replacement's answer is the flag the caller acts on.
     /// </summary>
-    public static class get_NoFunctionalSurfaceEventArgs
+    public static partial class get_NoFunctionalSurfaceEventArgs
     {
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.Main.get_NoFunctionalSurfaceEventArgs.OriginalMethodDelegate self, object @object, nint method);
@@ -146,18 +146,10 @@ public static partial class Main
     /// The lookup here returns a SceneMetrics object rather than a value type. A replacement may
     /// hand back the object from orig, or a different SceneMetrics instance.
     /// </summary>
-    public static class get_PlayerSceneMetricsEventArgs
+    public static partial class get_PlayerSceneMetricsEventArgs
     {
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.get_PlayerSceneMetricsEventArgs.OriginalMethodDelegate self, object @object, nint method);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.get_PlayerSceneMetricsEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate global::Terraria.SceneMetrics orig_EndInvoke(global::HookEvents.Terraria.Main.get_PlayerSceneMetricsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate global::Terraria.SceneMetrics orig_Invoke(global::HookEvents.Terraria.Main.get_PlayerSceneMetricsEventArgs.OriginalMethodDelegate self);
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void hook_ctor(global::On.HookEvents.Terraria.Main.get_PlayerSceneMetricsEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.get_PlayerSceneMetricsEventArgs.OriginalMethodDelegate self, object @object, nint method);
             [EditorBrowsable(EditorBrowsableState.Never)]
@@ -172,16 +164,14 @@ public static partial class Main
             public delegate global::Terraria.SceneMetrics hook_Invoke(global::On.HookEvents.Terraria.Main.get_PlayerSceneMetricsEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.get_PlayerSceneMetricsEventArgs.OriginalMethodDelegate self);
         }
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::HookEvents.Terraria.Main.get_PlayerSceneMetricsEventArgs self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_ctor(global::On.HookEvents.Terraria.Main.get_PlayerSceneMetricsEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.get_PlayerSceneMetricsEventArgs self);
     }
     /// <summary>
     /// The lookup here returns an int, the vertical push-up amount for the equipment area.
     /// </summary>
-    public static class get_RecommendedEquipmentAreaPushUpEventArgs
+    public static partial class get_RecommendedEquipmentAreaPushUpEventArgs
     {
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.Main.get_RecommendedEquipmentAreaPushUpEventArgs.OriginalMethodDelegate self, object @object, nint method);
@@ -213,9 +203,9 @@ public static partial class Main
     /// <summary>
     /// This set returns a bool that says whether render targets are required.
     /// </summary>
-    public static class get_RenderTargetsRequiredEventArgs
+    public static partial class get_RenderTargetsRequiredEventArgs
     {
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.Main.get_RenderTargetsRequiredEventArgs.OriginalMethodDelegate self, object @object, nint method);
@@ -247,9 +237,9 @@ public static partial class Main
     /// The save-location lookup returns a string, and this set carries that string through
     /// unchanged.
     /// </summary>
-    public static class get_SavePathEventArgs
+    public static partial class get_SavePathEventArgs
     {
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.Main.get_SavePathEventArgs.OriginalMethodDelegate self, object @object, nint method);
@@ -281,9 +271,9 @@ public static partial class Main
     /// The general scene-metrics set. It has the same shape and SceneMetrics return as the
     /// player-specific set above.
     /// </summary>
-    public static class get_SceneMetricsEventArgs
+    public static partial class get_SceneMetricsEventArgs
     {
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.Main.get_SceneMetricsEventArgs.OriginalMethodDelegate self, object @object, nint method);
@@ -313,18 +303,10 @@ public static partial class Main
     /// <summary>
     /// The screen-size set returns an XNA Point, holding a width and a height in whole pixels.
     /// </summary>
-    public static class get_ScreenSizeEventArgs
+    public static partial class get_ScreenSizeEventArgs
     {
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.get_ScreenSizeEventArgs.OriginalMethodDelegate self, object @object, nint method);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.get_ScreenSizeEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate global::Microsoft.Xna.Framework.Point orig_EndInvoke(global::HookEvents.Terraria.Main.get_ScreenSizeEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate global::Microsoft.Xna.Framework.Point orig_Invoke(global::HookEvents.Terraria.Main.get_ScreenSizeEventArgs.OriginalMethodDelegate self);
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void hook_ctor(global::On.HookEvents.Terraria.Main.get_ScreenSizeEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.get_ScreenSizeEventArgs.OriginalMethodDelegate self, object @object, nint method);
             [EditorBrowsable(EditorBrowsableState.Never)]
@@ -340,25 +322,12 @@ public static partial class Main
             public delegate global::Microsoft.Xna.Framework.Point hook_Invoke(global::On.HookEvents.Terraria.Main.get_ScreenSizeEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.get_ScreenSizeEventArgs.OriginalMethodDelegate self);
         }
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::HookEvents.Terraria.Main.get_ScreenSizeEventArgs self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_ctor(global::On.HookEvents.Terraria.Main.get_ScreenSizeEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.get_ScreenSizeEventArgs self);
     }
     public static partial class get_ShouldDrawInfoIconsHorizontallyEventArgs
     {
         public static partial class OriginalMethodDelegate
         {
-            /// <summary>
-            /// This set is declared partial. BeginInvoke here starts an asynchronous read of the
-            /// horizontal-icons flag, and only the EndInvoke below turns the resulting handle back
-            /// into the bool.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.get_ShouldDrawInfoIconsHorizontallyEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool orig_EndInvoke(global::HookEvents.Terraria.Main.get_ShouldDrawInfoIconsHorizontallyEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool orig_Invoke(global::HookEvents.Terraria.Main.get_ShouldDrawInfoIconsHorizontallyEventArgs.OriginalMethodDelegate self);
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void hook_ctor(global::On.HookEvents.Terraria.Main.get_ShouldDrawInfoIconsHorizontallyEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.get_ShouldDrawInfoIconsHorizontallyEventArgs.OriginalMethodDelegate self, object @object, nint method);
             [EditorBrowsable(EditorBrowsableState.Never)]

@@ -6,57 +6,6 @@ using Terraria.Localization;
 namespace On.HookEvents.Terraria {
 	public static partial class Main {
 		/// <summary>
-		/// The sender here is typed object, not Main, so a handler cannot read Main instance state
-		/// from it without a cast. Every hook in this class returns the event-args object, and
-		/// whatever it returns is what the caller receives. A handler that neither calls orig nor
-		/// builds its own args has nothing valid to return. Calling orig first and then changing
-		/// the result lets this handler extend the drawing instead of replacing it.
-		/// </summary>
-		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate global::HookEvents.Terraria.Main.DrawNPCDirect_FaelingEventArgs hook_InvokeDrawNPCDirect_Faeling(Main.orig_InvokeDrawNPCDirect_Faeling orig, object instanceAsSender, global::HookEvents.Terraria.Main.DrawNPCDirect_FaelingEventArgs.OriginalMethodDelegate originalMethod, global::Microsoft.Xna.Framework.Graphics.SpriteBatch mySpriteBatch, global::Terraria.NPC rCurrentNPC, global::Microsoft.Xna.Framework.Vector2 screenPos, int typeCache, global::Microsoft.Xna.Framework.Color npcColor, global::Microsoft.Xna.Framework.Vector2 halfSize, global::Microsoft.Xna.Framework.Graphics.SpriteEffects npcSpriteEffect);
-		/// <summary>
-		/// The three arm-frame ints arrive by value. Changing them inside the handler only changes
-		/// what is forwarded to orig; the caller's variables stay as they were.
-		/// </summary>
-		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate global::HookEvents.Terraria.Main.DrawNPCDirect_GetHallowBossArmFrameEventArgs hook_InvokeDrawNPCDirect_GetHallowBossArmFrame(Main.orig_InvokeDrawNPCDirect_GetHallowBossArmFrame orig, object instanceAsSender, global::HookEvents.Terraria.Main.DrawNPCDirect_GetHallowBossArmFrameEventArgs.OriginalMethodDelegate originalMethod, global::Terraria.NPC rCurrentNPC, int armFrame_Count, int armFrameToUseLeft, int armFrameToUseRight);
-		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate global::HookEvents.Terraria.Main.DrawNPCDirect_HallowBossEventArgs hook_InvokeDrawNPCDirect_HallowBoss(Main.orig_InvokeDrawNPCDirect_HallowBoss orig, object instanceAsSender, global::HookEvents.Terraria.Main.DrawNPCDirect_HallowBossEventArgs.OriginalMethodDelegate originalMethod, global::Microsoft.Xna.Framework.Graphics.SpriteBatch mySpriteBatch, global::Terraria.NPC rCurrentNPC, global::Microsoft.Xna.Framework.Vector2 screenPos, int typeCache, global::Microsoft.Xna.Framework.Color npcColor, global::Microsoft.Xna.Framework.Vector2 halfSize, global::Microsoft.Xna.Framework.Graphics.SpriteEffects npcSpriteEffect);
-		/// <summary>
-		/// Unlike the Faeling and HallowBoss hooks, this one types the sender as Main. It also
-		/// takes the NPC before the SpriteBatch, so a handler copied from the neighbouring hooks
-		/// must swap those two arguments when it forwards them to orig.
-		/// </summary>
-		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate global::HookEvents.Terraria.Main.DrawNPCDirect_QueenSlimeWingsEventArgs hook_InvokeDrawNPCDirect_QueenSlimeWings(Main.orig_InvokeDrawNPCDirect_QueenSlimeWings orig, global::Terraria.Main instanceAsSender, global::HookEvents.Terraria.Main.DrawNPCDirect_QueenSlimeWingsEventArgs.OriginalMethodDelegate originalMethod, global::Terraria.NPC rCurrentNPC, global::Microsoft.Xna.Framework.Graphics.SpriteBatch mySpriteBatch, global::Microsoft.Xna.Framework.Vector2 screenPos, global::Microsoft.Xna.Framework.Vector2 drawCenter, global::Microsoft.Xna.Framework.Color originColor);
-		/// <summary>
-		/// beforeDraw tells the handler which of two calls this is, one before the main sprite and
-		/// one after it. A handler that only draws or changes output for one phase must check this
-		/// flag. Otherwise it will act twice per NPC per frame.
-		/// </summary>
-		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate global::HookEvents.Terraria.Main.DrawNPCExtrasEventArgs hook_InvokeDrawNPCExtras(Main.orig_InvokeDrawNPCExtras orig, global::Terraria.Main instanceAsSender, global::HookEvents.Terraria.Main.DrawNPCExtrasEventArgs.OriginalMethodDelegate originalMethod, global::Terraria.NPC n, bool beforeDraw, float addHeight, float addY, global::Microsoft.Xna.Framework.Color npcColor, global::Microsoft.Xna.Framework.Vector2 halfSize, global::Microsoft.Xna.Framework.Graphics.SpriteEffects npcSpriteEffect, global::Microsoft.Xna.Framework.Vector2 screenPosition);
-		/// <summary>
-		/// The sender is object and the subject is typed Entity, not NPC. A handler must cast
-		/// before it uses NPC-only members, and the cast can fail for other Entity subtypes. x and
-		/// y are passed by value, so changing them here only affects what is forwarded to orig.
-		/// </summary>
-		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate global::HookEvents.Terraria.Main.DrawNPCHeadBossEventArgs hook_InvokeDrawNPCHeadBoss(Main.orig_InvokeDrawNPCHeadBoss orig, object instanceAsSender, global::HookEvents.Terraria.Main.DrawNPCHeadBossEventArgs.OriginalMethodDelegate originalMethod, global::Terraria.Entity theNPC, byte alpha, float headScale, float rotation, global::Microsoft.Xna.Framework.Graphics.SpriteEffects effects, int bossHeadId, float x, float y);
-		/// <summary>
-		/// This matches the boss-head hook in shape but has no rotation argument. Its flip argument
-		/// is called dir rather than effects, so handlers shared between the two hooks cannot
-		/// forward arguments in the same order.
-		/// </summary>
-		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate global::HookEvents.Terraria.Main.DrawNPCHeadFriendlyEventArgs hook_InvokeDrawNPCHeadFriendly(Main.orig_InvokeDrawNPCHeadFriendly orig, object instanceAsSender, global::HookEvents.Terraria.Main.DrawNPCHeadFriendlyEventArgs.OriginalMethodDelegate originalMethod, global::Terraria.Entity theNPC, byte alpha, float headScale, global::Microsoft.Xna.Framework.Graphics.SpriteEffects dir, int townHeadId, float x, float y);
-		/// <summary>
-		/// inventoryTop is a vertical position in the UI. Changing it before calling orig moves the
-		/// housing UI.
-		/// </summary>
-		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate global::HookEvents.Terraria.Main.DrawNPCHousesInUIEventArgs hook_InvokeDrawNPCHousesInUI(Main.orig_InvokeDrawNPCHousesInUI orig, global::Terraria.Main instanceAsSender, global::HookEvents.Terraria.Main.DrawNPCHousesInUIEventArgs.OriginalMethodDelegate originalMethod, int inventoryTop);
-		/// <summary>
 		/// This hook takes no arguments beyond the standard three. A handler that returns without
 		/// calling orig suppresses this drawing entirely.
 		/// </summary>

@@ -8,31 +8,8 @@ namespace On.HookEvents.Terraria
             /// Hooks for the top-level creature drawing delegate, which takes only the NPC and a
             /// behindTiles flag.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                /// <summary>
-                /// Deferred start; npc and behindTiles are the same as in Invoke, followed by the
-                /// standard callback and state.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(
-                    Main.DrawNPCEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig,
-                    global::HookEvents.Terraria.Main.DrawNPCEventArgs.OriginalMethodDelegate self,
-                    global::Terraria.NPC npc,
-                    bool behindTiles,
-                    System.AsyncCallback callback,
-                    object @object
-                );
-
-                /// <summary>
-                /// Finishes a deferred call; pass the result that the paired BeginInvoke returned.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(
-                    Main.DrawNPCEventArgs.OriginalMethodDelegate.orig_EndInvoke orig,
-                    global::HookEvents.Terraria.Main.DrawNPCEventArgs.OriginalMethodDelegate self,
-                    System.IAsyncResult result
-                );
 
                 /// <summary>
                 /// Hook on the direct call. behindTiles is a copy, so passing a different value to
@@ -66,27 +43,6 @@ namespace On.HookEvents.Terraria
                     global::HookEvents.Terraria.Main.DrawNPCEventArgs.OriginalMethodDelegate self,
                     object @object,
                     nint method
-                );
-
-                /// <summary>
-                /// The untouched deferred start.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(
-                    global::HookEvents.Terraria.Main.DrawNPCEventArgs.OriginalMethodDelegate self,
-                    global::Terraria.NPC npc,
-                    bool behindTiles,
-                    System.AsyncCallback callback,
-                    object @object
-                );
-
-                /// <summary>
-                /// The untouched deferred finish.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(
-                    global::HookEvents.Terraria.Main.DrawNPCEventArgs.OriginalMethodDelegate self,
-                    System.IAsyncResult result
                 );
 
                 /// <summary>

@@ -11,17 +11,10 @@ namespace On.HookEvents.Terraria {
 		#region Classes
 
 		public static partial class DebugCameraPanEventArgs {
-			#region Methods
-			#region OriginalMethodDelegates
-
-			public static partial class OriginalMethodDelegate {
-				#region Constructors
-
-				[global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.Main.DebugCameraPanEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-				#endregion
-			}
+#region Methods
+#region OriginalMethodDelegates
+#region Constructors
+#endregion
 
 			#endregion
 			#region HookDelegates
@@ -31,15 +24,8 @@ namespace On.HookEvents.Terraria {
 			/// </summary>
 			[global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void hook_ctor(global::On.HookEvents.Terraria.Main.DebugCameraPanEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.DebugCameraPanEventArgs self);
-
-			#endregion
-			#region OriginalMethodDelegates
-
-			/// <summary>
-			/// No arguments besides self, because the wrapped constructor takes none.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.Main.DebugCameraPanEventArgs self);
+#endregion
+#region OriginalMethodDelegates
 
 			#endregion
 			#endregion
@@ -51,7 +37,7 @@ namespace On.HookEvents.Terraria {
 		/// hook_ delegate takes that orig_ delegate first and the same arguments after it. A hook
 		/// that never calls orig replaces the routine outright.
 		/// </summary>
-		public static class Debug_PrettifyMapEventArgs {
+		public static partial class Debug_PrettifyMapEventArgs {
 			#region Methods
 			#region OriginalMethodDelegates
 
@@ -60,36 +46,10 @@ namespace On.HookEvents.Terraria {
 			/// constructor, Invoke, BeginInvoke and EndInvoke are the members every delegate type
 			/// carries, so each one can be intercepted here.
 			/// </summary>
-			public static class OriginalMethodDelegate {
-				#region Constructors
-
-				[global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.Main.Debug_PrettifyMapEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-				#endregion
-				#region Methods
-
-				/// <summary>
-				/// The asynchronous half of the delegate's Begin/End pattern. On .NET 9, calling
-				/// BeginInvoke on a delegate throws PlatformNotSupportedException, so a hook here
-				/// only takes effect if something reaches this member.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.Debug_PrettifyMapEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-
-				/// <summary>
-				/// Must receive the IAsyncResult that the matching BeginInvoke returned. With a
-				/// void Invoke, EndInvoke returns nothing.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.Debug_PrettifyMapEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-				/// <summary>
-				/// The synchronous call path. This is what runs whenever the wrapped delegate is
-				/// called normally.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_Invoke(global::HookEvents.Terraria.Main.Debug_PrettifyMapEventArgs.OriginalMethodDelegate self);
+			public static partial class OriginalMethodDelegate {
+#region Constructors
+#endregion
+#region Methods
 
 				#endregion
 				#region HookDelegates
@@ -131,15 +91,8 @@ namespace On.HookEvents.Terraria {
 			/// </summary>
 			[global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void hook_ctor(global::On.HookEvents.Terraria.Main.Debug_PrettifyMapEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.Debug_PrettifyMapEventArgs self);
-
-			#endregion
-			#region OriginalMethodDelegates
-
-			/// <summary>
-			/// Only self is passed because the wrapped constructor takes no arguments.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.Main.Debug_PrettifyMapEventArgs self);
+#endregion
+#region OriginalMethodDelegates
 
 			#endregion
 			#endregion
@@ -150,7 +103,7 @@ namespace On.HookEvents.Terraria {
 		/// follows the same rule: orig first, then the exact parameters of the orig_ delegate it
 		/// wraps.
 		/// </summary>
-		public static class DedServEventArgs {
+		public static partial class DedServEventArgs {
 			#region Methods
 			#region OriginalMethodDelegates
 
@@ -158,30 +111,10 @@ namespace On.HookEvents.Terraria {
 			/// Hooks on DedServEventArgs' own delegate type. Each targets one of the members every
 			/// delegate has.
 			/// </summary>
-			public static class OriginalMethodDelegate {
-				#region Constructors
-
-				/// <summary>
-				/// Takes the same target-plus-method-pointer pair as every delegate constructor.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.Main.DedServEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-				#endregion
-				#region Methods
-
-				[global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.DedServEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-
-				[global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.DedServEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-				/// <summary>
-				/// Takes no arguments besides self, so a hook can only choose whether and when to
-				/// run the original, not what it receives.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_Invoke(global::HookEvents.Terraria.Main.DedServEventArgs.OriginalMethodDelegate self);
+			public static partial class OriginalMethodDelegate {
+#region Constructors
+#endregion
+#region Methods
 
 				#endregion
 				#region HookDelegates
@@ -212,12 +145,8 @@ namespace On.HookEvents.Terraria {
 			/// </summary>
 			[global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void hook_ctor(global::On.HookEvents.Terraria.Main.DedServEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.DedServEventArgs self);
-
-			#endregion
-			#region OriginalMethodDelegates
-
-			[global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.Main.DedServEventArgs self);
+#endregion
+#region OriginalMethodDelegates
 
 			#endregion
 			#endregion
@@ -227,7 +156,7 @@ namespace On.HookEvents.Terraria {
 		/// Hook shapes for DedServ_SeedFlagsMenuEventArgs. These are built the same way as
 		/// DedServEventArgs, with a no-argument Invoke.
 		/// </summary>
-		public static class DedServ_SeedFlagsMenuEventArgs {
+		public static partial class DedServ_SeedFlagsMenuEventArgs {
 			#region Methods
 			#region OriginalMethodDelegates
 
@@ -235,23 +164,10 @@ namespace On.HookEvents.Terraria {
 			/// Hooks on the nested delegate of DedServ_SeedFlagsMenuEventArgs. They follow the same
 			/// orig-first rule.
 			/// </summary>
-			public static class OriginalMethodDelegate {
-				#region Constructors
-
-				[global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.Main.DedServ_SeedFlagsMenuEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-				#endregion
-				#region Methods
-
-				[global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.DedServ_SeedFlagsMenuEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-
-				[global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.DedServ_SeedFlagsMenuEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-				[global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_Invoke(global::HookEvents.Terraria.Main.DedServ_SeedFlagsMenuEventArgs.OriginalMethodDelegate self);
+			public static partial class OriginalMethodDelegate {
+#region Constructors
+#endregion
+#region Methods
 
 				#endregion
 				#region HookDelegates
@@ -280,12 +196,8 @@ namespace On.HookEvents.Terraria {
 
 			[global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void hook_ctor(global::On.HookEvents.Terraria.Main.DedServ_SeedFlagsMenuEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.DedServ_SeedFlagsMenuEventArgs self);
-
-			#endregion
-			#region OriginalMethodDelegates
-
-			[global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.Main.DedServ_SeedFlagsMenuEventArgs self);
+#endregion
+#region OriginalMethodDelegates
 
 			#endregion
 			#endregion
@@ -296,7 +208,7 @@ namespace On.HookEvents.Terraria {
 		/// ItemRarityColor and returns an Item, so hooks here can change both the input and the
 		/// result.
 		/// </summary>
-		public static class DisplayAndGetFakeItemEventArgs {
+		public static partial class DisplayAndGetFakeItemEventArgs {
 			#region Methods
 			#region OriginalMethodDelegates
 
@@ -304,11 +216,8 @@ namespace On.HookEvents.Terraria {
 			/// Hooks on the Item-returning delegate. Every Invoke and EndInvoke path here yields an
 			/// Item.
 			/// </summary>
-			public static class OriginalMethodDelegate {
-				#region Constructors
-
-				[global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.Main.DisplayAndGetFakeItemEventArgs.OriginalMethodDelegate self, object @object, nint method);
+			public static partial class OriginalMethodDelegate {
+#region Constructors
 
 				#endregion
 				#region Methods
@@ -368,15 +277,8 @@ namespace On.HookEvents.Terraria {
 
 			[global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void hook_ctor(global::On.HookEvents.Terraria.Main.DisplayAndGetFakeItemEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.DisplayAndGetFakeItemEventArgs self);
-
-			#endregion
-			#region OriginalMethodDelegates
-
-			/// <summary>
-			/// Only self is passed because the wrapped constructor has no parameters.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.Main.DisplayAndGetFakeItemEventArgs self);
+#endregion
+#region OriginalMethodDelegates
 
 			#endregion
 			#endregion
@@ -386,11 +288,11 @@ namespace On.HookEvents.Terraria {
 		/// Hook shapes for DoDebugFunctionsEventArgs. Its delegate takes no arguments and returns
 		/// void.
 		/// </summary>
-		public static class DoDebugFunctionsEventArgs {
+		public static partial class DoDebugFunctionsEventArgs {
 			#region Methods
 			#region OriginalMethodDelegates
 
-			public static class OriginalMethodDelegate {
+			public static partial class OriginalMethodDelegate {
 				#region Constructors
 
 				[global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -449,7 +351,7 @@ namespace On.HookEvents.Terraria {
 		/// <summary>
 		/// Hook shapes for DoDrawEventArgs. Its delegate receives an XNA GameTime on every call.
 		/// </summary>
-		public static class DoDrawEventArgs {
+		public static partial class DoDrawEventArgs {
 			#region Methods
 			#region OriginalMethodDelegates
 
@@ -457,11 +359,8 @@ namespace On.HookEvents.Terraria {
 			/// Hooks on DoDraw's nested delegate. Invoke and BeginInvoke both carry the GameTime
 			/// argument.
 			/// </summary>
-			public static class OriginalMethodDelegate {
-				#region Constructors
-
-				[global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.Main.DoDrawEventArgs.OriginalMethodDelegate self, object @object, nint method);
+			public static partial class OriginalMethodDelegate {
+#region Constructors
 
 				#endregion
 				#region Methods
@@ -499,26 +398,12 @@ namespace On.HookEvents.Terraria {
 				[global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void hook_Invoke(global::On.HookEvents.Terraria.Main.DoDrawEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.DoDrawEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.GameTime gameTime);
 
-				[global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_ctor(global::On.HookEvents.Terraria.Main.DoDrawEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.DoDrawEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
 				#endregion
 			}
-
-			#endregion
-			#region HookDelegates
-
-			/// <summary>
-			/// The constructor hook must call orig(self) for the constructor body to run.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_ctor(global::On.HookEvents.Terraria.Main.DoDrawEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.DoDrawEventArgs self);
-
-			#endregion
-			#region OriginalMethodDelegates
-
-			[global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.Main.DoDrawEventArgs self);
+#endregion
+#region HookDelegates
+#endregion
+#region OriginalMethodDelegates
 
 			#endregion
 			#endregion
@@ -528,27 +413,14 @@ namespace On.HookEvents.Terraria {
 		/// Hook shapes for DoDraw_DrawNPCsBehindTilesEventArgs. Its delegate takes no arguments and
 		/// returns void.
 		/// </summary>
-		public static class DoDraw_DrawNPCsBehindTilesEventArgs {
+		public static partial class DoDraw_DrawNPCsBehindTilesEventArgs {
 			#region Methods
 			#region OriginalMethodDelegates
 
-			public static class OriginalMethodDelegate {
-				#region Constructors
-
-				[global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.Main.DoDraw_DrawNPCsBehindTilesEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-				#endregion
-				#region Methods
-
-				[global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.DoDraw_DrawNPCsBehindTilesEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-
-				[global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.DoDraw_DrawNPCsBehindTilesEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-				[global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_Invoke(global::HookEvents.Terraria.Main.DoDraw_DrawNPCsBehindTilesEventArgs.OriginalMethodDelegate self);
+			public static partial class OriginalMethodDelegate {
+#region Constructors
+#endregion
+#region Methods
 
 				#endregion
 				#region HookDelegates
@@ -577,12 +449,8 @@ namespace On.HookEvents.Terraria {
 
 			[global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void hook_ctor(global::On.HookEvents.Terraria.Main.DoDraw_DrawNPCsBehindTilesEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.DoDraw_DrawNPCsBehindTilesEventArgs self);
-
-			#endregion
-			#region OriginalMethodDelegates
-
-			[global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.Main.DoDraw_DrawNPCsBehindTilesEventArgs self);
+#endregion
+#region OriginalMethodDelegates
 
 			#endregion
 			#endregion
@@ -592,27 +460,14 @@ namespace On.HookEvents.Terraria {
 		/// Hook shapes for DoDraw_DrawNPCsOverTilesEventArgs. They are built the same way as the
 		/// behind-tiles variant.
 		/// </summary>
-		public static class DoDraw_DrawNPCsOverTilesEventArgs {
+		public static partial class DoDraw_DrawNPCsOverTilesEventArgs {
 			#region Methods
 			#region OriginalMethodDelegates
 
-			public static class OriginalMethodDelegate {
-				#region Constructors
-
-				[global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.Main.DoDraw_DrawNPCsOverTilesEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-				#endregion
-				#region Methods
-
-				[global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.DoDraw_DrawNPCsOverTilesEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-
-				[global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.DoDraw_DrawNPCsOverTilesEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-				[global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_Invoke(global::HookEvents.Terraria.Main.DoDraw_DrawNPCsOverTilesEventArgs.OriginalMethodDelegate self);
+			public static partial class OriginalMethodDelegate {
+#region Constructors
+#endregion
+#region Methods
 
 				#endregion
 				#region HookDelegates
@@ -641,12 +496,8 @@ namespace On.HookEvents.Terraria {
 
 			[global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void hook_ctor(global::On.HookEvents.Terraria.Main.DoDraw_DrawNPCsOverTilesEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.DoDraw_DrawNPCsOverTilesEventArgs self);
-
-			#endregion
-			#region OriginalMethodDelegates
-
-			[global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.Main.DoDraw_DrawNPCsOverTilesEventArgs self);
+#endregion
+#region OriginalMethodDelegates
 
 			#endregion
 			#endregion
@@ -656,27 +507,14 @@ namespace On.HookEvents.Terraria {
 		/// Hook shapes for DoDraw_Tiles_NonSolidEventArgs. Its delegate takes no arguments and
 		/// returns void.
 		/// </summary>
-		public static class DoDraw_Tiles_NonSolidEventArgs {
+		public static partial class DoDraw_Tiles_NonSolidEventArgs {
 			#region Methods
 			#region OriginalMethodDelegates
 
-			public static class OriginalMethodDelegate {
-				#region Constructors
-
-				[global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.Main.DoDraw_Tiles_NonSolidEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-				#endregion
-				#region Methods
-
-				[global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.DoDraw_Tiles_NonSolidEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-
-				[global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.DoDraw_Tiles_NonSolidEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-				[global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_Invoke(global::HookEvents.Terraria.Main.DoDraw_Tiles_NonSolidEventArgs.OriginalMethodDelegate self);
+			public static partial class OriginalMethodDelegate {
+#region Constructors
+#endregion
+#region Methods
 
 				#endregion
 				#region HookDelegates
@@ -705,12 +543,8 @@ namespace On.HookEvents.Terraria {
 
 			[global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void hook_ctor(global::On.HookEvents.Terraria.Main.DoDraw_Tiles_NonSolidEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.DoDraw_Tiles_NonSolidEventArgs self);
-
-			#endregion
-			#region OriginalMethodDelegates
-
-			[global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.Main.DoDraw_Tiles_NonSolidEventArgs self);
+#endregion
+#region OriginalMethodDelegates
 
 			#endregion
 			#endregion

@@ -10,44 +10,6 @@ namespace On.HookEvents.Terraria
 {
     public static partial class Main
     {
-        /// <summary>
-        /// Every hook in this class follows one shape. It takes the orig delegate to fall through
-        /// to, the sender, and an OriginalMethodDelegate for the untouched engine routine, then the
-        /// routine's own arguments in their original order. It returns the matching EventArgs type
-        /// instead of the raw value, so a handler has to build or pass through an EventArgs rather
-        /// than return a bare result. Here the sender is typed as Terraria.Main because the hooked
-        /// member belongs to an instance. Where the sender is declared as object, handlers must not
-        /// assume it is a Main. The EditorBrowsable(Never) attribute on each delegate only hides it
-        /// from IntelliSense; it stays public and callable.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Main.get_RecommendedEquipmentAreaPushUpEventArgs hook_Invokeget_RecommendedEquipmentAreaPushUp(orig_Invokeget_RecommendedEquipmentAreaPushUp orig, global::Terraria.Main instanceAsSender, global::HookEvents.Terraria.Main.get_RecommendedEquipmentAreaPushUpEventArgs.OriginalMethodDelegate originalMethod);
-        /// <summary>
-        /// The sender is typed object here, unlike the members typed as Main, so a handler must
-        /// cast it or test its type before use.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Main.get_RenderTargetsRequiredEventArgs hook_Invokeget_RenderTargetsRequired(orig_Invokeget_RenderTargetsRequired orig, object instanceAsSender, global::HookEvents.Terraria.Main.get_RenderTargetsRequiredEventArgs.OriginalMethodDelegate originalMethod);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Main.get_SavePathEventArgs hook_Invokeget_SavePath(orig_Invokeget_SavePath orig, object instanceAsSender, global::HookEvents.Terraria.Main.get_SavePathEventArgs.OriginalMethodDelegate originalMethod);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Main.get_SceneMetricsEventArgs hook_Invokeget_SceneMetrics(orig_Invokeget_SceneMetrics orig, object instanceAsSender, global::HookEvents.Terraria.Main.get_SceneMetricsEventArgs.OriginalMethodDelegate originalMethod);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Main.get_ScreenSizeEventArgs hook_Invokeget_ScreenSize(orig_Invokeget_ScreenSize orig, object instanceAsSender, global::HookEvents.Terraria.Main.get_ScreenSizeEventArgs.OriginalMethodDelegate originalMethod);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Main.get_ShouldDrawInfoIconsHorizontallyEventArgs hook_Invokeget_ShouldDrawInfoIconsHorizontally(orig_Invokeget_ShouldDrawInfoIconsHorizontally orig, object instanceAsSender, global::HookEvents.Terraria.Main.get_ShouldDrawInfoIconsHorizontallyEventArgs.OriginalMethodDelegate originalMethod);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Main.get_ShouldPVPDrawEventArgs hook_Invokeget_ShouldPVPDraw(orig_Invokeget_ShouldPVPDraw orig, object instanceAsSender, global::HookEvents.Terraria.Main.get_ShouldPVPDrawEventArgs.OriginalMethodDelegate originalMethod);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Main.get_ShouldPlayRainbowBoulderMusicEventArgs hook_Invokeget_ShouldPlayRainbowBoulderMusic(orig_Invokeget_ShouldPlayRainbowBoulderMusic orig, object instanceAsSender, global::HookEvents.Terraria.Main.get_ShouldPlayRainbowBoulderMusicEventArgs.OriginalMethodDelegate originalMethod);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Main.get_ShouldTeamSelectDrawEventArgs hook_Invokeget_ShouldTeamSelectDraw(orig_Invokeget_ShouldTeamSelectDraw orig, object instanceAsSender, global::HookEvents.Terraria.Main.get_ShouldTeamSelectDrawEventArgs.OriginalMethodDelegate originalMethod);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Main.get_SmartCursorIsUsedEventArgs hook_Invokeget_SmartCursorIsUsed(orig_Invokeget_SmartCursorIsUsed orig, object instanceAsSender, global::HookEvents.Terraria.Main.get_SmartCursorIsUsedEventArgs.OriginalMethodDelegate originalMethod);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Main.get_SmartCursorWantedEventArgs hook_Invokeget_SmartCursorWanted(orig_Invokeget_SmartCursorWanted orig, object instanceAsSender, global::HookEvents.Terraria.Main.get_SmartCursorWantedEventArgs.OriginalMethodDelegate originalMethod);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Main.get_ThickMouseEventArgs hook_Invokeget_ThickMouse(orig_Invokeget_ThickMouse orig, object instanceAsSender, global::HookEvents.Terraria.Main.get_ThickMouseEventArgs.OriginalMethodDelegate originalMethod);
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::HookEvents.Terraria.Main.get_TransformEventArgs hook_Invokeget_Transform(orig_Invokeget_Transform orig, object instanceAsSender, global::HookEvents.Terraria.Main.get_TransformEventArgs.OriginalMethodDelegate originalMethod);
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -241,41 +203,11 @@ namespace On.HookEvents.Terraria
                 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.hslToRgb_Single_Single_Single_ByteEventArgs.OriginalMethodDelegate self, float Hue, float Saturation, float Luminosity, byte a, global::System.AsyncCallback callback, object @object);
                 /// <summary>
-                /// The IAsyncResult given to EndInvoke must be the one returned by the matching
-                /// BeginInvoke on the same delegate. The Color it returns is the conversion result,
-                /// the same type that hook_Invoke returns.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::Microsoft.Xna.Framework.Color hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.hslToRgb_Single_Single_Single_ByteEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                /// <summary>
-                /// This hooks the call on the OriginalMethodDelegate object itself, not the Main
-                /// method behind it. It runs whenever a handler or the event args invoke the stored
-                /// original conversion. If it returns without calling orig, the original hsl-to-rgb
-                /// code does not run for that call. The four parameters keep the names and order of
-                /// the hooked method, with alpha last as a byte.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::Microsoft.Xna.Framework.Color hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.hslToRgb_Single_Single_Single_ByteEventArgs.OriginalMethodDelegate self, float Hue, float Saturation, float Luminosity, byte a);
-                /// <summary>
-                /// A delegate constructor always takes the target object and a native method
-                /// pointer. The target is null for a static method, and the IntPtr is the function
-                /// pointer the runtime binds. Replacing this hook without calling orig leaves the
-                /// delegate unbound, and any later Invoke on it would fail.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.hslToRgb_Single_Single_Single_ByteEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-                /// <summary>
                 /// This is the orig signature a hook_BeginInvoke receives. It mirrors that hook
                 /// minus its own orig parameter, so the two lists must change together.
                 /// </summary>
                 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.hslToRgb_Single_Single_Single_ByteEventArgs.OriginalMethodDelegate self, float Hue, float Saturation, float Luminosity, byte a, global::System.AsyncCallback callback, object @object);
-                /// <summary>
-                /// This is the orig passed to hook_EndInvoke, with the same shape minus the orig
-                /// parameter.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::Microsoft.Xna.Framework.Color orig_EndInvoke(global::HookEvents.Terraria.Main.hslToRgb_Single_Single_Single_ByteEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
             }
         }
     }

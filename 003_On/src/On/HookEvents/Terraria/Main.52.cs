@@ -43,7 +43,7 @@ namespace On.HookEvents.Terraria
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate CanPauseGameEventArgs orig_InvokeCanPauseGame(
             global::System.Object instanceAsSender,
-            CanPauseGameEventArgs.OriginalMethodDelegate originalMethod);
+            global::HookEvents.Terraria.Main.CanPauseGameEventArgs.OriginalMethodDelegate originalMethod);
         /// <summary>
         /// The return type is the event args object, not the method's own result, so any result or
         /// cancel state travels back to the caller inside that object.
@@ -51,7 +51,7 @@ namespace On.HookEvents.Terraria
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate CanPlayCreditsRollEventArgs orig_InvokeCanPlayCreditsRoll(
             global::System.Object instanceAsSender,
-            CanPlayCreditsRollEventArgs.OriginalMethodDelegate originalMethod);
+            global::HookEvents.Terraria.Main.CanPlayCreditsRollEventArgs.OriginalMethodDelegate originalMethod);
         /// <summary>
         /// Parameter order must match the hooked method's signature exactly: type first, then
         /// ignoreDelay. Swapping the two would give a delegate that no longer binds to the target.
@@ -59,7 +59,7 @@ namespace On.HookEvents.Terraria
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate CanStartInvasionEventArgs orig_InvokeCanStartInvasion(
             global::System.Object instanceAsSender,
-            CanStartInvasionEventArgs.OriginalMethodDelegate originalMethod,
+            global::HookEvents.Terraria.Main.CanStartInvasionEventArgs.OriginalMethodDelegate originalMethod,
             global::System.Int32 type,
             global::System.Boolean ignoreDelay);
         /// <summary>
@@ -69,7 +69,7 @@ namespace On.HookEvents.Terraria
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate CancelClothesWindowEventArgs orig_InvokeCancelClothesWindow(
             global::System.Object instanceAsSender,
-            CancelClothesWindowEventArgs.OriginalMethodDelegate originalMethod,
+            global::HookEvents.Terraria.Main.CancelClothesWindowEventArgs.OriginalMethodDelegate originalMethod,
             global::System.Boolean quiet);
         /// <summary>
         /// This has the same shape as the clothes window hook: sender, original, then quiet.
@@ -77,12 +77,12 @@ namespace On.HookEvents.Terraria
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate CancelHairWindowEventArgs orig_InvokeCancelHairWindow(
             global::System.Object instanceAsSender,
-            CancelHairWindowEventArgs.OriginalMethodDelegate originalMethod,
+            global::HookEvents.Terraria.Main.CancelHairWindowEventArgs.OriginalMethodDelegate originalMethod,
             global::System.Boolean quiet);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate CanceledGivingServerPasswordEventArgs orig_InvokeCanceledGivingServerPassword(
             global::System.Object instanceAsSender,
-            CanceledGivingServerPasswordEventArgs.OriginalMethodDelegate originalMethod);
+            global::HookEvents.Terraria.Main.CanceledGivingServerPasswordEventArgs.OriginalMethodDelegate originalMethod);
         /// <summary>
         /// strengthOverride is a nullable float, so a handler must handle both null and a value
         /// before it reads .Value, or it will throw on null.
@@ -90,13 +90,13 @@ namespace On.HookEvents.Terraria
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate ChangeRainEventArgs orig_InvokeChangeRain(
             global::System.Object instanceAsSender,
-            ChangeRainEventArgs.OriginalMethodDelegate originalMethod,
+            global::HookEvents.Terraria.Main.ChangeRainEventArgs.OriginalMethodDelegate originalMethod,
             global::System.Boolean instant,
             global::System.Nullable<global::System.Single> strengthOverride);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate CheckBossIndexesEventArgs orig_InvokeCheckBossIndexes(
             global::System.Object instanceAsSender,
-            CheckBossIndexesEventArgs.OriginalMethodDelegate originalMethod);
+            global::HookEvents.Terraria.Main.CheckBossIndexesEventArgs.OriginalMethodDelegate originalMethod);
         /// <summary>
         /// The sender here is typed as global::Terraria.Main rather than Object, so handlers get
         /// the instance without a cast. Keep this type in step with the hooked method, or binding
@@ -105,50 +105,50 @@ namespace On.HookEvents.Terraria
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate CheckBunnyEventArgs orig_InvokeCheckBunny(
             global::Terraria.Main instanceAsSender,
-            CheckBunnyEventArgs.OriginalMethodDelegate originalMethod);
+            global::HookEvents.Terraria.Main.CheckBunnyEventArgs.OriginalMethodDelegate originalMethod);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate CheckForMoonEventsScoreDisplayEventArgs orig_InvokeCheckForMoonEventsScoreDisplay(
             global::System.Object instanceAsSender,
-            CheckForMoonEventsScoreDisplayEventArgs.OriginalMethodDelegate originalMethod);
+            global::HookEvents.Terraria.Main.CheckForMoonEventsScoreDisplayEventArgs.OriginalMethodDelegate originalMethod);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate CheckForMoonEventsStartingTemporarySeasonsEventArgs orig_InvokeCheckForMoonEventsStartingTemporarySeasons(
             global::System.Object instanceAsSender,
-            CheckForMoonEventsStartingTemporarySeasonsEventArgs.OriginalMethodDelegate originalMethod);
+            global::HookEvents.Terraria.Main.CheckForMoonEventsStartingTemporarySeasonsEventArgs.OriginalMethodDelegate originalMethod);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate CheckInvasionProgressDisplayEventArgs orig_InvokeCheckInvasionProgressDisplay(
             global::System.Object instanceAsSender,
-            CheckInvasionProgressDisplayEventArgs.OriginalMethodDelegate originalMethod);
+            global::HookEvents.Terraria.Main.CheckInvasionProgressDisplayEventArgs.OriginalMethodDelegate originalMethod);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate ClampScreenPositionToWorldEventArgs orig_InvokeClampScreenPositionToWorld(
             global::System.Object instanceAsSender,
-            ClampScreenPositionToWorldEventArgs.OriginalMethodDelegate originalMethod);
+            global::HookEvents.Terraria.Main.ClampScreenPositionToWorldEventArgs.OriginalMethodDelegate originalMethod);
         /// <summary>
         /// The sender is typed as Main, as with the other instance-bound hooks here.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate ClearCachedTileDrawsEventArgs orig_InvokeClearCachedTileDraws(
             global::Terraria.Main instanceAsSender,
-            ClearCachedTileDrawsEventArgs.OriginalMethodDelegate originalMethod);
+            global::HookEvents.Terraria.Main.ClearCachedTileDrawsEventArgs.OriginalMethodDelegate originalMethod);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate ClearHoverItemEventArgs orig_InvokeClearHoverItem(
             global::System.Object instanceAsSender,
-            ClearHoverItemEventArgs.OriginalMethodDelegate originalMethod);
+            global::HookEvents.Terraria.Main.ClearHoverItemEventArgs.OriginalMethodDelegate originalMethod);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate ClearPendingPlayerSelectCallbacksEventArgs orig_InvokeClearPendingPlayerSelectCallbacks(
             global::System.Object instanceAsSender,
-            ClearPendingPlayerSelectCallbacksEventArgs.OriginalMethodDelegate originalMethod);
+            global::HookEvents.Terraria.Main.ClearPendingPlayerSelectCallbacksEventArgs.OriginalMethodDelegate originalMethod);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate ClearSmartInteractEventArgs orig_InvokeClearSmartInteract(
             global::System.Object instanceAsSender,
-            ClearSmartInteractEventArgs.OriginalMethodDelegate originalMethod);
+            global::HookEvents.Terraria.Main.ClearSmartInteractEventArgs.OriginalMethodDelegate originalMethod);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate ClearVisualPostProcessEffectsEventArgs orig_InvokeClearVisualPostProcessEffects(
             global::System.Object instanceAsSender,
-            ClearVisualPostProcessEffectsEventArgs.OriginalMethodDelegate originalMethod);
+            global::HookEvents.Terraria.Main.ClearVisualPostProcessEffectsEventArgs.OriginalMethodDelegate originalMethod);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate ClearWorldSeedFlagsEventArgs orig_InvokeClearWorldSeedFlags(
             global::System.Object instanceAsSender,
-            ClearWorldSeedFlagsEventArgs.OriginalMethodDelegate originalMethod);
+            global::HookEvents.Terraria.Main.ClearWorldSeedFlagsEventArgs.OriginalMethodDelegate originalMethod);
         /// <summary>
         /// Client initialization is hooked with a Main sender. Replacing the call without invoking
         /// originalMethod skips all of the original setup.
@@ -156,16 +156,16 @@ namespace On.HookEvents.Terraria
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate ClientInitializeEventArgs orig_InvokeClientInitialize(
             global::Terraria.Main instanceAsSender,
-            ClientInitializeEventArgs.OriginalMethodDelegate originalMethod);
+            global::HookEvents.Terraria.Main.ClientInitializeEventArgs.OriginalMethodDelegate originalMethod);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate CloseNPCChatOrSignEventArgs orig_InvokeCloseNPCChatOrSign(
             global::System.Object instanceAsSender,
-            CloseNPCChatOrSignEventArgs.OriginalMethodDelegate originalMethod,
+            global::HookEvents.Terraria.Main.CloseNPCChatOrSignEventArgs.OriginalMethodDelegate originalMethod,
             global::System.Boolean quiet);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate ClosePlayerChatEventArgs orig_InvokeClosePlayerChat(
             global::System.Object instanceAsSender,
-            ClosePlayerChatEventArgs.OriginalMethodDelegate originalMethod);
+            global::HookEvents.Terraria.Main.ClosePlayerChatEventArgs.OriginalMethodDelegate originalMethod);
         /// <summary>
         /// The adapter comes from the XNA graphics API and is passed straight through to the
         /// original.
@@ -173,7 +173,7 @@ namespace On.HookEvents.Terraria
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate CollectDisplayResolutionsFromAdapterEventArgs orig_InvokeCollectDisplayResolutionsFromAdapter(
             global::System.Object instanceAsSender,
-            CollectDisplayResolutionsFromAdapterEventArgs.OriginalMethodDelegate originalMethod,
+            global::HookEvents.Terraria.Main.CollectDisplayResolutionsFromAdapterEventArgs.OriginalMethodDelegate originalMethod,
             global::Microsoft.Xna.Framework.Graphics.GraphicsAdapter adapter);
         /// <summary>
         /// Two floats are passed in this order: screenY, then screenHeight. Forwarding them swapped
@@ -182,13 +182,13 @@ namespace On.HookEvents.Terraria
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate ComputeScAdjEventArgs orig_InvokeComputeScAdj(
             global::System.Object instanceAsSender,
-            ComputeScAdjEventArgs.OriginalMethodDelegate originalMethod,
+            global::HookEvents.Terraria.Main.ComputeScAdjEventArgs.OriginalMethodDelegate originalMethod,
             global::System.Single screenY,
             global::System.Single screenHeight);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate ConsumeAllMainThreadActionsEventArgs orig_InvokeConsumeAllMainThreadActions(
             global::System.Object instanceAsSender,
-            ConsumeAllMainThreadActionsEventArgs.OriginalMethodDelegate originalMethod);
+            global::HookEvents.Terraria.Main.ConsumeAllMainThreadActionsEventArgs.OriginalMethodDelegate originalMethod);
         /// <summary>
         /// This receives the content source plus two path strings. path and fullPath are both
         /// strings, so passing them in the wrong order compiles without error.
@@ -196,7 +196,7 @@ namespace On.HookEvents.Terraria
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate ContentFileUpdatedEventArgs orig_InvokeContentFileUpdated(
             global::Terraria.Main instanceAsSender,
-            ContentFileUpdatedEventArgs.OriginalMethodDelegate originalMethod,
+            global::HookEvents.Terraria.Main.ContentFileUpdatedEventArgs.OriginalMethodDelegate originalMethod,
             global::ReLogic.Content.Sources.IContentSource contentSource,
             global::System.String path,
             global::System.String fullPath);
@@ -207,7 +207,7 @@ namespace On.HookEvents.Terraria
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate ConvertFromSafeArgumentEventArgs orig_InvokeConvertFromSafeArgument(
             global::System.Object instanceAsSender,
-            ConvertFromSafeArgumentEventArgs.OriginalMethodDelegate originalMethod,
+            global::HookEvents.Terraria.Main.ConvertFromSafeArgumentEventArgs.OriginalMethodDelegate originalMethod,
             global::System.String arg);
         /// <summary>
         /// The paint id is passed as an Int32 together with two bool flags, which are distinguished
@@ -216,14 +216,14 @@ namespace On.HookEvents.Terraria
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate ConvertPaintIdToTileShaderIndexEventArgs orig_InvokeConvertPaintIdToTileShaderIndex(
             global::System.Object instanceAsSender,
-            ConvertPaintIdToTileShaderIndexEventArgs.OriginalMethodDelegate originalMethod,
+            global::HookEvents.Terraria.Main.ConvertPaintIdToTileShaderIndexEventArgs.OriginalMethodDelegate originalMethod,
             global::System.Int32 paintIndexOnTile,
             global::System.Boolean isUsedForPaintingGrass,
             global::System.Boolean useWallShaderHacks);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate ConvertToSafeArgumentEventArgs orig_InvokeConvertToSafeArgument(
             global::System.Object instanceAsSender,
-            ConvertToSafeArgumentEventArgs.OriginalMethodDelegate originalMethod,
+            global::HookEvents.Terraria.Main.ConvertToSafeArgumentEventArgs.OriginalMethodDelegate originalMethod,
             global::System.String arg);
         /// <summary>
         /// The recipe, the result item and quickCraft are passed through. The handler receives the
@@ -232,23 +232,23 @@ namespace On.HookEvents.Terraria
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate CraftItem_GrantItemEventArgs orig_InvokeCraftItem_GrantItem(
             global::System.Object instanceAsSender,
-            CraftItem_GrantItemEventArgs.OriginalMethodDelegate originalMethod,
+            global::HookEvents.Terraria.Main.CraftItem_GrantItemEventArgs.OriginalMethodDelegate originalMethod,
             global::Terraria.Recipe recipe,
             global::Terraria.Item result,
             global::System.Boolean quickCraft);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate CreateGoToMenuEventEventArgs orig_InvokeCreateGoToMenuEvent(
             global::System.Object instanceAsSender,
-            CreateGoToMenuEventEventArgs.OriginalMethodDelegate originalMethod,
+            global::HookEvents.Terraria.Main.CreateGoToMenuEventEventArgs.OriginalMethodDelegate originalMethod,
             global::System.Int32 menu);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate CursorColorEventArgs orig_InvokeCursorColor(
             global::System.Object instanceAsSender,
-            CursorColorEventArgs.OriginalMethodDelegate originalMethod);
+            global::HookEvents.Terraria.Main.CursorColorEventArgs.OriginalMethodDelegate originalMethod);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate CursorHasSpaceToCraftRecipeEventArgs orig_InvokeCursorHasSpaceToCraftRecipe(
             global::System.Object instanceAsSender,
-            CursorHasSpaceToCraftRecipeEventArgs.OriginalMethodDelegate originalMethod,
+            global::HookEvents.Terraria.Main.CursorHasSpaceToCraftRecipeEventArgs.OriginalMethodDelegate originalMethod,
             global::Terraria.Recipe currentRecipe);
         /// <summary>
         /// CycleClothingStyle and CycleClothingStyle_Inner share an identical signature. Hooking
@@ -257,28 +257,28 @@ namespace On.HookEvents.Terraria
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate CycleClothingStyleEventArgs orig_InvokeCycleClothingStyle(
             global::System.Object instanceAsSender,
-            CycleClothingStyleEventArgs.OriginalMethodDelegate originalMethod,
+            global::HookEvents.Terraria.Main.CycleClothingStyleEventArgs.OriginalMethodDelegate originalMethod,
             global::Terraria.Player plr);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate CycleClothingStyle_InnerEventArgs orig_InvokeCycleClothingStyle_Inner(
             global::System.Object instanceAsSender,
-            CycleClothingStyle_InnerEventArgs.OriginalMethodDelegate originalMethod,
+            global::HookEvents.Terraria.Main.CycleClothingStyle_InnerEventArgs.OriginalMethodDelegate originalMethod,
             global::Terraria.Player plr);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate CycleFrameSkipModeEventArgs orig_InvokeCycleFrameSkipMode(
             global::System.Object instanceAsSender,
-            CycleFrameSkipModeEventArgs.OriginalMethodDelegate originalMethod);
+            global::HookEvents.Terraria.Main.CycleFrameSkipModeEventArgs.OriginalMethodDelegate originalMethod);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate CycleNPCPortraitModeEventArgs orig_InvokeCycleNPCPortraitMode(
             global::System.Object instanceAsSender,
-            CycleNPCPortraitModeEventArgs.OriginalMethodDelegate originalMethod);
+            global::HookEvents.Terraria.Main.CycleNPCPortraitModeEventArgs.OriginalMethodDelegate originalMethod);
         /// <summary>
         /// offset is an Int32 taken next to plr, and its sign is passed on without change.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate CycleVoiceStyleEventArgs orig_InvokeCycleVoiceStyle(
             global::System.Object instanceAsSender,
-            CycleVoiceStyleEventArgs.OriginalMethodDelegate originalMethod,
+            global::HookEvents.Terraria.Main.CycleVoiceStyleEventArgs.OriginalMethodDelegate originalMethod,
             global::Terraria.Player plr,
             global::System.Int32 offset);
         /// <summary>
@@ -287,7 +287,7 @@ namespace On.HookEvents.Terraria
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate DamageVarEventArgs orig_InvokeDamageVar(
             global::System.Object instanceAsSender,
-            DamageVarEventArgs.OriginalMethodDelegate originalMethod,
+            global::HookEvents.Terraria.Main.DamageVarEventArgs.OriginalMethodDelegate originalMethod,
             global::System.Single dmg,
             global::System.Single luck);
         /// <summary>
@@ -297,7 +297,7 @@ namespace On.HookEvents.Terraria
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate DebugCameraPanEventArgs orig_InvokeDebugCameraPan(
             global::System.Object instanceAsSender,
-            DebugCameraPanEventArgs.OriginalMethodDelegate originalMethod,
+            global::HookEvents.Terraria.Main.DebugCameraPanEventArgs.OriginalMethodDelegate originalMethod,
             global::System.Boolean left,
             global::System.Boolean right,
             global::System.Boolean up,
@@ -305,7 +305,7 @@ namespace On.HookEvents.Terraria
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate Debug_PrettifyMapEventArgs orig_InvokeDebug_PrettifyMap(
             global::Terraria.Main instanceAsSender,
-            Debug_PrettifyMapEventArgs.OriginalMethodDelegate originalMethod);
+            global::HookEvents.Terraria.Main.Debug_PrettifyMapEventArgs.OriginalMethodDelegate originalMethod);
         /// <summary>
         /// This is the dedicated server entry point, with a Main sender. A handler that never calls
         /// originalMethod replaces the whole server path.
@@ -313,27 +313,27 @@ namespace On.HookEvents.Terraria
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate DedServEventArgs orig_InvokeDedServ(
             global::Terraria.Main instanceAsSender,
-            DedServEventArgs.OriginalMethodDelegate originalMethod);
+            global::HookEvents.Terraria.Main.DedServEventArgs.OriginalMethodDelegate originalMethod);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate DedServ_SeedFlagsMenuEventArgs orig_InvokeDedServ_SeedFlagsMenu(
             global::System.Object instanceAsSender,
-            DedServ_SeedFlagsMenuEventArgs.OriginalMethodDelegate originalMethod);
+            global::HookEvents.Terraria.Main.DedServ_SeedFlagsMenuEventArgs.OriginalMethodDelegate originalMethod);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate DisplayAndGetFakeItemEventArgs orig_InvokeDisplayAndGetFakeItem(
             global::System.Object instanceAsSender,
-            DisplayAndGetFakeItemEventArgs.OriginalMethodDelegate originalMethod,
+            global::HookEvents.Terraria.Main.DisplayAndGetFakeItemEventArgs.OriginalMethodDelegate originalMethod,
             global::Terraria.Enums.ItemRarityColor color);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate DoDebugFunctionsEventArgs orig_InvokeDoDebugFunctions(
             global::Terraria.Main instanceAsSender,
-            DoDebugFunctionsEventArgs.OriginalMethodDelegate originalMethod);
+            global::HookEvents.Terraria.Main.DoDebugFunctionsEventArgs.OriginalMethodDelegate originalMethod);
         /// <summary>
         /// Draw hooks that take a Main sender receive the XNA GameTime for the current frame.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate DoDrawEventArgs orig_InvokeDoDraw(
             global::Terraria.Main instanceAsSender,
-            DoDrawEventArgs.OriginalMethodDelegate originalMethod,
+            global::HookEvents.Terraria.Main.DoDrawEventArgs.OriginalMethodDelegate originalMethod,
             global::Microsoft.Xna.Framework.GameTime gameTime);
         /// <summary>
         /// The DoDraw_ sub-step hooks below each cover one stage of drawing. Skipping
@@ -342,19 +342,19 @@ namespace On.HookEvents.Terraria
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate DoDraw_DrawNPCsBehindTilesEventArgs orig_InvokeDoDraw_DrawNPCsBehindTiles(
             global::Terraria.Main instanceAsSender,
-            DoDraw_DrawNPCsBehindTilesEventArgs.OriginalMethodDelegate originalMethod);
+            global::HookEvents.Terraria.Main.DoDraw_DrawNPCsBehindTilesEventArgs.OriginalMethodDelegate originalMethod);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate DoDraw_DrawNPCsOverTilesEventArgs orig_InvokeDoDraw_DrawNPCsOverTiles(
             global::Terraria.Main instanceAsSender,
-            DoDraw_DrawNPCsOverTilesEventArgs.OriginalMethodDelegate originalMethod);
+            global::HookEvents.Terraria.Main.DoDraw_DrawNPCsOverTilesEventArgs.OriginalMethodDelegate originalMethod);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate DoDraw_Tiles_NonSolidEventArgs orig_InvokeDoDraw_Tiles_NonSolid(
             global::Terraria.Main instanceAsSender,
-            DoDraw_Tiles_NonSolidEventArgs.OriginalMethodDelegate originalMethod);
+            global::HookEvents.Terraria.Main.DoDraw_Tiles_NonSolidEventArgs.OriginalMethodDelegate originalMethod);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate DoDraw_Tiles_SolidEventArgs orig_InvokeDoDraw_Tiles_Solid(
             global::Terraria.Main instanceAsSender,
-            DoDraw_Tiles_SolidEventArgs.OriginalMethodDelegate originalMethod);
+            global::HookEvents.Terraria.Main.DoDraw_Tiles_SolidEventArgs.OriginalMethodDelegate originalMethod);
         /// <summary>
         /// Unlike the other DoDraw_ hooks, this one has an Object sender, so no Main instance is
         /// typed here.
@@ -362,27 +362,27 @@ namespace On.HookEvents.Terraria
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate DoDraw_UpdateCameraPositionEventArgs orig_InvokeDoDraw_UpdateCameraPosition(
             global::System.Object instanceAsSender,
-            DoDraw_UpdateCameraPositionEventArgs.OriginalMethodDelegate originalMethod);
+            global::HookEvents.Terraria.Main.DoDraw_UpdateCameraPositionEventArgs.OriginalMethodDelegate originalMethod);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate DoDraw_WallsAndBlacksEventArgs orig_InvokeDoDraw_WallsAndBlacks(
             global::Terraria.Main instanceAsSender,
-            DoDraw_WallsAndBlacksEventArgs.OriginalMethodDelegate originalMethod);
+            global::HookEvents.Terraria.Main.DoDraw_WallsAndBlacksEventArgs.OriginalMethodDelegate originalMethod);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate DoDraw_WallsTilesNPCsEventArgs orig_InvokeDoDraw_WallsTilesNPCs(
             global::Terraria.Main instanceAsSender,
-            DoDraw_WallsTilesNPCsEventArgs.OriginalMethodDelegate originalMethod);
+            global::HookEvents.Terraria.Main.DoDraw_WallsTilesNPCsEventArgs.OriginalMethodDelegate originalMethod);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate DoDraw_WaterfallsEventArgs orig_InvokeDoDraw_Waterfalls(
             global::Terraria.Main instanceAsSender,
-            DoDraw_WaterfallsEventArgs.OriginalMethodDelegate originalMethod);
+            global::HookEvents.Terraria.Main.DoDraw_WaterfallsEventArgs.OriginalMethodDelegate originalMethod);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate DoNPCPortraitHopEventArgs orig_InvokeDoNPCPortraitHop(
             global::System.Object instanceAsSender,
-            DoNPCPortraitHopEventArgs.OriginalMethodDelegate originalMethod);
+            global::HookEvents.Terraria.Main.DoNPCPortraitHopEventArgs.OriginalMethodDelegate originalMethod);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate DoScrollingInInventoryEventArgs orig_InvokeDoScrollingInInventory(
             global::System.Object instanceAsSender,
-            DoScrollingInInventoryEventArgs.OriginalMethodDelegate originalMethod);
+            global::HookEvents.Terraria.Main.DoScrollingInInventoryEventArgs.OriginalMethodDelegate originalMethod);
         /// <summary>
         /// The two DoStatefulTickSound overloads are told apart only by the suffix, Boolean or
         /// Int32. The suffix must stay in line with the parameter types so that each delegate
@@ -391,7 +391,7 @@ namespace On.HookEvents.Terraria
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate DoStatefulTickSound_BooleanByRef_BooleanEventArgs orig_InvokeDoStatefulTickSound_BooleanByRef_Boolean(
             global::System.Object instanceAsSender,
-            DoStatefulTickSound_BooleanByRef_BooleanEventArgs.OriginalMethodDelegate originalMethod,
+            global::HookEvents.Terraria.Main.DoStatefulTickSound_BooleanByRef_BooleanEventArgs.OriginalMethodDelegate originalMethod,
             global::System.Boolean flag,
             global::System.Boolean state);
         /// <summary>
@@ -401,7 +401,7 @@ namespace On.HookEvents.Terraria
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate DoStatefulTickSound_Int32ByRef_Int32EventArgs orig_InvokeDoStatefulTickSound_Int32ByRef_Int32(
             global::System.Object instanceAsSender,
-            DoStatefulTickSound_Int32ByRef_Int32EventArgs.OriginalMethodDelegate originalMethod,
+            global::HookEvents.Terraria.Main.DoStatefulTickSound_Int32ByRef_Int32EventArgs.OriginalMethodDelegate originalMethod,
             global::System.Int32 flag,
             global::System.Int32 state);
         /// <summary>
@@ -411,12 +411,12 @@ namespace On.HookEvents.Terraria
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate DoUpdateEventArgs orig_InvokeDoUpdate(
             global::Terraria.Main instanceAsSender,
-            DoUpdateEventArgs.OriginalMethodDelegate originalMethod,
+            global::HookEvents.Terraria.Main.DoUpdateEventArgs.OriginalMethodDelegate originalMethod,
             global::Microsoft.Xna.Framework.GameTime gameTime);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate DoUpdateInWorldEventArgs orig_InvokeDoUpdateInWorld(
             global::Terraria.Main instanceAsSender,
-            DoUpdateInWorldEventArgs.OriginalMethodDelegate originalMethod);
+            global::HookEvents.Terraria.Main.DoUpdateInWorldEventArgs.OriginalMethodDelegate originalMethod);
         /// <summary>
         /// DoUpdateInWorld and its _Inner variant share a signature. Handlers on both run for one
         /// update if the outer method calls the inner one.
@@ -424,15 +424,15 @@ namespace On.HookEvents.Terraria
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate DoUpdateInWorld_InnerEventArgs orig_InvokeDoUpdateInWorld_Inner(
             global::Terraria.Main instanceAsSender,
-            DoUpdateInWorld_InnerEventArgs.OriginalMethodDelegate originalMethod);
+            global::HookEvents.Terraria.Main.DoUpdateInWorld_InnerEventArgs.OriginalMethodDelegate originalMethod);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate DoUpdate_AltEnter_ToggleFullscreenEventArgs orig_InvokeDoUpdate_AltEnter_ToggleFullscreen(
             global::System.Object instanceAsSender,
-            DoUpdate_AltEnter_ToggleFullscreenEventArgs.OriginalMethodDelegate originalMethod);
+            global::HookEvents.Terraria.Main.DoUpdate_AltEnter_ToggleFullscreenEventArgs.OriginalMethodDelegate originalMethod);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate DoUpdate_AnimateBackgroundsEventArgs orig_InvokeDoUpdate_AnimateBackgrounds(
             global::System.Object instanceAsSender,
-            DoUpdate_AnimateBackgroundsEventArgs.OriginalMethodDelegate originalMethod);
+            global::HookEvents.Terraria.Main.DoUpdate_AnimateBackgroundsEventArgs.OriginalMethodDelegate originalMethod);
         /// <summary>
         /// bgSet is an array reference, so a handler that changes its elements changes what the
         /// original sees, because no copy is made by the delegate.
@@ -440,13 +440,13 @@ namespace On.HookEvents.Terraria
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate DoUpdate_AnimateBackgrounds_UpdateForestEventArgs orig_InvokeDoUpdate_AnimateBackgrounds_UpdateForest(
             global::System.Object instanceAsSender,
-            DoUpdate_AnimateBackgrounds_UpdateForestEventArgs.OriginalMethodDelegate originalMethod,
+            global::HookEvents.Terraria.Main.DoUpdate_AnimateBackgrounds_UpdateForestEventArgs.OriginalMethodDelegate originalMethod,
             global::System.Int32 bgIndex,
             global::System.Int32[] bgSet);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate DoUpdate_AnimateCursorColorsEventArgs orig_InvokeDoUpdate_AnimateCursorColors(
             global::System.Object instanceAsSender,
-            DoUpdate_AnimateCursorColorsEventArgs.OriginalMethodDelegate originalMethod);
+            global::HookEvents.Terraria.Main.DoUpdate_AnimateCursorColorsEventArgs.OriginalMethodDelegate originalMethod);
         /// <summary>
         /// Among the DoUpdate_Animate hooks, only this one and the waterfalls hook take a Main
         /// sender. The rest take Object.
@@ -454,58 +454,30 @@ namespace On.HookEvents.Terraria
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate DoUpdate_AnimateDiscoRGBEventArgs orig_InvokeDoUpdate_AnimateDiscoRGB(
             global::Terraria.Main instanceAsSender,
-            DoUpdate_AnimateDiscoRGBEventArgs.OriginalMethodDelegate originalMethod);
+            global::HookEvents.Terraria.Main.DoUpdate_AnimateDiscoRGBEventArgs.OriginalMethodDelegate originalMethod);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate DoUpdate_AnimateItemIconsEventArgs orig_InvokeDoUpdate_AnimateItemIcons(
             global::System.Object instanceAsSender,
-            DoUpdate_AnimateItemIconsEventArgs.OriginalMethodDelegate originalMethod);
+            global::HookEvents.Terraria.Main.DoUpdate_AnimateItemIconsEventArgs.OriginalMethodDelegate originalMethod);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate DoUpdate_AnimateTileGlowsEventArgs orig_InvokeDoUpdate_AnimateTileGlows(
             global::System.Object instanceAsSender,
-            DoUpdate_AnimateTileGlowsEventArgs.OriginalMethodDelegate originalMethod);
+            global::HookEvents.Terraria.Main.DoUpdate_AnimateTileGlowsEventArgs.OriginalMethodDelegate originalMethod);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate DoUpdate_AnimateVisualPlayerAuraEventArgs orig_InvokeDoUpdate_AnimateVisualPlayerAura(
             global::System.Object instanceAsSender,
-            DoUpdate_AnimateVisualPlayerAuraEventArgs.OriginalMethodDelegate originalMethod);
+            global::HookEvents.Terraria.Main.DoUpdate_AnimateVisualPlayerAuraEventArgs.OriginalMethodDelegate originalMethod);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate DoUpdate_AnimateWallsEventArgs orig_InvokeDoUpdate_AnimateWalls(
             global::System.Object instanceAsSender,
-            DoUpdate_AnimateWallsEventArgs.OriginalMethodDelegate originalMethod);
+            global::HookEvents.Terraria.Main.DoUpdate_AnimateWallsEventArgs.OriginalMethodDelegate originalMethod);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate DoUpdate_AnimateWaterfallsEventArgs orig_InvokeDoUpdate_AnimateWaterfalls(
             global::Terraria.Main instanceAsSender,
-            DoUpdate_AnimateWaterfallsEventArgs.OriginalMethodDelegate originalMethod);
+            global::HookEvents.Terraria.Main.DoUpdate_AnimateWaterfallsEventArgs.OriginalMethodDelegate originalMethod);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate DoUpdate_AutoSaveEventArgs orig_InvokeDoUpdate_AutoSave(
             global::System.Object instanceAsSender,
-            DoUpdate_AutoSaveEventArgs.OriginalMethodDelegate originalMethod);
-        /// <summary>
-        /// The key toggle hooks from here on take no arguments beyond the sender and original. Not
-        /// calling originalMethod stops that toggle entirely.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate DoUpdate_Enter_ToggleChatEventArgs orig_InvokeDoUpdate_Enter_ToggleChat(
-            global::System.Object instanceAsSender,
-            DoUpdate_Enter_ToggleChatEventArgs.OriginalMethodDelegate originalMethod);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate DoUpdate_F10_ToggleFPSEventArgs orig_InvokeDoUpdate_F10_ToggleFPS(
-            global::System.Object instanceAsSender,
-            DoUpdate_F10_ToggleFPSEventArgs.OriginalMethodDelegate originalMethod);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate DoUpdate_F11_ToggleUIEventArgs orig_InvokeDoUpdate_F11_ToggleUI(
-            global::System.Object instanceAsSender,
-            DoUpdate_F11_ToggleUIEventArgs.OriginalMethodDelegate originalMethod);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate DoUpdate_F7_ToggleGraphicsDiagnosticsEventArgs orig_InvokeDoUpdate_F7_ToggleGraphicsDiagnostics(
-            global::System.Object instanceAsSender,
-            DoUpdate_F7_ToggleGraphicsDiagnosticsEventArgs.OriginalMethodDelegate originalMethod);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate DoUpdate_F8_ToggleNetDiagnosticsEventArgs orig_InvokeDoUpdate_F8_ToggleNetDiagnostics(
-            global::System.Object instanceAsSender,
-            DoUpdate_F8_ToggleNetDiagnosticsEventArgs.OriginalMethodDelegate originalMethod);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate DoUpdate_F9_ToggleLightingEventArgs orig_InvokeDoUpdate_F9_ToggleLighting(
-            global::System.Object instanceAsSender,
-            DoUpdate_F9_ToggleLightingEventArgs.OriginalMethodDelegate originalMethod);
+            global::HookEvents.Terraria.Main.DoUpdate_AutoSaveEventArgs.OriginalMethodDelegate originalMethod);
     }
 }

@@ -277,37 +277,5 @@ namespace On.HookEvents.Terraria
         public delegate global::HookEvents.Terraria.Main.get_LocalPlayerCreativeTrackerEventArgs orig_Invokeget_LocalPlayerCreativeTracker(object instanceAsSender, global::HookEvents.Terraria.Main.get_LocalPlayerCreativeTrackerEventArgs.OriginalMethodDelegate originalMethod);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate global::HookEvents.Terraria.Main.get_MouseDisplayItemEventArgs orig_Invokeget_MouseDisplayItem(object instanceAsSender, global::HookEvents.Terraria.Main.get_MouseDisplayItemEventArgs.OriginalMethodDelegate originalMethod);
-        /// <summary>
-        /// MouseScreen and MouseWorld are distinct getters with distinct event args. A handler for
-        /// one does not see reads of the other.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Main.get_MouseScreenEventArgs orig_Invokeget_MouseScreen(object instanceAsSender, global::HookEvents.Terraria.Main.get_MouseScreenEventArgs.OriginalMethodDelegate originalMethod);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Main.get_MouseWorldEventArgs orig_Invokeget_MouseWorld(object instanceAsSender, global::HookEvents.Terraria.Main.get_MouseWorldEventArgs.OriginalMethodDelegate originalMethod);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Main.get_NoFunctionalSurfaceEventArgs orig_Invokeget_NoFunctionalSurface(object instanceAsSender, global::HookEvents.Terraria.Main.get_NoFunctionalSurfaceEventArgs.OriginalMethodDelegate originalMethod);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Main.get_PlayerSceneMetricsEventArgs orig_Invokeget_PlayerSceneMetrics(object instanceAsSender, global::HookEvents.Terraria.Main.get_PlayerSceneMetricsEventArgs.OriginalMethodDelegate originalMethod);
-        /// <summary>
-        /// This getter's sender is typed as Main, unlike the object-typed get_ hooks around it. A
-        /// shared handler written for object senders will not bind here.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Main.get_RecommendedEquipmentAreaPushUpEventArgs orig_Invokeget_RecommendedEquipmentAreaPushUp(global::Terraria.Main instanceAsSender, global::HookEvents.Terraria.Main.get_RecommendedEquipmentAreaPushUpEventArgs.OriginalMethodDelegate originalMethod);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Main.get_RenderTargetsRequiredEventArgs orig_Invokeget_RenderTargetsRequired(object instanceAsSender, global::HookEvents.Terraria.Main.get_RenderTargetsRequiredEventArgs.OriginalMethodDelegate originalMethod);
-        /// <summary>
-        /// Every read of this getter goes through the hook, so a handler that returns a different
-        /// value changes the path seen by all callers.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Main.get_SavePathEventArgs orig_Invokeget_SavePath(object instanceAsSender, global::HookEvents.Terraria.Main.get_SavePathEventArgs.OriginalMethodDelegate originalMethod);
-        /// <summary>
-        /// SceneMetrics and PlayerSceneMetrics above are separate getters. Hooking one leaves reads
-        /// of the other unaffected.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Main.get_SceneMetricsEventArgs orig_Invokeget_SceneMetrics(object instanceAsSender, global::HookEvents.Terraria.Main.get_SceneMetricsEventArgs.OriginalMethodDelegate originalMethod);
     }
 }

@@ -13,7 +13,7 @@ public static partial class Main
     /// Hook points for the event-argument type behind the scale matrix and for its nested
     /// OriginalMethodDelegate. Each event's add and remove attach and detach a handler at runtime.
     /// </summary>
-    public static class get_UIScaleMatrixEventArgs
+    public static partial class get_UIScaleMatrixEventArgs
     {
         /// <summary>
         /// Hooks the event-argument type's own constructor, so an attached handler wraps each
@@ -35,7 +35,7 @@ public static partial class Main
         /// Applies the same pattern to the delegate type nested in the event-argument class,
         /// covering its constructor and its Invoke, BeginInvoke and EndInvoke.
         /// </summary>
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             public static event hook_ctor ctor
             {
@@ -70,69 +70,14 @@ public static partial class Main
                 add => HookEndpointManager.Add<hook_EndInvoke>(typeof(TargetMain.get_UIScaleMatrixEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(IAsyncResult) }, null), value);
                 remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(TargetMain.get_UIScaleMatrixEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(IAsyncResult) }, null), value);
             }
-
-            /// <summary>
-            /// These delegates are hidden from editor completion because they only give the events
-            /// above their signatures. Mods attach through those events rather than by naming these
-            /// types.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, TargetMain.get_UIScaleMatrixEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-
-            /// <summary>
-            /// EndInvoke returns the same Matrix type that Invoke returns, so a handler that
-            /// replaces the result must produce a Matrix.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate Matrix hook_EndInvoke(orig_EndInvoke orig, TargetMain.get_UIScaleMatrixEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-            /// <summary>
-            /// The handler receives orig first and the delegate instance as self. Returning without
-            /// calling orig keeps the original Invoke from running and from producing its Matrix.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate Matrix hook_Invoke(orig_Invoke orig, TargetMain.get_UIScaleMatrixEventArgs.OriginalMethodDelegate self);
-
-            /// <summary>
-            /// Constructor hooks return void. The real construction runs only when the handler
-            /// calls orig, passing on the self, object and method it received.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, TargetMain.get_UIScaleMatrixEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-            /// <summary>
-            /// Each orig_ delegate is the matching hook_ signature without its leading orig
-            /// parameter. When a parameter changes in one, change it in the other.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult orig_BeginInvoke(TargetMain.get_UIScaleMatrixEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate Matrix orig_EndInvoke(TargetMain.get_UIScaleMatrixEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate Matrix orig_Invoke(TargetMain.get_UIScaleMatrixEventArgs.OriginalMethodDelegate self);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(TargetMain.get_UIScaleMatrixEventArgs.OriginalMethodDelegate self, object @object, nint method);
         }
-
-        /// <summary>
-        /// self is the instance under construction. The handler sees it before or after the
-        /// original body runs, depending on where it calls orig.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, TargetMain.get_UIScaleMatrixEventArgs self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(TargetMain.get_UIScaleMatrixEventArgs self);
     }
 
     /// <summary>
     /// Mirrors the scale-matrix hooks, except that Invoke and EndInvoke here return float rather
     /// than Matrix.
     /// </summary>
-    public static class get_UIScaleWantedEventArgs
+    public static partial class get_UIScaleWantedEventArgs
     {
         public static event hook_ctor ctor
         {
@@ -140,7 +85,7 @@ public static partial class Main
             remove => HookEndpointManager.Remove<hook_ctor>(typeof(TargetMain.get_UIScaleWantedEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
         }
 
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             public static event hook_ctor ctor
             {
@@ -165,47 +110,13 @@ public static partial class Main
                 add => HookEndpointManager.Add<hook_EndInvoke>(typeof(TargetMain.get_UIScaleWantedEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(IAsyncResult) }, null), value);
                 remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(TargetMain.get_UIScaleWantedEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(IAsyncResult) }, null), value);
             }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, TargetMain.get_UIScaleWantedEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-
-            /// <summary>
-            /// float has to match the return type of Invoke on the wanted-value delegate, or the
-            /// hook and the target will disagree on the result.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate float hook_EndInvoke(orig_EndInvoke orig, TargetMain.get_UIScaleWantedEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate float hook_Invoke(orig_Invoke orig, TargetMain.get_UIScaleWantedEventArgs.OriginalMethodDelegate self);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, TargetMain.get_UIScaleWantedEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult orig_BeginInvoke(TargetMain.get_UIScaleWantedEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate float orig_EndInvoke(TargetMain.get_UIScaleWantedEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate float orig_Invoke(TargetMain.get_UIScaleWantedEventArgs.OriginalMethodDelegate self);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(TargetMain.get_UIScaleWantedEventArgs.OriginalMethodDelegate self, object @object, nint method);
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, TargetMain.get_UIScaleWantedEventArgs self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(TargetMain.get_UIScaleWantedEventArgs self);
     }
 
     /// <summary>
     /// Same layout as the wanted-value hooks, with float results from Invoke and EndInvoke.
     /// </summary>
-    public static class get_UIScaleEventArgs
+    public static partial class get_UIScaleEventArgs
     {
         public static event hook_ctor ctor
         {
@@ -213,7 +124,7 @@ public static partial class Main
             remove => HookEndpointManager.Remove<hook_ctor>(typeof(TargetMain.get_UIScaleEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
         }
 
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             public static event hook_ctor ctor
             {
@@ -238,37 +149,7 @@ public static partial class Main
                 add => HookEndpointManager.Add<hook_EndInvoke>(typeof(TargetMain.get_UIScaleEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(IAsyncResult) }, null), value);
                 remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(TargetMain.get_UIScaleEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(IAsyncResult) }, null), value);
             }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, TargetMain.get_UIScaleEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate float hook_EndInvoke(orig_EndInvoke orig, TargetMain.get_UIScaleEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate float hook_Invoke(orig_Invoke orig, TargetMain.get_UIScaleEventArgs.OriginalMethodDelegate self);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, TargetMain.get_UIScaleEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult orig_BeginInvoke(TargetMain.get_UIScaleEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate float orig_EndInvoke(TargetMain.get_UIScaleEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate float orig_Invoke(TargetMain.get_UIScaleEventArgs.OriginalMethodDelegate self);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(TargetMain.get_UIScaleEventArgs.OriginalMethodDelegate self, object @object, nint method);
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, TargetMain.get_UIScaleEventArgs self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(TargetMain.get_UIScaleEventArgs self);
     }
 
     public static partial class set_UIScaleEventArgs

@@ -48,10 +48,6 @@ namespace On.HookEvents.Terraria {
                     // lambda with the same body does not match.
                     remove => HookEndpointManager.Remove<hook_Invoke>(typeof(global::HookEvents.Terraria.Main.set_UIScaleEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(float)}, null), value);
                 }
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.set_UIScaleEventArgs.OriginalMethodDelegate self, float value, System.AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.set_UIScaleEventArgs.OriginalMethodDelegate self, float value, System.AsyncCallback callback, object @object);
                 /// <summary>
                 /// BeginInvoke and EndInvoke form the asynchronous call pair. The callback runs on
                 /// completion, and the object is caller state returned through the IAsyncResult.
@@ -60,10 +56,6 @@ namespace On.HookEvents.Terraria {
                     add => HookEndpointManager.Add<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.set_UIScaleEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(float), typeof(System.AsyncCallback), typeof(object)}, null), value);
                     remove => HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.set_UIScaleEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(float), typeof(System.AsyncCallback), typeof(object)}, null), value);
                 }
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.set_UIScaleEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.set_UIScaleEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
                 /// <summary>
                 /// EndInvoke receives the IAsyncResult produced by BeginInvoke. Here it returns
                 /// nothing, because the hooked Invoke takes a float and returns void.
@@ -79,15 +71,7 @@ namespace On.HookEvents.Terraria {
         /// Hook points for the event-argument object used by the maximum interface scale getter and
         /// for the delegate it carries.
         /// </summary>
-        public static class get_UIScaleMaxEventArgs {
-            /// <summary>
-            /// EditorBrowsable(Never) only hides these delegate types from IntelliSense. They stay
-            /// public, and handlers need them as the parameter types of the events below.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.get_UIScaleMaxEventArgs self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.get_UIScaleMaxEventArgs self);
+        public static partial class get_UIScaleMaxEventArgs {
             public static event hook_ctor ctor {
                 // An empty Type[] selects the parameterless instance constructor. NonPublic in the
                 // flags lets it match even when that constructor is not public.
@@ -98,11 +82,7 @@ namespace On.HookEvents.Terraria {
             /// Members here target the delegate type nested in the event-argument class, not the
             /// class itself. Its Invoke takes no arguments and returns a float.
             /// </summary>
-            public static class OriginalMethodDelegate {
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.get_UIScaleMaxEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.get_UIScaleMaxEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
+            public static partial class OriginalMethodDelegate {
                 public static event hook_ctor ctor {
                     // A delegate constructor takes the target object and a native pointer to the
                     // method. The Type[] {object, IntPtr} selects exactly that constructor. A
@@ -111,10 +91,6 @@ namespace On.HookEvents.Terraria {
                     add => HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.Main.get_UIScaleMaxEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(object), typeof(IntPtr)}, null), value);
                     remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.Main.get_UIScaleMaxEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(object), typeof(IntPtr)}, null), value);
                 }
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.Single orig_Invoke(global::HookEvents.Terraria.Main.get_UIScaleMaxEventArgs.OriginalMethodDelegate self);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.Single hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.get_UIScaleMaxEventArgs.OriginalMethodDelegate self);
                 /// <summary>
                 /// Whatever the handler returns becomes the result of Invoke. A handler that never
                 /// calls orig has to produce the float itself.
@@ -123,18 +99,10 @@ namespace On.HookEvents.Terraria {
                     add => HookEndpointManager.Add<hook_Invoke>(typeof(global::HookEvents.Terraria.Main.get_UIScaleMaxEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
                     remove => HookEndpointManager.Remove<hook_Invoke>(typeof(global::HookEvents.Terraria.Main.get_UIScaleMaxEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
                 }
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.get_UIScaleMaxEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.get_UIScaleMaxEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
                 public static event hook_BeginInvoke BeginInvoke {
                     add => HookEndpointManager.Add<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.get_UIScaleMaxEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(System.AsyncCallback), typeof(object)}, null), value);
                     remove => HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.get_UIScaleMaxEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(System.AsyncCallback), typeof(object)}, null), value);
                 }
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.Single orig_EndInvoke(global::HookEvents.Terraria.Main.get_UIScaleMaxEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.Single hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.get_UIScaleMaxEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
                 public static event hook_EndInvoke EndInvoke {
                     add => HookEndpointManager.Add<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.get_UIScaleMaxEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(System.IAsyncResult)}, null), value);
                     remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.get_UIScaleMaxEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(System.IAsyncResult)}, null), value);
@@ -146,11 +114,7 @@ namespace On.HookEvents.Terraria {
         /// Hook points for the event-argument object used by the render-target requirement getter
         /// and for its boolean-returning delegate.
         /// </summary>
-        public static class get_RenderTargetsRequiredEventArgs {
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.get_RenderTargetsRequiredEventArgs self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.get_RenderTargetsRequiredEventArgs self);
+        public static partial class get_RenderTargetsRequiredEventArgs {
             /// <summary>
             /// The ctor hook fires once for every event-argument object created, before orig
             /// initialises it. Anything read from self ahead of calling orig is still at its
@@ -164,19 +128,11 @@ namespace On.HookEvents.Terraria {
             /// Its Invoke takes no arguments and returns a bool, so the Invoke and EndInvoke hooks
             /// below share that return type.
             /// </summary>
-            public static class OriginalMethodDelegate {
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.get_RenderTargetsRequiredEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.get_RenderTargetsRequiredEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
+            public static partial class OriginalMethodDelegate {
                 public static event hook_ctor ctor {
                     add => HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.Main.get_RenderTargetsRequiredEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(object), typeof(IntPtr)}, null), value);
                     remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.Main.get_RenderTargetsRequiredEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(object), typeof(IntPtr)}, null), value);
                 }
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.Boolean orig_Invoke(global::HookEvents.Terraria.Main.get_RenderTargetsRequiredEventArgs.OriginalMethodDelegate self);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.Boolean hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.get_RenderTargetsRequiredEventArgs.OriginalMethodDelegate self);
                 /// <summary>
                 /// As with the scale maximum, the handler's bool is what callers of Invoke receive.
                 /// Skipping orig means the handler decides the answer alone.
@@ -185,18 +141,10 @@ namespace On.HookEvents.Terraria {
                     add => HookEndpointManager.Add<hook_Invoke>(typeof(global::HookEvents.Terraria.Main.get_RenderTargetsRequiredEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
                     remove => HookEndpointManager.Remove<hook_Invoke>(typeof(global::HookEvents.Terraria.Main.get_RenderTargetsRequiredEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
                 }
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.get_RenderTargetsRequiredEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.get_RenderTargetsRequiredEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
                 public static event hook_BeginInvoke BeginInvoke {
                     add => HookEndpointManager.Add<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.get_RenderTargetsRequiredEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(System.AsyncCallback), typeof(object)}, null), value);
                     remove => HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.get_RenderTargetsRequiredEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(System.AsyncCallback), typeof(object)}, null), value);
                 }
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.Boolean orig_EndInvoke(global::HookEvents.Terraria.Main.get_RenderTargetsRequiredEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.Boolean hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.get_RenderTargetsRequiredEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
                 public static event hook_EndInvoke EndInvoke {
                     add => HookEndpointManager.Add<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.get_RenderTargetsRequiredEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(System.IAsyncResult)}, null), value);
                     remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.get_RenderTargetsRequiredEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(System.IAsyncResult)}, null), value);

@@ -35,18 +35,6 @@ public static partial class Main {
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.get_IsItRainingEventArgs.OriginalMethodDelegate self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool orig_EndInvoke(global::HookEvents.Terraria.Main.get_IsItRainingEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-            /// <summary>
-            /// EndInvoke returns the same bool as Invoke, so a hook can replace the value handed
-            /// back for an earlier BeginInvoke.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.get_IsItRainingEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.get_IsItRainingEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.get_IsItRainingEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
             public static event hook_EndInvoke EndInvoke {
                 // The explicit parameter type array selects the EndInvoke taking a single
                 // IAsyncResult. If nothing matches, GetMethod returns null rather than throwing.
@@ -62,11 +50,7 @@ public static partial class Main {
     /// Events on this class detour the get_ThickMouseEventArgs constructor and every member of its
     /// OriginalMethodDelegate.
     /// </summary>
-    public static class get_ThickMouseEventArgs {
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::HookEvents.Terraria.Main.get_ThickMouseEventArgs self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.get_ThickMouseEventArgs self);
+    public static partial class get_ThickMouseEventArgs {
         /// <summary>
         /// Subscribing detours the event-args constructor. A hook that never calls orig leaves the
         /// original constructor body unrun for that instance.
@@ -81,23 +65,7 @@ public static partial class Main {
         /// Every event here resolves its target by reflection on each add and each remove, with no
         /// caching between calls.
         /// </summary>
-        public static class OriginalMethodDelegate {
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.get_ThickMouseEventArgs.OriginalMethodDelegate self, object @object, nint method);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.get_ThickMouseEventArgs.OriginalMethodDelegate self, object @object, nint method);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool orig_Invoke(global::HookEvents.Terraria.Main.get_ThickMouseEventArgs.OriginalMethodDelegate self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.get_ThickMouseEventArgs.OriginalMethodDelegate self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool orig_EndInvoke(global::HookEvents.Terraria.Main.get_ThickMouseEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.get_ThickMouseEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.get_ThickMouseEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.get_ThickMouseEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
+        public static partial class OriginalMethodDelegate {
             public static event hook_ctor ctor {
                 // A delegate constructor takes the target object and a native function pointer, so
                 // the parameter types are object and nint. Any other list would match no
@@ -129,11 +97,7 @@ public static partial class Main {
     /// Same layout as get_ThickMouseEventArgs, targeting get_GamepadDisableCursorItemIconEventArgs
     /// and its OriginalMethodDelegate.
     /// </summary>
-    public static class get_GamepadDisableCursorItemIconEventArgs {
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::HookEvents.Terraria.Main.get_GamepadDisableCursorItemIconEventArgs self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.get_GamepadDisableCursorItemIconEventArgs self);
+    public static partial class get_GamepadDisableCursorItemIconEventArgs {
         /// <summary>
         /// Hooks the parameterless constructor, so a hook's orig_ctor takes only self.
         /// </summary>
@@ -141,23 +105,7 @@ public static partial class Main {
             add => HookEndpointManager.Add(typeof(global::HookEvents.Terraria.Main.get_GamepadDisableCursorItemIconEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             remove => HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.Main.get_GamepadDisableCursorItemIconEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
         }
-        public static class OriginalMethodDelegate {
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.get_GamepadDisableCursorItemIconEventArgs.OriginalMethodDelegate self, object @object, nint method);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.get_GamepadDisableCursorItemIconEventArgs.OriginalMethodDelegate self, object @object, nint method);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool orig_Invoke(global::HookEvents.Terraria.Main.get_GamepadDisableCursorItemIconEventArgs.OriginalMethodDelegate self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.get_GamepadDisableCursorItemIconEventArgs.OriginalMethodDelegate self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool orig_EndInvoke(global::HookEvents.Terraria.Main.get_GamepadDisableCursorItemIconEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.get_GamepadDisableCursorItemIconEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.get_GamepadDisableCursorItemIconEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.get_GamepadDisableCursorItemIconEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
+        public static partial class OriginalMethodDelegate {
             /// <summary>
             /// The object and nint parameter types must match the delegate constructor exactly, or
             /// no constructor is found.
@@ -199,21 +147,6 @@ public static partial class Main {
             remove => HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.Main.get_SavePathEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
         }
         public static partial class OriginalMethodDelegate {
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.get_SavePathEventArgs.OriginalMethodDelegate self, object @object, nint method);
-            /// <summary>
-            /// Hooks here return string, matching the string result of this delegate's Invoke,
-            /// where the other event-args classes return bool.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate string hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.get_SavePathEventArgs.OriginalMethodDelegate self);
-            /// <summary>
-            /// EndInvoke yields the same result type as Invoke, so this hook also returns string.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate string hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.get_SavePathEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.get_SavePathEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
             /// <summary>
             /// Matched by the object and nint pair of the delegate constructor, like the other
             /// OriginalMethodDelegate classes.

@@ -130,10 +130,8 @@ namespace On.HookEvents.Terraria
         /// This class declares its own constructor hook delegates next to the constructor event.
         /// The hook_ctor named in the event is therefore the one directly above it.
         /// </summary>
-        public static class get_NoFunctionalSurfaceEventArgs
+        public static partial class get_NoFunctionalSurfaceEventArgs
         {
-            [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.get_NoFunctionalSurfaceEventArgs self);
-            [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_ctor(global::HookEvents.Terraria.Main.get_NoFunctionalSurfaceEventArgs self);
             /// <summary>
             /// Subscribing with += attaches a detour and -= detaches it. Removal receives only the
             /// reflected method and the handler, so pass the same delegate instance that was added.
@@ -156,14 +154,8 @@ namespace On.HookEvents.Terraria
             /// This follows the same member set and lookup rules as the delegate hooks for the
             /// journey-mode getter. Only the owning type in each typeof differs.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                /// <summary>
-                /// orig_ctor mirrors the delegate constructor with self prepended. hook_ctor adds
-                /// orig in front of that, so the argument order is orig, self, object, method.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_ctor(global::HookEvents.Terraria.Main.get_NoFunctionalSurfaceEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.get_NoFunctionalSurfaceEventArgs.OriginalMethodDelegate self, object @object, nint method);
                 public static event hook_ctor ctor
                 {
                     add
@@ -177,8 +169,6 @@ namespace On.HookEvents.Terraria
                         HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.Main.get_NoFunctionalSurfaceEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(object), typeof(nint)], null), value);
                     }
                 }
-                [EditorBrowsable(EditorBrowsableState.Never)] public delegate bool orig_Invoke(global::HookEvents.Terraria.Main.get_NoFunctionalSurfaceEventArgs.OriginalMethodDelegate self);
-                [EditorBrowsable(EditorBrowsableState.Never)] public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.get_NoFunctionalSurfaceEventArgs.OriginalMethodDelegate self);
                 public static event hook_Invoke Invoke
                 {
                     add
@@ -190,8 +180,6 @@ namespace On.HookEvents.Terraria
                         HookEndpointManager.Remove<hook_Invoke>(typeof(global::HookEvents.Terraria.Main.get_NoFunctionalSurfaceEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [], null), value);
                     }
                 }
-                [EditorBrowsable(EditorBrowsableState.Never)] public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.get_NoFunctionalSurfaceEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)] public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.get_NoFunctionalSurfaceEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
                 public static event hook_BeginInvoke BeginInvoke
                 {
                     add
@@ -203,8 +191,6 @@ namespace On.HookEvents.Terraria
                         HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.get_NoFunctionalSurfaceEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(global::System.AsyncCallback), typeof(object)], null), value);
                     }
                 }
-                [EditorBrowsable(EditorBrowsableState.Never)] public delegate bool orig_EndInvoke(global::HookEvents.Terraria.Main.get_NoFunctionalSurfaceEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)] public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.get_NoFunctionalSurfaceEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
                 public static event hook_EndInvoke EndInvoke
                 {
                     add
@@ -222,10 +208,9 @@ namespace On.HookEvents.Terraria
         /// These are hooks for the event-argument type of the hardcore-death-survival getter. They
         /// are laid out exactly like the functional-surface block above.
         /// </summary>
-        public static class get_surviveHardcoreDeathEventArgs
+        public static partial class get_surviveHardcoreDeathEventArgs
         {
             [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.get_surviveHardcoreDeathEventArgs self);
-            [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_ctor(global::HookEvents.Terraria.Main.get_surviveHardcoreDeathEventArgs self);
             /// <summary>
             /// Attaching here detours construction of every instance of the event-argument class,
             /// not just one.

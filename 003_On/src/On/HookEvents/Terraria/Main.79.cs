@@ -99,34 +99,6 @@ namespace On.HookEvents.Terraria {
                 remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HookEvents.Terraria.Main.GetColorForCurrentDifficultyEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.Main.GetColorForCurrentDifficultyEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
             }
             public static partial class OriginalMethodDelegate {
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(
-                    global::HookEvents.Terraria.Main.GetColorForCurrentDifficultyEventArgs.OriginalMethodDelegate self,
-                    object @object,
-                    nint method
-                );
-                /// <summary>
-                /// Each orig_ delegate mirrors the target member with self added in front. It
-                /// describes the shape of the orig argument handed to a hook and is not attached to
-                /// anything itself.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::Microsoft.Xna.Framework.Color orig_Invoke(
-                    global::HookEvents.Terraria.Main.GetColorForCurrentDifficultyEventArgs.OriginalMethodDelegate self,
-                    bool includeLegendary
-                );
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(
-                    global::HookEvents.Terraria.Main.GetColorForCurrentDifficultyEventArgs.OriginalMethodDelegate self,
-                    bool includeLegendary,
-                    global::System.AsyncCallback callback,
-                    object @object
-                );
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::Microsoft.Xna.Framework.Color orig_EndInvoke(
-                    global::HookEvents.Terraria.Main.GetColorForCurrentDifficultyEventArgs.OriginalMethodDelegate self,
-                    global::System.IAsyncResult result
-                );
                 /// <summary>
                 /// The orig passed in here has the same parameter order as the delegate
                 /// constructor, with self first.
@@ -217,14 +189,6 @@ namespace On.HookEvents.Terraria {
                 }
             }
             /// <summary>
-            /// This orig_ctor runs the event-args constructor for self; a hook that omits the call
-            /// leaves the instance unconstructed.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(
-                global::HookEvents.Terraria.Main.GetColorForCurrentDifficultyEventArgs self
-            );
-            /// <summary>
             /// A hook with this signature sees each new GetColorForCurrentDifficultyEventArgs
             /// before the caller does.
             /// </summary>
@@ -244,33 +208,6 @@ namespace On.HookEvents.Terraria {
                 remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HookEvents.Terraria.Main.GetColorForDifficultyEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.Main.GetColorForDifficultyEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
             }
             public static partial class OriginalMethodDelegate {
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(
-                    global::HookEvents.Terraria.Main.GetColorForDifficultyEventArgs.OriginalMethodDelegate self,
-                    object @object,
-                    nint method
-                );
-                /// <summary>
-                /// gameDifficultyLevel is passed through as a float with no conversion or clamping
-                /// in these signatures.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::Microsoft.Xna.Framework.Color orig_Invoke(
-                    global::HookEvents.Terraria.Main.GetColorForDifficultyEventArgs.OriginalMethodDelegate self,
-                    float gameDifficultyLevel
-                );
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(
-                    global::HookEvents.Terraria.Main.GetColorForDifficultyEventArgs.OriginalMethodDelegate self,
-                    float gameDifficultyLevel,
-                    global::System.AsyncCallback callback,
-                    object @object
-                );
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::Microsoft.Xna.Framework.Color orig_EndInvoke(
-                    global::HookEvents.Terraria.Main.GetColorForDifficultyEventArgs.OriginalMethodDelegate self,
-                    global::System.IAsyncResult result
-                );
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_ctor(
                     global::On.HookEvents.Terraria.Main.GetColorForDifficultyEventArgs.OriginalMethodDelegate.orig_ctor orig,
@@ -340,13 +277,6 @@ namespace On.HookEvents.Terraria {
                 }
             }
             /// <summary>
-            /// This orig_ctor plays the same role for GetColorForDifficultyEventArgs.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(
-                global::HookEvents.Terraria.Main.GetColorForDifficultyEventArgs self
-            );
-            /// <summary>
             /// A hook with this signature sees each new GetColorForDifficultyEventArgs before the
             /// caller does.
             /// </summary>
@@ -366,25 +296,6 @@ namespace On.HookEvents.Terraria {
                 remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HookEvents.Terraria.Main.CanPlayCreditsRollEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.Main.CanPlayCreditsRollEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
             }
             public static partial class OriginalMethodDelegate {
-                /// <summary>
-                /// The bool returned by orig is the answer the wrapped method gives, before any
-                /// hook further out changes it.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool orig_Invoke(
-                    global::HookEvents.Terraria.Main.CanPlayCreditsRollEventArgs.OriginalMethodDelegate self
-                );
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(
-                    global::HookEvents.Terraria.Main.CanPlayCreditsRollEventArgs.OriginalMethodDelegate self,
-                    global::System.AsyncCallback callback,
-                    object @object
-                );
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool orig_EndInvoke(
-                    global::HookEvents.Terraria.Main.CanPlayCreditsRollEventArgs.OriginalMethodDelegate self,
-                    global::System.IAsyncResult result
-                );
                 /// <summary>
                 /// The object and nint mirror the delegate constructor's arguments, in the same
                 /// order.

@@ -4,19 +4,6 @@ namespace On.HookEvents.Terraria
 	{
 		public static partial class CanPlayCreditsRollEventArgs
 		{
-			/// <summary>
-			/// orig_ctor has the constructor's shape, with the new instance passed as self.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.Main.CanPlayCreditsRollEventArgs self);
-			
-			/// <summary>
-			/// A handler receives the original as orig ahead of the constructor's own arguments.
-			/// The original body runs only if the handler calls orig, so it can run code before or
-			/// after it.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.CanPlayCreditsRollEventArgs self);
 			
 			public static partial class OriginalMethodDelegate
 			{
@@ -198,7 +185,7 @@ namespace On.HookEvents.Terraria
 		/// AchievementAdvisor result type differ, so a change to one section usually has to be
 		/// mirrored in the others.
 		/// </summary>
-		public static class get_AchievementAdvisorEventArgs
+		public static partial class get_AchievementAdvisorEventArgs
 		{
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void orig_ctor(global::HookEvents.Terraria.Main.get_AchievementAdvisorEventArgs self);
@@ -226,7 +213,7 @@ namespace On.HookEvents.Terraria
 				}
 			}
 			
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void orig_ctor(global::HookEvents.Terraria.Main.get_AchievementAdvisorEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
@@ -241,9 +228,6 @@ namespace On.HookEvents.Terraria
 				public delegate global::Terraria.UI.AchievementAdvisor orig_Invoke(global::HookEvents.Terraria.Main.get_AchievementAdvisorEventArgs.OriginalMethodDelegate self);
 				
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate global::Terraria.UI.AchievementAdvisor hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.get_AchievementAdvisorEventArgs.OriginalMethodDelegate self);
-				
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.get_AchievementAdvisorEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
 				
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -254,9 +238,6 @@ namespace On.HookEvents.Terraria
 				/// </summary>
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate global::Terraria.UI.AchievementAdvisor orig_EndInvoke(global::HookEvents.Terraria.Main.get_AchievementAdvisorEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-				
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate global::Terraria.UI.AchievementAdvisor hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.get_AchievementAdvisorEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 				
 				public static event hook_ctor ctor
 				{
@@ -329,13 +310,8 @@ namespace On.HookEvents.Terraria
 		/// <summary>
 		/// Same layout again, with the result type ulong.
 		/// </summary>
-		public static class get_UnpausedUpdateSeedEventArgs
+		public static partial class get_UnpausedUpdateSeedEventArgs
 		{
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.Main.get_UnpausedUpdateSeedEventArgs self);
-			
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.get_UnpausedUpdateSeedEventArgs self);
 			
 			/// <summary>
 			/// Attaches to the parameterless constructor of get_UnpausedUpdateSeedEventArgs.
@@ -356,42 +332,10 @@ namespace On.HookEvents.Terraria
 				}
 			}
 			
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void orig_ctor(global::HookEvents.Terraria.Main.get_UnpausedUpdateSeedEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
-				
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.get_UnpausedUpdateSeedEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
-				
-				/// <summary>
-				/// The result is an unsigned 64-bit value. In C#'s default unchecked context, a
-				/// hook that derives a new seed wraps on overflow instead of throwing:
-				/// ulong.MaxValue + 1 gives 0, and 0 - 1 gives ulong.MaxValue.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate ulong orig_Invoke(global::HookEvents.Terraria.Main.get_UnpausedUpdateSeedEventArgs.OriginalMethodDelegate self);
-				
-				/// <summary>
-				/// Whatever ulong a handler returns replaces the value Invoke's caller sees.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate ulong hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.get_UnpausedUpdateSeedEventArgs.OriginalMethodDelegate self);
-				
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.get_UnpausedUpdateSeedEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-				
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.get_UnpausedUpdateSeedEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-				
-				/// <summary>
-				/// Returns ulong to match orig_Invoke.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate ulong orig_EndInvoke(global::HookEvents.Terraria.Main.get_UnpausedUpdateSeedEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-				
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate ulong hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.get_UnpausedUpdateSeedEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 				
 				public static event hook_ctor ctor
 				{

@@ -29,7 +29,7 @@ public static partial class Main
         /// of that delegate gets three things: an orig_ delegate, a hook_ delegate and an event
         /// that installs the hook.
         /// </summary>
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             /// <summary>
             /// A delegate type's constructor takes the target object and a native method pointer.
@@ -136,27 +136,6 @@ public static partial class Main
             }
 
             /// <summary>
-            /// This has four parameters (self, value, callback, object), but the lookup lists three
-            /// types because self is the receiver.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate System.IAsyncResult orig_BeginInvoke(
-                global::HookEvents.Terraria.Main.set_UnpausedUpdateSeedEventArgs.OriginalMethodDelegate self,
-                ulong value,
-                System.AsyncCallback callback,
-                object @object
-            );
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate System.IAsyncResult hook_BeginInvoke(
-                orig_BeginInvoke orig,
-                global::HookEvents.Terraria.Main.set_UnpausedUpdateSeedEventArgs.OriginalMethodDelegate self,
-                ulong value,
-                System.AsyncCallback callback,
-                object @object
-            );
-
-            /// <summary>
             /// Subscribing here affects only calls made through BeginInvoke; Invoke hooks do not
             /// cover it.
             /// </summary>
@@ -185,23 +164,6 @@ public static partial class Main
                     value
                 );
             }
-
-            /// <summary>
-            /// The seed delegate returns void, so EndInvoke returns nothing here. Compare the
-            /// shader delegates, where it returns an Effect.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_EndInvoke(
-                global::HookEvents.Terraria.Main.set_UnpausedUpdateSeedEventArgs.OriginalMethodDelegate self,
-                System.IAsyncResult result
-            );
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_EndInvoke(
-                orig_EndInvoke orig,
-                global::HookEvents.Terraria.Main.set_UnpausedUpdateSeedEventArgs.OriginalMethodDelegate self,
-                System.IAsyncResult result
-            );
 
             public static event hook_EndInvoke EndInvoke
             {
@@ -234,13 +196,8 @@ public static partial class Main
     /// Hooks for the screen shader args type: its parameterless constructor, plus the members of
     /// its nested OriginalMethodDelegate.
     /// </summary>
-    public static class get_screenShaderEventArgs
+    public static partial class get_screenShaderEventArgs
     {
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.get_screenShaderEventArgs self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::HookEvents.Terraria.Main.get_screenShaderEventArgs self);
 
         /// <summary>
         /// This event hooks the args type's own constructor, not the delegate's.
@@ -275,22 +232,8 @@ public static partial class Main
         /// Same layout as the seed delegate hooks, but Invoke takes no arguments and returns an
         /// Effect.
         /// </summary>
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(
-                global::HookEvents.Terraria.Main.get_screenShaderEventArgs.OriginalMethodDelegate self,
-                object @object,
-                nint method
-            );
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(
-                orig_ctor orig,
-                global::HookEvents.Terraria.Main.get_screenShaderEventArgs.OriginalMethodDelegate self,
-                object @object,
-                nint method
-            );
 
             /// <summary>
             /// As with every delegate type, the constructor is (object, nint).
@@ -317,25 +260,6 @@ public static partial class Main
                 );
             }
 
-            /// <summary>
-            /// The hooked Invoke returns an Effect, so a hook_Invoke must return one as well. That
-            /// can be orig(self)'s result or a replacement.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate global::Microsoft.Xna.Framework.Graphics.Effect orig_Invoke(
-                global::HookEvents.Terraria.Main.get_screenShaderEventArgs.OriginalMethodDelegate self
-            );
-
-            /// <summary>
-            /// If a handler skips orig, whatever it returns is used in place of the original
-            /// result.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate global::Microsoft.Xna.Framework.Graphics.Effect hook_Invoke(
-                orig_Invoke orig,
-                global::HookEvents.Terraria.Main.get_screenShaderEventArgs.OriginalMethodDelegate self
-            );
-
             public static event hook_Invoke Invoke
             {
                 // The empty types array selects the parameterless Invoke overload.
@@ -361,25 +285,6 @@ public static partial class Main
                 );
             }
 
-            /// <summary>
-            /// With no parameters of its own, BeginInvoke here takes only the callback and state
-            /// object after self.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate System.IAsyncResult orig_BeginInvoke(
-                global::HookEvents.Terraria.Main.get_screenShaderEventArgs.OriginalMethodDelegate self,
-                System.AsyncCallback callback,
-                object @object
-            );
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate System.IAsyncResult hook_BeginInvoke(
-                orig_BeginInvoke orig,
-                global::HookEvents.Terraria.Main.get_screenShaderEventArgs.OriginalMethodDelegate self,
-                System.AsyncCallback callback,
-                object @object
-            );
-
             public static event hook_BeginInvoke BeginInvoke
             {
                 // The lookup lists two types, AsyncCallback and object. Self is the receiver.
@@ -404,23 +309,6 @@ public static partial class Main
                     value
                 );
             }
-
-            /// <summary>
-            /// EndInvoke carries the Effect result of the asynchronous call, so its hook must
-            /// return an Effect too.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate global::Microsoft.Xna.Framework.Graphics.Effect orig_EndInvoke(
-                global::HookEvents.Terraria.Main.get_screenShaderEventArgs.OriginalMethodDelegate self,
-                System.IAsyncResult result
-            );
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate global::Microsoft.Xna.Framework.Graphics.Effect hook_EndInvoke(
-                orig_EndInvoke orig,
-                global::HookEvents.Terraria.Main.get_screenShaderEventArgs.OriginalMethodDelegate self,
-                System.IAsyncResult result
-            );
 
             public static event hook_EndInvoke EndInvoke
             {
@@ -453,13 +341,8 @@ public static partial class Main
     /// Hooks for the pixel shader args type. The structure matches the screen shader hooks, with
     /// only the target type changed.
     /// </summary>
-    public static class get_pixelShaderEventArgs
+    public static partial class get_pixelShaderEventArgs
     {
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.get_pixelShaderEventArgs self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::HookEvents.Terraria.Main.get_pixelShaderEventArgs self);
 
         /// <summary>
         /// This hooks only the parameterless constructor of the pixel shader args type.
@@ -486,22 +369,8 @@ public static partial class Main
             );
         }
 
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(
-                global::HookEvents.Terraria.Main.get_pixelShaderEventArgs.OriginalMethodDelegate self,
-                object @object,
-                nint method
-            );
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(
-                orig_ctor orig,
-                global::HookEvents.Terraria.Main.get_pixelShaderEventArgs.OriginalMethodDelegate self,
-                object @object,
-                nint method
-            );
 
             /// <summary>
             /// The (object, nint) lookup matches the delegate constructor shape shared by all
@@ -529,20 +398,6 @@ public static partial class Main
                 );
             }
 
-            /// <summary>
-            /// Invoke takes nothing and returns an Effect, so hooks must return one.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate global::Microsoft.Xna.Framework.Graphics.Effect orig_Invoke(
-                global::HookEvents.Terraria.Main.get_pixelShaderEventArgs.OriginalMethodDelegate self
-            );
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate global::Microsoft.Xna.Framework.Graphics.Effect hook_Invoke(
-                orig_Invoke orig,
-                global::HookEvents.Terraria.Main.get_pixelShaderEventArgs.OriginalMethodDelegate self
-            );
-
             public static event hook_Invoke Invoke
             {
                 // The empty types array picks the parameterless Invoke.
@@ -568,21 +423,6 @@ public static partial class Main
                 );
             }
 
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate System.IAsyncResult orig_BeginInvoke(
-                global::HookEvents.Terraria.Main.get_pixelShaderEventArgs.OriginalMethodDelegate self,
-                System.AsyncCallback callback,
-                object @object
-            );
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate System.IAsyncResult hook_BeginInvoke(
-                orig_BeginInvoke orig,
-                global::HookEvents.Terraria.Main.get_pixelShaderEventArgs.OriginalMethodDelegate self,
-                System.AsyncCallback callback,
-                object @object
-            );
-
             public static event hook_BeginInvoke BeginInvoke
             {
                 // Two types in the lookup against three delegate parameters: self is implicit.
@@ -607,19 +447,6 @@ public static partial class Main
                     value
                 );
             }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate global::Microsoft.Xna.Framework.Graphics.Effect orig_EndInvoke(
-                global::HookEvents.Terraria.Main.get_pixelShaderEventArgs.OriginalMethodDelegate self,
-                System.IAsyncResult result
-            );
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate global::Microsoft.Xna.Framework.Graphics.Effect hook_EndInvoke(
-                orig_EndInvoke orig,
-                global::HookEvents.Terraria.Main.get_pixelShaderEventArgs.OriginalMethodDelegate self,
-                System.IAsyncResult result
-            );
 
             public static event hook_EndInvoke EndInvoke
             {

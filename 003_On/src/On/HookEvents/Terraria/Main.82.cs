@@ -7,18 +7,6 @@ public static partial class Main
 {
     public static partial class get_MouseScreenEventArgs
     {
-        /// <summary>
-        /// Hidden from IntelliSense because add-ons attach through the events rather than naming
-        /// these delegate types. The hook receives orig first and must call it for the original
-        /// constructor body to run.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.get_MouseScreenEventArgs self);
-        /// <summary>
-        /// The hook calls this to run the original constructor; self is the instance being built.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::HookEvents.Terraria.Main.get_MouseScreenEventArgs self);
 
         public static partial class OriginalMethodDelegate
         {
@@ -28,28 +16,6 @@ public static partial class Main
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate global::Microsoft.Xna.Framework.Vector2 hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.get_MouseScreenEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-            /// <summary>
-            /// Invoke takes no arguments besides the instance, so the hook sees only orig and self.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate global::Microsoft.Xna.Framework.Vector2 hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.get_MouseScreenEventArgs.OriginalMethodDelegate self);
-            /// <summary>
-            /// Wraps construction of the delegate object from a target and a method pointer.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.get_MouseScreenEventArgs.OriginalMethodDelegate self, Object @object, IntPtr method);
-            /// <summary>
-            /// The IAsyncResult this returns is the one later passed to EndInvoke on the same
-            /// delegate.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.get_MouseScreenEventArgs.OriginalMethodDelegate self, AsyncCallback callback, Object @object);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate global::Microsoft.Xna.Framework.Vector2 orig_EndInvoke(global::HookEvents.Terraria.Main.get_MouseScreenEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate global::Microsoft.Xna.Framework.Vector2 orig_Invoke(global::HookEvents.Terraria.Main.get_MouseScreenEventArgs.OriginalMethodDelegate self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.get_MouseScreenEventArgs.OriginalMethodDelegate self, Object @object, IntPtr method);
         }
     }
     /// <summary>
@@ -57,7 +23,7 @@ public static partial class Main
     /// repeats its reflection lookup on every subscribe and unsubscribe, and add and remove use
     /// identical lookups so both resolve the same member.
     /// </summary>
-    public static class get_MouseWorldEventArgs
+    public static partial class get_MouseWorldEventArgs
     {
         
         /// <summary>
@@ -75,24 +41,12 @@ public static partial class Main
             // is a different instance and detaches nothing.
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.Main.get_MouseWorldEventArgs).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { }, null), value);
         }
-        
-        /// <summary>
-        /// The hook runs in place of the constructor; the object is not fully initialised until
-        /// orig has been called.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.get_MouseWorldEventArgs self);
-        /// <summary>
-        /// self is the instance under construction.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::HookEvents.Terraria.Main.get_MouseWorldEventArgs self);
 
         /// <summary>
         /// Hooks on the nested delegate type's own members: its constructor, Invoke, BeginInvoke
         /// and EndInvoke.
         /// </summary>
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             
             /// <summary>
@@ -140,31 +94,6 @@ public static partial class Main
                 add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.get_MouseWorldEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
                 remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.get_MouseWorldEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
             }
-            
-            /// <summary>
-            /// The hook gets the callback and state object after orig and self, and must return the
-            /// IAsyncResult that EndInvoke will later receive.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.get_MouseWorldEventArgs.OriginalMethodDelegate self, AsyncCallback callback, Object @object);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate global::Microsoft.Xna.Framework.Vector2 hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.get_MouseWorldEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate global::Microsoft.Xna.Framework.Vector2 hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.get_MouseWorldEventArgs.OriginalMethodDelegate self);
-            /// <summary>
-            /// The object and IntPtr are passed through unchanged unless the hook substitutes its
-            /// own.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.get_MouseWorldEventArgs.OriginalMethodDelegate self, Object @object, IntPtr method);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.get_MouseWorldEventArgs.OriginalMethodDelegate self, AsyncCallback callback, Object @object);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate global::Microsoft.Xna.Framework.Vector2 orig_EndInvoke(global::HookEvents.Terraria.Main.get_MouseWorldEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate global::Microsoft.Xna.Framework.Vector2 orig_Invoke(global::HookEvents.Terraria.Main.get_MouseWorldEventArgs.OriginalMethodDelegate self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.get_MouseWorldEventArgs.OriginalMethodDelegate self, Object @object, IntPtr method);
         }
     
     }

@@ -240,12 +240,6 @@ namespace On.HookEvents.Terraria
 
             public static partial class OriginalMethodDelegate
             {
-                /// <summary>
-                /// Invoke returns void, so a hook that skips orig simply suppresses the call. There
-                /// is no result to substitute.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.SetMouseNPCEventArgs.OriginalMethodDelegate self, int index, int type);
                 public static event hook_Invoke Invoke
                 {
                     // Only the parameters after self go in the Type array, because self is the

@@ -5,69 +5,9 @@ namespace On.HookEvents.Terraria
 
         public static partial class get_SceneMetricsEventArgs
         {
-            /// <summary>
-            /// Signature of the original constructor as passed to a hook, where self is the object
-            /// under construction. EditorBrowsable only hides it from IntelliSense, so mods can
-            /// still name it.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.get_SceneMetricsEventArgs self);
-
-            /// <summary>
-            /// The hook receives the original constructor as orig and decides whether and when to
-            /// call it. Not calling orig skips the original constructor body for that object.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.get_SceneMetricsEventArgs self);
 
             public static partial class OriginalMethodDelegate
             {
-                /// <summary>
-                /// Takes the IAsyncResult that BeginInvoke returned and yields the SceneMetrics
-                /// result of the call.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::Terraria.SceneMetrics orig_EndInvoke(global::HookEvents.Terraria.Main.get_SceneMetricsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.get_SceneMetricsEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-
-                /// <summary>
-                /// The original Invoke takes no arguments beyond the delegate instance itself.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::Terraria.SceneMetrics orig_Invoke(global::HookEvents.Terraria.Main.get_SceneMetricsEventArgs.OriginalMethodDelegate self);
-
-                /// <summary>
-                /// A delegate type's constructor always takes the bound target object and a native
-                /// method pointer. The target is null when the delegate points at a static method.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.get_SceneMetricsEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                /// <summary>
-                /// The hook must return a SceneMetrics itself. Returning orig's result passes the
-                /// original value through, and any other value replaces it for the caller.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::Terraria.SceneMetrics hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.get_SceneMetricsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.get_SceneMetricsEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-
-                /// <summary>
-                /// Wraps a direct call of the delegate. The value the hook returns is what the
-                /// caller of Invoke receives.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::Terraria.SceneMetrics hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.get_SceneMetricsEventArgs.OriginalMethodDelegate self);
-
-                /// <summary>
-                /// Same parameters as the delegate constructor, preceded by orig so the hook can
-                /// run or skip the runtime constructor.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.get_SceneMetricsEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
                 /// <summary>
                 /// Each accessor passes the reflected EndInvoke and the hook to
@@ -114,13 +54,8 @@ namespace On.HookEvents.Terraria
         /// Hooks for get_WindForVisualsEventArgs and its nested delegate type. Each event attaches
         /// or detaches one wrapper around one runtime method.
         /// </summary>
-        public static class get_WindForVisualsEventArgs
+        public static partial class get_WindForVisualsEventArgs
         {
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.get_WindForVisualsEventArgs self);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.get_WindForVisualsEventArgs self);
 
             /// <summary>
             /// Wraps construction of every get_WindForVisualsEventArgs. Inside the hook, members
@@ -144,31 +79,8 @@ namespace On.HookEvents.Terraria
             /// Each event here wraps one member of the nested delegate type: its constructor,
             /// Invoke, BeginInvoke or EndInvoke.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate float orig_EndInvoke(global::HookEvents.Terraria.Main.get_WindForVisualsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.get_WindForVisualsEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate float orig_Invoke(global::HookEvents.Terraria.Main.get_WindForVisualsEventArgs.OriginalMethodDelegate self);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.get_WindForVisualsEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate float hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.get_WindForVisualsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.get_WindForVisualsEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate float hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.get_WindForVisualsEventArgs.OriginalMethodDelegate self);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.get_WindForVisualsEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
                 public static event hook_EndInvoke EndInvoke
                 {
@@ -234,7 +146,7 @@ namespace On.HookEvents.Terraria
         /// Same layout as get_WindForVisualsEventArgs, except the wrapped delegate takes a string
         /// key and returns IDisposable.
         /// </summary>
-        public static class SwapRandomEventArgs
+        public static partial class SwapRandomEventArgs
         {
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.Main.SwapRandomEventArgs self);
@@ -261,7 +173,7 @@ namespace On.HookEvents.Terraria
             /// Hooks on the nested delegate that takes a string key. Every lookup below puts key
             /// first among the parameters.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IDisposable orig_EndInvoke(global::HookEvents.Terraria.Main.SwapRandomEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
@@ -284,9 +196,6 @@ namespace On.HookEvents.Terraria
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IDisposable hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.SwapRandomEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.SwapRandomEventArgs.OriginalMethodDelegate self, string key, global::System.AsyncCallback callback, object @object);
 
                 /// <summary>
                 /// The hook returns the IDisposable the caller will hold. Passing orig's result

@@ -159,22 +159,10 @@ namespace On.HookEvents.Terraria
                 public delegate void hook_ctor(global::On.HookEvents.Terraria.Main.DoStatefulTickSound_BooleanByRef_BooleanEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.DoStatefulTickSound_BooleanByRef_BooleanEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
                 /// <summary>
-                /// The signature for the original method, as a hook.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.DoStatefulTickSound_BooleanByRef_BooleanEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                /// <summary>
                 /// The signature for a hook of the original method.
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_Invoke(global::On.HookEvents.Terraria.Main.DoStatefulTickSound_BooleanByRef_BooleanEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.DoStatefulTickSound_BooleanByRef_BooleanEventArgs.OriginalMethodDelegate self, ref bool flag, bool state);
-
-                /// <summary>
-                /// The signature for the original method, as a hook.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Main.DoStatefulTickSound_BooleanByRef_BooleanEventArgs.OriginalMethodDelegate self, ref bool flag, bool state);
 
                 /// <summary>
                 /// The signature for a hook of the original method.
@@ -183,22 +171,10 @@ namespace On.HookEvents.Terraria
                 public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.Main.DoStatefulTickSound_BooleanByRef_BooleanEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DoStatefulTickSound_BooleanByRef_BooleanEventArgs.OriginalMethodDelegate self, ref bool flag, bool state, global::System.AsyncCallback callback, object @object);
 
                 /// <summary>
-                /// The signature for the original method, as a hook.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.DoStatefulTickSound_BooleanByRef_BooleanEventArgs.OriginalMethodDelegate self, ref bool flag, bool state, global::System.AsyncCallback callback, object @object);
-
-                /// <summary>
                 /// The signature for a hook of the original method.
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_EndInvoke(global::On.HookEvents.Terraria.Main.DoStatefulTickSound_BooleanByRef_BooleanEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.DoStatefulTickSound_BooleanByRef_BooleanEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                /// <summary>
-                /// The signature for the original method, as a hook.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.DoStatefulTickSound_BooleanByRef_BooleanEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
             } // class OriginalMethodDelegate
 
             /// <summary>
@@ -206,12 +182,6 @@ namespace On.HookEvents.Terraria
             /// </summary>
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(global::On.HookEvents.Terraria.Main.DoStatefulTickSound_BooleanByRef_BooleanEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.DoStatefulTickSound_BooleanByRef_BooleanEventArgs self);
-
-            /// <summary>
-            /// The signature for the original method, as a hook.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.DoStatefulTickSound_BooleanByRef_BooleanEventArgs self);
         }
         /// <summary>
         /// Hooks for the event args of the DoStatefulTickSound event with an integer state.
@@ -300,22 +270,10 @@ namespace On.HookEvents.Terraria
                 public delegate void hook_ctor(global::On.HookEvents.Terraria.Main.DoStatefulTickSound_Int32ByRef_Int32EventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.DoStatefulTickSound_Int32ByRef_Int32EventArgs.OriginalMethodDelegate self, object @object, nint method);
 
                 /// <summary>
-                /// The signature for the original method, as a hook.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.DoStatefulTickSound_Int32ByRef_Int32EventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                /// <summary>
                 /// The signature for a hook of the original method.
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_Invoke(global::On.HookEvents.Terraria.Main.DoStatefulTickSound_Int32ByRef_Int32EventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.DoStatefulTickSound_Int32ByRef_Int32EventArgs.OriginalMethodDelegate self, ref int flag, int state);
-
-                /// <summary>
-                /// The signature for the original method, as a hook.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Main.DoStatefulTickSound_Int32ByRef_Int32EventArgs.OriginalMethodDelegate self, ref int flag, int state);
 
                 /// <summary>
                 /// The signature for a hook of the original method.
@@ -324,22 +282,10 @@ namespace On.HookEvents.Terraria
                 public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.Main.DoStatefulTickSound_Int32ByRef_Int32EventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DoStatefulTickSound_Int32ByRef_Int32EventArgs.OriginalMethodDelegate self, ref int flag, int state, global::System.AsyncCallback callback, object @object);
 
                 /// <summary>
-                /// The signature for the original method, as a hook.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.DoStatefulTickSound_Int32ByRef_Int32EventArgs.OriginalMethodDelegate self, ref int flag, int state, global::System.AsyncCallback callback, object @object);
-
-                /// <summary>
                 /// The signature for a hook of the original method.
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_EndInvoke(global::On.HookEvents.Terraria.Main.DoStatefulTickSound_Int32ByRef_Int32EventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.DoStatefulTickSound_Int32ByRef_Int32EventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                /// <summary>
-                /// The signature for the original method, as a hook.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.DoStatefulTickSound_Int32ByRef_Int32EventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
             } // class OriginalMethodDelegate
 
             /// <summary>
@@ -347,12 +293,6 @@ namespace On.HookEvents.Terraria
             /// </summary>
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(global::On.HookEvents.Terraria.Main.DoStatefulTickSound_Int32ByRef_Int32EventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.DoStatefulTickSound_Int32ByRef_Int32EventArgs self);
-
-            /// <summary>
-            /// The signature for the original method, as a hook.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.DoStatefulTickSound_Int32ByRef_Int32EventArgs self);
         }
         /// <summary>
         /// Hooks for the event args of the DrawPlayerItemPos event.

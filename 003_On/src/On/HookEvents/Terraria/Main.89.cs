@@ -146,7 +146,7 @@ namespace On.HookEvents.Terraria
         /// are always reached through global::HookEvents.Terraria.Main, because both classes are
         /// called Main.
         /// </summary>
-        public static class get_npcShopEventArgs
+        public static partial class get_npcShopEventArgs
         {
             /// <summary>
             /// Hooks the parameterless constructor of the npcShop getter args. Construction of each
@@ -167,51 +167,11 @@ namespace On.HookEvents.Terraria
             }
 
             /// <summary>
-            /// Same orig/hook layout as the creative tracker args above. Hooks receive the args
-            /// instance as self.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.get_npcShopEventArgs self);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.get_npcShopEventArgs self);
-
-            /// <summary>
             /// Delegate hooks for the npcShop getter. Invoke returns int, so a handler decides
             /// which int reaches the caller.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                /// <summary>
-                /// Calling orig gives the value the original getter delegate produces. Returning
-                /// something else replaces it for this call only.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate int orig_Invoke(global::HookEvents.Terraria.Main.get_npcShopEventArgs.OriginalMethodDelegate self);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate int hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.get_npcShopEventArgs.OriginalMethodDelegate self);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.get_npcShopEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.get_npcShopEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-
-                /// <summary>
-                /// EndInvoke returns int to match Invoke.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate int orig_EndInvoke(global::HookEvents.Terraria.Main.get_npcShopEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate int hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.get_npcShopEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.get_npcShopEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.get_npcShopEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
                 public static event Main.get_npcShopEventArgs.OriginalMethodDelegate.hook_Invoke Invoke
                 {

@@ -6,7 +6,7 @@ public static partial class Main
     /// Hook and original signatures for the constructor of the clothing-window event args and for
     /// the members of its OriginalMethodDelegate type.
     /// </summary>
-    public static class DrawClothesWindowEventArgs
+    public static partial class DrawClothesWindowEventArgs
     {
         /// <summary>
         /// Every hook_ delegate takes the matching orig_ delegate as its first parameter, followed
@@ -28,7 +28,7 @@ public static partial class Main
         /// Nested under the event args type so that each drawing step keeps its own separate set of
         /// delegate hooks, even where the parameter lists match.
         /// </summary>
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             /// <summary>
             /// The BeginInvoke and EndInvoke signatures mirror the asynchronous pattern every
@@ -77,7 +77,7 @@ public static partial class Main
     /// <summary>
     /// Hook and original signatures for the cloud-drawing event args and its delegate.
     /// </summary>
-    public static class DrawCloudEventArgs
+    public static partial class DrawCloudEventArgs
     {
         /// <summary>
         /// Hook for constructing the cloud-drawing event args. It receives the new args instance as
@@ -89,7 +89,7 @@ public static partial class Main
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawCloudEventArgs self);
 
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             /// <summary>
             /// The parameter order here is globalCloudAlpha, theCloud, cloudPass, cY. All the
@@ -129,15 +129,10 @@ public static partial class Main
     /// The Closer and Closest cloud steps share the same single-float signature. They stay separate
     /// types so that a hook attached to one does not attach to the other.
     /// </summary>
-    public static class DrawClouds_CloserEventArgs
+    public static partial class DrawClouds_CloserEventArgs
     {
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(Main.DrawClouds_CloserEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.DrawClouds_CloserEventArgs self);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawClouds_CloserEventArgs self);
-
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.DrawClouds_CloserEventArgs.OriginalMethodDelegate self, float globalCloudAlpha, global::System.AsyncCallback callback, object @object);
@@ -146,29 +141,17 @@ public static partial class Main
             public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.DrawClouds_CloserEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_Invoke(global::HookEvents.Terraria.Main.DrawClouds_CloserEventArgs.OriginalMethodDelegate self, float globalCloudAlpha);
-
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawClouds_CloserEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public delegate global::System.IAsyncResult hook_BeginInvoke(Main.DrawClouds_CloserEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DrawClouds_CloserEventArgs.OriginalMethodDelegate self, float globalCloudAlpha, global::System.AsyncCallback callback, object @object);
 
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_EndInvoke(Main.DrawClouds_CloserEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.DrawClouds_CloserEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_Invoke(Main.DrawClouds_CloserEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.DrawClouds_CloserEventArgs.OriginalMethodDelegate self, float globalCloudAlpha);
-
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(Main.DrawClouds_CloserEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.DrawClouds_CloserEventArgs.OriginalMethodDelegate self, object @object, nint method);
         }
     }
 
     /// <summary>
     /// Hooks for the closest-clouds step. Its signature matches the closer-clouds step.
     /// </summary>
-    public static class DrawClouds_ClosestEventArgs
+    public static partial class DrawClouds_ClosestEventArgs
     {
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor(Main.DrawClouds_ClosestEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.DrawClouds_ClosestEventArgs self);
@@ -176,7 +159,7 @@ public static partial class Main
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawClouds_ClosestEventArgs self);
 
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.DrawClouds_ClosestEventArgs.OriginalMethodDelegate self, float globalCloudAlpha, global::System.AsyncCallback callback, object @object);
@@ -207,15 +190,10 @@ public static partial class Main
     /// <summary>
     /// Hooks for the distant-clouds step. Of all the cloud steps it carries the most parameters.
     /// </summary>
-    public static class DrawClouds_DistantEventArgs
+    public static partial class DrawClouds_DistantEventArgs
     {
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(Main.DrawClouds_DistantEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.DrawClouds_DistantEventArgs self);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawClouds_DistantEventArgs self);
-
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             /// <summary>
             /// This parameter list differs from the other cloud steps: it has drawBackground,
@@ -228,110 +206,10 @@ public static partial class Main
             public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.DrawClouds_DistantEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_Invoke(global::HookEvents.Terraria.Main.DrawClouds_DistantEventArgs.OriginalMethodDelegate self, bool drawBackground, float backgroundTopMagicNumber, int pushBGTopHack, float globalCloudAlpha);
-
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawClouds_DistantEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public delegate global::System.IAsyncResult hook_BeginInvoke(Main.DrawClouds_DistantEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DrawClouds_DistantEventArgs.OriginalMethodDelegate self, bool drawBackground, float backgroundTopMagicNumber, int pushBGTopHack, float globalCloudAlpha, global::System.AsyncCallback callback, object @object);
 
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_EndInvoke(Main.DrawClouds_DistantEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.DrawClouds_DistantEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_Invoke(Main.DrawClouds_DistantEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.DrawClouds_DistantEventArgs.OriginalMethodDelegate self, bool drawBackground, float backgroundTopMagicNumber, int pushBGTopHack, float globalCloudAlpha);
-
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(Main.DrawClouds_DistantEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.DrawClouds_DistantEventArgs.OriginalMethodDelegate self, object @object, nint method);
-        }
-    }
-
-    /// <summary>
-    /// Hooks for the delegate behind drawing a projectile's continuous trail. The projectile is
-    /// passed in as proj.
-    /// </summary>
-    public static class DrawContinuousTrailEventArgs
-    {
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(Main.DrawContinuousTrailEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.DrawContinuousTrailEventArgs self);
-
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawContinuousTrailEventArgs self);
-
-        public static class OriginalMethodDelegate
-        {
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.DrawContinuousTrailEventArgs.OriginalMethodDelegate self, global::Terraria.Projectile proj, global::System.AsyncCallback callback, object @object);
-
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.DrawContinuousTrailEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_Invoke(global::HookEvents.Terraria.Main.DrawContinuousTrailEventArgs.OriginalMethodDelegate self, global::Terraria.Projectile proj);
-
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawContinuousTrailEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::System.IAsyncResult hook_BeginInvoke(Main.DrawContinuousTrailEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DrawContinuousTrailEventArgs.OriginalMethodDelegate self, global::Terraria.Projectile proj, global::System.AsyncCallback callback, object @object);
-
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_EndInvoke(Main.DrawContinuousTrailEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.DrawContinuousTrailEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-            /// <summary>
-            /// The proj parameter is the projectile object itself, not a copy, so state a hook
-            /// changes on it before calling orig is visible to the original step.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_Invoke(Main.DrawContinuousTrailEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.DrawContinuousTrailEventArgs.OriginalMethodDelegate self, global::Terraria.Projectile proj);
-
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(Main.DrawContinuousTrailEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.DrawContinuousTrailEventArgs.OriginalMethodDelegate self, object @object, nint method);
-        }
-    }
-
-    /// <summary>
-    /// Hooks for the cursor-drawing delegate. It takes a Vector2 named bonus and a bool named
-    /// smart.
-    /// </summary>
-    public static class DrawCursorEventArgs
-    {
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(Main.DrawCursorEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.DrawCursorEventArgs self);
-
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawCursorEventArgs self);
-
-        public static class OriginalMethodDelegate
-        {
-            /// <summary>
-            /// Vector2 is a struct, so bonus is passed by value. Changing it inside a hook affects
-            /// only what that hook passes on to orig.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.DrawCursorEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Vector2 bonus, bool smart, global::System.AsyncCallback callback, object @object);
-
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.DrawCursorEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_Invoke(global::HookEvents.Terraria.Main.DrawCursorEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Vector2 bonus, bool smart);
-
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawCursorEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::System.IAsyncResult hook_BeginInvoke(Main.DrawCursorEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DrawCursorEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Vector2 bonus, bool smart, global::System.AsyncCallback callback, object @object);
-
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_EndInvoke(Main.DrawCursorEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.DrawCursorEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_Invoke(Main.DrawCursorEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.DrawCursorEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Vector2 bonus, bool smart);
-
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(Main.DrawCursorEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.DrawCursorEventArgs.OriginalMethodDelegate self, object @object, nint method);
         }
     }
 
@@ -339,15 +217,10 @@ public static partial class Main
     /// The debug map overlay and debug sections steps share the five-float parameter list X, Y,
     /// left, top, scale, and are kept as separate types.
     /// </summary>
-    public static class DrawDebugMapOverlaysEventArgs
+    public static partial class DrawDebugMapOverlaysEventArgs
     {
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(Main.DrawDebugMapOverlaysEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.DrawDebugMapOverlaysEventArgs self);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawDebugMapOverlaysEventArgs self);
-
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             /// <summary>
             /// Because every parameter here is a float, the compiler cannot catch arguments passed
@@ -361,22 +234,10 @@ public static partial class Main
             public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.DrawDebugMapOverlaysEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_Invoke(global::HookEvents.Terraria.Main.DrawDebugMapOverlaysEventArgs.OriginalMethodDelegate self, float X, float Y, float left, float top, float scale);
-
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawDebugMapOverlaysEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public delegate global::System.IAsyncResult hook_BeginInvoke(Main.DrawDebugMapOverlaysEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DrawDebugMapOverlaysEventArgs.OriginalMethodDelegate self, float X, float Y, float left, float top, float scale, global::System.AsyncCallback callback, object @object);
 
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_EndInvoke(Main.DrawDebugMapOverlaysEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.DrawDebugMapOverlaysEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_Invoke(Main.DrawDebugMapOverlaysEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.DrawDebugMapOverlaysEventArgs.OriginalMethodDelegate self, float X, float Y, float left, float top, float scale);
-
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(Main.DrawDebugMapOverlaysEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.DrawDebugMapOverlaysEventArgs.OriginalMethodDelegate self, object @object, nint method);
         }
     }
 
@@ -384,15 +245,10 @@ public static partial class Main
     /// Hooks for the delegate that draws debug sections on the map, with the same parameters as the
     /// overlay step.
     /// </summary>
-    public static class DrawDebugSectionsOnMapEventArgs
+    public static partial class DrawDebugSectionsOnMapEventArgs
     {
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(Main.DrawDebugSectionsOnMapEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.DrawDebugSectionsOnMapEventArgs self);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawDebugSectionsOnMapEventArgs self);
-
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.DrawDebugSectionsOnMapEventArgs.OriginalMethodDelegate self, float X, float Y, float left, float top, float scale, global::System.AsyncCallback callback, object @object);
@@ -401,22 +257,10 @@ public static partial class Main
             public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.DrawDebugSectionsOnMapEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_Invoke(global::HookEvents.Terraria.Main.DrawDebugSectionsOnMapEventArgs.OriginalMethodDelegate self, float X, float Y, float left, float top, float scale);
-
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawDebugSectionsOnMapEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public delegate global::System.IAsyncResult hook_BeginInvoke(Main.DrawDebugSectionsOnMapEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DrawDebugSectionsOnMapEventArgs.OriginalMethodDelegate self, float X, float Y, float left, float top, float scale, global::System.AsyncCallback callback, object @object);
 
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_EndInvoke(Main.DrawDebugSectionsOnMapEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.DrawDebugSectionsOnMapEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_Invoke(Main.DrawDebugSectionsOnMapEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.DrawDebugSectionsOnMapEventArgs.OriginalMethodDelegate self, float X, float Y, float left, float top, float scale);
-
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(Main.DrawDebugSectionsOnMapEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.DrawDebugSectionsOnMapEventArgs.OriginalMethodDelegate self, object @object, nint method);
         }
     }
 
@@ -438,13 +282,6 @@ public static partial class Main
             /// </summary>
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_EndInvoke(Main.DrawDefenseCounterEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.DrawDefenseCounterEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-            /// <summary>
-            /// The inventoryX and inventoryY parameters must stay in the same order and keep the
-            /// same types as in orig_Invoke, so that a hook can forward them to orig unchanged.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_Invoke(Main.DrawDefenseCounterEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.DrawDefenseCounterEventArgs.OriginalMethodDelegate self, int inventoryX, int inventoryY);
         }
     }
 }

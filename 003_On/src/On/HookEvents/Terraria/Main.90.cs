@@ -95,7 +95,7 @@ namespace On.HookEvents.Terraria
         /// This groups the hooks for get_InPipCraftingEventArgs: its own constructor, and the
         /// constructor, Invoke, BeginInvoke and EndInvoke of its nested OriginalMethodDelegate.
         /// </summary>
-        public static class get_InPipCraftingEventArgs
+        public static partial class get_InPipCraftingEventArgs
         {
             public static event global::On.HookEvents.Terraria.Main.get_InPipCraftingEventArgs.hook_ctor ctor
             {
@@ -118,18 +118,11 @@ namespace On.HookEvents.Terraria
             }
 
             /// <summary>
-            /// Calling orig runs the real constructor body. A hook that skips it leaves every field
-            /// at its default value, because field initializers run inside that body.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.get_InPipCraftingEventArgs self);
-
-            /// <summary>
             /// OriginalMethodDelegate is a delegate type. Its constructor, Invoke, BeginInvoke and
             /// EndInvoke are supplied by the runtime rather than written in C#, and each one gets
             /// its own event here.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 public static event global::On.HookEvents.Terraria.Main.get_InPipCraftingEventArgs.OriginalMethodDelegate.hook_ctor ctor
                 {
@@ -206,27 +199,6 @@ namespace On.HookEvents.Terraria
                             value);
                     }
                 }
-
-                /// <summary>
-                /// orig_Invoke returns bool to mirror the hooked Invoke. A hook_Invoke handler must
-                /// also produce a bool, either the one orig returns or its own, and that value goes
-                /// back to the caller in place of the original result.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool orig_Invoke(global::HookEvents.Terraria.Main.get_InPipCraftingEventArgs.OriginalMethodDelegate self);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.get_InPipCraftingEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                /// <summary>
-                /// orig_EndInvoke returns bool for the same reason as orig_Invoke. Its IAsyncResult
-                /// argument must be the one that BeginInvoke returned for the same delegate
-                /// instance.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool orig_EndInvoke(global::HookEvents.Terraria.Main.get_InPipCraftingEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.get_InPipCraftingEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
                 /// <summary>
                 /// A handler may inspect or replace the bool. When it does not call orig, the
                 /// underlying delegate is never invoked.
@@ -257,7 +229,7 @@ namespace On.HookEvents.Terraria
         /// get_InPipBannerEventArgs has the same shape as get_InPipCraftingEventArgs. Its Invoke
         /// and EndInvoke also return bool, and the lookups use the same parameter lists.
         /// </summary>
-        public static class get_InPipBannerEventArgs
+        public static partial class get_InPipBannerEventArgs
         {
             public static event global::On.HookEvents.Terraria.Main.get_InPipBannerEventArgs.hook_ctor ctor
             {
@@ -277,10 +249,7 @@ namespace On.HookEvents.Terraria
                 }
             }
 
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.get_InPipBannerEventArgs self);
-
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 public static event global::On.HookEvents.Terraria.Main.get_InPipBannerEventArgs.OriginalMethodDelegate.hook_ctor ctor
                 {
@@ -350,21 +319,6 @@ namespace On.HookEvents.Terraria
                             value);
                     }
                 }
-
-                /// <summary>
-                /// The bool return mirrors this delegate's Invoke. The hook_Invoke and
-                /// hook_EndInvoke handlers below must return bool as well.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool orig_Invoke(global::HookEvents.Terraria.Main.get_InPipBannerEventArgs.OriginalMethodDelegate self);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.get_InPipBannerEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool orig_EndInvoke(global::HookEvents.Terraria.Main.get_InPipBannerEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.get_InPipBannerEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
                 /// <summary>
                 /// A handler's return value replaces the original result for whatever code invoked
                 /// the delegate.
@@ -479,15 +433,6 @@ namespace On.HookEvents.Terraria
                             value);
                     }
                 }
-
-                /// <summary>
-                /// orig_EndInvoke returns string because EndInvoke yields the same result as
-                /// Invoke.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate string orig_EndInvoke(global::HookEvents.Terraria.Main.get_playerPathNameEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.get_playerPathNameEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
                 /// <summary>
                 /// A hook_Invoke handler here must return a string. Whatever it returns, whether
                 /// orig's result or a replacement, is passed back to the caller in place of the

@@ -7,42 +7,12 @@ namespace On.HookEvents.Terraria
 {
 	public static partial class Main
 	{
-		public static partial class get_playerPathNameEventArgs
-		{
-			public static partial class OriginalMethodDelegate
-			{
-				/// <summary>
-				/// EditorBrowsable(Never) hides these delegates from IntelliSense. They remain
-				/// public and usable as handler signatures.
-				/// </summary>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate string orig_Invoke(global::HookEvents.Terraria.Main.get_playerPathNameEventArgs.OriginalMethodDelegate self);
-				/// <summary>
-				/// The (object, IntPtr) pair is the delegate constructor's target and function
-				/// pointer, with self placed first as in every orig_ delegate.
-				/// </summary>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.Main.get_playerPathNameEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-			}
-
-			/// <summary>
-			/// Handler shape for the parameterless constructor. It gets orig and the instance under
-			/// construction, and orig runs the original initialization.
-			/// </summary>
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.get_playerPathNameEventArgs self);
-			/// <summary>
-			/// Mirrors the parameterless constructor, with only the instance passed as self.
-			/// </summary>
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.Main.get_playerPathNameEventArgs self);
-		}
 
 		/// <summary>
 		/// Hook events for get_worldPathNameEventArgs and its OriginalMethodDelegate. Every add and
 		/// remove goes through HookEndpointManager rather than storing handlers.
 		/// </summary>
-		public static class get_worldPathNameEventArgs
+		public static partial class get_worldPathNameEventArgs
 		{
 			/// <summary>
 			/// Subscribing with += installs a detour on the constructor, and -= removes it. There
@@ -70,7 +40,7 @@ namespace On.HookEvents.Terraria
 			/// Hooks on the nested delegate type cover its construction and each way it is called:
 			/// Invoke, BeginInvoke and EndInvoke.
 			/// </summary>
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				public static event hook_ctor ctor
 				{
@@ -130,50 +100,14 @@ namespace On.HookEvents.Terraria
 						HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.get_worldPathNameEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
 					}
 				}
-
-				/// <summary>
-				/// Each orig_ delegate mirrors the hooked member with the instance placed first as
-				/// self. Calling it from a hook runs the original member, or the next hook in the
-				/// chain.
-				/// </summary>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate string orig_Invoke(global::HookEvents.Terraria.Main.get_worldPathNameEventArgs.OriginalMethodDelegate self);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.Main.get_worldPathNameEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-				/// <summary>
-				/// A hook_ delegate receives the orig_ delegate first. A handler that never calls
-				/// orig skips the original Invoke, and whatever it returns becomes the result seen
-				/// by the caller.
-				/// </summary>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate string hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.get_worldPathNameEventArgs.OriginalMethodDelegate self);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.get_worldPathNameEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.get_worldPathNameEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate string orig_EndInvoke(global::HookEvents.Terraria.Main.get_worldPathNameEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.get_worldPathNameEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate string hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.get_worldPathNameEventArgs.OriginalMethodDelegate self, IAsyncResult result);
 			}
-
-			/// <summary>
-			/// Constructor hooks return void. A handler that does not call orig leaves the original
-			/// constructor body unrun on self.
-			/// </summary>
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.get_worldPathNameEventArgs self);
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.Main.get_worldPathNameEventArgs self);
 		}
 
 		/// <summary>
 		/// Same layout as the world path class, except Invoke returns bool rather than string, so
 		/// the hook_ and orig_ delegates below carry bool.
 		/// </summary>
-		public static class get_HoveringAnInteractableEventArgs
+		public static partial class get_HoveringAnInteractableEventArgs
 		{
 			public static event hook_ctor ctor
 			{
@@ -187,7 +121,7 @@ namespace On.HookEvents.Terraria
 				}
 			}
 
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				public static event hook_ctor ctor
 				{
@@ -240,40 +174,14 @@ namespace On.HookEvents.Terraria
 						HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.get_HoveringAnInteractableEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
 					}
 				}
-
-				/// <summary>
-				/// The bool return type must match the hooked Invoke, because a hook registered for
-				/// it stands in for that method.
-				/// </summary>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate bool orig_Invoke(global::HookEvents.Terraria.Main.get_HoveringAnInteractableEventArgs.OriginalMethodDelegate self);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.Main.get_HoveringAnInteractableEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.get_HoveringAnInteractableEventArgs.OriginalMethodDelegate self);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.get_HoveringAnInteractableEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.get_HoveringAnInteractableEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate bool orig_EndInvoke(global::HookEvents.Terraria.Main.get_HoveringAnInteractableEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.get_HoveringAnInteractableEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.get_HoveringAnInteractableEventArgs.OriginalMethodDelegate self, IAsyncResult result);
 			}
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.get_HoveringAnInteractableEventArgs self);
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.Main.get_HoveringAnInteractableEventArgs self);
 		}
 
 		/// <summary>
 		/// Same layout again. Invoke also returns bool, so the hook_ and orig_ delegates below
 		/// carry bool.
 		/// </summary>
-		public static class get_SmartCursorWantedEventArgs
+		public static partial class get_SmartCursorWantedEventArgs
 		{
 			public static event hook_ctor ctor
 			{
@@ -287,7 +195,7 @@ namespace On.HookEvents.Terraria
 				}
 			}
 
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				public static event hook_ctor ctor
 				{
@@ -338,29 +246,7 @@ namespace On.HookEvents.Terraria
 						HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.get_SmartCursorWantedEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
 					}
 				}
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate bool orig_Invoke(global::HookEvents.Terraria.Main.get_SmartCursorWantedEventArgs.OriginalMethodDelegate self);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.Main.get_SmartCursorWantedEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.get_SmartCursorWantedEventArgs.OriginalMethodDelegate self);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.get_SmartCursorWantedEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.get_SmartCursorWantedEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate bool orig_EndInvoke(global::HookEvents.Terraria.Main.get_SmartCursorWantedEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.get_SmartCursorWantedEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.get_SmartCursorWantedEventArgs.OriginalMethodDelegate self, IAsyncResult result);
 			}
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.get_SmartCursorWantedEventArgs self);
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.Main.get_SmartCursorWantedEventArgs self);
 		}
 
 		public static partial class get_SmartCursorIsUsedEventArgs

@@ -12,12 +12,6 @@ namespace On.HookEvents.Terraria
 			/// </summary>
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void hook_ctor(global::On.HookEvents.Terraria.Main.InSmartCursorHighlightAreaEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.InSmartCursorHighlightAreaEventArgs self);
-			/// <summary>
-			/// orig_ctor has the target constructor's shape with the instance as the first
-			/// parameter, so a handler can pass self straight through unchanged.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.Main.InSmartCursorHighlightAreaEventArgs self);
 			public static partial class OriginalMethodDelegate
 			{
 				/// <summary>
@@ -27,8 +21,6 @@ namespace On.HookEvents.Terraria
 				/// </summary>
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void hook_ctor(global::On.HookEvents.Terraria.Main.InSmartCursorHighlightAreaEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.InSmartCursorHighlightAreaEventArgs.OriginalMethodDelegate self, object @object, nint method);
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.Main.InSmartCursorHighlightAreaEventArgs.OriginalMethodDelegate self, object @object, nint method);
 				/// <summary>
 				/// actuallySelected is passed by reference, so a handler that writes it before or
 				/// after calling orig changes what the caller reads back. The bool the handler
@@ -36,8 +28,6 @@ namespace On.HookEvents.Terraria
 				/// </summary>
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate bool hook_Invoke(global::On.HookEvents.Terraria.Main.InSmartCursorHighlightAreaEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.InSmartCursorHighlightAreaEventArgs.OriginalMethodDelegate self, int x, int y, ref bool actuallySelected);
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate bool orig_Invoke(global::HookEvents.Terraria.Main.InSmartCursorHighlightAreaEventArgs.OriginalMethodDelegate self, int x, int y, ref bool actuallySelected);
 				/// <summary>
 				/// BeginInvoke repeats x, y and the ref bool ahead of the callback and state
 				/// object, so the hook must take them in that same order.
@@ -101,16 +91,8 @@ namespace On.HookEvents.Terraria
 		/// This class is not partial, so every hook for LoadWorldsEventArgs is declared in this
 		/// block and nowhere else.
 		/// </summary>
-		public static class LoadWorldsEventArgs
+		public static partial class LoadWorldsEventArgs
 		{
-			/// <summary>
-			/// LoadWorldsEventArgs is built with no arguments, so the hook sees only orig and the
-			/// new instance.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_ctor(global::On.HookEvents.Terraria.Main.LoadWorldsEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.LoadWorldsEventArgs self);
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.Main.LoadWorldsEventArgs self);
 			/// <summary>
 			/// Hooks the parameterless constructor, so the handler runs each time a
 			/// LoadWorldsEventArgs is created. The handler runs in place of the constructor, which
@@ -136,24 +118,8 @@ namespace On.HookEvents.Terraria
 			/// object. They cover its construction and every call made through it by Invoke,
 			/// BeginInvoke or EndInvoke.
 			/// </summary>
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
-				/// <summary>
-				/// The handler sees the bound target and method pointer before orig binds them, so
-				/// it can pass different values to orig.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_ctor(global::On.HookEvents.Terraria.Main.LoadWorldsEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.LoadWorldsEventArgs.OriginalMethodDelegate self, object @object, nint method);
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.Main.LoadWorldsEventArgs.OriginalMethodDelegate self, object @object, nint method);
-				/// <summary>
-				/// Invoke takes no arguments and returns nothing. A handler can therefore only run
-				/// code around orig, or suppress the call by not invoking it.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_Invoke(global::On.HookEvents.Terraria.Main.LoadWorldsEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.LoadWorldsEventArgs.OriginalMethodDelegate self);
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_Invoke(global::HookEvents.Terraria.Main.LoadWorldsEventArgs.OriginalMethodDelegate self);
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.Main.LoadWorldsEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.LoadWorldsEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -315,12 +281,10 @@ namespace On.HookEvents.Terraria
 		/// Not partial, like LoadWorldsEventArgs, so all hooks for WorldListSortMethodEventArgs are
 		/// declared in this block.
 		/// </summary>
-		public static class WorldListSortMethodEventArgs
+		public static partial class WorldListSortMethodEventArgs
 		{
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void hook_ctor(global::On.HookEvents.Terraria.Main.WorldListSortMethodEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.WorldListSortMethodEventArgs self);
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.Main.WorldListSortMethodEventArgs self);
 			/// <summary>
 			/// Runs on each construction of WorldListSortMethodEventArgs. The original constructor
 			/// body runs only if the handler calls orig.
@@ -342,12 +306,10 @@ namespace On.HookEvents.Terraria
 			/// Hooks here apply to every delegate of this nested type, whichever comparison method
 			/// it was bound to.
 			/// </summary>
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void hook_ctor(global::On.HookEvents.Terraria.Main.WorldListSortMethodEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.WorldListSortMethodEventArgs.OriginalMethodDelegate self, object @object, nint method);
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.Main.WorldListSortMethodEventArgs.OriginalMethodDelegate self, object @object, nint method);
 				/// <summary>
 				/// Invoke returns an int for the pair data1 and data2. Whatever int the handler
 				/// returns replaces the original result for that pair, and data1 and data2 may be
@@ -367,8 +329,6 @@ namespace On.HookEvents.Terraria
 				/// </summary>
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate int hook_EndInvoke(global::On.HookEvents.Terraria.Main.WorldListSortMethodEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.WorldListSortMethodEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate int orig_EndInvoke(global::HookEvents.Terraria.Main.WorldListSortMethodEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 				/// <summary>
 				/// Fires whenever a delegate of this type is created, so the handler sees each
 				/// comparison method at the moment it is bound.

@@ -15,35 +15,6 @@ namespace On.HookEvents.Terraria
 
             public static partial class OriginalMethodDelegate
             {
-                /// <summary>
-                /// EditorBrowsable Never hides these delegate types from IntelliSense. They stay
-                /// public so handler code can still name them.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Main.LoadPlayersEventArgs.OriginalMethodDelegate self);
-
-                /// <summary>
-                /// orig runs the original Invoke, or the next hook in the chain. Calling it wraps
-                /// the original, skipping it replaces the original, and calling it with unchanged
-                /// arguments only observes.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(global::HookEvents.Terraria.Main.LoadPlayersEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.LoadPlayersEventArgs.OriginalMethodDelegate self);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.LoadPlayersEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(global::HookEvents.Terraria.Main.LoadPlayersEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.LoadPlayersEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
-
-                /// <summary>
-                /// EndInvoke returns void here because the matching Invoke returns void.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.LoadPlayersEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(global::HookEvents.Terraria.Main.LoadPlayersEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.LoadPlayersEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
 
                 /// <summary>
                 /// Subscribing attaches a detour on EndInvoke, and unsubscribing detaches it. A
@@ -64,41 +35,15 @@ namespace On.HookEvents.Terraria
                         HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.LoadPlayersEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.IAsyncResult) }, null), value);
                     }
                 }
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.LoadPlayersEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(global::HookEvents.Terraria.Main.LoadPlayersEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.LoadPlayersEventArgs.OriginalMethodDelegate self, object @object, nint method);
             }
-
-
-            /// <summary>
-            /// Signature of the parameterless LoadPlayersEventArgs constructor, with the instance
-            /// being built passed as self.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.LoadPlayersEventArgs self);
-
-            /// <summary>
-            /// Calling orig runs the original constructor body on self. Skipping it leaves self
-            /// without that initialisation.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(global::HookEvents.Terraria.Main.LoadPlayersEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.LoadPlayersEventArgs self);
         }
 
         /// <summary>
         /// Hook points for PlayerListSortMethodEventArgs: its parameterless constructor and each
         /// method of its nested OriginalMethodDelegate.
         /// </summary>
-        public static class PlayerListSortMethodEventArgs
+        public static partial class PlayerListSortMethodEventArgs
         {
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.PlayerListSortMethodEventArgs self);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(global::HookEvents.Terraria.Main.PlayerListSortMethodEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.PlayerListSortMethodEventArgs self);
 
             /// <summary>
             /// Fires on every construction of PlayerListSortMethodEventArgs. The handler receives
@@ -123,22 +68,8 @@ namespace On.HookEvents.Terraria
             /// Invoke, BeginInvoke, EndInvoke and the constructor can each be hooked on their own.
             /// A hook on Invoke does not intercept calls that go through BeginInvoke and EndInvoke.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                /// <summary>
-                /// The instance is passed explicitly as self so a hook can forward it to orig
-                /// unchanged.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate int orig_Invoke(global::HookEvents.Terraria.Main.PlayerListSortMethodEventArgs.OriginalMethodDelegate self, PlayerFileData data1, PlayerFileData data2);
-
-                /// <summary>
-                /// The int returned here is what the caller receives in place of the original
-                /// comparison. A handler that skips orig must produce its own result for data1 and
-                /// data2.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate int hook_Invoke(global::HookEvents.Terraria.Main.PlayerListSortMethodEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.PlayerListSortMethodEventArgs.OriginalMethodDelegate self, PlayerFileData data1, PlayerFileData data2);
 
                 public static event hook_Invoke Invoke
                 {
@@ -160,12 +91,6 @@ namespace On.HookEvents.Terraria
                     }
                 }
 
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.PlayerListSortMethodEventArgs.OriginalMethodDelegate self, PlayerFileData data1, PlayerFileData data2, System.AsyncCallback callback, object @object);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(global::HookEvents.Terraria.Main.PlayerListSortMethodEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.PlayerListSortMethodEventArgs.OriginalMethodDelegate self, PlayerFileData data1, PlayerFileData data2, System.AsyncCallback callback, object @object);
-
                 /// <summary>
                 /// Hooks the asynchronous start of the sort delegate. The IAsyncResult returned is
                 /// what the caller later passes to EndInvoke.
@@ -186,20 +111,6 @@ namespace On.HookEvents.Terraria
                     }
                 }
 
-                /// <summary>
-                /// EndInvoke returns int because it hands back the comparison result of the
-                /// asynchronously run Invoke.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate int orig_EndInvoke(global::HookEvents.Terraria.Main.PlayerListSortMethodEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-
-                /// <summary>
-                /// A handler that skips orig must return an int itself. The caller of EndInvoke
-                /// takes that value as the comparison result.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate int hook_EndInvoke(global::HookEvents.Terraria.Main.PlayerListSortMethodEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.PlayerListSortMethodEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-
                 public static event hook_EndInvoke EndInvoke
                 {
                     add
@@ -212,12 +123,6 @@ namespace On.HookEvents.Terraria
                         HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.PlayerListSortMethodEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.IAsyncResult) }, null), value);
                     }
                 }
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.PlayerListSortMethodEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(global::HookEvents.Terraria.Main.PlayerListSortMethodEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.PlayerListSortMethodEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
                 /// <summary>
                 /// Hooks creation of the sort delegate itself, not the event-args object, so it
@@ -245,13 +150,8 @@ namespace On.HookEvents.Terraria
         /// Hook points for OpenRecentEventArgs, laid out the same way as the sort hooks but with no
         /// Invoke arguments.
         /// </summary>
-        public static class OpenRecentEventArgs
+        public static partial class OpenRecentEventArgs
         {
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.OpenRecentEventArgs self);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(global::HookEvents.Terraria.Main.OpenRecentEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.OpenRecentEventArgs self);
 
             /// <summary>
             /// The empty Type[] selects the parameterless constructor; NonPublic keeps the lookup
@@ -270,13 +170,8 @@ namespace On.HookEvents.Terraria
                 }
             }
 
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Main.OpenRecentEventArgs.OriginalMethodDelegate self);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(global::HookEvents.Terraria.Main.OpenRecentEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.OpenRecentEventArgs.OriginalMethodDelegate self);
 
                 /// <summary>
                 /// Invoke takes no parameters, so its lookup uses an empty Type[]. Adding a
@@ -295,12 +190,6 @@ namespace On.HookEvents.Terraria
                     }
                 }
 
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.OpenRecentEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(global::HookEvents.Terraria.Main.OpenRecentEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.OpenRecentEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
-
                 public static event hook_BeginInvoke BeginInvoke
                 {
                     add
@@ -316,12 +205,6 @@ namespace On.HookEvents.Terraria
                     }
                 }
 
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.OpenRecentEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(global::HookEvents.Terraria.Main.OpenRecentEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.OpenRecentEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-
                 public static event hook_EndInvoke EndInvoke
                 {
                     add
@@ -336,12 +219,6 @@ namespace On.HookEvents.Terraria
                         HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.OpenRecentEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.IAsyncResult) }, null), value);
                     }
                 }
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.OpenRecentEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(global::HookEvents.Terraria.Main.OpenRecentEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.OpenRecentEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
                 public static event hook_ctor ctor
                 {
@@ -381,12 +258,6 @@ namespace On.HookEvents.Terraria
 
             public static partial class OriginalMethodDelegate
             {
-                /// <summary>
-                /// Calling orig runs the original Invoke. Returning without it replaces the call
-                /// entirely.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(global::HookEvents.Terraria.Main.SaveRecentEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.SaveRecentEventArgs.OriginalMethodDelegate self);
 
                 public static event hook_Invoke Invoke
                 {
@@ -403,13 +274,6 @@ namespace On.HookEvents.Terraria
                     }
                 }
 
-                /// <summary>
-                /// The IAsyncResult returned here must be the one handed later to EndInvoke for the
-                /// same call.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(global::HookEvents.Terraria.Main.SaveRecentEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.SaveRecentEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
-
                 public static event hook_BeginInvoke BeginInvoke
                 {
                     add
@@ -425,9 +289,6 @@ namespace On.HookEvents.Terraria
                     }
                 }
 
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(global::HookEvents.Terraria.Main.SaveRecentEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.SaveRecentEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-
                 public static event hook_EndInvoke EndInvoke
                 {
                     add
@@ -442,9 +303,6 @@ namespace On.HookEvents.Terraria
                         HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.SaveRecentEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.IAsyncResult) }, null), value);
                     }
                 }
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(global::HookEvents.Terraria.Main.SaveRecentEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.SaveRecentEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
                 public static event hook_ctor ctor
                 {

@@ -20,7 +20,6 @@ using Terraria.GameContent.ObjectInteractions;
 using Terraria.Localization;
 using Terraria.IO;
 using Terraria.GameContent;
-using Terraria.DataStructures.PlayerDrawLayers;
 using Terraria.GameContent.UI;
 using Terraria.GameContent.Creative.Browsers;
 using Terraria.GameContent.Bestiary;
@@ -75,42 +74,8 @@ using ReLogic.Utilities;
 namespace On.HookEvents.Terraria{
   public static partial class Main {
     public static partial class ErasePlayerEventArgs{
-      /// <summary>
-      /// A hook receives orig first. Calling orig(self) runs the original constructor. A hook that
-      /// never calls it skips that body for the instance.
-      /// </summary>
-      [EditorBrowsable(EditorBrowsableState.Never)]
-      public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.ErasePlayerEventArgs self);
-      /// <summary>
-      /// This mirrors the hooked constructor, with the instance made explicit as the first
-      /// argument, self.
-      /// </summary>
-      [EditorBrowsable(EditorBrowsableState.Never)]
-      public delegate void orig_ctor(global::HookEvents.Terraria.Main.ErasePlayerEventArgs self);
 
       public static partial class OriginalMethodDelegate{
-        /// <summary>
-        /// EditorBrowsable(Never) only hides the type from completion lists. It stays public, and
-        /// handlers must still match its signature exactly.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.ErasePlayerEventArgs.OriginalMethodDelegate self, object @object, nint method);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::HookEvents.Terraria.Main.ErasePlayerEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.ErasePlayerEventArgs.OriginalMethodDelegate self, int i);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Invoke(global::HookEvents.Terraria.Main.ErasePlayerEventArgs.OriginalMethodDelegate self, int i);
-
-        /// <summary>
-        /// The async form takes Invoke's own parameters first, then AsyncCallback and a state
-        /// object. Both hook and orig keep that order after self.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.ErasePlayerEventArgs.OriginalMethodDelegate self, int i, AsyncCallback callback, object @object);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.ErasePlayerEventArgs.OriginalMethodDelegate self, int i, AsyncCallback callback, object @object);
         public static event hook_BeginInvoke BeginInvoke {
           // The target is found by reflection on every add. The flags include Public, NonPublic
           // and Instance but not Static, so only an instance BeginInvoke whose parameters are
@@ -121,15 +86,6 @@ namespace On.HookEvents.Terraria{
           // same method as add. Detach with the same delegate instance that was attached.
           remove => HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.ErasePlayerEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{typeof(int), typeof(AsyncCallback), typeof(object)}, null), value);
         }
-
-        /// <summary>
-        /// EndInvoke returns what Invoke returns. That is nothing here, and a string for the path
-        /// delegates.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.ErasePlayerEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.ErasePlayerEventArgs.OriginalMethodDelegate self, IAsyncResult result);
         public static event hook_EndInvoke EndInvoke {
           add => HookEndpointManager.Add<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.ErasePlayerEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{typeof(IAsyncResult)}, null), value);
           remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.ErasePlayerEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{typeof(IAsyncResult)}, null), value);
@@ -140,11 +96,7 @@ namespace On.HookEvents.Terraria{
     /// These static classes mirror the nesting of the hooked types under HookEvents.Terraria.Main.
     /// They hold only delegate types and events and cannot be instantiated.
     /// </summary>
-    public static class EraseWorldEventArgs{
-      [EditorBrowsable(EditorBrowsableState.Never)]
-      public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.EraseWorldEventArgs self);
-      [EditorBrowsable(EditorBrowsableState.Never)]
-      public delegate void orig_ctor(global::HookEvents.Terraria.Main.EraseWorldEventArgs self);
+    public static partial class EraseWorldEventArgs{
       /// <summary>
       /// Attaching here affects every construction of EraseWorldEventArgs for as long as the
       /// handler stays attached, not just one instance.
@@ -160,11 +112,7 @@ namespace On.HookEvents.Terraria{
       /// OriginalMethodDelegate is hooked through the standard delegate members: constructor,
       /// Invoke, BeginInvoke and EndInvoke. Each has its own event and its own hook and orig pair.
       /// </summary>
-      public static class OriginalMethodDelegate{
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.EraseWorldEventArgs.OriginalMethodDelegate self, object @object, nint method);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::HookEvents.Terraria.Main.EraseWorldEventArgs.OriginalMethodDelegate self, object @object, nint method);
+      public static partial class OriginalMethodDelegate{
         /// <summary>
         /// This fires when an OriginalMethodDelegate for world erasing is created, before it is
         /// ever invoked. self is the delegate being built.
@@ -176,22 +124,12 @@ namespace On.HookEvents.Terraria{
           add => HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.Main.EraseWorldEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{typeof(object), typeof(nint)}, null), value);
           remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.Main.EraseWorldEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{typeof(object), typeof(nint)}, null), value);
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.EraseWorldEventArgs.OriginalMethodDelegate self, int i);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Invoke(global::HookEvents.Terraria.Main.EraseWorldEventArgs.OriginalMethodDelegate self, int i);
         public static event hook_Invoke Invoke {
           // The member name is a string, so a rename of Invoke is not caught at compile time. The
           // typeof operand is checked by the compiler.
           add => HookEndpointManager.Add<hook_Invoke>(typeof(global::HookEvents.Terraria.Main.EraseWorldEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{typeof(int)}, null), value);
           remove => HookEndpointManager.Remove<hook_Invoke>(typeof(global::HookEvents.Terraria.Main.EraseWorldEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{typeof(int)}, null), value);
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.EraseWorldEventArgs.OriginalMethodDelegate self, int i, AsyncCallback callback, object @object);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.EraseWorldEventArgs.OriginalMethodDelegate self, int i, AsyncCallback callback, object @object);
         /// <summary>
         /// The type list must keep int first, because the async form starts with Invoke's own
         /// parameters.
@@ -200,11 +138,6 @@ namespace On.HookEvents.Terraria{
           add => HookEndpointManager.Add<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.EraseWorldEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{typeof(int), typeof(AsyncCallback), typeof(object)}, null), value);
           remove => HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.EraseWorldEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{typeof(int), typeof(AsyncCallback), typeof(object)}, null), value);
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.EraseWorldEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.EraseWorldEventArgs.OriginalMethodDelegate self, IAsyncResult result);
         public static event hook_EndInvoke EndInvoke {
           add => HookEndpointManager.Add<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.EraseWorldEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{typeof(IAsyncResult)}, null), value);
           remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.EraseWorldEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{typeof(IAsyncResult)}, null), value);
@@ -215,11 +148,7 @@ namespace On.HookEvents.Terraria{
     /// Same layout as the erase classes, but Invoke carries (string playerName, bool cloudSave) and
     /// returns a string.
     /// </summary>
-    public static class GetPlayerPathFromNameEventArgs{
-      [EditorBrowsable(EditorBrowsableState.Never)]
-      public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.GetPlayerPathFromNameEventArgs self);
-      [EditorBrowsable(EditorBrowsableState.Never)]
-      public delegate void orig_ctor(global::HookEvents.Terraria.Main.GetPlayerPathFromNameEventArgs self);
+    public static partial class GetPlayerPathFromNameEventArgs{
       /// <summary>
       /// The parameterless constructor of GetPlayerPathFromNameEventArgs is the only one this event
       /// reaches.
@@ -229,56 +158,20 @@ namespace On.HookEvents.Terraria{
         remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.Main.GetPlayerPathFromNameEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{}, null), value);
       }
 
-      public static class OriginalMethodDelegate{
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.GetPlayerPathFromNameEventArgs.OriginalMethodDelegate self, object @object, nint method);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::HookEvents.Terraria.Main.GetPlayerPathFromNameEventArgs.OriginalMethodDelegate self, object @object, nint method);
+      public static partial class OriginalMethodDelegate{
         public static event hook_ctor ctor {
           add => HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.Main.GetPlayerPathFromNameEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{typeof(object), typeof(nint)}, null), value);
           remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.Main.GetPlayerPathFromNameEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{typeof(object), typeof(nint)}, null), value);
         }
-
-        /// <summary>
-        /// The string this hook returns is the player path that the caller of Invoke receives. A
-        /// hook that never calls orig must supply that path itself. Changing playerName or
-        /// cloudSave before passing them to orig changes what the original resolves.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.GetPlayerPathFromNameEventArgs.OriginalMethodDelegate self, string playerName, bool cloudSave);
-        /// <summary>
-        /// orig returns the path that the unhooked delegate would produce for the same name and
-        /// cloud flag.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string orig_Invoke(global::HookEvents.Terraria.Main.GetPlayerPathFromNameEventArgs.OriginalMethodDelegate self, string playerName, bool cloudSave);
         public static event hook_Invoke Invoke {
           // The type list is (string, bool) in that order. Swapping it finds no method.
           add => HookEndpointManager.Add<hook_Invoke>(typeof(global::HookEvents.Terraria.Main.GetPlayerPathFromNameEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{typeof(string), typeof(bool)}, null), value);
           remove => HookEndpointManager.Remove<hook_Invoke>(typeof(global::HookEvents.Terraria.Main.GetPlayerPathFromNameEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{typeof(string), typeof(bool)}, null), value);
         }
-
-        /// <summary>
-        /// playerName and cloudSave come before the callback and state object, in the same order as
-        /// Invoke.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.GetPlayerPathFromNameEventArgs.OriginalMethodDelegate self, string playerName, bool cloudSave, AsyncCallback callback, object @object);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.GetPlayerPathFromNameEventArgs.OriginalMethodDelegate self, string playerName, bool cloudSave, AsyncCallback callback, object @object);
         public static event hook_BeginInvoke BeginInvoke {
           add => HookEndpointManager.Add<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.GetPlayerPathFromNameEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{typeof(string), typeof(bool), typeof(AsyncCallback), typeof(object)}, null), value);
           remove => HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.GetPlayerPathFromNameEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{typeof(string), typeof(bool), typeof(AsyncCallback), typeof(object)}, null), value);
         }
-
-        /// <summary>
-        /// The string returned here is the one handed back to whoever ends the async call, so it
-        /// replaces the path just as the Invoke hook does.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.GetPlayerPathFromNameEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string orig_EndInvoke(global::HookEvents.Terraria.Main.GetPlayerPathFromNameEventArgs.OriginalMethodDelegate self, IAsyncResult result);
         public static event hook_EndInvoke EndInvoke {
           add => HookEndpointManager.Add<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.GetPlayerPathFromNameEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{typeof(IAsyncResult)}, null), value);
           remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.GetPlayerPathFromNameEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{typeof(IAsyncResult)}, null), value);

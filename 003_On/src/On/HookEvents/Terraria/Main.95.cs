@@ -3,14 +3,7 @@ namespace On.HookEvents.Terraria;
 public static partial class Main {
 	public static partial class GetWorldPathFromNameEventArgs {
 		public static partial class OriginalMethodDelegate {
-			#region MonoMod
-
-			/// <summary>
-			/// Every reference to the hooked types needs global::. Inside On.HookEvents.Terraria, a
-			/// bare HookEvents would bind to On.HookEvents and miss the event-args types.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate string orig_Invoke(global::HookEvents.Terraria.Main.GetWorldPathFromNameEventArgs.OriginalMethodDelegate self, string worldName, bool cloudSave);
+#region MonoMod
 			/// <summary>
 			/// BeginInvoke carries worldName and cloudSave ahead of the callback and state, in the
 			/// order Invoke takes them.
@@ -19,22 +12,6 @@ public static partial class Main {
 			public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.GetWorldPathFromNameEventArgs.OriginalMethodDelegate self, string worldName, bool cloudSave, global::System.AsyncCallback callback, object @object);
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate string orig_EndInvoke(global::HookEvents.Terraria.Main.GetWorldPathFromNameEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-			/// <summary>
-			/// orig_ctor for the delegate has the same (object, nint) shape as the delegate
-			/// constructor, with self prepended.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.Main.GetWorldPathFromNameEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-			/// <summary>
-			/// Terraria.Main here resolves to this hook class, On.HookEvents.Terraria.Main, and not
-			/// to the game type, because the enclosing namespace On.HookEvents contains Terraria.
-			/// orig_Invoke therefore names the delegate declared above. The string a hook returns
-			/// becomes the result of Invoke. Returning orig(self, worldName, cloudSave) keeps the
-			/// original path.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate string hook_Invoke(Terraria.Main.GetWorldPathFromNameEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.GetWorldPathFromNameEventArgs.OriginalMethodDelegate self, string worldName, bool cloudSave);
 			/// <summary>
 			/// The hook's return value is the IAsyncResult handed back to the caller. The same
 			/// object is later passed to EndInvoke.
@@ -47,28 +24,8 @@ public static partial class Main {
 			/// </summary>
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate string hook_EndInvoke(Terraria.Main.GetWorldPathFromNameEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.GetWorldPathFromNameEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-			/// <summary>
-			/// When this hook runs, self is already allocated. Calling orig with the same object
-			/// and method completes construction. Passing other values builds a delegate that
-			/// targets something else.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_ctor(Terraria.Main.GetWorldPathFromNameEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.GetWorldPathFromNameEventArgs.OriginalMethodDelegate self, object @object, nint method);
 			#endregion
 		}
-		/// <summary>
-		/// A delegate taking only self matches a parameterless constructor. This agrees with the
-		/// empty Type array used to look up the event-args constructors below.
-		/// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_ctor(global::HookEvents.Terraria.Main.GetWorldPathFromNameEventArgs self);
-
-		/// <summary>
-		/// If a constructor hook does not call orig, the original constructor body never runs.
-		/// Every field that body would set keeps its default value.
-		/// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_ctor(Terraria.Main.GetWorldPathFromNameEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.GetWorldPathFromNameEventArgs self);
 	}
 	/// <summary>
 	/// Each event-args class exposes static events for its own constructor and for the members of
@@ -168,12 +125,12 @@ public static partial class Main {
 	/// This class has the same layout as setServerWorldRollbacksEventArgs, but its Invoke takes
 	/// worldSize as a string.
 	/// </summary>
-	public static class autoCreateEventArgs {
+	public static partial class autoCreateEventArgs {
 		public static event Main.autoCreateEventArgs.hook_ctor ctor {
 			add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Main.autoCreateEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.Main.autoCreateEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{  }, null), value);
 			remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Main.autoCreateEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.Main.autoCreateEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{  }, null), value);
 		}
-		public static class OriginalMethodDelegate {
+		public static partial class OriginalMethodDelegate {
 			public static event Main.autoCreateEventArgs.OriginalMethodDelegate.hook_ctor ctor {
 				add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Main.autoCreateEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Main.autoCreateEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{ typeof(object), typeof(nint) }, null), value);
 				remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Main.autoCreateEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Main.autoCreateEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{ typeof(object), typeof(nint) }, null), value);
@@ -192,35 +149,13 @@ public static partial class Main {
 				add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Main.autoCreateEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.autoCreateEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{ typeof(global::System.IAsyncResult) }, null), value);
 				remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Main.autoCreateEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.autoCreateEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{ typeof(global::System.IAsyncResult) }, null), value);
 			}
-			#region MonoMod
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_Invoke(global::HookEvents.Terraria.Main.autoCreateEventArgs.OriginalMethodDelegate self, string worldSize);
+#region MonoMod
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.autoCreateEventArgs.OriginalMethodDelegate self, string worldSize, global::System.AsyncCallback callback, object @object);
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.autoCreateEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.Main.autoCreateEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-			/// <summary>
-			/// Hooks see worldSize exactly as the caller passed it. A hook that does not call orig
-			/// stops the original Invoke from acting on it.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_Invoke(Main.autoCreateEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.autoCreateEventArgs.OriginalMethodDelegate self, string worldSize);
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate global::System.IAsyncResult hook_BeginInvoke(Main.autoCreateEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.autoCreateEventArgs.OriginalMethodDelegate self, string worldSize, global::System.AsyncCallback callback, object @object);
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_EndInvoke(Main.autoCreateEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.autoCreateEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_ctor(Main.autoCreateEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.autoCreateEventArgs.OriginalMethodDelegate self, object @object, nint method);
 			#endregion
 		}
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_ctor(global::HookEvents.Terraria.Main.autoCreateEventArgs self);
-
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_ctor(Terraria.Main.autoCreateEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.autoCreateEventArgs self);
 	}
 	/// <summary>
 	/// This class has the same layout again, with newMOTD as the single string argument to Invoke.

@@ -7,37 +7,6 @@ namespace On.HookEvents.Terraria {
 	public static partial class Main {
 		public static partial class EnableAutoShutdownEventArgs {
 			public static partial class OriginalMethodDelegate {
-				/// <summary>
-				/// Each orig_ delegate mirrors the hooked method with the instance prepended as
-				/// self. HookEndpointManager binds hooks by this shape, so its parameter list has
-				/// to match the target's exactly, in order and type.
-				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.Main.EnableAutoShutdownEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
-				/// <summary>
-				/// These types are hidden from editor completion but kept public, because mods must
-				/// name them in the signatures of their hook methods.
-				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_Invoke(global::HookEvents.Terraria.Main.EnableAutoShutdownEventArgs.OriginalMethodDelegate self);
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.EnableAutoShutdownEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, System.Object @object);
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.EnableAutoShutdownEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-
-				/// <summary>
-				/// Every hook_ delegate takes the orig_ delegate first, followed by the same
-				/// arguments. Calling orig continues to the original call. A hook that never calls
-				/// it replaces the original body for that invocation.
-				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.EnableAutoShutdownEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.EnableAutoShutdownEventArgs.OriginalMethodDelegate self);
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.EnableAutoShutdownEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, System.Object @object);
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.EnableAutoShutdownEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
 
 				/// <summary>Add or remove hooks on the .EndInvoke method.</summary>
 				public static event hook_EndInvoke EndInvoke {
@@ -48,47 +17,17 @@ namespace On.HookEvents.Terraria {
 					remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.EnableAutoShutdownEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new[] { typeof(System.IAsyncResult) }, null), value);
 				}
 			}
-
-			/// <summary>
-			/// The event-args constructor delegates take only self, matching a constructor without
-			/// parameters.
-			/// </summary>
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.Main.EnableAutoShutdownEventArgs self);
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.EnableAutoShutdownEventArgs self);
 		}
 		/// <summary>
 		/// This static class mirrors the event-args type of the same name. It holds only delegate
 		/// types and hook events and cannot be instantiated.
 		/// </summary>
-		public static class AutoPassEventArgs {
+		public static partial class AutoPassEventArgs {
 			/// <summary>
 			/// This mirrors the callback delegate type nested in the event-args type. It exposes
 			/// hooks on its constructor and on Invoke, BeginInvoke and EndInvoke.
 			/// </summary>
-			public static class OriginalMethodDelegate {
-				/// <summary>
-				/// The @ prefix is needed because object is a keyword. It changes only the
-				/// parameter name, not its type.
-				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.Main.AutoPassEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_Invoke(global::HookEvents.Terraria.Main.AutoPassEventArgs.OriginalMethodDelegate self);
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.AutoPassEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, System.Object @object);
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.AutoPassEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.AutoPassEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.AutoPassEventArgs.OriginalMethodDelegate self);
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.AutoPassEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, System.Object @object);
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.AutoPassEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+			public static partial class OriginalMethodDelegate {
 
 				/// <summary>Add or remove hooks on the .ctor method.</summary>
 				public static event hook_ctor ctor {
@@ -135,35 +74,13 @@ namespace On.HookEvents.Terraria {
 				add => HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.Main.AutoPassEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] {  }, null), value);
 				remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.Main.AutoPassEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] {  }, null), value);
 			}
-
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.Main.AutoPassEventArgs self);
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.AutoPassEventArgs self);
 		}
 		/// <summary>
 		/// The layout is the same as for AutoPassEventArgs, except that the callback takes an IP
 		/// string. Every Invoke and BeginInvoke signature below carries that string.
 		/// </summary>
-		public static class AutoJoinEventArgs {
-			public static class OriginalMethodDelegate {
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.Main.AutoJoinEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_Invoke(global::HookEvents.Terraria.Main.AutoJoinEventArgs.OriginalMethodDelegate self, string IP);
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.AutoJoinEventArgs.OriginalMethodDelegate self, string IP, System.AsyncCallback callback, System.Object @object);
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.AutoJoinEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.AutoJoinEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.AutoJoinEventArgs.OriginalMethodDelegate self, string IP);
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.AutoJoinEventArgs.OriginalMethodDelegate self, string IP, System.AsyncCallback callback, System.Object @object);
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.AutoJoinEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+		public static partial class AutoJoinEventArgs {
+			public static partial class OriginalMethodDelegate {
 
 				/// <summary>Add or remove hooks on the .ctor method.</summary>
 				public static event hook_ctor ctor {
@@ -206,35 +123,13 @@ namespace On.HookEvents.Terraria {
 				add => HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.Main.AutoJoinEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] {  }, null), value);
 				remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.Main.AutoJoinEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] {  }, null), value);
 			}
-
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.Main.AutoJoinEventArgs self);
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.AutoJoinEventArgs self);
 		}
 		public static partial class AutoHostEventArgs {
 				/// <summary>
 				/// The layout is the same as for AutoPassEventArgs, with a callback that takes no
 				/// arguments.
 				/// </summary>
-				public static class OriginalMethodDelegate {
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.Main.AutoHostEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_Invoke(global::HookEvents.Terraria.Main.AutoHostEventArgs.OriginalMethodDelegate self);
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.AutoHostEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, System.Object @object);
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.AutoHostEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.AutoHostEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.AutoHostEventArgs.OriginalMethodDelegate self);
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.AutoHostEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, System.Object @object);
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.AutoHostEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+				public static partial class OriginalMethodDelegate {
 
 				/// <summary>Add or remove hooks on the .ctor method.</summary>
 				public static event hook_ctor ctor {
@@ -277,13 +172,6 @@ namespace On.HookEvents.Terraria {
 				add => HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.Main.AutoHostEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] {  }, null), value);
 				remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.Main.AutoHostEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] {  }, null), value);
 			}
-
-			/// <summary>
-			/// self is the instance under construction. While the hook runs before calling orig,
-			/// the constructor body has not yet executed on it.
-			/// </summary>
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.AutoHostEventArgs self);
 		}
 	}
 }

@@ -4,16 +4,7 @@ namespace On.HookEvents.Terraria
 {
     public static partial class Main
     {
-        #region AutoHostEventArgs
-        public static partial class AutoHostEventArgs
-        {
-            /// <summary>
-            /// Shape of the parameterless AutoHostEventArgs constructor as a hook sees it, with the
-            /// instance under construction passed as self.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.AutoHostEventArgs self);
-        }
+#region AutoHostEventArgs
         #endregion
         #region loadLibEventArgs
 
@@ -224,7 +215,7 @@ namespace On.HookEvents.Terraria
         /// Same layout as NeverSleepEventArgs: the wrapped delegate takes no arguments, so the
         /// lookups use the same Type arrays.
         /// </summary>
-        public static class YouCanSleepNowEventArgs
+        public static partial class YouCanSleepNowEventArgs
         {
             public static event global::On.HookEvents.Terraria.Main.YouCanSleepNowEventArgs.hook_ctor ctor
             {
@@ -232,11 +223,8 @@ namespace On.HookEvents.Terraria
                 remove => HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.Main.YouCanSleepNowEventArgs).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
 
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.YouCanSleepNowEventArgs self);
-
             #region OriginalMethodDelegate
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 public static event global::On.HookEvents.Terraria.Main.YouCanSleepNowEventArgs.OriginalMethodDelegate.hook_ctor ctor
                 {
@@ -245,12 +233,6 @@ namespace On.HookEvents.Terraria
                 }
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.YouCanSleepNowEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.YouCanSleepNowEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Main.YouCanSleepNowEventArgs.OriginalMethodDelegate self);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.YouCanSleepNowEventArgs.OriginalMethodDelegate self, object @object, nint method);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.Main.YouCanSleepNowEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.YouCanSleepNowEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

@@ -194,10 +194,8 @@ namespace On.HookEvents.Terraria
         /// This follows the same pattern as AddGameplaySnapshotComponentsEventArgs, with every
         /// lookup aimed at SetDisplayMonitorEventArgs instead.
         /// </summary>
-        public static class SetDisplayMonitorEventArgs
+        public static partial class SetDisplayMonitorEventArgs
         {
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.SetDisplayMonitorEventArgs self);
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(global::On.HookEvents.Terraria.Main.SetDisplayMonitorEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.SetDisplayMonitorEventArgs self);
 
@@ -215,14 +213,10 @@ namespace On.HookEvents.Terraria
             /// The delegate's own members are detoured here, so every delegate of this type is
             /// affected, not a single instance.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.SetDisplayMonitorEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_ctor(global::On.HookEvents.Terraria.Main.SetDisplayMonitorEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.SetDisplayMonitorEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Main.SetDisplayMonitorEventArgs.OriginalMethodDelegate self);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_Invoke(global::On.HookEvents.Terraria.Main.SetDisplayMonitorEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.SetDisplayMonitorEventArgs.OriginalMethodDelegate self);
 

@@ -9,7 +9,7 @@ public static partial class Main
     /// The global:: prefix is needed because an unqualified HookEvents here resolves to
     /// On.HookEvents.
     /// </summary>
-    public static class ConvertFromSafeArgumentEventArgs
+    public static partial class ConvertFromSafeArgumentEventArgs
     {
         /// <summary>
         /// Detours the event-args constructor. Skipping orig in the handler means the original
@@ -37,7 +37,7 @@ public static partial class Main
         /// EndInvoke members are supplied by the runtime; the signatures follow its
         /// string-to-string shape.
         /// </summary>
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             public static event hook_ctor ctor
             {
@@ -101,13 +101,6 @@ public static partial class Main
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.ConvertFromSafeArgumentEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value);
                 }
             }
-
-            /// <summary>
-            /// orig_ delegates take the hooked instance as self, followed by the target's
-            /// parameters in declared order; that order must match the detoured method.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.ConvertFromSafeArgumentEventArgs.OriginalMethodDelegate self, object @object, nint method);
             /// <summary>
             /// hook_ delegates receive orig first, letting a handler call the original, wrap it, or
             /// replace it.

@@ -9,7 +9,7 @@ public static partial class Main
     /// global::HookEvents.Terraria.Main. Every target is written with global:: because, inside this
     /// namespace, an unqualified HookEvents would resolve to On.HookEvents first.
     /// </summary>
-    public static class ConvertToSafeArgumentEventArgs
+    public static partial class ConvertToSafeArgumentEventArgs
     {
         /// <summary>
         /// Subscribing detours the event-args constructor. A handler that never calls orig leaves
@@ -37,7 +37,7 @@ public static partial class Main
         /// are runtime-supplied delegate members, so the signatures below follow its
         /// string-to-string shape.
         /// </summary>
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             public static event hook_ctor ctor
             {
@@ -102,13 +102,6 @@ public static partial class Main
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.ConvertToSafeArgumentEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value);
                 }
             }
-
-            /// <summary>
-            /// orig_ delegates put the hooked instance first as self, then the target's parameters
-            /// in their declared order; that order must mirror the detoured method.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.ConvertToSafeArgumentEventArgs.OriginalMethodDelegate self, object @object, nint method);
             /// <summary>
             /// hook_ delegates take orig first, so a handler can call through to the original, wrap
             /// it, or replace it.

@@ -12,7 +12,7 @@ namespace On.HookEvents.Terraria
         /// OriginalMethodDelegate covers the nested delegate's constructor and its three invoke
         /// methods.
         /// </summary>
-        public static class CycleFrameSkipModeEventArgs
+        public static partial class CycleFrameSkipModeEventArgs
         {
             /// <summary>
             /// Each add or remove looks the constructor up again through reflection, so no
@@ -29,42 +29,8 @@ namespace On.HookEvents.Terraria
                 }
             }
 
-            /// <summary>
-            /// EditorBrowsable(Never) only hides the delegate from code completion. It stays public
-            /// and is still the type a handler must match.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.CycleFrameSkipModeEventArgs self);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.CycleFrameSkipModeEventArgs self);
-
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.CycleFrameSkipModeEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.CycleFrameSkipModeEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <summary>
-                /// Invoke takes no arguments besides self, so a hook here sees no event data and
-                /// can only decide whether and when to run orig.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.CycleFrameSkipModeEventArgs.OriginalMethodDelegate self);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Main.CycleFrameSkipModeEventArgs.OriginalMethodDelegate self);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.CycleFrameSkipModeEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.CycleFrameSkipModeEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.CycleFrameSkipModeEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.CycleFrameSkipModeEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
                 public static event hook_ctor ctor {
                     add {
                         // object and nint are the delegate's target and method pointer, the two

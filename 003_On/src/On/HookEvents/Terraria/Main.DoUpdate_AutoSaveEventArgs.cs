@@ -7,17 +7,11 @@ namespace On.HookEvents.Terraria
 {
 	public static partial class Main
 	{
-		public static class orig_DoUpdate_AutoSaveEventArgs
+		public static partial class orig_DoUpdate_AutoSaveEventArgs
 		{
 			#pragma warning disable CS0618
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void orig_ctor(global::HookEvents.Terraria.Main.orig_DoUpdate_AutoSaveEventArgs self);			
-			/// <summary>
-			/// Each hook gets orig, the next hook in line or the original body; a hook that skips
-			/// calling it prevents the original constructor from running.
-			/// </summary>
-			[EditorBrowsable(EditorBrowsableState.Never)]            
-			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.orig_DoUpdate_AutoSaveEventArgs self);
 			public static event hook_ctor ctor{
 				// The binding flags cover public and non-public instance members, and the empty
 				// type list narrows the match to the parameterless constructor; no match makes
@@ -34,7 +28,7 @@ namespace On.HookEvents.Terraria
 			/// The constructor and the Invoke, BeginInvoke and EndInvoke members of this delegate
 			/// type are each hookable through the events below.
 			/// </summary>
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				/// <summary>
 				/// A delegate constructor always takes the target, null for a static method, and a
@@ -42,9 +36,6 @@ namespace On.HookEvents.Terraria
 				/// </summary>
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				public delegate void orig_ctor(global::HookEvents.Terraria.Main.orig_DoUpdate_AutoSaveEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.orig_DoUpdate_AutoSaveEventArgs.OriginalMethodDelegate self, object @object, nint method);
 				public static event hook_ctor ctor{
 					// Reordering or changing object and nint here means no constructor is matched.
 					add => HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.Main.orig_DoUpdate_AutoSaveEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(object), typeof(nint) }, null), value);
@@ -55,9 +46,6 @@ namespace On.HookEvents.Terraria
 
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				public delegate void orig_Invoke(global::HookEvents.Terraria.Main.orig_DoUpdate_AutoSaveEventArgs.OriginalMethodDelegate self);
-
-				[EditorBrowsable(EditorBrowsableState.Never)]            
-				public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.orig_DoUpdate_AutoSaveEventArgs.OriginalMethodDelegate self);
 				public static event hook_Invoke Invoke{
 					// No parameter types because Invoke takes none; keep this list aligned with
 					// orig_Invoke when the delegate signature changes.

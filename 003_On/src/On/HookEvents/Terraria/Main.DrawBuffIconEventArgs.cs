@@ -54,12 +54,6 @@ namespace On.HookEvents.Terraria
                     }
                 }
 
-                /// <summary>
-                /// Carries Invoke's four ints unchanged, then the callback and state object.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DrawBuffIconEventArgs.OriginalMethodDelegate self, int drawBuffText, int buffSlotOnPlayer, int x, int y, global::System.AsyncCallback callback, object @object);
-
                 public static event Main.DrawBuffIconEventArgs.OriginalMethodDelegate.hook_BeginInvoke BeginInvoke
                 {
                     // Four ints, then AsyncCallback and object. The order must match

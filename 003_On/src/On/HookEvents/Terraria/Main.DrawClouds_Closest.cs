@@ -10,7 +10,7 @@ public static partial class Main
     /// Hooks for the event-args type of the closest cloud layer, and for that type's callback
     /// delegate.
     /// </summary>
-    public static class DrawClouds_ClosestEventArgs
+    public static partial class DrawClouds_ClosestEventArgs
     {
         /// <summary>
         /// Matches only the parameterless instance constructor. Static is not among the binding
@@ -26,7 +26,7 @@ public static partial class Main
         /// Here the nested hook_ctor and orig_ctor shadow the outer ones. The ctor event below
         /// therefore uses the (object, nint) delegate signature.
         /// </summary>
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             public static event hook_ctor ctor
             {
@@ -61,45 +61,7 @@ public static partial class Main
                 // was passed to add.
                 remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.DrawClouds_ClosestEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", bindingAttr: global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, binder: null, types: [typeof(global::System.IAsyncResult)], modifiers: null)!, value);
             }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DrawClouds_ClosestEventArgs.OriginalMethodDelegate self, float globalCloudAlpha, global::System.AsyncCallback callback, object @object);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.DrawClouds_ClosestEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-            /// <summary>
-            /// A void Invoke hook affects the call only by changing the alpha passed on, by
-            /// skipping orig, or by acting before or after it.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.DrawClouds_ClosestEventArgs.OriginalMethodDelegate self, float globalCloudAlpha);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DrawClouds_ClosestEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.DrawClouds_ClosestEventArgs.OriginalMethodDelegate self, float globalCloudAlpha, global::System.AsyncCallback callback, object @object);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.DrawClouds_ClosestEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_Invoke(global::HookEvents.Terraria.Main.DrawClouds_ClosestEventArgs.OriginalMethodDelegate self, float globalCloudAlpha);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawClouds_ClosestEventArgs.OriginalMethodDelegate self, object @object, nint method);
         }
-
-        /// <summary>
-        /// The outer constructor hook takes only self, which matches the parameterless constructor
-        /// looked up above.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DrawClouds_ClosestEventArgs self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawClouds_ClosestEventArgs self);
     }
 
     public static partial class DrawClouds_CloserEventArgs

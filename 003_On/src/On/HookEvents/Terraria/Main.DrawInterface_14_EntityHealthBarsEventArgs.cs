@@ -10,13 +10,13 @@ namespace On.HookEvents.Terraria
         /// <summary>
         /// Same void-returning layout as the popup type; only the target type differs.
         /// </summary>
-        public static class DrawInterface_14_EntityHealthBarsEventArgs
+        public static partial class DrawInterface_14_EntityHealthBarsEventArgs
         {
             /// <summary>
             /// Nested delegate signatures take the delegate instance as self instead of the
             /// arguments object.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// Leaving orig uncalled suppresses this step completely, since it has no result to

@@ -11,13 +11,13 @@ namespace On.HookEvents.Terraria
         /// Void-returning signatures; a hook wraps or suppresses the step but cannot return a
         /// result.
         /// </summary>
-        public static class DrawInterface_15_InvasionProgressBarsEventArgs
+        public static partial class DrawInterface_15_InvasionProgressBarsEventArgs
         {
             /// <summary>
             /// Every delegate pairs hook with orig, so the hook decides whether and when the
             /// original runs.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// Running code before or after orig puts it before or after this step's own work.

@@ -14,13 +14,6 @@ namespace On.HookEvents.Terraria
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawInterface_Resources_BuffsEventArgs self);
 
-            /// <summary>
-            /// A handler gets the original constructor as orig. If the handler never calls it, the
-            /// constructor body does not run for that instance.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DrawInterface_Resources_BuffsEventArgs self);
-
 
             public static partial class OriginalMethodDelegate
             {

@@ -10,31 +10,8 @@ namespace On.HookEvents.Terraria
     {
         public static partial class DrawMenuEventArgs
         {
-            /// <summary>
-            /// Instance hooks receive orig, then the instance as self. Calling orig(self) runs the
-            /// constructor body, and a hook that never calls it leaves that body unrun.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DrawMenuEventArgs self);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawMenuEventArgs self);
 
             public static partial class OriginalMethodDelegate {
-                /// <summary>
-                /// Delegate constructors take a target object and a native method pointer, so this
-                /// hook receives both as the runtime passes them.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DrawMenuEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawMenuEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.DrawMenuEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.GameTime gameTime);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Main.DrawMenuEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.GameTime gameTime);
                 /// <summary>
                 /// The trailing object is the caller's async state, which comes back later through
                 /// IAsyncResult.AsyncState.

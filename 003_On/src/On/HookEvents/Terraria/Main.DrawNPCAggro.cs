@@ -14,20 +14,8 @@ namespace On.HookEvents.Terraria
         /// Hook points for the event-args object used when enemy aggro indicators are drawn. Like
         /// the batch hitbox delegate, its Invoke takes no parameters.
         /// </summary>
-        public static class DrawNPCAggroEventArgs
+        public static partial class DrawNPCAggroEventArgs
         {
-            /// <summary>
-            /// Hidden from code completion only. The type stays public because hook_ctor names it.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawNPCAggroEventArgs self);
-
-            /// <summary>
-            /// A handler receives orig and self. Whether orig(self) is called decides if the real
-            /// constructor body runs.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DrawNPCAggroEventArgs self);
 
             public static event hook_ctor ctor
             {
@@ -42,7 +30,7 @@ namespace On.HookEvents.Terraria
             /// These hooks intercept the delegate type's own constructor and its Invoke,
             /// BeginInvoke and EndInvoke.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// (object, IntPtr) is the target-plus-function-pointer form that every delegate
@@ -50,8 +38,6 @@ namespace On.HookEvents.Terraria
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawNPCAggroEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Main.DrawNPCAggroEventArgs.OriginalMethodDelegate self);
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.DrawNPCAggroEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
                 [EditorBrowsable(EditorBrowsableState.Never)]
@@ -62,8 +48,6 @@ namespace On.HookEvents.Terraria
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DrawNPCAggroEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.DrawNPCAggroEventArgs.OriginalMethodDelegate self);
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DrawNPCAggroEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
                 [EditorBrowsable(EditorBrowsableState.Never)]

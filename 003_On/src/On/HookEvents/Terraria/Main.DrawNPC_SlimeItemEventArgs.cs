@@ -13,35 +13,6 @@ namespace On.HookEvents.Terraria
 		{
 			public static partial class OriginalMethodDelegate
 			{
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DrawNPC_SlimeItemEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
-
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawNPC_SlimeItemEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
-				/// <summary>
-				/// typeCache, npcColor and addedRotation arrive by value. A changed value only
-				/// takes effect if the handler passes it on to orig, and the caller never sees it.
-				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.DrawNPC_SlimeItemEventArgs.OriginalMethodDelegate self, global::Terraria.NPC rCurrentNPC, System.Int32 typeCache, Microsoft.Xna.Framework.Color npcColor, System.Single addedRotation);
-
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_Invoke(global::HookEvents.Terraria.Main.DrawNPC_SlimeItemEventArgs.OriginalMethodDelegate self, global::Terraria.NPC rCurrentNPC, System.Int32 typeCache, Microsoft.Xna.Framework.Color npcColor, System.Single addedRotation);
-
-				/// <summary>
-				/// This mirrors Invoke, with the AsyncCallback and state Object appended last.
-				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DrawNPC_SlimeItemEventArgs.OriginalMethodDelegate self, global::Terraria.NPC rCurrentNPC, System.Int32 typeCache, Microsoft.Xna.Framework.Color npcColor, System.Single addedRotation, System.AsyncCallback callback, System.Object @object);
-
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.DrawNPC_SlimeItemEventArgs.OriginalMethodDelegate self, global::Terraria.NPC rCurrentNPC, System.Int32 typeCache, Microsoft.Xna.Framework.Color npcColor, System.Single addedRotation, System.AsyncCallback callback, System.Object @object);
-
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.DrawNPC_SlimeItemEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.DrawNPC_SlimeItemEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
 
 				/// <summary>
 				/// Handlers stack. Each one receives the next in line as orig and decides whether
@@ -77,16 +48,6 @@ namespace On.HookEvents.Terraria
 					remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.DrawNPC_SlimeItemEventArgs.OriginalMethodDelegate).GetMethod(nameof(EndInvoke), global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] {typeof(System.IAsyncResult)}, null), value);
 				} 
 			}
-
-			/// <summary>
-			/// This hooks the event-args type's own constructor, not the delegate's. orig runs the
-			/// original constructor body, so a handler that skips orig also skips that body.
-			/// </summary>
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DrawNPC_SlimeItemEventArgs self);
-
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawNPC_SlimeItemEventArgs self);
 			/// <summary>
 			/// Attaching here affects every construction of the event-args object, not only the
 			/// calls made through its delegate.

@@ -58,68 +58,7 @@ namespace On.HookEvents.Terraria
             // This mirrors the add lookup so that the same EndInvoke method is detached.
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>((System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.DrawProj_TerraBlade2EventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::System.IAsyncResult), }, null), value);
         }
-
-        /// <summary
-        /// >Delegate type for hooking <see cref="global::Terraria.Main.DrawProj_TerraBlade2.Invoke(global::Terraria.Projectile)"/>.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Invoke(global::HookEvents.Terraria.Main.DrawProj_TerraBlade2EventArgs.OriginalMethodDelegate self, global::Terraria.Projectile proj);
-        /// <summary>
-        /// Delegate type for detouring <see cref="global::Terraria.Main.DrawProj_TerraBlade2.Invoke(global::Terraria.Projectile)"/>.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.DrawProj_TerraBlade2EventArgs.OriginalMethodDelegate self, global::Terraria.Projectile proj);
-
-
-        /// <summary
-        /// >Delegate type for hooking <see cref="global::Terraria.Main.DrawProj_TerraBlade2.BeginInvoke(global::Terraria.Projectile, global::System.AsyncCallback, object)"/>.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.DrawProj_TerraBlade2EventArgs.OriginalMethodDelegate self, global::Terraria.Projectile proj, global::System.AsyncCallback callback, object @object);
-        /// <summary>
-        /// Delegate type for detouring <see cref="global::Terraria.Main.DrawProj_TerraBlade2.BeginInvoke(global::Terraria.Projectile, global::System.AsyncCallback, object)"/>.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DrawProj_TerraBlade2EventArgs.OriginalMethodDelegate self, global::Terraria.Projectile proj, global::System.AsyncCallback callback, object @object);
-
-
-        /// <summary
-        /// >Delegate type for hooking <see cref="global::Terraria.Main.DrawProj_TerraBlade2.EndInvoke(global::System.IAsyncResult)"/>.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.DrawProj_TerraBlade2EventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-        /// <summary>
-        /// Delegate type for detouring <see cref="global::Terraria.Main.DrawProj_TerraBlade2.EndInvoke(global::System.IAsyncResult)"/>.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.DrawProj_TerraBlade2EventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-
-        /// <summary
-        /// >Delegate type for hooking <see cref="global::Terraria.Main.DrawProj_TerraBlade2.Main.DrawProj_TerraBlade2(object, nint)"/>.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawProj_TerraBlade2EventArgs.OriginalMethodDelegate self, object @object, nint method);
-        /// <summary>
-        /// Delegate type for detouring <see cref="global::Terraria.Main.DrawProj_TerraBlade2.Main.DrawProj_TerraBlade2(object, nint)"/>.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DrawProj_TerraBlade2EventArgs.OriginalMethodDelegate self, object @object, nint method);
       }
-      /// <summary>
-      /// Delegate type for constructing arguments for the <see cref="Invoke"/>,
-      /// <see cref="BeginInvoke"/>,
-      /// <see cref="EndInvoke"/>,
-      /// and <see cref="ctor"/>-hooks.
-      /// </summary>
-      [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-      public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawProj_TerraBlade2EventArgs self);
-
-      /// <summary>
-      /// Delegate type for detouring <see cref="ctor"/>-hook constructor.
-      /// </summary>
-      [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-      public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DrawProj_TerraBlade2EventArgs self);
     }
   }
 }

@@ -15,7 +15,7 @@ namespace On.HookEvents.Terraria
     /// This class is declared without partial, so every hook for it must sit in this one body. A
     /// second declaration of the same class name in this namespace is a compile error.
     /// </summary>
-    public static class DrawProj_TerraBlade2ShotEventArgs
+    public static partial class DrawProj_TerraBlade2ShotEventArgs
     {
       /// <summary>
       /// Event arguments for the <see cref="ctor"/>-hook.
@@ -35,7 +35,7 @@ namespace On.HookEvents.Terraria
       /// This class is also not partial, so its ctor, Invoke, BeginInvoke and EndInvoke hooks and
       /// their delegate types all live in this body.
       /// </summary>
-      public static class OriginalMethodDelegate
+      public static partial class OriginalMethodDelegate
       {
         /// <summary>
         /// Event arguments for the <see cref="ctor"/>-hook.
@@ -94,47 +94,6 @@ namespace On.HookEvents.Terraria
         /// </summary>
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_Invoke(global::HookEvents.Terraria.Main.DrawProj_TerraBlade2ShotEventArgs.OriginalMethodDelegate self, global::Terraria.Projectile proj);
-        /// <summary>
-        /// Delegate type for detouring <see cref="global::Terraria.Main.DrawProj_TerraBlade2Shot.Invoke(global::Terraria.Projectile)"/>.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.DrawProj_TerraBlade2ShotEventArgs.OriginalMethodDelegate self, global::Terraria.Projectile proj);
-
-
-        /// <summary
-        /// >Delegate type for hooking <see cref="global::Terraria.Main.DrawProj_TerraBlade2Shot.BeginInvoke(global::Terraria.Projectile, global::System.AsyncCallback, object)"/>.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.DrawProj_TerraBlade2ShotEventArgs.OriginalMethodDelegate self, global::Terraria.Projectile proj, global::System.AsyncCallback callback, object @object);
-        /// <summary>
-        /// Delegate type for detouring <see cref="global::Terraria.Main.DrawProj_TerraBlade2Shot.BeginInvoke(global::Terraria.Projectile, global::System.AsyncCallback, object)"/>.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DrawProj_TerraBlade2ShotEventArgs.OriginalMethodDelegate self, global::Terraria.Projectile proj, global::System.AsyncCallback callback, object @object);
-
-
-        /// <summary
-        /// >Delegate type for hooking <see cref="global::Terraria.Main.DrawProj_TerraBlade2Shot.EndInvoke(global::System.IAsyncResult)"/>.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.DrawProj_TerraBlade2ShotEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-        /// <summary>
-        /// Delegate type for detouring <see cref="global::Terraria.Main.DrawProj_TerraBlade2Shot.EndInvoke(global::System.IAsyncResult)"/>.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.DrawProj_TerraBlade2ShotEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-
-        /// <summary
-        /// >Delegate type for hooking <see cref="global::Terraria.Main.DrawProj_TerraBlade2Shot.Main.DrawProj_TerraBlade2Shot(object, nint)"/>.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawProj_TerraBlade2ShotEventArgs.OriginalMethodDelegate self, object @object, nint method);
-        /// <summary>
-        /// Delegate type for detouring <see cref="global::Terraria.Main.DrawProj_TerraBlade2Shot.Main.DrawProj_TerraBlade2Shot(object, nint)"/>.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DrawProj_TerraBlade2ShotEventArgs.OriginalMethodDelegate self, object @object, nint method);
       }
       /// <summary>
       /// Delegate type for constructing arguments for the <see cref="Invoke"/>,

@@ -5,12 +5,6 @@ namespace On.HookEvents.Terraria
         public static partial class DrawSurfaceBG_DrawBackMountainsLayerEventArgs
         {
             /// <summary>
-            /// Signature of the event-args constructor as a hook sees it; calling the given
-            /// delegate runs the constructor body on self.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawSurfaceBG_DrawBackMountainsLayerEventArgs self);
-            /// <summary>
             /// A handler receives the constructor as orig and decides whether, when and how often
             /// to run it; skipping it leaves self unconstructed.
             /// </summary>
@@ -19,18 +13,6 @@ namespace On.HookEvents.Terraria
 
             public static partial class OriginalMethodDelegate
             {
-                /// <summary>
-                /// Delegate construction takes the target object and a native method pointer, the
-                /// same pair every delegate constructor receives.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawSurfaceBG_DrawBackMountainsLayerEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <summary>
-                /// Synchronous call of the wrapped routine with the texture index it was given; it
-                /// returns nothing, so hooks can only act through side effects.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Main.DrawSurfaceBG_DrawBackMountainsLayerEventArgs.OriginalMethodDelegate self, int bgTextureIndex);
                 /// <summary>
                 /// Asynchronous begin form that every delegate type declares; callback and state
                 /// object pass through unchanged.

@@ -5,12 +5,6 @@ namespace On.HookEvents.Terraria
         public static partial class DrawSurfaceBG_DrawChangeOverlayEventArgs
         {
             /// <summary>
-            /// Original constructor of the overlay event args, given self as the object being
-            /// built.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawSurfaceBG_DrawChangeOverlayEventArgs self);
-            /// <summary>
             /// A constructor hook must call orig on self unless it sets up the object some other
             /// way.
             /// </summary>

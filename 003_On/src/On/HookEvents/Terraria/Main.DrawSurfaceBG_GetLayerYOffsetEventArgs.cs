@@ -5,11 +5,6 @@ namespace On.HookEvents.Terraria
         public static partial class DrawSurfaceBG_GetLayerYOffsetEventArgs
         {
             /// <summary>
-            /// Original constructor of the layer Y-offset event args.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawSurfaceBG_GetLayerYOffsetEventArgs self);
-            /// <summary>
             /// Hook on that constructor; orig runs the usual body on self.
             /// </summary>
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -17,16 +12,6 @@ namespace On.HookEvents.Terraria
 
             public static partial class OriginalMethodDelegate
             {
-                /// <summary>
-                /// Delegate construction from object and native method pointer.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawSurfaceBG_GetLayerYOffsetEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <summary>
-                /// Maps a background texture index to an int Y offset.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate int orig_Invoke(global::HookEvents.Terraria.Main.DrawSurfaceBG_GetLayerYOffsetEventArgs.OriginalMethodDelegate self, int bgTextureIndex);
                 /// <summary>
                 /// Begin form carries bgTextureIndex plus callback and state.
                 /// </summary>

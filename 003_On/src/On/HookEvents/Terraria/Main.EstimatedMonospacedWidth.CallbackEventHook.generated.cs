@@ -16,7 +16,7 @@ namespace On.HookEvents.Terraria
         /// <summary>
         /// Provides events for hooks detouring the members of <see cref="global::HookEvents.Terraria.Main.EstimatedMonospacedWidthEventArgs" />.
         /// </summary>
-        public static class EstimatedMonospacedWidthEventArgs
+        public static partial class EstimatedMonospacedWidthEventArgs
         {
             /// <summary>
             /// Occurs when <see cref="global::HookEvents.Terraria.Main.EstimatedMonospacedWidthEventArgs" /> is constructed, and allows for overriding that call.
@@ -48,7 +48,7 @@ namespace On.HookEvents.Terraria
             /// These events cover the constructor and invoke members of the nested delegate that
             /// measures text.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 public static event hook_ctor ctor
                 {
@@ -151,45 +151,6 @@ namespace On.HookEvents.Terraria
                         }, null), value);
                     }
                 }
-
-                /// <summary>
-                /// A hook may change the text before forwarding it to orig, so the original sees
-                /// the altered string.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.EstimatedMonospacedWidthEventArgs.OriginalMethodDelegate self, string text, AsyncCallback callback, object @object);
-
-                /// <summary>
-                /// Whatever int the hook returns becomes the caller's result. Calling orig and
-                /// returning its value leaves the result unchanged.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate int hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.EstimatedMonospacedWidthEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-                /// <summary>
-                /// A hook that skips orig must supply the int width itself.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate int hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.EstimatedMonospacedWidthEventArgs.OriginalMethodDelegate self, string text);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.EstimatedMonospacedWidthEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.EstimatedMonospacedWidthEventArgs.OriginalMethodDelegate self, string text, AsyncCallback callback, object @object);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate int orig_EndInvoke(global::HookEvents.Terraria.Main.EstimatedMonospacedWidthEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-                /// <summary>
-                /// The orig delegate takes the instance and the text and returns the width. Calling
-                /// it continues the chain.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate int orig_Invoke(global::HookEvents.Terraria.Main.EstimatedMonospacedWidthEventArgs.OriginalMethodDelegate self, string text);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.EstimatedMonospacedWidthEventArgs.OriginalMethodDelegate self, object @object, nint method);
             }
 
             /// <summary>

@@ -47,45 +47,7 @@ namespace On.HookEvents.Terraria
 					add => HookEndpointManager.Add<OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.DrawPaladinsShieldEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
 					remove => HookEndpointManager.Remove<OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.DrawPaladinsShieldEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
 				}
-				/// <summary>
-				/// Each orig delegate mirrors its target with the instance moved into the first
-				/// parameter. EditorBrowsable Never hides it from completion lists, but it stays
-				/// public because the events expose it.
-				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_Invoke(global::HookEvents.Terraria.Main.DrawPaladinsShieldEventArgs.OriginalMethodDelegate self);
-				/// <summary>
-				/// Handler shape: orig comes first, then the instance as an explicit self, then the
-				/// target's own parameters. Calling orig runs the original body, or the next
-				/// handler in the chain.
-				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.DrawPaladinsShieldEventArgs.OriginalMethodDelegate self);
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.DrawPaladinsShieldEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DrawPaladinsShieldEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.DrawPaladinsShieldEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.DrawPaladinsShieldEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-				/// <summary>
-				/// This mirrors the delegate constructor, with self first and then the object and
-				/// method-pointer pair.
-				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawPaladinsShieldEventArgs.OriginalMethodDelegate self, object @object, nint method);
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DrawPaladinsShieldEventArgs.OriginalMethodDelegate self, object @object, nint method);
 			}
-			/// <summary>
-			/// This constructor delegate takes only self, matching a parameterless constructor on
-			/// the event-argument type.
-			/// </summary>
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawPaladinsShieldEventArgs self);
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DrawPaladinsShieldEventArgs self);
 		}
 	}
 }
@@ -98,9 +60,9 @@ namespace On.HookEvents.Terraria
 		/// This class is not declared partial, unlike its neighbours, so all of its members must
 		/// live in this one declaration.
 		/// </summary>
-		public static class DrawPaladinsShieldBoundaryEventArgs
+		public static partial class DrawPaladinsShieldBoundaryEventArgs
 		{
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				/// <summary>
 				/// This hooks construction of the boundary callback delegate itself, not the
@@ -134,30 +96,6 @@ namespace On.HookEvents.Terraria
 					add => HookEndpointManager.Add<OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.DrawPaladinsShieldBoundaryEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
 					remove => HookEndpointManager.Remove<OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.DrawPaladinsShieldBoundaryEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
 				}
-				/// <summary>
-				/// from and to are passed through unchanged unless a handler substitutes its own
-				/// values before calling orig.
-				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_Invoke(global::HookEvents.Terraria.Main.DrawPaladinsShieldBoundaryEventArgs.OriginalMethodDelegate self, Microsoft.Xna.Framework.Vector2 from, Microsoft.Xna.Framework.Vector2 to);
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.DrawPaladinsShieldBoundaryEventArgs.OriginalMethodDelegate self, Microsoft.Xna.Framework.Vector2 from, Microsoft.Xna.Framework.Vector2 to);
-				/// <summary>
-				/// The returned IAsyncResult is the value a later EndInvoke receives, so a handler
-				/// that replaces it must hand back something orig_EndInvoke accepts.
-				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.DrawPaladinsShieldBoundaryEventArgs.OriginalMethodDelegate self, Microsoft.Xna.Framework.Vector2 from, Microsoft.Xna.Framework.Vector2 to, System.AsyncCallback callback, object @object);
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DrawPaladinsShieldBoundaryEventArgs.OriginalMethodDelegate self, Microsoft.Xna.Framework.Vector2 from, Microsoft.Xna.Framework.Vector2 to, System.AsyncCallback callback, object @object);
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.DrawPaladinsShieldBoundaryEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.DrawPaladinsShieldBoundaryEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawPaladinsShieldBoundaryEventArgs.OriginalMethodDelegate self, object @object, nint method);
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DrawPaladinsShieldBoundaryEventArgs.OriginalMethodDelegate self, object @object, nint method);
 			}
 			/// <summary>
 			/// This is the constructor hook for the event-argument object, distinct from the
@@ -170,10 +108,6 @@ namespace On.HookEvents.Terraria
 				add => HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.Main.DrawPaladinsShieldBoundaryEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
 				remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.Main.DrawPaladinsShieldBoundaryEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
 			}
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawPaladinsShieldBoundaryEventArgs self);
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DrawPaladinsShieldBoundaryEventArgs self);
 		}
 	}
 }

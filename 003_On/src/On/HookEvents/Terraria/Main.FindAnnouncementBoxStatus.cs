@@ -8,13 +8,13 @@ public static partial class Main
     /// Hook points for FindAnnouncementBoxStatusEventArgs: one event for its constructor, plus
     /// nested events for each member of its OriginalMethodDelegate type.
     /// </summary>
-    public static class FindAnnouncementBoxStatusEventArgs
+    public static partial class FindAnnouncementBoxStatusEventArgs
     {
 		/// <summary>
 		/// OriginalMethodDelegate is itself a delegate type, so its hookable members are the
 		/// runtime-supplied constructor, Invoke, BeginInvoke and EndInvoke.
 		/// </summary>
-		public static class OriginalMethodDelegate
+		public static partial class OriginalMethodDelegate
 		{
 			/// <summary>
 			/// Invoke returns void, so a hook on it can run code around the original or skip it,
@@ -22,13 +22,6 @@ public static partial class Main
 			/// </summary>
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void orig_Invoke(global::HookEvents.Terraria.Main.FindAnnouncementBoxStatusEventArgs.OriginalMethodDelegate self);
-
-			/// <summary>
-			/// On .NET Core and later, a delegate's BeginInvoke throws
-			/// PlatformNotSupportedException, so calling orig from a hook here throws as well.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.FindAnnouncementBoxStatusEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
 
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.FindAnnouncementBoxStatusEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);

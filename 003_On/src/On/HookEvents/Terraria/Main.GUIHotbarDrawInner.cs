@@ -7,27 +7,11 @@ namespace On.HookEvents.Terraria
 {
     public static partial class Main
     {
-        /// <summary>
-        /// Hook definitions for the constructor of global::HookEvents.Terraria.Main.GUIHotbarDrawInnerEventArgs.
-        /// </summary>
-        public static partial class GUIHotbarDrawInnerEventArgs
-        {
-            /// <summary>
-            /// Hook type for the constructor of global::HookEvents.Terraria.Main.GUIHotbarDrawInnerEventArgs.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.GUIHotbarDrawInnerEventArgs self);
-            /// <summary>
-            /// Original method type for the constructor of global::HookEvents.Terraria.Main.GUIHotbarDrawInnerEventArgs.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.GUIHotbarDrawInnerEventArgs self);
-        }
 
         /// <summary>
         /// Hook definitions for global::HookEvents.Terraria.Main.OpenHairWindowEventArgs.
         /// </summary>
-        public static class OpenHairWindowEventArgs
+        public static partial class OpenHairWindowEventArgs
         {
             /// <summary>
             /// Add or remove hook action for the constructor of global::HookEvents.Terraria.Main.OpenHairWindowEventArgs.
@@ -44,19 +28,9 @@ namespace On.HookEvents.Terraria
                 remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.Main.OpenHairWindowEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
             /// <summary>
-            /// Hook type for the constructor of global::HookEvents.Terraria.Main.OpenHairWindowEventArgs.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.OpenHairWindowEventArgs self);
-            /// <summary>
-            /// Original method type for the constructor of global::HookEvents.Terraria.Main.OpenHairWindowEventArgs.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.OpenHairWindowEventArgs self);
-            /// <summary>
             /// Contains definitions for OriginalMethodDelegate.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// Add or remove hook action for the OriginalMethodDelegate constructor.
@@ -72,16 +46,6 @@ namespace On.HookEvents.Terraria
                     remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.Main.OpenHairWindowEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Object), typeof(IntPtr) }, null), value);
                 }
                 /// <summary>
-                /// Hook type for the OriginalMethodDelegate constructor.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.OpenHairWindowEventArgs.OriginalMethodDelegate self, Object @object, IntPtr method);
-                /// <summary>
-                /// Original method type for the OriginalMethodDelegate constructor.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.OpenHairWindowEventArgs.OriginalMethodDelegate self, Object @object, IntPtr method);
-                /// <summary>
                 /// Add or remove hook action for OriginalMethodDelegate.Invoke().
                 /// </summary>
                 public static event hook_Invoke Invoke
@@ -93,16 +57,6 @@ namespace On.HookEvents.Terraria
                     // leaves the added handler in place.
                     remove => HookEndpointManager.Remove<hook_Invoke>(typeof(global::HookEvents.Terraria.Main.OpenHairWindowEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
                 }
-                /// <summary>
-                /// Hook type for OriginalMethodDelegate.Invoke().
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.OpenHairWindowEventArgs.OriginalMethodDelegate self);
-                /// <summary>
-                /// Original method type for OriginalMethodDelegate.Invoke().
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Main.OpenHairWindowEventArgs.OriginalMethodDelegate self);
                 /// <summary>
                 /// Add or remove hook action for OriginalMethodDelegate.BeginInvoke(AsyncCallback,Object).
                 /// </summary>
@@ -116,16 +70,6 @@ namespace On.HookEvents.Terraria
                     remove => HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.OpenHairWindowEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(AsyncCallback), typeof(Object) }, null), value);
                 }
                 /// <summary>
-                /// Hook type for OriginalMethodDelegate.BeginInvoke(AsyncCallback,Object).
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.OpenHairWindowEventArgs.OriginalMethodDelegate self, AsyncCallback callback, Object @object);
-                /// <summary>
-                /// Original method type for OriginalMethodDelegate.BeginInvoke(AsyncCallback,Object).
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.OpenHairWindowEventArgs.OriginalMethodDelegate self, AsyncCallback callback, Object @object);
-                /// <summary>
                 /// Add or remove hook action for OriginalMethodDelegate.EndInvoke(IAsyncResult).
                 /// </summary>
                 public static event hook_EndInvoke EndInvoke
@@ -137,23 +81,13 @@ namespace On.HookEvents.Terraria
                     // Same single IAsyncResult array as the add accessor.
                     remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.OpenHairWindowEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
                 }
-                /// <summary>
-                /// Hook type for OriginalMethodDelegate.EndInvoke(IAsyncResult).
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.OpenHairWindowEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                /// <summary>
-                /// Original method type for OriginalMethodDelegate.EndInvoke(IAsyncResult).
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.OpenHairWindowEventArgs.OriginalMethodDelegate self, IAsyncResult result);
             }
         }
 
         /// <summary>
         /// Hook definitions for global::HookEvents.Terraria.Main.CancelHairWindowEventArgs.
         /// </summary>
-        public static class CancelHairWindowEventArgs
+        public static partial class CancelHairWindowEventArgs
         {
             /// <summary>
             /// Add or remove hook action for the constructor of global::HookEvents.Terraria.Main.CancelHairWindowEventArgs.
@@ -170,19 +104,9 @@ namespace On.HookEvents.Terraria
                 remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.Main.CancelHairWindowEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
             /// <summary>
-            /// Hook type for the constructor of global::HookEvents.Terraria.Main.CancelHairWindowEventArgs.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.CancelHairWindowEventArgs self);
-            /// <summary>
-            /// Original method type for the constructor of global::HookEvents.Terraria.Main.CancelHairWindowEventArgs.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.CancelHairWindowEventArgs self);
-            /// <summary>
             /// Contains definitions for OriginalMethodDelegate.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// Add or remove hook action for the OriginalMethodDelegate constructor.
@@ -197,16 +121,6 @@ namespace On.HookEvents.Terraria
                     remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.Main.CancelHairWindowEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Object), typeof(IntPtr) }, null), value);
                 }
                 /// <summary>
-                /// Hook type for the OriginalMethodDelegate constructor.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.CancelHairWindowEventArgs.OriginalMethodDelegate self, Object @object, IntPtr method);
-                /// <summary>
-                /// Original method type for the OriginalMethodDelegate constructor.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.CancelHairWindowEventArgs.OriginalMethodDelegate self, Object @object, IntPtr method);
-                /// <summary>
                 /// Add or remove hook action for OriginalMethodDelegate.Invoke(Boolean).
                 /// </summary>
                 public static event hook_Invoke Invoke
@@ -219,16 +133,6 @@ namespace On.HookEvents.Terraria
                     // parameterless Invoke, which this delegate does not have.
                     remove => HookEndpointManager.Remove<hook_Invoke>(typeof(global::HookEvents.Terraria.Main.CancelHairWindowEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Boolean) }, null), value);
                 }
-                /// <summary>
-                /// Hook type for OriginalMethodDelegate.Invoke(Boolean).
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.CancelHairWindowEventArgs.OriginalMethodDelegate self, Boolean quiet);
-                /// <summary>
-                /// Original method type for OriginalMethodDelegate.Invoke(Boolean).
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Main.CancelHairWindowEventArgs.OriginalMethodDelegate self, Boolean quiet);
                 /// <summary>
                 /// Add or remove hook action for OriginalMethodDelegate.BeginInvoke(Boolean,AsyncCallback,Object).
                 /// </summary>
@@ -246,16 +150,6 @@ namespace On.HookEvents.Terraria
                     remove => HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.CancelHairWindowEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Boolean), typeof(AsyncCallback), typeof(Object) }, null), value);
                 }
                 /// <summary>
-                /// Hook type for OriginalMethodDelegate.BeginInvoke(Boolean,AsyncCallback,Object).
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.CancelHairWindowEventArgs.OriginalMethodDelegate self, Boolean quiet, AsyncCallback callback, Object @object);
-                /// <summary>
-                /// Original method type for OriginalMethodDelegate.BeginInvoke(Boolean,AsyncCallback,Object).
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.CancelHairWindowEventArgs.OriginalMethodDelegate self, Boolean quiet, AsyncCallback callback, Object @object);
-                /// <summary>
                 /// Add or remove hook action for OriginalMethodDelegate.EndInvoke(IAsyncResult).
                 /// </summary>
                 public static event hook_EndInvoke EndInvoke
@@ -266,23 +160,13 @@ namespace On.HookEvents.Terraria
                     // Same lookup as the add accessor above.
                     remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.CancelHairWindowEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
                 }
-                /// <summary>
-                /// Hook type for OriginalMethodDelegate.EndInvoke(IAsyncResult).
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.CancelHairWindowEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                /// <summary>
-                /// Original method type for OriginalMethodDelegate.EndInvoke(IAsyncResult).
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.CancelHairWindowEventArgs.OriginalMethodDelegate self, IAsyncResult result);
             }
         }
 
         /// <summary>
         /// Hook definitions for global::HookEvents.Terraria.Main.BuyHairWindowEventArgs.
         /// </summary>
-        public static class BuyHairWindowEventArgs
+        public static partial class BuyHairWindowEventArgs
         {
             /// <summary>
             /// Add or remove hook action for the constructor of global::HookEvents.Terraria.Main.BuyHairWindowEventArgs.
@@ -296,19 +180,9 @@ namespace On.HookEvents.Terraria
                 remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.Main.BuyHairWindowEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
             /// <summary>
-            /// Hook type for the constructor of global::HookEvents.Terraria.Main.BuyHairWindowEventArgs.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.BuyHairWindowEventArgs self);
-            /// <summary>
-            /// Original method type for the constructor of global::HookEvents.Terraria.Main.BuyHairWindowEventArgs.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.BuyHairWindowEventArgs self);
-            /// <summary>
             /// Contains definitions for OriginalMethodDelegate.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// Add or remove hook action for the OriginalMethodDelegate constructor.
@@ -322,16 +196,6 @@ namespace On.HookEvents.Terraria
                     remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.Main.BuyHairWindowEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Object), typeof(IntPtr) }, null), value);
                 }
                 /// <summary>
-                /// Hook type for the OriginalMethodDelegate constructor.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.BuyHairWindowEventArgs.OriginalMethodDelegate self, Object @object, IntPtr method);
-                /// <summary>
-                /// Original method type for the OriginalMethodDelegate constructor.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.BuyHairWindowEventArgs.OriginalMethodDelegate self, Object @object, IntPtr method);
-                /// <summary>
                 /// Add or remove hook action for OriginalMethodDelegate.Invoke().
                 /// </summary>
                 public static event hook_Invoke Invoke
@@ -344,16 +208,6 @@ namespace On.HookEvents.Terraria
                     remove => HookEndpointManager.Remove<hook_Invoke>(typeof(global::HookEvents.Terraria.Main.BuyHairWindowEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
                 }
                 /// <summary>
-                /// Hook type for OriginalMethodDelegate.Invoke().
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.BuyHairWindowEventArgs.OriginalMethodDelegate self);
-                /// <summary>
-                /// Original method type for OriginalMethodDelegate.Invoke().
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Main.BuyHairWindowEventArgs.OriginalMethodDelegate self);
-                /// <summary>
                 /// Add or remove hook action for OriginalMethodDelegate.BeginInvoke(AsyncCallback,Object).
                 /// </summary>
                 public static event hook_BeginInvoke BeginInvoke
@@ -365,16 +219,6 @@ namespace On.HookEvents.Terraria
                     remove => HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.BuyHairWindowEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(AsyncCallback), typeof(Object) }, null), value);
                 }
                 /// <summary>
-                /// Hook type for OriginalMethodDelegate.BeginInvoke(AsyncCallback,Object).
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.BuyHairWindowEventArgs.OriginalMethodDelegate self, AsyncCallback callback, Object @object);
-                /// <summary>
-                /// Original method type for OriginalMethodDelegate.BeginInvoke(AsyncCallback,Object).
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.BuyHairWindowEventArgs.OriginalMethodDelegate self, AsyncCallback callback, Object @object);
-                /// <summary>
                 /// Add or remove hook action for OriginalMethodDelegate.EndInvoke(IAsyncResult).
                 /// </summary>
                 public static event hook_EndInvoke EndInvoke
@@ -385,16 +229,6 @@ namespace On.HookEvents.Terraria
                     // Same (IAsyncResult) lookup as the add accessor.
                     remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.BuyHairWindowEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
                 }
-                /// <summary>
-                /// Hook type for OriginalMethodDelegate.EndInvoke(IAsyncResult).
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.BuyHairWindowEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                /// <summary>
-                /// Original method type for OriginalMethodDelegate.EndInvoke(IAsyncResult).
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.BuyHairWindowEventArgs.OriginalMethodDelegate self, IAsyncResult result);
             }
         }
 

@@ -10,21 +10,8 @@ namespace On.HookEvents.Terraria
         /// HookEvents.Terraria.Main.GetBuffTooltipEventArgs or of its nested
         /// OriginalMethodDelegate.
         /// </summary>
-        public static class GetBuffTooltipEventArgs
+        public static partial class GetBuffTooltipEventArgs
         {
-            /// <summary>
-            /// Hidden from editor completion but kept public so that hook_ctor can name it as its
-            /// orig parameter.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.GetBuffTooltipEventArgs self);
-
-            /// <summary>
-            /// The handler runs in place of the constructor. Calling orig runs the original body,
-            /// and it can be called before or after the handler's own work.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.GetBuffTooltipEventArgs self);
 
             public static event Main.GetBuffTooltipEventArgs.hook_ctor ctor
             {
@@ -39,21 +26,8 @@ namespace On.HookEvents.Terraria
             }
 
 
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                /// <summary>
-                /// The string this returns is the tooltip text the original routine produced for
-                /// the given player and buffType.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate string orig_Invoke(global::HookEvents.Terraria.Main.GetBuffTooltipEventArgs.OriginalMethodDelegate self, global::Terraria.Player player, int buffType);
-
-                /// <summary>
-                /// The handler's return value replaces the result of Invoke. To extend the text
-                /// rather than replace it, call orig first and build on its string.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate string hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.GetBuffTooltipEventArgs.OriginalMethodDelegate self, global::Terraria.Player player, int buffType);
 
                 public static event Main.GetBuffTooltipEventArgs.OriginalMethodDelegate.hook_Invoke Invoke
                 {
@@ -66,15 +40,6 @@ namespace On.HookEvents.Terraria
                     remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Invoke>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.GetBuffTooltipEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Terraria.Player), typeof(int) }, null), value); ;
                     }
                 }
-                /// <summary>
-                /// The object is the delegate's target and the nint its method pointer, as for any
-                /// delegate constructor.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.GetBuffTooltipEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.GetBuffTooltipEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
                 /// <summary>
                 /// Handlers here run each time an OriginalMethodDelegate instance is created, not
@@ -89,14 +54,6 @@ namespace On.HookEvents.Terraria
                     remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.GetBuffTooltipEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(nint), }, null), value); ;
                     }
                 }
-                /// <summary>
-                /// Invoke's arguments come first, followed by the callback and the state object.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.GetBuffTooltipEventArgs.OriginalMethodDelegate self, global::Terraria.Player player, int buffType, global::System.AsyncCallback callback, object @object);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.GetBuffTooltipEventArgs.OriginalMethodDelegate self, global::Terraria.Player player, int buffType, global::System.AsyncCallback callback, object @object);
 
                 public static event Main.GetBuffTooltipEventArgs.OriginalMethodDelegate.hook_BeginInvoke BeginInvoke
                 {
@@ -107,14 +64,6 @@ namespace On.HookEvents.Terraria
                     remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BeginInvoke>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.GetBuffTooltipEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Terraria.Player), typeof(int), typeof(global::System.AsyncCallback), typeof(object), }, null), value); ;
                     }
                 }
-                /// <summary>
-                /// Returns string because that is the result type of Invoke.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate string orig_EndInvoke(global::HookEvents.Terraria.Main.GetBuffTooltipEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate string hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.GetBuffTooltipEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
                 public static event Main.GetBuffTooltipEventArgs.OriginalMethodDelegate.hook_EndInvoke EndInvoke
                 {

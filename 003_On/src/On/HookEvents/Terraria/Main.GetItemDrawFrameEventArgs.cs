@@ -13,34 +13,6 @@ namespace On.HookEvents.Terraria
 		{
 			public static partial class OriginalMethodDelegate
 			{
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.GetItemDrawFrameEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
-
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.Main.GetItemDrawFrameEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
-				/// <summary>
-				/// itemTexture and itemFrame are by ref, so a handler can swap the texture or the
-				/// frame rectangle. Values set before orig are what orig starts from, and values
-				/// set after orig returns reach the caller. Rectangle is a struct, so the ref is
-				/// the only way a changed frame travels back.
-				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.GetItemDrawFrameEventArgs.OriginalMethodDelegate self, System.Int32 item, ref Microsoft.Xna.Framework.Graphics.Texture2D itemTexture, ref Microsoft.Xna.Framework.Rectangle itemFrame);
-
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_Invoke(global::HookEvents.Terraria.Main.GetItemDrawFrameEventArgs.OriginalMethodDelegate self, System.Int32 item, ref Microsoft.Xna.Framework.Graphics.Texture2D itemTexture, ref Microsoft.Xna.Framework.Rectangle itemFrame);
-
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.GetItemDrawFrameEventArgs.OriginalMethodDelegate self, System.Int32 item, ref Microsoft.Xna.Framework.Graphics.Texture2D itemTexture, ref Microsoft.Xna.Framework.Rectangle itemFrame, System.AsyncCallback callback, System.Object @object);
-
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.GetItemDrawFrameEventArgs.OriginalMethodDelegate self, System.Int32 item, ref Microsoft.Xna.Framework.Graphics.Texture2D itemTexture, ref Microsoft.Xna.Framework.Rectangle itemFrame, System.AsyncCallback callback, System.Object @object);
-
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.GetItemDrawFrameEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.GetItemDrawFrameEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
 
 				public static event hook_ctor ctor
 				{
@@ -72,12 +44,6 @@ namespace On.HookEvents.Terraria
 					remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.GetItemDrawFrameEventArgs.OriginalMethodDelegate).GetMethod(nameof(EndInvoke), global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] {typeof(System.IAsyncResult)}, null), value);
 				} 
 			}
-
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.GetItemDrawFrameEventArgs self);
-
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.Main.GetItemDrawFrameEventArgs self);
 			public static event hook_ctor ctor
 			{
 				// The empty Type array selects the parameterless constructor of the event-args

@@ -44,7 +44,7 @@ namespace On.HookEvents.Terraria {
             }
         }
     
-        public static class ConvertPaintIdToTileShaderIndexEventArgs {
+        public static partial class ConvertPaintIdToTileShaderIndexEventArgs {
         public static event Main.ConvertPaintIdToTileShaderIndexEventArgs.hook_ctor ctor {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Main.ConvertPaintIdToTileShaderIndexEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.Main.ConvertPaintIdToTileShaderIndexEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{}, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Main.ConvertPaintIdToTileShaderIndexEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.Main.ConvertPaintIdToTileShaderIndexEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{}, null), value);
@@ -56,13 +56,7 @@ namespace On.HookEvents.Terraria {
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(Main.ConvertPaintIdToTileShaderIndexEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.ConvertPaintIdToTileShaderIndexEventArgs self);
 
-            public static class OriginalMethodDelegate {
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.ConvertPaintIdToTileShaderIndexEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                
-                public delegate void hook_ctor(Main.ConvertPaintIdToTileShaderIndexEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.ConvertPaintIdToTileShaderIndexEventArgs.OriginalMethodDelegate self, object @object, nint method);
+            public static partial class OriginalMethodDelegate {
         public static event Main.ConvertPaintIdToTileShaderIndexEventArgs.OriginalMethodDelegate.hook_ctor ctor {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Main.ConvertPaintIdToTileShaderIndexEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Main.ConvertPaintIdToTileShaderIndexEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{typeof(object), typeof(nint)}, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Main.ConvertPaintIdToTileShaderIndexEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Main.ConvertPaintIdToTileShaderIndexEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{typeof(object), typeof(nint)}, null), value);

@@ -3,18 +3,6 @@
 namespace On.HookEvents.Terraria {
     public static partial class Main {
         public static partial class DoUpdate_AnimateWaterfallsEventArgs {
-            /// <summary>
-            /// orig_ctor runs the parameterless constructor on an instance that is already
-            /// allocated. A hook_ctor can act on self before or after calling orig.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.DoUpdate_AnimateWaterfallsEventArgs self);
-            /// <summary>
-            /// The first parameter is the constructor that would otherwise run. Not calling it
-            /// leaves self with only the field values the runtime gives a fresh object.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DoUpdate_AnimateWaterfallsEventArgs self);
             public static partial class OriginalMethodDelegate {
                 /// <summary>
                 /// Subscribing wraps every call to this delegate type's Invoke. A handler that
@@ -60,26 +48,6 @@ namespace On.HookEvents.Terraria {
                 }
 
                 /// <summary>
-                /// Hidden from IntelliSense because callers go through the events. These types only
-                /// give hook handlers a concrete signature, so they are not meant to be named
-                /// directly.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.DoUpdate_AnimateWaterfallsEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DoUpdate_AnimateWaterfallsEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Main.DoUpdate_AnimateWaterfallsEventArgs.OriginalMethodDelegate self);
-                /// <summary>
-                /// A hook_ delegate receives the next implementation as orig. Calling orig(self)
-                /// lets the original run, and returning without calling it skips that run. Code can
-                /// go before the call, after it, or both.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.DoUpdate_AnimateWaterfallsEventArgs.OriginalMethodDelegate self);
-
-                /// <summary>
                 /// The IAsyncResult returned here is what the caller later passes to EndInvoke. A
                 /// hook that replaces BeginInvoke without calling orig must still return a value
                 /// the matching EndInvoke accepts.
@@ -103,7 +71,7 @@ namespace On.HookEvents.Terraria {
         /// Each event here resolves its target by reflection inside add and remove. So nothing is
         /// looked up, and no type mismatch surfaces, until a handler is attached or detached.
         /// </summary>
-        public static class DoUpdate_AnimateVisualPlayerAuraEventArgs {
+        public static partial class DoUpdate_AnimateVisualPlayerAuraEventArgs {
             /// <summary>
             /// Named ctor because a constructor has no member name an event could mirror. Handlers
             /// run for every instance of the event args type created through this constructor.
@@ -120,16 +88,11 @@ namespace On.HookEvents.Terraria {
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.Main.DoUpdate_AnimateVisualPlayerAuraEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, global::System.Type.EmptyTypes, null), value);
                 }
             }
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.DoUpdate_AnimateVisualPlayerAuraEventArgs self);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DoUpdate_AnimateVisualPlayerAuraEventArgs self);
             /// <summary>
             /// Hooks on this nested delegate type apply to every instance of that delegate,
             /// wherever it was created, not only to instances tied to one event args object.
             /// </summary>
-            public static class OriginalMethodDelegate {
+            public static partial class OriginalMethodDelegate {
                 public static event hook_ctor ctor {
                     add {
                         // The types object and nint must match the delegate constructor exactly,
@@ -171,24 +134,6 @@ namespace On.HookEvents.Terraria {
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.DoUpdate_AnimateVisualPlayerAuraEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new[] { typeof(global::System.IAsyncResult) }, null), value);
                     }
                 }
-
-                /// <summary>
-                /// Same constructor shape as every delegate type. The parameter order (self,
-                /// target, method pointer) must match the lookup in the ctor event above.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.DoUpdate_AnimateVisualPlayerAuraEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DoUpdate_AnimateVisualPlayerAuraEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                /// <summary>
-                /// Only self is passed because the delegate returns void and takes no arguments.
-                /// This matches the empty type list used to find Invoke.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Main.DoUpdate_AnimateVisualPlayerAuraEventArgs.OriginalMethodDelegate self);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.DoUpdate_AnimateVisualPlayerAuraEventArgs.OriginalMethodDelegate self);
 
                 /// <summary>
                 /// The callback and state object are passed through unchanged when orig is called.

@@ -8,7 +8,7 @@ public static partial class Main
     /// Hook endpoints for the same-named event-args type under global::HookEvents.Terraria.Main,
     /// qualified with global:: so HookEvents is not resolved as On.HookEvents.
     /// </summary>
-    public static class LoadDedConfigEventArgs
+    public static partial class LoadDedConfigEventArgs
     {
         /// <summary>
         /// Detours the event-args constructor; without a call to orig the original constructor body
@@ -34,7 +34,7 @@ public static partial class Main
         /// Hooks on the nested delegate type; its constructor and invoke members are
         /// runtime-supplied, so the signatures follow its shape: string in, void out.
         /// </summary>
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             public static event hook_ctor ctor
             {
@@ -91,22 +91,12 @@ public static partial class Main
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.LoadDedConfigEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value);
                 }
             }
-
-            /// <summary>
-            /// orig_ delegates take the hooked instance as self, then the target's parameters in
-            /// declared order; that order has to mirror the detoured method.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.LoadDedConfigEventArgs.OriginalMethodDelegate self, object @object, nint method);
             /// <summary>
             /// hook_ delegates get orig first so the handler decides whether and when the original
             /// runs.
             /// </summary>
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(global::On.HookEvents.Terraria.Main.LoadDedConfigEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.LoadDedConfigEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_Invoke(global::HookEvents.Terraria.Main.LoadDedConfigEventArgs.OriginalMethodDelegate self, string configPath);
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_Invoke(global::On.HookEvents.Terraria.Main.LoadDedConfigEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.LoadDedConfigEventArgs.OriginalMethodDelegate self, string configPath);
 
@@ -124,12 +114,6 @@ public static partial class Main
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_EndInvoke(global::On.HookEvents.Terraria.Main.LoadDedConfigEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.LoadDedConfigEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
         }
-
-        /// <summary>
-        /// Hidden from editor completion; plugins reach these through the ctor events.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::HookEvents.Terraria.Main.LoadDedConfigEventArgs self);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor(global::On.HookEvents.Terraria.Main.LoadDedConfigEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.LoadDedConfigEventArgs self);
     }

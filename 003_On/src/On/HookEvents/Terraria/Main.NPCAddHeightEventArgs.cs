@@ -19,8 +19,6 @@ namespace On.HookEvents.Terraria
 
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.NPCAddHeightEventArgs self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.NPCAddHeightEventArgs self);
         }
     }
 }

@@ -7,9 +7,9 @@ namespace On.HookEvents.Terraria
 {
     public static partial class Main
     {
-        public static class NPCBannerSorterEventArgs
+        public static partial class NPCBannerSorterEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.NPCBannerSorterEventArgs.OriginalMethodDelegate self, global::System.Int32 npcIndex1, global::System.Int32 npcIndex2, global::System.AsyncCallback callback, global::System.Object @object);
@@ -17,8 +17,6 @@ namespace On.HookEvents.Terraria
                 public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.NPCBannerSorterEventArgs.OriginalMethodDelegate self, global::System.Int32 npcIndex1, global::System.Int32 npcIndex2, global::System.AsyncCallback callback, global::System.Object @object);
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate global::System.Int32 orig_EndInvoke(global::HookEvents.Terraria.Main.NPCBannerSorterEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate global::System.Int32 hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.NPCBannerSorterEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate global::System.Int32 orig_Invoke(global::HookEvents.Terraria.Main.NPCBannerSorterEventArgs.OriginalMethodDelegate self, global::System.Int32 npcIndex1, global::System.Int32 npcIndex2);
                 [EditorBrowsable(EditorBrowsableState.Never)]
@@ -28,11 +26,6 @@ namespace On.HookEvents.Terraria
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.NPCBannerSorterEventArgs.OriginalMethodDelegate self, global::System.Object @object, global::System.IntPtr method);
             }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.NPCBannerSorterEventArgs self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.NPCBannerSorterEventArgs self);
         }
     }
 }

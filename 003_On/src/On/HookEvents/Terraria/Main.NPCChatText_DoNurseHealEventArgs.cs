@@ -7,9 +7,9 @@ namespace On.HookEvents.Terraria
 {
     public static partial class Main
     {
-        public static class NPCChatText_DoNurseHealEventArgs
+        public static partial class NPCChatText_DoNurseHealEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.NPCChatText_DoNurseHealEventArgs.OriginalMethodDelegate self, global::System.Int32 healCost, global::System.AsyncCallback callback, global::System.Object @object);
@@ -28,11 +28,6 @@ namespace On.HookEvents.Terraria
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.NPCChatText_DoNurseHealEventArgs.OriginalMethodDelegate self, global::System.Object @object, global::System.IntPtr method);
             }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.NPCChatText_DoNurseHealEventArgs self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.NPCChatText_DoNurseHealEventArgs self);
         }
     }
 }

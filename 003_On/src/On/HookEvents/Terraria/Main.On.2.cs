@@ -130,12 +130,8 @@ namespace On.HookEvents.Terraria
 		/// Unlike the draw-item class, this one also exposes a hook on the args type's own
 		/// constructor.
 		/// </summary>
-		public static class GetCoinValueText_NurseEventArgs
+		public static partial class GetCoinValueText_NurseEventArgs
 		{
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.GetCoinValueText_NurseEventArgs self);
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.Main.GetCoinValueText_NurseEventArgs self);
 			
 			public static event hook_ctor ctor
 			{
@@ -152,7 +148,7 @@ namespace On.HookEvents.Terraria
 				}
 			}
 			
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				public static event hook_ctor ctor
 				{
@@ -165,11 +161,6 @@ namespace On.HookEvents.Terraria
 						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.Main.GetCoinValueText_NurseEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(nint) }, null), value);
 					}
 				}
-				
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.Main.GetCoinValueText_NurseEventArgs.OriginalMethodDelegate self, object @object, nint method);
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.GetCoinValueText_NurseEventArgs.OriginalMethodDelegate self, object @object, nint method);
 				public static event hook_Invoke Invoke
 				{
 					add
@@ -184,20 +175,6 @@ namespace On.HookEvents.Terraria
 						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Invoke>(typeof(global::HookEvents.Terraria.Main.GetCoinValueText_NurseEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Color).MakeByRefType(), typeof(int).MakeByRefType() }, null), value);
 					}
 				}
-				
-				/// <summary>
-				/// The returned string is the coin text. A hook can return its own text without
-				/// calling orig.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate string orig_Invoke(global::HookEvents.Terraria.Main.GetCoinValueText_NurseEventArgs.OriginalMethodDelegate self, ref global::Microsoft.Xna.Framework.Color chatColor, ref int healCost);
-				/// <summary>
-				/// chatColor and healCost are passed by reference, so a hook may rewrite either
-				/// before calling orig or after it returns. The caller sees whatever values are
-				/// left when the hook returns.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate string hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.GetCoinValueText_NurseEventArgs.OriginalMethodDelegate self, ref global::Microsoft.Xna.Framework.Color chatColor, ref int healCost);
 				public static event hook_BeginInvoke BeginInvoke
 				{
 					add
@@ -213,15 +190,6 @@ namespace On.HookEvents.Terraria
 						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.GetCoinValueText_NurseEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Color).MakeByRefType(), typeof(int).MakeByRefType(), typeof(global::System.AsyncCallback), typeof(object) }, null), value);
 					}
 				}
-				
-				/// <summary>
-				/// In orig_BeginInvoke, the ref parameters still point at the caller's variables
-				/// when the call starts.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.GetCoinValueText_NurseEventArgs.OriginalMethodDelegate self, ref global::Microsoft.Xna.Framework.Color chatColor, ref int healCost, global::System.AsyncCallback callback, object @object);
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.GetCoinValueText_NurseEventArgs.OriginalMethodDelegate self, ref global::Microsoft.Xna.Framework.Color chatColor, ref int healCost, global::System.AsyncCallback callback, object @object);
 				public static event hook_EndInvoke EndInvoke
 				{
 					add
@@ -233,14 +201,6 @@ namespace On.HookEvents.Terraria
 						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.GetCoinValueText_NurseEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value);
 					}
 				}
-				
-				/// <summary>
-				/// The string comes back through EndInvoke here, not through BeginInvoke.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate string orig_EndInvoke(global::HookEvents.Terraria.Main.GetCoinValueText_NurseEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate string hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.GetCoinValueText_NurseEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 			}
 		}
 		
@@ -249,12 +209,8 @@ namespace On.HookEvents.Terraria
 		/// healCost. The delegate types are still distinct, so one delegate instance cannot be
 		/// attached to both. A shared method can be, once converted to each type.
 		/// </summary>
-		public static class GetCoinValueText_TaxCollectorEventArgs
+		public static partial class GetCoinValueText_TaxCollectorEventArgs
 		{
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.GetCoinValueText_TaxCollectorEventArgs self);
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.Main.GetCoinValueText_TaxCollectorEventArgs self);
 			
 			public static event hook_ctor ctor
 			{
@@ -271,7 +227,7 @@ namespace On.HookEvents.Terraria
 				}
 			}
 			
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				public static event hook_ctor ctor
 				{
@@ -286,11 +242,6 @@ namespace On.HookEvents.Terraria
 						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.Main.GetCoinValueText_TaxCollectorEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(nint) }, null), value);
 					}
 				}
-				
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.Main.GetCoinValueText_TaxCollectorEventArgs.OriginalMethodDelegate self, object @object, nint method);
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.GetCoinValueText_TaxCollectorEventArgs.OriginalMethodDelegate self, object @object, nint method);
 				public static event hook_Invoke Invoke
 				{
 					add
@@ -304,15 +255,6 @@ namespace On.HookEvents.Terraria
 						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Invoke>(typeof(global::HookEvents.Terraria.Main.GetCoinValueText_TaxCollectorEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Color).MakeByRefType(), typeof(int).MakeByRefType() }, null), value);
 					}
 				}
-				
-				/// <summary>
-				/// The name healCost is used here as it stands. Its value is passed by reference,
-				/// so a hook's change reaches the caller.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate string orig_Invoke(global::HookEvents.Terraria.Main.GetCoinValueText_TaxCollectorEventArgs.OriginalMethodDelegate self, ref global::Microsoft.Xna.Framework.Color chatColor, ref int healCost);
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate string hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.GetCoinValueText_TaxCollectorEventArgs.OriginalMethodDelegate self, ref global::Microsoft.Xna.Framework.Color chatColor, ref int healCost);
 				public static event hook_BeginInvoke BeginInvoke
 				{
 					add
@@ -327,11 +269,6 @@ namespace On.HookEvents.Terraria
 						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.GetCoinValueText_TaxCollectorEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Color).MakeByRefType(), typeof(int).MakeByRefType(), typeof(global::System.AsyncCallback), typeof(object) }, null), value);
 					}
 				}
-				
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.GetCoinValueText_TaxCollectorEventArgs.OriginalMethodDelegate self, ref global::Microsoft.Xna.Framework.Color chatColor, ref int healCost, global::System.AsyncCallback callback, object @object);
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.GetCoinValueText_TaxCollectorEventArgs.OriginalMethodDelegate self, ref global::Microsoft.Xna.Framework.Color chatColor, ref int healCost, global::System.AsyncCallback callback, object @object);
 				public static event hook_EndInvoke EndInvoke
 				{
 					add
@@ -345,14 +282,6 @@ namespace On.HookEvents.Terraria
 						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.GetCoinValueText_TaxCollectorEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value);
 					}
 				}
-				
-				/// <summary>
-				/// The string returned here is the one the matching BeginInvoke call produced.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate string orig_EndInvoke(global::HookEvents.Terraria.Main.GetCoinValueText_TaxCollectorEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate string hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.GetCoinValueText_TaxCollectorEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 			}
 		}
 	}

@@ -7,24 +7,6 @@ namespace On.HookEvents.Terraria
         {
             public static partial class OriginalMethodDelegate
             {
-                /// <summary>
-                /// Hidden from editor completion so these delegate shapes do not crowd the member
-                /// list. They stay public so handler code can still name them.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.CheckBossIndexesEventArgs.OriginalMethodDelegate self);
-                /// <summary>
-                /// The parameters match hook_Invoke minus orig. Here Invoke takes no arguments
-                /// besides self and returns nothing.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Main.CheckBossIndexesEventArgs.OriginalMethodDelegate self);
-                /// <summary>
-                /// As with any delegate constructor, object is the target and IntPtr the method
-                /// pointer being bound.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.CheckBossIndexesEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
                 [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.Main.CheckBossIndexesEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
                 /// <summary>
@@ -39,20 +21,12 @@ namespace On.HookEvents.Terraria
                 [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.CheckBossIndexesEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
             }
-            /// <summary>
-            /// Here self is the event-args instance under construction. Calling orig(self) runs the
-            /// constructor body, so anything that body sets is only in place after that call.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.CheckBossIndexesEventArgs self);
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.CheckBossIndexesEventArgs self);
         }
         /// <summary>
         /// This exposes one event per hookable member. Subscribing with += attaches a runtime hook
         /// through HookEndpointManager, and -= detaches it.
         /// </summary>
-        public static class IsNPCActiveAndOneOfTypesEventArgs
+        public static partial class IsNPCActiveAndOneOfTypesEventArgs
         {
             /// <summary>
             /// The event has no backing field. The custom accessors forward straight to
@@ -92,7 +66,7 @@ namespace On.HookEvents.Terraria
             /// These events target members of the nested delegate type itself: its Invoke,
             /// constructor, BeginInvoke and EndInvoke.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// Handlers on this event see every call to Invoke on any instance of this delegate
@@ -237,19 +211,6 @@ namespace On.HookEvents.Terraria
                     }
                 }
                 /// <summary>
-                /// A handler receives the original as orig. Calling orig(self, npcIndex, types)
-                /// runs the wrapped behaviour, and its bool result may be returned as is or
-                /// replaced. A handler that never calls orig replaces the original outright.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.IsNPCActiveAndOneOfTypesEventArgs.OriginalMethodDelegate self, int npcIndex, int[] types);
-                /// <summary>
-                /// This has the same parameters as hook_Invoke without the leading orig. It is the
-                /// shape of the callable handed to a hook_Invoke handler.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool orig_Invoke(global::HookEvents.Terraria.Main.IsNPCActiveAndOneOfTypesEventArgs.OriginalMethodDelegate self, int npcIndex, int[] types);
-                /// <summary>
                 /// The object and IntPtr parameters mirror the delegate constructor's target and
                 /// method pointer. A handler can inspect or swap them before passing them to orig.
                 /// </summary>
@@ -274,20 +235,12 @@ namespace On.HookEvents.Terraria
                 [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate bool orig_EndInvoke(global::HookEvents.Terraria.Main.IsNPCActiveAndOneOfTypesEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
             }
-            /// <summary>
-            /// Handlers get orig first and self second. Leaving out the orig call skips the
-            /// constructor body.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.IsNPCActiveAndOneOfTypesEventArgs self);
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.IsNPCActiveAndOneOfTypesEventArgs self);
         }
         /// <summary>
         /// This follows the same layout as IsNPCActiveAndOneOfTypesEventArgs, but for a callback
         /// with no parameters and no result.
         /// </summary>
-        public static class UpdateOldNPCShopEventArgs
+        public static partial class UpdateOldNPCShopEventArgs
         {
             public static event hook_ctor ctor
             {
@@ -312,7 +265,7 @@ namespace On.HookEvents.Terraria
                                 ), value);
                 }
             }
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 public static event hook_Invoke Invoke
                 {
@@ -432,42 +385,11 @@ namespace On.HookEvents.Terraria
                                     ), value);
                     }
                 }
-                /// <summary>
-                /// Invoke returns void here, so a handler can wrap or suppress the call but has no
-                /// result to pass back.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.UpdateOldNPCShopEventArgs.OriginalMethodDelegate self);
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Main.UpdateOldNPCShopEventArgs.OriginalMethodDelegate self);
                 [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.UpdateOldNPCShopEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
                 [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.Main.UpdateOldNPCShopEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
-                /// <summary>
-                /// The returned IAsyncResult is what EndInvoke later receives, so a handler that
-                /// replaces it must hand back one that EndInvoke accepts.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.UpdateOldNPCShopEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.UpdateOldNPCShopEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-                /// <summary>
-                /// This returns void because Invoke returns nothing.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.UpdateOldNPCShopEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.UpdateOldNPCShopEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
             }
-            /// <summary>
-            /// This is the same constructor-hook shape as the other event-args types: orig first,
-            /// then the instance being built.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.UpdateOldNPCShopEventArgs self);
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.UpdateOldNPCShopEventArgs self);
         }
         public static partial class DoUpdate_AnimateCursorColorsEventArgs
         {

@@ -12,7 +12,7 @@ namespace On.HookEvents.Terraria
         /// delegate's Invoke takes the password candidate as a string, so every invoke hook
         /// signature carries it.
         /// </summary>
-        public static class OnSubmitServerPasswordFromRequest_StringEventArgs
+        public static partial class OnSubmitServerPasswordFromRequest_StringEventArgs
         {
             public static event hook_ctor ctor {
                 add {
@@ -25,33 +25,8 @@ namespace On.HookEvents.Terraria
                 }
             }
 
-            /// <summary>
-            /// A hook may read or set fields on self before or after calling orig(self). Calling
-            /// orig more than once runs the constructor body again on the same instance.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.OnSubmitServerPasswordFromRequest_StringEventArgs self);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.OnSubmitServerPasswordFromRequest_StringEventArgs self);
-
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.OnSubmitServerPasswordFromRequest_StringEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.OnSubmitServerPasswordFromRequest_StringEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <summary>
-                /// passwordCandidate reaches the hook before orig runs, so the string the hook
-                /// passes to orig is the one the original Invoke sees. Not calling orig suppresses
-                /// the original.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.OnSubmitServerPasswordFromRequest_StringEventArgs.OriginalMethodDelegate self, string passwordCandidate);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Main.OnSubmitServerPasswordFromRequest_StringEventArgs.OriginalMethodDelegate self, string passwordCandidate);
                 /// <summary>
                 /// The string precedes the callback and state, matching the order in which
                 /// BeginInvoke appends its two extra parameters after Invoke's own.

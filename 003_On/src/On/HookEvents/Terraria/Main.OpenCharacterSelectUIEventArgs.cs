@@ -7,24 +7,6 @@ namespace On.HookEvents.Terraria
 			public static partial class OriginalMethodDelegate
 			{
 				/// <summary>
-				/// EditorBrowsable(Never) hides these delegates from IDE completion lists; they
-				/// stay public and usable. This is the signature of the original Invoke, with the
-				/// instance passed as self. A hook is given a delegate of this type and calls it to
-				/// run the original.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_Invoke(global::HookEvents.Terraria.Main.OpenCharacterSelectUIEventArgs.OriginalMethodDelegate self);
-				/// <summary>
-				/// The (object, nint) pair mirrors a delegate constructor's arguments: the target
-				/// instance and a pointer to the method to call.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.Main.OpenCharacterSelectUIEventArgs.OriginalMethodDelegate self, object @object, nint method);
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.OpenCharacterSelectUIEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.OpenCharacterSelectUIEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-				/// <summary>
 				/// A handler of this shape receives orig followed by the original arguments. If it
 				/// never calls orig, the original Invoke does not run for that call.
 				/// </summary>
@@ -72,12 +54,6 @@ namespace On.HookEvents.Terraria
 					remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HookEvents.Terraria.Main.OpenCharacterSelectUIEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.OpenCharacterSelectUIEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value);
 				}
 			}
-			/// <summary>
-			/// Signature of the event-data type's parameterless constructor. self is the already
-			/// allocated object that the constructor fills in.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.Main.OpenCharacterSelectUIEventArgs self);
 			/// <summary>
 			/// A constructor hook that skips orig leaves self with the constructor body unrun.
 			/// Fields it would set keep their defaults: null, 0 or false.

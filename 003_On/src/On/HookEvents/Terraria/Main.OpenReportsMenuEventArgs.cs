@@ -6,7 +6,7 @@ namespace On.HookEvents.Terraria
 		/// Hook points for the report menu's event data: one event for its own constructor, plus
 		/// nested events for the members of its OriginalMethodDelegate type.
 		/// </summary>
-		public static class OpenReportsMenuEventArgs
+		public static partial class OpenReportsMenuEventArgs
 		{
 			/// <summary>
 			/// A handler attached here wraps every run of the event-data constructor, so it fires
@@ -27,20 +27,8 @@ namespace On.HookEvents.Terraria
 			/// Events for the members of OriginalMethodDelegate: its constructor, Invoke,
 			/// BeginInvoke and EndInvoke.
 			/// </summary>
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
-				/// <summary>
-				/// The original Invoke with the instance as the explicit first argument. Calling
-				/// this from a hook continues to the original behaviour.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_Invoke(global::HookEvents.Terraria.Main.OpenReportsMenuEventArgs.OriginalMethodDelegate self);
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.Main.OpenReportsMenuEventArgs.OriginalMethodDelegate self, object @object, nint method);
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.OpenReportsMenuEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.OpenReportsMenuEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 				/// <summary>
 				/// The handler gets orig first, then self. Whether and when it calls orig decides
 				/// whether the original Invoke runs, and whether before or after the handler's own
@@ -99,11 +87,6 @@ namespace On.HookEvents.Terraria
 					remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HookEvents.Terraria.Main.OpenReportsMenuEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.OpenReportsMenuEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value);
 				}
 			}
-			/// <summary>
-			/// Parameterless constructor of the event-data type, with the new instance as self.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.Main.OpenReportsMenuEventArgs self);
 			/// <summary>
 			/// Skipping orig in this hook leaves the instance's constructor-set fields at their
 			/// default values.

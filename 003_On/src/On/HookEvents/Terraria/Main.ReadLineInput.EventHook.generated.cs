@@ -137,26 +137,6 @@ namespace On.HookEvents.Terraria
                     }
                 }
 
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.ReadLineInputEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-
-                /// <summary>
-                /// The string a hook returns is the result the caller sees. Returning orig's value
-                /// leaves it unchanged.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate string hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.ReadLineInputEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-                /// <summary>
-                /// A hook that does not call orig must produce the returned string itself, and the
-                /// original Invoke body is skipped.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate string hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.ReadLineInputEventArgs.OriginalMethodDelegate self);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.ReadLineInputEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
                 /// <summary>
                 /// orig_BeginInvoke forwards the callback and state to the next hook or to the
                 /// original BeginInvoke.

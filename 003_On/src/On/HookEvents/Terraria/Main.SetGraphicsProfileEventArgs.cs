@@ -8,12 +8,6 @@ public static partial class Main
 	public static partial class SetGraphicsProfileEventArgs
 	{
 		/// <summary>
-		/// Signature of the original constructor as a hook sees it: only the instance being built,
-		/// because the hooked constructor takes no arguments.
-		/// </summary>
-		[global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_ctor(global::HookEvents.Terraria.Main.SetGraphicsProfileEventArgs self);
-		/// <summary>
 		/// A hook gets orig first and self second. If it never calls orig, the constructor body
 		/// does not run for that instance.
 		/// </summary>
@@ -34,13 +28,6 @@ public static partial class Main
 			/// lookup, so a handler detaches from the same member it was attached to.
 			/// </summary>
 			public static event global::On.HookEvents.Terraria.Main.SetGraphicsProfileEventArgs.OriginalMethodDelegate.hook_EndInvoke EndInvoke { add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.HookEvents.Terraria.Main.SetGraphicsProfileEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.SetGraphicsProfileEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value); } remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HookEvents.Terraria.Main.SetGraphicsProfileEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.SetGraphicsProfileEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value); } }
-
-			/// <summary>
-			/// A delegate type is constructed from a target object and a native method pointer,
-			/// which is why the parameters are object and nint.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.Main.SetGraphicsProfileEventArgs.OriginalMethodDelegate self, object @object, nint method);
 			/// <summary>
 			/// After self come the same parameters, in the same order, as the delegate's own
 			/// Invoke: profile, then forceSet.

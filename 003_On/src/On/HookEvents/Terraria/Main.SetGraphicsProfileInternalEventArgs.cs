@@ -9,14 +9,8 @@ public static partial class Main
 	/// Hook points for this event-args type and for its nested delegate type. Every event here is
 	/// static, so a handler applies process-wide to all instances until it is removed.
 	/// </summary>
-	public static class SetGraphicsProfileInternalEventArgs
+	public static partial class SetGraphicsProfileInternalEventArgs
 	{
-		/// <summary>
-		/// self is the only parameter because the hooked constructor has no parameters, which
-		/// matches the empty type list in the lookup below.
-		/// </summary>
-		[global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_ctor(global::HookEvents.Terraria.Main.SetGraphicsProfileInternalEventArgs self);
 		/// <summary>
 		/// orig is passed first so a handler can run code before or after the original constructor,
 		/// or replace it by not calling orig.
@@ -34,7 +28,7 @@ public static partial class Main
 		/// Hook points on the members the runtime provides for the delegate type: its constructor,
 		/// Invoke, BeginInvoke and EndInvoke.
 		/// </summary>
-		public static class OriginalMethodDelegate
+		public static partial class OriginalMethodDelegate
 		{
 			/// <summary>
 			/// (object, nint) is the target-and-method-pointer pair that a delegate constructor
@@ -56,14 +50,6 @@ public static partial class Main
 			/// is detached from a different member than it was attached to.
 			/// </summary>
 			public static event global::On.HookEvents.Terraria.Main.SetGraphicsProfileInternalEventArgs.OriginalMethodDelegate.hook_EndInvoke EndInvoke { add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.HookEvents.Terraria.Main.SetGraphicsProfileInternalEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.SetGraphicsProfileInternalEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value); } remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HookEvents.Terraria.Main.SetGraphicsProfileInternalEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.SetGraphicsProfileInternalEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value); } }
-
-			[global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.Main.SetGraphicsProfileInternalEventArgs.OriginalMethodDelegate self, object @object, nint method);
-			/// <summary>
-			/// Invoke takes no arguments, so the original needs only the delegate instance.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_Invoke(global::HookEvents.Terraria.Main.SetGraphicsProfileInternalEventArgs.OriginalMethodDelegate self);
 			[global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.SetGraphicsProfileInternalEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
 			[global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]

@@ -9,7 +9,7 @@ public static partial class Main
     /// Hooks for the event-args type that carries the surface-background draw decision, and for
     /// that type's callback delegate.
     /// </summary>
-    public static class ShouldDrawSurfaceBackgroundEventArgs
+    public static partial class ShouldDrawSurfaceBackgroundEventArgs
     {
         /// <summary>
         /// Matches only the parameterless instance constructor. types: [] never selects an overload
@@ -26,7 +26,7 @@ public static partial class Main
         /// shadow the outer pair. That is why the ctor event here carries the (object, nint)
         /// signature.
         /// </summary>
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             public static event hook_ctor ctor
             {
@@ -66,40 +66,11 @@ public static partial class Main
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.ShouldDrawSurfaceBackgroundEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
 
-            /// <summary>
-            /// EndInvoke yields the bool result of the asynchronous call, so handlers here must
-            /// also return bool.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.ShouldDrawSurfaceBackgroundEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.ShouldDrawSurfaceBackgroundEventArgs.OriginalMethodDelegate self);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.ShouldDrawSurfaceBackgroundEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.ShouldDrawSurfaceBackgroundEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate bool orig_EndInvoke(global::HookEvents.Terraria.Main.ShouldDrawSurfaceBackgroundEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool orig_Invoke(global::HookEvents.Terraria.Main.ShouldDrawSurfaceBackgroundEventArgs.OriginalMethodDelegate self);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.ShouldDrawSurfaceBackgroundEventArgs.OriginalMethodDelegate self, object @object, nint method);
         }
-
-        /// <summary>
-        /// The outer constructor hook receives only self, which matches the parameterless
-        /// constructor looked up above.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.ShouldDrawSurfaceBackgroundEventArgs self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::HookEvents.Terraria.Main.ShouldDrawSurfaceBackgroundEventArgs self);
     }
 }

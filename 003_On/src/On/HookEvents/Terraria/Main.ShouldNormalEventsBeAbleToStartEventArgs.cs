@@ -9,48 +9,9 @@ public static partial class Main
 {
     public static partial class ShouldNormalEventsBeAbleToStartEventArgs
     {
-        /// <summary>
-        /// A hook_ delegate gets the orig_ delegate first, then the target's own arguments. If the
-        /// hook never calls orig, the original body does not run.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public unsafe delegate void orig_ctor(global::HookEvents.Terraria.Main.ShouldNormalEventsBeAbleToStartEventArgs self);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public unsafe delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.ShouldNormalEventsBeAbleToStartEventArgs self);
 
         public static partial class OriginalMethodDelegate
         {
-            /// <summary>
-            /// OriginalMethodDelegate is itself a delegate type. Its constructor therefore takes
-            /// the standard delegate pair: the target object and a native method pointer.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public unsafe delegate void orig_ctor(global::HookEvents.Terraria.Main.ShouldNormalEventsBeAbleToStartEventArgs.OriginalMethodDelegate self, object @object, nint method);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public unsafe delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.ShouldNormalEventsBeAbleToStartEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-            /// <summary>
-            /// Invoke returns the check's bool result. A hook_Invoke returns its own bool, so a
-            /// hook can replace the answer, with or without calling orig.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public unsafe delegate bool orig_Invoke(global::HookEvents.Terraria.Main.ShouldNormalEventsBeAbleToStartEventArgs.OriginalMethodDelegate self);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public unsafe delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.ShouldNormalEventsBeAbleToStartEventArgs.OriginalMethodDelegate self);
-
-            /// <summary>
-            /// BeginInvoke takes the callback and state object after Invoke's own parameters.
-            /// Invoke has none here, so those two are the whole list.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public unsafe delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.ShouldNormalEventsBeAbleToStartEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public unsafe delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.ShouldNormalEventsBeAbleToStartEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
-
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public unsafe delegate bool orig_EndInvoke(global::HookEvents.Terraria.Main.ShouldNormalEventsBeAbleToStartEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public unsafe delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.ShouldNormalEventsBeAbleToStartEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
 
 			public static unsafe event hook_BeginInvoke BeginInvoke 
 			{

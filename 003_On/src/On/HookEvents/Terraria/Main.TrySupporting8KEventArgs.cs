@@ -10,14 +10,8 @@ public static partial class Main
 	/// attaches through HookEndpointManager.Add and detaches through Remove, both keyed on the
 	/// reflected member.
 	/// </summary>
-	public static class TrySupporting8KEventArgs
+	public static partial class TrySupporting8KEventArgs
 	{
-		/// <summary>
-		/// self is the sole argument, matching the parameterless constructor selected by the empty
-		/// type list.
-		/// </summary>
-		[global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_ctor(global::HookEvents.Terraria.Main.TrySupporting8KEventArgs self);
 		/// <summary>
 		/// Calling orig runs the real constructor. A handler that omits the call leaves the
 		/// instance without the original construction logic.
@@ -34,7 +28,7 @@ public static partial class Main
 		/// Hooks on the delegate type's runtime members rather than on the code that delegate
 		/// points to.
 		/// </summary>
-		public static class OriginalMethodDelegate
+		public static partial class OriginalMethodDelegate
 		{
 			/// <summary>
 			/// Delegate constructors take the target object and a native method pointer, hence
@@ -56,11 +50,6 @@ public static partial class Main
 			/// stays fixed whatever Invoke's parameters are.
 			/// </summary>
 			public static event global::On.HookEvents.Terraria.Main.TrySupporting8KEventArgs.OriginalMethodDelegate.hook_EndInvoke EndInvoke { add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.HookEvents.Terraria.Main.TrySupporting8KEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.TrySupporting8KEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value); } remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HookEvents.Terraria.Main.TrySupporting8KEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.TrySupporting8KEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value); } }
-
-			[global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.Main.TrySupporting8KEventArgs.OriginalMethodDelegate self, object @object, nint method);
-			[global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_Invoke(global::HookEvents.Terraria.Main.TrySupporting8KEventArgs.OriginalMethodDelegate self);
 			[global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.TrySupporting8KEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
 			[global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]

@@ -12,16 +12,8 @@ public static partial class Main
     /// event is static, and a hook attaches to a method rather than to an object. So a hook applies
     /// to every call of its target.
     /// </summary>
-    public static class UpdateTime_StartDayEventArgs
+    public static partial class UpdateTime_StartDayEventArgs
     {
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public unsafe delegate void orig_ctor(global::HookEvents.Terraria.Main.UpdateTime_StartDayEventArgs self);
-        /// <summary>
-        /// The hook receives the freshly allocated instance as self. Code that runs before orig
-        /// sees it before the constructor body has run.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public unsafe delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.UpdateTime_StartDayEventArgs self);
         public static unsafe event hook_ctor ctor 
         {
             // The empty Type[] selects only the parameterless instance constructor. DeclaredOnly
@@ -40,31 +32,8 @@ public static partial class Main
                 null), value);
         }
 
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public unsafe delegate void orig_ctor(global::HookEvents.Terraria.Main.UpdateTime_StartDayEventArgs.OriginalMethodDelegate self, object @object, nint method);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public unsafe delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.UpdateTime_StartDayEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-			/// <summary>
-			/// stopEvents is passed by reference. A value a hook writes to it is what the caller
-			/// sees after Invoke returns, whether or not orig was called.
-			/// </summary>
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public unsafe delegate void orig_Invoke(global::HookEvents.Terraria.Main.UpdateTime_StartDayEventArgs.OriginalMethodDelegate self, ref bool stopEvents);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public unsafe delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.UpdateTime_StartDayEventArgs.OriginalMethodDelegate self, ref bool stopEvents);
-
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public unsafe delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.UpdateTime_StartDayEventArgs.OriginalMethodDelegate self, ref bool stopEvents, System.AsyncCallback callback, object @object);
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public unsafe delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.UpdateTime_StartDayEventArgs.OriginalMethodDelegate self, ref bool stopEvents, System.AsyncCallback callback, object @object);
-
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public unsafe delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.UpdateTime_StartDayEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public unsafe delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.UpdateTime_StartDayEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
 
 			public static unsafe event hook_ctor ctor 
 			{

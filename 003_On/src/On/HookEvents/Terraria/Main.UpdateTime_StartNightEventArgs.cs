@@ -11,12 +11,8 @@ public static partial class Main
     /// These are registration points for the night-start event args type and its delegate. They are
     /// static, so a hook applies to every call of the target method, not to one object.
     /// </summary>
-    public static class UpdateTime_StartNightEventArgs
+    public static partial class UpdateTime_StartNightEventArgs
     {
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public unsafe delegate void orig_ctor(global::HookEvents.Terraria.Main.UpdateTime_StartNightEventArgs self);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public unsafe delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.UpdateTime_StartNightEventArgs self);
         /// <summary>
         /// Hooks run around the parameterless constructor. A hook that skips orig leaves the
         /// constructor body unexecuted for that instance.
@@ -39,31 +35,8 @@ public static partial class Main
                 null), value);
         }
 
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public unsafe delegate void orig_ctor(global::HookEvents.Terraria.Main.UpdateTime_StartNightEventArgs.OriginalMethodDelegate self, object @object, nint method);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public unsafe delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.UpdateTime_StartNightEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-			/// <summary>
-			/// stopEvents is by reference. A hook can read it before calling orig and overwrite it
-			/// afterwards, and the caller observes the final value.
-			/// </summary>
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public unsafe delegate void orig_Invoke(global::HookEvents.Terraria.Main.UpdateTime_StartNightEventArgs.OriginalMethodDelegate self, ref bool stopEvents);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public unsafe delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.UpdateTime_StartNightEventArgs.OriginalMethodDelegate self, ref bool stopEvents);
-
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public unsafe delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.UpdateTime_StartNightEventArgs.OriginalMethodDelegate self, ref bool stopEvents, System.AsyncCallback callback, object @object);
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public unsafe delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.UpdateTime_StartNightEventArgs.OriginalMethodDelegate self, ref bool stopEvents, System.AsyncCallback callback, object @object);
-
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public unsafe delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.UpdateTime_StartNightEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public unsafe delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.UpdateTime_StartNightEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
 
 			public static unsafe event hook_ctor ctor 
 			{

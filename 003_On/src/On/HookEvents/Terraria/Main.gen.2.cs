@@ -3,19 +3,6 @@ namespace On.HookEvents.Terraria {
         public static partial class Initialize_TileAndNPCData1EventArgs {
             public static partial class OriginalMethodDelegate {
                 /// <summary>
-                /// The delegate constructor takes a target object and a native method pointer, with
-                /// the instance being built passed first as self. These parameters match the
-                /// compiler-emitted constructor every delegate type has.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.Initialize_TileAndNPCData1EventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <summary>
-                /// Invoke takes no arguments beyond the delegate instance, so self is the only
-                /// parameter.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Main.Initialize_TileAndNPCData1EventArgs.OriginalMethodDelegate self);
-                /// <summary>
                 /// The IAsyncResult returned here is the token a later EndInvoke call expects. A
                 /// hook on one side has to keep it consistent with the other.
                 /// </summary>
@@ -27,15 +14,6 @@ namespace On.HookEvents.Terraria {
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.Initialize_TileAndNPCData1EventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                /// <summary>
-                /// A hook receives orig first, then self and the original arguments. Calling orig
-                /// runs the wrapped member with whatever arguments the hook passes, and not calling
-                /// it replaces that behaviour.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(Main.Initialize_TileAndNPCData1EventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.Initialize_TileAndNPCData1EventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(Main.Initialize_TileAndNPCData1EventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.Initialize_TileAndNPCData1EventArgs.OriginalMethodDelegate self);
                 /// <summary>
                 /// Whatever the hook returns is what the caller of BeginInvoke receives, either
                 /// orig's result or one the hook builds. The caller will later hand that same
@@ -81,25 +59,13 @@ namespace On.HookEvents.Terraria {
                     }
                 }
             }
-            /// <summary>
-            /// The event-args type has a parameterless constructor, so orig_ctor takes only the
-            /// instance under construction.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.Initialize_TileAndNPCData1EventArgs self);
-            /// <summary>
-            /// Calling orig inside the hook runs the real constructor body. Skipping it leaves self
-            /// with only the state the hook sets.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(Main.Initialize_TileAndNPCData1EventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.Initialize_TileAndNPCData1EventArgs self);
         }
         /// <summary>
         /// This class holds hook points for ClientInitializeEventArgs: its constructor here, and
         /// the four members of its nested delegate type below. It is static because it holds only
         /// events and delegate types.
         /// </summary>
-        public static class ClientInitializeEventArgs {
+        public static partial class ClientInitializeEventArgs {
             public static event Main.ClientInitializeEventArgs.hook_ctor ctor {
                 add {
                     // The empty type array selects the parameterless constructor. NonPublic finds
@@ -118,7 +84,7 @@ namespace On.HookEvents.Terraria {
             /// four members every delegate type carries: constructor, Invoke, BeginInvoke and
             /// EndInvoke.
             /// </summary>
-            public static class OriginalMethodDelegate {
+            public static partial class OriginalMethodDelegate {
                 public static event Main.ClientInitializeEventArgs.OriginalMethodDelegate.hook_ctor ctor {
                     add {
                         // typeof(object) and typeof(nint) select the delegate constructor that
@@ -159,27 +125,10 @@ namespace On.HookEvents.Terraria {
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Main.ClientInitializeEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.ClientInitializeEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value);
                     }
                 }
-                /// <summary>
-                /// EditorBrowsable Never hides these delegate types from code completion. They stay
-                /// public because the public events above use the hook types as handler types.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.ClientInitializeEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Main.ClientInitializeEventArgs.OriginalMethodDelegate self);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.ClientInitializeEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.ClientInitializeEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                /// <summary>
-                /// The hook shape is the orig shape with orig added in front.
-                /// HookEndpointManager.Add is given this type, so it must line up with the
-                /// constructor the lookup resolves.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(Main.ClientInitializeEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.ClientInitializeEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(Main.ClientInitializeEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.ClientInitializeEventArgs.OriginalMethodDelegate self);
                 /// <summary>
                 /// Like every BeginInvoke hook, this one must return an IAsyncResult that EndInvoke
                 /// can accept.
@@ -189,24 +138,13 @@ namespace On.HookEvents.Terraria {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_EndInvoke(Main.ClientInitializeEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.ClientInitializeEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
             }
-            /// <summary>
-            /// orig_ctor takes only self, matching the parameterless constructor that the ctor
-            /// event resolves.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.ClientInitializeEventArgs self);
-            /// <summary>
-            /// A hook added through the ctor event above has this shape.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(Main.ClientInitializeEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.ClientInitializeEventArgs self);
         }
         /// <summary>
         /// This class holds hook points for CacheSupportedDisplaySizesEventArgs. It follows the
         /// same layout as the class above: a constructor event on the args type, then the four
         /// delegate members.
         /// </summary>
-        public static class CacheSupportedDisplaySizesEventArgs {
+        public static partial class CacheSupportedDisplaySizesEventArgs {
             public static event Main.CacheSupportedDisplaySizesEventArgs.hook_ctor ctor {
                 add {
                     // The empty type array means only a parameterless instance constructor
@@ -221,7 +159,7 @@ namespace On.HookEvents.Terraria {
             /// Every lookup in this class names the nested delegate type, not the outer args type,
             /// so these hooks fire on the delegate itself.
             /// </summary>
-            public static class OriginalMethodDelegate {
+            public static partial class OriginalMethodDelegate {
                 public static event Main.CacheSupportedDisplaySizesEventArgs.OriginalMethodDelegate.hook_ctor ctor {
                     add {
                         // The object and nint pair is the compiler-emitted delegate constructor,
@@ -260,38 +198,7 @@ namespace On.HookEvents.Terraria {
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Main.CacheSupportedDisplaySizesEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.CacheSupportedDisplaySizesEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value);
                     }
                 }
-                /// <summary>
-                /// These orig shapes match the members resolved above one for one, with self added
-                /// first.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.CacheSupportedDisplaySizesEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Main.CacheSupportedDisplaySizesEventArgs.OriginalMethodDelegate self);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.CacheSupportedDisplaySizesEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.CacheSupportedDisplaySizesEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                /// <summary>
-                /// Each hook type adds orig in front of its orig shape, and the add and remove
-                /// calls above are typed with these.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(Main.CacheSupportedDisplaySizesEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.CacheSupportedDisplaySizesEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(Main.CacheSupportedDisplaySizesEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.CacheSupportedDisplaySizesEventArgs.OriginalMethodDelegate self);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(Main.CacheSupportedDisplaySizesEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.CacheSupportedDisplaySizesEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(Main.CacheSupportedDisplaySizesEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.CacheSupportedDisplaySizesEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
             }
-            /// <summary>
-            /// The args type is built with no arguments, so orig_ctor carries only self.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.CacheSupportedDisplaySizesEventArgs self);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(Main.CacheSupportedDisplaySizesEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.CacheSupportedDisplaySizesEventArgs self);
         }
         public static partial class CollectDisplayResolutionsFromAdapterEventArgs {
             /// <summary>

@@ -17,7 +17,7 @@ namespace On.HookEvents.Terraria
         /// would bind to this static class rather than the event-args type being hooked, and the
         /// reflection lookups would then search the wrong type.
         /// </summary>
-        public static class LoadAccFaceEventArgs
+        public static partial class LoadAccFaceEventArgs
         {
             /// <summary>
             /// Hook points on the nested delegate type itself, separate from those on the
@@ -25,48 +25,8 @@ namespace On.HookEvents.Terraria
             /// constructed and each time it is called synchronously or through
             /// BeginInvoke/EndInvoke.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.LoadAccFaceEventArgs.OriginalMethodDelegate self, int i, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.LoadAccFaceEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                /// <summary>
-                /// An orig delegate takes the instance first, then the original parameters in
-                /// order. Calling it runs the next hook in the chain, or the original method when
-                /// no further hook is attached.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Main.LoadAccFaceEventArgs.OriginalMethodDelegate self, int i);
-                /// <summary>
-                /// The delegate constructor's original shape: self, then the target object and the
-                /// method pointer.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.LoadAccFaceEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-
-                /// <summary>
-                /// The handler must return an IAsyncResult to the caller. Returning anything other
-                /// than the result of orig hands the caller a handle that the matching EndInvoke
-                /// has to accept.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.LoadAccFaceEventArgs.OriginalMethodDelegate self, int i, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.LoadAccFaceEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                /// <summary>
-                /// The handler receives orig and the real arguments. It may pass a different i on
-                /// to orig, call orig more than once, or not call it, and in that last case the
-                /// wrapped method does not run.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.LoadAccFaceEventArgs.OriginalMethodDelegate self, int i);
-                /// <summary>
-                /// The handler replaces the delegate's constructor. If it does not call orig with
-                /// the same self, the delegate is left without its target and method pointer set.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.LoadAccFaceEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
                 public static event hook_BeginInvoke BeginInvoke
                 {
                     add
@@ -212,16 +172,6 @@ namespace On.HookEvents.Terraria
                     }
                 }
             }
-            /// <summary>
-            /// Within this class, hook_ctor and orig_ctor name these parameterless shapes. Inside
-            /// OriginalMethodDelegate the same names bind to the inner (object, IntPtr)
-            /// declarations, because C# resolves a simple name to the innermost declaration. Moving
-            /// an event between the two scopes silently changes its delegate type.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.LoadAccFaceEventArgs self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.LoadAccFaceEventArgs self);
             /// <summary>
             /// An empty Type[] selects the parameterless instance constructor of the event-args
             /// class. A handler stands in for that constructor: unless it calls orig(self), the

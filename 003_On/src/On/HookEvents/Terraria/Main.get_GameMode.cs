@@ -6,29 +6,10 @@ public static partial class Main
     /// Hook points for get_GameModeEventArgs and its OriginalMethodDelegate. That delegate returns
     /// int, so hooks on Invoke and EndInvoke must return int too.
     /// </summary>
-    public static class get_GameModeEventArgs
+    public static partial class get_GameModeEventArgs
     {
-		public static class OriginalMethodDelegate
+		public static partial class OriginalMethodDelegate
 		{
-			/// <summary>
-			/// Signature of the delegate type's runtime constructor: the target object and a native
-			/// pointer to the bound method.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.Main.get_GameModeEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-			/// <summary>
-			/// The int returned here is the original result. A hook may pass it through unchanged
-			/// or return its own.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate int orig_Invoke(global::HookEvents.Terraria.Main.get_GameModeEventArgs.OriginalMethodDelegate self);
-
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.get_GameModeEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate int orig_EndInvoke(global::HookEvents.Terraria.Main.get_GameModeEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
 
 			/// <summary>
@@ -80,8 +61,6 @@ public static partial class Main
 			}
 
 		}
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_ctor(global::HookEvents.Terraria.Main.get_GameModeEventArgs self);
 		/// <summary>
 		/// Calling orig(self) runs the parameterless constructor, and the hook may act before or
 		/// after it.

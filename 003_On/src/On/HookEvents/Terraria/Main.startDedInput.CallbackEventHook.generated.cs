@@ -16,7 +16,7 @@ namespace On.HookEvents.Terraria
         /// <summary>
         /// Provides events for hooks detouring the members of <see cref="global::HookEvents.Terraria.Main.startDedInputCallBackEventArgs" />.
         /// </summary>
-        public static class startDedInputCallBackEventArgs
+        public static partial class startDedInputCallBackEventArgs
         {
             /// <summary>
             /// Occurs when <see cref="global::HookEvents.Terraria.Main.startDedInputCallBackEventArgs" /> is constructed, and allows for overriding that call.
@@ -48,7 +48,7 @@ namespace On.HookEvents.Terraria
             /// These events cover the runtime members of the nested delegate: its constructor,
             /// Invoke, BeginInvoke and EndInvoke.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 public static event hook_ctor ctor
                 {
@@ -151,9 +151,6 @@ namespace On.HookEvents.Terraria
                 }
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.startDedInputCallBackEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.startDedInputCallBackEventArgs.OriginalMethodDelegate self, IAsyncResult result);
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
@@ -165,9 +162,6 @@ namespace On.HookEvents.Terraria
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.startDedInputCallBackEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.startDedInputCallBackEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.startDedInputCallBackEventArgs.OriginalMethodDelegate self, IAsyncResult result);

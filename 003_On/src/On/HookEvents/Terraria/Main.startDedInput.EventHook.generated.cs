@@ -44,13 +44,6 @@ namespace On.HookEvents.Terraria
                 }
 
                 /// <summary>
-                /// A hook receives the next call in the chain as orig. If it never calls orig, the
-                /// original BeginInvoke does not run and the hook's return value is used instead.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.startDedInputEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-
-                /// <summary>
                 /// EndInvoke hooks return nothing here, so a hook can only observe or suppress the
                 /// call. It cannot change a result.
                 /// </summary>
@@ -66,13 +59,6 @@ namespace On.HookEvents.Terraria
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.startDedInputEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                /// <summary>
-                /// Each orig delegate repeats its hook signature without the leading orig argument,
-                /// with the instance passed first as self.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.startDedInputEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.startDedInputEventArgs.OriginalMethodDelegate self, IAsyncResult result);

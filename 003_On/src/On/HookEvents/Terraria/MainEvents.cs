@@ -15,29 +15,8 @@ namespace On.HookEvents.Terraria
     {
         public static partial class LoadTestLogEventArgs
         {
-            /// <summary>
-            /// Hidden from IntelliSense only, and still public so hook authors can name it. A hook
-            /// receives this as orig, and calling it runs the real parameterless constructor on
-            /// self.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.LoadTestLogEventArgs self);
-            /// <summary>
-            /// A handler of this shape runs in place of the constructor. The constructor body runs
-            /// only if the handler calls orig(self), so a handler that never calls it leaves self
-            /// unconstructed.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.LoadTestLogEventArgs self);
             public static partial class OriginalMethodDelegate
             {
-                /// <summary>
-                /// The (object, nint) pair is the constructor every delegate type has: the target
-                /// instance and the method pointer. Hooking it intercepts the creation of
-                /// OriginalMethodDelegate instances, not their calls.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.LoadTestLogEventArgs.OriginalMethodDelegate self, object @object, nint method);
                 /// <summary>
                 /// Runs the delegate's own Invoke with logname. A hook_Invoke handler gets this as
                 /// orig and decides whether the call goes through.
@@ -52,18 +31,8 @@ namespace On.HookEvents.Terraria
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.LoadTestLogEventArgs.OriginalMethodDelegate self,global::System.String logname, global::System.AsyncCallback callback, object @object);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.LoadTestLogEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                /// <summary>
-                /// Every hook_ delegate is its orig_ counterpart with orig added as the first
-                /// parameter. The remaining parameters must stay identical for the detour to bind.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.LoadTestLogEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.LoadTestLogEventArgs.OriginalMethodDelegate self, global::System.String logname);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.LoadTestLogEventArgs.OriginalMethodDelegate self, global::System.String logname, global::System.AsyncCallback callback, object @object);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.LoadTestLogEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
                 /// <summary>
                 /// Every add and remove resolves the target method again through reflection. Remove
                 /// detaches a handler only when it is given the same delegate instance that add
@@ -87,12 +56,8 @@ namespace On.HookEvents.Terraria
         /// On.HookEvents.Terraria an unqualified HookEvents would bind to On.HookEvents, and Main
         /// to this class.
         /// </summary>
-        public static class OnceFailedLoadingAnAssetEventArgs
+        public static partial class OnceFailedLoadingAnAssetEventArgs
         {
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.OnceFailedLoadingAnAssetEventArgs self);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.OnceFailedLoadingAnAssetEventArgs self);
             /// <summary>
             /// Attaching a handler detours the parameterless constructor, so the handler runs each
             /// time this event-args type is created.
@@ -111,18 +76,14 @@ namespace On.HookEvents.Terraria
             /// The target is a delegate type, so the only members hooked are the four every
             /// delegate has: the constructor, Invoke, BeginInvoke and EndInvoke.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.OnceFailedLoadingAnAssetEventArgs.OriginalMethodDelegate self, object @object, nint method);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_Invoke(global::HookEvents.Terraria.Main.OnceFailedLoadingAnAssetEventArgs.OriginalMethodDelegate self, global::System.String assetPath, global::System.Exception e);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.OnceFailedLoadingAnAssetEventArgs.OriginalMethodDelegate self,global::System.String assetPath, global::System.Exception e, global::System.AsyncCallback callback, object @object);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.OnceFailedLoadingAnAssetEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.OnceFailedLoadingAnAssetEventArgs.OriginalMethodDelegate self, object @object, nint method);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.OnceFailedLoadingAnAssetEventArgs.OriginalMethodDelegate self, global::System.String assetPath, global::System.Exception e);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -169,40 +130,16 @@ namespace On.HookEvents.Terraria
         /// Same layout as OnceFailedLoadingAnAssetEventArgs, except that Invoke takes a single
         /// IAsset.
         /// </summary>
-        public static class AssetWatcherValueUpdatedEventArgs
+        public static partial class AssetWatcherValueUpdatedEventArgs
         {
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.AssetWatcherValueUpdatedEventArgs self);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.AssetWatcherValueUpdatedEventArgs self);
             public static event hook_ctor ctor
             {
                 add { HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.Main.AssetWatcherValueUpdatedEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value); }
                 remove { HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.Main.AssetWatcherValueUpdatedEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value); }
             }
 
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.AssetWatcherValueUpdatedEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <summary>
-                /// Invoke's only argument is the asset. The IAsset parameter type here must match
-                /// the one in the reflection lookups below.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Main.AssetWatcherValueUpdatedEventArgs.OriginalMethodDelegate self, global::ReLogic.Content.IAsset asset);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.AssetWatcherValueUpdatedEventArgs.OriginalMethodDelegate self,global::ReLogic.Content.IAsset asset, global::System.AsyncCallback callback, object @object);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.AssetWatcherValueUpdatedEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.AssetWatcherValueUpdatedEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.AssetWatcherValueUpdatedEventArgs.OriginalMethodDelegate self, global::ReLogic.Content.IAsset asset);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.AssetWatcherValueUpdatedEventArgs.OriginalMethodDelegate self, global::ReLogic.Content.IAsset asset, global::System.AsyncCallback callback, object @object);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.AssetWatcherValueUpdatedEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
                 /// <summary>
                 /// As in the class above, hook_ctor here is the nested delegate type with (object,
                 /// nint), not the outer parameterless one.

@@ -54,20 +54,6 @@ namespace On.HookEvents.Terraria
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.GUIBarsDrawEventArgs.OriginalMethodDelegate self);
-
-                /// <summary>
-                /// BeginInvoke takes the callback and state object after the delegate's own
-                /// parameters. This delegate has none, so only those two remain.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.GUIBarsDrawEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-
-                /// <summary>
-                /// The hook must return an IAsyncResult, normally the one orig returns. EndInvoke
-                /// is later called with whatever value comes back.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.GUIBarsDrawEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
                 /// <summary>
                 /// Static event whose accessors forward to the hook manager. Subscribing here does
                 /// not detour the outer class's own methods.
@@ -100,19 +86,6 @@ namespace On.HookEvents.Terraria
                             null), value);
                     }
                 }
-
-                /// <summary>
-                /// Calling this completes the asynchronous call represented by result.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.GUIBarsDrawEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-                /// <summary>
-                /// The result passed in is the one BeginInvoke returned. A hook that replaced that
-                /// value must accept its own object here.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.GUIBarsDrawEventArgs.OriginalMethodDelegate self, IAsyncResult result);
                 /// <summary>
                 /// Hooks EndInvoke on the nested delegate type. The lookup is by name and a single
                 /// IAsyncResult parameter.
@@ -145,7 +118,7 @@ namespace On.HookEvents.Terraria
         /// type with the same name. global:: is needed because inside this class the short name
         /// refers to this class, not the target.
         /// </summary>
-        public static class GUIBarsDrawInnerEventArgs
+        public static partial class GUIBarsDrawInnerEventArgs
         {
             /// <summary>
             /// Calling this runs the constructor body on self. It is passed to the hook so the hook
@@ -196,7 +169,7 @@ namespace On.HookEvents.Terraria
             /// events attach to that delegate type's constructor and invoke methods, not to the
             /// outer class.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.Main.GUIBarsDrawInnerEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
@@ -273,15 +246,6 @@ namespace On.HookEvents.Terraria
                             null), value);
                     }
                 }
-
-                /// <summary>
-                /// Returns the IAsyncResult that EndInvoke later expects.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.GUIBarsDrawInnerEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.GUIBarsDrawInnerEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
                 /// <summary>
                 /// Both accessors search public and non-public instance methods, so accessibility
                 /// of BeginInvoke does not affect the match.
@@ -307,12 +271,6 @@ namespace On.HookEvents.Terraria
                             null), value);
                     }
                 }
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.GUIBarsDrawInnerEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.GUIBarsDrawInnerEventArgs.OriginalMethodDelegate self, IAsyncResult result);
                 /// <summary>
                 /// The parameter list must stay in step with orig_EndInvoke above, since the hook
                 /// receives those same arguments.
@@ -346,13 +304,8 @@ namespace On.HookEvents.Terraria
         /// Same arrangement as the classes above, for the target type of the same name. Each event
         /// looks up its member again on every add and remove, and nothing is cached.
         /// </summary>
-        public static class DrawInterface_Resources_ClearBuffsEventArgs
+        public static partial class DrawInterface_Resources_ClearBuffsEventArgs
         {
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawInterface_Resources_ClearBuffsEventArgs self);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DrawInterface_Resources_ClearBuffsEventArgs self);
             /// <summary>
             /// Attaches to the parameterless constructor. Every instance created after the hook is
             /// added goes through it until the same delegate is removed.
@@ -382,10 +335,8 @@ namespace On.HookEvents.Terraria
             /// BeginInvoke and EndInvoke signatures follow the standard members every delegate type
             /// has.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawInterface_Resources_ClearBuffsEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DrawInterface_Resources_ClearBuffsEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
@@ -412,9 +363,6 @@ namespace On.HookEvents.Terraria
                             null), value);
                     }
                 }
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Main.DrawInterface_Resources_ClearBuffsEventArgs.OriginalMethodDelegate self);
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.DrawInterface_Resources_ClearBuffsEventArgs.OriginalMethodDelegate self);
@@ -445,9 +393,6 @@ namespace On.HookEvents.Terraria
                 }
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.DrawInterface_Resources_ClearBuffsEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DrawInterface_Resources_ClearBuffsEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
                 /// <summary>
                 /// The argument types in add and remove must stay the same. Otherwise removal
@@ -474,9 +419,6 @@ namespace On.HookEvents.Terraria
                             null), value);
                     }
                 }
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.DrawInterface_Resources_ClearBuffsEventArgs.OriginalMethodDelegate self, IAsyncResult result);
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.DrawInterface_Resources_ClearBuffsEventArgs.OriginalMethodDelegate self, IAsyncResult result);

@@ -12,39 +12,8 @@ namespace On.HookEvents.Terraria
     {
         public static partial class CancelClothesWindowEventArgs
         {
-            /// <summary>
-            /// orig runs the real constructor of the target args type on self. A handler that never
-            /// calls it skips that constructor body.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(
-                Main.CancelClothesWindowEventArgs.orig_ctor orig,
-                global::HookEvents.Terraria.Main.CancelClothesWindowEventArgs self
-            );
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(
-                global::HookEvents.Terraria.Main.CancelClothesWindowEventArgs self
-            );
             public static partial class OriginalMethodDelegate
             {
-
-                /// <summary>
-                /// OriginalMethodDelegate is a delegate type, so its constructor takes the bound
-                /// target object and a native method pointer, typed here as nint.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(
-                    global::HookEvents.Terraria.Main.CancelClothesWindowEventArgs.OriginalMethodDelegate self,
-                    object @object, nint method);
-                /// <summary>
-                /// The delegate's own parameter, quiet, follows self, so a handler sees it and can
-                /// pass it on to orig unchanged or altered.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(
-                    global::HookEvents.Terraria.Main.CancelClothesWindowEventArgs.OriginalMethodDelegate self,
-                    bool quiet
-                );
                 /// <summary>
                 /// BeginInvoke repeats Invoke's parameters and then adds callback and state. With
                 /// Invoke(bool quiet) that gives BeginInvoke(bool quiet, AsyncCallback, object).
@@ -61,29 +30,11 @@ namespace On.HookEvents.Terraria
                     global::System.IAsyncResult result
                 );
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(
-                    Main.CancelClothesWindowEventArgs.OriginalMethodDelegate.orig_ctor orig,
-                    global::HookEvents.Terraria.Main.CancelClothesWindowEventArgs.OriginalMethodDelegate self,
-                    object @object, nint method
-                );
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(
-                    Main.CancelClothesWindowEventArgs.OriginalMethodDelegate.orig_Invoke orig,
-                    global::HookEvents.Terraria.Main.CancelClothesWindowEventArgs.OriginalMethodDelegate self,
-                    bool quiet
-                );
-                [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult hook_BeginInvoke(
                     Main.CancelClothesWindowEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig,
                     global::HookEvents.Terraria.Main.CancelClothesWindowEventArgs.OriginalMethodDelegate self,
                     bool quiet,
             global::System.AsyncCallback callback, object @object
-                );
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(
-                    Main.CancelClothesWindowEventArgs.OriginalMethodDelegate.orig_EndInvoke orig,
-                    global::HookEvents.Terraria.Main.CancelClothesWindowEventArgs.OriginalMethodDelegate self,
-                    global::System.IAsyncResult result
                 );
                 /// <summary>
                 /// This is a static event, so one handler covers every OriginalMethodDelegate

@@ -14,17 +14,8 @@ namespace On.HookEvents.Terraria
         /// Inside this namespace, Main resolves to the hook class, not the game type. That is why
         /// every target type is spelled with global::.
         /// </summary>
-        public static class DrawClothesWindowEventArgs
+        public static partial class DrawClothesWindowEventArgs
         {
-            /// <summary>
-            /// orig comes first. Calling it runs the original constructor on self, and returning
-            /// without it leaves that body unrun.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(
-                Main.DrawClothesWindowEventArgs.orig_ctor orig,
-                global::HookEvents.Terraria.Main.DrawClothesWindowEventArgs self
-            );
             /// <summary>
             /// This is a static event, so a subscribed handler runs for every construction of the
             /// target args type until it is removed.
@@ -55,56 +46,11 @@ namespace On.HookEvents.Terraria
                 }
             }
             /// <summary>
-            /// The original constructor as handed to a hook takes self alone, which matches the
-            /// parameterless lookup above.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(
-                global::HookEvents.Terraria.Main.DrawClothesWindowEventArgs self
-            );
-            /// <summary>
             /// These are hooks on the delegate type's own members: constructor, Invoke, BeginInvoke
             /// and EndInvoke, each attached separately.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-
-                /// <summary>
-                /// Delegate constructors take the target object and a pointer to the method, hence
-                /// object followed by nint.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(
-                    global::HookEvents.Terraria.Main.DrawClothesWindowEventArgs.OriginalMethodDelegate self,
-                    object @object, nint method);
-                /// <summary>
-                /// Invoke takes nothing beyond self, so the wrapped delegate has an empty parameter
-                /// list.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(
-                    global::HookEvents.Terraria.Main.DrawClothesWindowEventArgs.OriginalMethodDelegate self
-                );
-                /// <summary>
-                /// Since Invoke has no parameters, BeginInvoke is left with only the callback and
-                /// state object.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(
-                    global::HookEvents.Terraria.Main.DrawClothesWindowEventArgs.OriginalMethodDelegate self,
-                    global::System.AsyncCallback callback, object @object
-                );
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(
-                    global::HookEvents.Terraria.Main.DrawClothesWindowEventArgs.OriginalMethodDelegate self,
-                    global::System.IAsyncResult result
-                );
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(
-                    Main.DrawClothesWindowEventArgs.OriginalMethodDelegate.orig_ctor orig,
-                    global::HookEvents.Terraria.Main.DrawClothesWindowEventArgs.OriginalMethodDelegate self,
-                    object @object, nint method
-                );
                 public static event hook_ctor ctor 
                 {
                     add
@@ -132,15 +78,6 @@ namespace On.HookEvents.Terraria
                         );
                     }
                 }
-                /// <summary>
-                /// The delegate's real Invoke runs only through orig. A handler that returns
-                /// without calling it suppresses the call.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(
-                    Main.DrawClothesWindowEventArgs.OriginalMethodDelegate.orig_Invoke orig,
-                    global::HookEvents.Terraria.Main.DrawClothesWindowEventArgs.OriginalMethodDelegate self
-                );
                 public static event hook_Invoke Invoke 
                 {
                     add
@@ -164,16 +101,6 @@ namespace On.HookEvents.Terraria
                         );
                     }
                 }
-                /// <summary>
-                /// Whatever IAsyncResult the handler returns is what the caller receives. Returning
-                /// orig's result keeps it tied to the real call.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(
-                    Main.DrawClothesWindowEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig,
-                    global::HookEvents.Terraria.Main.DrawClothesWindowEventArgs.OriginalMethodDelegate self,
-            global::System.AsyncCallback callback, object @object
-                );
                 public static event hook_BeginInvoke BeginInvoke 
                 {
                     add
@@ -201,12 +128,6 @@ namespace On.HookEvents.Terraria
                         );
                     }
                 }
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(
-                    Main.DrawClothesWindowEventArgs.OriginalMethodDelegate.orig_EndInvoke orig,
-                    global::HookEvents.Terraria.Main.DrawClothesWindowEventArgs.OriginalMethodDelegate self,
-                    global::System.IAsyncResult result
-                );
                 public static event hook_EndInvoke EndInvoke
                 {
                     add

@@ -43,16 +43,6 @@ namespace On.HookEvents.Terraria
             }
             public static partial class OriginalMethodDelegate
             {
-
-                /// <summary>
-                /// BeginInvoke carries only callback and state, because Invoke takes no parameters
-                /// beyond self.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(
-                    global::HookEvents.Terraria.Main.DrawInterface_TestsEventArgs.OriginalMethodDelegate self,
-                    global::System.AsyncCallback callback, object @object
-                );
                 /// <summary>
                 /// object is the bound target and nint the method pointer. A handler may pass them
                 /// to orig as given or substitute its own.

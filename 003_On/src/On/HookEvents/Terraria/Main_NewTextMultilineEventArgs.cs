@@ -8,49 +8,30 @@ namespace On.HookEvents.Terraria
         /// <summary>
         /// Hook types for multiline text, carrying the text, force flag, color and width limit.
         /// </summary>
-        public static class NewTextMultilineEventArgs
+        public static partial class NewTextMultilineEventArgs
         {
-            /// <summary>
-            /// The constructor hook sees the args object before the game fills it.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(Main.NewTextMultilineEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.NewTextMultilineEventArgs self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.NewTextMultilineEventArgs self);
 
             /// <summary>
             /// The parameter order text, force, c, WidthLimit must stay identical across Invoke and
             /// BeginInvoke.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// The four call parameters come first and the async callback and state last.
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate IAsyncResult hook_BeginInvoke(Main.NewTextMultilineEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.NewTextMultilineEventArgs.OriginalMethodDelegate self, string text, bool force, global::Microsoft.Xna.Framework.Color c, int WidthLimit, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(Main.NewTextMultilineEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.NewTextMultilineEventArgs.OriginalMethodDelegate self, IAsyncResult result);
                 /// <summary>
                 /// A hook may alter WidthLimit or the color before forwarding; the hook types set
                 /// no range on WidthLimit.
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void hook_Invoke(Main.NewTextMultilineEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.NewTextMultilineEventArgs.OriginalMethodDelegate self, string text, bool force, global::Microsoft.Xna.Framework.Color c, int WidthLimit);
-                /// <summary>
-                /// Constructor shape shared by all delegate types: target object and method
-                /// pointer.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(Main.NewTextMultilineEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.NewTextMultilineEventArgs.OriginalMethodDelegate self, Object @object, IntPtr method);
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.NewTextMultilineEventArgs.OriginalMethodDelegate self, string text, bool force, global::Microsoft.Xna.Framework.Color c, int WidthLimit, AsyncCallback callback, object @object);
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.NewTextMultilineEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_Invoke(global::HookEvents.Terraria.Main.NewTextMultilineEventArgs.OriginalMethodDelegate self, string text, bool force, global::Microsoft.Xna.Framework.Color c, int WidthLimit);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.NewTextMultilineEventArgs.OriginalMethodDelegate self, Object @object, IntPtr method);
             }
         }
     }

@@ -8,47 +8,29 @@ namespace On.HookEvents.Terraria
         /// <summary>
         /// Hook types for the text overload that takes a single XNA Color.
         /// </summary>
-        public static class NewText_String_ColorEventArgs
+        public static partial class NewText_String_ColorEventArgs
         {
-            /// <summary>
-            /// Wraps the parameterless event-args constructor.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(Main.NewText_String_ColorEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.NewText_String_ColorEventArgs self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.NewText_String_ColorEventArgs self);
 
             /// <summary>
             /// Color is passed as one struct here, unlike the byte overload, so the two need
             /// separate hooks.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// newText and color come first and the async pair last.
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate IAsyncResult hook_BeginInvoke(Main.NewText_String_ColorEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.NewText_String_ColorEventArgs.OriginalMethodDelegate self, string newText, global::Microsoft.Xna.Framework.Color color, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(Main.NewText_String_ColorEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.NewText_String_ColorEventArgs.OriginalMethodDelegate self, IAsyncResult result);
                 /// <summary>
                 /// A hook may substitute the color or the text before calling orig.
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void hook_Invoke(Main.NewText_String_ColorEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.NewText_String_ColorEventArgs.OriginalMethodDelegate self, string newText, global::Microsoft.Xna.Framework.Color color);
-                /// <summary>
-                /// Delegate constructor shape: target object and method pointer.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(Main.NewText_String_ColorEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.NewText_String_ColorEventArgs.OriginalMethodDelegate self, Object @object, IntPtr method);
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.NewText_String_ColorEventArgs.OriginalMethodDelegate self, string newText, global::Microsoft.Xna.Framework.Color color, AsyncCallback callback, object @object);
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.NewText_String_ColorEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_Invoke(global::HookEvents.Terraria.Main.NewText_String_ColorEventArgs.OriginalMethodDelegate self, string newText, global::Microsoft.Xna.Framework.Color color);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.NewText_String_ColorEventArgs.OriginalMethodDelegate self, Object @object, IntPtr method);
             }
         }
     }

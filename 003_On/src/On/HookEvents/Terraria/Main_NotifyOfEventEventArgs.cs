@@ -8,7 +8,7 @@ namespace On.HookEvents.Terraria
         /// <summary>
         /// Hook types for the callback that reports a game notification type.
         /// </summary>
-        public static class NotifyOfEventEventArgs
+        public static partial class NotifyOfEventEventArgs
         {
             /// <summary>
             /// Wraps the parameterless event-args constructor.
@@ -21,7 +21,7 @@ namespace On.HookEvents.Terraria
             /// <summary>
             /// Each member carries the single GameNotificationType argument.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// type comes before the async callback and state.

@@ -10,14 +10,6 @@ namespace On.HookEvents.Terraria
             public static partial class OriginalMethodDelegate
             {
                 /// <summary>
-                /// The rest of the hook types for the character-named callback; text precedes the
-                /// async callback and state.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(Main.OnCharacterNamedEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.OnCharacterNamedEventArgs.OriginalMethodDelegate self, string text, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(Main.OnCharacterNamedEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.OnCharacterNamedEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                /// <summary>
                 /// A hook may rewrite the chosen name text before forwarding it to orig.
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
@@ -27,13 +19,6 @@ namespace On.HookEvents.Terraria
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void hook_ctor(Main.OnCharacterNamedEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.OnCharacterNamedEventArgs.OriginalMethodDelegate self, Object @object, IntPtr method);
-                /// <summary>
-                /// Void EndInvoke: the naming callback returns no result.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.OnCharacterNamedEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.OnCharacterNamedEventArgs.OriginalMethodDelegate self, string text, AsyncCallback callback, object @object);
             }
         }
     }

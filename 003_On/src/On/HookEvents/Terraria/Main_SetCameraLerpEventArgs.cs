@@ -8,7 +8,7 @@ namespace On.HookEvents.Terraria
         /// <summary>
         /// Contains delegates, hook endpoint management, and <see langword="event"/>s for managing the <see cref="global::Terraria.Main.SetCameraLerp"/> method.
         /// </summary>
-        public static class SetCameraLerpEventArgs {
+        public static partial class SetCameraLerpEventArgs {
             /// <summary>
             /// The constructor hook to create the <see langword="event"/> data instance.
             /// </summary>
@@ -27,77 +27,7 @@ namespace On.HookEvents.Terraria
             /// <summary>
             /// Contains delegates and <see langword="event"/>s for hooking the original method.
             /// </summary>
-            public static class OriginalMethodDelegate {
-                /// <summary>
-                /// A delegate for the constructor.
-                /// </summary>
-                /// <param name="self">This instance.</param>
-                /// <param name="object">The object this <see langword="delegate"/> is bound to. See <see cref="System.Delegate.Target"/> for information.</param>
-                /// <param name="method">The referenced method to be invoked. This is the same as <see cref="System.Delegate.Method"/>.</param>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.SetCameraLerpEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <summary>
-                /// A delegate for managing the <see langword="event"/> invoked when invoking the <see langword="delegate"/>.
-                /// </summary>
-                /// <param name="orig">The <see langword="delegate"/> that invokes the original method.</param>
-                /// <param name="self">This instance.</param>
-                /// <param name="object">The object this <see langword="delegate"/> is bound to. See <see cref="System.Delegate.Target"/> for information.</param>
-                /// <param name="method">The referenced method to be invoked. This is the same as <see cref="System.Delegate.Method"/>.</param>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(Main.SetCameraLerpEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.SetCameraLerpEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <summary>
-                /// A <see langword="delegate"/> for invoking the <see langword="delegate"/>.
-                /// </summary>
-                /// <param name="self">This instance.</param>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Main.SetCameraLerpEventArgs.OriginalMethodDelegate self, float lerp, int time);
-                /// <summary>
-                /// A delegate for managing the <see langword="event"/> invoked when invoking the <see langword="delegate"/>.
-                /// </summary>
-                /// <param name="orig">The <see langword="delegate"/> that invokes the original method.</param>
-                /// <param name="self">This instance.</param>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(Main.SetCameraLerpEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.SetCameraLerpEventArgs.OriginalMethodDelegate self, float lerp, int time);
-                /// <summary>
-                /// A <see langword="delegate"/> for beginning the <see langword="delegate"/>.
-                /// </summary>
-                /// <param name="self">This instance.</param>
-                /// <param name="callback">The <see cref="System.AsyncCallback"/> to call.</param>
-                /// <param name="object">The outer object invoking the <see langword="delegate"/>. This value is determinted in order, from: <list type="number">
-                /// <item><paramref name="object"/> is not <see langword="null"/>; `<paramref name="self"/> equals just <paramref name="object"/>.</item>
-                /// <item><paramref name="object"/>, <paramref name="self"/> is not <see langword="null"/>; <paramref name="self"/> equals <paramref name="self"/>.<see cref="Terraria.Main.SetCameraLerpEventArgs.Target"/></item>
-                /// <item>Both are <see langword="null"/>; uses the static-only call.</item>
-                /// </list></param>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.SetCameraLerpEventArgs.OriginalMethodDelegate self, float lerp, int time, global::System.AsyncCallback callback, object @object);
-                /// <summary>
-                /// A delegate for managing the <see langword="event"/> invoked when beginning the <see langword="delegate"/>.
-                /// </summary>
-                /// <param name="orig">The <see langword="delegate"/> that invokes the original method.</param>
-                /// <param name="self">This instance.</param>
-                /// <param name="callback">The <see cref="System.AsyncCallback"/> to call.</param>
-                /// <param name="object">The outer object invoking the <see langword="delegate"/>. This value is determinted in order, from: <list type="number">
-                /// <item><paramref name="object"/> is not <see langword="null"/>; `<paramref name="self"/> equals just <paramref name="object"/>.</item>
-                /// <item><paramref name="object"/>, <paramref name="self"/> is not <see langword="null"/>; <paramref name="self"/> equals <paramref name="self"/>.<see cref="Terraria.Main.SetCameraLerpEventArgs.Target"/></item>
-                /// <item>Both are <see langword="null"/>; uses the static-only call.</item>
-                /// </list></param>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(Main.SetCameraLerpEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.SetCameraLerpEventArgs.OriginalMethodDelegate self, float lerp, int time, global::System.AsyncCallback callback, object @object);
-                /// <summary>
-                /// A <see langword="delegate"/> for ending the <see langword="delegate"/>.
-                /// </summary>
-                /// <param name="self">This instance.</param>
-                /// <param name="result">The <see cref="System.IAsyncResult"/> for the result.</param>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.SetCameraLerpEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                /// <summary>
-                /// A delegate for managing the <see langword="event"/> invoked when ending the <see langword="delegate"/>.
-                /// </summary>
-                /// <param name="orig">The <see langword="delegate"/> that invokes the original method.</param>
-                /// <param name="self">This instance.</param>
-                /// <param name="result">The <see cref="System.IAsyncResult"/> for the result.</param>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(Main.SetCameraLerpEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.SetCameraLerpEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+            public static partial class OriginalMethodDelegate {
                 /// <summary>
                 /// The constructor hook to create the <see langword="event"/> data instance.
                 /// </summary>
@@ -148,19 +78,6 @@ namespace On.HookEvents.Terraria
                     remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Main.SetCameraLerpEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.SetCameraLerpEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BF.NonPublic | BF.Public | BF.Instance, null, [typeof(global::System.IAsyncResult)], null), value); }
                 }
             }
-            /// <summary>
-            /// A delegate for managing the <see langword="event"/> invoked when calling the constructor.
-            /// </summary>
-            /// <param name="orig">The <see langword="delegate"/> that invokes the original method.</param>
-            /// <param name="self">This instance.</param>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(Main.SetCameraLerpEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.SetCameraLerpEventArgs self);
-            /// <summary>
-            /// A <see langword="delegate"/> for invoking the constructor.
-            /// </summary>
-            /// <param name="self">This instance.</param>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.SetCameraLerpEventArgs self);
         }
     }
 }

@@ -8,7 +8,7 @@ namespace On.HookEvents.Terraria
         /// <summary>
         /// Contains delegates, hook endpoint management, and <see langword="event"/>s for managing the <see cref="global::Terraria.Main.Transform"/> <see langword="get"/>er.
         /// </summary>
-        public static class get_TransformEventArgs {
+        public static partial class get_TransformEventArgs {
             /// <summary>
             /// The constructor hook to create the <see langword="event"/> data instance.
             /// </summary>
@@ -24,37 +24,7 @@ namespace On.HookEvents.Terraria
             /// <summary>
             /// Contains delegates and <see langword="event"/>s for hooking the original method.
             /// </summary>
-            public static class OriginalMethodDelegate {
-                /// <summary>
-                /// A delegate for the constructor.
-                /// </summary>
-                /// <param name="self">This instance.</param>
-                /// <param name="object">The object this <see langword="delegate"/> is bound to. See <see cref="System.Delegate.Target"/> for information.</param>
-                /// <param name="method">The referenced method to be invoked. This is the same as <see cref="System.Delegate.Method"/>.</param>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.get_TransformEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <summary>
-                /// A delegate for managing the <see langword="event"/> invoked when invoking the <see langword="delegate"/>.
-                /// </summary>
-                /// <param name="orig">The <see langword="delegate"/> that invokes the original method.</param>
-                /// <param name="self">This instance.</param>
-                /// <param name="object">The object this <see langword="delegate"/> is bound to. See <see cref="System.Delegate.Target"/> for information.</param>
-                /// <param name="method">The referenced method to be invoked. This is the same as <see cref="System.Delegate.Method"/>.</param>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(Main.get_TransformEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.get_TransformEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <summary>
-                /// A <see langword="delegate"/> for invoking the <see langword="delegate"/>.
-                /// </summary>
-                /// <param name="self">This instance.</param>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::Microsoft.Xna.Framework.Matrix orig_Invoke(global::HookEvents.Terraria.Main.get_TransformEventArgs.OriginalMethodDelegate self);
-                /// <summary>
-                /// A delegate for managing the <see langword="event"/> invoked when invoking the <see langword="delegate"/>.
-                /// </summary>
-                /// <param name="orig">The <see langword="delegate"/> that invokes the original method.</param>
-                /// <param name="self">This instance.</param>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::Microsoft.Xna.Framework.Matrix hook_Invoke(Main.get_TransformEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.get_TransformEventArgs.OriginalMethodDelegate self);
+            public static partial class OriginalMethodDelegate {
                 /// <summary>
                 /// A <see langword="delegate"/> for beginning the <see langword="delegate"/>.
                 /// </summary>
@@ -142,19 +112,6 @@ namespace On.HookEvents.Terraria
                     remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Main.get_TransformEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.get_TransformEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BF.NonPublic | BF.Public | BF.Instance, null, [typeof(global::System.IAsyncResult)], null), value); }
                 }
             }
-            /// <summary>
-            /// A delegate for managing the <see langword="event"/> invoked when calling the constructor.
-            /// </summary>
-            /// <param name="orig">The <see langword="delegate"/> that invokes the original method.</param>
-            /// <param name="self">This instance.</param>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(Main.get_TransformEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.get_TransformEventArgs self);
-            /// <summary>
-            /// A <see langword="delegate"/> for invoking the constructor.
-            /// </summary>
-            /// <param name="self">This instance.</param>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.get_TransformEventArgs self);
         }
     }
 }

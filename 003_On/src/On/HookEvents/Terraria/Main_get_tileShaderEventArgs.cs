@@ -14,23 +14,6 @@ namespace On.HookEvents.Terraria
             /// </summary>
             public static partial class OriginalMethodDelegate {
                 /// <summary>
-                /// A delegate for the constructor.
-                /// </summary>
-                /// <param name="self">This instance.</param>
-                /// <param name="object">The object this <see langword="delegate"/> is bound to. See <see cref="System.Delegate.Target"/> for information.</param>
-                /// <param name="method">The referenced method to be invoked. This is the same as <see cref="System.Delegate.Method"/>.</param>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.get_tileShaderEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <summary>
-                /// A delegate for managing the <see langword="event"/> invoked when invoking the <see langword="delegate"/>.
-                /// </summary>
-                /// <param name="orig">The <see langword="delegate"/> that invokes the original method.</param>
-                /// <param name="self">This instance.</param>
-                /// <param name="object">The object this <see langword="delegate"/> is bound to. See <see cref="System.Delegate.Target"/> for information.</param>
-                /// <param name="method">The referenced method to be invoked. This is the same as <see cref="System.Delegate.Method"/>.</param>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(Main.get_tileShaderEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.get_tileShaderEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <summary>
                 /// A <see langword="delegate"/> for invoking the <see langword="delegate"/>.
                 /// </summary>
                 /// <param name="self">This instance.</param>
@@ -113,19 +96,6 @@ namespace On.HookEvents.Terraria
                     remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Main.get_tileShaderEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.get_tileShaderEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BF.NonPublic | BF.Public | BF.Instance, null, [typeof(global::System.IAsyncResult)], null), value); }
                 }
             }
-            /// <summary>
-            /// A delegate for managing the <see langword="event"/> invoked when calling the constructor.
-            /// </summary>
-            /// <param name="orig">The <see langword="delegate"/> that invokes the original method.</param>
-            /// <param name="self">This instance.</param>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(Main.get_tileShaderEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.get_tileShaderEventArgs self);
-            /// <summary>
-            /// A <see langword="delegate"/> for invoking the constructor.
-            /// </summary>
-            /// <param name="self">This instance.</param>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.get_tileShaderEventArgs self);
         }
     }
 }

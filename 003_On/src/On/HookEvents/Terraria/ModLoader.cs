@@ -10,20 +10,6 @@ public static partial class DrawCachedNPCsEventArgs
 {
 public static partial class OriginalMethodDelegate
 {
- /// <summary>
- /// The original Invoke signature, with the instance made explicit as the first parameter self.
- /// EditorBrowsable Never hides these delegate types from IntelliSense, but they stay public so
- /// handlers can name them.
- /// </summary>
- [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_Invoke(global::HookEvents.Terraria.Main.DrawCachedNPCsEventArgs.OriginalMethodDelegate self, System.Collections.Generic.List<int> npcCache, bool behindTiles);
- /// <summary>
- /// A handler receives the original as orig, then the instance and the arguments. Calling orig runs
- /// the original code, or the next handler in the chain. Code placed before or after that call runs
- /// before or after the original, and not calling orig at all replaces it.
- /// </summary>
- [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.DrawCachedNPCsEventArgs.OriginalMethodDelegate self, System.Collections.Generic.List<int> npcCache, bool behindTiles);
     /// <summary>
     /// Attaching a handler detours the Invoke method itself, so it runs on every call to it. The
     /// self parameter tells the handler which delegate instance was invoked.
@@ -46,15 +32,6 @@ public static partial class OriginalMethodDelegate
             HookEndpointManager.Remove<On.HookEvents.Terraria.Main.DrawCachedNPCsEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.Main.DrawCachedNPCsEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new System.Type[] { typeof(System.Collections.Generic.List<int>), typeof(bool) }, null), value);
         }
     }
-    /// <summary>
-    /// Mirrors the delegate's asynchronous pattern: the Invoke arguments, then a callback and a
-    /// state object. It returns the IAsyncResult that EndInvoke later consumes. The @ prefix lets
-    /// the keyword object serve as a parameter name.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.DrawCachedNPCsEventArgs.OriginalMethodDelegate self, System.Collections.Generic.List<int> npcCache, bool behindTiles, System.AsyncCallback callback, object @object);
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DrawCachedNPCsEventArgs.OriginalMethodDelegate self, System.Collections.Generic.List<int> npcCache, bool behindTiles, System.AsyncCallback callback, object @object);
     public static event On.HookEvents.Terraria.Main.DrawCachedNPCsEventArgs.OriginalMethodDelegate.hook_BeginInvoke BeginInvoke
     {
         add
@@ -68,14 +45,6 @@ public static partial class OriginalMethodDelegate
             HookEndpointManager.Remove<On.HookEvents.Terraria.Main.DrawCachedNPCsEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.DrawCachedNPCsEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new System.Type[] { typeof(System.Collections.Generic.List<int>), typeof(bool), typeof(System.AsyncCallback), typeof(object) }, null), value);
         }
     }
-    /// <summary>
-    /// EndInvoke takes only the IAsyncResult from BeginInvoke. Invoke returns void, so EndInvoke
-    /// has nothing to return either.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.DrawCachedNPCsEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.DrawCachedNPCsEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
     public static event On.HookEvents.Terraria.Main.DrawCachedNPCsEventArgs.OriginalMethodDelegate.hook_EndInvoke EndInvoke
     {
         add
@@ -87,29 +56,13 @@ public static partial class OriginalMethodDelegate
             HookEndpointManager.Remove<On.HookEvents.Terraria.Main.DrawCachedNPCsEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.DrawCachedNPCsEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new System.Type[] { typeof(System.IAsyncResult) }, null), value);
         }
     }
- /// <summary>
- /// A delegate constructor takes the target object and a native pointer to the method's code. The
- /// target is null when the method is static. Any constructor lookup for a delegate type must pass
- /// exactly (object, IntPtr).
- /// </summary>
- [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawCachedNPCsEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
- [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DrawCachedNPCsEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
 }
- /// <summary>
- /// The event args constructor takes no arguments, so self is the only parameter besides orig.
- /// </summary>
- [EditorBrowsable(EditorBrowsableState.Never)]
-  public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawCachedNPCsEventArgs self);
- [EditorBrowsable(EditorBrowsableState.Never)]
- public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DrawCachedNPCsEventArgs self);
 }
 /// <summary>
 /// Same layout as the NPC section, plus ctor events both for the event args type and for its
 /// OriginalMethodDelegate.
 /// </summary>
-public static class DrawCachedProjsEventArgs
+public static partial class DrawCachedProjsEventArgs
 {
     /// <summary>
     /// A handler here runs every time an instance is created. The constructor body runs only if the
@@ -129,20 +82,8 @@ public static class DrawCachedProjsEventArgs
             HookEndpointManager.Remove<On.HookEvents.Terraria.Main.DrawCachedProjsEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.Main.DrawCachedProjsEventArgs).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, System.Type.EmptyTypes, null), value);
         }
     }
- [EditorBrowsable(EditorBrowsableState.Never)]
-  public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawCachedProjsEventArgs self);
- [EditorBrowsable(EditorBrowsableState.Never)]
- public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DrawCachedProjsEventArgs self);
-public static class OriginalMethodDelegate
+public static partial class OriginalMethodDelegate
 {
- /// <summary>
- /// Here the bool is startSpriteBatch, where the NPC section has behindTiles. The two sections use
- /// distinct delegate types, so a handler written for one cannot be attached to the other.
- /// </summary>
- [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_Invoke(global::HookEvents.Terraria.Main.DrawCachedProjsEventArgs.OriginalMethodDelegate self, System.Collections.Generic.List<int> projCache, bool startSpriteBatch);
- [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.DrawCachedProjsEventArgs.OriginalMethodDelegate self, System.Collections.Generic.List<int> projCache, bool startSpriteBatch);
     public static event On.HookEvents.Terraria.Main.DrawCachedProjsEventArgs.OriginalMethodDelegate.hook_Invoke Invoke
     {
         add
@@ -154,10 +95,6 @@ public static class OriginalMethodDelegate
             HookEndpointManager.Remove<On.HookEvents.Terraria.Main.DrawCachedProjsEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.Main.DrawCachedProjsEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new System.Type[] { typeof(System.Collections.Generic.List<int>), typeof(bool) }, null), value);
         }
     }
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.DrawCachedProjsEventArgs.OriginalMethodDelegate self, System.Collections.Generic.List<int> projCache, bool startSpriteBatch, System.AsyncCallback callback, object @object);
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DrawCachedProjsEventArgs.OriginalMethodDelegate self, System.Collections.Generic.List<int> projCache, bool startSpriteBatch, System.AsyncCallback callback, object @object);
     public static event On.HookEvents.Terraria.Main.DrawCachedProjsEventArgs.OriginalMethodDelegate.hook_BeginInvoke BeginInvoke
     {
         add
@@ -169,10 +106,6 @@ public static class OriginalMethodDelegate
             HookEndpointManager.Remove<On.HookEvents.Terraria.Main.DrawCachedProjsEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.DrawCachedProjsEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new System.Type[] { typeof(System.Collections.Generic.List<int>), typeof(bool), typeof(System.AsyncCallback), typeof(object) }, null), value);
         }
     }
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.DrawCachedProjsEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.DrawCachedProjsEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
     public static event On.HookEvents.Terraria.Main.DrawCachedProjsEventArgs.OriginalMethodDelegate.hook_EndInvoke EndInvoke
     {
         add
@@ -197,10 +130,6 @@ public static class OriginalMethodDelegate
                 HookEndpointManager.Remove<On.HookEvents.Terraria.Main.DrawCachedProjsEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Main.DrawCachedProjsEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new System.Type[] { typeof(object), typeof(System.IntPtr) }, null), value);
             }
         }
- [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawCachedProjsEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
- [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DrawCachedProjsEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
 }
 
 }

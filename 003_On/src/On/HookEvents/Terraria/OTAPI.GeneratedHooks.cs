@@ -88,11 +88,7 @@ namespace On.HookEvents.Terraria {
 		/// This class is not partial, so every hook for AmbienceEventArgs has to be declared in
 		/// this one body.
 		/// </summary>
-		public static class AmbienceEventArgs {
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.Main.AmbienceEventArgs self);
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.AmbienceEventArgs self);
+		public static partial class AmbienceEventArgs {
 			public static event hook_ctor ctor {
 				add {
 					// The empty type array selects only the parameterless constructor.
@@ -109,23 +105,7 @@ namespace On.HookEvents.Terraria {
 			/// hook_ctor types share a name but differ in signature, so each event must use the one
 			/// declared in its own scope.
 			/// </summary>
-			public static class OriginalMethodDelegate {
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.Main.AmbienceEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.AmbienceEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_Invoke(global::HookEvents.Terraria.Main.AmbienceEventArgs.OriginalMethodDelegate self);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.AmbienceEventArgs.OriginalMethodDelegate self);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.AmbienceEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.AmbienceEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.AmbienceEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.AmbienceEventArgs.OriginalMethodDelegate self, IAsyncResult result);
+			public static partial class OriginalMethodDelegate {
 				public static event hook_ctor ctor {
 					add {
 						// The parameter types must stay object then IntPtr, the fixed shape of a
@@ -173,11 +153,7 @@ namespace On.HookEvents.Terraria {
 		/// The lookups here differ from AmbienceEventArgs only in the target type, so any change to
 		/// the shape of one set applies to the other.
 		/// </summary>
-		public static class AnimateTiles_CritterCagesEventArgs {
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.Main.AnimateTiles_CritterCagesEventArgs self);
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.AnimateTiles_CritterCagesEventArgs self);
+		public static partial class AnimateTiles_CritterCagesEventArgs {
 			public static event hook_ctor ctor {
 				add {
 					HookEndpointManager.Add(typeof(global::HookEvents.Terraria.Main.AnimateTiles_CritterCagesEventArgs).GetConstructor(global::System.Reflection.BindingFlags.DeclaredOnly | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
@@ -186,23 +162,7 @@ namespace On.HookEvents.Terraria {
 					HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.Main.AnimateTiles_CritterCagesEventArgs).GetConstructor(global::System.Reflection.BindingFlags.DeclaredOnly | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
 				}
 			}
-			public static class OriginalMethodDelegate {
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.Main.AnimateTiles_CritterCagesEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.AnimateTiles_CritterCagesEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_Invoke(global::HookEvents.Terraria.Main.AnimateTiles_CritterCagesEventArgs.OriginalMethodDelegate self);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.AnimateTiles_CritterCagesEventArgs.OriginalMethodDelegate self);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.AnimateTiles_CritterCagesEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.AnimateTiles_CritterCagesEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.AnimateTiles_CritterCagesEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.AnimateTiles_CritterCagesEventArgs.OriginalMethodDelegate self, IAsyncResult result);
+			public static partial class OriginalMethodDelegate {
 				public static event hook_ctor ctor {
 					add {
 						HookEndpointManager.Add(typeof(global::HookEvents.Terraria.Main.AnimateTiles_CritterCagesEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.DeclaredOnly | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(IntPtr) }, null), value);

@@ -4,22 +4,8 @@ namespace On.HookEvents.Terraria
     {
         public static partial class StartInvasionEventArgs
         {
-            /// <summary>
-            /// Handler shape: orig comes first, then the instance being built. Calling orig
-            /// continues to the next handler or to the original code.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.StartInvasionEventArgs self);
-            /// <summary>
-            /// Mirrors the constructor with the instance passed explicitly as the first parameter,
-            /// which is how an instance member is called through a plain delegate.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.StartInvasionEventArgs self);
             public static partial class OriginalMethodDelegate
             {
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.StartInvasionEventArgs.OriginalMethodDelegate self, object @object, nint method);
                 /// <summary>
                 /// The hook may replace the IAsyncResult that orig returns. Whatever it returns is
                 /// what the caller later hands to EndInvoke.
@@ -38,35 +24,6 @@ namespace On.HookEvents.Terraria
                 public delegate void hook_Invoke(orig_Invoke orig,
                     global::HookEvents.Terraria.Main.StartInvasionEventArgs.OriginalMethodDelegate self,
                     global::System.Int32 type);
-                /// <summary>
-                /// result is the IAsyncResult produced by BeginInvoke for the same call.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig,
-                    global::HookEvents.Terraria.Main.StartInvasionEventArgs.OriginalMethodDelegate self,
-                    global::System.IAsyncResult result);
-
-
-
-                /// <summary>
-                /// Same parameters as hook_ctor without the leading orig. This is the callable a
-                /// handler receives to continue the chain.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.StartInvasionEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.StartInvasionEventArgs.OriginalMethodDelegate self,
-                    int type,
-                    global::System.AsyncCallback callback, object @object);
-                /// <summary>
-                /// Takes int where hook_Invoke spells Int32, and both name the same type, so the
-                /// two signatures line up.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Main.StartInvasionEventArgs.OriginalMethodDelegate self, int type);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.StartInvasionEventArgs.OriginalMethodDelegate self,
-                    global::System.IAsyncResult result);
 
 
                 /// <summary>
@@ -280,12 +237,8 @@ namespace On.HookEvents.Terraria
         /// parameterless delegate Invoke. The Type arrays below are therefore identical apart from
         /// the declaring type.
         /// </summary>
-        public static class UpdateClientEventArgs
+        public static partial class UpdateClientEventArgs
         {
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.UpdateClientEventArgs self);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.UpdateClientEventArgs self);
 
             /// <summary>
             /// As with the other event-args constructors, the original body runs only when a
@@ -308,40 +261,8 @@ namespace On.HookEvents.Terraria
             /// Not partial, so the hook delegates below are the only ones visible to the events in
             /// this class.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig,
-                    global::HookEvents.Terraria.Main.UpdateClientEventArgs.OriginalMethodDelegate self,
-                    object @object, nint method);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig,
-                    global::HookEvents.Terraria.Main.UpdateClientEventArgs.OriginalMethodDelegate self,
-                    global::System.AsyncCallback callback, object @object);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig,
-                    global::HookEvents.Terraria.Main.UpdateClientEventArgs.OriginalMethodDelegate self);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig,
-                    global::HookEvents.Terraria.Main.UpdateClientEventArgs.OriginalMethodDelegate self,
-                    global::System.IAsyncResult result);
-
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(
-                    global::HookEvents.Terraria.Main.UpdateClientEventArgs.OriginalMethodDelegate self,
-                    object @object, nint method);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(
-                    global::HookEvents.Terraria.Main.UpdateClientEventArgs.OriginalMethodDelegate self,
-                    global::System.AsyncCallback callback, object @object);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(
-                    global::HookEvents.Terraria.Main.UpdateClientEventArgs.OriginalMethodDelegate self);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(
-                    global::HookEvents.Terraria.Main.UpdateClientEventArgs.OriginalMethodDelegate self,
-                    global::System.IAsyncResult result);
 
                 /// <summary>
                 /// Resolves hook_ctor to the nested (object, nint) delegate, matching the Object

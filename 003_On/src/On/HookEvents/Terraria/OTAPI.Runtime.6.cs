@@ -10,12 +10,6 @@ namespace On.HookEvents.Terraria
             public static partial class OriginalMethodDelegate
             {
                 /// <summary>
-                /// EditorBrowsable(Never) hides these delegate types from code completion. They
-                /// stay public because event subscribers must name them in their hook signatures.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.MouseTextInnerEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <summary>
                 /// Only EndInvoke has an attachable event in this class. The other delegates here
                 /// exist to describe signatures.
                 /// </summary>
@@ -45,34 +39,16 @@ namespace On.HookEvents.Terraria
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.MouseTextInnerEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Main.MouseTextInnerEventArgs.OriginalMethodDelegate self, global::Terraria.Main.MouseTextCache info);
-                /// <summary>
-                /// A hook receives orig first. Calling orig runs the original, or the next hook in
-                /// the chain. Not calling it replaces the original for that call.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.MouseTextInnerEventArgs.OriginalMethodDelegate self, global::Terraria.Main.MouseTextCache info);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.MouseTextInnerEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.MouseTextInnerEventArgs.OriginalMethodDelegate self, global::Terraria.Main.MouseTextCache info, global::System.AsyncCallback callback, object @object);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.MouseTextInnerEventArgs.OriginalMethodDelegate self, global::Terraria.Main.MouseTextCache info, global::System.AsyncCallback callback, object @object);
             }
-            /// <summary>
-            /// orig_ctor and hook_ctor follow the same rule as the Invoke pair: the hook gets the
-            /// original constructor as its first argument and decides whether to run it.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.MouseTextInnerEventArgs self);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.MouseTextInnerEventArgs self);
         }
         /// <summary>
         /// Holds attach points for the item tooltip drawing: the args type's constructor and the
         /// members of its delegate type.
         /// </summary>
-        public static class MouseText_DrawItemTooltipEventArgs
+        public static partial class MouseText_DrawItemTooltipEventArgs
         {
             /// <summary>
             /// Arguments: Terraria.Main.MouseTextCache info, Int32 rare, Byte diff, Int32 X, Int32 Y
@@ -97,21 +73,13 @@ namespace On.HookEvents.Terraria
                         global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, global::System.Reflection.CallingConventions.Any, System.Array.Empty<global::System.Type>(), null), value);
                 }
             }
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.MouseText_DrawItemTooltipEventArgs self);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.MouseText_DrawItemTooltipEventArgs self);
             /// <summary>
             /// OriginalMethodDelegate is a delegate type, so its Invoke, BeginInvoke, EndInvoke and
             /// (object, nint) constructor are the runtime's delegate members. Hooking Invoke
             /// intercepts every call made through any instance of that delegate type.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.MouseText_DrawItemTooltipEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.MouseText_DrawItemTooltipEventArgs.OriginalMethodDelegate self, object @object, nint method);
                 /// <summary>
                 /// The (object, nint) constructor is the delegate constructor: the target object
                 /// and a native method pointer. A hook here sees every creation of this delegate
@@ -215,7 +183,7 @@ namespace On.HookEvents.Terraria
         /// Holds attach points for adding shop price lines to a tooltip. The line count can be
         /// changed through the ref parameter.
         /// </summary>
-        public static class MouseText_DrawItemTooltip_AddShopLinesEventArgs
+        public static partial class MouseText_DrawItemTooltip_AddShopLinesEventArgs
         {
             /// <summary>
             /// Arguments: Terraria.Item hoverItem, Int32 numLines, String[] lineText, Microsoft.Xna.Framework.Color[] lineColors
@@ -237,16 +205,8 @@ namespace On.HookEvents.Terraria
                         global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, global::System.Reflection.CallingConventions.Any, System.Array.Empty<global::System.Type>(), null), value);
                 }
             }
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.MouseText_DrawItemTooltip_AddShopLinesEventArgs self);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.MouseText_DrawItemTooltip_AddShopLinesEventArgs self);
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.MouseText_DrawItemTooltip_AddShopLinesEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.MouseText_DrawItemTooltip_AddShopLinesEventArgs.OriginalMethodDelegate self, object @object, nint method);
                 public static event hook_ctor ctor
                 {
                     add

@@ -3,52 +3,14 @@ namespace On.HookEvents.Terraria
     public static partial class Main
     {
 
-        public static partial class DrawProj_FairyQueenRangedItemShotEventArgs
-        {
-            /// <summary>
-            /// EditorBrowsableState.Never hides this type from completion lists in editors that
-            /// honour the attribute. It stays public because handlers have to be declared against
-            /// these exact signatures.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawProj_FairyQueenRangedItemShotEventArgs self);
-            /// <summary>
-            /// The handler receives orig and the object under construction. Calling orig(self) runs
-            /// the constructor body; not calling it leaves self without whatever that body sets.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DrawProj_FairyQueenRangedItemShotEventArgs self);
-            public static partial class OriginalMethodDelegate
-            {
-                /// <summary>
-                /// self is the delegate instance being invoked, and proj is its only argument,
-                /// matching an Invoke(Projectile) signature.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Main.DrawProj_FairyQueenRangedItemShotEventArgs.OriginalMethodDelegate self, global::Terraria.Projectile proj);
-                /// <summary>
-                /// These are the two parameters every delegate constructor takes: the target object
-                /// and the native pointer of the bound method. For a static method the target is
-                /// null.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawProj_FairyQueenRangedItemShotEventArgs.OriginalMethodDelegate self, object @object, nint method);
-            }
-        }
-
         /// <summary>
         /// Every target type is spelled with global:: because this class sits in
         /// On.HookEvents.Terraria.Main and has the same name as its target. Inside this namespace,
         /// an unqualified HookEvents.Terraria.Main.DrawProj_EmpressBladeEventArgs would bind to
         /// On.HookEvents, meaning this class itself, and not to the event-args type being hooked.
         /// </summary>
-        public static class DrawProj_EmpressBladeEventArgs
+        public static partial class DrawProj_EmpressBladeEventArgs
         {
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawProj_EmpressBladeEventArgs self);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DrawProj_EmpressBladeEventArgs self);
             /// <summary>
             /// This event has no backing field. Every += and -= goes straight to
             /// HookEndpointManager and repeats the reflection lookup. To detach, pass the same
@@ -78,21 +40,8 @@ namespace On.HookEvents.Terraria
             /// enclosing class. Inside it, the short names mean the delegate-constructor forms
             /// taking (object, nint), not the parameterless constructor of the event-args type.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                /// <summary>
-                /// Unlike CoolWhipMinion and MurderAurora, this Invoke carries a float hueOverride
-                /// after proj. That float therefore appears in the Invoke type array [Projectile,
-                /// float] and in the BeginInvoke array [Projectile, float, AsyncCallback, object].
-                /// Dropping it from either array makes that lookup miss.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Main.DrawProj_EmpressBladeEventArgs.OriginalMethodDelegate self, global::Terraria.Projectile proj, float hueOverride);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawProj_EmpressBladeEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DrawProj_EmpressBladeEventArgs.OriginalMethodDelegate self, object @object, nint method);
                 /// <summary>
                 /// This event resolves hook_ctor to the nested (object, nint) form, so handlers
                 /// attached here intercept creation of the delegate, not of the event-args object.
@@ -119,15 +68,6 @@ namespace On.HookEvents.Terraria
             }, null), value);
                     }
                 }
-
-                /// <summary>
-                /// The handler receives orig first, then the delegate instance, then the original
-                /// arguments in order. Calling orig(self, proj, hueOverride) runs the original
-                /// Invoke. Passing different values changes what it sees, and not calling it skips
-                /// it.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.DrawProj_EmpressBladeEventArgs.OriginalMethodDelegate self, global::Terraria.Projectile proj, float hueOverride);
                 public static event hook_Invoke Invoke
                 {
                     add
@@ -149,11 +89,6 @@ namespace On.HookEvents.Terraria
             }, null), value);
                     }
                 }
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.DrawProj_EmpressBladeEventArgs.OriginalMethodDelegate self, global::Terraria.Projectile proj, float hueOverride, global::System.AsyncCallback callback, object @object);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DrawProj_EmpressBladeEventArgs.OriginalMethodDelegate self, global::Terraria.Projectile proj, float hueOverride, global::System.AsyncCallback callback, object @object);
                 public static event hook_BeginInvoke BeginInvoke
                 {
                     add
@@ -180,15 +115,6 @@ namespace On.HookEvents.Terraria
             }, null), value);
                     }
                 }
-
-                /// <summary>
-                /// EndInvoke receives the IAsyncResult produced by BeginInvoke on the same
-                /// delegate, which is its only argument besides self.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.DrawProj_EmpressBladeEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.DrawProj_EmpressBladeEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
                 /// <summary>
                 /// Attaching here wraps EndInvoke for every instance of this delegate type, not for
                 /// one delegate object. The handler gets self to tell instances apart.
@@ -219,13 +145,8 @@ namespace On.HookEvents.Terraria
         /// proj. The type arrays are one entry shorter: Invoke is [Projectile] and BeginInvoke is
         /// [Projectile, AsyncCallback, object].
         /// </summary>
-        public static class DrawProj_CoolWhipMinionEventArgs
+        public static partial class DrawProj_CoolWhipMinionEventArgs
         {
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawProj_CoolWhipMinionEventArgs self);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DrawProj_CoolWhipMinionEventArgs self);
             public static event hook_ctor ctor
             {
                 add
@@ -242,18 +163,8 @@ namespace On.HookEvents.Terraria
             }, null), value);
                 }
             }
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                /// <summary>
-                /// proj is the only argument, so orig must be called as orig(self, proj).
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Main.DrawProj_CoolWhipMinionEventArgs.OriginalMethodDelegate self, global::Terraria.Projectile proj);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawProj_CoolWhipMinionEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DrawProj_CoolWhipMinionEventArgs.OriginalMethodDelegate self, object @object, nint method);
                 public static event hook_ctor ctor
                 {
                     add
@@ -271,9 +182,6 @@ namespace On.HookEvents.Terraria
             }, null), value);
                     }
                 }
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.DrawProj_CoolWhipMinionEventArgs.OriginalMethodDelegate self, global::Terraria.Projectile proj);
                 /// <summary>
                 /// Handlers added here run whenever any instance of this delegate type is invoked.
                 /// Each handler decides whether to call orig.
@@ -295,15 +203,6 @@ namespace On.HookEvents.Terraria
             }, null), value);
                     }
                 }
-
-                /// <summary>
-                /// There is no float between proj and the callback, unlike the EmpressBlade form.
-                /// The state object comes last.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.DrawProj_CoolWhipMinionEventArgs.OriginalMethodDelegate self, global::Terraria.Projectile proj, global::System.AsyncCallback callback, object @object);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DrawProj_CoolWhipMinionEventArgs.OriginalMethodDelegate self, global::Terraria.Projectile proj, global::System.AsyncCallback callback, object @object);
                 public static event hook_BeginInvoke BeginInvoke
                 {
                     add
@@ -323,11 +222,6 @@ namespace On.HookEvents.Terraria
             }, null), value);
                     }
                 }
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.DrawProj_CoolWhipMinionEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.DrawProj_CoolWhipMinionEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
                 public static event hook_EndInvoke EndInvoke
                 {
                     add
@@ -350,13 +244,8 @@ namespace On.HookEvents.Terraria
         /// This class has the same layout as DrawProj_CoolWhipMinionEventArgs. Invoke takes only
         /// proj, so the Invoke array has one entry and the BeginInvoke array has three.
         /// </summary>
-        public static class DrawMurderAuroraEventArgs
+        public static partial class DrawMurderAuroraEventArgs
         {
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawMurderAuroraEventArgs self);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DrawMurderAuroraEventArgs self);
             public static event hook_ctor ctor
             {
                 add
@@ -372,19 +261,8 @@ namespace On.HookEvents.Terraria
             }, null), value);
                 }
             }
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                /// <summary>
-                /// self is the delegate being invoked, and proj its single argument, as in the
-                /// CoolWhipMinion form.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Main.DrawMurderAuroraEventArgs.OriginalMethodDelegate self, global::Terraria.Projectile proj);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawMurderAuroraEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DrawMurderAuroraEventArgs.OriginalMethodDelegate self, object @object, nint method);
                 public static event hook_ctor ctor
                 {
                     add
@@ -402,9 +280,6 @@ namespace On.HookEvents.Terraria
             }, null), value);
                     }
                 }
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.DrawMurderAuroraEventArgs.OriginalMethodDelegate self, global::Terraria.Projectile proj);
                 public static event hook_Invoke Invoke
                 {
                     add

@@ -14,7 +14,7 @@ namespace On.HookEvents.Terraria {
     /// OriginalMethodDelegate of that same event-args class, so a handler gets the original as a
     /// value to call or not.
     /// </summary>
-    public static class Main
+    public static partial class Main
     {
         /// <summary>
         /// The sender is typed object here, not global::Terraria.Main as in the loader hooks

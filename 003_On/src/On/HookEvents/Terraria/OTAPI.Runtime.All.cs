@@ -44,76 +44,14 @@ namespace On.HookEvents.Terraria
                     add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<HookEvents.Terraria.Main.GetChatDrawPositionEventArgs.OriginalMethodDelegate.hook_BeginInvoke>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.GetChatDrawPositionEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, (global::System.Type[])new global::System.Type[3] { typeof(global::Terraria.Player), typeof(global::System.AsyncCallback), typeof(object) }, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
                     remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<HookEvents.Terraria.Main.GetChatDrawPositionEventArgs.OriginalMethodDelegate.hook_BeginInvoke>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.GetChatDrawPositionEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, (global::System.Type[])new global::System.Type[3] { typeof(global::Terraria.Player), typeof(global::System.AsyncCallback), typeof(object) }, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
                 }
-
-                /// <summary>
-                /// This mirrors the constructor every delegate type has: the target object, plus a
-                /// native pointer to the bound method. It is hidden from IntelliSense because
-                /// callers only meet it as the orig argument inside a hook.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.GetChatDrawPositionEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-
-                /// <summary>
-                /// An orig_ delegate takes the instance explicitly as its first parameter, then the
-                /// method's own parameters. Calling it from a hook runs the next hook in the chain
-                /// or the original body.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::Microsoft.Xna.Framework.Vector2 orig_Invoke(global::HookEvents.Terraria.Main.GetChatDrawPositionEventArgs.OriginalMethodDelegate self, global::Terraria.Player player);
-
-                /// <summary>
-                /// EndInvoke returns a Vector2 because it yields whatever the asynchronous Invoke
-                /// produced.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::Microsoft.Xna.Framework.Vector2 orig_EndInvoke(global::HookEvents.Terraria.Main.GetChatDrawPositionEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-                /// <summary>
-                /// The trailing AsyncCallback and object follow the Player argument, in the same
-                /// order the BeginInvoke lookup above expects.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.GetChatDrawPositionEventArgs.OriginalMethodDelegate self, global::Terraria.Player player, AsyncCallback callback, object @object);
-                /// <summary>
-                /// Every hook_ signature is the matching orig_ signature with the orig delegate
-                /// prepended. A hook that never calls orig skips the original body entirely. Where
-                /// the method returns a value, the hook's return value is what the caller receives.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(HookEvents.Terraria.Main.GetChatDrawPositionEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.GetChatDrawPositionEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-
-                /// <summary>
-                /// Callers of Invoke receive the Vector2 this hook returns, whether it came from
-                /// orig or was computed by the hook itself.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::Microsoft.Xna.Framework.Vector2 hook_Invoke(HookEvents.Terraria.Main.GetChatDrawPositionEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.GetChatDrawPositionEventArgs.OriginalMethodDelegate self, global::Terraria.Player player);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(HookEvents.Terraria.Main.GetChatDrawPositionEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.GetChatDrawPositionEventArgs.OriginalMethodDelegate self, global::Terraria.Player player, AsyncCallback callback, object @object);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::Microsoft.Xna.Framework.Vector2 hook_EndInvoke(HookEvents.Terraria.Main.GetChatDrawPositionEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.GetChatDrawPositionEventArgs.OriginalMethodDelegate self, IAsyncResult result);
             }
-
-            /// <summary>
-            /// This is the constructor of the event-args type itself, so the instance is its only
-            /// argument. The matching events resolve it with Type.EmptyTypes.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.GetChatDrawPositionEventArgs self);
-            /// <summary>
-            /// A hook_ctor that skips orig leaves the constructor body unrun for that instance.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(HookEvents.Terraria.Main.GetChatDrawPositionEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.GetChatDrawPositionEventArgs self);
         }
 
         /// <summary>
         /// This class groups the hooks for the event-args type and for its nested delegate. The
         /// types that follow repeat the same layout.
         /// </summary>
-        public static class DrawPlayerChatBubblesEventArgs
+        public static partial class DrawPlayerChatBubblesEventArgs
         {
             /// <summary>
             /// This attaches to the event-args constructor, so it runs each time an instance of
@@ -132,7 +70,7 @@ namespace On.HookEvents.Terraria
             /// The hooks here target the nested delegate type: its constructor, Invoke, BeginInvoke
             /// and EndInvoke.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// A hook on Invoke runs on every synchronous call through a delegate of this type.
@@ -177,74 +115,18 @@ namespace On.HookEvents.Terraria
                 }
 
                 /// <summary>
-                /// The parameters here match the (object, IntPtr) lookup in the ctor event above.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawPlayerChatBubblesEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-
-                /// <summary>
-                /// There is no return value and no argument beyond the instance, matching the empty
-                /// lookup used for Invoke.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Main.DrawPlayerChatBubblesEventArgs.OriginalMethodDelegate self);
-
-                /// <summary>
-                /// EndInvoke is void here because Invoke is void.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.DrawPlayerChatBubblesEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-                /// <summary>
-                /// The IAsyncResult returned here is what EndInvoke later receives.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.DrawPlayerChatBubblesEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-                /// <summary>
-                /// Calling orig with a different object or pointer changes what the new delegate is
-                /// bound to.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(HookEvents.Terraria.Main.DrawPlayerChatBubblesEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.DrawPlayerChatBubblesEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-
-                /// <summary>
-                /// A hook that returns without calling orig suppresses the original call.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(HookEvents.Terraria.Main.DrawPlayerChatBubblesEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.DrawPlayerChatBubblesEventArgs.OriginalMethodDelegate self);
-
-                /// <summary>
-                /// This must return an IAsyncResult, whether from orig or from the hook itself,
-                /// because the caller passes it on to EndInvoke.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(HookEvents.Terraria.Main.DrawPlayerChatBubblesEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DrawPlayerChatBubblesEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-
-                /// <summary>
                 /// The result parameter is the IAsyncResult that BeginInvoke returned.
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_EndInvoke(HookEvents.Terraria.Main.DrawPlayerChatBubblesEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.DrawPlayerChatBubblesEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
             }
-
-            /// <summary>
-            /// The only argument is the instance under construction.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawPlayerChatBubblesEventArgs self);
-            /// <summary>
-            /// Same contract as the other constructor hooks: orig runs the constructor body for
-            /// self.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(HookEvents.Terraria.Main.DrawPlayerChatBubblesEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.DrawPlayerChatBubblesEventArgs self);
         }
 
         /// <summary>
         /// Same layout as the chat bubble hooks, applied to the walls, tiles and NPCs event-args
         /// type.
         /// </summary>
-        public static class DoDraw_WallsTilesNPCsEventArgs
+        public static partial class DoDraw_WallsTilesNPCsEventArgs
         {
             /// <summary>
             /// This resolves the parameterless constructor, exactly as the chat bubble ctor event
@@ -259,7 +141,7 @@ namespace On.HookEvents.Terraria
             /// <summary>
             /// Hooks on the nested delegate of the walls, tiles and NPCs event-args type.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// Empty parameter list, because this delegate's Invoke takes no arguments.
@@ -296,65 +178,7 @@ namespace On.HookEvents.Terraria
                     add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<HookEvents.Terraria.Main.DoDraw_WallsTilesNPCsEventArgs.OriginalMethodDelegate.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.DoDraw_WallsTilesNPCsEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, (global::System.Type[])new global::System.Type[2] { typeof(object), typeof(IntPtr) }, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
                     remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<HookEvents.Terraria.Main.DoDraw_WallsTilesNPCsEventArgs.OriginalMethodDelegate.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.DoDraw_WallsTilesNPCsEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, (global::System.Type[])new global::System.Type[2] { typeof(object), typeof(IntPtr) }, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
                 }
-
-                /// <summary>
-                /// This must stay in step with the type array in the ctor event above.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.DoDraw_WallsTilesNPCsEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-
-                /// <summary>
-                /// Void with no extra arguments, matching the Invoke lookup.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Main.DoDraw_WallsTilesNPCsEventArgs.OriginalMethodDelegate self);
-
-                /// <summary>
-                /// Void, because Invoke is void.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.DoDraw_WallsTilesNPCsEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-                /// <summary>
-                /// The returned IAsyncResult is the one handed later to EndInvoke.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.DoDraw_WallsTilesNPCsEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-                /// <summary>
-                /// orig binds the new delegate to the given target and method pointer.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(HookEvents.Terraria.Main.DoDraw_WallsTilesNPCsEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.DoDraw_WallsTilesNPCsEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-
-                /// <summary>
-                /// Skipping orig skips the original Invoke body.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(HookEvents.Terraria.Main.DoDraw_WallsTilesNPCsEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.DoDraw_WallsTilesNPCsEventArgs.OriginalMethodDelegate self);
-
-                /// <summary>
-                /// The hook must produce the IAsyncResult the caller expects.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(HookEvents.Terraria.Main.DoDraw_WallsTilesNPCsEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DoDraw_WallsTilesNPCsEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-
-                /// <summary>
-                /// This receives the IAsyncResult from BeginInvoke.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(HookEvents.Terraria.Main.DoDraw_WallsTilesNPCsEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.DoDraw_WallsTilesNPCsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
             }
-
-            /// <summary>
-            /// The instance is the only argument to the parameterless constructor.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.DoDraw_WallsTilesNPCsEventArgs self);
-            /// <summary>
-            /// The hook receives orig and the instance being constructed.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(HookEvents.Terraria.Main.DoDraw_WallsTilesNPCsEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.DoDraw_WallsTilesNPCsEventArgs self);
         }
 
         public static partial class DoDraw_WaterfallsEventArgs

@@ -14,69 +14,12 @@ namespace On.HookEvents.Terraria
     using global::System.ComponentModel;
     public static partial class Main
     {
-        public static partial class UpdateAudio_DecideOnNewMusicEventArgs
-        {
-            /// <summary>
-            /// EditorBrowsableState.Never hides these delegate types from code completion. They
-            /// stay public because handlers must be able to name them.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_ctor(
-                            orig_ctor orig, global::HookEvents.Terraria.Main.UpdateAudio_DecideOnNewMusicEventArgs self);
-
-            /// <summary>
-            /// A handler calls orig to run the original constructor, passing the instance it
-            /// received as self.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.UpdateAudio_DecideOnNewMusicEventArgs self);
-
-            public static partial class OriginalMethodDelegate
-            {
-                /// <summary>
-                /// This follows the delegate-constructor layout, with orig first, the new delegate
-                /// as self, then the target object and method pointer.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_ctor(
-                                orig_ctor orig, global::HookEvents.Terraria.Main.UpdateAudio_DecideOnNewMusicEventArgs.OriginalMethodDelegate self,
-                                object @object, IntPtr method);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(
-                                global::HookEvents.Terraria.Main.UpdateAudio_DecideOnNewMusicEventArgs.OriginalMethodDelegate self, object @object,
-                                IntPtr method);
-
-                /// <summary>
-                /// Invoke takes nothing besides self, matching the no-argument, void delegate it
-                /// mirrors.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(
-                                global::HookEvents.Terraria.Main.UpdateAudio_DecideOnNewMusicEventArgs.OriginalMethodDelegate self);
-
-                /// <summary>
-                /// The callback and state object are passed through in the order BeginInvoke
-                /// declares them.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(
-                                global::HookEvents.Terraria.Main.UpdateAudio_DecideOnNewMusicEventArgs.OriginalMethodDelegate self,
-                                AsyncCallback callback, object @object);
-
-                /// <summary>
-                /// The IAsyncResult is the one returned by the matching BeginInvoke call.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(
-                                global::HookEvents.Terraria.Main.UpdateAudio_DecideOnNewMusicEventArgs.OriginalMethodDelegate self,
-                                IAsyncResult result);
-            }
-        }
 
         /// <summary>
         /// This class exposes one event per hookable member of the argument type. Its nested class
         /// does the same for the delegate type declared inside it.
         /// </summary>
-        public static class UpdateWindyDayStateEventArgs
+        public static partial class UpdateWindyDayStateEventArgs
         {
             /// <summary>
             /// Subscribing places a detour on this argument type's constructor. Every instance
@@ -105,7 +48,7 @@ namespace On.HookEvents.Terraria
             /// type itself. A handler here sees every delegate of that type, wherever it was
             /// created.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// The argument list selects the (object, IntPtr) constructor. Changing the types
@@ -171,99 +114,14 @@ namespace On.HookEvents.Terraria
                             BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
                             new[] { typeof(IAsyncResult) }, null), value);
                 }
-
-                /// <summary>
-                /// Each hook_ delegate has the same shape as its orig_ counterpart, with orig
-                /// placed first. The handler only binds to the target when this layout lines up
-                /// with the target's signature.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig,
-                                global::HookEvents.Terraria.Main.UpdateWindyDayStateEventArgs.OriginalMethodDelegate self,
-                                object @object, IntPtr method);
-
-                /// <summary>
-                /// A handler calls orig with the same target object and method pointer to construct
-                /// the delegate normally.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(
-                                global::HookEvents.Terraria.Main.UpdateWindyDayStateEventArgs.OriginalMethodDelegate self,
-                                object @object, IntPtr method);
-
-                /// <summary>
-                /// The handler receives orig and the delegate instance. Calling orig(self) performs
-                /// the original invocation.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig,
-                                global::HookEvents.Terraria.Main.UpdateWindyDayStateEventArgs.OriginalMethodDelegate self);
-
-                /// <summary>
-                /// The delegate is passed explicitly as self because the detour replaces an
-                /// instance method.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(
-                                global::HookEvents.Terraria.Main.UpdateWindyDayStateEventArgs.OriginalMethodDelegate self);
-
-                /// <summary>
-                /// A BeginInvoke hook must return an IAsyncResult. If it skips orig, it has to
-                /// produce that object itself.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig,
-                                global::HookEvents.Terraria.Main.UpdateWindyDayStateEventArgs.OriginalMethodDelegate self,
-                                AsyncCallback callback, object @object);
-
-                /// <summary>
-                /// orig_BeginInvoke returns the IAsyncResult that the hook is expected to hand
-                /// back.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(
-                                global::HookEvents.Terraria.Main.UpdateWindyDayStateEventArgs.OriginalMethodDelegate self,
-                                AsyncCallback callback, object @object);
-
-                /// <summary>
-                /// The IAsyncResult here is whatever the caller passes in, which may come from a
-                /// BeginInvoke hook rather than from the runtime.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig,
-                                global::HookEvents.Terraria.Main.UpdateWindyDayStateEventArgs.OriginalMethodDelegate self,
-                                IAsyncResult result);
-
-                /// <summary>
-                /// orig_EndInvoke completes the asynchronous call described by result.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(
-                                global::HookEvents.Terraria.Main.UpdateWindyDayStateEventArgs.OriginalMethodDelegate self,
-                                IAsyncResult result);
             }
-
-            /// <summary>
-            /// A constructor hook receives the already allocated instance as self. If it returns
-            /// without calling orig, the original constructor body does not run and the fields keep
-            /// their default values.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.UpdateWindyDayStateEventArgs self);
-
-            /// <summary>
-            /// The constructor is mirrored as a call with the instance as an explicit first
-            /// parameter. This is how a handler passes self on when it calls orig.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.UpdateWindyDayStateEventArgs self);
         }
 
         /// <summary>
         /// This class has the same layout as UpdateWindyDayStateEventArgs. Only the reflected type
         /// in each typeof differs, so renaming the target type affects only those expressions.
         /// </summary>
-        public static class snowingEventArgs
+        public static partial class snowingEventArgs
         {
             public static event hook_ctor ctor
             {
@@ -281,7 +139,7 @@ namespace On.HookEvents.Terraria
             /// <summary>
             /// These hooks apply to the delegate type nested in snowingEventArgs.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 public static event hook_ctor ctor
                 {
@@ -351,16 +209,6 @@ namespace On.HookEvents.Terraria
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_Invoke(
                                 global::HookEvents.Terraria.Main.snowingEventArgs.OriginalMethodDelegate self);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig,
-                                global::HookEvents.Terraria.Main.snowingEventArgs.OriginalMethodDelegate self,
-                                AsyncCallback callback, object @object);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(
-                                global::HookEvents.Terraria.Main.snowingEventArgs.OriginalMethodDelegate self,
-                                AsyncCallback callback, object @object);
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void hook_EndInvoke(orig_EndInvoke orig,
@@ -386,7 +234,7 @@ namespace On.HookEvents.Terraria
         /// <summary>
         /// This class follows the same pattern as the others, reflecting on checkXMasEventArgs.
         /// </summary>
-        public static class checkXMasEventArgs
+        public static partial class checkXMasEventArgs
         {
             public static event hook_ctor ctor
             {
@@ -403,7 +251,7 @@ namespace On.HookEvents.Terraria
             /// <summary>
             /// These hooks apply to the delegate type nested in checkXMasEventArgs.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 public static event hook_ctor ctor
                 {
@@ -455,54 +303,7 @@ namespace On.HookEvents.Terraria
                             BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
                             new[] { typeof(IAsyncResult) }, null), value);
                 }
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig,
-                                global::HookEvents.Terraria.Main.checkXMasEventArgs.OriginalMethodDelegate self,
-                                object @object, IntPtr method);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(
-                                global::HookEvents.Terraria.Main.checkXMasEventArgs.OriginalMethodDelegate self,
-                                object @object, IntPtr method);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig,
-                                global::HookEvents.Terraria.Main.checkXMasEventArgs.OriginalMethodDelegate self);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(
-                                global::HookEvents.Terraria.Main.checkXMasEventArgs.OriginalMethodDelegate self);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig,
-                                global::HookEvents.Terraria.Main.checkXMasEventArgs.OriginalMethodDelegate self,
-                                AsyncCallback callback, object @object);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(
-                                global::HookEvents.Terraria.Main.checkXMasEventArgs.OriginalMethodDelegate self,
-                                AsyncCallback callback, object @object);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig,
-                                global::HookEvents.Terraria.Main.checkXMasEventArgs.OriginalMethodDelegate self,
-                                IAsyncResult result);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(
-                                global::HookEvents.Terraria.Main.checkXMasEventArgs.OriginalMethodDelegate self,
-                                IAsyncResult result);
             }
-
-            /// <summary>
-            /// Skipping orig leaves the new instance without its original initialisation.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.checkXMasEventArgs self);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.checkXMasEventArgs self);
         }
 
         public static partial class isHalloweenDateNowEventArgs

@@ -12,7 +12,7 @@ public static partial class Main
   /// Hook points for global::HookEvents.Terraria.Main.DrawBlackEventArgs. Without global::,
   /// HookEvents would bind to On.HookEvents from inside this namespace.
   /// </summary>
-  public static class DrawBlackEventArgs
+  public static partial class DrawBlackEventArgs
   {
     /// <summary>
     /// Detours the parameterless constructor; each handler gets orig to continue construction.
@@ -36,7 +36,7 @@ public static partial class Main
     /// Hooks for the delegate type nested in DrawBlackEventArgs: constructor plus Invoke,
     /// BeginInvoke and EndInvoke.
     /// </summary>
-    public static class OriginalMethodDelegate
+    public static partial class OriginalMethodDelegate
     {
       public static event DrawBlackEventArgs.OriginalMethodDelegate.hook_ctor ctor
       {
@@ -126,78 +126,7 @@ public static partial class Main
           }, (ParameterModifier[]) null), (Delegate) value);
         }
       }
-
-      /// <summary>
-      /// self first, then the delegate constructor's target and method pointer.
-      /// </summary>
-      [EditorBrowsable(EditorBrowsableState.Never)]
-      public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawBlackEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-      /// <summary>
-      /// Skipping orig in a handler means the real delegate constructor body never runs.
-      /// </summary>
-      [EditorBrowsable(EditorBrowsableState.Never)]
-      public delegate void hook_ctor(
-        DrawBlackEventArgs.OriginalMethodDelegate.orig_ctor orig,
-        global::HookEvents.Terraria.Main.DrawBlackEventArgs.OriginalMethodDelegate self,
-        object @object,
-        nint method);
-
-      /// <summary>
-      /// intoRenderTargets and force keep the order of the Type array in the Invoke lookup.
-      /// </summary>
-      [EditorBrowsable(EditorBrowsableState.Never)]
-      public delegate void orig_Invoke(
-        global::HookEvents.Terraria.Main.DrawBlackEventArgs.OriginalMethodDelegate self,
-        bool intoRenderTargets,
-        bool force);
-
-      /// <summary>
-      /// orig prepended to orig_Invoke. Not calling it suppresses the original Invoke for that
-      /// call.
-      /// </summary>
-      [EditorBrowsable(EditorBrowsableState.Never)]
-      public delegate void hook_Invoke(
-        DrawBlackEventArgs.OriginalMethodDelegate.orig_Invoke orig,
-        global::HookEvents.Terraria.Main.DrawBlackEventArgs.OriginalMethodDelegate self,
-        bool intoRenderTargets,
-        bool force);
-
-      [EditorBrowsable(EditorBrowsableState.Never)]
-      public delegate IAsyncResult orig_BeginInvoke(
-        global::HookEvents.Terraria.Main.DrawBlackEventArgs.OriginalMethodDelegate self,
-        bool intoRenderTargets,
-        bool force,
-        AsyncCallback callback,
-        object @object);
-
-      /// <summary>
-      /// The returned IAsyncResult is what EndInvoke later consumes.
-      /// </summary>
-      [EditorBrowsable(EditorBrowsableState.Never)]
-      public delegate IAsyncResult hook_BeginInvoke(
-        DrawBlackEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig,
-        global::HookEvents.Terraria.Main.DrawBlackEventArgs.OriginalMethodDelegate self,
-        bool intoRenderTargets,
-        bool force,
-        AsyncCallback callback,
-        object @object);
-
-      [EditorBrowsable(EditorBrowsableState.Never)]
-      public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.DrawBlackEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-      [EditorBrowsable(EditorBrowsableState.Never)]
-      public delegate void hook_EndInvoke(
-        DrawBlackEventArgs.OriginalMethodDelegate.orig_EndInvoke orig,
-        global::HookEvents.Terraria.Main.DrawBlackEventArgs.OriginalMethodDelegate self,
-        IAsyncResult result);
     }
-
-    /// <summary>
-    /// self is alone because the hooked constructor takes no parameters.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawBlackEventArgs self);
 
     /// <summary>
     /// orig(self) must be called for the constructor body to execute.

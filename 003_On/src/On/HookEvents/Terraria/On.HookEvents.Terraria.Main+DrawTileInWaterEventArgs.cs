@@ -14,7 +14,7 @@ public static partial class Main
   /// is needed because inside namespace On.HookEvents.Terraria a bare HookEvents or Main would bind
   /// to the On namespace and this class instead.
   /// </summary>
-  public static class DrawTileInWaterEventArgs
+  public static partial class DrawTileInWaterEventArgs
   {
     /// <summary>
     /// Each attached handler runs in place of the parameterless constructor and gets orig to
@@ -41,7 +41,7 @@ public static partial class Main
     /// Hooks on the delegate type nested in the argument type: its constructor and the Invoke,
     /// BeginInvoke and EndInvoke methods every delegate type carries.
     /// </summary>
-    public static class OriginalMethodDelegate
+    public static partial class OriginalMethodDelegate
     {
       public static event DrawTileInWaterEventArgs.OriginalMethodDelegate.hook_ctor ctor
       {
@@ -136,79 +136,7 @@ public static partial class Main
           }, (ParameterModifier[]) null), (Delegate) value);
         }
       }
-
-      /// <summary>
-      /// The original constructor as a callable: self first, then the constructor's own parameters.
-      /// </summary>
-      [EditorBrowsable(EditorBrowsableState.Never)]
-      public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawTileInWaterEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-      [EditorBrowsable(EditorBrowsableState.Never)]
-      public delegate void hook_ctor(
-        DrawTileInWaterEventArgs.OriginalMethodDelegate.orig_ctor orig,
-        global::HookEvents.Terraria.Main.DrawTileInWaterEventArgs.OriginalMethodDelegate self,
-        object @object,
-        nint method);
-
-      /// <summary>
-      /// The parameters after self must stay identical to the Type array in the Invoke lookup.
-      /// </summary>
-      [EditorBrowsable(EditorBrowsableState.Never)]
-      public delegate void orig_Invoke(
-        global::HookEvents.Terraria.Main.DrawTileInWaterEventArgs.OriginalMethodDelegate self,
-        Vector2 drawOffset,
-        int x,
-        int y);
-
-      /// <summary>
-      /// orig_Invoke with orig prepended. A handler that does not call orig suppresses the original
-      /// call for that invocation.
-      /// </summary>
-      [EditorBrowsable(EditorBrowsableState.Never)]
-      public delegate void hook_Invoke(
-        DrawTileInWaterEventArgs.OriginalMethodDelegate.orig_Invoke orig,
-        global::HookEvents.Terraria.Main.DrawTileInWaterEventArgs.OriginalMethodDelegate self,
-        Vector2 drawOffset,
-        int x,
-        int y);
-
-      [EditorBrowsable(EditorBrowsableState.Never)]
-      public delegate IAsyncResult orig_BeginInvoke(
-        global::HookEvents.Terraria.Main.DrawTileInWaterEventArgs.OriginalMethodDelegate self,
-        Vector2 drawOffset,
-        int x,
-        int y,
-        AsyncCallback callback,
-        object @object);
-
-      /// <summary>
-      /// The IAsyncResult returned here is what EndInvoke later receives.
-      /// </summary>
-      [EditorBrowsable(EditorBrowsableState.Never)]
-      public delegate IAsyncResult hook_BeginInvoke(
-        DrawTileInWaterEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig,
-        global::HookEvents.Terraria.Main.DrawTileInWaterEventArgs.OriginalMethodDelegate self,
-        Vector2 drawOffset,
-        int x,
-        int y,
-        AsyncCallback callback,
-        object @object);
-
-      [EditorBrowsable(EditorBrowsableState.Never)]
-      public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.DrawTileInWaterEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-      [EditorBrowsable(EditorBrowsableState.Never)]
-      public delegate void hook_EndInvoke(
-        DrawTileInWaterEventArgs.OriginalMethodDelegate.orig_EndInvoke orig,
-        global::HookEvents.Terraria.Main.DrawTileInWaterEventArgs.OriginalMethodDelegate self,
-        IAsyncResult result);
     }
-
-    /// <summary>
-    /// self is the only parameter because the hooked constructor takes none.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawTileInWaterEventArgs self);
 
     /// <summary>
     /// Calling orig(self) runs the constructor. Calling it twice runs the body twice on the same

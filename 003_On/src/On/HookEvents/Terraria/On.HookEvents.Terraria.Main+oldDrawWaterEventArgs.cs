@@ -12,7 +12,7 @@ public static partial class Main
   /// Hook points for global::HookEvents.Terraria.Main.oldDrawWaterEventArgs. global:: keeps
   /// HookEvents from resolving to the enclosing On.HookEvents namespace.
   /// </summary>
-  public static class oldDrawWaterEventArgs
+  public static partial class oldDrawWaterEventArgs
   {
     /// <summary>
     /// A handler added here replaces the parameterless constructor and receives orig to run it.
@@ -37,7 +37,7 @@ public static partial class Main
     /// Covers the delegate type nested in oldDrawWaterEventArgs, including the runtime-supplied
     /// Invoke, BeginInvoke and EndInvoke.
     /// </summary>
-    public static class OriginalMethodDelegate
+    public static partial class OriginalMethodDelegate
     {
       public static event oldDrawWaterEventArgs.OriginalMethodDelegate.hook_ctor ctor
       {
@@ -139,32 +139,10 @@ public static partial class Main
       public delegate void orig_ctor(global::HookEvents.Terraria.Main.oldDrawWaterEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
       /// <summary>
-      /// A handler that skips orig leaves the real delegate constructor unrun.
-      /// </summary>
-      [EditorBrowsable(EditorBrowsableState.Never)]
-      public delegate void hook_ctor(
-        oldDrawWaterEventArgs.OriginalMethodDelegate.orig_ctor orig,
-        global::HookEvents.Terraria.Main.oldDrawWaterEventArgs.OriginalMethodDelegate self,
-        object @object,
-        nint method);
-
-      /// <summary>
       /// bg, Style and Alpha keep the order of the Type array used to find Invoke.
       /// </summary>
       [EditorBrowsable(EditorBrowsableState.Never)]
       public delegate void orig_Invoke(
-        global::HookEvents.Terraria.Main.oldDrawWaterEventArgs.OriginalMethodDelegate self,
-        bool bg,
-        int Style,
-        float Alpha);
-
-      /// <summary>
-      /// Handlers receive orig first. Not calling it means the original Invoke does not run for
-      /// that call.
-      /// </summary>
-      [EditorBrowsable(EditorBrowsableState.Never)]
-      public delegate void hook_Invoke(
-        oldDrawWaterEventArgs.OriginalMethodDelegate.orig_Invoke orig,
         global::HookEvents.Terraria.Main.oldDrawWaterEventArgs.OriginalMethodDelegate self,
         bool bg,
         int Style,
@@ -179,27 +157,8 @@ public static partial class Main
         AsyncCallback callback,
         object @object);
 
-      /// <summary>
-      /// Returns the IAsyncResult that EndInvoke is later given.
-      /// </summary>
-      [EditorBrowsable(EditorBrowsableState.Never)]
-      public delegate IAsyncResult hook_BeginInvoke(
-        oldDrawWaterEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig,
-        global::HookEvents.Terraria.Main.oldDrawWaterEventArgs.OriginalMethodDelegate self,
-        bool bg,
-        int Style,
-        float Alpha,
-        AsyncCallback callback,
-        object @object);
-
       [EditorBrowsable(EditorBrowsableState.Never)]
       public delegate void orig_EndInvoke(
-        global::HookEvents.Terraria.Main.oldDrawWaterEventArgs.OriginalMethodDelegate self,
-        IAsyncResult result);
-
-      [EditorBrowsable(EditorBrowsableState.Never)]
-      public delegate void hook_EndInvoke(
-        oldDrawWaterEventArgs.OriginalMethodDelegate.orig_EndInvoke orig,
         global::HookEvents.Terraria.Main.oldDrawWaterEventArgs.OriginalMethodDelegate self,
         IAsyncResult result);
     }

@@ -8,7 +8,7 @@ namespace On.HookEvents.Terraria{
         /// would resolve to On.HookEvents, and Main to this static class. Without it, reflection
         /// would land on these hook classes instead of the real ones.
         /// </summary>
-        public static class DrawWallOfBouldersEventArgs{
+        public static partial class DrawWallOfBouldersEventArgs{
             #region Events
 
             /// <summary>
@@ -35,7 +35,7 @@ namespace On.HookEvents.Terraria{
             /// such a delegate is built and how it is called, not only into the record that carries
             /// it.
             /// </summary>
-            public static class OriginalMethodDelegate{
+            public static partial class OriginalMethodDelegate{
                 #region Events
 
                 /// <summary>
@@ -83,28 +83,8 @@ namespace On.HookEvents.Terraria{
                     add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EndInvoke>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.DrawWallOfBouldersEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {     typeof(global::System.IAsyncResult) }, null), value);
                     remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.DrawWallOfBouldersEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {     typeof(global::System.IAsyncResult) }, null), value);
                 }
-
-                #endregion
-                #region Delegates
-
-                /// <summary>
-                /// The orig_ delegates describe how to call the code being replaced. self comes
-                /// first because every target is an instance member. EditorBrowsable Never hides
-                /// these helper types from code completion while leaving them usable.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawWallOfBouldersEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-
-                /// <summary>
-                /// A handler receives orig plus the original arguments. It must call orig with
-                /// self, object and method for the delegate's own constructor to run. Returning
-                /// without that call skips the original construction work.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(global::On.HookEvents.Terraria.Main.DrawWallOfBouldersEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.DrawWallOfBouldersEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Main.DrawWallOfBouldersEventArgs.OriginalMethodDelegate self);
+#endregion
+#region Delegates
 
                 /// <summary>
                 /// Call orig(self) to let the original Invoke run. A handler that returns without
@@ -113,18 +93,12 @@ namespace On.HookEvents.Terraria{
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_Invoke(global::On.HookEvents.Terraria.Main.DrawWallOfBouldersEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.DrawWallOfBouldersEventArgs.OriginalMethodDelegate self);
 
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.DrawWallOfBouldersEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-
                 /// <summary>
                 /// The handler must return an IAsyncResult. Returning the value orig gives keeps
                 /// the BeginInvoke and EndInvoke pairing intact.
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.Main.DrawWallOfBouldersEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DrawWallOfBouldersEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.DrawWallOfBouldersEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
                 /// <summary>
                 /// As with the other hooks, call orig with self and result, or the original
@@ -135,15 +109,7 @@ namespace On.HookEvents.Terraria{
 
                 #endregion
             }
-
-            #region Delegates
-
-            /// <summary>
-            /// The record's constructor takes no parameters, so orig needs only the instance being
-            /// built.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawWallOfBouldersEventArgs self);
+#region Delegates
 
             /// <summary>
             /// Calling orig(self) runs the record's constructor body. Code placed after that call
@@ -160,7 +126,7 @@ namespace On.HookEvents.Terraria{
         /// OriginalMethodDelegate. Each lookup here must name this class's own target type. A
         /// lookup copied from another block would attach the hook to the wrong record.
         /// </summary>
-        public static class DrawInterface_41_InterfaceLogic4EventArgs{
+        public static partial class DrawInterface_41_InterfaceLogic4EventArgs{
             #region Events
 
             public static event hook_ctor ctor
@@ -179,7 +145,7 @@ namespace On.HookEvents.Terraria{
             /// nested in DrawWallOfBouldersEventArgs, so a handler added here does not fire for the
             /// other records.
             /// </summary>
-            public static class OriginalMethodDelegate{
+            public static partial class OriginalMethodDelegate{
                 #region Events
 
                 public static event hook_ctor ctor
@@ -204,54 +170,12 @@ namespace On.HookEvents.Terraria{
                     add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EndInvoke>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.DrawInterface_41_InterfaceLogic4EventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {     typeof(global::System.IAsyncResult) }, null), value);
                     remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.DrawInterface_41_InterfaceLogic4EventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {     typeof(global::System.IAsyncResult) }, null), value);
                 }
-
-                #endregion
-                #region Delegates
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawInterface_41_InterfaceLogic4EventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-
-                /// <summary>
-                /// Call orig with all three arguments, or the delegate's own constructor does not
-                /// run.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(global::On.HookEvents.Terraria.Main.DrawInterface_41_InterfaceLogic4EventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.DrawInterface_41_InterfaceLogic4EventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Main.DrawInterface_41_InterfaceLogic4EventArgs.OriginalMethodDelegate self);
-
-                /// <summary>
-                /// Call orig(self) to let the original Invoke run; skipping it suppresses that run.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(global::On.HookEvents.Terraria.Main.DrawInterface_41_InterfaceLogic4EventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.DrawInterface_41_InterfaceLogic4EventArgs.OriginalMethodDelegate self);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.DrawInterface_41_InterfaceLogic4EventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.Main.DrawInterface_41_InterfaceLogic4EventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DrawInterface_41_InterfaceLogic4EventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.DrawInterface_41_InterfaceLogic4EventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(global::On.HookEvents.Terraria.Main.DrawInterface_41_InterfaceLogic4EventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.DrawInterface_41_InterfaceLogic4EventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+#endregion
+#region Delegates
 
                 #endregion
             }
-
-            #region Delegates
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawInterface_41_InterfaceLogic4EventArgs self);
-
-            /// <summary>
-            /// Call orig(self) before relying on anything the record's constructor sets.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(global::On.HookEvents.Terraria.Main.DrawInterface_41_InterfaceLogic4EventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.DrawInterface_41_InterfaceLogic4EventArgs self);
+#region Delegates
 
             #endregion
         }

@@ -2,56 +2,13 @@ namespace On.HookEvents.Terraria
 {
     public static partial class Main
     {
-        public static partial class DrawBuilderAccTogglesEventArgs
-        {
-            /// <summary>
-            /// This hides the delegate from editor completion only; it stays public and callable.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawBuilderAccTogglesEventArgs self);
-            /// <summary>
-            /// The hook runs in place of the constructor, and orig is the way to reach the original
-            /// body.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DrawBuilderAccTogglesEventArgs self);
-
-            public static partial class OriginalMethodDelegate
-            {
-                /// <summary>
-                /// The parameters mirror a delegate constructor: the target object, which is null
-                /// for a static method, and a pointer to the method to bind.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawBuilderAccTogglesEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <summary>
-                /// start is a struct passed by value, so a hook that changes it affects only its
-                /// own copy. The caller's value stays as it was.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Main.DrawBuilderAccTogglesEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Vector2 start);
-                /// <summary>
-                /// EndInvoke takes only the IAsyncResult returned by the matching BeginInvoke call.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.DrawBuilderAccTogglesEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-            }
-        }
 
         /// <summary>
         /// This is a static holder of hooks for GetBuilderAccsCountToShowEventArgs and its nested
         /// delegate type; it keeps no state of its own.
         /// </summary>
-        public static class GetBuilderAccsCountToShowEventArgs
+        public static partial class GetBuilderAccsCountToShowEventArgs
         {
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.GetBuilderAccsCountToShowEventArgs self);
-            /// <summary>
-            /// A hook receives orig plus the instance. Calling orig(self) runs the real constructor
-            /// body; a hook that never calls orig leaves that body unrun.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.GetBuilderAccsCountToShowEventArgs self);
 
             /// <summary>
             /// Adding a handler detours the constructor itself, so it affects every instance
@@ -74,38 +31,8 @@ namespace On.HookEvents.Terraria
             /// BeginInvoke and EndInvoke methods. Each event detours that method for every instance
             /// of the delegate type.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.GetBuilderAccsCountToShowEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <summary>
-                /// The instance comes first, then the Invoke parameters in their declared order,
-                /// with the ref modifiers kept. The matching hook_Invoke adds orig in front of
-                /// these.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Main.GetBuilderAccsCountToShowEventArgs.OriginalMethodDelegate self, global::Terraria.Player plr, ref int blockReplaceIcons, ref int torchGodIcons, ref int totalDrawnIcons);
-                /// <summary>
-                /// This returns the IAsyncResult that EndInvoke later expects, so a hook that
-                /// replaces the call must still return one.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.GetBuilderAccsCountToShowEventArgs.OriginalMethodDelegate self, global::Terraria.Player plr, ref int blockReplaceIcons, ref int torchGodIcons, ref int totalDrawnIcons, System.AsyncCallback callback, object @object);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.GetBuilderAccsCountToShowEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.GetBuilderAccsCountToShowEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <summary>
-                /// The counts are ref parameters, so values the hook writes before or after calling
-                /// orig reach the caller once Invoke returns. For example, setting totalDrawnIcons
-                /// to 0 after orig runs hands 0 back to the caller.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.GetBuilderAccsCountToShowEventArgs.OriginalMethodDelegate self, global::Terraria.Player plr, ref int blockReplaceIcons, ref int torchGodIcons, ref int totalDrawnIcons);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.GetBuilderAccsCountToShowEventArgs.OriginalMethodDelegate self, global::Terraria.Player plr, ref int blockReplaceIcons, ref int torchGodIcons, ref int totalDrawnIcons, System.AsyncCallback callback, object @object);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.GetBuilderAccsCountToShowEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
 
                 /// <summary>
                 /// The lookup uses object and nint, the delegate constructor's parameter types. A
@@ -155,12 +82,8 @@ namespace On.HookEvents.Terraria
         /// This is a static holder of hooks for CheckInvasionProgressDisplayEventArgs and its
         /// nested delegate type; it keeps no state of its own.
         /// </summary>
-        public static class CheckInvasionProgressDisplayEventArgs
+        public static partial class CheckInvasionProgressDisplayEventArgs
         {
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.CheckInvasionProgressDisplayEventArgs self);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.CheckInvasionProgressDisplayEventArgs self);
 
             /// <summary>
             /// Adding a handler here detours the parameterless constructor for all instances.
@@ -172,32 +95,8 @@ namespace On.HookEvents.Terraria
                 remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.Main.CheckInvasionProgressDisplayEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] {  }, null), value);
             }
 
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.CheckInvasionProgressDisplayEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <summary>
-                /// Invoke takes nothing beyond the instance, so a hook has no arguments to change.
-                /// It can only run code around orig or skip orig.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Main.CheckInvasionProgressDisplayEventArgs.OriginalMethodDelegate self);
-                /// <summary>
-                /// With no Invoke parameters, BeginInvoke takes only the callback and the state
-                /// object.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.CheckInvasionProgressDisplayEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.CheckInvasionProgressDisplayEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.CheckInvasionProgressDisplayEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.CheckInvasionProgressDisplayEventArgs.OriginalMethodDelegate self);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.CheckInvasionProgressDisplayEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.CheckInvasionProgressDisplayEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
 
                 public static event hook_ctor ctor
                 {

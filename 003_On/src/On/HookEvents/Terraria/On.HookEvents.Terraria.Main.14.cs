@@ -68,58 +68,14 @@ namespace On.HookEvents.Terraria
                         HookEndpointManager.Remove<hook_EndInvoke>(typeof(Target.Main_ExitingEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
                     }
                 }
-
-                /// <summary>
-                /// Every hook delegate takes orig first, then the instance as self, then the
-                /// target's own parameters in order. The IAsyncResult returned here is what
-                /// EndInvoke later receives.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, Target.Main_ExitingEventArgs.OriginalMethodDelegate self, object sender, EventArgs e, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, Target.Main_ExitingEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                /// <summary>
-                /// A handler that never calls orig replaces the delegate call entirely. Calling it
-                /// with changed arguments passes the changed values on.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, Target.Main_ExitingEventArgs.OriginalMethodDelegate self, object sender, EventArgs e);
-                /// <summary>
-                /// (object, nint) is the runtime delegate constructor shape: the bound target and
-                /// the method pointer. nint is the same type as IntPtr, so it matches the reflected
-                /// constructor.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, Target.Main_ExitingEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <summary>
-                /// The orig delegates spell out the instance as a leading self parameter, because
-                /// the target members are instance methods.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(Target.Main_ExitingEventArgs.OriginalMethodDelegate self, object sender, EventArgs e, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(Target.Main_ExitingEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(Target.Main_ExitingEventArgs.OriginalMethodDelegate self, object sender, EventArgs e);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(Target.Main_ExitingEventArgs.OriginalMethodDelegate self, object @object, nint method);
             }
-
-            /// <summary>
-            /// Hooks the event-args object's own constructor, which takes no arguments besides
-            /// self.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, Target.Main_ExitingEventArgs self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(Target.Main_ExitingEventArgs self);
         }
 
         /// <summary>
         /// Same layout as the exiting hooks, but here Invoke takes no arguments and returns
         /// nothing, so each delegate shape is shorter.
         /// </summary>
-        public static class TryDisposingEverythingEventArgs
+        public static partial class TryDisposingEverythingEventArgs
         {
             public static event hook_ctor ctor
             {
@@ -135,7 +91,7 @@ namespace On.HookEvents.Terraria
                 }
             }
 
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 public static event hook_ctor ctor
                 {
@@ -189,36 +145,14 @@ namespace On.HookEvents.Terraria
                         HookEndpointManager.Remove<hook_EndInvoke>(typeof(Target.TryDisposingEverythingEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
                     }
                 }
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, Target.TryDisposingEverythingEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, Target.TryDisposingEverythingEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, Target.TryDisposingEverythingEventArgs.OriginalMethodDelegate self);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, Target.TryDisposingEverythingEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(Target.TryDisposingEverythingEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(Target.TryDisposingEverythingEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(Target.TryDisposingEverythingEventArgs.OriginalMethodDelegate self);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(Target.TryDisposingEverythingEventArgs.OriginalMethodDelegate self, object @object, nint method);
             }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, Target.TryDisposingEverythingEventArgs self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(Target.TryDisposingEverythingEventArgs self);
         }
 
         /// <summary>
         /// Same layout again, except Invoke returns a Color value, which changes the Invoke and
         /// EndInvoke delegate shapes.
         /// </summary>
-        public static class randColorEventArgs
+        public static partial class randColorEventArgs
         {
             public static event hook_ctor ctor
             {
@@ -232,7 +166,7 @@ namespace On.HookEvents.Terraria
                 }
             }
 
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 public static event hook_ctor ctor
                 {
@@ -283,37 +217,7 @@ namespace On.HookEvents.Terraria
                         HookEndpointManager.Remove<hook_EndInvoke>(typeof(Target.randColorEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
                     }
                 }
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, Target.randColorEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-                /// <summary>
-                /// EndInvoke returns Color because Invoke does. A handler must hand back a Color,
-                /// either from orig or one of its own.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate Color hook_EndInvoke(orig_EndInvoke orig, Target.randColorEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                /// <summary>
-                /// Whatever Color the handler returns is what the original caller receives, so
-                /// returning a value without calling orig replaces the result.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate Color hook_Invoke(orig_Invoke orig, Target.randColorEventArgs.OriginalMethodDelegate self);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, Target.randColorEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(Target.randColorEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate Color orig_EndInvoke(Target.randColorEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate Color orig_Invoke(Target.randColorEventArgs.OriginalMethodDelegate self);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(Target.randColorEventArgs.OriginalMethodDelegate self, object @object, nint method);
             }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, Target.randColorEventArgs self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(Target.randColorEventArgs self);
         }
 
         public static partial class hslToRgb_Vector3EventArgs

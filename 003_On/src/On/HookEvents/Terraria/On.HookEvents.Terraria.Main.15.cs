@@ -44,41 +44,7 @@ namespace On.HookEvents.Terraria
                     add => HookEndpointManager.Add<hook_EndInvoke>(typeof(Events.SetDisplayModeAsBorderlessEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
                     remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(Events.SetDisplayModeAsBorderlessEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
                 }
-                /// <summary>
-                /// Each hook_ delegate receives orig first and then the instance. A hook runs the
-                /// original by calling orig with those arguments, and a hook that never calls it
-                /// skips the original.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, Events.SetDisplayModeAsBorderlessEventArgs.OriginalMethodDelegate self, ref int width, ref int height, Form form, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, Events.SetDisplayModeAsBorderlessEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, Events.SetDisplayModeAsBorderlessEventArgs.OriginalMethodDelegate self, ref int width, ref int height, Form form);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, Events.SetDisplayModeAsBorderlessEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <summary>
-                /// Each orig_ delegate mirrors the target's signature with the instance as an
-                /// explicit first parameter, which is how a detoured instance method receives it.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(Events.SetDisplayModeAsBorderlessEventArgs.OriginalMethodDelegate self, ref int width, ref int height, Form form, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(Events.SetDisplayModeAsBorderlessEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(Events.SetDisplayModeAsBorderlessEventArgs.OriginalMethodDelegate self, ref int width, ref int height, Form form);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(Events.SetDisplayModeAsBorderlessEventArgs.OriginalMethodDelegate self, object @object, nint method);
             }
-            /// <summary>
-            /// This hook_ctor is for the event-args type itself and not for its
-            /// OriginalMethodDelegate. It takes no further arguments because it targets the
-            /// parameterless constructor.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, Events.SetDisplayModeAsBorderlessEventArgs self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(Events.SetDisplayModeAsBorderlessEventArgs self);
         }
         public static partial class ApplyBorderlessResolutionEventArgs
         {
@@ -132,31 +98,7 @@ namespace On.HookEvents.Terraria
                     add => HookEndpointManager.Add<hook_EndInvoke>(typeof(Events.ApplyBorderlessResolutionEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
                     remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(Events.ApplyBorderlessResolutionEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
                 }
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, Events.ApplyBorderlessResolutionEventArgs.OriginalMethodDelegate self, Form form, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, Events.ApplyBorderlessResolutionEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                /// <summary>
-                /// A hook that returns without calling orig prevents the original Invoke from
-                /// running for that call.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, Events.ApplyBorderlessResolutionEventArgs.OriginalMethodDelegate self, Form form);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, Events.ApplyBorderlessResolutionEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(Events.ApplyBorderlessResolutionEventArgs.OriginalMethodDelegate self, Form form, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(Events.ApplyBorderlessResolutionEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(Events.ApplyBorderlessResolutionEventArgs.OriginalMethodDelegate self, Form form);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(Events.ApplyBorderlessResolutionEventArgs.OriginalMethodDelegate self, object @object, nint method);
             }
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, Events.ApplyBorderlessResolutionEventArgs self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(Events.ApplyBorderlessResolutionEventArgs self);
         }
         public static partial class SetBorderlessFormStyleEventArgs
         {
@@ -193,30 +135,7 @@ namespace On.HookEvents.Terraria
                     add => HookEndpointManager.Add<hook_EndInvoke>(typeof(Events.SetBorderlessFormStyleEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
                     remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(Events.SetBorderlessFormStyleEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
                 }
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, Events.SetBorderlessFormStyleEventArgs.OriginalMethodDelegate self, Form form, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, Events.SetBorderlessFormStyleEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, Events.SetBorderlessFormStyleEventArgs.OriginalMethodDelegate self, Form form);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, Events.SetBorderlessFormStyleEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(Events.SetBorderlessFormStyleEventArgs.OriginalMethodDelegate self, Form form, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(Events.SetBorderlessFormStyleEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(Events.SetBorderlessFormStyleEventArgs.OriginalMethodDelegate self, Form form);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(Events.SetBorderlessFormStyleEventArgs.OriginalMethodDelegate self, object @object, nint method);
             }
-            /// <summary>
-            /// This takes only orig and self because the hooked constructor has no parameters.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, Events.SetBorderlessFormStyleEventArgs self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(Events.SetBorderlessFormStyleEventArgs self);
         }
         public static partial class OpenCharacterSelectUIEventArgs
         {

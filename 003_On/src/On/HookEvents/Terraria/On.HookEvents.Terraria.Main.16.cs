@@ -60,14 +60,6 @@ namespace On.HookEvents.Terraria
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HookEvents.Terraria.Main.DrawMapIcons_PotionOfReturnAppearAfterUsePositionEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.Main.DrawMapIcons_PotionOfReturnAppearAfterUsePositionEventArgs.OriginalMethodDelegate).GetMethod("Invoke", (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), null, (new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Graphics.SpriteBatch), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::System.Nullable<global::Microsoft.Xna.Framework.Rectangle>), typeof(float), typeof(float), typeof(global::System.String).MakeByRefType() }), null), value);
                     }
                 }
-
-                /// <summary>
-                /// A delegate constructor receives the target the callback is bound to and a
-                /// native-sized pointer to the method it calls. A hook should pass both to orig
-                /// unchanged, or the constructed delegate will not call the intended code.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawMapIcons_PotionOfReturnAppearAfterUsePositionEventArgs.OriginalMethodDelegate self, System.Object @object, nint method);
                 /// <summary>
                 /// Hidden from editor completion only; it stays public and can be used from code.
                 /// </summary>
@@ -85,13 +77,6 @@ namespace On.HookEvents.Terraria
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.Main.DrawMapIcons_PotionOfReturnAppearAfterUsePositionEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DrawMapIcons_PotionOfReturnAppearAfterUsePositionEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Graphics.SpriteBatch spriteBatch, global::Microsoft.Xna.Framework.Vector2 mapTopLeft, global::Microsoft.Xna.Framework.Vector2 mapX2Y2AndOff, global::System.Nullable<global::Microsoft.Xna.Framework.Rectangle> mapRect, float mapScale, float drawScale, ref global::System.String mouseTextString, global::System.AsyncCallback callback, object @object);
-
-                /// <summary>
-                /// self is the delegate whose asynchronous call is being completed, and result is
-                /// what its BeginInvoke returned.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.DrawMapIcons_PotionOfReturnAppearAfterUsePositionEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
                 /// <summary>
                 /// A handler that skips orig leaves the asynchronous call uncompleted by this call.
                 /// </summary>
@@ -137,13 +122,6 @@ namespace On.HookEvents.Terraria
                     }
                 }
             }
-
-            /// <summary>
-            /// Hook shape for the parameterless constructor of the event-args class, not of its
-            /// nested delegate. The instance being built is passed as self.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawMapIcons_PotionOfReturnAppearAfterUsePositionEventArgs self);
             /// <summary>
             /// orig comes first, and calling it runs the real constructor on self.
             /// </summary>
@@ -155,13 +133,13 @@ namespace On.HookEvents.Terraria
         /// This class is not partial, so every hook member for this event-args type has to be
         /// declared in this body and cannot be added from another file.
         /// </summary>
-        public static class DrawMapIcons_PotionOfReturnHomePositionEventArgs
+        public static partial class DrawMapIcons_PotionOfReturnHomePositionEventArgs
         {
             /// <summary>
             /// Holds the hooks for members of the nested OriginalMethodDelegate type, which is
             /// separate from the hooks on the event-args type itself.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// Same parameter shape as the arrival-point callback, but bound to the home-point
@@ -212,9 +190,6 @@ namespace On.HookEvents.Terraria
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HookEvents.Terraria.Main.DrawMapIcons_PotionOfReturnHomePositionEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Main.DrawMapIcons_PotionOfReturnHomePositionEventArgs.OriginalMethodDelegate).GetConstructor((global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), null, (new global::System.Type[] { typeof(object), typeof(nint) }), null), value);
                     }
                 }
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawMapIcons_PotionOfReturnHomePositionEventArgs.OriginalMethodDelegate self, System.Object @object, nint method);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_ctor(global::On.HookEvents.Terraria.Main.DrawMapIcons_PotionOfReturnHomePositionEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.DrawMapIcons_PotionOfReturnHomePositionEventArgs.OriginalMethodDelegate self, System.Object @object, nint method);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -256,12 +231,6 @@ namespace On.HookEvents.Terraria
                     }
                 }
             }
-
-            /// <summary>
-            /// self is the home-point event-args instance under construction.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawMapIcons_PotionOfReturnHomePositionEventArgs self);
 
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(global::On.HookEvents.Terraria.Main.DrawMapIcons_PotionOfReturnHomePositionEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.DrawMapIcons_PotionOfReturnHomePositionEventArgs self);

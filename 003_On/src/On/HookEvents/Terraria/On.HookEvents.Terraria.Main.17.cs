@@ -34,60 +34,10 @@ namespace On.HookEvents.Terraria
                         HookEndpointManager.Remove<hook_EndInvoke>(typeof(GameMain.LoadAccBackEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
                     }
                 }
-
-                /// <summary>
-                /// The @ prefix lets the async state parameter use the keyword object as its name.
-                /// EditorBrowsable Never keeps these delegates out of IntelliSense while leaving
-                /// them public, so handlers can still be typed against them.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, GameMain.LoadAccBackEventArgs.OriginalMethodDelegate self, int i, AsyncCallback callback, object @object);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, GameMain.LoadAccBackEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, GameMain.LoadAccBackEventArgs.OriginalMethodDelegate self, int i);
-
-                /// <summary>
-                /// Each hook_ delegate receives the matching orig_ delegate first. The original
-                /// body runs only if the hook calls orig, and the hook may alter arguments before
-                /// passing them on or skip the call entirely.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, GameMain.LoadAccBackEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                /// <summary>
-                /// Each orig_ delegate mirrors the target's signature with the instance made
-                /// explicit as the first parameter self. It has to stay in step with the game-side
-                /// member it stands for.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(GameMain.LoadAccBackEventArgs.OriginalMethodDelegate self, int i, AsyncCallback callback, object @object);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(GameMain.LoadAccBackEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(GameMain.LoadAccBackEventArgs.OriginalMethodDelegate self, int i);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(GameMain.LoadAccBackEventArgs.OriginalMethodDelegate self, object @object, nint method);
             }
-
-            /// <summary>
-            /// This hook_ctor covers the event-args type's own parameterless constructor. Its self
-            /// is the instance under construction, so fields set by the original body exist only
-            /// after orig returns.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, GameMain.LoadAccBackEventArgs self);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(GameMain.LoadAccBackEventArgs self);
         }
 
-        public static class LoadAccFrontEventArgs
+        public static partial class LoadAccFrontEventArgs
         {
             /// <summary>
             /// The reflection lookup runs on every add and every remove. Both accessors must
@@ -109,7 +59,7 @@ namespace On.HookEvents.Terraria
                 }
             }
 
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// Inside OriginalMethodDelegate, the name hook_ctor binds to the nested delegate
@@ -176,40 +126,10 @@ namespace On.HookEvents.Terraria
                         HookEndpointManager.Remove<hook_EndInvoke>(typeof(GameMain.LoadAccFrontEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
                     }
                 }
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, GameMain.LoadAccFrontEventArgs.OriginalMethodDelegate self, int i, AsyncCallback callback, object @object);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, GameMain.LoadAccFrontEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, GameMain.LoadAccFrontEventArgs.OriginalMethodDelegate self, int i);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, GameMain.LoadAccFrontEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(GameMain.LoadAccFrontEventArgs.OriginalMethodDelegate self, int i, AsyncCallback callback, object @object);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(GameMain.LoadAccFrontEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(GameMain.LoadAccFrontEventArgs.OriginalMethodDelegate self, int i);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(GameMain.LoadAccFrontEventArgs.OriginalMethodDelegate self, object @object, nint method);
             }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, GameMain.LoadAccFrontEventArgs self);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(GameMain.LoadAccFrontEventArgs self);
         }
 
-        public static class LoadAccShoesEventArgs
+        public static partial class LoadAccShoesEventArgs
         {
             /// <summary>
             /// Same pattern as the front accessory type: a parameterless constructor hook, and the
@@ -227,7 +147,7 @@ namespace On.HookEvents.Terraria
                 }
             }
 
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 public static event hook_ctor ctor
                 {
@@ -276,37 +196,7 @@ namespace On.HookEvents.Terraria
                         HookEndpointManager.Remove<hook_EndInvoke>(typeof(GameMain.LoadAccShoesEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
                     }
                 }
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, GameMain.LoadAccShoesEventArgs.OriginalMethodDelegate self, int i, AsyncCallback callback, object @object);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, GameMain.LoadAccShoesEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, GameMain.LoadAccShoesEventArgs.OriginalMethodDelegate self, int i);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, GameMain.LoadAccShoesEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(GameMain.LoadAccShoesEventArgs.OriginalMethodDelegate self, int i, AsyncCallback callback, object @object);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(GameMain.LoadAccShoesEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(GameMain.LoadAccShoesEventArgs.OriginalMethodDelegate self, int i);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(GameMain.LoadAccShoesEventArgs.OriginalMethodDelegate self, object @object, nint method);
             }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, GameMain.LoadAccShoesEventArgs self);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(GameMain.LoadAccShoesEventArgs self);
         }
 
         public static partial class LoadAccWaistEventArgs
@@ -376,24 +266,6 @@ namespace On.HookEvents.Terraria
                         HookEndpointManager.Remove<hook_EndInvoke>(typeof(GameMain.LoadAccWaistEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
                     }
                 }
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, GameMain.LoadAccWaistEventArgs.OriginalMethodDelegate self, int i, AsyncCallback callback, object @object);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, GameMain.LoadAccWaistEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, GameMain.LoadAccWaistEventArgs.OriginalMethodDelegate self, int i);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, GameMain.LoadAccWaistEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(GameMain.LoadAccWaistEventArgs.OriginalMethodDelegate self, int i, AsyncCallback callback, object @object);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(GameMain.LoadAccWaistEventArgs.OriginalMethodDelegate self, IAsyncResult result);
             }
         }
     }

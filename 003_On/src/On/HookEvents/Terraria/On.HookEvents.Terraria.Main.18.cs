@@ -19,19 +19,8 @@ namespace On.HookEvents.Terraria
             /// <summary>
             /// Hook endpoint manager events and generated delegates for the hook.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                /// <summary>
-                /// Delegate type for creating a hook for .ctor.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.SetBackgroundOffsetsEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                /// <summary>
-                /// Delegate type for detouring .ctor.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.SetBackgroundOffsetsEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
                 /// <summary>
                 /// Event for hooking .ctor.
@@ -60,18 +49,6 @@ namespace On.HookEvents.Terraria
                 }
 
                 /// <summary>
-                /// Delegate type for creating a hook for BeginInvoke.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.SetBackgroundOffsetsEventArgs.OriginalMethodDelegate self, int backgroundID, float backgroundTopMagicNumber, int pushBGTopHack, AsyncCallback callback, object @object);
-
-                /// <summary>
-                /// Delegate type for detouring BeginInvoke.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.SetBackgroundOffsetsEventArgs.OriginalMethodDelegate self, int backgroundID, float backgroundTopMagicNumber, int pushBGTopHack, AsyncCallback callback, object @object);
-
-                /// <summary>
                 /// Event for hooking BeginInvoke.
                 /// </summary>
                 public static event hook_BeginInvoke BeginInvoke
@@ -94,18 +71,6 @@ namespace On.HookEvents.Terraria
                         | global::System.Reflection.BindingFlags.NonPublic, null,
                         new Type[] { typeof(int), typeof(float), typeof(int), typeof(AsyncCallback), typeof(object) }, null), value);
                 }
-
-                /// <summary>
-                /// Delegate type for creating a hook for EndInvoke.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.SetBackgroundOffsetsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                /// <summary>
-                /// Delegate type for detouring EndInvoke.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.SetBackgroundOffsetsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
                 /// <summary>
                 /// Event for hooking EndInvoke.
@@ -132,18 +97,6 @@ namespace On.HookEvents.Terraria
                 }
 
                 /// <summary>
-                /// Delegate type for creating a hook for Invoke.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Main.SetBackgroundOffsetsEventArgs.OriginalMethodDelegate self, int backgroundID, float backgroundTopMagicNumber, int pushBGTopHack);
-
-                /// <summary>
-                /// Delegate type for detouring Invoke.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.SetBackgroundOffsetsEventArgs.OriginalMethodDelegate self, int backgroundID, float backgroundTopMagicNumber, int pushBGTopHack);
-
-                /// <summary>
                 /// Event for hooking Invoke.
                 /// </summary>
                 public static event hook_Invoke Invoke
@@ -168,35 +121,12 @@ namespace On.HookEvents.Terraria
                         new Type[] { typeof(int), typeof(float), typeof(int) }, null), value);
                 }
             }
-
-            /// <summary>
-            /// Delegate type for detouring .ctor.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.SetBackgroundOffsetsEventArgs self);
-
-            /// <summary>
-            /// Delegate type for creating a hook for .ctor.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.SetBackgroundOffsetsEventArgs self);
         }
         /// <summary>
         /// Hook endpoint manager events and generated delegates for the hook.
         /// </summary>
-        public static class DrawSurfaceBG_HallowEventArgs
+        public static partial class DrawSurfaceBG_HallowEventArgs
         {
-            /// <summary>
-            /// Delegate type for creating a hook for .ctor.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawSurfaceBG_HallowEventArgs self);
-
-            /// <summary>
-            /// Delegate type for detouring .ctor.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DrawSurfaceBG_HallowEventArgs self);
 
             /// <summary>
             /// Event for hooking .ctor.
@@ -223,19 +153,8 @@ namespace On.HookEvents.Terraria
             /// <summary>
             /// Hook endpoint manager events and generated delegates for the hook.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                /// <summary>
-                /// Delegate type for creating a hook for .ctor.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawSurfaceBG_HallowEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                /// <summary>
-                /// Delegate type for detouring .ctor.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DrawSurfaceBG_HallowEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
                 /// <summary>
                 /// Event for hooking .ctor.
@@ -260,18 +179,6 @@ namespace On.HookEvents.Terraria
                         | global::System.Reflection.BindingFlags.NonPublic, null,
                         new Type[] { typeof(object), typeof(nint) }, null), value);
                 }
-
-                /// <summary>
-                /// Delegate type for creating a hook for BeginInvoke.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.DrawSurfaceBG_HallowEventArgs.OriginalMethodDelegate self, float backgroundTopMagicNumber, float bgGlobalScaleMultiplier, int pushBGTopHack, int[] bgTexIndexes, AsyncCallback callback, object @object);
-
-                /// <summary>
-                /// Delegate type for detouring BeginInvoke.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DrawSurfaceBG_HallowEventArgs.OriginalMethodDelegate self, float backgroundTopMagicNumber, float bgGlobalScaleMultiplier, int pushBGTopHack, int[] bgTexIndexes, AsyncCallback callback, object @object);
 
                 /// <summary>
                 /// Event for hooking BeginInvoke.
@@ -300,18 +207,6 @@ namespace On.HookEvents.Terraria
                 }
 
                 /// <summary>
-                /// Delegate type for creating a hook for EndInvoke.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.DrawSurfaceBG_HallowEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                /// <summary>
-                /// Delegate type for detouring EndInvoke.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.DrawSurfaceBG_HallowEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                /// <summary>
                 /// Event for hooking EndInvoke.
                 /// </summary>
                 public static event hook_EndInvoke EndInvoke
@@ -332,18 +227,6 @@ namespace On.HookEvents.Terraria
                         | global::System.Reflection.BindingFlags.NonPublic, null,
                         new Type[] { typeof(global::System.IAsyncResult) }, null), value);
                 }
-
-                /// <summary>
-                /// Delegate type for creating a hook for Invoke.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Main.DrawSurfaceBG_HallowEventArgs.OriginalMethodDelegate self, float backgroundTopMagicNumber, float bgGlobalScaleMultiplier, int pushBGTopHack, int[] bgTexIndexes);
-
-                /// <summary>
-                /// Delegate type for detouring Invoke.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.DrawSurfaceBG_HallowEventArgs.OriginalMethodDelegate self, float backgroundTopMagicNumber, float bgGlobalScaleMultiplier, int pushBGTopHack, int[] bgTexIndexes);
 
                 /// <summary>
                 /// Event for hooking Invoke.
@@ -373,19 +256,8 @@ namespace On.HookEvents.Terraria
         /// <summary>
         /// Hook endpoint manager events and generated delegates for the hook.
         /// </summary>
-        public static class DrawSurfaceBG_GoodEvilDesertEventArgs
+        public static partial class DrawSurfaceBG_GoodEvilDesertEventArgs
         {
-            /// <summary>
-            /// Delegate type for creating a hook for .ctor.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawSurfaceBG_GoodEvilDesertEventArgs self);
-
-            /// <summary>
-            /// Delegate type for detouring .ctor.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DrawSurfaceBG_GoodEvilDesertEventArgs self);
 
             /// <summary>
             /// Event for hooking .ctor.
@@ -412,19 +284,8 @@ namespace On.HookEvents.Terraria
             /// <summary>
             /// Hook endpoint manager events and generated delegates for the hook.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                /// <summary>
-                /// Delegate type for creating a hook for .ctor.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawSurfaceBG_GoodEvilDesertEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                /// <summary>
-                /// Delegate type for detouring .ctor.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DrawSurfaceBG_GoodEvilDesertEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
                 /// <summary>
                 /// Event for hooking .ctor.
@@ -448,18 +309,6 @@ namespace On.HookEvents.Terraria
                         | global::System.Reflection.BindingFlags.NonPublic, null,
                         new Type[] { typeof(object), typeof(nint) }, null), value);
                 }
-
-                /// <summary>
-                /// Delegate type for creating a hook for BeginInvoke.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.DrawSurfaceBG_GoodEvilDesertEventArgs.OriginalMethodDelegate self, float backgroundTopMagicNumber, float bgGlobalScaleMultiplier, int pushBGTopHack, int layerIndex, AsyncCallback callback, object @object);
-
-                /// <summary>
-                /// Delegate type for detouring BeginInvoke.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DrawSurfaceBG_GoodEvilDesertEventArgs.OriginalMethodDelegate self, float backgroundTopMagicNumber, float bgGlobalScaleMultiplier, int pushBGTopHack, int layerIndex, AsyncCallback callback, object @object);
 
                 /// <summary>
                 /// Event for hooking BeginInvoke.
@@ -486,18 +335,6 @@ namespace On.HookEvents.Terraria
                 }
 
                 /// <summary>
-                /// Delegate type for creating a hook for EndInvoke.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.DrawSurfaceBG_GoodEvilDesertEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                /// <summary>
-                /// Delegate type for detouring EndInvoke.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.DrawSurfaceBG_GoodEvilDesertEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                /// <summary>
                 /// Event for hooking EndInvoke.
                 /// </summary>
                 public static event hook_EndInvoke EndInvoke
@@ -518,18 +355,6 @@ namespace On.HookEvents.Terraria
                         | global::System.Reflection.BindingFlags.NonPublic, null,
                         new Type[] { typeof(global::System.IAsyncResult) }, null), value);
                 }
-
-                /// <summary>
-                /// Delegate type for creating a hook for Invoke.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Main.DrawSurfaceBG_GoodEvilDesertEventArgs.OriginalMethodDelegate self, float backgroundTopMagicNumber, float bgGlobalScaleMultiplier, int pushBGTopHack, int layerIndex);
-
-                /// <summary>
-                /// Delegate type for detouring Invoke.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.DrawSurfaceBG_GoodEvilDesertEventArgs.OriginalMethodDelegate self, float backgroundTopMagicNumber, float bgGlobalScaleMultiplier, int pushBGTopHack, int layerIndex);
 
                 /// <summary>
                 /// Event for hooking Invoke.

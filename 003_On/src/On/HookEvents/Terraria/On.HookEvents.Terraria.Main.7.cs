@@ -41,7 +41,7 @@ namespace On.HookEvents.Terraria
     /// simple name Main binds to the enclosing static class rather than the real one. That is why
     /// every hooked type is written with global::HookEvents.Terraria.
     /// </summary>
-    public static class IsFastForwardingTimeEventArgs
+    public static partial class IsFastForwardingTimeEventArgs
     {
         /// <summary>
         /// This static event has custom accessors and no backing field, so C# does not allow it to
@@ -66,7 +66,7 @@ namespace On.HookEvents.Terraria
         /// constructor, Invoke, BeginInvoke and EndInvoke. It stays separate from the outer event
         /// so that hooking the event-args constructor does not touch the delegate it carries.
         /// </summary>
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             public static event Main.IsFastForwardingTimeEventArgs.OriginalMethodDelegate.hook_ctor ctor
             {
@@ -111,15 +111,6 @@ namespace On.HookEvents.Terraria
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate bool hook_EndInvoke(Main.IsFastForwardingTimeEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.IsFastForwardingTimeEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
             /// <summary>
-            /// The hook receives orig first and self second. The original Invoke runs only if the
-            /// hook calls orig(self). The bool the hook returns is what the caller sees, so a hook
-            /// can replace the result without calling orig at all.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate bool hook_Invoke(Main.IsFastForwardingTimeEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.IsFastForwardingTimeEventArgs.OriginalMethodDelegate self);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(Main.IsFastForwardingTimeEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.IsFastForwardingTimeEventArgs.OriginalMethodDelegate self, object @object, nint method);
-            /// <summary>
             /// Each orig delegate mirrors the target method with self added as the first parameter,
             /// because every hooked member is an instance member.
             /// </summary>
@@ -127,32 +118,14 @@ namespace On.HookEvents.Terraria
             public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.IsFastForwardingTimeEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate bool orig_EndInvoke(global::HookEvents.Terraria.Main.IsFastForwardingTimeEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate bool orig_Invoke(global::HookEvents.Terraria.Main.IsFastForwardingTimeEventArgs.OriginalMethodDelegate self);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.IsFastForwardingTimeEventArgs.OriginalMethodDelegate self, object @object, nint method);
         }
-
-        /// <summary>
-        /// The constructor has no parameters, so the hook gets only orig and self. Code placed
-        /// after the call to orig(self) sees the object with the original constructor body already
-        /// run. Code placed before that call sees it uninitialised.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(Main.IsFastForwardingTimeEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.IsFastForwardingTimeEventArgs self);
-        /// <summary>
-        /// This is the signature of orig as passed to hook_ctor. Calling it is the only way for a
-        /// hook to run the original constructor.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::HookEvents.Terraria.Main.IsFastForwardingTimeEventArgs self);
     }
 
     /// <summary>
     /// This class has the same layout as the fast-forwarding one. Only the Invoke and EndInvoke
     /// return types differ: void here, bool there.
     /// </summary>
-    public static class SundialingEventArgs
+    public static partial class SundialingEventArgs
     {
         public static event Main.SundialingEventArgs.hook_ctor ctor
         {
@@ -162,7 +135,7 @@ namespace On.HookEvents.Terraria
             remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Main.SundialingEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.Main.SundialingEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value); }
         }
 
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             public static event Main.SundialingEventArgs.OriginalMethodDelegate.hook_ctor ctor
             {
@@ -184,44 +157,14 @@ namespace On.HookEvents.Terraria
                 add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Main.SundialingEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.SundialingEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value); }
                 remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Main.SundialingEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.SundialingEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value); }
             }
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::System.IAsyncResult hook_BeginInvoke(Main.SundialingEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.SundialingEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-            /// <summary>
-            /// EndInvoke returns void here, so a hook can observe the call, or skip it by not
-            /// calling orig. It has no result to replace.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_EndInvoke(Main.SundialingEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.SundialingEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-            /// <summary>
-            /// Invoke returns void for sundial use, so a hook controls only whether and when
-            /// orig(self) runs, plus any work done around that call.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_Invoke(Main.SundialingEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.SundialingEventArgs.OriginalMethodDelegate self);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(Main.SundialingEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.SundialingEventArgs.OriginalMethodDelegate self, object @object, nint method);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.SundialingEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.SundialingEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_Invoke(global::HookEvents.Terraria.Main.SundialingEventArgs.OriginalMethodDelegate self);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.SundialingEventArgs.OriginalMethodDelegate self, object @object, nint method);
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(Main.SundialingEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.SundialingEventArgs self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::HookEvents.Terraria.Main.SundialingEventArgs self);
     }
 
     /// <summary>
     /// The moondial class matches the sundial class member for member, including the void Invoke
     /// and EndInvoke. Any change to one usually needs the same change in the other.
     /// </summary>
-    public static class MoondialingEventArgs
+    public static partial class MoondialingEventArgs
     {
         public static event Main.MoondialingEventArgs.hook_ctor ctor
         {
@@ -231,7 +174,7 @@ namespace On.HookEvents.Terraria
             remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Main.MoondialingEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.Main.MoondialingEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value); }
         }
 
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             public static event Main.MoondialingEventArgs.OriginalMethodDelegate.hook_ctor ctor
             {
@@ -258,28 +201,11 @@ namespace On.HookEvents.Terraria
             public delegate global::System.IAsyncResult hook_BeginInvoke(Main.MoondialingEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.MoondialingEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_EndInvoke(Main.MoondialingEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.MoondialingEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-            /// <summary>
-            /// As with the sundial hook, nothing is returned. Leaving out the orig(self) call skips
-            /// the original body entirely.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_Invoke(Main.MoondialingEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.MoondialingEventArgs.OriginalMethodDelegate self);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(Main.MoondialingEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.MoondialingEventArgs.OriginalMethodDelegate self, object @object, nint method);
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.MoondialingEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.MoondialingEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_Invoke(global::HookEvents.Terraria.Main.MoondialingEventArgs.OriginalMethodDelegate self);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.MoondialingEventArgs.OriginalMethodDelegate self, object @object, nint method);
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(Main.MoondialingEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.MoondialingEventArgs self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::HookEvents.Terraria.Main.MoondialingEventArgs self);
     }
 
     public static partial class UpdateTimeRateEventArgs

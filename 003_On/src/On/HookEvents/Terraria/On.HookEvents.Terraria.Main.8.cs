@@ -13,43 +13,6 @@ namespace On.HookEvents.Terraria {
         public static partial class UpdateUIStatesEventArgs {
 
             public static partial class OriginalMethodDelegate {
-                /// <summary>
-                /// Each orig_ signature is the hooked member's signature with the instance
-                /// prepended as self. That is how the detour hands the receiving object to a static
-                /// handler.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.UpdateUIStatesEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <summary>
-                /// The hook receives orig first. Calling it runs the original constructor and any
-                /// hooks attached before this one. Skipping it means the original body never runs
-                /// for that construction.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.UpdateUIStatesEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Main.UpdateUIStatesEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.GameTime gameTime);
-                /// <summary>
-                /// The handler decides what GameTime the original sees. It can forward gameTime
-                /// unchanged, substitute another value, or not call orig at all.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.UpdateUIStatesEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.GameTime gameTime);
-
-                /// <summary>
-                /// The async pair follows the delegate Begin/End pattern: the delegate's own
-                /// argument first, then the completion callback and a caller-supplied state object.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.UpdateUIStatesEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.GameTime gameTime, global::System.AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.UpdateUIStatesEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.GameTime gameTime, global::System.AsyncCallback callback, object @object);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.UpdateUIStatesEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.UpdateUIStatesEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
                 public static event hook_EndInvoke EndInvoke {
                     // The Type[] lists only the target's own parameters, not self or orig, so
                     // EndInvoke is found by its single IAsyncResult. If the target's signature
@@ -63,36 +26,19 @@ namespace On.HookEvents.Terraria {
                 }
 
             }
-
-            /// <summary>
-            /// self is the event-args object under construction. Its fields hold their default
-            /// values until orig has run the original constructor body.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.UpdateUIStatesEventArgs self);
-            /// <summary>
-            /// A handler can act before or after calling orig. Code placed after orig sees the
-            /// fully constructed instance.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.UpdateUIStatesEventArgs self);
         }
         /// <summary>
         /// Hook points for the DoDebugFunctions event-args type. The nested class targets the
         /// callback delegate type, and the members at this level target the event-args object
         /// itself.
         /// </summary>
-        public static class DoDebugFunctionsEventArgs {
+        public static partial class DoDebugFunctionsEventArgs {
 
             /// <summary>
             /// Hooks here attach to the delegate type's construction, synchronous invocation and
             /// async begin/end. Each is a separate detour target.
             /// </summary>
-            public static class OriginalMethodDelegate {
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.DoDebugFunctionsEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DoDebugFunctionsEventArgs.OriginalMethodDelegate self, object @object, nint method);
+            public static partial class OriginalMethodDelegate {
                 public static event hook_ctor ctor {
                     // The (object, nint) pair is the runtime delegate constructor: the target
                     // instance and a native pointer to the method being bound. This hook runs each
@@ -100,22 +46,12 @@ namespace On.HookEvents.Terraria {
                     add => Add((MethodBase)typeof(global::HookEvents.Terraria.Main.DoDebugFunctionsEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]{typeof(object), typeof(nint)}, null), value);
                     remove => Remove((MethodBase)typeof(global::HookEvents.Terraria.Main.DoDebugFunctionsEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]{typeof(object), typeof(nint)}, null), value);
                 }
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Main.DoDebugFunctionsEventArgs.OriginalMethodDelegate self);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.DoDebugFunctionsEventArgs.OriginalMethodDelegate self);
                 public static event hook_Invoke Invoke {
                     // This Invoke takes no arguments, so the lookup passes an empty Type[]. The
                     // UpdateUIStates delegate differs because its Invoke carries a GameTime.
                     add => Add((MethodBase)typeof(global::HookEvents.Terraria.Main.DoDebugFunctionsEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]{}, null), value);
                     remove => Remove((MethodBase)typeof(global::HookEvents.Terraria.Main.DoDebugFunctionsEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]{}, null), value);
                 }
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.DoDebugFunctionsEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DoDebugFunctionsEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
                 public static event hook_BeginInvoke BeginInvoke {
                     // BeginInvoke takes the delegate's own parameters followed by the callback and
                     // the state object. Here there are none of the former, so only AsyncCallback
@@ -123,11 +59,6 @@ namespace On.HookEvents.Terraria {
                     add => Add((MethodBase)typeof(global::HookEvents.Terraria.Main.DoDebugFunctionsEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]{typeof(global::System.AsyncCallback), typeof(object)}, null), value);
                     remove => Remove((MethodBase)typeof(global::HookEvents.Terraria.Main.DoDebugFunctionsEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]{typeof(global::System.AsyncCallback), typeof(object)}, null), value);
                 }
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.DoDebugFunctionsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.DoDebugFunctionsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
                 public static event hook_EndInvoke EndInvoke {
                     // EndInvoke is matched by the IAsyncResult it receives. The result a handler
                     // passes on to orig has to be one produced by the matching BeginInvoke.
@@ -136,11 +67,6 @@ namespace On.HookEvents.Terraria {
                 }
 
             }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.DoDebugFunctionsEventArgs self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DoDebugFunctionsEventArgs self);
             public static event hook_ctor ctor {
                 // An empty Type[] selects only the parameterless constructor. Another constructor
                 // overload would need its own event with its own parameter list.
@@ -220,23 +146,14 @@ namespace On.HookEvents.Terraria {
                     add => Add((MethodBase)typeof(global::HookEvents.Terraria.Main.PreUpdateAllProjectilesEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]{typeof(object), typeof(nint)}, null), value);
                     remove => Remove((MethodBase)typeof(global::HookEvents.Terraria.Main.PreUpdateAllProjectilesEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]{typeof(object), typeof(nint)}, null), value);
                 }
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.PreUpdateAllProjectilesEventArgs.OriginalMethodDelegate self);
                 public static event hook_Invoke Invoke {
                     add => Add((MethodBase)typeof(global::HookEvents.Terraria.Main.PreUpdateAllProjectilesEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]{}, null), value);
                     remove => Remove((MethodBase)typeof(global::HookEvents.Terraria.Main.PreUpdateAllProjectilesEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]{}, null), value);
                 }
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.PreUpdateAllProjectilesEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
                 public static event hook_BeginInvoke BeginInvoke {
                     add => Add((MethodBase)typeof(global::HookEvents.Terraria.Main.PreUpdateAllProjectilesEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]{typeof(global::System.AsyncCallback), typeof(object)}, null), value);
                     remove => Remove((MethodBase)typeof(global::HookEvents.Terraria.Main.PreUpdateAllProjectilesEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]{typeof(global::System.AsyncCallback), typeof(object)}, null), value);
                 }
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.PreUpdateAllProjectilesEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
                 public static event hook_EndInvoke EndInvoke {
                     // Add and remove repeat the identical reflection lookup. Both must keep the
                     // same name, flags and types to stay paired.

@@ -12,12 +12,6 @@ namespace On.HookEvents.Terraria
         public static partial class DrawSurfaceBG_DrawChangeOverlayEventArgs
         {
             /// <summary>
-            /// This type is hidden from IntelliSense. Callers are expected to subscribe through the
-            /// ctor event rather than name this delegate type.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DrawSurfaceBG_DrawChangeOverlayEventArgs self);
-            /// <summary>
             /// Each add and remove repeats the reflection lookup, so every subscription pays that
             /// cost again.
             /// </summary>
@@ -41,42 +35,8 @@ namespace On.HookEvents.Terraria
             /// These nested members mirror the members of the delegate type OriginalMethodDelegate:
             /// its constructor, Invoke, BeginInvoke and EndInvoke.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                /// <summary>
-                /// hook_ delegates take the orig delegate first, then the instance, then the
-                /// target's own parameters. orig_ delegates are the same list without the leading
-                /// orig. A hook that never calls orig skips the original member entirely.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(
-                    orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DrawSurfaceBG_DrawChangeOverlayEventArgs.OriginalMethodDelegate self,
-                    int backgroundAreaId, global::System.AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.DrawSurfaceBG_DrawChangeOverlayEventArgs.OriginalMethodDelegate self,
-                    global::System.IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.DrawSurfaceBG_DrawChangeOverlayEventArgs.OriginalMethodDelegate self,
-                    int backgroundAreaId);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DrawSurfaceBG_DrawChangeOverlayEventArgs.OriginalMethodDelegate self,
-                    object @object, IntPtr method);
-                /// <summary>
-                /// The orig_ form is what a BeginInvoke hook receives as its first argument.
-                /// Calling it continues to the next hook or the original member.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.DrawSurfaceBG_DrawChangeOverlayEventArgs.OriginalMethodDelegate self,
-                    int backgroundAreaId, global::System.AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.DrawSurfaceBG_DrawChangeOverlayEventArgs.OriginalMethodDelegate self,
-                    global::System.IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Main.DrawSurfaceBG_DrawChangeOverlayEventArgs.OriginalMethodDelegate self,
-                    int backgroundAreaId);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawSurfaceBG_DrawChangeOverlayEventArgs.OriginalMethodDelegate self,
-                    object @object, IntPtr method);
                 public static event hook_ctor ctor
                 {
                     // (object, IntPtr) is the constructor shape every delegate type has: the
@@ -266,12 +226,8 @@ namespace On.HookEvents.Terraria
         /// distinct. A delegate instance of the desert hook_Invoke type cannot be added to the
         /// jungle event, although the same lambda or method group can be subscribed to each.
         /// </summary>
-        public static class DrawSurfaceBG_JungleEventArgs
+        public static partial class DrawSurfaceBG_JungleEventArgs
         {
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawSurfaceBG_JungleEventArgs self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DrawSurfaceBG_JungleEventArgs self);
             public static event hook_ctor ctor
             {
                 add => HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.Main.DrawSurfaceBG_JungleEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
@@ -282,37 +238,8 @@ namespace On.HookEvents.Terraria
                 }, null), value);
             }
 
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(
-                    orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DrawSurfaceBG_JungleEventArgs.OriginalMethodDelegate self,
-                    float backgroundTopMagicNumber, float bgGlobalScaleMultiplier, int pushBGTopHack,
-                    int[] bgTexIndexes, global::System.AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.DrawSurfaceBG_JungleEventArgs.OriginalMethodDelegate self,
-                    global::System.IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.DrawSurfaceBG_JungleEventArgs.OriginalMethodDelegate self,
-                    float backgroundTopMagicNumber, float bgGlobalScaleMultiplier, int pushBGTopHack,
-                    int[] bgTexIndexes);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DrawSurfaceBG_JungleEventArgs.OriginalMethodDelegate self,
-                    object @object, IntPtr method);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.DrawSurfaceBG_JungleEventArgs.OriginalMethodDelegate self,
-                    float backgroundTopMagicNumber, float bgGlobalScaleMultiplier, int pushBGTopHack,
-                    int[] bgTexIndexes, global::System.AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.DrawSurfaceBG_JungleEventArgs.OriginalMethodDelegate self,
-                    global::System.IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Main.DrawSurfaceBG_JungleEventArgs.OriginalMethodDelegate self,
-                    float backgroundTopMagicNumber, float bgGlobalScaleMultiplier, int pushBGTopHack,
-                    int[] bgTexIndexes);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawSurfaceBG_JungleEventArgs.OriginalMethodDelegate self,
-                    object @object, IntPtr method);
                 public static event hook_ctor ctor
                 {
                     // This has the same (object, IntPtr) delegate-constructor shape as the desert

@@ -7,9 +7,9 @@ namespace On.HookEvents.Terraria
 {
     public static partial class Main
     {
-        public static class DrawWhip_BoneWhipEventArgs
+        public static partial class DrawWhip_BoneWhipEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// nint is the same type as IntPtr in the other files, so this constructor has the
@@ -49,16 +49,6 @@ namespace On.HookEvents.Terraria
 
 
             }
-
-
-            /// <summary>
-            /// As in the other files, the args constructor is hooked apart from the nested
-            /// delegate's constructor.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public unsafe delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawWhip_BoneWhipEventArgs self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public unsafe delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DrawWhip_BoneWhipEventArgs self);
 
         }
     }

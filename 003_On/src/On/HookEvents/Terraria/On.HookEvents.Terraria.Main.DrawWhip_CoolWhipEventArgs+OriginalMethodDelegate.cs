@@ -7,9 +7,9 @@ namespace On.HookEvents.Terraria
 {
     public static partial class Main
     {
-        public static class DrawWhip_CoolWhipEventArgs
+        public static partial class DrawWhip_CoolWhipEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public unsafe delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawWhip_CoolWhipEventArgs.OriginalMethodDelegate self, object @object, nint method);
@@ -45,16 +45,6 @@ namespace On.HookEvents.Terraria
 
 
             }
-
-
-            /// <summary>
-            /// The args constructor takes no arguments, so its hooks differ only in what they run
-            /// around orig.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public unsafe delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawWhip_CoolWhipEventArgs self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public unsafe delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DrawWhip_CoolWhipEventArgs self);
 
         }
     }

@@ -11,15 +11,8 @@ public static partial class Main
   /// return BestiaryUnlockProgressReport. A hook must therefore return a report: either orig's
   /// result or one of its own.
   /// </summary>
-  public static class GetBestiaryProgressReportEventArgs
+  public static partial class GetBestiaryProgressReportEventArgs
   {
-    /// <summary>
-    /// self is the instance under construction, and its fields are unset until orig runs.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_ctor(global::HookEvents.Terraria.Main.GetBestiaryProgressReportEventArgs self);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.GetBestiaryProgressReportEventArgs self);
     /// <summary>
     /// Attaching runs the hook for every construction of GetBestiaryProgressReportEventArgs until
     /// the same delegate is removed.
@@ -32,36 +25,8 @@ public static partial class Main
       remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.GetBestiaryProgressReportEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, global::System.Type.EmptyTypes, null), (Delegate)value);
     }
 
-    public static class OriginalMethodDelegate
+    public static partial class OriginalMethodDelegate
     {
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public delegate void orig_ctor(global::HookEvents.Terraria.Main.GetBestiaryProgressReportEventArgs.OriginalMethodDelegate self, object? @object, nint method);
-      /// <summary>
-      /// orig_Invoke carries the report back out, so a hook that calls orig can inspect or replace
-      /// the value before returning it.
-      /// </summary>
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public delegate global::Terraria.GameContent.Bestiary.BestiaryUnlockProgressReport orig_Invoke(global::HookEvents.Terraria.Main.GetBestiaryProgressReportEventArgs.OriginalMethodDelegate self);
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.GetBestiaryProgressReportEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback? callback, object? @object);
-      /// <summary>
-      /// EndInvoke yields the same report type as Invoke, since it completes an asynchronous
-      /// Invoke.
-      /// </summary>
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public delegate global::Terraria.GameContent.Bestiary.BestiaryUnlockProgressReport orig_EndInvoke(global::HookEvents.Terraria.Main.GetBestiaryProgressReportEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.GetBestiaryProgressReportEventArgs.OriginalMethodDelegate self, object? @object, nint method);
-      /// <summary>
-      /// The hook's return value is what the caller of Invoke receives. Returning without calling
-      /// orig means the stored callback never runs.
-      /// </summary>
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public delegate global::Terraria.GameContent.Bestiary.BestiaryUnlockProgressReport hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.GetBestiaryProgressReportEventArgs.OriginalMethodDelegate self);
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.GetBestiaryProgressReportEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback? callback, object? @object);
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public delegate global::Terraria.GameContent.Bestiary.BestiaryUnlockProgressReport hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.GetBestiaryProgressReportEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
       public static event hook_ctor ctor
       {
         // The constructor lookup needs both parameter types in this order; (nint, object) would

@@ -7,36 +7,12 @@ public static partial class Main
 {
   public static partial class HandleMeteorFallEventArgs
   {
-    /// <summary>
-    /// The hidden attribute only keeps these delegate types out of IntelliSense lists; they stay
-    /// public, and code that names them still compiles.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_ctor(global::HookEvents.Terraria.Main.HandleMeteorFallEventArgs self);
-    /// <summary>
-    /// A hook receives orig first: calling orig(self) runs the constructor body, and not calling it
-    /// leaves the instance with default field values.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.HandleMeteorFallEventArgs self);
     public static partial class OriginalMethodDelegate
     {
-      /// <summary>
-      /// The (object, nint) pair is the constructor shape every delegate type has: the bound target
-      /// and a raw method pointer.
-      /// </summary>
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public delegate void orig_ctor(global::HookEvents.Terraria.Main.HandleMeteorFallEventArgs.OriginalMethodDelegate self, object @object, nint method);
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public delegate void orig_Invoke(global::HookEvents.Terraria.Main.HandleMeteorFallEventArgs.OriginalMethodDelegate self);
       [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
       public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.HandleMeteorFallEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
       [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
       public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.HandleMeteorFallEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.HandleMeteorFallEventArgs.OriginalMethodDelegate self, object @object, nint method);
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.HandleMeteorFallEventArgs.OriginalMethodDelegate self);
       [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
       public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.HandleMeteorFallEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
       [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

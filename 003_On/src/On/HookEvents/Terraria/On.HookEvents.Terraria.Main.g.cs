@@ -7,15 +7,7 @@ using System.ComponentModel;
 namespace On.HookEvents.Terraria {
     public static partial class Main {
         public static partial class UpdateBGVisibility_FrontLayerEventArgs {
-            public static class OriginalMethodDelegate {
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.UpdateBGVisibility_FrontLayerEventArgs.OriginalMethodDelegate self, System.Nullable<int> targetBiomeOverride, System.Nullable<float> transitionAmountOverride, System.AsyncCallback callback, System.Object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.UpdateBGVisibility_FrontLayerEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Main.UpdateBGVisibility_FrontLayerEventArgs.OriginalMethodDelegate self, System.Nullable<int> targetBiomeOverride, System.Nullable<float> transitionAmountOverride);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.UpdateBGVisibility_FrontLayerEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
+            public static partial class OriginalMethodDelegate {
 
                 public static event hook_ctor ctor {
                     add => HookEndpointManager.Add(typeof(global::HookEvents.Terraria.Main.UpdateBGVisibility_FrontLayerEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {typeof(System.Object), typeof(System.IntPtr)}, null), value);
@@ -33,54 +25,13 @@ namespace On.HookEvents.Terraria {
                     add => HookEndpointManager.Add(typeof(global::HookEvents.Terraria.Main.UpdateBGVisibility_FrontLayerEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {typeof(System.IAsyncResult)}, null), value);
                     remove => HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.Main.UpdateBGVisibility_FrontLayerEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {typeof(System.IAsyncResult)}, null), value);
                 }
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.UpdateBGVisibility_FrontLayerEventArgs.OriginalMethodDelegate self, System.Nullable<int> targetBiomeOverride, System.Nullable<float> transitionAmountOverride, System.AsyncCallback callback, System.Object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.UpdateBGVisibility_FrontLayerEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.UpdateBGVisibility_FrontLayerEventArgs.OriginalMethodDelegate self, System.Nullable<int> targetBiomeOverride, System.Nullable<float> transitionAmountOverride);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.UpdateBGVisibility_FrontLayerEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
             }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.UpdateBGVisibility_FrontLayerEventArgs self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.UpdateBGVisibility_FrontLayerEventArgs self);
         }
 
-        public static class UpdateBGVisibility_FrontLayer_IsDesertVariantSwapEventArgs
+        public static partial class UpdateBGVisibility_FrontLayer_IsDesertVariantSwapEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(
-                    global::HookEvents.Terraria.Main.UpdateBGVisibility_FrontLayer_IsDesertVariantSwapEventArgs.OriginalMethodDelegate self,
-                    int targetBiome,
-                    int originalBiome,
-                    System.AsyncCallback callback,
-                    System.Object @object
-                );
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool orig_EndInvoke(
-                    global::HookEvents.Terraria.Main.UpdateBGVisibility_FrontLayer_IsDesertVariantSwapEventArgs.OriginalMethodDelegate self,
-                    System.IAsyncResult result
-                );
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool orig_Invoke(
-                    global::HookEvents.Terraria.Main.UpdateBGVisibility_FrontLayer_IsDesertVariantSwapEventArgs.OriginalMethodDelegate self,
-                    int targetBiome,
-                    int originalBiome
-                );
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(
-                    global::HookEvents.Terraria.Main.UpdateBGVisibility_FrontLayer_IsDesertVariantSwapEventArgs.OriginalMethodDelegate self,
-                    System.Object @object,
-                    System.IntPtr method
-                );
 
                 public static event hook_ctor ctor
                 {
@@ -175,50 +126,7 @@ namespace On.HookEvents.Terraria {
                         value
                     );
                 }
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(
-                    orig_BeginInvoke orig,
-                    global::HookEvents.Terraria.Main.UpdateBGVisibility_FrontLayer_IsDesertVariantSwapEventArgs.OriginalMethodDelegate self,
-                    int targetBiome,
-                    int originalBiome,
-                    System.AsyncCallback callback,
-                    System.Object @object
-                );
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool hook_EndInvoke(
-                    orig_EndInvoke orig,
-                    global::HookEvents.Terraria.Main.UpdateBGVisibility_FrontLayer_IsDesertVariantSwapEventArgs.OriginalMethodDelegate self,
-                    System.IAsyncResult result
-                );
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool hook_Invoke(
-                    orig_Invoke orig,
-                    global::HookEvents.Terraria.Main.UpdateBGVisibility_FrontLayer_IsDesertVariantSwapEventArgs.OriginalMethodDelegate self,
-                    int targetBiome,
-                    int originalBiome
-                );
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(
-                    orig_ctor orig,
-                    global::HookEvents.Terraria.Main.UpdateBGVisibility_FrontLayer_IsDesertVariantSwapEventArgs.OriginalMethodDelegate self,
-                    System.Object @object,
-                    System.IntPtr method
-                );
             }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(
-                orig_ctor orig,
-                global::HookEvents.Terraria.Main.UpdateBGVisibility_FrontLayer_IsDesertVariantSwapEventArgs self
-            );
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(
-                global::HookEvents.Terraria.Main.UpdateBGVisibility_FrontLayer_IsDesertVariantSwapEventArgs self
-            );
 
             public static event hook_ctor ctor
             {
@@ -245,15 +153,7 @@ namespace On.HookEvents.Terraria {
 
 
         public static partial class UpdateBGVisibility_BackLayerEventArgs {
-            public static class OriginalMethodDelegate {
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.UpdateBGVisibility_BackLayerEventArgs.OriginalMethodDelegate self, System.Nullable<int> targetBiomeOverride, System.Nullable<float> transitionAmountOverride, System.AsyncCallback callback, System.Object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.UpdateBGVisibility_BackLayerEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Main.UpdateBGVisibility_BackLayerEventArgs.OriginalMethodDelegate self, System.Nullable<int> targetBiomeOverride, System.Nullable<float> transitionAmountOverride);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.UpdateBGVisibility_BackLayerEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
+            public static partial class OriginalMethodDelegate {
 
                 public static event hook_ctor ctor {
                     add => HookEndpointManager.Add(typeof(global::HookEvents.Terraria.Main.UpdateBGVisibility_BackLayerEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {typeof(System.Object), typeof(System.IntPtr)}, null), value);
@@ -271,14 +171,6 @@ namespace On.HookEvents.Terraria {
                     add => HookEndpointManager.Add(typeof(global::HookEvents.Terraria.Main.UpdateBGVisibility_BackLayerEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {typeof(System.IAsyncResult)}, null), value);
                     remove => HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.Main.UpdateBGVisibility_BackLayerEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {typeof(System.IAsyncResult)}, null), value);
                 }
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.UpdateBGVisibility_BackLayerEventArgs.OriginalMethodDelegate self, System.Nullable<int> targetBiomeOverride, System.Nullable<float> transitionAmountOverride, System.AsyncCallback callback, System.Object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.UpdateBGVisibility_BackLayerEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.UpdateBGVisibility_BackLayerEventArgs.OriginalMethodDelegate self, System.Nullable<int> targetBiomeOverride, System.Nullable<float> transitionAmountOverride);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.UpdateBGVisibility_BackLayerEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
             }
 
             public static event hook_ctor ctor {

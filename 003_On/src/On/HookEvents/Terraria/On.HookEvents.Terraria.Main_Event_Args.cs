@@ -33,7 +33,7 @@ namespace On.HookEvents.Terraria
             /// The compiler declares exactly four members on every delegate type: the constructor,
             /// Invoke, BeginInvoke and EndInvoke, so this set of events mirrors them.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// This hooks the constructor of the delegate type, not of the event-argument class
@@ -56,16 +56,6 @@ namespace On.HookEvents.Terraria
                     }
                 }
 
-                /// <summary>
-                /// EditorBrowsable(Never) only hides these delegates from completion lists. They
-                /// stay public and are still needed to write handler signatures.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawNPCDirect_QueenSlimeWingsEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DrawNPCDirect_QueenSlimeWingsEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
                 public static event hook_Invoke Invoke
                 {
                     add
@@ -81,22 +71,6 @@ namespace On.HookEvents.Terraria
                         MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Invoke>(typeof(global::HookEvents.Terraria.Main.DrawNPCDirect_QueenSlimeWingsEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Terraria.NPC), typeof(global::Microsoft.Xna.Framework.Graphics.SpriteBatch), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Color) }, null), value);
                     }
                 }
-
-                /// <summary>
-                /// This is the signature of the next step in the chain. Instance members are hooked
-                /// through static-shaped delegates, so the instance arrives explicitly as self
-                /// ahead of the declared parameters.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Main.DrawNPCDirect_QueenSlimeWingsEventArgs.OriginalMethodDelegate self, global::Terraria.NPC rCurrentNPC, global::Microsoft.Xna.Framework.Graphics.SpriteBatch mySpriteBatch, global::Microsoft.Xna.Framework.Vector2 screenPos, global::Microsoft.Xna.Framework.Vector2 drawCenter, global::Microsoft.Xna.Framework.Color originColor);
-
-                /// <summary>
-                /// A handler receives orig first and decides whether, when and with which arguments
-                /// to continue. Passing a changed screenPos or originColor to orig changes what the
-                /// original receives, and not calling orig skips it.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.DrawNPCDirect_QueenSlimeWingsEventArgs.OriginalMethodDelegate self, global::Terraria.NPC rCurrentNPC, global::Microsoft.Xna.Framework.Graphics.SpriteBatch mySpriteBatch, global::Microsoft.Xna.Framework.Vector2 screenPos, global::Microsoft.Xna.Framework.Vector2 drawCenter, global::Microsoft.Xna.Framework.Color originColor);
 
                 public static event hook_BeginInvoke BeginInvoke
                 {
@@ -149,7 +123,7 @@ namespace On.HookEvents.Terraria
         /// This class is not partial, so its constructor hook delegates are declared further down
         /// in this same class.
         /// </summary>
-        public static class DrawNPCEventArgs
+        public static partial class DrawNPCEventArgs
         {
             /// <summary>
             /// This attaches to the parameterless instance constructor of DrawNPCEventArgs, so
@@ -167,7 +141,7 @@ namespace On.HookEvents.Terraria
                 }
             }
 
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 public static event hook_ctor ctor
                 {
@@ -180,12 +154,6 @@ namespace On.HookEvents.Terraria
                         MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.Main.DrawNPCEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(nint) }, null), value);
                     }
                 }
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawNPCEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DrawNPCEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
                 public static event hook_Invoke Invoke
                 {
@@ -201,16 +169,6 @@ namespace On.HookEvents.Terraria
                         MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Invoke>(typeof(global::HookEvents.Terraria.Main.DrawNPCEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Terraria.NPC), typeof(bool) }, null), value);
                     }
                 }
-
-                /// <summary>
-                /// Parameter names here follow the declaration but play no part in binding; only
-                /// order and types do.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Main.DrawNPCEventArgs.OriginalMethodDelegate self, global::Terraria.NPC npc, bool behindTiles);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.DrawNPCEventArgs.OriginalMethodDelegate self, global::Terraria.NPC npc, bool behindTiles);
 
                 /// <summary>
                 /// This event follows the same pattern as the Invoke event, but its lookup array
@@ -256,20 +214,9 @@ namespace On.HookEvents.Terraria
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.DrawNPCEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
             }
-
-            /// <summary>
-            /// These are the constructor hook delegates for DrawNPCEventArgs itself. self is the
-            /// instance under construction, so code a handler runs before calling orig sees it
-            /// before the constructor body has run.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawNPCEventArgs self);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DrawNPCEventArgs self);
         }
 
-        public static class DrawNPCCheckAltEventArgs
+        public static partial class DrawNPCCheckAltEventArgs
         {
             public static event hook_ctor ctor
             {
@@ -290,7 +237,7 @@ namespace On.HookEvents.Terraria
             /// This class is the same four-member set as the other OriginalMethodDelegate classes,
             /// differing only in the Invoke parameter list.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 public static event hook_ctor ctor
                 {
@@ -303,12 +250,6 @@ namespace On.HookEvents.Terraria
                         MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.Main.DrawNPCCheckAltEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(nint) }, null), value);
                     }
                 }
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawNPCCheckAltEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DrawNPCCheckAltEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
                 public static event hook_Invoke Invoke
                 {
@@ -324,16 +265,6 @@ namespace On.HookEvents.Terraria
                     }
                 }
 
-                /// <summary>
-                /// Here n is the NPC handed to the original routine. A hook can act on it before or
-                /// after orig runs, depending on where it calls orig.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Main.DrawNPCCheckAltEventArgs.OriginalMethodDelegate self, global::Terraria.NPC n);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.DrawNPCCheckAltEventArgs.OriginalMethodDelegate self, global::Terraria.NPC n);
-
                 public static event hook_BeginInvoke BeginInvoke
                 {
                     add
@@ -346,12 +277,6 @@ namespace On.HookEvents.Terraria
                     }
                 }
 
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.DrawNPCCheckAltEventArgs.OriginalMethodDelegate self, global::Terraria.NPC n, global::System.AsyncCallback callback, object @object);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DrawNPCCheckAltEventArgs.OriginalMethodDelegate self, global::Terraria.NPC n, global::System.AsyncCallback callback, object @object);
-
                 public static event hook_EndInvoke EndInvoke
                 {
                     add
@@ -363,25 +288,7 @@ namespace On.HookEvents.Terraria
                         MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.DrawNPCCheckAltEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value);
                     }
                 }
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.DrawNPCCheckAltEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.DrawNPCCheckAltEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
             }
-
-            /// <summary>
-            /// These are declared after OriginalMethodDelegate but resolved by name, so the ctor
-            /// event at the top of this class binds to these delegates. It does not bind to the
-            /// same-named ones nested inside OriginalMethodDelegate, which are not in scope out
-            /// here.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawNPCCheckAltEventArgs self);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DrawNPCCheckAltEventArgs self);
         }
     }
 }

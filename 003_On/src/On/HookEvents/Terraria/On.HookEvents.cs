@@ -6,12 +6,6 @@ namespace On.HookEvents.Terraria
         {
             public static partial class OriginalMethodDelegate
             {
-                /// <summary>
-                /// Matches the target's signature with the instance passed explicitly first. A
-                /// handler receives a delegate of this shape so it can run the wrapped routine.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Main.DoUpdate_F8_ToggleNetDiagnosticsEventArgs.OriginalMethodDelegate self);
 
                 /// <summary>
                 /// Mirrors the runtime delegate constructor: a target object and a native method
@@ -28,25 +22,19 @@ namespace On.HookEvents.Terraria
             /// </summary>
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(global::On.HookEvents.Terraria.Main.DoUpdate_F8_ToggleNetDiagnosticsEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.DoUpdate_F8_ToggleNetDiagnosticsEventArgs self);
-            /// <summary>
-            /// The constructor takes only the instance. This is why hook_ctor above passes nothing
-            /// but self along with orig.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.DoUpdate_F8_ToggleNetDiagnosticsEventArgs self);
         }
         /// <summary>
         /// Each nested class groups the hook/orig pairs for one wrapped event-args type. The name
         /// of each hook_ member is paired with the orig_ member of the same suffix in the same
         /// scope.
         /// </summary>
-        public static class DoUpdate_F9_ToggleLightingEventArgs
+        public static partial class DoUpdate_F9_ToggleLightingEventArgs
         {
             /// <summary>
             /// Hooks the members of the event-args' own delegate type: its constructor, Invoke, and
             /// the BeginInvoke/EndInvoke pair that every delegate type declares.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// Wraps the asynchronous half of the delegate pattern. The IAsyncResult returned
@@ -87,11 +75,6 @@ namespace On.HookEvents.Terraria
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.DoUpdate_F9_ToggleLightingEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
                 /// <summary>
-                /// Signature of the original parameterless Invoke, with self made explicit.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Main.DoUpdate_F9_ToggleLightingEventArgs.OriginalMethodDelegate self);
-                /// <summary>
                 /// Signature of the original delegate constructor. A hook must forward both the
                 /// object and the IntPtr so the delegate binds to the intended method.
                 /// </summary>
@@ -105,16 +88,14 @@ namespace On.HookEvents.Terraria
             /// </summary>
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(global::On.HookEvents.Terraria.Main.DoUpdate_F9_ToggleLightingEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.DoUpdate_F9_ToggleLightingEventArgs self);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.DoUpdate_F9_ToggleLightingEventArgs self);
         }
         /// <summary>
         /// Same layout as the lighting toggle: delegate-member hooks nested under
         /// OriginalMethodDelegate, and constructor hooks for the args type beside them.
         /// </summary>
-        public static class DoUpdate_HandleChatEventArgs
+        public static partial class DoUpdate_HandleChatEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// Asynchronous start of the chat-handling delegate. It takes no parameters beyond
@@ -155,9 +136,9 @@ namespace On.HookEvents.Terraria
         /// <summary>
         /// Input-handling hooks, shaped the same as the chat hooks.
         /// </summary>
-        public static class DoUpdate_HandleInputEventArgs
+        public static partial class DoUpdate_HandleInputEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.Main.DoUpdate_HandleInputEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DoUpdate_HandleInputEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
@@ -190,9 +171,9 @@ namespace On.HookEvents.Terraria
         /// <summary>
         /// Hooks for the update step used while paused, in the same parameterless shape.
         /// </summary>
-        public static class DoUpdate_WhilePausedEventArgs
+        public static partial class DoUpdate_WhilePausedEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.Main.DoUpdate_WhilePausedEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DoUpdate_WhilePausedEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
@@ -226,9 +207,9 @@ namespace On.HookEvents.Terraria
         /// Drawing hooks. Unlike the update steps, the delegate here carries a parameter, which
         /// appears in Invoke and BeginInvoke but not in EndInvoke.
         /// </summary>
-        public static class DrawBGEventArgs
+        public static partial class DrawBGEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// parentSpriteBatchBeginner sits between self and the async callback. The standard
@@ -238,12 +219,6 @@ namespace On.HookEvents.Terraria
                 public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.Main.DrawBGEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DrawBGEventArgs.OriginalMethodDelegate self, global::Terraria.DataStructures.SpriteBatchBeginner parentSpriteBatchBeginner, global::System.AsyncCallback callback, object @object);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_EndInvoke(global::On.HookEvents.Terraria.Main.DrawBGEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.DrawBGEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                /// <summary>
-                /// The handler must forward parentSpriteBatchBeginner to orig, or pass a
-                /// substitute, since the original draw receives only what orig is given.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(global::On.HookEvents.Terraria.Main.DrawBGEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.DrawBGEventArgs.OriginalMethodDelegate self, global::Terraria.DataStructures.SpriteBatchBeginner parentSpriteBatchBeginner);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_ctor(global::On.HookEvents.Terraria.Main.DrawBGEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.DrawBGEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
 
@@ -255,27 +230,17 @@ namespace On.HookEvents.Terraria
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.DrawBGEventArgs.OriginalMethodDelegate self, global::Terraria.DataStructures.SpriteBatchBeginner parentSpriteBatchBeginner, global::System.AsyncCallback callback, object @object);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.DrawBGEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                /// <summary>
-                /// Original Invoke, taking the sprite-batch beginner after self.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Main.DrawBGEventArgs.OriginalMethodDelegate self, global::Terraria.DataStructures.SpriteBatchBeginner parentSpriteBatchBeginner);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawBGEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
             }
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(global::On.HookEvents.Terraria.Main.DrawBGEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.DrawBGEventArgs self);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawBGEventArgs self);
         }
         /// <summary>
         /// The wrapped routine takes a single Int32 style value. It flows through Invoke and
         /// BeginInvoke and is absent from EndInvoke, which only needs the IAsyncResult.
         /// </summary>
-        public static class DrawBG_HandleBackgroundTransitionEventArgs
+        public static partial class DrawBG_HandleBackgroundTransitionEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.Main.DrawBG_HandleBackgroundTransitionEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DrawBG_HandleBackgroundTransitionEventArgs.OriginalMethodDelegate self, global::System.Int32 newBackgroundStyle, global::System.AsyncCallback callback, object @object);
@@ -299,19 +264,14 @@ namespace On.HookEvents.Terraria
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawBG_HandleBackgroundTransitionEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
             }
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(global::On.HookEvents.Terraria.Main.DrawBG_HandleBackgroundTransitionEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.DrawBG_HandleBackgroundTransitionEventArgs self);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawBG_HandleBackgroundTransitionEventArgs self);
         }
         /// <summary>
         /// Wraps a routine with one required and two optional arguments. The Nullable types let a
         /// caller pass no value for desiredBG2 or transitionAmountOverride.
         /// </summary>
-        public static class DrawBG_ModifyBGFarBackLayerAlphaEventArgs
+        public static partial class DrawBG_ModifyBGFarBackLayerAlphaEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// Parameter order in BeginInvoke is self, the routine's three arguments, then
@@ -346,15 +306,13 @@ namespace On.HookEvents.Terraria
 
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(global::On.HookEvents.Terraria.Main.DrawBG_ModifyBGFarBackLayerAlphaEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.DrawBG_ModifyBGFarBackLayerAlphaEventArgs self);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawBG_ModifyBGFarBackLayerAlphaEventArgs self);
         }
         /// <summary>
         /// Parameterless drawing delegate, with the same hook set as the update steps.
         /// </summary>
-        public static class DrawBackGoreEventArgs
+        public static partial class DrawBackGoreEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.Main.DrawBackGoreEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DrawBackGoreEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
@@ -368,59 +326,12 @@ namespace On.HookEvents.Terraria
                 public delegate void hook_Invoke(global::On.HookEvents.Terraria.Main.DrawBackGoreEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.DrawBackGoreEventArgs.OriginalMethodDelegate self);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_ctor(global::On.HookEvents.Terraria.Main.DrawBackGoreEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.DrawBackGoreEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.DrawBackGoreEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.DrawBackGoreEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Main.DrawBackGoreEventArgs.OriginalMethodDelegate self);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawBackGoreEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
             }
 
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(global::On.HookEvents.Terraria.Main.DrawBackGoreEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.DrawBackGoreEventArgs self);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawBackGoreEventArgs self);
-        }
-        public static partial class DrawBackgroundBlackFillEventArgs
-        {
-            /// <summary>
-            /// Delegate-member hooks for the black-fill drawing routine, with the same four
-            /// hook/orig pairs as the others.
-            /// </summary>
-            public static class OriginalMethodDelegate
-            {
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.Main.DrawBackgroundBlackFillEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DrawBackgroundBlackFillEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(global::On.HookEvents.Terraria.Main.DrawBackgroundBlackFillEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.DrawBackgroundBlackFillEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                /// <summary>
-                /// As with the other parameterless delegates, the handler controls whether orig
-                /// runs.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(global::On.HookEvents.Terraria.Main.DrawBackgroundBlackFillEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.DrawBackgroundBlackFillEventArgs.OriginalMethodDelegate self);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(global::On.HookEvents.Terraria.Main.DrawBackgroundBlackFillEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.DrawBackgroundBlackFillEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.DrawBackgroundBlackFillEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.DrawBackgroundBlackFillEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Main.DrawBackgroundBlackFillEventArgs.OriginalMethodDelegate self);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawBackgroundBlackFillEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
-            }
-
-            /// <summary>
-            /// Constructor hook for the black-fill event-args. It refers to the orig_ctor name in
-            /// this class's scope.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(global::On.HookEvents.Terraria.Main.DrawBackgroundBlackFillEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.DrawBackgroundBlackFillEventArgs self);
         }
     }
 }

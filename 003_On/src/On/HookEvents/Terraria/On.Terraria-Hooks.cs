@@ -2,88 +2,12 @@ namespace On.HookEvents.Terraria;
 
 public static partial class Main
 {
-    public static partial class TryingToBulkCraftEventArgs
-    {
-        public static partial class OriginalMethodDelegate
-        {
-            /// <summary>
-            /// The object argument is the caller's async state. It is handed back through
-            /// IAsyncResult.AsyncState.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.TryingToBulkCraftEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
-
-            /// <summary>
-            /// EndInvoke yields the same bool as Invoke, so a hook on it can alter the result of an
-            /// asynchronous call.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate bool orig_EndInvoke(global::HookEvents.Terraria.Main.TryingToBulkCraftEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-
-            /// <summary>
-            /// The original call shape with self made explicit as the first parameter. The hook
-            /// receives a delegate of this type as orig and calls it to run the original Invoke.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate bool orig_Invoke(global::HookEvents.Terraria.Main.TryingToBulkCraftEventArgs.OriginalMethodDelegate self);
-
-            /// <summary>
-            /// Matches the delegate's own (object, IntPtr) constructor: the target instance and the
-            /// method pointer.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.TryingToBulkCraftEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
-
-
-            /// <summary>
-            /// A BeginInvoke hook receives the callback and state unchanged. It may wrap them
-            /// before passing them to orig.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate System.IAsyncResult hook_BeginInvoke(global::HookEvents.Terraria.Main.TryingToBulkCraftEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.TryingToBulkCraftEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
-
-            /// <summary>
-            /// The hook must return the bool that EndInvoke yields, either from orig or a
-            /// replacement.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate bool hook_EndInvoke(global::HookEvents.Terraria.Main.TryingToBulkCraftEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.TryingToBulkCraftEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-
-            /// <summary>
-            /// The hook must return a bool. Returning without calling orig replaces the original
-            /// result entirely. Calling orig and returning something else overrides it.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate bool hook_Invoke(global::HookEvents.Terraria.Main.TryingToBulkCraftEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.TryingToBulkCraftEventArgs.OriginalMethodDelegate self);
-
-            /// <summary>
-            /// A hook on delegate construction can inspect or replace the target and pointer before
-            /// passing them to orig.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(global::HookEvents.Terraria.Main.TryingToBulkCraftEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.TryingToBulkCraftEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
-        }
-
-        /// <summary>
-        /// The original-call shape of the parameterless constructor of the bulk-craft event args.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::HookEvents.Terraria.Main.TryingToBulkCraftEventArgs self);
-
-        /// <summary>
-        /// A constructor hook receives orig and the new instance. If it does not call orig, the
-        /// original constructor body does not run, and fields it would set keep their default
-        /// values.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(global::HookEvents.Terraria.Main.TryingToBulkCraftEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.TryingToBulkCraftEventArgs self);
-    }
 
     /// <summary>
     /// Exposes the event-args constructor as an attachable event, together with hooks for its
     /// delegate type.
     /// </summary>
-    public static class HoverOverCraftingItemButtonEventArgs
+    public static partial class HoverOverCraftingItemButtonEventArgs
     {
         /// <summary>
         /// Attaching detours the parameterless constructor of the event-args type, so every
@@ -107,60 +31,8 @@ public static partial class Main
         /// constructor, Invoke, BeginInvoke and EndInvoke. Each one can be attached or detached on
         /// its own.
         /// </summary>
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
-            /// <summary>
-            /// recipeIndex precedes the callback and state, as in Invoke.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.HoverOverCraftingItemButtonEventArgs.OriginalMethodDelegate self, int recipeIndex, System.AsyncCallback callback, object @object);
-
-            /// <summary>
-            /// EndInvoke returns nothing here, as Invoke does.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.HoverOverCraftingItemButtonEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-
-            /// <summary>
-            /// Invoke returns void, so the matching hook cannot change a result. It can only run
-            /// code around orig or skip it.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_Invoke(global::HookEvents.Terraria.Main.HoverOverCraftingItemButtonEventArgs.OriginalMethodDelegate self, int recipeIndex);
-
-            /// <summary>
-            /// The delegate constructor shape: the target object and the method pointer.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.HoverOverCraftingItemButtonEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
-
-
-            /// <summary>
-            /// Its parameters mirror orig_BeginInvoke with orig added in front.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate System.IAsyncResult hook_BeginInvoke(global::HookEvents.Terraria.Main.HoverOverCraftingItemButtonEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.HoverOverCraftingItemButtonEventArgs.OriginalMethodDelegate self, int recipeIndex, System.AsyncCallback callback, object @object);
-
-            /// <summary>
-            /// Hooking EndInvoke runs when the caller collects an asynchronous call, not when it
-            /// starts.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_EndInvoke(global::HookEvents.Terraria.Main.HoverOverCraftingItemButtonEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.HoverOverCraftingItemButtonEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-
-            /// <summary>
-            /// recipeIndex can be changed before it is passed to orig. The original then sees the
-            /// altered index.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_Invoke(global::HookEvents.Terraria.Main.HoverOverCraftingItemButtonEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.HoverOverCraftingItemButtonEventArgs.OriginalMethodDelegate self, int recipeIndex);
-
-            /// <summary>
-            /// orig must be called for the delegate to be bound. Skipping it leaves the delegate
-            /// without a target method.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(global::HookEvents.Terraria.Main.HoverOverCraftingItemButtonEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.HoverOverCraftingItemButtonEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
 
             /// <summary>
             /// Runs the handler whenever a delegate of this type is constructed, not only when it
@@ -210,26 +82,12 @@ public static partial class Main
                 remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.HoverOverCraftingItemButtonEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.Default | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new[] { typeof(System.IAsyncResult) }, null), value);
             }
         }
-
-        /// <summary>
-        /// The constructor shape with only self, since the event-args constructor takes no
-        /// arguments.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::HookEvents.Terraria.Main.HoverOverCraftingItemButtonEventArgs self);
-
-        /// <summary>
-        /// The object is already allocated when the hook runs. Calling orig first lets the hook
-        /// read the fields the constructor sets. Calling it last lets the hook act before them.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(global::HookEvents.Terraria.Main.HoverOverCraftingItemButtonEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.HoverOverCraftingItemButtonEventArgs self);
     }
 
     /// <summary>
     /// Same layout as the hover class. The delegate here takes a Recipe and returns bool.
     /// </summary>
-    public static class CursorHasSpaceToCraftRecipeEventArgs
+    public static partial class CursorHasSpaceToCraftRecipeEventArgs
     {
         public static event hook_ctor ctor
         {
@@ -243,59 +101,8 @@ public static partial class Main
         /// The same set of hook points as for the hover delegate, keyed on a Recipe parameter
         /// instead of an int.
         /// </summary>
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
-            /// <summary>
-            /// The Recipe comes before the callback and state, matching the Invoke parameter order.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.CursorHasSpaceToCraftRecipeEventArgs.OriginalMethodDelegate self, global::Terraria.Recipe currentRecipe, System.AsyncCallback callback, object @object);
-
-            /// <summary>
-            /// The object returned by BeginInvoke must be passed here unchanged to collect the
-            /// bool.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate bool orig_EndInvoke(global::HookEvents.Terraria.Main.CursorHasSpaceToCraftRecipeEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-
-            /// <summary>
-            /// The original call shape for a bool-returning check on a Recipe.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate bool orig_Invoke(global::HookEvents.Terraria.Main.CursorHasSpaceToCraftRecipeEventArgs.OriginalMethodDelegate self, global::Terraria.Recipe currentRecipe);
-
-            /// <summary>
-            /// The target and method pointer that bind this delegate.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.CursorHasSpaceToCraftRecipeEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
-
-
-            /// <summary>
-            /// The hook sits between the caller and BeginInvoke. Whatever IAsyncResult it returns
-            /// is what the caller later passes to EndInvoke.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate System.IAsyncResult hook_BeginInvoke(global::HookEvents.Terraria.Main.CursorHasSpaceToCraftRecipeEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.CursorHasSpaceToCraftRecipeEventArgs.OriginalMethodDelegate self, global::Terraria.Recipe currentRecipe, System.AsyncCallback callback, object @object);
-
-            /// <summary>
-            /// The IAsyncResult comes from BeginInvoke on the same delegate.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate bool hook_EndInvoke(global::HookEvents.Terraria.Main.CursorHasSpaceToCraftRecipeEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.CursorHasSpaceToCraftRecipeEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-
-            /// <summary>
-            /// currentRecipe can be swapped before calling orig. The bool returned here is what the
-            /// caller receives.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate bool hook_Invoke(global::HookEvents.Terraria.Main.CursorHasSpaceToCraftRecipeEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.CursorHasSpaceToCraftRecipeEventArgs.OriginalMethodDelegate self, global::Terraria.Recipe currentRecipe);
-
-            /// <summary>
-            /// Same shape as the other delegate-constructor hooks, with orig first.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(global::HookEvents.Terraria.Main.CursorHasSpaceToCraftRecipeEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.CursorHasSpaceToCraftRecipeEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
 
             /// <summary>
             /// Hooks delegate creation for this type. The (object, IntPtr) array must match in add
@@ -342,19 +149,6 @@ public static partial class Main
                 remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.CursorHasSpaceToCraftRecipeEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.Default | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new[] { typeof(System.IAsyncResult) }, null), value);
             }
         }
-
-        /// <summary>
-        /// The parameterless event-args constructor, with self explicit.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::HookEvents.Terraria.Main.CursorHasSpaceToCraftRecipeEventArgs self);
-
-        /// <summary>
-        /// This follows the same rule as the other constructor hooks. Skipping orig leaves the
-        /// instance as the runtime allocated it.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(global::HookEvents.Terraria.Main.CursorHasSpaceToCraftRecipeEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.CursorHasSpaceToCraftRecipeEventArgs self);
     }
 
     public static partial class TryAllowingToCraftRecipeEventArgs
@@ -371,13 +165,6 @@ public static partial class Main
 
         public static partial class OriginalMethodDelegate
         {
-            /// <summary>
-            /// movedAnItemToAllowCrafting is passed by reference. A hook must hand the same ref on
-            /// to orig, or the caller never sees what the original method writes to it. A hook may
-            /// also set it itself, after orig returns, to change what the caller reads.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate System.IAsyncResult hook_BeginInvoke(global::HookEvents.Terraria.Main.TryAllowingToCraftRecipeEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.TryAllowingToCraftRecipeEventArgs.OriginalMethodDelegate self, global::Terraria.Recipe currentRecipe, bool tryFittingItemInInventoryToAllowCrafting, ref bool movedAnItemToAllowCrafting, System.AsyncCallback callback, object @object);
 
 
             /// <summary>

@@ -4,11 +4,6 @@ namespace On.HookEvents.Terraria
   {
     public static partial class TryPlayingCreditsRollEventArgs
     {
-      /// <summary>
-      /// The EditorBrowsable attribute only hides this from editor completion. The type stays
-      /// public and can still be named directly in code.
-      /// </summary>
-      [global::System.ComponentModel.EditorBrowsable( global::System.ComponentModel.EditorBrowsableState.Never )] public delegate void orig_ctor( global::HookEvents.Terraria.Main.TryPlayingCreditsRollEventArgs self );
 
       /// <summary>
       /// A hook receives orig and self. Calling orig(self) runs the wrapped constructor body.
@@ -19,14 +14,8 @@ namespace On.HookEvents.Terraria
       /// These hooks target the delegate type nested in the event-args class. They are separate
       /// from any hook on the args class itself, and adding one does not add the other.
       /// </summary>
-      public static class OriginalMethodDelegate
+      public static partial class OriginalMethodDelegate
       {
-        /// <summary>
-        /// Matches the shape of every delegate constructor: the target object (null for a static
-        /// method) and the entry point as nint. A hook here runs each time an
-        /// OriginalMethodDelegate instance is created, not each time one is called.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable( global::System.ComponentModel.EditorBrowsableState.Never )] public delegate void orig_ctor( global::HookEvents.Terraria.Main.TryPlayingCreditsRollEventArgs.OriginalMethodDelegate self, object @object, nint method );
         [global::System.ComponentModel.EditorBrowsable( global::System.ComponentModel.EditorBrowsableState.Never )] public delegate void hook_ctor( global::On.HookEvents.Terraria.Main.TryPlayingCreditsRollEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.TryPlayingCreditsRollEventArgs.OriginalMethodDelegate self, object @object, nint method );
         /// <summary>
         /// The event is static, so a handler added here applies to every instance in the process
@@ -51,11 +40,6 @@ namespace On.HookEvents.Terraria
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HookEvents.Terraria.Main.TryPlayingCreditsRollEventArgs.OriginalMethodDelegate.hook_ctor>( typeof( global::HookEvents.Terraria.Main.TryPlayingCreditsRollEventArgs.OriginalMethodDelegate).GetConstructor( global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(object), typeof(nint)], null), value );
           }
         }
-        /// <summary>
-        /// The delegate takes no arguments beyond self and returns nothing. The hook wraps every
-        /// call made through it.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable( global::System.ComponentModel.EditorBrowsableState.Never )] public delegate void orig_Invoke( global::HookEvents.Terraria.Main.TryPlayingCreditsRollEventArgs.OriginalMethodDelegate self );
         /// <summary>
         /// If a hook skips orig, the call through the delegate does nothing.
         /// </summary>
@@ -118,9 +102,8 @@ namespace On.HookEvents.Terraria
     /// Hooks for the pause-check args class and its nested delegate. The delegate's Invoke returns
     /// bool, unlike the other classes in this file.
     /// </summary>
-    public static class CanPauseGameEventArgs
+    public static partial class CanPauseGameEventArgs
     {
-      [global::System.ComponentModel.EditorBrowsable( global::System.ComponentModel.EditorBrowsableState.Never )] public delegate void orig_ctor( global::HookEvents.Terraria.Main.CanPauseGameEventArgs self );
 
       [global::System.ComponentModel.EditorBrowsable( global::System.ComponentModel.EditorBrowsableState.Never )] public delegate void hook_ctor( global::On.HookEvents.Terraria.Main.CanPauseGameEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.CanPauseGameEventArgs self );
       /// <summary>
@@ -141,13 +124,8 @@ namespace On.HookEvents.Terraria
           global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HookEvents.Terraria.Main.CanPauseGameEventArgs.hook_ctor>( typeof( global::HookEvents.Terraria.Main.CanPauseGameEventArgs).GetConstructor( global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [], null), value );
         }
       }
-      public static class OriginalMethodDelegate
+      public static partial class OriginalMethodDelegate
       {
-        /// <summary>
-        /// Same delegate-constructor shape as the other nested delegates: a target object and an
-        /// entry point as nint.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable( global::System.ComponentModel.EditorBrowsableState.Never )] public delegate void orig_ctor( global::HookEvents.Terraria.Main.CanPauseGameEventArgs.OriginalMethodDelegate self, object @object, nint method );
         [global::System.ComponentModel.EditorBrowsable( global::System.ComponentModel.EditorBrowsableState.Never )] public delegate void hook_ctor( global::On.HookEvents.Terraria.Main.CanPauseGameEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.CanPauseGameEventArgs.OriginalMethodDelegate self, object @object, nint method );
         public static event global::On.HookEvents.Terraria.Main.CanPauseGameEventArgs.OriginalMethodDelegate.hook_ctor ctor
         {
@@ -160,10 +138,6 @@ namespace On.HookEvents.Terraria
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HookEvents.Terraria.Main.CanPauseGameEventArgs.OriginalMethodDelegate.hook_ctor>( typeof( global::HookEvents.Terraria.Main.CanPauseGameEventArgs.OriginalMethodDelegate).GetConstructor( global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(object), typeof(nint)], null), value );
           }
         }
-        /// <summary>
-        /// Invoke returns bool here, so the original result passes back through orig.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable( global::System.ComponentModel.EditorBrowsableState.Never )] public delegate bool orig_Invoke( global::HookEvents.Terraria.Main.CanPauseGameEventArgs.OriginalMethodDelegate self );
         /// <summary>
         /// A hook must return a value itself. Returning orig(self) keeps the original answer.
         /// Returning a constant overrides it for every caller, whether or not orig ran.
@@ -182,11 +156,6 @@ namespace On.HookEvents.Terraria
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HookEvents.Terraria.Main.CanPauseGameEventArgs.OriginalMethodDelegate.hook_Invoke>( typeof( global::HookEvents.Terraria.Main.CanPauseGameEventArgs.OriginalMethodDelegate).GetMethod( "Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [], null), value );
           }
         }
-        /// <summary>
-        /// The BeginInvoke shape is the same as for the void delegates. The bool result comes back
-        /// only through EndInvoke.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable( global::System.ComponentModel.EditorBrowsableState.Never )] public delegate global::System.IAsyncResult orig_BeginInvoke( global::HookEvents.Terraria.Main.CanPauseGameEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object );
         [global::System.ComponentModel.EditorBrowsable( global::System.ComponentModel.EditorBrowsableState.Never )] public delegate global::System.IAsyncResult hook_BeginInvoke( global::On.HookEvents.Terraria.Main.CanPauseGameEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.CanPauseGameEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object );
         public static event global::On.HookEvents.Terraria.Main.CanPauseGameEventArgs.OriginalMethodDelegate.hook_BeginInvoke BeginInvoke
         {
@@ -199,11 +168,6 @@ namespace On.HookEvents.Terraria
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HookEvents.Terraria.Main.CanPauseGameEventArgs.OriginalMethodDelegate.hook_BeginInvoke>( typeof( global::HookEvents.Terraria.Main.CanPauseGameEventArgs.OriginalMethodDelegate).GetMethod( "BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(global::System.AsyncCallback), typeof(object)], null), value );
           }
         }
-        /// <summary>
-        /// EndInvoke returns bool to mirror Invoke's result. A hook that returns without calling
-        /// orig has to supply that bool itself.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable( global::System.ComponentModel.EditorBrowsableState.Never )] public delegate bool orig_EndInvoke( global::HookEvents.Terraria.Main.CanPauseGameEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result );
         [global::System.ComponentModel.EditorBrowsable( global::System.ComponentModel.EditorBrowsableState.Never )] public delegate bool hook_EndInvoke( global::On.HookEvents.Terraria.Main.CanPauseGameEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.CanPauseGameEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result );
         public static event global::On.HookEvents.Terraria.Main.CanPauseGameEventArgs.OriginalMethodDelegate.hook_EndInvoke EndInvoke
         {
@@ -223,11 +187,8 @@ namespace On.HookEvents.Terraria
     /// Hooks for the paused-update args class and its nested delegate. The layout is the same as
     /// the pause check, but Invoke returns void.
     /// </summary>
-    public static class DoUpdate_WhilePausedEventArgs
+    public static partial class DoUpdate_WhilePausedEventArgs
     {
-      [global::System.ComponentModel.EditorBrowsable( global::System.ComponentModel.EditorBrowsableState.Never )] public delegate void orig_ctor( global::HookEvents.Terraria.Main.DoUpdate_WhilePausedEventArgs self );
-
-      [global::System.ComponentModel.EditorBrowsable( global::System.ComponentModel.EditorBrowsableState.Never )] public delegate void hook_ctor( global::On.HookEvents.Terraria.Main.DoUpdate_WhilePausedEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.DoUpdate_WhilePausedEventArgs self );
       /// <summary>
       /// Wraps the args class's parameterless constructor. Constructors that take arguments are not
       /// covered.
@@ -244,14 +205,8 @@ namespace On.HookEvents.Terraria
           global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HookEvents.Terraria.Main.DoUpdate_WhilePausedEventArgs.hook_ctor>( typeof( global::HookEvents.Terraria.Main.DoUpdate_WhilePausedEventArgs).GetConstructor( global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [], null), value );
         }
       }
-      public static class OriginalMethodDelegate
+      public static partial class OriginalMethodDelegate
       {
-        /// <summary>
-        /// A hook on this constructor sees the target object and entry point before the delegate
-        /// exists. It can change them before passing them to orig.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable( global::System.ComponentModel.EditorBrowsableState.Never )] public delegate void orig_ctor( global::HookEvents.Terraria.Main.DoUpdate_WhilePausedEventArgs.OriginalMethodDelegate self, object @object, nint method );
-        [global::System.ComponentModel.EditorBrowsable( global::System.ComponentModel.EditorBrowsableState.Never )] public delegate void hook_ctor( global::On.HookEvents.Terraria.Main.DoUpdate_WhilePausedEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.DoUpdate_WhilePausedEventArgs.OriginalMethodDelegate self, object @object, nint method );
         public static event global::On.HookEvents.Terraria.Main.DoUpdate_WhilePausedEventArgs.OriginalMethodDelegate.hook_ctor ctor
         {
           add
@@ -263,14 +218,6 @@ namespace On.HookEvents.Terraria
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HookEvents.Terraria.Main.DoUpdate_WhilePausedEventArgs.OriginalMethodDelegate.hook_ctor>( typeof( global::HookEvents.Terraria.Main.DoUpdate_WhilePausedEventArgs.OriginalMethodDelegate).GetConstructor( global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(object), typeof(nint)], null), value );
           }
         }
-        /// <summary>
-        /// Invoke takes no arguments beyond self and returns void.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable( global::System.ComponentModel.EditorBrowsableState.Never )] public delegate void orig_Invoke( global::HookEvents.Terraria.Main.DoUpdate_WhilePausedEventArgs.OriginalMethodDelegate self );
-        /// <summary>
-        /// Skipping orig turns the paused update call into a no-op for that invocation.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable( global::System.ComponentModel.EditorBrowsableState.Never )] public delegate void hook_Invoke( global::On.HookEvents.Terraria.Main.DoUpdate_WhilePausedEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.DoUpdate_WhilePausedEventArgs.OriginalMethodDelegate self );
         public static event global::On.HookEvents.Terraria.Main.DoUpdate_WhilePausedEventArgs.OriginalMethodDelegate.hook_Invoke Invoke
         {
           add
@@ -283,12 +230,6 @@ namespace On.HookEvents.Terraria
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HookEvents.Terraria.Main.DoUpdate_WhilePausedEventArgs.OriginalMethodDelegate.hook_Invoke>( typeof( global::HookEvents.Terraria.Main.DoUpdate_WhilePausedEventArgs.OriginalMethodDelegate).GetMethod( "Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [], null), value );
           }
         }
-        /// <summary>
-        /// This takes the callback and state object only, since the delegate has no parameters of
-        /// its own.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable( global::System.ComponentModel.EditorBrowsableState.Never )] public delegate global::System.IAsyncResult orig_BeginInvoke( global::HookEvents.Terraria.Main.DoUpdate_WhilePausedEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object );
-        [global::System.ComponentModel.EditorBrowsable( global::System.ComponentModel.EditorBrowsableState.Never )] public delegate global::System.IAsyncResult hook_BeginInvoke( global::On.HookEvents.Terraria.Main.DoUpdate_WhilePausedEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DoUpdate_WhilePausedEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object );
         public static event global::On.HookEvents.Terraria.Main.DoUpdate_WhilePausedEventArgs.OriginalMethodDelegate.hook_BeginInvoke BeginInvoke
         {
           add
@@ -300,11 +241,6 @@ namespace On.HookEvents.Terraria
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HookEvents.Terraria.Main.DoUpdate_WhilePausedEventArgs.OriginalMethodDelegate.hook_BeginInvoke>( typeof( global::HookEvents.Terraria.Main.DoUpdate_WhilePausedEventArgs.OriginalMethodDelegate).GetMethod( "BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(global::System.AsyncCallback), typeof(object)], null), value );
           }
         }
-        /// <summary>
-        /// The IAsyncResult passed in is the one BeginInvoke returned.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable( global::System.ComponentModel.EditorBrowsableState.Never )] public delegate void orig_EndInvoke( global::HookEvents.Terraria.Main.DoUpdate_WhilePausedEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result );
-        [global::System.ComponentModel.EditorBrowsable( global::System.ComponentModel.EditorBrowsableState.Never )] public delegate void hook_EndInvoke( global::On.HookEvents.Terraria.Main.DoUpdate_WhilePausedEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.DoUpdate_WhilePausedEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result );
         public static event global::On.HookEvents.Terraria.Main.DoUpdate_WhilePausedEventArgs.OriginalMethodDelegate.hook_EndInvoke EndInvoke
         {
           add

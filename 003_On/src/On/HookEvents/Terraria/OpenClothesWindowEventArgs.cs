@@ -15,22 +15,15 @@ namespace On.HookEvents.Terraria
         /// <summary>
         /// Provides access to the <see cref="global::HookEvents.Terraria.Main.OpenClothesWindowEventArgs" /> class.
         /// </summary>
-        public static class OpenClothesWindowEventArgs
+        public static partial class OpenClothesWindowEventArgs
         {
             #region OriginalMethodDelegate
 
                 /// <summary>
                 /// Provides access to the <see cref="global::HookEvents.Terraria.Main.OpenClothesWindowEventArgs.OriginalMethodDelegate" /> class.
                 /// </summary>
-                public static class OriginalMethodDelegate 
+                public static partial class OriginalMethodDelegate 
                 {
-
-                    /// <summary>
-                    /// Delegate constructors always receive the target object and a native method
-                    /// pointer. The instance under construction comes first as self.
-                    /// </summary>
-                    [EditorBrowsable(EditorBrowsableState.Never)]
-                    public delegate void orig_ctor(global::HookEvents.Terraria.Main.OpenClothesWindowEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
                     /// <summary>
                     /// The method that is called when the internal constructor is overridden.
                     /// </summary>
@@ -56,13 +49,6 @@ namespace On.HookEvents.Terraria
                         // constructor that was hooked.
                         remove => HookEndpointManager.Remove<global::On.HookEvents.Terraria.Main.OpenClothesWindowEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Main.OpenClothesWindowEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(object), typeof(System.IntPtr) }, null), value);
                     }
-
-                    /// <summary>
-                    /// Invoke returns void, so a handler has no result to supply. Not calling orig
-                    /// just skips the original call.
-                    /// </summary>
-                    [EditorBrowsable(EditorBrowsableState.Never)]
-                    public delegate void orig_Invoke(global::HookEvents.Terraria.Main.OpenClothesWindowEventArgs.OriginalMethodDelegate self);
                     /// <summary>
                     /// orig is the next link in the chain, ending at the original Invoke.
                     /// </summary>
@@ -77,30 +63,12 @@ namespace On.HookEvents.Terraria
                         // method.
                         remove => HookEndpointManager.Remove<global::On.HookEvents.Terraria.Main.OpenClothesWindowEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.Main.OpenClothesWindowEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
                     }
-
-                    /// <summary>
-                    /// BeginInvoke places Invoke's parameters first (none here), then the
-                    /// AsyncCallback and a state object.
-                    /// </summary>
-                    [EditorBrowsable(EditorBrowsableState.Never)]
-                    public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.OpenClothesWindowEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
-                    [EditorBrowsable(EditorBrowsableState.Never)]
-                    public delegate System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.Main.OpenClothesWindowEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.OpenClothesWindowEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
                     public static event global::On.HookEvents.Terraria.Main.OpenClothesWindowEventArgs.OriginalMethodDelegate.hook_BeginInvoke BeginInvoke
                     {
                         // The type list must keep that order: AsyncCallback, then object.
                         add => HookEndpointManager.Add<global::On.HookEvents.Terraria.Main.OpenClothesWindowEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.OpenClothesWindowEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(System.AsyncCallback), typeof(object) }, null), value);
                         remove => HookEndpointManager.Remove<global::On.HookEvents.Terraria.Main.OpenClothesWindowEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.OpenClothesWindowEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(System.AsyncCallback), typeof(object) }, null), value);
                     }
-
-                    /// <summary>
-                    /// EndInvoke has a void result because Invoke has one. Its only input is the
-                    /// IAsyncResult from BeginInvoke.
-                    /// </summary>
-                    [EditorBrowsable(EditorBrowsableState.Never)]
-                    public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.OpenClothesWindowEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-                    [EditorBrowsable(EditorBrowsableState.Never)]
-                    public delegate void hook_EndInvoke(global::On.HookEvents.Terraria.Main.OpenClothesWindowEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.OpenClothesWindowEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
                     public static event global::On.HookEvents.Terraria.Main.OpenClothesWindowEventArgs.OriginalMethodDelegate.hook_EndInvoke EndInvoke
                     {
                         // The single IAsyncResult type selects EndInvoke; add and remove must
@@ -111,14 +79,7 @@ namespace On.HookEvents.Terraria
 
 
                 }
-            #endregion
-
-            /// <summary>
-            /// These delegates describe the parameterless constructor of the event-args class, with
-            /// the new instance as self.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.OpenClothesWindowEventArgs self);
+#endregion
             /// <summary>
             /// The method that is called when the internal constructor is overridden.
             /// </summary>

@@ -99,44 +99,9 @@ namespace On.HookEvents.Terraria
                             value);
                     }
                 }
-
-                #pragma warning disable RCS1139 // Add summary element to documentation comment
-                #pragma warning disable NS1004 // Incorrect hook arguments ordering. Delegate 'hook', Makes an original call: 'orig'
-                #pragma warning disable NS1005 // Incorrect "Self" argument order. Delegate 'hook', Makes an original call: 'orig'
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawWhip_FireWhipEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
-                /// <summary>
-                /// orig comes before self, the order the warnings disabled above would flag.
-                /// Calling orig runs the original constructor.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DrawWhip_FireWhipEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.DrawWhip_FireWhipEventArgs.OriginalMethodDelegate self, global::Terraria.Projectile proj, System.Collections.Generic.List<Microsoft.Xna.Framework.Vector2> controlPoints, global::System.AsyncCallback callback, System.Object @object);
-                /// <summary>
-                /// The IAsyncResult returned here is the value later handed to EndInvoke.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DrawWhip_FireWhipEventArgs.OriginalMethodDelegate self, global::Terraria.Projectile proj, System.Collections.Generic.List<Microsoft.Xna.Framework.Vector2> controlPoints, global::System.AsyncCallback callback, System.Object @object);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate Microsoft.Xna.Framework.Vector2 orig_EndInvoke(global::HookEvents.Terraria.Main.DrawWhip_FireWhipEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-                /// <summary>
-                /// The returned Vector2 replaces the result seen by the caller of EndInvoke.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate Microsoft.Xna.Framework.Vector2 hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.DrawWhip_FireWhipEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate Microsoft.Xna.Framework.Vector2 orig_Invoke(global::HookEvents.Terraria.Main.DrawWhip_FireWhipEventArgs.OriginalMethodDelegate self, global::Terraria.Projectile proj, System.Collections.Generic.List<Microsoft.Xna.Framework.Vector2> controlPoints);
-                /// <summary>
-                /// The returned Vector2 is what the caller of Invoke receives. A hook may alter
-                /// proj or controlPoints before passing them to orig.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate Microsoft.Xna.Framework.Vector2 hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.DrawWhip_FireWhipEventArgs.OriginalMethodDelegate self, global::Terraria.Projectile proj, System.Collections.Generic.List<Microsoft.Xna.Framework.Vector2> controlPoints);
+#pragma warning disable RCS1139 // Add summary element to documentation comment
+#pragma warning disable NS1004 // Incorrect hook arguments ordering. Delegate 'hook', Makes an original call: 'orig'
+#pragma warning disable NS1005 // Incorrect "Self" argument order. Delegate 'hook', Makes an original call: 'orig'
 
                 #pragma warning restore RCS1139 // Add summary element to documentation comment
                 #pragma warning restore NS1004 // Incorrect hook arguments ordering. Delegate 'hook', Makes an original call: 'orig'

@@ -126,14 +126,6 @@ namespace On.HookEvents.Terraria
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.QueueMainThreadActionEventArgs.OriginalMethodDelegate self, global::System.Action action, global::System.AsyncCallback callback, global::System.Object @object);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.QueueMainThreadActionEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                /// <summary>
-                /// orig_Invoke is the continuation a handler calls. Its parameters are
-                /// hook_Invoke's without the leading orig.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Main.QueueMainThreadActionEventArgs.OriginalMethodDelegate self, global::System.Action action);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.Main.QueueMainThreadActionEventArgs.OriginalMethodDelegate self, global::System.Object @object, global::System.IntPtr method);
             }
             /// <summary>
@@ -142,8 +134,6 @@ namespace On.HookEvents.Terraria
             /// </summary>
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(global::On.HookEvents.Terraria.Main.QueueMainThreadActionEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.QueueMainThreadActionEventArgs self);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.QueueMainThreadActionEventArgs self);
         }
     }
 }

@@ -12,16 +12,8 @@ namespace On.HookEvents.Terraria
     /// <summary>
     /// This class is not partial, so all of its hooks must be declared in this body.
     /// </summary>
-    public static class SetDisplayModeEventArgs
+    public static partial class SetDisplayModeEventArgs
     {
-        /// <summary>
-        /// The instance arrives already allocated, but the constructor body runs only inside orig.
-        /// Read state set by that body after the orig call.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.SetDisplayModeEventArgs self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::HookEvents.Terraria.Main.SetDisplayModeEventArgs self);
 
 		#region ctor
 		/// <summary>
@@ -46,32 +38,8 @@ namespace On.HookEvents.Terraria
 		/// These hooks target the nested delegate type, separately from the constructor hook above
 		/// on the event-args type.
 		/// </summary>
-		public static class OriginalMethodDelegate
+		public static partial class OriginalMethodDelegate
 		{
-			/// <summary>
-			/// The object and nint parameters are the delegate's target and method pointer, as in
-			/// every delegate constructor.
-			/// </summary>
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.SetDisplayModeEventArgs.OriginalMethodDelegate self, object @object, nint method);
-			/// <summary>
-			/// Width, height and fullscreen reach the handler in that order. Orig must be called
-			/// with all three to run the wrapped method.
-			/// </summary>
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.SetDisplayModeEventArgs.OriginalMethodDelegate self, int width, int height, bool fullscreen);
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.SetDisplayModeEventArgs.OriginalMethodDelegate self, int width, int height, bool fullscreen, System.AsyncCallback callback, object @object);
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.SetDisplayModeEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.Main.SetDisplayModeEventArgs.OriginalMethodDelegate self, object @object, nint method);
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_Invoke(global::HookEvents.Terraria.Main.SetDisplayModeEventArgs.OriginalMethodDelegate self, int width, int height, bool fullscreen);
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.SetDisplayModeEventArgs.OriginalMethodDelegate self, int width, int height, bool fullscreen, System.AsyncCallback callback, object @object);
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.SetDisplayModeEventArgs.OriginalMethodDelegate self, IAsyncResult result);
 			#region ctor
 			public static event hook_ctor ctor
 			{

@@ -11,41 +11,13 @@ namespace On.HookEvents.Terraria
     {
     public static partial class SetFullScreenEventArgs
     {
-        /// <summary>
-        /// A handler receives orig and the instance. Calling orig runs the original constructor
-        /// body, so a handler that never calls it leaves that body unrun for the instance.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.SetFullScreenEventArgs self);
-        /// <summary>
-        /// This matches the hooked constructor with the instance as its first parameter. Only self
-        /// appears because the target constructor takes no arguments.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::HookEvents.Terraria.Main.SetFullScreenEventArgs self);
 
 		/// <summary>
 		/// These hooks sit on the nested delegate type itself. Handlers see each construction and
 		/// call of it, along with the arguments passed through.
 		/// </summary>
-		public static class OriginalMethodDelegate
+		public static partial class OriginalMethodDelegate
 		{
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.SetFullScreenEventArgs.OriginalMethodDelegate self, object @object, nint method);
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.SetFullScreenEventArgs.OriginalMethodDelegate self, bool fullscreen);
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.SetFullScreenEventArgs.OriginalMethodDelegate self, bool fullscreen, System.AsyncCallback callback, object @object);
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.SetFullScreenEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.Main.SetFullScreenEventArgs.OriginalMethodDelegate self, object @object, nint method);
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_Invoke(global::HookEvents.Terraria.Main.SetFullScreenEventArgs.OriginalMethodDelegate self, bool fullscreen);
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.SetFullScreenEventArgs.OriginalMethodDelegate self, bool fullscreen, System.AsyncCallback callback, object @object);
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.SetFullScreenEventArgs.OriginalMethodDelegate self, IAsyncResult result);
 			#region ctor
 			/// <summary>
 			/// Inside this class, hook_ctor names the nested delegate with the object and nint

@@ -12,16 +12,8 @@ namespace On.HookEvents.Terraria
     /// <summary>
     /// This class is not partial, so every hook for it has to be declared in this body.
     /// </summary>
-    public static class SetResolutionEventArgs
+    public static partial class SetResolutionEventArgs
     {
-        /// <summary>
-        /// Each handler decides whether and when to call orig around the parameterless constructor.
-        /// Code placed after the orig call sees the instance after the constructor body has run.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.SetResolutionEventArgs self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::HookEvents.Terraria.Main.SetResolutionEventArgs self);
 
 		#region ctor
 		/// <summary>
@@ -50,28 +42,8 @@ namespace On.HookEvents.Terraria
 		/// nested delegate, so a handler here can pass different width and height values on to
 		/// orig.
 		/// </summary>
-		public static class OriginalMethodDelegate
+		public static partial class OriginalMethodDelegate
 		{
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.SetResolutionEventArgs.OriginalMethodDelegate self, object @object, nint method);
-			/// <summary>
-			/// A handler may call orig with altered width and height, or skip orig so the wrapped
-			/// method is never reached.
-			/// </summary>
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.SetResolutionEventArgs.OriginalMethodDelegate self, int width, int height);
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.SetResolutionEventArgs.OriginalMethodDelegate self, int width, int height, System.AsyncCallback callback, object @object);
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.SetResolutionEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.Main.SetResolutionEventArgs.OriginalMethodDelegate self, object @object, nint method);
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_Invoke(global::HookEvents.Terraria.Main.SetResolutionEventArgs.OriginalMethodDelegate self, int width, int height);
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.SetResolutionEventArgs.OriginalMethodDelegate self, int width, int height, System.AsyncCallback callback, object @object);
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.SetResolutionEventArgs.OriginalMethodDelegate self, IAsyncResult result);
 			#region ctor
 			public static event hook_ctor ctor
 			{

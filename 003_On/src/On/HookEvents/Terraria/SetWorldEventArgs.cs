@@ -23,15 +23,6 @@ namespace On.HookEvents.Terraria
 
             public static partial class OriginalMethodDelegate
             {
-                /// <summary>
-                /// Target object plus native method pointer, matching the runtime constructor of a
-                /// delegate type.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.SetWorldEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(global::On.HookEvents.Terraria.Main.SetWorldEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.SetWorldEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
                 /// <summary>
                 /// Hooks construction of OriginalMethodDelegate. The (object, nint) array must
@@ -68,47 +59,7 @@ namespace On.HookEvents.Terraria
                     add => HookEndpointManager.Add<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.SetWorldEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::System.IAsyncResult) }, null), value);
                     remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.SetWorldEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::System.IAsyncResult) }, null), value);
                 }
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Main.SetWorldEventArgs.OriginalMethodDelegate self, string world, bool cloud);
-
-                /// <summary>
-                /// The handler sees world and cloud before the original does. Calling orig(self,
-                /// world, false) forwards the same name with cloud cleared, and not calling orig
-                /// skips the original.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(global::On.HookEvents.Terraria.Main.SetWorldEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.SetWorldEventArgs.OriginalMethodDelegate self, string world, bool cloud);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.SetWorldEventArgs.OriginalMethodDelegate self, string world, bool cloud, global::System.AsyncCallback callback, object @object);
-
-                /// <summary>
-                /// Should hand back the IAsyncResult from orig unless it replaces the whole call,
-                /// since EndInvoke is given that object.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.Main.SetWorldEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.SetWorldEventArgs.OriginalMethodDelegate self, string world, bool cloud, global::System.AsyncCallback callback, object @object);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.SetWorldEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                /// <summary>
-                /// Receives the IAsyncResult produced by BeginInvoke. Nothing else identifies which
-                /// call is being completed.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(global::On.HookEvents.Terraria.Main.SetWorldEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.SetWorldEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
             }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.SetWorldEventArgs self);
-
-            /// <summary>
-            /// Not calling orig leaves the SetWorldEventArgs constructor body unrun.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(global::On.HookEvents.Terraria.Main.SetWorldEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.SetWorldEventArgs self);
         }
     }
 }

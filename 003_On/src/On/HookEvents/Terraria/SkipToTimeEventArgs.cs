@@ -93,51 +93,6 @@ public static partial class Main
                     HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.SkipToTimeEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
                 }
             }
-
-            /// <summary>
-            /// Argument order follows the delegate: orig, self, timeToSet, setIsDayTime, then the
-            /// callback and state object.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.SkipToTimeEventArgs.OriginalMethodDelegate self, int timeToSet, bool setIsDayTime, AsyncCallback callback, object @object);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.SkipToTimeEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-            /// <summary>
-            /// A handler may pass different timeToSet or setIsDayTime values to orig, or skip orig
-            /// so the original call does not run.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.SkipToTimeEventArgs.OriginalMethodDelegate self, int timeToSet, bool setIsDayTime);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.SkipToTimeEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.SkipToTimeEventArgs.OriginalMethodDelegate self, int timeToSet, bool setIsDayTime, AsyncCallback callback, object @object);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.SkipToTimeEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-            /// <summary>
-            /// Same parameters as hook_Invoke without orig. Self comes first as the delegate
-            /// instance being invoked.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_Invoke(global::HookEvents.Terraria.Main.SkipToTimeEventArgs.OriginalMethodDelegate self, int timeToSet, bool setIsDayTime);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.SkipToTimeEventArgs.OriginalMethodDelegate self, object @object, nint method);
         }
-
-        /// <summary>
-        /// Constructor hook for the event-args type. It receives only orig and the new instance.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.SkipToTimeEventArgs self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::HookEvents.Terraria.Main.SkipToTimeEventArgs self);
     }
 }

@@ -12,7 +12,7 @@ namespace On.HookEvents.Terraria
         /// <summary>
         /// This event will trigger any time you construct a new object of type global::HookEvents.Terraria.Main+DrawInterface_5_GamepadLockOnEventArgs.
         /// </summary>
-        public static class DrawInterface_5_GamepadLockOnEventArgs
+        public static partial class DrawInterface_5_GamepadLockOnEventArgs
         {
             /// <summary>
             /// Subscribing installs a detour on the constructor itself. While the hook is
@@ -42,15 +42,6 @@ namespace On.HookEvents.Terraria
             /// </summary>
             [EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawInterface_5_GamepadLockOnEventArgs self);
-            
-            /// <summary>
-            /// The hook gets orig plus the self the constructor would receive. Calling orig(self)
-            /// runs the original constructor body. Not calling it skips that body, including field
-            /// initializers, so the object keeps default field values. The order (orig first, then
-            /// self) must match the target for the detour to bind.
-            /// </summary>
-            [EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DrawInterface_5_GamepadLockOnEventArgs self);
 
             /// <summary>
             /// These are hooks for the nested OriginalMethodDelegate type. Its members have the
@@ -58,13 +49,10 @@ namespace On.HookEvents.Terraria
             /// BeginInvoke and EndInvoke. Hooking Invoke intercepts every call made through an
             /// instance of that type.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawInterface_5_GamepadLockOnEventArgs.OriginalMethodDelegate self, object @object, nint method);
-            
-                [EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DrawInterface_5_GamepadLockOnEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
                 /// <summary>
                 /// This fires each time an instance of this delegate type is created, such as when
@@ -82,9 +70,6 @@ namespace On.HookEvents.Terraria
 
                 [EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_Invoke(global::HookEvents.Terraria.Main.DrawInterface_5_GamepadLockOnEventArgs.OriginalMethodDelegate self);
-            
-                [EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.DrawInterface_5_GamepadLockOnEventArgs.OriginalMethodDelegate self);
 
                 public static event hook_Invoke Invoke
                 {
@@ -102,9 +87,6 @@ namespace On.HookEvents.Terraria
                 /// </summary>
                 [EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.DrawInterface_5_GamepadLockOnEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-            
-                [EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DrawInterface_5_GamepadLockOnEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
 
                 public static event hook_BeginInvoke BeginInvoke
                 {
@@ -121,9 +103,6 @@ namespace On.HookEvents.Terraria
                 /// </summary>
                 [EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.DrawInterface_5_GamepadLockOnEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-            
-                [EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.DrawInterface_5_GamepadLockOnEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
                 public static event hook_EndInvoke EndInvoke
                 {
@@ -136,7 +115,7 @@ namespace On.HookEvents.Terraria
         /// <summary>
         /// This event will trigger any time you construct a new object of type global::HookEvents.Terraria.Main+DrawInterface_4_RulerEventArgs.
         /// </summary>
-        public static class DrawInterface_4_RulerEventArgs
+        public static partial class DrawInterface_4_RulerEventArgs
         {
             /// <summary>
             /// This follows the same pattern as the GamepadLockOn block: a detour on the
@@ -154,22 +133,14 @@ namespace On.HookEvents.Terraria
 
             [EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawInterface_4_RulerEventArgs self);
-            
-            [EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DrawInterface_4_RulerEventArgs self);
 
             /// <summary>
             /// This is the same hook set as the first nested OriginalMethodDelegate. Only the
             /// declaring type in each lookup differs, so add and remove must name the same
             /// declaring type to pair up.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                [EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawInterface_4_RulerEventArgs.OriginalMethodDelegate self, object @object, nint method);
-            
-                [EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DrawInterface_4_RulerEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
                 /// <summary>
                 /// A hook here runs for every creation of this delegate type. Skipping orig leaves
@@ -180,26 +151,12 @@ namespace On.HookEvents.Terraria
                     add => HookEndpointManager.Add(typeof(global::HookEvents.Terraria.Main.DrawInterface_4_RulerEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(nint) }, null), value);
                     remove => HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.Main.DrawInterface_4_RulerEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(nint) }, null), value);
                 }
-            
-
-                [EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Main.DrawInterface_4_RulerEventArgs.OriginalMethodDelegate self);
-            
-                [EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.DrawInterface_4_RulerEventArgs.OriginalMethodDelegate self);
 
                 public static event hook_Invoke Invoke
                 {
                     add => HookEndpointManager.Add(typeof(global::HookEvents.Terraria.Main.DrawInterface_4_RulerEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
                     remove => HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.Main.DrawInterface_4_RulerEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
                 }
-            
-
-                [EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.DrawInterface_4_RulerEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-            
-                [EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DrawInterface_4_RulerEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
 
                 public static event hook_BeginInvoke BeginInvoke
                 {
@@ -208,13 +165,6 @@ namespace On.HookEvents.Terraria
                     add => HookEndpointManager.Add(typeof(global::HookEvents.Terraria.Main.DrawInterface_4_RulerEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.AsyncCallback), typeof(object) }, null), value);
                     remove => HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.Main.DrawInterface_4_RulerEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.AsyncCallback), typeof(object) }, null), value);
                 }
-            
-
-                [EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.DrawInterface_4_RulerEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-            
-                [EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.DrawInterface_4_RulerEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
                 public static event hook_EndInvoke EndInvoke
                 {
@@ -227,7 +177,7 @@ namespace On.HookEvents.Terraria
         /// <summary>
         /// This event will trigger any time you construct a new object of type global::HookEvents.Terraria.Main+DrawInterface_3_LaserRulerEventArgs.
         /// </summary>
-        public static class DrawInterface_3_LaserRulerEventArgs
+        public static partial class DrawInterface_3_LaserRulerEventArgs
         {
             /// <summary>
             /// This follows the same constructor-detour pattern as the other event-args types. It
@@ -239,23 +189,12 @@ namespace On.HookEvents.Terraria
                 remove => HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.Main.DrawInterface_3_LaserRulerEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
             }
 
-            [EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawInterface_3_LaserRulerEventArgs self);
-            
-            [EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DrawInterface_3_LaserRulerEventArgs self);
-
             /// <summary>
             /// This is the same hook set as for the other nested OriginalMethodDelegate types. The
             /// reflection lookups differ only in the declaring type.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                [EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawInterface_3_LaserRulerEventArgs.OriginalMethodDelegate self, object @object, nint method);
-            
-                [EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DrawInterface_3_LaserRulerEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
                 /// <summary>
                 /// The (object, nint) lookup must keep this parameter order to match the delegate
@@ -266,13 +205,6 @@ namespace On.HookEvents.Terraria
                     add => HookEndpointManager.Add(typeof(global::HookEvents.Terraria.Main.DrawInterface_3_LaserRulerEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(nint) }, null), value);
                     remove => HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.Main.DrawInterface_3_LaserRulerEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(nint) }, null), value);
                 }
-            
-
-                [EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Main.DrawInterface_3_LaserRulerEventArgs.OriginalMethodDelegate self);
-            
-                [EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.DrawInterface_3_LaserRulerEventArgs.OriginalMethodDelegate self);
 
                 public static event hook_Invoke Invoke
                 {
@@ -281,26 +213,12 @@ namespace On.HookEvents.Terraria
                     add => HookEndpointManager.Add(typeof(global::HookEvents.Terraria.Main.DrawInterface_3_LaserRulerEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
                     remove => HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.Main.DrawInterface_3_LaserRulerEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
                 }
-            
-
-                [EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.DrawInterface_3_LaserRulerEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-            
-                [EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DrawInterface_3_LaserRulerEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
 
                 public static event hook_BeginInvoke BeginInvoke
                 {
                     add => HookEndpointManager.Add(typeof(global::HookEvents.Terraria.Main.DrawInterface_3_LaserRulerEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.AsyncCallback), typeof(object) }, null), value);
                     remove => HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.Main.DrawInterface_3_LaserRulerEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.AsyncCallback), typeof(object) }, null), value);
                 }
-            
-
-                [EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.DrawInterface_3_LaserRulerEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-            
-                [EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.DrawInterface_3_LaserRulerEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
                 public static event hook_EndInvoke EndInvoke
                 {

@@ -11,22 +11,8 @@ namespace On.HookEvents.Terraria
         /// global::HookEvents refer to the hooked types themselves, so the global:: prefix cannot
         /// be dropped without the names resolving back into this namespace.
         /// </summary>
-        public static class ClosePlayerChatEventArgs
+        public static partial class ClosePlayerChatEventArgs
         {
-            /// <summary>
-            /// EditorBrowsable Never hides the delegate from completion lists. It must stay public,
-            /// because the public event below and every subscriber's handler signature use it.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.ClosePlayerChatEventArgs self);
-            /// <summary>
-            /// A hook receives orig plus the same arguments as the hooked member. The original body
-            /// runs only if the hook calls orig, so a hook that never calls it suppresses
-            /// construction logic entirely. Calling orig more than once runs that body more than
-            /// once on the same self.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(Main.ClosePlayerChatEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.ClosePlayerChatEventArgs self);
             /// <summary>
             /// The event has no backing field. Each add and remove goes straight to the detour
             /// manager, so the hook is tied to the resolved constructor, not to this class.
@@ -56,44 +42,8 @@ namespace On.HookEvents.Terraria
             /// separate from the constructor hook above, and subscribing to one does not affect the
             /// other.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                /// <summary>
-                /// orig_BeginInvoke returns the IAsyncResult from the original call, and a
-                /// hook_BeginInvoke must return one as well. That result is what the matching
-                /// EndInvoke receives.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.ClosePlayerChatEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.ClosePlayerChatEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                /// <summary>
-                /// For an instance member, self is always the first parameter of orig. Here it is
-                /// the delegate instance being invoked.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Main.ClosePlayerChatEventArgs.OriginalMethodDelegate self);
-                /// <summary>
-                /// Delegate types are constructed from a target object and a native method pointer,
-                /// so orig_ctor and hook_ctor for OriginalMethodDelegate carry an object and an
-                /// nint after self. Those two extra parameters must stay in this order, or the
-                /// signature stops matching the constructor that the event resolves.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.ClosePlayerChatEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <summary>
-                /// The hook delegates mirror the orig delegates with orig prepended. Keeping each
-                /// pair in step is what lets the detour manager bind a handler to the member it
-                /// resolves.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(Main.ClosePlayerChatEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.ClosePlayerChatEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(Main.ClosePlayerChatEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.ClosePlayerChatEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(Main.ClosePlayerChatEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.ClosePlayerChatEventArgs.OriginalMethodDelegate self);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(Main.ClosePlayerChatEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.ClosePlayerChatEventArgs.OriginalMethodDelegate self, object @object, nint method);
                 /// <summary>
                 /// This event detours BeginInvoke of the delegate type itself, not of any game
                 /// method. It fires only for code that invokes this delegate asynchronously.
@@ -176,12 +126,8 @@ namespace On.HookEvents.Terraria
         /// DoUpdate_HandleChatEventArgs, so a copy edited from another block must have every type
         /// name changed.
         /// </summary>
-        public static class DoUpdate_HandleChatEventArgs
+        public static partial class DoUpdate_HandleChatEventArgs
         {
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.DoUpdate_HandleChatEventArgs self);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(Main.DoUpdate_HandleChatEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.DoUpdate_HandleChatEventArgs self);
             public static event Main.DoUpdate_HandleChatEventArgs.hook_ctor ctor
             {
                 add
@@ -199,32 +145,8 @@ namespace On.HookEvents.Terraria
             /// The hooked members are the same four as for ClosePlayerChatEventArgs, with the same
             /// parameter lists.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.DoUpdate_HandleChatEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.DoUpdate_HandleChatEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Main.DoUpdate_HandleChatEventArgs.OriginalMethodDelegate self);
-                /// <summary>
-                /// The object and nint follow the delegate constructor's target and method-pointer
-                /// pair.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.DoUpdate_HandleChatEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(Main.DoUpdate_HandleChatEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DoUpdate_HandleChatEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(Main.DoUpdate_HandleChatEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.DoUpdate_HandleChatEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                /// <summary>
-                /// A hook_Invoke that does not call orig keeps the delegate's target from running
-                /// at all.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(Main.DoUpdate_HandleChatEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.DoUpdate_HandleChatEventArgs.OriginalMethodDelegate self);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(Main.DoUpdate_HandleChatEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.DoUpdate_HandleChatEventArgs.OriginalMethodDelegate self, object @object, nint method);
                 public static event Main.DoUpdate_HandleChatEventArgs.OriginalMethodDelegate.hook_BeginInvoke BeginInvoke
                 {
                     add
@@ -281,12 +203,8 @@ namespace On.HookEvents.Terraria
         /// The type named in each generic argument and each typeof must agree, or add and remove
         /// resolve different members.
         /// </summary>
-        public static class DoUpdate_HandleInputEventArgs
+        public static partial class DoUpdate_HandleInputEventArgs
         {
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.DoUpdate_HandleInputEventArgs self);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(Main.DoUpdate_HandleInputEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.DoUpdate_HandleInputEventArgs self);
             public static event Main.DoUpdate_HandleInputEventArgs.hook_ctor ctor
             {
                 add
@@ -304,32 +222,8 @@ namespace On.HookEvents.Terraria
             /// These are hooks on the nested delegate type, matching the members hooked in the
             /// blocks above.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.DoUpdate_HandleInputEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.DoUpdate_HandleInputEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Main.DoUpdate_HandleInputEventArgs.OriginalMethodDelegate self);
-                /// <summary>
-                /// The extra object and nint mirror the delegate constructor's target and method
-                /// pointer.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.DoUpdate_HandleInputEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(Main.DoUpdate_HandleInputEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DoUpdate_HandleInputEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(Main.DoUpdate_HandleInputEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.DoUpdate_HandleInputEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                /// <summary>
-                /// A hook_Invoke that does not call orig keeps the delegate's target from running
-                /// at all.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(Main.DoUpdate_HandleInputEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.DoUpdate_HandleInputEventArgs.OriginalMethodDelegate self);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(Main.DoUpdate_HandleInputEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.DoUpdate_HandleInputEventArgs.OriginalMethodDelegate self, object @object, nint method);
                 public static event Main.DoUpdate_HandleInputEventArgs.OriginalMethodDelegate.hook_BeginInvoke BeginInvoke
                 {
                     add

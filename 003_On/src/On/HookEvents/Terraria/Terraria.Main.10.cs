@@ -6,39 +6,11 @@ namespace On.HookEvents.Terraria
 {
     public static partial class Main
     {
-        public static partial class CalculateDamagePlayersTakeInPVPEventArgs
-        {
-            /// <summary>
-            /// EditorBrowsable(Never) only hides the delegate from code completion. The type stays
-            /// public and can still be referenced.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.CalculateDamagePlayersTakeInPVPEventArgs self);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.CalculateDamagePlayersTakeInPVPEventArgs self);
-
-            public static partial class OriginalMethodDelegate
-            {
-                /// <summary>
-                /// This is the same shape as the non-PvP damage delegate: two ints in, a double
-                /// out.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate double orig_Invoke(global::HookEvents.Terraria.Main.CalculateDamagePlayersTakeInPVPEventArgs.OriginalMethodDelegate self, int Damage, int Defense);
-
-                /// <summary>
-                /// It mirrors the (object, IntPtr) constructor that every delegate type carries.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.CalculateDamagePlayersTakeInPVPEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-            }
-        }
 
         /// <summary>
         /// Being static, these hooks apply to every instance of the target type, not to one object.
         /// </summary>
-        public static class CalculateDamagePlayersTakeEventArgs
+        public static partial class CalculateDamagePlayersTakeEventArgs
         {
             /// <summary>
             /// Each subscription attaches one more handler to the same constructor, process-wide.
@@ -70,25 +42,10 @@ namespace On.HookEvents.Terraria
             }
 
             /// <summary>
-            /// This is the signature of the original constructor as seen by a hook: the instance
-            /// being built and nothing else.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.CalculateDamagePlayersTakeEventArgs self);
-
-            /// <summary>
-            /// The object already exists when this hook runs, and orig(self) runs the constructor
-            /// body on it. A hook that skips orig leaves every field, including those set by field
-            /// initializers, at its default unless the hook assigns it.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.CalculateDamagePlayersTakeEventArgs self);
-
-            /// <summary>
             /// Events in this class hook the members of the OriginalMethodDelegate type itself: its
             /// constructor, Invoke, BeginInvoke and EndInvoke.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 public static event CalculateDamagePlayersTakeEventArgs.OriginalMethodDelegate.hook_ctor ctor
                 {
@@ -120,13 +77,6 @@ namespace On.HookEvents.Terraria
                     }
                 }
 
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.CalculateDamagePlayersTakeEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.CalculateDamagePlayersTakeEventArgs.OriginalMethodDelegate self, object @object,
-                    IntPtr method);
-
                 public static event CalculateDamagePlayersTakeEventArgs.OriginalMethodDelegate.hook_Invoke Invoke
                 {
                     add
@@ -156,24 +106,6 @@ namespace On.HookEvents.Terraria
                                 (Delegate) value);
                     }
                 }
-
-                /// <summary>
-                /// Damage and Defense come in as ints, but the result is a double, so fractional
-                /// damage can pass through hooks.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate double orig_Invoke(global::HookEvents.Terraria.Main.CalculateDamagePlayersTakeEventArgs.OriginalMethodDelegate self, int Damage, int Defense);
-
-                /// <summary>
-                /// The hook gets the original as its first argument, then the delegate instance,
-                /// then the original arguments. Whatever it returns is what the caller of Invoke
-                /// receives. Calling orig before or after its own code wraps the original, and
-                /// never calling it replaces the original. For example, returning orig(self,
-                /// Damage, Defense) * 0.5 turns a computed 40.0 into 20.0.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate double hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.CalculateDamagePlayersTakeEventArgs.OriginalMethodDelegate self, int Damage,
-                    int Defense);
 
                 public static event CalculateDamagePlayersTakeEventArgs.OriginalMethodDelegate.hook_BeginInvoke
                     BeginInvoke
@@ -213,18 +145,6 @@ namespace On.HookEvents.Terraria
                     }
                 }
 
-                /// <summary>
-                /// The trailing AsyncCallback and state object come from the runtime's delegate
-                /// pattern, not from the damage calculation.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.CalculateDamagePlayersTakeEventArgs.OriginalMethodDelegate self, int Damage, int Defense,
-                    AsyncCallback callback, object @object);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.CalculateDamagePlayersTakeEventArgs.OriginalMethodDelegate self,
-                    int Damage, int Defense, AsyncCallback callback, object @object);
-
                 public static event CalculateDamagePlayersTakeEventArgs.OriginalMethodDelegate.hook_EndInvoke EndInvoke
                 {
                     add
@@ -255,13 +175,6 @@ namespace On.HookEvents.Terraria
                                 (Delegate) value);
                     }
                 }
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate double orig_EndInvoke(global::HookEvents.Terraria.Main.CalculateDamagePlayersTakeEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate double hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.CalculateDamagePlayersTakeEventArgs.OriginalMethodDelegate self,
-                    IAsyncResult result);
             }
         }
 
@@ -269,7 +182,7 @@ namespace On.HookEvents.Terraria
         /// The pattern is the same as the damage class, applied to the tile-change event args and
         /// their delegate.
         /// </summary>
-        public static class OnTileChangeEventEventArgs
+        public static partial class OnTileChangeEventEventArgs
         {
             public static event OnTileChangeEventEventArgs.hook_ctor ctor
             {
@@ -291,16 +204,7 @@ namespace On.HookEvents.Terraria
                 }
             }
 
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.OnTileChangeEventEventArgs self);
-
-            /// <summary>
-            /// Skipping orig here leaves the event args object with default field values.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.OnTileChangeEventEventArgs self);
-
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 public static event OnTileChangeEventEventArgs.OriginalMethodDelegate.hook_ctor ctor
                 {
@@ -328,13 +232,6 @@ namespace On.HookEvents.Terraria
                                 (Delegate) value);
                     }
                 }
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.OnTileChangeEventEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.OnTileChangeEventEventArgs.OriginalMethodDelegate self, object @object,
-                    IntPtr method);
 
                 public static event OnTileChangeEventEventArgs.OriginalMethodDelegate.hook_Invoke Invoke
                 {
@@ -367,22 +264,6 @@ namespace On.HookEvents.Terraria
                                 (Delegate) value);
                     }
                 }
-
-                /// <summary>
-                /// This returns void, so a hook cannot change a result. It can only decide whether
-                /// orig runs and with which arguments. Calling orig(self, x, y, 1, eventType)
-                /// passes a count of 1 whatever count arrived.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Main.OnTileChangeEventEventArgs.OriginalMethodDelegate self, int x, int y, int count,
-                    TileChangeType eventType);
-
-                /// <summary>
-                /// A hook may alter x, y, count or eventType before passing them to orig.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.OnTileChangeEventEventArgs.OriginalMethodDelegate self, int x, int y, int count,
-                    TileChangeType eventType);
 
                 public static event OnTileChangeEventEventArgs.OriginalMethodDelegate.hook_BeginInvoke BeginInvoke
                 {
@@ -418,18 +299,6 @@ namespace On.HookEvents.Terraria
                     }
                 }
 
-                /// <summary>
-                /// This is the BeginInvoke counterpart of orig_Invoke, with the callback and state
-                /// appended.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.OnTileChangeEventEventArgs.OriginalMethodDelegate self, int x, int y, int count,
-                    TileChangeType eventType, AsyncCallback callback, object @object);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.OnTileChangeEventEventArgs.OriginalMethodDelegate self,
-                    int x, int y, int count, TileChangeType eventType, AsyncCallback callback, object @object);
-
                 public static event OnTileChangeEventEventArgs.OriginalMethodDelegate.hook_EndInvoke EndInvoke
                 {
                     add
@@ -457,16 +326,6 @@ namespace On.HookEvents.Terraria
                                 (Delegate) value);
                     }
                 }
-
-                /// <summary>
-                /// The void return matches Invoke, so EndInvoke yields no value.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.OnTileChangeEventEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.OnTileChangeEventEventArgs.OriginalMethodDelegate self,
-                    IAsyncResult result);
             }
         }
 
@@ -628,49 +487,6 @@ namespace On.HookEvents.Terraria
                                 (Delegate) value);
                     }
                 }
-
-                /// <summary>
-                /// The original check receives only the delegate instance and produces the bool.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool orig_Invoke(global::HookEvents.Terraria.Main.IsFullScreenThatWouldBeStuckOnCrashMessageEventArgs.OriginalMethodDelegate self);
-
-                /// <summary>
-                /// The hook's bool becomes the answer to the check. A hook that never calls orig
-                /// decides it alone, for instance returning false whatever the original would have
-                /// returned.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.IsFullScreenThatWouldBeStuckOnCrashMessageEventArgs.OriginalMethodDelegate self);
-
-                /// <summary>
-                /// With no Invoke arguments, BeginInvoke carries just the callback and state.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.IsFullScreenThatWouldBeStuckOnCrashMessageEventArgs.OriginalMethodDelegate self, AsyncCallback callback,
-                    object @object);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.IsFullScreenThatWouldBeStuckOnCrashMessageEventArgs.OriginalMethodDelegate self,
-                    AsyncCallback callback, object @object);
-
-                /// <summary>
-                /// EndInvoke hands back the bool that Invoke would have produced.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool orig_EndInvoke(global::HookEvents.Terraria.Main.IsFullScreenThatWouldBeStuckOnCrashMessageEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.IsFullScreenThatWouldBeStuckOnCrashMessageEventArgs.OriginalMethodDelegate self,
-                    IAsyncResult result);
-
-                /// <summary>
-                /// The constructor hook takes orig first, then the delegate instance, target object
-                /// and method pointer, as the other OriginalMethodDelegate constructor hooks do.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.IsFullScreenThatWouldBeStuckOnCrashMessageEventArgs.OriginalMethodDelegate self, object @object,
-                    IntPtr method);
             }
         }
     }

@@ -2,61 +2,12 @@ namespace On.HookEvents.Terraria
 {
     public static partial class Main
     {
-        public static partial class DrawThickCursorEventArgs
-        {
-            public static partial class OriginalMethodDelegate
-            {
-                /// <summary>
-                /// EditorBrowsable(Never) hides these types from completion lists. They stay public
-                /// because plugin code has to name them to write handlers.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(Main.DrawThickCursorEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.DrawThickCursorEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                
-                /// <summary>
-                /// This matches the (object, nint) constructor that every delegate type has, with
-                /// the instance as first parameter.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawThickCursorEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                
-                /// <summary>
-                /// After self, BeginInvoke takes the bool that Invoke takes, then the callback and
-                /// state object.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.DrawThickCursorEventArgs.OriginalMethodDelegate self, bool smart, global::System.AsyncCallback callback, object @object);
-                
-                /// <summary>
-                /// EndInvoke yields the Vector2 that Invoke would have returned.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::Microsoft.Xna.Framework.Vector2 orig_EndInvoke(global::HookEvents.Terraria.Main.DrawThickCursorEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                
-                /// <summary>
-                /// For the thick-cursor delegate, Invoke takes a bool and returns a Vector2. Any
-                /// hook on it must therefore return a Vector2 as well, usually the one orig
-                /// produced.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::Microsoft.Xna.Framework.Vector2 orig_Invoke(global::HookEvents.Terraria.Main.DrawThickCursorEventArgs.OriginalMethodDelegate self, bool smart);
-            }
-            
-            /// <summary>
-            /// The thick-cursor event-args constructor takes no arguments, so only the instance is
-            /// passed.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawThickCursorEventArgs self);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(Main.DrawThickCursorEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.DrawThickCursorEventArgs self);
-        }
         
         /// <summary>
         /// Hook entry points for the character-named event args: the type's own constructor, plus
         /// the constructor, Invoke, BeginInvoke and EndInvoke of its nested delegate type.
         /// </summary>
-        public static class OnCharacterNamedEventArgs
+        public static partial class OnCharacterNamedEventArgs
         {
             /// <summary>
             /// Adding a handler installs it on the parameterless constructor of the event-args
@@ -89,7 +40,7 @@ namespace On.HookEvents.Terraria
             /// Invoke/BeginInvoke/EndInvoke members show. Each of those members gets its own event
             /// below.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// Handlers here run whenever an instance of this delegate type is created,
@@ -184,27 +135,6 @@ namespace On.HookEvents.Terraria
                 public delegate void hook_EndInvoke(Main.OnCharacterNamedEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.OnCharacterNamedEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
                 
                 /// <summary>
-                /// The string parameter is the one the delegate was invoked with. A hook may pass a
-                /// different string to orig.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(Main.OnCharacterNamedEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.OnCharacterNamedEventArgs.OriginalMethodDelegate self, string text);
-                
-                /// <summary>
-                /// The hook receives the target object and method pointer the delegate is being
-                /// built from. It may forward different ones to orig.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(Main.OnCharacterNamedEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.OnCharacterNamedEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                
-                /// <summary>
-                /// Each orig delegate is its hook delegate minus the leading orig parameter.
-                /// Calling it runs the member being hooked.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.OnCharacterNamedEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                
-                /// <summary>
                 /// Same parameter order as hook_BeginInvoke minus orig, so a hook can forward its
                 /// arguments unchanged.
                 /// </summary>
@@ -213,26 +143,14 @@ namespace On.HookEvents.Terraria
                 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.OnCharacterNamedEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Main.OnCharacterNamedEventArgs.OriginalMethodDelegate self, string text);
             }
-            
-            /// <summary>
-            /// The event-args constructor takes no arguments, so orig and hook carry only the
-            /// instance under construction.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.OnCharacterNamedEventArgs self);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(Main.OnCharacterNamedEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.OnCharacterNamedEventArgs self);
         }
         
         /// <summary>
         /// Same layout as the character-named block, with the seed-selected event args as target
         /// type. A signature change in one block's lookups must be repeated in the others.
         /// </summary>
-        public static class OnSeedSelectedEventArgs
+        public static partial class OnSeedSelectedEventArgs
         {
             public static event Main.OnSeedSelectedEventArgs.hook_ctor ctor
             {
@@ -248,7 +166,7 @@ namespace On.HookEvents.Terraria
                 }
             }
             
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 public static event Main.OnSeedSelectedEventArgs.OriginalMethodDelegate.hook_ctor ctor
                 {
@@ -309,42 +227,18 @@ namespace On.HookEvents.Terraria
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_EndInvoke(Main.OnSeedSelectedEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.OnSeedSelectedEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
                 
-                /// <summary>
-                /// The hook receives the string the delegate was invoked with, after orig and the
-                /// instance.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(Main.OnSeedSelectedEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.OnSeedSelectedEventArgs.OriginalMethodDelegate self, string text);
-                
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(Main.OnSeedSelectedEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.OnSeedSelectedEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.OnSeedSelectedEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.OnSeedSelectedEventArgs.OriginalMethodDelegate self, string text, global::System.AsyncCallback callback, object @object);
                 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.OnSeedSelectedEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Main.OnSeedSelectedEventArgs.OriginalMethodDelegate self, string text);
             }
-            
-            /// <summary>
-            /// Parameterless constructor, so only the instance is passed.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.OnSeedSelectedEventArgs self);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(Main.OnSeedSelectedEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.OnSeedSelectedEventArgs self);
         }
         
         /// <summary>
         /// Same layout as the other two blocks, with the world-named event args as target type.
         /// </summary>
-        public static class OnWorldNamedEventArgs
+        public static partial class OnWorldNamedEventArgs
         {
             public static event Main.OnWorldNamedEventArgs.hook_ctor ctor
             {
@@ -359,7 +253,7 @@ namespace On.HookEvents.Terraria
                 }
             }
             
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 public static event Main.OnWorldNamedEventArgs.OriginalMethodDelegate.hook_ctor ctor
                 {
@@ -419,36 +313,12 @@ namespace On.HookEvents.Terraria
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_EndInvoke(Main.OnWorldNamedEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.OnWorldNamedEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
                 
-                /// <summary>
-                /// The hook receives the string the delegate was invoked with, after orig and the
-                /// instance.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(Main.OnWorldNamedEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.OnWorldNamedEventArgs.OriginalMethodDelegate self, string text);
-                
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(Main.OnWorldNamedEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.OnWorldNamedEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.OnWorldNamedEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.OnWorldNamedEventArgs.OriginalMethodDelegate self, string text, global::System.AsyncCallback callback, object @object);
                 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.OnWorldNamedEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Main.OnWorldNamedEventArgs.OriginalMethodDelegate self, string text);
             }
-            
-            /// <summary>
-            /// Parameterless constructor, so only the instance is passed.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.OnWorldNamedEventArgs self);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(Main.OnWorldNamedEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.OnWorldNamedEventArgs self);
         }
     }
 }

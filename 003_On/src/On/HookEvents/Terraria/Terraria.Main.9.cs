@@ -210,12 +210,8 @@ namespace On.HookEvents.Terraria
         /// <summary>
         /// HookEventArgs class for Terraria.Main.UpdateOceanWaterLineForAmbience.
         /// </summary>
-        public static class UpdateOceanWaterLineForAmbienceEventArgs
+        public static partial class UpdateOceanWaterLineForAmbienceEventArgs
         {
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.UpdateOceanWaterLineForAmbienceEventArgs self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.UpdateOceanWaterLineForAmbienceEventArgs self);
             public static event hook_ctor ctor {
                 add {
                     HookEndpointManager.Add<hook_ctor>(
@@ -230,12 +226,8 @@ namespace On.HookEvents.Terraria
             /// The pattern is the same as in the classes above, but the hooked delegate takes no
             /// arguments.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.UpdateOceanWaterLineForAmbienceEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.UpdateOceanWaterLineForAmbienceEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
                 public static event hook_ctor ctor {
                     add {
                         HookEndpointManager.Add<hook_ctor>(
@@ -246,10 +238,6 @@ namespace On.HookEvents.Terraria
                             typeof(global::HookEvents.Terraria.Main.UpdateOceanWaterLineForAmbienceEventArgs.OriginalMethodDelegate).GetConstructor( BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, CallingConventions.Any, new Type[] { typeof(System.Object), typeof(System.IntPtr) }, null), value);
                     }
                 }
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Main.UpdateOceanWaterLineForAmbienceEventArgs.OriginalMethodDelegate self);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.UpdateOceanWaterLineForAmbienceEventArgs.OriginalMethodDelegate self);
                 public static event hook_Invoke Invoke {
                     add {
                         // An empty type array matches only an Invoke with no parameters, which
@@ -262,14 +250,6 @@ namespace On.HookEvents.Terraria
                             typeof(global::HookEvents.Terraria.Main.UpdateOceanWaterLineForAmbienceEventArgs.OriginalMethodDelegate).GetMethod("Invoke",  BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, CallingConventions.Any, new Type[] {  }, null), value);
                     }
                 }
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.UpdateOceanWaterLineForAmbienceEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, System.Object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.UpdateOceanWaterLineForAmbienceEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, System.Object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.UpdateOceanWaterLineForAmbienceEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.UpdateOceanWaterLineForAmbienceEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
                 public static event hook_BeginInvoke BeginInvoke {
                     add {
                         // With no Invoke parameters, BeginInvoke takes only the callback and the

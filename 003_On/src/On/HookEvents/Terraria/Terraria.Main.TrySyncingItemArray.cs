@@ -15,51 +15,7 @@ public static partial class Main {
         /// ref bool syncedAnyInventoryContents, two Item arrays, then int slotOffset. The Type[]
         /// lookups must keep that order.
         /// </summary>
-        public static class OriginalMethodDelegate {
-            /// <summary>
-            /// BeginInvoke appends AsyncCallback and object after the four original parameters,
-            /// giving six entries in its lookup.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.TrySyncingItemArrayEventArgs.OriginalMethodDelegate self, ref bool syncedAnyInventoryContents, global::Terraria.Item[] my, global::Terraria.Item[] other, int slotOffset, AsyncCallback callback, object @object);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.TrySyncingItemArrayEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-            /// <summary>
-            /// syncedAnyInventoryContents is by ref, so its lookup uses
-            /// typeof(bool).MakeByRefType(). Plain typeof(bool) would not match, and GetMethod
-            /// would return null.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_Invoke(global::HookEvents.Terraria.Main.TrySyncingItemArrayEventArgs.OriginalMethodDelegate self, ref bool syncedAnyInventoryContents, global::Terraria.Item[] my, global::Terraria.Item[] other, int slotOffset);
-
-            /// <summary>
-            /// object and IntPtr are the delegate constructor's parameters. The ctor lookup names
-            /// IntPtr as nint, the same type.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.TrySyncingItemArrayEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-            /// <summary>
-            /// orig must be called with the object and method it received for the original
-            /// constructor to run with them.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.TrySyncingItemArrayEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-
-            /// <summary>
-            /// The flag is passed by ref, so a hook that forwards it to orig with ref sees the
-            /// value orig wrote and can change it before the caller reads it. The arrays are
-            /// references as well, so writes to my or other reach the caller's arrays.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.TrySyncingItemArrayEventArgs.OriginalMethodDelegate self, ref bool syncedAnyInventoryContents, global::Terraria.Item[] my, global::Terraria.Item[] other, int slotOffset);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.TrySyncingItemArrayEventArgs.OriginalMethodDelegate self, ref bool syncedAnyInventoryContents, global::Terraria.Item[] my, global::Terraria.Item[] other, int slotOffset, AsyncCallback callback, object @object);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.TrySyncingItemArrayEventArgs.OriginalMethodDelegate self, IAsyncResult result);
+        public static partial class OriginalMethodDelegate {
 
 
             /// <summary>Invokes the delegate.</summary>

@@ -13,16 +13,8 @@ namespace On.HookEvents.Terraria
     /// class named Main. An unqualified Terraria.Recipe or Main.X would bind to these hook classes
     /// instead of the game types.
     /// </summary>
-    public static class GetRecipeRequirementsTextEventArgs
+    public static partial class GetRecipeRequirementsTextEventArgs
     {
-      /// <summary>
-      /// The attribute hides the type from IntelliSense only. It stays public because the public
-      /// ctor event below uses it as its delegate type.
-      /// </summary>
-      [EditorBrowsable(EditorBrowsableState.Never)]
-      public delegate void orig_ctor(global::HookEvents.Terraria.Main.GetRecipeRequirementsTextEventArgs self);
-      [EditorBrowsable(EditorBrowsableState.Never)]
-      public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.GetRecipeRequirementsTextEventArgs self);
       /// <summary>
       /// This hooks the parameterless constructor of the event-argument type, so an attached hook
       /// runs each time that type is constructed.
@@ -43,7 +35,7 @@ namespace On.HookEvents.Terraria
       /// These events hook the nested delegate type itself, meaning its Invoke, BeginInvoke,
       /// EndInvoke and constructor, not whatever method a given instance points at.
       /// </summary>
-      public static class OriginalMethodDelegate
+      public static partial class OriginalMethodDelegate
       {
         public static event hook_Invoke Invoke
         {
@@ -115,32 +107,6 @@ namespace On.HookEvents.Terraria
         typeof (global::System.IAsyncResult)
           }, null), (global::System.Delegate) value);
         }
-
-        /// <summary>
-        /// Each hook gets the original as orig first, then the delegate instance, then the original
-        /// arguments. A hook that never calls orig replaces the original body, and the string it
-        /// returns becomes the call's result.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.GetRecipeRequirementsTextEventArgs.OriginalMethodDelegate self, global::Terraria.Recipe recipe, bool explicitNone);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.GetRecipeRequirementsTextEventArgs.OriginalMethodDelegate self, global::Terraria.Recipe recipe, bool explicitNone, AsyncCallback callback, object @object);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.GetRecipeRequirementsTextEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.GetRecipeRequirementsTextEventArgs.OriginalMethodDelegate self, object @object, nint method);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string orig_Invoke(global::HookEvents.Terraria.Main.GetRecipeRequirementsTextEventArgs.OriginalMethodDelegate self, global::Terraria.Recipe recipe, bool explicitNone);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.GetRecipeRequirementsTextEventArgs.OriginalMethodDelegate self, global::Terraria.Recipe recipe, bool explicitNone, AsyncCallback callback, object @object);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string orig_EndInvoke(global::HookEvents.Terraria.Main.GetRecipeRequirementsTextEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-        /// <summary>
-        /// orig_ctor runs the delegate's real constructor. A hook_ctor that skips it leaves the
-        /// delegate without a bound target and method.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::HookEvents.Terraria.Main.GetRecipeRequirementsTextEventArgs.OriginalMethodDelegate self, object @object, nint method);
       }
     }
 
@@ -149,19 +115,15 @@ namespace On.HookEvents.Terraria
     /// arguments and returns void. So Invoke is looked up with an empty Type array, and its hooks
     /// return nothing.
     /// </summary>
-    public static class LockCraftingForThisCraftClickDurationEventArgs
+    public static partial class LockCraftingForThisCraftClickDurationEventArgs
     {
-      [EditorBrowsable(EditorBrowsableState.Never)]
-      public delegate void orig_ctor(global::HookEvents.Terraria.Main.LockCraftingForThisCraftClickDurationEventArgs self);
-      [EditorBrowsable(EditorBrowsableState.Never)]
-      public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.LockCraftingForThisCraftClickDurationEventArgs self);
       public static event hook_ctor ctor
       {
         add => HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.Main.LockCraftingForThisCraftClickDurationEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] { }, null), value);
         remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.Main.LockCraftingForThisCraftClickDurationEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] { }, null), value);
       }
 
-      public static class OriginalMethodDelegate
+      public static partial class OriginalMethodDelegate
       {
         public static event hook_Invoke Invoke
         {
@@ -210,27 +172,6 @@ namespace On.HookEvents.Terraria
         typeof (global::System.IAsyncResult)
           }, null), (global::System.Delegate) value);
         }
-
-        /// <summary>
-        /// This is void to match the wrapped delegate's Invoke. A hook cannot hand back a value
-        /// here.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.LockCraftingForThisCraftClickDurationEventArgs.OriginalMethodDelegate self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.LockCraftingForThisCraftClickDurationEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.LockCraftingForThisCraftClickDurationEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.LockCraftingForThisCraftClickDurationEventArgs.OriginalMethodDelegate self, object @object, nint method);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Invoke(global::HookEvents.Terraria.Main.LockCraftingForThisCraftClickDurationEventArgs.OriginalMethodDelegate self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.LockCraftingForThisCraftClickDurationEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.LockCraftingForThisCraftClickDurationEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::HookEvents.Terraria.Main.LockCraftingForThisCraftClickDurationEventArgs.OriginalMethodDelegate self, object @object, nint method);
       }
     }
 
@@ -312,36 +253,7 @@ namespace On.HookEvents.Terraria
         typeof (global::System.IAsyncResult)
           }, null), (global::System.Delegate) value);
         }
-
-        /// <summary>
-        /// inventoryX and inventoryY reach orig only as the hook passes them on. A hook may change
-        /// them before calling orig.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.DrawGuideCraftTextEventArgs.OriginalMethodDelegate self, int inventoryX, int inventoryY);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DrawGuideCraftTextEventArgs.OriginalMethodDelegate self, int inventoryX, int inventoryY, AsyncCallback callback, object @object);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.DrawGuideCraftTextEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DrawGuideCraftTextEventArgs.OriginalMethodDelegate self, object @object, nint method);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Invoke(global::HookEvents.Terraria.Main.DrawGuideCraftTextEventArgs.OriginalMethodDelegate self, int inventoryX, int inventoryY);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.DrawGuideCraftTextEventArgs.OriginalMethodDelegate self, int inventoryX, int inventoryY, AsyncCallback callback, object @object);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.DrawGuideCraftTextEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawGuideCraftTextEventArgs.OriginalMethodDelegate self, object @object, nint method);
       }
-      /// <summary>
-      /// The outer constructor delegates take only self, since the hooked constructor has no
-      /// parameters.
-      /// </summary>
-      [EditorBrowsable(EditorBrowsableState.Never)]
-      public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawGuideCraftTextEventArgs self);
-      [EditorBrowsable(EditorBrowsableState.Never)]
-      public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DrawGuideCraftTextEventArgs self);
     }
   }
 }

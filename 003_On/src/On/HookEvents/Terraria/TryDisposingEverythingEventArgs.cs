@@ -10,9 +10,9 @@ public static partial class Main
 	/// <summary>
 	/// Hooks for the cleanup callback, which takes no arguments and returns nothing.
 	/// </summary>
-	public static class TryDisposingEverythingEventArgs
+	public static partial class TryDisposingEverythingEventArgs
 	{
-		public static class OriginalMethodDelegate
+		public static partial class OriginalMethodDelegate
 		{
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void orig_ctor(global::HookEvents.Terraria.Main.TryDisposingEverythingEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);

@@ -4,9 +4,7 @@ namespace On.HookEvents.Terraria {
     /// This class is not partial. The plain constructor and the delegate type are both hooked from
     /// this one class.
     /// </summary>
-    public static class TryMovingNPCEventArgs {
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public delegate void orig_ctor(global::HookEvents.Terraria.Main.TryMovingNPCEventArgs self);
+    public static partial class TryMovingNPCEventArgs {
       /// <summary>
       /// When the handler runs, self is already allocated. Only its constructor body is pending
       /// until orig is called.
@@ -26,15 +24,7 @@ namespace On.HookEvents.Terraria {
       /// <summary>
       /// Handlers here apply to every delegate of this type, not to one instance.
       /// </summary>
-      public static class OriginalMethodDelegate {
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::HookEvents.Terraria.Main.TryMovingNPCEventArgs.OriginalMethodDelegate self, object @object, nint method);
-        /// <summary>
-        /// The three ints come in this order: x, y, selectedNPC. A hook_Invoke handler receives
-        /// them in the same order after orig and self.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Invoke(global::HookEvents.Terraria.Main.TryMovingNPCEventArgs.OriginalMethodDelegate self, int x, int y, int selectedNPC);
+      public static partial class OriginalMethodDelegate {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.TryMovingNPCEventArgs.OriginalMethodDelegate self, int x, int y, int selectedNPC, global::System.AsyncCallback callback, object @object);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

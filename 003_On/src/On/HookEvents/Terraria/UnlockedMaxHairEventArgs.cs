@@ -24,14 +24,6 @@ namespace On.HookEvents.Terraria
                 /// </summary>
                 public static partial class OriginalMethodDelegate 
                 {
-
-                    /// <summary>
-                    /// The orig_ctor delegate mirrors the standard delegate constructor. The
-                    /// instance under construction comes first, then the target object and the
-                    /// native method pointer that every .NET delegate constructor receives.
-                    /// </summary>
-                    [EditorBrowsable(EditorBrowsableState.Never)]
-                    public delegate void orig_ctor(global::HookEvents.Terraria.Main.UnlockedMaxHairEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
                     /// <summary>
                     /// The method that is called when the internal constructor is overridden.
                     /// </summary>
@@ -44,14 +36,6 @@ namespace On.HookEvents.Terraria
                     /// <param name='method'>The 'intptr' argument.</param>
                     [EditorBrowsable(EditorBrowsableState.Never)]
                     public delegate void hook_ctor(global::On.HookEvents.Terraria.Main.UnlockedMaxHairEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.UnlockedMaxHairEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
-
-                    /// <summary>
-                    /// Invoke on this delegate type returns int, so orig_Invoke and hook_Invoke
-                    /// must both return int. The value a handler returns is what the caller of
-                    /// Invoke receives.
-                    /// </summary>
-                    [EditorBrowsable(EditorBrowsableState.Never)]
-                    public delegate int orig_Invoke(global::HookEvents.Terraria.Main.UnlockedMaxHairEventArgs.OriginalMethodDelegate self);
                     /// <summary>
                     /// The first parameter is the next step in the hook chain. A handler that never
                     /// calls orig keeps the original Invoke from running.
@@ -73,15 +57,6 @@ namespace On.HookEvents.Terraria
                         // method than the one the handler was attached to.
                         remove => HookEndpointManager.Remove<global::On.HookEvents.Terraria.Main.UnlockedMaxHairEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.Main.UnlockedMaxHairEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
                     }
-
-                    /// <summary>
-                    /// BeginInvoke takes the parameters of Invoke first, which here are none. The
-                    /// callback and a state object follow, giving two parameters in all.
-                    /// </summary>
-                    [EditorBrowsable(EditorBrowsableState.Never)]
-                    public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.UnlockedMaxHairEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
-                    [EditorBrowsable(EditorBrowsableState.Never)]
-                    public delegate System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.Main.UnlockedMaxHairEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.UnlockedMaxHairEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
                     public static event global::On.HookEvents.Terraria.Main.UnlockedMaxHairEventArgs.OriginalMethodDelegate.hook_BeginInvoke BeginInvoke
                     {
                         // The type list must follow that order exactly: AsyncCallback, then
@@ -89,15 +64,6 @@ namespace On.HookEvents.Terraria
                         add => HookEndpointManager.Add<global::On.HookEvents.Terraria.Main.UnlockedMaxHairEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.UnlockedMaxHairEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(System.AsyncCallback), typeof(object) }, null), value);
                         remove => HookEndpointManager.Remove<global::On.HookEvents.Terraria.Main.UnlockedMaxHairEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.UnlockedMaxHairEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(System.AsyncCallback), typeof(object) }, null), value);
                     }
-
-                    /// <summary>
-                    /// EndInvoke yields the same int result that Invoke would. It takes the
-                    /// IAsyncResult returned by BeginInvoke.
-                    /// </summary>
-                    [EditorBrowsable(EditorBrowsableState.Never)]
-                    public delegate int orig_EndInvoke(global::HookEvents.Terraria.Main.UnlockedMaxHairEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-                    [EditorBrowsable(EditorBrowsableState.Never)]
-                    public delegate int hook_EndInvoke(global::On.HookEvents.Terraria.Main.UnlockedMaxHairEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.UnlockedMaxHairEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
                     public static event global::On.HookEvents.Terraria.Main.UnlockedMaxHairEventArgs.OriginalMethodDelegate.hook_EndInvoke EndInvoke
                     {
                         // The single IAsyncResult parameter identifies the EndInvoke overload.
@@ -107,14 +73,7 @@ namespace On.HookEvents.Terraria
 
 
                 }
-            #endregion
-
-            /// <summary>
-            /// These delegates cover the parameterless constructor of the event-args class itself.
-            /// The new instance is passed as self.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.UnlockedMaxHairEventArgs self);
+#endregion
             /// <summary>
             /// The method that is called when the internal constructor is overridden.
             /// </summary>

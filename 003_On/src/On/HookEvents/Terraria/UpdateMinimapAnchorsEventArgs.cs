@@ -6,32 +6,15 @@ public static partial class Main
     /// Hooks for UpdateMinimapAnchorsEventArgs and its nested delegate type. Invoke here takes no
     /// arguments and returns nothing.
     /// </summary>
-    public static class UpdateMinimapAnchorsEventArgs
+    public static partial class UpdateMinimapAnchorsEventArgs
     {
-        /// <summary>
-        /// Inside this namespace, Terraria resolves to On.HookEvents.Terraria, so orig refers to
-        /// the orig_ctor below. The constructor body runs only if the handler calls orig(self).
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(
-            global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(Terraria.Main.UpdateMinimapAnchorsEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.UpdateMinimapAnchorsEventArgs self);
-
-        /// <summary>Manually invokes or passes execution to a previous hook, which should then call the method it replaced.</summary>
-        [global::System.ComponentModel.EditorBrowsable(
-            global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::HookEvents.Terraria.Main.UpdateMinimapAnchorsEventArgs self);
 
         /// <summary>
         /// Hooks for the nested delegate type's constructor and its Invoke, BeginInvoke and
         /// EndInvoke methods.
         /// </summary>
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
-            /// <summary>Manually invokes or passes execution to a previous hook, which should then call the method it replaced.</summary>
-            [global::System.ComponentModel.EditorBrowsable(
-                global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_Invoke(
-                global::HookEvents.Terraria.Main.UpdateMinimapAnchorsEventArgs.OriginalMethodDelegate self);
 
             /// <summary>
             /// With no arguments and no result, a handler can only run code around the call or
@@ -55,14 +38,6 @@ public static partial class Main
                 // list.
                 remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HookEvents.Terraria.Main.UpdateMinimapAnchorsEventArgs.OriginalMethodDelegate.hook_Invoke>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.UpdateMinimapAnchorsEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, global::System.Array.Empty<global::System.Type>(), null), value);
             }
-
-            /// <summary>Manually invokes or passes execution to a previous hook, which should then call the method it replaced.</summary>
-            [global::System.ComponentModel.EditorBrowsable(
-                global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::System.IAsyncResult orig_BeginInvoke(
-                global::HookEvents.Terraria.Main.UpdateMinimapAnchorsEventArgs.OriginalMethodDelegate self,
-                global::System.AsyncCallback callback,
-                object @object);
 
             /// <summary>
             /// Callback and state follow self in BeginInvoke's own order.
@@ -93,13 +68,6 @@ public static partial class Main
                 typeof(object)
                 }, null), value);
             }
-
-            /// <summary>Manually invokes or passes execution to a previous hook, which should then call the method it replaced.</summary>
-            [global::System.ComponentModel.EditorBrowsable(
-                global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_EndInvoke(
-                global::HookEvents.Terraria.Main.UpdateMinimapAnchorsEventArgs.OriginalMethodDelegate self,
-                global::System.IAsyncResult result);
 
             /// <summary>
             /// EndInvoke is void here, so a handler has no result to replace.
@@ -135,12 +103,6 @@ public static partial class Main
                 global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(
                 global::On.HookEvents.Terraria.Main.UpdateMinimapAnchorsEventArgs.OriginalMethodDelegate.orig_ctor orig,
-                global::HookEvents.Terraria.Main.UpdateMinimapAnchorsEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-            /// <summary>Manually invokes or passes execution to a previous hook, which should then call the method it replaced.</summary>
-            [global::System.ComponentModel.EditorBrowsable(
-                global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(
                 global::HookEvents.Terraria.Main.UpdateMinimapAnchorsEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
             /// <summary>

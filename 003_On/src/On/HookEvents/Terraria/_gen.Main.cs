@@ -46,8 +46,6 @@ namespace On.HookEvents.Terraria
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawNPCHeadBossEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(global::On.HookEvents.Terraria.Main.DrawNPCHeadBossEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.DrawNPCHeadBossEventArgs.OriginalMethodDelegate self, object @object, nint method);
                 
                 /// <summary>
                 /// Subscribing attaches the handler to the delegate's BeginInvoke. Unsubscribing
@@ -88,20 +86,6 @@ namespace On.HookEvents.Terraria
                     }
                 }
             }
-            
-            /// <summary>
-            /// The event-args constructor takes no parameters, so orig_ctor carries only the
-            /// instance under construction.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawNPCHeadBossEventArgs self);
-            /// <summary>
-            /// A hook_ctor handler should call orig on self unless it means to skip the original
-            /// constructor body. Skipping it leaves the instance without whatever that body sets
-            /// up.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(global::On.HookEvents.Terraria.Main.DrawNPCHeadBossEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.DrawNPCHeadBossEventArgs self);
         }
         
         /// <summary>

@@ -17,7 +17,7 @@ namespace On.HookEvents.Terraria
         /// Not partial, so every hook member for this args type and its delegate must be declared
         /// in this class.
         /// </summary>
-        public static class CycleClothingStyle_InnerEventArgs
+        public static partial class CycleClothingStyle_InnerEventArgs
         {
             #region Standard Hook Event
             /// <summary>
@@ -30,23 +30,9 @@ namespace On.HookEvents.Terraria
                 add { HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.Main.CycleClothingStyle_InnerEventArgs).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { }, null), value); }
                 remove { HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.Main.CycleClothingStyle_InnerEventArgs).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { }, null), value); }
             }
-            /// <summary>
-            /// Matches the constructor's shape, where self is the only argument.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(
-                global::HookEvents.Terraria.Main.CycleClothingStyle_InnerEventArgs self);
-            /// <summary>
-            /// Calling orig runs the real constructor. A handler that skips it leaves the fields at
-            /// their defaults.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(
-                orig_ctor orig,
-                global::HookEvents.Terraria.Main.CycleClothingStyle_InnerEventArgs self);
             #endregion Standard Hook Event
             #region Original Method Delegate Standard Event
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// EndInvoke returns void here because Invoke returns void.
@@ -58,15 +44,6 @@ namespace On.HookEvents.Terraria
                     add { HookEndpointManager.Add<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.CycleClothingStyle_InnerEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::System.IAsyncResult) }, null), value); }
                     remove { HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.CycleClothingStyle_InnerEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::System.IAsyncResult) }, null), value); }
                 }
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(
-                    global::HookEvents.Terraria.Main.CycleClothingStyle_InnerEventArgs.OriginalMethodDelegate self,
-                    global::System.IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(
-                    orig_EndInvoke orig,
-                    global::HookEvents.Terraria.Main.CycleClothingStyle_InnerEventArgs.OriginalMethodDelegate self,
-                    global::System.IAsyncResult result);
                 /// <summary>
                 /// The type array must mirror Invoke's parameters, here a single Player. A mismatch
                 /// makes GetMethod return null.
@@ -76,18 +53,6 @@ namespace On.HookEvents.Terraria
                     add { HookEndpointManager.Add<hook_Invoke>(typeof(global::HookEvents.Terraria.Main.CycleClothingStyle_InnerEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::Terraria.Player) }, null), value); }
                     remove { HookEndpointManager.Remove<hook_Invoke>(typeof(global::HookEvents.Terraria.Main.CycleClothingStyle_InnerEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::Terraria.Player) }, null), value); }
                 }
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(
-                    global::HookEvents.Terraria.Main.CycleClothingStyle_InnerEventArgs.OriginalMethodDelegate self,
-                    global::Terraria.Player plr);
-                /// <summary>
-                /// A handler may pass a different plr to orig or skip the original call entirely.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(
-                    orig_Invoke orig,
-                    global::HookEvents.Terraria.Main.CycleClothingStyle_InnerEventArgs.OriginalMethodDelegate self,
-                    global::Terraria.Player plr);
                 /// <summary>
                 /// BeginInvoke takes Invoke's parameters followed by the callback and state. The
                 /// array order is therefore Player, AsyncCallback, object.
@@ -97,23 +62,6 @@ namespace On.HookEvents.Terraria
                     add { HookEndpointManager.Add<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.CycleClothingStyle_InnerEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::Terraria.Player), typeof(global::System.AsyncCallback), typeof(object) }, null), value); }
                     remove { HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.CycleClothingStyle_InnerEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::Terraria.Player), typeof(global::System.AsyncCallback), typeof(object) }, null), value); }
                 }
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(
-                    global::HookEvents.Terraria.Main.CycleClothingStyle_InnerEventArgs.OriginalMethodDelegate self,
-                    global::Terraria.Player plr,
-                    global::System.AsyncCallback callback,
-                    object @object);
-                /// <summary>
-                /// The IAsyncResult returned here is what EndInvoke later receives, so a substitute
-                /// must be accepted there.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(
-                    orig_BeginInvoke orig,
-                    global::HookEvents.Terraria.Main.CycleClothingStyle_InnerEventArgs.OriginalMethodDelegate self,
-                    global::Terraria.Player plr,
-                    global::System.AsyncCallback callback,
-                    object @object);
                 /// <summary>
                 /// Hooks construction of the delegate itself, not of the args object.
                 /// </summary>
@@ -124,20 +72,6 @@ namespace On.HookEvents.Terraria
                     add { HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.Main.CycleClothingStyle_InnerEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(object), typeof(nint) }, null), value); }
                     remove { HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.Main.CycleClothingStyle_InnerEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(object), typeof(nint) }, null), value); }
                 }
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(
-                    global::HookEvents.Terraria.Main.CycleClothingStyle_InnerEventArgs.OriginalMethodDelegate self,
-                    object @object,
-                    nint method);
-                /// <summary>
-                /// Handlers see the target and pointer before orig binds them into the delegate.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(
-                    orig_ctor orig,
-                    global::HookEvents.Terraria.Main.CycleClothingStyle_InnerEventArgs.OriginalMethodDelegate self,
-                    object @object,
-                    nint method);
             }
             #endregion Original Method Delegate Standard Event
         }

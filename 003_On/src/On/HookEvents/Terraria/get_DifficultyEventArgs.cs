@@ -17,12 +17,6 @@ public static partial class Main
 
 		public static partial class OriginalMethodDelegate
 		{
-			/// <summary>
-			/// The hook receives the original BeginInvoke as orig plus its callback and state. It
-			/// returns the IAsyncResult that EndInvoke later receives.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.get_DifficultyEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
 
 			public static event hook_ctor ctor
 			{

@@ -6,20 +6,8 @@ public static partial class Main
 	/// Hook events for get_expertModeEventArgs: a constructor hook at this level and, nested below,
 	/// hooks for its OriginalMethodDelegate.
 	/// </summary>
-	public static class get_expertModeEventArgs
+	public static partial class get_expertModeEventArgs
 	{
-		/// <summary>
-		/// Kept out of completion lists. It is the signature under which a hook calls the real
-		/// constructor on self.
-		/// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_ctor(global::HookEvents.Terraria.Main.get_expertModeEventArgs self);
-		/// <summary>
-		/// Skipping orig inside the hook leaves the original constructor body unrun for that
-		/// instance.
-		/// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.get_expertModeEventArgs self);
 
 		/// <summary>
 		/// Several handlers can be added. Each must be removed with the very delegate instance that
@@ -37,36 +25,8 @@ public static partial class Main
 		/// Hooks on the delegate type, covering its construction and synchronous and asynchronous
 		/// invocation.
 		/// </summary>
-		public static class OriginalMethodDelegate
+		public static partial class OriginalMethodDelegate
 		{
-			/// <summary>
-			/// The object and nint parameters are the delegate's target and method pointer, as for
-			/// any delegate constructor.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.Main.get_expertModeEventArgs.OriginalMethodDelegate self, object @object, nint method);
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.get_expertModeEventArgs.OriginalMethodDelegate self, object @object, nint method);
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate bool orig_Invoke(global::HookEvents.Terraria.Main.get_expertModeEventArgs.OriginalMethodDelegate self);
-			/// <summary>
-			/// A hook can return its own bool instead of calling orig, replacing the value the
-			/// caller sees.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.get_expertModeEventArgs.OriginalMethodDelegate self);
-			/// <summary>
-			/// Pairs with orig_EndInvoke: the IAsyncResult produced here is the one EndInvoke must
-			/// be given.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.get_expertModeEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.get_expertModeEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate bool orig_EndInvoke(global::HookEvents.Terraria.Main.get_expertModeEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.get_expertModeEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
 			public static event hook_ctor ctor
 			{

@@ -6,19 +6,8 @@ public static partial class Main
 	/// Hook events for get_masterModeEventArgs: one for its constructor here, and in the nested
 	/// class one for each member of its OriginalMethodDelegate.
 	/// </summary>
-	public static class get_masterModeEventArgs
+	public static partial class get_masterModeEventArgs
 	{
-		/// <summary>
-		/// Shape of the original constructor as handed to hooks. It is hidden from completion
-		/// because it is only used through hook_ctor.
-		/// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_ctor(global::HookEvents.Terraria.Main.get_masterModeEventArgs self);
-		/// <summary>
-		/// The original constructor body runs only if the hook calls orig(self).
-		/// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.get_masterModeEventArgs self);
 
 		/// <summary>
 		/// Each add registers one more hook on the same constructor. Every handler stays attached
@@ -36,32 +25,8 @@ public static partial class Main
 		/// Hooks on the delegate type itself, so that creating the original-method delegate and
 		/// each way of invoking it can be intercepted.
 		/// </summary>
-		public static class OriginalMethodDelegate
+		public static partial class OriginalMethodDelegate
 		{
-			/// <summary>
-			/// A delegate constructor takes the target object and the method pointer, hence object
-			/// and nint.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.Main.get_masterModeEventArgs.OriginalMethodDelegate self, object @object, nint method);
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.get_masterModeEventArgs.OriginalMethodDelegate self, object @object, nint method);
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate bool orig_Invoke(global::HookEvents.Terraria.Main.get_masterModeEventArgs.OriginalMethodDelegate self);
-			/// <summary>
-			/// Whatever bool the hook returns is what the caller of Invoke receives, whether or not
-			/// orig was called.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.get_masterModeEventArgs.OriginalMethodDelegate self);
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.get_masterModeEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.get_masterModeEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate bool orig_EndInvoke(global::HookEvents.Terraria.Main.get_masterModeEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.get_masterModeEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
 			public static event hook_ctor ctor
 			{

@@ -12,7 +12,7 @@ namespace On.HookEvents.Terraria
 		/// This class is static but not partial, so all of its members must stay in this one
 		/// declaration. Another partial declaration of it would not compile.
 		/// </summary>
-		public static class DrawInterface_34_PlayerChatEventArgs
+		public static partial class DrawInterface_34_PlayerChatEventArgs
 		{
 			
 			/// <inheritdoc cref="global::On.HookEvents.Terraria.Main.DrawInterface_34_PlayerChatEventArgs.hook_ctor(On.HookEvents.Terraria.Main.DrawInterface_34_PlayerChatEventArgs.orig_ctor, global::HookEvents.Terraria.Main.DrawInterface_34_PlayerChatEventArgs)"/>
@@ -31,14 +31,8 @@ namespace On.HookEvents.Terraria
 			/// This class is also non-partial. Every hook delegate and event for the nested
 			/// delegate type must live inside it.
 			/// </summary>
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
-				/// <summary>
-				/// The parameters match the runtime delegate constructor: the target object, then
-				/// the native pointer to the method to call.
-				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawInterface_34_PlayerChatEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
 				/// <summary>
 				/// The original constructor body runs only if the handler calls orig. Arguments the
@@ -46,39 +40,15 @@ namespace On.HookEvents.Terraria
 				/// </summary>
 				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DrawInterface_34_PlayerChatEventArgs.OriginalMethodDelegate self, object @object, nint method);
-				
-
-				/// <summary>
-				/// The invoked instance is the only argument because the wrapped Invoke declares no
-				/// parameters.
-				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_Invoke(global::HookEvents.Terraria.Main.DrawInterface_34_PlayerChatEventArgs.OriginalMethodDelegate self);
 
 				/// <summary>
 				/// Skipping orig means the wrapped callback does not run for that call.
 				/// </summary>
 				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.DrawInterface_34_PlayerChatEventArgs.OriginalMethodDelegate self);
-				
-
-				/// <summary>
-				/// BeginInvoke takes Invoke's parameters (none here), then an AsyncCallback and a
-				/// state object, so it has two parameters after self.
-				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.DrawInterface_34_PlayerChatEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
 
 				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DrawInterface_34_PlayerChatEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-				
-
-				/// <summary>
-				/// The only input is the IAsyncResult returned by BeginInvoke. Invoke returns void,
-				/// so nothing comes back.
-				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.DrawInterface_34_PlayerChatEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
 				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.DrawInterface_34_PlayerChatEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
@@ -129,16 +99,6 @@ namespace On.HookEvents.Terraria
 				}
 	
 			}
-
-			/// <summary>
-			/// Only self is passed, which matches the parameterless event-args constructor found by
-			/// the ctor event above.
-			/// </summary>
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawInterface_34_PlayerChatEventArgs self);
-
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DrawInterface_34_PlayerChatEventArgs self);
 		}
 	}
 	

@@ -12,45 +12,6 @@ namespace On.HookEvents.Terraria
 		{
 			public static partial class OriginalMethodDelegate
 			{
-				/// <summary>
-				/// Mirrors the runtime constructor every delegate type has: the target object and a
-				/// native method pointer. A hook_ctor handler gets this as orig, and the real
-				/// constructor runs only if the handler calls it.
-				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawInterface_35_YouDiedEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DrawInterface_35_YouDiedEventArgs.OriginalMethodDelegate self, object @object, nint method);
-				
-
-				/// <summary>
-				/// Invoke on this delegate type takes no arguments and returns void, so the
-				/// instance is the only parameter.
-				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_Invoke(global::HookEvents.Terraria.Main.DrawInterface_35_YouDiedEventArgs.OriginalMethodDelegate self);
-
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.DrawInterface_35_YouDiedEventArgs.OriginalMethodDelegate self);
-				
-
-				/// <summary>
-				/// A delegate's BeginInvoke takes Invoke's parameters followed by a callback and a
-				/// state object. Invoke has zero parameters here, so only those two remain.
-				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.DrawInterface_35_YouDiedEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DrawInterface_35_YouDiedEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-				
-
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.DrawInterface_35_YouDiedEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.DrawInterface_35_YouDiedEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 				
 
 				
@@ -78,15 +39,6 @@ namespace On.HookEvents.Terraria
 				}
 	
 			}
-
-			/// <summary>
-			/// Only self is passed, so the event-args constructor this wraps has no parameters.
-			/// </summary>
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawInterface_35_YouDiedEventArgs self);
-
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DrawInterface_35_YouDiedEventArgs self);
 		}
 	}
 	

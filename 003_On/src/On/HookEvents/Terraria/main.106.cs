@@ -78,13 +78,13 @@ namespace On.HookEvents.Terraria {
 		/// Same layout as the snow-moon set. The nested class carries hooks for the callback
 		/// delegate, and the outer members hook the args type's own constructor.
 		/// </summary>
-		public static class startPumpkinMoonEventArgs
+		public static partial class startPumpkinMoonEventArgs
 		{
 			/// <summary>
 			/// Delegate types expose constructor, Invoke, BeginInvoke and EndInvoke, and each of
 			/// the four gets an orig_, hook_ and event triple below.
 			/// </summary>
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				/// <summary>
 				/// EditorBrowsable(Never) keeps the orig_ and hook_ delegate types out of
@@ -118,20 +118,6 @@ namespace On.HookEvents.Terraria {
 						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.HookEvents.Terraria.Main.startPumpkinMoonEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Main.startPumpkinMoonEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(object), typeof(global::System.IntPtr) }, null), value);
 					}
 				}
-
-				/// <summary>
-				/// orig_Invoke carries only self because the callback takes no arguments and
-				/// returns nothing.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_Invoke(global::HookEvents.Terraria.Main.startPumpkinMoonEventArgs.OriginalMethodDelegate self);
-
-				/// <summary>
-				/// A hook_Invoke handler that does not call orig(self) suppresses the callback
-				/// entirely for that call.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_Invoke(On.HookEvents.Terraria.Main.startPumpkinMoonEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.startPumpkinMoonEventArgs.OriginalMethodDelegate self);
 
 				/// <summary>
 				/// Detours the synchronous call path of the pumpkin-moon callback.
@@ -209,20 +195,6 @@ namespace On.HookEvents.Terraria {
 					}
 				}
 			} // class
-			
-			/// <summary>
-			/// The args type has a parameterless constructor, so orig_ctor carries only the
-			/// instance being built.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.Main.startPumpkinMoonEventArgs self);
-
-			/// <summary>
-			/// Handlers can read or adjust the fresh args instance after calling orig, because the
-			/// original body has run by then.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_ctor(On.HookEvents.Terraria.Main.startPumpkinMoonEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.startPumpkinMoonEventArgs self);
 
 			/// <summary>
 			/// Fires on every construction of startPumpkinMoonEventArgs, independent of the hooks
@@ -249,7 +221,7 @@ namespace On.HookEvents.Terraria {
 			/// <summary>
 			/// The score-display set follows the same nested layout for its callback delegate.
 			/// </summary>
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				/// <summary>
 				/// Same (object, IntPtr) constructor shape as the other callback delegates,
@@ -257,12 +229,6 @@ namespace On.HookEvents.Terraria {
 				/// </summary>
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void orig_ctor(global::HookEvents.Terraria.Main.CheckForMoonEventsScoreDisplayEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
-
-				/// <summary>
-				/// The handler order is orig, self, target object, then method pointer.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_ctor(On.HookEvents.Terraria.Main.CheckForMoonEventsScoreDisplayEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.CheckForMoonEventsScoreDisplayEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
 
 				public static event On.HookEvents.Terraria.Main.CheckForMoonEventsScoreDisplayEventArgs.OriginalMethodDelegate.hook_ctor ctor
 				{
@@ -277,15 +243,6 @@ namespace On.HookEvents.Terraria {
 						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.HookEvents.Terraria.Main.CheckForMoonEventsScoreDisplayEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Main.CheckForMoonEventsScoreDisplayEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(object), typeof(global::System.IntPtr) }, null), value);
 					}
 				}
-
-				/// <summary>
-				/// A parameterless void Invoke, matching the EmptyTypes lookup below.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_Invoke(global::HookEvents.Terraria.Main.CheckForMoonEventsScoreDisplayEventArgs.OriginalMethodDelegate self);
-
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_Invoke(On.HookEvents.Terraria.Main.CheckForMoonEventsScoreDisplayEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.CheckForMoonEventsScoreDisplayEventArgs.OriginalMethodDelegate self);
 
 				/// <summary>
 				/// Detours every synchronous run of the score-display callback.
@@ -335,9 +292,6 @@ namespace On.HookEvents.Terraria {
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.CheckForMoonEventsScoreDisplayEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_EndInvoke(On.HookEvents.Terraria.Main.CheckForMoonEventsScoreDisplayEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.CheckForMoonEventsScoreDisplayEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
 				/// <summary>
 				/// Detours the asynchronous completion of the score-display callback.
 				/// </summary>
@@ -353,31 +307,18 @@ namespace On.HookEvents.Terraria {
 					}
 				}
 			} // class
-			
-			/// <summary>
-			/// orig_ctor for the score-display args type carries only self, because its constructor
-			/// takes no arguments.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.Main.CheckForMoonEventsScoreDisplayEventArgs self);
-
-			/// <summary>
-			/// Handler signature for the score-display args constructor: orig, then the instance.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_ctor(On.HookEvents.Terraria.Main.CheckForMoonEventsScoreDisplayEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.CheckForMoonEventsScoreDisplayEventArgs self);
 		} // class
 
 		/// <summary>
 		/// Stop-event set. It uses the same nested callback layout and constructor hooks as the
 		/// start sets.
 		/// </summary>
-		public static class stopMoonEventEventArgs
+		public static partial class stopMoonEventEventArgs
 		{
 			/// <summary>
 			/// Hooks on the stop callback delegate: constructor, Invoke, BeginInvoke and EndInvoke.
 			/// </summary>
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				/// <summary>
 				/// The target object and method pointer follow self, matching the (object, IntPtr)
@@ -405,15 +346,6 @@ namespace On.HookEvents.Terraria {
 						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.HookEvents.Terraria.Main.stopMoonEventEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Main.stopMoonEventEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(object), typeof(global::System.IntPtr) }, null), value);
 					}
 				}
-
-				/// <summary>
-				/// Only self is passed, because the stop callback takes no arguments.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_Invoke(global::HookEvents.Terraria.Main.stopMoonEventEventArgs.OriginalMethodDelegate self);
-
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_Invoke(On.HookEvents.Terraria.Main.stopMoonEventEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.stopMoonEventEventArgs.OriginalMethodDelegate self);
 
 				/// <summary>
 				/// Detours the synchronous stop callback. Not calling orig in a handler keeps the
@@ -480,15 +412,6 @@ namespace On.HookEvents.Terraria {
 					}
 				}
 			} // class
-			
-			/// <summary>
-			/// The stop args constructor takes no arguments, so only the instance is passed.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.Main.stopMoonEventEventArgs self);
-
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_ctor(On.HookEvents.Terraria.Main.stopMoonEventEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.stopMoonEventEventArgs self);
 
 			/// <summary>
 			/// Fires on every construction of stopMoonEventEventArgs.

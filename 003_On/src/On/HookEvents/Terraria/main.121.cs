@@ -16,7 +16,7 @@ namespace On.HookEvents.Terraria
 			/// global::HookEvents. Its hooks therefore target that delegate's runtime-provided
 			/// constructor, Invoke, BeginInvoke and EndInvoke, not game methods.
 			/// </summary>
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				// Event Add/Remove for Hook Method Registration
 				public static event hook_ctor ctor
@@ -53,55 +53,7 @@ namespace On.HookEvents.Terraria
 					add => HookEndpointManager.Add<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.DrawFPSEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(IAsyncResult)}, null), value);
 					remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.DrawFPSEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(IAsyncResult)}, null), value);
 				}
-
-				// ========== Original Method Delegate Definitions ========== //
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawFPSEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-
-				/// <summary>
-				/// A hook receives orig followed by exactly orig's parameters. Calling orig runs
-				/// the original body, and not calling it replaces that body.
-				/// </summary>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DrawFPSEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_Invoke(global::HookEvents.Terraria.Main.DrawFPSEventArgs.OriginalMethodDelegate self);
-
-				/// <summary>
-				/// Because Invoke returns void, a hook that never calls orig simply suppresses the
-				/// call.
-				/// </summary>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.DrawFPSEventArgs.OriginalMethodDelegate self);
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.DrawFPSEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-
-				/// <summary>
-				/// The value this hook returns is what the caller of BeginInvoke gets, and it is
-				/// what a later EndInvoke receives as result.
-				/// </summary>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DrawFPSEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.DrawFPSEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.DrawFPSEventArgs.OriginalMethodDelegate self, IAsyncResult result);
 			}
-
-			// ========== Original Method Delegate Definitions ========== //
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawFPSEventArgs self);
-
-			/// <summary>
-			/// Here self is the args object under construction. A hook that does not call orig
-			/// leaves its constructor body unrun.
-			/// </summary>
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DrawFPSEventArgs self);
 		}
 
 		public static partial class shine_Vector3ByRef_Int32EventArgs
@@ -126,7 +78,7 @@ namespace On.HookEvents.Terraria
 			}
 		}
 
-		public static class shine_Color_Int32EventArgs
+		public static partial class shine_Color_Int32EventArgs
 		{
 			// Event Add/Remove for Hook Method Registration
 			public static event hook_ctor ctor
@@ -137,7 +89,7 @@ namespace On.HookEvents.Terraria
 				remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.Main.shine_Color_Int32EventArgs).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{}, null), value);
 			}
 
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				// Event Add/Remove for Hook Method Registration
 				public static event hook_ctor ctor
@@ -172,49 +124,10 @@ namespace On.HookEvents.Terraria
 					add => HookEndpointManager.Add<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.shine_Color_Int32EventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(IAsyncResult)}, null), value);
 					remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.shine_Color_Int32EventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(IAsyncResult)}, null), value);
 				}
-
-				// ========== Original Method Delegate Definitions ========== //
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.Main.shine_Color_Int32EventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.shine_Color_Int32EventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate global::Microsoft.Xna.Framework.Color orig_Invoke(global::HookEvents.Terraria.Main.shine_Color_Int32EventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Color newColor, int type);
-
-				/// <summary>
-				/// The Color a hook returns becomes the result of the call. Returning orig(self,
-				/// newColor, type) keeps the original value, and newColor or type can be altered
-				/// before that call.
-				/// </summary>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate global::Microsoft.Xna.Framework.Color hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.shine_Color_Int32EventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Color newColor, int type);
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.shine_Color_Int32EventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Color newColor, int type, AsyncCallback callback, object @object);
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.shine_Color_Int32EventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Color newColor, int type, AsyncCallback callback, object @object);
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate global::Microsoft.Xna.Framework.Color orig_EndInvoke(global::HookEvents.Terraria.Main.shine_Color_Int32EventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-				/// <summary>
-				/// A Color must be returned even when orig is not called.
-				/// </summary>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate global::Microsoft.Xna.Framework.Color hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.shine_Color_Int32EventArgs.OriginalMethodDelegate self, IAsyncResult result);
 			}
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.Main.shine_Color_Int32EventArgs self);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.shine_Color_Int32EventArgs self);
 		}
 
-		public static class DrawGamepadInstructionsEventArgs
+		public static partial class DrawGamepadInstructionsEventArgs
 		{
 			// Event Add/Remove for Hook Method Registration
 			public static event hook_ctor ctor
@@ -225,7 +138,7 @@ namespace On.HookEvents.Terraria
 				remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.Main.DrawGamepadInstructionsEventArgs).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{}, null), value);
 			}
 
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				// Event Add/Remove for Hook Method Registration
 				public static event hook_ctor ctor
@@ -251,38 +164,7 @@ namespace On.HookEvents.Terraria
 					add => HookEndpointManager.Add<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.DrawGamepadInstructionsEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(IAsyncResult)}, null), value);
 					remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.DrawGamepadInstructionsEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(IAsyncResult)}, null), value);
 				}
-
-				// ========== Original Method Delegate Definitions ========== //
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawGamepadInstructionsEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DrawGamepadInstructionsEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_Invoke(global::HookEvents.Terraria.Main.DrawGamepadInstructionsEventArgs.OriginalMethodDelegate self);
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.DrawGamepadInstructionsEventArgs.OriginalMethodDelegate self);
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.DrawGamepadInstructionsEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DrawGamepadInstructionsEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.DrawGamepadInstructionsEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.DrawGamepadInstructionsEventArgs.OriginalMethodDelegate self, IAsyncResult result);
 			}
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawGamepadInstructionsEventArgs self);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DrawGamepadInstructionsEventArgs self);
 		}
 	}
 }

@@ -10,21 +10,8 @@ namespace On.HookEvents.Terraria {
         /// Hook points for the args type of the same name. Each event attaches or detaches a detour
         /// on one member of that type.
         /// </summary>
-        public static class SetMouseNPC_ToHousingQueryEventArgs
+        public static partial class SetMouseNPC_ToHousingQueryEventArgs
         {
-            /// <summary>
-            /// This only hides the type from editor completion. It stays public because the hook
-            /// signature below names it.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.SetMouseNPC_ToHousingQueryEventArgs self);
-            /// <summary>
-            /// Handlers receive the original as the first argument, followed by the instance. If a
-            /// handler never calls orig(self), the constructor body does not run for objects built
-            /// while that handler is attached.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.SetMouseNPC_ToHousingQueryEventArgs self);
             /// <summary>
             /// Each add and remove repeats the reflection lookup; nothing caches the resolved
             /// constructor between calls.
@@ -65,17 +52,8 @@ namespace On.HookEvents.Terraria {
             /// Mirrors the args type's nested delegate. It exposes hooks on that delegate's
             /// construction and on its Invoke, BeginInvoke and EndInvoke members.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                /// <summary>
-                /// A delegate type's constructor always takes a target object and a native-sized
-                /// pointer to the method. That is why this shape is object plus nint rather than
-                /// any game-specific parameters.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.SetMouseNPC_ToHousingQueryEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.SetMouseNPC_ToHousingQueryEventArgs.OriginalMethodDelegate self, object @object, nint method);
                 /// <summary>
                 /// Attaching here affects every construction of this delegate type, not one
                 /// instance.
@@ -116,14 +94,6 @@ namespace On.HookEvents.Terraria {
                         );
                     }
                 }
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Main.SetMouseNPC_ToHousingQueryEventArgs.OriginalMethodDelegate self);
-                /// <summary>
-                /// Only self follows orig, because Invoke on this delegate takes no arguments and
-                /// returns nothing.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.SetMouseNPC_ToHousingQueryEventArgs.OriginalMethodDelegate self);
                 /// <summary>
                 /// Fires on every call to Invoke. A handler decides whether the wrapped target runs
                 /// by calling orig(self) or not.
@@ -160,15 +130,6 @@ namespace On.HookEvents.Terraria {
                         );
                     }
                 }
-                /// <summary>
-                /// BeginInvoke takes the delegate's own parameters first, none here, then the
-                /// callback and a state object. The Type[] used in add and remove must follow this
-                /// order.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.SetMouseNPC_ToHousingQueryEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.SetMouseNPC_ToHousingQueryEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
                 /// <summary>
                 /// Hooks the asynchronous entry point separately from Invoke. A handler on Invoke
                 /// does not by itself see calls that go through BeginInvoke.
@@ -209,18 +170,6 @@ namespace On.HookEvents.Terraria {
                         );
                     }
                 }
-                /// <summary>
-                /// EndInvoke returns what Invoke returns, which is void here, uint for the update
-                /// count and SamplerState for the sampler.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.SetMouseNPC_ToHousingQueryEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                /// <summary>
-                /// The IAsyncResult passed in is whatever BeginInvoke returned. A handler that
-                /// replaces it must hand orig a result it can accept.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.SetMouseNPC_ToHousingQueryEventArgs.OriginalMethodDelegate self, IAsyncResult result);
                 /// <summary>
                 /// Attaching here intercepts the completion call for every instance of this
                 /// delegate type.
@@ -266,16 +215,8 @@ namespace On.HookEvents.Terraria {
         /// Same layout as the housing query args. Only the return types differ: Invoke and
         /// EndInvoke carry a uint here.
         /// </summary>
-        public static class get_GameUpdateCountEventArgs
+        public static partial class get_GameUpdateCountEventArgs
         {
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.get_GameUpdateCountEventArgs self);
-            /// <summary>
-            /// The rule from the housing query args applies here too: skip orig(self) and the
-            /// constructor body does not run.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.get_GameUpdateCountEventArgs self);
             public static event hook_ctor ctor
             {
                 add
@@ -308,12 +249,8 @@ namespace On.HookEvents.Terraria {
             /// <summary>
             /// Hooks on the nested delegate whose Invoke yields the update count.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.get_GameUpdateCountEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.get_GameUpdateCountEventArgs.OriginalMethodDelegate self, object @object, nint method);
                 public static event hook_ctor ctor
                 {
                     add
@@ -345,19 +282,6 @@ namespace On.HookEvents.Terraria {
                         );
                     }
                 }
-                /// <summary>
-                /// The delegate returns uint. Hook shapes on it must keep that return type, or
-                /// HookEndpointManager gets a handler whose signature differs from the method.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate uint orig_Invoke(global::HookEvents.Terraria.Main.get_GameUpdateCountEventArgs.OriginalMethodDelegate self);
-                /// <summary>
-                /// The uint a handler returns becomes the result of Invoke. Returning orig(self)
-                /// keeps the original count, and a handler that skips orig must supply the value
-                /// itself.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate uint hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.get_GameUpdateCountEventArgs.OriginalMethodDelegate self);
                 public static event hook_Invoke Invoke
                 {
                     add
@@ -387,13 +311,6 @@ namespace On.HookEvents.Terraria {
                         );
                     }
                 }
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.get_GameUpdateCountEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-                /// <summary>
-                /// The returned IAsyncResult is what a later EndInvoke call receives.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.get_GameUpdateCountEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
                 public static event hook_BeginInvoke BeginInvoke
                 {
                     add
@@ -427,16 +344,6 @@ namespace On.HookEvents.Terraria {
                         );
                     }
                 }
-                /// <summary>
-                /// EndInvoke returns the uint that the matching Invoke would have produced.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate uint orig_EndInvoke(global::HookEvents.Terraria.Main.get_GameUpdateCountEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                /// <summary>
-                /// A handler's uint replaces the completed result, just as it does for Invoke.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate uint hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.get_GameUpdateCountEventArgs.OriginalMethodDelegate self, IAsyncResult result);
                 public static event hook_EndInvoke EndInvoke
                 {
                     add
@@ -474,15 +381,8 @@ namespace On.HookEvents.Terraria {
         /// <summary>
         /// Same layout again, with SamplerState as the value returned by Invoke and EndInvoke.
         /// </summary>
-        public static class get_DefaultSamplerStateEventArgs
+        public static partial class get_DefaultSamplerStateEventArgs
         {
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.get_DefaultSamplerStateEventArgs self);
-            /// <summary>
-            /// Skipping orig(self) leaves this args object unconstructed by its own body.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.get_DefaultSamplerStateEventArgs self);
             public static event hook_ctor ctor
             {
                 add
@@ -514,16 +414,8 @@ namespace On.HookEvents.Terraria {
             /// <summary>
             /// Hooks on the nested delegate whose Invoke yields the default SamplerState.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.get_DefaultSamplerStateEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <summary>
-                /// As with the other delegates, orig binds the target and method pointer; leaving
-                /// it out leaves them unset.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.get_DefaultSamplerStateEventArgs.OriginalMethodDelegate self, object @object, nint method);
                 public static event hook_ctor ctor
                 {
                     add
@@ -555,18 +447,6 @@ namespace On.HookEvents.Terraria {
                         );
                     }
                 }
-                /// <summary>
-                /// The return type is the XNA SamplerState, written fully qualified. Hook shapes
-                /// must keep that exact type.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate global::Microsoft.Xna.Framework.Graphics.SamplerState orig_Invoke(global::HookEvents.Terraria.Main.get_DefaultSamplerStateEventArgs.OriginalMethodDelegate self);
-                /// <summary>
-                /// Whatever SamplerState the handler returns, including null, goes back to the
-                /// caller of Invoke in place of the result of orig.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate global::Microsoft.Xna.Framework.Graphics.SamplerState hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.get_DefaultSamplerStateEventArgs.OriginalMethodDelegate self);
                 public static event hook_Invoke Invoke
                 {
                     add
@@ -596,13 +476,6 @@ namespace On.HookEvents.Terraria {
                         );
                     }
                 }
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.get_DefaultSamplerStateEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-                /// <summary>
-                /// The callback and state object follow the order of the delegate's BeginInvoke.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.get_DefaultSamplerStateEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
                 public static event hook_BeginInvoke BeginInvoke
                 {
                     add
@@ -636,17 +509,6 @@ namespace On.HookEvents.Terraria {
                         );
                     }
                 }
-                /// <summary>
-                /// EndInvoke hands back a SamplerState, matching Invoke.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate global::Microsoft.Xna.Framework.Graphics.SamplerState orig_EndInvoke(global::HookEvents.Terraria.Main.get_DefaultSamplerStateEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                /// <summary>
-                /// A handler's SamplerState, including null, replaces the completed result seen by
-                /// the caller of EndInvoke.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate global::Microsoft.Xna.Framework.Graphics.SamplerState hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.get_DefaultSamplerStateEventArgs.OriginalMethodDelegate self, IAsyncResult result);
                 public static event hook_EndInvoke EndInvoke
                 {
                     add
@@ -679,50 +541,6 @@ namespace On.HookEvents.Terraria {
                     }
                 }
             }
-        }
-
-        public static partial class SetMouseNPCEventArgs
-        {
-            public static partial class OriginalMethodDelegate
-            {
-                /// <summary>
-                /// These are the object plus nint constructor shapes for this delegate, the same as
-                /// the other args types use.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.SetMouseNPCEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.SetMouseNPCEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <summary>
-                /// Invoke takes index then type, both int. Any hook shape built on this delegate
-                /// must repeat them in that order after orig and self.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Main.SetMouseNPCEventArgs.OriginalMethodDelegate self, int index, int type);
-                /// <summary>
-                /// Index and type come before the callback and state, following the same delegate
-                /// layout as Invoke with the async pair appended.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.SetMouseNPCEventArgs.OriginalMethodDelegate self, int index, int type, AsyncCallback callback, object @object);
-                /// <summary>
-                /// EndInvoke is void here because Invoke returns nothing.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.SetMouseNPCEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-            }
-            /// <summary>
-            /// Parameterless constructor shape, as for the other args types. orig(self) must be
-            /// called for the constructor body to run.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.SetMouseNPCEventArgs self);
-            /// <summary>
-            /// The handler receives orig and the instance, in the same order as every other hook
-            /// shape in this class.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.SetMouseNPCEventArgs self);
         }
     }
 }

@@ -1,36 +1,8 @@
 namespace On.HookEvents.Terraria {
 	public static partial class Main {
 		public static partial class EndDrawingCloudsEventArgs {
-			/// <summary>
-			/// Hidden from editor completion only; the delegate stays public and usable. The hook
-			/// receives the original constructor as orig and decides whether and when to call it.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.EndDrawingCloudsEventArgs self);
-			/// <summary>
-			/// The original constructor appears here with the instance passed explicitly as self. A
-			/// detoured instance method receives its instance as the first argument.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.Main.EndDrawingCloudsEventArgs self);
 
 			public static partial class OriginalMethodDelegate {
-				/// <summary>
-				/// Matches a delegate type's constructor, which takes a target object and a method
-				/// pointer.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.EndDrawingCloudsEventArgs.OriginalMethodDelegate self, object @object, nint method);
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.Main.EndDrawingCloudsEventArgs.OriginalMethodDelegate self, object @object, nint method);
-				/// <summary>
-				/// Invoke of this delegate takes no arguments, so the hook gets nothing beyond orig
-				/// and self.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.EndDrawingCloudsEventArgs.OriginalMethodDelegate self);
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_Invoke(global::HookEvents.Terraria.Main.EndDrawingCloudsEventArgs.OriginalMethodDelegate self);
 				/// <summary>
 				/// With no Invoke parameters, BeginInvoke carries only the callback and the state
 				/// object.
@@ -95,15 +67,7 @@ namespace On.HookEvents.Terraria {
 		/// Hook points for DrawCloudEventArgs: its parameterless constructor, plus, in the nested
 		/// class, the members of its delegate type.
 		/// </summary>
-		public static class DrawCloudEventArgs {
-			/// <summary>
-			/// The hook gets orig first and the instance second. Skipping orig means the original
-			/// constructor body does not run for that instance.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DrawCloudEventArgs self);
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawCloudEventArgs self);
+		public static partial class DrawCloudEventArgs {
 			/// <summary>
 			/// Attaching with += installs a hook on the parameterless constructor; -= detaches the
 			/// same delegate.
@@ -141,31 +105,7 @@ namespace On.HookEvents.Terraria {
 			/// BeginInvoke and EndInvoke. Every lookup below names that nested type, not the outer
 			/// event-args type.
 			/// </summary>
-			public static class OriginalMethodDelegate {
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DrawCloudEventArgs.OriginalMethodDelegate self, object @object, nint method);
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawCloudEventArgs.OriginalMethodDelegate self, object @object, nint method);
-				/// <summary>
-				/// A wrapping hook can change globalCloudAlpha, theCloud, cloudPass or cY before
-				/// forwarding them to orig, or skip orig to suppress the call.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.DrawCloudEventArgs.OriginalMethodDelegate self, float globalCloudAlpha, global::Terraria.Cloud theCloud, int cloudPass, float cY);
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_Invoke(global::HookEvents.Terraria.Main.DrawCloudEventArgs.OriginalMethodDelegate self, float globalCloudAlpha, global::Terraria.Cloud theCloud, int cloudPass, float cY);
-				/// <summary>
-				/// Parameters are Invoke's, then callback and state, matching the lookup list
-				/// further down.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DrawCloudEventArgs.OriginalMethodDelegate self, float globalCloudAlpha, global::Terraria.Cloud theCloud, int cloudPass, float cY, global::System.AsyncCallback callback, object @object);
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.DrawCloudEventArgs.OriginalMethodDelegate self, float globalCloudAlpha, global::Terraria.Cloud theCloud, int cloudPass, float cY, global::System.AsyncCallback callback, object @object);
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.DrawCloudEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.DrawCloudEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+			public static partial class OriginalMethodDelegate {
 				/// <summary>
 				/// The lookup uses object and nint, the delegate constructor's parameters.
 				/// </summary>
@@ -343,15 +283,7 @@ namespace On.HookEvents.Terraria {
 		/// Hook points for DrawSurfaceBG_GetFogPowerEventArgs: its parameterless constructor and,
 		/// in the nested class, the members of its delegate type, whose Invoke returns float.
 		/// </summary>
-		public static class DrawSurfaceBG_GetFogPowerEventArgs {
-			/// <summary>
-			/// The hook gets orig first and the instance second, like the other constructor hooks
-			/// here.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DrawSurfaceBG_GetFogPowerEventArgs self);
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawSurfaceBG_GetFogPowerEventArgs self);
+		public static partial class DrawSurfaceBG_GetFogPowerEventArgs {
 			/// <summary>
 			/// The lookup selects only the parameterless constructor.
 			/// </summary>
@@ -385,40 +317,7 @@ namespace On.HookEvents.Terraria {
 			/// <summary>
 			/// Hooks on the delegate type whose Invoke takes no arguments and returns float.
 			/// </summary>
-			public static class OriginalMethodDelegate {
-				/// <summary>
-				/// Same object and nint pair as every delegate constructor.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DrawSurfaceBG_GetFogPowerEventArgs.OriginalMethodDelegate self, object @object, nint method);
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawSurfaceBG_GetFogPowerEventArgs.OriginalMethodDelegate self, object @object, nint method);
-				/// <summary>
-				/// A hook that replaces rather than wraps must produce the float itself. Calling
-				/// orig(self) yields the value the original Invoke would have returned.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate float hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.DrawSurfaceBG_GetFogPowerEventArgs.OriginalMethodDelegate self);
-				/// <summary>
-				/// Calling orig returns the float that the hook can pass on or replace.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate float orig_Invoke(global::HookEvents.Terraria.Main.DrawSurfaceBG_GetFogPowerEventArgs.OriginalMethodDelegate self);
-				/// <summary>
-				/// BeginInvoke has only callback and state because Invoke takes no arguments.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DrawSurfaceBG_GetFogPowerEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.DrawSurfaceBG_GetFogPowerEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-				/// <summary>
-				/// EndInvoke returns what Invoke returns, so both the hook and orig forms here
-				/// return float.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate float hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.DrawSurfaceBG_GetFogPowerEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate float orig_EndInvoke(global::HookEvents.Terraria.Main.DrawSurfaceBG_GetFogPowerEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+			public static partial class OriginalMethodDelegate {
 				/// <summary>
 				/// The lookup uses object and nint, the delegate constructor's parameters.
 				/// </summary>
