@@ -18,7 +18,7 @@ namespace On
                 /// OriginalMethodDelegate; each event attaches a detour through HookEndpointManager
                 /// rather than keeping handlers in a field.
                 /// </summary>
-                public static class DrawTorchBiomeSwapIconEventArgs
+                public static partial class DrawTorchBiomeSwapIconEventArgs
                 {
                     public static event hook_ctor ctor
                     {
@@ -42,7 +42,7 @@ namespace On
                     /// Hooks on the delegate type that wraps the original method, so plugins can
                     /// intercept its construction and each way of invoking it.
                     /// </summary>
-                    public static class OriginalMethodDelegate
+                    public static partial class OriginalMethodDelegate
                     {
                         public static event hook_ctor ctor
                         {
@@ -118,18 +118,6 @@ namespace On
                         /// </summary>
                         [EditorBrowsable(EditorBrowsableState.Never)]
                         public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.DrawTorchBiomeSwapIconEventArgs.OriginalMethodDelegate self, int pivotTopLeftX, int pivotTopLeftY, bool pushSideToolsUp, int gamepadPointOffset);
-
-                        [EditorBrowsable(EditorBrowsableState.Never)]
-                        public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.DrawTorchBiomeSwapIconEventArgs.OriginalMethodDelegate self, int pivotTopLeftX, int pivotTopLeftY, bool pushSideToolsUp, int gamepadPointOffset, AsyncCallback callback, object @object);
-
-                        [EditorBrowsable(EditorBrowsableState.Never)]
-                        public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DrawTorchBiomeSwapIconEventArgs.OriginalMethodDelegate self, int pivotTopLeftX, int pivotTopLeftY, bool pushSideToolsUp, int gamepadPointOffset, AsyncCallback callback, object @object);
-
-                        [EditorBrowsable(EditorBrowsableState.Never)]
-                        public delegate bool orig_EndInvoke(global::HookEvents.Terraria.Main.DrawTorchBiomeSwapIconEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-                        [EditorBrowsable(EditorBrowsableState.Never)]
-                        public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.DrawTorchBiomeSwapIconEventArgs.OriginalMethodDelegate self, IAsyncResult result);
 
                         /// <summary>
                         /// Mirrors the delegate constructor: the instance being built, then the

@@ -17,7 +17,7 @@ namespace On
                 /// Static hook surface for this event-args type and its OriginalMethodDelegate;
                 /// every add and remove goes straight to HookEndpointManager.
                 /// </summary>
-                public static class LocalPlayerHasPendingInventoryActionsEventArgs
+                public static partial class LocalPlayerHasPendingInventoryActionsEventArgs
                 {
                     public static event hook_ctor ctor
                     {
@@ -40,7 +40,7 @@ namespace On
                     /// Hooks on the delegate that wraps the original call, covering construction,
                     /// synchronous invocation and the Begin/End pair.
                     /// </summary>
-                    public static class OriginalMethodDelegate
+                    public static partial class OriginalMethodDelegate
                     {
                         public static event hook_ctor ctor
                         {
@@ -102,49 +102,7 @@ namespace On
                                 HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.LocalPlayerHasPendingInventoryActionsEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
                             }
                         }
-
-                        /// <summary>
-                        /// Only the delegate instance is passed, since the wrapped call takes no
-                        /// arguments.
-                        /// </summary>
-                        [EditorBrowsable(EditorBrowsableState.Never)]
-                        public delegate bool orig_Invoke(global::HookEvents.Terraria.Main.LocalPlayerHasPendingInventoryActionsEventArgs.OriginalMethodDelegate self);
-
-                        /// <summary>
-                        /// Not calling orig skips the wrapped call; the returned bool replaces what
-                        /// the caller would have received.
-                        /// </summary>
-                        [EditorBrowsable(EditorBrowsableState.Never)]
-                        public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.LocalPlayerHasPendingInventoryActionsEventArgs.OriginalMethodDelegate self);
-
-                        [EditorBrowsable(EditorBrowsableState.Never)]
-                        public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.LocalPlayerHasPendingInventoryActionsEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-
-                        [EditorBrowsable(EditorBrowsableState.Never)]
-                        public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.LocalPlayerHasPendingInventoryActionsEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-
-                        [EditorBrowsable(EditorBrowsableState.Never)]
-                        public delegate bool orig_EndInvoke(global::HookEvents.Terraria.Main.LocalPlayerHasPendingInventoryActionsEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-                        [EditorBrowsable(EditorBrowsableState.Never)]
-                        public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.LocalPlayerHasPendingInventoryActionsEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-                        [EditorBrowsable(EditorBrowsableState.Never)]
-                        public delegate void orig_ctor(global::HookEvents.Terraria.Main.LocalPlayerHasPendingInventoryActionsEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-
-                        [EditorBrowsable(EditorBrowsableState.Never)]
-                        public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.LocalPlayerHasPendingInventoryActionsEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
                     }
-
-                    /// <summary>
-                    /// The handler gets orig and the instance under construction; orig has to be
-                    /// called for the constructor body to run.
-                    /// </summary>
-                    [EditorBrowsable(EditorBrowsableState.Never)]
-                    public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.LocalPlayerHasPendingInventoryActionsEventArgs self);
-
-                    [EditorBrowsable(EditorBrowsableState.Never)]
-                    public delegate void orig_ctor(global::HookEvents.Terraria.Main.LocalPlayerHasPendingInventoryActionsEventArgs self);
                 }
             }
         }

@@ -35,13 +35,6 @@ namespace On
 				public static partial class OriginalMethodDelegate
 				{
 					/// <summary>
-					/// EditorBrowsable Never keeps these delegate types out of code completion.
-					/// Plugins attach through the events, and the delegate types only give hooks
-					/// their shape.
-					/// </summary>
-					[EditorBrowsable(EditorBrowsableState.Never)]
-					public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DrawBackground_DrawRockLayerEventArgs.OriginalMethodDelegate self, object @object, nint method);
-					/// <summary>
 					/// These events are static, so a hook attached here applies to every
 					/// OriginalMethodDelegate of this kind, not to a single instance.
 					/// </summary>
@@ -107,12 +100,8 @@ namespace On
             /// Hooks for the magma-layer event-argument type and its wrapped delegate. These mirror
             /// the rock-layer hooks, except that Invoke has no localShimmerAlpha parameter.
             /// </summary>
-            public static class DrawBackground_DrawMagmaLayerEventArgs
+            public static partial class DrawBackground_DrawMagmaLayerEventArgs
             {
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawBackground_DrawMagmaLayerEventArgs self);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DrawBackground_DrawMagmaLayerEventArgs self);
                 public static event hook_ctor ctor
                 {
                     // As with the rock-layer constructor hook, global:: qualification and an empty
@@ -122,12 +111,8 @@ namespace On
                     remove => HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.Main.DrawBackground_DrawMagmaLayerEventArgs).GetConstructor(System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
                 }
 
-				public static class OriginalMethodDelegate
+				public static partial class OriginalMethodDelegate
 				{
-					[EditorBrowsable(EditorBrowsableState.Never)]
-					public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawBackground_DrawMagmaLayerEventArgs.OriginalMethodDelegate self, object @object, nint method);
-					[EditorBrowsable(EditorBrowsableState.Never)]
-					public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DrawBackground_DrawMagmaLayerEventArgs.OriginalMethodDelegate self, object @object, nint method);
 					public static event hook_ctor ctor
 					{
 						add => HookEndpointManager.Add(typeof(global::HookEvents.Terraria.Main.DrawBackground_DrawMagmaLayerEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof (object),typeof (System.IntPtr)}, null), value);
@@ -174,12 +159,8 @@ namespace On
             /// Hooks for the rock-transition-point event-argument type. Its wrapped delegate takes
             /// no arguments and returns an int.
             /// </summary>
-            public static class GetRockTransitionPointEventArgs
+            public static partial class GetRockTransitionPointEventArgs
             {
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.GetRockTransitionPointEventArgs self);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.GetRockTransitionPointEventArgs self);
                 public static event hook_ctor ctor
                 {
                     // An empty Type array matches only the parameterless instance constructor, and
@@ -188,26 +169,13 @@ namespace On
                     remove => HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.Main.GetRockTransitionPointEventArgs).GetConstructor(System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
                 }
 
-				public static class OriginalMethodDelegate
+				public static partial class OriginalMethodDelegate
 				{
-					[EditorBrowsable(EditorBrowsableState.Never)]
-					public delegate void orig_ctor(global::HookEvents.Terraria.Main.GetRockTransitionPointEventArgs.OriginalMethodDelegate self, object @object, nint method);
-					[EditorBrowsable(EditorBrowsableState.Never)]
-					public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.GetRockTransitionPointEventArgs.OriginalMethodDelegate self, object @object, nint method);
 					public static event hook_ctor ctor
 					{
 						add => HookEndpointManager.Add(typeof(global::HookEvents.Terraria.Main.GetRockTransitionPointEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof (object),typeof (System.IntPtr)}, null), value);
 						remove => HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.Main.GetRockTransitionPointEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof (object),typeof (System.IntPtr)}, null), value);
 					}
-
-					[EditorBrowsable(EditorBrowsableState.Never)]
-					public delegate int orig_Invoke(global::HookEvents.Terraria.Main.GetRockTransitionPointEventArgs.OriginalMethodDelegate self);
-					/// <summary>
-					/// The int a hook returns becomes the result of Invoke. A hook that does not
-					/// call orig must supply that value itself.
-					/// </summary>
-					[EditorBrowsable(EditorBrowsableState.Never)]
-					public delegate int hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.GetRockTransitionPointEventArgs.OriginalMethodDelegate self);
 					public static event hook_Invoke Invoke
 					{
 						// The empty Type array matches the parameterless Invoke. Adding a

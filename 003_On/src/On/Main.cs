@@ -13,7 +13,7 @@ namespace On
 				/// One static class per event-args type, named after it, so the hooks for a member
 				/// sit at the same path under On.HookEvents as the member does under HookEvents.
 				/// </summary>
-				public static class DrawInterface_17_DiagnoseNetEventArgs
+				public static partial class DrawInterface_17_DiagnoseNetEventArgs
 				{
 					#region ctor
 
@@ -50,7 +50,7 @@ namespace On
 					/// the args class. Its members are the ones every .NET delegate type has: a
 					/// constructor, Invoke, BeginInvoke and EndInvoke.
 					/// </summary>
-					public static class OriginalMethodDelegate
+					public static partial class OriginalMethodDelegate
 					{
 						#region ctor
 
@@ -123,25 +123,8 @@ namespace On
 								global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.DrawInterface_17_DiagnoseNetEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value);
 							}
 						}
-
-						#endregion
-
-						#region Delegates
-						[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-						public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawInterface_17_DiagnoseNetEventArgs.OriginalMethodDelegate self, object @object, nint method);
-						
-						/// <summary>
-						/// Each hook delegate puts orig in front of the orig signature. The handler
-						/// decides whether to call orig, when, and with which arguments.
-						/// </summary>
-						[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-						public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DrawInterface_17_DiagnoseNetEventArgs.OriginalMethodDelegate self, object @object, nint method);
-						
-						[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-						public delegate void orig_Invoke(global::HookEvents.Terraria.Main.DrawInterface_17_DiagnoseNetEventArgs.OriginalMethodDelegate self);
-						
-						[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-						public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.DrawInterface_17_DiagnoseNetEventArgs.OriginalMethodDelegate self);
+#endregion
+#region Delegates
 						
 						/// <summary>
 						/// Returning IAsyncResult keeps the hook's result in the shape that
@@ -160,19 +143,7 @@ namespace On
 						public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.DrawInterface_17_DiagnoseNetEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 						#endregion
 					}
-
-					#region Delegates
-					/// <summary>
-					/// These outer orig_ctor and hook_ctor share their names with the nested ones
-					/// but take the event-args object as self. Each ctor event finds hook_ctor by
-					/// scope, so moving an event between the outer and nested class changes which
-					/// delegate type it uses.
-					/// </summary>
-					[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-					public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawInterface_17_DiagnoseNetEventArgs self);
-					
-					[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-					public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DrawInterface_17_DiagnoseNetEventArgs self);
+#region Delegates
 					#endregion
 				}
 
@@ -184,7 +155,7 @@ namespace On
 				/// Same layout as DrawInterface_17_DiagnoseNetEventArgs; only the target types
 				/// differ.
 				/// </summary>
-				public static class DrawInterface_16_MapOrMinimapEventArgs
+				public static partial class DrawInterface_16_MapOrMinimapEventArgs
 				{
 					#region ctor
 
@@ -204,7 +175,7 @@ namespace On
 
 					#endregion
 
-					public static class OriginalMethodDelegate
+					public static partial class OriginalMethodDelegate
 					{
 						#region ctor
 
@@ -271,25 +242,8 @@ namespace On
 								global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.DrawInterface_16_MapOrMinimapEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value);
 							}
 						}
-
-						#endregion
-
-						#region Delegates
-						/// <summary>
-						/// Same delegate shapes as the diagnose-net nested delegate, retargeted to
-						/// this type as self.
-						/// </summary>
-						[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-						public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawInterface_16_MapOrMinimapEventArgs.OriginalMethodDelegate self, object @object, nint method);
-						
-						[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-						public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DrawInterface_16_MapOrMinimapEventArgs.OriginalMethodDelegate self, object @object, nint method);
-						
-						[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-						public delegate void orig_Invoke(global::HookEvents.Terraria.Main.DrawInterface_16_MapOrMinimapEventArgs.OriginalMethodDelegate self);
-						
-						[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-						public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.DrawInterface_16_MapOrMinimapEventArgs.OriginalMethodDelegate self);
+#endregion
+#region Delegates
 						
 						[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 						public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.DrawInterface_16_MapOrMinimapEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
@@ -304,17 +258,7 @@ namespace On
 						public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.DrawInterface_16_MapOrMinimapEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 						#endregion
 					}
-
-					#region Delegates
-					/// <summary>
-					/// Constructor hooks for the map/minimap args object itself, distinct from the
-					/// nested delegate's ctor hooks.
-					/// </summary>
-					[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-					public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawInterface_16_MapOrMinimapEventArgs self);
-					
-					[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-					public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DrawInterface_16_MapOrMinimapEventArgs self);
+#region Delegates
 					#endregion
 				}
 
@@ -418,39 +362,8 @@ namespace On
 								global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.get_RecommendedEquipmentAreaPushUpEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value);
 							}
 						}
-
-						#endregion
-
-						#region Delegates
-						[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-						public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.get_RecommendedEquipmentAreaPushUpEventArgs.OriginalMethodDelegate self, object @object, nint method);
-						
-						/// <summary>
-						/// Returning int means a handler that skips orig must supply the result
-						/// itself.
-						/// </summary>
-						[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-						public delegate int hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.get_RecommendedEquipmentAreaPushUpEventArgs.OriginalMethodDelegate self);
-						
-						[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-						public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.get_RecommendedEquipmentAreaPushUpEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-						
-						[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-						public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.get_RecommendedEquipmentAreaPushUpEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-						
-						/// <summary>
-						/// EndInvoke returns int, matching the int result of Invoke for this
-						/// delegate type.
-						/// </summary>
-						[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-						public delegate int orig_EndInvoke(global::HookEvents.Terraria.Main.get_RecommendedEquipmentAreaPushUpEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-						
-						/// <summary>
-						/// A hook on EndInvoke can change the int delivered to the caller after the
-						/// asynchronous call completes.
-						/// </summary>
-						[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-						public delegate int hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.get_RecommendedEquipmentAreaPushUpEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+#endregion
+#region Delegates
 						#endregion
 					}
 				}
@@ -464,21 +377,7 @@ namespace On
 
 					public static partial class OriginalMethodDelegate
 					{
-						#region Delegates
-						/// <summary>
-						/// These describe the original call shapes a hook receives for the
-						/// sign-bubble nested delegate, with the same (object, nint) constructor as
-						/// the others.
-						/// </summary>
-						[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-						public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawInterface_19_SignTileBubbleEventArgs.OriginalMethodDelegate self, object @object, nint method);
-						
-						/// <summary>
-						/// Invoke here is void and parameterless, like the draw-interface delegates
-						/// above.
-						/// </summary>
-						[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-						public delegate void orig_Invoke(global::HookEvents.Terraria.Main.DrawInterface_19_SignTileBubbleEventArgs.OriginalMethodDelegate self);
+#region Delegates
 						
 						/// <summary>
 						/// The callback and state pair is all BeginInvoke takes, since Invoke has
@@ -494,21 +393,7 @@ namespace On
 						public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.DrawInterface_19_SignTileBubbleEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 						#endregion
 					}
-
-					#region Delegates
-					/// <summary>
-					/// The constructor of the sign-bubble args object itself, not of its nested
-					/// delegate.
-					/// </summary>
-					[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-					public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawInterface_19_SignTileBubbleEventArgs self);
-					
-					/// <summary>
-					/// This hook_ctor takes the outer orig_ctor declared just above, not the nested
-					/// one with object and nint.
-					/// </summary>
-					[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-					public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DrawInterface_19_SignTileBubbleEventArgs self);
+#region Delegates
 					#endregion
 				}
 

@@ -17,7 +17,7 @@ namespace On
                 /// Static hook surface for this event-args type and its OriginalMethodDelegate; the
                 /// events only forward to HookEndpointManager.
                 /// </summary>
-                public static class get_MouseDisplayItemEventArgs
+                public static partial class get_MouseDisplayItemEventArgs
                 {
                     public static event hook_ctor ctor
                     {
@@ -41,7 +41,7 @@ namespace On
                     /// Hooks on the delegate that wraps the original call, whose result here is a
                     /// Terraria.Item.
                     /// </summary>
-                    public static class OriginalMethodDelegate
+                    public static partial class OriginalMethodDelegate
                     {
                         public static event hook_ctor ctor
                         {
@@ -102,49 +102,7 @@ namespace On
                                 HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.get_MouseDisplayItemEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
                             }
                         }
-
-                        /// <summary>
-                        /// The delegate instance is the only argument because the wrapped call has
-                        /// none of its own.
-                        /// </summary>
-                        [EditorBrowsable(EditorBrowsableState.Never)]
-                        public delegate global::Terraria.Item orig_Invoke(global::HookEvents.Terraria.Main.get_MouseDisplayItemEventArgs.OriginalMethodDelegate self);
-
-                        /// <summary>
-                        /// A hook may return a different Item or skip orig entirely; whatever it
-                        /// returns is what the caller gets.
-                        /// </summary>
-                        [EditorBrowsable(EditorBrowsableState.Never)]
-                        public delegate global::Terraria.Item hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.get_MouseDisplayItemEventArgs.OriginalMethodDelegate self);
-
-                        [EditorBrowsable(EditorBrowsableState.Never)]
-                        public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.get_MouseDisplayItemEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-
-                        [EditorBrowsable(EditorBrowsableState.Never)]
-                        public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.get_MouseDisplayItemEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-
-                        [EditorBrowsable(EditorBrowsableState.Never)]
-                        public delegate global::Terraria.Item orig_EndInvoke(global::HookEvents.Terraria.Main.get_MouseDisplayItemEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-                        [EditorBrowsable(EditorBrowsableState.Never)]
-                        public delegate global::Terraria.Item hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.get_MouseDisplayItemEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-                        [EditorBrowsable(EditorBrowsableState.Never)]
-                        public delegate void orig_ctor(global::HookEvents.Terraria.Main.get_MouseDisplayItemEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-
-                        [EditorBrowsable(EditorBrowsableState.Never)]
-                        public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.get_MouseDisplayItemEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
                     }
-
-                    /// <summary>
-                    /// Calling orig runs the event-args constructor; skipping it leaves the
-                    /// constructor body unexecuted.
-                    /// </summary>
-                    [EditorBrowsable(EditorBrowsableState.Never)]
-                    public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.get_MouseDisplayItemEventArgs self);
-
-                    [EditorBrowsable(EditorBrowsableState.Never)]
-                    public delegate void orig_ctor(global::HookEvents.Terraria.Main.get_MouseDisplayItemEventArgs self);
                 }
             }
         }

@@ -28,6 +28,14 @@ namespace On.Terraria
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate bool hook_AssetWatcherRun(orig_AssetWatcherRun orig, global::Terraria.Main self);
 		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate bool orig_AddCredit_GetCreditsList(global::Terraria.Main self);
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate bool orig_AddCredit_GetPreRollCreditsLines(global::Terraria.Main self);
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate bool orig_AddCredit_GetRemixCreditsLines(global::Terraria.Main self);
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate bool orig_AssetWatcherRun(global::Terraria.Main self);
+		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void hook_AddEchoFurnitureTile(orig_AddEchoFurnitureTile orig, int tileId);
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void hook_AddGameplaySnapshotComponents(orig_AddGameplaySnapshotComponents orig);

@@ -11,7 +11,7 @@ namespace IL.HookEvents.Terraria
     /// Inside it, an unqualified Terraria.Main or HookEvents name would resolve back to these
     /// nested classes, so every outside type is written with global:: to reach the real one.
     /// </summary>
-    public static class Main
+    public static partial class Main
     {
         /// <summary>
         /// Rewrites for the args type of the simple surface background hook and, in the nested
@@ -210,7 +210,7 @@ namespace IL.HookEvents.Terraria
         /// <summary>
         /// Rewrites for the args type of the enemy aggro display hook.
         /// </summary>
-        public static class DrawNPCAggroEventArgs
+        public static partial class DrawNPCAggroEventArgs
         {
             public static event ILContext.Manipulator ctor
             {
@@ -221,7 +221,7 @@ namespace IL.HookEvents.Terraria
             /// For this delegate, only the constructor can be rewritten through this class. Invoke,
             /// BeginInvoke and EndInvoke have no events here.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// Uses the same (object, nint) constructor lookup as the other delegates, so it

@@ -6,7 +6,7 @@ namespace IL.HookEvents.Terraria
     /// named after. The generic argument on every call names the matching delegate under
     /// On.HookEvents.Terraria.Main, so each IL event is paired with its On counterpart.
     /// </summary>
-    public static class Main
+    public static partial class Main
     {
         /// <summary>
         /// Targets the head-armour event-args type. The single event below covers its parameterless
@@ -361,7 +361,7 @@ namespace IL.HookEvents.Terraria
         /// Targets the hands-off accessory event-args type. The constructor event follows the same
         /// rules as the classes above.
         /// </summary>
-        public static class LoadAccHandsOffEventArgs
+        public static partial class LoadAccHandsOffEventArgs
         {
             /// <summary>
             /// Patches the parameterless constructor of LoadAccHandsOffEventArgs. The add and
@@ -382,7 +382,7 @@ namespace IL.HookEvents.Terraria
             /// Delegate type nested in LoadAccHandsOffEventArgs. It exposes events for its
             /// constructor and Invoke, matched on (object, nint) and on a single int.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 public static event global::MonoMod.Cil.ILContext.Manipulator ctor
                 {

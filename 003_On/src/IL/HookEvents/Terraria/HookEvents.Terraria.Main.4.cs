@@ -9,7 +9,7 @@ namespace IL.HookEvents.Terraria;
 /// manager comes from the matching class under On.HookEvents.Terraria.Main. Renaming one side
 /// without the other two stops these accessors from compiling.
 /// </summary>
-public static class Main
+public static partial class Main
 {
     public static class get_HorizonPhaseEventArgs
     {
@@ -343,7 +343,7 @@ public static class Main
     /// Unlike the classes above, this delegate's Invoke takes a string. The Invoke and BeginInvoke
     /// lookups therefore carry typeof(string) as well.
     /// </summary>
-    public static class SwapRandomEventArgs
+    public static partial class SwapRandomEventArgs
     {
         public static event global::MonoMod.Cil.ILContext.Manipulator ctor
         {
@@ -361,7 +361,7 @@ public static class Main
         /// The constructor lookup is unchanged from the other delegates. The string parameter
         /// affects only Invoke and BeginInvoke.
         /// </summary>
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             public static event global::MonoMod.Cil.ILContext.Manipulator ctor
             {

@@ -10,7 +10,7 @@ namespace IL.HookEvents.Terraria {
 	/// argument of Modify and Unmodify names the matching On-side hook delegate, so it and the
 	/// reflected member must always refer to the same target.
 	/// </summary>
-	public static class Main {
+	public static partial class Main {
 		public static class MouseText_String_String_Int32_Byte_Int32_Int32_Int32_Int32_Int32_BooleanEventArgs {
 			/// <summary>
 			/// Adding a manipulator asks HookEndpointManager to rewrite the IL of the parameterless

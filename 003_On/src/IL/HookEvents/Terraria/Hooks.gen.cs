@@ -5,7 +5,7 @@ namespace IL.HookEvents.Terraria
 	/// event here edits the IL of one member of that type: subscribing hands the manipulator to
 	/// HookEndpointManager.Modify, and unsubscribing hands it to Unmodify.
 	/// </summary>
-	public static class Main
+	public static partial class Main
 	{
 		public static class ReverseGravitySupport_RectangleEventArgs
 		{
@@ -367,7 +367,7 @@ namespace IL.HookEvents.Terraria
 		/// Same parameterless-constructor pattern. Its nested delegate class exposes a ctor event
 		/// only.
 		/// </summary>
-		public static class get_DefaultSamplerStateEventArgs
+		public static partial class get_DefaultSamplerStateEventArgs
 		{
 			public static event global::MonoMod.Cil.ILContext.Manipulator ctor
 			{
@@ -380,7 +380,7 @@ namespace IL.HookEvents.Terraria
 					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Main.get_DefaultSamplerStateEventArgs.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.get_DefaultSamplerStateEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [], null), (global::System.Delegate)value);
 				}
 			}
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				/// <summary>
 				/// Delegate constructor: (object, nint), regardless of what the delegate's Invoke

@@ -7,7 +7,7 @@ namespace IL.HookEvents.Terraria
 	/// argument names the On hook delegate type for the same target, so it must change together
 	/// with the method name, the EventArgs type and the parameter list.
 	/// </summary>
-	public static class Main
+	public static partial class Main
 	{
 		/// <summary>
 		/// Looks up the signature (Terraria.Main, SetTitleEventArgs.OriginalMethodDelegate, bool).

@@ -10,7 +10,7 @@ namespace IL.HookEvents.Terraria;
 /// resolve to IL.HookEvents and not to the game's HookEvents types. Each nested class mirrors the
 /// type of the same name under global::HookEvents.Terraria.Main.
 /// </summary>
-public static class Main
+public static partial class Main
 {
 	public static class DrawInterface_32_GamepadRadialHotbarsEventArgs
 	{

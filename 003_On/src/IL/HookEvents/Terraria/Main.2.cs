@@ -7,7 +7,7 @@ namespace IL.HookEvents.Terraria
     /// <summary>
     /// Provides methods to hook into the Terraria.Main class.
     /// </summary>
-    public static class Main
+    public static partial class Main
 {
         /// <summary>
         /// Each event registers its IL manipulator through HookEndpointManager.Modify on add and

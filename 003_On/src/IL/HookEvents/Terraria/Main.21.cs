@@ -9,7 +9,7 @@ namespace IL.HookEvents.Terraria;
 /// hook-events class of the same simple name. Those names clash with this class, so every reference
 /// to the target is written with global:: to reach the other namespace.
 /// </summary>
-public static class Main
+public static partial class Main
 {
     /// <summary>
     /// Looks up a static Invoke method, public or not, by name and exact parameter types, using the

@@ -12,7 +12,7 @@ namespace IL.HookEvents.Terraria;
 /// member of HookEvents.Terraria.Main. Adding a handler calls Modify and removing it calls
 /// Unmodify, so a handler applies only between its add and its matching remove.
 /// </summary>
-public static class Main
+public static partial class Main
 {
 	/// <summary>
 	/// NonPublic is included so targets are found whatever their accessibility.
@@ -112,7 +112,7 @@ public static class Main
 			public static event ILContext.Manipulator EndInvoke { add => HookEndpointManager.Modify<Hooks.get_CanUpdateGameplayEventArgs.OriginalMethodDelegate.hook_EndInvoke>(InstanceMethod(typeof(Events.get_CanUpdateGameplayEventArgs.OriginalMethodDelegate), nameof(EndInvoke), typeof(IAsyncResult)), value); remove => HookEndpointManager.Unmodify<Hooks.get_CanUpdateGameplayEventArgs.OriginalMethodDelegate.hook_EndInvoke>(InstanceMethod(typeof(Events.get_CanUpdateGameplayEventArgs.OriginalMethodDelegate), nameof(EndInvoke), typeof(IAsyncResult)), value); }
 		}
 	}
-	public static class set_CanUpdateGameplayEventArgs
+	public static partial class set_CanUpdateGameplayEventArgs
 	{
 		/// <summary>
 		/// This type exposes only its parameterless constructor as an edit point.

@@ -7,18 +7,18 @@ namespace IL.HookEvents.Terraria
     /// The nesting mirrors HookEvents.Terraria.Main. Each event sits at the same path as the member
     /// it rewrites, with the On namespace holding the matching hook delegate types.
     /// </summary>
-    public static class Main
+    public static partial class Main
     {
         /// <summary>
         /// Only EndInvoke of this type's delegate can be rewritten through this class.
         /// </summary>
-        public static class ResetGameCounterEventArgs
+        public static partial class ResetGameCounterEventArgs
         {
             /// <summary>
             /// Rewrites reach the delegate type's own methods, not the game method the delegate
             /// ends up pointing at.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// Remove with the same delegate instance that was added. A second lambda with the
@@ -278,7 +278,7 @@ namespace IL.HookEvents.Terraria
         /// Hook points for the Initialize_AlmostEverything event-args object. Its delegate exposes
         /// only its constructor here.
         /// </summary>
-        public static class Initialize_AlmostEverythingEventArgs
+        public static partial class Initialize_AlmostEverythingEventArgs
         {
             /// <summary>
             /// Rewrites the parameterless constructor of the event-args object itself, as opposed
@@ -293,7 +293,7 @@ namespace IL.HookEvents.Terraria
             /// <summary>
             /// Only the delegate constructor is reachable through this class.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// The constructor takes the target object and the method pointer. Any rewrite must

@@ -6,16 +6,16 @@ namespace IL.HookEvents.Terraria
     /// ILContext.Manipulator to HookEndpointManager.Modify, which rewrites the target's IL.
     /// Unsubscribing with -= passes it to Unmodify for the same MethodBase.
     /// </summary>
-    public static class Main
+    public static partial class Main
     {
         // RegisterDisplayResolutionEventArgs
-        public static class RegisterDisplayResolutionEventArgs
+        public static partial class RegisterDisplayResolutionEventArgs
         {
             /// <summary>
             /// Only async BeginInvoke and EndInvoke events are declared here. Each lookup still
             /// names the exact parameter list of the delegate's methods.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// Removal should pass the same manipulator delegate that was added, since that

@@ -8,15 +8,15 @@ namespace IL.HookEvents.Terraria
     /// an ILContext to edit, to HookEndpointManager together with one resolved constructor or
     /// method.
     /// </summary>
-    public static class Main
+    public static partial class Main
     {
         /// <summary>
         /// Only the delegate's Invoke, BeginInvoke and EndInvoke can be reached through this class;
         /// it has no constructor entry.
         /// </summary>
-        public static class clrInputEventArgs
+        public static partial class clrInputEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// Adding a manipulator registers it for this Invoke and removing one takes it off
@@ -227,7 +227,7 @@ namespace IL.HookEvents.Terraria
         /// The suffix String_Int32_Byte_String_Boolean stands for the five-parameter overload,
         /// (string, int, byte, string, bool).
         /// </summary>
-        public static class MouseTextHackZoom_String_Int32_Byte_String_BooleanEventArgs
+        public static partial class MouseTextHackZoom_String_Int32_Byte_String_BooleanEventArgs
         {
             public static event global::MonoMod.Cil.ILContext.Manipulator ctor
             {
@@ -241,7 +241,7 @@ namespace IL.HookEvents.Terraria
             /// The lists below carry the five suffix types, with int and byte kept as separate
             /// entries.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 public static event global::MonoMod.Cil.ILContext.Manipulator ctor
                 {

@@ -12,7 +12,7 @@ namespace IL.HookEvents.Terraria
     /// global:: prefixes are required because, inside namespace IL.HookEvents.Terraria, an
     /// unqualified HookEvents.Terraria.Main would bind to this class instead of the real type.
     /// </summary>
-    public static class Main
+    public static partial class Main
     {
         #region DrawTilesEventArgs
 
@@ -20,7 +20,7 @@ namespace IL.HookEvents.Terraria
         /// Only the nested delegate of DrawTilesEventArgs gets events here. The args type itself
         /// has no constructor event in this class.
         /// </summary>
-        public static class DrawTilesEventArgs
+        public static partial class DrawTilesEventArgs
         {
             /// <summary>
             /// Each event targets a member of the compiler-generated delegate type. Every Type[]
@@ -230,7 +230,7 @@ namespace IL.HookEvents.Terraria
         /// Creature-height args: parameterless constructor plus a delegate whose Invoke takes a
         /// global::Terraria.NPC.
         /// </summary>
-        public static class NPCAddHeightEventArgs
+        public static partial class NPCAddHeightEventArgs
         {
             public static event ILContext.Manipulator ctor
             {
@@ -242,7 +242,7 @@ namespace IL.HookEvents.Terraria
             /// <summary>
             /// This delegate exposes ctor, Invoke and BeginInvoke events.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 public static event ILContext.Manipulator ctor
                 {

@@ -11,19 +11,19 @@ namespace IL.HookEvents.Terraria
     /// unqualified HookEvents or Terraria would bind to names under this namespace instead of the
     /// game-side types.
     /// </summary>
-    public static class Main
+    public static partial class Main
     {
         /// <summary>
         /// These are the IL-edit events for the delegate nested in
         /// DrawPlayers_AfterProjectilesEventArgs.
         /// </summary>
-        public static class DrawPlayers_AfterProjectilesEventArgs
+        public static partial class DrawPlayers_AfterProjectilesEventArgs
         {
             /// <summary>
             /// Each event below targets one member of this delegate type, which is found by name
             /// plus exact parameter types.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// Handlers added here receive an ILContext for the delegate's Invoke and rewrite
@@ -205,7 +205,7 @@ namespace IL.HookEvents.Terraria
         /// <summary>
         /// These are the IL-edit events for DrawNPCEventArgs and its nested OriginalMethodDelegate.
         /// </summary>
-        public static class DrawNPCEventArgs
+        public static partial class DrawNPCEventArgs
         {
             public static event ILContext.Manipulator ctor
             {
@@ -216,7 +216,7 @@ namespace IL.HookEvents.Terraria
             /// The delegate members below follow the same signature rules as the other
             /// OriginalMethodDelegate classes.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 public static event ILContext.Manipulator ctor
                 {

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Reflection;
 using Microsoft.Xna.Framework;
 using MonoMod.RuntimeDetour;
+using HookGen = MonoMod.RuntimeDetour.HookGen;
 namespace IL.HookEvents.Terraria
 {
 	public static partial class Main

@@ -11,15 +11,15 @@ namespace IL.HookEvents.Terraria;
 /// the matching On-side hook delegate type, and the add and remove accessors of one member always
 /// pass the same one.
 /// </summary>
-public static class Main
+public static partial class Main
 {
     /// <summary>
     /// The nested classes follow the nesting of the target types under HookEvents.Terraria.Main.
     /// The path to each event therefore spells out the member it rewrites.
     /// </summary>
-    public static class DrawWhip_WhipSwordEventArgs
+    public static partial class DrawWhip_WhipSwordEventArgs
     {
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             /// <summary>
             /// The flags cover instance members of any visibility, so static members never match.
@@ -158,7 +158,7 @@ public static class Main
             }
         }
     }
-    public static class DrawTwinsPetEventArgs
+    public static partial class DrawTwinsPetEventArgs
     {
         public static event ILContext.Manipulator ctor
         {
@@ -167,7 +167,7 @@ public static class Main
             add => HookEndpointManager.Modify<On.HookEvents.Terraria.Main.DrawTwinsPetEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.Main.DrawTwinsPetEventArgs).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, [], null), value);
             remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.Main.DrawTwinsPetEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.Main.DrawTwinsPetEventArgs).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, [], null), value);
         }
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             public static event ILContext.Manipulator ctor
             {

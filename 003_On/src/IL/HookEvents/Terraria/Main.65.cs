@@ -10,13 +10,13 @@ namespace IL.HookEvents.Terraria;
 /// event here attaches or detaches an IL manipulator on the matching constructor or method of that
 /// type.
 /// </summary>
-public static class Main
+public static partial class Main
 {
     /// <summary>
     /// This class exposes only the nested delegate. There is no ctor event for the event-args type
     /// itself at this level.
     /// </summary>
-    public static class TryInteractingWithMoneyTroughEventArgs
+    public static partial class TryInteractingWithMoneyTroughEventArgs
     {
         /// <summary>
         /// This is a delegate type, so the runtime gives it the usual delegate members. Its
@@ -207,7 +207,7 @@ public static class Main
     /// Only the parameterless constructor and the nested delegate are reachable from here. Other
     /// members of TryPettingEventArgs cannot be rewritten through this class.
     /// </summary>
-    public static class TryPettingEventArgs
+    public static partial class TryPettingEventArgs
     {
         public static event ILContext.Manipulator ctor
         {
@@ -219,7 +219,7 @@ public static class Main
         /// Only ctor and Invoke are exposed for this delegate. Its BeginInvoke and EndInvoke cannot
         /// be rewritten from here.
         /// </summary>
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             public static event ILContext.Manipulator ctor
             {

@@ -6,7 +6,6 @@ using Terraria.IO;
 using System.Runtime;
 using Terraria.Social;
 using System.Runtime.CompilerServices;
-using Terraria.Liquid;
 using Terraria.Graphics.Renderers;
 using Terraria.Graphics;
 using Terraria.Map;

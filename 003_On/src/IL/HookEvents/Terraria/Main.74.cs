@@ -8,14 +8,14 @@ namespace IL.HookEvents.Terraria
 	/// here stands for the type of the same name there, and each event targets one constructor or
 	/// method of that type. Only instance members are looked up, whether public or not.
 	/// </summary>
-	public static class Main
+	public static partial class Main
 	{
 		/// <summary>
 		/// For this type, only the EndInvoke of its original-method delegate is exposed.
 		/// </summary>
-		public static class TryGetBuffTimeEventArgs
+		public static partial class TryGetBuffTimeEventArgs
 		{
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				/// <summary>
 				/// Adding a handler registers an IL manipulator for this delegate's EndInvoke. The
@@ -478,7 +478,7 @@ namespace IL.HookEvents.Terraria
 		/// Only the constructors are exposed here: the parameterless one of the event-args type and
 		/// the (object, IntPtr) one of its original-method delegate.
 		/// </summary>
-		public static class DrawInterface_Resources_GolfPowerEventArgs
+		public static partial class DrawInterface_Resources_GolfPowerEventArgs
 		{
 			public static event MonoMod.Cil.ILContext.Manipulator ctor
 			{
@@ -492,7 +492,7 @@ namespace IL.HookEvents.Terraria
 				}
 			}
 
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				public static event MonoMod.Cil.ILContext.Manipulator ctor
 				{

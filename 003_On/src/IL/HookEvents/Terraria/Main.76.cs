@@ -426,7 +426,7 @@ namespace IL.HookEvents.Terraria {
 		/// <summary>This class provides management for er the IL hook 'DrawInterface_27_InventoryEventArgs', which alters the behavior of target methods.<br />
 		/// The IL hook is modifying 'void Terraria.Main::DrawInterface_27_Inventory()'.</summary>
 		/// <remarks>Target method definition: <br /><code language="cs">void Terraria.Main::DrawInterface_27_Inventory()</code></remarks>
-		public static class DrawInterface_27_InventoryEventArgs {
+		public static partial class DrawInterface_27_InventoryEventArgs {
 
 			public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
 				add {
@@ -442,7 +442,7 @@ namespace IL.HookEvents.Terraria {
 				}
 			}
 
-			public static class OriginalMethodDelegate {
+			public static partial class OriginalMethodDelegate {
 
 				public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
 					add {

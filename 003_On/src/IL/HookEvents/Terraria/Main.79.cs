@@ -12,7 +12,7 @@ namespace IL.HookEvents.Terraria {
     /// HookEvents.Terraria.Main, so an edit is attached by naming the same path under the IL
     /// namespace.
     /// </summary>
-    public static class Main {
+    public static partial class Main {
         /// <summary>
         /// Edits attached here go to the members of
         /// HookEvents.Terraria.Main.DrawSmartInteractEventArgs: its parameterless constructor, and
@@ -344,7 +344,7 @@ namespace IL.HookEvents.Terraria {
         /// Same layout, for HookEvents.Terraria.Main.get_CanShowInfoAccsEventArgs. Through this
         /// class, only the delegate's ctor and Invoke can take edits.
         /// </summary>
-        public static class get_CanShowInfoAccsEventArgs {
+        public static partial class get_CanShowInfoAccsEventArgs {
             public static event global::MonoMod.Cil.ILContext.Manipulator ctor
             {
                 add
@@ -361,7 +361,7 @@ namespace IL.HookEvents.Terraria {
             /// Only two events are exposed on this delegate, and they use the same lists as the
             /// other delegates.
             /// </summary>
-            public static class OriginalMethodDelegate {
+            public static partial class OriginalMethodDelegate {
                 public static event global::MonoMod.Cil.ILContext.Manipulator ctor
                 {
                     add

@@ -12,20 +12,20 @@ namespace IL.HookEvents.Terraria
     /// Its nested classes mirror the target event-argument types one to one, and each exposes
     /// ILContext.Manipulator events for their members.
     /// </summary>
-    public static class Main
+    public static partial class Main
     {
         /// <summary>
         /// IL modifiers for the frame-skip mode event-argument type, reached through its nested
         /// delegate.
         /// </summary>
-        public static class CycleFrameSkipModeEventArgs
+        public static partial class CycleFrameSkipModeEventArgs
         {
         	/// <summary>
         	/// Each event here lets a handler rewrite the compiled body of one method of the
         	/// frame-skip delegate type. The handler runs as an ILContext.Manipulator against that
         	/// method.
         	/// </summary>
-        	public static class OriginalMethodDelegate
+        	public static partial class OriginalMethodDelegate
         	{
         		/// <summary>
         		/// The reflection lookup runs again on every add and remove and is not cached. An
@@ -178,14 +178,14 @@ namespace IL.HookEvents.Terraria
         /// Mirrors the event-argument type for a submitted password. Its delegate's Invoke takes
         /// the password string.
         /// </summary>
-        public static class OnSubmitServerPasswordEventArgs
+        public static partial class OnSubmitServerPasswordEventArgs
         {
         	/// <summary>
         	/// Same parameterless-constructor lookup as the sibling classes, keyed to this type's
         	/// own hook_ctor.
         	/// </summary>
         	public static event ILContext.Manipulator ctor {add => HookEndpointManager.Modify<On.HookEvents.Terraria.Main.OnSubmitServerPasswordEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.Main.OnSubmitServerPasswordEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{}, null), value); remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.Main.OnSubmitServerPasswordEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.Main.OnSubmitServerPasswordEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{}, null), value);}
-        	public static class OriginalMethodDelegate
+        	public static partial class OriginalMethodDelegate
         	{
         		public static event ILContext.Manipulator ctor {add => HookEndpointManager.Modify<On.HookEvents.Terraria.Main.OnSubmitServerPasswordEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Main.OnSubmitServerPasswordEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{typeof(object), typeof(IntPtr)}, null), value); remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.Main.OnSubmitServerPasswordEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Main.OnSubmitServerPasswordEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{typeof(object), typeof(IntPtr)}, null), value);}
         		public static event ILContext.Manipulator Invoke

@@ -14,7 +14,7 @@ namespace IL.HookEvents.Terraria
     /// Holds one static class per event-args type nested under HookEvents.Terraria.Main. IL
     /// rewrites for a type are found under the same path as the type itself.
     /// </summary>
-    public static class Main
+    public static partial class Main
     {
         public static class DrawNPCMapIconsEventArgs
         {
@@ -198,7 +198,7 @@ namespace IL.HookEvents.Terraria
         /// Same layout as the section class. The nested delegate exposes a constructor, Invoke and
         /// BeginInvoke.
         /// </summary>
-        public static class DrawUnbreakableWallScansOnMapEventArgs
+        public static partial class DrawUnbreakableWallScansOnMapEventArgs
         {
             public static event ILContext.Manipulator ctor
             {
@@ -206,7 +206,7 @@ namespace IL.HookEvents.Terraria
                 remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.Main.DrawUnbreakableWallScansOnMapEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.Main.DrawUnbreakableWallScansOnMapEventArgs).GetConstructor(BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[] { }, null), value);
             }
 
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 public static event ILContext.Manipulator ctor
                 {

@@ -11,19 +11,19 @@ namespace IL.HookEvents.Terraria
 	/// names the method it rewrites. Every event below resolves its target by reflection each time
 	/// a handler is added or removed.
 	/// </summary>
-	public static class Main
+	public static partial class Main
 	{
 		/// <summary>
 		/// This type exposes rewriters only for the BeginInvoke and EndInvoke methods of its
 		/// delegate.
 		/// </summary>
-		public static class LoadAccHandsOffEventArgs
+		public static partial class LoadAccHandsOffEventArgs
 		{
 			/// <summary>
 			/// Events here rewrite methods of the delegate type nested in LoadAccHandsOffEventArgs,
 			/// not methods of the event-argument type itself.
 			/// </summary>
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				/// <summary>
 				/// This event has no backing field; each add and remove goes straight to
@@ -534,7 +534,7 @@ namespace IL.HookEvents.Terraria
 		/// Shield rewriters cover the event-argument constructor and only the constructor of its
 		/// delegate.
 		/// </summary>
-		public static class LoadAccShieldEventArgs
+		public static partial class LoadAccShieldEventArgs
 		{
 			public static event ILContext.Manipulator ctor
 			{
@@ -551,7 +551,7 @@ namespace IL.HookEvents.Terraria
 			/// This type offers only the constructor event. Rewriting Invoke or the asynchronous
 			/// methods of this delegate is not available through this class.
 			/// </summary>
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				public static event ILContext.Manipulator ctor
 				{

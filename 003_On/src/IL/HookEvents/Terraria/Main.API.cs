@@ -5,14 +5,14 @@ namespace IL.HookEvents.Terraria
 	/// type it rewrites. The On-side hook type named in each call follows that same path, so a
 	/// rename has to be made in all three trees.
 	/// </summary>
-	public static class Main
+	public static partial class Main
 	{
-		public static class DrawUnbreakableWallScansOnMapEventArgs
+		public static partial class DrawUnbreakableWallScansOnMapEventArgs
 		{
 			/// <summary>
 			/// Holds only the EndInvoke event for this delegate type.
 			/// </summary>
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
             /// <summary>
             /// The event has no backing field. += and -= go straight to HookEndpointManager, so
@@ -397,7 +397,7 @@ namespace IL.HookEvents.Terraria
 			}
 		}
 		}
-		public static class DrawMapIcons_PotionOfReturnAppearAfterUsePositionEventArgs
+		public static partial class DrawMapIcons_PotionOfReturnAppearAfterUsePositionEventArgs
 		{
         /// <summary>
         /// Rewrites the constructor of this EventArgs class, found with an empty parameter list.
@@ -423,7 +423,7 @@ namespace IL.HookEvents.Terraria
 			/// <summary>
 			/// Events for the return-position delegate's own members.
 			/// </summary>
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
             /// <summary>
             /// The (object, nint) delegate constructor, as for the other delegate types in this

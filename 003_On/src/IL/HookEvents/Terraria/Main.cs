@@ -13,7 +13,7 @@ namespace IL.HookEvents.Terraria
     /// parameter list. If a dispatcher's signature changes, its type array must change in both
     /// accessors, or GetMethod finds no match and returns null.
     /// </summary>
-    public static class Main
+    public static partial class Main
     {
         /// <summary>
         /// Getter dispatchers take two parameters: the instance as object, and the delegate that

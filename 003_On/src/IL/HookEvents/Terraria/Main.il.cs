@@ -7,7 +7,7 @@ namespace IL.HookEvents.Terraria {
     /// wrapper therefore only shows up when a handler is attached or removed, not when this class
     /// loads.
     /// </summary>
-    public static class Main {
+    public static partial class Main {
         /// <summary>
         /// The generic argument to Modify and Unmodify names the On hook delegate type for this
         /// wrapper. Keep it in step with the method name string and the OriginalMethodDelegate

@@ -9,20 +9,20 @@ namespace IL.HookEvents.Terraria
     /// Each nested class here has the same name and nesting as the HookEvents.Terraria.Main type it
     /// targets. A target is found by swapping the IL. namespace prefix for the plain one.
     /// </summary>
-    public static class Main
+    public static partial class Main
     {
         /// <summary>
         /// Holds the manipulators for DrawNPCEventArgs. Only its nested delegate type carries an
         /// event in this file.
         /// </summary>
-        public static class DrawNPCEventArgs
+        public static partial class DrawNPCEventArgs
         {
             /// <summary>
             /// These events target methods of the delegate type
             /// HookEvents.Terraria.Main.DrawNPCEventArgs.OriginalMethodDelegate, not methods of the
             /// event-args class.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// A manipulator which fires when <see cref="global::HookEvents.Terraria.Main.DrawNPCEventArgs.OriginalMethodDelegate.EndInvoke(global::System.IAsyncResult)"/> is invoked.
