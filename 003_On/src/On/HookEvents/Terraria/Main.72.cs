@@ -26,7 +26,7 @@ namespace On.HookEvents.Terraria
                 // than a near match. Static plus Public and NonPublic finds the Invoke method
                 // whatever its access, but it never finds an instance method.
                 HookEndpointManager.Add<hook_InvokePlayerFocusedScreenPosition>(
-                    typeof(global::HookEvents.Terraria.Main).GetMethod("InvokePlayerFocusedScreenPosition", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(PlayerFocusedScreenPositionEventArgs.OriginalMethodDelegate) }, null),
+                    typeof(global::HookEvents.Terraria.Main).GetMethod("InvokePlayerFocusedScreenPosition", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.Main.PlayerFocusedScreenPositionEventArgs.OriginalMethodDelegate) }, null),
                     value
                 );
             }
@@ -39,7 +39,7 @@ namespace On.HookEvents.Terraria
                 // captures a new closure is a different delegate and is not equal to it, even with
                 // the same body.
                 HookEndpointManager.Remove<hook_InvokePlayerFocusedScreenPosition>(
-                    typeof(global::HookEvents.Terraria.Main).GetMethod("InvokePlayerFocusedScreenPosition", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(PlayerFocusedScreenPositionEventArgs.OriginalMethodDelegate) }, null),
+                    typeof(global::HookEvents.Terraria.Main).GetMethod("InvokePlayerFocusedScreenPosition", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.Main.PlayerFocusedScreenPositionEventArgs.OriginalMethodDelegate) }, null),
                     value
                 );
             }
@@ -53,14 +53,14 @@ namespace On.HookEvents.Terraria
             add
             {
                 HookEndpointManager.Add<hook_InvokeStartCameraTransitionForPlayerTeleport>(
-                    typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeStartCameraTransitionForPlayerTeleport", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(StartCameraTransitionForPlayerTeleportEventArgs.OriginalMethodDelegate), typeof(Vector2), typeof(float), typeof(int) }, null),
+                    typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeStartCameraTransitionForPlayerTeleport", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.Main.StartCameraTransitionForPlayerTeleportEventArgs.OriginalMethodDelegate), typeof(Vector2), typeof(float), typeof(int) }, null),
                     value
                 );
             }
             remove
             {
                 HookEndpointManager.Remove<hook_InvokeStartCameraTransitionForPlayerTeleport>(
-                    typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeStartCameraTransitionForPlayerTeleport", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(StartCameraTransitionForPlayerTeleportEventArgs.OriginalMethodDelegate), typeof(Vector2), typeof(float), typeof(int) }, null),
+                    typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeStartCameraTransitionForPlayerTeleport", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.Main.StartCameraTransitionForPlayerTeleportEventArgs.OriginalMethodDelegate), typeof(Vector2), typeof(float), typeof(int) }, null),
                     value
                 );
             }
@@ -75,14 +75,14 @@ namespace On.HookEvents.Terraria
             add
             {
                 HookEndpointManager.Add<hook_InvokeDoDraw_UpdateCameraPosition>(
-                    typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDoDraw_UpdateCameraPosition", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(DoDraw_UpdateCameraPositionEventArgs.OriginalMethodDelegate) }, null),
+                    typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDoDraw_UpdateCameraPosition", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.Main.DoDraw_UpdateCameraPositionEventArgs.OriginalMethodDelegate) }, null),
                     value
                 );
             }
             remove
             {
                 HookEndpointManager.Remove<hook_InvokeDoDraw_UpdateCameraPosition>(
-                    typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDoDraw_UpdateCameraPosition", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(DoDraw_UpdateCameraPositionEventArgs.OriginalMethodDelegate) }, null),
+                    typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDoDraw_UpdateCameraPosition", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.Main.DoDraw_UpdateCameraPositionEventArgs.OriginalMethodDelegate) }, null),
                     value
                 );
             }
@@ -97,14 +97,14 @@ namespace On.HookEvents.Terraria
             add
             {
                 HookEndpointManager.Add<hook_InvokeDebugCameraPan>(
-                    typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDebugCameraPan", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(DebugCameraPanEventArgs.OriginalMethodDelegate), typeof(bool), typeof(bool), typeof(bool), typeof(bool) }, null),
+                    typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDebugCameraPan", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.Main.DebugCameraPanEventArgs.OriginalMethodDelegate), typeof(bool), typeof(bool), typeof(bool), typeof(bool) }, null),
                     value
                 );
             }
             remove
             {
                 HookEndpointManager.Remove<hook_InvokeDebugCameraPan>(
-                    typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDebugCameraPan", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(DebugCameraPanEventArgs.OriginalMethodDelegate), typeof(bool), typeof(bool), typeof(bool), typeof(bool) }, null),
+                    typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDebugCameraPan", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.Main.DebugCameraPanEventArgs.OriginalMethodDelegate), typeof(bool), typeof(bool), typeof(bool), typeof(bool) }, null),
                     value
                 );
             }
@@ -118,14 +118,14 @@ namespace On.HookEvents.Terraria
             add
             {
                 HookEndpointManager.Add<hook_InvokeUpdateCameraPan>(
-                    typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeUpdateCameraPan", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(UpdateCameraPanEventArgs.OriginalMethodDelegate) }, null),
+                    typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeUpdateCameraPan", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.Main.UpdateCameraPanEventArgs.OriginalMethodDelegate) }, null),
                     value
                 );
             }
             remove
             {
                 HookEndpointManager.Remove<hook_InvokeUpdateCameraPan>(
-                    typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeUpdateCameraPan", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(UpdateCameraPanEventArgs.OriginalMethodDelegate) }, null),
+                    typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeUpdateCameraPan", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.Main.UpdateCameraPanEventArgs.OriginalMethodDelegate) }, null),
                     value
                 );
             }
@@ -140,14 +140,14 @@ namespace On.HookEvents.Terraria
             add
             {
                 HookEndpointManager.Add<hook_Invokeget_IsCameraTrackingObject>(
-                    typeof(global::HookEvents.Terraria.Main).GetMethod("Invokeget_IsCameraTrackingObject", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(get_IsCameraTrackingObjectEventArgs.OriginalMethodDelegate) }, null),
+                    typeof(global::HookEvents.Terraria.Main).GetMethod("Invokeget_IsCameraTrackingObject", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.Main.get_IsCameraTrackingObjectEventArgs.OriginalMethodDelegate) }, null),
                     value
                 );
             }
             remove
             {
                 HookEndpointManager.Remove<hook_Invokeget_IsCameraTrackingObject>(
-                    typeof(global::HookEvents.Terraria.Main).GetMethod("Invokeget_IsCameraTrackingObject", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(get_IsCameraTrackingObjectEventArgs.OriginalMethodDelegate) }, null),
+                    typeof(global::HookEvents.Terraria.Main).GetMethod("Invokeget_IsCameraTrackingObject", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.Main.get_IsCameraTrackingObjectEventArgs.OriginalMethodDelegate) }, null),
                     value
                 );
             }
@@ -161,14 +161,14 @@ namespace On.HookEvents.Terraria
             add
             {
                 HookEndpointManager.Add<hook_InvokeGetObjectTrackingCameraPan>(
-                    typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeGetObjectTrackingCameraPan", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(GetObjectTrackingCameraPanEventArgs.OriginalMethodDelegate), typeof(Vector2), typeof(float), typeof(float) }, null),
+                    typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeGetObjectTrackingCameraPan", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.Main.GetObjectTrackingCameraPanEventArgs.OriginalMethodDelegate), typeof(Vector2), typeof(float), typeof(float) }, null),
                     value
                 );
             }
             remove
             {
                 HookEndpointManager.Remove<hook_InvokeGetObjectTrackingCameraPan>(
-                    typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeGetObjectTrackingCameraPan", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(GetObjectTrackingCameraPanEventArgs.OriginalMethodDelegate), typeof(Vector2), typeof(float), typeof(float) }, null),
+                    typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeGetObjectTrackingCameraPan", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.Main.GetObjectTrackingCameraPanEventArgs.OriginalMethodDelegate), typeof(Vector2), typeof(float), typeof(float) }, null),
                     value
                 );
             }
@@ -182,14 +182,14 @@ namespace On.HookEvents.Terraria
             add
             {
                 HookEndpointManager.Add<hook_InvokeGetPlayerControlledCameraPan>(
-                    typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeGetPlayerControlledCameraPan", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(GetPlayerControlledCameraPanEventArgs.OriginalMethodDelegate), typeof(Vector2), typeof(float) }, null),
+                    typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeGetPlayerControlledCameraPan", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.Main.GetPlayerControlledCameraPanEventArgs.OriginalMethodDelegate), typeof(Vector2), typeof(float) }, null),
                     value
                 );
             }
             remove
             {
                 HookEndpointManager.Remove<hook_InvokeGetPlayerControlledCameraPan>(
-                    typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeGetPlayerControlledCameraPan", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(GetPlayerControlledCameraPanEventArgs.OriginalMethodDelegate), typeof(Vector2), typeof(float) }, null),
+                    typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeGetPlayerControlledCameraPan", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.Main.GetPlayerControlledCameraPanEventArgs.OriginalMethodDelegate), typeof(Vector2), typeof(float) }, null),
                     value
                 );
             }
@@ -203,14 +203,14 @@ namespace On.HookEvents.Terraria
             add
             {
                 HookEndpointManager.Add<hook_InvokeIsItDay>(
-                    typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeIsItDay", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(IsItDayEventArgs.OriginalMethodDelegate) }, null),
+                    typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeIsItDay", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.Main.IsItDayEventArgs.OriginalMethodDelegate) }, null),
                     value
                 );
             }
             remove
             {
                 HookEndpointManager.Remove<hook_InvokeIsItDay>(
-                    typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeIsItDay", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(IsItDayEventArgs.OriginalMethodDelegate) }, null),
+                    typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeIsItDay", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.Main.IsItDayEventArgs.OriginalMethodDelegate) }, null),
                     value
                 );
             }
@@ -224,14 +224,14 @@ namespace On.HookEvents.Terraria
             add
             {
                 HookEndpointManager.Add<hook_InvokestarGameMath>(
-                    typeof(global::HookEvents.Terraria.Main).GetMethod("InvokestarGameMath", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(starGameMathEventArgs.OriginalMethodDelegate), typeof(double) }, null),
+                    typeof(global::HookEvents.Terraria.Main).GetMethod("InvokestarGameMath", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.Main.starGameMathEventArgs.OriginalMethodDelegate), typeof(double) }, null),
                     value
                 );
             }
             remove
             {
                 HookEndpointManager.Remove<hook_InvokestarGameMath>(
-                    typeof(global::HookEvents.Terraria.Main).GetMethod("InvokestarGameMath", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(starGameMathEventArgs.OriginalMethodDelegate), typeof(double) }, null),
+                    typeof(global::HookEvents.Terraria.Main).GetMethod("InvokestarGameMath", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.Main.starGameMathEventArgs.OriginalMethodDelegate), typeof(double) }, null),
                     value
                 );
             }
@@ -248,14 +248,14 @@ namespace On.HookEvents.Terraria
                 // SceneArea is a type nested in global::Terraria.Main. The two Color entries are
                 // matched by position just like the other parameters.
                 HookEndpointManager.Add<hook_InvokeDrawSunAndMoon>(
-                    typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawSunAndMoon", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Terraria.Main), typeof(DrawSunAndMoonEventArgs.OriginalMethodDelegate), typeof(global::Terraria.Main.SceneArea), typeof(Color), typeof(Color), typeof(float) }, null),
+                    typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawSunAndMoon", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Terraria.Main), typeof(global::HookEvents.Terraria.Main.DrawSunAndMoonEventArgs.OriginalMethodDelegate), typeof(global::Terraria.Main.SceneArea), typeof(Color), typeof(Color), typeof(float) }, null),
                     value
                 );
             }
             remove
             {
                 HookEndpointManager.Remove<hook_InvokeDrawSunAndMoon>(
-                    typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawSunAndMoon", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Terraria.Main), typeof(DrawSunAndMoonEventArgs.OriginalMethodDelegate), typeof(global::Terraria.Main.SceneArea), typeof(Color), typeof(Color), typeof(float) }, null),
+                    typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawSunAndMoon", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Terraria.Main), typeof(global::HookEvents.Terraria.Main.DrawSunAndMoonEventArgs.OriginalMethodDelegate), typeof(global::Terraria.Main.SceneArea), typeof(Color), typeof(Color), typeof(float) }, null),
                     value
                 );
             }
@@ -270,14 +270,14 @@ namespace On.HookEvents.Terraria
             add
             {
                 HookEndpointManager.Add<hook_InvokeDrawStarsInBackground>(
-                    typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawStarsInBackground", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Terraria.Main), typeof(DrawStarsInBackgroundEventArgs.OriginalMethodDelegate), typeof(global::Terraria.Main.SceneArea), typeof(bool) }, null),
+                    typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawStarsInBackground", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Terraria.Main), typeof(global::HookEvents.Terraria.Main.DrawStarsInBackgroundEventArgs.OriginalMethodDelegate), typeof(global::Terraria.Main.SceneArea), typeof(bool) }, null),
                     value
                 );
             }
             remove
             {
                 HookEndpointManager.Remove<hook_InvokeDrawStarsInBackground>(
-                    typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawStarsInBackground", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Terraria.Main), typeof(DrawStarsInBackgroundEventArgs.OriginalMethodDelegate), typeof(global::Terraria.Main.SceneArea), typeof(bool) }, null),
+                    typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawStarsInBackground", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Terraria.Main), typeof(global::HookEvents.Terraria.Main.DrawStarsInBackgroundEventArgs.OriginalMethodDelegate), typeof(global::Terraria.Main.SceneArea), typeof(bool) }, null),
                     value
                 );
             }
@@ -291,14 +291,14 @@ namespace On.HookEvents.Terraria
             add
             {
                 HookEndpointManager.Add<hook_InvokeDrawStar>(
-                    typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawStar", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Terraria.Main), typeof(DrawStarEventArgs.OriginalMethodDelegate), typeof(global::Terraria.Main.SceneArea), typeof(float), typeof(Color), typeof(int), typeof(global::Terraria.Star), typeof(bool) }, null),
+                    typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawStar", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Terraria.Main), typeof(global::HookEvents.Terraria.Main.DrawStarEventArgs.OriginalMethodDelegate), typeof(global::Terraria.Main.SceneArea), typeof(float), typeof(Color), typeof(int), typeof(global::Terraria.Star), typeof(bool) }, null),
                     value
                 );
             }
             remove
             {
                 HookEndpointManager.Remove<hook_InvokeDrawStar>(
-                    typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawStar", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Terraria.Main), typeof(DrawStarEventArgs.OriginalMethodDelegate), typeof(global::Terraria.Main.SceneArea), typeof(float), typeof(Color), typeof(int), typeof(global::Terraria.Star), typeof(bool) }, null),
+                    typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawStar", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Terraria.Main), typeof(global::HookEvents.Terraria.Main.DrawStarEventArgs.OriginalMethodDelegate), typeof(global::Terraria.Main.SceneArea), typeof(float), typeof(Color), typeof(int), typeof(global::Terraria.Star), typeof(bool) }, null),
                     value
                 );
             }
@@ -313,14 +313,14 @@ namespace On.HookEvents.Terraria
             add
             {
                 HookEndpointManager.Add<hook_InvokeApplyColorOfTheSkiesToTiles>(
-                    typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeApplyColorOfTheSkiesToTiles", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(ApplyColorOfTheSkiesToTilesEventArgs.OriginalMethodDelegate) }, null),
+                    typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeApplyColorOfTheSkiesToTiles", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.Main.ApplyColorOfTheSkiesToTilesEventArgs.OriginalMethodDelegate) }, null),
                     value
                 );
             }
             remove
             {
                 HookEndpointManager.Remove<hook_InvokeApplyColorOfTheSkiesToTiles>(
-                    typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeApplyColorOfTheSkiesToTiles", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(ApplyColorOfTheSkiesToTilesEventArgs.OriginalMethodDelegate) }, null),
+                    typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeApplyColorOfTheSkiesToTiles", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.Main.ApplyColorOfTheSkiesToTilesEventArgs.OriginalMethodDelegate) }, null),
                     value
                 );
             }
@@ -334,14 +334,14 @@ namespace On.HookEvents.Terraria
             add
             {
                 HookEndpointManager.Add<hook_InvokeUpdateAtmosphereTransparencyToSkyColor>(
-                    typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeUpdateAtmosphereTransparencyToSkyColor", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(UpdateAtmosphereTransparencyToSkyColorEventArgs.OriginalMethodDelegate), typeof(float) }, null),
+                    typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeUpdateAtmosphereTransparencyToSkyColor", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.Main.UpdateAtmosphereTransparencyToSkyColorEventArgs.OriginalMethodDelegate), typeof(float) }, null),
                     value
                 );
             }
             remove
             {
                 HookEndpointManager.Remove<hook_InvokeUpdateAtmosphereTransparencyToSkyColor>(
-                    typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeUpdateAtmosphereTransparencyToSkyColor", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(UpdateAtmosphereTransparencyToSkyColorEventArgs.OriginalMethodDelegate), typeof(float) }, null),
+                    typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeUpdateAtmosphereTransparencyToSkyColor", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.Main.UpdateAtmosphereTransparencyToSkyColorEventArgs.OriginalMethodDelegate), typeof(float) }, null),
                     value
                 );
             }
@@ -355,14 +355,14 @@ namespace On.HookEvents.Terraria
             add
             {
                 HookEndpointManager.Add<hook_InvokeDebug_PrettifyMap>(
-                    typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDebug_PrettifyMap", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Terraria.Main), typeof(Debug_PrettifyMapEventArgs.OriginalMethodDelegate) }, null),
+                    typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDebug_PrettifyMap", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Terraria.Main), typeof(global::HookEvents.Terraria.Main.Debug_PrettifyMapEventArgs.OriginalMethodDelegate) }, null),
                     value
                 );
             }
             remove
             {
                 HookEndpointManager.Remove<hook_InvokeDebug_PrettifyMap>(
-                    typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDebug_PrettifyMap", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Terraria.Main), typeof(Debug_PrettifyMapEventArgs.OriginalMethodDelegate) }, null),
+                    typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDebug_PrettifyMap", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Terraria.Main), typeof(global::HookEvents.Terraria.Main.Debug_PrettifyMapEventArgs.OriginalMethodDelegate) }, null),
                     value
                 );
             }
@@ -376,14 +376,14 @@ namespace On.HookEvents.Terraria
             add
             {
                 HookEndpointManager.Add<hook_InvokeDrawNetplayStatusText>(
-                    typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawNetplayStatusText", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(DrawNetplayStatusTextEventArgs.OriginalMethodDelegate) }, null),
+                    typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawNetplayStatusText", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.Main.DrawNetplayStatusTextEventArgs.OriginalMethodDelegate) }, null),
                     value
                 );
             }
             remove
             {
                 HookEndpointManager.Remove<hook_InvokeDrawNetplayStatusText>(
-                    typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawNetplayStatusText", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(DrawNetplayStatusTextEventArgs.OriginalMethodDelegate) }, null),
+                    typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawNetplayStatusText", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.Main.DrawNetplayStatusTextEventArgs.OriginalMethodDelegate) }, null),
                     value
                 );
             }
@@ -397,14 +397,14 @@ namespace On.HookEvents.Terraria
             add
             {
                 HookEndpointManager.Add<hook_InvokeGetChatDrawPosition>(
-                    typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeGetChatDrawPosition", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(GetChatDrawPositionEventArgs.OriginalMethodDelegate), typeof(global::Terraria.Player) }, null),
+                    typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeGetChatDrawPosition", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.Main.GetChatDrawPositionEventArgs.OriginalMethodDelegate), typeof(global::Terraria.Player) }, null),
                     value
                 );
             }
             remove
             {
                 HookEndpointManager.Remove<hook_InvokeGetChatDrawPosition>(
-                    typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeGetChatDrawPosition", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(GetChatDrawPositionEventArgs.OriginalMethodDelegate), typeof(global::Terraria.Player) }, null),
+                    typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeGetChatDrawPosition", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.Main.GetChatDrawPositionEventArgs.OriginalMethodDelegate), typeof(global::Terraria.Player) }, null),
                     value
                 );
             }
@@ -418,14 +418,14 @@ namespace On.HookEvents.Terraria
             add
             {
                 HookEndpointManager.Add<hook_InvokeDrawPlayerChatBubbles>(
-                    typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawPlayerChatBubbles", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Terraria.Main), typeof(DrawPlayerChatBubblesEventArgs.OriginalMethodDelegate) }, null),
+                    typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawPlayerChatBubbles", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Terraria.Main), typeof(global::HookEvents.Terraria.Main.DrawPlayerChatBubblesEventArgs.OriginalMethodDelegate) }, null),
                     value
                 );
             }
             remove
             {
                 HookEndpointManager.Remove<hook_InvokeDrawPlayerChatBubbles>(
-                    typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawPlayerChatBubbles", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Terraria.Main), typeof(DrawPlayerChatBubblesEventArgs.OriginalMethodDelegate) }, null),
+                    typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDrawPlayerChatBubbles", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Terraria.Main), typeof(global::HookEvents.Terraria.Main.DrawPlayerChatBubblesEventArgs.OriginalMethodDelegate) }, null),
                     value
                 );
             }
@@ -439,14 +439,14 @@ namespace On.HookEvents.Terraria
             add
             {
                 HookEndpointManager.Add<hook_InvokeDoDraw_WallsTilesNPCs>(
-                    typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDoDraw_WallsTilesNPCs", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Terraria.Main), typeof(DoDraw_WallsTilesNPCsEventArgs.OriginalMethodDelegate) }, null),
+                    typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDoDraw_WallsTilesNPCs", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Terraria.Main), typeof(global::HookEvents.Terraria.Main.DoDraw_WallsTilesNPCsEventArgs.OriginalMethodDelegate) }, null),
                     value
                 );
             }
             remove
             {
                 HookEndpointManager.Remove<hook_InvokeDoDraw_WallsTilesNPCs>(
-                    typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDoDraw_WallsTilesNPCs", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Terraria.Main), typeof(DoDraw_WallsTilesNPCsEventArgs.OriginalMethodDelegate) }, null),
+                    typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDoDraw_WallsTilesNPCs", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Terraria.Main), typeof(global::HookEvents.Terraria.Main.DoDraw_WallsTilesNPCsEventArgs.OriginalMethodDelegate) }, null),
                     value
                 );
             }
@@ -460,14 +460,14 @@ namespace On.HookEvents.Terraria
             add
             {
                 HookEndpointManager.Add<hook_InvokeDoDraw_Waterfalls>(
-                    typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDoDraw_Waterfalls", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Terraria.Main), typeof(DoDraw_WaterfallsEventArgs.OriginalMethodDelegate) }, null),
+                    typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDoDraw_Waterfalls", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Terraria.Main), typeof(global::HookEvents.Terraria.Main.DoDraw_WaterfallsEventArgs.OriginalMethodDelegate) }, null),
                     value
                 );
             }
             remove
             {
                 HookEndpointManager.Remove<hook_InvokeDoDraw_Waterfalls>(
-                    typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDoDraw_Waterfalls", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Terraria.Main), typeof(DoDraw_WaterfallsEventArgs.OriginalMethodDelegate) }, null),
+                    typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDoDraw_Waterfalls", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Terraria.Main), typeof(global::HookEvents.Terraria.Main.DoDraw_WaterfallsEventArgs.OriginalMethodDelegate) }, null),
                     value
                 );
             }
@@ -481,14 +481,14 @@ namespace On.HookEvents.Terraria
             add
             {
                 HookEndpointManager.Add<hook_InvokeDoDraw_Tiles_Solid>(
-                    typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDoDraw_Tiles_Solid", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Terraria.Main), typeof(DoDraw_Tiles_SolidEventArgs.OriginalMethodDelegate) }, null),
+                    typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDoDraw_Tiles_Solid", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Terraria.Main), typeof(global::HookEvents.Terraria.Main.DoDraw_Tiles_SolidEventArgs.OriginalMethodDelegate) }, null),
                     value
                 );
             }
             remove
             {
                 HookEndpointManager.Remove<hook_InvokeDoDraw_Tiles_Solid>(
-                    typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDoDraw_Tiles_Solid", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Terraria.Main), typeof(DoDraw_Tiles_SolidEventArgs.OriginalMethodDelegate) }, null),
+                    typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeDoDraw_Tiles_Solid", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Terraria.Main), typeof(global::HookEvents.Terraria.Main.DoDraw_Tiles_SolidEventArgs.OriginalMethodDelegate) }, null),
                     value
                 );
             }
