@@ -250,7 +250,7 @@ namespace Terraria
     public class WindowsLaunch
     {
         public class CtrlTypes { }
-        public class HandlerRoutine { }
+        public delegate bool HandlerRoutine(global::Terraria.WindowsLaunch.CtrlTypes ctrlType);
     }
 
     public class Wiring { }
@@ -3604,7 +3604,7 @@ namespace Terraria.UI
         public struct AlternateClickAction { }
         public class Context { }
         public struct ItemDisplayKey { }
-        public class ItemTransferEvent { }
+        public delegate void ItemTransferEvent(global::Terraria.UI.ItemSlot.ItemTransferInfo info);
         public struct ItemTransferInfo { }
         public class Options { }
         public struct PulseEffect { }
