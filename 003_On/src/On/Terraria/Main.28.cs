@@ -76,7 +76,7 @@ namespace On.Terraria {
 		/// The method is static, so there is no self parameter. The Vector2 comes first and must be
 		/// listed as the XNA Vector2 type for the lookup to match.
 		/// </summary>
-		public delegate void hook_mfwh_DrawTileInWater(global::Terraria.Main.orig_mfwh_DrawTileInWater orig, global::Microsoft.Xna.Framework.Vector2 drawOffset, int x, int y);
+		public delegate void hook_mfwh_DrawTileInWater(global::On.Terraria.Main.orig_mfwh_DrawTileInWater orig, global::Microsoft.Xna.Framework.Vector2 drawOffset, int x, int y);
 		public static event hook_mfwh_DrawTileInWater mfwh_DrawTileInWater {
 			add {
 				HookEndpointManager.Add<hook_mfwh_DrawTileInWater>(typeof(global::Terraria.Main).GetMethod("mfwh_DrawTileInWater", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[] {
@@ -122,7 +122,7 @@ namespace On.Terraria {
 		/// This method takes no parameters, so the lookup passes an empty Type array. That selects
 		/// the parameterless overload rather than any overload with the name.
 		/// </summary>
-		public delegate bool hook_mfwh_ShouldShowInvisibleBlocksAndWalls(global::Terraria.Main.orig_mfwh_ShouldShowInvisibleBlocksAndWalls orig);
+		public delegate bool hook_mfwh_ShouldShowInvisibleBlocksAndWalls(global::On.Terraria.Main.orig_mfwh_ShouldShowInvisibleBlocksAndWalls orig);
 		public static event hook_mfwh_ShouldShowInvisibleBlocksAndWalls mfwh_ShouldShowInvisibleBlocksAndWalls {
 			add {
 				// An empty array here means "no parameters", not "any parameters".
@@ -149,7 +149,7 @@ namespace On.Terraria {
 		/// These render-target hooks all take only self. Each one differs from the others solely by
 		/// the method name in GetMethod, so a name typo silently matches nothing.
 		/// </summary>
-		public delegate void hook_mfwh_ApplyPendingBackgroundTargetSwap(global::Terraria.Main.orig_mfwh_ApplyPendingBackgroundTargetSwap orig, global::Terraria.Main self);
+		public delegate void hook_mfwh_ApplyPendingBackgroundTargetSwap(global::On.Terraria.Main.orig_mfwh_ApplyPendingBackgroundTargetSwap orig, global::Terraria.Main self);
 		public static event hook_mfwh_ApplyPendingBackgroundTargetSwap mfwh_ApplyPendingBackgroundTargetSwap {
 			add {
 				HookEndpointManager.Add<hook_mfwh_ApplyPendingBackgroundTargetSwap>(typeof(global::Terraria.Main).GetMethod("mfwh_ApplyPendingBackgroundTargetSwap", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[] {
@@ -161,7 +161,7 @@ namespace On.Terraria {
 			}
 		}
 		
-		public delegate void hook_mfwh_RenderWallsAndBlacks(global::Terraria.Main.orig_mfwh_RenderWallsAndBlacks orig, global::Terraria.Main self);
+		public delegate void hook_mfwh_RenderWallsAndBlacks(global::On.Terraria.Main.orig_mfwh_RenderWallsAndBlacks orig, global::Terraria.Main self);
 		public static event hook_mfwh_RenderWallsAndBlacks mfwh_RenderWallsAndBlacks {
 			add {
 				HookEndpointManager.Add<hook_mfwh_RenderWallsAndBlacks>(typeof(global::Terraria.Main).GetMethod("mfwh_RenderWallsAndBlacks", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[] {
@@ -173,7 +173,7 @@ namespace On.Terraria {
 			}
 		}
 		
-		public delegate void hook_mfwh_RenderBlacks(global::Terraria.Main.orig_mfwh_RenderBlacks orig, global::Terraria.Main self);
+		public delegate void hook_mfwh_RenderBlacks(global::On.Terraria.Main.orig_mfwh_RenderBlacks orig, global::Terraria.Main self);
 		public static event hook_mfwh_RenderBlacks mfwh_RenderBlacks {
 			add {
 				HookEndpointManager.Add<hook_mfwh_RenderBlacks>(typeof(global::Terraria.Main).GetMethod("mfwh_RenderBlacks", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[] {
@@ -185,7 +185,7 @@ namespace On.Terraria {
 			}
 		}
 		
-		public delegate void hook_mfwh_RenderWalls(global::Terraria.Main.orig_mfwh_RenderWalls orig, global::Terraria.Main self);
+		public delegate void hook_mfwh_RenderWalls(global::On.Terraria.Main.orig_mfwh_RenderWalls orig, global::Terraria.Main self);
 		public static event hook_mfwh_RenderWalls mfwh_RenderWalls {
 			add {
 				HookEndpointManager.Add<hook_mfwh_RenderWalls>(typeof(global::Terraria.Main).GetMethod("mfwh_RenderWalls", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[] {
@@ -201,7 +201,7 @@ namespace On.Terraria {
 		/// Release and init of targets are separate hooks. A handler that keeps resources across
 		/// them must attach to both and detach from both.
 		/// </summary>
-		public delegate void hook_mfwh_ReleaseTargets(global::Terraria.Main.orig_mfwh_ReleaseTargets orig, global::Terraria.Main self);
+		public delegate void hook_mfwh_ReleaseTargets(global::On.Terraria.Main.orig_mfwh_ReleaseTargets orig, global::Terraria.Main self);
 		public static event hook_mfwh_ReleaseTargets mfwh_ReleaseTargets {
 			add {
 				HookEndpointManager.Add<hook_mfwh_ReleaseTargets>(typeof(global::Terraria.Main).GetMethod("mfwh_ReleaseTargets", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[] {
@@ -213,7 +213,7 @@ namespace On.Terraria {
 			}
 		}
 		
-		public delegate void hook_mfwh_EnsureRenderTargetContent(global::Terraria.Main.orig_mfwh_EnsureRenderTargetContent orig, global::Terraria.Main self);
+		public delegate void hook_mfwh_EnsureRenderTargetContent(global::On.Terraria.Main.orig_mfwh_EnsureRenderTargetContent orig, global::Terraria.Main self);
 		public static event hook_mfwh_EnsureRenderTargetContent mfwh_EnsureRenderTargetContent {
 			add {
 				HookEndpointManager.Add<hook_mfwh_EnsureRenderTargetContent>(typeof(global::Terraria.Main).GetMethod("mfwh_EnsureRenderTargetContent", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[] {
@@ -225,7 +225,7 @@ namespace On.Terraria {
 			}
 		}
 		
-		public delegate void hook_mfwh_InitTargets(global::Terraria.Main.orig_mfwh_InitTargets orig, global::Terraria.Main self);
+		public delegate void hook_mfwh_InitTargets(global::On.Terraria.Main.orig_mfwh_InitTargets orig, global::Terraria.Main self);
 		public static event hook_mfwh_InitTargets mfwh_InitTargets {
 			add {
 				HookEndpointManager.Add<hook_mfwh_InitTargets>(typeof(global::Terraria.Main).GetMethod("mfwh_InitTargets", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[] {
@@ -237,7 +237,7 @@ namespace On.Terraria {
 			}
 		}
 		
-		public delegate void hook_mfwh_DrawWires(global::Terraria.Main.orig_mfwh_DrawWires orig, global::Terraria.Main self);
+		public delegate void hook_mfwh_DrawWires(global::On.Terraria.Main.orig_mfwh_DrawWires orig, global::Terraria.Main self);
 		public static event hook_mfwh_DrawWires mfwh_DrawWires {
 			add {
 				HookEndpointManager.Add<hook_mfwh_DrawWires>(typeof(global::Terraria.Main).GetMethod("mfwh_DrawWires", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[] {
@@ -304,7 +304,7 @@ namespace On.Terraria {
 		/// differs only by the method name passed to GetMethod. A handler attached to one does not
 		/// see calls to the others.
 		/// </summary>
-		public delegate void hook_mfwh_LoadBackground(global::Terraria.Main.orig_mfwh_LoadBackground orig, global::Terraria.Main self, int i);
+		public delegate void hook_mfwh_LoadBackground(global::On.Terraria.Main.orig_mfwh_LoadBackground orig, global::Terraria.Main self, int i);
 		public static event hook_mfwh_LoadBackground mfwh_LoadBackground {
 			add {
 				// The int parameter alone identifies the overload. A Load method with another
@@ -322,7 +322,7 @@ namespace On.Terraria {
 		/// Same shape as mfwh_LoadBackground. Calling orig with a different i loads that index
 		/// instead of the requested one.
 		/// </summary>
-		public delegate void hook_mfwh_LoadItem(global::Terraria.Main.orig_mfwh_LoadItem orig, global::Terraria.Main self, int i);
+		public delegate void hook_mfwh_LoadItem(global::On.Terraria.Main.orig_mfwh_LoadItem orig, global::Terraria.Main self, int i);
 		public static event hook_mfwh_LoadItem mfwh_LoadItem {
 			add {
 				HookEndpointManager.Add<hook_mfwh_LoadItem>(typeof(global::Terraria.Main).GetMethod("mfwh_LoadItem", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[] {
@@ -334,7 +334,7 @@ namespace On.Terraria {
 			}
 		}
 		
-		public delegate void hook_mfwh_LoadNPC(global::Terraria.Main.orig_mfwh_LoadNPC orig, global::Terraria.Main self, int i);
+		public delegate void hook_mfwh_LoadNPC(global::On.Terraria.Main.orig_mfwh_LoadNPC orig, global::Terraria.Main self, int i);
 		public static event hook_mfwh_LoadNPC mfwh_LoadNPC {
 			add {
 				HookEndpointManager.Add<hook_mfwh_LoadNPC>(typeof(global::Terraria.Main).GetMethod("mfwh_LoadNPC", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[] {
@@ -346,7 +346,7 @@ namespace On.Terraria {
 			}
 		}
 		
-		public delegate void hook_mfwh_LoadProjectile(global::Terraria.Main.orig_mfwh_LoadProjectile orig, global::Terraria.Main self, int i);
+		public delegate void hook_mfwh_LoadProjectile(global::On.Terraria.Main.orig_mfwh_LoadProjectile orig, global::Terraria.Main self, int i);
 		public static event hook_mfwh_LoadProjectile mfwh_LoadProjectile {
 			add {
 				HookEndpointManager.Add<hook_mfwh_LoadProjectile>(typeof(global::Terraria.Main).GetMethod("mfwh_LoadProjectile", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[] {
@@ -358,7 +358,7 @@ namespace On.Terraria {
 			}
 		}
 		
-		public delegate void hook_mfwh_LoadGore(global::Terraria.Main.orig_mfwh_LoadGore orig, global::Terraria.Main self, int i);
+		public delegate void hook_mfwh_LoadGore(global::On.Terraria.Main.orig_mfwh_LoadGore orig, global::Terraria.Main self, int i);
 		public static event hook_mfwh_LoadGore mfwh_LoadGore {
 			add {
 				HookEndpointManager.Add<hook_mfwh_LoadGore>(typeof(global::Terraria.Main).GetMethod("mfwh_LoadGore", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[] {
@@ -370,7 +370,7 @@ namespace On.Terraria {
 			}
 		}
 		
-		public delegate void hook_mfwh_LoadWall(global::Terraria.Main.orig_mfwh_LoadWall orig, global::Terraria.Main self, int i);
+		public delegate void hook_mfwh_LoadWall(global::On.Terraria.Main.orig_mfwh_LoadWall orig, global::Terraria.Main self, int i);
 		public static event hook_mfwh_LoadWall mfwh_LoadWall {
 			add {
 				HookEndpointManager.Add<hook_mfwh_LoadWall>(typeof(global::Terraria.Main).GetMethod("mfwh_LoadWall", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[] {
@@ -386,7 +386,7 @@ namespace On.Terraria {
 		/// The name here is plural, mfwh_LoadTiles, unlike the singular Load names around it. The
 		/// GetMethod string must match it exactly.
 		/// </summary>
-		public delegate void hook_mfwh_LoadTiles(global::Terraria.Main.orig_mfwh_LoadTiles orig, global::Terraria.Main self, int i);
+		public delegate void hook_mfwh_LoadTiles(global::On.Terraria.Main.orig_mfwh_LoadTiles orig, global::Terraria.Main self, int i);
 		public static event hook_mfwh_LoadTiles mfwh_LoadTiles {
 			add {
 				HookEndpointManager.Add<hook_mfwh_LoadTiles>(typeof(global::Terraria.Main).GetMethod("mfwh_LoadTiles", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[] {
@@ -401,7 +401,7 @@ namespace On.Terraria {
 		/// <summary>
 		/// Same single-int instance shape as the other Load hooks.
 		/// </summary>
-		public delegate void hook_mfwh_LoadItemFlames(global::Terraria.Main.orig_mfwh_LoadItemFlames orig, global::Terraria.Main self, int i);
+		public delegate void hook_mfwh_LoadItemFlames(global::On.Terraria.Main.orig_mfwh_LoadItemFlames orig, global::Terraria.Main self, int i);
 		public static event hook_mfwh_LoadItemFlames mfwh_LoadItemFlames {
 			add {
 				HookEndpointManager.Add<hook_mfwh_LoadItemFlames>(typeof(global::Terraria.Main).GetMethod("mfwh_LoadItemFlames", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[] {
@@ -417,7 +417,7 @@ namespace On.Terraria {
 		/// Same single-int instance shape as the other Load hooks. The add and remove strings must
 		/// stay identical.
 		/// </summary>
-		public delegate void hook_mfwh_LoadWings(global::Terraria.Main.orig_mfwh_LoadWings orig, global::Terraria.Main self, int i);
+		public delegate void hook_mfwh_LoadWings(global::On.Terraria.Main.orig_mfwh_LoadWings orig, global::Terraria.Main self, int i);
 		public static event hook_mfwh_LoadWings mfwh_LoadWings {
 			add {
 				HookEndpointManager.Add<hook_mfwh_LoadWings>(typeof(global::Terraria.Main).GetMethod("mfwh_LoadWings", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[] {

@@ -27,14 +27,14 @@ namespace On.HookEvents.Terraria
 						// declares BeginInvoke. Reflection matches parameter types exactly, so any
 						// difference means GetMethod finds no method to hook. NonPublic is
 						// included so the lookup also resolves members that are not public.
-						HookEndpointManager.Add<hook_BeginInvoke>(typeof(Target.SetMonitorOnceEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.Main.PreparingDeviceSettingsEventArgs), typeof(AsyncCallback), typeof(object) }, null), value);
+						HookEndpointManager.Add<hook_BeginInvoke>(typeof(Target.SetMonitorOnceEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(object), typeof(PreparingDeviceSettingsEventArgs), typeof(AsyncCallback), typeof(object) }, null), value);
 					}
 					remove
 					{
 						// This repeats the lookup from add word for word so that removal resolves
 						// the same MethodInfo the hook was registered against. Keep the two
 						// lookups identical when editing either one.
-						HookEndpointManager.Remove<hook_BeginInvoke>(typeof(Target.SetMonitorOnceEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.Main.PreparingDeviceSettingsEventArgs), typeof(AsyncCallback), typeof(object) }, null), value);
+						HookEndpointManager.Remove<hook_BeginInvoke>(typeof(Target.SetMonitorOnceEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(object), typeof(PreparingDeviceSettingsEventArgs), typeof(AsyncCallback), typeof(object) }, null), value);
 					}
 				}
 

@@ -160,8 +160,8 @@ namespace On.HookEvents.Terraria
             // After the instance and the original delegate, this wrapper takes a sender object and
             // PreparingDeviceSettingsEventArgs, in that order. Both belong in the array, or the
             // lookup targets a signature the wrapper does not have.
-            add => HookEndpointManager.Add(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeSetMonitorOnce", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.Main.SetMonitorOnceEventArgs.OriginalMethodDelegate), typeof(object), typeof(global::HookEvents.Terraria.Main.PreparingDeviceSettingsEventArgs) }, null), value);
-            remove => HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeSetMonitorOnce", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.Main.SetMonitorOnceEventArgs.OriginalMethodDelegate), typeof(object), typeof(global::HookEvents.Terraria.Main.PreparingDeviceSettingsEventArgs) }, null), value);
+            add => HookEndpointManager.Add(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeSetMonitorOnce", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.Main.SetMonitorOnceEventArgs.OriginalMethodDelegate), typeof(object), typeof(PreparingDeviceSettingsEventArgs) }, null), value);
+            remove => HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeSetMonitorOnce", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.Main.SetMonitorOnceEventArgs.OriginalMethodDelegate), typeof(object), typeof(PreparingDeviceSettingsEventArgs) }, null), value);
         }
         public static event hook_InvokeSetTitle InvokeSetTitle
         {
