@@ -46,13 +46,13 @@ namespace On {
 					[EditorBrowsable(EditorBrowsableState.Never)]
 					public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.Place1x2EventArgs self);
 				}
-				public static class Place1x2TopEventArgs {
+				public static partial class Place1x2TopEventArgs {
 					[EditorBrowsable(EditorBrowsableState.Never)]
 					public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.Place1x2TopEventArgs self);
 					[EditorBrowsable(EditorBrowsableState.Never)]
 					public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.Place1x2TopEventArgs self);
 
-					public static class OriginalMethodDelegate {
+					public static partial class OriginalMethodDelegate {
 						public static event hook_ctor ctor {
 							add => HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.Place1x2TopEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{ typeof(object), typeof(nint) }, null), value);
 							remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.Place1x2TopEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{ typeof(object), typeof(nint) }, null), value);
@@ -72,9 +72,6 @@ namespace On {
 							add => HookEndpointManager.Add<hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.Place1x2TopEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{ typeof(IAsyncResult) }, null), value);
 							remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.Place1x2TopEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{ typeof(IAsyncResult) }, null), value);
 						}
-
-						[EditorBrowsable(EditorBrowsableState.Never)]
-						public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.Place1x2TopEventArgs.OriginalMethodDelegate self, object @object, nint method);
 						[EditorBrowsable(EditorBrowsableState.Never)]
 						public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.Place1x2TopEventArgs.OriginalMethodDelegate self, object @object, nint method);
 

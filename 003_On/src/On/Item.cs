@@ -125,13 +125,13 @@ namespace On {
             /// Same layout as DefaultToGolfBallEventArgs; only the target types and the Invoke
             /// parameter name differ.
             /// </summary>
-            public static class SetDefaults5EventArgs {
+            public static partial class SetDefaults5EventArgs {
                 public static event hook_ctor ctor {
                     add => HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.Item.SetDefaults5EventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
                     remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.Item.SetDefaults5EventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
                 }
 
-                public static class OriginalMethodDelegate {
+                public static partial class OriginalMethodDelegate {
                     public static event hook_ctor ctor {
                         add => HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.Item.SetDefaults5EventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(object), typeof(nint) }, null), value);
                         remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.Item.SetDefaults5EventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(object), typeof(nint) }, null), value);
@@ -155,16 +155,6 @@ namespace On {
                     }
 
                     [EditorBrowsable(EditorBrowsableState.Never)]
-                    public delegate void orig_ctor(global::HookEvents.Terraria.Item.SetDefaults5EventArgs.OriginalMethodDelegate self, object @object, nint method);
-                    [EditorBrowsable(EditorBrowsableState.Never)]
-                    public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Item.SetDefaults5EventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                    [EditorBrowsable(EditorBrowsableState.Never)]
-                    public delegate void orig_Invoke(global::HookEvents.Terraria.Item.SetDefaults5EventArgs.OriginalMethodDelegate self, int type);
-                    [EditorBrowsable(EditorBrowsableState.Never)]
-                    public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Item.SetDefaults5EventArgs.OriginalMethodDelegate self, int type);
-
-                    [EditorBrowsable(EditorBrowsableState.Never)]
                     public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Item.SetDefaults5EventArgs.OriginalMethodDelegate self, int type, global::System.AsyncCallback callback, object @object);
                     [EditorBrowsable(EditorBrowsableState.Never)]
                     public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Item.SetDefaults5EventArgs.OriginalMethodDelegate self, int type, global::System.AsyncCallback callback, object @object);
@@ -174,24 +164,19 @@ namespace On {
                     [EditorBrowsable(EditorBrowsableState.Never)]
                     public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Item.SetDefaults5EventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
                 }
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Item.SetDefaults5EventArgs self);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Item.SetDefaults5EventArgs self);
             }
 
             /// <summary>
             /// Same layout as DefaultToGolfBallEventArgs; only the target types and the Invoke
             /// parameter name differ.
             /// </summary>
-            public static class DefaultToBannerEventArgs {
+            public static partial class DefaultToBannerEventArgs {
                 public static event hook_ctor ctor {
                     add => HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.Item.DefaultToBannerEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
                     remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.Item.DefaultToBannerEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
                 }
 
-                public static class OriginalMethodDelegate {
+                public static partial class OriginalMethodDelegate {
                     public static event hook_ctor ctor {
                         add => HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.Item.DefaultToBannerEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(object), typeof(nint) }, null), value);
                         remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.Item.DefaultToBannerEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(object), typeof(nint) }, null), value);
@@ -215,16 +200,6 @@ namespace On {
                     }
 
                     [EditorBrowsable(EditorBrowsableState.Never)]
-                    public delegate void orig_ctor(global::HookEvents.Terraria.Item.DefaultToBannerEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                    [EditorBrowsable(EditorBrowsableState.Never)]
-                    public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Item.DefaultToBannerEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                    [EditorBrowsable(EditorBrowsableState.Never)]
-                    public delegate void orig_Invoke(global::HookEvents.Terraria.Item.DefaultToBannerEventArgs.OriginalMethodDelegate self, int tileStyleToPlace);
-                    [EditorBrowsable(EditorBrowsableState.Never)]
-                    public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Item.DefaultToBannerEventArgs.OriginalMethodDelegate self, int tileStyleToPlace);
-
-                    [EditorBrowsable(EditorBrowsableState.Never)]
                     public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Item.DefaultToBannerEventArgs.OriginalMethodDelegate self, int tileStyleToPlace, global::System.AsyncCallback callback, object @object);
                     [EditorBrowsable(EditorBrowsableState.Never)]
                     public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Item.DefaultToBannerEventArgs.OriginalMethodDelegate self, int tileStyleToPlace, global::System.AsyncCallback callback, object @object);
@@ -234,11 +209,6 @@ namespace On {
                     [EditorBrowsable(EditorBrowsableState.Never)]
                     public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Item.DefaultToBannerEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
                 }
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Item.DefaultToBannerEventArgs self);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Item.DefaultToBannerEventArgs self);
             }
 
             public static partial class DefaultToMonolithEventArgs {

@@ -39,22 +39,6 @@ namespace On
                         }
                     }
 
-                    /// <summary>
-                    /// Hidden from editor completion but kept public, because hook_ctor uses it as
-                    /// the type of its first parameter. Calling it runs the original constructor
-                    /// body on self.
-                    /// </summary>
-                    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                    public delegate void orig_ctor(global::HookEvents.Terraria.NPC.Collision_MoveSandsharkEventArgs self);
-
-                    /// <summary>
-                    /// This is the signature a constructor handler must have. A handler that never
-                    /// calls orig leaves the original constructor body unrun, so any fields it
-                    /// would set keep their default values.
-                    /// </summary>
-                    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                    public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.Collision_MoveSandsharkEventArgs self);
-
                     public static partial class OriginalMethodDelegate
                     {
                         /// <summary>
@@ -85,16 +69,6 @@ namespace On
                             }
                         }
 
-                        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                        public delegate void orig_ctor(global::HookEvents.Terraria.NPC.Collision_MoveSandsharkEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                        /// <summary>
-                        /// A hook that passes a different target or pointer on to orig changes what
-                        /// every later Invoke on that delegate instance runs.
-                        /// </summary>
-                        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                        public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.Collision_MoveSandsharkEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
                         /// <summary>
                         /// Detours Invoke, the call that runs the delegate's target with the
                         /// movement arguments. The Type array must follow the order fall,
@@ -118,21 +92,6 @@ namespace On
                                 value);
                             }
                         }
-
-                        /// <summary>
-                        /// self comes first because Invoke is an instance method; the remaining
-                        /// parameters mirror Invoke in the same order.
-                        /// </summary>
-                        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                        public delegate void orig_Invoke(global::HookEvents.Terraria.NPC.Collision_MoveSandsharkEventArgs.OriginalMethodDelegate self, bool fall, global::Microsoft.Xna.Framework.Vector2 cPosition, int cWidth, int cHeight);
-
-                        /// <summary>
-                        /// A hook sees fall, cPosition, cWidth and cHeight before the target does.
-                        /// It may pass changed values to orig, or skip orig so the target never
-                        /// runs for that call.
-                        /// </summary>
-                        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                        public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.NPC.Collision_MoveSandsharkEventArgs.OriginalMethodDelegate self, bool fall, global::Microsoft.Xna.Framework.Vector2 cPosition, int cWidth, int cHeight);
 
                         /// <summary>
                         /// BeginInvoke takes Invoke's four parameters followed by an AsyncCallback
@@ -229,16 +188,6 @@ namespace On
                         }
                     }
 
-                    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                    public delegate void orig_ctor(global::HookEvents.Terraria.NPC.Collision_MoveSolarSrollerEventArgs self);
-
-                    /// <summary>
-                    /// A handler that does not call orig skips the original constructor body for
-                    /// self.
-                    /// </summary>
-                    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                    public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.Collision_MoveSolarSrollerEventArgs self);
-
                     public static partial class OriginalMethodDelegate
                     {
                         /// <summary>
@@ -263,12 +212,6 @@ namespace On
                             }
                         }
 
-                        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                        public delegate void orig_ctor(global::HookEvents.Terraria.NPC.Collision_MoveSolarSrollerEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                        public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.Collision_MoveSolarSrollerEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
                         /// <summary>
                         /// The Type array must list bool, Vector2, int, int in exactly this order.
                         /// If the target's parameter list changes, the lookup finds no method.
@@ -290,20 +233,6 @@ namespace On
                                 value);
                             }
                         }
-
-                        /// <summary>
-                        /// self is first because Invoke is an instance method; the rest mirror
-                        /// Invoke.
-                        /// </summary>
-                        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                        public delegate void orig_Invoke(global::HookEvents.Terraria.NPC.Collision_MoveSolarSrollerEventArgs.OriginalMethodDelegate self, bool fall, global::Microsoft.Xna.Framework.Vector2 cPosition, int cWidth, int cHeight);
-
-                        /// <summary>
-                        /// The hook may alter the four movement arguments before passing them to
-                        /// orig, or return without calling orig so the target is not run.
-                        /// </summary>
-                        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                        public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.NPC.Collision_MoveSolarSrollerEventArgs.OriginalMethodDelegate self, bool fall, global::Microsoft.Xna.Framework.Vector2 cPosition, int cWidth, int cHeight);
 
                         /// <summary>
                         /// Matches BeginInvoke by its six parameters: Invoke's four, then
@@ -417,12 +346,6 @@ namespace On
                             }
                         }
 
-                        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                        public delegate void orig_ctor(global::HookEvents.Terraria.NPC.Collision_MoveStardustCellEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                        public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.Collision_MoveStardustCellEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
                         /// <summary>
                         /// The Type array must keep the order fall, cPosition, cWidth, cHeight,
                         /// with Vector2 as a value type.
@@ -444,16 +367,6 @@ namespace On
                                 value);
                             }
                         }
-
-                        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                        public delegate void orig_Invoke(global::HookEvents.Terraria.NPC.Collision_MoveStardustCellEventArgs.OriginalMethodDelegate self, bool fall, global::Microsoft.Xna.Framework.Vector2 cPosition, int cWidth, int cHeight);
-
-                        /// <summary>
-                        /// A hook may rewrite the four arguments before calling orig, or skip orig
-                        /// so the target does not run for that call.
-                        /// </summary>
-                        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                        public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.NPC.Collision_MoveStardustCellEventArgs.OriginalMethodDelegate self, bool fall, global::Microsoft.Xna.Framework.Vector2 cPosition, int cWidth, int cHeight);
 
                         /// <summary>
                         /// Six parameters: Invoke's four, then AsyncCallback and the state object,

@@ -12,54 +12,12 @@ namespace On
                     public static partial class OriginalMethodDelegate
                     {
                         /// <summary>
-                        /// Hidden from editor completion only. The attribute changes nothing at run
-                        /// time, so code that names this delegate still compiles and runs.
-                        /// </summary>
-                        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                        public delegate void orig_ctor(global::HookEvents.Terraria.Netplay.AddBanEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                        /// <summary>
-                        /// A hook_ handler gets orig as its first argument. Calling orig passes
-                        /// control on toward the real constructor, and returning without calling it
-                        /// skips that path.
-                        /// </summary>
-                        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                        public delegate void hook_ctor(Netplay.AddBanEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Netplay.AddBanEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                        /// <summary>
                         /// The player index plr comes first, then the callback and state object
                         /// that every asynchronous delegate call adds after the Invoke parameters.
                         /// </summary>
                         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                         public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Netplay.AddBanEventArgs.OriginalMethodDelegate self, int plr, global::System.AsyncCallback callback, object @object);
-                        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                        public delegate void orig_EndInvoke(global::HookEvents.Terraria.Netplay.AddBanEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                        /// <summary>
-                        /// EndInvoke takes only the IAsyncResult that BeginInvoke returned. It
-                        /// returns void because the matching Invoke returns void.
-                        /// </summary>
-                        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                        public delegate void hook_EndInvoke(Netplay.AddBanEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Netplay.AddBanEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                        /// <summary>
-                        /// The synchronous call takes just plr. Through orig, a handler can forward
-                        /// a different player index than the one it received.
-                        /// </summary>
-                        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                        public delegate void orig_Invoke(global::HookEvents.Terraria.Netplay.AddBanEventArgs.OriginalMethodDelegate self, int plr);
-                        /// <summary>
-                        /// A hook_Invoke that never calls orig replaces the call outright, since
-                        /// the void return leaves nothing else to supply.
-                        /// </summary>
-                        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                        public delegate void hook_Invoke(Netplay.AddBanEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Netplay.AddBanEventArgs.OriginalMethodDelegate self, int plr);
                     }
-
-                    /// <summary>
-                    /// The constructor takes only self, so it has no parameters of its own. A hook
-                    /// can run code before or after orig to adjust the new instance.
-                    /// </summary>
-                    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                    public delegate void orig_ctor(global::HookEvents.Terraria.Netplay.AddBanEventArgs self);
-                    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                    public delegate void hook_ctor(Netplay.AddBanEventArgs.orig_ctor orig, global::HookEvents.Terraria.Netplay.AddBanEventArgs self);
                 }
 
                 /// <summary>
@@ -67,7 +25,7 @@ namespace On
                 /// instance of the target type, and the self argument is the only way to tell
                 /// instances apart.
                 /// </summary>
-                public static class IsBannedEventArgs
+                public static partial class IsBannedEventArgs
                 {
                     /// <summary>
                     /// Adding or removing a handler resolves the target constructor again on each
@@ -100,7 +58,7 @@ namespace On
                     /// The delegate type used for the ban check. Its constructor, BeginInvoke,
                     /// EndInvoke and Invoke can each be hooked separately.
                     /// </summary>
-                    public static class OriginalMethodDelegate
+                    public static partial class OriginalMethodDelegate
                     {
                         public static event hook_ctor ctor
                         {
@@ -172,11 +130,6 @@ namespace On
                                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Invoke>(__target, value);
                             }
                         }
-
-                        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                        public delegate void orig_ctor(global::HookEvents.Terraria.Netplay.IsBannedEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                        public delegate void hook_ctor(Netplay.IsBannedEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Netplay.IsBannedEventArgs.OriginalMethodDelegate self, object @object, nint method);
                         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                         public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Netplay.IsBannedEventArgs.OriginalMethodDelegate self, global::Terraria.Net.RemoteAddress address, global::System.AsyncCallback callback, object @object);
                         /// <summary>
@@ -194,31 +147,14 @@ namespace On
                         /// </summary>
                         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                         public delegate bool hook_EndInvoke(Netplay.IsBannedEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Netplay.IsBannedEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                        /// <summary>
-                        /// The bool is the answer for the given address. A hook_Invoke that returns
-                        /// without calling orig decides that answer on its own.
-                        /// </summary>
-                        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                        public delegate bool orig_Invoke(global::HookEvents.Terraria.Netplay.IsBannedEventArgs.OriginalMethodDelegate self, global::Terraria.Net.RemoteAddress address);
-                        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                        public delegate bool hook_Invoke(Netplay.IsBannedEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Netplay.IsBannedEventArgs.OriginalMethodDelegate self, global::Terraria.Net.RemoteAddress address);
                     }
-
-                    /// <summary>
-                    /// The constructor takes only self. This matches the empty Type array in the
-                    /// ctor event, so the two must change together.
-                    /// </summary>
-                    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                    public delegate void orig_ctor(global::HookEvents.Terraria.Netplay.IsBannedEventArgs self);
-                    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                    public delegate void hook_ctor(Netplay.IsBannedEventArgs.orig_ctor orig, global::HookEvents.Terraria.Netplay.IsBannedEventArgs self);
                 }
 
                 /// <summary>
                 /// This has the same shape as IsBannedEventArgs, with an int port in place of the
                 /// address and void in place of the bool results.
                 /// </summary>
-                public static class OpenPortEventArgs
+                public static partial class OpenPortEventArgs
                 {
                     public static event hook_ctor ctor
                     {
@@ -236,7 +172,7 @@ namespace On
                         }
                     }
 
-                    public static class OriginalMethodDelegate
+                    public static partial class OriginalMethodDelegate
                     {
                         public static event hook_ctor ctor
                         {
@@ -300,11 +236,6 @@ namespace On
                                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Invoke>(__target, value);
                             }
                         }
-
-                        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                        public delegate void orig_ctor(global::HookEvents.Terraria.Netplay.OpenPortEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                        public delegate void hook_ctor(Netplay.OpenPortEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Netplay.OpenPortEventArgs.OriginalMethodDelegate self, object @object, nint method);
                         /// <summary>
                         /// A hook can pass a different port to orig than the one it received, which
                         /// changes the port actually used for the asynchronous call.
@@ -317,20 +248,7 @@ namespace On
                         public delegate void orig_EndInvoke(global::HookEvents.Terraria.Netplay.OpenPortEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
                         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                         public delegate void hook_EndInvoke(Netplay.OpenPortEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Netplay.OpenPortEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                        /// <summary>
-                        /// The void return means a hook_Invoke that skips orig leaves no result to
-                        /// report. The port operation simply does not happen through this path.
-                        /// </summary>
-                        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                        public delegate void orig_Invoke(global::HookEvents.Terraria.Netplay.OpenPortEventArgs.OriginalMethodDelegate self, int port);
-                        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                        public delegate void hook_Invoke(Netplay.OpenPortEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Netplay.OpenPortEventArgs.OriginalMethodDelegate self, int port);
                     }
-
-                    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                    public delegate void orig_ctor(global::HookEvents.Terraria.Netplay.OpenPortEventArgs self);
-                    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                    public delegate void hook_ctor(Netplay.OpenPortEventArgs.orig_ctor orig, global::HookEvents.Terraria.Netplay.OpenPortEventArgs self);
                 }
 
                 /// <summary>
@@ -338,7 +256,7 @@ namespace On
                 /// differs only in the type passed to typeof. An edit must change that type in both
                 /// add and remove.
                 /// </summary>
-                public static class ClosePortEventArgs
+                public static partial class ClosePortEventArgs
                 {
                     public static event hook_ctor ctor
                     {
@@ -356,7 +274,7 @@ namespace On
                         }
                     }
 
-                    public static class OriginalMethodDelegate
+                    public static partial class OriginalMethodDelegate
                     {
                         public static event hook_ctor ctor
                         {
@@ -420,11 +338,6 @@ namespace On
                                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Invoke>(__target, value);
                             }
                         }
-
-                        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                        public delegate void orig_ctor(global::HookEvents.Terraria.Netplay.ClosePortEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                        public delegate void hook_ctor(Netplay.ClosePortEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Netplay.ClosePortEventArgs.OriginalMethodDelegate self, object @object, nint method);
                         /// <summary>
                         /// The port goes first, then the callback and state. This mirrors the
                         /// BeginInvoke lookup in the events above.
@@ -433,28 +346,7 @@ namespace On
                         public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Netplay.ClosePortEventArgs.OriginalMethodDelegate self, int port, global::System.AsyncCallback callback, object @object);
                         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                         public delegate global::System.IAsyncResult hook_BeginInvoke(Netplay.ClosePortEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Netplay.ClosePortEventArgs.OriginalMethodDelegate self, int port, global::System.AsyncCallback callback, object @object);
-                        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                        public delegate void orig_EndInvoke(global::HookEvents.Terraria.Netplay.ClosePortEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                        public delegate void hook_EndInvoke(Netplay.ClosePortEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Netplay.ClosePortEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                        /// <summary>
-                        /// A hook_Invoke can call orig with a different port, or skip orig entirely
-                        /// so that no close happens through this call.
-                        /// </summary>
-                        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                        public delegate void orig_Invoke(global::HookEvents.Terraria.Netplay.ClosePortEventArgs.OriginalMethodDelegate self, int port);
-                        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                        public delegate void hook_Invoke(Netplay.ClosePortEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Netplay.ClosePortEventArgs.OriginalMethodDelegate self, int port);
                     }
-
-                    /// <summary>
-                    /// The constructor takes only self, matching the empty Type array used in the
-                    /// ctor event lookup.
-                    /// </summary>
-                    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                    public delegate void orig_ctor(global::HookEvents.Terraria.Netplay.ClosePortEventArgs self);
-                    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                    public delegate void hook_ctor(Netplay.ClosePortEventArgs.orig_ctor orig, global::HookEvents.Terraria.Netplay.ClosePortEventArgs self);
                 }
                 #pragma warning restore CS0067, CS1591
             }
