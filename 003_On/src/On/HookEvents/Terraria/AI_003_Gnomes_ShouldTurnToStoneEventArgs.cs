@@ -4,8 +4,8 @@ namespace On.HookEvents.Terraria {
         /// The same layout as the firing-distance hooks. The checked method takes no arguments, so
         /// each signature is self plus only what the delegate member itself adds.
         /// </summary>
-        public static class AI_003_Gnomes_ShouldTurnToStoneEventArgs {
-            public static class OriginalMethodDelegate {
+        public static partial class AI_003_Gnomes_ShouldTurnToStoneEventArgs {
+            public static partial class OriginalMethodDelegate {
                 /// <summary>
                 /// Only self is passed, so a hook runs the original as orig(self).
                 /// </summary>
@@ -17,22 +17,6 @@ namespace On.HookEvents.Terraria {
                 public delegate bool orig_EndInvoke(global::HookEvents.Terraria.NPC.AI_003_Gnomes_ShouldTurnToStoneEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.NPC.AI_003_Gnomes_ShouldTurnToStoneEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <summary>
-                /// Skipping orig decides the stone question without the game's own check. Calling
-                /// it first lets a hook adjust the game's answer instead.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool hook_Invoke(NPC.AI_003_Gnomes_ShouldTurnToStoneEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.NPC.AI_003_Gnomes_ShouldTurnToStoneEventArgs.OriginalMethodDelegate self);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(NPC.AI_003_Gnomes_ShouldTurnToStoneEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.AI_003_Gnomes_ShouldTurnToStoneEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool hook_EndInvoke(NPC.AI_003_Gnomes_ShouldTurnToStoneEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.NPC.AI_003_Gnomes_ShouldTurnToStoneEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                /// <summary>
-                /// The constructor hook sees the target object and method pointer before the
-                /// delegate exists, and must call orig for it to be built.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(NPC.AI_003_Gnomes_ShouldTurnToStoneEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.NPC.AI_003_Gnomes_ShouldTurnToStoneEventArgs.OriginalMethodDelegate self, object @object, nint method);
                 /// <summary>
                 /// (object, nint) is the standard delegate constructor pair: the target object and
                 /// the function pointer.
@@ -56,8 +40,6 @@ namespace On.HookEvents.Terraria {
             }
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.NPC.AI_003_Gnomes_ShouldTurnToStoneEventArgs self);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(NPC.AI_003_Gnomes_ShouldTurnToStoneEventArgs.orig_ctor orig, global::HookEvents.Terraria.NPC.AI_003_Gnomes_ShouldTurnToStoneEventArgs self);
             /// <summary>
             /// Targets the event-args class itself, not its nested delegate. The empty Type[]
             /// selects the parameterless constructor.

@@ -12,37 +12,6 @@ public static partial class Projectile
     {
         public static partial class OriginalMethodDelegate
         {
-            /// <summary>
-            /// The object and nint parameters follow the constructor every delegate type has: the
-            /// target instance first, then a pointer to the bound method.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(Target.OriginalMethodDelegate self, object @object, nint method);
-
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, Target.OriginalMethodDelegate self, object @object, nint method);
-
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_Invoke(Target.OriginalMethodDelegate self, bool doFastThrowDust);
-
-            /// <summary>
-            /// A hook gets the original as its first argument. Calling orig runs the routine, along
-            /// with any hooks registered beneath it. Not calling it replaces the routine outright.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_Invoke(orig_Invoke orig, Target.OriginalMethodDelegate self, bool doFastThrowDust);
-
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate System.IAsyncResult orig_BeginInvoke(Target.OriginalMethodDelegate self, bool doFastThrowDust, System.AsyncCallback callback, object @object);
-
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, Target.OriginalMethodDelegate self, bool doFastThrowDust, System.AsyncCallback callback, object @object);
-
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_EndInvoke(Target.OriginalMethodDelegate self, System.IAsyncResult result);
-
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_EndInvoke(orig_EndInvoke orig, Target.OriginalMethodDelegate self, System.IAsyncResult result);
 
             /// <summary>
             /// This is a static event, so one registration applies to every OriginalMethodDelegate

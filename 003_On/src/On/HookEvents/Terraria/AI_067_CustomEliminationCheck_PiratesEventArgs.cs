@@ -39,7 +39,7 @@ namespace On.HookEvents.Terraria
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
             [System.Runtime.CompilerServices.CompilerGenerated]
-            public delegate void hook_ctor(global::HookEvents.Terraria.Projectile.AI_067_CustomEliminationCheck_PiratesEventArgs.orig_ctor orig, global::HookEvents.Terraria.Projectile.AI_067_CustomEliminationCheck_PiratesEventArgs self);
+            public delegate void hook_ctor(global::On.HookEvents.Terraria.Projectile.AI_067_CustomEliminationCheck_PiratesEventArgs.orig_ctor orig, global::HookEvents.Terraria.Projectile.AI_067_CustomEliminationCheck_PiratesEventArgs self);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
             [System.Runtime.CompilerServices.CompilerGenerated]
@@ -60,7 +60,7 @@ namespace On.HookEvents.Terraria
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [System.Runtime.CompilerServices.CompilerGenerated]
-                public delegate bool hook_Invoke(global::HookEvents.Terraria.Projectile.AI_067_CustomEliminationCheck_PiratesEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Projectile.AI_067_CustomEliminationCheck_PiratesEventArgs.OriginalMethodDelegate self, global::Terraria.Entity otherEntity, int currentTarget);
+                public delegate bool hook_Invoke(global::On.HookEvents.Terraria.Projectile.AI_067_CustomEliminationCheck_PiratesEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Projectile.AI_067_CustomEliminationCheck_PiratesEventArgs.OriginalMethodDelegate self, global::Terraria.Entity otherEntity, int currentTarget);
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [System.Runtime.CompilerServices.CompilerGenerated]
@@ -68,7 +68,7 @@ namespace On.HookEvents.Terraria
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [System.Runtime.CompilerServices.CompilerGenerated]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(global::HookEvents.Terraria.Projectile.AI_067_CustomEliminationCheck_PiratesEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.AI_067_CustomEliminationCheck_PiratesEventArgs.OriginalMethodDelegate self, global::Terraria.Entity otherEntity, int currentTarget, global::System.AsyncCallback callback, object @object);
+                public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.Projectile.AI_067_CustomEliminationCheck_PiratesEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.AI_067_CustomEliminationCheck_PiratesEventArgs.OriginalMethodDelegate self, global::Terraria.Entity otherEntity, int currentTarget, global::System.AsyncCallback callback, object @object);
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [System.Runtime.CompilerServices.CompilerGenerated]
@@ -76,7 +76,7 @@ namespace On.HookEvents.Terraria
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [System.Runtime.CompilerServices.CompilerGenerated]
-                public delegate bool hook_EndInvoke(global::HookEvents.Terraria.Projectile.AI_067_CustomEliminationCheck_PiratesEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.AI_067_CustomEliminationCheck_PiratesEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+                public delegate bool hook_EndInvoke(global::On.HookEvents.Terraria.Projectile.AI_067_CustomEliminationCheck_PiratesEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.AI_067_CustomEliminationCheck_PiratesEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [System.Runtime.CompilerServices.CompilerGenerated]
@@ -84,7 +84,7 @@ namespace On.HookEvents.Terraria
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [System.Runtime.CompilerServices.CompilerGenerated]
-                public delegate void hook_ctor(global::HookEvents.Terraria.Projectile.AI_067_CustomEliminationCheck_PiratesEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Projectile.AI_067_CustomEliminationCheck_PiratesEventArgs.OriginalMethodDelegate self, object @object, nint method);
+                public delegate void hook_ctor(global::On.HookEvents.Terraria.Projectile.AI_067_CustomEliminationCheck_PiratesEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Projectile.AI_067_CustomEliminationCheck_PiratesEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
                 /// <summary>
                 /// Runs each time a filter delegate of this type is created, not each time it is

@@ -12,7 +12,7 @@ public static partial class Projectile
     /// This class holds hook signatures and events for Target's constructor and for its nested
     /// OriginalMethodDelegate. It keeps no state of its own.
     /// </summary>
-    public static class AI_100_MedusaEventArgs
+    public static partial class AI_100_MedusaEventArgs
     {
         public static event hook_ctor ctor
         {
@@ -31,38 +31,8 @@ public static partial class Projectile
             }
         }
 
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
-            /// <summary>
-            /// (object, nint) is the shape of a delegate constructor: the target object, then the
-            /// method pointer.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(Target.OriginalMethodDelegate self, object @object, nint method);
-
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, Target.OriginalMethodDelegate self, object @object, nint method);
-
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_Invoke(Target.OriginalMethodDelegate self);
-
-            /// <summary>
-            /// This Invoke takes no arguments, so the hook carries only orig and self.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_Invoke(orig_Invoke orig, Target.OriginalMethodDelegate self);
-
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate IAsyncResult orig_BeginInvoke(Target.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, Target.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_EndInvoke(Target.OriginalMethodDelegate self, IAsyncResult result);
-
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_EndInvoke(orig_EndInvoke orig, Target.OriginalMethodDelegate self, IAsyncResult result);
 
             public static event hook_ctor ctor
             {

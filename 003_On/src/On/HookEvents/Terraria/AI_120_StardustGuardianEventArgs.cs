@@ -12,7 +12,7 @@ public static partial class Projectile
     /// This has the same layout as the Medusa args holder: constructor hooks for Target, plus hooks
     /// for the methods of its nested delegate type.
     /// </summary>
-    public static class AI_120_StardustGuardianEventArgs
+    public static partial class AI_120_StardustGuardianEventArgs
     {
         public static event hook_ctor ctor
         {
@@ -31,39 +31,8 @@ public static partial class Projectile
             }
         }
 
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
-            /// <summary>
-            /// Delegate constructors are declared as (object target, native int method), and this
-            /// orig_ctor copies that layout.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(Target.OriginalMethodDelegate self, object @object, nint method);
-
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, Target.OriginalMethodDelegate self, object @object, nint method);
-
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_Invoke(Target.OriginalMethodDelegate self);
-
-            /// <summary>
-            /// When a hook returns without invoking orig, the original Invoke never executes for
-            /// that call.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_Invoke(orig_Invoke orig, Target.OriginalMethodDelegate self);
-
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate IAsyncResult orig_BeginInvoke(Target.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, Target.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_EndInvoke(Target.OriginalMethodDelegate self, IAsyncResult result);
-
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_EndInvoke(orig_EndInvoke orig, Target.OriginalMethodDelegate self, IAsyncResult result);
 
             public static event hook_ctor ctor
             {

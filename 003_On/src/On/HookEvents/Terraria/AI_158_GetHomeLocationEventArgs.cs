@@ -44,7 +44,7 @@ namespace On.HookEvents.Terraria
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [System.Runtime.CompilerServices.CompilerGenerated]
-                public delegate global::Microsoft.Xna.Framework.Vector2 hook_Invoke(global::HookEvents.Terraria.Projectile.AI_158_GetHomeLocationEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Projectile.AI_158_GetHomeLocationEventArgs.OriginalMethodDelegate self, global::Terraria.Player master, int stackedIndex);
+                public delegate global::Microsoft.Xna.Framework.Vector2 hook_Invoke(global::On.HookEvents.Terraria.Projectile.AI_158_GetHomeLocationEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Projectile.AI_158_GetHomeLocationEventArgs.OriginalMethodDelegate self, global::Terraria.Player master, int stackedIndex);
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [System.Runtime.CompilerServices.CompilerGenerated]
@@ -52,7 +52,7 @@ namespace On.HookEvents.Terraria
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [System.Runtime.CompilerServices.CompilerGenerated]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(global::HookEvents.Terraria.Projectile.AI_158_GetHomeLocationEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.AI_158_GetHomeLocationEventArgs.OriginalMethodDelegate self, global::Terraria.Player master, int stackedIndex, global::System.AsyncCallback callback, object @object);
+                public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.Projectile.AI_158_GetHomeLocationEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.AI_158_GetHomeLocationEventArgs.OriginalMethodDelegate self, global::Terraria.Player master, int stackedIndex, global::System.AsyncCallback callback, object @object);
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [System.Runtime.CompilerServices.CompilerGenerated]
@@ -60,7 +60,7 @@ namespace On.HookEvents.Terraria
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [System.Runtime.CompilerServices.CompilerGenerated]
-                public delegate global::Microsoft.Xna.Framework.Vector2 hook_EndInvoke(global::HookEvents.Terraria.Projectile.AI_158_GetHomeLocationEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.AI_158_GetHomeLocationEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+                public delegate global::Microsoft.Xna.Framework.Vector2 hook_EndInvoke(global::On.HookEvents.Terraria.Projectile.AI_158_GetHomeLocationEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.AI_158_GetHomeLocationEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
                 /// <summary>
                 /// The object and nint are the target instance and the method pointer that a
@@ -72,7 +72,7 @@ namespace On.HookEvents.Terraria
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [System.Runtime.CompilerServices.CompilerGenerated]
-                public delegate void hook_ctor(global::HookEvents.Terraria.Projectile.AI_158_GetHomeLocationEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Projectile.AI_158_GetHomeLocationEventArgs.OriginalMethodDelegate self, object @object, nint method);
+                public delegate void hook_ctor(global::On.HookEvents.Terraria.Projectile.AI_158_GetHomeLocationEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Projectile.AI_158_GetHomeLocationEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
                 /// <summary>
                 /// Without global::, the prefix HookEvents resolves to the enclosing On.HookEvents
@@ -146,7 +146,7 @@ namespace On.HookEvents.Terraria
 
             [EditorBrowsable(EditorBrowsableState.Never)]
             [System.Runtime.CompilerServices.CompilerGenerated]
-            public delegate void hook_ctor(global::HookEvents.Terraria.Projectile.AI_158_GetHomeLocationEventArgs.orig_ctor orig, global::HookEvents.Terraria.Projectile.AI_158_GetHomeLocationEventArgs self);
+            public delegate void hook_ctor(global::On.HookEvents.Terraria.Projectile.AI_158_GetHomeLocationEventArgs.orig_ctor orig, global::HookEvents.Terraria.Projectile.AI_158_GetHomeLocationEventArgs self);
         }
     }
 }

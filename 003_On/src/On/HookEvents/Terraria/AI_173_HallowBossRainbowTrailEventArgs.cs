@@ -8,14 +8,14 @@ namespace On.HookEvents.Terraria
         /// and for its nested OriginalMethodDelegate. Each hook delegate takes the matching orig
         /// delegate as its first parameter.
         /// </summary>
-        public static class AI_173_HallowBossRainbowTrailEventArgs
+        public static partial class AI_173_HallowBossRainbowTrailEventArgs
         {
             /// <summary>
             /// These hooks target the members of a delegate type, namely Invoke, BeginInvoke,
             /// EndInvoke and its constructor. A handler can therefore step in wherever the original
             /// behaviour is called through that delegate.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// BeginInvoke must return the IAsyncResult from orig, or one that EndInvoke can

@@ -7,13 +7,13 @@ namespace On.HookEvents.Terraria
         /// Holds a constructor hook for the event args type and hooks for the four members of its
         /// nested delegate. Every hook takes its orig as the first parameter.
         /// </summary>
-        public static class AI_176_EdgyLightningEventArgs
+        public static partial class AI_176_EdgyLightningEventArgs
         {
             /// <summary>
             /// Hooks on Invoke, BeginInvoke, EndInvoke and the constructor of the nested delegate.
             /// Not calling orig replaces that member's behaviour.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// EndInvoke later consumes the IAsyncResult returned here, so it should be the one

@@ -7,13 +7,13 @@ namespace On.HookEvents.Terraria
         /// The constructor hook for the event args type and hooks for the members of its nested
         /// delegate. Each hook mirrors its orig signature with orig added first.
         /// </summary>
-        public static class AI_177_IceWhipSlicerEventArgs
+        public static partial class AI_177_IceWhipSlicerEventArgs
         {
             /// <summary>
             /// Intercepts the members of the nested delegate. A handler decides whether the
             /// original behaviour proceeds by calling orig.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// Return the IAsyncResult from orig, or one that EndInvoke accepts, so the

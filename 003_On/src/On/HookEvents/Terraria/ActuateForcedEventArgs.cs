@@ -12,37 +12,6 @@ public static partial class Wiring
 	{
 		public static partial class OriginalMethodDelegate
 		{
-			/// <summary>
-			/// Shape of the original Invoke as handed to a hook. self is the delegate instance, and
-			/// i and j reach it as the hook passes them.
-			/// </summary>
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_Invoke(ActuateForcedTarget.OriginalMethodDelegate self, int i, int j);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate IAsyncResult orig_BeginInvoke(ActuateForcedTarget.OriginalMethodDelegate self, int i, int j, AsyncCallback callback, object @object);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_EndInvoke(ActuateForcedTarget.OriginalMethodDelegate self, IAsyncResult result);
-
-			/// <summary>
-			/// A handler gets orig plus the arguments. Calling orig runs the wrapped delegate, and
-			/// returning without calling it skips the forced actuation.
-			/// </summary>
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_Invoke(orig_Invoke orig, ActuateForcedTarget.OriginalMethodDelegate self, int i, int j);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, ActuateForcedTarget.OriginalMethodDelegate self, int i, int j, AsyncCallback callback, object @object);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_EndInvoke(orig_EndInvoke orig, ActuateForcedTarget.OriginalMethodDelegate self, IAsyncResult result);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_ctor(ActuateForcedTarget.OriginalMethodDelegate self, object @object, IntPtr method);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, ActuateForcedTarget.OriginalMethodDelegate self, object @object, IntPtr method);
 
 			public static event hook_Invoke Invoke
 			{

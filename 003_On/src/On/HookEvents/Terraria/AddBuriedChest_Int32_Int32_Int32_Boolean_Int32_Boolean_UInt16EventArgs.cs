@@ -10,7 +10,7 @@ namespace On.HookEvents.Terraria {
         /// Int32, Boolean, UInt16 are the seven types of i, j, mainItemInChest, notNearOtherChests,
         /// chestStyle, trySlope and chestTileType in Invoke.
         /// </summary>
-        public static class AddBuriedChest_Int32_Int32_Int32_Boolean_Int32_Boolean_UInt16EventArgs {
+        public static partial class AddBuriedChest_Int32_Int32_Int32_Boolean_Int32_Boolean_UInt16EventArgs {
 
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.AddBuriedChest_Int32_Int32_Int32_Boolean_Int32_Boolean_UInt16EventArgs self);
@@ -22,12 +22,7 @@ namespace On.HookEvents.Terraria {
             /// These hooks act on the nested delegate type, so every invocation of any instance of
             /// it goes through the attached handlers.
             /// </summary>
-            public static class OriginalMethodDelegate {
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.AddBuriedChest_Int32_Int32_Int32_Boolean_Int32_Boolean_UInt16EventArgs.OriginalMethodDelegate self, int i, int j, int mainItemInChest, bool notNearOtherChests, int chestStyle, bool trySlope, ushort chestTileType, AsyncCallback callback, object @object);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.AddBuriedChest_Int32_Int32_Int32_Boolean_Int32_Boolean_UInt16EventArgs.OriginalMethodDelegate self, IAsyncResult result);
+            public static partial class OriginalMethodDelegate {
 
                 /// <summary>
                 /// The handler's bool return replaces the delegate's result. Call orig with the
@@ -37,12 +32,6 @@ namespace On.HookEvents.Terraria {
                 public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.AddBuriedChest_Int32_Int32_Int32_Boolean_Int32_Boolean_UInt16EventArgs.OriginalMethodDelegate self, int i, int j, int mainItemInChest, bool notNearOtherChests, int chestStyle, bool trySlope, ushort chestTileType);
 
                 public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.AddBuriedChest_Int32_Int32_Int32_Boolean_Int32_Boolean_UInt16EventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.AddBuriedChest_Int32_Int32_Int32_Boolean_Int32_Boolean_UInt16EventArgs.OriginalMethodDelegate self, int i, int j, int mainItemInChest, bool notNearOtherChests, int chestStyle, bool trySlope, ushort chestTileType, AsyncCallback callback, object @object);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool orig_EndInvoke(global::HookEvents.Terraria.WorldGen.AddBuriedChest_Int32_Int32_Int32_Boolean_Int32_Boolean_UInt16EventArgs.OriginalMethodDelegate self, IAsyncResult result);
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate bool orig_Invoke(global::HookEvents.Terraria.WorldGen.AddBuriedChest_Int32_Int32_Int32_Boolean_Int32_Boolean_UInt16EventArgs.OriginalMethodDelegate self, int i, int j, int mainItemInChest, bool notNearOtherChests, int chestStyle, bool trySlope, ushort chestTileType);

@@ -11,9 +11,9 @@ public static partial class WorldGen
     /// Hooks for the args type tied to the AddGenerationPass overload that takes a name and a
     /// WorldGenLegacyMethod. The nested class covers the delegate type's own methods.
     /// </summary>
-    public static class AddGenerationPass_String_WorldGenLegacyMethodEventArgs
+    public static partial class AddGenerationPass_String_WorldGenLegacyMethodEventArgs
     {
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             /// <summary>
             /// The object and nint parameters are the delegate's target and function pointer. They
@@ -51,18 +51,6 @@ public static partial class WorldGen
                     );
                 }
             }
-            /// <summary>
-            /// The original receives the pass name and the legacy generation method. The short type
-            /// name comes from the Terraria.GameContent.Generation using.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.AddGenerationPass_String_WorldGenLegacyMethodEventArgs.OriginalMethodDelegate self, string name, WorldGenLegacyMethod method);
-            /// <summary>
-            /// A handler can pass a different name or method to orig, or skip orig altogether. In
-            /// either case the original Invoke never sees the values it was called with.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_Invoke(AddGenerationPass_String_WorldGenLegacyMethodEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.AddGenerationPass_String_WorldGenLegacyMethodEventArgs.OriginalMethodDelegate self, string name, WorldGenLegacyMethod method);
 
             /// <summary>
             /// Wraps every synchronous call through Invoke on any instance of this delegate type.
@@ -90,14 +78,6 @@ public static partial class WorldGen
                     );
                 }
             }
-            /// <summary>
-            /// BeginInvoke takes the name and the legacy method, followed by the callback and the
-            /// state object.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.AddGenerationPass_String_WorldGenLegacyMethodEventArgs.OriginalMethodDelegate self, string name, WorldGenLegacyMethod method, global::System.AsyncCallback callback, object @object);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate global::System.IAsyncResult hook_BeginInvoke(AddGenerationPass_String_WorldGenLegacyMethodEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.AddGenerationPass_String_WorldGenLegacyMethodEventArgs.OriginalMethodDelegate self, string name, WorldGenLegacyMethod method, global::System.AsyncCallback callback, object @object);
 
             public static event AddGenerationPass_String_WorldGenLegacyMethodEventArgs.OriginalMethodDelegate.hook_BeginInvoke BeginInvoke
             {

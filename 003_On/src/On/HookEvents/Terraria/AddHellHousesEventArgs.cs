@@ -85,15 +85,6 @@ namespace On.HookEvents.Terraria
 						HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.AddHellHousesEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, [typeof(IAsyncResult)], null), value);
 					}
 				}
-
-				/// <summary>
-				/// The orig_ parameter order must match the Type arrays above: self, then callback,
-				/// then state object.
-				/// </summary>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.AddHellHousesEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.AddHellHousesEventArgs.OriginalMethodDelegate self, IAsyncResult result);
 				/// <summary>
 				/// orig_Invoke carries only self because Invoke declares no parameters.
 				/// </summary>
@@ -101,11 +92,6 @@ namespace On.HookEvents.Terraria
 				public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.AddHellHousesEventArgs.OriginalMethodDelegate self);
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.AddHellHousesEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.AddHellHousesEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.AddHellHousesEventArgs.OriginalMethodDelegate self, IAsyncResult result);
 				/// <summary>
 				/// A hook receives only orig and self; calling orig(self) runs the original body.
 				/// </summary>

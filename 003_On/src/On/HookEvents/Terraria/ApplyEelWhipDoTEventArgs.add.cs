@@ -14,7 +14,7 @@ namespace On.HookEvents.Terraria
         /// <summary>
         /// Hook events for HookEvents.Terraria.NPC.ApplyEelWhipDoTEventArgs.
         /// </summary>
-        public static class ApplyEelWhipDoTEventArgs
+        public static partial class ApplyEelWhipDoTEventArgs
         {
             /// <summary>
             /// new Type[0] selects the parameterless constructor. NonPublic finds it whatever its
@@ -25,7 +25,7 @@ namespace On.HookEvents.Terraria
                 add => HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.NPC.ApplyEelWhipDoTEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
                 remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.NPC.ApplyEelWhipDoTEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// Inside OriginalMethodDelegate, hook_ctor resolves to this class's own delegate,
@@ -70,27 +70,12 @@ namespace On.HookEvents.Terraria
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.ApplyEelWhipDoTEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.ApplyEelWhipDoTEventArgs.OriginalMethodDelegate self, AsyncCallback callback,
-                    object @object);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.NPC.ApplyEelWhipDoTEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
                 /// <summary>
                 /// The hook decides whether the original runs by calling orig with self. It may
                 /// call orig more than once or not at all.
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.NPC.ApplyEelWhipDoTEventArgs.OriginalMethodDelegate self);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.ApplyEelWhipDoTEventArgs.OriginalMethodDelegate self,
-                    AsyncCallback callback, object @object);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.NPC.ApplyEelWhipDoTEventArgs.OriginalMethodDelegate self,
-                    IAsyncResult result);
             }
             /// <summary>
             /// These delegates describe the args type's parameterless constructor, not the nested

@@ -12,7 +12,7 @@ public static partial class NPC
     /// Detour endpoints for BigMimicSpawnSmokeEventArgs and its delegate. The layout matches the
     /// other event-args classes, but Invoke here takes no arguments and returns nothing.
     /// </summary>
-    public static class BigMimicSpawnSmokeEventArgs
+    public static partial class BigMimicSpawnSmokeEventArgs
     {
         public static event hook_ctor ctor
         {
@@ -26,7 +26,7 @@ public static partial class NPC
             }
         }
 
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             public static event hook_ctor ctor
             {
@@ -82,38 +82,6 @@ public static partial class NPC
                     HookEndpointManager.Remove<hook_EndInvoke>(typeof(Target.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
                 }
             }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, Target.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_EndInvoke(orig_EndInvoke orig, Target.OriginalMethodDelegate self, IAsyncResult result);
-
-            /// <summary>
-            /// The hook runs in place of the original, so not calling orig skips the original
-            /// handler entirely.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_Invoke(orig_Invoke orig, Target.OriginalMethodDelegate self);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, Target.OriginalMethodDelegate self, object @object, nint method);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult orig_BeginInvoke(Target.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_EndInvoke(Target.OriginalMethodDelegate self, IAsyncResult result);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_Invoke(Target.OriginalMethodDelegate self);
-
-            /// <summary>
-            /// The orig delegates take the instance as their first parameter because they stand for
-            /// the instance method being detoured.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(Target.OriginalMethodDelegate self, object @object, nint method);
         }
 
         /// <summary>

@@ -12,7 +12,7 @@ public static partial class NPC
     /// Detour endpoints for BigMimicSummonCheckEventArgs. Its Invoke takes x, y and a Player and
     /// returns a bool.
     /// </summary>
-    public static class BigMimicSummonCheckEventArgs
+    public static partial class BigMimicSummonCheckEventArgs
     {
         public static event hook_ctor ctor
         {
@@ -32,7 +32,7 @@ public static partial class NPC
         /// These events target members of the game's nested OriginalMethodDelegate type, resolving
         /// the member again on every add and remove.
         /// </summary>
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             public static event hook_ctor ctor
             {
@@ -87,37 +87,6 @@ public static partial class NPC
                     HookEndpointManager.Remove<hook_EndInvoke>(typeof(Target.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
                 }
             }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, Target.OriginalMethodDelegate self, int x, int y, global::Terraria.Player user, AsyncCallback callback, object @object);
-
-            /// <summary>
-            /// The hook's bool return replaces the result EndInvoke would give.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool hook_EndInvoke(orig_EndInvoke orig, Target.OriginalMethodDelegate self, IAsyncResult result);
-
-            /// <summary>
-            /// The bool this hook returns is what the caller of Invoke sees. Returning without
-            /// calling orig decides the check without the original running.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool hook_Invoke(orig_Invoke orig, Target.OriginalMethodDelegate self, int x, int y, global::Terraria.Player user);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, Target.OriginalMethodDelegate self, object @object, nint method);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult orig_BeginInvoke(Target.OriginalMethodDelegate self, int x, int y, global::Terraria.Player user, AsyncCallback callback, object @object);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool orig_EndInvoke(Target.OriginalMethodDelegate self, IAsyncResult result);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool orig_Invoke(Target.OriginalMethodDelegate self, int x, int y, global::Terraria.Player user);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(Target.OriginalMethodDelegate self, object @object, nint method);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]

@@ -50,9 +50,6 @@ public static partial class Projectile
                 remove => HookEndpointManager.Remove<hook_Invoke>(typeof(global::HookEvents.Terraria.Projectile.BoulderExplosionEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
 
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.BoulderExplosionEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-
             /// <summary>
             /// On .NET Core and later, the runtime BeginInvoke of a delegate throws
             /// PlatformNotSupportedException, so calling orig here throws.
@@ -62,9 +59,6 @@ public static partial class Projectile
                 add => HookEndpointManager.Add<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Projectile.BoulderExplosionEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(AsyncCallback), typeof(object), }, null), value);
                 remove => HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Projectile.BoulderExplosionEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(AsyncCallback), typeof(object), }, null), value);
             }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.BoulderExplosionEventArgs.OriginalMethodDelegate self, IAsyncResult result);
 
             /// <summary>
             /// Matched by its single IAsyncResult parameter, which is the value BeginInvoke

@@ -11,7 +11,7 @@ namespace On.HookEvents.Terraria
         /// Detour events for CanCutTilesEventArgs and the delegate type nested in it; each event
         /// attaches its handler on add and detaches it on remove.
         /// </summary>
-        public static class CanCutTilesEventArgs
+        public static partial class CanCutTilesEventArgs
         {
             public static event hook_ctor ctor
             {
@@ -39,7 +39,7 @@ namespace On.HookEvents.Terraria
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.CanCutTilesEventArgs self);
 
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 public static event hook_ctor ctor
                 {
@@ -108,18 +108,6 @@ namespace On.HookEvents.Terraria
                 public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Projectile.CanCutTilesEventArgs.OriginalMethodDelegate self);
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate bool orig_Invoke(global::HookEvents.Terraria.Projectile.CanCutTilesEventArgs.OriginalMethodDelegate self);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.CanCutTilesEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, System.Object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.CanCutTilesEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, System.Object @object);
-                /// <summary>
-                /// EndInvoke returns bool because Invoke does; a handler's return value is what the
-                /// caller of EndInvoke gets.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.CanCutTilesEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool orig_EndInvoke(global::HookEvents.Terraria.Projectile.CanCutTilesEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
             }
         }
     }

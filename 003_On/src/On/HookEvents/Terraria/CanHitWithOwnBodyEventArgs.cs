@@ -10,7 +10,7 @@ namespace On.HookEvents.Terraria {
             /// first, then hook_ signatures that each take the matching orig_ as the first
             /// argument.
             /// </summary>
-            public static class OriginalMethodDelegate {
+            public static partial class OriginalMethodDelegate {
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate bool orig_Invoke(global::HookEvents.Terraria.Projectile.CanHitWithOwnBodyEventArgs.OriginalMethodDelegate self, global::Terraria.Entity ent);
 

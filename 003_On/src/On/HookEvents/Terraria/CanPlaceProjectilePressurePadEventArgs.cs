@@ -7,12 +7,12 @@ namespace On.HookEvents.Terraria {
         /// <summary>
         /// Hook events for <see cref="global::HookEvents.Terraria.WorldGen.CanPlaceProjectilePressurePadEventArgs"/>
         /// </summary>
-        public static class CanPlaceProjectilePressurePadEventArgs {
+        public static partial class CanPlaceProjectilePressurePadEventArgs {
             /// <summary>
             /// Unlike the partial kill-tile class, this is a closed static class, so all its hook
             /// shapes live here.
             /// </summary>
-            public static class OriginalMethodDelegate {
+            public static partial class OriginalMethodDelegate {
                 /// <summary>
                 /// Invoke for this args type returns an int rather than a bool, so hooks must pass
                 /// an int result through.
@@ -25,11 +25,6 @@ namespace On.HookEvents.Terraria {
                 /// </summary>
                 [EditorBrowsable( EditorBrowsableState.Never )]
                 public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.CanPlaceProjectilePressurePadEventArgs.OriginalMethodDelegate self, int x, int y, int type, int style, int direction, int alternate, AsyncCallback callback, object @object);
-                /// <summary>
-                /// EndInvoke returns the same int that a synchronous Invoke would.
-                /// </summary>
-                [EditorBrowsable( EditorBrowsableState.Never )]
-                public delegate int orig_EndInvoke(global::HookEvents.Terraria.WorldGen.CanPlaceProjectilePressurePadEventArgs.OriginalMethodDelegate self, IAsyncResult result);
                 /// <summary>
                 /// Delegate constructor taking target object and method pointer.
                 /// </summary>

@@ -7,42 +7,21 @@ namespace On.HookEvents.Terraria {
         /// <summary>
         /// Hook events for <see cref="global::HookEvents.Terraria.WorldGen.CanPlaceSinkEventArgs"/>
         /// </summary>
-        public static class CanPlaceSinkEventArgs {
+        public static partial class CanPlaceSinkEventArgs {
             /// <summary>
             /// Hook shapes for the delegate type nested in the sink args class.
             /// </summary>
-            public static class OriginalMethodDelegate {
+            public static partial class OriginalMethodDelegate {
                 /// <summary>
                 /// Invoke returns bool; type is a ushort here, not an int.
                 /// </summary>
                 [EditorBrowsable( EditorBrowsableState.Never )]
                 public delegate bool orig_Invoke(global::HookEvents.Terraria.WorldGen.CanPlaceSinkEventArgs.OriginalMethodDelegate self, int x, int y, ushort type, int style);
                 /// <summary>
-                /// BeginInvoke shape with position, type and style ahead of callback and state.
-                /// </summary>
-                [EditorBrowsable( EditorBrowsableState.Never )]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.CanPlaceSinkEventArgs.OriginalMethodDelegate self, int x, int y, ushort type, int style, AsyncCallback callback, object @object);
-                /// <summary>
-                /// EndInvoke yields the bool result of a started call.
-                /// </summary>
-                [EditorBrowsable( EditorBrowsableState.Never )]
-                public delegate bool orig_EndInvoke(global::HookEvents.Terraria.WorldGen.CanPlaceSinkEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                /// <summary>
                 /// Delegate constructor with target object and method pointer.
                 /// </summary>
                 [EditorBrowsable( EditorBrowsableState.Never )]
                 public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.CanPlaceSinkEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-
-                /// <summary>
-                /// Wraps BeginInvoke; the returned IAsyncResult must be one EndInvoke can complete.
-                /// </summary>
-                [EditorBrowsable( EditorBrowsableState.Never )]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.CanPlaceSinkEventArgs.OriginalMethodDelegate self, int x, int y, ushort type, int style, AsyncCallback callback, object @object);
-                /// <summary>
-                /// Wraps EndInvoke; the bool returned replaces the call's result.
-                /// </summary>
-                [EditorBrowsable( EditorBrowsableState.Never )]
-                public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.CanPlaceSinkEventArgs.OriginalMethodDelegate self, IAsyncResult result);
                 /// <summary>
                 /// Wraps Invoke; skipping orig means the wrapped target never runs and the hook's
                 /// bool stands.

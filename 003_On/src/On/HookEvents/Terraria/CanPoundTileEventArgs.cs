@@ -7,21 +7,16 @@ namespace On.HookEvents.Terraria {
         /// <summary>
         /// Hook events for <see cref="global::HookEvents.Terraria.WorldGen.CanPoundTileEventArgs"/>
         /// </summary>
-        public static class CanPoundTileEventArgs {
+        public static partial class CanPoundTileEventArgs {
             /// <summary>
             /// Hook shapes for the delegate type inside the pound-tile args class.
             /// </summary>
-            public static class OriginalMethodDelegate {
+            public static partial class OriginalMethodDelegate {
                 /// <summary>
                 /// Invoke takes only the x and y tile position and returns bool.
                 /// </summary>
                 [EditorBrowsable( EditorBrowsableState.Never )]
                 public delegate bool orig_Invoke(global::HookEvents.Terraria.WorldGen.CanPoundTileEventArgs.OriginalMethodDelegate self, int x, int y);
-                /// <summary>
-                /// BeginInvoke shape with position, callback and state.
-                /// </summary>
-                [EditorBrowsable( EditorBrowsableState.Never )]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.CanPoundTileEventArgs.OriginalMethodDelegate self, int x, int y, AsyncCallback callback, object @object);
                 /// <summary>
                 /// EndInvoke returns the bool from the started call.
                 /// </summary>
@@ -32,12 +27,6 @@ namespace On.HookEvents.Terraria {
                 /// </summary>
                 [EditorBrowsable( EditorBrowsableState.Never )]
                 public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.CanPoundTileEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-
-                /// <summary>
-                /// Wraps BeginInvoke; a replacement must return an IAsyncResult EndInvoke accepts.
-                /// </summary>
-                [EditorBrowsable( EditorBrowsableState.Never )]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.CanPoundTileEventArgs.OriginalMethodDelegate self, int x, int y, AsyncCallback callback, object @object);
                 /// <summary>
                 /// Wraps EndInvoke; its bool is what the async caller receives.
                 /// </summary>

@@ -15,7 +15,7 @@ namespace On.HookEvents.Terraria
 		/// Hook signatures for the constructor of this event-args type. Each orig_ delegate matches
 		/// the target's own signature, with the instance passed first as self.
 		/// </summary>
-		public static class CanReflectProjectileEventArgs
+		public static partial class CanReflectProjectileEventArgs
 		{
 			/// <summary>
 			/// Hidden from IntelliSense so that plug-in authors see the hook_ form. orig_ is only
@@ -33,7 +33,7 @@ namespace On.HookEvents.Terraria
 			/// Hooks for the members of the nested delegate type, which the runtime declares:
 			/// Invoke, BeginInvoke, EndInvoke and the constructor.
 			/// </summary>
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				/// <summary>
 				/// Matches Invoke with the projectile argument. The bool result is whatever the
@@ -47,22 +47,6 @@ namespace On.HookEvents.Terraria
 				/// </summary>
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate bool hook_Invoke(HookEvents.Terraria.NPC.CanReflectProjectileEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.NPC.CanReflectProjectileEventArgs.OriginalMethodDelegate self, global::Terraria.Projectile proj);
-				/// <summary>
-				/// The callback and state object follow the Invoke parameters, in the standard
-				/// order for delegate BeginInvoke.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.CanReflectProjectileEventArgs.OriginalMethodDelegate self, global::Terraria.Projectile proj, AsyncCallback callback, object @object);
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate IAsyncResult hook_BeginInvoke(HookEvents.Terraria.NPC.CanReflectProjectileEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.CanReflectProjectileEventArgs.OriginalMethodDelegate self, global::Terraria.Projectile proj, AsyncCallback callback, object @object);
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate bool orig_EndInvoke(global::HookEvents.Terraria.NPC.CanReflectProjectileEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-				/// <summary>
-				/// EndInvoke has to return the same bool type as Invoke, so a hook here has to keep
-				/// that type.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate bool hook_EndInvoke(HookEvents.Terraria.NPC.CanReflectProjectileEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.NPC.CanReflectProjectileEventArgs.OriginalMethodDelegate self, IAsyncResult result);
 				/// <summary>
 				/// The constructor takes the target object and a native method pointer. That pair
 				/// is the fixed form of every delegate constructor.

@@ -15,7 +15,7 @@ namespace On.HookEvents.Terraria
 		/// The same hook layout applied to the constructor and delegate members of this event-args
 		/// type. Only the Invoke argument list differs.
 		/// </summary>
-		public static class CanReleaseNPCsEventArgs
+		public static partial class CanReleaseNPCsEventArgs
 		{
 			/// <summary>
 			/// Hidden from editors. This is the callback type that the hook_ctor below receives.
@@ -30,7 +30,7 @@ namespace On.HookEvents.Terraria
 			/// <summary>
 			/// Hooks for the members of the nested delegate type, each keyed by its parameter list.
 			/// </summary>
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				/// <summary>
 				/// who is passed through as an int with no check here. Its range is set by whoever
@@ -44,22 +44,6 @@ namespace On.HookEvents.Terraria
 				/// </summary>
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate bool hook_Invoke(HookEvents.Terraria.NPC.CanReleaseNPCsEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.NPC.CanReleaseNPCsEventArgs.OriginalMethodDelegate self, int who);
-				/// <summary>
-				/// The integer argument comes before the callback and state object. This order is
-				/// fixed by the delegate's shape.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.CanReleaseNPCsEventArgs.OriginalMethodDelegate self, int who, AsyncCallback callback, object @object);
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate IAsyncResult hook_BeginInvoke(HookEvents.Terraria.NPC.CanReleaseNPCsEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.CanReleaseNPCsEventArgs.OriginalMethodDelegate self, int who, AsyncCallback callback, object @object);
-				/// <summary>
-				/// EndInvoke takes only the IAsyncResult, so the who value is not available at this
-				/// point.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate bool orig_EndInvoke(global::HookEvents.Terraria.NPC.CanReleaseNPCsEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate bool hook_EndInvoke(HookEvents.Terraria.NPC.CanReleaseNPCsEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.NPC.CanReleaseNPCsEventArgs.OriginalMethodDelegate self, IAsyncResult result);
 				/// <summary>
 				/// Delegate constructor shape: the target instance plus a method pointer. Changing
 				/// either makes the delegate bind to a different method.

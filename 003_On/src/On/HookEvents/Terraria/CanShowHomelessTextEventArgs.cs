@@ -14,7 +14,7 @@ namespace On.HookEvents.Terraria
 		/// <summary>
 		/// The same hook layout for this event-args type. Invoke takes npcIndex and returns bool.
 		/// </summary>
-		public static class CanShowHomelessTextEventArgs
+		public static partial class CanShowHomelessTextEventArgs
 		{
 			/// <summary>
 			/// Hidden from IntelliSense. This is the orig type that hook_ctor is handed.
@@ -29,7 +29,7 @@ namespace On.HookEvents.Terraria
 			/// <summary>
 			/// Hooks for the members of the nested delegate type, which the runtime declares.
 			/// </summary>
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				/// <summary>
 				/// npcIndex is a plain int with no bounds check here, and the result is the wrapped
@@ -43,22 +43,6 @@ namespace On.HookEvents.Terraria
 				/// </summary>
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate bool hook_Invoke(HookEvents.Terraria.NPC.CanShowHomelessTextEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.NPC.CanShowHomelessTextEventArgs.OriginalMethodDelegate self, int npcIndex);
-				/// <summary>
-				/// The parameter order is npcIndex, then callback, then state. That order is
-				/// required to match BeginInvoke.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.CanShowHomelessTextEventArgs.OriginalMethodDelegate self, int npcIndex, AsyncCallback callback, object @object);
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate IAsyncResult hook_BeginInvoke(HookEvents.Terraria.NPC.CanShowHomelessTextEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.CanShowHomelessTextEventArgs.OriginalMethodDelegate self, int npcIndex, AsyncCallback callback, object @object);
-				/// <summary>
-				/// The return type here matches Invoke's bool, so EndInvoke gives back the same
-				/// kind of result.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate bool orig_EndInvoke(global::HookEvents.Terraria.NPC.CanShowHomelessTextEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate bool hook_EndInvoke(HookEvents.Terraria.NPC.CanShowHomelessTextEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.NPC.CanShowHomelessTextEventArgs.OriginalMethodDelegate self, IAsyncResult result);
 				/// <summary>
 				/// The target object and method pointer that a delegate is built from.
 				/// </summary>

@@ -15,7 +15,7 @@ namespace On.HookEvents.Terraria
 		/// The same hook layout for this event-args type. Invoke takes two ints and returns
 		/// nothing.
 		/// </summary>
-		public static class CatchNPCEventArgs
+		public static partial class CatchNPCEventArgs
 		{
 			/// <summary>
 			/// Hidden from editors. This is the orig type used by hook_ctor.
@@ -30,7 +30,7 @@ namespace On.HookEvents.Terraria
 			/// <summary>
 			/// Hooks for the members of the nested delegate type.
 			/// </summary>
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				/// <summary>
 				/// Invoke returns void, so a hook can only change the outcome through side effects
@@ -44,20 +44,6 @@ namespace On.HookEvents.Terraria
 				/// </summary>
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void hook_Invoke(HookEvents.Terraria.NPC.CatchNPCEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.NPC.CatchNPCEventArgs.OriginalMethodDelegate self, int i, int who);
-				/// <summary>
-				/// Both int arguments come before the callback and state object.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.CatchNPCEventArgs.OriginalMethodDelegate self, int i, int who, AsyncCallback callback, object @object);
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate IAsyncResult hook_BeginInvoke(HookEvents.Terraria.NPC.CatchNPCEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.CatchNPCEventArgs.OriginalMethodDelegate self, int i, int who, AsyncCallback callback, object @object);
-				/// <summary>
-				/// EndInvoke returns void, matching Invoke.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_EndInvoke(global::HookEvents.Terraria.NPC.CatchNPCEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_EndInvoke(HookEvents.Terraria.NPC.CatchNPCEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.NPC.CatchNPCEventArgs.OriginalMethodDelegate self, IAsyncResult result);
 				/// <summary>
 				/// Delegate constructor: the target instance plus a native method pointer.
 				/// </summary>

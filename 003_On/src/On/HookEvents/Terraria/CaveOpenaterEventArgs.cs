@@ -7,42 +7,21 @@ namespace On.HookEvents.Terraria {
         /// <summary>
         /// Hook events for <see cref="global::HookEvents.Terraria.WorldGen.CaveOpenaterEventArgs"/>
         /// </summary>
-        public static class CaveOpenaterEventArgs {
+        public static partial class CaveOpenaterEventArgs {
             /// <summary>
             /// Hook shapes for the delegate type inside the cave-opening args class.
             /// </summary>
-            public static class OriginalMethodDelegate {
+            public static partial class OriginalMethodDelegate {
                 /// <summary>
                 /// Invoke returns void, so a hook can only alter effects, not a result.
                 /// </summary>
                 [EditorBrowsable( EditorBrowsableState.Never )]
                 public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.CaveOpenaterEventArgs.OriginalMethodDelegate self, int i, int j);
                 /// <summary>
-                /// BeginInvoke shape with i, j, callback and state.
-                /// </summary>
-                [EditorBrowsable( EditorBrowsableState.Never )]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.CaveOpenaterEventArgs.OriginalMethodDelegate self, int i, int j, AsyncCallback callback, object @object);
-                /// <summary>
-                /// EndInvoke returns nothing; it only completes the call and rethrows its failure.
-                /// </summary>
-                [EditorBrowsable( EditorBrowsableState.Never )]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.CaveOpenaterEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                /// <summary>
                 /// Delegate constructor with target object and method pointer.
                 /// </summary>
                 [EditorBrowsable( EditorBrowsableState.Never )]
                 public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.CaveOpenaterEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-
-                /// <summary>
-                /// Wraps BeginInvoke; a replacement IAsyncResult must be accepted by EndInvoke.
-                /// </summary>
-                [EditorBrowsable( EditorBrowsableState.Never )]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.CaveOpenaterEventArgs.OriginalMethodDelegate self, int i, int j, AsyncCallback callback, object @object);
-                /// <summary>
-                /// Wraps EndInvoke; skipping orig leaves the started call uncompleted.
-                /// </summary>
-                [EditorBrowsable( EditorBrowsableState.Never )]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.CaveOpenaterEventArgs.OriginalMethodDelegate self, IAsyncResult result);
                 /// <summary>
                 /// Wraps Invoke; skipping orig suppresses the wrapped step entirely.
                 /// </summary>

@@ -7,42 +7,21 @@ namespace On.HookEvents.Terraria {
         /// <summary>
         /// Hook events for <see cref="global::HookEvents.Terraria.WorldGen.CavererEventArgs"/>
         /// </summary>
-        public static class CavererEventArgs {
+        public static partial class CavererEventArgs {
             /// <summary>
             /// Hook shapes for the delegate type inside the caverer args class.
             /// </summary>
-            public static class OriginalMethodDelegate {
+            public static partial class OriginalMethodDelegate {
                 /// <summary>
                 /// Invoke takes upper-case X and Y and returns void.
                 /// </summary>
                 [EditorBrowsable( EditorBrowsableState.Never )]
                 public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.CavererEventArgs.OriginalMethodDelegate self, int X, int Y);
                 /// <summary>
-                /// BeginInvoke shape with X, Y, callback and state.
-                /// </summary>
-                [EditorBrowsable( EditorBrowsableState.Never )]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.CavererEventArgs.OriginalMethodDelegate self, int X, int Y, AsyncCallback callback, object @object);
-                /// <summary>
-                /// EndInvoke completes the call with no value.
-                /// </summary>
-                [EditorBrowsable( EditorBrowsableState.Never )]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.CavererEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                /// <summary>
                 /// Delegate constructor with target object and method pointer.
                 /// </summary>
                 [EditorBrowsable( EditorBrowsableState.Never )]
                 public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.CavererEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-
-                /// <summary>
-                /// Wraps BeginInvoke; must return an IAsyncResult EndInvoke can take.
-                /// </summary>
-                [EditorBrowsable( EditorBrowsableState.Never )]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.CavererEventArgs.OriginalMethodDelegate self, int X, int Y, AsyncCallback callback, object @object);
-                /// <summary>
-                /// Wraps EndInvoke; orig must run to finish the call.
-                /// </summary>
-                [EditorBrowsable( EditorBrowsableState.Never )]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.CavererEventArgs.OriginalMethodDelegate self, IAsyncResult result);
                 /// <summary>
                 /// Wraps Invoke; leaving out orig skips the step.
                 /// </summary>

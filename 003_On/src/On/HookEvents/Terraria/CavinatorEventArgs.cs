@@ -7,42 +7,21 @@ namespace On.HookEvents.Terraria {
         /// <summary>
         /// Hook events for <see cref="global::HookEvents.Terraria.WorldGen.CavinatorEventArgs"/>
         /// </summary>
-        public static class CavinatorEventArgs {
+        public static partial class CavinatorEventArgs {
             /// <summary>
             /// Hook shapes for the delegate type inside the cavinator args class.
             /// </summary>
-            public static class OriginalMethodDelegate {
+            public static partial class OriginalMethodDelegate {
                 /// <summary>
                 /// Invoke passes a steps count alongside the position and returns void.
                 /// </summary>
                 [EditorBrowsable( EditorBrowsableState.Never )]
                 public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.CavinatorEventArgs.OriginalMethodDelegate self, int i, int j, int steps);
                 /// <summary>
-                /// BeginInvoke shape with i, j, steps, callback and state.
-                /// </summary>
-                [EditorBrowsable( EditorBrowsableState.Never )]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.CavinatorEventArgs.OriginalMethodDelegate self, int i, int j, int steps, AsyncCallback callback, object @object);
-                /// <summary>
-                /// EndInvoke completes the call with no value.
-                /// </summary>
-                [EditorBrowsable( EditorBrowsableState.Never )]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.CavinatorEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                /// <summary>
                 /// Delegate constructor with target object and method pointer.
                 /// </summary>
                 [EditorBrowsable( EditorBrowsableState.Never )]
                 public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.CavinatorEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-
-                /// <summary>
-                /// Wraps BeginInvoke; a replacement result must be accepted by EndInvoke.
-                /// </summary>
-                [EditorBrowsable( EditorBrowsableState.Never )]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.CavinatorEventArgs.OriginalMethodDelegate self, int i, int j, int steps, AsyncCallback callback, object @object);
-                /// <summary>
-                /// Wraps EndInvoke; orig completes the started call.
-                /// </summary>
-                [EditorBrowsable( EditorBrowsableState.Never )]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.CavinatorEventArgs.OriginalMethodDelegate self, IAsyncResult result);
                 /// <summary>
                 /// Wraps Invoke; passing a different steps value to orig changes how far the step
                 /// runs.

@@ -7,11 +7,11 @@ namespace On.HookEvents.Terraria {
         /// <summary>
         /// Hook events for <see cref="global::HookEvents.Terraria.WorldGen.ChasmRunnerEventArgs"/>
         /// </summary>
-        public static class ChasmRunnerEventArgs {
+        public static partial class ChasmRunnerEventArgs {
             /// <summary>
             /// Hook shapes for the delegate type inside the chasm-runner args class.
             /// </summary>
-            public static class OriginalMethodDelegate {
+            public static partial class OriginalMethodDelegate {
                 /// <summary>
                 /// Invoke adds a makeOrb flag after steps and returns void.
                 /// </summary>

@@ -14,7 +14,7 @@ namespace On.HookEvents.Terraria
 		/// <summary>
 		/// The same hook layout for this event-args type. Invoke has no arguments beyond self.
 		/// </summary>
-		public static class CheckActiveEventArgs
+		public static partial class CheckActiveEventArgs
 		{
 			/// <summary>
 			/// Hidden from IntelliSense. This is the orig type that hook_ctor receives.
@@ -29,7 +29,7 @@ namespace On.HookEvents.Terraria
 			/// <summary>
 			/// Hooks for the members of the nested delegate type.
 			/// </summary>
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				/// <summary>
 				/// Invoke has no parameters and returns void. Only self identifies the call.
@@ -41,20 +41,6 @@ namespace On.HookEvents.Terraria
 				/// </summary>
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void hook_Invoke(HookEvents.Terraria.NPC.CheckActiveEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.NPC.CheckActiveEventArgs.OriginalMethodDelegate self);
-				/// <summary>
-				/// With no Invoke arguments, BeginInvoke takes only the callback and state object.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.CheckActiveEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate IAsyncResult hook_BeginInvoke(HookEvents.Terraria.NPC.CheckActiveEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.CheckActiveEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-				/// <summary>
-				/// EndInvoke returns void, so there is no result to pass on.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_EndInvoke(global::HookEvents.Terraria.NPC.CheckActiveEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_EndInvoke(HookEvents.Terraria.NPC.CheckActiveEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.NPC.CheckActiveEventArgs.OriginalMethodDelegate self, IAsyncResult result);
 				/// <summary>
 				/// The target object and method pointer pair that a delegate is built from.
 				/// </summary>

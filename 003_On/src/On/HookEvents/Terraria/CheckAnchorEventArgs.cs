@@ -43,16 +43,6 @@ namespace On.HookEvents.Terraria
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.CheckAnchorEventArgs.OriginalMethodDelegate self, System.Int32 x, System.Int32 y);
 
-                /// <summary>
-                /// BeginInvoke takes the delegate's own parameters, then AsyncCallback and a state
-                /// object, as the asynchronous delegate pattern requires.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.CheckAnchorEventArgs.OriginalMethodDelegate self, System.Int32 x, System.Int32 y, System.AsyncCallback callback, System.Object @object);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.CheckAnchorEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.CheckAnchorEventArgs.OriginalMethodDelegate self, global::System.Object @object, nint method);
 
@@ -62,12 +52,6 @@ namespace On.HookEvents.Terraria
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.CheckAnchorEventArgs.OriginalMethodDelegate self, System.Int32 x, System.Int32 y);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.CheckAnchorEventArgs.OriginalMethodDelegate self, System.Int32 x, System.Int32 y, System.AsyncCallback callback, System.Object @object);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.CheckAnchorEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
 
                 /// <summary>
                 /// Every add and remove looks the target up again by name and exact parameter

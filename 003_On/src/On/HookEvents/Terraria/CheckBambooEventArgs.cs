@@ -59,12 +59,6 @@ namespace On.HookEvents.Terraria
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.CheckBambooEventArgs.OriginalMethodDelegate self, int x, int y);
 
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.CheckBambooEventArgs.OriginalMethodDelegate self, int x, int y, AsyncCallback callback, object @object);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.CheckBambooEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
                 /// <summary>
                 /// IntPtr and nint name the same type, so this constructor shape matches the
                 /// (object, nint) lookups used in the other event-args types.

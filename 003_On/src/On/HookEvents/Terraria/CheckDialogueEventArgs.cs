@@ -15,7 +15,7 @@ namespace On.HookEvents.Terraria
 		/// The same hook layout for this event-args type. Invoke has no extra arguments and returns
 		/// void.
 		/// </summary>
-		public static class CheckDialogueEventArgs
+		public static partial class CheckDialogueEventArgs
 		{
 			/// <summary>
 			/// Hidden from IntelliSense. This is the orig type given to hook_ctor.
@@ -30,7 +30,7 @@ namespace On.HookEvents.Terraria
 			/// <summary>
 			/// Hooks for the members of the nested delegate type.
 			/// </summary>
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				/// <summary>
 				/// No parameters and no return value. Only self is passed.

@@ -14,7 +14,7 @@ namespace On.HookEvents.Terraria
 		/// <summary>
 		/// The same hook layout for this event-args type. Invoke is parameterless and returns void.
 		/// </summary>
-		public static class CheckDrowningEventArgs
+		public static partial class CheckDrowningEventArgs
 		{
 			/// <summary>
 			/// Hidden from editors. This is the orig type for hook_ctor.
@@ -22,14 +22,9 @@ namespace On.HookEvents.Terraria
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void orig_ctor(global::HookEvents.Terraria.NPC.CheckDrowningEventArgs self);
 			/// <summary>
-			/// A hook must call orig for the real constructor to run.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_ctor(HookEvents.Terraria.NPC.CheckDrowningEventArgs.orig_ctor orig, global::HookEvents.Terraria.NPC.CheckDrowningEventArgs self);
-			/// <summary>
 			/// Hooks for the members of the nested delegate type.
 			/// </summary>
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				/// <summary>
 				/// Only self is passed, and nothing is returned.
@@ -37,31 +32,20 @@ namespace On.HookEvents.Terraria
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void orig_Invoke(global::HookEvents.Terraria.NPC.CheckDrowningEventArgs.OriginalMethodDelegate self);
 				/// <summary>
-				/// Skipping orig suppresses the wrapped method for that call.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_Invoke(HookEvents.Terraria.NPC.CheckDrowningEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.NPC.CheckDrowningEventArgs.OriginalMethodDelegate self);
-				/// <summary>
 				/// BeginInvoke here takes only the callback and state object.
 				/// </summary>
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.CheckDrowningEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate IAsyncResult hook_BeginInvoke(HookEvents.Terraria.NPC.CheckDrowningEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.CheckDrowningEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
 				/// <summary>
 				/// A void EndInvoke, matching Invoke.
 				/// </summary>
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void orig_EndInvoke(global::HookEvents.Terraria.NPC.CheckDrowningEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_EndInvoke(HookEvents.Terraria.NPC.CheckDrowningEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.NPC.CheckDrowningEventArgs.OriginalMethodDelegate self, IAsyncResult result);
 				/// <summary>
 				/// Delegate constructor: the target object plus a method pointer.
 				/// </summary>
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void orig_ctor(global::HookEvents.Terraria.NPC.CheckDrowningEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_ctor(HookEvents.Terraria.NPC.CheckDrowningEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.NPC.CheckDrowningEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
 			}
 		}
 	}

@@ -12,40 +12,10 @@ public static partial class Wiring
 	/// Hook events for the mechanism check delegate. Its Invoke returns bool, so every Invoke and
 	/// EndInvoke hook must produce a result.
 	/// </summary>
-	public static class CheckMechEventArgs
+	public static partial class CheckMechEventArgs
 	{
-		public static class OriginalMethodDelegate
+		public static partial class OriginalMethodDelegate
 		{
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate bool orig_Invoke(CheckMechTarget.OriginalMethodDelegate self, int i, int j, int time);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate IAsyncResult orig_BeginInvoke(CheckMechTarget.OriginalMethodDelegate self, int i, int j, int time, AsyncCallback callback, object @object);
-
-			/// <summary>
-			/// EndInvoke yields the bool that the asynchronous call produced.
-			/// </summary>
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate bool orig_EndInvoke(CheckMechTarget.OriginalMethodDelegate self, IAsyncResult result);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_ctor(CheckMechTarget.OriginalMethodDelegate self, object @object, IntPtr method);
-
-			/// <summary>
-			/// The handler's bool return is what the caller receives. A hook can override the
-			/// check, or return orig(self, i, j, time) to keep the original result.
-			/// </summary>
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate bool hook_Invoke(orig_Invoke orig, CheckMechTarget.OriginalMethodDelegate self, int i, int j, int time);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, CheckMechTarget.OriginalMethodDelegate self, int i, int j, int time, AsyncCallback callback, object @object);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate bool hook_EndInvoke(orig_EndInvoke orig, CheckMechTarget.OriginalMethodDelegate self, IAsyncResult result);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, CheckMechTarget.OriginalMethodDelegate self, object @object, IntPtr method);
 
 			public static event hook_Invoke Invoke
 			{

@@ -6,7 +6,7 @@ namespace On.HookEvents.Terraria
         /// Hook points for the pile check: constructing its event data, and constructing and
         /// calling the delegate that wraps the original check.
         /// </summary>
-        public static class CheckPileEventArgs
+        public static partial class CheckPileEventArgs
         {
             /// <summary>
             /// Keyed to the parameterless instance constructor; if a parameter is added, the lookup
@@ -40,7 +40,7 @@ namespace On.HookEvents.Terraria
             /// Hooks on the delegate that carries the original check, so a mod can intercept how it
             /// is built and run.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// Matches the (object, IntPtr) constructor every delegate has, so a handler can
@@ -157,24 +157,6 @@ namespace On.HookEvents.Terraria
                 public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.CheckPileEventArgs.OriginalMethodDelegate self, int i, int y);
                 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.CheckPileEventArgs.OriginalMethodDelegate self, int i, int y);
-
-                /// <summary>
-                /// The handler may change i or y before passing them to orig, and must return the
-                /// IAsyncResult that EndInvoke will later receive.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.CheckPileEventArgs.OriginalMethodDelegate self, int i, int y, System.AsyncCallback callback, object @object);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.CheckPileEventArgs.OriginalMethodDelegate self, int i, int y, System.AsyncCallback callback, object @object);
-
-                /// <summary>
-                /// Called with the IAsyncResult from BeginInvoke; nothing is returned because the
-                /// check is void.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.CheckPileEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.CheckPileEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
             }
 
             /// <summary>

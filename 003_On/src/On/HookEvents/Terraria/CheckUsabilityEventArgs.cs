@@ -10,12 +10,9 @@ namespace On.HookEvents.Terraria {
             /// the caller's flag. The value left in it after the hook returns is what the caller
             /// sees.
             /// </summary>
-            public static class OriginalMethodDelegate {
+            public static partial class OriginalMethodDelegate {
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_Invoke(global::HookEvents.Terraria.Projectile.CheckUsabilityEventArgs.OriginalMethodDelegate self, global::Terraria.Player player, ref bool currentlyUsable);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.CheckUsabilityEventArgs.OriginalMethodDelegate self, global::Terraria.Player player, ref bool currentlyUsable, global::System.AsyncCallback callback, object @object);
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_EndInvoke(global::HookEvents.Terraria.Projectile.CheckUsabilityEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
@@ -29,13 +26,6 @@ namespace On.HookEvents.Terraria {
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Projectile.CheckUsabilityEventArgs.OriginalMethodDelegate self, global::Terraria.Player player, ref bool currentlyUsable);
-
-                /// <summary>
-                /// The ref parameter also appears in BeginInvoke. EndInvoke here takes no ref bool,
-                /// so the flag cannot be read back through it.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.CheckUsabilityEventArgs.OriginalMethodDelegate self, global::Terraria.Player player, ref bool currentlyUsable, global::System.AsyncCallback callback, object @object);
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.CheckUsabilityEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);

@@ -9,7 +9,7 @@ namespace On.HookEvents.Terraria {
             /// Invoke has no parameters and returns void. A hook can run extra work before or after
             /// orig, or suppress it by not calling it.
             /// </summary>
-            public static class OriginalMethodDelegate {
+            public static partial class OriginalMethodDelegate {
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_Invoke(global::HookEvents.Terraria.Projectile.ClearAllEventArgs.OriginalMethodDelegate self);
 

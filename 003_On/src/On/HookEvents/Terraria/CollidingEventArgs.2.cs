@@ -11,7 +11,7 @@ namespace On.HookEvents.Terraria
         /// Same pattern as CanCutTilesEventArgs; only the Invoke signature differs, taking two
         /// rectangles and returning bool.
         /// </summary>
-        public static class CollidingEventArgs
+        public static partial class CollidingEventArgs
         {
             public static event hook_ctor ctor
             {
@@ -32,7 +32,7 @@ namespace On.HookEvents.Terraria
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.CollidingEventArgs self);
 
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 public static event hook_ctor ctor
                 {
@@ -94,26 +94,6 @@ namespace On.HookEvents.Terraria
                 public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.CollidingEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.CollidingEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
-                /// <summary>
-                /// A handler can adjust myRect or targetRect before calling orig, or return its own
-                /// bool without calling orig to set the result itself.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Projectile.CollidingEventArgs.OriginalMethodDelegate self, Microsoft.Xna.Framework.Rectangle myRect, Microsoft.Xna.Framework.Rectangle targetRect);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool orig_Invoke(global::HookEvents.Terraria.Projectile.CollidingEventArgs.OriginalMethodDelegate self, Microsoft.Xna.Framework.Rectangle myRect, Microsoft.Xna.Framework.Rectangle targetRect);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.CollidingEventArgs.OriginalMethodDelegate self, Microsoft.Xna.Framework.Rectangle myRect, Microsoft.Xna.Framework.Rectangle targetRect, System.AsyncCallback callback, System.Object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.CollidingEventArgs.OriginalMethodDelegate self, Microsoft.Xna.Framework.Rectangle myRect, Microsoft.Xna.Framework.Rectangle targetRect, System.AsyncCallback callback, System.Object @object);
-                /// <summary>
-                /// Returns bool to match Invoke; the handler's return value reaches the caller of
-                /// EndInvoke.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.CollidingEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool orig_EndInvoke(global::HookEvents.Terraria.Projectile.CollidingEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
             }
         }
     }

@@ -9,7 +9,7 @@ namespace On.HookEvents.Terraria {
             /// Invoke takes two Rectangle values, myRect and targetRect, and returns a bool. Both
             /// rectangles are value types, so a hook that edits them changes only its own copies.
             /// </summary>
-            public static class OriginalMethodDelegate {
+            public static partial class OriginalMethodDelegate {
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate bool orig_Invoke(global::HookEvents.Terraria.Projectile.CollidingEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Rectangle myRect, global::Microsoft.Xna.Framework.Rectangle targetRect);
 
@@ -18,9 +18,6 @@ namespace On.HookEvents.Terraria {
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate bool orig_EndInvoke(global::HookEvents.Terraria.Projectile.CollidingEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.CollidingEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
 
                 /// <summary>
                 /// The bool that the hook returns replaces the original result. A hook may also
@@ -39,21 +36,7 @@ namespace On.HookEvents.Terraria {
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.CollidingEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                /// <summary>
-                /// Signature for the delegate constructor: target object plus method pointer.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.CollidingEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
             }
-            /// <summary>
-            /// Constructor signatures for the event-args type. A hook should call orig.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.CollidingEventArgs self);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.CollidingEventArgs self);
         }
     }
 }

@@ -9,7 +9,7 @@ namespace On.HookEvents.Terraria {
             /// Only the OriginalMethodDelegate signatures are declared in this group. The
             /// event-args type here has no orig_ctor or hook_ctor.
             /// </summary>
-            public static class OriginalMethodDelegate {
+            public static partial class OriginalMethodDelegate {
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_Invoke(global::HookEvents.Terraria.Projectile.ConstellationWhip_SpawnConstellationStarsTowardsEventArgs.OriginalMethodDelegate self, global::Terraria.NPC targetNPC, int calcDamage);
 

@@ -6,13 +6,13 @@ namespace On.HookEvents.Terraria {
         /// Signatures for hooking the delegate that counts tiles for a column, and its event-args
         /// constructor.
         /// </summary>
-        public static class CountTilesEventArgs
+        public static partial class CountTilesEventArgs
         {
             /// <summary>
             /// Covers Invoke, the delegate constructor and the async Begin/End pair of the original
             /// method delegate.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.CountTilesEventArgs.OriginalMethodDelegate self, int X);

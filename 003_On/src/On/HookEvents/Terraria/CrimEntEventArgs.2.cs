@@ -12,7 +12,7 @@ namespace On.HookEvents.Terraria {
         /// delegate. Each event resolves its target through reflection on every add and on every
         /// remove.
         /// </summary>
-        public static class CrimEntEventArgs {
+        public static partial class CrimEntEventArgs {
             public static event hook_ctor ctor {
                 add {
                     // Type.EmptyTypes matches only the parameterless constructor, so a constructor
@@ -25,7 +25,7 @@ namespace On.HookEvents.Terraria {
                     HookEndpointManager.Remove<hook_ctor>(target, value);
                 }
             }
-            public static class OriginalMethodDelegate {
+            public static partial class OriginalMethodDelegate {
                 public static event hook_ctor ctor {
                     add {
                         // (object, nint) is the constructor signature shared by all delegate
@@ -78,34 +78,7 @@ namespace On.HookEvents.Terraria {
                         HookEndpointManager.Remove<hook_EndInvoke>(target, value);
                     }
                 }
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, WorldGenHooks.CrimEntEventArgs.OriginalMethodDelegate self, Vector2D position, int crimDir, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, WorldGenHooks.CrimEntEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                /// <summary>
-                /// Handlers receive orig, the instance, position and crimDir. Calling orig with
-                /// changed values forwards those values in place of the ones that came in.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, WorldGenHooks.CrimEntEventArgs.OriginalMethodDelegate self, Vector2D position, int crimDir);
-                /// <summary>
-                /// Matches the (object, nint) delegate constructor that the ctor event resolves.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, WorldGenHooks.CrimEntEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(WorldGenHooks.CrimEntEventArgs.OriginalMethodDelegate self, Vector2D position, int crimDir, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(WorldGenHooks.CrimEntEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(WorldGenHooks.CrimEntEventArgs.OriginalMethodDelegate self, Vector2D position, int crimDir);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(WorldGenHooks.CrimEntEventArgs.OriginalMethodDelegate self, object @object, nint method);
             }
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, WorldGenHooks.CrimEntEventArgs self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(WorldGenHooks.CrimEntEventArgs self);
         }
     }
 }

@@ -6,12 +6,12 @@ namespace On.HookEvents.Terraria {
         /// Signatures for hooking the crimson entrance routine, which takes a position and a
         /// direction.
         /// </summary>
-        public static class CrimEntEventArgs
+        public static partial class CrimEntEventArgs
         {
             /// <summary>
             /// Delegate members for the original method: Invoke, constructor and async Begin/End.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.CrimEntEventArgs.OriginalMethodDelegate self, global::ReLogic.Utilities.Vector2D position, int crimDir);

@@ -51,39 +51,7 @@ namespace On.HookEvents.Terraria {
                         HookEndpointManager.Remove<hook_EndInvoke>(target, value);
                     }
                 }
-                /// <summary>
-                /// EditorBrowsable(Never) hides these types from editor completion. They only fix
-                /// the shapes that subscriber handlers must have.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, WorldGenHooks.CrimPlaceHeartsEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, WorldGenHooks.CrimPlaceHeartsEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                /// <summary>
-                /// Parameters come in a fixed order: orig, then the delegate instance, then
-                /// Invoke's own arguments, of which there are none here.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, WorldGenHooks.CrimPlaceHeartsEventArgs.OriginalMethodDelegate self);
-                /// <summary>
-                /// The object and nint pair is the constructor every delegate type has: the bound
-                /// target and the method pointer.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, WorldGenHooks.CrimPlaceHeartsEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(WorldGenHooks.CrimPlaceHeartsEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(WorldGenHooks.CrimPlaceHeartsEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(WorldGenHooks.CrimPlaceHeartsEventArgs.OriginalMethodDelegate self);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(WorldGenHooks.CrimPlaceHeartsEventArgs.OriginalMethodDelegate self, object @object, nint method);
             }
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, WorldGenHooks.CrimPlaceHeartsEventArgs self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(WorldGenHooks.CrimPlaceHeartsEventArgs self);
         }
     }
 }

@@ -5,12 +5,12 @@ namespace On.HookEvents.Terraria {
         /// <summary>
         /// Signatures for hooking heart placement in the crimson, a routine with no arguments.
         /// </summary>
-        public static class CrimPlaceHeartsEventArgs
+        public static partial class CrimPlaceHeartsEventArgs
         {
             /// <summary>
             /// Delegate members for the original method, including async Begin/End.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.CrimPlaceHeartsEventArgs.OriginalMethodDelegate self);

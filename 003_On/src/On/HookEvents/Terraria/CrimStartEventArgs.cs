@@ -5,12 +5,12 @@ namespace On.HookEvents.Terraria {
         /// <summary>
         /// Signatures for hooking the crimson start routine at tile coordinates i and j.
         /// </summary>
-        public static class CrimStartEventArgs
+        public static partial class CrimStartEventArgs
         {
             /// <summary>
             /// Delegate members for the original method, with async Begin/End.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.CrimStartEventArgs.OriginalMethodDelegate self, int i, int j);

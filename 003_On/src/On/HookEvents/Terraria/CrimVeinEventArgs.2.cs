@@ -11,7 +11,7 @@ namespace On.HookEvents.Terraria {
         /// Hook points for the crimson-vein event-argument type and its nested original-method
         /// delegate. Every target is resolved again through reflection on each add and remove.
         /// </summary>
-        public static class CrimVeinEventArgs {
+        public static partial class CrimVeinEventArgs {
             public static event hook_ctor ctor {
                 add {
                     // Only the parameterless constructor is matched. A target that only has
@@ -24,7 +24,7 @@ namespace On.HookEvents.Terraria {
                     HookEndpointManager.Remove<hook_ctor>(target, value);
                 }
             }
-            public static class OriginalMethodDelegate {
+            public static partial class OriginalMethodDelegate {
                 public static event hook_ctor ctor {
                     add {
                         // The delegate constructor takes a bound target and a method pointer. The
@@ -76,35 +76,7 @@ namespace On.HookEvents.Terraria {
                         HookEndpointManager.Remove<hook_EndInvoke>(target, value);
                     }
                 }
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, WorldGenHooks.CrimVeinEventArgs.OriginalMethodDelegate self, Vector2D position, Vector2D velocity, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, WorldGenHooks.CrimVeinEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                /// <summary>
-                /// Handlers receive orig, the instance, then position and velocity in that order.
-                /// Passing changed vectors to orig replaces the values that the wrapped call sees.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, WorldGenHooks.CrimVeinEventArgs.OriginalMethodDelegate self, Vector2D position, Vector2D velocity);
-                /// <summary>
-                /// Shapes the ctor hook after the delegate constructor's target object and method
-                /// pointer.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, WorldGenHooks.CrimVeinEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(WorldGenHooks.CrimVeinEventArgs.OriginalMethodDelegate self, Vector2D position, Vector2D velocity, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(WorldGenHooks.CrimVeinEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(WorldGenHooks.CrimVeinEventArgs.OriginalMethodDelegate self, Vector2D position, Vector2D velocity);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(WorldGenHooks.CrimVeinEventArgs.OriginalMethodDelegate self, object @object, nint method);
             }
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, WorldGenHooks.CrimVeinEventArgs self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(WorldGenHooks.CrimVeinEventArgs self);
         }
     }
 }

@@ -6,12 +6,12 @@ namespace On.HookEvents.Terraria {
         /// Signatures for hooking the crimson vein routine, driven by a start position and
         /// velocity.
         /// </summary>
-        public static class CrimVeinEventArgs
+        public static partial class CrimVeinEventArgs
         {
             /// <summary>
             /// Delegate members for the original method, with async Begin/End.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.CrimVeinEventArgs.OriginalMethodDelegate self, global::ReLogic.Utilities.Vector2D position, global::ReLogic.Utilities.Vector2D velocity);

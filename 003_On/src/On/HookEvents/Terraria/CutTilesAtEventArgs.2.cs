@@ -64,22 +64,6 @@ namespace On.HookEvents.Terraria
                 public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.CutTilesAtEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.CutTilesAtEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.CutTilesAtEventArgs.OriginalMethodDelegate self, Microsoft.Xna.Framework.Vector2 boxPosition, int boxWidth, int boxHeight, System.AsyncCallback callback, System.Object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.CutTilesAtEventArgs.OriginalMethodDelegate self, Microsoft.Xna.Framework.Vector2 boxPosition, int boxWidth, int boxHeight, System.AsyncCallback callback, System.Object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.CutTilesAtEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Projectile.CutTilesAtEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-                /// <summary>
-                /// A handler may change boxPosition, boxWidth or boxHeight before passing them to
-                /// orig, or skip orig so the original call does not run.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Projectile.CutTilesAtEventArgs.OriginalMethodDelegate self, Microsoft.Xna.Framework.Vector2 boxPosition, int boxWidth, int boxHeight);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Projectile.CutTilesAtEventArgs.OriginalMethodDelegate self, Microsoft.Xna.Framework.Vector2 boxPosition, int boxWidth, int boxHeight);
             }
         }
     }

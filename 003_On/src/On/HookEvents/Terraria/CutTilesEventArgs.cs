@@ -17,14 +17,14 @@ namespace On.HookEvents.Terraria
         /// Hook and original signatures for the CutTilesEventArgs event args type and for the
         /// delegate type nested inside it.
         /// </summary>
-        public static class CutTilesEventArgs
+        public static partial class CutTilesEventArgs
         {
             #region Original method delegates
             /// <summary>
             /// Each delegate member (ctor, Invoke, BeginInvoke, EndInvoke) has a hook_ signature
             /// and a matching orig_ signature; a hook takes the orig as its first parameter.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// Wraps the asynchronous start of the delegate; callback and object are the

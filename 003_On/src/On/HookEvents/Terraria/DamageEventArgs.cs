@@ -16,14 +16,14 @@ namespace On.HookEvents.Terraria
         /// <summary>
         /// Hook and original signatures for DamageEventArgs and for its nested delegate type.
         /// </summary>
-        public static class DamageEventArgs
+        public static partial class DamageEventArgs
         {
             #region Original method delegates
             /// <summary>
             /// Every hook_ delegate here receives its orig_ twin first, so handlers can chain by
             /// calling orig.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// The returned IAsyncResult must be handed back to EndInvoke unchanged.

@@ -17,14 +17,14 @@ namespace On.HookEvents.Terraria
         /// Hook and original signatures for Damage_CanDealDamageEventArgs; unlike the void events,
         /// its delegate returns a bool.
         /// </summary>
-        public static class Damage_CanDealDamageEventArgs
+        public static partial class Damage_CanDealDamageEventArgs
         {
             #region Original method delegates
             /// <summary>
             /// Each Invoke and EndInvoke hook returns the same bool as its orig, so a hook can
             /// override the result.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult hook_BeginInvoke(

@@ -17,14 +17,14 @@ namespace On.HookEvents.Terraria
         /// Hook and original signatures for Damage_EVPEventArgs, whose delegate takes the
         /// projectile's Rectangle.
         /// </summary>
-        public static class Damage_EVPEventArgs
+        public static partial class Damage_EVPEventArgs
         {
             #region Original method delegates
             /// <summary>
             /// projRectangle is passed by value, so a hook can hand orig a different rectangle
             /// without touching the caller's copy.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// BeginInvoke adds the callback and state pair after projRectangle, keeping the

@@ -17,14 +17,14 @@ namespace On.HookEvents.Terraria
         /// Hook and original signatures for Damage_GetHitboxEventArgs, whose delegate returns a
         /// Rectangle.
         /// </summary>
-        public static class Damage_GetHitboxEventArgs
+        public static partial class Damage_GetHitboxEventArgs
         {
             #region Original method delegates
             /// <summary>
             /// The Invoke and EndInvoke hooks return a Rectangle, so a hook may return orig's value
             /// or one of its own.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
 
                 /// <summary>

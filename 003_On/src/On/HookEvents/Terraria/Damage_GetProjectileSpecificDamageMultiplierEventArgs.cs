@@ -17,14 +17,14 @@ namespace On.HookEvents.Terraria
         /// Hook and original signatures for Damage_GetProjectileSpecificDamageMultiplierEventArgs,
         /// whose delegate returns a float.
         /// </summary>
-        public static class Damage_GetProjectileSpecificDamageMultiplierEventArgs
+        public static partial class Damage_GetProjectileSpecificDamageMultiplierEventArgs
         {
             #region Original method delegates
             /// <summary>
             /// The Invoke and EndInvoke hooks return a float; a hook may scale orig's result, for
             /// example 1.5 times 2 gives 3.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// The float is not returned here; it comes back through EndInvoke.

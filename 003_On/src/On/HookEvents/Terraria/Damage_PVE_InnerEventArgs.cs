@@ -17,32 +17,15 @@ namespace On.HookEvents.Terraria
         /// Hook and original signatures for Damage_PVE_InnerEventArgs; its delegate takes a
         /// per-victim argument set, including a ref flag.
         /// </summary>
-        public static class Damage_PVE_InnerEventArgs
+        public static partial class Damage_PVE_InnerEventArgs
         {
             #region Original method delegates
             /// <summary>
             /// keepIterating is passed by ref, so both hooks and orig can write a value the caller
             /// sees after the call.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                /// <summary>
-                /// keepIterating stays a ref parameter in BeginInvoke; its final value is available
-                /// only after the call completes.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(
-                    On.HookEvents.Terraria.Projectile.Damage_PVE_InnerEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig,
-                    global::HookEvents.Terraria.Projectile.Damage_PVE_InnerEventArgs.OriginalMethodDelegate self,
-                    int victimIndex,
-                    global::Terraria.NPC targetNPC,
-                    Rectangle projRectangle,
-                    float projectileSpecificDamageMultiplier,
-                    int[] immuneArray,
-                    ref bool keepIterating,
-                    global::System.AsyncCallback callback,
-                    object @object
-                );
 
                 /// <summary>
                 /// EndInvoke takes only the IAsyncResult, so the ref keepIterating does not appear
@@ -53,23 +36,6 @@ namespace On.HookEvents.Terraria
                     On.HookEvents.Terraria.Projectile.Damage_PVE_InnerEventArgs.OriginalMethodDelegate.orig_EndInvoke orig,
                     global::HookEvents.Terraria.Projectile.Damage_PVE_InnerEventArgs.OriginalMethodDelegate self,
                     global::System.IAsyncResult result
-                );
-
-                /// <summary>
-                /// Setting keepIterating, whether or not orig is called, changes the value the
-                /// caller reads back. immuneArray is a reference, so writes to its elements are
-                /// visible to the caller too.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(
-                    On.HookEvents.Terraria.Projectile.Damage_PVE_InnerEventArgs.OriginalMethodDelegate.orig_Invoke orig,
-                    global::HookEvents.Terraria.Projectile.Damage_PVE_InnerEventArgs.OriginalMethodDelegate self,
-                    int victimIndex,
-                    global::Terraria.NPC targetNPC,
-                    Rectangle projRectangle,
-                    float projectileSpecificDamageMultiplier,
-                    int[] immuneArray,
-                    ref bool keepIterating
                 );
 
                 /// <summary>
@@ -84,36 +50,9 @@ namespace On.HookEvents.Terraria
                 );
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(
-                    global::HookEvents.Terraria.Projectile.Damage_PVE_InnerEventArgs.OriginalMethodDelegate self,
-                    int victimIndex,
-                    global::Terraria.NPC targetNPC,
-                    Rectangle projRectangle,
-                    float projectileSpecificDamageMultiplier,
-                    int[] immuneArray,
-                    ref bool keepIterating,
-                    global::System.AsyncCallback callback,
-                    object @object
-                );
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_EndInvoke(
                     global::HookEvents.Terraria.Projectile.Damage_PVE_InnerEventArgs.OriginalMethodDelegate self,
                     global::System.IAsyncResult result
-                );
-
-                /// <summary>
-                /// A ref parameter must be passed with ref when orig is called from a hook.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(
-                    global::HookEvents.Terraria.Projectile.Damage_PVE_InnerEventArgs.OriginalMethodDelegate self,
-                    int victimIndex,
-                    global::Terraria.NPC targetNPC,
-                    Rectangle projRectangle,
-                    float projectileSpecificDamageMultiplier,
-                    int[] immuneArray,
-                    ref bool keepIterating
                 );
 
                 [EditorBrowsable(EditorBrowsableState.Never)]

@@ -20,7 +20,7 @@ namespace On.HookEvents.Terraria
             /// Same shape as the PVE signatures: a Rectangle and a float multiplier, then the async
             /// callback and state.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
 
                 /// <summary>

@@ -5,12 +5,12 @@ namespace On.HookEvents.Terraria {
         /// <summary>
         /// Signatures for hooking the lightning debug logging call, which takes one message string.
         /// </summary>
-        public static class DebugLogLightningEventArgs
+        public static partial class DebugLogLightningEventArgs
         {
             /// <summary>
             /// Delegate members for the original method, with async Begin/End.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.DebugLogLightningEventArgs.OriginalMethodDelegate self, string msg);

@@ -7,8 +7,8 @@ public static partial class Item {
     /// Hook signatures for DebugTrySettingManaCostEventArgs; Invoke carries an item type and a mana
     /// value, both Int32.
     /// </summary>
-    public static class DebugTrySettingManaCostEventArgs {
-        public static class OriginalMethodDelegate {
+    public static partial class DebugTrySettingManaCostEventArgs {
+        public static partial class OriginalMethodDelegate {
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.Item.DebugTrySettingManaCostEventArgs.OriginalMethodDelegate self, System.Object @object, nint method);
             [EditorBrowsable(EditorBrowsableState.Never)]

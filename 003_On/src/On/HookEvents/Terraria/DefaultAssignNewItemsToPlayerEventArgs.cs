@@ -7,8 +7,8 @@ public static partial class Item {
     /// Hook signatures for DefaultAssignNewItemsToPlayerEventArgs; Invoke takes a player index and
     /// returns an IDisposable.
     /// </summary>
-    public static class DefaultAssignNewItemsToPlayerEventArgs {
-        public static class OriginalMethodDelegate {
+    public static partial class DefaultAssignNewItemsToPlayerEventArgs {
+        public static partial class OriginalMethodDelegate {
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate System.IDisposable orig_Invoke(global::HookEvents.Terraria.Item.DefaultAssignNewItemsToPlayerEventArgs.OriginalMethodDelegate self, System.Int32 plr);
             [EditorBrowsable(EditorBrowsableState.Never)]

@@ -7,8 +7,8 @@ public static partial class Item {
     /// Hook signatures for DefaultToAccessoryEventArgs; Invoke takes a new width and height as
     /// Int32.
     /// </summary>
-    public static class DefaultToAccessoryEventArgs {
-        public static class OriginalMethodDelegate {
+    public static partial class DefaultToAccessoryEventArgs {
+        public static partial class OriginalMethodDelegate {
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.Item.DefaultToAccessoryEventArgs.OriginalMethodDelegate self, System.Object @object, nint method);
             [EditorBrowsable(EditorBrowsableState.Never)]

@@ -6,25 +6,17 @@ public static partial class Item {
     /// <summary>
     /// Hook signatures for DefaultToBannerEventArgs; Invoke takes a single Int32 tile style.
     /// </summary>
-    public static class DefaultToBannerEventArgs {
-        public static class OriginalMethodDelegate {
+    public static partial class DefaultToBannerEventArgs {
+        public static partial class OriginalMethodDelegate {
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.Item.DefaultToBannerEventArgs.OriginalMethodDelegate self, System.Object @object, nint method);
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_Invoke(global::HookEvents.Terraria.Item.DefaultToBannerEventArgs.OriginalMethodDelegate self, System.Int32 tileStyleToPlace);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Item.DefaultToBannerEventArgs.OriginalMethodDelegate self, System.Int32 tileStyleToPlace, System.AsyncCallback callback, System.Object @object);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_EndInvoke(global::HookEvents.Terraria.Item.DefaultToBannerEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Item.DefaultToBannerEventArgs.OriginalMethodDelegate self, object @object, nint method);
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Item.DefaultToBannerEventArgs.OriginalMethodDelegate self, System.Int32 tileStyleToPlace);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Item.DefaultToBannerEventArgs.OriginalMethodDelegate self, System.Int32 tileStyleToPlace, System.AsyncCallback callback, System.Object @object);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Item.DefaultToBannerEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
 
         }
 

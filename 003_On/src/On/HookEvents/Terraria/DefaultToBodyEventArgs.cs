@@ -7,8 +7,8 @@ public static partial class Item {
     /// Hook signatures for DefaultToBodyEventArgs; Invoke takes width, height and a body slot id,
     /// all Int32.
     /// </summary>
-    public static class DefaultToBodyEventArgs {
-        public static class OriginalMethodDelegate {
+    public static partial class DefaultToBodyEventArgs {
+        public static partial class OriginalMethodDelegate {
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.Item.DefaultToBodyEventArgs.OriginalMethodDelegate self, System.Object @object, nint method);
             [EditorBrowsable(EditorBrowsableState.Never)]

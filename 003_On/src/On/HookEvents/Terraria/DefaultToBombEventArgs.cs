@@ -7,25 +7,17 @@ public static partial class Item {
     /// Hook signatures for DefaultToBombEventArgs; Invoke takes a projectile id as Int32 and a
     /// throw speed as Single.
     /// </summary>
-    public static class DefaultToBombEventArgs {
-        public static class OriginalMethodDelegate {
+    public static partial class DefaultToBombEventArgs {
+        public static partial class OriginalMethodDelegate {
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.Item.DefaultToBombEventArgs.OriginalMethodDelegate self, System.Object @object, nint method);
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_Invoke(global::HookEvents.Terraria.Item.DefaultToBombEventArgs.OriginalMethodDelegate self, System.Int32 projectileID, System.Single throwSpeed);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Item.DefaultToBombEventArgs.OriginalMethodDelegate self, System.Int32 projectileID, System.Single throwSpeed, System.AsyncCallback callback, System.Object @object);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_EndInvoke(global::HookEvents.Terraria.Item.DefaultToBombEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Item.DefaultToBombEventArgs.OriginalMethodDelegate self, object @object, nint method);
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Item.DefaultToBombEventArgs.OriginalMethodDelegate self, System.Int32 projectileID, System.Single throwSpeed);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Item.DefaultToBombEventArgs.OriginalMethodDelegate self, System.Int32 projectileID, System.Single throwSpeed, System.AsyncCallback callback, System.Object @object);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Item.DefaultToBombEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
 
         }
 

@@ -12,21 +12,9 @@ public static partial class Item {
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_Invoke(global::HookEvents.Terraria.Item.DefaultToBowEventArgs.OriginalMethodDelegate self, System.Int32 singleShotTime, System.Single shotVelocity, System.Boolean hasAutoReuse);
-            /// <summary>
-            /// The three arguments precede the callback and state object, matching the synchronous
-            /// order.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Item.DefaultToBowEventArgs.OriginalMethodDelegate self, System.Int32 singleShotTime, System.Single shotVelocity, System.Boolean hasAutoReuse, System.AsyncCallback callback, System.Object @object);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_EndInvoke(global::HookEvents.Terraria.Item.DefaultToBowEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Item.DefaultToBowEventArgs.OriginalMethodDelegate self, System.Int32 singleShotTime, System.Single shotVelocity, System.Boolean hasAutoReuse);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Item.DefaultToBowEventArgs.OriginalMethodDelegate self, System.Int32 singleShotTime, System.Single shotVelocity, System.Boolean hasAutoReuse, System.AsyncCallback callback, System.Object @object);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Item.DefaultToBowEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
             /// <summary>
             /// Refers to orig_ctor, which is declared in another part of this partial class.
             /// </summary>

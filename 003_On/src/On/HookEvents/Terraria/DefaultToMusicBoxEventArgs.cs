@@ -9,7 +9,7 @@ namespace On.HookEvents.Terraria
         /// <summary>
         /// Hook event class for the <see cref="Terraria.Item.DefaultToMusicBox"/> method
         /// </summary>
-        public static class DefaultToMusicBoxEventArgs
+        public static partial class DefaultToMusicBoxEventArgs
         {
             /// <summary>
             /// Hook delegate type for the <see cref="Terraria.Item.DefaultToMusicBox"/> method.
@@ -53,7 +53,7 @@ namespace On.HookEvents.Terraria
             /// Each event below targets one member of the nested OriginalMethodDelegate type. The
             /// reflection lookups match by exact parameter list, in order.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// Hook delegate type for the <see cref="Terraria.Item.DefaultToMusicBoxEventArgs.OriginalMethodDelegate"/> method.
@@ -70,22 +70,6 @@ namespace On.HookEvents.Terraria
                 /// <param name="style">The original value of the style argument of this method.</param>
                 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_Invoke(global::HookEvents.Terraria.Item.DefaultToMusicBoxEventArgs.OriginalMethodDelegate self, int style);
-                /// <summary>
-                /// Hook delegate type for the <see cref="Terraria.Item.DefaultToMusicBoxEventArgs.OriginalMethodDelegate.BeginInvoke"/> method.
-                /// </summary>
-                /// <param name="self">The instance of the Terraria.Item where this method is being called on.</param>
-                /// <param name="style">The original value of the style argument of this method.</param>
-                /// <param name="callback">The original value of the callback argument of this method.</param>
-                /// <param name="object">The original value of the object argument of this method.</param>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Item.DefaultToMusicBoxEventArgs.OriginalMethodDelegate self, int style, System.AsyncCallback callback, object @object);
-                /// <summary>
-                /// Hook delegate type for the <see cref="Terraria.Item.DefaultToMusicBoxEventArgs.OriginalMethodDelegate.EndInvoke"/> method.
-                /// </summary>
-                /// <param name="self">The instance of the Terraria.Item where this method is being called on.</param>
-                /// <param name="result">The original value of the result argument of this method.</param>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Item.DefaultToMusicBoxEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
 
                 /// <summary>
                 /// The (object, IntPtr) pair is the target and method pointer that a delegate
@@ -96,14 +80,6 @@ namespace On.HookEvents.Terraria
                 public delegate void hook_ctor(Terraria.Item.DefaultToMusicBoxEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Item.DefaultToMusicBoxEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
                 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_Invoke(Terraria.Item.DefaultToMusicBoxEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Item.DefaultToMusicBoxEventArgs.OriginalMethodDelegate self, int style);
-                /// <summary>
-                /// Whatever IAsyncResult the hook returns is what the caller receives and later
-                /// hands to EndInvoke.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(Terraria.Item.DefaultToMusicBoxEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Item.DefaultToMusicBoxEventArgs.OriginalMethodDelegate self, int style, System.AsyncCallback callback, object @object);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(Terraria.Item.DefaultToMusicBoxEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Item.DefaultToMusicBoxEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
 
                 #region Events
 

@@ -12,7 +12,7 @@ namespace On.HookEvents.Terraria
         /// Same pattern as GetDoorItemEventArgs, but the nested delegate targets a void method with
         /// three int parameters.
         /// </summary>
-        public static class DropDoorItemEventArgs
+        public static partial class DropDoorItemEventArgs
         {
             public static event hook_ctor ctor
             {
@@ -33,7 +33,7 @@ namespace On.HookEvents.Terraria
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.DropDoorItemEventArgs self);
             
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 public static event hook_ctor ctor
                 {
@@ -91,9 +91,6 @@ namespace On.HookEvents.Terraria
                         HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.DropDoorItemEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
                     }
                 }
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.DropDoorItemEventArgs.OriginalMethodDelegate self, int x, int y, int doorStyle, AsyncCallback callback, Object @object);
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.DropDoorItemEventArgs.OriginalMethodDelegate self, IAsyncResult result);
                 /// <summary>

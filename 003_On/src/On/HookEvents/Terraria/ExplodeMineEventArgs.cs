@@ -10,7 +10,7 @@ public static partial class Wiring
     /// Static hook points for ExplodeMineEventArgs and its nested delegate. Every subscription is
     /// process-wide and affects every instance, not one object.
     /// </summary>
-    public static class ExplodeMineEventArgs
+    public static partial class ExplodeMineEventArgs
     {
         /// <summary>
         /// Subscribing detours the parameterless instance constructor. The handler runs in its
@@ -40,7 +40,7 @@ public static partial class Wiring
         /// These hooks target the nested delegate type itself, so they act on creating and calling
         /// the callback rather than on the event args.
         /// </summary>
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             public static event hook_ctor ctor
             {
@@ -81,24 +81,12 @@ public static partial class Wiring
                 add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Wiring.ExplodeMineEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(int), typeof(global::System.AsyncCallback), typeof(object) }, null), value);
                 remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Wiring.ExplodeMineEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(int), typeof(global::System.AsyncCallback), typeof(object) }, null), value);
             }
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Wiring.ExplodeMineEventArgs.OriginalMethodDelegate self, int i, int j, System.AsyncCallback callback, object @object);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Wiring.ExplodeMineEventArgs.OriginalMethodDelegate self, int i, int j, System.AsyncCallback callback, object @object);
             public static event hook_EndInvoke EndInvoke
             {
                 // EndInvoke is matched by its single IAsyncResult parameter.
                 add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Wiring.ExplodeMineEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(System.IAsyncResult) }, null), value);
                 remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Wiring.ExplodeMineEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(System.IAsyncResult) }, null), value);
             }
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Wiring.ExplodeMineEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_EndInvoke(global::HookEvents.Terraria.Wiring.ExplodeMineEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
         }
     }
 }

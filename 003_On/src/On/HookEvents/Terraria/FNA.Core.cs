@@ -55,20 +55,13 @@ public delegate void orig_ctor(global::HookEvents.Terraria.NPC.AnyInteractionsEv
         /// Hook points for IsDamageDodgeableEventArgs: its constructor and the members of its
         /// OriginalMethodDelegate.
         /// </summary>
-        public static class IsDamageDodgeableEventArgs
+        public static partial class IsDamageDodgeableEventArgs
         {
             /// <summary>
             /// Hidden from IntelliSense but kept public, because hook signatures refer to it.
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.NPC.IsDamageDodgeableEventArgs self);
-
-            /// <summary>
-            /// orig runs the original constructor. A hook that never calls it leaves the instance
-            /// with default field values.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.IsDamageDodgeableEventArgs self);
 
             /// <summary>
             /// Adding a handler installs a detour on the parameterless constructor of the
@@ -94,7 +87,7 @@ public delegate void orig_ctor(global::HookEvents.Terraria.NPC.AnyInteractionsEv
             /// Hooks on the delegate type itself: construction, synchronous Invoke and the
             /// Begin/End pair.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.NPC.IsDamageDodgeableEventArgs.OriginalMethodDelegate self, object @object, nint method);
@@ -104,33 +97,6 @@ public delegate void orig_ctor(global::HookEvents.Terraria.NPC.AnyInteractionsEv
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate bool orig_Invoke(global::HookEvents.Terraria.NPC.IsDamageDodgeableEventArgs.OriginalMethodDelegate self);
-
-                /// <summary>
-                /// The trailing object is the caller's state and is handed back through the
-                /// IAsyncResult.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.IsDamageDodgeableEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool orig_EndInvoke(global::HookEvents.Terraria.NPC.IsDamageDodgeableEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.IsDamageDodgeableEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                /// <summary>
-                /// The hook's return value becomes the dodge result. Returning without calling orig
-                /// replaces the original check. Calling orig and then altering its result adjusts
-                /// it.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.NPC.IsDamageDodgeableEventArgs.OriginalMethodDelegate self);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.IsDamageDodgeableEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.NPC.IsDamageDodgeableEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
 
                 /// <summary>
                 /// Every delegate type has an (object, nint) constructor that takes the target and
@@ -201,13 +167,10 @@ public delegate void orig_ctor(global::HookEvents.Terraria.NPC.AnyInteractionsEv
         /// Hook points for SetEventFlagClearedEventArgs; the delegate below carries the flag by
         /// reference.
         /// </summary>
-        public static class SetEventFlagClearedEventArgs
+        public static partial class SetEventFlagClearedEventArgs
         {
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.NPC.SetEventFlagClearedEventArgs self);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.SetEventFlagClearedEventArgs self);
 
             public static event hook_ctor ctor
             {
@@ -225,10 +188,8 @@ public delegate void orig_ctor(global::HookEvents.Terraria.NPC.AnyInteractionsEv
             /// Delegate hooks for the flag-clearing callback; every member takes self first, as
             /// instance hooks require.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.NPC.SetEventFlagClearedEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
                 /// <summary>
                 /// The original takes the flag by reference and returns nothing, so any result
@@ -236,29 +197,6 @@ public delegate void orig_ctor(global::HookEvents.Terraria.NPC.AnyInteractionsEv
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_Invoke(global::HookEvents.Terraria.NPC.SetEventFlagClearedEventArgs.OriginalMethodDelegate self, ref bool eventFlag, int gameEventId);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.SetEventFlagClearedEventArgs.OriginalMethodDelegate self, ref bool eventFlag, int gameEventId, System.AsyncCallback callback, object @object);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.NPC.SetEventFlagClearedEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.SetEventFlagClearedEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                /// <summary>
-                /// Because eventFlag is passed by ref, a hook can change it before calling orig or
-                /// after orig returns, and the caller sees the final value. If the hook skips orig,
-                /// the flag keeps whatever the hook last wrote.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.NPC.SetEventFlagClearedEventArgs.OriginalMethodDelegate self, ref bool eventFlag, int gameEventId);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.SetEventFlagClearedEventArgs.OriginalMethodDelegate self, ref bool eventFlag, int gameEventId, System.AsyncCallback callback, object @object);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.NPC.SetEventFlagClearedEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
 
                 public static event hook_ctor ctor
                 {
@@ -322,7 +260,7 @@ public delegate void orig_ctor(global::HookEvents.Terraria.NPC.AnyInteractionsEv
         /// Hook points for OnGameEventClearedForTheFirstTimeEventArgs; its delegate takes only the
         /// event id.
         /// </summary>
-        public static class OnGameEventClearedForTheFirstTimeEventArgs
+        public static partial class OnGameEventClearedForTheFirstTimeEventArgs
         {
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.NPC.OnGameEventClearedForTheFirstTimeEventArgs self);
@@ -345,10 +283,8 @@ public delegate void orig_ctor(global::HookEvents.Terraria.NPC.AnyInteractionsEv
             /// <summary>
             /// Delegate hooks for the first-clear callback; every member takes self first.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.NPC.OnGameEventClearedForTheFirstTimeEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
                 /// <summary>
                 /// The original receives only the event id and returns nothing; a hook can act on
@@ -357,27 +293,12 @@ public delegate void orig_ctor(global::HookEvents.Terraria.NPC.AnyInteractionsEv
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_Invoke(global::HookEvents.Terraria.NPC.OnGameEventClearedForTheFirstTimeEventArgs.OriginalMethodDelegate self, int gameEventId);
 
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.OnGameEventClearedForTheFirstTimeEventArgs.OriginalMethodDelegate self, int gameEventId, System.AsyncCallback callback, object @object);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.NPC.OnGameEventClearedForTheFirstTimeEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.OnGameEventClearedForTheFirstTimeEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
                 /// <summary>
                 /// gameEventId arrives by value. A hook can pass a different id to orig, which
                 /// changes only what the original sees, not the caller's copy.
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.NPC.OnGameEventClearedForTheFirstTimeEventArgs.OriginalMethodDelegate self, int gameEventId);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.OnGameEventClearedForTheFirstTimeEventArgs.OriginalMethodDelegate self, int gameEventId, System.AsyncCallback callback, object @object);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.NPC.OnGameEventClearedForTheFirstTimeEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
 
                 public static event hook_ctor ctor
                 {

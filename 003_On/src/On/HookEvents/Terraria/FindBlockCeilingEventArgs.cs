@@ -6,7 +6,7 @@ public static partial class Projectile
     /// nested OriginalMethodDelegate type. Each event's add and remove resolve the target by
     /// reflection on every call, using the same binding flags and parameter types.
     /// </summary>
-    public static class FindBlockCeilingEventArgs
+    public static partial class FindBlockCeilingEventArgs
     {
         /// <summary>
         /// Signature for the constructor.
@@ -38,19 +38,8 @@ public static partial class Projectile
         /// <summary>
         /// Contains all code relating to the <c>Terraria.Projectile.FindBlockCeilingEventArgs.OriginalMethodDelegate</c> hook event.
         /// </summary>
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
-            /// <summary>
-            /// Signature for the constructor.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.FindBlockCeilingEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-            /// <summary>
-            /// Signature for the constructor's detour handler.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(On.HookEvents.Terraria.Projectile.FindBlockCeilingEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Projectile.FindBlockCeilingEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
             /// <summary>
             /// Event generated when the constructor is called.

@@ -7,7 +7,7 @@ public static partial class Projectile
     /// <summary>
     /// Contains all event argument data related to the <c>Terraria.Projectile.FindBlockSurface</c> hook event.
     /// </summary>
-    public static class FindBlockSurfaceEventArgs
+    public static partial class FindBlockSurfaceEventArgs
     {
         /// <summary>
         /// Signature for the constructor.
@@ -41,19 +41,8 @@ public static partial class Projectile
         /// <summary>
         /// Contains all code relating to the <c>Terraria.Projectile.FindBlockSurfaceEventArgs.OriginalMethodDelegate</c> hook event.
         /// </summary>
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
-            /// <summary>
-            /// Signature for the constructor.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.FindBlockSurfaceEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-            /// <summary>
-            /// Signature for the constructor's detour handler.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(On.HookEvents.Terraria.Projectile.FindBlockSurfaceEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Projectile.FindBlockSurfaceEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
             /// <summary>
             /// Event generated when the constructor is called.

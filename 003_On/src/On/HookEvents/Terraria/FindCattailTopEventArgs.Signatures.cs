@@ -11,9 +11,9 @@ namespace On.HookEvents.Terraria
     /// <summary>
     /// Hook signatures for the cattail-top routine and its delegate type.
     /// </summary>
-    public static class FindCattailTopEventArgs
+    public static partial class FindCattailTopEventArgs
     {
-      public static class OriginalMethodDelegate
+      public static partial class OriginalMethodDelegate
       {
         /// <summary>
         /// BeginInvoke carries the ref coordinates plus the standard async callback and state

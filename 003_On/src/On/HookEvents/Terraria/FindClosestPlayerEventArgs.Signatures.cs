@@ -11,27 +11,10 @@ namespace On.HookEvents.Terraria
     /// <summary>
     /// Signatures for the parameterless closest-player search, which returns an int.
     /// </summary>
-    public static class FindClosestPlayerEventArgs
+    public static partial class FindClosestPlayerEventArgs
     {
-      public static class OriginalMethodDelegate
+      public static partial class OriginalMethodDelegate
       {
-        /// <summary>
-        /// The search takes no arguments of its own, so BeginInvoke carries only the async callback
-        /// and state.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate IAsyncResult orig_BeginInvoke(
-          global::HookEvents.Terraria.NPC.FindClosestPlayerEventArgs.OriginalMethodDelegate self,
-          AsyncCallback callback,
-          object @object);
-
-        /// <summary>
-        /// Returns the same int that a synchronous Invoke would give.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int orig_EndInvoke(
-          global::HookEvents.Terraria.NPC.FindClosestPlayerEventArgs.OriginalMethodDelegate self,
-          IAsyncResult result);
 
         /// <summary>
         /// The int result is passed through unchanged unless a hook substitutes its own value.
@@ -45,16 +28,6 @@ namespace On.HookEvents.Terraria
           global::HookEvents.Terraria.NPC.FindClosestPlayerEventArgs.OriginalMethodDelegate self,
           object @object,
           IntPtr method);
-
-        /// <summary>
-        /// The IAsyncResult returned here must be the one passed later to hook_EndInvoke.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate IAsyncResult hook_BeginInvoke(
-          global::On.HookEvents.Terraria.NPC.FindClosestPlayerEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig,
-          global::HookEvents.Terraria.NPC.FindClosestPlayerEventArgs.OriginalMethodDelegate self,
-          AsyncCallback callback,
-          object @object);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate int hook_EndInvoke(

@@ -11,9 +11,9 @@ namespace On.HookEvents.Terraria
     /// <summary>
     /// The overload that also reports distance through a ref float.
     /// </summary>
-    public static class FindClosestPlayer_SingleByRefEventArgs
+    public static partial class FindClosestPlayer_SingleByRefEventArgs
     {
-      public static class OriginalMethodDelegate
+      public static partial class OriginalMethodDelegate
       {
         /// <summary>
         /// distanceToPlayer is ref here, but its final value is only available after EndInvoke.

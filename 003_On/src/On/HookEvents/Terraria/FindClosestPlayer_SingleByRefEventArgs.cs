@@ -13,7 +13,7 @@ public static partial class NPC
     /// OriginalMethodDelegate. Adding a handler to an event attaches a detour through
     /// HookEndpointManager, and removing it detaches that detour.
     /// </summary>
-    public static class FindClosestPlayer_SingleByRefEventArgs
+    public static partial class FindClosestPlayer_SingleByRefEventArgs
     {
         public static event hook_ctor ctor
         {
@@ -31,7 +31,7 @@ public static partial class NPC
             }
         }
 
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             /// <summary>
             /// The inner hook_ctor shadows the outer one, so this event uses the signature declared
@@ -88,41 +88,6 @@ public static partial class NPC
                     HookEndpointManager.Remove<hook_EndInvoke>(typeof(Target.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
                 }
             }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, Target.OriginalMethodDelegate self, ref float distanceToPlayer, AsyncCallback callback, object @object);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate int hook_EndInvoke(orig_EndInvoke orig, Target.OriginalMethodDelegate self, IAsyncResult result);
-
-            /// <summary>
-            /// The hook may read or overwrite distanceToPlayer before or after calling orig, and
-            /// the write reaches the caller because the value is passed by ref. Its int return
-            /// replaces what orig returns.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate int hook_Invoke(orig_Invoke orig, Target.OriginalMethodDelegate self, ref float distanceToPlayer);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, Target.OriginalMethodDelegate self, object @object, nint method);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult orig_BeginInvoke(Target.OriginalMethodDelegate self, ref float distanceToPlayer, AsyncCallback callback, object @object);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate int orig_EndInvoke(Target.OriginalMethodDelegate self, IAsyncResult result);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate int orig_Invoke(Target.OriginalMethodDelegate self, ref float distanceToPlayer);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(Target.OriginalMethodDelegate self, object @object, nint method);
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, Target self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(Target self);
     }
 }

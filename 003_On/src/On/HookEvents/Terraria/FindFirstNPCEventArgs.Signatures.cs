@@ -11,9 +11,9 @@ namespace On.HookEvents.Terraria
     /// <summary>
     /// Signatures for the first-match search by Type.
     /// </summary>
-    public static class FindFirstNPCEventArgs
+    public static partial class FindFirstNPCEventArgs
     {
-      public static class OriginalMethodDelegate
+      public static partial class OriginalMethodDelegate
       {
         /// <summary>
         /// Type is passed by value; the async callback and state object follow it.

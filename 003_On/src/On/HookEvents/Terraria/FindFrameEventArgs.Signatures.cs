@@ -12,9 +12,9 @@ namespace On.HookEvents.Terraria
     /// The frame routine returns void, so any effect it has comes from state it changes, not from a
     /// return value.
     /// </summary>
-    public static class FindFrameEventArgs
+    public static partial class FindFrameEventArgs
     {
-      public static class OriginalMethodDelegate
+      public static partial class OriginalMethodDelegate
       {
         /// <summary>
         /// Only the standard callback and state object are taken, because the routine has no

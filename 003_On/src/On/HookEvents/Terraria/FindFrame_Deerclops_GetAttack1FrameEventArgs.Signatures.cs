@@ -11,9 +11,9 @@ namespace On.HookEvents.Terraria
     /// <summary>
     /// Maps a sequence frame to an int frame for the first of the three attack routines.
     /// </summary>
-    public static class FindFrame_Deerclops_GetAttack1FrameEventArgs
+    public static partial class FindFrame_Deerclops_GetAttack1FrameEventArgs
     {
-      public static class OriginalMethodDelegate
+      public static partial class OriginalMethodDelegate
       {
         /// <summary>
         /// sequenceFrame is passed by value together with the callback and state object.

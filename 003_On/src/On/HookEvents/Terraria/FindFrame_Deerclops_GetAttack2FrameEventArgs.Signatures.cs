@@ -11,24 +11,10 @@ namespace On.HookEvents.Terraria
     /// <summary>
     /// Same shape as the first attack routine, for the second attack's frames.
     /// </summary>
-    public static class FindFrame_Deerclops_GetAttack2FrameEventArgs
+    public static partial class FindFrame_Deerclops_GetAttack2FrameEventArgs
     {
-      public static class OriginalMethodDelegate
+      public static partial class OriginalMethodDelegate
       {
-        /// <summary>
-        /// The callback and state object follow sequenceFrame.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate IAsyncResult orig_BeginInvoke(
-          global::HookEvents.Terraria.NPC.FindFrame_Deerclops_GetAttack2FrameEventArgs.OriginalMethodDelegate self,
-          int sequenceFrame,
-          AsyncCallback callback,
-          object @object);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int orig_EndInvoke(
-          global::HookEvents.Terraria.NPC.FindFrame_Deerclops_GetAttack2FrameEventArgs.OriginalMethodDelegate self,
-          IAsyncResult result);
 
         /// <summary>
         /// Returns the frame index for sequenceFrame.
@@ -43,17 +29,6 @@ namespace On.HookEvents.Terraria
           global::HookEvents.Terraria.NPC.FindFrame_Deerclops_GetAttack2FrameEventArgs.OriginalMethodDelegate self,
           object @object,
           IntPtr method);
-
-        /// <summary>
-        /// The IAsyncResult must be paired with EndInvoke.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate IAsyncResult hook_BeginInvoke(
-          global::On.HookEvents.Terraria.NPC.FindFrame_Deerclops_GetAttack2FrameEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig,
-          global::HookEvents.Terraria.NPC.FindFrame_Deerclops_GetAttack2FrameEventArgs.OriginalMethodDelegate self,
-          int sequenceFrame,
-          AsyncCallback callback,
-          object @object);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate int hook_EndInvoke(

@@ -13,7 +13,7 @@ namespace On.HookEvents.Terraria
       /// <summary>
       /// Signatures for choosing a frame from an explicit frames array.
       /// </summary>
-      public static class OriginalMethodDelegate
+      public static partial class OriginalMethodDelegate
       {
         /// <summary>
         /// The frames array is passed as a reference, so changes made to its elements before

@@ -8,23 +8,13 @@ namespace On.HookEvents.Terraria
         /// <summary>
         /// Provides access to the HookEventArgs implementation of Terraria.Projectile.FishingCheck_ProbeForQuestFish
         /// </summary>
-        public static class FishingCheck_ProbeForQuestFishEventArgs
+        public static partial class FishingCheck_ProbeForQuestFishEventArgs
         {
             /// <summary>
             /// Provides access to the original FishingCheck_ProbeForQuestFish(Terraria.DataStructures.FishingAttempt&)
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                /// <summary>
-                /// fisher is by ref. A hook must hand it to orig by ref, or the original works on a
-                /// copy and its changes never reach the caller.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Projectile.FishingCheck_ProbeForQuestFishEventArgs.OriginalMethodDelegate self, ref global::Terraria.DataStructures.FishingAttempt fisher);
-
-                /// <param name="orig">The HookEvents delegate responsible for calling this, call this to access the original method</param>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Projectile.FishingCheck_ProbeForQuestFishEventArgs.OriginalMethodDelegate self, ref global::Terraria.DataStructures.FishingAttempt fisher);
 
                 /// <summary>
                 /// Detour for Invoke. Handlers added more than once stack, and orig in each one
@@ -61,18 +51,6 @@ namespace On.HookEvents.Terraria
                     }
                 }
 
-
-                /// <summary>
-                /// Same arguments as Invoke, followed by AsyncCallback and a state object. The
-                /// returned IAsyncResult is the handle the caller later gives to EndInvoke.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.FishingCheck_ProbeForQuestFishEventArgs.OriginalMethodDelegate self, ref global::Terraria.DataStructures.FishingAttempt fisher, global::System.AsyncCallback callback, object @object);
-
-                /// <param name="orig">The HookEvents delegate responsible for calling this, call this to access the original method</param>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.FishingCheck_ProbeForQuestFishEventArgs.OriginalMethodDelegate self, ref global::Terraria.DataStructures.FishingAttempt fisher, global::System.AsyncCallback callback, object @object);
-
                 /// <summary>
                 /// Detour for BeginInvoke. A hook can replace the IAsyncResult or pass through the
                 /// one orig returns.
@@ -107,18 +85,6 @@ namespace On.HookEvents.Terraria
                     }
                 }
 
-
-                /// <summary>
-                /// No return value, matching the void FishingCheck_ProbeForQuestFish. The
-                /// IAsyncResult is the only argument besides self.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Projectile.FishingCheck_ProbeForQuestFishEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                /// <param name="orig">the HookEvents delegate responsible for calling this, call this to access the original method</param>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.FishingCheck_ProbeForQuestFishEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
                 public static event hook_EndInvoke EndInvoke
                 {
                     add
@@ -145,18 +111,6 @@ namespace On.HookEvents.Terraria
                             value);
                     }
                 }
-
-
-                /// <summary>
-                /// Delegate constructor with the target object and the method pointer as nint.
-                /// Calling orig lets the constructor run as usual.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.FishingCheck_ProbeForQuestFishEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                /// <param name="orig">the HookEvents delegate responsible for calling this, call this to access the original method</param>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.FishingCheck_ProbeForQuestFishEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
                 /// <summary>
                 /// Detour on the delegate type's constructor, not on the event-args constructor
@@ -187,16 +141,6 @@ namespace On.HookEvents.Terraria
                     }
                 }
             }
-
-            /// <summary>
-            /// The event-args constructor takes no arguments beyond self.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.FishingCheck_ProbeForQuestFishEventArgs self);
-
-            /// <param name="orig">the HookEvents delegate responsible for calling this, call this to access the original method</param>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.FishingCheck_ProbeForQuestFishEventArgs self);
 
             public static event hook_ctor ctor
             {

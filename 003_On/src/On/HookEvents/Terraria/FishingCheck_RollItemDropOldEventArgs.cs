@@ -8,24 +8,13 @@ namespace On.HookEvents.Terraria
         /// <summary>
         /// Provides access to the HookEventArgs implementation of Terraria.Projectile.FishingCheck_RollItemDropOld
         /// </summary>
-        public static class FishingCheck_RollItemDropOldEventArgs
+        public static partial class FishingCheck_RollItemDropOldEventArgs
         {
             /// <summary>
             /// Provides access to the original FishingCheck_RollItemDropOld(Terraria.DataStructures.FishingAttempt&)
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                /// <summary>
-                /// fisher is by ref, so a hook must forward it to orig by ref. Changes the hook
-                /// makes before calling orig are seen by the original. Changes the original makes
-                /// are visible to the hook after orig returns.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Projectile.FishingCheck_RollItemDropOldEventArgs.OriginalMethodDelegate self, ref global::Terraria.DataStructures.FishingAttempt fisher);
-
-                /// <param name="orig">The HookEvents delegate responsible for calling this, call this to access the original method</param>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Projectile.FishingCheck_RollItemDropOldEventArgs.OriginalMethodDelegate self, ref global::Terraria.DataStructures.FishingAttempt fisher);
 
                 /// <summary>
                 /// Detours Invoke on the delegate type. Each add wraps the call again, so handlers
@@ -63,18 +52,6 @@ namespace On.HookEvents.Terraria
                     }
                 }
 
-
-                /// <summary>
-                /// fisher stays by ref, and the callback and state object are appended after it.
-                /// The IAsyncResult a hook returns is the one the caller later hands to EndInvoke.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.FishingCheck_RollItemDropOldEventArgs.OriginalMethodDelegate self, ref global::Terraria.DataStructures.FishingAttempt fisher, global::System.AsyncCallback callback, object @object);
-
-                /// <param name="orig">The HookEvents delegate responsible for calling this, call this to access the original method</param>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.FishingCheck_RollItemDropOldEventArgs.OriginalMethodDelegate self, ref global::Terraria.DataStructures.FishingAttempt fisher, global::System.AsyncCallback callback, object @object);
-
                 public static event hook_BeginInvoke BeginInvoke
                 {
                     add
@@ -104,18 +81,6 @@ namespace On.HookEvents.Terraria
                     }
                 }
 
-
-                /// <summary>
-                /// Returns void because FishingCheck_RollItemDropOld returns void. Only the
-                /// IAsyncResult is passed after self.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Projectile.FishingCheck_RollItemDropOldEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                /// <param name="orig">the HookEvents delegate responsible for calling this, call this to access the original method</param>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.FishingCheck_RollItemDropOldEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
                 public static event hook_EndInvoke EndInvoke
                 {
                     add
@@ -143,18 +108,6 @@ namespace On.HookEvents.Terraria
                     }
                 }
 
-
-                /// <summary>
-                /// Delegate constructor shape: target object and method pointer. A hook that skips
-                /// orig leaves the constructor's own work undone.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.FishingCheck_RollItemDropOldEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                /// <param name="orig">the HookEvents delegate responsible for calling this, call this to access the original method</param>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.FishingCheck_RollItemDropOldEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
                 public static event hook_ctor ctor
                 {
                     add
@@ -181,17 +134,6 @@ namespace On.HookEvents.Terraria
                     }
                 }
             }
-
-            /// <summary>
-            /// Hooks the parameterless constructor of the event-args type. self is the only
-            /// argument.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.FishingCheck_RollItemDropOldEventArgs self);
-
-            /// <param name="orig">the HookEvents delegate responsible for calling this, call this to access the original method</param>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.FishingCheck_RollItemDropOldEventArgs self);
 
             public static event hook_ctor ctor
             {

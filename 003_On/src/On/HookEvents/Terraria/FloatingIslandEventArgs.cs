@@ -9,7 +9,7 @@ namespace On.HookEvents.Terraria
         /// <summary>
         /// Wrapper for the <c>HookEvents.Terraria.WorldGen.FloatingIslandEventArgs</c> type.
         /// </summary>
-        public static class FloatingIslandEventArgs
+        public static partial class FloatingIslandEventArgs
         {
             /// <summary>
             /// Parameterless constructor shape handed to hooks; calling it executes the constructor
@@ -44,14 +44,8 @@ namespace On.HookEvents.Terraria
             /// <summary>
             /// Contains the hooks that manage the original method via <see cref="MonoMod.RuntimeDetour.HookGen.HookEndpointManager"/>.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                /// <summary>
-                /// Target object and native function pointer, the pair every delegate constructor
-                /// accepts.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.FloatingIslandEventArgs.OriginalMethodDelegate self, object @object, nint method);
                 /// <summary>
                 /// Event that is invoked when the <c>HookEvents.Terraria.WorldGen.FloatingIslandEventArgs.OriginalMethodDelegate</c> constructor is called.
                 /// </summary>
@@ -89,8 +83,6 @@ namespace On.HookEvents.Terraria
                         HookEndpointManager.Remove<hook_Invoke>(typeof(global::HookEvents.Terraria.WorldGen.FloatingIslandEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(int) }, null), value);
                     }
                 }
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.FloatingIslandEventArgs.OriginalMethodDelegate self, int i, int j, global::System.AsyncCallback callback, object @object);
                 /// <summary>
                 /// Event that is invoked when the <see cref="OriginalMethodDelegate.BeginInvoke"/> method, from the <c>HookEvents.Terraria.WorldGen.FloatingIslandEventArgs.OriginalMethodDelegate</c> type, is called.
                 /// </summary>
@@ -129,23 +121,11 @@ namespace On.HookEvents.Terraria
                     }
                 }
                 /// <summary>
-                /// Shadows the outer hook_ctor inside this class, so the ctor event above takes
-                /// this four-argument form.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.FloatingIslandEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <summary>
                 /// Nothing is returned, so a hook that skips orig simply suppresses the call for i,
                 /// j.
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.FloatingIslandEventArgs.OriginalMethodDelegate self, int i, int j);
-                /// <summary>
-                /// Return the IAsyncResult that orig yields, since EndInvoke later expects that
-                /// handle.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.FloatingIslandEventArgs.OriginalMethodDelegate self, int i, int j, global::System.AsyncCallback callback, object @object);
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.FloatingIslandEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
             }

@@ -12,7 +12,7 @@ namespace On.HookEvents.Terraria
         /// town-character damage check. An added handler applies to every call in the process until
         /// it is removed.
         /// </summary>
-        public static class GetAttackDamage_ForTownNPCEventArgs
+        public static partial class GetAttackDamage_ForTownNPCEventArgs
         {
             public static event On.HookEvents.Terraria.NPC.GetAttackDamage_ForTownNPCEventArgs.hook_ctor ctor
             {
@@ -24,7 +24,7 @@ namespace On.HookEvents.Terraria
                 remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.NPC.GetAttackDamage_ForTownNPCEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
 
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 public static event On.HookEvents.Terraria.NPC.GetAttackDamage_ForTownNPCEventArgs.OriginalMethodDelegate.hook_ctor ctor
                 {
@@ -55,8 +55,6 @@ namespace On.HookEvents.Terraria
                 }
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.NPC.GetAttackDamage_ForTownNPCEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(On.HookEvents.Terraria.NPC.GetAttackDamage_ForTownNPCEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.NPC.GetAttackDamage_ForTownNPCEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
 
                 /// <summary>
                 /// The original check takes only the normal-tier damage and returns an int. A
@@ -64,22 +62,6 @@ namespace On.HookEvents.Terraria
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate int orig_Invoke(global::HookEvents.Terraria.NPC.GetAttackDamage_ForTownNPCEventArgs.OriginalMethodDelegate self, float normalDamage);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate int hook_Invoke(On.HookEvents.Terraria.NPC.GetAttackDamage_ForTownNPCEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.NPC.GetAttackDamage_ForTownNPCEventArgs.OriginalMethodDelegate self, float normalDamage);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.GetAttackDamage_ForTownNPCEventArgs.OriginalMethodDelegate self, float normalDamage, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(On.HookEvents.Terraria.NPC.GetAttackDamage_ForTownNPCEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.GetAttackDamage_ForTownNPCEventArgs.OriginalMethodDelegate self, float normalDamage, AsyncCallback callback, object @object);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate int orig_EndInvoke(global::HookEvents.Terraria.NPC.GetAttackDamage_ForTownNPCEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                /// <summary>
-                /// Its return type matches orig_EndInvoke, so a hook can pass the original result
-                /// straight through.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate int hook_EndInvoke(On.HookEvents.Terraria.NPC.GetAttackDamage_ForTownNPCEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.NPC.GetAttackDamage_ForTownNPCEventArgs.OriginalMethodDelegate self, IAsyncResult result);
             }
 
             /// <summary>
@@ -88,8 +70,6 @@ namespace On.HookEvents.Terraria
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.NPC.GetAttackDamage_ForTownNPCEventArgs self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(On.HookEvents.Terraria.NPC.GetAttackDamage_ForTownNPCEventArgs.orig_ctor orig, global::HookEvents.Terraria.NPC.GetAttackDamage_ForTownNPCEventArgs self);
         }
     }
 }

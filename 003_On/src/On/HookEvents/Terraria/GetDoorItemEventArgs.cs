@@ -13,7 +13,7 @@ namespace On.HookEvents.Terraria
         /// attaches a hook to one member found by reflection. The add and remove bodies repeat the
         /// same lookup, so both reach the same member.
         /// </summary>
-        public static class GetDoorItemEventArgs
+        public static partial class GetDoorItemEventArgs
         {
             public static event hook_ctor ctor
             {
@@ -40,7 +40,7 @@ namespace On.HookEvents.Terraria
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.GetDoorItemEventArgs self);
             
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 public static event hook_ctor ctor
                 {
@@ -98,11 +98,6 @@ namespace On.HookEvents.Terraria
                         HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.GetDoorItemEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
                     }
                 }
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.GetDoorItemEventArgs.OriginalMethodDelegate self, int doorStyle, AsyncCallback callback, Object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate int hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.GetDoorItemEventArgs.OriginalMethodDelegate self, IAsyncResult result);
                 /// <summary>
                 /// A hook can return its own int for doorStyle without calling orig. That replaces
                 /// the original result.
@@ -111,11 +106,6 @@ namespace On.HookEvents.Terraria
                 public delegate int hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.GetDoorItemEventArgs.OriginalMethodDelegate self, int doorStyle);
                 [EditorBrowsable(EditorBrowsableState.Never)]            
                 public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.GetDoorItemEventArgs.OriginalMethodDelegate self, Object @object, IntPtr method);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.GetDoorItemEventArgs.OriginalMethodDelegate self, int doorStyle, AsyncCallback callback, Object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate int orig_EndInvoke(global::HookEvents.Terraria.WorldGen.GetDoorItemEventArgs.OriginalMethodDelegate self, IAsyncResult result);
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate int orig_Invoke(global::HookEvents.Terraria.WorldGen.GetDoorItemEventArgs.OriginalMethodDelegate self, int doorStyle);
                 [EditorBrowsable(EditorBrowsableState.Never)]

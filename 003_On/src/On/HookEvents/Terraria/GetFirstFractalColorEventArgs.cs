@@ -8,7 +8,7 @@ namespace On.HookEvents.Terraria
         /// Hook signatures for the delegate type nested in this event-args class. Each member comes
         /// as an orig form and a hook form that takes orig first.
         /// </summary>
-        public static class GetFirstFractalColorEventArgs
+        public static partial class GetFirstFractalColorEventArgs
         {
             /// <summary>
             /// The original constructor of the event-args instance, callable from a hook.
@@ -26,7 +26,7 @@ namespace On.HookEvents.Terraria
             /// Covers the wrapper delegate's own constructor, Invoke, BeginInvoke and EndInvoke, so
             /// each can be intercepted separately.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_ctor(Projectile.GetFirstFractalColorEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Projectile.GetFirstFractalColorEventArgs.OriginalMethodDelegate self, object @object, nint method);

@@ -8,7 +8,7 @@ namespace On.HookEvents.Terraria
         /// Hook signatures for the golf trail colour event args and its nested delegate. The colour
         /// is computed for one game projectile passed in.
         /// </summary>
-        public static class GetGolfTrailColorEventArgs
+        public static partial class GetGolfTrailColorEventArgs
         {
             /// <summary>
             /// The original constructor of the event-args instance, callable from a hook.
@@ -24,7 +24,7 @@ namespace On.HookEvents.Terraria
             /// <summary>
             /// Wrapper delegate members in original and hook form.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_ctor(Projectile.GetGolfTrailColorEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Projectile.GetGolfTrailColorEventArgs.OriginalMethodDelegate self, object @object, nint method);
@@ -33,18 +33,6 @@ namespace On.HookEvents.Terraria
                 /// </summary>
                 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.GetGolfTrailColorEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                /// <summary>
-                /// proj is the game projectile the trail colour is for. A hook can base a different
-                /// Color on it, or pass a different projectile to orig.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate Color hook_Invoke(HookEvents.Terraria.Projectile.GetGolfTrailColorEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Projectile.GetGolfTrailColorEventArgs.OriginalMethodDelegate self, global::Terraria.Projectile proj);
-                /// <summary>
-                /// Unhooked Invoke computing the Color for proj.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate Color orig_Invoke(global::HookEvents.Terraria.Projectile.GetGolfTrailColorEventArgs.OriginalMethodDelegate self, global::Terraria.Projectile proj);
 
                 /// <summary>
                 /// Async start with proj, callback and state. The handle goes to EndInvoke on the
@@ -57,17 +45,6 @@ namespace On.HookEvents.Terraria
                 /// </summary>
                 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.GetGolfTrailColorEventArgs.OriginalMethodDelegate self, global::Terraria.Projectile proj, System.AsyncCallback callback, object @object);
-
-                /// <summary>
-                /// Returns the Color of a finished async call; a hook may replace it.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate Color hook_EndInvoke(HookEvents.Terraria.Projectile.GetGolfTrailColorEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.GetGolfTrailColorEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-                /// <summary>
-                /// Unhooked async completion returning the Color.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate Color orig_EndInvoke(global::HookEvents.Terraria.Projectile.GetGolfTrailColorEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
             }
         }
     }

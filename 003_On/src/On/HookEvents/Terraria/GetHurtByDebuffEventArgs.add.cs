@@ -14,7 +14,7 @@ namespace On.HookEvents.Terraria
         /// <summary>
         /// Hook events for HookEvents.Terraria.NPC.GetHurtByDebuffEventArgs.
         /// </summary>
-        public static class GetHurtByDebuffEventArgs
+        public static partial class GetHurtByDebuffEventArgs
         {
             /// <summary>
             /// The constructor is matched with an empty parameter list. Public, NonPublic and
@@ -25,7 +25,7 @@ namespace On.HookEvents.Terraria
                 add => HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.NPC.GetHurtByDebuffEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
                 remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.NPC.GetHurtByDebuffEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// hook_ctor here is the nested class's delegate, which carries the object and the
@@ -67,33 +67,11 @@ namespace On.HookEvents.Terraria
                 [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.GetHurtByDebuffEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
                 /// <summary>
-                /// The async pair carries the same amount as Invoke, placed before the callback and
-                /// the state object.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.GetHurtByDebuffEventArgs.OriginalMethodDelegate self, int amount, AsyncCallback callback,
-                    object @object);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.NPC.GetHurtByDebuffEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-                /// <summary>
                 /// The hook gets orig, self and amount in the same order as Invoke's own call, with
                 /// orig added at the front.
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.NPC.GetHurtByDebuffEventArgs.OriginalMethodDelegate self, int amount);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.GetHurtByDebuffEventArgs.OriginalMethodDelegate self,
-                    int amount, AsyncCallback callback, object @object);
-
-                /// <summary>
-                /// EndInvoke returns void to match Invoke, so this hook returns nothing.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.NPC.GetHurtByDebuffEventArgs.OriginalMethodDelegate self,
-                    IAsyncResult result);
             }
             /// <summary>
             /// Only self is passed, because the args type is built through its parameterless

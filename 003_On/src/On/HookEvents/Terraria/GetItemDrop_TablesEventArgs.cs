@@ -26,24 +26,16 @@ namespace On.HookEvents.Terraria
         /// WorldGen. prefix bind to these hook declarations, while global:: names bind to the
         /// hooked type.
         /// </summary>
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.GetItemDrop_TablesEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate int orig_Invoke(global::HookEvents.Terraria.WorldGen.GetItemDrop_TablesEventArgs.OriginalMethodDelegate self, int style, bool secondType);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.GetItemDrop_TablesEventArgs.OriginalMethodDelegate self, int style, bool secondType, AsyncCallback callback, object @object);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int orig_EndInvoke(global::HookEvents.Terraria.WorldGen.GetItemDrop_TablesEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-        [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_ctor(WorldGen.GetItemDrop_TablesEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.GetItemDrop_TablesEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate int hook_Invoke(WorldGen.GetItemDrop_TablesEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.GetItemDrop_TablesEventArgs.OriginalMethodDelegate self, int style, bool secondType);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate IAsyncResult hook_BeginInvoke(WorldGen.GetItemDrop_TablesEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.GetItemDrop_TablesEventArgs.OriginalMethodDelegate self, int style, bool secondType, AsyncCallback callback, object @object);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int hook_EndInvoke(WorldGen.GetItemDrop_TablesEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.GetItemDrop_TablesEventArgs.OriginalMethodDelegate self, IAsyncResult result);
 
         /// <summary>
         /// Without global:: the hooked type's name would bind to the enclosing On.HookEvents

@@ -7,7 +7,7 @@ namespace On.HookEvents.Terraria
 {
     public static partial class WorldGen
     {
-    public static class GetItemDrop_WorkbenchesEventArgs
+    public static partial class GetItemDrop_WorkbenchesEventArgs
     {
         /// <summary>
         /// orig_ctor invokes the workbench argument type's original parameterless constructor. A
@@ -35,7 +35,7 @@ namespace On.HookEvents.Terraria
             // code is a different instance and does not match.
             remove => HookEndpointManager.Remove<WorldGen.GetItemDrop_WorkbenchesEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_WorkbenchesEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
         }
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.GetItemDrop_WorkbenchesEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
@@ -46,17 +46,9 @@ namespace On.HookEvents.Terraria
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate int orig_Invoke(global::HookEvents.Terraria.WorldGen.GetItemDrop_WorkbenchesEventArgs.OriginalMethodDelegate self, int style);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.GetItemDrop_WorkbenchesEventArgs.OriginalMethodDelegate self, int style, AsyncCallback callback, object @object);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int orig_EndInvoke(global::HookEvents.Terraria.WorldGen.GetItemDrop_WorkbenchesEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-        [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_ctor(WorldGen.GetItemDrop_WorkbenchesEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.GetItemDrop_WorkbenchesEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate int hook_Invoke(WorldGen.GetItemDrop_WorkbenchesEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.GetItemDrop_WorkbenchesEventArgs.OriginalMethodDelegate self, int style);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate IAsyncResult hook_BeginInvoke(WorldGen.GetItemDrop_WorkbenchesEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.GetItemDrop_WorkbenchesEventArgs.OriginalMethodDelegate self, int style, AsyncCallback callback, object @object);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int hook_EndInvoke(WorldGen.GetItemDrop_WorkbenchesEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.GetItemDrop_WorkbenchesEventArgs.OriginalMethodDelegate self, IAsyncResult result);
 
         /// <summary>
         /// Delegate constructors always take (object, IntPtr), the target and the method pointer,

@@ -90,20 +90,6 @@ namespace On.HookEvents.Terraria
                         HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.GetItemSource_FromTileBreakEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
                     }
                 }
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.GetItemSource_FromTileBreakEventArgs.OriginalMethodDelegate self, int x, int y, AsyncCallback callback, Object @object);
-                /// <summary>
-                /// EndInvoke returns IEntitySource, the same type as Invoke.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IEntitySource hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.GetItemSource_FromTileBreakEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                /// <summary>
-                /// A hook can return a different IEntitySource for the tile at x, y instead of
-                /// calling orig.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]            
-                public delegate IEntitySource hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.GetItemSource_FromTileBreakEventArgs.OriginalMethodDelegate self, int x, int y);
                 [EditorBrowsable(EditorBrowsableState.Never)]            
                 public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.GetItemSource_FromTileBreakEventArgs.OriginalMethodDelegate self, Object @object, IntPtr method);
 

@@ -11,7 +11,7 @@ namespace On.HookEvents.Terraria
         /// <summary>
         ///     Hooks for the members of <c>HookEvents.Terraria.Projectile.GetProjectileSource_FromThisEventArgs</c>.
         /// </summary>
-        public static class GetProjectileSource_FromThisEventArgs
+        public static partial class GetProjectileSource_FromThisEventArgs
         {
             /// <summary>
             ///     Executes the original constructor.
@@ -40,7 +40,7 @@ namespace On.HookEvents.Terraria
             ///     Hooks for the members of the <c>OriginalMethodDelegate</c> delegate type.<br/>
             ///     Includes hook wrapper delegates and original method wrapper delegates.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 ///     Executes the original constructor.
@@ -48,40 +48,10 @@ namespace On.HookEvents.Terraria
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.GetProjectileSource_FromThisEventArgs.OriginalMethodDelegate self, object @object, nint method);
                 /// <summary>
-                ///     Executes the original <c>Invoke</c> method.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IEntitySource orig_Invoke(global::HookEvents.Terraria.Projectile.GetProjectileSource_FromThisEventArgs.OriginalMethodDelegate self);
-                /// <summary>
-                ///     Begins the asynchronous execution of the original <c>Invoke</c> method.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.GetProjectileSource_FromThisEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-                /// <summary>
-                ///     Finishes the asynchronous execution of the original <c>Invoke</c> method.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IEntitySource orig_EndInvoke(global::HookEvents.Terraria.Projectile.GetProjectileSource_FromThisEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                /// <summary>
                 ///     Executes the constructor hook.
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.GetProjectileSource_FromThisEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <summary>
-                ///     Executes the <c>Invoke</c> hook.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IEntitySource hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Projectile.GetProjectileSource_FromThisEventArgs.OriginalMethodDelegate self);
-                /// <summary>
-                ///     Executes the <c>BeginInvoke</c> hook.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.GetProjectileSource_FromThisEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-                /// <summary>
-                ///     Executes the <c>EndInvoke</c> hook.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IEntitySource hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.GetProjectileSource_FromThisEventArgs.OriginalMethodDelegate self, IAsyncResult result);
                 /// <summary>
                 ///     Raised before the constructor is executed.
                 /// </summary>

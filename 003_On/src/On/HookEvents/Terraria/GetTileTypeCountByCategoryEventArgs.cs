@@ -7,16 +7,14 @@ namespace On.HookEvents.Terraria {
         /// Hooks for GetTileTypeCountByCategoryEventArgs: its parameterless constructor and the
         /// members of its nested delegate type.
         /// </summary>
-        public static class GetTileTypeCountByCategoryEventArgs {
+        public static partial class GetTileTypeCountByCategoryEventArgs {
             /// <summary>
             /// These detours apply to the delegate type, so one handler covers every instance. self
             /// identifies the delegate being built or invoked.
             /// </summary>
-            public static class OriginalMethodDelegate {
+            public static partial class OriginalMethodDelegate {
                 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.GetTileTypeCountByCategoryEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.GetTileTypeCountByCategoryEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
                 /// <summary>
                 /// The object and IntPtr pair is the target and function pointer that every
                 /// delegate constructor receives. For a static method the target is null.
@@ -37,8 +35,6 @@ namespace On.HookEvents.Terraria {
                 /// </summary>
                 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate int orig_Invoke(global::HookEvents.Terraria.WorldGen.GetTileTypeCountByCategoryEventArgs.OriginalMethodDelegate self, int[] tileTypeCounts, global::Terraria.Enums.TileScanGroup group);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate int hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.GetTileTypeCountByCategoryEventArgs.OriginalMethodDelegate self, int[] tileTypeCounts, global::Terraria.Enums.TileScanGroup group);
                 /// <summary>
                 /// tileTypeCounts is passed as a reference. Changes a handler makes to it before
                 /// calling orig are visible to orig and to the caller.
@@ -55,10 +51,6 @@ namespace On.HookEvents.Terraria {
                         HookEndpointManager.Remove<hook_Invoke>(typeof(global::HookEvents.Terraria.WorldGen.GetTileTypeCountByCategoryEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[]{typeof(System.Int32[]), typeof(global::Terraria.Enums.TileScanGroup)}, null), value);
                     }
                 }
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.GetTileTypeCountByCategoryEventArgs.OriginalMethodDelegate self, int[] tileTypeCounts, global::Terraria.Enums.TileScanGroup group, System.AsyncCallback callback, System.Object @object);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.GetTileTypeCountByCategoryEventArgs.OriginalMethodDelegate self, int[] tileTypeCounts, global::Terraria.Enums.TileScanGroup group, System.AsyncCallback callback, System.Object @object);
                 /// <summary>
                 /// Takes the same two arguments as Invoke, followed by callback and state. On .NET
                 /// 9, calling BeginInvoke on a delegate throws PlatformNotSupportedException.
@@ -73,8 +65,6 @@ namespace On.HookEvents.Terraria {
                         HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.WorldGen.GetTileTypeCountByCategoryEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[]{typeof(System.Int32[]), typeof(global::Terraria.Enums.TileScanGroup), typeof(System.AsyncCallback), typeof(System.Object)}, null), value);
                     }
                 }
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate int orig_EndInvoke(global::HookEvents.Terraria.WorldGen.GetTileTypeCountByCategoryEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
                 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate int hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.GetTileTypeCountByCategoryEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
                 /// <summary>
@@ -113,12 +103,6 @@ namespace On.HookEvents.Terraria {
             /// </summary>
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.GetTileTypeCountByCategoryEventArgs self);
-            /// <summary>
-            /// hook_ctor returns void, so a handler cannot replace the object being built, only
-            /// change its state.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.GetTileTypeCountByCategoryEventArgs self);
         }
     }
 }

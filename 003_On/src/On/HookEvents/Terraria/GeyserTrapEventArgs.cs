@@ -11,7 +11,7 @@ public static partial class Wiring
     /// GeyserTrapEventArgs. Copying a block between these classes requires changing each typeof to
     /// match.
     /// </summary>
-    public static class GeyserTrapEventArgs
+    public static partial class GeyserTrapEventArgs
     {
         /// <summary>
         /// Handlers are chained per constructor. Each one receives orig, which calls the next
@@ -39,7 +39,7 @@ public static partial class Wiring
         /// Hooks on GeyserTrapEventArgs.OriginalMethodDelegate, the delegate type nested in the
         /// event args.
         /// </summary>
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             public static event hook_ctor ctor
             {
@@ -76,12 +76,6 @@ public static partial class Wiring
                 add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Wiring.GeyserTrapEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(int), typeof(global::System.AsyncCallback), typeof(object) }, null), value);
                 remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Wiring.GeyserTrapEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(int), typeof(global::System.AsyncCallback), typeof(object) }, null), value);
             }
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Wiring.GeyserTrapEventArgs.OriginalMethodDelegate self, int i, int j, System.AsyncCallback callback, object @object);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Wiring.GeyserTrapEventArgs.OriginalMethodDelegate self, int i, int j, System.AsyncCallback callback, object @object);
             public static event hook_EndInvoke EndInvoke
             {
                 // The EndInvoke lookup and delegates mirror the other callbacks. Only the
@@ -89,16 +83,6 @@ public static partial class Wiring
                 add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Wiring.GeyserTrapEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(System.IAsyncResult) }, null), value);
                 remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Wiring.GeyserTrapEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(System.IAsyncResult) }, null), value);
             }
-
-            /// <summary>
-            /// EditorBrowsable Never hides these delegate types from IntelliSense listings but
-            /// leaves them public and usable.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Wiring.GeyserTrapEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_EndInvoke(global::HookEvents.Terraria.Wiring.GeyserTrapEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
         }
     }
 }

@@ -9,7 +9,7 @@ public static partial class NPC
     /// These are hook points for the event-args type and its OriginalMethodDelegate. Every event
     /// resolves its target by reflection each time a handler is added or removed.
     /// </summary>
-    public static class GiveTownUniqueDataToNPCsThatNeedItEventArgs
+    public static partial class GiveTownUniqueDataToNPCsThatNeedItEventArgs
     {
         /// <summary>
         /// This detours the event-args constructor, so a handler runs for every instance created,
@@ -30,7 +30,7 @@ public static partial class NPC
             }
         }
 
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             /// <summary>
             /// This detours the delegate's own constructor. Every delegate type has one taking a
@@ -98,9 +98,6 @@ public static partial class NPC
             public delegate void orig_Invoke(global::HookEvents.Terraria.NPC.GiveTownUniqueDataToNPCsThatNeedItEventArgs.OriginalMethodDelegate self, int Type, int nextNPC);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.GiveTownUniqueDataToNPCsThatNeedItEventArgs.OriginalMethodDelegate self, int Type, int nextNPC, AsyncCallback callback, object @object);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_EndInvoke(global::HookEvents.Terraria.NPC.GiveTownUniqueDataToNPCsThatNeedItEventArgs.OriginalMethodDelegate self, IAsyncResult result);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
@@ -112,12 +109,6 @@ public static partial class NPC
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.NPC.GiveTownUniqueDataToNPCsThatNeedItEventArgs.OriginalMethodDelegate self, int Type, int nextNPC);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.GiveTownUniqueDataToNPCsThatNeedItEventArgs.OriginalMethodDelegate self, int Type, int nextNPC, AsyncCallback callback, object @object);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.NPC.GiveTownUniqueDataToNPCsThatNeedItEventArgs.OriginalMethodDelegate self, IAsyncResult result);
         }
         /// <summary>
         /// The outer pair covers the event-args constructor, which takes no arguments besides self.

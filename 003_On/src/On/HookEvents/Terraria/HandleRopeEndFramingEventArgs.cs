@@ -9,12 +9,12 @@ public static partial class WorldGen
 	/// Hook shapes for the outer rope-end framing event-args type. It has the same (i, j) void
 	/// signature as the inner variant.
 	/// </summary>
-	public static class HandleRopeEndFramingEventArgs
+	public static partial class HandleRopeEndFramingEventArgs
 	{
 		/// <summary>
 		/// These are the members of the nested delegate type that can be hooked.
 		/// </summary>
-		public static class OriginalMethodDelegate
+		public static partial class OriginalMethodDelegate
 		{
 			/// <summary>
 			/// Target object and native method pointer, as for every delegate constructor.

@@ -9,13 +9,13 @@ public static partial class WorldGen
 	/// Hook shapes for the event-args type of the inner rope-end framing step. Each orig_X is the
 	/// real member and each hook_X is its replacement with orig prepended.
 	/// </summary>
-	public static class HandleRopeEndFraming_InnerEventArgs
+	public static partial class HandleRopeEndFraming_InnerEventArgs
 	{
 		/// <summary>
 		/// These describe members of the nested delegate type itself: its constructor, Invoke and
 		/// the asynchronous pair.
 		/// </summary>
-		public static class OriginalMethodDelegate
+		public static partial class OriginalMethodDelegate
 		{
 			/// <summary>
 			/// The object argument is the delegate's target and method is a native function

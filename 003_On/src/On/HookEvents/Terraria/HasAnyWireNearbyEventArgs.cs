@@ -9,12 +9,12 @@ public static partial class WorldGen
 	/// Hook shapes for the nearby-wire check. Unlike the void routines, this one returns bool, so a
 	/// hook can override the answer.
 	/// </summary>
-	public static class HasAnyWireNearbyEventArgs
+	public static partial class HasAnyWireNearbyEventArgs
 	{
 		/// <summary>
 		/// These are the members of the nested delegate type.
 		/// </summary>
-		public static class OriginalMethodDelegate
+		public static partial class OriginalMethodDelegate
 		{
 			/// <summary>
 			/// Delegate constructor, taking a target object and a native method pointer.
@@ -30,18 +30,6 @@ public static partial class WorldGen
 			public delegate bool orig_Invoke(global::HookEvents.Terraria.WorldGen.HasAnyWireNearbyEventArgs.OriginalMethodDelegate self, System.Int32 sourceX, System.Int32 sourceY, System.Int32 boxSpread);
 			
 			/// <summary>
-			/// Carries all three inputs into the asynchronous call.
-			/// </summary>
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.HasAnyWireNearbyEventArgs.OriginalMethodDelegate self, System.Int32 sourceX, System.Int32 sourceY, System.Int32 boxSpread, AsyncCallback callback, object @object);
-			
-			/// <summary>
-			/// Returns the bool result of the asynchronous call.
-			/// </summary>
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate bool orig_EndInvoke(global::HookEvents.Terraria.WorldGen.HasAnyWireNearbyEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-			
-			/// <summary>
 			/// Intercepts delegate construction.
 			/// </summary>
 			[EditorBrowsable(EditorBrowsableState.Never)]
@@ -53,18 +41,6 @@ public static partial class WorldGen
 			/// </summary>
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate bool hook_Invoke(WorldGen.HasAnyWireNearbyEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.HasAnyWireNearbyEventArgs.OriginalMethodDelegate self, System.Int32 sourceX, System.Int32 sourceY, System.Int32 boxSpread);
-			
-			/// <summary>
-			/// Must return an IAsyncResult that EndInvoke accepts.
-			/// </summary>
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate IAsyncResult hook_BeginInvoke(WorldGen.HasAnyWireNearbyEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.HasAnyWireNearbyEventArgs.OriginalMethodDelegate self, System.Int32 sourceX, System.Int32 sourceY, System.Int32 boxSpread, AsyncCallback callback, object @object);
-			
-			/// <summary>
-			/// Can pass through orig's bool or substitute its own.
-			/// </summary>
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate bool hook_EndInvoke(WorldGen.HasAnyWireNearbyEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.HasAnyWireNearbyEventArgs.OriginalMethodDelegate self, IAsyncResult result);
 		}
 
 		/// <summary>

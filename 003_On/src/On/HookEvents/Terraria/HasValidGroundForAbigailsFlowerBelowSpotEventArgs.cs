@@ -9,12 +9,12 @@ public static partial class WorldGen
 	/// Hook shapes for the ground-below check used for the flower placement named in the type. It
 	/// returns bool, so hooks can allow or deny the spot.
 	/// </summary>
-	public static class HasValidGroundForAbigailsFlowerBelowSpotEventArgs
+	public static partial class HasValidGroundForAbigailsFlowerBelowSpotEventArgs
 	{
 		/// <summary>
 		/// These are the members of the nested delegate type.
 		/// </summary>
-		public static class OriginalMethodDelegate
+		public static partial class OriginalMethodDelegate
 		{
 			/// <summary>
 			/// Delegate constructor, taking a target and a method pointer.
@@ -29,18 +29,6 @@ public static partial class WorldGen
 			public delegate bool orig_Invoke(global::HookEvents.Terraria.WorldGen.HasValidGroundForAbigailsFlowerBelowSpotEventArgs.OriginalMethodDelegate self, System.Int32 x, System.Int32 y);
 			
 			/// <summary>
-			/// Starts the check asynchronously with the same x and y.
-			/// </summary>
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.HasValidGroundForAbigailsFlowerBelowSpotEventArgs.OriginalMethodDelegate self, System.Int32 x, System.Int32 y, AsyncCallback callback, object @object);
-			
-			/// <summary>
-			/// Yields the bool from the asynchronous check.
-			/// </summary>
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate bool orig_EndInvoke(global::HookEvents.Terraria.WorldGen.HasValidGroundForAbigailsFlowerBelowSpotEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-			
-			/// <summary>
 			/// Intercepts construction of the delegate.
 			/// </summary>
 			[EditorBrowsable(EditorBrowsableState.Never)]
@@ -52,18 +40,6 @@ public static partial class WorldGen
 			/// </summary>
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate bool hook_Invoke(WorldGen.HasValidGroundForAbigailsFlowerBelowSpotEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.HasValidGroundForAbigailsFlowerBelowSpotEventArgs.OriginalMethodDelegate self, System.Int32 x, System.Int32 y);
-			
-			/// <summary>
-			/// Must return a handle that EndInvoke will accept.
-			/// </summary>
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate IAsyncResult hook_BeginInvoke(WorldGen.HasValidGroundForAbigailsFlowerBelowSpotEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.HasValidGroundForAbigailsFlowerBelowSpotEventArgs.OriginalMethodDelegate self, System.Int32 x, System.Int32 y, AsyncCallback callback, object @object);
-			
-			/// <summary>
-			/// May override the bool produced by orig.
-			/// </summary>
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate bool hook_EndInvoke(WorldGen.HasValidGroundForAbigailsFlowerBelowSpotEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.HasValidGroundForAbigailsFlowerBelowSpotEventArgs.OriginalMethodDelegate self, IAsyncResult result);
 		}
 
 		/// <summary>

@@ -9,12 +9,12 @@ public static partial class WorldGen
 	/// Hook shapes for the underworld fortress builder. It takes a position plus tile and wall
 	/// types.
 	/// </summary>
-	public static class HellFortEventArgs
+	public static partial class HellFortEventArgs
 	{
 		/// <summary>
 		/// These are the members of the nested delegate type.
 		/// </summary>
-		public static class OriginalMethodDelegate
+		public static partial class OriginalMethodDelegate
 		{
 			/// <summary>
 			/// Delegate constructor, taking a target and a method pointer.
@@ -40,31 +40,6 @@ public static partial class WorldGen
 			/// </summary>
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.HellFortEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-			
-			/// <summary>
-			/// Intercepts delegate construction.
-			/// </summary>
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_ctor(WorldGen.HellFortEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.HellFortEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-			
-			/// <summary>
-			/// Can change the tile or wall type before calling orig. Not calling orig skips
-			/// building the fort.
-			/// </summary>
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_Invoke(WorldGen.HellFortEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.HellFortEventArgs.OriginalMethodDelegate self, System.Int32 i, System.Int32 j, System.UInt16 tileType, System.Byte wallType);
-			
-			/// <summary>
-			/// Must return an IAsyncResult that EndInvoke will accept.
-			/// </summary>
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate IAsyncResult hook_BeginInvoke(WorldGen.HellFortEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.HellFortEventArgs.OriginalMethodDelegate self, System.Int32 i, System.Int32 j, System.UInt16 tileType, System.Byte wallType, AsyncCallback callback, object @object);
-			
-			/// <summary>
-			/// Should forward the same result object.
-			/// </summary>
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_EndInvoke(WorldGen.HellFortEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.HellFortEventArgs.OriginalMethodDelegate self, IAsyncResult result);
 		}
 
 		/// <summary>
@@ -72,11 +47,5 @@ public static partial class WorldGen
 		/// </summary>
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.HellFortEventArgs self);
-
-		/// <summary>
-		/// Wraps it. Calling orig keeps normal initialisation.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_ctor(WorldGen.HellFortEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.HellFortEventArgs self);
 	}
 }

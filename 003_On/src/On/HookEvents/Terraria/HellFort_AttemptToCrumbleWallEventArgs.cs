@@ -9,12 +9,12 @@ public static partial class WorldGen
 	/// Hook shapes for the wall-crumbling attempt during fortress building. The wall arrays are
 	/// shared references.
 	/// </summary>
-	public static class HellFort_AttemptToCrumbleWallEventArgs
+	public static partial class HellFort_AttemptToCrumbleWallEventArgs
 	{
 		/// <summary>
 		/// These are the members of the nested delegate type.
 		/// </summary>
-		public static class OriginalMethodDelegate
+		public static partial class OriginalMethodDelegate
 		{
 			/// <summary>
 			/// Delegate constructor, taking a target and a method pointer.
@@ -41,31 +41,6 @@ public static partial class WorldGen
 			/// </summary>
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.HellFort_AttemptToCrumbleWallEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-			
-			/// <summary>
-			/// Intercepts delegate construction.
-			/// </summary>
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_ctor(WorldGen.HellFort_AttemptToCrumbleWallEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.HellFort_AttemptToCrumbleWallEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-			
-			/// <summary>
-			/// Skipping orig leaves the walls uncrumbled. The arrays can be edited before or after
-			/// orig runs.
-			/// </summary>
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_Invoke(WorldGen.HellFort_AttemptToCrumbleWallEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.HellFort_AttemptToCrumbleWallEventArgs.OriginalMethodDelegate self, System.Int32 x, System.Int32 y, System.Int32[] wallX, System.Int32[] wallTop, System.Int32[] wallBottom);
-			
-			/// <summary>
-			/// Must return an IAsyncResult that EndInvoke will accept.
-			/// </summary>
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate IAsyncResult hook_BeginInvoke(WorldGen.HellFort_AttemptToCrumbleWallEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.HellFort_AttemptToCrumbleWallEventArgs.OriginalMethodDelegate self, System.Int32 x, System.Int32 y, System.Int32[] wallX, System.Int32[] wallTop, System.Int32[] wallBottom, AsyncCallback callback, object @object);
-			
-			/// <summary>
-			/// Should forward the same result object.
-			/// </summary>
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_EndInvoke(WorldGen.HellFort_AttemptToCrumbleWallEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.HellFort_AttemptToCrumbleWallEventArgs.OriginalMethodDelegate self, IAsyncResult result);
 		}
 
 		/// <summary>
@@ -73,11 +48,5 @@ public static partial class WorldGen
 		/// </summary>
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.HellFort_AttemptToCrumbleWallEventArgs self);
-
-		/// <summary>
-		/// Wraps it. orig should run for normal initialisation.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_ctor(WorldGen.HellFort_AttemptToCrumbleWallEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.HellFort_AttemptToCrumbleWallEventArgs self);
 	}
 }

@@ -101,14 +101,6 @@ namespace On.HookEvents.Terraria
                 }
 
                 /// <summary>
-                /// A handler receives orig first, then self, then the original arguments in their
-                /// original order. Calling orig(self, includeGuide) runs the original and yields
-                /// its int. Returning without calling orig replaces the result entirely.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate int hook_Invoke(WorldGen.FindAnyHomelessTownNPCEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.FindAnyHomelessTownNPCEventArgs.OriginalMethodDelegate self, bool includeGuide);
-
-                /// <summary>
                 /// orig_Invoke is hook_Invoke without its first parameter. The two must keep the
                 /// same return type and argument order, because the manager hands one to the other.
                 /// EditorBrowsable Never only hides these delegates from completion lists; they
@@ -118,28 +110,7 @@ namespace On.HookEvents.Terraria
                 public delegate int orig_Invoke(global::HookEvents.Terraria.WorldGen.FindAnyHomelessTownNPCEventArgs.OriginalMethodDelegate self, bool includeGuide);
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(WorldGen.FindAnyHomelessTownNPCEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.FindAnyHomelessTownNPCEventArgs.OriginalMethodDelegate self, bool includeGuide, global::System.AsyncCallback callback, object @object);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.FindAnyHomelessTownNPCEventArgs.OriginalMethodDelegate self, bool includeGuide, global::System.AsyncCallback callback, object @object);
-
-                /// <summary>
-                /// A handler may call orig to collect the real result or return its own int
-                /// instead.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate int hook_EndInvoke(WorldGen.FindAnyHomelessTownNPCEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.FindAnyHomelessTownNPCEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate int orig_EndInvoke(global::HookEvents.Terraria.WorldGen.FindAnyHomelessTownNPCEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                /// <summary>
-                /// A delegate constructor takes the target object and a native method pointer. In
-                /// C#, nint and IntPtr are the same type, so this signature lines up with the
-                /// typeof(IntPtr) used when the constructor is looked up.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(WorldGen.FindAnyHomelessTownNPCEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.FindAnyHomelessTownNPCEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
                 /// <summary>
                 /// The same pair as hook_ctor minus orig. The constructor receives the delegate's
@@ -148,13 +119,6 @@ namespace On.HookEvents.Terraria
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.FindAnyHomelessTownNPCEventArgs.OriginalMethodDelegate self, object @object, nint method);
             }
-
-            /// <summary>
-            /// Hooks the parameterless constructor of the event-args type itself. This is separate
-            /// from the constructor of its nested delegate type.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(WorldGen.FindAnyHomelessTownNPCEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.FindAnyHomelessTownNPCEventArgs self);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.FindAnyHomelessTownNPCEventArgs self);
@@ -165,7 +129,7 @@ namespace On.HookEvents.Terraria
         /// unqualified WorldGen resolves to the enclosing hook class. That is why every reference
         /// to the hooked type is spelled out with global::HookEvents.Terraria.
         /// </summary>
-        public static class IsRoomConsideredAlreadyOccupiedEventArgs
+        public static partial class IsRoomConsideredAlreadyOccupiedEventArgs
         {
             /// <summary>
             /// A constructor hook lets a handler run code before or after the original constructor
@@ -187,7 +151,7 @@ namespace On.HookEvents.Terraria
             }
 
             /// <summary>The original method delegate.</summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// Arguments arrive as spawnTileX, spawnTileY, npcTypeToSpawn. A handler that skips
@@ -198,12 +162,6 @@ namespace On.HookEvents.Terraria
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate bool orig_Invoke(global::HookEvents.Terraria.WorldGen.IsRoomConsideredAlreadyOccupiedEventArgs.OriginalMethodDelegate self, int spawnTileX, int spawnTileY, int npcTypeToSpawn);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(WorldGen.IsRoomConsideredAlreadyOccupiedEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.IsRoomConsideredAlreadyOccupiedEventArgs.OriginalMethodDelegate self, int spawnTileX, int spawnTileY, int npcTypeToSpawn, global::System.AsyncCallback callback, object @object);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.IsRoomConsideredAlreadyOccupiedEventArgs.OriginalMethodDelegate self, int spawnTileX, int spawnTileY, int npcTypeToSpawn, global::System.AsyncCallback callback, object @object);
 
                 /// <summary>
                 /// Returns bool like Invoke, carrying the result of the asynchronous call.
@@ -328,7 +286,7 @@ namespace On.HookEvents.Terraria
         /// This target has no parameters and no result. Its Invoke lookup uses an empty type array,
         /// and its Invoke and EndInvoke hooks return void.
         /// </summary>
-        public static class CheckAchievement_RealEstateAndTownSlimesEventArgs
+        public static partial class CheckAchievement_RealEstateAndTownSlimesEventArgs
         {
             public static event WorldGen.CheckAchievement_RealEstateAndTownSlimesEventArgs.hook_ctor ctor
             {
@@ -344,7 +302,7 @@ namespace On.HookEvents.Terraria
             }
 
             /// <summary>The original method delegate.</summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 public static event WorldGen.CheckAchievement_RealEstateAndTownSlimesEventArgs.OriginalMethodDelegate.hook_ctor ctor
                 {
@@ -425,16 +383,6 @@ namespace On.HookEvents.Terraria
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.CheckAchievement_RealEstateAndTownSlimesEventArgs.OriginalMethodDelegate self);
-
-                /// <summary>
-                /// The handler may substitute its own IAsyncResult; EndInvoke then receives
-                /// whatever BeginInvoke returned.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(WorldGen.CheckAchievement_RealEstateAndTownSlimesEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.CheckAchievement_RealEstateAndTownSlimesEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.CheckAchievement_RealEstateAndTownSlimesEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
 
                 /// <summary>
                 /// Void, because the original produces no value.

@@ -103,7 +103,7 @@ namespace On.HookEvents.Terraria
         /// type, and ctor, Invoke, BeginInvoke and EndInvoke events on its nested
         /// OriginalMethodDelegate.
         /// </summary>
-        public static class GetItemDrop_DressersEventArgs { 
+        public static partial class GetItemDrop_DressersEventArgs { 
             public static event hook_ctor ctor {
                 add {
                     // Type.EmptyTypes selects the parameterless instance constructor. NonPublic is
@@ -114,13 +114,10 @@ namespace On.HookEvents.Terraria
                     HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_DressersEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
                 }
             }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.GetItemDrop_DressersEventArgs self);
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.GetItemDrop_DressersEventArgs self);
 
-            public static class OriginalMethodDelegate {
+            public static partial class OriginalMethodDelegate {
                 /// <summary>
                 /// Inside OriginalMethodDelegate, hook_ctor resolves to the nested delegate taking
                 /// (object, nint), not to the outer one that takes only self.
@@ -172,45 +169,18 @@ namespace On.HookEvents.Terraria
                     }
                 }
 
-                /// <summary>
-                /// A hook receives orig plus the original arguments. Calling orig runs the original
-                /// method, or the next hook in the chain. Not calling it means the hook's own
-                /// return value replaces the original result.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate int hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.GetItemDrop_DressersEventArgs.OriginalMethodDelegate self, int style);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.GetItemDrop_DressersEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.GetItemDrop_DressersEventArgs.OriginalMethodDelegate self, int style, AsyncCallback callback, object @object);
-
-                /// <summary>
-                /// This returns int because EndInvoke yields the same kind of result that Invoke
-                /// returns for a style.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate int hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.GetItemDrop_DressersEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate int orig_Invoke(global::HookEvents.Terraria.WorldGen.GetItemDrop_DressersEventArgs.OriginalMethodDelegate self, int style);
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.GetItemDrop_DressersEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.GetItemDrop_DressersEventArgs.OriginalMethodDelegate self, int style, AsyncCallback callback, object @object);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate int orig_EndInvoke(global::HookEvents.Terraria.WorldGen.GetItemDrop_DressersEventArgs.OriginalMethodDelegate self, IAsyncResult result);
             }
         }
         /// <summary>
         /// This class mirrors GetItemDrop_DressersEventArgs member for member. Only the target type
         /// in each lookup differs, so an edit to one usually needs the same edit here.
         /// </summary>
-        public static class GetCampfireItemDropEventArgs { 
+        public static partial class GetCampfireItemDropEventArgs { 
             public static event hook_ctor ctor {
                 add {
                     HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.GetCampfireItemDropEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
@@ -225,7 +195,7 @@ namespace On.HookEvents.Terraria
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.GetCampfireItemDropEventArgs self);
 
-            public static class OriginalMethodDelegate {
+            public static partial class OriginalMethodDelegate {
                 public static event hook_ctor ctor {
                     add {
                         HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.GetCampfireItemDropEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(object), typeof(nint) }, null), value);
@@ -269,22 +239,10 @@ namespace On.HookEvents.Terraria
                 public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.GetCampfireItemDropEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.GetCampfireItemDropEventArgs.OriginalMethodDelegate self, int style, AsyncCallback callback, object @object);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate int hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.GetCampfireItemDropEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate int orig_Invoke(global::HookEvents.Terraria.WorldGen.GetCampfireItemDropEventArgs.OriginalMethodDelegate self, int style);
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.GetCampfireItemDropEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.GetCampfireItemDropEventArgs.OriginalMethodDelegate self, int style, AsyncCallback callback, object @object);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate int orig_EndInvoke(global::HookEvents.Terraria.WorldGen.GetCampfireItemDropEventArgs.OriginalMethodDelegate self, IAsyncResult result);
             }
         }
         public static partial class Check3x4EventArgs { 

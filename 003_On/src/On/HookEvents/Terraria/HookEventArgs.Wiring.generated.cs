@@ -99,7 +99,7 @@ namespace On.HookEvents.Terraria
         /// Besides the delegate hooks, this class exposes a construction event for the trip-wire
         /// args type.
         /// </summary>
-        public static class TripWireEventArgs
+        public static partial class TripWireEventArgs
         {
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Wiring.TripWireEventArgs self);
@@ -124,14 +124,8 @@ namespace On.HookEvents.Terraria
             }
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.Wiring.TripWireEventArgs self);
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                /// <summary>
-                /// BeginInvoke here carries the four Int32 region values ahead of the callback and
-                /// state object, in the same order as Invoke's parameters.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Wiring.TripWireEventArgs.OriginalMethodDelegate self, System.Int32 left, System.Int32 top, System.Int32 width, System.Int32 height, System.AsyncCallback callback, System.Object @object);
                 public static event Wiring.TripWireEventArgs.OriginalMethodDelegate.hook_BeginInvoke BeginInvoke
                 {
                     add
@@ -147,10 +141,6 @@ namespace On.HookEvents.Terraria
                     }
 
                 }
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Wiring.TripWireEventArgs.OriginalMethodDelegate self, System.Int32 left, System.Int32 top, System.Int32 width, System.Int32 height, System.AsyncCallback callback, System.Object @object);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Wiring.TripWireEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
                 public static event Wiring.TripWireEventArgs.OriginalMethodDelegate.hook_EndInvoke EndInvoke
                 {
                     add
@@ -164,8 +154,6 @@ namespace On.HookEvents.Terraria
                     }
 
                 }
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Wiring.TripWireEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
                 /// <summary>
                 /// The handler receives left, top, width and height and may forward altered values.
                 /// orig sees only what the handler passes on.
@@ -338,8 +326,6 @@ namespace On.HookEvents.Terraria
             }
             public static partial class OriginalMethodDelegate
             {
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Wiring.LogicGatePassEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, System.Object @object);
                 /// <summary>
                 /// Same BeginInvoke shape as the other parameterless delegates: callback and state
                 /// object only.

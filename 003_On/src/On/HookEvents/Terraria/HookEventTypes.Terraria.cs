@@ -38,13 +38,13 @@ namespace On.HookEvents.Terraria
 		/// for the delegate's own Invoke, BeginInvoke, EndInvoke and constructor. hook_ctor and
 		/// orig_ctor at this level cover the event-args constructor.
 		/// </summary>
-		public static class SpreadGrassEventArgs
+		public static partial class SpreadGrassEventArgs
 		{
 			/// <summary>
 			/// Each hook_X here takes the matching orig_X first, followed by the same parameters as
 			/// orig_X. Keeping the two lists in step is what allows a detour to bind.
 			/// </summary>
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				/// <summary>
 				/// This hook sits on the asynchronous start of the delegate. It has to return the
@@ -112,9 +112,9 @@ namespace On.HookEvents.Terraria
 		/// <summary>
 		/// Same layout as SpreadGrassEventArgs, with wallDist placed ahead of i and j.
 		/// </summary>
-		public static class SpreadGrassWallsEventArgs
+		public static partial class SpreadGrassWallsEventArgs
 		{
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate global::System.IAsyncResult hook_BeginInvoke(WorldGen.SpreadGrassWallsEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.SpreadGrassWallsEventArgs.OriginalMethodDelegate self, int wallDist, int i, int j, global::System.AsyncCallback callback, object @object);
@@ -155,9 +155,9 @@ namespace On.HookEvents.Terraria
 		/// <summary>
 		/// Same layout again. The resetFrame flag comes after the coordinates.
 		/// </summary>
-		public static class SquareTileFrameEventArgs
+		public static partial class SquareTileFrameEventArgs
 		{
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate global::System.IAsyncResult hook_BeginInvoke(WorldGen.SquareTileFrameEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.SquareTileFrameEventArgs.OriginalMethodDelegate self, int i, int j, bool resetFrame, global::System.AsyncCallback callback, object @object);
@@ -172,9 +172,6 @@ namespace On.HookEvents.Terraria
 				public delegate void hook_Invoke(WorldGen.SquareTileFrameEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.SquareTileFrameEventArgs.OriginalMethodDelegate self, int i, int j, bool resetFrame);
 
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_ctor(WorldGen.SquareTileFrameEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.SquareTileFrameEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.SquareTileFrameEventArgs.OriginalMethodDelegate self, int i, int j, bool resetFrame, global::System.AsyncCallback callback, object @object);
 
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -182,9 +179,6 @@ namespace On.HookEvents.Terraria
 
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.SquareTileFrameEventArgs.OriginalMethodDelegate self, int i, int j, bool resetFrame);
-
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.SquareTileFrameEventArgs.OriginalMethodDelegate self, object @object, nint method);
 			}
 
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -198,9 +192,9 @@ namespace On.HookEvents.Terraria
 		/// Identical in shape to SquareTileFrameEventArgs. The two families are kept separate so
 		/// that a hook on one does not fire for the other.
 		/// </summary>
-		public static class SquareWallFrameEventArgs
+		public static partial class SquareWallFrameEventArgs
 		{
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate global::System.IAsyncResult hook_BeginInvoke(WorldGen.SquareWallFrameEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.SquareWallFrameEventArgs.OriginalMethodDelegate self, int i, int j, bool resetFrame, global::System.AsyncCallback callback, object @object);
@@ -212,9 +206,6 @@ namespace On.HookEvents.Terraria
 				public delegate void hook_Invoke(WorldGen.SquareWallFrameEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.SquareWallFrameEventArgs.OriginalMethodDelegate self, int i, int j, bool resetFrame);
 
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_ctor(WorldGen.SquareWallFrameEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.SquareWallFrameEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.SquareWallFrameEventArgs.OriginalMethodDelegate self, int i, int j, bool resetFrame, global::System.AsyncCallback callback, object @object);
 
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -222,9 +213,6 @@ namespace On.HookEvents.Terraria
 
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.SquareWallFrameEventArgs.OriginalMethodDelegate self, int i, int j, bool resetFrame);
-
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.SquareWallFrameEventArgs.OriginalMethodDelegate self, object @object, nint method);
 			}
 
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -237,9 +225,9 @@ namespace On.HookEvents.Terraria
 		/// <summary>
 		/// Invoke here has a single bool parameter, force.
 		/// </summary>
-		public static class StartHardmodeEventArgs
+		public static partial class StartHardmodeEventArgs
 		{
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				/// <summary>
 				/// force sits between self and callback, matching its position in Invoke.
@@ -285,9 +273,9 @@ namespace On.HookEvents.Terraria
 		/// within int range, because arithmetic that overflows in unchecked code wraps to a
 		/// negative value.
 		/// </summary>
-		public static class StartImpendingDoomEventArgs
+		public static partial class StartImpendingDoomEventArgs
 		{
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				/// <summary>
 				/// The async variant takes countdownTime first, followed by callback and state.
@@ -302,9 +290,6 @@ namespace On.HookEvents.Terraria
 				public delegate void hook_Invoke(WorldGen.StartImpendingDoomEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.StartImpendingDoomEventArgs.OriginalMethodDelegate self, int countdownTime);
 
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_ctor(WorldGen.StartImpendingDoomEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.StartImpendingDoomEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.StartImpendingDoomEventArgs.OriginalMethodDelegate self, int countdownTime, global::System.AsyncCallback callback, object @object);
 
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -312,9 +297,6 @@ namespace On.HookEvents.Terraria
 
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.StartImpendingDoomEventArgs.OriginalMethodDelegate self, int countdownTime);
-
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.StartImpendingDoomEventArgs.OriginalMethodDelegate self, object @object, nint method);
 			}
 
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -328,9 +310,9 @@ namespace On.HookEvents.Terraria
 		/// Invoke takes no arguments apart from self, so BeginInvoke carries only the callback and
 		/// the state.
 		/// </summary>
-		public static class StartMeteorShowerEventArgs
+		public static partial class StartMeteorShowerEventArgs
 		{
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				/// <summary>
 				/// Only callback and state follow self, because the wrapped Invoke has no
@@ -349,9 +331,6 @@ namespace On.HookEvents.Terraria
 				public delegate void hook_Invoke(WorldGen.StartMeteorShowerEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.StartMeteorShowerEventArgs.OriginalMethodDelegate self);
 
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_ctor(WorldGen.StartMeteorShowerEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.StartMeteorShowerEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.StartMeteorShowerEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
 
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -359,9 +338,6 @@ namespace On.HookEvents.Terraria
 
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.StartMeteorShowerEventArgs.OriginalMethodDelegate self);
-
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.StartMeteorShowerEventArgs.OriginalMethodDelegate self, object @object, nint method);
 			}
 
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -374,9 +350,9 @@ namespace On.HookEvents.Terraria
 		/// <summary>
 		/// Same layout. The difference is that Invoke and EndInvoke return bool.
 		/// </summary>
-		public static class StartRoomCheckEventArgs
+		public static partial class StartRoomCheckEventArgs
 		{
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				/// <summary>
 				/// The feedback argument is passed through BeginInvoke unchanged. A hook that
@@ -433,9 +409,9 @@ namespace On.HookEvents.Terraria
 		/// <summary>
 		/// Same layout as StartRoomCheckEventArgs, with x, y and a byte paint, and a bool result.
 		/// </summary>
-		public static class StatueEventArgs
+		public static partial class StatueEventArgs
 		{
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				/// <summary>
 				/// paint comes before callback and state, matching its position in Invoke.

@@ -41,14 +41,6 @@ namespace On.HookEvents.Terraria
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void hook_Invoke(WorldGen.Place3x1EventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.Place3x1EventArgs.OriginalMethodDelegate self, int x, int y, ushort type, int style);
 				/// <summary>
-				/// (object, nint) is the runtime shape of every delegate constructor: the target
-				/// instance, or null for a static method, then the native function pointer.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.Place3x1EventArgs.OriginalMethodDelegate self, object @object, nint method);
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_ctor(WorldGen.Place3x1EventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.Place3x1EventArgs.OriginalMethodDelegate self, object @object, nint method);
-				/// <summary>
 				/// BeginInvoke takes the four Invoke arguments plus an AsyncCallback and a state
 				/// object, six in all. It returns the IAsyncResult that EndInvoke later consumes.
 				/// </summary>
@@ -74,7 +66,7 @@ namespace On.HookEvents.Terraria
 		/// detour to the member of global::HookEvents.Terraria.WorldGen.Place3x2EventArgs that has
 		/// the same name.
 		/// </summary>
-		public static class Place3x2EventArgs
+		public static partial class Place3x2EventArgs
 		{
 			/// <summary>
 			/// This event hooks the parameterless constructor of the event-args type. A handler
@@ -95,7 +87,7 @@ namespace On.HookEvents.Terraria
 			/// This class mirrors the nested delegate type of the same name. Its events hook that
 			/// delegate's constructor, Invoke, BeginInvoke and EndInvoke, not a WorldGen method.
 			/// </summary>
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				public static event HookEvents.Terraria.WorldGen.Place3x2EventArgs.OriginalMethodDelegate.hook_ctor ctor
 				{
@@ -125,14 +117,6 @@ namespace On.HookEvents.Terraria
 					add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<HookEvents.Terraria.WorldGen.Place3x2EventArgs.OriginalMethodDelegate.hook_EndInvoke>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.Place3x2EventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::System.IAsyncResult) }, null), value);
 					remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<HookEvents.Terraria.WorldGen.Place3x2EventArgs.OriginalMethodDelegate.hook_EndInvoke>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.Place3x2EventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::System.IAsyncResult) }, null), value);
 				}
-				/// <summary>
-				/// The second and third parameters are the constructor's target and function
-				/// pointer. Passing different ones to orig rebinds the delegate.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.Place3x2EventArgs.OriginalMethodDelegate self, object @object, nint method);
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_ctor(WorldGen.Place3x2EventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.Place3x2EventArgs.OriginalMethodDelegate self, object @object, nint method);
 				/// <summary>
 				/// The orig_Invoke and hook_Invoke parameter lists must keep x, y, type, style in
 				/// the same order as the Type array in the Invoke event.
@@ -182,7 +166,7 @@ namespace On.HookEvents.Terraria
 		/// This class follows the same pattern as Place3x2EventArgs, here for
 		/// Place2x2StyleEventArgs.
 		/// </summary>
-		public static class Place2x2StyleEventArgs
+		public static partial class Place2x2StyleEventArgs
 		{
 			public static event HookEvents.Terraria.WorldGen.Place2x2StyleEventArgs.hook_ctor ctor
 			{
@@ -196,7 +180,7 @@ namespace On.HookEvents.Terraria
 			/// members have the same signatures: (object, nint) for the constructor and (int, int,
 			/// ushort, int) for Invoke.
 			/// </summary>
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				public static event HookEvents.Terraria.WorldGen.Place2x2StyleEventArgs.OriginalMethodDelegate.hook_ctor ctor
 				{
@@ -223,10 +207,6 @@ namespace On.HookEvents.Terraria
 					add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<HookEvents.Terraria.WorldGen.Place2x2StyleEventArgs.OriginalMethodDelegate.hook_EndInvoke>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.Place2x2StyleEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::System.IAsyncResult) }, null), value);
 					remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<HookEvents.Terraria.WorldGen.Place2x2StyleEventArgs.OriginalMethodDelegate.hook_EndInvoke>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.Place2x2StyleEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::System.IAsyncResult) }, null), value);
 				}
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.Place2x2StyleEventArgs.OriginalMethodDelegate self, object @object, nint method);
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_ctor(WorldGen.Place2x2StyleEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.Place2x2StyleEventArgs.OriginalMethodDelegate self, object @object, nint method);
 				/// <summary>
 				/// The self parameter uses the global:: type, so handlers receive the real delegate
 				/// instance and not the mirror class.

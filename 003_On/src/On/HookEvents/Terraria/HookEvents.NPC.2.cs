@@ -8,7 +8,7 @@ namespace On.HookEvents.Terraria
         /// <summary>
         /// Type defined by MonoMod.
         /// </summary>
-        public static class get_CountsAsACritterEventArgs
+        public static partial class get_CountsAsACritterEventArgs
         {
             /// <summary>
             /// A handler receives orig first and the allocated self second. The constructor body
@@ -44,7 +44,7 @@ namespace On.HookEvents.Terraria
             /// <summary>
             /// Type defined by MonoMod.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// The (object, nint) pair is the constructor shape every delegate type has: the
@@ -71,34 +71,6 @@ namespace On.HookEvents.Terraria
                 /// </summary>
                 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate bool hook_Invoke(On.HookEvents.Terraria.NPC.get_CountsAsACritterEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.NPC.get_CountsAsACritterEventArgs.OriginalMethodDelegate self);
-
-                /// <summary>
-                /// BeginInvoke takes Invoke's parameters followed by an AsyncCallback and a state
-                /// object. Invoke has none here, so only those two follow self.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.get_CountsAsACritterEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
-
-                /// <summary>
-                /// This wraps BeginInvoke. The IAsyncResult returned here is what callers later
-                /// hand to EndInvoke.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(On.HookEvents.Terraria.NPC.get_CountsAsACritterEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.get_CountsAsACritterEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
-
-                /// <summary>
-                /// EndInvoke returns Invoke's type, bool, and takes the IAsyncResult produced by
-                /// BeginInvoke.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool orig_EndInvoke(global::HookEvents.Terraria.NPC.get_CountsAsACritterEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-
-                /// <summary>
-                /// The handler's bool becomes EndInvoke's result, in the same way the bool from
-                /// hook_Invoke becomes Invoke's result.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool hook_EndInvoke(On.HookEvents.Terraria.NPC.get_CountsAsACritterEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.NPC.get_CountsAsACritterEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
 
                 /// <summary>
                 /// Type defined by MonoMod.
@@ -155,7 +127,7 @@ namespace On.HookEvents.Terraria
         /// <summary>
         /// Type defined by MonoMod.
         /// </summary>
-        public static class moneyPingEventArgs
+        public static partial class moneyPingEventArgs
         {
             /// <summary>
             /// This type follows the same orig-first handler rule as the ctor hook above. Only a
@@ -186,7 +158,7 @@ namespace On.HookEvents.Terraria
             /// <summary>
             /// Type defined by MonoMod.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// These are the target and function pointer every delegate constructor receives.
@@ -196,44 +168,6 @@ namespace On.HookEvents.Terraria
 
                 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_ctor(On.HookEvents.Terraria.NPC.moneyPingEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.NPC.moneyPingEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                /// <summary>
-                /// Invoke takes one Vector2 and returns nothing. Vector2 is a struct passed by
-                /// value, so a handler that alters pos before calling orig changes only the copy
-                /// orig sees, never the caller's variable.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.NPC.moneyPingEventArgs.OriginalMethodDelegate self, Microsoft.Xna.Framework.Vector2 pos);
-
-                /// <summary>
-                /// No value is returned, so skipping orig simply drops the call with nothing to
-                /// fake.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(On.HookEvents.Terraria.NPC.moneyPingEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.NPC.moneyPingEventArgs.OriginalMethodDelegate self, Microsoft.Xna.Framework.Vector2 pos);
-
-                /// <summary>
-                /// The Invoke parameter pos comes first, then the AsyncCallback and state object,
-                /// which is the fixed BeginInvoke order.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.moneyPingEventArgs.OriginalMethodDelegate self, Microsoft.Xna.Framework.Vector2 pos, System.AsyncCallback callback, object @object);
-
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(On.HookEvents.Terraria.NPC.moneyPingEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.moneyPingEventArgs.OriginalMethodDelegate self, Microsoft.Xna.Framework.Vector2 pos, System.AsyncCallback callback, object @object);
-
-                /// <summary>
-                /// This is void because Invoke is void; it exists only to complete the call started
-                /// by BeginInvoke.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.NPC.moneyPingEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-
-                /// <summary>
-                /// The handler receives the IAsyncResult that BeginInvoke returned.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(On.HookEvents.Terraria.NPC.moneyPingEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.NPC.moneyPingEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
 
                 /// <summary>
                 /// Type defined by MonoMod.

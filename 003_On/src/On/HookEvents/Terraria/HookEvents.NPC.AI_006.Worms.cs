@@ -20,24 +20,10 @@ public static partial class NPC {
 			/// </summary>
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void orig_Invoke(global::HookEvents.Terraria.NPC.AI_006_WormsEventArgs.OriginalMethodDelegate self);
-			#endregion
-
-			#region BeginInvoke
-			/// <summary>
-			/// Wraps the delegate's asynchronous start; callback and state may be null, as their
-			/// nullable types allow.
-			/// </summary>
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.AI_006_WormsEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback? callback, object? @object);
-			#endregion
-
-			#region EndInvoke
-			/// <summary>
-			/// Ends an asynchronous call started through BeginInvoke; the routine returns void, so
-			/// nothing comes back here.
-			/// </summary>
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_EndInvoke(global::HookEvents.Terraria.NPC.AI_006_WormsEventArgs.OriginalMethodDelegate self, IAsyncResult result);
+#endregion
+#region BeginInvoke
+#endregion
+#region EndInvoke
 			#endregion
 
 			#region .ctor

@@ -8,11 +8,11 @@ public static partial class NPC {
 	/// <summary>
 	/// Event for terraria.Npc.AI_007_AttemptToPlayIdleAnimationsForPets
 	/// </summary>
-	public static class AI_007_AttemptToPlayIdleAnimationsForPetsEventArgs {
+	public static partial class AI_007_AttemptToPlayIdleAnimationsForPetsEventArgs {
 		/// <summary>
 		/// Original method delegate specific to Terraria.NPC.AI_007_AttemptToPlayIdleAnimationsForPetsEventArgs; typically only used for <see cref="hook_Invoke"/>
 		/// </summary>
-		public static class OriginalMethodDelegate {
+		public static partial class OriginalMethodDelegate {
 			#region Invoke
 			/// <summary>
 			/// The routine being wrapped; petIdleChance is passed through unchanged unless a

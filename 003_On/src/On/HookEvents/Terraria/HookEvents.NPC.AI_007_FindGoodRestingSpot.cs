@@ -8,11 +8,11 @@ public static partial class NPC {
 	/// <summary>
 	/// Event for terraria.Npc.AI_007_FindGoodRestingSpot
 	/// </summary>
-	public static class AI_007_FindGoodRestingSpotEventArgs {
+	public static partial class AI_007_FindGoodRestingSpotEventArgs {
 		/// <summary>
 		/// Original method delegate specific to Terraria.NPC.AI_007_FindGoodRestingSpotEventArgs; typically only used for <see cref="hook_Invoke"/>
 		/// </summary>
-		public static class OriginalMethodDelegate {
+		public static partial class OriginalMethodDelegate {
 			#region Invoke
 			/// <summary>
 			/// floorX and floorY are by ref, so the routine reports the chosen spot through them
@@ -27,34 +27,10 @@ public static partial class NPC {
 			/// </summary>
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.NPC.AI_007_FindGoodRestingSpotEventArgs.OriginalMethodDelegate self, int myTileX, int myTileY, ref int floorX, ref int floorY);
-			#endregion
-
-			#region BeginInvoke
-			/// <summary>
-			/// The ref coordinates are only captured here; their final values are written back when
-			/// EndInvoke is called.
-			/// </summary>
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.AI_007_FindGoodRestingSpotEventArgs.OriginalMethodDelegate self, int myTileX, int myTileY, ref int floorX, ref int floorY, global::System.AsyncCallback? callback, object? @object);
-			/// <summary>
-			/// Changing the ref arguments before calling orig changes the starting values the
-			/// routine works from.
-			/// </summary>
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.AI_007_FindGoodRestingSpotEventArgs.OriginalMethodDelegate self, int myTileX, int myTileY, ref int floorX, ref int floorY, global::System.AsyncCallback? callback, object? @object);
-			#endregion
-
-			#region EndInvoke
-			/// <summary>
-			/// Completes a call begun with BeginInvoke.
-			/// </summary>
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_EndInvoke(global::HookEvents.Terraria.NPC.AI_007_FindGoodRestingSpotEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-			/// <summary>
-			/// Wrapping EndInvoke lets a handler act once the asynchronous search ends.
-			/// </summary>
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.NPC.AI_007_FindGoodRestingSpotEventArgs.OriginalMethodDelegate self, IAsyncResult result);
+#endregion
+#region BeginInvoke
+#endregion
+#region EndInvoke
 			#endregion
 
 			#region .ctor

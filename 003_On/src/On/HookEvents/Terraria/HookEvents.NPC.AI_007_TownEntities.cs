@@ -8,11 +8,11 @@ public static partial class NPC {
 	/// <summary>
 	/// Event for terraria.Npc.AI_007_TownEntities
 	/// </summary>
-	public static class AI_007_TownEntitiesEventArgs {
+	public static partial class AI_007_TownEntitiesEventArgs {
 		/// <summary>
 		/// Original method delegate specific to Terraria.NPC.AI_007_TownEntitiesEventArgs; typically only used for <see cref="hook_Invoke"/>
 		/// </summary>
-		public static class OriginalMethodDelegate {
+		public static partial class OriginalMethodDelegate {
 			#region Invoke
 			/// <summary>
 			/// The routine takes no arguments beyond the instance, so handlers can only observe or
@@ -26,33 +26,10 @@ public static partial class NPC {
 			/// </summary>
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.NPC.AI_007_TownEntitiesEventArgs.OriginalMethodDelegate self);
-			#endregion
-
-			#region BeginInvoke
-			/// <summary>
-			/// Asynchronous start; callback and state may be null.
-			/// </summary>
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.AI_007_TownEntitiesEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback? callback, object? @object);
-			/// <summary>
-			/// Handlers see only the start of the call here.
-			/// </summary>
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.AI_007_TownEntitiesEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback? callback, object? @object);
-			#endregion
-
-			#region EndInvoke
-			/// <summary>
-			/// Completes a call begun with BeginInvoke; returns nothing because the routine is
-			/// void.
-			/// </summary>
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_EndInvoke(global::HookEvents.Terraria.NPC.AI_007_TownEntitiesEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-			/// <summary>
-			/// Lets a handler act when the asynchronous call finishes.
-			/// </summary>
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.NPC.AI_007_TownEntitiesEventArgs.OriginalMethodDelegate self, IAsyncResult result);
+#endregion
+#region BeginInvoke
+#endregion
+#region EndInvoke
 			#endregion
 
 			#region .ctor

@@ -8,11 +8,11 @@ public static partial class NPC {
 	/// <summary>
 	/// Event for terraria.Npc.AI_007_TownEntities_CheckIfWillDrown
 	/// </summary>
-	public static class AI_007_TownEntities_CheckIfWillDrownEventArgs {
+	public static partial class AI_007_TownEntities_CheckIfWillDrownEventArgs {
 		/// <summary>
 		/// Original method delegate specific to Terraria.NPC.AI_007_TownEntities_CheckIfWillDrownEventArgs; typically only used for <see cref="hook_Invoke"/>
 		/// </summary>
-		public static class OriginalMethodDelegate {
+		public static partial class OriginalMethodDelegate {
 			#region Invoke
 			/// <summary>
 			/// Returns a bool that the caller takes as the result; currentlyDrowning is the state

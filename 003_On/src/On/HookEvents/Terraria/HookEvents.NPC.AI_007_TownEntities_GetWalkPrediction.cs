@@ -8,11 +8,11 @@ public static partial class NPC {
 	/// <summary>
 	/// Event for terraria.Npc.AI_007_TownEntities_GetWalkPrediction
 	/// </summary>
-	public static class AI_007_TownEntities_GetWalkPredictionEventArgs {
+	public static partial class AI_007_TownEntities_GetWalkPredictionEventArgs {
 		/// <summary>
 		/// Original method delegate specific to Terraria.NPC.AI_007_TownEntities_GetWalkPredictionEventArgs; typically only used for <see cref="hook_Invoke"/>
 		/// </summary>
-		public static class OriginalMethodDelegate {
+		public static partial class OriginalMethodDelegate {
 			#region Invoke
 			/// <summary>
 			/// keepwalking and avoidFalling are by ref and carry the routine's decision out; the

@@ -8,11 +8,11 @@ public static partial class NPC {
 	/// <summary>
 	/// Event for terraria.Npc.AI_007_TownEntities_IsInAGoodRestingSpot
 	/// </summary>
-	public static class AI_007_TownEntities_IsInAGoodRestingSpotEventArgs {
+	public static partial class AI_007_TownEntities_IsInAGoodRestingSpotEventArgs {
 		/// <summary>
 		/// Original method delegate specific to Terraria.NPC.AI_007_TownEntities_IsInAGoodRestingSpotEventArgs; typically only used for <see cref="hook_Invoke"/>
 		/// </summary>
-		public static class OriginalMethodDelegate {
+		public static partial class OriginalMethodDelegate {
 			#region Invoke
 			/// <summary>
 			/// Returns whether the tile at tileX, tileY counts as a good resting spot relative to
@@ -26,32 +26,10 @@ public static partial class NPC {
 			/// </summary>
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.NPC.AI_007_TownEntities_IsInAGoodRestingSpotEventArgs.OriginalMethodDelegate self, int tileX, int tileY, int idealRestX, int idealRestY);
-			#endregion
-
-			#region BeginInvoke
-			/// <summary>
-			/// The bool result is delivered through EndInvoke, not here.
-			/// </summary>
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.AI_007_TownEntities_IsInAGoodRestingSpotEventArgs.OriginalMethodDelegate self, int tileX, int tileY, int idealRestX, int idealRestY, global::System.AsyncCallback? callback, object? @object);
-			/// <summary>
-			/// Inputs can be altered before they reach orig, for example to move the ideal spot.
-			/// </summary>
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.AI_007_TownEntities_IsInAGoodRestingSpotEventArgs.OriginalMethodDelegate self, int tileX, int tileY, int idealRestX, int idealRestY, global::System.AsyncCallback? callback, object? @object);
-			#endregion
-
-			#region EndInvoke
-			/// <summary>
-			/// Yields the bool result of a call started with BeginInvoke.
-			/// </summary>
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate bool orig_EndInvoke(global::HookEvents.Terraria.NPC.AI_007_TownEntities_IsInAGoodRestingSpotEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-			/// <summary>
-			/// A handler can replace the asynchronous result.
-			/// </summary>
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.NPC.AI_007_TownEntities_IsInAGoodRestingSpotEventArgs.OriginalMethodDelegate self, IAsyncResult result);
+#endregion
+#region BeginInvoke
+#endregion
+#region EndInvoke
 			#endregion
 
 			#region .ctor

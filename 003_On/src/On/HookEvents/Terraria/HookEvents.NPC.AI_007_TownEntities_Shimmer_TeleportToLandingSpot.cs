@@ -20,32 +20,10 @@ public static partial class NPC {
 			/// </summary>
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.NPC.AI_007_TownEntities_Shimmer_TeleportToLandingSpotEventArgs.OriginalMethodDelegate self);
-			#endregion
-
-			#region BeginInvoke
-			/// <summary>
-			/// Asynchronous start; callback and state may be null.
-			/// </summary>
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.AI_007_TownEntities_Shimmer_TeleportToLandingSpotEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback? callback, object? @object);
-			/// <summary>
-			/// Handlers see only the start of the call.
-			/// </summary>
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.AI_007_TownEntities_Shimmer_TeleportToLandingSpotEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback? callback, object? @object);
-			#endregion
-
-			#region EndInvoke
-			/// <summary>
-			/// Completes a call begun with BeginInvoke; the routine is void.
-			/// </summary>
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_EndInvoke(global::HookEvents.Terraria.NPC.AI_007_TownEntities_Shimmer_TeleportToLandingSpotEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-			/// <summary>
-			/// Lets a handler act once the asynchronous teleport call finishes.
-			/// </summary>
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.NPC.AI_007_TownEntities_Shimmer_TeleportToLandingSpotEventArgs.OriginalMethodDelegate self, IAsyncResult result);
+#endregion
+#region BeginInvoke
+#endregion
+#region EndInvoke
 			#endregion
 
 			#region .ctor

@@ -116,78 +116,12 @@ namespace On.HookEvents.Terraria
                                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                                     null, new Type[] { typeof(IAsyncResult) }, null), value);
                 }
-                /// <summary>
-                /// Add a post-hook or a replacement of the original invocation. Remember to call the original method. <seealso cref="global::HookEvents.Terraria.NPC.TeleportEventArgs.OriginalMethodDelegate"/>
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(
-                        global::HookEvents.Terraria.NPC.TeleportEventArgs.OriginalMethodDelegate self,
-                                     Microsoft.Xna.Framework.Vector2 newPos, int Style, int extraInfo);
-                /// <summary>
-                /// Add a post-hook or a replacement of the original invocation. Remember to call the original method. <seealso cref="global::HookEvents.Terraria.NPC.TeleportEventArgs.OriginalMethodDelegate"/>
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig,
-                        global::HookEvents.Terraria.NPC.TeleportEventArgs.OriginalMethodDelegate self,
-                                     Microsoft.Xna.Framework.Vector2 newPos, int Style, int extraInfo);
-                /// <summary>
-                /// Add a post-hook or a replacement of the original invocation. Remember to call the original method. <seealso cref="global::HookEvents.Terraria.NPC.TeleportEventArgs.OriginalMethodDelegate"/>
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(
-                        global::HookEvents.Terraria.NPC.TeleportEventArgs.OriginalMethodDelegate self,
-                                                         Microsoft.Xna.Framework.Vector2 newPos, int Style,
-                                                         int extraInfo, System.AsyncCallback callback,
-                        object @object);
-                /// <summary>
-                /// Add a post-hook or a replacement of the original invocation. Remember to call the original method. <seealso cref="global::HookEvents.Terraria.NPC.TeleportEventArgs.OriginalMethodDelegate"/>
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig,
-                        global::HookEvents.Terraria.NPC.TeleportEventArgs.OriginalMethodDelegate self,
-                                                         Microsoft.Xna.Framework.Vector2 newPos, int Style,
-                                                         int extraInfo, System.AsyncCallback callback,
-                        object @object);
-                /// <summary>
-                /// Add a post-hook or a replacement of the original invocation. Remember to call the original method. <seealso cref="global::HookEvents.Terraria.NPC.TeleportEventArgs.OriginalMethodDelegate"/>
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(
-                        global::HookEvents.Terraria.NPC.TeleportEventArgs.OriginalMethodDelegate self,
-                                                    System.IAsyncResult result);
-                /// <summary>
-                /// Add a post-hook or a replacement of the original invocation. Remember to call the original method. <seealso cref="global::HookEvents.Terraria.NPC.TeleportEventArgs.OriginalMethodDelegate"/>
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig,
-                        global::HookEvents.Terraria.NPC.TeleportEventArgs.OriginalMethodDelegate self,
-                                                    System.IAsyncResult result);
-                /// <summary>
-                /// <see langword="new"/> Add a pre-hook/replacement hook
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(
-                        global::HookEvents.Terraria.NPC.TeleportEventArgs.OriginalMethodDelegate self,
-                                    object @object, nint method);
-                /// <summary>
-                /// <see langword="new"/> Add a pre-hook/replacement hook
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig,
-                        global::HookEvents.Terraria.NPC.TeleportEventArgs.OriginalMethodDelegate self,
-                                    object @object, nint method);
             }
             /// <summary>
             /// <see langword="new"/> Add a pre-hook/replacement hook
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.NPC.TeleportEventArgs self);
-            /// <summary>
-            /// <see langword="new"/> Add a pre-hook/replacement hook
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig,
-                        global::HookEvents.Terraria.NPC.TeleportEventArgs self);
         }
     }
 }

@@ -123,77 +123,18 @@ namespace On.HookEvents.Terraria
                                     null, new Type[] { typeof(IAsyncResult) }, null), value);
                 }
                 /// <summary>
-                /// Add a post-hook or a replacement of the original invocation. Remember to call the original method. <seealso cref="global::HookEvents.Terraria.NPC.TryGetAdjustedHitboxFromTransformationEventArgs.OriginalMethodDelegate"/>
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.Nullable<Microsoft.Xna.Framework.Rectangle>
-                        orig_Invoke(
-                        global::HookEvents.Terraria.NPC.TryGetAdjustedHitboxFromTransformationEventArgs.OriginalMethodDelegate self,
-                                     int targetType);
-                /// <summary>
                 /// <see langword="new"/> Add a pre-hook/replacement hook
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_ctor(
                         global::HookEvents.Terraria.NPC.TryGetAdjustedHitboxFromTransformationEventArgs.OriginalMethodDelegate self,
                                     object @object, nint method);
-                /// <summary>
-                /// Add a post-hook or a replacement of the original invocation. Remember to call the original method. <seealso cref="global::HookEvents.Terraria.NPC.TryGetAdjustedHitboxFromTransformationEventArgs.OriginalMethodDelegate"/>
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.Nullable<Microsoft.Xna.Framework.Rectangle>
-                        hook_Invoke(orig_Invoke orig,
-                        global::HookEvents.Terraria.NPC.TryGetAdjustedHitboxFromTransformationEventArgs.OriginalMethodDelegate self,
-                                     int targetType);
-                /// <summary>
-                /// Add a post-hook or a replacement of the original invocation. Remember to call the original method. <seealso cref="global::HookEvents.Terraria.NPC.TryGetAdjustedHitboxFromTransformationEventArgs.OriginalMethodDelegate"/>
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(
-                        global::HookEvents.Terraria.NPC.TryGetAdjustedHitboxFromTransformationEventArgs.OriginalMethodDelegate self,
-                                                         int targetType, System.AsyncCallback callback, object @object);
-                /// <summary>
-                /// Add a post-hook or a replacement of the original invocation. Remember to call the original method. <seealso cref="global::HookEvents.Terraria.NPC.TryGetAdjustedHitboxFromTransformationEventArgs.OriginalMethodDelegate"/>
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig,
-                        global::HookEvents.Terraria.NPC.TryGetAdjustedHitboxFromTransformationEventArgs.OriginalMethodDelegate self,
-                                                         int targetType, System.AsyncCallback callback, object @object);
-                /// <summary>
-                /// Add a post-hook or a replacement of the original invocation. Remember to call the original method. <seealso cref="global::HookEvents.Terraria.NPC.TryGetAdjustedHitboxFromTransformationEventArgs.OriginalMethodDelegate"/>
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.Nullable<Microsoft.Xna.Framework.Rectangle>
-                        orig_EndInvoke(
-                        global::HookEvents.Terraria.NPC.TryGetAdjustedHitboxFromTransformationEventArgs.OriginalMethodDelegate self,
-                                                    System.IAsyncResult result);
-                /// <summary>
-                /// <see langword="new"/> Add a pre-hook/replacement hook
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig,
-                        global::HookEvents.Terraria.NPC.TryGetAdjustedHitboxFromTransformationEventArgs.OriginalMethodDelegate self,
-                                    object @object, nint method);
-                /// <summary>
-                /// Add a post-hook or a replacement of the original invocation. Remember to call the original method. <seealso cref="global::HookEvents.Terraria.NPC.TryGetAdjustedHitboxFromTransformationEventArgs.OriginalMethodDelegate"/>
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.Nullable<Microsoft.Xna.Framework.Rectangle>
-                        hook_EndInvoke(orig_EndInvoke orig,
-                        global::HookEvents.Terraria.NPC.TryGetAdjustedHitboxFromTransformationEventArgs.OriginalMethodDelegate self,
-                                                    System.IAsyncResult result);
             }
             /// <summary>
             /// <see langword="new"/> Add a pre-hook/replacement hook
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_ctor(
-                        global::HookEvents.Terraria.NPC.TryGetAdjustedHitboxFromTransformationEventArgs self);
-            /// <summary>
-            /// <see langword="new"/> Add a pre-hook/replacement hook
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig,
                         global::HookEvents.Terraria.NPC.TryGetAdjustedHitboxFromTransformationEventArgs self);
         }
     }

@@ -116,34 +116,6 @@ namespace On.HookEvents.Terraria
                                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                                     null, new Type[] { typeof(IAsyncResult) }, null), value);
                 }
-                /// <summary>
-                /// Add a post-hook or a replacement of the original invocation. Remember to call the original method. <seealso cref="global::HookEvents.Terraria.NPC.TryMoveToTransformableSpaceIntoEventArgs.OriginalMethodDelegate"/>
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool hook_Invoke(orig_Invoke orig,
-                        global::HookEvents.Terraria.NPC.TryMoveToTransformableSpaceIntoEventArgs.OriginalMethodDelegate self,
-                                     int targetType);
-                /// <summary>
-                /// Add a post-hook or a replacement of the original invocation. Remember to call the original method. <seealso cref="global::HookEvents.Terraria.NPC.TryMoveToTransformableSpaceIntoEventArgs.OriginalMethodDelegate"/>
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig,
-                        global::HookEvents.Terraria.NPC.TryMoveToTransformableSpaceIntoEventArgs.OriginalMethodDelegate self,
-                                                         int targetType, System.AsyncCallback callback, object @object);
-                /// <summary>
-                /// Add a post-hook or a replacement of the original invocation. Remember to call the original method. <seealso cref="global::HookEvents.Terraria.NPC.TryMoveToTransformableSpaceIntoEventArgs.OriginalMethodDelegate"/>
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool hook_EndInvoke(orig_EndInvoke orig,
-                        global::HookEvents.Terraria.NPC.TryMoveToTransformableSpaceIntoEventArgs.OriginalMethodDelegate self,
-                                                    System.IAsyncResult result);
-                /// <summary>
-                /// <see langword="new"/> Add a pre-hook/replacement hook
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig,
-                        global::HookEvents.Terraria.NPC.TryMoveToTransformableSpaceIntoEventArgs.OriginalMethodDelegate self,
-                                    object @object, nint method);
             }
         }
     }

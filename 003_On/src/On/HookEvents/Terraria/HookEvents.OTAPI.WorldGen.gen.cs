@@ -308,14 +308,6 @@ namespace On.HookEvents.Terraria
         public delegate global::HookEvents.Terraria.WorldGen.OreHelperEventArgs orig_InvokeOreHelper(object instanceAsSender, global::HookEvents.Terraria.WorldGen.OreHelperEventArgs.OriginalMethodDelegate originalMethod, int X, int Y);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::HookEvents.Terraria.WorldGen.OrePatchEventArgs orig_InvokeOrePatch(object instanceAsSender, global::HookEvents.Terraria.WorldGen.OrePatchEventArgs.OriginalMethodDelegate originalMethod, int X, int Y);
-        /// <summary>
-        /// stayInArea is a nullable Rectangle, so a wrapper must forward null unchanged rather than
-        /// replace it with an empty rectangle, because the two are distinct values.
-        /// onlyReplaceTileType and onlyReplaceWallType come last, after the area, and a wrapper has
-        /// to keep that order when it calls originalMethod.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.WorldGen.OreRunnerEventArgs orig_InvokeOreRunner(object instanceAsSender, global::HookEvents.Terraria.WorldGen.OreRunnerEventArgs.OriginalMethodDelegate originalMethod, int i, int j, double strength, int steps, int tileType, int wallType, global::Microsoft.Xna.Framework.Rectangle? stayInArea, int onlyReplaceTileType, int onlyReplaceWallType);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::HookEvents.Terraria.WorldGen.OverGrownDungeonEventArgs orig_InvokeOverGrownDungeon(object instanceAsSender, global::HookEvents.Terraria.WorldGen.OverGrownDungeonEventArgs.OriginalMethodDelegate originalMethod);
     }

@@ -38,7 +38,7 @@ namespace On.HookEvents.Terraria
         /// the original, so a change to one shape must be made to the other as well. This class is
         /// not partial, so its delegates cannot be extended from another file.
         /// </summary>
-        public static class AI_149_GolfBallEventArgs
+        public static partial class AI_149_GolfBallEventArgs
         {
             /// <summary>
             /// Inside this class the bare names orig_ctor, orig_Invoke, orig_BeginInvoke and
@@ -48,31 +48,8 @@ namespace On.HookEvents.Terraria
             /// silently changes which constructor shape it wraps, and the compiler reports nothing
             /// because the name still resolves.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                /// <summary>
-                /// Delegate used for hooking the BeginInvoke method
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.AI_149_GolfBallEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-
-                /// <summary>
-                /// Delegate used for hooking the EndInvoke method
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.AI_149_GolfBallEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                /// <summary>
-                /// Delegate used for hooking the Invoke method
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Projectile.AI_149_GolfBallEventArgs.OriginalMethodDelegate self);
-
-                /// <summary>
-                /// Delegate used for hooking the constructor
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.AI_149_GolfBallEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
                 /// <summary>
                 /// Delegate used for calling the original BeginInvoke method
@@ -100,12 +77,6 @@ namespace On.HookEvents.Terraria
             }
 
             /// <summary>
-            /// Delegate used for hooking the constructor
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.AI_149_GolfBallEventArgs self);
-
-            /// <summary>
             /// Delegate used for calling the original constructor
             /// </summary>
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -113,196 +84,18 @@ namespace On.HookEvents.Terraria
         }
 
         /// <summary>
-        /// Until a hook_ctor calls orig, the instance it receives has not run its own constructor,
-        /// so any field it reads still holds its default value. Values the hook assigns before
-        /// calling orig can be overwritten by the constructor. Skipping orig leaves the instance
-        /// with defaults only.
-        /// </summary>
-        public static class AI_150_GolfClubHelperEventArgs
-        {
-            /// <summary>
-            /// The ctor pair here takes (object, nint), the standard shape of a delegate
-            /// constructor: the target instance, null for a static method, and a pointer to the
-            /// method. Hooking it intercepts creation of the OriginalMethodDelegate itself, not of
-            /// the event-args object that owns it.
-            /// </summary>
-            public static class OriginalMethodDelegate
-            {
-                /// <summary>
-                /// Delegate used for hooking the BeginInvoke method
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.AI_150_GolfClubHelperEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-
-                /// <summary>
-                /// Delegate used for hooking the EndInvoke method
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.AI_150_GolfClubHelperEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                /// <summary>
-                /// Delegate used for hooking the Invoke method
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Projectile.AI_150_GolfClubHelperEventArgs.OriginalMethodDelegate self);
-
-                /// <summary>
-                /// Delegate used for hooking the constructor
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.AI_150_GolfClubHelperEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                /// <summary>
-                /// Delegate used for calling the original BeginInvoke method
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.AI_150_GolfClubHelperEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-
-                /// <summary>
-                /// Delegate used for calling the original EndInvoke method
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Projectile.AI_150_GolfClubHelperEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                /// <summary>
-                /// Delegate used for calling the original Invoke method
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Projectile.AI_150_GolfClubHelperEventArgs.OriginalMethodDelegate self);
-
-                /// <summary>
-                /// Delegate used for calling the original constructor
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.AI_150_GolfClubHelperEventArgs.OriginalMethodDelegate self, object @object, nint method);
-            }
-
-            /// <summary>
-            /// Delegate used for hooking the constructor
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.AI_150_GolfClubHelperEventArgs self);
-
-            /// <summary>
-            /// Delegate used for calling the original constructor
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.AI_150_GolfClubHelperEventArgs self);
-        }
-
-        /// <summary>
-        /// Every delegate here carries EditorBrowsable(Never), which only hides it from IDE
-        /// completion. The types stay public and usable, so renaming or removing one still breaks
-        /// any code that names it.
-        /// </summary>
-        public static class AI_151_SuperStarEventArgs
-        {
-            /// <summary>
-            /// On .NET 9, calling BeginInvoke on a delegate throws PlatformNotSupportedException,
-            /// so a hook that calls orig_BeginInvoke will see that exception. A hook_BeginInvoke
-            /// must still return an IAsyncResult or throw, and hook_EndInvoke receives whatever
-            /// object that call produced.
-            /// </summary>
-            public static class OriginalMethodDelegate
-            {
-                /// <summary>
-                /// Delegate used for hooking the BeginInvoke method
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.AI_151_SuperStarEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-
-                /// <summary>
-                /// Delegate used for hooking the EndInvoke method
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.AI_151_SuperStarEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                /// <summary>
-                /// Delegate used for hooking the Invoke method
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Projectile.AI_151_SuperStarEventArgs.OriginalMethodDelegate self);
-
-                /// <summary>
-                /// Delegate used for hooking the constructor
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.AI_151_SuperStarEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                /// <summary>
-                /// Delegate used for calling the original BeginInvoke method
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.AI_151_SuperStarEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-
-                /// <summary>
-                /// Delegate used for calling the original EndInvoke method
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Projectile.AI_151_SuperStarEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                /// <summary>
-                /// Delegate used for calling the original Invoke method
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Projectile.AI_151_SuperStarEventArgs.OriginalMethodDelegate self);
-
-                /// <summary>
-                /// Delegate used for calling the original constructor
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.AI_151_SuperStarEventArgs.OriginalMethodDelegate self, object @object, nint method);
-            }
-
-            /// <summary>
-            /// Delegate used for hooking the constructor
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.AI_151_SuperStarEventArgs self);
-
-            /// <summary>
-            /// Delegate used for calling the original constructor
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.AI_151_SuperStarEventArgs self);
-        }
-
-        /// <summary>
         /// A hook_X and its orig_X differ only by the leading orig parameter. The hook decides
         /// whether, when and with which arguments the original runs, and if it never calls orig,
         /// the original body is skipped entirely.
         /// </summary>
-        public static class AI_152_SuperStarSlashEventArgs
+        public static partial class AI_152_SuperStarSlashEventArgs
         {
             /// <summary>
             /// Invoke takes nothing beyond the delegate itself, so hook_Invoke has no arguments to
             /// rewrite. It can only wrap, delay or skip the call to orig.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                /// <summary>
-                /// Delegate used for hooking the BeginInvoke method
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.AI_152_SuperStarSlashEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-
-                /// <summary>
-                /// Delegate used for hooking the EndInvoke method
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.AI_152_SuperStarSlashEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                /// <summary>
-                /// Delegate used for hooking the Invoke method
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Projectile.AI_152_SuperStarSlashEventArgs.OriginalMethodDelegate self);
-
-                /// <summary>
-                /// Delegate used for hooking the constructor
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.AI_152_SuperStarSlashEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
                 /// <summary>
                 /// Delegate used for calling the original BeginInvoke method
@@ -330,12 +123,6 @@ namespace On.HookEvents.Terraria
             }
 
             /// <summary>
-            /// Delegate used for hooking the constructor
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.AI_152_SuperStarSlashEventArgs self);
-
-            /// <summary>
             /// Delegate used for calling the original constructor
             /// </summary>
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -347,38 +134,15 @@ namespace On.HookEvents.Terraria
         /// arguments for a hook to change. A hook_ctor can only act before or after orig, or skip
         /// it.
         /// </summary>
-        public static class AI_153_ToiletPopEventArgs
+        public static partial class AI_153_ToiletPopEventArgs
         {
             /// <summary>
             /// Invoke returns void, so a hook has no result to replace. Its effect comes only from
             /// its own side effects and from whether and when it calls orig. When several hooks are
             /// applied, orig may lead to another hook rather than straight to the original.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                /// <summary>
-                /// Delegate used for hooking the BeginInvoke method
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.AI_153_ToiletPopEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-
-                /// <summary>
-                /// Delegate used for hooking the EndInvoke method
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.AI_153_ToiletPopEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                /// <summary>
-                /// Delegate used for hooking the Invoke method
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Projectile.AI_153_ToiletPopEventArgs.OriginalMethodDelegate self);
-
-                /// <summary>
-                /// Delegate used for hooking the constructor
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.AI_153_ToiletPopEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
                 /// <summary>
                 /// Delegate used for calling the original BeginInvoke method
@@ -406,12 +170,6 @@ namespace On.HookEvents.Terraria
             }
 
             /// <summary>
-            /// Delegate used for hooking the constructor
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.AI_153_ToiletPopEventArgs self);
-
-            /// <summary>
             /// Delegate used for calling the original constructor
             /// </summary>
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -422,14 +180,14 @@ namespace On.HookEvents.Terraria
         /// The instance arrives only through self, so a single hook serving every instance must
         /// read per-instance state from self rather than from anything it captured.
         /// </summary>
-        public static class AI_154_VoidLensEventArgs
+        public static partial class AI_154_VoidLensEventArgs
         {
             /// <summary>
             /// The @ prefix only lets the keyword serve as a name, so the parameter is called
             /// object. In BeginInvoke it is the caller's state value, which comes back as the
             /// AsyncState of the returned IAsyncResult.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// Delegate used for hooking the BeginInvoke method
@@ -481,12 +239,6 @@ namespace On.HookEvents.Terraria
             }
 
             /// <summary>
-            /// Delegate used for hooking the constructor
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.AI_154_VoidLensEventArgs self);
-
-            /// <summary>
             /// Delegate used for calling the original constructor
             /// </summary>
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -497,7 +249,7 @@ namespace On.HookEvents.Terraria
         /// Three event-args types share the AI_155 prefix: this one, RemoveRope and SpawnRopeIn.
         /// Each has its own delegate set, so a hook written against one does not cover the others.
         /// </summary>
-        public static class AI_155_MysticSnakeCoilEventArgs
+        public static partial class AI_155_MysticSnakeCoilEventArgs
         {
             /// <summary>
             /// The self parameter of these delegates must be this class's own
@@ -505,7 +257,7 @@ namespace On.HookEvents.Terraria
             /// groups look alike, and a mixed-up self type makes the shape stop matching the method
             /// being hooked.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// Delegate used for hooking the BeginInvoke method
@@ -574,9 +326,9 @@ namespace On.HookEvents.Terraria
         /// hook receives copies, so changing them affects only what it passes on to orig and never
         /// the caller's variables.
         /// </summary>
-        public static class AI_155_RemoveRopeEventArgs
+        public static partial class AI_155_RemoveRopeEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// Delegate used for hooking the BeginInvoke method
@@ -645,14 +397,14 @@ namespace On.HookEvents.Terraria
         /// hook may pass different values to orig, and any check on them lies in the code orig
         /// reaches.
         /// </summary>
-        public static class AI_155_SpawnRopeInEventArgs
+        public static partial class AI_155_SpawnRopeInEventArgs
         {
             /// <summary>
             /// Because x and y reach the hook before orig, a hook can substitute coordinates. For
             /// example, orig(self, x + 1, y) shifts the call one unit along x. With the default
             /// unchecked arithmetic, int.MaxValue + 1 wraps to int.MinValue without an error.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// Delegate used for hooking the BeginInvoke method

@@ -13,14 +13,8 @@ namespace On.HookEvents.Terraria
         /// These are hook events for KillWallEventArgs and its OriginalMethodDelegate. They follow
         /// the same add and remove pattern, but Invoke here returns void.
         /// </summary>
-        public static class KillWallEventArgs
+        public static partial class KillWallEventArgs
         {
-            /// <summary>
-            /// hook_ctor wraps the parameterless constructor. The original construction runs only
-            /// if the handler calls orig.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.KillWallEventArgs self);
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.KillWallEventArgs self);
 
@@ -34,12 +28,8 @@ namespace On.HookEvents.Terraria
                 }, null), value);
             }
 
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.KillWallEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.KillWallEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
 
                 /// <summary>
                 /// Invoke returns void, so a handler has no result to replace. It can only change
@@ -57,8 +47,6 @@ namespace On.HookEvents.Terraria
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.KillWallEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.KillWallEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
                 public static event hook_ctor ctor
                 {

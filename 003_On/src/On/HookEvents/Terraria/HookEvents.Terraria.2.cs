@@ -1,14 +1,5 @@
-namespace On.HookEvents.Terraria { public static partial class NPC { public static class AI_001_SetRainbowSlimeColorEventArgs
+namespace On.HookEvents.Terraria { public static partial class NPC { public static partial class AI_001_SetRainbowSlimeColorEventArgs
   { public static event hook_ctor ctor { add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.NPC.AI_001_SetRainbowSlimeColorEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value); remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.NPC.AI_001_SetRainbowSlimeColorEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value); }
-     /// <summary>
-     /// Every type is written from global:: because this code sits inside On.HookEvents.Terraria,
-     /// where a bare HookEvents would resolve to On.HookEvents and miss the target types. The hook
-     /// gets orig and the newly allocated instance. Calling orig(self) runs the real constructor
-     /// body; not calling it leaves the fields at their type defaults. EditorBrowsable Never only
-     /// hides the delegate from IntelliSense.
-     /// </summary>
-     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.AI_001_SetRainbowSlimeColorEventArgs self);
      /// <summary>
      /// orig_ctor has the constructor's own signature with the instance first. Its parameters after
      /// self must match the empty Type[] in the ctor lookup above.
@@ -20,7 +11,7 @@ namespace On.HookEvents.Terraria { public static partial class NPC { public stat
      /// class. The class is not partial, so all of its members have to stay in this one
      /// declaration.
      /// </summary>
-     public static class OriginalMethodDelegate
+     public static partial class OriginalMethodDelegate
   { public static event hook_ctor ctor { add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.NPC.AI_001_SetRainbowSlimeColorEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Object), typeof(global::System.IntPtr) }, null), value); remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.NPC.AI_001_SetRainbowSlimeColorEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Object), typeof(global::System.IntPtr) }, null), value); }
      /// <summary>
      /// An empty Type[] selects the Invoke that takes no parameters. Add and remove must use the
@@ -43,12 +34,6 @@ namespace On.HookEvents.Terraria { public static partial class NPC { public stat
     public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.AI_001_SetRainbowSlimeColorEventArgs.OriginalMethodDelegate self, global::System.Object @object, global::System.IntPtr method);
      [global::System.ComponentModel.EditorBrowsable( global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void orig_ctor(global::HookEvents.Terraria.NPC.AI_001_SetRainbowSlimeColorEventArgs.OriginalMethodDelegate self, global::System.Object @object, global::System.IntPtr method);
-     /// <summary>
-     /// The hook decides whether the wrapped call runs. Calling orig(self) invokes it; returning
-     /// without calling orig skips it.
-     /// </summary>
-     [global::System.ComponentModel.EditorBrowsable( global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.NPC.AI_001_SetRainbowSlimeColorEventArgs.OriginalMethodDelegate self);
      [global::System.ComponentModel.EditorBrowsable( global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void orig_Invoke(global::HookEvents.Terraria.NPC.AI_001_SetRainbowSlimeColorEventArgs.OriginalMethodDelegate self);
      /// <summary>
@@ -59,18 +44,11 @@ namespace On.HookEvents.Terraria { public static partial class NPC { public stat
     public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.AI_001_SetRainbowSlimeColorEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, global::System.Object @object);
      [global::System.ComponentModel.EditorBrowsable( global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.AI_001_SetRainbowSlimeColorEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, global::System.Object @object);
-     /// <summary>
-     /// Returns void because Invoke returns void; EndInvoke's return type always follows Invoke's.
-     /// </summary>
-     [global::System.ComponentModel.EditorBrowsable( global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.NPC.AI_001_SetRainbowSlimeColorEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
      [global::System.ComponentModel.EditorBrowsable( global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void orig_EndInvoke(global::HookEvents.Terraria.NPC.AI_001_SetRainbowSlimeColorEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
      }
      } public static partial class AI_001_SlimesEventArgs
-  { [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.AI_001_SlimesEventArgs self);
-     /// <summary>
+  {      /// <summary>
      /// This class is partial, so other parts may add members to it, and the delegate names here
      /// must stay unique across all of them.
      /// </summary>
@@ -87,15 +65,11 @@ namespace On.HookEvents.Terraria { public static partial class NPC { public stat
      [global::System.ComponentModel.EditorBrowsable( global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void orig_ctor(global::HookEvents.Terraria.NPC.AI_001_SlimesEventArgs.OriginalMethodDelegate self, global::System.Object @object, global::System.IntPtr method);
      [global::System.ComponentModel.EditorBrowsable( global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.NPC.AI_001_SlimesEventArgs.OriginalMethodDelegate self);
-     [global::System.ComponentModel.EditorBrowsable( global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void orig_Invoke(global::HookEvents.Terraria.NPC.AI_001_SlimesEventArgs.OriginalMethodDelegate self);
      [global::System.ComponentModel.EditorBrowsable( global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.AI_001_SlimesEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, global::System.Object @object);
      [global::System.ComponentModel.EditorBrowsable( global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.AI_001_SlimesEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, global::System.Object @object);
-     [global::System.ComponentModel.EditorBrowsable( global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.NPC.AI_001_SlimesEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
      [global::System.ComponentModel.EditorBrowsable( global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void orig_EndInvoke(global::HookEvents.Terraria.NPC.AI_001_SlimesEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
      }
@@ -108,13 +82,11 @@ namespace On.HookEvents.Terraria { public static partial class NPC { public stat
      /// </summary>
      public static event hook_Invoke Invoke { add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Invoke>(typeof(global::HookEvents.Terraria.NPC.AI_110_BetsyEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value); remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Invoke>(typeof(global::HookEvents.Terraria.NPC.AI_110_BetsyEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value); }
      }
-     } public static class AI_001_Slimes_GenerateItemInsideBodyEventArgs
+     } public static partial class AI_001_Slimes_GenerateItemInsideBodyEventArgs
   { public static event hook_ctor ctor { add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.NPC.AI_001_Slimes_GenerateItemInsideBodyEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value); remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.NPC.AI_001_Slimes_GenerateItemInsideBodyEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value); }
      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.AI_001_Slimes_GenerateItemInsideBodyEventArgs self);
-     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void orig_ctor(global::HookEvents.Terraria.NPC.AI_001_Slimes_GenerateItemInsideBodyEventArgs self);
-     public static class OriginalMethodDelegate
+     public static partial class OriginalMethodDelegate
   { public static event hook_ctor ctor { add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.NPC.AI_001_Slimes_GenerateItemInsideBodyEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Object), typeof(global::System.IntPtr) }, null), value); remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.NPC.AI_001_Slimes_GenerateItemInsideBodyEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Object), typeof(global::System.IntPtr) }, null), value); }
      /// <summary>
      /// Here Invoke takes one bool, so the lookup lists typeof(Boolean). It must stay in step with
@@ -131,25 +103,12 @@ namespace On.HookEvents.Terraria { public static partial class NPC { public stat
     public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.AI_001_Slimes_GenerateItemInsideBodyEventArgs.OriginalMethodDelegate self, global::System.Object @object, global::System.IntPtr method);
      [global::System.ComponentModel.EditorBrowsable( global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void orig_ctor(global::HookEvents.Terraria.NPC.AI_001_Slimes_GenerateItemInsideBodyEventArgs.OriginalMethodDelegate self, global::System.Object @object, global::System.IntPtr method);
-     /// <summary>
-     /// The int the hook returns is what the delegate's caller gets. A hook can pass a different
-     /// isBallooned to orig, return orig's result unchanged, or return its own value without
-     /// calling orig.
-     /// </summary>
-     [global::System.ComponentModel.EditorBrowsable( global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate int hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.NPC.AI_001_Slimes_GenerateItemInsideBodyEventArgs.OriginalMethodDelegate self, bool isBallooned);
      [global::System.ComponentModel.EditorBrowsable( global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate int orig_Invoke(global::HookEvents.Terraria.NPC.AI_001_Slimes_GenerateItemInsideBodyEventArgs.OriginalMethodDelegate self, bool isBallooned);
      [global::System.ComponentModel.EditorBrowsable( global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.AI_001_Slimes_GenerateItemInsideBodyEventArgs.OriginalMethodDelegate self, bool isBallooned, global::System.AsyncCallback callback, global::System.Object @object);
      [global::System.ComponentModel.EditorBrowsable( global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.AI_001_Slimes_GenerateItemInsideBodyEventArgs.OriginalMethodDelegate self, bool isBallooned, global::System.AsyncCallback callback, global::System.Object @object);
-     /// <summary>
-     /// Returns int because Invoke does; EndInvoke yields the value that the asynchronous Invoke
-     /// produced.
-     /// </summary>
-     [global::System.ComponentModel.EditorBrowsable( global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate int hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.NPC.AI_001_Slimes_GenerateItemInsideBodyEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
      [global::System.ComponentModel.EditorBrowsable( global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate int orig_EndInvoke(global::HookEvents.Terraria.NPC.AI_001_Slimes_GenerateItemInsideBodyEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
      }

@@ -81,7 +81,7 @@ namespace On.HookEvents.Terraria
         /// the instance under construction; if the hook never calls orig, the constructor body does
         /// not run for that instance.
         /// </summary>
-        public static class OnCreatedEventArgs
+        public static partial class OnCreatedEventArgs
         {
             /// <summary>
             /// Every EventArgs class in this file has the same pair of constructor delegates.
@@ -93,7 +93,7 @@ namespace On.HookEvents.Terraria
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.Item.OnCreatedEventArgs self);
 
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// Like every BeginInvoke hook here, this one must return the IAsyncResult obtained
@@ -146,7 +146,7 @@ namespace On.HookEvents.Terraria
         /// Hooks for the OnPurchaseEventArgs type and for its OriginalMethodDelegate members, which
         /// take the purchased Terraria.Item.
         /// </summary>
-        public static class OnPurchaseEventArgs
+        public static partial class OnPurchaseEventArgs
         {
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(Item.OnPurchaseEventArgs.orig_ctor orig, global::HookEvents.Terraria.Item.OnPurchaseEventArgs self);
@@ -154,7 +154,7 @@ namespace On.HookEvents.Terraria
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.Item.OnPurchaseEventArgs self);
 
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult hook_BeginInvoke(Item.OnPurchaseEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Item.OnPurchaseEventArgs.OriginalMethodDelegate self, global::Terraria.Item item, global::System.AsyncCallback callback, object @object);
@@ -194,31 +194,14 @@ namespace On.HookEvents.Terraria
         /// Hooks for OnlyNeedOneInInventoryEventArgs, whose delegate takes no arguments and returns
         /// bool.
         /// </summary>
-        public static class OnlyNeedOneInInventoryEventArgs
+        public static partial class OnlyNeedOneInInventoryEventArgs
         {
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(Item.OnlyNeedOneInInventoryEventArgs.orig_ctor orig, global::HookEvents.Terraria.Item.OnlyNeedOneInInventoryEventArgs self);
 
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.Item.OnlyNeedOneInInventoryEventArgs self);
 
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(Item.OnlyNeedOneInInventoryEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Item.OnlyNeedOneInInventoryEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool hook_EndInvoke(Item.OnlyNeedOneInInventoryEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Item.OnlyNeedOneInInventoryEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                /// <summary>
-                /// There are no parameters besides self, so a hook can only observe the call, skip
-                /// it, or replace its bool result.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool hook_Invoke(Item.OnlyNeedOneInInventoryEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Item.OnlyNeedOneInInventoryEventArgs.OriginalMethodDelegate self);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(Item.OnlyNeedOneInInventoryEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Item.OnlyNeedOneInInventoryEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
                 /// <summary>
                 /// With no parameters of its own, the async form takes only callback and state.
@@ -238,9 +221,6 @@ namespace On.HookEvents.Terraria
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate bool orig_Invoke(global::HookEvents.Terraria.Item.OnlyNeedOneInInventoryEventArgs.OriginalMethodDelegate self);
 
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Item.OnlyNeedOneInInventoryEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
             }
         }
 
@@ -248,7 +228,7 @@ namespace On.HookEvents.Terraria
         /// Hooks for PickAnItemSlotToSpawnItemOnEventArgs, whose delegate takes no arguments and
         /// returns int.
         /// </summary>
-        public static class PickAnItemSlotToSpawnItemOnEventArgs
+        public static partial class PickAnItemSlotToSpawnItemOnEventArgs
         {
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(Item.PickAnItemSlotToSpawnItemOnEventArgs.orig_ctor orig, global::HookEvents.Terraria.Item.PickAnItemSlotToSpawnItemOnEventArgs self);
@@ -256,7 +236,7 @@ namespace On.HookEvents.Terraria
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.Item.PickAnItemSlotToSpawnItemOnEventArgs self);
 
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult hook_BeginInvoke(Item.PickAnItemSlotToSpawnItemOnEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Item.PickAnItemSlotToSpawnItemOnEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
@@ -305,7 +285,7 @@ namespace On.HookEvents.Terraria
         /// Hooks for the single-int prefix overload. The overload that adds a ref bool has its own
         /// class below, so a hook on one does not cover calls to the other.
         /// </summary>
-        public static class Prefix_Int32EventArgs
+        public static partial class Prefix_Int32EventArgs
         {
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(Item.Prefix_Int32EventArgs.orig_ctor orig, global::HookEvents.Terraria.Item.Prefix_Int32EventArgs self);
@@ -313,7 +293,7 @@ namespace On.HookEvents.Terraria
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.Item.Prefix_Int32EventArgs self);
 
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult hook_BeginInvoke(Item.Prefix_Int32EventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Item.Prefix_Int32EventArgs.OriginalMethodDelegate self, int prefixWeWant, global::System.AsyncCallback callback, object @object);
@@ -357,7 +337,7 @@ namespace On.HookEvents.Terraria
         /// Prefix_Int32EventArgs by the _BooleanByRef suffix because the two overloads share a
         /// method name.
         /// </summary>
-        public static class Prefix_Int32_BooleanByRefEventArgs
+        public static partial class Prefix_Int32_BooleanByRefEventArgs
         {
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(Item.Prefix_Int32_BooleanByRefEventArgs.orig_ctor orig, global::HookEvents.Terraria.Item.Prefix_Int32_BooleanByRefEventArgs self);
@@ -365,7 +345,7 @@ namespace On.HookEvents.Terraria
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.Item.Prefix_Int32_BooleanByRefEventArgs self);
 
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// The ref on rolledPrefixIsTopTier is part of the signature that orig_BeginInvoke
@@ -422,30 +402,14 @@ namespace On.HookEvents.Terraria
         /// Hooks for RebuildTooltipEventArgs. Every member is void and takes no arguments besides
         /// self, so a hook can only run code around orig or skip it.
         /// </summary>
-        public static class RebuildTooltipEventArgs
+        public static partial class RebuildTooltipEventArgs
         {
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(Item.RebuildTooltipEventArgs.orig_ctor orig, global::HookEvents.Terraria.Item.RebuildTooltipEventArgs self);
 
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.Item.RebuildTooltipEventArgs self);
 
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(Item.RebuildTooltipEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Item.RebuildTooltipEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(Item.RebuildTooltipEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Item.RebuildTooltipEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                /// <summary>
-                /// Skipping orig here means the wrapped call does not run at all.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(Item.RebuildTooltipEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Item.RebuildTooltipEventArgs.OriginalMethodDelegate self);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(Item.RebuildTooltipEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Item.RebuildTooltipEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Item.RebuildTooltipEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
@@ -468,7 +432,7 @@ namespace On.HookEvents.Terraria
         /// <summary>
         /// Hooks for RefreshEventArgs, whose delegate takes a single bool.
         /// </summary>
-        public static class RefreshEventArgs
+        public static partial class RefreshEventArgs
         {
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(Item.RefreshEventArgs.orig_ctor orig, global::HookEvents.Terraria.Item.RefreshEventArgs self);
@@ -476,7 +440,7 @@ namespace On.HookEvents.Terraria
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.Item.RefreshEventArgs self);
 
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult hook_BeginInvoke(Item.RefreshEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Item.RefreshEventArgs.OriginalMethodDelegate self, bool onlyIfVariantChanged, global::System.AsyncCallback callback, object @object);

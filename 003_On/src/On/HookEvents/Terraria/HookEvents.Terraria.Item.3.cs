@@ -46,9 +46,9 @@ namespace On.HookEvents.Terraria
         /// Each nested class groups the hook_ and orig_ pair for one member. A hook_ always takes
         /// the matching orig_ first, so the original can still be called from inside the hook.
         /// </summary>
-        public static class SetFoodDefaultsEventArgs
+        public static partial class SetFoodDefaultsEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// Hook for the delegate's BeginInvoke. It must return the IAsyncResult that the
@@ -93,26 +93,10 @@ namespace On.HookEvents.Terraria
             public delegate void orig_ctor(global::HookEvents.Terraria.Item.SetFoodDefaultsEventArgs self);
         }
 
-        public static class SetNameOverrideEventArgs
+        public static partial class SetNameOverrideEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                /// <summary>
-                /// The name may be replaced before forwarding to orig; a null name is passed on as
-                /// given.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(Item.SetNameOverrideEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Item.SetNameOverrideEventArgs.OriginalMethodDelegate self, string name, global::System.AsyncCallback callback, object @object);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(Item.SetNameOverrideEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Item.SetNameOverrideEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                /// <summary>
-                /// Whatever name the hook hands to orig is the one the original code receives. Not
-                /// calling orig means the original never runs for this call.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(Item.SetNameOverrideEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Item.SetNameOverrideEventArgs.OriginalMethodDelegate self, string name);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(Item.SetNameOverrideEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Item.SetNameOverrideEventArgs.OriginalMethodDelegate self, object @object, nint method);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.Item.SetNameOverrideEventArgs.OriginalMethodDelegate self, object @object, nint method);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -122,18 +106,13 @@ namespace On.HookEvents.Terraria
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_Invoke(global::HookEvents.Terraria.Item.SetNameOverrideEventArgs.OriginalMethodDelegate self, string name);
             }
-            /// <summary>
-            /// Construction hook for the event-args object; orig takes only self.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(Item.SetNameOverrideEventArgs.orig_ctor orig, global::HookEvents.Terraria.Item.SetNameOverrideEventArgs self);
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.Item.SetNameOverrideEventArgs self);
         }
 
-        public static class SetShopValuesEventArgs
+        public static partial class SetShopValuesEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// rarity and coinValue travel together, and orig receives them in that order.
@@ -168,16 +147,10 @@ namespace On.HookEvents.Terraria
             public delegate void orig_ctor(global::HookEvents.Terraria.Item.SetShopValuesEventArgs self);
         }
 
-        public static class SetWeaponValuesEventArgs
+        public static partial class SetWeaponValuesEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                /// <summary>
-                /// dmg and bonusCritChance are ints and knockback a float. Their order must be kept
-                /// when forwarding, because orig expects these exact positions.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(Item.SetWeaponValuesEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Item.SetWeaponValuesEventArgs.OriginalMethodDelegate self, int dmg, float knockback, int bonusCritChance, global::System.AsyncCallback callback, object @object);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_EndInvoke(Item.SetWeaponValuesEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Item.SetWeaponValuesEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
                 /// <summary>
@@ -186,12 +159,6 @@ namespace On.HookEvents.Terraria
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_Invoke(Item.SetWeaponValuesEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Item.SetWeaponValuesEventArgs.OriginalMethodDelegate self, int dmg, float knockback, int bonusCritChance);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(Item.SetWeaponValuesEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Item.SetWeaponValuesEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Item.SetWeaponValuesEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Item.SetWeaponValuesEventArgs.OriginalMethodDelegate self, int dmg, float knockback, int bonusCritChance, global::System.AsyncCallback callback, object @object);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_EndInvoke(global::HookEvents.Terraria.Item.SetWeaponValuesEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -206,9 +173,9 @@ namespace On.HookEvents.Terraria
             public delegate void orig_ctor(global::HookEvents.Terraria.Item.SetWeaponValuesEventArgs self);
         }
 
-        public static class StartCachingTypeEventArgs
+        public static partial class StartCachingTypeEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// t is forwarded unchanged unless the hook replaces it.
@@ -243,9 +210,9 @@ namespace On.HookEvents.Terraria
             public delegate void orig_ctor(global::HookEvents.Terraria.Item.StartCachingTypeEventArgs self);
         }
 
-        public static class ToStringEventArgs
+        public static partial class ToStringEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// Takes no arguments beyond callback and state, because the delegate's Invoke
@@ -285,27 +252,10 @@ namespace On.HookEvents.Terraria
             public delegate void orig_ctor(global::HookEvents.Terraria.Item.ToStringEventArgs self);
         }
 
-        public static class TryAddStackEventArgs
+        public static partial class TryAddStackEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                /// <summary>
-                /// amountLeftToAdd is by ref in the begin call as well, so the async path keeps the
-                /// same write-back contract as the synchronous one.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(Item.TryAddStackEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Item.TryAddStackEventArgs.OriginalMethodDelegate self, int itemType, ref int amountLeftToAdd, global::System.AsyncCallback callback, object @object);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool hook_EndInvoke(Item.TryAddStackEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Item.TryAddStackEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                /// <summary>
-                /// The hook sees amountLeftToAdd by reference. Whatever it, or orig, leaves there
-                /// after returning is what the caller reads as the amount still to add, and the
-                /// bool is the caller's result.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool hook_Invoke(Item.TryAddStackEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Item.TryAddStackEventArgs.OriginalMethodDelegate self, int itemType, ref int amountLeftToAdd);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(Item.TryAddStackEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Item.TryAddStackEventArgs.OriginalMethodDelegate self, object @object, nint method);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.Item.TryAddStackEventArgs.OriginalMethodDelegate self, object @object, nint method);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -319,18 +269,13 @@ namespace On.HookEvents.Terraria
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate bool orig_Invoke(global::HookEvents.Terraria.Item.TryAddStackEventArgs.OriginalMethodDelegate self, int itemType, ref int amountLeftToAdd);
             }
-            /// <summary>
-            /// Construction hook for the event-args object; orig takes only self.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(Item.TryAddStackEventArgs.orig_ctor orig, global::HookEvents.Terraria.Item.TryAddStackEventArgs self);
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.Item.TryAddStackEventArgs self);
         }
 
-        public static class TryGetPrefixStatMultipliersForItemEventArgs
+        public static partial class TryGetPrefixStatMultipliersForItemEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// Every stat after rolledPrefix is passed by ref, so a hook that calls orig must
@@ -373,9 +318,9 @@ namespace On.HookEvents.Terraria
             public delegate void orig_ctor(global::HookEvents.Terraria.Item.TryGetPrefixStatMultipliersForItemEventArgs self);
         }
 
-        public static class TurnToAirEventArgs
+        public static partial class TurnToAirEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// No arguments besides callback and state, matching the parameterless Invoke.

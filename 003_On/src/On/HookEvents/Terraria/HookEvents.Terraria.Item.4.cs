@@ -161,8 +161,8 @@ namespace On.HookEvents.Terraria {
         /// OriginalMethodDelegate holds hooks for the delegate type used as originalMethod in the
         /// sellPrice hook above.
         /// </summary>
-        public static class sellPriceEventArgs {
-            public static class OriginalMethodDelegate {
+        public static partial class sellPriceEventArgs {
+            public static partial class OriginalMethodDelegate {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.Item.sellPriceEventArgs.OriginalMethodDelegate self, object @object, nint method);
                 /// <summary>
@@ -225,8 +225,8 @@ namespace On.HookEvents.Terraria {
         /// orig_Invoke and orig_EndInvoke return void, so a handler has no result to supply when it
         /// skips orig.
         /// </summary>
-        public static class set_VariantEventArgs {
-            public static class OriginalMethodDelegate {
+        public static partial class set_VariantEventArgs {
+            public static partial class OriginalMethodDelegate {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.Item.set_VariantEventArgs.OriginalMethodDelegate self, object @object, nint method);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

@@ -7,57 +7,6 @@ namespace On.HookEvents.Terraria {
     /// </summary>
     public static partial class Item {
 		/// <summary>
-		/// Contains definitions for hooking instance constructors of the <see cref="global::Terraria.Item.IsACoinEventArgs"/> event args class.
-		/// </summary>
-		public static partial class get_IsACoinEventArgs {
-			/// <summary>
-			/// A handler receives orig and the instance being constructed. Not calling orig skips
-			/// the original constructor body, leaving the object with default field values.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Item.get_IsACoinEventArgs self);
-			/// <summary>
-			/// The orig delegate is hook_ctor without its first parameter. The two must keep the
-			/// same parameter order and types, since a handler is matched to the hooked constructor
-			/// by this shape.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.Item.get_IsACoinEventArgs self);
-
-			/// <summary>
-			/// Contains definitions for detoured method invocations of the <see cref="OriginalMethodDelegate"/> delegate type.
-			/// </summary>
-			public static partial class OriginalMethodDelegate {
-				/// <summary>
-				/// hook_ctor puts orig in front of the delegate constructor's (object, IntPtr)
-				/// parameters. A handler may pass other values to orig and so rebind the delegate
-				/// being built.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Item.get_IsACoinEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
-				/// <summary>
-				/// No argument comes before callback because the Invoke this pairs with takes
-				/// nothing beyond the instance.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Item.get_IsACoinEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-				/// <summary>
-				/// The bool mirrors Invoke's return type. The value a handler returns is what the
-				/// caller of EndInvoke receives.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate bool orig_EndInvoke(global::HookEvents.Terraria.Item.get_IsACoinEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-				/// <summary>
-				/// Instance methods are hooked as calls with the receiver first, so self leads the
-				/// parameter list.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate bool orig_Invoke(global::HookEvents.Terraria.Item.get_IsACoinEventArgs.OriginalMethodDelegate self);
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.Item.get_IsACoinEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
-			}
-		}
-		/// <summary>
 		/// Contains definitions for hooking instance constructors of the <see cref="global::Terraria.Item.IsAGolfingItemEventArgs"/> event args class.
 		/// </summary>
 		public static partial class IsAGolfingItemEventArgs {

@@ -240,7 +240,7 @@ namespace On.HookEvents.Terraria
         /// The ctor event hooks the parameterless constructor of the event-args type, and the
         /// nested class hooks the delegate it carries.
         /// </summary>
-        public static class TryAddStackEventArgs
+        public static partial class TryAddStackEventArgs
         {
             /// <summary>
             /// Uses the same lookup as the other event-args constructors: instance, any visibility,
@@ -262,7 +262,7 @@ namespace On.HookEvents.Terraria
             /// int and a ref int and returns bool. Every lookup that repeats those parameters has
             /// to keep them in the same order.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 public static event global::On.HookEvents.Terraria.Item.TryAddStackEventArgs.OriginalMethodDelegate.hook_ctor ctor
                 {
@@ -332,24 +332,9 @@ namespace On.HookEvents.Terraria
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate bool hook_EndInvoke(global::On.HookEvents.Terraria.Item.TryAddStackEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Item.TryAddStackEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Item.TryAddStackEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <summary>
-                /// orig_Invoke keeps the ref on amountLeftToAdd. Pass the variable the handler
-                /// received, or a local copied back afterwards, so changes made by the original
-                /// reach the caller.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool orig_Invoke(global::HookEvents.Terraria.Item.TryAddStackEventArgs.OriginalMethodDelegate self, int itemType, ref int amountLeftToAdd);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Item.TryAddStackEventArgs.OriginalMethodDelegate self, int itemType, ref int amountLeftToAdd, global::System.AsyncCallback callback, object @object);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool orig_EndInvoke(global::HookEvents.Terraria.Item.TryAddStackEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
             }
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(global::On.HookEvents.Terraria.Item.TryAddStackEventArgs.orig_ctor orig, global::HookEvents.Terraria.Item.TryAddStackEventArgs self);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Item.TryAddStackEventArgs self);
         }
         public static partial class CanPassivelyStackInWorldEventArgs
         {

@@ -20,12 +20,10 @@ namespace On.HookEvents.Terraria
 			}
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void orig_ctor(global::HookEvents.Terraria.Item.DefaultToQuestFishEventArgs self);
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Item.DefaultToQuestFishEventArgs self);
 		}
-		public static class DefaultToRangedWeaponEventArgs
+		public static partial class DefaultToRangedWeaponEventArgs
 		{
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				public delegate void orig_ctor(global::HookEvents.Terraria.Item.DefaultToRangedWeaponEventArgs.OriginalMethodDelegate self, object @object, nint method);
@@ -49,35 +47,9 @@ namespace On.HookEvents.Terraria
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Item.DefaultToRangedWeaponEventArgs self);
 		}
-		public static class DefaultToSeaShellEventArgs
+		public static partial class DefaultToSolutionEventArgs
 		{
-			public static class OriginalMethodDelegate
-			{
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.Item.DefaultToSeaShellEventArgs.OriginalMethodDelegate self, object @object, nint method);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_Invoke(global::HookEvents.Terraria.Item.DefaultToSeaShellEventArgs.OriginalMethodDelegate self);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Item.DefaultToSeaShellEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Item.DefaultToSeaShellEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Item.DefaultToSeaShellEventArgs.OriginalMethodDelegate self, object @object, nint method);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Item.DefaultToSeaShellEventArgs.OriginalMethodDelegate self);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Item.DefaultToSeaShellEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Item.DefaultToSeaShellEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-			}
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.Item.DefaultToSeaShellEventArgs self);
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Item.DefaultToSeaShellEventArgs self);
-		}
-		public static class DefaultToSolutionEventArgs
-		{
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				public delegate void orig_ctor(global::HookEvents.Terraria.Item.DefaultToSolutionEventArgs.OriginalMethodDelegate self, object @object, nint method);
@@ -101,9 +73,9 @@ namespace On.HookEvents.Terraria
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Item.DefaultToSolutionEventArgs self);
 		}
-		public static class DefaultToSpearEventArgs
+		public static partial class DefaultToSpearEventArgs
 		{
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				public delegate void orig_ctor(global::HookEvents.Terraria.Item.DefaultToSpearEventArgs.OriginalMethodDelegate self, object @object, nint method);
@@ -127,9 +99,9 @@ namespace On.HookEvents.Terraria
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Item.DefaultToSpearEventArgs self);
 		}
-		public static class DefaultToStaffEventArgs
+		public static partial class DefaultToStaffEventArgs
 		{
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				public delegate void orig_ctor(global::HookEvents.Terraria.Item.DefaultToStaffEventArgs.OriginalMethodDelegate self, object @object, nint method);
@@ -153,9 +125,9 @@ namespace On.HookEvents.Terraria
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Item.DefaultToStaffEventArgs self);
 		}
-		public static class DefaultToThrownWeaponEventArgs
+		public static partial class DefaultToThrownWeaponEventArgs
 		{
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				public delegate void orig_ctor(global::HookEvents.Terraria.Item.DefaultToThrownWeaponEventArgs.OriginalMethodDelegate self, object @object, nint method);
@@ -179,9 +151,9 @@ namespace On.HookEvents.Terraria
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Item.DefaultToThrownWeaponEventArgs self);
 		}
-		public static class DefaultToTorchEventArgs
+		public static partial class DefaultToTorchEventArgs
 		{
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				public delegate void orig_ctor(global::HookEvents.Terraria.Item.DefaultToTorchEventArgs.OriginalMethodDelegate self, object @object, nint method);
@@ -205,24 +177,20 @@ namespace On.HookEvents.Terraria
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Item.DefaultToTorchEventArgs self);
 		}
-		public static class DefaultToVanitypetEventArgs
+		public static partial class DefaultToVanitypetEventArgs
 		{
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				public delegate void orig_ctor(global::HookEvents.Terraria.Item.DefaultToVanitypetEventArgs.OriginalMethodDelegate self, object @object, nint method);
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				public delegate void orig_Invoke(global::HookEvents.Terraria.Item.DefaultToVanitypetEventArgs.OriginalMethodDelegate self, int projId, int buffID);
 				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Item.DefaultToVanitypetEventArgs.OriginalMethodDelegate self, int projId, int buffID, global::System.AsyncCallback callback, object @object);
-				[EditorBrowsable(EditorBrowsableState.Never)]
 				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Item.DefaultToVanitypetEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Item.DefaultToVanitypetEventArgs.OriginalMethodDelegate self, object @object, nint method);
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Item.DefaultToVanitypetEventArgs.OriginalMethodDelegate self, int projId, int buffID);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Item.DefaultToVanitypetEventArgs.OriginalMethodDelegate self, int projId, int buffID, global::System.AsyncCallback callback, object @object);
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Item.DefaultToVanitypetEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 			}
@@ -233,7 +201,7 @@ namespace On.HookEvents.Terraria
 		}
 		public static partial class DefaultToVoiceOverrideAccessoryEventArgs
 		{
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				public delegate void orig_ctor(global::HookEvents.Terraria.Item.DefaultToVoiceOverrideAccessoryEventArgs.OriginalMethodDelegate self, object @object, nint method);

@@ -175,7 +175,7 @@ public static partial class NPC
     /// <summary>
     /// Mirrors the other event-argument hooks, but its delegate's Invoke takes no parameters.
     /// </summary>
-    public static class NPCLuckEventArgs
+    public static partial class NPCLuckEventArgs
     {
         public static event hook_ctor ctor
         {
@@ -183,7 +183,7 @@ public static partial class NPC
             remove => HookEndpointManager.Remove<hook_ctor>(typeof(HookNPC.NPCLuckEventArgs).GetConstructor(Binding.Instance, null, Type.EmptyTypes, null), value);
         }
 
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             public static event hook_ctor ctor
             {
@@ -212,29 +212,7 @@ public static partial class NPC
                 add => HookEndpointManager.Add<hook_EndInvoke>(typeof(HookNPC.NPCLuckEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", Binding.Instance, null, new[] { typeof(IAsyncResult) }, null), value);
                 remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(HookNPC.NPCLuckEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", Binding.Instance, null, new[] { typeof(IAsyncResult) }, null), value);
             }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, HookNPC.NPCLuckEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_EndInvoke(orig_EndInvoke orig, HookNPC.NPCLuckEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_Invoke(orig_Invoke orig, HookNPC.NPCLuckEventArgs.OriginalMethodDelegate self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, HookNPC.NPCLuckEventArgs.OriginalMethodDelegate self, object @object, nint method);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult orig_BeginInvoke(HookNPC.NPCLuckEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_EndInvoke(HookNPC.NPCLuckEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_Invoke(HookNPC.NPCLuckEventArgs.OriginalMethodDelegate self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(HookNPC.NPCLuckEventArgs.OriginalMethodDelegate self, object @object, nint method);
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, HookNPC.NPCLuckEventArgs self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(HookNPC.NPCLuckEventArgs self);
     }
 
     public static partial class HitEffectEventArgs

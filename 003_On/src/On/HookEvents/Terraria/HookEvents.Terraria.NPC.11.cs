@@ -193,12 +193,10 @@ public static partial class NPC
     /// These are the hook points for TransformEventArgs and its wrapper. The wrapper takes the new
     /// type, four ai floats and a reposition flag, and returns nothing.
     /// </summary>
-    public static class TransformEventArgs
+    public static partial class TransformEventArgs
     {
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.NPC.TransformEventArgs.OriginalMethodDelegate self, object @object, nint method);
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.TransformEventArgs.OriginalMethodDelegate self, int newType, float ai0, float ai1, float ai2, float ai3, bool withReposition, global::System.AsyncCallback callback, object @object);
             /// <summary>
@@ -209,8 +207,6 @@ public static partial class NPC
             public delegate void orig_EndInvoke(global::HookEvents.Terraria.NPC.TransformEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_Invoke(global::HookEvents.Terraria.NPC.TransformEventArgs.OriginalMethodDelegate self, int newType, float ai0, float ai1, float ai2, float ai3, bool withReposition);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(global::On.HookEvents.Terraria.NPC.TransformEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.NPC.TransformEventArgs.OriginalMethodDelegate self, object @object, nint method);
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.NPC.TransformEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.TransformEventArgs.OriginalMethodDelegate self, int newType, float ai0, float ai1, float ai2, float ai3, bool withReposition, global::System.AsyncCallback callback, object @object);
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

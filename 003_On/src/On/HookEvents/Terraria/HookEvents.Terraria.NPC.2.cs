@@ -58,8 +58,8 @@ namespace On.HookEvents.Terraria {
         /// Same hook layout as the water-collision group. Its callback takes no arguments besides
         /// self and returns bool.
         /// </summary>
-        public static class ConveyorBeltCollisionEventArgs {
-            public static class OriginalMethodDelegate {
+        public static partial class ConveyorBeltCollisionEventArgs {
+            public static partial class OriginalMethodDelegate {
                 /// <summary>
                 /// The object argument is the delegate's target and method is its native entry
                 /// pointer. Both must be forwarded unchanged to orig, or the built delegate calls
@@ -125,8 +125,8 @@ namespace On.HookEvents.Terraria {
         /// <summary>
         /// Hooks for the callback that receives a Terraria NPC and returns nothing.
         /// </summary>
-        public static class CopyInteractionsEventArgs {
-            public static class OriginalMethodDelegate {
+        public static partial class CopyInteractionsEventArgs {
+            public static partial class OriginalMethodDelegate {
                 /// <summary>
                 /// Delegate construction from a target object and native method pointer, forwarded
                 /// as-is to orig.
@@ -190,8 +190,8 @@ namespace On.HookEvents.Terraria {
         /// <summary>
         /// Hooks for a parameterless, void callback used for achievement kill counting.
         /// </summary>
-        public static class CountKillForAchievementsEventArgs {
-            public static class OriginalMethodDelegate {
+        public static partial class CountKillForAchievementsEventArgs {
+            public static partial class OriginalMethodDelegate {
                 /// <summary>
                 /// Delegate construction from target object and native method pointer.
                 /// </summary>
@@ -246,70 +246,11 @@ namespace On.HookEvents.Terraria {
         }
 
         /// <summary>
-        /// Hooks for a parameterless, void callback for banner counting and drops. It follows the
-        /// same layout as the achievement group.
-        /// </summary>
-        public static class CountKillForBannersAndDropThemEventArgs {
-            public static class OriginalMethodDelegate {
-                /// <summary>
-                /// Delegate construction from target object and native method pointer.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.NPC.CountKillForBannersAndDropThemEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <summary>
-                /// Replaces delegate construction. Forward both arguments to orig unchanged.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.CountKillForBannersAndDropThemEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <summary>
-                /// Takes only self and returns nothing.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.NPC.CountKillForBannersAndDropThemEventArgs.OriginalMethodDelegate self);
-                /// <summary>
-                /// Not calling orig prevents the original callback from running.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.NPC.CountKillForBannersAndDropThemEventArgs.OriginalMethodDelegate self);
-                /// <summary>
-                /// Async form with callback and state object only.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.CountKillForBannersAndDropThemEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-                /// <summary>
-                /// Wraps BeginInvoke for the banner callback.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.CountKillForBannersAndDropThemEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-                /// <summary>
-                /// Void completion of the matching BeginInvoke.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.NPC.CountKillForBannersAndDropThemEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                /// <summary>
-                /// Wraps EndInvoke for the banner callback.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.NPC.CountKillForBannersAndDropThemEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-            }
-            /// <summary>
-            /// Constructor of the banner event-args instance.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.NPC.CountKillForBannersAndDropThemEventArgs self);
-            /// <summary>
-            /// Wraps that constructor.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.CountKillForBannersAndDropThemEventArgs self);
-        }
-
-        /// <summary>
         /// Hooks for a callback that maps an int Type to an int count. The hook must return int as
         /// well.
         /// </summary>
-        public static class CountNPCSEventArgs {
-            public static class OriginalMethodDelegate {
+        public static partial class CountNPCSEventArgs {
+            public static partial class OriginalMethodDelegate {
                 /// <summary>
                 /// Delegate construction from target object and native method pointer.
                 /// </summary>
@@ -366,68 +307,10 @@ namespace On.HookEvents.Terraria {
         }
 
         /// <summary>
-        /// Hooks for a parameterless, void callback for the Wall of Flesh brick box.
-        /// </summary>
-        public static class CreateBrickBoxForWallOfFleshEventArgs {
-            public static class OriginalMethodDelegate {
-                /// <summary>
-                /// Delegate construction from target object and native method pointer.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.NPC.CreateBrickBoxForWallOfFleshEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <summary>
-                /// Replaces delegate construction. Forward both arguments unchanged.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.CreateBrickBoxForWallOfFleshEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <summary>
-                /// Takes only self and returns nothing.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.NPC.CreateBrickBoxForWallOfFleshEventArgs.OriginalMethodDelegate self);
-                /// <summary>
-                /// Returning without calling orig skips the original callback.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.NPC.CreateBrickBoxForWallOfFleshEventArgs.OriginalMethodDelegate self);
-                /// <summary>
-                /// Async form with callback and state object only.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.CreateBrickBoxForWallOfFleshEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-                /// <summary>
-                /// Wraps BeginInvoke for this callback.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.CreateBrickBoxForWallOfFleshEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-                /// <summary>
-                /// Void completion of the matching BeginInvoke.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.NPC.CreateBrickBoxForWallOfFleshEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                /// <summary>
-                /// Wraps EndInvoke for this callback.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.NPC.CreateBrickBoxForWallOfFleshEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-            }
-            /// <summary>
-            /// Constructor of the brick-box event-args instance.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.NPC.CreateBrickBoxForWallOfFleshEventArgs self);
-            /// <summary>
-            /// Wraps that constructor.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.CreateBrickBoxForWallOfFleshEventArgs self);
-        }
-
-        /// <summary>
         /// Hooks for a parameterless callback returning bool.
         /// </summary>
-        public static class CurrentlyShimmerTransparentEventArgs {
-            public static class OriginalMethodDelegate {
+        public static partial class CurrentlyShimmerTransparentEventArgs {
+            public static partial class OriginalMethodDelegate {
                 /// <summary>
                 /// Delegate construction from target object and native method pointer.
                 /// </summary>
@@ -485,18 +368,8 @@ namespace On.HookEvents.Terraria {
         /// <summary>
         /// Hooks for a void callback taking buffIndex and quiet.
         /// </summary>
-        public static class DelBuffEventArgs {
-            public static class OriginalMethodDelegate {
-                /// <summary>
-                /// Delegate construction from target object and native method pointer.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.NPC.DelBuffEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <summary>
-                /// Replaces delegate construction. Orig must be called to bind the delegate.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.DelBuffEventArgs.OriginalMethodDelegate self, object @object, nint method);
+        public static partial class DelBuffEventArgs {
+            public static partial class OriginalMethodDelegate {
                 /// <summary>
                 /// The int comes before the bool. A replacement must keep that order, since both
                 /// positions are bound by type.

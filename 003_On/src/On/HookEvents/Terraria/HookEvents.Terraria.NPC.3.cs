@@ -24,13 +24,13 @@ namespace On.HookEvents.Terraria {
         /// hooked type, so each hook_/orig_ pair sits under the same path as the member it
         /// replaces. Renaming or moving it breaks that correspondence.
         /// </summary>
-        public static class InitializeMoonLordAttacksEventArgs {
+        public static partial class InitializeMoonLordAttacksEventArgs {
             /// <summary>
             /// These hooks cover the members of the delegate type of the same name: its
             /// constructor, Invoke, BeginInvoke and EndInvoke. The runtime supplies the bodies of
             /// all four rather than IL, so hooks here wrap runtime behaviour.
             /// </summary>
-            public static class OriginalMethodDelegate {
+            public static partial class OriginalMethodDelegate {
                 /// <summary>
                 /// The parameter order is fixed: orig, then self, then the original parameters in
                 /// declaration order, with the callback and state object last. On .NET 9 the
@@ -113,12 +113,12 @@ namespace On.HookEvents.Terraria {
         /// Same layout as the previous container. Here the wrapped delegate takes no arguments and
         /// returns bool.
         /// </summary>
-        public static class IsADeerclopsNearScreenEventArgs {
+        public static partial class IsADeerclopsNearScreenEventArgs {
             /// <summary>
             /// The four delegate members are hooked in the same way as above. Only the return type
             /// differs: bool instead of an array.
             /// </summary>
-            public static class OriginalMethodDelegate {
+            public static partial class OriginalMethodDelegate {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.NPC.IsADeerclopsNearScreenEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.IsADeerclopsNearScreenEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
 
@@ -167,8 +167,8 @@ namespace On.HookEvents.Terraria {
         /// This follows the same pattern as the container above; the wrapped delegate again takes
         /// no arguments and returns bool.
         /// </summary>
-        public static class IsCritterThatIsHostileToPlayersEventArgs {
-            public static class OriginalMethodDelegate {
+        public static partial class IsCritterThatIsHostileToPlayersEventArgs {
+            public static partial class OriginalMethodDelegate {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.NPC.IsCritterThatIsHostileToPlayersEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.IsCritterThatIsHostileToPlayersEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
 
@@ -213,8 +213,8 @@ namespace On.HookEvents.Terraria {
         /// This is another container for a delegate with no arguments and a bool result; its hooks
         /// have the same shapes and rules as the two before it.
         /// </summary>
-        public static class IsDamageDodgeableEventArgs {
-            public static class OriginalMethodDelegate {
+        public static partial class IsDamageDodgeableEventArgs {
+            public static partial class OriginalMethodDelegate {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.NPC.IsDamageDodgeableEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.IsDamageDodgeableEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
 
@@ -236,26 +236,17 @@ namespace On.HookEvents.Terraria {
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate bool orig_EndInvoke(global::HookEvents.Terraria.NPC.IsDamageDodgeableEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool orig_Invoke(global::HookEvents.Terraria.NPC.IsDamageDodgeableEventArgs.OriginalMethodDelegate self);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.NPC.IsDamageDodgeableEventArgs.OriginalMethodDelegate self, object @object, nint method);
             }
 
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(global::On.HookEvents.Terraria.NPC.IsDamageDodgeableEventArgs.orig_ctor orig, global::HookEvents.Terraria.NPC.IsDamageDodgeableEventArgs self);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.NPC.IsDamageDodgeableEventArgs self);
         }
 
         /// <summary>
         /// This container covers a delegate with no arguments that returns bool.
         /// </summary>
-        public static class IsDeerclopsHostileEventArgs {
-            public static class OriginalMethodDelegate {
+        public static partial class IsDeerclopsHostileEventArgs {
+            public static partial class OriginalMethodDelegate {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.NPC.IsDeerclopsHostileEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.IsDeerclopsHostileEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
 
@@ -295,8 +286,8 @@ namespace On.HookEvents.Terraria {
         /// <summary>
         /// This container also covers a no-argument delegate returning bool.
         /// </summary>
-        public static class IsNPCValidForBestiaryKillCreditEventArgs {
-            public static class OriginalMethodDelegate {
+        public static partial class IsNPCValidForBestiaryKillCreditEventArgs {
+            public static partial class OriginalMethodDelegate {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.NPC.IsNPCValidForBestiaryKillCreditEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.IsNPCValidForBestiaryKillCreditEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
 
@@ -317,12 +308,6 @@ namespace On.HookEvents.Terraria {
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.IsNPCValidForBestiaryKillCreditEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool orig_EndInvoke(global::HookEvents.Terraria.NPC.IsNPCValidForBestiaryKillCreditEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool orig_Invoke(global::HookEvents.Terraria.NPC.IsNPCValidForBestiaryKillCreditEventArgs.OriginalMethodDelegate self);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.NPC.IsNPCValidForBestiaryKillCreditEventArgs.OriginalMethodDelegate self, object @object, nint method);
             }
 
@@ -337,8 +322,8 @@ namespace On.HookEvents.Terraria {
         /// Unlike the containers above, this delegate takes one argument, int slot. That argument
         /// appears in the Invoke and BeginInvoke signatures between self and the async parameters.
         /// </summary>
-        public static class IsSpawnSlotInUseEventArgs {
-            public static class OriginalMethodDelegate {
+        public static partial class IsSpawnSlotInUseEventArgs {
+            public static partial class OriginalMethodDelegate {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.NPC.IsSpawnSlotInUseEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.IsSpawnSlotInUseEventArgs.OriginalMethodDelegate self, int slot, global::System.AsyncCallback callback, object @object);
 
@@ -387,8 +372,8 @@ namespace On.HookEvents.Terraria {
         /// This delegate takes two int arguments, x then y, and returns bool. Swapping their order
         /// in any signature here would still compile but would no longer match the target.
         /// </summary>
-        public static class IsThisAGoodPlaceForAStatueMimicEventArgs {
-            public static class OriginalMethodDelegate {
+        public static partial class IsThisAGoodPlaceForAStatueMimicEventArgs {
+            public static partial class OriginalMethodDelegate {
                 /// <summary>
                 /// x and y sit between self and the async parameters, in that order.
                 /// </summary>
@@ -429,64 +414,6 @@ namespace On.HookEvents.Terraria {
 
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.NPC.IsThisAGoodPlaceForAStatueMimicEventArgs self);
-        }
-
-        /// <summary>
-        /// This delegate takes two ints and a Vector2, in the order plr, dmg, bestSwordSpot, and
-        /// returns int. Every Invoke and BeginInvoke signature below has to keep that order.
-        /// </summary>
-        public static class KeyBrandStrikeEventArgs {
-            public static class OriginalMethodDelegate {
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.NPC.KeyBrandStrikeEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.KeyBrandStrikeEventArgs.OriginalMethodDelegate self, int plr, int dmg, global::Microsoft.Xna.Framework.Vector2 bestSwordSpot, global::System.AsyncCallback callback, object @object);
-
-                /// <summary>
-                /// The int returned here replaces the asynchronous result. The result argument has
-                /// to come from BeginInvoke on the same self.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate int hook_EndInvoke(global::On.HookEvents.Terraria.NPC.KeyBrandStrikeEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.NPC.KeyBrandStrikeEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                /// <summary>
-                /// Vector2 is a struct, so bestSwordSpot is copied. Changing it inside the hook
-                /// affects only what is passed on to orig, not the caller's value. The int this
-                /// returns is what callers receive.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate int hook_Invoke(global::On.HookEvents.Terraria.NPC.KeyBrandStrikeEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.NPC.KeyBrandStrikeEventArgs.OriginalMethodDelegate self, int plr, int dmg, global::Microsoft.Xna.Framework.Vector2 bestSwordSpot);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(global::On.HookEvents.Terraria.NPC.KeyBrandStrikeEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.NPC.KeyBrandStrikeEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.KeyBrandStrikeEventArgs.OriginalMethodDelegate self, int plr, int dmg, global::Microsoft.Xna.Framework.Vector2 bestSwordSpot, global::System.AsyncCallback callback, object @object);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate int orig_EndInvoke(global::HookEvents.Terraria.NPC.KeyBrandStrikeEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                /// <summary>
-                /// This is the original call with the same three parameters after self; a hook that
-                /// forwards them unchanged keeps the original behaviour.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate int orig_Invoke(global::HookEvents.Terraria.NPC.KeyBrandStrikeEventArgs.OriginalMethodDelegate self, int plr, int dmg, global::Microsoft.Xna.Framework.Vector2 bestSwordSpot);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.NPC.KeyBrandStrikeEventArgs.OriginalMethodDelegate self, object @object, nint method);
-            }
-
-            /// <summary>
-            /// This is the constructor hook for the event-argument type itself. Its fields are set
-            /// only if orig(self) is called.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(global::On.HookEvents.Terraria.NPC.KeyBrandStrikeEventArgs.orig_ctor orig, global::HookEvents.Terraria.NPC.KeyBrandStrikeEventArgs self);
-
-            /// <summary>
-            /// The constructor takes only the instance.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.NPC.KeyBrandStrikeEventArgs self);
         }
     }
 }

@@ -19,9 +19,6 @@ namespace On.HookEvents.Terraria {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate global::HookEvents.Terraria.NPC.GetMyBalanceEventArgs hook_InvokeGetMyBalance(NPC.orig_InvokeGetMyBalance orig, global::Terraria.NPC instanceAsSender, global::HookEvents.Terraria.NPC.GetMyBalanceEventArgs.OriginalMethodDelegate originalMethod);
 
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.NPC.GetNPCColorTintedByBuffsEventArgs hook_InvokeGetNPCColorTintedByBuffs(NPC.orig_InvokeGetNPCColorTintedByBuffs orig, global::Terraria.NPC instanceAsSender, global::HookEvents.Terraria.NPC.GetNPCColorTintedByBuffsEventArgs.OriginalMethodDelegate originalMethod, Color npcColor);
-
         /// <summary>
         /// Here the sender is typed object instead of global::Terraria.NPC. A handler must not cast
         /// it to an NPC without checking. The same applies to every delegate below whose sender
@@ -29,14 +26,6 @@ namespace On.HookEvents.Terraria {
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate global::HookEvents.Terraria.NPC.GetNPCInvasionGroupEventArgs hook_InvokeGetNPCInvasionGroup(NPC.orig_InvokeGetNPCInvasionGroup orig, object instanceAsSender, global::HookEvents.Terraria.NPC.GetNPCInvasionGroupEventArgs.OriginalMethodDelegate originalMethod, int npcID);
-
-        /// <summary>
-        /// The five trailing parameters must keep this order and these types. They are passed
-        /// positionally, so reordering i, seekHead, averageDirection, index and pos would break
-        /// every handler that binds to this signature.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.NPC.GetNPCLocationEventArgs hook_InvokeGetNPCLocation(NPC.orig_InvokeGetNPCLocation orig, object instanceAsSender, global::HookEvents.Terraria.NPC.GetNPCLocationEventArgs.OriginalMethodDelegate originalMethod, int i, bool seekHead, bool averageDirection, int index, Vector2 pos);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate global::HookEvents.Terraria.NPC.GetPartyHatColorEventArgs hook_InvokeGetPartyHatColor(NPC.orig_InvokeGetPartyHatColor orig, global::Terraria.NPC instanceAsSender, global::HookEvents.Terraria.NPC.GetPartyHatColorEventArgs.OriginalMethodDelegate originalMethod);
@@ -50,9 +39,6 @@ namespace On.HookEvents.Terraria {
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate global::HookEvents.Terraria.NPC.GetPettingInfoEventArgs hook_InvokeGetPettingInfo(NPC.orig_InvokeGetPettingInfo orig, global::Terraria.NPC instanceAsSender, global::HookEvents.Terraria.NPC.GetPettingInfoEventArgs.OriginalMethodDelegate originalMethod, global::Terraria.Player player);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.NPC.GetShimmerColorEventArgs hook_InvokeGetShimmerColor(NPC.orig_InvokeGetShimmerColor orig, global::Terraria.NPC instanceAsSender, global::HookEvents.Terraria.NPC.GetShimmerColorEventArgs.OriginalMethodDelegate originalMethod, Color newColor);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate global::HookEvents.Terraria.NPC.GetShimmeredEventArgs hook_InvokeGetShimmered(NPC.orig_InvokeGetShimmered orig, global::Terraria.NPC instanceAsSender, global::HookEvents.Terraria.NPC.GetShimmeredEventArgs.OriginalMethodDelegate originalMethod);
@@ -124,13 +110,6 @@ namespace On.HookEvents.Terraria {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate global::HookEvents.Terraria.NPC.GetTargetDataEventArgs hook_InvokeGetTargetData(NPC.orig_InvokeGetTargetData orig, global::Terraria.NPC instanceAsSender, global::HookEvents.Terraria.NPC.GetTargetDataEventArgs.OriginalMethodDelegate originalMethod, bool ignorePlayerTankPets);
 
-        /// <summary>
-        /// The collision box arrives as a position plus a separate width and height, not as a
-        /// Rectangle. The two int parameters come width first, then height.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.NPC.GetTileCollisionParametersEventArgs hook_InvokeGetTileCollisionParameters(NPC.orig_InvokeGetTileCollisionParameters orig, global::Terraria.NPC instanceAsSender, global::HookEvents.Terraria.NPC.GetTileCollisionParametersEventArgs.OriginalMethodDelegate originalMethod, Vector2 cPosition, int cWidth, int cHeight);
-
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate global::HookEvents.Terraria.NPC.GetTypeNetNameEventArgs hook_InvokeGetTypeNetName(NPC.orig_InvokeGetTypeNetName orig, global::Terraria.NPC instanceAsSender, global::HookEvents.Terraria.NPC.GetTypeNetNameEventArgs.OriginalMethodDelegate originalMethod);
 
@@ -164,13 +143,6 @@ namespace On.HookEvents.Terraria {
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate global::HookEvents.Terraria.NPC.HealEffect_Int32_BooleanEventArgs hook_InvokeHealEffect_Int32_Boolean(NPC.orig_InvokeHealEffect_Int32_Boolean orig, global::Terraria.NPC instanceAsSender, global::HookEvents.Terraria.NPC.HealEffect_Int32_BooleanEventArgs.OriginalMethodDelegate originalMethod, int healAmount, bool broadcast);
-
-        /// <summary>
-        /// This is the Rectangle overload of HealEffect. The sender is object, so the area comes
-        /// from r and not from an NPC instance.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.NPC.HealEffect_Rectangle_Int32_BooleanEventArgs hook_InvokeHealEffect_Rectangle_Int32_Boolean(NPC.orig_InvokeHealEffect_Rectangle_Int32_Boolean orig, object instanceAsSender, global::HookEvents.Terraria.NPC.HealEffect_Rectangle_Int32_BooleanEventArgs.OriginalMethodDelegate originalMethod, Rectangle r, int healAmount, bool broadcast);
 
         /// <summary>
         /// dmg is a double while the other damage parameters in this file are int. Handlers must

@@ -55,18 +55,8 @@ namespace On.HookEvents.Terraria
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.get_generationEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-                #endregion
-
-                #region BeginInvoke
-                /// <summary>
-                /// BeginInvoke takes the delegate's own parameters first, then callback and state.
-                /// Invoke here has no parameters, so only the last two remain.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.get_generationEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.get_generationEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
+#endregion
+#region BeginInvoke
 
 
                 /// <summary>
@@ -85,18 +75,8 @@ namespace On.HookEvents.Terraria
                     // leaves the detour registered.
                     remove => HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.NPC.get_generationEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(AsyncCallback), typeof(object) }, null), value);
                 }
-                #endregion
-
-                #region EndInvoke
-                /// <summary>
-                /// EndInvoke returns what Invoke returns: byte here and string on the name
-                /// accessors.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate byte orig_EndInvoke(global::HookEvents.Terraria.NPC.get_generationEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate byte hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.NPC.get_generationEventArgs.OriginalMethodDelegate self, IAsyncResult result);
+#endregion
+#region EndInvoke
 
 
                 public static event hook_EndInvoke EndInvoke
@@ -129,10 +109,10 @@ namespace On.HookEvents.Terraria
         /// Write-side counterpart of get_generationEventArgs. Every shape below differs from the
         /// getter by one extra byte parameter and a void result where the getter returns byte.
         /// </summary>
-        public static class set_generationEventArgs
+        public static partial class set_generationEventArgs
         {
             #region OriginalMethodDelegate
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 #region Invoke
                 /// <summary>
@@ -170,18 +150,8 @@ namespace On.HookEvents.Terraria
                     add => HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.NPC.set_generationEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(object), typeof(IntPtr) }, null), value);
                     remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.NPC.set_generationEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(object), typeof(IntPtr) }, null), value);
                 }
-                #endregion
-
-                #region BeginInvoke
-                /// <summary>
-                /// The byte value comes before callback and state, following BeginInvoke's rule
-                /// that the delegate's own parameters lead.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.set_generationEventArgs.OriginalMethodDelegate self, byte value, AsyncCallback callback, object @object);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.set_generationEventArgs.OriginalMethodDelegate self, byte value, AsyncCallback callback, object @object);
+#endregion
+#region BeginInvoke
 
 
                 public static event hook_BeginInvoke BeginInvoke
@@ -189,18 +159,8 @@ namespace On.HookEvents.Terraria
                     add => HookEndpointManager.Add<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.NPC.set_generationEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(byte), typeof(AsyncCallback), typeof(object) }, null), value);
                     remove => HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.NPC.set_generationEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(byte), typeof(AsyncCallback), typeof(object) }, null), value);
                 }
-                #endregion
-
-                #region EndInvoke
-                /// <summary>
-                /// void because the setter's Invoke returns nothing. A hook has no result to
-                /// replace here, only whether orig runs.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.NPC.set_generationEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.NPC.set_generationEventArgs.OriginalMethodDelegate self, IAsyncResult result);
+#endregion
+#region EndInvoke
 
 
                 public static event hook_EndInvoke EndInvoke

@@ -206,7 +206,7 @@ namespace On.HookEvents.Terraria {
 		/// <summary>
 		/// Attach points for SetFrameSizeEventArgs. Here Invoke and EndInvoke return nothing.
 		/// </summary>
-		public static class SetFrameSizeEventArgs
+		public static partial class SetFrameSizeEventArgs
 		{
 			public static event global::On.HookEvents.Terraria.NPC.SetFrameSizeEventArgs.hook_ctor ctor
 			{
@@ -223,16 +223,8 @@ namespace On.HookEvents.Terraria {
 				}
 
 			}
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.NPC.SetFrameSizeEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-				/// <summary>
-				/// Handler shape: orig, then self, then the target object and method pointer.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_ctor(global::On.HookEvents.Terraria.NPC.SetFrameSizeEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.NPC.SetFrameSizeEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
 				/// <summary>
 				/// Fires when a SetFrameSizeEventArgs.OriginalMethodDelegate is created.

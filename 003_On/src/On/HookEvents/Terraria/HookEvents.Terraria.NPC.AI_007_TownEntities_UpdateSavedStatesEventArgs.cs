@@ -14,7 +14,7 @@ namespace On.HookEvents.Terraria
         /// Terraria.NPC.AI_007_TownEntities_UpdateSavedStates. OriginalMethodDelegate is treated as
         /// a delegate type, and each member it exposes gets a matching orig_ and hook_ pair.
         /// </summary>
-        public static class AI_007_TownEntities_UpdateSavedStatesEventArgs
+        public static partial class AI_007_TownEntities_UpdateSavedStatesEventArgs
         {
             /**
             <summary>
@@ -22,7 +22,7 @@ namespace On.HookEvents.Terraria
             </summary>
             <seealso cref="Terraria.NPC.orig_AI_007_TownEntities_UpdateSavedStates"/>
         */
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// Matches the Invoke of the original method delegate. The only parameter is the

@@ -13,7 +13,7 @@ namespace On.HookEvents.Terraria
         /// Hook signatures for Terraria.NPC.AI_007_TryForcingSitting. Its parameters have the same
         /// names and types as those of TeleportToHome.
         /// </summary>
-        public static class AI_007_TryForcingSittingEventArgs
+        public static partial class AI_007_TryForcingSittingEventArgs
         {
             /**
             <summary>
@@ -21,7 +21,7 @@ namespace On.HookEvents.Terraria
             </summary>
             <seealso cref="Terraria.NPC.orig_AI_007_TryForcingSitting"/>
         */
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// Matches Invoke. homeFloorX and homeFloorY are plain ints, so nothing written to

@@ -13,7 +13,7 @@ namespace On.HookEvents.Terraria
         /// Hook signatures for Terraria.NPC.AI_015_KingSlime. The wrapped method takes no arguments
         /// and returns nothing.
         /// </summary>
-        public static class AI_015_KingSlimeEventArgs
+        public static partial class AI_015_KingSlimeEventArgs
         {
             /**
             <summary>
@@ -21,7 +21,7 @@ namespace On.HookEvents.Terraria
             </summary>
             <seealso cref="Terraria.NPC.orig_AI_015_KingSlime"/>
         */
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// Matches Invoke, with the instance as the only parameter.

@@ -13,7 +13,7 @@ namespace On.HookEvents.Terraria
         /// Hook signatures for Terraria.NPC.AI_015_KingSlime_FindTeleportSpot. This is the only
         /// method in the set that returns a value, a bool, and that takes ref parameters.
         /// </summary>
-        public static class AI_015_KingSlime_FindTeleportSpotEventArgs
+        public static partial class AI_015_KingSlime_FindTeleportSpotEventArgs
         {
             /**
             <summary>
@@ -21,7 +21,7 @@ namespace On.HookEvents.Terraria
             </summary>
             <seealso cref="Terraria.NPC.orig_AI_015_KingSlime_FindTeleportSpot"/>
         */
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// Matches Invoke. teleportSpotX and teleportSpotY are ref, so anything the

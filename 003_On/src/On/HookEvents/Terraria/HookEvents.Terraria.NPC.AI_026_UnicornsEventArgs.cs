@@ -13,7 +13,7 @@ namespace On.HookEvents.Terraria
         /// Hook signatures for Terraria.NPC.AI_026_Unicorns. The wrapped method takes no arguments
         /// and returns void.
         /// </summary>
-        public static class AI_026_UnicornsEventArgs
+        public static partial class AI_026_UnicornsEventArgs
         {
             /**
             <summary>
@@ -21,7 +21,7 @@ namespace On.HookEvents.Terraria
             </summary>
             <seealso cref="Terraria.NPC.orig_AI_026_Unicorns"/>
         */
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// Matches Invoke, with the instance as the only parameter.

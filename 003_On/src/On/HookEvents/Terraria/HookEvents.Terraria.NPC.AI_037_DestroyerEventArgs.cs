@@ -13,7 +13,7 @@ namespace On.HookEvents.Terraria
         /// Hook signatures for Terraria.NPC.AI_037_Destroyer. The wrapped method takes no arguments
         /// and returns void.
         /// </summary>
-        public static class AI_037_DestroyerEventArgs
+        public static partial class AI_037_DestroyerEventArgs
         {
             /**
             <summary>
@@ -21,7 +21,7 @@ namespace On.HookEvents.Terraria
             </summary>
             <seealso cref="Terraria.NPC.orig_AI_037_Destroyer"/>
         */
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// Matches Invoke, with the instance as the only parameter.

@@ -13,7 +13,7 @@ namespace On.HookEvents.Terraria
         /// Hook signatures for Terraria.NPC.AI_045_Golem. The wrapped method takes no arguments and
         /// returns void.
         /// </summary>
-        public static class AI_045_GolemEventArgs
+        public static partial class AI_045_GolemEventArgs
         {
             /**
             <summary>
@@ -21,7 +21,7 @@ namespace On.HookEvents.Terraria
             </summary>
             <seealso cref="Terraria.NPC.orig_AI_045_Golem"/>
         */
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// Matches Invoke, with the instance as the only parameter.

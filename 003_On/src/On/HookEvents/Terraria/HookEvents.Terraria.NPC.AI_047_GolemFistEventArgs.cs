@@ -17,7 +17,7 @@ namespace On.HookEvents.Terraria
             </summary>
             <seealso cref="Terraria.NPC.orig_AI_047_GolemFist"/>
         */
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// Matches Invoke for Terraria.NPC.AI_047_GolemFist. The wrapped method takes no

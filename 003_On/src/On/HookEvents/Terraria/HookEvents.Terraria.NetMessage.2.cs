@@ -10,52 +10,21 @@ namespace On.HookEvents.Terraria
 		/// HookEvents, Terraria and NetMessage would first resolve to this namespace and this class
 		/// rather than to the game's types.
 		/// </summary>
-		public static class PlayNetSoundEventArgs
+		public static partial class PlayNetSoundEventArgs
 		{
 			/// <summary>
 			/// These events target members of the delegate type of the same name under HookEvents.
 			/// Because that type is a delegate, the members that can be hooked are its constructor,
 			/// Invoke, BeginInvoke and EndInvoke.
 			/// </summary>
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
-				/// <summary>
-				/// Each orig_ delegate mirrors its target member with the instance passed
-				/// explicitly as the first argument. A handler runs the original by calling orig
-				/// with self and the remaining arguments.
-				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NetMessage.PlayNetSoundEventArgs.OriginalMethodDelegate self, global::Terraria.NetMessage.NetSoundInfo info, int remoteClient, int ignoreClient, System.AsyncCallback callback, object @object);
-
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_EndInvoke(global::HookEvents.Terraria.NetMessage.PlayNetSoundEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
 
 				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void orig_Invoke(global::HookEvents.Terraria.NetMessage.PlayNetSoundEventArgs.OriginalMethodDelegate self, global::Terraria.NetMessage.NetSoundInfo info, int remoteClient, int ignoreClient);
 
 				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void orig_ctor(global::HookEvents.Terraria.NetMessage.PlayNetSoundEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-				/// <summary>
-				/// Each hook_ delegate puts orig ahead of the original parameter list. A handler
-				/// that never calls orig keeps the original member from running, and here it must
-				/// then return an IAsyncResult of its own.
-				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.NetMessage.PlayNetSoundEventArgs.OriginalMethodDelegate self, global::Terraria.NetMessage.NetSoundInfo info, int remoteClient, int ignoreClient, System.AsyncCallback callback, object @object);
-
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.NetMessage.PlayNetSoundEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.NetMessage.PlayNetSoundEventArgs.OriginalMethodDelegate self, global::Terraria.NetMessage.NetSoundInfo info, int remoteClient, int ignoreClient);
-
-				/// <summary>
-				/// hook_ctor returns void, like the constructor it wraps, and self is already
-				/// allocated when the handler receives it.
-				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NetMessage.PlayNetSoundEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
 				/// <summary>
 				/// Subscribing installs a detour on the delegate type's constructor, and
@@ -110,9 +79,6 @@ namespace On.HookEvents.Terraria
 			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void orig_ctor(global::HookEvents.Terraria.NetMessage.PlayNetSoundEventArgs self);
 
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NetMessage.PlayNetSoundEventArgs self);
-
 			public static event hook_ctor ctor
 			{
 				// The empty Type array selects the parameterless constructor. If the type has no
@@ -126,33 +92,16 @@ namespace On.HookEvents.Terraria
 		/// Same layout as PlayNetSoundEventArgs, with a RevengeMarker in place of NetSoundInfo
 		/// throughout.
 		/// </summary>
-		public static class SendCoinLossRevengeMarkerEventArgs
+		public static partial class SendCoinLossRevengeMarkerEventArgs
 		{
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NetMessage.SendCoinLossRevengeMarkerEventArgs.OriginalMethodDelegate self, global::Terraria.GameContent.CoinLossRevengeSystem.RevengeMarker marker, int remoteClient, int ignoreClient, System.AsyncCallback callback, object @object);
-
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_EndInvoke(global::HookEvents.Terraria.NetMessage.SendCoinLossRevengeMarkerEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
 
 				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void orig_Invoke(global::HookEvents.Terraria.NetMessage.SendCoinLossRevengeMarkerEventArgs.OriginalMethodDelegate self, global::Terraria.GameContent.CoinLossRevengeSystem.RevengeMarker marker, int remoteClient, int ignoreClient);
 
 				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void orig_ctor(global::HookEvents.Terraria.NetMessage.SendCoinLossRevengeMarkerEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.NetMessage.SendCoinLossRevengeMarkerEventArgs.OriginalMethodDelegate self, global::Terraria.GameContent.CoinLossRevengeSystem.RevengeMarker marker, int remoteClient, int ignoreClient, System.AsyncCallback callback, object @object);
-
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.NetMessage.SendCoinLossRevengeMarkerEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.NetMessage.SendCoinLossRevengeMarkerEventArgs.OriginalMethodDelegate self, global::Terraria.GameContent.CoinLossRevengeSystem.RevengeMarker marker, int remoteClient, int ignoreClient);
-
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NetMessage.SendCoinLossRevengeMarkerEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
 				public static event hook_ctor ctor
 				{
@@ -183,9 +132,6 @@ namespace On.HookEvents.Terraria
 
 			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void orig_ctor(global::HookEvents.Terraria.NetMessage.SendCoinLossRevengeMarkerEventArgs self);
-
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NetMessage.SendCoinLossRevengeMarkerEventArgs self);
 
 			public static event hook_ctor ctor
 			{

@@ -8,13 +8,13 @@ namespace On.HookEvents.Terraria
         /// array and a slot. The suffix after the method name tells that overload apart from others
         /// with the same name.
         /// </summary>
-        public static class SyncOnePlayer_ItemArrayEventArgs
+        public static partial class SyncOnePlayer_ItemArrayEventArgs
         {
             /// <summary>
             /// Each OriginalMethodDelegate nested class holds hook shapes for the members of the
             /// matching event-args type's delegate, not for the game method itself.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// The orig_ctor and hook_ctor pair target the delegate constructor, which takes
@@ -74,9 +74,9 @@ namespace On.HookEvents.Terraria
         /// <summary>
         /// Hook shapes for the event-args type that carries TrySendData.
         /// </summary>
-        public static class TrySendDataEventArgs
+        public static partial class TrySendDataEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.NetMessage.TrySendDataEventArgs.OriginalMethodDelegate self, object @object, nint method);
@@ -125,9 +125,9 @@ namespace On.HookEvents.Terraria
         /// <summary>
         /// Hook shapes for the event-args type that carries WriteAccessoryVisibility.
         /// </summary>
-        public static class WriteAccessoryVisibilityEventArgs
+        public static partial class WriteAccessoryVisibilityEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.NetMessage.WriteAccessoryVisibilityEventArgs.OriginalMethodDelegate self, object @object, nint method);
@@ -172,9 +172,9 @@ namespace On.HookEvents.Terraria
         /// The lowercase name follows the wrapped game member as it stands. Renaming this class
         /// breaks the match with that member.
         /// </summary>
-        public static class greetPlayerEventArgs
+        public static partial class greetPlayerEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.NetMessage.greetPlayerEventArgs.OriginalMethodDelegate self, object @object, nint method);
@@ -210,20 +210,6 @@ namespace On.HookEvents.Terraria
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NetMessage.greetPlayerEventArgs self);
         }
-        
-        /// <summary>
-        /// Class-level hooks wrap the static InvokeX dispatchers rather than the game methods
-        /// directly. Each receives the sender, the original-method delegate and the call's
-        /// arguments, and returns the event-args object the dispatcher produced.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.NetMessage.BootPlayerEventArgs hook_InvokeBootPlayer(NetMessage.orig_InvokeBootPlayer orig, object instanceAsSender, global::HookEvents.Terraria.NetMessage.BootPlayerEventArgs.OriginalMethodDelegate originalMethod, int plr, global::Terraria.Localization.NetworkText msg);
-        
-        /// <summary>
-        /// BufferIndex identifies which receive buffer the check runs against.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.NetMessage.CheckBytesEventArgs hook_InvokeCheckBytes(NetMessage.orig_InvokeCheckBytes orig, object instanceAsSender, global::HookEvents.Terraria.NetMessage.CheckBytesEventArgs.OriginalMethodDelegate originalMethod, int bufferIndex);
         
         /// <summary>
         /// The outer compression overload writes to a Stream with short dimensions, while the inner

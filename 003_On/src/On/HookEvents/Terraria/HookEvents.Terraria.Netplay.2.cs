@@ -112,7 +112,7 @@ namespace On.HookEvents.Terraria
         /// Hook points for ServerLoopEventArgs: its constructor, plus the members of its nested
         /// OriginalMethodDelegate type.
         /// </summary>
-        public static class ServerLoopEventArgs
+        public static partial class ServerLoopEventArgs
         {
             /// <summary>
             /// Adding a handler places a detour on the parameterless ServerLoopEventArgs
@@ -148,7 +148,7 @@ namespace On.HookEvents.Terraria
             /// Nested class whose events each map to one member of the OriginalMethodDelegate type
             /// nested in ServerLoopEventArgs: its constructor, Invoke, BeginInvoke and EndInvoke.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 public static event hook_ctor ctor
                 {
@@ -216,12 +216,6 @@ namespace On.HookEvents.Terraria
                 
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Netplay.ServerLoopEventArgs.OriginalMethodDelegate self);
-                
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Netplay.ServerLoopEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-                
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Netplay.ServerLoopEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
                 
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_EndInvoke(global::HookEvents.Terraria.Netplay.ServerLoopEventArgs.OriginalMethodDelegate self, IAsyncResult result);

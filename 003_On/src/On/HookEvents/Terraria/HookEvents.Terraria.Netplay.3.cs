@@ -39,16 +39,8 @@ namespace On.HookEvents.Terraria
 
                 [EditorBrowsableAttribute(EditorBrowsableState.Never)]
                 public delegate bool orig_Invoke(global::HookEvents.Terraria.Netplay.SetRemoteIPEventArgs.OriginalMethodDelegate self, string remoteAddress);
-
-				#endregion
-
-				#region BeginInvoke
-
-				[EditorBrowsableAttribute(EditorBrowsableState.Never)]
-				public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Netplay.SetRemoteIPEventArgs.OriginalMethodDelegate self, string remoteAddress, AsyncCallback callback, object @object);
-
-				[EditorBrowsableAttribute(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Netplay.SetRemoteIPEventArgs.OriginalMethodDelegate self, string remoteAddress, AsyncCallback callback, object @object);
+#endregion
+#region BeginInvoke
 
 				#endregion
 
@@ -195,7 +187,7 @@ namespace On.HookEvents.Terraria
 
 		}
 		
-		public static class SetRemoteIPOldEventArgs
+		public static partial class SetRemoteIPOldEventArgs
         {
             /// <summary>
             /// An empty Type[] selects the parameterless constructor, and NonPublic lets the lookup
@@ -234,7 +226,7 @@ namespace On.HookEvents.Terraria
             /// Same shape as the plain variant: Invoke takes the address and returns bool. Each
             /// member is matched by reflection on this type, not on the plain one.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
 				#region Invoke
 
@@ -270,16 +262,8 @@ namespace On.HookEvents.Terraria
 						);
 					}
 				}
-
-				#endregion
-
-				#region BeginInvoke
-
-				[EditorBrowsableAttribute(EditorBrowsableState.Never)]
-				public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Netplay.SetRemoteIPOldEventArgs.OriginalMethodDelegate self, string remoteAddress, AsyncCallback callback, object @object);
-
-				[EditorBrowsableAttribute(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Netplay.SetRemoteIPOldEventArgs.OriginalMethodDelegate self, string remoteAddress, AsyncCallback callback, object @object);
+#endregion
+#region BeginInvoke
                 public static event hook_BeginInvoke BeginInvoke
 				{
 					add
@@ -402,7 +386,7 @@ namespace On.HookEvents.Terraria
             public delegate void orig_ctor(global::HookEvents.Terraria.Netplay.SetRemoteIPOldEventArgs self);
 		}
 
-		public static class SetRemoteIPAsyncEventArgs
+		public static partial class SetRemoteIPAsyncEventArgs
         {
             public static event hook_ctor ctor
 			{
@@ -432,20 +416,9 @@ namespace On.HookEvents.Terraria
 				}
 			}
 
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-				#region Invoke
-
-                /// <summary>
-                /// Unlike the plain and old variants, this Invoke returns void. A handler can alter
-                /// the outcome only through what it passes on to orig, such as a different
-                /// successCallBack, or by not calling orig at all.
-                /// </summary>
-                [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Netplay.SetRemoteIPAsyncEventArgs.OriginalMethodDelegate self, string remoteAddress, Action successCallBack);
-
-                [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Netplay.SetRemoteIPAsyncEventArgs.OriginalMethodDelegate self, string remoteAddress, Action successCallBack);
+#region Invoke
                 public static event hook_Invoke Invoke
 				{
 					add
@@ -473,20 +446,8 @@ namespace On.HookEvents.Terraria
 						);
 					}
 				}
-
-				#endregion
-
-				#region BeginInvoke
-
-				/// <summary>
-				/// successCallBack comes before the AsyncCallback and the state, the same order the
-				/// Type[] in the event below uses.
-				/// </summary>
-				[EditorBrowsableAttribute(EditorBrowsableState.Never)]
-				public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Netplay.SetRemoteIPAsyncEventArgs.OriginalMethodDelegate self, string remoteAddress, Action successCallBack, AsyncCallback callback, object @object);
-
-				[EditorBrowsableAttribute(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Netplay.SetRemoteIPAsyncEventArgs.OriginalMethodDelegate self, string remoteAddress, Action successCallBack, AsyncCallback callback, object @object);
+#endregion
+#region BeginInvoke
                 public static event hook_BeginInvoke BeginInvoke
 				{
 					add

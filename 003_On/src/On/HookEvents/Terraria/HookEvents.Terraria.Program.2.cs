@@ -26,7 +26,7 @@ namespace On.HookEvents.Terraria
         /// Mirrors the event-args type of the same name. Each hookable member gets an event, and an
         /// orig_/hook_ delegate pair describes that member with its instance passed as self.
         /// </summary>
-        public static class SetupLoggingEventArgs
+        public static partial class SetupLoggingEventArgs
         {
                     /// <summary>
                     /// add and remove install and undo a runtime detour on the constructor instead
@@ -47,7 +47,7 @@ namespace On.HookEvents.Terraria
 /// Covers the delegate type nested in the event-args class. Its constructor, Invoke, BeginInvoke
 /// and EndInvoke can each be detoured on their own.
 /// </summary>
-public static class OriginalMethodDelegate
+public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// EditorBrowsable Never hides these delegate types from completion lists. They
@@ -79,22 +79,12 @@ public static class OriginalMethodDelegate
             add => HookEndpointManager.Add<hook_Invoke>(typeof(global::HookEvents.Terraria.Program.SetupLoggingEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {}, null), value);
             remove => HookEndpointManager.Remove<hook_Invoke>(typeof(global::HookEvents.Terraria.Program.SetupLoggingEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {}, null), value);
         }
-
-                [EditorBrowsable(EditorBrowsableState.Never)] public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Program.SetupLoggingEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
-                /// <summary>
-                /// A handler must return an IAsyncResult. EndInvoke is later given that object as
-                /// its result argument.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)] public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Program.SetupLoggingEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
             
         public static event On.HookEvents.Terraria.Program.SetupLoggingEventArgs.OriginalMethodDelegate.hook_BeginInvoke BeginInvoke
         {
             add => HookEndpointManager.Add<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Program.SetupLoggingEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {typeof(System.AsyncCallback), typeof(object)}, null), value);
             remove => HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Program.SetupLoggingEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {typeof(System.AsyncCallback), typeof(object)}, null), value);
         }
-
-                [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_EndInvoke(global::HookEvents.Terraria.Program.SetupLoggingEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Program.SetupLoggingEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
             
         public static event On.HookEvents.Terraria.Program.SetupLoggingEventArgs.OriginalMethodDelegate.hook_EndInvoke EndInvoke
         {
@@ -113,14 +103,14 @@ public static class OriginalMethodDelegate
         /// Same layout as SetupLoggingEventArgs, aimed at the console-output event-args type and
         /// its nested delegate.
         /// </summary>
-        public static class InitializeConsoleOutputEventArgs
+        public static partial class InitializeConsoleOutputEventArgs
         {
                     public static event On.HookEvents.Terraria.Program.InitializeConsoleOutputEventArgs.hook_ctor ctor
         {
             add => HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.Program.InitializeConsoleOutputEventArgs).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value);
             remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.Program.InitializeConsoleOutputEventArgs).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value);
         }
-public static class OriginalMethodDelegate
+public static partial class OriginalMethodDelegate
             {
                 [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_ctor(global::HookEvents.Terraria.Program.InitializeConsoleOutputEventArgs.OriginalMethodDelegate self, object @object, nint method);
                 [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Program.InitializeConsoleOutputEventArgs.OriginalMethodDelegate self, object @object, nint method);
@@ -139,18 +129,12 @@ public static class OriginalMethodDelegate
             add => HookEndpointManager.Add<hook_Invoke>(typeof(global::HookEvents.Terraria.Program.InitializeConsoleOutputEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {}, null), value);
             remove => HookEndpointManager.Remove<hook_Invoke>(typeof(global::HookEvents.Terraria.Program.InitializeConsoleOutputEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {}, null), value);
         }
-
-                [EditorBrowsable(EditorBrowsableState.Never)] public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Program.InitializeConsoleOutputEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)] public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Program.InitializeConsoleOutputEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
             
         public static event On.HookEvents.Terraria.Program.InitializeConsoleOutputEventArgs.OriginalMethodDelegate.hook_BeginInvoke BeginInvoke
         {
             add => HookEndpointManager.Add<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Program.InitializeConsoleOutputEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {typeof(System.AsyncCallback), typeof(object)}, null), value);
             remove => HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Program.InitializeConsoleOutputEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {typeof(System.AsyncCallback), typeof(object)}, null), value);
         }
-
-                [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_EndInvoke(global::HookEvents.Terraria.Program.InitializeConsoleOutputEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Program.InitializeConsoleOutputEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
             
         public static event On.HookEvents.Terraria.Program.InitializeConsoleOutputEventArgs.OriginalMethodDelegate.hook_EndInvoke EndInvoke
         {
@@ -175,10 +159,6 @@ public static class OriginalMethodDelegate
                 /// callback and state object, matching orig_Invoke's parameters in order.
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)] public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Program.ForceLoadAssembly_String_BooleanEventArgs.OriginalMethodDelegate self, string @name, bool @initializeStaticMembers, System.AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)] public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Program.ForceLoadAssembly_String_BooleanEventArgs.OriginalMethodDelegate self, string @name, bool @initializeStaticMembers, System.AsyncCallback callback, object @object);
-            
-                [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_EndInvoke(global::HookEvents.Terraria.Program.ForceLoadAssembly_String_BooleanEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Program.ForceLoadAssembly_String_BooleanEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
             }
             [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_ctor(global::HookEvents.Terraria.Program.ForceLoadAssembly_String_BooleanEventArgs self);
             [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Program.ForceLoadAssembly_String_BooleanEventArgs self);
@@ -187,14 +167,14 @@ public static class OriginalMethodDelegate
         /// Same layout again, except that the nested delegate's Invoke takes the launch arguments
         /// and the monoArgs flag.
         /// </summary>
-        public static class LaunchGameEventArgs
+        public static partial class LaunchGameEventArgs
         {
                     public static event On.HookEvents.Terraria.Program.LaunchGameEventArgs.hook_ctor ctor
         {
             add => HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.Program.LaunchGameEventArgs).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value);
             remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.Program.LaunchGameEventArgs).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value);
         }
-public static class OriginalMethodDelegate
+public static partial class OriginalMethodDelegate
             {
                 [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_ctor(global::HookEvents.Terraria.Program.LaunchGameEventArgs.OriginalMethodDelegate self, object @object, nint method);
                 [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Program.LaunchGameEventArgs.OriginalMethodDelegate self, object @object, nint method);
@@ -220,9 +200,6 @@ public static class OriginalMethodDelegate
             add => HookEndpointManager.Add<hook_Invoke>(typeof(global::HookEvents.Terraria.Program.LaunchGameEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {typeof(string[]), typeof(bool)}, null), value);
             remove => HookEndpointManager.Remove<hook_Invoke>(typeof(global::HookEvents.Terraria.Program.LaunchGameEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {typeof(string[]), typeof(bool)}, null), value);
         }
-
-                [EditorBrowsable(EditorBrowsableState.Never)] public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Program.LaunchGameEventArgs.OriginalMethodDelegate self, string[] args, bool monoArgs, System.AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)] public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Program.LaunchGameEventArgs.OriginalMethodDelegate self, string[] args, bool monoArgs, System.AsyncCallback callback, object @object);
             
         public static event On.HookEvents.Terraria.Program.LaunchGameEventArgs.OriginalMethodDelegate.hook_BeginInvoke BeginInvoke
         {
@@ -231,9 +208,6 @@ public static class OriginalMethodDelegate
             add => HookEndpointManager.Add<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Program.LaunchGameEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {typeof(string[]), typeof(bool), typeof(System.AsyncCallback), typeof(object)}, null), value);
             remove => HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Program.LaunchGameEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {typeof(string[]), typeof(bool), typeof(System.AsyncCallback), typeof(object)}, null), value);
         }
-
-                [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_EndInvoke(global::HookEvents.Terraria.Program.LaunchGameEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Program.LaunchGameEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
             
         public static event On.HookEvents.Terraria.Program.LaunchGameEventArgs.OriginalMethodDelegate.hook_EndInvoke EndInvoke
         {

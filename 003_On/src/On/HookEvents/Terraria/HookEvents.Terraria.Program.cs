@@ -12,7 +12,7 @@ namespace On.HookEvents.Terraria
     /// without global:: and resolves by ordinary lookup. A namespace or type called ModFramework
     /// reachable from On or its child namespaces would shadow it without any error.
     /// </summary>
-    public static class Program
+    public static partial class Program
     {
         /// <summary>
         /// A handler of this type stands in for the hooked call. Its first argument is orig, the
@@ -282,15 +282,8 @@ namespace On.HookEvents.Terraria
         /// its parameterless constructor and its nested delegate type. Each path here mirrors the
         /// path of the member it hooks.
         /// </summary>
-        public static class CSVEventArgs
+        public static partial class CSVEventArgs
         {
-            /// <summary>
-            /// This hooks the parameterless constructor, with the new object passed as self. If the
-            /// handler does not call orig(self), the constructor body does not run for that object
-            /// and its fields keep their default values (null, 0, false).
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Program.CSVEventArgs self);
 
             /// <summary>
             /// This returns void because a constructor produces no value; the handler works through
@@ -306,29 +299,8 @@ namespace On.HookEvents.Terraria
             /// shape below follows from its Invoke signature, string(string[] args). If that Invoke
             /// signature changes, all eight delegates here must change with it.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Program.CSVEventArgs.OriginalMethodDelegate self, string[] args, global::System.AsyncCallback callback, object @object);
-
-                /// <summary>
-                /// EndInvoke returns the same string Invoke does. The IAsyncResult from the
-                /// matching BeginInvoke identifies whose result is wanted.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate string hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Program.CSVEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                /// <summary>
-                /// Invoke receives the args array and produces the string result. A handler may
-                /// return a different string, or a different array may be passed to orig. The array
-                /// is a reference, so changing its elements in place before calling orig is also
-                /// visible to whoever supplied it.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate string hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Program.CSVEventArgs.OriginalMethodDelegate self, string[] args);
-
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Program.CSVEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
                 [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Program.CSVEventArgs.OriginalMethodDelegate self, string[] args, global::System.AsyncCallback callback, object @object);
@@ -342,14 +314,6 @@ namespace On.HookEvents.Terraria
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate string orig_Invoke(global::HookEvents.Terraria.Program.CSVEventArgs.OriginalMethodDelegate self, string[] args);
-
-                /// <summary>
-                /// orig_ctor exists both here and on the enclosing class. Unqualified references
-                /// bind to the innermost declaration, so hook_ctor above uses this one. Moving
-                /// either delegate to another level silently changes which one it refers to.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Program.CSVEventArgs.OriginalMethodDelegate self, object @object, nint method);
             }
         }
 
@@ -357,7 +321,7 @@ namespace On.HookEvents.Terraria
         /// Invoke on this OriginalMethodDelegate is void with no parameters. Its BeginInvoke
         /// therefore takes only a callback and a state object, and its EndInvoke returns void.
         /// </summary>
-        public static class ConfigureEventArgs
+        public static partial class ConfigureEventArgs
         {
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Program.ConfigureEventArgs self);
@@ -365,7 +329,7 @@ namespace On.HookEvents.Terraria
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.Program.ConfigureEventArgs self);
 
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// There are no Invoke parameters to pass ahead of the callback, so the callback
@@ -405,7 +369,7 @@ namespace On.HookEvents.Terraria
         /// Invoke here is void(Exception e). BeginInvoke places e ahead of callback and state, and
         /// EndInvoke returns nothing.
         /// </summary>
-        public static class DisplayExceptionEventArgs
+        public static partial class DisplayExceptionEventArgs
         {
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Program.DisplayExceptionEventArgs self);
@@ -413,7 +377,7 @@ namespace On.HookEvents.Terraria
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.Program.DisplayExceptionEventArgs self);
 
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Program.DisplayExceptionEventArgs.OriginalMethodDelegate self, global::System.Exception e, global::System.AsyncCallback callback, object @object);
@@ -447,7 +411,7 @@ namespace On.HookEvents.Terraria
         /// <summary>
         /// Invoke here is void(Assembly assembly).
         /// </summary>
-        public static class ForceJITOnAssemblyEventArgs
+        public static partial class ForceJITOnAssemblyEventArgs
         {
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Program.ForceJITOnAssemblyEventArgs self);
@@ -455,7 +419,7 @@ namespace On.HookEvents.Terraria
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.Program.ForceJITOnAssemblyEventArgs self);
 
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Program.ForceJITOnAssemblyEventArgs.OriginalMethodDelegate self, global::System.Reflection.Assembly assembly, global::System.AsyncCallback callback, object @object);
@@ -490,7 +454,7 @@ namespace On.HookEvents.Terraria
         /// Invoke here is void(Assembly assembly, bool initializeStaticMembers). BeginInvoke keeps
         /// that order and then adds callback and state.
         /// </summary>
-        public static class ForceLoadAssembly_Assembly_BooleanEventArgs
+        public static partial class ForceLoadAssembly_Assembly_BooleanEventArgs
         {
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Program.ForceLoadAssembly_Assembly_BooleanEventArgs self);
@@ -498,7 +462,7 @@ namespace On.HookEvents.Terraria
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.Program.ForceLoadAssembly_Assembly_BooleanEventArgs self);
 
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Program.ForceLoadAssembly_Assembly_BooleanEventArgs.OriginalMethodDelegate self, global::System.Reflection.Assembly assembly, bool initializeStaticMembers, global::System.AsyncCallback callback, object @object);
@@ -530,15 +494,10 @@ namespace On.HookEvents.Terraria
         /// Invoke here is void(string name, bool initializeStaticMembers). It is the same outline
         /// as the Assembly overload's class, with string in place of Assembly.
         /// </summary>
-        public static class ForceLoadAssembly_String_BooleanEventArgs
+        public static partial class ForceLoadAssembly_String_BooleanEventArgs
         {
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Program.ForceLoadAssembly_String_BooleanEventArgs self);
 
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Program.ForceLoadAssembly_String_BooleanEventArgs self);
-
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Program.ForceLoadAssembly_String_BooleanEventArgs.OriginalMethodDelegate self, string name, bool initializeStaticMembers, global::System.AsyncCallback callback, object @object);
@@ -547,22 +506,7 @@ namespace On.HookEvents.Terraria
                 public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Program.ForceLoadAssembly_String_BooleanEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
                 [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Program.ForceLoadAssembly_String_BooleanEventArgs.OriginalMethodDelegate self, string name, bool initializeStaticMembers);
-
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Program.ForceLoadAssembly_String_BooleanEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Program.ForceLoadAssembly_String_BooleanEventArgs.OriginalMethodDelegate self, string name, bool initializeStaticMembers, global::System.AsyncCallback callback, object @object);
-
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_EndInvoke(global::HookEvents.Terraria.Program.ForceLoadAssembly_String_BooleanEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Program.ForceLoadAssembly_String_BooleanEventArgs.OriginalMethodDelegate self, string name, bool initializeStaticMembers);
-
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Program.ForceLoadAssembly_String_BooleanEventArgs.OriginalMethodDelegate self, object @object, nint method);
             }
         }
 
@@ -571,27 +515,14 @@ namespace On.HookEvents.Terraria
         /// state are typed object, their positions in hook_BeginInvoke are the only thing telling
         /// them apart.
         /// </summary>
-        public static class ForceLoadThreadEventArgs
+        public static partial class ForceLoadThreadEventArgs
         {
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Program.ForceLoadThreadEventArgs self);
 
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.Program.ForceLoadThreadEventArgs self);
 
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Program.ForceLoadThreadEventArgs.OriginalMethodDelegate self, object threadContext, global::System.AsyncCallback callback, object @object);
-
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Program.ForceLoadThreadEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Program.ForceLoadThreadEventArgs.OriginalMethodDelegate self, object threadContext);
-
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Program.ForceLoadThreadEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
                 [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Program.ForceLoadThreadEventArgs.OriginalMethodDelegate self, object threadContext, global::System.AsyncCallback callback, object @object);
@@ -611,7 +542,7 @@ namespace On.HookEvents.Terraria
         /// Invoke here is void(Assembly assembly). Its shapes equal those in
         /// ForceJITOnAssemblyEventArgs, but self is a different type.
         /// </summary>
-        public static class ForceStaticInitializersEventArgs
+        public static partial class ForceStaticInitializersEventArgs
         {
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Program.ForceStaticInitializersEventArgs self);
@@ -619,7 +550,7 @@ namespace On.HookEvents.Terraria
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.Program.ForceStaticInitializersEventArgs self);
 
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Program.ForceStaticInitializersEventArgs.OriginalMethodDelegate self, global::System.Reflection.Assembly assembly, global::System.AsyncCallback callback, object @object);
@@ -650,15 +581,10 @@ namespace On.HookEvents.Terraria
         /// <summary>
         /// Invoke takes nothing and returns nothing, as in ConfigureEventArgs.
         /// </summary>
-        public static class InitializeConsoleOutputEventArgs
+        public static partial class InitializeConsoleOutputEventArgs
         {
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Program.InitializeConsoleOutputEventArgs self);
 
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Program.InitializeConsoleOutputEventArgs self);
-
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Program.InitializeConsoleOutputEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
@@ -667,37 +593,20 @@ namespace On.HookEvents.Terraria
                 public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Program.InitializeConsoleOutputEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
                 [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Program.InitializeConsoleOutputEventArgs.OriginalMethodDelegate self);
-
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Program.InitializeConsoleOutputEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Program.InitializeConsoleOutputEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
 
                 [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_EndInvoke(global::HookEvents.Terraria.Program.InitializeConsoleOutputEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Program.InitializeConsoleOutputEventArgs.OriginalMethodDelegate self);
-
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Program.InitializeConsoleOutputEventArgs.OriginalMethodDelegate self, object @object, nint method);
             }
         }
 
         /// <summary>
         /// Invoke here is void(string[] args, bool monoArgs).
         /// </summary>
-        public static class LaunchGameEventArgs
+        public static partial class LaunchGameEventArgs
         {
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Program.LaunchGameEventArgs self);
 
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Program.LaunchGameEventArgs self);
-
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// The flag stays between args and the callback.
@@ -709,29 +618,17 @@ namespace On.HookEvents.Terraria
                 public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Program.LaunchGameEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
                 [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Program.LaunchGameEventArgs.OriginalMethodDelegate self, string[] args, bool monoArgs);
-
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Program.LaunchGameEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Program.LaunchGameEventArgs.OriginalMethodDelegate self, string[] args, bool monoArgs, global::System.AsyncCallback callback, object @object);
 
                 [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_EndInvoke(global::HookEvents.Terraria.Program.LaunchGameEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Program.LaunchGameEventArgs.OriginalMethodDelegate self, string[] args, bool monoArgs);
-
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Program.LaunchGameEventArgs.OriginalMethodDelegate self, object @object, nint method);
             }
         }
 
         /// <summary>
         /// Invoke takes nothing and returns nothing.
         /// </summary>
-        public static class LaunchOTAPIEventArgs
+        public static partial class LaunchOTAPIEventArgs
         {
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Program.LaunchOTAPIEventArgs self);
@@ -739,7 +636,7 @@ namespace On.HookEvents.Terraria
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.Program.LaunchOTAPIEventArgs self);
 
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Program.LaunchOTAPIEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
@@ -770,7 +667,7 @@ namespace On.HookEvents.Terraria
         /// <summary>
         /// Invoke takes nothing and returns nothing.
         /// </summary>
-        public static class LogFNANativeLibVersionsEventArgs
+        public static partial class LogFNANativeLibVersionsEventArgs
         {
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Program.LogFNANativeLibVersionsEventArgs self);
@@ -778,7 +675,7 @@ namespace On.HookEvents.Terraria
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.Program.LogFNANativeLibVersionsEventArgs self);
 
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Program.LogFNANativeLibVersionsEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
@@ -810,7 +707,7 @@ namespace On.HookEvents.Terraria
         /// Invoke takes nothing and returns nothing. This class is separate from
         /// orig_RunGameEventArgs.
         /// </summary>
-        public static class RunGameEventArgs
+        public static partial class RunGameEventArgs
         {
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Program.RunGameEventArgs self);
@@ -818,7 +715,7 @@ namespace On.HookEvents.Terraria
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.Program.RunGameEventArgs self);
 
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Program.RunGameEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
@@ -849,27 +746,14 @@ namespace On.HookEvents.Terraria
         /// <summary>
         /// Invoke takes nothing and returns nothing.
         /// </summary>
-        public static class StartForceLoadEventArgs
+        public static partial class StartForceLoadEventArgs
         {
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Program.StartForceLoadEventArgs self);
 
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.Program.StartForceLoadEventArgs self);
 
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Program.StartForceLoadEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Program.StartForceLoadEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Program.StartForceLoadEventArgs.OriginalMethodDelegate self);
-
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Program.StartForceLoadEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
                 [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Program.StartForceLoadEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
@@ -889,34 +773,14 @@ namespace On.HookEvents.Terraria
         /// Invoke here returns ModFramework.ModContext with no parameters. EndInvoke returns the
         /// same type, and both are bound by the non-global lookup noted on the outer class.
         /// </summary>
-        public static class get_ModContextEventArgs
+        public static partial class get_ModContextEventArgs
         {
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Program.get_ModContextEventArgs self);
 
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.Program.get_ModContextEventArgs self);
 
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Program.get_ModContextEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-
-                /// <summary>
-                /// EndInvoke's return type must stay equal to Invoke's.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate ModFramework.ModContext hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Program.get_ModContextEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                /// <summary>
-                /// A handler returning its own ModContext replaces what the getter yields for that
-                /// call.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate ModFramework.ModContext hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Program.get_ModContextEventArgs.OriginalMethodDelegate self);
-
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Program.get_ModContextEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
                 [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Program.get_ModContextEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
@@ -926,40 +790,20 @@ namespace On.HookEvents.Terraria
 
                 [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate ModFramework.ModContext orig_Invoke(global::HookEvents.Terraria.Program.get_ModContextEventArgs.OriginalMethodDelegate self);
-
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Program.get_ModContextEventArgs.OriginalMethodDelegate self, object @object, nint method);
             }
         }
 
         /// <summary>
         /// Invoke here returns float with no parameters. EndInvoke returns the same float type.
         /// </summary>
-        public static class get_LoadedPercentageEventArgs
+        public static partial class get_LoadedPercentageEventArgs
         {
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Program.get_LoadedPercentageEventArgs self);
 
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.Program.get_LoadedPercentageEventArgs self);
 
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Program.get_LoadedPercentageEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate float hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Program.get_LoadedPercentageEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                /// <summary>
-                /// A handler returning a different float changes what readers of LoadedPercentage
-                /// get from that call.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate float hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Program.get_LoadedPercentageEventArgs.OriginalMethodDelegate self);
-
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Program.get_LoadedPercentageEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
                 [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Program.get_LoadedPercentageEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
@@ -978,15 +822,10 @@ namespace On.HookEvents.Terraria
         /// <summary>
         /// Invoke takes nothing and returns nothing.
         /// </summary>
-        public static class SetupLoggingEventArgs
+        public static partial class SetupLoggingEventArgs
         {
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Program.SetupLoggingEventArgs self);
 
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Program.SetupLoggingEventArgs self);
-
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Program.SetupLoggingEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
@@ -995,29 +834,17 @@ namespace On.HookEvents.Terraria
                 public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Program.SetupLoggingEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
                 [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Program.SetupLoggingEventArgs.OriginalMethodDelegate self);
-
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Program.SetupLoggingEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Program.SetupLoggingEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
 
                 [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_EndInvoke(global::HookEvents.Terraria.Program.SetupLoggingEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Program.SetupLoggingEventArgs.OriginalMethodDelegate self);
-
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Program.SetupLoggingEventArgs.OriginalMethodDelegate self, object @object, nint method);
             }
         }
 
         /// <summary>
         /// Invoke takes nothing and returns nothing.
         /// </summary>
-        public static class ShutdownOTAPIEventArgs
+        public static partial class ShutdownOTAPIEventArgs
         {
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Program.ShutdownOTAPIEventArgs self);
@@ -1025,7 +852,7 @@ namespace On.HookEvents.Terraria
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.Program.ShutdownOTAPIEventArgs self);
 
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Program.ShutdownOTAPIEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
@@ -1056,27 +883,14 @@ namespace On.HookEvents.Terraria
         /// <summary>
         /// Invoke here is void(Exception e), matching DisplayExceptionEventArgs in shape only.
         /// </summary>
-        public static class orig_DisplayExceptionEventArgs
+        public static partial class orig_DisplayExceptionEventArgs
         {
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Program.orig_DisplayExceptionEventArgs self);
 
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.Program.orig_DisplayExceptionEventArgs self);
 
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Program.orig_DisplayExceptionEventArgs.OriginalMethodDelegate self, global::System.Exception e, global::System.AsyncCallback callback, object @object);
-
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Program.orig_DisplayExceptionEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Program.orig_DisplayExceptionEventArgs.OriginalMethodDelegate self, global::System.Exception e);
-
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Program.orig_DisplayExceptionEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
                 [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Program.orig_DisplayExceptionEventArgs.OriginalMethodDelegate self, global::System.Exception e, global::System.AsyncCallback callback, object @object);
@@ -1086,16 +900,13 @@ namespace On.HookEvents.Terraria
 
                 [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_Invoke(global::HookEvents.Terraria.Program.orig_DisplayExceptionEventArgs.OriginalMethodDelegate self, global::System.Exception e);
-
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Program.orig_DisplayExceptionEventArgs.OriginalMethodDelegate self, object @object, nint method);
             }
         }
 
         /// <summary>
         /// Invoke takes nothing and returns nothing.
         /// </summary>
-        public static class orig_RunGameEventArgs
+        public static partial class orig_RunGameEventArgs
         {
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Program.orig_RunGameEventArgs self);
@@ -1103,7 +914,7 @@ namespace On.HookEvents.Terraria
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.Program.orig_RunGameEventArgs self);
 
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Program.orig_RunGameEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
@@ -1135,7 +946,7 @@ namespace On.HookEvents.Terraria
         /// Invoke takes nothing and returns nothing. This class's own hook_ctor covers the
         /// event-args constructor, not the member named orig_ctor_Program.
         /// </summary>
-        public static class orig_ctor_ProgramEventArgs
+        public static partial class orig_ctor_ProgramEventArgs
         {
             /// <summary>
             /// This is the constructor of the event-args type. The member orig_ctor_Program is
@@ -1147,7 +958,7 @@ namespace On.HookEvents.Terraria
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.Program.orig_ctor_ProgramEventArgs self);
 
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Program.orig_ctor_ProgramEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);

@@ -15,30 +15,18 @@ namespace On.HookEvents.Terraria {
         /// Hook points for the AI_048_GetStartPositionSettingDelay event args and their stored
         /// delegate. Unlike the void variants, this Invoke yields an int.
         /// </summary>
-        public static class AI_048_GetStartPositionSettingDelayEventArgs {
+        public static partial class AI_048_GetStartPositionSettingDelayEventArgs {
             /// <summary>
             /// Events here attach to the nested delegate type, whose Invoke takes no arguments
             /// besides self.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// orig_Invoke returns the int produced by the original step.
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate int orig_Invoke(global::HookEvents.Terraria.Projectile.AI_048_GetStartPositionSettingDelayEventArgs.OriginalMethodDelegate self);
-                /// <summary>
-                /// Because Invoke has no parameters, BeginInvoke carries only the callback and the
-                /// state object.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.AI_048_GetStartPositionSettingDelayEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-                /// <summary>
-                /// EndInvoke returns the int result of an asynchronous call, matching Invoke's
-                /// return type.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate int orig_EndInvoke(global::HookEvents.Terraria.Projectile.AI_048_GetStartPositionSettingDelayEventArgs.OriginalMethodDelegate self, IAsyncResult result);
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.AI_048_GetStartPositionSettingDelayEventArgs.OriginalMethodDelegate self, object @object, nint method);
                 /// <summary>
@@ -54,14 +42,6 @@ namespace On.HookEvents.Terraria {
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate int hook_Invoke(Hook.AI_048_GetStartPositionSettingDelayEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Projectile.AI_048_GetStartPositionSettingDelayEventArgs.OriginalMethodDelegate self);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(Hook.AI_048_GetStartPositionSettingDelayEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.AI_048_GetStartPositionSettingDelayEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-                /// <summary>
-                /// The int returned here is what the EndInvoke caller receives, so the handler must
-                /// supply one even when orig is not called.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate int hook_EndInvoke(Hook.AI_048_GetStartPositionSettingDelayEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.AI_048_GetStartPositionSettingDelayEventArgs.OriginalMethodDelegate self, IAsyncResult result);
                 ///<summary>Occurs when the constructor is called</summary>
                 public static event hook_ctor ctor //hook_ctor
                 {

@@ -6,7 +6,7 @@ namespace On.HookEvents.Terraria
 		/// Each event here attaches a MonoMod detour to one member of this event-args type. The
 		/// detour stays in place until the same handler is removed.
 		/// </summary>
-		public static class AI_170_FairyGlowstickEventArgs
+		public static partial class AI_170_FairyGlowstickEventArgs
 		{
 			public static event hook_ctor ctor
 			{
@@ -26,16 +26,13 @@ namespace On.HookEvents.Terraria
 			}
 
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.AI_170_FairyGlowstickEventArgs self);
-
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.AI_170_FairyGlowstickEventArgs self);
 
 			/// <summary>
 			/// These events hook the members of the delegate type itself, not the methods the
 			/// delegate points to.
 			/// </summary>
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				public static event hook_ctor ctor
 				{
@@ -94,26 +91,6 @@ namespace On.HookEvents.Terraria
 						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Projectile.AI_170_FairyGlowstickEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value);
 					}
 				}
-
-				/// <summary>
-				/// A handler can run code before or after calling orig, or skip orig to replace the
-				/// original step.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.AI_170_FairyGlowstickEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.AI_170_FairyGlowstickEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Projectile.AI_170_FairyGlowstickEventArgs.OriginalMethodDelegate self);
-
-				/// <summary>
-				/// A handler here runs each time an instance of this delegate type is created, with
-				/// the target and method pointer it is being bound to.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.AI_170_FairyGlowstickEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.AI_170_FairyGlowstickEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);

@@ -12,7 +12,7 @@ namespace On.HookEvents.Terraria
         /// Hook points for this event-args type's constructor and for every method of its nested
         /// delegate type.
         /// </summary>
-        public static class AddGameplaySnapshotComponentsEventArgs
+        public static partial class AddGameplaySnapshotComponentsEventArgs
         {
             /// <summary>
             /// Attaching hooks the constructor for all instances created from then on.
@@ -39,7 +39,7 @@ namespace On.HookEvents.Terraria
             /// Handlers here hook the delegate type's methods, so they see every instance of
             /// OriginalMethodDelegate.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 public static event hook_ctor ctor
                 {
@@ -100,53 +100,7 @@ namespace On.HookEvents.Terraria
                         HookEndpointManager.Remove<hook_EndInvoke>(typeof(ProjectileEvents.AddGameplaySnapshotComponentsEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
                     }
                 }
-
-                /// <summary>
-                /// A handler receives orig first and either calls it to keep the original behaviour
-                /// or skips it to replace that behaviour.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, ProjectileEvents.AddGameplaySnapshotComponentsEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, ProjectileEvents.AddGameplaySnapshotComponentsEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, ProjectileEvents.AddGameplaySnapshotComponentsEventArgs.OriginalMethodDelegate self);
-
-                /// <summary>
-                /// The object and method parameters mirror the delegate constructor's (object,
-                /// nint) signature used in the ctor lookup above.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, ProjectileEvents.AddGameplaySnapshotComponentsEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                /// <summary>
-                /// Each orig_ delegate is its hook_ counterpart without the leading orig, so the
-                /// two must change together.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(ProjectileEvents.AddGameplaySnapshotComponentsEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(ProjectileEvents.AddGameplaySnapshotComponentsEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(ProjectileEvents.AddGameplaySnapshotComponentsEventArgs.OriginalMethodDelegate self);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(ProjectileEvents.AddGameplaySnapshotComponentsEventArgs.OriginalMethodDelegate self, object @object, nint method);
             }
-
-            /// <summary>
-            /// self is the event-args instance being constructed, and orig runs the original
-            /// parameterless constructor on it.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, ProjectileEvents.AddGameplaySnapshotComponentsEventArgs self);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(ProjectileEvents.AddGameplaySnapshotComponentsEventArgs self);
         }
     }
 }

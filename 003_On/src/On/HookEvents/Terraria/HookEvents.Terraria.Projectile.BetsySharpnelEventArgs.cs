@@ -20,10 +20,6 @@ namespace On.HookEvents.Terraria {
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_Invoke(global::HookEvents.Terraria.Projectile.BetsySharpnelEventArgs.OriginalMethodDelegate self, int npcIndex);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.BetsySharpnelEventArgs.OriginalMethodDelegate self, int npcIndex, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Projectile.BetsySharpnelEventArgs.OriginalMethodDelegate self, IAsyncResult result);
                 /// <summary>
                 /// The (object, nint) pair mirrors the delegate constructor's target and
                 /// method-pointer parameters.
@@ -38,14 +34,6 @@ namespace On.HookEvents.Terraria {
                 public delegate void hook_ctor(Hook.BetsySharpnelEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Projectile.BetsySharpnelEventArgs.OriginalMethodDelegate self, object @object, nint method);
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void hook_Invoke(Hook.BetsySharpnelEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Projectile.BetsySharpnelEventArgs.OriginalMethodDelegate self, int npcIndex);
-                /// <summary>
-                /// The parameters after orig must match orig_BeginInvoke in order and type, or the
-                /// handler cannot be bound to the target method.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(Hook.BetsySharpnelEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.BetsySharpnelEventArgs.OriginalMethodDelegate self, int npcIndex, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(Hook.BetsySharpnelEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.BetsySharpnelEventArgs.OriginalMethodDelegate self, IAsyncResult result);
                 ///<summary>Occurs when BeginInvoke is called</summary>
                 public static event hook_BeginInvoke BeginInvoke //hook_BeginInvoke
                 {

@@ -15,12 +15,12 @@ namespace On.HookEvents.Terraria {
         /// Hook points for the CopyLocalNPCImmunityTo event args and for the delegate type stored
         /// in them.
         /// </summary>
-        public static class CopyLocalNPCImmunityToEventArgs {
+        public static partial class CopyLocalNPCImmunityToEventArgs {
             /// <summary>
             /// Events in this class attach to methods of the nested delegate type, not of the args
             /// class.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// self is the delegate being invoked. p must be passed to orig unchanged if the
@@ -28,10 +28,6 @@ namespace On.HookEvents.Terraria {
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_Invoke(global::HookEvents.Terraria.Projectile.CopyLocalNPCImmunityToEventArgs.OriginalMethodDelegate self, global::Terraria.Projectile p);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.CopyLocalNPCImmunityToEventArgs.OriginalMethodDelegate self, global::Terraria.Projectile p, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Projectile.CopyLocalNPCImmunityToEventArgs.OriginalMethodDelegate self, IAsyncResult result);
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.CopyLocalNPCImmunityToEventArgs.OriginalMethodDelegate self, object @object, nint method);
                 [EditorBrowsable(EditorBrowsableState.Never)]
@@ -42,14 +38,6 @@ namespace On.HookEvents.Terraria {
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void hook_Invoke(Hook.CopyLocalNPCImmunityToEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Projectile.CopyLocalNPCImmunityToEventArgs.OriginalMethodDelegate self, global::Terraria.Projectile p);
-                /// <summary>
-                /// The returned IAsyncResult is what the caller later hands to EndInvoke, so
-                /// returning orig's result keeps that pairing intact.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(Hook.CopyLocalNPCImmunityToEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.CopyLocalNPCImmunityToEventArgs.OriginalMethodDelegate self, global::Terraria.Projectile p, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(Hook.CopyLocalNPCImmunityToEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.CopyLocalNPCImmunityToEventArgs.OriginalMethodDelegate self, IAsyncResult result);
                 ///<summary>Occurs when the constructor is called</summary>
                 public static event hook_ctor ctor //hook_ctor
                 {

@@ -17,13 +17,6 @@ namespace On.HookEvents.Terraria
 			public static partial class OriginalMethodDelegate
 			{
 				/// <summary>
-				/// Hidden from IntelliSense so that mod authors see only the hook delegates they
-				/// are meant to use. The object and nint pair is the standard delegate constructor
-				/// shape: target instance and function pointer.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.GetLastPrismHueEventArgs.OriginalMethodDelegate self, object @object, nint method);
-				/// <summary>
 				/// laserLuminance and laserAlphaMultiplier are passed by ref, so a detour can read
 				/// and overwrite both outputs as well as return the hue. The float laserIndex is
 				/// passed through unchanged.

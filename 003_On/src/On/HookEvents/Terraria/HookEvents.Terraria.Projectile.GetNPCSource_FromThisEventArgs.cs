@@ -16,20 +16,14 @@ namespace On.HookEvents.Terraria
 		/// Hook and orig delegates for the event args wrapping the call that yields an
 		/// IEntitySource for NPCs spawned from this projectile.
 		/// </summary>
-		public static class GetNPCSource_FromThisEventArgs
+		public static partial class GetNPCSource_FromThisEventArgs
 		{
 			/// <summary>
 			/// Covers the constructor and the invoke members of the nested delegate type. Invoke
 			/// takes no arguments besides the instance.
 			/// </summary>
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
-				/// <summary>
-				/// Hidden from IntelliSense. Standard delegate constructor shape: target object
-				/// plus method pointer.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.GetNPCSource_FromThisEventArgs.OriginalMethodDelegate self, object @object, nint method);
 				/// <summary>
 				/// Returns an IEntitySource interface reference. A detour may return any
 				/// implementation, and callers of orig receive whatever the original returns.
@@ -49,11 +43,6 @@ namespace On.HookEvents.Terraria
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate global::Terraria.DataStructures.IEntitySource orig_EndInvoke(global::HookEvents.Terraria.Projectile.GetNPCSource_FromThisEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 				/// <summary>
-				/// Replaces the delegate constructor. Skipping orig leaves the delegate unbound.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.GetNPCSource_FromThisEventArgs.OriginalMethodDelegate self, object @object, nint method);
-				/// <summary>
 				/// Detour for Invoke. It can call orig to get the original source, then wrap or
 				/// replace it.
 				/// </summary>
@@ -70,18 +59,6 @@ namespace On.HookEvents.Terraria
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate global::Terraria.DataStructures.IEntitySource hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.GetNPCSource_FromThisEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 			}
-
-			/// <summary>
-			/// Original parameterless constructor of the event-args type.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.GetNPCSource_FromThisEventArgs self);
-			/// <summary>
-			/// The hook controls whether the original constructor runs. Fields it sets stay at
-			/// their defaults unless orig is called.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.GetNPCSource_FromThisEventArgs self);
 		}	
 	}
 }

@@ -16,13 +16,13 @@ namespace On.HookEvents.Terraria
 		/// Hook and orig delegates for the event args around the call that returns the next slot as
 		/// an int.
 		/// </summary>
-		public static class GetNextSlotEventArgs
+		public static partial class GetNextSlotEventArgs
 		{
 			/// <summary>
 			/// Delegates for the nested delegate type. Its Invoke takes no arguments and returns
 			/// int.
 			/// </summary>
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				/// <summary>
 				/// Hidden from IntelliSense. Target object and method pointer, as in every delegate

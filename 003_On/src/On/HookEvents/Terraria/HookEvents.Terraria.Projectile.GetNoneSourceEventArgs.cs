@@ -16,12 +16,12 @@ namespace On.HookEvents.Terraria
 		/// Hook and orig delegates for the event args around the call that yields the IEntitySource
 		/// used when a projectile has no specific origin.
 		/// </summary>
-		public static class GetNoneSourceEventArgs
+		public static partial class GetNoneSourceEventArgs
 		{
 			/// <summary>
 			/// Delegates for the nested delegate type's constructor and its invoke members.
 			/// </summary>
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				/// <summary>
 				/// Hidden from the editor. The parameters are the delegate target and method

@@ -16,18 +16,13 @@ namespace On.HookEvents.Terraria
 		/// Hook and orig delegates for the event args around the call that builds PlayerPettingInfo
 		/// for a given Player.
 		/// </summary>
-		public static class GetPettingInfoEventArgs
+		public static partial class GetPettingInfoEventArgs
 		{
 			/// <summary>
 			/// Delegates for the nested delegate type. Its Invoke takes a single Player.
 			/// </summary>
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
-				/// <summary>
-				/// Hidden from IntelliSense. Standard target and method-pointer constructor shape.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.GetPettingInfoEventArgs.OriginalMethodDelegate self, object @object, nint method);
 				/// <summary>
 				/// Takes the Player reference and returns PlayerPettingInfo. A detour sees the same
 				/// Player instance the caller passed.
@@ -35,33 +30,17 @@ namespace On.HookEvents.Terraria
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate global::Terraria.GameContent.PlayerPettingInfo orig_Invoke(global::HookEvents.Terraria.Projectile.GetPettingInfoEventArgs.OriginalMethodDelegate self, global::Terraria.Player player);
 				/// <summary>
-				/// Begin form carrying the Player plus callback and state. It throws on .NET 9.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.GetPettingInfoEventArgs.OriginalMethodDelegate self, global::Terraria.Player player, global::System.AsyncCallback callback, object @object);
-				/// <summary>
 				/// End form returning PlayerPettingInfo. It is unusable on .NET 9 because Begin
 				/// cannot start.
 				/// </summary>
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate global::Terraria.GameContent.PlayerPettingInfo orig_EndInvoke(global::HookEvents.Terraria.Projectile.GetPettingInfoEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 				/// <summary>
-				/// Replaces the delegate constructor. Skipping orig leaves the delegate unbound.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.GetPettingInfoEventArgs.OriginalMethodDelegate self, object @object, nint method);
-				/// <summary>
 				/// Detour for Invoke. It may call orig with the same or a different Player, or
 				/// build the result itself.
 				/// </summary>
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate global::Terraria.GameContent.PlayerPettingInfo hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Projectile.GetPettingInfoEventArgs.OriginalMethodDelegate self, global::Terraria.Player player);
-				/// <summary>
-				/// Hook shape for the Begin step. It keeps the Player parameter in the same
-				/// position as orig_BeginInvoke.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.GetPettingInfoEventArgs.OriginalMethodDelegate self, global::Terraria.Player player, global::System.AsyncCallback callback, object @object);
 				/// <summary>
 				/// Hook shape for the End step. It returns PlayerPettingInfo.
 				/// </summary>

@@ -16,13 +16,13 @@ namespace On.HookEvents.Terraria
 		/// Hook and orig delegates for the event args around the call that returns a Point dig
 		/// direction.
 		/// </summary>
-		public static class GetScarabBombDigDirectionSnap8EventArgs
+		public static partial class GetScarabBombDigDirectionSnap8EventArgs
 		{
 			/// <summary>
 			/// Delegates for the nested delegate type. Its Invoke takes no arguments and returns an
 			/// XNA Point.
 			/// </summary>
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				/// <summary>
 				/// Hidden from the editor. The parameters are the delegate target and method

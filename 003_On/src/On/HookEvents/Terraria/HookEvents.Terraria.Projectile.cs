@@ -10,36 +10,6 @@ namespace On.HookEvents.Terraria
 {
     public static partial class Projectile
     {
-        /// <summary>
-        /// Every hook delegate here follows one shape: the orig continuation comes first, then the
-        /// sender, then the original method delegate, then the arguments of the hooked call. The
-        /// hook must return the event-args object of the matching type. Reordering or retyping any
-        /// parameter changes the delegate signature, so existing handlers bound to it no longer
-        /// fit.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Projectile.AI_187_ShadowHand_GetVariationEventArgs hook_InvokeAI_187_ShadowHand_GetVariation(orig_InvokeAI_187_ShadowHand_GetVariation orig, global::Terraria.Projectile instanceAsSender, global::HookEvents.Terraria.Projectile.AI_187_ShadowHand_GetVariationEventArgs.OriginalMethodDelegate originalMethod, int variation, float fakeCounter, float counterMax);
-        /// <summary>
-        /// Like the hooks that follow, this one takes no arguments beyond the standard three. A
-        /// handler therefore acts on the sender projectile alone.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Projectile.AI_188_LightsBaneEventArgs hook_InvokeAI_188_LightsBane(orig_InvokeAI_188_LightsBane orig, global::Terraria.Projectile instanceAsSender, global::HookEvents.Terraria.Projectile.AI_188_LightsBaneEventArgs.OriginalMethodDelegate originalMethod);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Projectile.AI_189_VolcanoEventArgs hook_InvokeAI_189_Volcano(orig_InvokeAI_189_Volcano orig, global::Terraria.Projectile instanceAsSender, global::HookEvents.Terraria.Projectile.AI_189_VolcanoEventArgs.OriginalMethodDelegate originalMethod);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Projectile.AI_190_NightsEdgeEventArgs hook_InvokeAI_190_NightsEdge(orig_InvokeAI_190_NightsEdge orig, global::Terraria.Projectile instanceAsSender, global::HookEvents.Terraria.Projectile.AI_190_NightsEdgeEventArgs.OriginalMethodDelegate originalMethod);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Projectile.AI_191_TrueNightsEdgeEventArgs hook_InvokeAI_191_TrueNightsEdge(orig_InvokeAI_191_TrueNightsEdge orig, global::Terraria.Projectile instanceAsSender, global::HookEvents.Terraria.Projectile.AI_191_TrueNightsEdgeEventArgs.OriginalMethodDelegate originalMethod);
-        /// <summary>
-        /// Unlike most hooks here, the sender is typed as object rather than Projectile. The
-        /// projectile instead arrives in the explicit proj parameter. Handlers should read proj,
-        /// and must not cast the sender to a projectile.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Projectile.AI_192_GetJuminoFallEventArgs hook_InvokeAI_192_GetJuminoFall(orig_InvokeAI_192_GetJuminoFall orig, object instanceAsSender, global::HookEvents.Terraria.Projectile.AI_192_GetJuminoFallEventArgs.OriginalMethodDelegate originalMethod, global::Terraria.Projectile proj, float timeSinceFall, float fall);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Projectile.AI_192_JuminoAnimationEventArgs hook_InvokeAI_192_JuminoAnimation(orig_InvokeAI_192_JuminoAnimation orig, global::Terraria.Projectile instanceAsSender, global::HookEvents.Terraria.Projectile.AI_192_JuminoAnimationEventArgs.OriginalMethodDelegate originalMethod);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::HookEvents.Terraria.Projectile.AI_193_FlamethrowerEventArgs hook_InvokeAI_193_Flamethrower(orig_InvokeAI_193_Flamethrower orig, global::Terraria.Projectile instanceAsSender, global::HookEvents.Terraria.Projectile.AI_193_FlamethrowerEventArgs.OriginalMethodDelegate originalMethod);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -54,12 +24,6 @@ namespace On.HookEvents.Terraria
         public delegate global::HookEvents.Terraria.Projectile.AI_197_HandleTileCollisionEventArgs hook_InvokeAI_197_HandleTileCollision(orig_InvokeAI_197_HandleTileCollision orig, global::Terraria.Projectile instanceAsSender, global::HookEvents.Terraria.Projectile.AI_197_HandleTileCollisionEventArgs.OriginalMethodDelegate originalMethod);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::HookEvents.Terraria.Projectile.AI_198_FlintEventArgs hook_InvokeAI_198_Flint(orig_InvokeAI_198_Flint orig, global::Terraria.Projectile instanceAsSender, global::HookEvents.Terraria.Projectile.AI_198_FlintEventArgs.OriginalMethodDelegate originalMethod);
-        /// <summary>
-        /// startPosition is a Vector2 passed by value. direction arrives as a plain int, and the
-        /// signature places no limit on its range.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Projectile.AI_198_Flint_EmitSpikesEventArgs hook_InvokeAI_198_Flint_EmitSpikes(orig_InvokeAI_198_Flint_EmitSpikes orig, global::Terraria.Projectile instanceAsSender, global::HookEvents.Terraria.Projectile.AI_198_Flint_EmitSpikesEventArgs.OriginalMethodDelegate originalMethod, Vector2 startPosition, int direction);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::HookEvents.Terraria.Projectile.AI_199_MeteorOreEventArgs hook_InvokeAI_199_MeteorOre(orig_InvokeAI_199_MeteorOre orig, global::Terraria.Projectile instanceAsSender, global::HookEvents.Terraria.Projectile.AI_199_MeteorOreEventArgs.OriginalMethodDelegate originalMethod);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -124,14 +88,6 @@ namespace On.HookEvents.Terraria
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::HookEvents.Terraria.Projectile.AI_DisplayDoll_ResetEventArgs hook_InvokeAI_DisplayDoll_Reset(orig_InvokeAI_DisplayDoll_Reset orig, global::Terraria.Projectile instanceAsSender, global::HookEvents.Terraria.Projectile.AI_DisplayDoll_ResetEventArgs.OriginalMethodDelegate originalMethod, global::Terraria.Player doll);
-        /// <summary>
-        /// The blackListedTargets list is passed by reference to the same List object. Anything a
-        /// handler adds to or removes from it is seen by the caller and by later code. The index
-        /// and totalIndexesInGroup values arrive as plain ints, so changing them inside the handler
-        /// does not reach the caller.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Projectile.AI_GetMyGroupIndexAndFillBlackListEventArgs hook_InvokeAI_GetMyGroupIndexAndFillBlackList(orig_InvokeAI_GetMyGroupIndexAndFillBlackList orig, global::Terraria.Projectile instanceAsSender, global::HookEvents.Terraria.Projectile.AI_GetMyGroupIndexAndFillBlackListEventArgs.OriginalMethodDelegate originalMethod, List<int> blackListedTargets, int index, int totalIndexesInGroup);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::HookEvents.Terraria.Projectile.AI_Sentries_HeavySlingRepositionEventArgs hook_InvokeAI_Sentries_HeavySlingReposition(orig_InvokeAI_Sentries_HeavySlingReposition orig, global::Terraria.Projectile instanceAsSender, global::HookEvents.Terraria.Projectile.AI_Sentries_HeavySlingRepositionEventArgs.OriginalMethodDelegate originalMethod);
         /// <summary>
@@ -155,12 +111,6 @@ namespace On.HookEvents.Terraria
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::HookEvents.Terraria.Projectile.ApplyHarpyCharmEventArgs hook_InvokeApplyHarpyCharm(orig_InvokeApplyHarpyCharm orig, global::Terraria.Projectile instanceAsSender, global::HookEvents.Terraria.Projectile.ApplyHarpyCharmEventArgs.OriginalMethodDelegate originalMethod, int npcTargetIndex, int itemID);
-        /// <summary>
-        /// spawnSource is an interface reference. A handler should check the concrete type before
-        /// reading fields from a specific kind of source.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Projectile.ApplyStatsFromSourceEventArgs hook_InvokeApplyStatsFromSource(orig_InvokeApplyStatsFromSource orig, global::Terraria.Projectile instanceAsSender, global::HookEvents.Terraria.Projectile.ApplyStatsFromSourceEventArgs.OriginalMethodDelegate originalMethod, IEntitySource spawnSource);
         /// <summary>
         /// targetNPC is the caller's NPC instance. Debuff changes a handler makes to it persist
         /// after the hook returns.
@@ -207,12 +157,6 @@ namespace On.HookEvents.Terraria
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::HookEvents.Terraria.Projectile.CheckSectionsInCaseOwnerIsWatchingEventArgs hook_InvokeCheckSectionsInCaseOwnerIsWatching(orig_InvokeCheckSectionsInCaseOwnerIsWatching orig, global::Terraria.Projectile instanceAsSender, global::HookEvents.Terraria.Projectile.CheckSectionsInCaseOwnerIsWatchingEventArgs.OriginalMethodDelegate originalMethod);
         /// <summary>
-        /// Rectangle is a value type, so targetRegion arrives as a copy. Changing it inside the
-        /// handler does not move the caller's region.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Projectile.CheckSpawnChlorophyteStabEventArgs hook_InvokeCheckSpawnChlorophyteStab(orig_InvokeCheckSpawnChlorophyteStab orig, global::Terraria.Projectile instanceAsSender, global::HookEvents.Terraria.Projectile.CheckSpawnChlorophyteStabEventArgs.OriginalMethodDelegate originalMethod, Rectangle targetRegion);
-        /// <summary>
         /// currentlyUsable is the caller's current answer. The hook can pass it through, or replace
         /// it with its own result through the returned event args.
         /// </summary>
@@ -226,13 +170,6 @@ namespace On.HookEvents.Terraria
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::HookEvents.Terraria.Projectile.ClearAllEventArgs hook_InvokeClearAll(orig_InvokeClearAll orig, object instanceAsSender, global::HookEvents.Terraria.Projectile.ClearAllEventArgs.OriginalMethodDelegate originalMethod);
-        /// <summary>
-        /// Both rectangles are value types passed by copy. A handler that wants a different
-        /// collision answer must express it through the returned event args, not by editing myRect
-        /// or targetRect.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Projectile.CollidingEventArgs hook_InvokeColliding(orig_InvokeColliding orig, global::Terraria.Projectile instanceAsSender, global::HookEvents.Terraria.Projectile.CollidingEventArgs.OriginalMethodDelegate originalMethod, Rectangle myRect, Rectangle targetRect);
         /// <summary>
         /// calcDamage is an int computed by the caller. It arrives together with the NPC the stars
         /// are aimed at.
@@ -258,12 +195,5 @@ namespace On.HookEvents.Terraria
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::HookEvents.Terraria.Projectile.CreateGroundExplosionEventArgs hook_InvokeCreateGroundExplosion(orig_InvokeCreateGroundExplosion orig, global::Terraria.Projectile instanceAsSender, global::HookEvents.Terraria.Projectile.CreateGroundExplosionEventArgs.OriginalMethodDelegate originalMethod, float MAX_SPREAD, int fluff, int distFluff, int layerStart, int layerEnd, int layerJump);
-        /// <summary>
-        /// Point and Vector2 are value types, so explosionOrigin, scanAreaStart and scanAreaEnd
-        /// arrive as copies. Changes made inside the handler do not reach the caller. The argument
-        /// order must match the original call exactly.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Projectile.CreateImpactExplosionEventArgs hook_InvokeCreateImpactExplosion(orig_InvokeCreateImpactExplosion orig, global::Terraria.Projectile instanceAsSender, global::HookEvents.Terraria.Projectile.CreateImpactExplosionEventArgs.OriginalMethodDelegate originalMethod, int dustAmountMultiplier, Vector2 explosionOrigin, Point scanAreaStart, Point scanAreaEnd, int explosionRange, bool causedShockwaves);
     }
 }

@@ -12,7 +12,7 @@ namespace On.HookEvents.Terraria
         /// Hook points for get_WipableTurretEventArgs, following the same pattern as the other
         /// event-args types.
         /// </summary>
-        public static class get_WipableTurretEventArgs
+        public static partial class get_WipableTurretEventArgs
         {
             public static event hook_ctor ctor
             {
@@ -30,7 +30,7 @@ namespace On.HookEvents.Terraria
                 }
             }
 
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 public static event hook_ctor ctor
                 {
@@ -87,53 +87,7 @@ namespace On.HookEvents.Terraria
                         HookEndpointManager.Remove<hook_EndInvoke>(typeof(ProjectileEvents.get_WipableTurretEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
                     }
                 }
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, ProjectileEvents.get_WipableTurretEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-
-                /// <summary>
-                /// This delegate returns bool, so EndInvoke hooks must return bool as well. The
-                /// value returned is what the caller sees, usually orig's result unless the handler
-                /// overrides it.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool hook_EndInvoke(orig_EndInvoke orig, ProjectileEvents.get_WipableTurretEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-                /// <summary>
-                /// A handler that skips orig must supply the bool itself, since no original result
-                /// exists then.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool hook_Invoke(orig_Invoke orig, ProjectileEvents.get_WipableTurretEventArgs.OriginalMethodDelegate self);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, ProjectileEvents.get_WipableTurretEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(ProjectileEvents.get_WipableTurretEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-
-                /// <summary>
-                /// The bool return matches hook_EndInvoke, so orig's result can be passed through
-                /// unchanged.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool orig_EndInvoke(ProjectileEvents.get_WipableTurretEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-                /// <summary>
-                /// The bool return matches hook_Invoke.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool orig_Invoke(ProjectileEvents.get_WipableTurretEventArgs.OriginalMethodDelegate self);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(ProjectileEvents.get_WipableTurretEventArgs.OriginalMethodDelegate self, object @object, nint method);
             }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, ProjectileEvents.get_WipableTurretEventArgs self);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(ProjectileEvents.get_WipableTurretEventArgs self);
         }
     }
 }

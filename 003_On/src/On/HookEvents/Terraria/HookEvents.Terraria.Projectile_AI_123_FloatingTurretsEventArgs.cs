@@ -12,7 +12,7 @@ namespace On.HookEvents.Terraria
 		/// its orig_ counterpart first, so a handler decides whether, when and with which arguments
 		/// the original runs.
 		/// </summary>
-		public static class AI_123_FloatingTurretsEventArgs
+		public static partial class AI_123_FloatingTurretsEventArgs
 		{
 			/// <summary>
 			/// self is the object under construction, passed first as the constructor's implicit
@@ -20,9 +20,6 @@ namespace On.HookEvents.Terraria
 			/// </summary>
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.AI_123_FloatingTurretsEventArgs self);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.AI_123_FloatingTurretsEventArgs self);
 
 			public static event hook_ctor ctor
 			{
@@ -35,7 +32,7 @@ namespace On.HookEvents.Terraria
 				remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.Projectile.AI_123_FloatingTurretsEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
 			}
 
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				/// <summary>
 				/// Every delegate type's constructor takes a target object and a native method
@@ -43,9 +40,6 @@ namespace On.HookEvents.Terraria
 				/// </summary>
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.AI_123_FloatingTurretsEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.AI_123_FloatingTurretsEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
 				public static event hook_ctor ctor
 				{
@@ -58,9 +52,6 @@ namespace On.HookEvents.Terraria
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				public delegate void orig_Invoke(global::HookEvents.Terraria.Projectile.AI_123_FloatingTurretsEventArgs.OriginalMethodDelegate self);
 
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Projectile.AI_123_FloatingTurretsEventArgs.OriginalMethodDelegate self);
-
 				public static event hook_Invoke Invoke
 				{
 					// Finds the instance Invoke with no parameters, matching this delegate's
@@ -72,9 +63,6 @@ namespace On.HookEvents.Terraria
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.AI_123_FloatingTurretsEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
 
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.AI_123_FloatingTurretsEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-
 				public static event hook_BeginInvoke BeginInvoke
 				{
 					// BeginInvoke is matched by its callback and state parameters, in that order.
@@ -84,9 +72,6 @@ namespace On.HookEvents.Terraria
 
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Projectile.AI_123_FloatingTurretsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.AI_123_FloatingTurretsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
 				public static event hook_EndInvoke EndInvoke
 				{

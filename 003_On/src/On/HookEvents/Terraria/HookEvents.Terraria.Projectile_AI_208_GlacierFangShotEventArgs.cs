@@ -11,17 +11,8 @@ namespace On.HookEvents.Terraria
 		/// Hook points for the event-argument type of the same name. Each event pairs an orig_
 		/// delegate with a hook_ delegate whose first parameter is the original.
 		/// </summary>
-		public static class AI_208_GlacierFangShotEventArgs
+		public static partial class AI_208_GlacierFangShotEventArgs
 		{
-			/// <summary>
-			/// The instance being built is passed as self, because a constructor's implicit this
-			/// becomes its first argument.
-			/// </summary>
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.AI_208_GlacierFangShotEventArgs self);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.AI_208_GlacierFangShotEventArgs self);
 
 			/// <summary>
 			/// Attaching here detours the parameterless constructor. The handler runs before the
@@ -38,13 +29,8 @@ namespace On.HookEvents.Terraria
 				remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.Projectile.AI_208_GlacierFangShotEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
 			}
 
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.AI_208_GlacierFangShotEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.AI_208_GlacierFangShotEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
 				public static event hook_ctor ctor
 				{
@@ -53,12 +39,6 @@ namespace On.HookEvents.Terraria
 					add => HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.Projectile.AI_208_GlacierFangShotEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(nint) }, null), value);
 					remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.Projectile.AI_208_GlacierFangShotEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(nint) }, null), value);
 				}
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_Invoke(global::HookEvents.Terraria.Projectile.AI_208_GlacierFangShotEventArgs.OriginalMethodDelegate self);
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Projectile.AI_208_GlacierFangShotEventArgs.OriginalMethodDelegate self);
 
 				public static event hook_Invoke Invoke
 				{

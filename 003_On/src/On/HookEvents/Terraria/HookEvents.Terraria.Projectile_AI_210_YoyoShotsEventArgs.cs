@@ -7,37 +7,9 @@ namespace On.HookEvents.Terraria
 	{
 		public static partial class AI_210_YoyoShotsEventArgs
 		{
-			/// <summary>
-			/// Signature of the original constructor. The instance being built arrives first, as
-			/// the constructor's implicit this.
-			/// </summary>
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.AI_210_YoyoShotsEventArgs self);
-
-			/// <summary>
-			/// A handler receives the original as orig. The constructor body runs only if the
-			/// handler calls orig(self).
-			/// </summary>
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.AI_210_YoyoShotsEventArgs self);
 
 			public static partial class OriginalMethodDelegate
 			{
-				/// <summary>
-				/// Delegate constructors take a target object and a native method pointer, hence
-				/// object and nint.
-				/// </summary>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.AI_210_YoyoShotsEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.AI_210_YoyoShotsEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_Invoke(global::HookEvents.Terraria.Projectile.AI_210_YoyoShotsEventArgs.OriginalMethodDelegate self);
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Projectile.AI_210_YoyoShotsEventArgs.OriginalMethodDelegate self);
 
 				/// <summary>
 				/// Follows the standard BeginInvoke shape: callback and state object in, and an

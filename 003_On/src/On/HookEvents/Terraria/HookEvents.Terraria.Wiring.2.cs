@@ -250,9 +250,9 @@ namespace On.HookEvents.Terraria
         /// Here the nested delegate class comes before the outer ctor event, unlike the 2x2 light
         /// class. The order has no effect, since each event resolves its own target.
         /// </summary>
-        public static class ToggleLampPostEventArgs
+        public static partial class ToggleLampPostEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 public static event hook_ctor ctor
                 {
@@ -310,21 +310,6 @@ namespace On.HookEvents.Terraria
                 public delegate void orig_ctor(global::HookEvents.Terraria.Wiring.ToggleLampPostEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Wiring.ToggleLampPostEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Wiring.ToggleLampPostEventArgs.OriginalMethodDelegate self, System.Int32 i, System.Int32 j, global::Terraria.ITile tileCache, System.Nullable<System.Boolean> forcedStateWhereTrueIsOn, System.Boolean doSkipWires);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Wiring.ToggleLampPostEventArgs.OriginalMethodDelegate self, System.Int32 i, System.Int32 j, global::Terraria.ITile tileCache, System.Nullable<System.Boolean> forcedStateWhereTrueIsOn, System.Boolean doSkipWires);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Wiring.ToggleLampPostEventArgs.OriginalMethodDelegate self, System.Int32 i, System.Int32 j, global::Terraria.ITile tileCache, System.Nullable<System.Boolean> forcedStateWhereTrueIsOn, System.Boolean doSkipWires, System.AsyncCallback callback, System.Object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Wiring.ToggleLampPostEventArgs.OriginalMethodDelegate self, System.Int32 i, System.Int32 j, global::Terraria.ITile tileCache, System.Nullable<System.Boolean> forcedStateWhereTrueIsOn, System.Boolean doSkipWires, System.AsyncCallback callback, System.Object @object);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Wiring.ToggleLampPostEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Wiring.ToggleLampPostEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
             }
 
             /// <summary>

@@ -6,30 +6,10 @@ namespace On.HookEvents.Terraria
         /// Holds hook signatures for ActuateEventArgs and the delegate type nested in it. Each
         /// orig_ type is the original's own signature, and each hook_ type prepends that orig.
         /// </summary>
-        public static class ActuateEventArgs
+        public static partial class ActuateEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                /// <summary>
-                /// BeginInvoke and EndInvoke exist on every delegate type, but on .NET Core and
-                /// .NET 9 calling them throws PlatformNotSupportedException. Hooks on them only run
-                /// if something reaches these methods by reflection or detour.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Wiring.ActuateEventArgs.OriginalMethodDelegate self, int i, int j, global::System.AsyncCallback callback, object @object);
-                /// <summary>
-                /// The hook receives orig and decides whether and when to call it. Returning
-                /// without calling orig suppresses the original, and the hook's own return value is
-                /// what the caller sees.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(
-                    orig_BeginInvoke orig,
-                    global::HookEvents.Terraria.Wiring.ActuateEventArgs.OriginalMethodDelegate self,
-                    int i,
-                    int j,
-                    global::System.AsyncCallback callback,
-                    object @object);
                 
                 /// <summary>
                 /// Returns bool because the Invoke it pairs with returns bool. Each EndInvoke here
@@ -49,30 +29,6 @@ namespace On.HookEvents.Terraria
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate bool orig_Invoke(global::HookEvents.Terraria.Wiring.ActuateEventArgs.OriginalMethodDelegate self, int i, int j);
-                /// <summary>
-                /// The bool returned here replaces the original result entirely. A hook that only
-                /// observes should return exactly what orig returned.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool hook_Invoke(
-                    orig_Invoke orig,
-                    global::HookEvents.Terraria.Wiring.ActuateEventArgs.OriginalMethodDelegate self,
-                    int i,
-                    int j);
-                
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Wiring.ActuateEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <summary>
-                /// A hook must call orig with the same object and method unless it deliberately
-                /// redirects the delegate. Passing a different pointer makes the delegate run
-                /// whatever code that pointer addresses, with no type check.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(
-                    orig_ctor orig,
-                    global::HookEvents.Terraria.Wiring.ActuateEventArgs.OriginalMethodDelegate self,
-                    object @object,
-                    nint method);
                 
             }
             /// <summary>
@@ -81,23 +37,15 @@ namespace On.HookEvents.Terraria
             /// </summary>
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.Wiring.ActuateEventArgs self);
-            /// <summary>
-            /// The EditorBrowsable(Never) attribute only hides these types from code completion.
-            /// They remain public and usable from any plugin.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(
-                orig_ctor orig,
-                global::HookEvents.Terraria.Wiring.ActuateEventArgs self);
             
         }
         
         /// <summary>
         /// The forced variant mirrors Actuate in its parameters but returns nothing.
         /// </summary>
-        public static class ActuateForcedEventArgs
+        public static partial class ActuateForcedEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Wiring.ActuateForcedEventArgs.OriginalMethodDelegate self, int i, int j, global::System.AsyncCallback callback, object @object);
@@ -145,25 +93,15 @@ namespace On.HookEvents.Terraria
                     nint method);
                 
             }
-            /// <summary>
-            /// Constructor hook for ActuateForcedEventArgs. Run orig first so its fields are set
-            /// before the hook uses them.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Wiring.ActuateForcedEventArgs self);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(
-                orig_ctor orig,
-                global::HookEvents.Terraria.Wiring.ActuateForcedEventArgs self);
             
         }
         
         /// <summary>
         /// Hook signatures for CheckLogicGateEventArgs and its delegate.
         /// </summary>
-        public static class CheckLogicGateEventArgs
+        public static partial class CheckLogicGateEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Wiring.CheckLogicGateEventArgs.OriginalMethodDelegate self, int lampX, int lampY, global::System.AsyncCallback callback, object @object);
@@ -219,9 +157,9 @@ namespace On.HookEvents.Terraria
         /// <summary>
         /// Hook signatures for CheckMechEventArgs, the only set here carrying a time argument.
         /// </summary>
-        public static class CheckMechEventArgs
+        public static partial class CheckMechEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// CheckMechEventArgs carries a third int, time, after the coordinates. BeginInvoke
@@ -278,21 +216,15 @@ namespace On.HookEvents.Terraria
                     nint method);
                 
             }
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Wiring.CheckMechEventArgs self);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(
-                orig_ctor orig,
-                global::HookEvents.Terraria.Wiring.CheckMechEventArgs self);
             
         }
         
         /// <summary>
         /// Hook signatures for ClearAllEventArgs, whose delegate takes no arguments.
         /// </summary>
-        public static class ClearAllEventArgs
+        public static partial class ClearAllEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// ClearAllEventArgs takes no coordinates, so its BeginInvoke holds only callback
@@ -348,9 +280,9 @@ namespace On.HookEvents.Terraria
         /// <summary>
         /// Hook signatures for DeActiveEventArgs and its delegate.
         /// </summary>
-        public static class DeActiveEventArgs
+        public static partial class DeActiveEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// Same coordinate shape as Actuate, but void. There is no result a hook could
@@ -406,9 +338,9 @@ namespace On.HookEvents.Terraria
         /// <summary>
         /// Hook signatures for ExplodeMineEventArgs and its delegate.
         /// </summary>
-        public static class ExplodeMineEventArgs
+        public static partial class ExplodeMineEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// void with coordinates, like DeActive. A hook that skips orig for a given tile
@@ -433,40 +365,16 @@ namespace On.HookEvents.Terraria
                     global::HookEvents.Terraria.Wiring.ExplodeMineEventArgs.OriginalMethodDelegate self,
                     global::System.IAsyncResult result);
                 
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Wiring.ExplodeMineEventArgs.OriginalMethodDelegate self, int i, int j);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(
-                    orig_Invoke orig,
-                    global::HookEvents.Terraria.Wiring.ExplodeMineEventArgs.OriginalMethodDelegate self,
-                    int i,
-                    int j);
-                
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Wiring.ExplodeMineEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(
-                    orig_ctor orig,
-                    global::HookEvents.Terraria.Wiring.ExplodeMineEventArgs.OriginalMethodDelegate self,
-                    object @object,
-                    nint method);
-                
             }
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Wiring.ExplodeMineEventArgs self);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(
-                orig_ctor orig,
-                global::HookEvents.Terraria.Wiring.ExplodeMineEventArgs self);
             
         }
         
         /// <summary>
         /// Hook signatures for ExtractinatorEventArgs and its delegate.
         /// </summary>
-        public static class ExtractinatorEventArgs
+        public static partial class ExtractinatorEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// The coordinates are named sourceX and sourceY here. The delegate binds by
@@ -522,9 +430,9 @@ namespace On.HookEvents.Terraria
         /// <summary>
         /// Hook signatures for GetItemSourceEventArgs, whose delegate yields an IEntitySource.
         /// </summary>
-        public static class GetItemSourceEventArgs
+        public static partial class GetItemSourceEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Wiring.GetItemSourceEventArgs.OriginalMethodDelegate self, int sourceTileX, int sourceTileY, global::System.AsyncCallback callback, object @object);

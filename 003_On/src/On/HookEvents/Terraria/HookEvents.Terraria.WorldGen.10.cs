@@ -243,7 +243,7 @@ namespace On.HookEvents.Terraria
         /// These are the hook points for FindNPCLookingForHomeThatCanMoveInEventArgs. They are laid
         /// out the same way as SpawnTownNPCEventArgs, but Invoke takes one int and returns an int.
         /// </summary>
-        public static class FindNPCLookingForHomeThatCanMoveInEventArgs
+        public static partial class FindNPCLookingForHomeThatCanMoveInEventArgs
         {
 			[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.FindNPCLookingForHomeThatCanMoveInEventArgs self);
@@ -265,12 +265,10 @@ namespace On.HookEvents.Terraria
             }
 			
 
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
 				[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.FindNPCLookingForHomeThatCanMoveInEventArgs.OriginalMethodDelegate self,object @object,IntPtr method);
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.FindNPCLookingForHomeThatCanMoveInEventArgs.OriginalMethodDelegate self,object @object,IntPtr method);
 
                 public static event hook_ctor ctor
                 {
@@ -288,12 +286,6 @@ namespace On.HookEvents.Terraria
 			
 				[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate int orig_Invoke(global::HookEvents.Terraria.WorldGen.FindNPCLookingForHomeThatCanMoveInEventArgs.OriginalMethodDelegate self,int npcType);
-                /// <summary>
-                /// The hook may pass a different npcType to orig than the one it received. The int
-                /// the hook returns replaces the original result.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate int hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.FindNPCLookingForHomeThatCanMoveInEventArgs.OriginalMethodDelegate self,int npcType);
 
                 public static event hook_Invoke Invoke
                 {
@@ -309,11 +301,6 @@ namespace On.HookEvents.Terraria
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<WorldGen.FindNPCLookingForHomeThatCanMoveInEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.WorldGen.FindNPCLookingForHomeThatCanMoveInEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {typeof(int)}, null), value);
                     }
                 }
-			
-				[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.FindNPCLookingForHomeThatCanMoveInEventArgs.OriginalMethodDelegate self,int npcType,AsyncCallback callback,object @object);
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.FindNPCLookingForHomeThatCanMoveInEventArgs.OriginalMethodDelegate self,int npcType,AsyncCallback callback,object @object);
 
                 public static event hook_BeginInvoke BeginInvoke
                 {
@@ -331,8 +318,6 @@ namespace On.HookEvents.Terraria
 			
 				[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate int orig_EndInvoke(global::HookEvents.Terraria.WorldGen.FindNPCLookingForHomeThatCanMoveInEventArgs.OriginalMethodDelegate self,global::System.IAsyncResult result);
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate int hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.FindNPCLookingForHomeThatCanMoveInEventArgs.OriginalMethodDelegate self,global::System.IAsyncResult result);
 
                 public static event hook_EndInvoke EndInvoke
                 {

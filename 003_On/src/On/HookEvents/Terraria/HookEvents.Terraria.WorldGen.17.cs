@@ -11,13 +11,6 @@ namespace On.HookEvents.Terraria
             /// </summary>
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.paintColorEventArgs self);
-            /// <summary>
-            /// A handler gets the original as its first argument, then self, then the original's
-            /// own arguments. Whether and when the original body runs depends on whether the
-            /// handler calls orig.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(WorldGen.paintColorEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.paintColorEventArgs self);
             public static partial class OriginalMethodDelegate
             {
                 /// <summary>
@@ -65,27 +58,6 @@ namespace On.HookEvents.Terraria
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.paintColorEventArgs.OriginalMethodDelegate self, int color, global::System.AsyncCallback callback, object @object);
                 [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::Microsoft.Xna.Framework.Color orig_EndInvoke(global::HookEvents.Terraria.WorldGen.paintColorEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(WorldGen.paintColorEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.paintColorEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <summary>
-                /// Callers of EndInvoke get whatever this handler returns. Returning orig(self,
-                /// result) keeps the original Color, and returning anything else replaces it.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::Microsoft.Xna.Framework.Color hook_EndInvoke(WorldGen.paintColorEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.paintColorEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                /// <summary>
-                /// The color argument reaches the original only through the handler. Passing a
-                /// different int to orig changes what the original computes.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::Microsoft.Xna.Framework.Color hook_Invoke(WorldGen.paintColorEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.paintColorEventArgs.OriginalMethodDelegate self, int color);
-                /// <summary>
-                /// The handler's return value is the IAsyncResult callers later pass to EndInvoke.
-                /// Returning a result not produced by orig leaves EndInvoke with an object it did
-                /// not create.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(WorldGen.paintColorEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.paintColorEventArgs.OriginalMethodDelegate self, int color, global::System.AsyncCallback callback, object @object);
             }
         }
         #endregion
@@ -94,7 +66,7 @@ namespace On.HookEvents.Terraria
         /// Same layout as paintColorEventArgs. There is a constructor hook on the args type, then a
         /// hook for each member of its nested delegate type.
         /// </summary>
-        public static class coatingColorEventArgs
+        public static partial class coatingColorEventArgs
         {
             public static event hook_ctor? ctor
             {
@@ -112,14 +84,12 @@ namespace On.HookEvents.Terraria
             /// </summary>
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.coatingColorEventArgs self);
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(WorldGen.coatingColorEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.coatingColorEventArgs self);
             /// <summary>
             /// Each member of the delegate type below gets an event plus an orig and hook delegate
             /// shape. The event's type must be the hook shape whose parameters line up with the
             /// member it targets.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// Inside this nested class, hook_ctor resolves to the nested declaration taking
@@ -166,8 +136,6 @@ namespace On.HookEvents.Terraria
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.coatingColorEventArgs.OriginalMethodDelegate self, int coating, global::System.AsyncCallback callback, object @object);
                 [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::Microsoft.Xna.Framework.Color orig_EndInvoke(global::HookEvents.Terraria.WorldGen.coatingColorEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(WorldGen.coatingColorEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.coatingColorEventArgs.OriginalMethodDelegate self, object @object, nint method);
                 /// <summary>
                 /// Returning without calling orig skips the original Invoke entirely. The handler's
                 /// Color then becomes the result.
@@ -186,7 +154,7 @@ namespace On.HookEvents.Terraria
         /// Same layout again, but Invoke here takes a tile and a bool and returns a list of colours
         /// rather than a single Color.
         /// </summary>
-        public static class coatingColorsEventArgs
+        public static partial class coatingColorsEventArgs
         {
             public static event hook_ctor? ctor
             {
@@ -196,9 +164,7 @@ namespace On.HookEvents.Terraria
 
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.coatingColorsEventArgs self);
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(WorldGen.coatingColorsEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.coatingColorsEventArgs self);
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 public static event hook_ctor? ctor
                 {
@@ -246,22 +212,6 @@ namespace On.HookEvents.Terraria
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.coatingColorsEventArgs.OriginalMethodDelegate self, global::Terraria.ITile tile, bool block, global::System.AsyncCallback callback, object @object);
                 [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.Collections.Generic.List<global::Microsoft.Xna.Framework.Color> orig_EndInvoke(global::HookEvents.Terraria.WorldGen.coatingColorsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(WorldGen.coatingColorsEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.coatingColorsEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <summary>
-                /// A handler may return orig's list, a modified copy, or a new list. Callers see
-                /// only the list that is returned.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.Collections.Generic.List<global::Microsoft.Xna.Framework.Color> hook_Invoke(WorldGen.coatingColorsEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.coatingColorsEventArgs.OriginalMethodDelegate self, global::Terraria.ITile tile, bool block);
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(WorldGen.coatingColorsEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.coatingColorsEventArgs.OriginalMethodDelegate self, global::Terraria.ITile tile, bool block, global::System.AsyncCallback callback, object @object);
-                /// <summary>
-                /// EndInvoke returns a List&lt;Color&gt; here, matching Invoke's return type rather
-                /// than Color.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.Collections.Generic.List<global::Microsoft.Xna.Framework.Color> hook_EndInvoke(WorldGen.coatingColorsEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.coatingColorsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
             }
         }
         #endregion

@@ -72,27 +72,27 @@ namespace On.HookEvents.Terraria {
         /// the original parameters. Calling orig inside a hook keeps the original behaviour, and
         /// not calling it replaces that behaviour.
         /// </summary>
-        public static class PlaceDresserDirectEventArgs {
+        public static partial class PlaceDresserDirectEventArgs {
             /// <summary>
             /// Hooks on the delegate type nested in the dresser event args. Invoke, BeginInvoke,
             /// EndInvoke and the constructor are each hooked separately, so hooking Invoke has no
             /// effect on a call made through BeginInvoke.
             /// </summary>
-            public static class OriginalMethodDelegate {
+            public static partial class OriginalMethodDelegate {
                 /// <summary>
                 /// The dresser delegate's BeginInvoke takes x, y, type, style and id, followed by
                 /// the callback and the state object. The hook must return the IAsyncResult that
                 /// the matching EndInvoke will later be given.
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(global::HookEvents.Terraria.WorldGen.PlaceDresserDirectEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.PlaceDresserDirectEventArgs.OriginalMethodDelegate self, System.Int32 x, System.Int32 y, System.UInt16 type, System.Int32 style, System.Int32 id, System.AsyncCallback callback, object @object);
+                public delegate System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.WorldGen.PlaceDresserDirectEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.PlaceDresserDirectEventArgs.OriginalMethodDelegate self, System.Int32 x, System.Int32 y, System.UInt16 type, System.Int32 style, System.Int32 id, System.AsyncCallback callback, object @object);
 
                 /// <summary>
                 /// Returns void because the dresser Invoke returns void. Any result the dresser
                 /// placement produces is therefore not passed back through this delegate.
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(global::HookEvents.Terraria.WorldGen.PlaceDresserDirectEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.PlaceDresserDirectEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+                public delegate void hook_EndInvoke(global::On.HookEvents.Terraria.WorldGen.PlaceDresserDirectEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.PlaceDresserDirectEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
 
                 /// <summary>
                 /// Note that type is UInt16 here, not Int32. A hook that forwards to orig must keep
@@ -100,7 +100,7 @@ namespace On.HookEvents.Terraria {
                 /// an explicit cast that wraps it to 4464.
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(global::HookEvents.Terraria.WorldGen.PlaceDresserDirectEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.PlaceDresserDirectEventArgs.OriginalMethodDelegate self, System.Int32 x, System.Int32 y, System.UInt16 type, System.Int32 style, System.Int32 id);
+                public delegate void hook_Invoke(global::On.HookEvents.Terraria.WorldGen.PlaceDresserDirectEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.PlaceDresserDirectEventArgs.OriginalMethodDelegate self, System.Int32 x, System.Int32 y, System.UInt16 type, System.Int32 style, System.Int32 id);
 
                 /// <summary>
                 /// Constructor hook for the dresser delegate, taking the target object and method
@@ -108,7 +108,7 @@ namespace On.HookEvents.Terraria {
                 /// little work.
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(global::HookEvents.Terraria.WorldGen.PlaceDresserDirectEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.PlaceDresserDirectEventArgs.OriginalMethodDelegate self, object @object, nint method);
+                public delegate void hook_ctor(global::On.HookEvents.Terraria.WorldGen.PlaceDresserDirectEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.PlaceDresserDirectEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
                 /// <summary>
                 /// The original form of the dresser BeginInvoke, handed to hook_BeginInvoke as
@@ -154,27 +154,27 @@ namespace On.HookEvents.Terraria {
         /// Hook signatures for the dye placement event args. The dye delegate takes only x, y and
         /// style, and returns void.
         /// </summary>
-        public static class PlaceDyeEventArgs {
-            public static class OriginalMethodDelegate {
+        public static partial class PlaceDyeEventArgs {
+            public static partial class OriginalMethodDelegate {
                 /// <summary>
                 /// The dye BeginInvoke takes x, y and style, followed by the callback and the state
                 /// object.
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(global::HookEvents.Terraria.WorldGen.PlaceDyeEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.PlaceDyeEventArgs.OriginalMethodDelegate self, System.Int32 x, System.Int32 y, System.Int32 style, System.AsyncCallback callback, object @object);
+                public delegate System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.WorldGen.PlaceDyeEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.PlaceDyeEventArgs.OriginalMethodDelegate self, System.Int32 x, System.Int32 y, System.Int32 style, System.AsyncCallback callback, object @object);
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(global::HookEvents.Terraria.WorldGen.PlaceDyeEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.PlaceDyeEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+                public delegate void hook_EndInvoke(global::On.HookEvents.Terraria.WorldGen.PlaceDyeEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.PlaceDyeEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
 
                 /// <summary>
                 /// Invoke hook for dye placement. Because the result is void, a replacing hook has
                 /// nothing to return, and the caller cannot tell whether the original ran.
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(global::HookEvents.Terraria.WorldGen.PlaceDyeEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.PlaceDyeEventArgs.OriginalMethodDelegate self, System.Int32 x, System.Int32 y, System.Int32 style);
+                public delegate void hook_Invoke(global::On.HookEvents.Terraria.WorldGen.PlaceDyeEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.PlaceDyeEventArgs.OriginalMethodDelegate self, System.Int32 x, System.Int32 y, System.Int32 style);
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(global::HookEvents.Terraria.WorldGen.PlaceDyeEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.PlaceDyeEventArgs.OriginalMethodDelegate self, object @object, nint method);
+                public delegate void hook_ctor(global::On.HookEvents.Terraria.WorldGen.PlaceDyeEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.PlaceDyeEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.PlaceDyeEventArgs.OriginalMethodDelegate self, System.Int32 x, System.Int32 y, System.Int32 style, System.AsyncCallback callback, object @object);
@@ -209,29 +209,18 @@ namespace On.HookEvents.Terraria {
         /// Hook signatures for the gnome placement event args. They have the same shape as the dye
         /// ones, with x, y and style as the arguments and void as the result.
         /// </summary>
-        public static class PlaceGnomeEventArgs {
-            public static class OriginalMethodDelegate {
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(global::HookEvents.Terraria.WorldGen.PlaceGnomeEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.PlaceGnomeEventArgs.OriginalMethodDelegate self, System.Int32 x, System.Int32 y, System.Int32 style, System.AsyncCallback callback, object @object);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(global::HookEvents.Terraria.WorldGen.PlaceGnomeEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.PlaceGnomeEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+        public static partial class PlaceGnomeEventArgs {
+            public static partial class OriginalMethodDelegate {
 
                 /// <summary>
                 /// Invoke hook for gnome placement. Forwarding to orig with changed x or y moves
                 /// where the original call acts.
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(global::HookEvents.Terraria.WorldGen.PlaceGnomeEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.PlaceGnomeEventArgs.OriginalMethodDelegate self, System.Int32 x, System.Int32 y, System.Int32 style);
+                public delegate void hook_Invoke(global::On.HookEvents.Terraria.WorldGen.PlaceGnomeEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.PlaceGnomeEventArgs.OriginalMethodDelegate self, System.Int32 x, System.Int32 y, System.Int32 style);
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(global::HookEvents.Terraria.WorldGen.PlaceGnomeEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.PlaceGnomeEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.PlaceGnomeEventArgs.OriginalMethodDelegate self, System.Int32 x, System.Int32 y, System.Int32 style, System.AsyncCallback callback, object @object);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.PlaceGnomeEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+                public delegate void hook_ctor(global::On.HookEvents.Terraria.WorldGen.PlaceGnomeEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.PlaceGnomeEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.PlaceGnomeEventArgs.OriginalMethodDelegate self, System.Int32 x, System.Int32 y, System.Int32 style);
@@ -240,14 +229,6 @@ namespace On.HookEvents.Terraria {
                 public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.PlaceGnomeEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
             }
-
-
-
-            /// <summary>
-            /// Hook for the parameterless constructor of the gnome event args.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.PlaceGnomeEventArgs self);
 
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 
@@ -259,34 +240,21 @@ namespace On.HookEvents.Terraria {
         /// Hook signatures for the jungle plant placement event args. The parameter names X2 and Y2
         /// are kept exactly as the original method declares them.
         /// </summary>
-        public static class PlaceJunglePlantEventArgs {
-            public static class OriginalMethodDelegate {
-                /// <summary>
-                /// Besides the usual coordinates, the jungle plant BeginInvoke carries a UInt16
-                /// type, two style values (styleX and styleY) and an inheritPaint flag, all ahead
-                /// of the callback and the state object.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(global::HookEvents.Terraria.WorldGen.PlaceJunglePlantEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.PlaceJunglePlantEventArgs.OriginalMethodDelegate self, System.Int32 X2, System.Int32 Y2, System.UInt16 type, System.Int32 styleX, System.Int32 styleY, System.Boolean inheritPaint, System.AsyncCallback callback, object @object);
+        public static partial class PlaceJunglePlantEventArgs {
+            public static partial class OriginalMethodDelegate {
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(global::HookEvents.Terraria.WorldGen.PlaceJunglePlantEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.PlaceJunglePlantEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+                public delegate void hook_EndInvoke(global::On.HookEvents.Terraria.WorldGen.PlaceJunglePlantEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.PlaceJunglePlantEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
 
                 /// <summary>
                 /// Invoke hook for jungle plants. The styleX and styleY values are passed
                 /// separately, so a hook that rewrites one has to forward the other unchanged.
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(global::HookEvents.Terraria.WorldGen.PlaceJunglePlantEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.PlaceJunglePlantEventArgs.OriginalMethodDelegate self, System.Int32 X2, System.Int32 Y2, System.UInt16 type, System.Int32 styleX, System.Int32 styleY, System.Boolean inheritPaint);
+                public delegate void hook_Invoke(global::On.HookEvents.Terraria.WorldGen.PlaceJunglePlantEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.PlaceJunglePlantEventArgs.OriginalMethodDelegate self, System.Int32 X2, System.Int32 Y2, System.UInt16 type, System.Int32 styleX, System.Int32 styleY, System.Boolean inheritPaint);
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(global::HookEvents.Terraria.WorldGen.PlaceJunglePlantEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.PlaceJunglePlantEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.PlaceJunglePlantEventArgs.OriginalMethodDelegate self, System.Int32 X2, System.Int32 Y2, System.UInt16 type, System.Int32 styleX, System.Int32 styleY, System.Boolean inheritPaint, System.AsyncCallback callback, object @object);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.PlaceJunglePlantEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+                public delegate void hook_ctor(global::On.HookEvents.Terraria.WorldGen.PlaceJunglePlantEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.PlaceJunglePlantEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.PlaceJunglePlantEventArgs.OriginalMethodDelegate self, System.Int32 X2, System.Int32 Y2, System.UInt16 type, System.Int32 styleX, System.Int32 styleY, System.Boolean inheritPaint);
@@ -314,33 +282,25 @@ namespace On.HookEvents.Terraria {
         /// Hook signatures for the lily pad placement event args. The coordinates are named x and
         /// j, exactly as declared, and the result is Boolean.
         /// </summary>
-        public static class PlaceLilyPadEventArgs {
-            public static class OriginalMethodDelegate {
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(global::HookEvents.Terraria.WorldGen.PlaceLilyPadEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.PlaceLilyPadEventArgs.OriginalMethodDelegate self, System.Int32 x, System.Int32 j, System.AsyncCallback callback, object @object);
+        public static partial class PlaceLilyPadEventArgs {
+            public static partial class OriginalMethodDelegate {
 
                 /// <summary>
                 /// Returns Boolean, matching the lily pad Invoke. A hook that does not call orig
                 /// must supply the Boolean result itself.
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.Boolean hook_EndInvoke(global::HookEvents.Terraria.WorldGen.PlaceLilyPadEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.PlaceLilyPadEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+                public delegate System.Boolean hook_EndInvoke(global::On.HookEvents.Terraria.WorldGen.PlaceLilyPadEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.PlaceLilyPadEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
 
                 /// <summary>
                 /// Invoke hook for lily pads. The Boolean this returns is the value the delegate's
                 /// caller sees, so a replacing hook decides that result.
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.Boolean hook_Invoke(global::HookEvents.Terraria.WorldGen.PlaceLilyPadEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.PlaceLilyPadEventArgs.OriginalMethodDelegate self, System.Int32 x, System.Int32 j);
+                public delegate System.Boolean hook_Invoke(global::On.HookEvents.Terraria.WorldGen.PlaceLilyPadEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.PlaceLilyPadEventArgs.OriginalMethodDelegate self, System.Int32 x, System.Int32 j);
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(global::HookEvents.Terraria.WorldGen.PlaceLilyPadEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.PlaceLilyPadEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.PlaceLilyPadEventArgs.OriginalMethodDelegate self, System.Int32 x, System.Int32 j, System.AsyncCallback callback, object @object);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.Boolean orig_EndInvoke(global::HookEvents.Terraria.WorldGen.PlaceLilyPadEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+                public delegate void hook_ctor(global::On.HookEvents.Terraria.WorldGen.PlaceLilyPadEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.PlaceLilyPadEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate System.Boolean orig_Invoke(global::HookEvents.Terraria.WorldGen.PlaceLilyPadEventArgs.OriginalMethodDelegate self, System.Int32 x, System.Int32 j);
@@ -376,10 +336,10 @@ namespace On.HookEvents.Terraria {
                 /// 44.
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(global::HookEvents.Terraria.WorldGen.PlaceLiquidEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.PlaceLiquidEventArgs.OriginalMethodDelegate self, System.Int32 x, System.Int32 y, System.Byte liquidType, System.Byte amount, System.AsyncCallback callback, object @object);
+                public delegate System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.WorldGen.PlaceLiquidEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.PlaceLiquidEventArgs.OriginalMethodDelegate self, System.Int32 x, System.Int32 y, System.Byte liquidType, System.Byte amount, System.AsyncCallback callback, object @object);
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.Boolean hook_EndInvoke(global::HookEvents.Terraria.WorldGen.PlaceLiquidEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.PlaceLiquidEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+                public delegate System.Boolean hook_EndInvoke(global::On.HookEvents.Terraria.WorldGen.PlaceLiquidEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.PlaceLiquidEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
 
                 /// <summary>
                 /// Invoke hook for liquids, which returns Boolean. Any hook that changes the amount
@@ -387,10 +347,10 @@ namespace On.HookEvents.Terraria {
                 /// what it did.
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.Boolean hook_Invoke(global::HookEvents.Terraria.WorldGen.PlaceLiquidEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.PlaceLiquidEventArgs.OriginalMethodDelegate self, System.Int32 x, System.Int32 y, System.Byte liquidType, System.Byte amount);
+                public delegate System.Boolean hook_Invoke(global::On.HookEvents.Terraria.WorldGen.PlaceLiquidEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.PlaceLiquidEventArgs.OriginalMethodDelegate self, System.Int32 x, System.Int32 y, System.Byte liquidType, System.Byte amount);
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(global::HookEvents.Terraria.WorldGen.PlaceLiquidEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.PlaceLiquidEventArgs.OriginalMethodDelegate self, object @object, nint method);
+                public delegate void hook_ctor(global::On.HookEvents.Terraria.WorldGen.PlaceLiquidEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.PlaceLiquidEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.PlaceLiquidEventArgs.OriginalMethodDelegate self, System.Int32 x, System.Int32 y, System.Byte liquidType, System.Byte amount, System.AsyncCallback callback, object @object);
@@ -428,13 +388,13 @@ namespace On.HookEvents.Terraria {
         /// Hook signatures for the logic tiles placement event args. The arguments are x, y, type
         /// and style, all Int32, and the result is void.
         /// </summary>
-        public static class PlaceLogicTilesEventArgs {
-            public static class OriginalMethodDelegate {
+        public static partial class PlaceLogicTilesEventArgs {
+            public static partial class OriginalMethodDelegate {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(global::HookEvents.Terraria.WorldGen.PlaceLogicTilesEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.PlaceLogicTilesEventArgs.OriginalMethodDelegate self, System.Int32 x, System.Int32 y, System.Int32 type, System.Int32 style, System.AsyncCallback callback, object @object);
+                public delegate System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.WorldGen.PlaceLogicTilesEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.PlaceLogicTilesEventArgs.OriginalMethodDelegate self, System.Int32 x, System.Int32 y, System.Int32 type, System.Int32 style, System.AsyncCallback callback, object @object);
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(global::HookEvents.Terraria.WorldGen.PlaceLogicTilesEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.PlaceLogicTilesEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+                public delegate void hook_EndInvoke(global::On.HookEvents.Terraria.WorldGen.PlaceLogicTilesEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.PlaceLogicTilesEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
 
                 /// <summary>
                 /// Invoke hook for logic tiles. Unlike the door delegate, which has the same four
@@ -442,10 +402,10 @@ namespace On.HookEvents.Terraria {
                 /// for each other.
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(global::HookEvents.Terraria.WorldGen.PlaceLogicTilesEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.PlaceLogicTilesEventArgs.OriginalMethodDelegate self, System.Int32 x, System.Int32 y, System.Int32 type, System.Int32 style);
+                public delegate void hook_Invoke(global::On.HookEvents.Terraria.WorldGen.PlaceLogicTilesEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.PlaceLogicTilesEventArgs.OriginalMethodDelegate self, System.Int32 x, System.Int32 y, System.Int32 type, System.Int32 style);
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(global::HookEvents.Terraria.WorldGen.PlaceLogicTilesEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.PlaceLogicTilesEventArgs.OriginalMethodDelegate self, object @object, nint method);
+                public delegate void hook_ctor(global::On.HookEvents.Terraria.WorldGen.PlaceLogicTilesEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.PlaceLogicTilesEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.PlaceLogicTilesEventArgs.OriginalMethodDelegate self, System.Int32 x, System.Int32 y, System.Int32 type, System.Int32 style, System.AsyncCallback callback, object @object);
@@ -479,33 +439,21 @@ namespace On.HookEvents.Terraria {
         /// Hook signatures for the PlaceMB event args. The first coordinate parameter is named X in
         /// upper case while the second is y, exactly as declared, and type is UInt16.
         /// </summary>
-        public static class PlaceMBEventArgs {
-            public static class OriginalMethodDelegate {
-                /// <summary>
-                /// The BeginInvoke for PlaceMB takes X, y, a UInt16 type and style, followed by the
-                /// callback and the state object.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(global::HookEvents.Terraria.WorldGen.PlaceMBEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.PlaceMBEventArgs.OriginalMethodDelegate self, System.Int32 X, System.Int32 y, System.UInt16 type, System.Int32 style, System.AsyncCallback callback, object @object);
+        public static partial class PlaceMBEventArgs {
+            public static partial class OriginalMethodDelegate {
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(global::HookEvents.Terraria.WorldGen.PlaceMBEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.PlaceMBEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+                public delegate void hook_EndInvoke(global::On.HookEvents.Terraria.WorldGen.PlaceMBEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.PlaceMBEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
 
                 /// <summary>
                 /// Invoke hook for PlaceMB. The type argument is limited to the UInt16 range, so it
                 /// must be cast when it comes from an Int32.
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(global::HookEvents.Terraria.WorldGen.PlaceMBEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.PlaceMBEventArgs.OriginalMethodDelegate self, System.Int32 X, System.Int32 y, System.UInt16 type, System.Int32 style);
+                public delegate void hook_Invoke(global::On.HookEvents.Terraria.WorldGen.PlaceMBEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.PlaceMBEventArgs.OriginalMethodDelegate self, System.Int32 X, System.Int32 y, System.UInt16 type, System.Int32 style);
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(global::HookEvents.Terraria.WorldGen.PlaceMBEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.PlaceMBEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.PlaceMBEventArgs.OriginalMethodDelegate self, System.Int32 X, System.Int32 y, System.UInt16 type, System.Int32 style, System.AsyncCallback callback, object @object);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.PlaceMBEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+                public delegate void hook_ctor(global::On.HookEvents.Terraria.WorldGen.PlaceMBEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.PlaceMBEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.PlaceMBEventArgs.OriginalMethodDelegate self, System.Int32 X, System.Int32 y, System.UInt16 type, System.Int32 style);
@@ -534,35 +482,20 @@ namespace On.HookEvents.Terraria {
             /// Delegate hooks for the PlaceMan event args. The arguments are i, j and dir, all
             /// Int32, and the result is void.
             /// </summary>
-            public static class OriginalMethodDelegate {
-                /// <summary>
-                /// The PlaceMan BeginInvoke takes i, j and dir, followed by the callback and the
-                /// state object.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(global::HookEvents.Terraria.WorldGen.PlaceManEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.PlaceManEventArgs.OriginalMethodDelegate self, System.Int32 i, System.Int32 j, System.Int32 dir, System.AsyncCallback callback, object @object);
+            public static partial class OriginalMethodDelegate {
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(global::HookEvents.Terraria.WorldGen.PlaceManEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.PlaceManEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+                public delegate void hook_EndInvoke(global::On.HookEvents.Terraria.WorldGen.PlaceManEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.PlaceManEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
 
                 /// <summary>
                 /// Invoke hook for PlaceMan. The dir value is forwarded as given, and this file
                 /// does not limit its range.
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(global::HookEvents.Terraria.WorldGen.PlaceManEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.PlaceManEventArgs.OriginalMethodDelegate self, System.Int32 i, System.Int32 j, System.Int32 dir);
+                public delegate void hook_Invoke(global::On.HookEvents.Terraria.WorldGen.PlaceManEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.PlaceManEventArgs.OriginalMethodDelegate self, System.Int32 i, System.Int32 j, System.Int32 dir);
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(global::HookEvents.Terraria.WorldGen.PlaceManEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.PlaceManEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                /// <summary>
-                /// The original form of the PlaceMan BeginInvoke, handed to its hook as orig.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.PlaceManEventArgs.OriginalMethodDelegate self, System.Int32 i, System.Int32 j, System.Int32 dir, System.AsyncCallback callback, object @object);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.PlaceManEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+                public delegate void hook_ctor(global::On.HookEvents.Terraria.WorldGen.PlaceManEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.PlaceManEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
                 /// <summary>
                 /// The original form of the PlaceMan Invoke, with its parameters in the order i, j,

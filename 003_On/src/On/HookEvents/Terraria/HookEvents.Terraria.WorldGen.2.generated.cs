@@ -47,26 +47,6 @@ public static partial class WorldGen
               int y);
 
             /// <summary>
-            /// Mirrors the delegate's asynchronous begin method: the Invoke arguments, then the
-            /// completion callback and a caller state object.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult orig_BeginInvoke(
-              global::HookEvents.Terraria.WorldGen.isThisInTheRockLayerEventArgs.OriginalMethodDelegate self,
-              int y,
-              AsyncCallback callback,
-              object @object);
-
-            /// <summary>
-            /// Yields the bool of a call started by BeginInvoke. result must be the IAsyncResult
-            /// that BeginInvoke returned.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool orig_EndInvoke(
-              global::HookEvents.Terraria.WorldGen.isThisInTheRockLayerEventArgs.OriginalMethodDelegate self,
-              IAsyncResult result);
-
-            /// <summary>
             /// A constructor hook sees the target object and method pointer before any
             /// OriginalMethodDelegate is bound. If orig is not called, the constructor does not run
             /// for that instance.
@@ -94,7 +74,7 @@ public static partial class WorldGen
     /// This class exposes events that attach the hooks. The nested delegate types give the handler
     /// and original signatures they use.
     /// </summary>
-    public static class IsItATrapEventArgs
+    public static partial class IsItATrapEventArgs
     {
         /// <summary>
         /// Adding a handler with += routes every construction of this event-args type through
@@ -127,7 +107,7 @@ public static partial class WorldGen
         /// These hooks target methods of the delegate type itself, so they fire for every instance
         /// of it, not for one particular callback value.
         /// </summary>
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             public static event WorldGen.IsItATrapEventArgs.OriginalMethodDelegate.hook_ctor ctor
             {
@@ -214,18 +194,6 @@ public static partial class WorldGen
               global::Terraria.ITile tile);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult orig_BeginInvoke(
-              global::HookEvents.Terraria.WorldGen.IsItATrapEventArgs.OriginalMethodDelegate self,
-              global::Terraria.ITile tile,
-              AsyncCallback callback,
-              object @object);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool orig_EndInvoke(
-              global::HookEvents.Terraria.WorldGen.IsItATrapEventArgs.OriginalMethodDelegate self,
-              IAsyncResult result);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void hook_ctor(
               WorldGen.IsItATrapEventArgs.OriginalMethodDelegate.orig_ctor orig,
               global::HookEvents.Terraria.WorldGen.IsItATrapEventArgs.OriginalMethodDelegate self,
@@ -241,24 +209,6 @@ public static partial class WorldGen
               WorldGen.IsItATrapEventArgs.OriginalMethodDelegate.orig_Invoke orig,
               global::HookEvents.Terraria.WorldGen.IsItATrapEventArgs.OriginalMethodDelegate self,
               global::Terraria.ITile tile);
-
-            /// <summary>
-            /// The IAsyncResult a handler returns is what a later EndInvoke call receives.
-            /// Replacing it without calling orig means no original asynchronous call was started.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult hook_BeginInvoke(
-              WorldGen.IsItATrapEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig,
-              global::HookEvents.Terraria.WorldGen.IsItATrapEventArgs.OriginalMethodDelegate self,
-              global::Terraria.ITile tile,
-              AsyncCallback callback,
-              object @object);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool hook_EndInvoke(
-              WorldGen.IsItATrapEventArgs.OriginalMethodDelegate.orig_EndInvoke orig,
-              global::HookEvents.Terraria.WorldGen.IsItATrapEventArgs.OriginalMethodDelegate self,
-              IAsyncResult result);
         }
     }
 
@@ -266,7 +216,7 @@ public static partial class WorldGen
     /// Same layout as IsItATrapEventArgs. The Type arrays here must follow the trigger callback's
     /// own ITile signature.
     /// </summary>
-    public static class IsItATriggerEventArgs
+    public static partial class IsItATriggerEventArgs
     {
         public static event WorldGen.IsItATriggerEventArgs.hook_ctor ctor
         {
@@ -282,7 +232,7 @@ public static partial class WorldGen
           WorldGen.IsItATriggerEventArgs.orig_ctor orig,
           global::HookEvents.Terraria.WorldGen.IsItATriggerEventArgs self);
 
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             public static event WorldGen.IsItATriggerEventArgs.OriginalMethodDelegate.hook_ctor ctor
             {
@@ -354,18 +304,6 @@ public static partial class WorldGen
               global::Terraria.ITile tile);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult orig_BeginInvoke(
-              global::HookEvents.Terraria.WorldGen.IsItATriggerEventArgs.OriginalMethodDelegate self,
-              global::Terraria.ITile tile,
-              AsyncCallback callback,
-              object @object);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool orig_EndInvoke(
-              global::HookEvents.Terraria.WorldGen.IsItATriggerEventArgs.OriginalMethodDelegate self,
-              IAsyncResult result);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void hook_ctor(
               WorldGen.IsItATriggerEventArgs.OriginalMethodDelegate.orig_ctor orig,
               global::HookEvents.Terraria.WorldGen.IsItATriggerEventArgs.OriginalMethodDelegate self,
@@ -381,20 +319,6 @@ public static partial class WorldGen
               WorldGen.IsItATriggerEventArgs.OriginalMethodDelegate.orig_Invoke orig,
               global::HookEvents.Terraria.WorldGen.IsItATriggerEventArgs.OriginalMethodDelegate self,
               global::Terraria.ITile tile);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult hook_BeginInvoke(
-              WorldGen.IsItATriggerEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig,
-              global::HookEvents.Terraria.WorldGen.IsItATriggerEventArgs.OriginalMethodDelegate self,
-              global::Terraria.ITile tile,
-              AsyncCallback callback,
-              object @object);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool hook_EndInvoke(
-              WorldGen.IsItATriggerEventArgs.OriginalMethodDelegate.orig_EndInvoke orig,
-              global::HookEvents.Terraria.WorldGen.IsItATriggerEventArgs.OriginalMethodDelegate self,
-              IAsyncResult result);
         }
     }
 

@@ -60,7 +60,7 @@ namespace On.HookEvents.Terraria {
             public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.IsThisAMushroomTreeEventArgs self);
         }
         /// <summary>Hooks for the members of <c>HookEvents.Terraria.WorldGen.ResetTreeShakesEventArgs</c>.</summary>
-        public static class ResetTreeShakesEventArgs {
+        public static partial class ResetTreeShakesEventArgs {
             /// <summary>Add a handler that is run before the default functionality of the hooked method is called.</summary>
             public static event hook_ctor ctor {
                 // Type.EmptyTypes selects the parameterless constructor. NonPublic is included, so
@@ -72,7 +72,7 @@ namespace On.HookEvents.Terraria {
                 remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.ResetTreeShakesEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
             }
             /// <summary>Hooks for the members of the original method delegate.</summary>
-            public static class OriginalMethodDelegate {
+            public static partial class OriginalMethodDelegate {
                 /// <summary>An alias for <c>void EndInvoke(IAsyncResult result)</c>.</summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.ResetTreeShakesEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
@@ -105,12 +105,6 @@ namespace On.HookEvents.Terraria {
                     // removal targets another method.
                     remove => HookEndpointManager.Remove<hook_Invoke>(typeof(global::HookEvents.Terraria.WorldGen.ResetTreeShakesEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
                 }
-                /// <summary>An alias for <c>IAsyncResult BeginInvoke(AsyncCallback callback, System.Object object)</c>.</summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.ResetTreeShakesEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, System.Object @object);
-                /// <summary>Allows you to consume or manipulate the arguments before <see cref="orig_BeginInvoke"/> is called</summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.ResetTreeShakesEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, System.Object @object);
 
                 /// <summary>Add a handler that is run before the default functionality of the hooked method is called.</summary>
                 public static event hook_BeginInvoke BeginInvoke {
@@ -263,9 +257,6 @@ namespace On.HookEvents.Terraria {
                     // from the method it was attached to.
                     remove => HookEndpointManager.Remove<hook_Invoke>(typeof(global::HookEvents.Terraria.WorldGen.GetVineTopEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(int), typeof(int).MakeByRefType(), typeof(int).MakeByRefType() }, null), value);
                 }
-                /// <summary>Allows you to consume or manipulate the arguments before <see cref="orig_BeginInvoke"/> is called</summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.GetVineTopEventArgs.OriginalMethodDelegate self, int i, int j, ref int x, ref int y, System.AsyncCallback callback, System.Object @object);
 
                 /// <summary>Add a handler that is run before the default functionality of the hooked method is called.</summary>
                 public static event hook_BeginInvoke BeginInvoke {

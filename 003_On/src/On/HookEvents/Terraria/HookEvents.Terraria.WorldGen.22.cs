@@ -23,12 +23,6 @@ public static partial class WorldGen
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.IsRope_Int32_Int32_Int32ByRef_Int32ByRef_Int32EventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
 
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.IsRope_Int32_Int32_Int32ByRef_Int32ByRef_Int32EventArgs.OriginalMethodDelegate self, int x, int y, ref int topRopeY, ref int bottomRopeY, int rangeToCheck, AsyncCallback callback, object @object);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool orig_EndInvoke(global::HookEvents.Terraria.WorldGen.IsRope_Int32_Int32_Int32ByRef_Int32ByRef_Int32EventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
             /// <summary>
             /// The method pointer identifies the callback being wrapped, so a hook can inspect it
             /// or pass a different pair on to orig.
@@ -58,7 +52,7 @@ public static partial class WorldGen
     /// Mirrors one event-args type and exposes one event per hookable member. Subscribing installs
     /// a detour; unsubscribing removes it.
     /// </summary>
-    public static class SolidTile_PointEventArgs
+    public static partial class SolidTile_PointEventArgs
     {
         public static event hook_ctor ctor
         {
@@ -76,7 +70,7 @@ public static partial class WorldGen
         /// These hooks act on the delegate object stored in the event args, not on the args
         /// themselves: its construction and each call made through it.
         /// </summary>
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             public static event hook_ctor ctor
             {
@@ -120,22 +114,6 @@ public static partial class WorldGen
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.SolidTile_PointEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
 
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.SolidTile_PointEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Point p, AsyncCallback callback, object @object);
-
-            /// <summary>
-            /// Returns bool because it hands back the result of the Invoke started by the matching
-            /// BeginInvoke.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool orig_EndInvoke(global::HookEvents.Terraria.WorldGen.SolidTile_PointEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.SolidTile_PointEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Point p, AsyncCallback callback, object @object);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.SolidTile_PointEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
             /// <summary>
             /// A hook_Invoke handler runs in place of Invoke. Calling orig(self, p) runs the stored
             /// callback, and its result can be returned as is or changed. Returning without calling
@@ -169,7 +147,7 @@ public static partial class WorldGen
         #endregion
     }
 
-    public static class SolidTile_Int32_Int32_BooleanEventArgs
+    public static partial class SolidTile_Int32_Int32_BooleanEventArgs
     {
         public static event hook_ctor ctor
         {
@@ -181,7 +159,7 @@ public static partial class WorldGen
         /// Same layout as the Point variant; only the Invoke and BeginInvoke parameter lists
         /// differ.
         /// </summary>
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             public static event hook_ctor ctor
             {
@@ -216,18 +194,6 @@ public static partial class WorldGen
 
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.SolidTile_Int32_Int32_BooleanEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.SolidTile_Int32_Int32_BooleanEventArgs.OriginalMethodDelegate self, int i, int j, bool noDoors, AsyncCallback callback, object @object);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool orig_EndInvoke(global::HookEvents.Terraria.WorldGen.SolidTile_Int32_Int32_BooleanEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.SolidTile_Int32_Int32_BooleanEventArgs.OriginalMethodDelegate self, int i, int j, bool noDoors, AsyncCallback callback, object @object);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.SolidTile_Int32_Int32_BooleanEventArgs.OriginalMethodDelegate self, IAsyncResult result);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.SolidTile_Int32_Int32_BooleanEventArgs.OriginalMethodDelegate self, int i, int j, bool noDoors);

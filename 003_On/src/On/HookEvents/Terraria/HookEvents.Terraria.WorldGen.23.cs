@@ -37,7 +37,7 @@ namespace On.HookEvents.Terraria
             /// The suffix after the method name spells out the overload's parameter types, so each
             /// overload gets its own argument type and its own set of hooks.
             /// </summary>
-            public static class SolidTileNoPlatforms_Int32_Int32EventArgs
+            public static partial class SolidTileNoPlatforms_Int32_Int32EventArgs
             {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.SolidTileNoPlatforms_Int32_Int32EventArgs self);
@@ -65,7 +65,7 @@ namespace On.HookEvents.Terraria
                 /// A hook attached here applies to every instance of this delegate type, not to one
                 /// particular instance.
                 /// </summary>
-                public static class OriginalMethodDelegate
+                public static partial class OriginalMethodDelegate
                 {
                     /// <summary>
                     /// After self, orig_Invoke must list the same parameters, in the same order, as
@@ -87,32 +87,6 @@ namespace On.HookEvents.Terraria
                     /// </summary>
                     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                     public delegate bool orig_EndInvoke(global::HookEvents.Terraria.WorldGen.SolidTileNoPlatforms_Int32_Int32EventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                    /// <summary>
-                    /// A handler receives orig first. Calling orig(self, i, j) runs the remaining
-                    /// handlers and finally the real Invoke. Returning without calling orig means
-                    /// the original check never runs, and the handler's bool becomes the result.
-                    /// </summary>
-                    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                    public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.SolidTileNoPlatforms_Int32_Int32EventArgs.OriginalMethodDelegate self, int i, int j);
-                    /// <summary>
-                    /// A constructor handler that never calls orig keeps the real delegate
-                    /// constructor from running for that instance.
-                    /// </summary>
-                    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                    public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.SolidTileNoPlatforms_Int32_Int32EventArgs.OriginalMethodDelegate self, object @object, nint method);
-                    /// <summary>
-                    /// A handler may change i or j before passing them to orig. The later EndInvoke
-                    /// then reports the result for the changed values.
-                    /// </summary>
-                    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                    public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.SolidTileNoPlatforms_Int32_Int32EventArgs.OriginalMethodDelegate self, int i, int j, global::System.AsyncCallback callback, object @object);
-                    /// <summary>
-                    /// The IAsyncResult must come from BeginInvoke on the same delegate. A handler
-                    /// that replaces it must also supply an object that orig accepts.
-                    /// </summary>
-                    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                    public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.SolidTileNoPlatforms_Int32_Int32EventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
 
                     /// <summary>
@@ -164,12 +138,10 @@ namespace On.HookEvents.Terraria
             /// signature change belongs in both the delegate declarations and the Type arrays of
             /// the events.
             /// </summary>
-            public static class SolidTileAllowPlatformTopFrameEventArgs
+            public static partial class SolidTileAllowPlatformTopFrameEventArgs
             {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.SolidTileAllowPlatformTopFrameEventArgs self);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.SolidTileAllowPlatformTopFrameEventArgs self);
 
                 /// <summary>
                 /// This hook fires on each construction of a
@@ -186,7 +158,7 @@ namespace On.HookEvents.Terraria
                 /// Hooks here cover only this argument type's delegate. A handler attached to the
                 /// NoPlatforms variant does not fire for it.
                 /// </summary>
-                public static class OriginalMethodDelegate
+                public static partial class OriginalMethodDelegate
                 {
                     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                     public delegate bool orig_Invoke(global::HookEvents.Terraria.WorldGen.SolidTileAllowPlatformTopFrameEventArgs.OriginalMethodDelegate self, int i, int j);
@@ -196,19 +168,6 @@ namespace On.HookEvents.Terraria
                     public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.SolidTileAllowPlatformTopFrameEventArgs.OriginalMethodDelegate self, int i, int j, global::System.AsyncCallback callback, object @object);
                     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                     public delegate bool orig_EndInvoke(global::HookEvents.Terraria.WorldGen.SolidTileAllowPlatformTopFrameEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                    /// <summary>
-                    /// As with the NoPlatforms variant, returning without calling orig skips the
-                    /// original check, and the returned bool is used instead.
-                    /// </summary>
-                    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                    public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.SolidTileAllowPlatformTopFrameEventArgs.OriginalMethodDelegate self, int i, int j);
-                    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                    public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.SolidTileAllowPlatformTopFrameEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                    public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.SolidTileAllowPlatformTopFrameEventArgs.OriginalMethodDelegate self, int i, int j, global::System.AsyncCallback callback, object @object);
-                    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                    public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.SolidTileAllowPlatformTopFrameEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
 
                     public static event hook_ctor ctor

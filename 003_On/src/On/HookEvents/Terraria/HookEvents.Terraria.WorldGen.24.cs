@@ -13,20 +13,11 @@ namespace On.HookEvents.Terraria
             public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.TryGrowingGlowTulipEventArgs self);
 
             /// <summary>
-            /// Unqualified WorldGen here resolves to the enclosing On.HookEvents.Terraria.WorldGen,
-            /// so it names the orig delegate declared in this file. The global:: prefix is what
-            /// reaches the hooked type of the same name. Removing either prefix changes which type
-            /// is meant.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(WorldGen.TryGrowingGlowTulipEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.TryGrowingGlowTulipEventArgs self);
-
-            /// <summary>
             /// This class mirrors the nested delegate type of the same name on the hooked class.
             /// Each event here attaches to one member of that delegate type: its constructor,
             /// Invoke, BeginInvoke or EndInvoke.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// A hook here receives the target object and method pointer passed to the
@@ -160,17 +151,6 @@ namespace On.HookEvents.Terraria
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate bool orig_EndInvoke(global::HookEvents.Terraria.WorldGen.TryGrowingGlowTulipEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(WorldGen.TryGrowingGlowTulipEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.TryGrowingGlowTulipEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                /// <summary>
-                /// The bool this hook returns is what the caller of Invoke receives. Calling
-                /// orig(self, i, j) produces the original result. A hook that never calls orig
-                /// replaces that result entirely.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool hook_Invoke(WorldGen.TryGrowingGlowTulipEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.TryGrowingGlowTulipEventArgs.OriginalMethodDelegate self, int i, int j);
 
                 /// <summary>
                 /// The hook must return an IAsyncResult. Calling orig with the same arguments

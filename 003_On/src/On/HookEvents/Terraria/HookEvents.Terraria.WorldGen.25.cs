@@ -5,7 +5,7 @@ namespace On.HookEvents.Terraria {
         /// detour that type's constructor and its nested callback delegate, plus the delegate types
         /// a hook must match.
         /// </summary>
-        public static class CavererEventArgs {
+        public static partial class CavererEventArgs {
             /// <summary>
             /// This event has custom add and remove accessors and no backing field. So += attaches
             /// a detour to the CavererEventArgs constructor, -= detaches it, and the event cannot
@@ -38,9 +38,7 @@ namespace On.HookEvents.Terraria {
             /// delegate type. These events therefore intercept creating and calling the callback
             /// delegate, not an ordinary method.
             /// </summary>
-            public static class OriginalMethodDelegate {
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.CavererEventArgs.OriginalMethodDelegate self, object @object, nint method);
+            public static partial class OriginalMethodDelegate {
                 public static event WorldGen.CavererEventArgs.OriginalMethodDelegate.hook_ctor ctor {
                     add {
                         // GetConstructor matches only an exact (object, nint) parameter list. If
@@ -54,12 +52,6 @@ namespace On.HookEvents.Terraria {
                             (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.CavererEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(object), typeof(nint)}, null), value);
                     }
                 }
-                /// <summary>
-                /// orig_Invoke takes the delegate as self, followed by the same X and Y that Invoke
-                /// receives.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.CavererEventArgs.OriginalMethodDelegate self, int X, int Y);
                 /// <summary>
                 /// GetMethod is given both the name and the exact parameter types. An Invoke
                 /// overload with other parameters is never picked, and the (int, int) array must
@@ -104,43 +96,17 @@ namespace On.HookEvents.Terraria {
                             (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.CavererEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::System.IAsyncResult)}, null), value);
                     }
                 }
-                /// <summary>
-                /// Every hook_ delegate takes the orig_ delegate first, then self, then the
-                /// original arguments. Calling orig continues to the next hook in the chain or to
-                /// the original body. A hook can change the arguments before that call or skip it
-                /// entirely.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(WorldGen.CavererEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.CavererEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <summary>
-                /// A hook_Invoke that never calls orig means the wrapped callback does not run for
-                /// that X and Y.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(WorldGen.CavererEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.CavererEventArgs.OriginalMethodDelegate self, int X, int Y);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult hook_BeginInvoke(WorldGen.CavererEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.CavererEventArgs.OriginalMethodDelegate self, int X, int Y, global::System.AsyncCallback callback, object @object);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_EndInvoke(WorldGen.CavererEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.CavererEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
             }
-            /// <summary>
-            /// For the CavererEventArgs constructor, self is the instance under construction.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.CavererEventArgs self);
-            /// <summary>
-            /// If a hook_ctor does not call orig, the constructor body never runs and the object
-            /// keeps its field defaults. EditorBrowsable(Never) only hides these types from
-            /// IntelliSense; plugin code can still use them.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(WorldGen.CavererEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.CavererEventArgs self);
         }
         /// <summary>
         /// Same pattern as CavererEventArgs, applied to digTunnelEventArgs and its callback
         /// delegate.
         /// </summary>
-        public static class digTunnelEventArgs {
+        public static partial class digTunnelEventArgs {
             public static event WorldGen.digTunnelEventArgs.hook_ctor ctor {
                 add {
                     // Parameterless instance constructor. The global:: prefix keeps this from
@@ -159,7 +125,7 @@ namespace On.HookEvents.Terraria {
             /// Hooks for digTunnelEventArgs.OriginalMethodDelegate. This is the only callback here
             /// whose Invoke returns a value.
             /// </summary>
-            public static class OriginalMethodDelegate {
+            public static partial class OriginalMethodDelegate {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.digTunnelEventArgs.OriginalMethodDelegate self, object @object, nint method);
                 public static event WorldGen.digTunnelEventArgs.OriginalMethodDelegate.hook_ctor ctor {
@@ -225,30 +191,12 @@ namespace On.HookEvents.Terraria {
                             (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.digTunnelEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::System.IAsyncResult)}, null), value);
                     }
                 }
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(WorldGen.digTunnelEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.digTunnelEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <summary>
-                /// Because Invoke returns Vector2D, a hook that skips orig must still produce a
-                /// Vector2D itself.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::ReLogic.Utilities.Vector2D hook_Invoke(WorldGen.digTunnelEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.digTunnelEventArgs.OriginalMethodDelegate self, double X, double Y, double xDir, double yDir, int Steps, int Size, bool Wet);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(WorldGen.digTunnelEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.digTunnelEventArgs.OriginalMethodDelegate self, double X, double Y, double xDir, double yDir, int Steps, int Size, bool Wet, global::System.AsyncCallback callback, object @object);
-                /// <summary>
-                /// The return type follows orig_EndInvoke. A hook must return a Vector2D here as
-                /// well.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::ReLogic.Utilities.Vector2D hook_EndInvoke(WorldGen.digTunnelEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.digTunnelEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
             }
             /// <summary>
             /// self is the digTunnelEventArgs instance being constructed.
             /// </summary>
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.digTunnelEventArgs self);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(WorldGen.digTunnelEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.digTunnelEventArgs self);
         }
         /// <summary>
         /// Same pattern for IslandHouseEventArgs. Its callback takes i, j and islandStyle and

@@ -27,7 +27,7 @@ namespace On.HookEvents.Terraria {
         /// unqualified HookEvents.Terraria.WorldGen.TriggerLunarApocalypseEventArgs would bind to
         /// this static class instead of the real event-args type.
         /// </summary>
-        public static class TriggerLunarApocalypseEventArgs {
+        public static partial class TriggerLunarApocalypseEventArgs {
             /// <summary>
             /// The event has no backing field. Subscribing and unsubscribing only forward the
             /// handler to HookEndpointManager, so the event cannot be raised from here.
@@ -47,13 +47,6 @@ namespace On.HookEvents.Terraria {
                     HookEndpointManager.Remove<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.TriggerLunarApocalypseEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
                 }
             }
-            
-            /// <summary>
-            /// A handler that does not call orig(self) skips the real constructor body. Any fields
-            /// that body sets then keep their default values.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.TriggerLunarApocalypseEventArgs self);
         
             /// <summary>
             /// Same constructor shape as the AllowsSandfall pair above. Only the type of self
@@ -66,7 +59,7 @@ namespace On.HookEvents.Terraria {
             /// constructor, Invoke, BeginInvoke and EndInvoke. They do not target the event-args
             /// type.
             /// </summary>
-            public static class OriginalMethodDelegate {
+            public static partial class OriginalMethodDelegate {
                 public static event hook_ctor ctor {
                     add {
                         // The (object, IntPtr) pair is the standard delegate constructor shape:
@@ -118,13 +111,6 @@ namespace On.HookEvents.Terraria {
             
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.TriggerLunarApocalypseEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-            
-                /// <summary>
-                /// A handler receives orig_Invoke and decides whether the wrapped call runs at all.
-                /// Returning without calling orig skips it.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.TriggerLunarApocalypseEventArgs.OriginalMethodDelegate self);
             
                 /// <summary>
                 /// The hook for the delegate constructor receives the same target and method
@@ -246,7 +232,7 @@ namespace On.HookEvents.Terraria {
         /// This is the only type in this file whose delegate Invoke takes an argument. Its Type
         /// arrays must carry typeof(int) in the matching places.
         /// </summary>
-        public static class StartImpendingDoomEventArgs {
+        public static partial class StartImpendingDoomEventArgs {
             public static event hook_ctor ctor {
                 add {
                     // Parameterless constructor of the event-args type, found regardless of
@@ -257,17 +243,11 @@ namespace On.HookEvents.Terraria {
                     HookEndpointManager.Remove<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.StartImpendingDoomEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
                 }
             }
-            
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.StartImpendingDoomEventArgs self);
-        
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.StartImpendingDoomEventArgs self);
             /// <summary>
             /// Same member set as the other OriginalMethodDelegate classes. Invoke and BeginInvoke
             /// additionally carry countdownTime.
             /// </summary>
-            public static class OriginalMethodDelegate {
+            public static partial class OriginalMethodDelegate {
                 public static event hook_ctor ctor {
                     add {
                         // The delegate constructor keeps the plain (object, IntPtr) shape. The int
@@ -313,38 +293,9 @@ namespace On.HookEvents.Terraria {
                         HookEndpointManager.Remove<hook_EndInvoke>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.StartImpendingDoomEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::System.IAsyncResult)}, null), value);
                     }
                 }
-                
-                /// <summary>
-                /// countdownTime sits between self and the callback, in the same position it holds
-                /// in BeginInvoke.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.StartImpendingDoomEventArgs.OriginalMethodDelegate self, int countdownTime, global::System.AsyncCallback callback, object @object);
-            
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.StartImpendingDoomEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-            
-                /// <summary>
-                /// A handler may pass a different countdownTime to orig, for example orig(self,
-                /// countdownTime * 2). The wrapped call then sees the changed value.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.StartImpendingDoomEventArgs.OriginalMethodDelegate self, int countdownTime);
             
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.StartImpendingDoomEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.StartImpendingDoomEventArgs.OriginalMethodDelegate self, int countdownTime, global::System.AsyncCallback callback, object @object);
-            
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.StartImpendingDoomEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-            
-                /// <summary>
-                /// This is what a handler calls to continue with the real Invoke, with
-                /// countdownTime as the handler chooses.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.StartImpendingDoomEventArgs.OriginalMethodDelegate self, int countdownTime);
             
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.StartImpendingDoomEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);

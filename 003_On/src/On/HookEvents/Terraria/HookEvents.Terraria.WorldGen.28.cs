@@ -17,59 +17,11 @@ namespace On.HookEvents.Terraria {
 		public static partial class CountTileTypesInWorldEventArgs {
 			public static partial class OriginalMethodDelegate {
 				///<summary>
-				/// Implements the MonoMod hook &lt;see cref="HookEvents.Terraria.WorldGen.CountTileTypesInWorldEventArgs.OriginalMethodDelegate.EndInvoke" /&gt;
-				/// for the <see cref="global::HookEvents.Terraria.WorldGen.CountTileTypesInWorldEventArgs.OriginalMethodDelegate"/> delegate.
-				///</summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate int[] hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.CountTileTypesInWorldEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-				///<summary>
 				/// Implements the MonoMod hook &lt;see cref="HookEvents.Terraria.WorldGen.CountTileTypesInWorldEventArgs.OriginalMethodDelegate.BeginInvoke" /&gt;
 				/// for the <see cref="global::HookEvents.Terraria.WorldGen.CountTileTypesInWorldEventArgs.OriginalMethodDelegate"/> delegate.
 				///</summary>
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.CountTileTypesInWorldEventArgs.OriginalMethodDelegate self, int[] oreTypes, global::System.AsyncCallback callback, object @object);
-				///<summary>
-				/// Implements the MonoMod hook &lt;see cref="HookEvents.Terraria.WorldGen.CountTileTypesInWorldEventArgs.OriginalMethodDelegate.Invoke" /&gt;
-				/// for the <see cref="global::HookEvents.Terraria.WorldGen.CountTileTypesInWorldEventArgs.OriginalMethodDelegate"/> delegate.
-				///</summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate int[] hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.CountTileTypesInWorldEventArgs.OriginalMethodDelegate self, int[] oreTypes);
-				///<summary>
-				/// Implements the MonoMod hook &lt;see cref="HookEvents.Terraria.WorldGen.CountTileTypesInWorldEventArgs.OriginalMethodDelegate..ctor" /&gt;
-				/// for the <see cref="global::HookEvents.Terraria.WorldGen.CountTileTypesInWorldEventArgs.OriginalMethodDelegate"/> delegate.
-				///</summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.CountTileTypesInWorldEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-				/// <summary>
-				/// Hooks on BeginInvoke call this to continue the chain. The first parameter is the
-				/// delegate instance being invoked, followed by that call's own arguments.
-				/// EditorBrowsable Never only hides these types from completion lists; they stay
-				/// public and callable.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.CountTileTypesInWorldEventArgs.OriginalMethodDelegate self, int[] oreTypes, global::System.AsyncCallback callback, object @object);
-				/// <summary>
-				/// The IAsyncResult given here must be the one returned by the matching BeginInvoke
-				/// on the same delegate instance. The int[] it returns is handed back unchanged
-				/// unless the hook returns another array.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate int[] orig_EndInvoke(global::HookEvents.Terraria.WorldGen.CountTileTypesInWorldEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-				/// <summary>
-				/// Calling this runs the next hook, or the delegate itself when no hooks remain. A
-				/// hook that returns without calling it skips the count entirely, and its own array
-				/// becomes the result.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate int[] orig_Invoke(global::HookEvents.Terraria.WorldGen.CountTileTypesInWorldEventArgs.OriginalMethodDelegate self, int[] oreTypes);
-				/// <summary>
-				/// The object and nint pair is the target and function pointer that every delegate
-				/// constructor takes. A hook here sees both before the new delegate is bound to
-				/// them.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.CountTileTypesInWorldEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
 				/// <summary>
 				/// This is the only event exposed for OriginalMethodDelegate here. The other hook
@@ -91,19 +43,6 @@ namespace On.HookEvents.Terraria {
 					remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.CountTileTypesInWorldEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value);
 				}
 			}
-
-			/// <summary>
-			/// This hooks the parameterless constructor of CountTileTypesInWorldEventArgs, with
-			/// self as the object being built. Call orig before reading self's state, so the
-			/// constructor body has run first.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.CountTileTypesInWorldEventArgs self);
-			/// <summary>
-			/// Calling this runs the actual constructor body for self.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.CountTileTypesInWorldEventArgs self);
 		}
 
 		/// <summary>

@@ -54,14 +54,12 @@ namespace On.HookEvents.Terraria
 		/// This type declares hooks for Invoke, BeginInvoke and EndInvoke of its delegate, so each
 		/// call path can be intercepted separately.
 		/// </summary>
-		public static class serverLoadWorldEventArgs
+		public static partial class serverLoadWorldEventArgs
 		{
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.serverLoadWorldEventArgs.OriginalMethodDelegate self, object @object, nint method);
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] 
-				public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.serverLoadWorldEventArgs.OriginalMethodDelegate self, object @object, nint method);
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.serverLoadWorldEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
 				/// <summary>
@@ -107,14 +105,10 @@ namespace On.HookEvents.Terraria
 		/// members: its constructor, Invoke, BeginInvoke and EndInvoke. The outer pair targets the
 		/// args type's constructor.
 		/// </summary>
-		public static class setBGEventArgs
+		public static partial class setBGEventArgs
 		{
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.setBGEventArgs.OriginalMethodDelegate self, object @object, nint method);
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] 
-				public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.setBGEventArgs.OriginalMethodDelegate self, object @object, nint method);
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.setBGEventArgs.OriginalMethodDelegate self, int bg, int style, global::System.AsyncCallback callback, object @object);
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -147,9 +141,9 @@ namespace On.HookEvents.Terraria
 			public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.setBGEventArgs self);
 		}
 
-		public static class setMossEventArgs
+		public static partial class setMossEventArgs
 		{
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.setMossEventArgs.OriginalMethodDelegate self, object @object, nint method);
@@ -186,9 +180,9 @@ namespace On.HookEvents.Terraria
 		/// The routine hooked here takes no parameters and returns void, so a hook can only observe
 		/// the call, reorder work around it, or suppress it.
 		/// </summary>
-		public static class setWorldSizeEventArgs
+		public static partial class setWorldSizeEventArgs
 		{
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.setWorldSizeEventArgs.OriginalMethodDelegate self, object @object, nint method);
@@ -218,9 +212,9 @@ namespace On.HookEvents.Terraria
 			public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.setWorldSizeEventArgs self);
 		}
 
-		public static class setXmasTreeEventArgs
+		public static partial class setXmasTreeEventArgs
 		{
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.setXmasTreeEventArgs.OriginalMethodDelegate self, object @object, nint method);
@@ -254,9 +248,9 @@ namespace On.HookEvents.Terraria
 			public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.setXmasTreeEventArgs self);
 		}
 
-		public static class templeCleanerEventArgs
+		public static partial class templeCleanerEventArgs
 		{
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.templeCleanerEventArgs.OriginalMethodDelegate self, object @object, nint method);
@@ -289,9 +283,9 @@ namespace On.HookEvents.Terraria
 			public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.templeCleanerEventArgs self);
 		}
 
-		public static class templePart2EventArgs
+		public static partial class templePart2EventArgs
 		{
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.templePart2EventArgs.OriginalMethodDelegate self, object @object, nint method);
@@ -320,9 +314,9 @@ namespace On.HookEvents.Terraria
 			public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.templePart2EventArgs self);
 		}
 
-		public static class templePatherEventArgs
+		public static partial class templePatherEventArgs
 		{
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.templePatherEventArgs.OriginalMethodDelegate self, object @object, nint method);
@@ -372,9 +366,9 @@ namespace On.HookEvents.Terraria
 		/// This type follows the same no-argument void shape as templePart2, so the same wrapping
 		/// rules apply.
 		/// </summary>
-		public static class tileCountAndDestroyEventArgs
+		public static partial class tileCountAndDestroyEventArgs
 		{
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.tileCountAndDestroyEventArgs.OriginalMethodDelegate self, object @object, nint method);

@@ -75,9 +75,9 @@ namespace On.HookEvents.Terraria
         /// This class follows the same orig_ and hook_ layout as the counting callback, but for a
         /// delegate with no parameters and no result.
         /// </summary>
-        public static class tileCounterKillEventArgs
+        public static partial class tileCounterKillEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// The target object is null when the wrapped delegate points at a static method.
@@ -126,9 +126,9 @@ namespace On.HookEvents.Terraria
         /// The layout matches the counting callback, but Invoke returns void, so a hook can only
         /// act on the coordinates or skip the call.
         /// </summary>
-        public static class tileCounterNextEventArgs
+        public static partial class tileCounterNextEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.tileCounterNextEventArgs.OriginalMethodDelegate self, object @object, nint method);
@@ -177,12 +177,10 @@ namespace On.HookEvents.Terraria
         /// The delegate wrapped here carries the generation-finished callback into the call, so
         /// hooks sit between the caller and whatever runs after generation.
         /// </summary>
-        public static class worldGenCallbackEventArgs
+        public static partial class worldGenCallbackEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.worldGenCallbackEventArgs.OriginalMethodDelegate self, object @object, nint method);
             
                 /// <summary>
                 /// The three arguments are forwarded exactly as given. Any of them may be null if

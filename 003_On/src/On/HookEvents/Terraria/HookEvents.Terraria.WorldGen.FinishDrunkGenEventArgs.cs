@@ -9,27 +9,14 @@ namespace On.HookEvents.Terraria
         /// Hook and orig pairs for the event args that wrap the step finishing the drunk world
         /// variant.
         /// </summary>
-        public static class FinishDrunkGenEventArgs
+        public static partial class FinishDrunkGenEventArgs
         {
             /// <summary>
             /// Mirrors every member the runtime gives the original method's delegate type, so each
             /// can be detoured on its own.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                /// <summary>
-                /// On .NET 9, delegate BeginInvoke throws PlatformNotSupportedException. A hook
-                /// here only runs if something still calls it.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(WorldGen.FinishDrunkGenEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.FinishDrunkGenEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-
-                /// <summary>
-                /// Has to stay paired with BeginInvoke. The IAsyncResult it takes must come from
-                /// that same delegate's BeginInvoke.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(WorldGen.FinishDrunkGenEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.FinishDrunkGenEventArgs.OriginalMethodDelegate self, IAsyncResult result);
 
                 /// <summary>
                 /// This is the hook that matters in practice: calling orig runs the wrapped step,
@@ -44,16 +31,6 @@ namespace On.HookEvents.Terraria
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void hook_ctor(WorldGen.FinishDrunkGenEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.FinishDrunkGenEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                /// <summary>
-                /// Each orig type has the hook's signature minus the leading orig parameter, with
-                /// self always first.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.FinishDrunkGenEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.FinishDrunkGenEventArgs.OriginalMethodDelegate self, IAsyncResult result);
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.FinishDrunkGenEventArgs.OriginalMethodDelegate self);

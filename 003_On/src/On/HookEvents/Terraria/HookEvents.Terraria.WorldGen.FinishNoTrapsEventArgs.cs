@@ -9,24 +9,13 @@ namespace On.HookEvents.Terraria
         /// Hook and orig pairs for the event args of the step that finishes the no-traps world
         /// variant.
         /// </summary>
-        public static class FinishNoTrapsEventArgs
+        public static partial class FinishNoTrapsEventArgs
         {
             /// <summary>
             /// Covers the delegate's constructor, Invoke and the async pair.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                /// <summary>
-                /// BeginInvoke on a delegate is not supported on .NET 9 and throws when called.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(WorldGen.FinishNoTrapsEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.FinishNoTrapsEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-
-                /// <summary>
-                /// Must receive the IAsyncResult produced by the matching BeginInvoke.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(WorldGen.FinishNoTrapsEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.FinishNoTrapsEventArgs.OriginalMethodDelegate self, IAsyncResult result);
 
                 /// <summary>
                 /// The main interception point: skipping orig means the wrapped step never runs.
@@ -40,12 +29,6 @@ namespace On.HookEvents.Terraria
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void hook_ctor(WorldGen.FinishNoTrapsEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.FinishNoTrapsEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.FinishNoTrapsEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.FinishNoTrapsEventArgs.OriginalMethodDelegate self, IAsyncResult result);
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.FinishNoTrapsEventArgs.OriginalMethodDelegate self);

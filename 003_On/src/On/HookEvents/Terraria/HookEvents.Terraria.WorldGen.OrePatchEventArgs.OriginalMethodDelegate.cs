@@ -7,18 +7,15 @@ namespace On.HookEvents.Terraria {
         /// to one args instance, so it runs for every instance and must check self to act on only
         /// one.
         /// </summary>
-        public static class OrePatchEventArgs {
+        public static partial class OrePatchEventArgs {
             #region HookEvents.Terraria.WorldGen.OrePatchEventArgs.OriginalMethodDelegate
             
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 #region ctor
                 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.OrePatchEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.OrePatchEventArgs.OriginalMethodDelegate self, object @object, nint method);
                 
                 /// <summary>
                 /// The hook runs whenever a delegate of this type is constructed, before its target
@@ -68,13 +65,6 @@ namespace On.HookEvents.Terraria {
                 public delegate bool orig_Invoke(global::HookEvents.Terraria.WorldGen.OrePatchEventArgs.OriginalMethodDelegate self, int X, int Y);
                 
                 /// <summary>
-                /// The hook's bool replaces the original's result for the caller. Calling orig and
-                /// returning its value unchanged keeps the original behaviour.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.OrePatchEventArgs.OriginalMethodDelegate self, int X, int Y);
-                
-                /// <summary>
                 /// Adding the same delegate twice registers two hooks. Each needs its own remove.
                 /// </summary>
                 public static event hook_Invoke Invoke {
@@ -100,9 +90,6 @@ namespace On.HookEvents.Terraria {
                 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.OrePatchEventArgs.OriginalMethodDelegate self, int X, int Y, global::System.AsyncCallback callback, object @object);
-                
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.OrePatchEventArgs.OriginalMethodDelegate self, int X, int Y, global::System.AsyncCallback callback, object @object);
                 
                 public static event hook_BeginInvoke BeginInvoke {
                     add {
@@ -130,13 +117,6 @@ namespace On.HookEvents.Terraria {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate bool orig_EndInvoke(global::HookEvents.Terraria.WorldGen.OrePatchEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
                 
-                /// <summary>
-                /// A hook here sees the IAsyncResult handed back from BeginInvoke and returns the
-                /// bool the caller receives.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.OrePatchEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                
                 public static event hook_EndInvoke EndInvoke {
                     add {
                         // EndInvoke has one IAsyncResult parameter, so the array holds a single
@@ -160,9 +140,6 @@ namespace On.HookEvents.Terraria {
             /// </summary>
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.OrePatchEventArgs self);
-            
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.OrePatchEventArgs self);
             
             /// <summary>
             /// This hooks construction of the args object itself, not of the nested delegate type

@@ -129,13 +129,10 @@ namespace On.HookEvents.Terraria
 		/// On.HookEvents, so the hooked types are written with global::. An unqualified WorldGen
 		/// here means this enclosing hook class, not the hooked type.
 		/// </summary>
-		public static class dropXmasTreeEventArgs
+		public static partial class dropXmasTreeEventArgs
 		{
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.dropXmasTreeEventArgs self);
-
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_ctor(WorldGen.dropXmasTreeEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.dropXmasTreeEventArgs self);
 
 		    /// <summary>
 		    /// Same pattern as the set and place constructor events. The target is the
@@ -163,7 +160,7 @@ namespace On.HookEvents.Terraria
 		    /// BeginInvoke, EndInvoke and the constructor. The event for each member uses the hook_
 		    /// type of that member.
 		    /// </summary>
-		    public static class OriginalMethodDelegate
+		    public static partial class OriginalMethodDelegate
 		    {
 				/// <summary>
 				/// dropXmasTree's original returns void, so hook_Invoke returns void too. A handler
@@ -180,18 +177,6 @@ namespace On.HookEvents.Terraria
 
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.dropXmasTreeEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_Invoke(WorldGen.dropXmasTreeEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.dropXmasTreeEventArgs.OriginalMethodDelegate self, int x, int y, int obj);
-
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate global::System.IAsyncResult hook_BeginInvoke(WorldGen.dropXmasTreeEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.dropXmasTreeEventArgs.OriginalMethodDelegate self, int x, int y, int obj, global::System.AsyncCallback callback, object @object);
-
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_EndInvoke(WorldGen.dropXmasTreeEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.dropXmasTreeEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_ctor(WorldGen.dropXmasTreeEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.dropXmasTreeEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
 				public static event WorldGen.dropXmasTreeEventArgs.OriginalMethodDelegate.hook_ctor ctor
 				{
@@ -298,13 +283,8 @@ namespace On.HookEvents.Terraria
 		/// This class is laid out like dropXmasTreeEventArgs, and every lookup in it carries the
 		/// extra style int.
 		/// </summary>
-		public static class setXmasTreeEventArgs
+		public static partial class setXmasTreeEventArgs
 		{
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.setXmasTreeEventArgs self);
-
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_ctor(WorldGen.setXmasTreeEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.setXmasTreeEventArgs self);
 
 		    /// <summary>
 		    /// Handlers run whenever a setXmasTreeEventArgs is built with its parameterless
@@ -322,35 +302,8 @@ namespace On.HookEvents.Terraria
 				}
 		    }
 
-		    public static class OriginalMethodDelegate
+		    public static partial class OriginalMethodDelegate
 		    {
-				/// <summary>
-				/// setXmasTree carries a fourth int, style, after obj. Every lookup for this
-				/// delegate therefore lists one int more than the check and drop variants.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.setXmasTreeEventArgs.OriginalMethodDelegate self, int x, int y, int obj, int style);
-
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.setXmasTreeEventArgs.OriginalMethodDelegate self, int x, int y, int obj, int style, global::System.AsyncCallback callback, object @object);
-
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.setXmasTreeEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.setXmasTreeEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_Invoke(WorldGen.setXmasTreeEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.setXmasTreeEventArgs.OriginalMethodDelegate self, int x, int y, int obj, int style);
-
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate global::System.IAsyncResult hook_BeginInvoke(WorldGen.setXmasTreeEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.setXmasTreeEventArgs.OriginalMethodDelegate self, int x, int y, int obj, int style, global::System.AsyncCallback callback, object @object);
-
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_EndInvoke(WorldGen.setXmasTreeEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.setXmasTreeEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_ctor(WorldGen.setXmasTreeEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.setXmasTreeEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
 				/// <summary>
 				/// The constructor event for the setXmasTree delegate has the same shape as the one

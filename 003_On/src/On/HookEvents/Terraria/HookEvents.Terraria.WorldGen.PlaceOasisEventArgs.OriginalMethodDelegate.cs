@@ -6,10 +6,10 @@ namespace On.HookEvents.Terraria {
         /// This holds only delegate types and static events. Hooks are global per method and see
         /// every instance, so filter on self when only one matters.
         /// </summary>
-        public static class PlaceOasisEventArgs {
+        public static partial class PlaceOasisEventArgs {
             #region HookEvents.Terraria.WorldGen.PlaceOasisEventArgs.OriginalMethodDelegate
             
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 #region ctor
                 
@@ -19,9 +19,6 @@ namespace On.HookEvents.Terraria {
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.PlaceOasisEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.PlaceOasisEventArgs.OriginalMethodDelegate self, object @object, nint method);
                 
                 /// <summary>
                 /// A hook here runs on every construction of this delegate type. If it does not
@@ -68,13 +65,6 @@ namespace On.HookEvents.Terraria {
                 public delegate bool orig_Invoke(global::HookEvents.Terraria.WorldGen.PlaceOasisEventArgs.OriginalMethodDelegate self, int X, int Y);
                 
                 /// <summary>
-                /// Whatever bool the hook returns is what the invoker receives. Skipping orig means
-                /// the hook decides the result alone.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.PlaceOasisEventArgs.OriginalMethodDelegate self, int X, int Y);
-                
-                /// <summary>
                 /// This event is static, so one registration covers every instance of the delegate
                 /// type for as long as it stays added.
                 /// </summary>
@@ -105,9 +95,6 @@ namespace On.HookEvents.Terraria {
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.PlaceOasisEventArgs.OriginalMethodDelegate self, int X, int Y, global::System.AsyncCallback callback, object @object);
-                
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.PlaceOasisEventArgs.OriginalMethodDelegate self, int X, int Y, global::System.AsyncCallback callback, object @object);
                 
                 public static event hook_BeginInvoke BeginInvoke {
                     add {
@@ -140,9 +127,6 @@ namespace On.HookEvents.Terraria {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate bool orig_EndInvoke(global::HookEvents.Terraria.WorldGen.PlaceOasisEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
                 
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.PlaceOasisEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                
                 public static event hook_EndInvoke EndInvoke {
                     add {
                         // A single IAsyncResult type selects EndInvoke. The Instance flag is
@@ -166,9 +150,6 @@ namespace On.HookEvents.Terraria {
             /// </summary>
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.PlaceOasisEventArgs self);
-            
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.PlaceOasisEventArgs self);
             
             /// <summary>
             /// This hooks creation of the args object, which is separate from the nested delegate's

@@ -7,41 +7,9 @@ namespace On.HookEvents.Terraria {
             
             public static partial class OriginalMethodDelegate
             {
-                #region ctor
-                
-                /// <summary>
-                /// Mirrors the delegate's constructor with the instance first as self. The runtime
-                /// builds every delegate from a target object and a native method pointer, which is
-                /// why the parameters are object and nint. EditorBrowsable Never keeps it out of
-                /// completion lists.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.StatueEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                
-                /// <summary>
-                /// A hook receives the original as orig. It controls whether and when the original
-                /// body runs by calling orig, and it may change the arguments it forwards.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.StatueEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                
-                #endregion
-                
-                #region Invoke
-                
-                /// <summary>
-                /// These are the parameters of the delegate's Invoke with the instance added in
-                /// front, so a hook runs the original as orig(self, x, y, paint).
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool orig_Invoke(global::HookEvents.Terraria.WorldGen.StatueEventArgs.OriginalMethodDelegate self, int x, int y, byte paint);
-                
-                /// <summary>
-                /// The bool this hook returns is what the invoker sees. A hook that never calls
-                /// orig must choose that result itself.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.StatueEventArgs.OriginalMethodDelegate self, int x, int y, byte paint);
+#region ctor
+#endregion
+#region Invoke
                 
                 public static event hook_Invoke Invoke {
                     add {
@@ -63,16 +31,8 @@ namespace On.HookEvents.Terraria {
                                     typeof(byte)}, null), value);
                     }
                 }
-                
-                #endregion
-                
-                #region BeginInvoke
-                
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.StatueEventArgs.OriginalMethodDelegate self, int x, int y, byte paint, global::System.AsyncCallback callback, object @object);
-                
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.StatueEventArgs.OriginalMethodDelegate self, int x, int y, byte paint, global::System.AsyncCallback callback, object @object);
+#endregion
+#region BeginInvoke
                 
                 public static event hook_BeginInvoke BeginInvoke {
                     add {
@@ -94,16 +54,8 @@ namespace On.HookEvents.Terraria {
                                     typeof(object)}, null), value);
                     }
                 }
-                
-                #endregion
-                
-                #region EndInvoke
-                
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool orig_EndInvoke(global::HookEvents.Terraria.WorldGen.StatueEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.StatueEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+#endregion
+#region EndInvoke
                 
                 public static event hook_EndInvoke EndInvoke {
                     add {
@@ -119,18 +71,8 @@ namespace On.HookEvents.Terraria {
                 }
                 #endregion
             }
-            #endregion
-            
-            #region HookEvents.Terraria.WorldGen.StatueEventArgs
-            
-            /// <summary>
-            /// The args class constructor has no parameters other than self.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.StatueEventArgs self);
-            
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.StatueEventArgs self);
+#endregion
+#region HookEvents.Terraria.WorldGen.StatueEventArgs
             #endregion
         }
     }

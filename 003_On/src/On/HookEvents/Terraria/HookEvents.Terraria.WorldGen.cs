@@ -8,32 +8,10 @@ namespace On.HookEvents.Terraria
         public static partial class Place1x2TopEventArgs
         {
             /// <summary>
-            /// The attribute hides this delegate from IntelliSense, so mod authors meet only the
-            /// hook types. Members and calls still compile as normal. The same attribute appears on
-            /// every delegate in this file.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.Place1x2TopEventArgs self);
-            /// <summary>
-            /// This is a hook on the event-args constructor. The hook receives the original
-            /// constructor as orig and must call orig(self) to get the normal field setup. If it
-            /// skips that call, self is left as the runtime zero-initialised it.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.Place1x2TopEventArgs self);
-            /// <summary>
             /// Delegate types for WorldGen.Place1x2Top
             /// </summary>
             public static partial class OriginalMethodDelegate
             {
-                /// <summary>
-                /// This delegate matches a direct call to the wrapped placement routine. x and y
-                /// are the tile coordinates, type is the tile id and style picks the variant.
-                /// Unlike the other event args here, this one shows no BeginInvoke or EndInvoke
-                /// shapes.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.Place1x2TopEventArgs.OriginalMethodDelegate self, int x, int y, ushort type, int style);
                 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.Place1x2TopEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
             }
@@ -41,7 +19,7 @@ namespace On.HookEvents.Terraria
         /// <summary>
         /// Event args for WorldGen.Place1xX
         /// </summary>
-        public static class Place1xXEventArgs
+        public static partial class Place1xXEventArgs
         {
             /// <summary>
             /// This hides the delegate from IntelliSense, like every delegate in this file. Only
@@ -58,7 +36,7 @@ namespace On.HookEvents.Terraria
             /// <summary>
             /// Delegate types for WorldGen.Place1xX
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// This matches the delegate's asynchronous BeginInvoke. On .NET, calling
@@ -115,7 +93,7 @@ namespace On.HookEvents.Terraria
         /// <summary>
         /// Event args for WorldGen.Place2x1
         /// </summary>
-        public static class Place2x1EventArgs
+        public static partial class Place2x1EventArgs
         {
             /// <summary>
             /// This hides the delegate from IntelliSense. Hooks on this constructor follow the same
@@ -124,14 +102,9 @@ namespace On.HookEvents.Terraria
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.Place2x1EventArgs self);
             /// <summary>
-            /// Call orig(self) before reading any field of the Place2x1 event args inside the hook.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.Place2x1EventArgs self);
-            /// <summary>
             /// Delegate types for WorldGen.Place2x1
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// This mirrors BeginInvoke on the Place2x1 delegate and is not usable on .NET.
@@ -168,7 +141,7 @@ namespace On.HookEvents.Terraria
         /// <summary>
         /// Event args for WorldGen.Place2x2
         /// </summary>
-        public static class Place2x2EventArgs
+        public static partial class Place2x2EventArgs
         {
             /// <summary>
             /// This hides the Place2x2 event-args constructor delegate from IntelliSense.
@@ -184,7 +157,7 @@ namespace On.HookEvents.Terraria
             /// <summary>
             /// Delegate types for WorldGen.Place2x2
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.Place2x2EventArgs.OriginalMethodDelegate self, int x, int y, ushort type, int style, global::System.AsyncCallback callback, object @object);
@@ -215,7 +188,7 @@ namespace On.HookEvents.Terraria
         /// <summary>
         /// Event args for WorldGen.Place2x2Horizontal
         /// </summary>
-        public static class Place2x2HorizontalEventArgs
+        public static partial class Place2x2HorizontalEventArgs
         {
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.Place2x2HorizontalEventArgs self);
@@ -224,7 +197,7 @@ namespace On.HookEvents.Terraria
             /// <summary>
             /// Delegate types for WorldGen.Place2x2Horizontal
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// This is the only BeginInvoke here whose matching EndInvoke returns a value. The
@@ -271,42 +244,15 @@ namespace On.HookEvents.Terraria
         /// <summary>
         /// Event args for WorldGen.Place2x2Style
         /// </summary>
-        public static class Place2x2StyleEventArgs
+        public static partial class Place2x2StyleEventArgs
         {
-            /// <summary>
-            /// This hides the Place2x2Style event-args constructor delegate from IntelliSense.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.Place2x2StyleEventArgs self);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.Place2x2StyleEventArgs self);
             /// <summary>
             /// Delegate types for WorldGen.Place2x2Style
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.Place2x2StyleEventArgs.OriginalMethodDelegate self, int x, int y, ushort type, int style, global::System.AsyncCallback callback, object @object);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.Place2x2StyleEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                /// <summary>
-                /// This is the synchronous placement for Place2x2Style. It returns void and takes
-                /// the same parameters as Place2x2.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.Place2x2StyleEventArgs.OriginalMethodDelegate self, int x, int y, ushort type, int style);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.Place2x2StyleEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.Place2x2StyleEventArgs.OriginalMethodDelegate self, int x, int y, ushort type, int style, global::System.AsyncCallback callback, object @object);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.Place2x2StyleEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                /// <summary>
-                /// Skipping orig suppresses the placement. Altering style before calling orig
-                /// changes the variant that is placed.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.Place2x2StyleEventArgs.OriginalMethodDelegate self, int x, int y, ushort type, int style);
                 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.Place2x2StyleEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
             }
@@ -314,7 +260,7 @@ namespace On.HookEvents.Terraria
         /// <summary>
         /// Event args for WorldGen.Place2x3Wall
         /// </summary>
-        public static class Place2x3WallEventArgs
+        public static partial class Place2x3WallEventArgs
         {
             /// <summary>
             /// This hides the Place2x3Wall event-args constructor delegate from IntelliSense.
@@ -326,7 +272,7 @@ namespace On.HookEvents.Terraria
             /// <summary>
             /// Delegate types for WorldGen.Place2x3Wall
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.Place2x3WallEventArgs.OriginalMethodDelegate self, int x, int y, ushort type, int style, global::System.AsyncCallback callback, object @object);
@@ -357,7 +303,7 @@ namespace On.HookEvents.Terraria
         /// <summary>
         /// Event args for WorldGen.Place2xX
         /// </summary>
-        public static class Place2xXEventArgs
+        public static partial class Place2xXEventArgs
         {
             /// <summary>
             /// This hides the Place2xX event-args constructor delegate from IntelliSense.
@@ -369,7 +315,7 @@ namespace On.HookEvents.Terraria
             /// <summary>
             /// Delegate types for WorldGen.Place2xX
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.Place2xXEventArgs.OriginalMethodDelegate self, int x, int y, ushort type, int style, global::System.AsyncCallback callback, object @object);
@@ -399,41 +345,15 @@ namespace On.HookEvents.Terraria
         /// <summary>
         /// Event args for WorldGen.Place3x1
         /// </summary>
-        public static class Place3x1EventArgs
+        public static partial class Place3x1EventArgs
         {
-            /// <summary>
-            /// This hides the Place3x1 event-args constructor delegate from IntelliSense.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.Place3x1EventArgs self);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.Place3x1EventArgs self);
             /// <summary>
             /// Delegate types for WorldGen.Place3x1
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.Place3x1EventArgs.OriginalMethodDelegate self, int x, int y, ushort type, int style, global::System.AsyncCallback callback, object @object);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.Place3x1EventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                /// <summary>
-                /// This is the synchronous placement for Place3x1.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.Place3x1EventArgs.OriginalMethodDelegate self, int x, int y, ushort type, int style);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.Place3x1EventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.Place3x1EventArgs.OriginalMethodDelegate self, int x, int y, ushort type, int style, global::System.AsyncCallback callback, object @object);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.Place3x1EventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                /// <summary>
-                /// This intercepts Place3x1 invocations. Behaviour is unchanged only if orig is
-                /// called with the original arguments.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.Place3x1EventArgs.OriginalMethodDelegate self, int x, int y, ushort type, int style);
                 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.Place3x1EventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
             }
@@ -441,41 +361,15 @@ namespace On.HookEvents.Terraria
         /// <summary>
         /// Event args for WorldGen.Place3x2
         /// </summary>
-        public static class Place3x2EventArgs
+        public static partial class Place3x2EventArgs
         {
-            /// <summary>
-            /// This hides the Place3x2 event-args constructor delegate from IntelliSense.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.Place3x2EventArgs self);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.Place3x2EventArgs self);
             /// <summary>
             /// Delegate types for WorldGen.Place3x2
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.Place3x2EventArgs.OriginalMethodDelegate self, int x, int y, ushort type, int style, global::System.AsyncCallback callback, object @object);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.Place3x2EventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                /// <summary>
-                /// This is the synchronous placement for Place3x2.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.Place3x2EventArgs.OriginalMethodDelegate self, int x, int y, ushort type, int style);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.Place3x2EventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.Place3x2EventArgs.OriginalMethodDelegate self, int x, int y, ushort type, int style, global::System.AsyncCallback callback, object @object);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.Place3x2EventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                /// <summary>
-                /// This intercepts Place3x2 invocations, with the same rules as the other void
-                /// placement hooks.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.Place3x2EventArgs.OriginalMethodDelegate self, int x, int y, ushort type, int style);
                 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.Place3x2EventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
             }

@@ -113,7 +113,7 @@ namespace On.HookEvents.Terraria {
         /// Hooks on the quick-find-home args and on the delegate that carries the original search
         /// for a resident's home.
         /// </summary>
-        public static class QuickFindHomeEventArgs {
+        public static partial class QuickFindHomeEventArgs {
             public static event WorldGen.QuickFindHomeEventArgs.hook_ctor ctor {
                 add {
                     // The args are hooked through their parameterless instance constructor, so the
@@ -128,7 +128,7 @@ namespace On.HookEvents.Terraria {
             /// Every event here looks up its member on the delegate type by reflection on each add
             /// and each remove.
             /// </summary>
-            public static class OriginalMethodDelegate {
+            public static partial class OriginalMethodDelegate {
                 public static event WorldGen.QuickFindHomeEventArgs.OriginalMethodDelegate.hook_ctor ctor {
                     add {
                         MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<WorldGen.QuickFindHomeEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.QuickFindHomeEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(object), typeof(nint)}, null), value);
@@ -166,21 +166,6 @@ namespace On.HookEvents.Terraria {
                     }
                 }
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(WorldGen.QuickFindHomeEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.QuickFindHomeEventArgs.OriginalMethodDelegate self, int npc, global::System.AsyncCallback callback, object @object);
-                /// <summary>
-                /// The void EndInvoke mirrors the void Invoke.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(WorldGen.QuickFindHomeEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.QuickFindHomeEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                /// <summary>
-                /// Invoke returns void here, so a hook that never calls orig stops the original
-                /// home search from running at all.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(WorldGen.QuickFindHomeEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.QuickFindHomeEventArgs.OriginalMethodDelegate self, int npc);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(WorldGen.QuickFindHomeEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.QuickFindHomeEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.QuickFindHomeEventArgs.OriginalMethodDelegate self, int npc, global::System.AsyncCallback callback, object @object);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.QuickFindHomeEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
@@ -189,8 +174,6 @@ namespace On.HookEvents.Terraria {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.QuickFindHomeEventArgs.OriginalMethodDelegate self, object @object, nint method);
             }
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(WorldGen.QuickFindHomeEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.QuickFindHomeEventArgs self);
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.QuickFindHomeEventArgs self);
         }

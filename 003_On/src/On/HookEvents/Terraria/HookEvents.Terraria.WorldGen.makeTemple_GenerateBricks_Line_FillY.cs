@@ -8,14 +8,14 @@ namespace On.HookEvents.Terraria
         /// Each hook_X adds the orig_X in front, so a hook can run code before or after the
         /// original, or in place of it.
         /// </summary>
-        public static class makeTemple_GenerateBricks_Line_FillYEventArgs
+        public static partial class makeTemple_GenerateBricks_Line_FillYEventArgs
         {
             /// <summary>
             /// OriginalMethodDelegate is a delegate type, so its members are the standard delegate
             /// set: the constructor, Invoke, BeginInvoke and EndInvoke. Hooking them intercepts how
             /// the original fill routine is wrapped and called.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// The object and IntPtr pair is the usual delegate constructor input: the target

@@ -6,13 +6,13 @@ namespace On.HookEvents.Terraria
         /// These are hook points for the StrictAngles event-args type and its nested delegate. They
         /// follow the same orig and hook pairing as the other event-args classes.
         /// </summary>
-        public static class makeTemple_GenerateBricks_Line_StrictAnglesEventArgs
+        public static partial class makeTemple_GenerateBricks_Line_StrictAnglesEventArgs
         {
             /// <summary>
             /// The nested delegate wraps a routine that takes two end points and two fill-direction
             /// flags.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// The target object and the method pointer decide what Invoke later calls. A hook

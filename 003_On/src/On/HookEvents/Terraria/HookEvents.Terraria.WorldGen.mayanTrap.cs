@@ -6,12 +6,12 @@ namespace On.HookEvents.Terraria
         /// These are hook points for the mayanTrap event-args type and its nested delegate. Unlike
         /// the temple line delegates, Invoke here returns bool.
         /// </summary>
-        public static class mayanTrapEventArgs
+        public static partial class mayanTrapEventArgs
         {
             /// <summary>
             /// The wrapped routine takes one tile position, x2 and y2, and reports a bool result.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.mayanTrapEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);

@@ -6,12 +6,12 @@ namespace On.HookEvents.Terraria
         /// These are hook points for the meteor event-args type and its nested delegate, whose
         /// Invoke returns bool.
         /// </summary>
-        public static class meteorEventArgs
+        public static partial class meteorEventArgs
         {
             /// <summary>
             /// The wrapped routine takes a position i, j and an ignorePlayers flag.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.meteorEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);

@@ -6,13 +6,13 @@ namespace On.HookEvents.Terraria
         /// These are hook points for the moveRoom event-args type and its nested delegate, which
         /// returns nothing.
         /// </summary>
-        public static class moveRoomEventArgs
+        public static partial class moveRoomEventArgs
         {
             /// <summary>
             /// The wrapped routine takes x, y and n and has no result, so any effect happens
             /// through side effects.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.moveRoomEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);

@@ -6,12 +6,12 @@ namespace On.HookEvents.Terraria
         /// These are hook points for the nearPicture event-args type and its nested delegate. They
         /// have the same shape as nearPicture2 but target a distinct routine.
         /// </summary>
-        public static class nearPictureEventArgs
+        public static partial class nearPictureEventArgs
         {
             /// <summary>
             /// The wrapped routine takes x and y and returns bool.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.nearPictureEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);

@@ -6,12 +6,12 @@ namespace On.HookEvents.Terraria
         /// These are hook points for the nearPicture2 event-args type and its nested delegate. This
         /// set is separate from the nearPicture hooks, so hooking one does not affect the other.
         /// </summary>
-        public static class nearPicture2EventArgs
+        public static partial class nearPicture2EventArgs
         {
             /// <summary>
             /// The wrapped routine takes x and y and returns bool.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.nearPicture2EventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);

@@ -6,12 +6,12 @@ namespace On.HookEvents.Terraria
         /// These are hook points for the nearbyChlorophyte event-args type and its nested delegate,
         /// whose Invoke returns bool.
         /// </summary>
-        public static class nearbyChlorophyteEventArgs
+        public static partial class nearbyChlorophyteEventArgs
         {
             /// <summary>
             /// The wrapped routine takes a position i, j and returns bool.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.nearbyChlorophyteEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);

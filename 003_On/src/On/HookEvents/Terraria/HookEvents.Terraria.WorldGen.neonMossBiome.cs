@@ -6,12 +6,12 @@ namespace On.HookEvents.Terraria
         /// These are hook points for the neonMossBiome event-args type and its nested delegate,
         /// which returns nothing.
         /// </summary>
-        public static class neonMossBiomeEventArgs
+        public static partial class neonMossBiomeEventArgs
         {
             /// <summary>
             /// The wrapped routine takes a start position i, j and a maxY value, and has no result.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.neonMossBiomeEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);

@@ -6,7 +6,7 @@ namespace On.HookEvents.Terraria
         /// Same shape as the mayanTrap hooks: the wrapped delegate takes (int x, int y) and returns
         /// bool, and every Invoke-related hook mirrors that.
         /// </summary>
-        public static class placeLavaTrapEventArgs
+        public static partial class placeLavaTrapEventArgs
         {
             public static event hook_ctor ctor
             {
@@ -22,7 +22,7 @@ namespace On.HookEvents.Terraria
             /// Hooks in this class act on the delegate type, so one handler covers every lava-trap
             /// callback created or invoked.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 public static event hook_ctor ctor
                 {
@@ -60,8 +60,6 @@ namespace On.HookEvents.Terraria
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.placeLavaTrapEventArgs.OriginalMethodDelegate self, int x, int y, global::System.AsyncCallback callback, object @object);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.placeLavaTrapEventArgs.OriginalMethodDelegate self, int x, int y, global::System.AsyncCallback callback, object @object);
                 /// <summary>
                 /// A signature hook for the <see cref="global::HookEvents.Terraria.WorldGen.placeLavaTrapEventArgs.OriginalMethodDelegate.EndInvoke"/> method.<br/>
                 /// Use this to manually invoke the original method.
@@ -69,24 +67,11 @@ namespace On.HookEvents.Terraria
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate bool orig_EndInvoke(global::HookEvents.Terraria.WorldGen.placeLavaTrapEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
                 /// <summary>
-                /// Whatever this hook returns replaces the value the EndInvoke caller gets, whether
-                /// or not orig was called.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.placeLavaTrapEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                /// <summary>
                 /// A signature hook for the <see cref="global::HookEvents.Terraria.WorldGen.placeLavaTrapEventArgs.OriginalMethodDelegate.Invoke"/> method.<br/>
                 /// Use this to manually invoke the original method.
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate bool orig_Invoke(global::HookEvents.Terraria.WorldGen.placeLavaTrapEventArgs.OriginalMethodDelegate self, int x, int y);
-                /// <summary>
-                /// Returning without calling orig means the wrapped placement code never runs, and
-                /// the hook's bool is taken as its result. x and y can be changed before being
-                /// passed to orig.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.placeLavaTrapEventArgs.OriginalMethodDelegate self, int x, int y);
 
                 /// <summary>
                 /// A signature hook for the <see cref="global::HookEvents.Terraria.WorldGen.placeLavaTrapEventArgs.OriginalMethodDelegate"/> constructor.<br/>
@@ -94,12 +79,6 @@ namespace On.HookEvents.Terraria
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.placeLavaTrapEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <summary>
-                /// Calling orig with self, object and method binds the delegate. Until then,
-                /// invoking self has nothing to call.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.placeLavaTrapEventArgs.OriginalMethodDelegate self, object @object, nint method);
             }
 
             /// <summary>
@@ -108,12 +87,6 @@ namespace On.HookEvents.Terraria
             /// </summary>
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.placeLavaTrapEventArgs self);
-            /// <summary>
-            /// The instance exists but its constructor body has not run. Read or set its fields
-            /// after orig returns.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.placeLavaTrapEventArgs self);
 
         }
     }

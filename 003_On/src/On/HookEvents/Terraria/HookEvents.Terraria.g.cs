@@ -121,29 +121,5 @@ namespace On.HookEvents.Terraria
         public delegate global::HookEvents.Terraria.WorldGen.PlantSeaOatEventArgs hook_InvokePlantSeaOat(WorldGen.orig_InvokePlantSeaOat orig, object instanceAsSender, global::HookEvents.Terraria.WorldGen.PlantSeaOatEventArgs.OriginalMethodDelegate originalMethod, int x, int y);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate global::HookEvents.Terraria.WorldGen.PlatformProperTopFrameEventArgs hook_InvokePlatformProperTopFrame(WorldGen.orig_InvokePlatformProperTopFrame orig, object instanceAsSender, global::HookEvents.Terraria.WorldGen.PlatformProperTopFrameEventArgs.OriginalMethodDelegate originalMethod, short frameX);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.WorldGen.PlayLiquidChangeSoundEventArgs hook_InvokePlayLiquidChangeSound(WorldGen.orig_InvokePlayLiquidChangeSound orig, object instanceAsSender, global::HookEvents.Terraria.WorldGen.PlayLiquidChangeSoundEventArgs.OriginalMethodDelegate originalMethod, global::Terraria.ID.TileChangeType eventType, int x, int y, int count);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.WorldGen.PlayerLOSEventArgs hook_InvokePlayerLOS(WorldGen.orig_InvokePlayerLOS orig, object instanceAsSender, global::HookEvents.Terraria.WorldGen.PlayerLOSEventArgs.OriginalMethodDelegate originalMethod, int x, int y);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.WorldGen.PoundPlatformEventArgs hook_InvokePoundPlatform(WorldGen.orig_InvokePoundPlatform orig, object instanceAsSender, global::HookEvents.Terraria.WorldGen.PoundPlatformEventArgs.OriginalMethodDelegate originalMethod, int x, int y);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.WorldGen.PoundTileEventArgs hook_InvokePoundTile(WorldGen.orig_InvokePoundTile orig, object instanceAsSender, global::HookEvents.Terraria.WorldGen.PoundTileEventArgs.OriginalMethodDelegate originalMethod, int i, int j);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.WorldGen.PrefixItemFromOptionsEventArgs hook_InvokePrefixItemFromOptions(WorldGen.orig_InvokePrefixItemFromOptions orig, object instanceAsSender, global::HookEvents.Terraria.WorldGen.PrefixItemFromOptionsEventArgs.OriginalMethodDelegate originalMethod, global::Terraria.Item item, int[] options);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.WorldGen.PrepForRegenEventArgs hook_InvokePrepForRegen(WorldGen.orig_InvokePrepForRegen orig, object instanceAsSender, global::HookEvents.Terraria.WorldGen.PrepForRegenEventArgs.OriginalMethodDelegate originalMethod);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.WorldGen.PutMonsterVanityInChestsEventArgs hook_InvokePutMonsterVanityInChests(WorldGen.orig_InvokePutMonsterVanityInChests orig, object instanceAsSender, global::HookEvents.Terraria.WorldGen.PutMonsterVanityInChestsEventArgs.OriginalMethodDelegate originalMethod);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.WorldGen.PyramidEventArgs hook_InvokePyramid(WorldGen.orig_InvokePyramid orig, object instanceAsSender, global::HookEvents.Terraria.WorldGen.PyramidEventArgs.OriginalMethodDelegate originalMethod, int i, int j, int pyramidMinDepth, int pyramidMaxDepth, bool noTunnel);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.WorldGen.QuickFindHomeEventArgs hook_InvokeQuickFindHome(WorldGen.orig_InvokeQuickFindHome orig, object instanceAsSender, global::HookEvents.Terraria.WorldGen.QuickFindHomeEventArgs.OriginalMethodDelegate originalMethod, int npc);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.WorldGen.RandHellPictureEventArgs hook_InvokeRandHellPicture(WorldGen.orig_InvokeRandHellPicture orig, object instanceAsSender, global::HookEvents.Terraria.WorldGen.RandHellPictureEventArgs.OriginalMethodDelegate originalMethod);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.WorldGen.RandHousePictureEventArgs hook_InvokeRandHousePicture(WorldGen.orig_InvokeRandHousePicture orig, object instanceAsSender, global::HookEvents.Terraria.WorldGen.RandHousePictureEventArgs.OriginalMethodDelegate originalMethod);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.WorldGen.RandHousePictureDesertEventArgs hook_InvokeRandHousePictureDesert(WorldGen.orig_InvokeRandHousePictureDesert orig, object instanceAsSender, global::HookEvents.Terraria.WorldGen.RandHousePictureDesertEventArgs.OriginalMethodDelegate originalMethod);
     }
 }

@@ -307,10 +307,8 @@ public static partial class WorldGen
 	/// Hook points for the event-argument type of the solid-tile check that allows bottom slopes.
 	/// It takes tile coordinates i and j.
 	/// </summary>
-	public static class SolidTileAllowBottomSlopeEventArgs
+	public static partial class SolidTileAllowBottomSlopeEventArgs
 	{
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.SolidTileAllowBottomSlopeEventArgs self);
 
 		public static event hook_ctor ctor
 		{
@@ -330,10 +328,8 @@ public static partial class WorldGen
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.SolidTileAllowBottomSlopeEventArgs self);
 
-		public static class OriginalMethodDelegate
+		public static partial class OriginalMethodDelegate
 		{
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.SolidTileAllowBottomSlopeEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
 			public static event hook_ctor ctor
 			{
@@ -348,13 +344,6 @@ public static partial class WorldGen
 					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.SolidTileAllowBottomSlopeEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[2] { typeof(object), typeof(nint) }, null), value);
 				}
 			}
-
-			/// <summary>
-			/// Both coordinates arrive unchanged from the caller. A handler may call orig with
-			/// shifted i and j or answer without calling it.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.SolidTileAllowBottomSlopeEventArgs.OriginalMethodDelegate self, int i, int j);
 
 			public static event hook_Invoke Invoke
 			{
@@ -377,9 +366,6 @@ public static partial class WorldGen
 					}, null), value);
 				}
 			}
-
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.SolidTileAllowBottomSlopeEventArgs.OriginalMethodDelegate self, int i, int j, global::System.AsyncCallback callback, object @object);
 
 			public static event hook_BeginInvoke BeginInvoke
 			{
@@ -406,9 +392,6 @@ public static partial class WorldGen
 					}, null), value);
 				}
 			}
-
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.SolidTileAllowBottomSlopeEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
 			/// <summary>
 			/// EndInvoke is matched by its single IAsyncResult parameter, which is the same for

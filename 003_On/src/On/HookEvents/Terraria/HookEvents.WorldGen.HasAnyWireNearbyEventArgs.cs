@@ -11,7 +11,7 @@ public static partial class WorldGen
     /// Registration points for HasAnyWireNearbyEventArgs and its nested callback delegate. Each
     /// accessor resolves its target member afresh by reflection on every add and remove.
     /// </summary>
-    public static class HasAnyWireNearbyEventArgs
+    public static partial class HasAnyWireNearbyEventArgs
     {
         #region Hook events
 
@@ -43,7 +43,7 @@ public static partial class WorldGen
 
         #endregion
 
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             #region Hook events
 
@@ -147,35 +147,8 @@ public static partial class WorldGen
                     ), value);
                 }
             }
-
-            #endregion
-
-            #region Delegate methods
-
-            /// <summary>
-            /// The handler gets the original constructor delegate, the new instance, then the
-            /// target object and method pointer it is being bound to.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(
-                orig_ctor orig,
-                global::HookEvents.Terraria.WorldGen.HasAnyWireNearbyEventArgs.OriginalMethodDelegate self,
-                object @object,
-                nint method
-            );
-
-            /// <summary>
-            /// The handler's bool is the answer the caller sees. Returning without calling orig
-            /// skips the original check entirely.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool hook_Invoke(
-                orig_Invoke orig,
-                global::HookEvents.Terraria.WorldGen.HasAnyWireNearbyEventArgs.OriginalMethodDelegate self,
-                int sourceX,
-                int sourceY,
-                int boxSpread
-            );
+#endregion
+#region Delegate methods
 
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate global::System.IAsyncResult hook_BeginInvoke(
@@ -199,25 +172,6 @@ public static partial class WorldGen
             );
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(
-                global::HookEvents.Terraria.WorldGen.HasAnyWireNearbyEventArgs.OriginalMethodDelegate self,
-                object @object,
-                nint method
-            );
-
-            /// <summary>
-            /// Calling orig with a different boxSpread passes that value to the original check
-            /// instead of the caller's.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool orig_Invoke(
-                global::HookEvents.Terraria.WorldGen.HasAnyWireNearbyEventArgs.OriginalMethodDelegate self,
-                int sourceX,
-                int sourceY,
-                int boxSpread
-            );
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate global::System.IAsyncResult orig_BeginInvoke(
                 global::HookEvents.Terraria.WorldGen.HasAnyWireNearbyEventArgs.OriginalMethodDelegate self,
                 int sourceX,
@@ -234,19 +188,5 @@ public static partial class WorldGen
             );
             #endregion
         } // OriginalMethodDelegate
-        /// <summary>
-        /// Outer-class constructor shape takes self only, matching the parameterless constructor
-        /// resolved by the ctor event above.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(
-            orig_ctor orig,
-            global::HookEvents.Terraria.WorldGen.HasAnyWireNearbyEventArgs self
-        );
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(
-            global::HookEvents.Terraria.WorldGen.HasAnyWireNearbyEventArgs self
-        );
     } // HasAnyWireNearbyEventArgs
 } // WorldGen

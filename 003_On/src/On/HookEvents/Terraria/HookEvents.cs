@@ -114,7 +114,7 @@ namespace On.HookEvents.Terraria
         /// `OriginalMethodDelegate` get their own static event, all attached through
         /// `HookEndpointManager`.
         /// </summary>
-        public static class TryToggleLightEventArgs
+        public static partial class TryToggleLightEventArgs
         {
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.TryToggleLightEventArgs self);
@@ -137,18 +137,10 @@ namespace On.HookEvents.Terraria
             /// and `EndInvoke`, each hooked separately. Attaching to `Invoke` leaves `BeginInvoke`
             /// and `EndInvoke` untouched.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.TryToggleLightEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <summary>
-                /// `orig_Invoke` carries `bool? forcedState`, so a hook can receive null here. It
-                /// must forward null as it is to keep the original's behaviour for that case.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool orig_Invoke(global::HookEvents.Terraria.WorldGen.TryToggleLightEventArgs.OriginalMethodDelegate self, int x, int y, bool? forcedState, bool skipWires);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.TryToggleLightEventArgs.OriginalMethodDelegate self, int x, int y, bool? forcedState, bool skipWires, global::System.AsyncCallback callback, object @object);
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate bool orig_EndInvoke(global::HookEvents.Terraria.WorldGen.TryToggleLightEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
@@ -162,13 +154,6 @@ namespace On.HookEvents.Terraria
                     add => HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.TryToggleLightEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(object), typeof(nint) }, null), value);
                     remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.TryToggleLightEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(object), typeof(nint) }, null), value);
                 }
-
-                /// <summary>
-                /// The parameters after `orig` must match `orig_Invoke` one for one, including the
-                /// nullable `forcedState`, because a hook forwards them to `orig`.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.TryToggleLightEventArgs.OriginalMethodDelegate self, int x, int y, bool? forcedState, bool skipWires);
                 public static event hook_Invoke Invoke
                 {
                     // The Type array must match the declared parameters exactly, so `bool?
@@ -180,9 +165,6 @@ namespace On.HookEvents.Terraria
                     // equal to the one that was added.
                     remove => HookEndpointManager.Remove<hook_Invoke>(typeof(global::HookEvents.Terraria.WorldGen.TryToggleLightEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(int), typeof(int), typeof(global::System.Nullable<System.Boolean>), typeof(bool) }, null), value);
                 }
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.TryToggleLightEventArgs.OriginalMethodDelegate self, int x, int y, bool? forcedState, bool skipWires, global::System.AsyncCallback callback, object @object);
                 public static event hook_BeginInvoke BeginInvoke
                 {
                     // `BeginInvoke` takes the `Invoke` parameters followed by `AsyncCallback` and
@@ -221,25 +203,14 @@ namespace On.HookEvents.Terraria
         /// Hook points for `HasValidGroundForAbigailsFlowerBelowSpotEventArgs` and its
         /// `OriginalMethodDelegate`.
         /// </summary>
-        public static class HasValidGroundForAbigailsFlowerBelowSpotEventArgs
+        public static partial class HasValidGroundForAbigailsFlowerBelowSpotEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                /// <summary>
-                /// The constructor parameters mirror the runtime delegate constructor: the target
-                /// `object`, then the method pointer as `nint`.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.HasValidGroundForAbigailsFlowerBelowSpotEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool orig_Invoke(global::HookEvents.Terraria.WorldGen.HasValidGroundForAbigailsFlowerBelowSpotEventArgs.OriginalMethodDelegate self, int x, int y);
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.HasValidGroundForAbigailsFlowerBelowSpotEventArgs.OriginalMethodDelegate self, int x, int y, global::System.AsyncCallback callback, object @object);
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate bool orig_EndInvoke(global::HookEvents.Terraria.WorldGen.HasValidGroundForAbigailsFlowerBelowSpotEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.HasValidGroundForAbigailsFlowerBelowSpotEventArgs.OriginalMethodDelegate self, object @object, nint method);
                 /// <summary>
                 /// This hooks delegate construction from (`object`, `nint`). It fires whenever an
                 /// `OriginalMethodDelegate` instance is created, not when one is invoked.
@@ -249,9 +220,6 @@ namespace On.HookEvents.Terraria
                     add => HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.HasValidGroundForAbigailsFlowerBelowSpotEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(object), typeof(nint) }, null), value);
                     remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.HasValidGroundForAbigailsFlowerBelowSpotEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(object), typeof(nint) }, null), value);
                 }
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.HasValidGroundForAbigailsFlowerBelowSpotEventArgs.OriginalMethodDelegate self, int x, int y);
                 /// <summary>
                 /// The lookup is by types (`int`, `int`) only. The parameter names `x` and `y` play
                 /// no part in which method is found.
@@ -280,11 +248,6 @@ namespace On.HookEvents.Terraria
                     remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.HasValidGroundForAbigailsFlowerBelowSpotEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::System.IAsyncResult) }, null), value);
                 }
             }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.HasValidGroundForAbigailsFlowerBelowSpotEventArgs self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.HasValidGroundForAbigailsFlowerBelowSpotEventArgs self);
             /// <summary>
             /// Attaching here affects construction of the EventArgs class only. The
             /// `OriginalMethodDelegate` nested in it has its own `ctor` event.

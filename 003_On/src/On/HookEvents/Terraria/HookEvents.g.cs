@@ -5,26 +5,16 @@ namespace On.HookEvents.Terraria
         public static partial class PlaceObjectEventArgs
         {
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.PlaceObjectEventArgs self);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.PlaceObjectEventArgs self);
 
             public static partial class OriginalMethodDelegate
             {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.PlaceObjectEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.PlaceObjectEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.PlaceObjectEventArgs.OriginalMethodDelegate self, int x, int y, int type, bool mute, int style, int alternate, int random, int direction, global::System.AsyncCallback callback, object @object);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.PlaceObjectEventArgs.OriginalMethodDelegate self, int x, int y, int type, bool mute, int style, int alternate, int random, int direction, global::System.AsyncCallback callback, object @object);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.PlaceObjectEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate bool orig_EndInvoke(global::HookEvents.Terraria.WorldGen.PlaceObjectEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.PlaceObjectEventArgs.OriginalMethodDelegate self, int x, int y, int type, bool mute, int style, int alternate, int random, int direction);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate bool orig_Invoke(global::HookEvents.Terraria.WorldGen.PlaceObjectEventArgs.OriginalMethodDelegate self, int x, int y, int type, bool mute, int style, int alternate, int random, int direction);
 

@@ -8,14 +8,14 @@ namespace On.HookEvents.Terraria
         /// its runtime-provided members (constructor, Invoke, BeginInvoke, EndInvoke) gets its own
         /// pair.
         /// </summary>
-        public static class orig_SendDataEventArgs
+        public static partial class orig_SendDataEventArgs
         {
             /// <summary>
             /// Each hook_ delegate here takes the matching orig_ delegate first, followed by that
             /// orig_ delegate's own parameters in the same order. A hook can call orig to run the
             /// underlying member, or skip the call to replace it.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// Compared with the Invoke hook, this adds an AsyncCallback and a state object
@@ -86,13 +86,13 @@ namespace On.HookEvents.Terraria
         /// sendWater signature. The lowercase name is kept as written because the hook target is
         /// found by this exact name.
         /// </summary>
-        public static class sendWaterEventArgs
+        public static partial class sendWaterEventArgs
         {
             /// <summary>
             /// Hook and original-call pairs for the members of the delegate type nested in
             /// sendWaterEventArgs.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// The x and y arguments come first, followed by the standard AsyncCallback and
@@ -396,9 +396,6 @@ namespace On.HookEvents.Terraria
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::HookEvents.Terraria.NetMessage.TrySendDataEventArgs orig_InvokeTrySendData(object instanceAsSender, global::HookEvents.Terraria.NetMessage.TrySendDataEventArgs.OriginalMethodDelegate originalMethod, int msgType, int remoteClient, int ignoreClient, global::Terraria.Localization.NetworkText text, int number, float number2, float number3, float number4, int number5, int number6, int number7);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.NetMessage.WriteAccessoryVisibilityEventArgs orig_InvokeWriteAccessoryVisibility(object instanceAsSender, global::HookEvents.Terraria.NetMessage.WriteAccessoryVisibilityEventArgs.OriginalMethodDelegate originalMethod, global::System.IO.BinaryWriter writer, bool[] hideVisibleAccessory);
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::HookEvents.Terraria.NetMessage.greetPlayerEventArgs orig_InvokegreetPlayer(object instanceAsSender, global::HookEvents.Terraria.NetMessage.greetPlayerEventArgs.OriginalMethodDelegate originalMethod, int plr);

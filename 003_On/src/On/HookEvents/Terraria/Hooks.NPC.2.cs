@@ -53,50 +53,17 @@ namespace On.HookEvents.Terraria
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void hook_EndInvoke(orig_EndInvoke orig,global::HookEvents.Terraria.NPC.HaveDryadDoStardewAnimationEventArgs.OriginalMethodDelegate self,global::System.IAsyncResult result);
-                /// <summary>
-                /// The handler receives orig and self. Calling orig(self) runs the original Invoke;
-                /// returning without calling it skips the original behaviour entirely.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig,global::HookEvents.Terraria.NPC.HaveDryadDoStardewAnimationEventArgs.OriginalMethodDelegate self);
-                /// <summary>
-                /// The @ prefix lets the parameter be named object. The pair (object, nint) is the
-                /// target and native method pointer that every delegate constructor takes; the
-                /// target is null when the bound method is static.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig,global::HookEvents.Terraria.NPC.HaveDryadDoStardewAnimationEventArgs.OriginalMethodDelegate self,object @object,nint method);
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.HaveDryadDoStardewAnimationEventArgs.OriginalMethodDelegate self,global::System.AsyncCallback callback,object @object);
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_EndInvoke(global::HookEvents.Terraria.NPC.HaveDryadDoStardewAnimationEventArgs.OriginalMethodDelegate self,global::System.IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.NPC.HaveDryadDoStardewAnimationEventArgs.OriginalMethodDelegate self);
-                /// <summary>
-                /// orig_ctor mirrors hook_ctor without the leading orig parameter, so a handler
-                /// forwards exactly the arguments it was given.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.NPC.HaveDryadDoStardewAnimationEventArgs.OriginalMethodDelegate self,object @object,nint method);
             }
-            /// <summary>
-            /// self is the instance under construction. Anything the constructor body sets is not
-            /// yet in place until the handler calls orig(self).
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig,global::HookEvents.Terraria.NPC.HaveDryadDoStardewAnimationEventArgs self);
-            /// <summary>
-            /// The orig_ delegates carry the original signature with self first, which is how an
-            /// instance method is passed to a detour.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.NPC.HaveDryadDoStardewAnimationEventArgs self);
         }
         /// <summary>
         /// Hook points for AI_047_GolemFistEventArgs and its nested OriginalMethodDelegate. The
         /// layout follows the class above, with constructor events added for both types.
         /// </summary>
-        public static class AI_047_GolemFistEventArgs
+        public static partial class AI_047_GolemFistEventArgs
         {
             /// <summary>
             /// Each type's members are resolved on their own, so hooking this constructor leaves
@@ -114,7 +81,7 @@ namespace On.HookEvents.Terraria
             /// Invoke, BeginInvoke, EndInvoke and constructor are separate methods, each detoured
             /// individually.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 public static event hook_ctor ctor
                 {
@@ -142,30 +109,6 @@ namespace On.HookEvents.Terraria
                     add { HookEndpointManager.Add<hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.AI_047_GolemFistEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value); }
                     remove { HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.AI_047_GolemFistEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value); }
                 }
-                /// <summary>
-                /// These signatures must line up with the reflected methods above; a parameter
-                /// order or type that differs from the real method makes the detour fail to bind.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig,global::HookEvents.Terraria.NPC.AI_047_GolemFistEventArgs.OriginalMethodDelegate self,global::System.AsyncCallback callback,object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig,global::HookEvents.Terraria.NPC.AI_047_GolemFistEventArgs.OriginalMethodDelegate self,global::System.IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig,global::HookEvents.Terraria.NPC.AI_047_GolemFistEventArgs.OriginalMethodDelegate self);
-                /// <summary>
-                /// The handler can swap the object or method arguments before calling orig, which
-                /// changes what the new delegate will call.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig,global::HookEvents.Terraria.NPC.AI_047_GolemFistEventArgs.OriginalMethodDelegate self,object @object,nint method);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.AI_047_GolemFistEventArgs.OriginalMethodDelegate self,global::System.AsyncCallback callback,object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.NPC.AI_047_GolemFistEventArgs.OriginalMethodDelegate self,global::System.IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.NPC.AI_047_GolemFistEventArgs.OriginalMethodDelegate self);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.NPC.AI_047_GolemFistEventArgs.OriginalMethodDelegate self,object @object,nint method);
             }
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void hook_ctor(orig_ctor orig,global::HookEvents.Terraria.NPC.AI_047_GolemFistEventArgs self);
@@ -176,7 +119,7 @@ namespace On.HookEvents.Terraria
         /// Hook points for AI_045_GolemEventArgs, laid out the same way as
         /// AI_047_GolemFistEventArgs. Both the type lookups and the endpoints are separate.
         /// </summary>
-        public static class AI_045_GolemEventArgs
+        public static partial class AI_045_GolemEventArgs
         {
             public static event hook_ctor ctor
             {
@@ -186,7 +129,7 @@ namespace On.HookEvents.Terraria
                 add { HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.NPC.AI_045_GolemEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, global::System.Type.EmptyTypes, null), value); }
                 remove { HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.NPC.AI_045_GolemEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, global::System.Type.EmptyTypes, null), value); }
             }
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 public static event hook_ctor ctor
                 {
@@ -208,27 +151,7 @@ namespace On.HookEvents.Terraria
                     add { HookEndpointManager.Add<hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.AI_045_GolemEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value); }
                     remove { HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.AI_045_GolemEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value); }
                 }
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig,global::HookEvents.Terraria.NPC.AI_045_GolemEventArgs.OriginalMethodDelegate self,global::System.AsyncCallback callback,object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig,global::HookEvents.Terraria.NPC.AI_045_GolemEventArgs.OriginalMethodDelegate self,global::System.IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig,global::HookEvents.Terraria.NPC.AI_045_GolemEventArgs.OriginalMethodDelegate self);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig,global::HookEvents.Terraria.NPC.AI_045_GolemEventArgs.OriginalMethodDelegate self,object @object,nint method);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.AI_045_GolemEventArgs.OriginalMethodDelegate self,global::System.AsyncCallback callback,object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.NPC.AI_045_GolemEventArgs.OriginalMethodDelegate self,global::System.IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.NPC.AI_045_GolemEventArgs.OriginalMethodDelegate self);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.NPC.AI_045_GolemEventArgs.OriginalMethodDelegate self,object @object,nint method);
             }
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig,global::HookEvents.Terraria.NPC.AI_045_GolemEventArgs self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.NPC.AI_045_GolemEventArgs self);
         }
         public static partial class get_IsMechQueenUpEventArgs
         {

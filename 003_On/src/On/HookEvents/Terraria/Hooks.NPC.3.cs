@@ -41,52 +41,7 @@ namespace On.HookEvents.Terraria
                         HookEndpointManager.Remove<hook_EndInvoke>(typeof(Target.UpdateNPC_BuffSetFlagsEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", InstanceMembers, null, new Type[] { typeof(IAsyncResult) }, null), value);
                     }
                 }
-
-                /// <summary>
-                /// These types are hidden from code completion but stay public, because the handler
-                /// type of a public event must be accessible. The orig argument continues to the
-                /// original method, or to the next attached hook. A hook that never calls orig
-                /// skips the original body.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, Target.UpdateNPC_BuffSetFlagsEventArgs.OriginalMethodDelegate self, bool lowerBuffTime, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, Target.UpdateNPC_BuffSetFlagsEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                /// <summary>
-                /// A hook can pass a different lowerBuffTime to orig. For example, calling
-                /// orig(self, false) runs the original with false, whatever the caller passed.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, Target.UpdateNPC_BuffSetFlagsEventArgs.OriginalMethodDelegate self, bool lowerBuffTime);
-                /// <summary>
-                /// A delegate's constructor takes the target object and a native method pointer.
-                /// That is why the ctor hooks carry object and nint instead of the delegate's own
-                /// parameters.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, Target.UpdateNPC_BuffSetFlagsEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <summary>
-                /// Each orig type is its hook type minus the leading orig parameter. It keeps self
-                /// first, then the target's own parameters in order.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(Target.UpdateNPC_BuffSetFlagsEventArgs.OriginalMethodDelegate self, bool lowerBuffTime, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(Target.UpdateNPC_BuffSetFlagsEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(Target.UpdateNPC_BuffSetFlagsEventArgs.OriginalMethodDelegate self, bool lowerBuffTime);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(Target.UpdateNPC_BuffSetFlagsEventArgs.OriginalMethodDelegate self, object @object, nint method);
             }
-
-            /// <summary>
-            /// self is the instance under construction. Its fields hold constructor-set values only
-            /// after orig has returned.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, Target.UpdateNPC_BuffSetFlagsEventArgs self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(Target.UpdateNPC_BuffSetFlagsEventArgs self);
         }
 
         /// <summary>
@@ -94,7 +49,7 @@ namespace On.HookEvents.Terraria
         /// Adding a handler to any event here attaches a detour through HookEndpointManager, and
         /// removing it detaches that detour.
         /// </summary>
-        public static class UpdateNPC_BuffFlagsResetEventArgs
+        public static partial class UpdateNPC_BuffFlagsResetEventArgs
         {
             /// <summary>
             /// This hooks the args type's own constructor. It affects every construction of that
@@ -114,7 +69,7 @@ namespace On.HookEvents.Terraria
                 }
             }
 
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 public static event hook_ctor ctor
                 {
@@ -173,33 +128,7 @@ namespace On.HookEvents.Terraria
                         HookEndpointManager.Remove<hook_EndInvoke>(typeof(Target.UpdateNPC_BuffFlagsResetEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", InstanceMembers, null, new Type[] { typeof(IAsyncResult) }, null), value);
                     }
                 }
-
-                /// <summary>
-                /// The hook's return value is what the caller receives, so a hook that wraps orig
-                /// should return the IAsyncResult that orig produced.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, Target.UpdateNPC_BuffFlagsResetEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, Target.UpdateNPC_BuffFlagsResetEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, Target.UpdateNPC_BuffFlagsResetEventArgs.OriginalMethodDelegate self);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, Target.UpdateNPC_BuffFlagsResetEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(Target.UpdateNPC_BuffFlagsResetEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(Target.UpdateNPC_BuffFlagsResetEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(Target.UpdateNPC_BuffFlagsResetEventArgs.OriginalMethodDelegate self);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(Target.UpdateNPC_BuffFlagsResetEventArgs.OriginalMethodDelegate self, object @object, nint method);
             }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, Target.UpdateNPC_BuffFlagsResetEventArgs self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(Target.UpdateNPC_BuffFlagsResetEventArgs self);
         }
 
         /// <summary>
@@ -207,7 +136,7 @@ namespace On.HookEvents.Terraria
         /// constructor, Invoke, BeginInvoke and EndInvoke of its callback delegate. The lookups are
         /// identical apart from the target type.
         /// </summary>
-        public static class UpdateNPC_TeleportVisualsEventArgs
+        public static partial class UpdateNPC_TeleportVisualsEventArgs
         {
             public static event hook_ctor ctor
             {
@@ -221,7 +150,7 @@ namespace On.HookEvents.Terraria
                 }
             }
 
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 public static event hook_ctor ctor
                 {
@@ -272,29 +201,7 @@ namespace On.HookEvents.Terraria
                         HookEndpointManager.Remove<hook_EndInvoke>(typeof(Target.UpdateNPC_TeleportVisualsEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", InstanceMembers, null, new Type[] { typeof(IAsyncResult) }, null), value);
                     }
                 }
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, Target.UpdateNPC_TeleportVisualsEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, Target.UpdateNPC_TeleportVisualsEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, Target.UpdateNPC_TeleportVisualsEventArgs.OriginalMethodDelegate self);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, Target.UpdateNPC_TeleportVisualsEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(Target.UpdateNPC_TeleportVisualsEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(Target.UpdateNPC_TeleportVisualsEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(Target.UpdateNPC_TeleportVisualsEventArgs.OriginalMethodDelegate self);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(Target.UpdateNPC_TeleportVisualsEventArgs.OriginalMethodDelegate self, object @object, nint method);
             }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, Target.UpdateNPC_TeleportVisualsEventArgs self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(Target.UpdateNPC_TeleportVisualsEventArgs self);
         }
 
         public static partial class UpdateNPC_CritterSoundsEventArgs

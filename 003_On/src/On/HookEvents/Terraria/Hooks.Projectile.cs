@@ -99,45 +99,7 @@ public static partial class Projectile
 					value
 				);
 			}
-
-			/// <summary>
-			/// Hidden from IntelliSense so add-on authors see the hook events rather than these
-			/// signature types. The types still compile when named directly.
-			/// </summary>
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.Damage_PVPEventArgs.OriginalMethodDelegate self, Microsoft.Xna.Framework.Rectangle projRectangle, float projectileSpecificDamageMultiplier, System.AsyncCallback callback, object @object);
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.Damage_PVPEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-			/// <summary>
-			/// A handler receives the original invoker as orig and decides whether to call it,
-			/// before or after its own code, or not at all. If it skips orig, the wrapped original
-			/// method does not run for that call.
-			/// </summary>
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Projectile.Damage_PVPEventArgs.OriginalMethodDelegate self, Microsoft.Xna.Framework.Rectangle projRectangle, float projectileSpecificDamageMultiplier);
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.Damage_PVPEventArgs.OriginalMethodDelegate self, object @object, nint method);
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.Damage_PVPEventArgs.OriginalMethodDelegate self, Microsoft.Xna.Framework.Rectangle projRectangle, float projectileSpecificDamageMultiplier, System.AsyncCallback callback, object @object);
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_EndInvoke(global::HookEvents.Terraria.Projectile.Damage_PVPEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-			/// <summary>
-			/// Mirrors the target signature with the instance passed explicitly as the first
-			/// parameter, since an instance method takes its receiver as a hidden first argument.
-			/// </summary>
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_Invoke(global::HookEvents.Terraria.Projectile.Damage_PVPEventArgs.OriginalMethodDelegate self, Microsoft.Xna.Framework.Rectangle projRectangle, float projectileSpecificDamageMultiplier);
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.Damage_PVPEventArgs.OriginalMethodDelegate self, object @object, nint method);
 		}
-
-		/// <summary>
-		/// Hook for the event args' own parameterless constructor. Here orig runs the original
-		/// constructor on self, so a handler that skips orig leaves the object's fields at their
-		/// default values.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.Damage_PVPEventArgs self);
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.Damage_PVPEventArgs self);
 	}
@@ -146,7 +108,7 @@ public static partial class Projectile
 	/// plus events for the constructor and the Invoke, BeginInvoke and EndInvoke methods of its
 	/// nested delegate.
 	/// </summary>
-	public static class Damage_TryUsingPowdersEventArgs
+	public static partial class Damage_TryUsingPowdersEventArgs
 	{
 		public static event hook_ctor ctor
 		{
@@ -160,7 +122,7 @@ public static partial class Projectile
 			);
 		}
 
-		public static class OriginalMethodDelegate
+		public static partial class OriginalMethodDelegate
 		{
 			/// <summary>
 			/// Inside this nested class the name hook_ctor binds to the nested delegate with the
@@ -218,21 +180,12 @@ public static partial class Projectile
 					value
 				);
 			}
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.Damage_TryUsingPowdersEventArgs.OriginalMethodDelegate self, Microsoft.Xna.Framework.Rectangle projRectangle, System.AsyncCallback callback, object @object);
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.Damage_TryUsingPowdersEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Projectile.Damage_TryUsingPowdersEventArgs.OriginalMethodDelegate self, Microsoft.Xna.Framework.Rectangle projRectangle);
-			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.Damage_TryUsingPowdersEventArgs.OriginalMethodDelegate self, object @object, nint method);
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.Damage_TryUsingPowdersEventArgs.OriginalMethodDelegate self, Microsoft.Xna.Framework.Rectangle projRectangle, System.AsyncCallback callback, object @object);
-			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void orig_EndInvoke(global::HookEvents.Terraria.Projectile.Damage_TryUsingPowdersEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_Invoke(global::HookEvents.Terraria.Projectile.Damage_TryUsingPowdersEventArgs.OriginalMethodDelegate self, Microsoft.Xna.Framework.Rectangle projRectangle);
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.Damage_TryUsingPowdersEventArgs.OriginalMethodDelegate self, object @object, nint method);
 		}
@@ -246,7 +199,7 @@ public static partial class Projectile
 	/// Same shape as Damage_TryUsingPowdersEventArgs, differing only in the target type. Each
 	/// reflection lookup below names this type explicitly.
 	/// </summary>
-	public static class Damage_EVPEventArgs
+	public static partial class Damage_EVPEventArgs
 	{
 		public static event hook_ctor ctor
 		{
@@ -260,7 +213,7 @@ public static partial class Projectile
 			);
 		}
 
-		public static class OriginalMethodDelegate
+		public static partial class OriginalMethodDelegate
 		{
 			public static event hook_ctor ctor
 			{
@@ -313,32 +266,6 @@ public static partial class Projectile
 					value
 				);
 			}
-
-			/// <summary>
-			/// The hook has the same return type as the method it wraps. A handler that skips orig
-			/// must still return an IAsyncResult of its own.
-			/// </summary>
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.Damage_EVPEventArgs.OriginalMethodDelegate self, Microsoft.Xna.Framework.Rectangle projRectangle, System.AsyncCallback callback, object @object);
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.Damage_EVPEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Projectile.Damage_EVPEventArgs.OriginalMethodDelegate self, Microsoft.Xna.Framework.Rectangle projRectangle);
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.Damage_EVPEventArgs.OriginalMethodDelegate self, object @object, nint method);
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.Damage_EVPEventArgs.OriginalMethodDelegate self, Microsoft.Xna.Framework.Rectangle projRectangle, System.AsyncCallback callback, object @object);
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_EndInvoke(global::HookEvents.Terraria.Projectile.Damage_EVPEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_Invoke(global::HookEvents.Terraria.Projectile.Damage_EVPEventArgs.OriginalMethodDelegate self, Microsoft.Xna.Framework.Rectangle projRectangle);
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.Damage_EVPEventArgs.OriginalMethodDelegate self, object @object, nint method);
 		}
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.Damage_EVPEventArgs self);
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.Damage_EVPEventArgs self);
 	}
 }

@@ -83,8 +83,8 @@ namespace On.HookEvents.Terraria {
         /// This type follows the same layout as the other entries: delegate-level hooks in the
         /// nested class, then the event-args constructor pair below it.
         /// </summary>
-        public static class GetHollowTreeFoliageStyleEventArgs {
-            public static class OriginalMethodDelegate {
+        public static partial class GetHollowTreeFoliageStyleEventArgs {
+            public static partial class OriginalMethodDelegate {
                 [EditorBrowsableAttribute(EditorBrowsableState.Never)]
                 public unsafe delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.GetHollowTreeFoliageStyleEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
@@ -134,68 +134,8 @@ namespace On.HookEvents.Terraria {
             public unsafe delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.GetHollowTreeFoliageStyleEventArgs self);
         }
         
-        /// <summary>
-        /// Each GetItemDrop_ class below repeats this exact shape with the same int-in, int-out
-        /// Invoke. Changing the signature pattern in one class should be mirrored in all of them,
-        /// or the handler code written against them stops lining up.
-        /// </summary>
-        public static class GetItemDrop_BathtubsEventArgs {
-            public static class OriginalMethodDelegate {
-                [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-                public unsafe delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.GetItemDrop_BathtubsEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                /// <summary>
-                /// The style argument is fixed when BeginInvoke is called. A later EndInvoke hook
-                /// can change only the result, not the input.
-                /// </summary>
-                [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-                public unsafe delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.GetItemDrop_BathtubsEventArgs.OriginalMethodDelegate self, int style, global::System.AsyncCallback callback, object @object);
-
-                [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-                public unsafe delegate int hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.GetItemDrop_BathtubsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                /// <summary>
-                /// A single int style goes in and an int comes out. A hook may pass a changed style
-                /// to orig, or return a value without calling orig, to alter what the caller
-                /// receives.
-                /// </summary>
-                [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-                public unsafe delegate int hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.GetItemDrop_BathtubsEventArgs.OriginalMethodDelegate self, int style);
-                
-                [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-                public unsafe delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.GetItemDrop_BathtubsEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-                public unsafe delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.GetItemDrop_BathtubsEventArgs.OriginalMethodDelegate self, int style, global::System.AsyncCallback callback, object @object);
-
-                [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-                public unsafe delegate int orig_EndInvoke(global::HookEvents.Terraria.WorldGen.GetItemDrop_BathtubsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                /// <summary>
-                /// This matches hook_Invoke minus the orig parameter. The style passed here is the
-                /// one the original logic will see.
-                /// </summary>
-                [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-                public unsafe delegate int orig_Invoke(global::HookEvents.Terraria.WorldGen.GetItemDrop_BathtubsEventArgs.OriginalMethodDelegate self, int style);
-            }
-            
-            /// <summary>
-            /// This is the constructor hook for the event-args instance itself, not the delegate it
-            /// wraps.
-            /// </summary>
-            [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-            public unsafe delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.GetItemDrop_BathtubsEventArgs self);
-            
-            /// <summary>
-            /// A hook on the event-args constructor runs for every instance created. Work done here
-            /// is repeated on each call to the hooked method that builds one.
-            /// </summary>
-            [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-            public unsafe delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.GetItemDrop_BathtubsEventArgs self);
-        }
-        
-        public static class GetItemDrop_BedsEventArgs {
-            public static class OriginalMethodDelegate {
+        public static partial class GetItemDrop_BedsEventArgs {
+            public static partial class OriginalMethodDelegate {
                 [EditorBrowsableAttribute(EditorBrowsableState.Never)]
                 public unsafe delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.GetItemDrop_BedsEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
@@ -232,8 +172,8 @@ namespace On.HookEvents.Terraria {
             public unsafe delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.GetItemDrop_BedsEventArgs self);
         }
         
-        public static class GetItemDrop_BenchesEventArgs {
-            public static class OriginalMethodDelegate {
+        public static partial class GetItemDrop_BenchesEventArgs {
+            public static partial class OriginalMethodDelegate {
                 [EditorBrowsableAttribute(EditorBrowsableState.Never)]
                 public unsafe delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.GetItemDrop_BenchesEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
@@ -270,8 +210,8 @@ namespace On.HookEvents.Terraria {
             public unsafe delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.GetItemDrop_BenchesEventArgs self);
         }
         
-        public static class GetItemDrop_BookcasesEventArgs {
-            public static class OriginalMethodDelegate {
+        public static partial class GetItemDrop_BookcasesEventArgs {
+            public static partial class OriginalMethodDelegate {
                 [EditorBrowsableAttribute(EditorBrowsableState.Never)]
                 public unsafe delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.GetItemDrop_BookcasesEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
@@ -308,8 +248,8 @@ namespace On.HookEvents.Terraria {
             public unsafe delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.GetItemDrop_BookcasesEventArgs self);
         }
         
-        public static class GetItemDrop_BottlesEventArgs {
-            public static class OriginalMethodDelegate {
+        public static partial class GetItemDrop_BottlesEventArgs {
+            public static partial class OriginalMethodDelegate {
                 [EditorBrowsableAttribute(EditorBrowsableState.Never)]
                 public unsafe delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.GetItemDrop_BottlesEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
@@ -346,8 +286,8 @@ namespace On.HookEvents.Terraria {
             public unsafe delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.GetItemDrop_BottlesEventArgs self);
         }
         
-        public static class GetItemDrop_CandelabrasEventArgs {
-            public static class OriginalMethodDelegate {
+        public static partial class GetItemDrop_CandelabrasEventArgs {
+            public static partial class OriginalMethodDelegate {
                 [EditorBrowsableAttribute(EditorBrowsableState.Never)]
                 public unsafe delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.GetItemDrop_CandelabrasEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
@@ -383,8 +323,8 @@ namespace On.HookEvents.Terraria {
             public unsafe delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.GetItemDrop_CandelabrasEventArgs self);
         }
         
-        public static class GetItemDrop_CandlesEventArgs {
-            public static class OriginalMethodDelegate {
+        public static partial class GetItemDrop_CandlesEventArgs {
+            public static partial class OriginalMethodDelegate {
                 [EditorBrowsableAttribute(EditorBrowsableState.Never)]
                 public unsafe delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.GetItemDrop_CandlesEventArgs.OriginalMethodDelegate self, object @object, nint method);
 

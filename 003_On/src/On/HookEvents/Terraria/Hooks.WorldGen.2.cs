@@ -12,7 +12,7 @@ namespace On.HookEvents.Terraria
         /// constructor. OriginalMethodDelegate attaches to the delegate type of the same name
         /// nested inside it.
         /// </summary>
-        public static class SpawnFallingBlockProjectileEventArgs
+        public static partial class SpawnFallingBlockProjectileEventArgs
         {
             /// <summary>
             /// Hidden from editor completion so subscribers see the events rather than these
@@ -48,7 +48,7 @@ namespace On.HookEvents.Terraria
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<WorldGen.SpawnFallingBlockProjectileEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.SpawnFallingBlockProjectileEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] {  }, null), value);
                 }
             }
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 public static event WorldGen.SpawnFallingBlockProjectileEventArgs.OriginalMethodDelegate.hook_ctor ctor
                 {
@@ -111,15 +111,6 @@ namespace On.HookEvents.Terraria
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<WorldGen.SpawnFallingBlockProjectileEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.WorldGen.SpawnFallingBlockProjectileEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(int), typeof(int), typeof(int), typeof(global::Terraria.ITile), typeof(global::System.AsyncCallback), typeof(object) }, null), value);
                     }
                 }
-
-                /// <summary>
-                /// The trailing object parameter is the state object of the asynchronous pattern,
-                /// separate from the target object in the constructor.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.SpawnFallingBlockProjectileEventArgs.OriginalMethodDelegate self, int i, int j, int type, global::Terraria.ITile tileCache, global::System.AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(WorldGen.SpawnFallingBlockProjectileEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.SpawnFallingBlockProjectileEventArgs.OriginalMethodDelegate self, int i, int j, int type, global::Terraria.ITile tileCache, global::System.AsyncCallback callback, object @object);
                 public static event WorldGen.SpawnFallingBlockProjectileEventArgs.OriginalMethodDelegate.hook_EndInvoke EndInvoke
                 {
                     add
@@ -133,14 +124,6 @@ namespace On.HookEvents.Terraria
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<WorldGen.SpawnFallingBlockProjectileEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.SpawnFallingBlockProjectileEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value);
                     }
                 }
-
-                /// <summary>
-                /// The bool returned here matches the result type of Invoke for this callback.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool orig_EndInvoke(global::HookEvents.Terraria.WorldGen.SpawnFallingBlockProjectileEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool hook_EndInvoke(WorldGen.SpawnFallingBlockProjectileEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.SpawnFallingBlockProjectileEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
             }
         }
 
@@ -148,7 +131,7 @@ namespace On.HookEvents.Terraria
         /// Same layout as SpawnFallingBlockProjectileEventArgs. Here the callback's Invoke takes
         /// two ints, x and y, and returns nothing.
         /// </summary>
-        public static class CheckTorchEventArgs
+        public static partial class CheckTorchEventArgs
         {
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.CheckTorchEventArgs self);
@@ -167,7 +150,7 @@ namespace On.HookEvents.Terraria
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<WorldGen.CheckTorchEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.CheckTorchEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] {  }, null), value);
                 }
             }
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 public static event WorldGen.CheckTorchEventArgs.OriginalMethodDelegate.hook_ctor ctor
                 {
@@ -226,11 +209,6 @@ namespace On.HookEvents.Terraria
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<WorldGen.CheckTorchEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.WorldGen.CheckTorchEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(int), typeof(int), typeof(global::System.AsyncCallback), typeof(object) }, null), value);
                     }
                 }
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.CheckTorchEventArgs.OriginalMethodDelegate self, int x, int y, global::System.AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(WorldGen.CheckTorchEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.CheckTorchEventArgs.OriginalMethodDelegate self, int x, int y, global::System.AsyncCallback callback, object @object);
                 public static event WorldGen.CheckTorchEventArgs.OriginalMethodDelegate.hook_EndInvoke EndInvoke
                 {
                     add
@@ -244,18 +222,13 @@ namespace On.HookEvents.Terraria
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<WorldGen.CheckTorchEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.CheckTorchEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value);
                     }
                 }
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.CheckTorchEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(WorldGen.CheckTorchEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.CheckTorchEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
             }
         }
 
         /// <summary>
         /// Same layout again. The callback's Invoke takes two ints, i and j, and returns nothing.
         /// </summary>
-        public static class CheckProjectilePressurePadEventArgs
+        public static partial class CheckProjectilePressurePadEventArgs
         {
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.CheckProjectilePressurePadEventArgs self);
@@ -272,7 +245,7 @@ namespace On.HookEvents.Terraria
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<WorldGen.CheckProjectilePressurePadEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.CheckProjectilePressurePadEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] {  }, null), value);
                 }
             }
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 public static event WorldGen.CheckProjectilePressurePadEventArgs.OriginalMethodDelegate.hook_ctor ctor
                 {
@@ -327,11 +300,6 @@ namespace On.HookEvents.Terraria
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<WorldGen.CheckProjectilePressurePadEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.WorldGen.CheckProjectilePressurePadEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(int), typeof(int), typeof(global::System.AsyncCallback), typeof(object) }, null), value);
                     }
                 }
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.CheckProjectilePressurePadEventArgs.OriginalMethodDelegate self, int i, int j, global::System.AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(WorldGen.CheckProjectilePressurePadEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.CheckProjectilePressurePadEventArgs.OriginalMethodDelegate self, int i, int j, global::System.AsyncCallback callback, object @object);
                 public static event WorldGen.CheckProjectilePressurePadEventArgs.OriginalMethodDelegate.hook_EndInvoke EndInvoke
                 {
                     add
@@ -345,11 +313,6 @@ namespace On.HookEvents.Terraria
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<WorldGen.CheckProjectilePressurePadEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.CheckProjectilePressurePadEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value);
                     }
                 }
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.CheckProjectilePressurePadEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(WorldGen.CheckProjectilePressurePadEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.CheckProjectilePressurePadEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
             }
         }
     }

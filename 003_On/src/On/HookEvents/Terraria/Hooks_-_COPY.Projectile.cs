@@ -11,7 +11,7 @@ public static partial class Projectile
         /// signatures, not to be called directly.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(global::HookEvents.Terraria.Projectile.TurretShouldPersistEventArgs.orig_ctor orig, global::HookEvents.Terraria.Projectile.TurretShouldPersistEventArgs self);
+        public delegate void hook_ctor(global::On.HookEvents.Terraria.Projectile.TurretShouldPersistEventArgs.orig_ctor orig, global::HookEvents.Terraria.Projectile.TurretShouldPersistEventArgs self);
 
         /// <summary>
         /// The orig form drops the leading orig parameter, so a hook can pass its own self argument
@@ -42,24 +42,24 @@ public static partial class Projectile
             /// by every hook delegate in this file.
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool hook_Invoke(global::HookEvents.Terraria.Projectile.TurretShouldPersistEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Projectile.TurretShouldPersistEventArgs.OriginalMethodDelegate self);
+            public delegate bool hook_Invoke(global::On.HookEvents.Terraria.Projectile.TurretShouldPersistEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Projectile.TurretShouldPersistEventArgs.OriginalMethodDelegate self);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate System.IAsyncResult hook_BeginInvoke(global::HookEvents.Terraria.Projectile.TurretShouldPersistEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.TurretShouldPersistEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
+            public delegate System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.Projectile.TurretShouldPersistEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.TurretShouldPersistEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
 
             /// <summary>
             /// Returns bool because EndInvoke yields the same result type as Invoke on this
             /// delegate.
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool hook_EndInvoke(global::HookEvents.Terraria.Projectile.TurretShouldPersistEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.TurretShouldPersistEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+            public delegate bool hook_EndInvoke(global::On.HookEvents.Terraria.Projectile.TurretShouldPersistEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.TurretShouldPersistEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
 
             /// <summary>
             /// object and nint are the delegate's target and method pointer, in the order the
             /// (object, nint) constructor lookups use.
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(global::HookEvents.Terraria.Projectile.TurretShouldPersistEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Projectile.TurretShouldPersistEventArgs.OriginalMethodDelegate self, object @object, nint method);
+            public delegate void hook_ctor(global::On.HookEvents.Terraria.Projectile.TurretShouldPersistEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Projectile.TurretShouldPersistEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
             /// <summary>
             /// Calling this from a hook runs the original Invoke and yields its bool.
@@ -69,9 +69,6 @@ public static partial class Projectile
 
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.TurretShouldPersistEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool orig_EndInvoke(global::HookEvents.Terraria.Projectile.TurretShouldPersistEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.TurretShouldPersistEventArgs.OriginalMethodDelegate self, object @object, nint method);
@@ -101,7 +98,7 @@ public static partial class Projectile
         /// the original constructor body; returning without calling it skips that body.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(global::HookEvents.Terraria.Projectile.get_OpacityEventArgs.orig_ctor orig, global::HookEvents.Terraria.Projectile.get_OpacityEventArgs self);
+        public delegate void hook_ctor(global::On.HookEvents.Terraria.Projectile.get_OpacityEventArgs.orig_ctor orig, global::HookEvents.Terraria.Projectile.get_OpacityEventArgs self);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.get_OpacityEventArgs self);
@@ -146,24 +143,24 @@ public static partial class Projectile
             /// own value without calling orig, or adjust the value orig returns.
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate float hook_Invoke(global::HookEvents.Terraria.Projectile.get_OpacityEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Projectile.get_OpacityEventArgs.OriginalMethodDelegate self);
+            public delegate float hook_Invoke(global::On.HookEvents.Terraria.Projectile.get_OpacityEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Projectile.get_OpacityEventArgs.OriginalMethodDelegate self);
 
             /// <summary>
             /// The callback and state object arrive in the same order BeginInvoke declares them,
             /// after self.
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate System.IAsyncResult hook_BeginInvoke(global::HookEvents.Terraria.Projectile.get_OpacityEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.get_OpacityEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
+            public delegate System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.Projectile.get_OpacityEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.get_OpacityEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
 
             /// <summary>
             /// Returns float to match Invoke, so a hook on EndInvoke can alter the completed
             /// result.
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate float hook_EndInvoke(global::HookEvents.Terraria.Projectile.get_OpacityEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.get_OpacityEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+            public delegate float hook_EndInvoke(global::On.HookEvents.Terraria.Projectile.get_OpacityEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.get_OpacityEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(global::HookEvents.Terraria.Projectile.get_OpacityEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Projectile.get_OpacityEventArgs.OriginalMethodDelegate self, object @object, nint method);
+            public delegate void hook_ctor(global::On.HookEvents.Terraria.Projectile.get_OpacityEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Projectile.get_OpacityEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
             /// <summary>
             /// Same shape as hook_Invoke minus orig. When a hook calls it, the returned float is
@@ -187,7 +184,7 @@ public static partial class Projectile
     /// Same layout as get_OpacityEventArgs, except this delegate's Invoke takes a float and returns
     /// nothing.
     /// </summary>
-    public static class set_OpacityEventArgs
+    public static partial class set_OpacityEventArgs
     {
         public static event hook_ctor ctor
         {
@@ -198,12 +195,9 @@ public static partial class Projectile
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(global::HookEvents.Terraria.Projectile.set_OpacityEventArgs.orig_ctor orig, global::HookEvents.Terraria.Projectile.set_OpacityEventArgs self);
+        public delegate void hook_ctor(global::On.HookEvents.Terraria.Projectile.set_OpacityEventArgs.orig_ctor orig, global::HookEvents.Terraria.Projectile.set_OpacityEventArgs self);
 
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.set_OpacityEventArgs self);
-
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             public static event hook_ctor ctor
             {
@@ -243,40 +237,10 @@ public static partial class Projectile
             /// forward a different float, or not call orig at all.
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_Invoke(global::HookEvents.Terraria.Projectile.set_OpacityEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Projectile.set_OpacityEventArgs.OriginalMethodDelegate self, float value);
-
-            /// <summary>
-            /// The setter's float sits between self and the callback, matching the BeginInvoke
-            /// lookup order.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate System.IAsyncResult hook_BeginInvoke(global::HookEvents.Terraria.Projectile.set_OpacityEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.set_OpacityEventArgs.OriginalMethodDelegate self, float value, global::System.AsyncCallback callback, object @object);
-
-            /// <summary>
-            /// void because the setter's Invoke returns nothing; a hook here can only wrap or skip
-            /// completion.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_EndInvoke(global::HookEvents.Terraria.Projectile.set_OpacityEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.set_OpacityEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+            public delegate void hook_Invoke(global::On.HookEvents.Terraria.Projectile.set_OpacityEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Projectile.set_OpacityEventArgs.OriginalMethodDelegate self, float value);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(global::HookEvents.Terraria.Projectile.set_OpacityEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Projectile.set_OpacityEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-            /// <summary>
-            /// Mirrors hook_Invoke without orig; the float passed here is what the original setter
-            /// delegate receives.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_Invoke(global::HookEvents.Terraria.Projectile.set_OpacityEventArgs.OriginalMethodDelegate self, float value);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.set_OpacityEventArgs.OriginalMethodDelegate self, float value, global::System.AsyncCallback callback, object @object);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_EndInvoke(global::HookEvents.Terraria.Projectile.set_OpacityEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.set_OpacityEventArgs.OriginalMethodDelegate self, object @object, nint method);
+            public delegate void hook_ctor(global::On.HookEvents.Terraria.Projectile.set_OpacityEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Projectile.set_OpacityEventArgs.OriginalMethodDelegate self, object @object, nint method);
         }
     }
 
@@ -334,28 +298,28 @@ public static partial class Projectile
             /// orig or from the hook itself.
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate int hook_Invoke(global::HookEvents.Terraria.Projectile.get_IndexForVisualsEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Projectile.get_IndexForVisualsEventArgs.OriginalMethodDelegate self);
+            public delegate int hook_Invoke(global::On.HookEvents.Terraria.Projectile.get_IndexForVisualsEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Projectile.get_IndexForVisualsEventArgs.OriginalMethodDelegate self);
 
             /// <summary>
             /// Arguments arrive as self, callback, state object, the order the BeginInvoke lookup
             /// above uses.
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate System.IAsyncResult hook_BeginInvoke(global::HookEvents.Terraria.Projectile.get_IndexForVisualsEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.get_IndexForVisualsEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
+            public delegate System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.Projectile.get_IndexForVisualsEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.get_IndexForVisualsEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
 
             /// <summary>
             /// Returns int, the same result type as Invoke, so a hook can change the value
             /// EndInvoke reports.
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate int hook_EndInvoke(global::HookEvents.Terraria.Projectile.get_IndexForVisualsEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.get_IndexForVisualsEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+            public delegate int hook_EndInvoke(global::On.HookEvents.Terraria.Projectile.get_IndexForVisualsEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.get_IndexForVisualsEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
 
             /// <summary>
             /// Parameters follow the (object, nint) constructor lookup above: self, then target
             /// object, then method pointer.
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(global::HookEvents.Terraria.Projectile.get_IndexForVisualsEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Projectile.get_IndexForVisualsEventArgs.OriginalMethodDelegate self, object @object, nint method);
+            public delegate void hook_ctor(global::On.HookEvents.Terraria.Projectile.get_IndexForVisualsEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Projectile.get_IndexForVisualsEventArgs.OriginalMethodDelegate self, object @object, nint method);
         }
     }
 }

@@ -123,27 +123,6 @@ public static partial class Wiring
             /// </summary>
             [EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Wiring.HopperEventArgs.OriginalMethodDelegate self, int sourceX, int sourceY);
-
-            [EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Wiring.HopperEventArgs.OriginalMethodDelegate self, int sourceX, int sourceY, AsyncCallback callback, object @object);
-            /// <summary>
-            /// Whatever IAsyncResult the handler returns goes back to the caller of BeginInvoke in
-            /// place of the original result.
-            /// </summary>
-            [EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Wiring.HopperEventArgs.OriginalMethodDelegate self, int sourceX, int sourceY, AsyncCallback callback, object @object);
-
-            /// <summary>
-            /// Void to match Invoke on this delegate, unlike the bool-returning EndInvoke of the
-            /// chest delegates.
-            /// </summary>
-            [EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_EndInvoke(global::HookEvents.Terraria.Wiring.HopperEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-            /// <summary>
-            /// A handler that skips orig here skips the original EndInvoke for that result.
-            /// </summary>
-            [EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Wiring.HopperEventArgs.OriginalMethodDelegate self, IAsyncResult result);
         }
 
         /// <summary>
@@ -161,7 +140,7 @@ public static partial class Wiring
     /// TryMoveCoinsInChestEventArgs even though the delegate signatures are identical, so hooking
     /// one type does not affect the other.
     /// </summary>
-    public static class TryToPutItemInChestEventArgs
+    public static partial class TryToPutItemInChestEventArgs
     {
         /// <summary>
         /// The event is named ctor because it hooks the constructor, not a method named ctor.
@@ -184,7 +163,7 @@ public static partial class Wiring
         /// This class covers the constructor, Invoke, BeginInvoke and EndInvoke of the delegate
         /// type nested in TryToPutItemInChestEventArgs.
         /// </summary>
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             /// <summary>
             /// Hooks construction of the delegate itself, so a handler runs each time such a
@@ -299,22 +278,6 @@ public static partial class Wiring
             /// </summary>
             [EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Wiring.TryToPutItemInChestEventArgs.OriginalMethodDelegate self, global::Terraria.WorldItem worldItem, global::Terraria.Chest chest);
-
-            [EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Wiring.TryToPutItemInChestEventArgs.OriginalMethodDelegate self, global::Terraria.WorldItem worldItem, global::Terraria.Chest chest, AsyncCallback callback, object @object);
-            [EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Wiring.TryToPutItemInChestEventArgs.OriginalMethodDelegate self, global::Terraria.WorldItem worldItem, global::Terraria.Chest chest, AsyncCallback callback, object @object);
-
-            /// <summary>
-            /// EndInvoke returns bool here because it completes an Invoke that returns bool.
-            /// </summary>
-            [EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate bool orig_EndInvoke(global::HookEvents.Terraria.Wiring.TryToPutItemInChestEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-            /// <summary>
-            /// As with Invoke, the handler's bool replaces the value EndInvoke would have returned.
-            /// </summary>
-            [EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Wiring.TryToPutItemInChestEventArgs.OriginalMethodDelegate self, IAsyncResult result);
         }
 
         [EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -327,7 +290,7 @@ public static partial class Wiring
     /// Same layout as TryToPutItemInChestEventArgs, but every lookup targets
     /// TryMoveCoinsInChestEventArgs, so hooks attach only to this type's members.
     /// </summary>
-    public static class TryMoveCoinsInChestEventArgs
+    public static partial class TryMoveCoinsInChestEventArgs
     {
         public static event hook_ctor ctor
         {
@@ -342,7 +305,7 @@ public static partial class Wiring
             }
         }
 
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             public static event hook_ctor ctor
             {
@@ -443,19 +406,6 @@ public static partial class Wiring
             /// </summary>
             [EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Wiring.TryMoveCoinsInChestEventArgs.OriginalMethodDelegate self, global::Terraria.WorldItem worldItem, global::Terraria.Chest chest);
-
-            [EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Wiring.TryMoveCoinsInChestEventArgs.OriginalMethodDelegate self, global::Terraria.WorldItem worldItem, global::Terraria.Chest chest, AsyncCallback callback, object @object);
-            [EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Wiring.TryMoveCoinsInChestEventArgs.OriginalMethodDelegate self, global::Terraria.WorldItem worldItem, global::Terraria.Chest chest, AsyncCallback callback, object @object);
-
-            /// <summary>
-            /// Bool because it completes a bool-returning Invoke.
-            /// </summary>
-            [EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate bool orig_EndInvoke(global::HookEvents.Terraria.Wiring.TryMoveCoinsInChestEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-            [EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Wiring.TryMoveCoinsInChestEventArgs.OriginalMethodDelegate self, IAsyncResult result);
         }
 
         [EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

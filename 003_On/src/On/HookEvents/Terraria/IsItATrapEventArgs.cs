@@ -9,12 +9,12 @@ namespace On.HookEvents.Terraria
 		/// Same pattern as the other checks in this class, here for the trap check on a single
 		/// tile.
 		/// </summary>
-		public static class IsItATrapEventArgs
+		public static partial class IsItATrapEventArgs
 		{
 			/// <summary>
 			/// Matches the members of the nested delegate type, so each member can be hooked.
 			/// </summary>
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				/// <summary>
 				/// The callback and the state object follow the tile, as in any delegate's
@@ -24,35 +24,11 @@ namespace On.HookEvents.Terraria
 				public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.IsItATrapEventArgs.OriginalMethodDelegate self, global::Terraria.ITile tile, global::System.AsyncCallback callback, object @object);
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.IsItATrapEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-				/// <summary>
-				/// Whatever bool the hook returns is the trap check's answer. Calling orig passes
-				/// the decision on.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.IsItATrapEventArgs.OriginalMethodDelegate self, global::Terraria.ITile tile);
-				/// <summary>
-				/// Delegate constructor shape: target object plus native method pointer.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.IsItATrapEventArgs.OriginalMethodDelegate self, object @object, nint method);
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.IsItATrapEventArgs.OriginalMethodDelegate self, global::Terraria.ITile tile, global::System.AsyncCallback callback, object @object);
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate bool orig_EndInvoke(global::HookEvents.Terraria.WorldGen.IsItATrapEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate bool orig_Invoke(global::HookEvents.Terraria.WorldGen.IsItATrapEventArgs.OriginalMethodDelegate self, global::Terraria.ITile tile);
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.IsItATrapEventArgs.OriginalMethodDelegate self, object @object, nint method);
 			}
-
-			/// <summary>
-			/// Constructor hook for the event-args type. Skipping orig leaves the instance
-			/// uninitialised.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.IsItATrapEventArgs self);
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.IsItATrapEventArgs self);
 		}
 	}
 }

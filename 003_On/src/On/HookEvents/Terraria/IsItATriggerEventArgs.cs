@@ -8,12 +8,12 @@ namespace On.HookEvents.Terraria
 		/// <summary>
 		/// Hook delegates for the trigger check on a tile, in the same orig-first pattern.
 		/// </summary>
-		public static class IsItATriggerEventArgs
+		public static partial class IsItATriggerEventArgs
 		{
 			/// <summary>
 			/// One hook/orig pair for each member of the nested delegate type.
 			/// </summary>
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				/// <summary>
 				/// The asynchronous form carries the usual callback and state object after the
@@ -23,35 +23,11 @@ namespace On.HookEvents.Terraria
 				public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.IsItATriggerEventArgs.OriginalMethodDelegate self, global::Terraria.ITile tile, global::System.AsyncCallback callback, object @object);
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.IsItATriggerEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-				/// <summary>
-				/// The bool returned here replaces the trigger check's result. Call orig to keep
-				/// the default.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.IsItATriggerEventArgs.OriginalMethodDelegate self, global::Terraria.ITile tile);
-				/// <summary>
-				/// Delegate constructor shape: an object and a native method pointer.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.IsItATriggerEventArgs.OriginalMethodDelegate self, object @object, nint method);
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.IsItATriggerEventArgs.OriginalMethodDelegate self, global::Terraria.ITile tile, global::System.AsyncCallback callback, object @object);
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate bool orig_EndInvoke(global::HookEvents.Terraria.WorldGen.IsItATriggerEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate bool orig_Invoke(global::HookEvents.Terraria.WorldGen.IsItATriggerEventArgs.OriginalMethodDelegate self, global::Terraria.ITile tile);
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.IsItATriggerEventArgs.OriginalMethodDelegate self, object @object, nint method);
 			}
-
-			/// <summary>
-			/// Hooks construction of the event-args type. Not calling orig skips its
-			/// initialisation.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.IsItATriggerEventArgs self);
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.IsItATriggerEventArgs self);
 		}
 	}
 }

@@ -9,13 +9,13 @@ namespace On.HookEvents.Terraria
 		/// Hook delegates for the lightning-attractor check on a tile, in the same orig-first
 		/// shape.
 		/// </summary>
-		public static class IsLightningAttractorEventArgs
+		public static partial class IsLightningAttractorEventArgs
 		{
 			/// <summary>
 			/// Covers every member of the nested delegate type, so sync, async and construction
 			/// paths can all be hooked.
 			/// </summary>
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				/// <summary>
 				/// Standard BeginInvoke trailing parameters: the callback and the state object.

@@ -23,35 +23,11 @@ namespace On.HookEvents.Terraria
             public static partial class OriginalMethodDelegate
             {
                 /// <summary>
-                /// Every hook_ delegate takes orig first, then self, then the target's own
-                /// parameters in the same order. It has to line up with the matching orig_
-                /// delegate.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.IsLockedDoor_ITileEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                /// <summary>
-                /// A hook can return its own bool for tile t instead of calling orig. That replaces
-                /// the original's answer.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]            
-                public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.IsLockedDoor_ITileEventArgs.OriginalMethodDelegate self, ITile t);
-                /// <summary>
                 /// (object, IntPtr) is the runtime's delegate constructor shape: the target
                 /// instance and the method pointer.
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]            
                 public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.IsLockedDoor_ITileEventArgs.OriginalMethodDelegate self, Object @object, IntPtr method);
-
-                /// <summary>
-                /// The orig_ delegates are the hook_ shapes without the leading orig. A hook calls
-                /// one to continue to the original body.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.IsLockedDoor_ITileEventArgs.OriginalMethodDelegate self, ITile t, AsyncCallback callback, Object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool orig_EndInvoke(global::HookEvents.Terraria.WorldGen.IsLockedDoor_ITileEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool orig_Invoke(global::HookEvents.Terraria.WorldGen.IsLockedDoor_ITileEventArgs.OriginalMethodDelegate self, ITile t);
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.IsLockedDoor_ITileEventArgs.OriginalMethodDelegate self, Object @object, IntPtr method);
             }

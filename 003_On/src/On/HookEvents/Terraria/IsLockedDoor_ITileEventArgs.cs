@@ -9,12 +9,12 @@ namespace On.HookEvents.Terraria
 		/// Hooks for the tile-based overload of the locked-door check. The _ITile suffix keeps it
 		/// apart from the coordinate overload.
 		/// </summary>
-		public static class IsLockedDoor_ITileEventArgs
+		public static partial class IsLockedDoor_ITileEventArgs
 		{
 			/// <summary>
 			/// One hook/orig pair per member of the nested delegate type.
 			/// </summary>
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				/// <summary>
 				/// The tile parameter is named t here. The callback and state follow, as in any
@@ -30,28 +30,13 @@ namespace On.HookEvents.Terraria
 				/// </summary>
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.IsLockedDoor_ITileEventArgs.OriginalMethodDelegate self, global::Terraria.ITile t);
-				/// <summary>
-				/// Delegate constructor: object plus native method pointer.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.IsLockedDoor_ITileEventArgs.OriginalMethodDelegate self, object @object, nint method);
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.IsLockedDoor_ITileEventArgs.OriginalMethodDelegate self, global::Terraria.ITile t, global::System.AsyncCallback callback, object @object);
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate bool orig_EndInvoke(global::HookEvents.Terraria.WorldGen.IsLockedDoor_ITileEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate bool orig_Invoke(global::HookEvents.Terraria.WorldGen.IsLockedDoor_ITileEventArgs.OriginalMethodDelegate self, global::Terraria.ITile t);
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.IsLockedDoor_ITileEventArgs.OriginalMethodDelegate self, object @object, nint method);
 			}
-
-			/// <summary>
-			/// Hooks the event-args constructor. Skipping orig skips initialisation.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.IsLockedDoor_ITileEventArgs self);
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.IsLockedDoor_ITileEventArgs self);
 		}
 	}
 }

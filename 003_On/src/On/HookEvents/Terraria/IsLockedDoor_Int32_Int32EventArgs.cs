@@ -9,12 +9,12 @@ namespace On.HookEvents.Terraria
 		/// Hooks for the coordinate overload of the locked-door check. The suffix names its two int
 		/// parameters.
 		/// </summary>
-		public static class IsLockedDoor_Int32_Int32EventArgs
+		public static partial class IsLockedDoor_Int32_Int32EventArgs
 		{
 			/// <summary>
 			/// Mirrors the nested delegate type's members so that each can be hooked.
 			/// </summary>
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				/// <summary>
 				/// x and y come first, then the standard async callback and state object.

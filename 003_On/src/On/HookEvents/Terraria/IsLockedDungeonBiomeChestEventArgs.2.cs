@@ -25,12 +25,7 @@ namespace On.HookEvents.Terraria {
             /// These hooks target the nested delegate type, not the event-args class, so they apply
             /// to every instance of that delegate.
             /// </summary>
-            public static class OriginalMethodDelegate {
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.IsLockedDungeonBiomeChestEventArgs.OriginalMethodDelegate self, ushort chestType, int chestStyle, AsyncCallback callback, object @object);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.IsLockedDungeonBiomeChestEventArgs.OriginalMethodDelegate self, IAsyncResult result);
+            public static partial class OriginalMethodDelegate {
 
                 /// <summary>
                 /// The handler's bool return becomes the lock decision. Calling orig(self,
@@ -46,12 +41,6 @@ namespace On.HookEvents.Terraria {
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.IsLockedDungeonBiomeChestEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.IsLockedDungeonBiomeChestEventArgs.OriginalMethodDelegate self, ushort chestType, int chestStyle, AsyncCallback callback, object @object);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool orig_EndInvoke(global::HookEvents.Terraria.WorldGen.IsLockedDungeonBiomeChestEventArgs.OriginalMethodDelegate self, IAsyncResult result);
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate bool orig_Invoke(global::HookEvents.Terraria.WorldGen.IsLockedDungeonBiomeChestEventArgs.OriginalMethodDelegate self, ushort chestType, int chestStyle);

@@ -8,12 +8,12 @@ namespace On.HookEvents.Terraria
 		/// <summary>
 		/// Hooks for the eviction check, which takes a single int named n.
 		/// </summary>
-		public static class IsNPCEvictableEventArgs
+		public static partial class IsNPCEvictableEventArgs
 		{
 			/// <summary>
 			/// A hook/orig pair for each member of the nested delegate type.
 			/// </summary>
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				/// <summary>
 				/// n comes before the standard async callback and state object.

@@ -12,21 +12,8 @@ public static partial class NPC
     /// accessor looks up its target member by reflection on every add and remove, so handlers can
     /// be attached and detached at runtime.
     /// </summary>
-    public static class IsNPCValidForBestiaryKillCreditEventArgs
+    public static partial class IsNPCValidForBestiaryKillCreditEventArgs
     {
-        /// <summary>
-        /// Signature of the constructor as a handler sees it; self is the instance being built. The
-        /// type is hidden from IntelliSense but stays public because hook_ctor and the event refer
-        /// to it.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::HookEvents.Terraria.NPC.IsNPCValidForBestiaryKillCreditEventArgs self);
-        /// <summary>
-        /// A handler gets orig first and decides whether to call it. Code after orig sees a
-        /// constructed instance; code before it sees fields still at their defaults.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.IsNPCValidForBestiaryKillCreditEventArgs self);
         /// <summary>
         /// De-/registers a hook that runs whenever a new instance is constructed.
         /// <code>orig</code> is a delegate of type <code>HookEvents.Terraria.NPC.IsNPCValidForBestiaryKillCreditEventArgs..ctor</code>
@@ -46,7 +33,7 @@ public static partial class NPC
         /// Hooks on the delegate type stored in the event data. Calling that stored callback goes
         /// through Invoke.
         /// </summary>
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             /// <summary>
             /// The method returns bool, so a handler must supply the result. It may return orig's
@@ -54,8 +41,6 @@ public static partial class NPC
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate global::System.Boolean orig_Invoke(global::HookEvents.Terraria.NPC.IsNPCValidForBestiaryKillCreditEventArgs.OriginalMethodDelegate self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate global::System.Boolean hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.NPC.IsNPCValidForBestiaryKillCreditEventArgs.OriginalMethodDelegate self);
             /// <summary>
             /// De-/registers a hook that runs whenever the method is called.
             /// <code>orig</code> is a delegate of type <code>HookEvents.Terraria.NPC.IsNPCValidForBestiaryKillCreditEventArgs/OriginalMethodDelegate.Invoke</code>
@@ -68,14 +53,6 @@ public static partial class NPC
                 add => HookEndpointManager.Add<hook_Invoke>(typeof(global::HookEvents.Terraria.NPC.IsNPCValidForBestiaryKillCreditEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, global::System.Array.Empty<global::System.Type>(),null), value);
                 remove => HookEndpointManager.Remove<hook_Invoke>(typeof(global::HookEvents.Terraria.NPC.IsNPCValidForBestiaryKillCreditEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, global::System.Array.Empty<global::System.Type>(),null), value);
             }
-            /// <summary>
-            /// BeginInvoke takes Invoke's parameters (none here) followed by an AsyncCallback and a
-            /// state object.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.IsNPCValidForBestiaryKillCreditEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.IsNPCValidForBestiaryKillCreditEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
             /// <summary>
             /// De-/registers a hook that runs whenever the method is called.
             /// <code>orig</code> is a delegate of type <code>HookEvents.Terraria.NPC.IsNPCValidForBestiaryKillCreditEventArgs/OriginalMethodDelegate.BeginInvoke</code>
@@ -92,8 +69,6 @@ public static partial class NPC
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate global::System.Boolean orig_EndInvoke(global::HookEvents.Terraria.NPC.IsNPCValidForBestiaryKillCreditEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate global::System.Boolean hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.NPC.IsNPCValidForBestiaryKillCreditEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
             /// <summary>
             /// De-/registers a hook that runs whenever the method is called.
             /// <code>orig</code> is a delegate of type <code>HookEvents.Terraria.NPC.IsNPCValidForBestiaryKillCreditEventArgs/OriginalMethodDelegate.EndInvoke</code>
@@ -104,14 +79,6 @@ public static partial class NPC
                 add => HookEndpointManager.Add<hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.IsNPCValidForBestiaryKillCreditEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::System.IAsyncResult)},null), value);
                 remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.IsNPCValidForBestiaryKillCreditEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::System.IAsyncResult)},null), value);
             }
-            /// <summary>
-            /// This is the runtime shape of a delegate constructor: object is the bound target
-            /// (null for a static method), and method is the native pointer of the bound method.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.NPC.IsNPCValidForBestiaryKillCreditEventArgs.OriginalMethodDelegate self, object @object, nint method);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.IsNPCValidForBestiaryKillCreditEventArgs.OriginalMethodDelegate self, object @object, nint method);
             /// <summary>
             /// De-/registers a hook that runs whenever a new instance is constructed.
             /// <code>orig</code> is a delegate of type <code>HookEvents.Terraria.NPC.IsNPCValidForBestiaryKillCreditEventArgs/OriginalMethodDelegate..ctor</code>

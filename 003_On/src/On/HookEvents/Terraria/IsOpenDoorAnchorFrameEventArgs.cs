@@ -8,12 +8,12 @@ namespace On.HookEvents.Terraria
 		/// <summary>
 		/// Hooks for the open-door anchor-frame check at an x, y position.
 		/// </summary>
-		public static class IsOpenDoorAnchorFrameEventArgs
+		public static partial class IsOpenDoorAnchorFrameEventArgs
 		{
 			/// <summary>
 			/// Mirrors each member of the nested delegate type.
 			/// </summary>
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				/// <summary>
 				/// x and y come first, then the usual async callback and state object.

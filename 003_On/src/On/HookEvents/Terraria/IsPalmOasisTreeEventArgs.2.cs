@@ -27,25 +27,8 @@ namespace On.HookEvents.Terraria {
                 public delegate bool orig_EndInvoke(global::HookEvents.Terraria.WorldGen.IsPalmOasisTreeEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(On.HookEvents.Terraria.WorldGen.IsPalmOasisTreeEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.IsPalmOasisTreeEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                /// <summary>
-                /// A hook_Invoke receives the orig_Invoke it replaces; it decides the x check's
-                /// result by calling orig, skipping it, or changing x first.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool hook_Invoke(On.HookEvents.Terraria.WorldGen.IsPalmOasisTreeEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.IsPalmOasisTreeEventArgs.OriginalMethodDelegate self, int x);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate bool hook_EndInvoke(On.HookEvents.Terraria.WorldGen.IsPalmOasisTreeEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.IsPalmOasisTreeEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
             }
-
-            /// <summary>
-            /// A hook on the event-args constructor gets orig_ctor and must call it for the object
-            /// to be set up as usual.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(On.HookEvents.Terraria.WorldGen.IsPalmOasisTreeEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.IsPalmOasisTreeEventArgs self);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.IsPalmOasisTreeEventArgs self);

@@ -8,17 +8,8 @@ namespace On.HookEvents.Terraria {
         /// The name spells out the parameter list, Int32 ByRef marking the ref ints, which keeps it
         /// apart from the three-int IsRope overload.
         /// </summary>
-        public static class IsRope_Int32_Int32_Int32ByRef_Int32ByRef_Int32EventArgs {
-            public static class OriginalMethodDelegate {
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.IsRope_Int32_Int32_Int32ByRef_Int32ByRef_Int32EventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                /// <summary>
-                /// topRopeY and bottomRopeY are passed by ref, so the method can write values that
-                /// the caller then reads back after the call.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool orig_Invoke(global::HookEvents.Terraria.WorldGen.IsRope_Int32_Int32_Int32ByRef_Int32ByRef_Int32EventArgs.OriginalMethodDelegate self, int x, int y, ref int topRopeY, ref int bottomRopeY, int rangeToCheck);
+        public static partial class IsRope_Int32_Int32_Int32ByRef_Int32ByRef_Int32EventArgs {
+            public static partial class OriginalMethodDelegate {
 
                 /// <summary>
                 /// BeginInvoke also takes the ref parameters, following the delegate BeginInvoke
@@ -29,9 +20,6 @@ namespace On.HookEvents.Terraria {
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate bool orig_EndInvoke(global::HookEvents.Terraria.WorldGen.IsRope_Int32_Int32_Int32ByRef_Int32ByRef_Int32EventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(On.HookEvents.Terraria.WorldGen.IsRope_Int32_Int32_Int32ByRef_Int32ByRef_Int32EventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.IsRope_Int32_Int32_Int32ByRef_Int32ByRef_Int32EventArgs.OriginalMethodDelegate self, object @object, nint method);
 
                 /// <summary>
                 /// A hook receives the same refs; whatever it or orig writes to topRopeY and
@@ -50,12 +38,6 @@ namespace On.HookEvents.Terraria {
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate bool hook_EndInvoke(On.HookEvents.Terraria.WorldGen.IsRope_Int32_Int32_Int32ByRef_Int32ByRef_Int32EventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.IsRope_Int32_Int32_Int32ByRef_Int32ByRef_Int32EventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
             }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(On.HookEvents.Terraria.WorldGen.IsRope_Int32_Int32_Int32ByRef_Int32ByRef_Int32EventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.IsRope_Int32_Int32_Int32ByRef_Int32ByRef_Int32EventArgs self);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.IsRope_Int32_Int32_Int32ByRef_Int32ByRef_Int32EventArgs self);
         }
     }
 }

@@ -8,8 +8,8 @@ namespace On.HookEvents.Terraria {
         /// This overload takes x, y and rangeToCheck and has no ref outputs, so a hook can only
         /// shape the bool result.
         /// </summary>
-        public static class IsRope_Int32_Int32_Int32EventArgs {
-            public static class OriginalMethodDelegate {
+        public static partial class IsRope_Int32_Int32_Int32EventArgs {
+            public static partial class OriginalMethodDelegate {
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.IsRope_Int32_Int32_Int32EventArgs.OriginalMethodDelegate self, object @object, nint method);
 

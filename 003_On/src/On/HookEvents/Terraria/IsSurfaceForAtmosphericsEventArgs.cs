@@ -8,10 +8,8 @@ namespace On.HookEvents.Terraria {
         /// <summary>
         /// This file alone also imports Microsoft.Xna.Framework, which the Point parameter needs.
         /// </summary>
-        public static class IsSurfaceForAtmosphericsEventArgs {
-            public static class OriginalMethodDelegate {
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.IsSurfaceForAtmosphericsEventArgs.OriginalMethodDelegate self, object @object, nint method);
+        public static partial class IsSurfaceForAtmosphericsEventArgs {
+            public static partial class OriginalMethodDelegate {
 
                 /// <summary>
                 /// The tile comes in as one XNA Point, not two ints, so a hook reads tileCoords.X
@@ -25,9 +23,6 @@ namespace On.HookEvents.Terraria {
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate bool orig_EndInvoke(global::HookEvents.Terraria.WorldGen.IsSurfaceForAtmosphericsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(On.HookEvents.Terraria.WorldGen.IsSurfaceForAtmosphericsEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.IsSurfaceForAtmosphericsEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
                 /// <summary>
                 /// Point is a struct, so a hook that edits tileCoords changes only its own copy;
@@ -45,15 +40,6 @@ namespace On.HookEvents.Terraria {
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate bool hook_EndInvoke(On.HookEvents.Terraria.WorldGen.IsSurfaceForAtmosphericsEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.IsSurfaceForAtmosphericsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
             }
-
-            /// <summary>
-            /// Event-args construction hook; it takes orig and self and returns nothing.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(On.HookEvents.Terraria.WorldGen.IsSurfaceForAtmosphericsEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.IsSurfaceForAtmosphericsEventArgs self);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.IsSurfaceForAtmosphericsEventArgs self);
         }
     }
 }

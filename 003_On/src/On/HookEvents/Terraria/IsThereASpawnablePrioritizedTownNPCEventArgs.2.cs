@@ -46,18 +46,6 @@ namespace On.HookEvents.Terraria
                 }
 
                 /// <summary>
-                /// The signature for hooks to the IsThereASpawnablePrioritizedTownNPC Event - Called when hooking.
-                /// </summary>
-                /// <param name="orig">The original method that was detoured, use this to call the method as you would normally.</param>
-                /// <param name="self">``this``/``self`` instance of the hooked method.</param>
-                /// <param name="x">x</param>
-                /// <param name="y">y</param>
-                /// <param name="callback">callback</param>
-                /// <param name="object">object</param>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.IsThereASpawnablePrioritizedTownNPCEventArgs.OriginalMethodDelegate self, int x, int y, System.AsyncCallback callback, object @object);
-
-                /// <summary>
                 /// When ``method`` is invoked calls the Terraria.WorldGen.IsThereASpawnablePrioritizedTownNPC BeginInvoke method.
                 /// Use ``add`` to implement a new hook instead.
                 /// </summary>
@@ -71,15 +59,6 @@ namespace On.HookEvents.Terraria
                     // BeginInvoke it was attached to.
                     remove { HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.WorldGen.IsThereASpawnablePrioritizedTownNPCEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(int), typeof(int), typeof(System.AsyncCallback), typeof(object) }, null), value); }
                 }
-
-                /// <summary>
-                /// The signature for hooks to the IsThereASpawnablePrioritizedTownNPC Event - Called before returning from ``EndInvoke``, after result is instantiated.
-                /// </summary>
-                /// <param name="orig">The original method that was detoured, use this to call the method as you would normally.</param>
-                /// <param name="self">``this``/``self`` instance of the hooked method.</param>
-                /// <param name="result">result</param>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate int hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.IsThereASpawnablePrioritizedTownNPCEventArgs.OriginalMethodDelegate self, IAsyncResult result);
 
                 /// <summary>
                 /// When ``method`` is invoked calls the Terraria.WorldGen.IsThereASpawnablePrioritizedTownNPC EndInvoke method.
@@ -101,18 +80,6 @@ namespace On.HookEvents.Terraria
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate int orig_Invoke(global::HookEvents.Terraria.WorldGen.IsThereASpawnablePrioritizedTownNPCEventArgs.OriginalMethodDelegate self, int x, int y);
-
-                /// <summary>
-                /// The signature for managing calling the IsThereASpawnablePrioritizedTownNPC method.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.IsThereASpawnablePrioritizedTownNPCEventArgs.OriginalMethodDelegate self, int x, int y, System.AsyncCallback callback, object @object);
-
-                /// <summary>
-                /// The signature for managing calling the IsThereASpawnablePrioritizedTownNPC method.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate int orig_EndInvoke(global::HookEvents.Terraria.WorldGen.IsThereASpawnablePrioritizedTownNPCEventArgs.OriginalMethodDelegate self, IAsyncResult result);
 
                 /// <summary>
                 /// The signature to manage constructing the HookEvents.Terraria.WorldGen.IsThereASpawnablePrioritizedTownNPCEventArgs.OriginalMethodDelegate class.

@@ -9,7 +9,7 @@ namespace On.HookEvents.Terraria
         /// <summary>
         /// Hooks for the HookEvents.Terraria.WorldGen.IsThereASpawnablePrioritizedTownNPC_OldEventArgs class.
         /// </summary>
-        public static class IsThereASpawnablePrioritizedTownNPC_OldEventArgs
+        public static partial class IsThereASpawnablePrioritizedTownNPC_OldEventArgs
         {
             /// <summary>
             /// The signature for hooks to the constructor of the IsThereASpawnablePrioritizedTownNPC_OldEventArgs class.
@@ -44,7 +44,7 @@ namespace On.HookEvents.Terraria
             /// <summary>
             /// Hooks for the OriginalMethodDelegate class.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// When ``method`` is invoked calls the OriginalMethodDelegate constructor.
@@ -115,15 +115,6 @@ namespace On.HookEvents.Terraria
                 }
 
                 /// <summary>
-                /// The signature for hooks to the IsThereASpawnablePrioritizedTownNPC_OldEvent Event - Called before returning from ``EndInvoke``, after result is instantiated.
-                /// </summary>
-                /// <param name="orig">The original method that was detoured, use this to call the method as you would normally.</param>
-                /// <param name="self">``this``/``self`` instance of the hooked method.</param>
-                /// <param name="result">result</param>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.IsThereASpawnablePrioritizedTownNPC_OldEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-                /// <summary>
                 /// When ``method`` is invoked calls the Terraria.WorldGen.IsThereASpawnablePrioritizedTownNPC_OldEvent EndInvoke method.
                 /// Use ``add`` to implement a new hook instead.
                 /// </summary>
@@ -141,25 +132,7 @@ namespace On.HookEvents.Terraria
                 /// The signature for managing calling the IsThereASpawnablePrioritizedTownNPC_OldEvent method.
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.IsThereASpawnablePrioritizedTownNPC_OldEventArgs.OriginalMethodDelegate self, int x, int y, System.AsyncCallback callback, object @object);
-
-                /// <summary>
-                /// The signature for managing calling the IsThereASpawnablePrioritizedTownNPC_OldEvent method.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate bool orig_EndInvoke(global::HookEvents.Terraria.WorldGen.IsThereASpawnablePrioritizedTownNPC_OldEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-                /// <summary>
-                /// The signature for hooks to the IsThereASpawnablePrioritizedTownNPC_OldEvent Event - Called when hooking.
-                /// </summary>
-                /// <param name="orig">The original method that was detoured, use this to call the method as you would normally.</param>
-                /// <param name="self">``this``/``self`` instance of the hooked method.</param>
-                /// <param name="x">x</param>
-                /// <param name="y">y</param>
-                /// <param name="callback">callback</param>
-                /// <param name="object">object</param>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.IsThereASpawnablePrioritizedTownNPC_OldEventArgs.OriginalMethodDelegate self, int x, int y, System.AsyncCallback callback, object @object);
 
                 /// <summary>
                 /// The signature for hooks to the constructor of the OriginalMethodDelegate class.

@@ -17,16 +17,6 @@ namespace On.HookEvents.Terraria {
                 public delegate bool hook_EndInvoke(On.HookEvents.Terraria.WorldGen.IsThereASpawnablePrioritizedTownNPC_OldEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.IsThereASpawnablePrioritizedTownNPC_OldEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
                 /// <summary>
-                /// The _Old variant returns a bool, while the other variant returns an int, so
-                /// hooks cannot be shared between the two.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool hook_Invoke(On.HookEvents.Terraria.WorldGen.IsThereASpawnablePrioritizedTownNPC_OldEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.IsThereASpawnablePrioritizedTownNPC_OldEventArgs.OriginalMethodDelegate self, int x, int y);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(On.HookEvents.Terraria.WorldGen.IsThereASpawnablePrioritizedTownNPC_OldEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.IsThereASpawnablePrioritizedTownNPC_OldEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                /// <summary>
                 /// orig_BeginInvoke takes x, y, the callback and the state object, which is the
                 /// shape hook_BeginInvoke expects for orig.
                 /// </summary>

@@ -18,27 +18,5 @@ public static partial class WorldGen
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_ctor(TreeTopArgs self);
-
-        public static partial class OriginalMethodDelegate
-        {
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, TreeTopArgs.OriginalMethodDelegate self, object @object, nint method);
-
-            /// <summary>
-            /// Unlike the tree-branch and tree-root delegates, this one takes a single ITile rather
-            /// than coordinates and a ref offset.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult orig_BeginInvoke(TreeTopArgs.OriginalMethodDelegate self, ITile t, AsyncCallback callback, object @object);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool orig_EndInvoke(TreeTopArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool orig_Invoke(TreeTopArgs.OriginalMethodDelegate self, ITile t);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(TreeTopArgs.OriginalMethodDelegate self, object @object, nint method);
-        }
     }
 }

@@ -12,7 +12,7 @@ public static partial class WorldGen
     /// Each event here detours one member of the event-argument type or of its nested delegate,
     /// resolved again by reflection on every add and every remove.
     /// </summary>
-    public static class IsTileATreeBranchEventArgs
+    public static partial class IsTileATreeBranchEventArgs
     {
         public static event hook_ctor ctor
         {
@@ -40,7 +40,7 @@ public static partial class WorldGen
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_ctor(TreeBranchArgs self);
 
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             public static event hook_ctor ctor
             {
@@ -95,35 +95,6 @@ public static partial class WorldGen
                     HookEndpointManager.Remove<hook_EndInvoke>(typeof(TreeBranchArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(IAsyncResult) }, null), value);
                 }
             }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, TreeBranchArgs.OriginalMethodDelegate self, int x, int y, ref int offsetToTrunk, AsyncCallback callback, object @object);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool hook_EndInvoke(orig_EndInvoke orig, TreeBranchArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-            /// <summary>
-            /// offsetToTrunk is passed by ref, so a hook can read what orig leaves in it and change
-            /// the value the caller finally sees. A hook that returns without calling orig supplies
-            /// the bool result itself.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool hook_Invoke(orig_Invoke orig, TreeBranchArgs.OriginalMethodDelegate self, int x, int y, ref int offsetToTrunk);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, TreeBranchArgs.OriginalMethodDelegate self, object @object, nint method);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult orig_BeginInvoke(TreeBranchArgs.OriginalMethodDelegate self, int x, int y, ref int offsetToTrunk, AsyncCallback callback, object @object);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool orig_EndInvoke(TreeBranchArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool orig_Invoke(TreeBranchArgs.OriginalMethodDelegate self, int x, int y, ref int offsetToTrunk);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(TreeBranchArgs.OriginalMethodDelegate self, object @object, nint method);
         }
     }
 }

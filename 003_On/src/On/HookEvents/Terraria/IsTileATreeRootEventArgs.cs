@@ -81,33 +81,6 @@ public static partial class WorldGen
                     HookEndpointManager.Remove<hook_EndInvoke>(typeof(TreeRootArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(IAsyncResult) }, null), value);
                 }
             }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, TreeRootArgs.OriginalMethodDelegate self, int x, int y, ref int offsetToTrunk, AsyncCallback callback, object @object);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool hook_EndInvoke(orig_EndInvoke orig, TreeRootArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-            /// <summary>
-            /// A hook on Invoke gets orig, the delegate instance and the Invoke arguments. Through
-            /// the ref argument it can adjust offsetToTrunk before or after calling orig.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool hook_Invoke(orig_Invoke orig, TreeRootArgs.OriginalMethodDelegate self, int x, int y, ref int offsetToTrunk);
-
-            /// <summary>
-            /// The hook sees the target object and function pointer the delegate is being built
-            /// from, and it may pass different ones on to orig.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, TreeRootArgs.OriginalMethodDelegate self, object @object, nint method);
-
-            /// <summary>
-            /// The parameter order is the same as BeginInvoke, with the Invoke arguments first and
-            /// then the callback and state object.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult orig_BeginInvoke(TreeRootArgs.OriginalMethodDelegate self, int x, int y, ref int offsetToTrunk, AsyncCallback callback, object @object);
         }
     }
 }

@@ -12,7 +12,7 @@ public static partial class WorldGen
     /// These are hooks for the type-fit event arguments. Their nested delegate takes one ushort
     /// tile type rather than coordinates.
     /// </summary>
-    public static class IsTileTypeFitForTreeEventArgs
+    public static partial class IsTileTypeFitForTreeEventArgs
     {
         public static event hook_ctor ctor
         {
@@ -34,7 +34,7 @@ public static partial class WorldGen
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_ctor(TypeFitArgs self);
 
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             public static event hook_ctor ctor
             {
@@ -90,38 +90,6 @@ public static partial class WorldGen
                     HookEndpointManager.Remove<hook_EndInvoke>(typeof(TypeFitArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(IAsyncResult) }, null), value);
                 }
             }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, TypeFitArgs.OriginalMethodDelegate self, ushort type, AsyncCallback callback, object @object);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool hook_EndInvoke(orig_EndInvoke orig, TypeFitArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-            /// <summary>
-            /// The hook returns the fit decision itself. It can call orig to get the original
-            /// answer and then keep or override it.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool hook_Invoke(orig_Invoke orig, TypeFitArgs.OriginalMethodDelegate self, ushort type);
-
-            /// <summary>
-            /// object and nint are the target and function pointer every delegate constructor
-            /// receives. A hook may inspect or replace them before passing them to orig.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, TypeFitArgs.OriginalMethodDelegate self, object @object, nint method);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult orig_BeginInvoke(TypeFitArgs.OriginalMethodDelegate self, ushort type, AsyncCallback callback, object @object);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool orig_EndInvoke(TypeFitArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool orig_Invoke(TypeFitArgs.OriginalMethodDelegate self, ushort type);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(TypeFitArgs.OriginalMethodDelegate self, object @object, nint method);
         }
     }
 }

@@ -16,10 +16,6 @@ namespace On.HookEvents.Terraria {
                 // detach the handler.
                 remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.Item.SetWeaponValuesEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Item.SetWeaponValuesEventArgs self);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Item.SetWeaponValuesEventArgs self);
             public static partial class OriginalMethodDelegate {
                 /// <summary>
                 /// The nested hook_ctor shadows the outer one, so handlers here take (orig, self,
@@ -62,14 +58,6 @@ namespace On.HookEvents.Terraria {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Item.SetWeaponValuesEventArgs.OriginalMethodDelegate self, global::System.Object @object, global::System.IntPtr method);
                 /// <summary>
-                /// A handler may change the values before calling orig. For example, orig(self, dmg
-                /// * 2, knockback, bonusCritChance) with dmg 10 makes the original body see 20.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Item.SetWeaponValuesEventArgs.OriginalMethodDelegate self, int dmg, float knockback, int bonusCritChance);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Item.SetWeaponValuesEventArgs.OriginalMethodDelegate self, int dmg, float knockback, int bonusCritChance);
-                /// <summary>
                 /// A handler replacing BeginInvoke must return an IAsyncResult, because EndInvoke
                 /// expects the one produced here.
                 /// </summary>
@@ -77,10 +65,6 @@ namespace On.HookEvents.Terraria {
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Item.SetWeaponValuesEventArgs.OriginalMethodDelegate self, int dmg, float knockback, int bonusCritChance, global::System.AsyncCallback callback, global::System.Object @object);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Item.SetWeaponValuesEventArgs.OriginalMethodDelegate self, int dmg, float knockback, int bonusCritChance, global::System.AsyncCallback callback, global::System.Object @object);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Item.SetWeaponValuesEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Item.SetWeaponValuesEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
             }
         }
     }

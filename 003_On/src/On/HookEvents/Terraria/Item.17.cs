@@ -17,30 +17,12 @@ namespace On.HookEvents.Terraria
         {
             public static partial class OriginalMethodDelegate
             {
-                /// <summary>
-                /// Returns an int with no arguments; any randomness lies in the bound target, so
-                /// repeated calls can differ.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public unsafe delegate int orig_Invoke(global::HookEvents.Terraria.Item.GetRandomVoiceItemEventArgs.OriginalMethodDelegate self);
 
                 /// <summary>
                 /// Begin step carrying only the callback and state object.
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public unsafe delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Item.GetRandomVoiceItemEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-
-                /// <summary>
-                /// Returns the int produced by the asynchronous call started at begin.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public unsafe delegate int orig_EndInvoke(global::HookEvents.Terraria.Item.GetRandomVoiceItemEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                /// <summary>
-                /// Binding signature; object is the target, and the nint is the method pointer.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Item.GetRandomVoiceItemEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
                 /// <summary>
                 /// Returning a fixed value without calling orig makes every call produce that same

@@ -49,24 +49,14 @@ namespace On.HookEvents.Terraria
 		/// Each hook_X here is paired with the orig_X of the same member. The hook is given that
 		/// orig as its first argument, and self always comes next.
 		/// </summary>
-		public static class ResetPrefixEventArgs
+		public static partial class ResetPrefixEventArgs
 		{
 			/// <summary>
 			/// Members are hooked one at a time, so hooking Invoke does not cover BeginInvoke,
 			/// EndInvoke or the constructor. Each needs its own hook of the matching shape.
 			/// </summary>
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
-				/// <summary>
-				/// The callback and state object follow the method's own parameters, which is the
-				/// usual order for a delegate BeginInvoke. A hook forwarding the call passes both
-				/// through unchanged.
-				/// </summary>
-				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate System.IAsyncResult hook_BeginInvoke(Item.ResetPrefixEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Item.ResetPrefixEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
-
-				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_EndInvoke(Item.ResetPrefixEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Item.ResetPrefixEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
 
 				/// <summary>
 				/// The original takes nothing but self. A hook can only decide whether orig runs
@@ -82,12 +72,6 @@ namespace On.HookEvents.Terraria
 				/// </summary>
 				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void hook_ctor(Item.ResetPrefixEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Item.ResetPrefixEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Item.ResetPrefixEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
-
-				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Item.ResetPrefixEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
 
 				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void orig_Invoke(global::HookEvents.Terraria.Item.ResetPrefixEventArgs.OriginalMethodDelegate self);
@@ -111,9 +95,9 @@ namespace On.HookEvents.Terraria
 		/// The reset-stats members differ from reset-prefix only by the int Type argument. The hook
 		/// and orig pairing rules are the same.
 		/// </summary>
-		public static class ResetStatsEventArgs
+		public static partial class ResetStatsEventArgs
 		{
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				/// <summary>
 				/// Type sits between self and the callback pair, mirroring Invoke's parameter list
@@ -159,17 +143,10 @@ namespace On.HookEvents.Terraria
 		/// Rolling a prefix is the only member in this file with a ref parameter and a bool result.
 		/// Both affect how a hook must forward and return.
 		/// </summary>
-		public static class RollAPrefixEventArgs
+		public static partial class RollAPrefixEventArgs
 		{
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
-				/// <summary>
-				/// The IAsyncResult this hook returns is the token later handed to the EndInvoke
-				/// hook. A replacement must return one that orig_EndInvoke accepts, which in
-				/// practice means the one orig produced.
-				/// </summary>
-				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate System.IAsyncResult hook_BeginInvoke(Item.RollAPrefixEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Item.RollAPrefixEventArgs.OriginalMethodDelegate self, global::Terraria.Utilities.UnifiedRandom random, ref int rolledPrefix, System.AsyncCallback callback, object @object);
 
 				/// <summary>
 				/// The bool outcome of an asynchronous roll comes back here, not from BeginInvoke.
@@ -191,9 +168,6 @@ namespace On.HookEvents.Terraria
 				public delegate void hook_ctor(Item.RollAPrefixEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Item.RollAPrefixEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
 				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Item.RollAPrefixEventArgs.OriginalMethodDelegate self, global::Terraria.Utilities.UnifiedRandom random, ref int rolledPrefix, System.AsyncCallback callback, object @object);
-
-				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate bool orig_EndInvoke(global::HookEvents.Terraria.Item.RollAPrefixEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
 
 				/// <summary>
@@ -203,13 +177,7 @@ namespace On.HookEvents.Terraria
 				/// </summary>
 				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate bool orig_Invoke(global::HookEvents.Terraria.Item.RollAPrefixEventArgs.OriginalMethodDelegate self, global::Terraria.Utilities.UnifiedRandom random, ref int rolledPrefix);
-
-				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.Item.RollAPrefixEventArgs.OriginalMethodDelegate self, object @object, nint method);
 			}
-
-			[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_ctor(Item.RollAPrefixEventArgs.orig_ctor orig, global::HookEvents.Terraria.Item.RollAPrefixEventArgs self);
 
 			[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void orig_ctor(global::HookEvents.Terraria.Item.RollAPrefixEventArgs self);
@@ -219,9 +187,9 @@ namespace On.HookEvents.Terraria
 		/// Serialization is hooked here at the level of the original-method delegate. A hook on
 		/// Invoke sees every call made through that delegate.
 		/// </summary>
-		public static class SerializeEventArgs
+		public static partial class SerializeEventArgs
 		{
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				/// <summary>
 				/// The writer is used whenever the call actually runs. It must not be disposed or
@@ -274,15 +242,10 @@ namespace On.HookEvents.Terraria
 		/// Hooking one does not affect the others, so a mod that wants every call needs a hook per
 		/// class.
 		/// </summary>
-		public static class SetDefaults1EventArgs
+		public static partial class SetDefaults1EventArgs
 		{
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
-				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate System.IAsyncResult hook_BeginInvoke(Item.SetDefaults1EventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Item.SetDefaults1EventArgs.OriginalMethodDelegate self, int type, System.AsyncCallback callback, object @object);
-
-				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_EndInvoke(Item.SetDefaults1EventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Item.SetDefaults1EventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
 
 				/// <summary>
 				/// type reaches the original only through what the hook passes to orig. Skipping
@@ -293,12 +256,6 @@ namespace On.HookEvents.Terraria
 
 				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void hook_ctor(Item.SetDefaults1EventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Item.SetDefaults1EventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Item.SetDefaults1EventArgs.OriginalMethodDelegate self, int type, System.AsyncCallback callback, object @object);
-
-				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Item.SetDefaults1EventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
 
 				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void orig_Invoke(global::HookEvents.Terraria.Item.SetDefaults1EventArgs.OriginalMethodDelegate self, int type);
@@ -318,27 +275,10 @@ namespace On.HookEvents.Terraria
 		/// Same shape as the other numbered variants; a hook on this class covers only this
 		/// variant.
 		/// </summary>
-		public static class SetDefaults2EventArgs
+		public static partial class SetDefaults2EventArgs
 		{
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
-				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate System.IAsyncResult hook_BeginInvoke(Item.SetDefaults2EventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Item.SetDefaults2EventArgs.OriginalMethodDelegate self, int type, System.AsyncCallback callback, object @object);
-
-				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_EndInvoke(Item.SetDefaults2EventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Item.SetDefaults2EventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-
-				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_Invoke(Item.SetDefaults2EventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Item.SetDefaults2EventArgs.OriginalMethodDelegate self, int type);
-
-				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_ctor(Item.SetDefaults2EventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Item.SetDefaults2EventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Item.SetDefaults2EventArgs.OriginalMethodDelegate self, int type, System.AsyncCallback callback, object @object);
-
-				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Item.SetDefaults2EventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
 
 				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void orig_Invoke(global::HookEvents.Terraria.Item.SetDefaults2EventArgs.OriginalMethodDelegate self, int type);
@@ -348,33 +288,13 @@ namespace On.HookEvents.Terraria
 			}
 
 			[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_ctor(Item.SetDefaults2EventArgs.orig_ctor orig, global::HookEvents.Terraria.Item.SetDefaults2EventArgs self);
-
-			[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void orig_ctor(global::HookEvents.Terraria.Item.SetDefaults2EventArgs self);
 		}
 
-		public static class SetDefaults3EventArgs
+		public static partial class SetDefaults3EventArgs
 		{
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
-				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate System.IAsyncResult hook_BeginInvoke(Item.SetDefaults3EventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Item.SetDefaults3EventArgs.OriginalMethodDelegate self, int type, System.AsyncCallback callback, object @object);
-
-				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_EndInvoke(Item.SetDefaults3EventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Item.SetDefaults3EventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-
-				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_Invoke(Item.SetDefaults3EventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Item.SetDefaults3EventArgs.OriginalMethodDelegate self, int type);
-
-				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_ctor(Item.SetDefaults3EventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Item.SetDefaults3EventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Item.SetDefaults3EventArgs.OriginalMethodDelegate self, int type, System.AsyncCallback callback, object @object);
-
-				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Item.SetDefaults3EventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
 
 				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void orig_Invoke(global::HookEvents.Terraria.Item.SetDefaults3EventArgs.OriginalMethodDelegate self, int type);
@@ -384,33 +304,13 @@ namespace On.HookEvents.Terraria
 			}
 
 			[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_ctor(Item.SetDefaults3EventArgs.orig_ctor orig, global::HookEvents.Terraria.Item.SetDefaults3EventArgs self);
-
-			[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void orig_ctor(global::HookEvents.Terraria.Item.SetDefaults3EventArgs self);
 		}
 
-		public static class SetDefaults4EventArgs
+		public static partial class SetDefaults4EventArgs
 		{
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
-				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate System.IAsyncResult hook_BeginInvoke(Item.SetDefaults4EventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Item.SetDefaults4EventArgs.OriginalMethodDelegate self, int type, System.AsyncCallback callback, object @object);
-
-				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_EndInvoke(Item.SetDefaults4EventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Item.SetDefaults4EventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-
-				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_Invoke(Item.SetDefaults4EventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Item.SetDefaults4EventArgs.OriginalMethodDelegate self, int type);
-
-				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_ctor(Item.SetDefaults4EventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Item.SetDefaults4EventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Item.SetDefaults4EventArgs.OriginalMethodDelegate self, int type, System.AsyncCallback callback, object @object);
-
-				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Item.SetDefaults4EventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
 
 				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void orig_Invoke(global::HookEvents.Terraria.Item.SetDefaults4EventArgs.OriginalMethodDelegate self, int type);
@@ -420,33 +320,19 @@ namespace On.HookEvents.Terraria
 			}
 
 			[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_ctor(Item.SetDefaults4EventArgs.orig_ctor orig, global::HookEvents.Terraria.Item.SetDefaults4EventArgs self);
-
-			[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void orig_ctor(global::HookEvents.Terraria.Item.SetDefaults4EventArgs self);
 		}
 
-		public static class SetDefaults5EventArgs
+		public static partial class SetDefaults5EventArgs
 		{
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
-				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate System.IAsyncResult hook_BeginInvoke(Item.SetDefaults5EventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Item.SetDefaults5EventArgs.OriginalMethodDelegate self, int type, System.AsyncCallback callback, object @object);
-
-				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_EndInvoke(Item.SetDefaults5EventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Item.SetDefaults5EventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
 
 				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void hook_Invoke(Item.SetDefaults5EventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Item.SetDefaults5EventArgs.OriginalMethodDelegate self, int type);
 
 				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void hook_ctor(Item.SetDefaults5EventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Item.SetDefaults5EventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Item.SetDefaults5EventArgs.OriginalMethodDelegate self, int type, System.AsyncCallback callback, object @object);
-
-				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Item.SetDefaults5EventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
 
 				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void orig_Invoke(global::HookEvents.Terraria.Item.SetDefaults5EventArgs.OriginalMethodDelegate self, int type);

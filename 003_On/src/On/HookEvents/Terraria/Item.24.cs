@@ -236,20 +236,6 @@ namespace On.HookEvents.Terraria
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate global::HookEvents.Terraria.Item.DefaultToWhipEventArgs orig_InvokeDefaultToWhip(global::Terraria.Item instanceAsSender, global::HookEvents.Terraria.Item.DefaultToWhipEventArgs.OriginalMethodDelegate originalMethod, int projectileId, int dmg, float kb, float shootspeed, int animationTotalTime);
 
-		/// <summary>
-		/// The reader is passed through at its current position. A hook that reads from it before
-		/// or instead of calling the original moves that position for whatever reads next.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate global::HookEvents.Terraria.Item.DeserializeFromEventArgs orig_InvokeDeserializeFrom(global::Terraria.Item instanceAsSender, global::HookEvents.Terraria.Item.DeserializeFromEventArgs.OriginalMethodDelegate originalMethod, BinaryReader reader, bool readFavorite);
-
-		/// <summary>
-		/// The sender is object. pos and spread are Vector2 values, so a hook changing them does
-		/// not affect the caller's copies.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate global::HookEvents.Terraria.Item.DropCacheEventArgs orig_InvokeDropCache(object instanceAsSender, global::HookEvents.Terraria.Item.DropCacheEventArgs.OriginalMethodDelegate originalMethod, IEntitySource reason, Vector2 pos, Vector2 spread, int t, bool stopCaching);
-
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate global::HookEvents.Terraria.Item.FindDecraftAmountEventArgs orig_InvokeFindDecraftAmount(global::Terraria.Item instanceAsSender, global::HookEvents.Terraria.Item.FindDecraftAmountEventArgs.OriginalMethodDelegate originalMethod);
 
@@ -258,16 +244,6 @@ namespace On.HookEvents.Terraria
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate global::HookEvents.Terraria.Item.FixAgainstExploitEventArgs orig_InvokeFixAgainstExploit(global::Terraria.Item instanceAsSender, global::HookEvents.Terraria.Item.FixAgainstExploitEventArgs.OriginalMethodDelegate originalMethod);
-
-		/// <summary>
-		/// newColor is a Color struct passed by value. Any changed colour must be returned through
-		/// the args, not written into the parameter.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate global::HookEvents.Terraria.Item.GetAlphaEventArgs orig_InvokeGetAlpha(global::Terraria.Item instanceAsSender, global::HookEvents.Terraria.Item.GetAlphaEventArgs.OriginalMethodDelegate originalMethod, Color newColor);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate global::HookEvents.Terraria.Item.GetColorEventArgs orig_InvokeGetColor(global::Terraria.Item instanceAsSender, global::HookEvents.Terraria.Item.GetColorEventArgs.OriginalMethodDelegate originalMethod, Color newColor);
 
 		/// <summary>
 		/// The sender is object, and the item is named only by type. user is the Player passed

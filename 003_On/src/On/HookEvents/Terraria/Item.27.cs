@@ -8,45 +8,9 @@ namespace On.HookEvents.Terraria
 	{
 		public static partial class Prefix_Int32EventArgs
 		{
-			/// <summary>
-			/// EditorBrowsable Never keeps these plumbing delegates out of code completion. They
-			/// stay public because the hook_ signatures and the event types refer to them.
-			/// </summary>
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.Item.Prefix_Int32EventArgs self);
-
-			/// <summary>
-			/// Handlers for the constructor receive orig and the new instance. Call orig before
-			/// touching the instance, so that the original construction has run.
-			/// </summary>
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Item.Prefix_Int32EventArgs self);
 
 			public static partial class OriginalMethodDelegate
 			{
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.Item.Prefix_Int32EventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Item.Prefix_Int32EventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate bool orig_Invoke(global::HookEvents.Terraria.Item.Prefix_Int32EventArgs.OriginalMethodDelegate self, int prefixWeWant);
-
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Item.Prefix_Int32EventArgs.OriginalMethodDelegate self, int prefixWeWant);
-
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Item.Prefix_Int32EventArgs.OriginalMethodDelegate self, int prefixWeWant, AsyncCallback callback, object @object);
-
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Item.Prefix_Int32EventArgs.OriginalMethodDelegate self, int prefixWeWant, AsyncCallback callback, object @object);
-
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate bool orig_EndInvoke(global::HookEvents.Terraria.Item.Prefix_Int32EventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Item.Prefix_Int32EventArgs.OriginalMethodDelegate self, IAsyncResult result);
 
 				/// <summary>
 				/// This is the registration point for EndInvoke on this delegate type, resolved by
@@ -67,13 +31,8 @@ namespace On.HookEvents.Terraria
 		/// This is the hook point for the overload that reports, through a ref bool, whether the
 		/// rolled prefix is top tier.
 		/// </summary>
-		public static class Prefix_Int32_BooleanByRefEventArgs
+		public static partial class Prefix_Int32_BooleanByRefEventArgs
 		{
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.Item.Prefix_Int32_BooleanByRefEventArgs self);
-
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Item.Prefix_Int32_BooleanByRefEventArgs self);
 
 			/// <summary>
 			/// This is attached at run time and stays active until removed with the same delegate.
@@ -90,13 +49,8 @@ namespace On.HookEvents.Terraria
 			/// These hooks act on the delegate type itself: its construction, Invoke and the
 			/// asynchronous pair.
 			/// </summary>
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.Item.Prefix_Int32_BooleanByRefEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Item.Prefix_Int32_BooleanByRefEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
 
 				/// <summary>
 				/// To detach, pass the same delegate instance that was attached. A fresh lambda
@@ -112,22 +66,6 @@ namespace On.HookEvents.Terraria
 				}
 
 				/// <summary>
-				/// The orig signature is the hooked Invoke with the instance moved to an explicit
-				/// first parameter. The hook hands its own arguments to orig, so it may pass
-				/// changed ones.
-				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate bool orig_Invoke(global::HookEvents.Terraria.Item.Prefix_Int32_BooleanByRefEventArgs.OriginalMethodDelegate self, int prefixWeWant, ref bool rolledPrefixIsTopTier);
-
-				/// <summary>
-				/// Hooks take orig first, then the delegate instance, then the original arguments.
-				/// Calling orig runs the original routine. Skipping it replaces that routine, and
-				/// the hook's return value becomes the result the caller sees.
-				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Item.Prefix_Int32_BooleanByRefEventArgs.OriginalMethodDelegate self, int prefixWeWant, ref bool rolledPrefixIsTopTier);
-
-				/// <summary>
 				/// The flag is passed by ref, so whatever a hook leaves in rolledPrefixIsTopTier is
 				/// what the caller reads afterwards. This holds whether or not orig was called.
 				/// </summary>
@@ -140,12 +78,6 @@ namespace On.HookEvents.Terraria
 					remove => HookEndpointManager.Remove<hook_Invoke>(typeof(global::HookEvents.Terraria.Item.Prefix_Int32_BooleanByRefEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(bool).MakeByRefType() }, null), value);
 				}
 
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Item.Prefix_Int32_BooleanByRefEventArgs.OriginalMethodDelegate self, int prefixWeWant, ref bool rolledPrefixIsTopTier, AsyncCallback callback, object @object);
-
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Item.Prefix_Int32_BooleanByRefEventArgs.OriginalMethodDelegate self, int prefixWeWant, ref bool rolledPrefixIsTopTier, AsyncCallback callback, object @object);
-
 				public static event hook_BeginInvoke BeginInvoke
 				{
 					// The type array must follow the declared parameter order exactly: the int,
@@ -154,12 +86,6 @@ namespace On.HookEvents.Terraria
 					add => HookEndpointManager.Add<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Item.Prefix_Int32_BooleanByRefEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(bool).MakeByRefType(), typeof(AsyncCallback), typeof(object) }, null), value);
 					remove => HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Item.Prefix_Int32_BooleanByRefEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(bool).MakeByRefType(), typeof(AsyncCallback), typeof(object) }, null), value);
 				}
-
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate bool orig_EndInvoke(global::HookEvents.Terraria.Item.Prefix_Int32_BooleanByRefEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Item.Prefix_Int32_BooleanByRefEventArgs.OriginalMethodDelegate self, IAsyncResult result);
 
 				public static event hook_EndInvoke EndInvoke
 				{
@@ -281,9 +207,6 @@ namespace On.HookEvents.Terraria
 					add => HookEndpointManager.Add<hook_Invoke>(typeof(global::HookEvents.Terraria.Item.GetVisualCritChanceEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.Player) }, null), value);
 					remove => HookEndpointManager.Remove<hook_Invoke>(typeof(global::HookEvents.Terraria.Item.GetVisualCritChanceEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.Player) }, null), value);
 				}
-
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Item.GetVisualCritChanceEventArgs.OriginalMethodDelegate self, global::Terraria.Player player, AsyncCallback callback, object @object);
 
 				/// <summary>
 				/// The player comes first, then the callback and the state object. This order must

@@ -13,42 +13,10 @@ namespace On.HookEvents.Terraria
 		/// Hook points for this event-args type and its nested OriginalMethodDelegate; each event
 		/// resolves its target member by reflection on every add and every remove.
 		/// </summary>
-		public static class GetPopupRarityColorEventArgs
+		public static partial class GetPopupRarityColorEventArgs
 		{
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
-				/// <summary>
-				/// Hidden from IntelliSense; mods attach through the events further down and meet
-				/// these delegate types only as the handler type and the orig argument.
-				/// </summary>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.Item.GetPopupRarityColorEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_ctor(Item.GetPopupRarityColorEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Item.GetPopupRarityColorEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate Color orig_Invoke(global::HookEvents.Terraria.Item.GetPopupRarityColorEventArgs.OriginalMethodDelegate self);
-
-				/// <summary>
-				/// The orig argument runs the next hook or the original Invoke; a hook that never
-				/// calls it replaces the original colour, and whatever it returns is what the
-				/// caller gets.
-				/// </summary>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate Color hook_Invoke(Item.GetPopupRarityColorEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Item.GetPopupRarityColorEventArgs.OriginalMethodDelegate self);
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Item.GetPopupRarityColorEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate IAsyncResult hook_BeginInvoke(Item.GetPopupRarityColorEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Item.GetPopupRarityColorEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate Color orig_EndInvoke(global::HookEvents.Terraria.Item.GetPopupRarityColorEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate Color hook_EndInvoke(Item.GetPopupRarityColorEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Item.GetPopupRarityColorEventArgs.OriginalMethodDelegate self, IAsyncResult result);
 
 				public static event hook_ctor ctor
 				{
@@ -112,16 +80,6 @@ namespace On.HookEvents.Terraria
 				}
 			}
 
-			/// <summary>
-			/// These cover the event-args class's own parameterless constructor, separate from the
-			/// nested delegate's constructor hooks above.
-			/// </summary>
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.Item.GetPopupRarityColorEventArgs self);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_ctor(Item.GetPopupRarityColorEventArgs.orig_ctor orig, global::HookEvents.Terraria.Item.GetPopupRarityColorEventArgs self);
-
 			public static event hook_ctor ctor
 			{
 				add
@@ -141,33 +99,10 @@ namespace On.HookEvents.Terraria
 		/// Same layout as GetPopupRarityColorEventArgs; the only difference is the int itemRarity
 		/// parameter threaded through Invoke and BeginInvoke.
 		/// </summary>
-		public static class GetPopupRarityColor_Int32EventArgs
+		public static partial class GetPopupRarityColor_Int32EventArgs
 		{
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.Item.GetPopupRarityColor_Int32EventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_ctor(Item.GetPopupRarityColor_Int32EventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Item.GetPopupRarityColor_Int32EventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate Color orig_Invoke(global::HookEvents.Terraria.Item.GetPopupRarityColor_Int32EventArgs.OriginalMethodDelegate self, int itemRarity);
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate Color hook_Invoke(Item.GetPopupRarityColor_Int32EventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Item.GetPopupRarityColor_Int32EventArgs.OriginalMethodDelegate self, int itemRarity);
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Item.GetPopupRarityColor_Int32EventArgs.OriginalMethodDelegate self, int itemRarity, AsyncCallback callback, object @object);
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate IAsyncResult hook_BeginInvoke(Item.GetPopupRarityColor_Int32EventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Item.GetPopupRarityColor_Int32EventArgs.OriginalMethodDelegate self, int itemRarity, AsyncCallback callback, object @object);
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate Color orig_EndInvoke(global::HookEvents.Terraria.Item.GetPopupRarityColor_Int32EventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate Color hook_EndInvoke(Item.GetPopupRarityColor_Int32EventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Item.GetPopupRarityColor_Int32EventArgs.OriginalMethodDelegate self, IAsyncResult result);
 
 				public static event hook_ctor ctor
 				{
@@ -225,12 +160,6 @@ namespace On.HookEvents.Terraria
 				}
 			}
 
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.Item.GetPopupRarityColor_Int32EventArgs self);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_ctor(Item.GetPopupRarityColor_Int32EventArgs.orig_ctor orig, global::HookEvents.Terraria.Item.GetPopupRarityColor_Int32EventArgs self);
-
 			public static event hook_ctor ctor
 			{
 				add
@@ -244,57 +173,10 @@ namespace On.HookEvents.Terraria
 			}
 		}
 
-		public static partial class GetVisualCritChanceEventArgs
-		{
-			public static partial class OriginalMethodDelegate
-			{
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.Item.GetVisualCritChanceEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_ctor(Item.GetVisualCritChanceEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Item.GetVisualCritChanceEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-				/// <summary>
-				/// Takes the Player whose view is computed and returns an int; the BeginInvoke and
-				/// EndInvoke delegates below carry the same Player argument and int result.
-				/// </summary>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate int orig_Invoke(global::HookEvents.Terraria.Item.GetVisualCritChanceEventArgs.OriginalMethodDelegate self, Player player);
-
-				/// <summary>
-				/// hook_Invoke repeats orig_Invoke's signature with orig in front, so the Player
-				/// parameter and int return must be changed in both at once.
-				/// </summary>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate int hook_Invoke(Item.GetVisualCritChanceEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Item.GetVisualCritChanceEventArgs.OriginalMethodDelegate self, Player player);
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Item.GetVisualCritChanceEventArgs.OriginalMethodDelegate self, Player player, AsyncCallback callback, object @object);
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate int orig_EndInvoke(global::HookEvents.Terraria.Item.GetVisualCritChanceEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate int hook_EndInvoke(Item.GetVisualCritChanceEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Item.GetVisualCritChanceEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-			}
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.Item.GetVisualCritChanceEventArgs self);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_ctor(Item.GetVisualCritChanceEventArgs.orig_ctor orig, global::HookEvents.Terraria.Item.GetVisualCritChanceEventArgs self);
-		}
-
 		public static partial class TryGetPrefixStatMultipliersForItemEventArgs
 		{
 			public static partial class OriginalMethodDelegate
 			{
-				/// <summary>
-				/// Every ref float and ref int reaches orig by reference, so a hook that assigns
-				/// one before or after calling orig changes what the caller ends up with.
-				/// </summary>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate IAsyncResult hook_BeginInvoke(Item.TryGetPrefixStatMultipliersForItemEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Item.TryGetPrefixStatMultipliersForItemEventArgs.OriginalMethodDelegate self, int rolledPrefix, ref float dmg, ref float kb, ref float spd, ref float size, ref float shtspd, ref float mcst, ref int crt, ref int tagdmg, ref int arpen, ref float value, AsyncCallback callback, object @object);
 
 				public static event hook_ctor ctor
 				{

@@ -38,7 +38,7 @@ namespace On.HookEvents.Terraria {
         /// Hook points for the netDefaults event-args type: its parameterless constructor, plus the
         /// nested OriginalMethodDelegate type, whose Invoke takes the item type as an int.
         /// </summary>
-        public static class netDefaultsEventArgs {
+        public static partial class netDefaultsEventArgs {
             public static event global::On.HookEvents.Terraria.Item.netDefaultsEventArgs.hook_ctor ctor {
                 add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.HookEvents.Terraria.Item.netDefaultsEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.Item.netDefaultsEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
                 remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HookEvents.Terraria.Item.netDefaultsEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.Item.netDefaultsEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
@@ -48,7 +48,7 @@ namespace On.HookEvents.Terraria {
             /// BeginInvoke/EndInvoke pair. Each needs its own lookup because each has its own
             /// signature.
             /// </summary>
-            public static class OriginalMethodDelegate {
+            public static partial class OriginalMethodDelegate {
                 public static event global::On.HookEvents.Terraria.Item.netDefaultsEventArgs.OriginalMethodDelegate.hook_ctor ctor {
                     add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.HookEvents.Terraria.Item.netDefaultsEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Item.netDefaultsEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(nint) }, null), value);
                     remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HookEvents.Terraria.Item.netDefaultsEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Item.netDefaultsEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(nint) }, null), value);
@@ -87,19 +87,6 @@ namespace On.HookEvents.Terraria {
                 public delegate void hook_Invoke(global::On.HookEvents.Terraria.Item.netDefaultsEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Item.netDefaultsEventArgs.OriginalMethodDelegate self, int type);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_ctor(global::On.HookEvents.Terraria.Item.netDefaultsEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Item.netDefaultsEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <summary>
-                /// orig_ delegates have the hook signature without the leading orig. The handler
-                /// calls the orig it receives to proceed with the original call, passing self and
-                /// the arguments it wants the original to see.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Item.netDefaultsEventArgs.OriginalMethodDelegate self, int type, global::System.AsyncCallback callback, object @object);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Item.netDefaultsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Item.netDefaultsEventArgs.OriginalMethodDelegate self, int type);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Item.netDefaultsEventArgs.OriginalMethodDelegate self, object @object, nint method);
             }
             /// <summary>
             /// The hook sees only the instance being built, because the event-args constructor
@@ -108,8 +95,6 @@ namespace On.HookEvents.Terraria {
             /// </summary>
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(global::On.HookEvents.Terraria.Item.netDefaultsEventArgs.orig_ctor orig, global::HookEvents.Terraria.Item.netDefaultsEventArgs self);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Item.netDefaultsEventArgs self);
         }
         public static partial class AffixNameEventArgs {
             /// <summary>
@@ -180,12 +165,12 @@ namespace On.HookEvents.Terraria {
         /// Hook points for the tooltip-rebuild event args. Its original-call delegate takes no
         /// arguments and returns nothing, so every hook here is void except BeginInvoke.
         /// </summary>
-        public static class RebuildTooltipEventArgs {
+        public static partial class RebuildTooltipEventArgs {
             public static event global::On.HookEvents.Terraria.Item.RebuildTooltipEventArgs.hook_ctor ctor {
                 add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.HookEvents.Terraria.Item.RebuildTooltipEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.Item.RebuildTooltipEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
                 remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HookEvents.Terraria.Item.RebuildTooltipEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.Item.RebuildTooltipEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
-            public static class OriginalMethodDelegate {
+            public static partial class OriginalMethodDelegate {
                 public static event global::On.HookEvents.Terraria.Item.RebuildTooltipEventArgs.OriginalMethodDelegate.hook_ctor ctor {
                     // Same (object, nint) lookup as the other delegate types. Hooking it affects
                     // every RebuildTooltip original-call delegate created after the handler is
@@ -226,18 +211,6 @@ namespace On.HookEvents.Terraria {
                 public delegate void hook_Invoke(global::On.HookEvents.Terraria.Item.RebuildTooltipEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Item.RebuildTooltipEventArgs.OriginalMethodDelegate self);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_ctor(global::On.HookEvents.Terraria.Item.RebuildTooltipEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Item.RebuildTooltipEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Item.RebuildTooltipEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Item.RebuildTooltipEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                /// <summary>
-                /// Call this with the same self the hook received so the original runs against the
-                /// delegate instance that was actually invoked.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Item.RebuildTooltipEventArgs.OriginalMethodDelegate self);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Item.RebuildTooltipEventArgs.OriginalMethodDelegate self, object @object, nint method);
             }
             /// <summary>
             /// Fires when the tooltip-rebuild event args is constructed. The instance is not
@@ -245,12 +218,6 @@ namespace On.HookEvents.Terraria {
             /// </summary>
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(global::On.HookEvents.Terraria.Item.RebuildTooltipEventArgs.orig_ctor orig, global::HookEvents.Terraria.Item.RebuildTooltipEventArgs self);
-            /// <summary>
-            /// The original constructor, passed to the hook. Calling it runs the parameterless
-            /// constructor body for self.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Item.RebuildTooltipEventArgs self);
         }
     }
 }

@@ -6,21 +6,6 @@ namespace On.HookEvents.Terraria
         {
             public static partial class OriginalMethodDelegate
             {
-                /// <summary>
-                /// Each orig_ delegate takes the instance as an explicit first parameter, self,
-                /// followed by the member's own arguments in the same order. A hook calls it to
-                /// pass the call on to the next hook or to the original body. The object and nint
-                /// pair is the usual delegate constructor shape: the target instance, which is null
-                /// for a static method, then a pointer to the method to call.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Item.SetDefaults2EventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <summary>
-                /// The type value reaches the original exactly as the hook hands it to orig. A hook
-                /// that changes it before calling orig changes what the original receives.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Item.SetDefaults2EventArgs.OriginalMethodDelegate self, int type);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Item.SetDefaults2EventArgs.OriginalMethodDelegate self, int type, global::System.AsyncCallback callback, object @object);
                 /// <summary>
@@ -50,12 +35,6 @@ namespace On.HookEvents.Terraria
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_EndInvoke(global::On.HookEvents.Terraria.Item.SetDefaults2EventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Item.SetDefaults2EventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
             }
-
-            /// <summary>
-            /// The constructor hooked here takes no parameters, so orig_ctor carries only self.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Item.SetDefaults2EventArgs self);
             /// <summary>
             /// Whatever a hook does before calling orig runs before the original constructor body,
             /// and whatever it does after runs once that body has finished.
@@ -70,7 +49,7 @@ namespace On.HookEvents.Terraria
         /// off. A detour acts on the method itself, so it affects every instance of the type, not
         /// just one object.
         /// </summary>
-        public static class SetDefaults3EventArgs
+        public static partial class SetDefaults3EventArgs
         {
             public static event hook_ctor ctor
             {
@@ -90,12 +69,8 @@ namespace On.HookEvents.Terraria
             /// The events here hook members of the nested delegate type itself, so they cover calls
             /// made through any instance of that delegate type.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Item.SetDefaults3EventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Item.SetDefaults3EventArgs.OriginalMethodDelegate self, int type);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Item.SetDefaults3EventArgs.OriginalMethodDelegate self, int type, global::System.AsyncCallback callback, object @object);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -149,13 +124,6 @@ namespace On.HookEvents.Terraria
                     remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Item.SetDefaults3EventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::System.IAsyncResult)}, null), value);
                 }
             }
-
-            /// <summary>
-            /// orig_ctor for the args class itself, apart from the nested delegate's orig_ctor of
-            /// the same name.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Item.SetDefaults3EventArgs self);
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(global::On.HookEvents.Terraria.Item.SetDefaults3EventArgs.orig_ctor orig, global::HookEvents.Terraria.Item.SetDefaults3EventArgs self);
         }
@@ -164,7 +132,7 @@ namespace On.HookEvents.Terraria
         /// Same layout as SetDefaults3EventArgs, except that this args class's nested delegate has
         /// an Invoke with no parameters.
         /// </summary>
-        public static class DefaultToQuestFishEventArgs
+        public static partial class DefaultToQuestFishEventArgs
         {
             /// <summary>
             /// Again, an empty Type array picks only the parameterless constructor of the args
@@ -176,23 +144,8 @@ namespace On.HookEvents.Terraria
                 remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.Item.DefaultToQuestFishEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
             }
 
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Item.DefaultToQuestFishEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <summary>
-                /// This Invoke takes no arguments, so orig_Invoke carries only self, and every
-                /// reflected signature for it here leaves out the int.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Item.DefaultToQuestFishEventArgs.OriginalMethodDelegate self);
-                /// <summary>
-                /// With no delegate parameters, BeginInvoke takes only the callback and the state.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Item.DefaultToQuestFishEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Item.DefaultToQuestFishEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_ctor(global::On.HookEvents.Terraria.Item.DefaultToQuestFishEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Item.DefaultToQuestFishEventArgs.OriginalMethodDelegate self, object @object, nint method);
@@ -240,9 +193,6 @@ namespace On.HookEvents.Terraria
                     remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Item.DefaultToQuestFishEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::System.IAsyncResult)}, null), value);
                 }
             }
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Item.DefaultToQuestFishEventArgs self);
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(global::On.HookEvents.Terraria.Item.DefaultToQuestFishEventArgs.orig_ctor orig, global::HookEvents.Terraria.Item.DefaultToQuestFishEventArgs self);
         }
@@ -252,7 +202,7 @@ namespace On.HookEvents.Terraria
         /// HookEvents.Terraria.Item.SetDefaults4EventArgs. Each class resolves its own members
         /// through typeof, so hooks attached here do not affect the other classes.
         /// </summary>
-        public static class SetDefaults4EventArgs
+        public static partial class SetDefaults4EventArgs
         {
             /// <summary>
             /// Constructor event for SetDefaults4EventArgs; it matches only the parameterless
@@ -268,12 +218,8 @@ namespace On.HookEvents.Terraria
             /// Its delegate's Invoke takes an int type, like SetDefaults3's, so the Type arrays
             /// below match that class's arrays.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Item.SetDefaults4EventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Item.SetDefaults4EventArgs.OriginalMethodDelegate self, int type);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Item.SetDefaults4EventArgs.OriginalMethodDelegate self, int type, global::System.AsyncCallback callback, object @object);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -319,13 +265,6 @@ namespace On.HookEvents.Terraria
                     remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Item.SetDefaults4EventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::System.IAsyncResult)}, null), value);
                 }
             }
-
-            /// <summary>
-            /// A hook_ctor that does not call orig keeps this constructor body from running for the
-            /// new SetDefaults4EventArgs instance.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Item.SetDefaults4EventArgs self);
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(global::On.HookEvents.Terraria.Item.SetDefaults4EventArgs.orig_ctor orig, global::HookEvents.Terraria.Item.SetDefaults4EventArgs self);
         }

@@ -48,59 +48,7 @@ namespace On.HookEvents.Terraria
                         HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Item.DefaultToSolutionEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
                     }
                 }
-
-                /// <summary>
-                /// A hook receives the next implementation as orig, then the instance, then the
-                /// original arguments. A handler that never calls orig stops everything behind it
-                /// from running. A handler that calls orig may pass different arguments.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Item.DefaultToSolutionEventArgs.OriginalMethodDelegate self, int projectileId, AsyncCallback callback, object @object);
-
-                /// <summary>
-                /// This hook receives the IAsyncResult returned by the matching BeginInvoke. It
-                /// returns void because Invoke on this delegate type returns void.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Item.DefaultToSolutionEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Item.DefaultToSolutionEventArgs.OriginalMethodDelegate self, int projectileId);
-
-                /// <summary>
-                /// The object and nint are the target and method pointer passed to the delegate's
-                /// constructor.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Item.DefaultToSolutionEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                /// <summary>
-                /// An orig delegate has the hooked method's signature with the instance added as an
-                /// explicit first parameter. For example, orig(self, projectileId) runs the next
-                /// hook in line or the original body.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Item.DefaultToSolutionEventArgs.OriginalMethodDelegate self, int projectileId, AsyncCallback callback, object @object);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Item.DefaultToSolutionEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Item.DefaultToSolutionEventArgs.OriginalMethodDelegate self, int projectileId);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Item.DefaultToSolutionEventArgs.OriginalMethodDelegate self, object @object, nint method);
             }
-
-            /// <summary>
-            /// A hook here wraps the parameterless constructor of the event-args type. Until orig
-            /// returns, the constructor body and any field initialisers have not yet run on self.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Item.DefaultToSolutionEventArgs self);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Item.DefaultToSolutionEventArgs self);
         }
 
         /// <summary>

@@ -18,41 +18,8 @@ namespace On.HookEvents.Terraria
 	{
 		public static partial class SetShopValuesEventArgs
 		{
-			/// <summary>
-			/// EditorBrowsable(Never) hides these delegates from IntelliSense, but they stay public
-			/// and usable. They serve only as signatures for hook parameters.
-			/// </summary>
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_ctor(HESetShopValuesEventArgs self);
-			/// <summary>
-			/// A hook delegate is the original's parameter list with orig prepended. The instance
-			/// comes next, then the original arguments in the same order. Reordering or retyping
-			/// them breaks the match with the detoured method.
-			/// </summary>
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, HESetShopValuesEventArgs self);
 			public static partial class OriginalMethodDelegate
 			{
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_ctor(HEOriginalMethodDelegate self, object @object, nint method);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_ctor(orig_ctor orig, HEOriginalMethodDelegate self, object @object, nint method);
-				/// <summary>
-				/// The hook sees rarity and coinValue before the original callback does. Whatever
-				/// it passes to orig is what the original receives.
-				/// </summary>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_Invoke(HEOriginalMethodDelegate self, ItemRarityColor rarity, int coinValue);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_Invoke(orig_Invoke orig, HEOriginalMethodDelegate self, ItemRarityColor rarity, int coinValue);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate IAsyncResult orig_BeginInvoke(HEOriginalMethodDelegate self, ItemRarityColor rarity, int coinValue, AsyncCallback callback, object @object);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, HEOriginalMethodDelegate self, ItemRarityColor rarity, int coinValue, AsyncCallback callback, object @object);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_EndInvoke(HEOriginalMethodDelegate self, IAsyncResult result);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_EndInvoke(orig_EndInvoke orig, HEOriginalMethodDelegate self, IAsyncResult result);
 
 				/// <summary>
 				/// Subscribing detours EndInvoke on SetShopValuesEventArgs.OriginalMethodDelegate,
@@ -86,12 +53,8 @@ namespace On.HookEvents.Terraria
 		/// short names refer to these static classes, so the targets are reached through the HE
 		/// aliases.
 		/// </summary>
-		public static class DefaultToHeadgearEventArgs
+		public static partial class DefaultToHeadgearEventArgs
 		{
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_ctor(HEDefaultToHeadgearEventArgs self);
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, HEDefaultToHeadgearEventArgs self);
 			/// <summary>
 			/// The hook receives the instance that is already allocated. Calling orig runs the
 			/// original constructor body, and field initializers are part of that body. If a hook
@@ -114,12 +77,8 @@ namespace On.HookEvents.Terraria
 			/// Hooks the delegate type nested in DefaultToHeadgearEventArgs. It exposes its
 			/// constructor, Invoke, BeginInvoke and EndInvoke.
 			/// </summary>
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_ctor(HEHeadgearOriginalMethodDelegate self, object @object, nint method);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_ctor(orig_ctor orig, HEHeadgearOriginalMethodDelegate self, object @object, nint method);
 				public static event hook_ctor ctor
 				{
 					add
@@ -134,10 +93,6 @@ namespace On.HookEvents.Terraria
 						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(HEHeadgearOriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(object), typeof(nint)], null), value);
 					}
 				}
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_Invoke(HEHeadgearOriginalMethodDelegate self, int newwidth, int newheight, int helmetArtID);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_Invoke(orig_Invoke orig, HEHeadgearOriginalMethodDelegate self, int newwidth, int newheight, int helmetArtID);
 				public static event hook_Invoke Invoke
 				{
 					add
@@ -152,10 +107,6 @@ namespace On.HookEvents.Terraria
 						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Invoke>(typeof(HEHeadgearOriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(int), typeof(int), typeof(int)], null), value);
 					}
 				}
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate IAsyncResult orig_BeginInvoke(HEHeadgearOriginalMethodDelegate self, int newwidth, int newheight, int helmetArtID, AsyncCallback callback, object @object);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, HEHeadgearOriginalMethodDelegate self, int newwidth, int newheight, int helmetArtID, AsyncCallback callback, object @object);
 				public static event hook_BeginInvoke BeginInvoke
 				{
 					add
@@ -170,10 +121,6 @@ namespace On.HookEvents.Terraria
 						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BeginInvoke>(typeof(HEHeadgearOriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(int), typeof(int), typeof(int), typeof(AsyncCallback), typeof(object)], null), value);
 					}
 				}
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_EndInvoke(HEHeadgearOriginalMethodDelegate self, IAsyncResult result);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_EndInvoke(orig_EndInvoke orig, HEHeadgearOriginalMethodDelegate self, IAsyncResult result);
 				public static event hook_EndInvoke EndInvoke
 				{
 					add
@@ -193,12 +140,8 @@ namespace On.HookEvents.Terraria
 		/// Mirrors HookEvents.Terraria.Item.DefaultToBodyEventArgs with the same layout as the
 		/// headgear class. The third Invoke argument here is bodySlotID.
 		/// </summary>
-		public static class DefaultToBodyEventArgs
+		public static partial class DefaultToBodyEventArgs
 		{
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_ctor(HEDefaultToBodyEventArgs self);
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, HEDefaultToBodyEventArgs self);
 			public static event hook_ctor ctor
 			{
 				add
@@ -210,12 +153,8 @@ namespace On.HookEvents.Terraria
 					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(HEDefaultToBodyEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [], null), value);
 				}
 			}
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_ctor(HEBodyOriginalMethodDelegate self, object @object, nint method);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_ctor(orig_ctor orig, HEBodyOriginalMethodDelegate self, object @object, nint method);
 				public static event hook_ctor ctor
 				{
 					add
@@ -229,10 +168,6 @@ namespace On.HookEvents.Terraria
 						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(HEBodyOriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(object), typeof(nint)], null), value);
 					}
 				}
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_Invoke(HEBodyOriginalMethodDelegate self, int newwidth, int newheight, int bodySlotID);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_Invoke(orig_Invoke orig, HEBodyOriginalMethodDelegate self, int newwidth, int newheight, int bodySlotID);
 				public static event hook_Invoke Invoke
 				{
 					add
@@ -246,10 +181,6 @@ namespace On.HookEvents.Terraria
 						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Invoke>(typeof(HEBodyOriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(int), typeof(int), typeof(int)], null), value);
 					}
 				}
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate IAsyncResult orig_BeginInvoke(HEBodyOriginalMethodDelegate self, int newwidth, int newheight, int bodySlotID, AsyncCallback callback, object @object);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, HEBodyOriginalMethodDelegate self, int newwidth, int newheight, int bodySlotID, AsyncCallback callback, object @object);
 				public static event hook_BeginInvoke BeginInvoke
 				{
 					add
@@ -261,10 +192,6 @@ namespace On.HookEvents.Terraria
 						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BeginInvoke>(typeof(HEBodyOriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(int), typeof(int), typeof(int), typeof(AsyncCallback), typeof(object)], null), value);
 					}
 				}
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_EndInvoke(HEBodyOriginalMethodDelegate self, IAsyncResult result);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_EndInvoke(orig_EndInvoke orig, HEBodyOriginalMethodDelegate self, IAsyncResult result);
 				public static event hook_EndInvoke EndInvoke
 				{
 					add

@@ -10,21 +10,8 @@ namespace On.HookEvents.Terraria
         /// <summary>
         /// Hook event class for the <see cref="Terraria.Item.DebugTrySettingManaCost"/> method
         /// </summary>
-        public static class DebugTrySettingManaCostEventArgs
+        public static partial class DebugTrySettingManaCostEventArgs
         {
-            /// <summary>
-            /// Hook delegate type for the <see cref="Terraria.Item.DebugTrySettingManaCost"/> method.
-            /// </summary>
-            /// <param name="self">The instance of the Terraria.Item this method is being called on.</param>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Item.DebugTrySettingManaCostEventArgs self);
-
-            /// <summary>
-            /// orig then self. Calling orig runs the original constructor for this object, and the
-            /// hook can act before or after that call.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(Terraria.Item.DebugTrySettingManaCostEventArgs.orig_ctor orig, global::HookEvents.Terraria.Item.DebugTrySettingManaCostEventArgs self);
 
             /// <summary>
             /// The event type path resolves inside On.HookEvents.Terraria.Item, while the
@@ -51,59 +38,8 @@ namespace On.HookEvents.Terraria
             /// Hooks for the constructor and the Invoke, BeginInvoke and EndInvoke members of the
             /// nested delegate type, each resolved by exact signature.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                /// <summary>
-                /// Hook delegate type for the <see cref="Terraria.Item.DebugTrySettingManaCostEventArgs.OriginalMethodDelegate"/> method.
-                /// </summary>
-                /// <param name="self">The instance of the Terraria.Item where this method is being called on.</param>
-                /// <param name="object">The instance of the object this method is being called on.</param>
-                /// <param name="method">The pointer to the method this method is being called on.</param>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Item.DebugTrySettingManaCostEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
-                /// <summary>
-                /// Hook delegate type for the <see cref="Terraria.Item.DebugTrySettingManaCostEventArgs.OriginalMethodDelegate.Invoke"/> method.
-                /// </summary>
-                /// <param name="self">The instance of the Terraria.Item where this method is being called on.</param>
-                /// <param name="itemType">The original value of the itemType argument of this method.</param>
-                /// <param name="manaToSet">The original value of the manaToSet argument of this method.</param>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Item.DebugTrySettingManaCostEventArgs.OriginalMethodDelegate self, int itemType, int manaToSet);
-                /// <summary>
-                /// Hook delegate type for the <see cref="Terraria.Item.DebugTrySettingManaCostEventArgs.OriginalMethodDelegate.BeginInvoke"/> method.
-                /// </summary>
-                /// <param name="self">The instance of the Terraria.Item where this method is being called on.</param>
-                /// <param name="itemType">The original value of the itemType argument of this method.</param>
-                /// <param name="manaToSet">The original value of the manaToSet argument of this method.</param>
-                /// <param name="callback">The original value of the callback argument of this method.</param>
-                /// <param name="object">The original value of the object argument of this method.</param>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Item.DebugTrySettingManaCostEventArgs.OriginalMethodDelegate self, int itemType, int manaToSet, System.AsyncCallback callback, object @object);
-                /// <summary>
-                /// Hook delegate type for the <see cref="Terraria.Item.DebugTrySettingManaCostEventArgs.OriginalMethodDelegate.EndInvoke"/> method.
-                /// </summary>
-                /// <param name="self">The instance of the Terraria.Item where this method is being called on.</param>
-                /// <param name="result">The original value of the result argument of this method.</param>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Item.DebugTrySettingManaCostEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(Terraria.Item.DebugTrySettingManaCostEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Item.DebugTrySettingManaCostEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
-                /// <summary>
-                /// itemType and manaToSet are both int, so position is the only thing telling them
-                /// apart. A hook that swaps them still compiles and still matches, with the values
-                /// reversed.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(Terraria.Item.DebugTrySettingManaCostEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Item.DebugTrySettingManaCostEventArgs.OriginalMethodDelegate self, int itemType, int manaToSet);
-                /// <summary>
-                /// The IAsyncResult returned by the hook is what the caller receives and later
-                /// passes to EndInvoke.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(Terraria.Item.DebugTrySettingManaCostEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Item.DebugTrySettingManaCostEventArgs.OriginalMethodDelegate self, int itemType, int manaToSet, System.AsyncCallback callback, object @object);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(Terraria.Item.DebugTrySettingManaCostEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Item.DebugTrySettingManaCostEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
 
                 #region Events
 

@@ -74,14 +74,8 @@ namespace On.HookEvents.Terraria
         /// The events below are static, so a subscription applies to every SetNameOverrideEventArgs
         /// instance in the process, not to a single one.
         /// </summary>
-        public static class SetNameOverrideEventArgs
+        public static partial class SetNameOverrideEventArgs
         {
-            /// <summary>
-            /// The original constructor takes nothing besides the instance, which arrives already
-            /// allocated.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Item.SetNameOverrideEventArgs self);
 
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(global::On.HookEvents.Terraria.Item.SetNameOverrideEventArgs.orig_ctor orig, global::HookEvents.Terraria.Item.SetNameOverrideEventArgs self);
@@ -99,10 +93,8 @@ namespace On.HookEvents.Terraria
             /// such a delegate is constructed or invoked, not when SetNameOverrideEventArgs itself
             /// is built.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Item.SetNameOverrideEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_ctor(global::On.HookEvents.Terraria.Item.SetNameOverrideEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Item.SetNameOverrideEventArgs.OriginalMethodDelegate self, object @object, nint method);
@@ -113,13 +105,6 @@ namespace On.HookEvents.Terraria
                 /// list would resolve a different member or none.
                 /// </summary>
                 public static event global::On.HookEvents.Terraria.Item.SetNameOverrideEventArgs.OriginalMethodDelegate.hook_ctor ctor { add => HookEndpointManager.Add<global::On.HookEvents.Terraria.Item.SetNameOverrideEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Item.SetNameOverrideEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(nint) }, null), value); remove => HookEndpointManager.Remove<global::On.HookEvents.Terraria.Item.SetNameOverrideEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Item.SetNameOverrideEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(nint) }, null), value); }
-
-                /// <summary>
-                /// name reaches the original exactly as the hook passes it to orig. A hook may
-                /// substitute another value first. Null or empty strings are not filtered here.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Item.SetNameOverrideEventArgs.OriginalMethodDelegate self, string name);
 
                 /// <summary>
                 /// Returning without calling orig skips the original Invoke entirely. That is how a
@@ -136,9 +121,6 @@ namespace On.HookEvents.Terraria
                 public static event global::On.HookEvents.Terraria.Item.SetNameOverrideEventArgs.OriginalMethodDelegate.hook_Invoke Invoke { add => HookEndpointManager.Add<global::On.HookEvents.Terraria.Item.SetNameOverrideEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.Item.SetNameOverrideEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(string) }, null), value); remove => HookEndpointManager.Remove<global::On.HookEvents.Terraria.Item.SetNameOverrideEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.Item.SetNameOverrideEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(string) }, null), value); }
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Item.SetNameOverrideEventArgs.OriginalMethodDelegate self, string name, global::System.AsyncCallback callback, object @object);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.Item.SetNameOverrideEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Item.SetNameOverrideEventArgs.OriginalMethodDelegate self, string name, global::System.AsyncCallback callback, object @object);
 
                 /// <summary>
@@ -147,9 +129,6 @@ namespace On.HookEvents.Terraria
                 /// finding the method.
                 /// </summary>
                 public static event global::On.HookEvents.Terraria.Item.SetNameOverrideEventArgs.OriginalMethodDelegate.hook_BeginInvoke BeginInvoke { add => HookEndpointManager.Add<global::On.HookEvents.Terraria.Item.SetNameOverrideEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Item.SetNameOverrideEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(string), typeof(global::System.AsyncCallback), typeof(object) }, null), value); remove => HookEndpointManager.Remove<global::On.HookEvents.Terraria.Item.SetNameOverrideEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Item.SetNameOverrideEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(string), typeof(global::System.AsyncCallback), typeof(object) }, null), value); }
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Item.SetNameOverrideEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_EndInvoke(global::On.HookEvents.Terraria.Item.SetNameOverrideEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Item.SetNameOverrideEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
@@ -166,14 +145,8 @@ namespace On.HookEvents.Terraria
         /// This mirrors SetNameOverrideEventArgs, but the clearing Invoke takes no arguments, so
         /// every lookup array for it is one parameter shorter.
         /// </summary>
-        public static class ClearNameOverrideEventArgs
+        public static partial class ClearNameOverrideEventArgs
         {
-            /// <summary>
-            /// EditorBrowsable(Never) only hides these delegate types from IDE completion. They
-            /// remain public and usable as hook signatures.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Item.ClearNameOverrideEventArgs self);
 
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(global::On.HookEvents.Terraria.Item.ClearNameOverrideEventArgs.orig_ctor orig, global::HookEvents.Terraria.Item.ClearNameOverrideEventArgs self);
@@ -184,10 +157,8 @@ namespace On.HookEvents.Terraria
             /// </summary>
             public static event global::On.HookEvents.Terraria.Item.ClearNameOverrideEventArgs.hook_ctor ctor { add => HookEndpointManager.Add<global::On.HookEvents.Terraria.Item.ClearNameOverrideEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.Item.ClearNameOverrideEventArgs).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value); remove => HookEndpointManager.Remove<global::On.HookEvents.Terraria.Item.ClearNameOverrideEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.Item.ClearNameOverrideEventArgs).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value); }
 
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Item.ClearNameOverrideEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_ctor(global::On.HookEvents.Terraria.Item.ClearNameOverrideEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Item.ClearNameOverrideEventArgs.OriginalMethodDelegate self, object @object, nint method);
@@ -197,13 +168,6 @@ namespace On.HookEvents.Terraria
                 /// affects creation of every delegate of this nested type.
                 /// </summary>
                 public static event global::On.HookEvents.Terraria.Item.ClearNameOverrideEventArgs.OriginalMethodDelegate.hook_ctor ctor { add => HookEndpointManager.Add<global::On.HookEvents.Terraria.Item.ClearNameOverrideEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Item.ClearNameOverrideEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(nint) }, null), value); remove => HookEndpointManager.Remove<global::On.HookEvents.Terraria.Item.ClearNameOverrideEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Item.ClearNameOverrideEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(nint) }, null), value); }
-
-                /// <summary>
-                /// Only the instance is passed, so a hook can decide whether the original runs but
-                /// cannot change its input.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Item.ClearNameOverrideEventArgs.OriginalMethodDelegate self);
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_Invoke(global::On.HookEvents.Terraria.Item.ClearNameOverrideEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Item.ClearNameOverrideEventArgs.OriginalMethodDelegate self);
@@ -244,10 +208,8 @@ namespace On.HookEvents.Terraria
         /// The class name mirrors the target type name used in the typeof lookups below, so the two
         /// must stay in step.
         /// </summary>
-        public static class get_IsAirEventArgs
+        public static partial class get_IsAirEventArgs
         {
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Item.get_IsAirEventArgs self);
 
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(global::On.HookEvents.Terraria.Item.get_IsAirEventArgs.orig_ctor orig, global::HookEvents.Terraria.Item.get_IsAirEventArgs self);
@@ -258,10 +220,8 @@ namespace On.HookEvents.Terraria
             /// </summary>
             public static event global::On.HookEvents.Terraria.Item.get_IsAirEventArgs.hook_ctor ctor { add => HookEndpointManager.Add<global::On.HookEvents.Terraria.Item.get_IsAirEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.Item.get_IsAirEventArgs).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value); remove => HookEndpointManager.Remove<global::On.HookEvents.Terraria.Item.get_IsAirEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.Item.get_IsAirEventArgs).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value); }
 
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Item.get_IsAirEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_ctor(global::On.HookEvents.Terraria.Item.get_IsAirEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Item.get_IsAirEventArgs.OriginalMethodDelegate self, object @object, nint method);
@@ -271,13 +231,6 @@ namespace On.HookEvents.Terraria
                 /// it is ever invoked.
                 /// </summary>
                 public static event global::On.HookEvents.Terraria.Item.get_IsAirEventArgs.OriginalMethodDelegate.hook_ctor ctor { add => HookEndpointManager.Add<global::On.HookEvents.Terraria.Item.get_IsAirEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Item.get_IsAirEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(nint) }, null), value); remove => HookEndpointManager.Remove<global::On.HookEvents.Terraria.Item.get_IsAirEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Item.get_IsAirEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(nint) }, null), value); }
-
-                /// <summary>
-                /// There are no inputs besides the instance, so a hook can override the result by
-                /// returning its own bool without calling orig.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool orig_Invoke(global::HookEvents.Terraria.Item.get_IsAirEventArgs.OriginalMethodDelegate self);
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate bool hook_Invoke(global::On.HookEvents.Terraria.Item.get_IsAirEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Item.get_IsAirEventArgs.OriginalMethodDelegate self);
@@ -289,9 +242,6 @@ namespace On.HookEvents.Terraria
                 public static event global::On.HookEvents.Terraria.Item.get_IsAirEventArgs.OriginalMethodDelegate.hook_Invoke Invoke { add => HookEndpointManager.Add<global::On.HookEvents.Terraria.Item.get_IsAirEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.Item.get_IsAirEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value); remove => HookEndpointManager.Remove<global::On.HookEvents.Terraria.Item.get_IsAirEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.Item.get_IsAirEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value); }
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Item.get_IsAirEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.Item.get_IsAirEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Item.get_IsAirEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
 
                 /// <summary>
@@ -299,13 +249,6 @@ namespace On.HookEvents.Terraria
                 /// with nothing before them.
                 /// </summary>
                 public static event global::On.HookEvents.Terraria.Item.get_IsAirEventArgs.OriginalMethodDelegate.hook_BeginInvoke BeginInvoke { add => HookEndpointManager.Add<global::On.HookEvents.Terraria.Item.get_IsAirEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Item.get_IsAirEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::System.AsyncCallback), typeof(object) }, null), value); remove => HookEndpointManager.Remove<global::On.HookEvents.Terraria.Item.get_IsAirEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Item.get_IsAirEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::System.AsyncCallback), typeof(object) }, null), value); }
-
-                /// <summary>
-                /// The bool from EndInvoke is the result Invoke would have produced for the call
-                /// started by BeginInvoke.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool orig_EndInvoke(global::HookEvents.Terraria.Item.get_IsAirEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate bool hook_EndInvoke(global::On.HookEvents.Terraria.Item.get_IsAirEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Item.get_IsAirEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);

@@ -14,7 +14,7 @@ namespace On.HookEvents.Terraria
         /// Hook events for the TurnToAir event-args type and its nested delegate. Each event
         /// resolves its target member by reflection on every add and every remove.
         /// </summary>
-        public static class TurnToAirEventArgs
+        public static partial class TurnToAirEventArgs
         {
             public static event hook_ctor ctor
             {
@@ -27,7 +27,7 @@ namespace On.HookEvents.Terraria
                 remove => HookEndpointManager.Remove<hook_ctor>(typeof(HookItem.TurnToAirEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
 
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 public static event hook_ctor ctor
                 {
@@ -62,52 +62,14 @@ namespace On.HookEvents.Terraria
                     add => HookEndpointManager.Add<hook_EndInvoke>(typeof(HookItem.TurnToAirEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
                     remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(HookItem.TurnToAirEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
                 }
-
-                /// <summary>
-                /// Hidden from IntelliSense. Subscribers reach these types only through the event
-                /// signatures.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, HookItem.TurnToAirEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, HookItem.TurnToAirEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                /// <summary>
-                /// A hook gets orig first and self second. Calling orig runs the original Invoke,
-                /// and not calling it skips it.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, HookItem.TurnToAirEventArgs.OriginalMethodDelegate self);
-                /// <summary>
-                /// The hook sees the delegate being built, together with the target object and
-                /// method pointer it is being bound to.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, HookItem.TurnToAirEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(HookItem.TurnToAirEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(HookItem.TurnToAirEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(HookItem.TurnToAirEventArgs.OriginalMethodDelegate self);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(HookItem.TurnToAirEventArgs.OriginalMethodDelegate self, object @object, nint method);
             }
-
-            /// <summary>
-            /// Besides orig and self, the hook takes no arguments because the hooked constructor is
-            /// parameterless.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, HookItem.TurnToAirEventArgs self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(HookItem.TurnToAirEventArgs self);
         }
 
         /// <summary>
         /// Same layout as TurnToAirEventArgs, except that the nested delegate's Invoke takes an
         /// item.
         /// </summary>
-        public static class OnPurchaseEventArgs
+        public static partial class OnPurchaseEventArgs
         {
             public static event hook_ctor ctor
             {
@@ -115,7 +77,7 @@ namespace On.HookEvents.Terraria
                 remove => HookEndpointManager.Remove<hook_ctor>(typeof(HookItem.OnPurchaseEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
 
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 public static event hook_ctor ctor
                 {
@@ -144,40 +106,14 @@ namespace On.HookEvents.Terraria
                     add => HookEndpointManager.Add<hook_EndInvoke>(typeof(HookItem.OnPurchaseEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
                     remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(HookItem.OnPurchaseEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
                 }
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, HookItem.OnPurchaseEventArgs.OriginalMethodDelegate self, TerrariaItem item, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, HookItem.OnPurchaseEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                /// <summary>
-                /// The hook receives the item passed to Invoke and may pass a different one on to
-                /// orig.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, HookItem.OnPurchaseEventArgs.OriginalMethodDelegate self, TerrariaItem item);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, HookItem.OnPurchaseEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(HookItem.OnPurchaseEventArgs.OriginalMethodDelegate self, TerrariaItem item, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(HookItem.OnPurchaseEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(HookItem.OnPurchaseEventArgs.OriginalMethodDelegate self, TerrariaItem item);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(HookItem.OnPurchaseEventArgs.OriginalMethodDelegate self, object @object, nint method);
             }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, HookItem.OnPurchaseEventArgs self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(HookItem.OnPurchaseEventArgs self);
         }
 
         /// <summary>
         /// Same layout as TurnToAirEventArgs, except that the nested delegate's Invoke and
         /// EndInvoke return int.
         /// </summary>
-        public static class GetStoreValueEventArgs
+        public static partial class GetStoreValueEventArgs
         {
             public static event hook_ctor ctor
             {
@@ -185,7 +121,7 @@ namespace On.HookEvents.Terraria
                 remove => HookEndpointManager.Remove<hook_ctor>(typeof(HookItem.GetStoreValueEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
 
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 public static event hook_ctor ctor
                 {
@@ -210,37 +146,7 @@ namespace On.HookEvents.Terraria
                     add => HookEndpointManager.Add<hook_EndInvoke>(typeof(HookItem.GetStoreValueEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
                     remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(HookItem.GetStoreValueEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
                 }
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, HookItem.GetStoreValueEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-                /// <summary>
-                /// EndInvoke returns int here because Invoke returns int, so a hook must supply a
-                /// value.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate int hook_EndInvoke(orig_EndInvoke orig, HookItem.GetStoreValueEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                /// <summary>
-                /// The value the hook returns is what the caller gets instead of orig's result. A
-                /// hook that only observes should return orig(self) unchanged.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate int hook_Invoke(orig_Invoke orig, HookItem.GetStoreValueEventArgs.OriginalMethodDelegate self);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, HookItem.GetStoreValueEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(HookItem.GetStoreValueEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate int orig_EndInvoke(HookItem.GetStoreValueEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate int orig_Invoke(HookItem.GetStoreValueEventArgs.OriginalMethodDelegate self);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(HookItem.GetStoreValueEventArgs.OriginalMethodDelegate self, object @object, nint method);
             }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, HookItem.GetStoreValueEventArgs self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(HookItem.GetStoreValueEventArgs self);
         }
 
         public static partial class SerializeEventArgs

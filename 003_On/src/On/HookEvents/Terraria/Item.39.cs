@@ -223,28 +223,9 @@ namespace On.HookEvents.Terraria
         
         public static partial class ResetPrefixEventArgs
         {
-            /// <summary>
-            /// Constructor shape for ResetPrefixEventArgs. The constructor takes no arguments
-            /// besides the instance being built.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Item.ResetPrefixEventArgs self);
-
-            /// <summary>
-            /// A constructor hook must call orig for the instance to be initialised as the original
-            /// constructor would.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Item.ResetPrefixEventArgs self);
 
             public static partial class OriginalMethodDelegate
             {
-                /// <summary>
-                /// Delegate constructor shape: the target object and a native method pointer, as
-                /// every CLR delegate constructor takes.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Item.ResetPrefixEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
                 /// <summary>
                 /// BeginInvoke has only callback and state, because the wrapped method takes no
@@ -262,19 +243,6 @@ namespace On.HookEvents.Terraria
                                                     global::System.IAsyncResult result);
 
                 /// <summary>
-                /// Invoke takes no arguments besides the delegate itself.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Item.ResetPrefixEventArgs.OriginalMethodDelegate self);
-
-                /// <summary>
-                /// Hook for the delegate constructor. A handler can see or swap the target object
-                /// and method pointer before orig stores them.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Item.ResetPrefixEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                /// <summary>
                 /// Hook for BeginInvoke. The parameters are the same as orig_BeginInvoke, with orig
                 /// in front.
                 /// </summary>
@@ -289,12 +257,6 @@ namespace On.HookEvents.Terraria
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Item.ResetPrefixEventArgs.OriginalMethodDelegate self,
                                                     global::System.IAsyncResult result);
-
-                /// <summary>
-                /// Hook for Invoke. It runs whenever this original-method delegate is invoked.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Item.ResetPrefixEventArgs.OriginalMethodDelegate self);
                 
             }
 
@@ -304,20 +266,8 @@ namespace On.HookEvents.Terraria
         /// Hook points for RefreshEventArgs and its OriginalMethodDelegate. Each event finds its
         /// target by reflection on every add and remove.
         /// </summary>
-        public static class RefreshEventArgs
+        public static partial class RefreshEventArgs
         {
-            /// <summary>
-            /// The RefreshEventArgs constructor takes no arguments besides the new instance.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Item.RefreshEventArgs self);
-
-            /// <summary>
-            /// A handler must call orig for the instance to be initialised as the original
-            /// constructor would.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Item.RefreshEventArgs self);
 
             /// <summary>
             /// Subscribing attaches a handler to the parameterless instance constructor.
@@ -348,64 +298,8 @@ namespace On.HookEvents.Terraria
             /// <summary>
             /// Hook points for the delegate type carried by RefreshEventArgs.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                /// <summary>
-                /// Delegate constructor shape: target object and native method pointer.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Item.RefreshEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                /// <summary>
-                /// BeginInvoke parameters are Invoke's own (onlyIfVariantChanged) followed by
-                /// callback and state.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Item.RefreshEventArgs.OriginalMethodDelegate self,
-                                                                             bool onlyIfVariantChanged, global::System.AsyncCallback callback, object @object);
-
-                /// <summary>
-                /// EndInvoke returns void because the wrapped Invoke returns void.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Item.RefreshEventArgs.OriginalMethodDelegate self,
-                                                    global::System.IAsyncResult result);
-
-                /// <summary>
-                /// onlyIfVariantChanged is the only argument the wrapped call takes.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Item.RefreshEventArgs.OriginalMethodDelegate self, bool onlyIfVariantChanged);
-
-                /// <summary>
-                /// Hook for the delegate constructor. Calling orig stores the target and method
-                /// pointer.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Item.RefreshEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                /// <summary>
-                /// Hook for BeginInvoke. The parameters mirror orig_BeginInvoke, with orig in
-                /// front.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig,
-                                                                             global::HookEvents.Terraria.Item.RefreshEventArgs.OriginalMethodDelegate self,
-                                                                             bool onlyIfVariantChanged, global::System.AsyncCallback callback, object @object);
-
-                /// <summary>
-                /// Hook for EndInvoke. It has the same shape as orig_EndInvoke, with orig in front.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Item.RefreshEventArgs.OriginalMethodDelegate self,
-                                                    global::System.IAsyncResult result);
-
-                /// <summary>
-                /// Hook for Invoke. The handler gets onlyIfVariantChanged and decides whether and
-                /// how to call orig.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Item.RefreshEventArgs.OriginalMethodDelegate self, bool onlyIfVariantChanged);
                 /// <summary>
                 /// Attaches to the delegate's (object, nint) constructor, so it fires whenever such
                 /// a delegate is created.
@@ -516,20 +410,8 @@ namespace On.HookEvents.Terraria
         /// Hook points for get_CanBeQuickUsedEventArgs and its OriginalMethodDelegate. The name is
         /// used as it stands.
         /// </summary>
-        public static class get_CanBeQuickUsedEventArgs
+        public static partial class get_CanBeQuickUsedEventArgs
         {
-            /// <summary>
-            /// The constructor takes no arguments besides the new instance.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Item.get_CanBeQuickUsedEventArgs self);
-
-            /// <summary>
-            /// A handler must call orig for the instance to be initialised as the original
-            /// constructor would.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Item.get_CanBeQuickUsedEventArgs self);
 
             /// <summary>
             /// Subscribing attaches to the parameterless instance constructor. Removal needs the
@@ -559,63 +441,8 @@ namespace On.HookEvents.Terraria
             /// Hook points for the delegate type carried by get_CanBeQuickUsedEventArgs. Unlike
             /// Refresh's, this delegate returns bool and takes no arguments.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                /// <summary>
-                /// Delegate constructor shape: target object and native method pointer.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Item.get_CanBeQuickUsedEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                /// <summary>
-                /// Only callback and state appear, because Invoke has no parameters here.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Item.get_CanBeQuickUsedEventArgs.OriginalMethodDelegate self,
-                                                                             global::System.AsyncCallback callback, object @object);
-
-                /// <summary>
-                /// EndInvoke returns bool because the wrapped Invoke returns bool.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool orig_EndInvoke(global::HookEvents.Terraria.Item.get_CanBeQuickUsedEventArgs.OriginalMethodDelegate self,
-                                                    global::System.IAsyncResult result);
-
-                /// <summary>
-                /// Invoke returns the bool result of the wrapped call.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool orig_Invoke(global::HookEvents.Terraria.Item.get_CanBeQuickUsedEventArgs.OriginalMethodDelegate self);
-
-                /// <summary>
-                /// Hook for the delegate constructor. Calling orig stores the target and method
-                /// pointer.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Item.get_CanBeQuickUsedEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                /// <summary>
-                /// Hook for BeginInvoke. The parameters mirror orig_BeginInvoke, with orig in
-                /// front.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig,
-                                                                             global::HookEvents.Terraria.Item.get_CanBeQuickUsedEventArgs.OriginalMethodDelegate self,
-                                                                             global::System.AsyncCallback callback, object @object);
-
-                /// <summary>
-                /// A handler must return bool. Returning orig's result keeps the original outcome.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Item.get_CanBeQuickUsedEventArgs.OriginalMethodDelegate self,
-                                                    global::System.IAsyncResult result);
-
-                /// <summary>
-                /// A handler must return bool. Returning orig(self) keeps the original result, and
-                /// returning another value overrides it.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Item.get_CanBeQuickUsedEventArgs.OriginalMethodDelegate self);
                 /// <summary>
                 /// Fires whenever a delegate of this type is constructed.
                 /// </summary>

@@ -14,7 +14,7 @@ namespace On.HookEvents.Terraria
         /// Each event pairs a hook_ delegate, which handlers implement, with an orig_ delegate that
         /// passes them the next step in the chain.
         /// </summary>
-        public static class DefaultToAccessoryEventArgs
+        public static partial class DefaultToAccessoryEventArgs
         {
             /// <summary>
             /// Event manager for `ctor`
@@ -33,22 +33,10 @@ namespace On.HookEvents.Terraria
             }
 
             /// <summary>
-            /// The handler runs on an instance that already exists. Calling orig(self) runs the
-            /// original constructor body, and leaving it out skips that body.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Item.DefaultToAccessoryEventArgs self);
-            /// <summary>
-            /// Only self is passed because the hooked constructor takes no arguments.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Item.DefaultToAccessoryEventArgs self);
-
-            /// <summary>
             /// The hooks here target the runtime-supplied members of the OriginalMethodDelegate
             /// delegate type, not the event-args class.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// Event manager for `OriginalMethodDelegate.ctor`
@@ -105,39 +93,6 @@ namespace On.HookEvents.Terraria
                     add => HookEndpointManager.Add<OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Item.DefaultToAccessoryEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]{typeof(IAsyncResult)}, null), value);
                     remove => HookEndpointManager.Remove<OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Item.DefaultToAccessoryEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]{typeof(IAsyncResult)}, null), value);
                 }
-
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Item.DefaultToAccessoryEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Item.DefaultToAccessoryEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-
-                /// <summary>
-                /// A handler may pass changed newwidth and newheight values to orig, or skip orig
-                /// so the wrapped call does nothing.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Item.DefaultToAccessoryEventArgs.OriginalMethodDelegate self, int newwidth, int newheight);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Item.DefaultToAccessoryEventArgs.OriginalMethodDelegate self, int newwidth, int newheight);
-
-                /// <summary>
-                /// The handler must return an IAsyncResult. The example above returns the one orig
-                /// produces, and that result is what later reaches EndInvoke.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Item.DefaultToAccessoryEventArgs.OriginalMethodDelegate self, int newwidth, int newheight, AsyncCallback callback, object @object);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Item.DefaultToAccessoryEventArgs.OriginalMethodDelegate self, int newwidth, int newheight, AsyncCallback callback, object @object);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Item.DefaultToAccessoryEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Item.DefaultToAccessoryEventArgs.OriginalMethodDelegate self, IAsyncResult result);
             }
         }
     }

@@ -40,16 +40,6 @@ namespace On.HookEvents.Terraria
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_Invoke(global::HookEvents.Terraria.Item.DefaultToLegsEventArgs.OriginalMethodDelegate self, int newwidth, int newheight, int legSlotID);
-
-                /// <summary>
-                /// The same three ints come first, followed by the AsyncCallback and the state
-                /// object.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Item.DefaultToLegsEventArgs.OriginalMethodDelegate self, int newwidth, int newheight, int legSlotID, AsyncCallback callback, object @object);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Item.DefaultToLegsEventArgs.OriginalMethodDelegate self, IAsyncResult result);
             }
         }
     }

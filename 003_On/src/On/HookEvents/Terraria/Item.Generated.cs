@@ -72,10 +72,6 @@ namespace On.HookEvents.Terraria {
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Item.DeepCloneEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::Terraria.Item orig_EndInvoke(global::HookEvents.Terraria.Item.DeepCloneEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::Terraria.Item orig_Invoke(global::HookEvents.Terraria.Item.DeepCloneEventArgs.OriginalMethodDelegate self);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Item.DeepCloneEventArgs.OriginalMethodDelegate self, object @object, nint method);
             }
             /// <summary>
             /// The event-args constructor is parameterless, so its hook receives only orig and
@@ -83,8 +79,6 @@ namespace On.HookEvents.Terraria {
             /// </summary>
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(global::On.HookEvents.Terraria.Item.DeepCloneEventArgs.orig_ctor orig, global::HookEvents.Terraria.Item.DeepCloneEventArgs self);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Item.DeepCloneEventArgs self);
         }
 
         /// <summary>
@@ -92,7 +86,7 @@ namespace On.HookEvents.Terraria {
         /// attached here detour the member itself, so they apply to every instance, not to a single
         /// object.
         /// </summary>
-        public static class IsNotTheSameAsEventArgs {
+        public static partial class IsNotTheSameAsEventArgs {
             /// <summary>
             /// GetConstructor with an empty Type array selects the parameterless instance
             /// constructor. Adding a parameter to that constructor means this array must change in
@@ -111,7 +105,7 @@ namespace On.HookEvents.Terraria {
             /// Hooks on the delegate type nested inside the event args. Its Invoke takes the item
             /// to compare against and returns bool.
             /// </summary>
-            public static class OriginalMethodDelegate {
+            public static partial class OriginalMethodDelegate {
                 public static event global::On.HookEvents.Terraria.Item.IsNotTheSameAsEventArgs.OriginalMethodDelegate.hook_ctor ctor {
                     add {
                         // Constructors cannot be looked up by name, so GetConstructor is used with
@@ -180,10 +174,6 @@ namespace On.HookEvents.Terraria {
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Item.IsNotTheSameAsEventArgs.OriginalMethodDelegate self, global::Terraria.Item compareItem, global::System.AsyncCallback callback, object @object);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate bool orig_EndInvoke(global::HookEvents.Terraria.Item.IsNotTheSameAsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool orig_Invoke(global::HookEvents.Terraria.Item.IsNotTheSameAsEventArgs.OriginalMethodDelegate self, global::Terraria.Item compareItem);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Item.IsNotTheSameAsEventArgs.OriginalMethodDelegate self, object @object, nint method);
             }
             /// <summary>
             /// The event-args constructor takes no arguments, so this hook can only observe or
@@ -191,8 +181,6 @@ namespace On.HookEvents.Terraria {
             /// </summary>
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(global::On.HookEvents.Terraria.Item.IsNotTheSameAsEventArgs.orig_ctor orig, global::HookEvents.Terraria.Item.IsNotTheSameAsEventArgs self);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Item.IsNotTheSameAsEventArgs self);
         }
 
         /// <summary>
@@ -200,7 +188,7 @@ namespace On.HookEvents.Terraria {
         /// whose Invoke takes one Item and returns bool. Its reflection arrays are kept separately,
         /// so a signature change has to be copied into both add and remove here as well.
         /// </summary>
-        public static class IsNetStateDifferentEventArgs {
+        public static partial class IsNetStateDifferentEventArgs {
             public static event global::On.HookEvents.Terraria.Item.IsNetStateDifferentEventArgs.hook_ctor ctor {
                 add {
                     MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.HookEvents.Terraria.Item.IsNetStateDifferentEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.Item.IsNetStateDifferentEventArgs).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
@@ -210,7 +198,7 @@ namespace On.HookEvents.Terraria {
                 }
             }
 
-            public static class OriginalMethodDelegate {
+            public static partial class OriginalMethodDelegate {
                 /// <summary>
                 /// The (object, nint) constructor is the standard delegate constructor. Hooking it
                 /// runs on every creation of this delegate type, not on each call.
@@ -270,15 +258,9 @@ namespace On.HookEvents.Terraria {
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Item.IsNetStateDifferentEventArgs.OriginalMethodDelegate self, global::Terraria.Item compareItem, global::System.AsyncCallback callback, object @object);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate bool orig_EndInvoke(global::HookEvents.Terraria.Item.IsNetStateDifferentEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool orig_Invoke(global::HookEvents.Terraria.Item.IsNetStateDifferentEventArgs.OriginalMethodDelegate self, global::Terraria.Item compareItem);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Item.IsNetStateDifferentEventArgs.OriginalMethodDelegate self, object @object, nint method);
             }
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(global::On.HookEvents.Terraria.Item.IsNetStateDifferentEventArgs.orig_ctor orig, global::HookEvents.Terraria.Item.IsNetStateDifferentEventArgs self);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Item.IsNetStateDifferentEventArgs self);
         }
 
         public static partial class CanStackEventArgs {

@@ -8,7 +8,7 @@ namespace On.HookEvents.Terraria {
 		/// Events here attach to or detach from members of the event-args type and its nested
 		/// delegate. Each accessor does its reflection lookup again on every add or remove.
 		/// </summary>
-		public static class buyPriceEventArgs {
+		public static partial class buyPriceEventArgs {
 			public static event hook_ctor ctor {
 				// An empty Type[] selects the parameterless constructor. NonPublic is included so
 				// a constructor that is not public still resolves.
@@ -16,7 +16,7 @@ namespace On.HookEvents.Terraria {
 				remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.Item.buyPriceEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, new Type[] {  }), value);
 			}
 
-			public static class OriginalMethodDelegate {
+			public static partial class OriginalMethodDelegate {
 				public static event hook_ctor ctor {
 					// The nested delegate is built from a target object and a native method
 					// pointer. This overload matches exactly that pair, in that order.
@@ -44,40 +44,7 @@ namespace On.HookEvents.Terraria {
 					add => HookEndpointManager.Add<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Item.buyPriceEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, new Type[] { typeof(IAsyncResult) }), value);
 					remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Item.buyPriceEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, new Type[] { typeof(IAsyncResult) }), value);
 				}
-
-				/// <summary>
-				/// A hook receives orig first and the delegate instance second, then the original
-				/// arguments. Invoking orig with altered values passes those values on.
-				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Item.buyPriceEventArgs.OriginalMethodDelegate self, int platinum, int gold, int silver, int copper, AsyncCallback callback, object @object);
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate int hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Item.buyPriceEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-				/// <summary>
-				/// The int result comes from whichever handler is outermost. Returning without
-				/// calling orig bypasses the original Invoke.
-				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate int hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Item.buyPriceEventArgs.OriginalMethodDelegate self, int platinum, int gold, int silver, int copper);
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Item.buyPriceEventArgs.OriginalMethodDelegate self, object @object, nint method);
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Item.buyPriceEventArgs.OriginalMethodDelegate self, int platinum, int gold, int silver, int copper, AsyncCallback callback, object @object);
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate int orig_EndInvoke(global::HookEvents.Terraria.Item.buyPriceEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate int orig_Invoke(global::HookEvents.Terraria.Item.buyPriceEventArgs.OriginalMethodDelegate self, int platinum, int gold, int silver, int copper);
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.Item.buyPriceEventArgs.OriginalMethodDelegate self, object @object, nint method);
 			}
-
-			/// <summary>
-			/// Constructor hooks return void and receive the instance already allocated as self.
-			/// </summary>
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Item.buyPriceEventArgs self);
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.Item.buyPriceEventArgs self);
 		}
 	}
 }

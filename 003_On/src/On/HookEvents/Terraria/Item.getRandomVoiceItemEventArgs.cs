@@ -40,25 +40,6 @@ namespace On.HookEvents.Terraria {
 					add => HookEndpointManager.Add<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Item.GetRandomVoiceItemEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, new Type[] { typeof(IAsyncResult) }), value);
 					remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Item.GetRandomVoiceItemEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, new Type[] { typeof(IAsyncResult) }), value);
 				}
-
-				/// <summary>
-				/// Hooks receive orig and self, followed only by the callback and state; there are
-				/// no other arguments to pass on.
-				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Item.GetRandomVoiceItemEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate int hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Item.GetRandomVoiceItemEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-				/// <summary>
-				/// Invoke has no inputs, so a hook can only change the returned int or decide
-				/// whether to call orig.
-				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate int hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Item.GetRandomVoiceItemEventArgs.OriginalMethodDelegate self);
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Item.GetRandomVoiceItemEventArgs.OriginalMethodDelegate self, object @object, nint method);
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Item.GetRandomVoiceItemEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
 			}
 
 		}

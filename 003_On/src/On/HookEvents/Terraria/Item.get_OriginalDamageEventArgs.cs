@@ -18,15 +18,6 @@ public static partial class Item
 			// different member than the one it was attached to.
 			remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.Item.get_OriginalDamageEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
 		}
-		/// <summary>
-		/// Hidden from IntelliSense, but it stays public because hook_ctor exposes it as its first
-		/// parameter.
-		/// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_ctor(global::HookEvents.Terraria.Item.get_OriginalDamageEventArgs self);
-
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Item.get_OriginalDamageEventArgs self);
 
 		public static partial class OriginalMethodDelegate
 		{
@@ -57,43 +48,6 @@ public static partial class Item
 				add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add(typeof(global::HookEvents.Terraria.Item.get_OriginalDamageEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value);
 				remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.Item.get_OriginalDamageEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value);
 			}
-			/// <summary>
-			/// The delegate being called arrives explicitly as self, ahead of any real parameters.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate int orig_Invoke(global::HookEvents.Terraria.Item.get_OriginalDamageEventArgs.OriginalMethodDelegate self);
-
-			/// <summary>
-			/// A hook gets orig and decides whether and when to call it. The int it returns becomes
-			/// the result of Invoke.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate int hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Item.get_OriginalDamageEventArgs.OriginalMethodDelegate self);
-
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.Item.get_OriginalDamageEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-			/// <summary>
-			/// object and method are the target and function pointer the new delegate is built
-			/// from, and they are passed on to orig.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Item.get_OriginalDamageEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Item.get_OriginalDamageEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Item.get_OriginalDamageEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-
-			/// <summary>
-			/// Yields the int result of the call started by the matching BeginInvoke.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate int orig_EndInvoke(global::HookEvents.Terraria.Item.get_OriginalDamageEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate int hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Item.get_OriginalDamageEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
 		}
 	}

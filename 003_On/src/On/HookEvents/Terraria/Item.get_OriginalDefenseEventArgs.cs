@@ -17,14 +17,6 @@ public static partial class Item
 			// was attached to. Change both together.
 			remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.Item.get_OriginalDefenseEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
 		}
-		/// <summary>
-		/// Public only so hook_ctor can name it, and hidden from editor completion.
-		/// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_ctor(global::HookEvents.Terraria.Item.get_OriginalDefenseEventArgs self);
-
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Item.get_OriginalDefenseEventArgs self);
 
 		public static partial class OriginalMethodDelegate
 		{
@@ -54,44 +46,6 @@ public static partial class Item
 				add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add(typeof(global::HookEvents.Terraria.Item.get_OriginalDefenseEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value);
 				remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.Item.get_OriginalDefenseEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value);
 			}
-			/// <summary>
-			/// The instance signature is flattened into a delegate, so the receiving delegate comes
-			/// first as self.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate int orig_Invoke(global::HookEvents.Terraria.Item.get_OriginalDefenseEventArgs.OriginalMethodDelegate self);
-
-			/// <summary>
-			/// Skipping the call to orig means the original Invoke body does not run, and the
-			/// hook's own int is returned instead.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate int hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Item.get_OriginalDefenseEventArgs.OriginalMethodDelegate self);
-
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.Item.get_OriginalDefenseEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-			/// <summary>
-			/// Forwarding object and method to orig keeps the delegate bound to its original target
-			/// and method.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Item.get_OriginalDefenseEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Item.get_OriginalDefenseEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Item.get_OriginalDefenseEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-
-			/// <summary>
-			/// Returns the same int type as Invoke, since it completes that asynchronous call.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate int orig_EndInvoke(global::HookEvents.Terraria.Item.get_OriginalDefenseEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate int hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Item.get_OriginalDefenseEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
 		}
 	}

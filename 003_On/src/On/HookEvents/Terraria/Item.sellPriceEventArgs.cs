@@ -4,7 +4,7 @@ using System.Reflection;
 
 namespace On.HookEvents.Terraria {
 	public static partial class Item {
-		public static class sellPriceEventArgs {
+		public static partial class sellPriceEventArgs {
 			public static event hook_ctor ctor {
 				// The empty parameter list targets the no-argument constructor. Instance excludes
 				// static constructors from the lookup.
@@ -12,7 +12,7 @@ namespace On.HookEvents.Terraria {
 				remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.Item.sellPriceEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, new Type[] {  }), value);
 			}
 
-			public static class OriginalMethodDelegate {
+			public static partial class OriginalMethodDelegate {
 				public static event hook_ctor ctor {
 					// Delegate types are constructed from an object and a method pointer. This
 					// lookup must list typeof(object) then typeof(nint) or no constructor matches.
@@ -40,40 +40,7 @@ namespace On.HookEvents.Terraria {
 					add => HookEndpointManager.Add<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Item.sellPriceEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, new Type[] { typeof(IAsyncResult) }), value);
 					remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Item.sellPriceEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, new Type[] { typeof(IAsyncResult) }), value);
 				}
-
-				/// <summary>
-				/// Hooks receive orig, then self, then the original parameters. Omitting the orig
-				/// call stops the chain at this hook.
-				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Item.sellPriceEventArgs.OriginalMethodDelegate self, int platinum, int gold, int silver, int copper, AsyncCallback callback, object @object);
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate int hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Item.sellPriceEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-				/// <summary>
-				/// Whatever int this hook returns replaces the result for callers, whether or not
-				/// orig was called.
-				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate int hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Item.sellPriceEventArgs.OriginalMethodDelegate self, int platinum, int gold, int silver, int copper);
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Item.sellPriceEventArgs.OriginalMethodDelegate self, object @object, nint method);
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Item.sellPriceEventArgs.OriginalMethodDelegate self, int platinum, int gold, int silver, int copper, AsyncCallback callback, object @object);
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate int orig_EndInvoke(global::HookEvents.Terraria.Item.sellPriceEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate int orig_Invoke(global::HookEvents.Terraria.Item.sellPriceEventArgs.OriginalMethodDelegate self, int platinum, int gold, int silver, int copper);
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.Item.sellPriceEventArgs.OriginalMethodDelegate self, object @object, nint method);
 			}
-
-			/// <summary>
-			/// A hook for the parameterless event-args constructor gets only orig and self.
-			/// </summary>
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Item.sellPriceEventArgs self);
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.Item.sellPriceEventArgs self);
 		}
 	}
 }

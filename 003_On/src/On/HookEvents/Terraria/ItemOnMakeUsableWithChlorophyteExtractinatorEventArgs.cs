@@ -6,17 +6,8 @@ public static partial class Item
   /// These are hook events for the MakeUsableWithChlorophyteExtractinator types under
   /// global::HookEvents. The wrapper's own name sits under On.
   /// </summary>
-  public static class MakeUsableWithChlorophyteExtractinatorEventArgs
+  public static partial class MakeUsableWithChlorophyteExtractinatorEventArgs
   {
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_ctor(global::HookEvents.Terraria.Item.MakeUsableWithChlorophyteExtractinatorEventArgs self);
-
-    /// <summary>
-    /// The hook may run code before or after orig. If it never calls orig, the original constructor
-    /// body is skipped for self.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Item.MakeUsableWithChlorophyteExtractinatorEventArgs self);
 
     public static event hook_ctor ctor
     {
@@ -32,28 +23,14 @@ public static partial class Item
     /// This is a static holder for hook events on the delegate type of the same name. Its Invoke,
     /// BeginInvoke and EndInvoke are each hooked separately.
     /// </summary>
-    public static class OriginalMethodDelegate
+    public static partial class OriginalMethodDelegate
     {
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public delegate void orig_ctor(global::HookEvents.Terraria.Item.MakeUsableWithChlorophyteExtractinatorEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-      /// <summary>
-      /// Invoke takes no arguments here, so orig_Invoke carries only self.
-      /// </summary>
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public delegate void orig_Invoke(global::HookEvents.Terraria.Item.MakeUsableWithChlorophyteExtractinatorEventArgs.OriginalMethodDelegate self);
 
       [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
       public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Item.MakeUsableWithChlorophyteExtractinatorEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
 
       [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
       public delegate void orig_EndInvoke(global::HookEvents.Terraria.Item.MakeUsableWithChlorophyteExtractinatorEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Item.MakeUsableWithChlorophyteExtractinatorEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Item.MakeUsableWithChlorophyteExtractinatorEventArgs.OriginalMethodDelegate self);
 
       [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
       public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Item.MakeUsableWithChlorophyteExtractinatorEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);

@@ -10,7 +10,7 @@ namespace On.HookEvents.Terraria
         /// <summary>
         /// Provides some on-style methods for the KillWire4EventArgs method.
         /// </summary>
-        public static class KillWire4EventArgs
+        public static partial class KillWire4EventArgs
         {
             /// <summary>
             /// Constructor signature of the event args, with the instance as self.
@@ -26,7 +26,7 @@ namespace On.HookEvents.Terraria
             /// Hooks on the delegate these event args carry. It is distinct from the other wire
             /// variants despite the identical shape.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// Takes i and j and returns bool as the original result.
@@ -34,40 +34,10 @@ namespace On.HookEvents.Terraria
                 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate bool orig_Invoke(global::HookEvents.Terraria.WorldGen.KillWire4EventArgs.OriginalMethodDelegate self, int i, int j);
                 /// <summary>
-                /// Asynchronous start. The bool result arrives through EndInvoke.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.KillWire4EventArgs.OriginalMethodDelegate self, int i, int j, System.AsyncCallback callback, object @object);
-                /// <summary>
-                /// Returns the bool Invoke would return.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool orig_EndInvoke(global::HookEvents.Terraria.WorldGen.KillWire4EventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                /// <summary>
                 /// Delegate construction from a target and a method pointer.
                 /// </summary>
                 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.KillWire4EventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-                /// <summary>
-                /// A hook must return bool. Skipping orig replaces the outcome.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.KillWire4EventArgs.OriginalMethodDelegate self, int i, int j);
-                /// <summary>
-                /// Wraps BeginInvoke. The result must be passed through unchanged.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.KillWire4EventArgs.OriginalMethodDelegate self, int i, int j, System.AsyncCallback callback, object @object);
-                /// <summary>
-                /// Wraps EndInvoke and may alter the bool.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.KillWire4EventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                /// <summary>
-                /// Wraps construction and can redirect later invokes.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.KillWire4EventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
             }
         }
     }

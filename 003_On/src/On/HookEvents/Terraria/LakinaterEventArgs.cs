@@ -10,7 +10,7 @@ namespace On.HookEvents.Terraria
         /// <summary>
         /// Provides some on-style methods for the LakinaterEventArgs method.
         /// </summary>
-        public static class LakinaterEventArgs
+        public static partial class LakinaterEventArgs
         {
             /// <summary>
             /// Constructor signature of the event args, with the instance as self.
@@ -27,7 +27,7 @@ namespace On.HookEvents.Terraria
             /// Hooks on the delegate these event args carry, which takes a position and a double
             /// multiplier.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// Takes i and j plus strengthMultiplier. The order must match exactly for the

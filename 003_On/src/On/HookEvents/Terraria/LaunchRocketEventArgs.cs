@@ -10,7 +10,7 @@ namespace On.HookEvents.Terraria
         /// <summary>
         /// Provides some on-style methods for the LaunchRocketEventArgs method.
         /// </summary>
-        public static class LaunchRocketEventArgs
+        public static partial class LaunchRocketEventArgs
         {
             /// <summary>
             /// Constructor signature of the event args, with the instance as self.
@@ -25,7 +25,7 @@ namespace On.HookEvents.Terraria
             /// <summary>
             /// Hooks on the delegate these event args carry. It takes x, y and a fromWiring flag.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// Coordinates here are named x and y rather than i and j, and fromWiring follows

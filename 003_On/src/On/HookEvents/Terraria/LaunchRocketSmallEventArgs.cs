@@ -10,7 +10,7 @@ namespace On.HookEvents.Terraria
         /// <summary>
         /// Provides some on-style methods for the LaunchRocketSmallEventArgs method.
         /// </summary>
-        public static class LaunchRocketSmallEventArgs
+        public static partial class LaunchRocketSmallEventArgs
         {
             /// <summary>
             /// Constructor signature of the event args, with the instance as self.
@@ -27,7 +27,7 @@ namespace On.HookEvents.Terraria
             /// LaunchRocketEventArgs, but the type is distinct, so hooks must be registered for
             /// each.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// Takes x, y and fromWiring in that order.

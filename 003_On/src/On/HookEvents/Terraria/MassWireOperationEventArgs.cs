@@ -14,37 +14,10 @@ public static partial class Wiring
 	/// Hook events for the mass wire operation delegate and its event args. Each add attaches
 	/// through HookEndpointManager, and each remove detaches.
 	/// </summary>
-	public static class MassWireOperationEventArgs
+	public static partial class MassWireOperationEventArgs
 	{
-		public static class OriginalMethodDelegate
+		public static partial class OriginalMethodDelegate
 		{
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_Invoke(MassWireTarget.OriginalMethodDelegate self, Point ps, Point pe, Player master);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate IAsyncResult orig_BeginInvoke(MassWireTarget.OriginalMethodDelegate self, Point ps, Point pe, Player master, AsyncCallback callback, object @object);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_EndInvoke(MassWireTarget.OriginalMethodDelegate self, IAsyncResult result);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_ctor(MassWireTarget.OriginalMethodDelegate self, object @object, IntPtr method);
-
-			/// <summary>
-			/// The hook gets orig with ps, pe and master. Passing other values to orig changes what
-			/// the original works on, and not calling orig skips it.
-			/// </summary>
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_Invoke(orig_Invoke orig, MassWireTarget.OriginalMethodDelegate self, Point ps, Point pe, Player master);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, MassWireTarget.OriginalMethodDelegate self, Point ps, Point pe, Player master, AsyncCallback callback, object @object);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_EndInvoke(orig_EndInvoke orig, MassWireTarget.OriginalMethodDelegate self, IAsyncResult result);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, MassWireTarget.OriginalMethodDelegate self, object @object, IntPtr method);
 
 			public static event hook_Invoke Invoke
 			{

@@ -39,7 +39,7 @@ namespace On.HookEvents.Terraria
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
             [System.Runtime.CompilerServices.CompilerGenerated]
-            public delegate void hook_ctor(global::HookEvents.Terraria.Projectile.Minion_FindTargetInRangeEventArgs.orig_ctor orig, global::HookEvents.Terraria.Projectile.Minion_FindTargetInRangeEventArgs self);
+            public delegate void hook_ctor(global::On.HookEvents.Terraria.Projectile.Minion_FindTargetInRangeEventArgs.orig_ctor orig, global::HookEvents.Terraria.Projectile.Minion_FindTargetInRangeEventArgs self);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
             [System.Runtime.CompilerServices.CompilerGenerated]
@@ -60,7 +60,7 @@ namespace On.HookEvents.Terraria
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [System.Runtime.CompilerServices.CompilerGenerated]
-                public delegate void hook_Invoke(global::HookEvents.Terraria.Projectile.Minion_FindTargetInRangeEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Projectile.Minion_FindTargetInRangeEventArgs.OriginalMethodDelegate self, int startAttackRange, ref int attackTarget, bool skipIfCannotHitWithOwnBody, global::System.Func<global::Terraria.Entity, int, bool> customEliminationCheck, bool respectOwnerTarget);
+                public delegate void hook_Invoke(global::On.HookEvents.Terraria.Projectile.Minion_FindTargetInRangeEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Projectile.Minion_FindTargetInRangeEventArgs.OriginalMethodDelegate self, int startAttackRange, ref int attackTarget, bool skipIfCannotHitWithOwnBody, global::System.Func<global::Terraria.Entity, int, bool> customEliminationCheck, bool respectOwnerTarget);
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [System.Runtime.CompilerServices.CompilerGenerated]
@@ -68,7 +68,7 @@ namespace On.HookEvents.Terraria
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [System.Runtime.CompilerServices.CompilerGenerated]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(global::HookEvents.Terraria.Projectile.Minion_FindTargetInRangeEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.Minion_FindTargetInRangeEventArgs.OriginalMethodDelegate self, int startAttackRange, ref int attackTarget, bool skipIfCannotHitWithOwnBody, global::System.Func<global::Terraria.Entity, int, bool> customEliminationCheck, bool respectOwnerTarget, global::System.AsyncCallback callback, object @object);
+                public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.Projectile.Minion_FindTargetInRangeEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.Minion_FindTargetInRangeEventArgs.OriginalMethodDelegate self, int startAttackRange, ref int attackTarget, bool skipIfCannotHitWithOwnBody, global::System.Func<global::Terraria.Entity, int, bool> customEliminationCheck, bool respectOwnerTarget, global::System.AsyncCallback callback, object @object);
 
                 /// <summary>
                 /// EndInvoke is matched by its IAsyncResult alone and returns nothing.
@@ -79,7 +79,7 @@ namespace On.HookEvents.Terraria
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [System.Runtime.CompilerServices.CompilerGenerated]
-                public delegate void hook_EndInvoke(global::HookEvents.Terraria.Projectile.Minion_FindTargetInRangeEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.Minion_FindTargetInRangeEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+                public delegate void hook_EndInvoke(global::On.HookEvents.Terraria.Projectile.Minion_FindTargetInRangeEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.Minion_FindTargetInRangeEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
                 /// <summary>
                 /// The object is the delegate's target instance, null when it wraps a static
@@ -91,7 +91,7 @@ namespace On.HookEvents.Terraria
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [System.Runtime.CompilerServices.CompilerGenerated]
-                public delegate void hook_ctor(global::HookEvents.Terraria.Projectile.Minion_FindTargetInRangeEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Projectile.Minion_FindTargetInRangeEventArgs.OriginalMethodDelegate self, object @object, nint method);
+                public delegate void hook_ctor(global::On.HookEvents.Terraria.Projectile.Minion_FindTargetInRangeEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Projectile.Minion_FindTargetInRangeEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
                 /// <summary>
                 /// This fires whenever an instance of the delegate type is created, not when it is

@@ -4,23 +4,8 @@ namespace On.HookEvents.Terraria
     {
         public static partial class KillTile_ShouldDropSeedsEventArgs
         {
-            /// <summary>
-            /// EditorBrowsableState.Never hides this delegate from completion lists only. It stays
-            /// public and can still be named by plugin code that subscribes to the matching event.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.KillTile_ShouldDropSeedsEventArgs self);
             public static partial class OriginalMethodDelegate
             {
-                /// <summary>
-                /// The bare orig_ctor here binds to the nested declaration, so orig takes the
-                /// delegate instance plus object and nint, not the enclosing class's
-                /// single-argument form.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.KillTile_ShouldDropSeedsEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.KillTile_ShouldDropSeedsEventArgs.OriginalMethodDelegate self, object @object, nint method);
                 /// <summary>
                 /// x and y come first, then the AsyncCallback and state object, mirroring Invoke's
                 /// (x, y) with the two asynchronous parameters appended.
@@ -52,7 +37,7 @@ namespace On.HookEvents.Terraria
         /// On.HookEvents inside this namespace. It would then name these hook-holder classes
         /// instead of the event-args types being detoured.
         /// </summary>
-        public static class KillTile_GetTreeDropsEventArgs
+        public static partial class KillTile_GetTreeDropsEventArgs
         {
             /// <summary>
             /// The event has no backing field. add and remove forward straight to
@@ -76,19 +61,12 @@ namespace On.HookEvents.Terraria
                 }
             }
             /// <summary>
-            /// The hook receives orig and the instance under construction, and decides whether orig
-            /// runs at all. If orig is never called, the constructor body does not execute for that
-            /// instance.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.KillTile_GetTreeDropsEventArgs self);
-            /// <summary>
             /// Hooks here target members of the OriginalMethodDelegate delegate type itself, its
             /// constructor, Invoke, BeginInvoke and EndInvoke, rather than the event-args class. A
             /// handler attached to Invoke runs on every call made through any instance of that
             /// delegate type.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 public static event global::On.HookEvents.Terraria.WorldGen.KillTile_GetTreeDropsEventArgs.OriginalMethodDelegate.hook_ctor ctor
                 {
@@ -157,30 +135,6 @@ namespace On.HookEvents.Terraria
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HookEvents.Terraria.WorldGen.KillTile_GetTreeDropsEventArgs.OriginalMethodDelegate.hook_EndInvoke>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.KillTile_GetTreeDropsEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(global::System.IAsyncResult)}, null), value);
                     }
                 }
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.KillTile_GetTreeDropsEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <summary>
-                /// A hook_BeginInvoke must return the IAsyncResult, normally the one obtained from
-                /// orig. That value is what a later EndInvoke receives as result.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.KillTile_GetTreeDropsEventArgs.OriginalMethodDelegate self, int i, int j, global::Terraria.ITile tileCache, ref bool dropIsWood, ref bool bonusWood, ref int dropItem, ref int secondaryItem, global::System.AsyncCallback callback, object @object);
-                /// <summary>
-                /// hook_EndInvoke returns void because Invoke returns void here. For
-                /// ShouldDropSeeds the matching orig_EndInvoke returns bool instead.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.KillTile_GetTreeDropsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                /// <summary>
-                /// dropIsWood, bonusWood, dropItem and secondaryItem are by ref. A hook sees what
-                /// the original writes into them only if it forwards these same refs to orig.
-                /// Whatever they hold when the hook returns is what the caller of Invoke reads
-                /// back.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.KillTile_GetTreeDropsEventArgs.OriginalMethodDelegate self, int i, int j, global::Terraria.ITile tileCache, ref bool dropIsWood, ref bool bonusWood, ref int dropItem, ref int secondaryItem);
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.KillTile_GetTreeDropsEventArgs.OriginalMethodDelegate self, object @object, nint method);
                 /// <summary>
                 /// The orig form carries the same by-ref parameters as hook_BeginInvoke, minus the
                 /// leading orig, so a hook can forward its arguments unchanged.
@@ -380,12 +334,6 @@ namespace On.HookEvents.Terraria
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HookEvents.Terraria.WorldGen.KillTile_PlaySoundsEventArgs.OriginalMethodDelegate.hook_EndInvoke>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.KillTile_PlaySoundsEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(global::System.IAsyncResult)}, null), value);
                     }
                 }
-                /// <summary>
-                /// The fail flag passes through in the same position as in Invoke. The hook must
-                /// forward it, or its own value, to orig to keep the original's behaviour.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.KillTile_PlaySoundsEventArgs.OriginalMethodDelegate self, int i, int j, bool fail, global::Terraria.ITile tileCache, global::System.AsyncCallback callback, object @object);
             }
         }
     }

@@ -23,70 +23,14 @@ namespace On.HookEvents.Terraria {
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Item.GetHoverNameEventArgs.OriginalMethodDelegate.hook_EndInvoke>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Item.GetHoverNameEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), (global::System.Delegate)value);
                     }
                 }
-                /// <summary>
-                /// Each hook_ delegate is its orig_ counterpart with orig placed first: orig, then
-                /// self, then the original arguments. Here that is item and stack, then callback
-                /// and the state object, four values after self. These delegates are hidden from
-                /// the editor because plug-ins reach them through the events.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(Item.GetHoverNameEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Item.GetHoverNameEventArgs.OriginalMethodDelegate self, global::Terraria.Item item, int stack, global::System.AsyncCallback callback, object @object);
-                /// <summary>
-                /// The string return mirrors orig_EndInvoke. A handler that does not call orig must
-                /// produce the string the caller receives.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate string hook_EndInvoke(Item.GetHoverNameEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Item.GetHoverNameEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                /// <summary>
-                /// Invoke takes item and stack and returns string, the same return type as
-                /// EndInvoke. BeginInvoke takes the same two arguments plus callback and state.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate string hook_Invoke(Item.GetHoverNameEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Item.GetHoverNameEventArgs.OriginalMethodDelegate self, global::Terraria.Item item, int stack);
-                /// <summary>
-                /// Delegate constructors take a target object and a method pointer, hence object
-                /// and nint. A handler on this runs while an instance of the delegate type is being
-                /// built, before the instance can be called.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(Item.GetHoverNameEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Item.GetHoverNameEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <summary>
-                /// A hook receives an orig_ delegate as its first argument. Calling it continues to
-                /// the next handler or to the original body, and skipping it means the original
-                /// does not run for that call.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Item.GetHoverNameEventArgs.OriginalMethodDelegate self, global::Terraria.Item item, int stack, global::System.AsyncCallback callback, object @object);
-                /// <summary>
-                /// Same self-then-arguments layout as the hook, with orig removed. The two lists
-                /// must change together.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate string orig_EndInvoke(global::HookEvents.Terraria.Item.GetHoverNameEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate string orig_Invoke(global::HookEvents.Terraria.Item.GetHoverNameEventArgs.OriginalMethodDelegate self, global::Terraria.Item item, int stack);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Item.GetHoverNameEventArgs.OriginalMethodDelegate self, object @object, nint method);
             }
-            /// <summary>
-            /// This hook covers construction of the args type itself, so it carries only orig and
-            /// self, matching a constructor with no parameters.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(Item.GetHoverNameEventArgs.orig_ctor orig, global::HookEvents.Terraria.Item.GetHoverNameEventArgs self);
-            /// <summary>
-            /// Self is the instance under construction. A handler that skips orig leaves that
-            /// constructor's body unrun.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Item.GetHoverNameEventArgs self);
         }
         /// <summary>
         /// Hook points for StartCachingTypeEventArgs. The outer class hooks only the parameterless
         /// constructor, and the nested class hooks the delegate type's constructor, Invoke,
         /// BeginInvoke and EndInvoke.
         /// </summary>
-        public static class StartCachingTypeEventArgs {
+        public static partial class StartCachingTypeEventArgs {
             public static event Item.StartCachingTypeEventArgs.hook_ctor ctor {
                 add {
                     // The empty Type array selects the parameterless instance constructor only. If
@@ -99,17 +43,10 @@ namespace On.HookEvents.Terraria {
                 }
             }
             /// <summary>
-            /// Only orig and self, because the constructor hooked above has no parameters.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(Item.StartCachingTypeEventArgs.orig_ctor orig, global::HookEvents.Terraria.Item.StartCachingTypeEventArgs self);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Item.StartCachingTypeEventArgs self);
-            /// <summary>
             /// Hook points for the delegate type nested in StartCachingTypeEventArgs. Each event
             /// below resolves one of its members by name and exact parameter list.
             /// </summary>
-            public static class OriginalMethodDelegate {
+            public static partial class OriginalMethodDelegate {
                 /// <summary>
                 /// The array lists object then nint, the order every delegate constructor takes. It
                 /// must match the hook_ctor and orig_ctor signatures below.
@@ -159,37 +96,6 @@ namespace On.HookEvents.Terraria {
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Item.StartCachingTypeEventArgs.OriginalMethodDelegate.hook_EndInvoke>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Item.StartCachingTypeEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), (global::System.Delegate)value);
                     }
                 }
-                /// <summary>
-                /// A BeginInvoke hook returns the IAsyncResult the caller later passes to
-                /// EndInvoke. A handler that skips orig must supply one.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(Item.StartCachingTypeEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Item.StartCachingTypeEventArgs.OriginalMethodDelegate self, int t, global::System.AsyncCallback callback, object @object);
-                /// <summary>
-                /// Void return, matching orig_EndInvoke. Result is the object that BeginInvoke
-                /// returned.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(Item.StartCachingTypeEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Item.StartCachingTypeEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                /// <summary>
-                /// The handler sees t as passed and may hand a different value to orig.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(Item.StartCachingTypeEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Item.StartCachingTypeEventArgs.OriginalMethodDelegate self, int t);
-                /// <summary>
-                /// Same object-and-nint pair as every delegate constructor, with orig and self
-                /// placed first.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(Item.StartCachingTypeEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Item.StartCachingTypeEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Item.StartCachingTypeEventArgs.OriginalMethodDelegate self, int t, global::System.AsyncCallback callback, object @object);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Item.StartCachingTypeEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Item.StartCachingTypeEventArgs.OriginalMethodDelegate self, int t);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Item.StartCachingTypeEventArgs.OriginalMethodDelegate self, object @object, nint method);
             }
         }
         /// <summary>
@@ -318,11 +224,6 @@ namespace On.HookEvents.Terraria {
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Item.GetNPCSource_FromThisEventArgs.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Item.GetNPCSource_FromThisEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
                 }
             }
-            /// <summary>
-            /// Only orig and self, because the hooked constructor has no parameters.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(Item.GetNPCSource_FromThisEventArgs.orig_ctor orig, global::HookEvents.Terraria.Item.GetNPCSource_FromThisEventArgs self);
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.Item.GetNPCSource_FromThisEventArgs self);
             public static partial class OriginalMethodDelegate {
@@ -374,12 +275,6 @@ namespace On.HookEvents.Terraria {
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Item.GetNPCSource_FromThisEventArgs.OriginalMethodDelegate.hook_EndInvoke>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Item.GetNPCSource_FromThisEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), (global::System.Delegate)value);
                     }
                 }
-                /// <summary>
-                /// Orig, self, callback and state, with nothing between self and callback, because
-                /// Invoke has no arguments.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(Item.GetNPCSource_FromThisEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Item.GetNPCSource_FromThisEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
             }
         }
     }

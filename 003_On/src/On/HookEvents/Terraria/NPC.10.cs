@@ -44,9 +44,9 @@ namespace On.HookEvents.Terraria
         /// type has: the constructor, Invoke, BeginInvoke and EndInvoke. Each gets a matching hook_
         /// and orig_ pair, so a hook can wrap any one of them.
         /// </summary>
-        public static class DespawnEncouragement_AIStyle3_Fighters_CanBeBusyWithActionEventArgs
+        public static partial class DespawnEncouragement_AIStyle3_Fighters_CanBeBusyWithActionEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// The bool this hook returns replaces the value of the original Invoke. Returning
@@ -116,38 +116,19 @@ namespace On.HookEvents.Terraria
         /// NotDiscouraged passes the NPC's type id, its position and the NPC instance. A hook can
         /// therefore decide from the live creature and not only from its type.
         /// </summary>
-        public static class DespawnEncouragement_AIStyle3_Fighters_NotDiscouragedEventArgs
+        public static partial class DespawnEncouragement_AIStyle3_Fighters_NotDiscouragedEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                /// <summary>
-                /// The Vector2 position and the NPC instance sit between npcID and the async
-                /// callback, in the same order as in Invoke.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(NPC.DespawnEncouragement_AIStyle3_Fighters_NotDiscouragedEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.DespawnEncouragement_AIStyle3_Fighters_NotDiscouragedEventArgs.OriginalMethodDelegate self, int npcID, Vector2 position, global::Terraria.NPC npcInstance, global::System.AsyncCallback callback, object @object);
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate bool hook_EndInvoke(NPC.DespawnEncouragement_AIStyle3_Fighters_NotDiscouragedEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.NPC.DespawnEncouragement_AIStyle3_Fighters_NotDiscouragedEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                /// <summary>
-                /// This hook returns a bool, so it can override the not-discouraged check on the
-                /// shown arguments: npcID, position and npcInstance.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool hook_Invoke(NPC.DespawnEncouragement_AIStyle3_Fighters_NotDiscouragedEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.NPC.DespawnEncouragement_AIStyle3_Fighters_NotDiscouragedEventArgs.OriginalMethodDelegate self, int npcID, Vector2 position, global::Terraria.NPC npcInstance);
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void hook_ctor(NPC.DespawnEncouragement_AIStyle3_Fighters_NotDiscouragedEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.NPC.DespawnEncouragement_AIStyle3_Fighters_NotDiscouragedEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.DespawnEncouragement_AIStyle3_Fighters_NotDiscouragedEventArgs.OriginalMethodDelegate self, int npcID, Vector2 position, global::Terraria.NPC npcInstance, global::System.AsyncCallback callback, object @object);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate bool orig_EndInvoke(global::HookEvents.Terraria.NPC.DespawnEncouragement_AIStyle3_Fighters_NotDiscouragedEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool orig_Invoke(global::HookEvents.Terraria.NPC.DespawnEncouragement_AIStyle3_Fighters_NotDiscouragedEventArgs.OriginalMethodDelegate self, int npcID, Vector2 position, global::Terraria.NPC npcInstance);
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.NPC.DespawnEncouragement_AIStyle3_Fighters_NotDiscouragedEventArgs.OriginalMethodDelegate self, object @object, nint method);
@@ -164,17 +145,10 @@ namespace On.HookEvents.Terraria
         /// DiscourageDespawn returns nothing. A hook sees despawnTime and can change it before
         /// passing it to orig, or drop the call entirely by never invoking orig.
         /// </summary>
-        public static class DiscourageDespawnEventArgs
+        public static partial class DiscourageDespawnEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                /// <summary>
-                /// Passing a different despawnTime to orig changes the value the original logic
-                /// receives. Not calling orig at all means the original code never runs for this
-                /// call.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(NPC.DiscourageDespawnEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.NPC.DiscourageDespawnEventArgs.OriginalMethodDelegate self, int despawnTime);
 
                 /// <summary>
                 /// The asynchronous form carries the same despawnTime and adds the standard
@@ -191,26 +165,11 @@ namespace On.HookEvents.Terraria
                 public delegate void hook_EndInvoke(NPC.DiscourageDespawnEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.NPC.DiscourageDespawnEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(NPC.DiscourageDespawnEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.NPC.DiscourageDespawnEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.DiscourageDespawnEventArgs.OriginalMethodDelegate self, int despawnTime, global::System.AsyncCallback callback, object @object);
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_EndInvoke(global::HookEvents.Terraria.NPC.DiscourageDespawnEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.NPC.DiscourageDespawnEventArgs.OriginalMethodDelegate self, int despawnTime);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.NPC.DiscourageDespawnEventArgs.OriginalMethodDelegate self, object @object, nint method);
             }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(NPC.DiscourageDespawnEventArgs.orig_ctor orig, global::HookEvents.Terraria.NPC.DiscourageDespawnEventArgs self);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.NPC.DiscourageDespawnEventArgs self);
 
         }
         
@@ -219,9 +178,9 @@ namespace On.HookEvents.Terraria
         /// take no arguments. Hooking the outer event can bypass every step at once, and hooking a
         /// single step affects only that step.
         /// </summary>
-        public static class DoDeathEventsEventArgs
+        public static partial class DoDeathEventsEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// closestPlayer is passed through from the caller. Any null check a hook needs is
@@ -264,9 +223,9 @@ namespace On.HookEvents.Terraria
         /// This covers the slime rain step of death handling. It is hookable separately so its
         /// progress can be suppressed or altered without touching the rest of the death events.
         /// </summary>
-        public static class DoDeathEvents_AdvanceSlimeRainEventArgs
+        public static partial class DoDeathEvents_AdvanceSlimeRainEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void hook_Invoke(NPC.DoDeathEvents_AdvanceSlimeRainEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.NPC.DoDeathEvents_AdvanceSlimeRainEventArgs.OriginalMethodDelegate self, global::Terraria.Player closestPlayer);
@@ -302,111 +261,13 @@ namespace On.HookEvents.Terraria
         }
         
         /// <summary>
-        /// BeforeLoot is named as the step that comes ahead of loot. Skipping orig here skips that
-        /// step for the closest player given.
-        /// </summary>
-        public static class DoDeathEvents_BeforeLootEventArgs
-        {
-            public static class OriginalMethodDelegate
-            {
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(NPC.DoDeathEvents_BeforeLootEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.NPC.DoDeathEvents_BeforeLootEventArgs.OriginalMethodDelegate self, global::Terraria.Player closestPlayer);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(NPC.DoDeathEvents_BeforeLootEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.DoDeathEvents_BeforeLootEventArgs.OriginalMethodDelegate self, global::Terraria.Player closestPlayer, global::System.AsyncCallback callback, object @object);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(NPC.DoDeathEvents_BeforeLootEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.NPC.DoDeathEvents_BeforeLootEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(NPC.DoDeathEvents_BeforeLootEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.NPC.DoDeathEvents_BeforeLootEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.DoDeathEvents_BeforeLootEventArgs.OriginalMethodDelegate self, global::Terraria.Player closestPlayer, global::System.AsyncCallback callback, object @object);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.NPC.DoDeathEvents_BeforeLootEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.NPC.DoDeathEvents_BeforeLootEventArgs.OriginalMethodDelegate self, global::Terraria.Player closestPlayer);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.NPC.DoDeathEvents_BeforeLootEventArgs.OriginalMethodDelegate self, object @object, nint method);
-            }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(NPC.DoDeathEvents_BeforeLootEventArgs.orig_ctor orig, global::HookEvents.Terraria.NPC.DoDeathEvents_BeforeLootEventArgs self);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.NPC.DoDeathEvents_BeforeLootEventArgs self);
-
-        }
-        
-        /// <summary>
-        /// CelebrateBossDeath and DropBossPotionsAndHearts take no player. Their Invoke,
-        /// BeginInvoke and orig signatures carry only self, with the async forms adding callback
-        /// and state.
-        /// </summary>
-        public static class DoDeathEvents_CelebrateBossDeathEventArgs
-        {
-            public static class OriginalMethodDelegate
-            {
-                /// <summary>
-                /// With no arguments, a hook here can only run extra code around orig or replace it
-                /// completely.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(NPC.DoDeathEvents_CelebrateBossDeathEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.NPC.DoDeathEvents_CelebrateBossDeathEventArgs.OriginalMethodDelegate self);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(NPC.DoDeathEvents_CelebrateBossDeathEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.DoDeathEvents_CelebrateBossDeathEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(NPC.DoDeathEvents_CelebrateBossDeathEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.NPC.DoDeathEvents_CelebrateBossDeathEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(NPC.DoDeathEvents_CelebrateBossDeathEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.NPC.DoDeathEvents_CelebrateBossDeathEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.DoDeathEvents_CelebrateBossDeathEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.NPC.DoDeathEvents_CelebrateBossDeathEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.NPC.DoDeathEvents_CelebrateBossDeathEventArgs.OriginalMethodDelegate self);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.NPC.DoDeathEvents_CelebrateBossDeathEventArgs.OriginalMethodDelegate self, object @object, nint method);
-            }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(NPC.DoDeathEvents_CelebrateBossDeathEventArgs.orig_ctor orig, global::HookEvents.Terraria.NPC.DoDeathEvents_CelebrateBossDeathEventArgs self);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.NPC.DoDeathEvents_CelebrateBossDeathEventArgs self);
-
-        }
-        
-        /// <summary>
         /// Potion and heart drops form their own step, so a hook can block or add drops without
         /// changing the celebration or the loot.
         /// </summary>
-        public static class DoDeathEvents_DropBossPotionsAndHeartsEventArgs
+        public static partial class DoDeathEvents_DropBossPotionsAndHeartsEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(NPC.DoDeathEvents_DropBossPotionsAndHeartsEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.NPC.DoDeathEvents_DropBossPotionsAndHeartsEventArgs.OriginalMethodDelegate self);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(NPC.DoDeathEvents_DropBossPotionsAndHeartsEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.DoDeathEvents_DropBossPotionsAndHeartsEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(NPC.DoDeathEvents_DropBossPotionsAndHeartsEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.NPC.DoDeathEvents_DropBossPotionsAndHeartsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(NPC.DoDeathEvents_DropBossPotionsAndHeartsEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.NPC.DoDeathEvents_DropBossPotionsAndHeartsEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.DoDeathEvents_DropBossPotionsAndHeartsEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
@@ -422,32 +283,8 @@ namespace On.HookEvents.Terraria
             }
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(NPC.DoDeathEvents_DropBossPotionsAndHeartsEventArgs.orig_ctor orig, global::HookEvents.Terraria.NPC.DoDeathEvents_DropBossPotionsAndHeartsEventArgs self);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.NPC.DoDeathEvents_DropBossPotionsAndHeartsEventArgs self);
 
-        }
-
-        public static partial class DoDeathEvents_SummonDungeonSpiritEventArgs
-        {
-            public static partial class OriginalMethodDelegate
-            {
-                /// <summary>
-                /// Only the asynchronous pair is declared in this part of the partial class, and
-                /// both members follow the same closestPlayer-then-callback order as the other
-                /// death steps.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(NPC.DoDeathEvents_SummonDungeonSpiritEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.DoDeathEvents_SummonDungeonSpiritEventArgs.OriginalMethodDelegate self, global::Terraria.Player closestPlayer, global::System.AsyncCallback callback, object @object);
-
-                /// <summary>
-                /// EndInvoke here returns nothing, which matches the void shape of the other
-                /// closestPlayer steps.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(NPC.DoDeathEvents_SummonDungeonSpiritEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.NPC.DoDeathEvents_SummonDungeonSpiritEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-            }
         }
     }
 }

@@ -16,7 +16,7 @@ namespace On.HookEvents.Terraria {
 			/// Hook points on the delegate type nested in SetStrikePhaseChangeEventArgs. These
 			/// cover its construction, Invoke, and the BeginInvoke and EndInvoke pair.
 			/// </summary>
-			public static class OriginalMethodDelegate {
+			public static partial class OriginalMethodDelegate {
 
 				/// <summary>
 				/// A delegate type's constructor takes the target object and a native pointer to
@@ -24,11 +24,6 @@ namespace On.HookEvents.Terraria {
 				/// values to orig.
 				/// </summary>
 				[EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_ctor(global::HookEvents.Terraria.NPC.SetStrikePhaseChangeEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
-				/// <summary>
-				/// The hook gets orig first and decides whether to call it, and when. Skipping orig
-				/// leaves the delegate unbound to any target.
-				/// </summary>
-				[EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.SetStrikePhaseChangeEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
 				/// <summary>
 				/// The add and remove accessors each run their own reflection lookup. Remove only
 				/// undoes an add if both resolve the same constructor and are given the same
@@ -41,7 +36,6 @@ namespace On.HookEvents.Terraria {
 				/// parameters repeat Invoke's own parameter list in order.
 				/// </summary>
 				[EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_Invoke(global::HookEvents.Terraria.NPC.SetStrikePhaseChangeEventArgs.OriginalMethodDelegate self, global::Terraria.NPC target);
-				[EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.NPC.SetStrikePhaseChangeEventArgs.OriginalMethodDelegate self, global::Terraria.NPC target);
 				/// <summary>
 				/// The only parameter is the target NPC, so the lookup array holds one entry. A
 				/// hook that does not call orig stops the wrapped callback for that target.
@@ -58,7 +52,6 @@ namespace On.HookEvents.Terraria {
 				public static event hook_BeginInvoke BeginInvoke { add => HookEndpointManager.Add<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.NPC.SetStrikePhaseChangeEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Terraria.NPC), typeof(global::System.AsyncCallback), typeof(object) }, null), value); remove => HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.NPC.SetStrikePhaseChangeEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Terraria.NPC), typeof(global::System.AsyncCallback), typeof(object) }, null), value); }
 
 				[EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_EndInvoke(global::HookEvents.Terraria.NPC.SetStrikePhaseChangeEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-				[EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.NPC.SetStrikePhaseChangeEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 				/// <summary>
 				/// EndInvoke takes the IAsyncResult that BeginInvoke returned. The hook sees it
 				/// before orig does.
@@ -73,7 +66,6 @@ namespace On.HookEvents.Terraria {
 			/// code before or after orig.
 			/// </summary>
 			[EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_ctor(global::HookEvents.Terraria.NPC.SetStrikePhaseChangeEventArgs self);
-			[EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.SetStrikePhaseChangeEventArgs self);
 		}
 
 		/// <summary>

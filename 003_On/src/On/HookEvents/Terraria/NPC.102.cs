@@ -77,15 +77,6 @@ namespace On.HookEvents.Terraria
                 }
 
                 /// <summary>
-                /// BeginInvoke and EndInvoke are the asynchronous pair declared on every delegate
-                /// type. Their hook delegates follow the same orig-then-self shape as Invoke.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.GetSpawnSourceForNaturalSpawnEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(HookEvents.Terraria.NPC.GetSpawnSourceForNaturalSpawnEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.GetSpawnSourceForNaturalSpawnEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-
-                /// <summary>
                 /// The handler attaches to BeginInvoke only; calls made through Invoke are not
                 /// routed through it.
                 /// </summary>
@@ -118,15 +109,6 @@ namespace On.HookEvents.Terraria
                         MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<HookEvents.Terraria.NPC.GetSpawnSourceForNaturalSpawnEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(il_ctor, value);
                     }
                 }
-
-                /// <summary>
-                /// EndInvoke takes the IAsyncResult produced by BeginInvoke and returns the same
-                /// IEntitySource type that Invoke returns.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::Terraria.DataStructures.IEntitySource orig_EndInvoke(global::HookEvents.Terraria.NPC.GetSpawnSourceForNaturalSpawnEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::Terraria.DataStructures.IEntitySource hook_EndInvoke(HookEvents.Terraria.NPC.GetSpawnSourceForNaturalSpawnEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.NPC.GetSpawnSourceForNaturalSpawnEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
 
                 /// <summary>
                 /// A handler here sees the result of the asynchronous pair, while one on Invoke
@@ -178,7 +160,7 @@ namespace On.HookEvents.Terraria
         /// Town-spawn counterpart of the natural-spawn types. It adds a ctor event on the args
         /// class itself and one on its OriginalMethodDelegate.
         /// </summary>
-        public static class GetSpawnSourceForTownSpawnEventArgs
+        public static partial class GetSpawnSourceForTownSpawnEventArgs
         {
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.NPC.GetSpawnSourceForTownSpawnEventArgs self);
@@ -223,7 +205,7 @@ namespace On.HookEvents.Terraria
             /// Each nested OriginalMethodDelegate is its own delegate type. Hooks on it affect only
             /// that type, not the OriginalMethodDelegate types of the other event-args classes.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.NPC.GetSpawnSourceForTownSpawnEventArgs.OriginalMethodDelegate self, object @object, nint method);
@@ -307,15 +289,6 @@ namespace On.HookEvents.Terraria
                 }
 
                 /// <summary>
-                /// The state argument of BeginInvoke is passed through to the asynchronous call
-                /// unchanged unless the hook replaces it.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.GetSpawnSourceForTownSpawnEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(HookEvents.Terraria.NPC.GetSpawnSourceForTownSpawnEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.GetSpawnSourceForTownSpawnEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-
-                /// <summary>
                 /// Handlers on BeginInvoke run when the asynchronous path starts, before any result
                 /// exists.
                 /// </summary>
@@ -344,11 +317,6 @@ namespace On.HookEvents.Terraria
                         MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<HookEvents.Terraria.NPC.GetSpawnSourceForTownSpawnEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(il_ctor, value);
                     }
                 }
-
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::Terraria.DataStructures.IEntitySource orig_EndInvoke(global::HookEvents.Terraria.NPC.GetSpawnSourceForTownSpawnEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::Terraria.DataStructures.IEntitySource hook_EndInvoke(HookEvents.Terraria.NPC.GetSpawnSourceForTownSpawnEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.NPC.GetSpawnSourceForTownSpawnEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
 
                 /// <summary>
                 /// The IEntitySource returned by the hook is what the EndInvoke caller receives.
@@ -385,7 +353,7 @@ namespace On.HookEvents.Terraria
         /// NPC-AI spawn counterpart. It exposes the same ctor, Invoke, BeginInvoke and EndInvoke
         /// events as the town-spawn types, for its own args class and delegate type.
         /// </summary>
-        public static class GetSpawnSourceForNPCFromNPCAIEventArgs
+        public static partial class GetSpawnSourceForNPCFromNPCAIEventArgs
         {
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.NPC.GetSpawnSourceForNPCFromNPCAIEventArgs self);
@@ -422,7 +390,7 @@ namespace On.HookEvents.Terraria
                 }
             }
 
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.NPC.GetSpawnSourceForNPCFromNPCAIEventArgs.OriginalMethodDelegate self, object @object, nint method);
@@ -495,11 +463,6 @@ namespace On.HookEvents.Terraria
                     }
                 }
 
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.GetSpawnSourceForNPCFromNPCAIEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(HookEvents.Terraria.NPC.GetSpawnSourceForNPCFromNPCAIEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.GetSpawnSourceForNPCFromNPCAIEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-
                 /// <summary>
                 /// Same asynchronous pair as the other spawn-source delegates, detoured separately
                 /// for this type.
@@ -529,11 +492,6 @@ namespace On.HookEvents.Terraria
                         MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<HookEvents.Terraria.NPC.GetSpawnSourceForNPCFromNPCAIEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(il_ctor, value);
                     }
                 }
-
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::Terraria.DataStructures.IEntitySource orig_EndInvoke(global::HookEvents.Terraria.NPC.GetSpawnSourceForNPCFromNPCAIEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::Terraria.DataStructures.IEntitySource hook_EndInvoke(HookEvents.Terraria.NPC.GetSpawnSourceForNPCFromNPCAIEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.NPC.GetSpawnSourceForNPCFromNPCAIEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
 
                 /// <summary>
                 /// Result replacement here applies only to EndInvoke on this delegate type.

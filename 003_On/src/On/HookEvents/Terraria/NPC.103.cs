@@ -59,48 +59,14 @@ namespace On.HookEvents.Terraria
                     add { HookEndpointManager.Add<hook_EndInvoke>(EndInvokeMethod, value); }
                     remove { HookEndpointManager.Remove<hook_EndInvoke>(EndInvokeMethod, value); }
                 }
-
-                /// <summary>
-                /// Never hides these delegate types from IntelliSense while leaving them public for
-                /// use in hook signatures.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, TargetNPC.UpdateNPC_SoulDrainDebuffEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, TargetNPC.UpdateNPC_SoulDrainDebuffEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                /// <summary>
-                /// Hook delegates take orig first, then the instance, then the target's own
-                /// parameters in the same order. The return type matches the target.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, TargetNPC.UpdateNPC_SoulDrainDebuffEventArgs.OriginalMethodDelegate self);
-                /// <summary>
-                /// Delegate constructors take the target object and a native function pointer,
-                /// which is why the constructor lookups use object and nint.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, TargetNPC.UpdateNPC_SoulDrainDebuffEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(TargetNPC.UpdateNPC_SoulDrainDebuffEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(TargetNPC.UpdateNPC_SoulDrainDebuffEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(TargetNPC.UpdateNPC_SoulDrainDebuffEventArgs.OriginalMethodDelegate self);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(TargetNPC.UpdateNPC_SoulDrainDebuffEventArgs.OriginalMethodDelegate self, object @object, nint method);
             }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, TargetNPC.UpdateNPC_SoulDrainDebuffEventArgs self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(TargetNPC.UpdateNPC_SoulDrainDebuffEventArgs self);
         }
 
         /// <summary>
         /// Events for the buff-tint event-argument object and its stored original-method callback.
         /// Each event maps to one member of the target type.
         /// </summary>
-        public static class buffColorEventArgs
+        public static partial class buffColorEventArgs
         {
             /// <summary>
             /// The event-argument object is looked up by its parameterless constructor, hence
@@ -114,7 +80,7 @@ namespace On.HookEvents.Terraria
                 remove { HookEndpointManager.Remove<hook_ctor>(Constructor, value); }
             }
 
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 private static MethodBase Constructor => typeof(TargetNPC.buffColorEventArgs.OriginalMethodDelegate).GetConstructor(AnyInstance, null, new Type[] { typeof(object), typeof(nint) }, null);
                 /// <summary>
@@ -152,35 +118,10 @@ namespace On.HookEvents.Terraria
                     add { HookEndpointManager.Add<hook_EndInvoke>(EndInvokeMethod, value); }
                     remove { HookEndpointManager.Remove<hook_EndInvoke>(EndInvokeMethod, value); }
                 }
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, TargetNPC.buffColorEventArgs.OriginalMethodDelegate self, Color newColor, float R, float G, float B, float A, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate Color hook_EndInvoke(orig_EndInvoke orig, TargetNPC.buffColorEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                /// <summary>
-                /// A hook that does not forward to orig must produce the Color itself.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate Color hook_Invoke(orig_Invoke orig, TargetNPC.buffColorEventArgs.OriginalMethodDelegate self, Color newColor, float R, float G, float B, float A);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, TargetNPC.buffColorEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(TargetNPC.buffColorEventArgs.OriginalMethodDelegate self, Color newColor, float R, float G, float B, float A, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate Color orig_EndInvoke(TargetNPC.buffColorEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate Color orig_Invoke(TargetNPC.buffColorEventArgs.OriginalMethodDelegate self, Color newColor, float R, float G, float B, float A);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(TargetNPC.buffColorEventArgs.OriginalMethodDelegate self, object @object, nint method);
             }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, TargetNPC.buffColorEventArgs self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(TargetNPC.buffColorEventArgs self);
         }
 
-        public static class CurrentlyShimmerTransparentEventArgs
+        public static partial class CurrentlyShimmerTransparentEventArgs
         {
             private static MethodBase Constructor => typeof(TargetNPC.CurrentlyShimmerTransparentEventArgs).GetConstructor(AnyInstance, null, Type.EmptyTypes, null);
 
@@ -190,7 +131,7 @@ namespace On.HookEvents.Terraria
                 remove { HookEndpointManager.Remove<hook_ctor>(Constructor, value); }
             }
 
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 private static MethodBase Constructor => typeof(TargetNPC.CurrentlyShimmerTransparentEventArgs.OriginalMethodDelegate).GetConstructor(AnyInstance, null, new Type[] { typeof(object), typeof(nint) }, null);
                 private static MethodBase InvokeMethod => typeof(TargetNPC.CurrentlyShimmerTransparentEventArgs.OriginalMethodDelegate).GetMethod("Invoke", AnyInstance, null, Type.EmptyTypes, null);
@@ -220,33 +161,7 @@ namespace On.HookEvents.Terraria
                     add { HookEndpointManager.Add<hook_EndInvoke>(EndInvokeMethod, value); }
                     remove { HookEndpointManager.Remove<hook_EndInvoke>(EndInvokeMethod, value); }
                 }
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, TargetNPC.CurrentlyShimmerTransparentEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool hook_EndInvoke(orig_EndInvoke orig, TargetNPC.CurrentlyShimmerTransparentEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                /// <summary>
-                /// The hook's bool is what the caller sees as the callback's result, whether or not
-                /// orig was called.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool hook_Invoke(orig_Invoke orig, TargetNPC.CurrentlyShimmerTransparentEventArgs.OriginalMethodDelegate self);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, TargetNPC.CurrentlyShimmerTransparentEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(TargetNPC.CurrentlyShimmerTransparentEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool orig_EndInvoke(TargetNPC.CurrentlyShimmerTransparentEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool orig_Invoke(TargetNPC.CurrentlyShimmerTransparentEventArgs.OriginalMethodDelegate self);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(TargetNPC.CurrentlyShimmerTransparentEventArgs.OriginalMethodDelegate self, object @object, nint method);
             }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, TargetNPC.CurrentlyShimmerTransparentEventArgs self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(TargetNPC.CurrentlyShimmerTransparentEventArgs self);
         }
 
         public static partial class AppearsFriendlyToHunterPotionEventArgs

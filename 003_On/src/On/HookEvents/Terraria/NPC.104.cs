@@ -37,19 +37,6 @@ public static partial class NPC
                 global::HookEvents.Terraria.NPC.UpdateNPC_BuffClearExpiredBuffsEventArgs.OriginalMethodDelegate self
             );
 
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate global::System.IAsyncResult orig_BeginInvoke(
-                global::HookEvents.Terraria.NPC.UpdateNPC_BuffClearExpiredBuffsEventArgs.OriginalMethodDelegate self,
-                AsyncCallback callback,
-                object @object
-            );
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_EndInvoke(
-                global::HookEvents.Terraria.NPC.UpdateNPC_BuffClearExpiredBuffsEventArgs.OriginalMethodDelegate self,
-                IAsyncResult result
-            );
-
             /// <summary>
             /// hook_ delegates take the orig continuation first, then the same arguments as the
             /// orig_ delegate. A handler that skips orig skips the original.
@@ -58,25 +45,6 @@ public static partial class NPC
             public delegate void hook_Invoke(
                 NPC.UpdateNPC_BuffClearExpiredBuffsEventArgs.OriginalMethodDelegate.orig_Invoke orig,
                 global::HookEvents.Terraria.NPC.UpdateNPC_BuffClearExpiredBuffsEventArgs.OriginalMethodDelegate self
-            );
-
-            /// <summary>
-            /// The handler returns the IAsyncResult, so a handler that skips orig must produce one
-            /// itself.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate global::System.IAsyncResult hook_BeginInvoke(
-                NPC.UpdateNPC_BuffClearExpiredBuffsEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig,
-                global::HookEvents.Terraria.NPC.UpdateNPC_BuffClearExpiredBuffsEventArgs.OriginalMethodDelegate self,
-                AsyncCallback callback,
-                object @object
-            );
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_EndInvoke(
-                NPC.UpdateNPC_BuffClearExpiredBuffsEventArgs.OriginalMethodDelegate.orig_EndInvoke orig,
-                global::HookEvents.Terraria.NPC.UpdateNPC_BuffClearExpiredBuffsEventArgs.OriginalMethodDelegate self,
-                IAsyncResult result
             );
 
             /// <summary>
@@ -131,24 +99,14 @@ public static partial class NPC
     /// This class is not partial, so every hook for UpdateNPC_BloodMoonTransformationsEventArgs has
     /// to be declared in this body.
     /// </summary>
-    public static class UpdateNPC_BloodMoonTransformationsEventArgs
+    public static partial class UpdateNPC_BloodMoonTransformationsEventArgs
     {
         /// <summary>
         /// These hooks target the delegate type nested in the args type. Each of its Invoke,
         /// BeginInvoke, EndInvoke and constructor members has an event below.
         /// </summary>
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
-            /// <summary>
-            /// EditorBrowsable only hides the delegate from completion lists. It stays public, and
-            /// handlers still need it in their signatures.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(
-                global::HookEvents.Terraria.NPC.UpdateNPC_BloodMoonTransformationsEventArgs.OriginalMethodDelegate self,
-                object @object,
-                nint method
-            );
 
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_Invoke(
@@ -156,45 +114,9 @@ public static partial class NPC
             );
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate global::System.IAsyncResult orig_BeginInvoke(
-                global::HookEvents.Terraria.NPC.UpdateNPC_BloodMoonTransformationsEventArgs.OriginalMethodDelegate self,
-                AsyncCallback callback,
-                object @object
-            );
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_EndInvoke(
-                global::HookEvents.Terraria.NPC.UpdateNPC_BloodMoonTransformationsEventArgs.OriginalMethodDelegate self,
-                IAsyncResult result
-            );
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void hook_Invoke(
                 NPC.UpdateNPC_BloodMoonTransformationsEventArgs.OriginalMethodDelegate.orig_Invoke orig,
                 global::HookEvents.Terraria.NPC.UpdateNPC_BloodMoonTransformationsEventArgs.OriginalMethodDelegate self
-            );
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate global::System.IAsyncResult hook_BeginInvoke(
-                NPC.UpdateNPC_BloodMoonTransformationsEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig,
-                global::HookEvents.Terraria.NPC.UpdateNPC_BloodMoonTransformationsEventArgs.OriginalMethodDelegate self,
-                AsyncCallback callback,
-                object @object
-            );
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_EndInvoke(
-                NPC.UpdateNPC_BloodMoonTransformationsEventArgs.OriginalMethodDelegate.orig_EndInvoke orig,
-                global::HookEvents.Terraria.NPC.UpdateNPC_BloodMoonTransformationsEventArgs.OriginalMethodDelegate self,
-                IAsyncResult result
-            );
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(
-                NPC.UpdateNPC_BloodMoonTransformationsEventArgs.OriginalMethodDelegate.orig_ctor orig,
-                global::HookEvents.Terraria.NPC.UpdateNPC_BloodMoonTransformationsEventArgs.OriginalMethodDelegate self,
-                object @object,
-                nint method
             );
 
             /// <summary>
@@ -285,9 +207,9 @@ public static partial class NPC
     /// This has the same shape as the block above, except that Invoke takes a bool crimson. That
     /// bool is threaded through the Invoke and BeginInvoke delegates.
     /// </summary>
-    public static class AttemptToConvertNPCToEvilEventArgs
+    public static partial class AttemptToConvertNPCToEvilEventArgs
     {
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_ctor(
@@ -306,20 +228,6 @@ public static partial class NPC
                 bool crimson
             );
 
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate global::System.IAsyncResult orig_BeginInvoke(
-                global::HookEvents.Terraria.NPC.AttemptToConvertNPCToEvilEventArgs.OriginalMethodDelegate self,
-                bool crimson,
-                AsyncCallback callback,
-                object @object
-            );
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_EndInvoke(
-                global::HookEvents.Terraria.NPC.AttemptToConvertNPCToEvilEventArgs.OriginalMethodDelegate self,
-                IAsyncResult result
-            );
-
             /// <summary>
             /// The arguments after orig follow orig_Invoke exactly, so a handler can forward them
             /// unchanged.
@@ -329,22 +237,6 @@ public static partial class NPC
                 NPC.AttemptToConvertNPCToEvilEventArgs.OriginalMethodDelegate.orig_Invoke orig,
                 global::HookEvents.Terraria.NPC.AttemptToConvertNPCToEvilEventArgs.OriginalMethodDelegate self,
                 bool crimson
-            );
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate global::System.IAsyncResult hook_BeginInvoke(
-                NPC.AttemptToConvertNPCToEvilEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig,
-                global::HookEvents.Terraria.NPC.AttemptToConvertNPCToEvilEventArgs.OriginalMethodDelegate self,
-                bool crimson,
-                AsyncCallback callback,
-                object @object
-            );
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_EndInvoke(
-                NPC.AttemptToConvertNPCToEvilEventArgs.OriginalMethodDelegate.orig_EndInvoke orig,
-                global::HookEvents.Terraria.NPC.AttemptToConvertNPCToEvilEventArgs.OriginalMethodDelegate self,
-                IAsyncResult result
             );
 
             [EditorBrowsable(EditorBrowsableState.Never)]

@@ -27,7 +27,7 @@ namespace On.HookEvents.Terraria
 		/// The nested names mirror HookEvents.Terraria.NPC, so each static class here is the hook
 		/// surface of the same-named type there.
 		/// </summary>
-		public static class ConveyorBeltCollisionEventArgs
+		public static partial class ConveyorBeltCollisionEventArgs
 		{
 			/// <summary>
 			/// Subscribing detours the parameterless instance constructor of the event-args type.
@@ -55,7 +55,7 @@ namespace On.HookEvents.Terraria
 			/// These hook the nested delegate type: its constructor, plus the Invoke, BeginInvoke
 			/// and EndInvoke members that every delegate type exposes.
 			/// </summary>
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				/// <summary>
 				/// Inside this class, hook_ctor names the nested delegate declared below, which
@@ -123,50 +123,7 @@ namespace On.HookEvents.Terraria
 						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.ConveyorBeltCollisionEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value);
 					}
 				}
-
-				/// <summary>
-				/// This is the handler shape for the delegate constructor: orig first, then the
-				/// delegate being built, then the target object and method pointer as passed to the
-				/// constructor.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.ConveyorBeltCollisionEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-				/// <summary>
-				/// Returns bool because OriginalMethodDelegate.Invoke does. Whatever the handler
-				/// returns is what the caller of Invoke receives, whether or not orig was called.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.NPC.ConveyorBeltCollisionEventArgs.OriginalMethodDelegate self);
-
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.ConveyorBeltCollisionEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-
-				/// <summary>
-				/// Must return the same type as hook_Invoke. If Invoke's return type changes, both
-				/// EndInvoke delegates and both Invoke delegates change with it.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.NPC.ConveyorBeltCollisionEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.NPC.ConveyorBeltCollisionEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate bool orig_Invoke(global::HookEvents.Terraria.NPC.ConveyorBeltCollisionEventArgs.OriginalMethodDelegate self);
-
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.ConveyorBeltCollisionEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate bool orig_EndInvoke(global::HookEvents.Terraria.NPC.ConveyorBeltCollisionEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 			}
-
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.ConveyorBeltCollisionEventArgs self);
-
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.NPC.ConveyorBeltCollisionEventArgs self);
 		}
 
 		/// <summary>

@@ -171,7 +171,7 @@ namespace On.HookEvents.Terraria
         /// Same layout again. Only the Invoke and BeginInvoke signatures differ, and they carry the
         /// position and size arguments.
         /// </summary>
-        public static class Collision_MoveNormalEventArgs
+        public static partial class Collision_MoveNormalEventArgs
         {
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.NPC.Collision_MoveNormalEventArgs self);
@@ -181,7 +181,7 @@ namespace On.HookEvents.Terraria
             {
                 add => HookEndpointManager.Add(typeof(global::HookEvents.Terraria.NPC.Collision_MoveNormalEventArgs).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{}, null), value);
                 remove => HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.NPC.Collision_MoveNormalEventArgs).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{}, null), value);
-            }        public static class OriginalMethodDelegate
+            }        public static partial class OriginalMethodDelegate
             {
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.NPC.Collision_MoveNormalEventArgs.OriginalMethodDelegate self, object @object, nint method);
@@ -192,14 +192,6 @@ namespace On.HookEvents.Terraria
                     add => HookEndpointManager.Add(typeof(global::HookEvents.Terraria.NPC.Collision_MoveNormalEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{typeof(object), typeof(nint)}, null), value);
                     remove => HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.NPC.Collision_MoveNormalEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{typeof(object), typeof(nint)}, null), value);
                 }
-                /// <summary>
-                /// cPosition, cWidth and cHeight are passed by value. A handler that changes them
-                /// must pass the new values on to orig for them to take effect.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.NPC.Collision_MoveNormalEventArgs.OriginalMethodDelegate self, bool fall, Vector2 cPosition, int cWidth, int cHeight);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.NPC.Collision_MoveNormalEventArgs.OriginalMethodDelegate self, bool fall, Vector2 cPosition, int cWidth, int cHeight);
                 public static event hook_Invoke Invoke
                 {
                     // Vector2 is named with its full namespace so the lookup binds to the same XNA
@@ -210,8 +202,6 @@ namespace On.HookEvents.Terraria
                 }
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.Collision_MoveNormalEventArgs.OriginalMethodDelegate self, bool fall, Vector2 cPosition, int cWidth, int cHeight, global::System.AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.Collision_MoveNormalEventArgs.OriginalMethodDelegate self, bool fall, Vector2 cPosition, int cWidth, int cHeight, global::System.AsyncCallback callback, object @object);
                 public static event hook_BeginInvoke BeginInvoke
                 {
                     // There are six entries: the four Invoke arguments in the same order, then

@@ -6,7 +6,7 @@ public static partial class NPC
     /// constructor. A nested group covers the delegate type that stores its original method. Every
     /// event resolves its target by reflection each time a handler is attached or detached.
     /// </summary>
-    public static class FishTransformationDuringRainEventArgs
+    public static partial class FishTransformationDuringRainEventArgs
     {
         /// <summary>
         /// This detours the parameterless instance constructor. Type.EmptyTypes selects the
@@ -40,7 +40,7 @@ public static partial class NPC
         /// These events detour members of the delegate type itself, namely construction, Invoke,
         /// BeginInvoke and EndInvoke. Each event covers every instance of that delegate type.
         /// </summary>
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             /// <summary>
             /// Delegate types are built through a constructor taking the target object and a native
@@ -126,45 +126,20 @@ public static partial class NPC
             /// </summary>
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_Invoke(global::HookEvents.Terraria.NPC.FishTransformationDuringRainEventArgs.OriginalMethodDelegate self);
-            /// <summary>
-            /// Hook shape: orig comes first, then self. A hook that returns without calling orig
-            /// suppresses the stored original method.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.NPC.FishTransformationDuringRainEventArgs.OriginalMethodDelegate self);
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.FishTransformationDuringRainEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.FishTransformationDuringRainEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
             /// <summary>
             /// EndInvoke's original returns void here, matching the void Invoke above.
             /// </summary>
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_EndInvoke(global::HookEvents.Terraria.NPC.FishTransformationDuringRainEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.NPC.FishTransformationDuringRainEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
             /// <summary>
             /// Original delegate constructor. self is the delegate under construction. The
             /// constructor sets it up from the target object and the method pointer.
             /// </summary>
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.NPC.FishTransformationDuringRainEventArgs.OriginalMethodDelegate self, object @object, nint method);
-            /// <summary>
-            /// This nested hook_ctor hides the outer hook_ctor inside OriginalMethodDelegate. So
-            /// the ctor event above takes the (object, nint) delegate-constructor shape, not the
-            /// parameterless shape of the event-args constructor. Renaming or moving either
-            /// delegate changes which one the event binds to.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.FishTransformationDuringRainEventArgs.OriginalMethodDelegate self, object @object, nint method);
         }
-
-        /// <summary>
-        /// Hook for the event-args constructor. self is the new instance, and it is initialised
-        /// only after orig has run.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.FishTransformationDuringRainEventArgs self);
         /// <summary>
         /// Original parameterless constructor. It receives only the instance being built.
         /// </summary>
@@ -314,7 +289,7 @@ public static partial class NPC
     /// Same layout again. Here the stored original method takes a bool named lava and returns bool.
     /// Every lookup and delegate below includes that parameter.
     /// </summary>
-    public static class Collision_WaterCollisionEventArgs
+    public static partial class Collision_WaterCollisionEventArgs
     {
         public static event hook_ctor ctor
         {
@@ -335,7 +310,7 @@ public static partial class NPC
             }
         }
 
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             /// <summary>
             /// Same delegate-constructor detour as the other types, bound to this type's (object,
@@ -414,49 +389,16 @@ public static partial class NPC
                 }
             }
             /// <summary>
-            /// orig_Invoke forwards lava unchanged unless the hook passes a different value to
-            /// orig.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate bool orig_Invoke(global::HookEvents.Terraria.NPC.Collision_WaterCollisionEventArgs.OriginalMethodDelegate self, bool lava);
-            /// <summary>
             /// A hook sees lava before the original runs and can call orig with a changed value or
             /// skip it entirely.
             /// </summary>
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.NPC.Collision_WaterCollisionEventArgs.OriginalMethodDelegate self, bool lava);
-            /// <summary>
-            /// BeginInvoke's original takes self, lava, callback and state in that order, so hook
-            /// implementations must keep the same order.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.Collision_WaterCollisionEventArgs.OriginalMethodDelegate self, bool lava, global::System.AsyncCallback callback, object @object);
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.Collision_WaterCollisionEventArgs.OriginalMethodDelegate self, bool lava, global::System.AsyncCallback callback, object @object);
-            /// <summary>
-            /// orig_EndInvoke returns bool, which is the result of the asynchronous Invoke.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate bool orig_EndInvoke(global::HookEvents.Terraria.NPC.Collision_WaterCollisionEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.NPC.Collision_WaterCollisionEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-            /// <summary>
-            /// The constructor shape matches the other OriginalMethodDelegate types: target object
-            /// and method pointer.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.NPC.Collision_WaterCollisionEventArgs.OriginalMethodDelegate self, object @object, nint method);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.Collision_WaterCollisionEventArgs.OriginalMethodDelegate self, object @object, nint method);
         }
-
-        /// <summary>
-        /// The hook receives the new event-args instance. Fields are set only once orig has run.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.Collision_WaterCollisionEventArgs self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::HookEvents.Terraria.NPC.Collision_WaterCollisionEventArgs self);
     }
 
     public static partial class TryRemovingWaterPerishableEffectsEventArgs

@@ -21,12 +21,6 @@ public static partial class NPC
             
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.NPC.GetSpecialEventTextIfNotEmptyEventArgs.OriginalMethodDelegate self, object @object, nint method);
-            
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.GetSpecialEventTextIfNotEmptyEventArgs.OriginalMethodDelegate self, string specialTextKey, ref string specialEventText, System.AsyncCallback callback, object @object);
-            
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate bool orig_EndInvoke(global::HookEvents.Terraria.NPC.GetSpecialEventTextIfNotEmptyEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
         }
         
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -44,24 +38,13 @@ public static partial class NPC
     /// Hook points for CheckDrowningEventArgs: one for its constructor and, in the nested class,
     /// one for each member of its original-method delegate.
     /// </summary>
-    public static class CheckDrowningEventArgs
+    public static partial class CheckDrowningEventArgs
     {
         /// <summary>
         /// Each member of the delegate type (Invoke, constructor, BeginInvoke, EndInvoke) gets an
         /// orig delegate, a hook delegate and an event that attaches it.
         /// </summary>
-        public static class OriginalMethodDelegate {
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_Invoke(global::HookEvents.Terraria.NPC.CheckDrowningEventArgs.OriginalMethodDelegate self);
-            
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.NPC.CheckDrowningEventArgs.OriginalMethodDelegate self, object @object, nint method);
-            
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.CheckDrowningEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
-            
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_EndInvoke(global::HookEvents.Terraria.NPC.CheckDrowningEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+        public static partial class OriginalMethodDelegate {
             
             /// <summary>
             /// Hook shape: orig first, then the instance, then the original arguments. Calling orig
@@ -102,9 +85,6 @@ public static partial class NPC
         }
         
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::HookEvents.Terraria.NPC.CheckDrowningEventArgs self);
-        
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor(global::On.HookEvents.Terraria.NPC.CheckDrowningEventArgs.orig_ctor orig, global::HookEvents.Terraria.NPC.CheckDrowningEventArgs self);
         
         /// <summary>
@@ -117,28 +97,10 @@ public static partial class NPC
 	/// <summary>
 	/// Hook points for TryPortalJumpingEventArgs, laid out the same way as CheckDrowningEventArgs.
 	/// </summary>
-	public static class TryPortalJumpingEventArgs
+	public static partial class TryPortalJumpingEventArgs
 	{
-		public static class OriginalMethodDelegate
+		public static partial class OriginalMethodDelegate
 		{
-			/// <summary>
-			/// Invoke takes no arguments here, so the only input a hook receives besides orig is
-			/// the delegate instance.
-			/// </summary>
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_Invoke(global::HookEvents.Terraria.NPC.TryPortalJumpingEventArgs.OriginalMethodDelegate self);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.NPC.TryPortalJumpingEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.TryPortalJumpingEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_EndInvoke(global::HookEvents.Terraria.NPC.TryPortalJumpingEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_Invoke(global::On.HookEvents.Terraria.NPC.TryPortalJumpingEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.NPC.TryPortalJumpingEventArgs.OriginalMethodDelegate self);
 
 			public static event global::On.HookEvents.Terraria.NPC.TryPortalJumpingEventArgs.OriginalMethodDelegate.hook_Invoke Invoke
 			{
@@ -155,9 +117,6 @@ public static partial class NPC
 					HookEndpointManager.Remove<global::On.HookEvents.Terraria.NPC.TryPortalJumpingEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.NPC.TryPortalJumpingEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 				}
 			}
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_ctor(global::On.HookEvents.Terraria.NPC.TryPortalJumpingEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.NPC.TryPortalJumpingEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
 			public static event global::On.HookEvents.Terraria.NPC.TryPortalJumpingEventArgs.OriginalMethodDelegate.hook_ctor ctor
 			{
@@ -182,9 +141,6 @@ public static partial class NPC
 				}
 			}
 
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.NPC.TryPortalJumpingEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.TryPortalJumpingEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-
 			public static event global::On.HookEvents.Terraria.NPC.TryPortalJumpingEventArgs.OriginalMethodDelegate.hook_BeginInvoke BeginInvoke
 			{
 				add
@@ -207,9 +163,6 @@ public static partial class NPC
 				}
 			}
 
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_EndInvoke(global::On.HookEvents.Terraria.NPC.TryPortalJumpingEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.NPC.TryPortalJumpingEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
 			public static event global::On.HookEvents.Terraria.NPC.TryPortalJumpingEventArgs.OriginalMethodDelegate.hook_EndInvoke EndInvoke
 			{
 				add
@@ -222,12 +175,6 @@ public static partial class NPC
 				}
 			}
 		}
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_ctor(global::HookEvents.Terraria.NPC.TryPortalJumpingEventArgs self);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_ctor(global::On.HookEvents.Terraria.NPC.TryPortalJumpingEventArgs.orig_ctor orig, global::HookEvents.Terraria.NPC.TryPortalJumpingEventArgs self);
 
 		/// <summary>
 		/// Adding or removing affects every TryPortalJumpingEventArgs built through its
@@ -254,26 +201,6 @@ public static partial class NPC
 	{
 		public static partial class OriginalMethodDelegate
 		{
-			/// <summary>
-			/// victimHitbox and enemyIndex are passed by value, so changing them inside a hook only
-			/// affects what is handed on to orig, never the caller's copies.
-			/// </summary>
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_Invoke(global::HookEvents.Terraria.NPC.GetMeleeCollisionDataEventArgs.OriginalMethodDelegate self, Rectangle victimHitbox, int enemyIndex, ref int specialHitSetter, ref float damageMultiplier, ref Rectangle npcRect);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.GetMeleeCollisionDataEventArgs.OriginalMethodDelegate self, Rectangle victimHitbox, int enemyIndex, ref int specialHitSetter, ref float damageMultiplier, ref Rectangle npcRect, AsyncCallback callback, object @object);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_EndInvoke(global::HookEvents.Terraria.NPC.GetMeleeCollisionDataEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-			/// <summary>
-			/// A hook sees the three ref arguments before and after calling orig. Values it writes
-			/// to specialHitSetter, damageMultiplier or npcRect reach the caller. It must pass them
-			/// to orig with ref so that the original's writes come back too.
-			/// </summary>
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_Invoke(global::On.HookEvents.Terraria.NPC.GetMeleeCollisionDataEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.NPC.GetMeleeCollisionDataEventArgs.OriginalMethodDelegate self, Rectangle victimHitbox, int enemyIndex, ref int specialHitSetter, ref float damageMultiplier, ref Rectangle npcRect);
 
 			public static event global::On.HookEvents.Terraria.NPC.GetMeleeCollisionDataEventArgs.OriginalMethodDelegate.hook_Invoke Invoke
 			{
@@ -331,9 +258,6 @@ public static partial class NPC
 					}, null), value);
 				}
 			}
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.NPC.GetMeleeCollisionDataEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.GetMeleeCollisionDataEventArgs.OriginalMethodDelegate self, Rectangle victimHitbox, int enemyIndex, ref int specialHitSetter, ref float damageMultiplier, ref Rectangle npcRect, AsyncCallback callback, object @object);
 
 			/// <summary>
 			/// Hook and lookup must list the same by-ref arguments as Invoke, or the handler type

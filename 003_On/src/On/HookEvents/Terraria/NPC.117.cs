@@ -13,7 +13,7 @@ namespace On.HookEvents.Terraria
     /// The inline comment before each argument records its original type and name, so it must stay
     /// with the argument it describes.
     /// </summary>
-    public static class NPC
+    public static partial class NPC
     {
         /// <summary>
         /// EditorBrowsableState.Never only hides this type from IDE completion lists. It stays

@@ -15,9 +15,9 @@ namespace On.HookEvents.Terraria
         /// Plain static classes group the delegate types. They hold no state, so registering hooks
         /// keeps nothing here.
         /// </summary>
-        public static class FindTreeBranchEventArgs
+        public static partial class FindTreeBranchEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// The async pair keeps the ref coordinates in BeginInvoke's parameter list because
@@ -86,25 +86,10 @@ namespace On.HookEvents.Terraria
         /// This group mirrors the same orig/hook layout for an event-args type whose delegate has
         /// no parameters and returns void.
         /// </summary>
-        public static class FishTransformationDuringRainEventArgs
+        public static partial class FishTransformationDuringRainEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.FishTransformationDuringRainEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.NPC.FishTransformationDuringRainEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                /// <summary>
-                /// Invoke takes no arguments and returns nothing, so a hook can only act through
-                /// side effects or by skipping orig.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.NPC.FishTransformationDuringRainEventArgs.OriginalMethodDelegate self);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.NPC.FishTransformationDuringRainEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.NPC.FishTransformationDuringRainEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.FishTransformationDuringRainEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
@@ -120,18 +105,15 @@ namespace On.HookEvents.Terraria
             }
 
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.NPC.FishTransformationDuringRainEventArgs self);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(global::On.HookEvents.Terraria.NPC.FishTransformationDuringRainEventArgs.orig_ctor orig, global::HookEvents.Terraria.NPC.FishTransformationDuringRainEventArgs self);
         }
         /// <summary>
         /// Here the delegate returns an int count. A hook replaces what callers see by returning
         /// its own number instead of orig's result.
         /// </summary>
-        public static class GetActivePlayerCountEventArgs
+        public static partial class GetActivePlayerCountEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.GetActivePlayerCountEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
@@ -169,55 +151,12 @@ namespace On.HookEvents.Terraria
             public delegate void hook_ctor(global::On.HookEvents.Terraria.NPC.GetActivePlayerCountEventArgs.orig_ctor orig, global::HookEvents.Terraria.NPC.GetActivePlayerCountEventArgs self);
         }
         /// <summary>
-        /// The Color parameter and return value are XNA value types. The hook receives a copy of
-        /// newColor, and only the returned Color reaches the caller.
-        /// </summary>
-        public static class GetAlphaEventArgs
-        {
-            public static class OriginalMethodDelegate
-            {
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.GetAlphaEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Color newColor, global::System.AsyncCallback callback, object @object);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::Microsoft.Xna.Framework.Color orig_EndInvoke(global::HookEvents.Terraria.NPC.GetAlphaEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::Microsoft.Xna.Framework.Color orig_Invoke(global::HookEvents.Terraria.NPC.GetAlphaEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Color newColor);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.NPC.GetAlphaEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.NPC.GetAlphaEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.GetAlphaEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Color newColor, global::System.AsyncCallback callback, object @object);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::Microsoft.Xna.Framework.Color hook_EndInvoke(global::On.HookEvents.Terraria.NPC.GetAlphaEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.NPC.GetAlphaEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                /// <summary>
-                /// A hook that returns newColor unchanged without calling orig bypasses any alpha
-                /// adjustment that orig would make.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::Microsoft.Xna.Framework.Color hook_Invoke(global::On.HookEvents.Terraria.NPC.GetAlphaEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.NPC.GetAlphaEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Color newColor);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(global::On.HookEvents.Terraria.NPC.GetAlphaEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.NPC.GetAlphaEventArgs.OriginalMethodDelegate self, object @object, nint method);
-            }
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.NPC.GetAlphaEventArgs self);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(global::On.HookEvents.Terraria.NPC.GetAlphaEventArgs.orig_ctor orig, global::HookEvents.Terraria.NPC.GetAlphaEventArgs self);
-        }
-        /// <summary>
         /// The damage delegates take float inputs but return int. Any conversion from float to int
         /// happens inside orig, and a replacing hook must do that conversion itself.
         /// </summary>
-        public static class GetAttackDamage_CappedAtMasterEventArgs
+        public static partial class GetAttackDamage_CappedAtMasterEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.GetAttackDamage_CappedAtMasterEventArgs.OriginalMethodDelegate self, float normalDamage, global::System.AsyncCallback callback, object @object);
@@ -258,9 +197,9 @@ namespace On.HookEvents.Terraria
         /// <summary>
         /// This variant takes two float inputs, normalDamage and expertDamage, and returns one int.
         /// </summary>
-        public static class GetAttackDamage_ForProjectilesEventArgs
+        public static partial class GetAttackDamage_ForProjectilesEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.GetAttackDamage_ForProjectilesEventArgs.OriginalMethodDelegate self, float normalDamage, float expertDamage, global::System.AsyncCallback callback, object @object);
@@ -297,21 +236,15 @@ namespace On.HookEvents.Terraria
         /// This variant takes three float inputs, normalDamage, expertDamage and masterDamage, and
         /// returns one int.
         /// </summary>
-        public static class GetAttackDamage_ForProjectiles_MultiLerpEventArgs
+        public static partial class GetAttackDamage_ForProjectiles_MultiLerpEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.GetAttackDamage_ForProjectiles_MultiLerpEventArgs.OriginalMethodDelegate self, float normalDamage, float expertDamage, float masterDamage, global::System.AsyncCallback callback, object @object);
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate int orig_EndInvoke(global::HookEvents.Terraria.NPC.GetAttackDamage_ForProjectiles_MultiLerpEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate int orig_Invoke(global::HookEvents.Terraria.NPC.GetAttackDamage_ForProjectiles_MultiLerpEventArgs.OriginalMethodDelegate self, float normalDamage, float expertDamage, float masterDamage);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.NPC.GetAttackDamage_ForProjectiles_MultiLerpEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.NPC.GetAttackDamage_ForProjectiles_MultiLerpEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.GetAttackDamage_ForProjectiles_MultiLerpEventArgs.OriginalMethodDelegate self, float normalDamage, float expertDamage, float masterDamage, global::System.AsyncCallback callback, object @object);
@@ -331,30 +264,21 @@ namespace On.HookEvents.Terraria
             }
 
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.NPC.GetAttackDamage_ForProjectiles_MultiLerpEventArgs self);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(global::On.HookEvents.Terraria.NPC.GetAttackDamage_ForProjectiles_MultiLerpEventArgs.orig_ctor orig, global::HookEvents.Terraria.NPC.GetAttackDamage_ForProjectiles_MultiLerpEventArgs self);
         }
         /// <summary>
         /// This variant has a single float input. Its signature matches the CappedAtMaster variant,
         /// but the two are separate types and cannot be used in place of each other.
         /// </summary>
-        public static class GetAttackDamage_ForTownNPCEventArgs
+        public static partial class GetAttackDamage_ForTownNPCEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.GetAttackDamage_ForTownNPCEventArgs.OriginalMethodDelegate self, float normalDamage, global::System.AsyncCallback callback, object @object);
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate int orig_EndInvoke(global::HookEvents.Terraria.NPC.GetAttackDamage_ForTownNPCEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate int orig_Invoke(global::HookEvents.Terraria.NPC.GetAttackDamage_ForTownNPCEventArgs.OriginalMethodDelegate self, float normalDamage);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.NPC.GetAttackDamage_ForTownNPCEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.NPC.GetAttackDamage_ForTownNPCEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.GetAttackDamage_ForTownNPCEventArgs.OriginalMethodDelegate self, float normalDamage, global::System.AsyncCallback callback, object @object);
@@ -370,9 +294,6 @@ namespace On.HookEvents.Terraria
             }
 
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.NPC.GetAttackDamage_ForTownNPCEventArgs self);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(global::On.HookEvents.Terraria.NPC.GetAttackDamage_ForTownNPCEventArgs.orig_ctor orig, global::HookEvents.Terraria.NPC.GetAttackDamage_ForTownNPCEventArgs self);
         }
         public static partial class GetAttackDamage_LerpBetweenFinalValuesEventArgs
@@ -382,7 +303,7 @@ namespace On.HookEvents.Terraria
             /// each with an orig and hook pair. Hooking these changes how the delegate object
             /// itself is built and called, not the game method it wraps.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// On .NET Core and later, including .NET 9, calling BeginInvoke on a delegate

@@ -8,14 +8,14 @@ public static partial class NPC
     /// Hook delegates for the shooting-frame event args type and for the delegate type nested
     /// inside it.
     /// </summary>
-    public static class GetShootingFrameEventArgs
+    public static partial class GetShootingFrameEventArgs
     {
         /// <summary>
         /// Signatures mirror the compiler-provided members of a delegate type: constructor,
         /// BeginInvoke, EndInvoke and Invoke, each with the instance as an explicit first
         /// parameter.
         /// </summary>
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             /// <summary>
             /// A delegate constructor takes the target object and a native pointer to the bound

@@ -3,109 +3,12 @@ namespace On.HookEvents.Terraria
     public static partial class NPC
     {
         /// <summary>
-        /// Signatures for intercepting the LadyBugKilledEventArgs type: its delegate's constructor,
-        /// its Invoke, BeginInvoke and EndInvoke, and the event-args constructor itself.
-        /// </summary>
-        public static class LadyBugKilledEventArgs
-        {
-            /// <summary>
-            /// Hook and orig signatures for the delegate type nested in the event-args class. Each
-            /// hook_ delegate takes the matching orig_ delegate first and the delegate instance as
-            /// self, followed by the original parameters in the same order.
-            /// </summary>
-            public static class OriginalMethodDelegate
-            {
-                /// <summary>
-                /// A hook for the delegate's own constructor: the hook receives the same target
-                /// object and method pointer the original constructor would, and must pass them on
-                /// through orig for the delegate to be bound.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never),]
-                public unsafe delegate void hook_ctor(global::On.HookEvents.Terraria.NPC.LadyBugKilledEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.NPC.LadyBugKilledEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <summary>
-                /// Position and GoldLadyBug are passed unchanged to orig unless the hook rewrites
-                /// them; whatever the hook passes on is all the original sees.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never),]
-                public unsafe delegate void hook_Invoke(global::On.HookEvents.Terraria.NPC.LadyBugKilledEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.NPC.LadyBugKilledEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Vector2 Position, bool GoldLadyBug);
-                /// <summary>
-                /// The IAsyncResult returned here is the one the caller later hands to EndInvoke,
-                /// so a hook should return the value it got from orig unless it also handles the
-                /// matching EndInvoke.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never),]
-                public unsafe delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.NPC.LadyBugKilledEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.LadyBugKilledEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Vector2 Position, bool GoldLadyBug, global::System.AsyncCallback callback, object @object);
-                /// <summary>
-                /// Called with the IAsyncResult that BeginInvoke returned; pairing a hooked
-                /// BeginInvoke with an unhooked EndInvoke, or the reverse, only works if both sides
-                /// agree on that object.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never),]
-                public unsafe delegate void hook_EndInvoke(global::On.HookEvents.Terraria.NPC.LadyBugKilledEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.NPC.LadyBugKilledEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never),]
-                public unsafe delegate void orig_ctor(global::HookEvents.Terraria.NPC.LadyBugKilledEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <summary>
-                /// Calling orig from inside hook_Invoke runs the next hook in the chain, or the
-                /// original body when there is none.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never),]
-                public unsafe delegate void orig_Invoke(global::HookEvents.Terraria.NPC.LadyBugKilledEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Vector2 Position, bool GoldLadyBug);
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never),]
-                public unsafe delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.LadyBugKilledEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Vector2 Position, bool GoldLadyBug, global::System.AsyncCallback callback, object @object);
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never),]
-                public unsafe delegate void orig_EndInvoke(global::HookEvents.Terraria.NPC.LadyBugKilledEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-            }
-            /// <summary>
-            /// Hook for the event-args class's own constructor, which takes no arguments besides
-            /// the instance; fields set before calling orig may be overwritten by the original
-            /// constructor, fields set after it are kept.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never),]
-            public unsafe delegate void hook_ctor(global::On.HookEvents.Terraria.NPC.LadyBugKilledEventArgs.orig_ctor orig, global::HookEvents.Terraria.NPC.LadyBugKilledEventArgs self);
-            /// <summary>
-            /// Calling orig(self) runs the original constructor on the instance the runtime already
-            /// allocated.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never),]
-            public unsafe delegate void orig_ctor(global::HookEvents.Terraria.NPC.LadyBugKilledEventArgs self);
-        }
-        /// <summary>
-        /// Same layout as LadyBugKilledEventArgs, but the delegate takes a player index plr in
-        /// place of a position.
-        /// </summary>
-        public static class LadyBugLuckEventArgs
-        {
-            public static class OriginalMethodDelegate
-            {
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never),]
-                public unsafe delegate void hook_ctor(global::On.HookEvents.Terraria.NPC.LadyBugLuckEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.NPC.LadyBugLuckEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never),]
-                public unsafe delegate void hook_Invoke(global::On.HookEvents.Terraria.NPC.LadyBugLuckEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.NPC.LadyBugLuckEventArgs.OriginalMethodDelegate self, int plr, bool GoldLadyBug);
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never),]
-                public unsafe delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.NPC.LadyBugLuckEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.LadyBugLuckEventArgs.OriginalMethodDelegate self, int plr, bool GoldLadyBug, global::System.AsyncCallback callback, object @object);
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never),]
-                public unsafe delegate void hook_EndInvoke(global::On.HookEvents.Terraria.NPC.LadyBugLuckEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.NPC.LadyBugLuckEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never),]
-                public unsafe delegate void orig_ctor(global::HookEvents.Terraria.NPC.LadyBugLuckEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never),]
-                public unsafe delegate void orig_Invoke(global::HookEvents.Terraria.NPC.LadyBugLuckEventArgs.OriginalMethodDelegate self, int plr, bool GoldLadyBug);
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never),]
-                public unsafe delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.LadyBugLuckEventArgs.OriginalMethodDelegate self, int plr, bool GoldLadyBug, global::System.AsyncCallback callback, object @object);
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never),]
-                public unsafe delegate void orig_EndInvoke(global::HookEvents.Terraria.NPC.LadyBugLuckEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-            }
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never),]
-            public unsafe delegate void hook_ctor(global::On.HookEvents.Terraria.NPC.LadyBugLuckEventArgs.orig_ctor orig, global::HookEvents.Terraria.NPC.LadyBugLuckEventArgs self);
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never),]
-            public unsafe delegate void orig_ctor(global::HookEvents.Terraria.NPC.LadyBugLuckEventArgs self);
-        }
-        /// <summary>
         /// Same layout for a delegate that takes no parameters and returns nothing, so Invoke
         /// carries only orig and self.
         /// </summary>
-        public static class LazySetLiquidMovementDD2EventArgs
+        public static partial class LazySetLiquidMovementDD2EventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never),]
                 public unsafe delegate void hook_ctor(global::On.HookEvents.Terraria.NPC.LazySetLiquidMovementDD2EventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.NPC.LazySetLiquidMovementDD2EventArgs.OriginalMethodDelegate self, object @object, nint method);
@@ -132,9 +35,9 @@ namespace On.HookEvents.Terraria
         /// <summary>
         /// Same parameterless, void layout as LazySetLiquidMovementDD2EventArgs.
         /// </summary>
-        public static class LocalPlayerInteractionEventArgs
+        public static partial class LocalPlayerInteractionEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never),]
                 public unsafe delegate void hook_ctor(global::On.HookEvents.Terraria.NPC.LocalPlayerInteractionEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.NPC.LocalPlayerInteractionEventArgs.OriginalMethodDelegate self, object @object, nint method);
@@ -162,9 +65,9 @@ namespace On.HookEvents.Terraria
         /// Same layout for a delegate taking the previous and the current alternate-texture value,
         /// in that order.
         /// </summary>
-        public static class MakeTransitionEffectsForTextureChangesEventArgs
+        public static partial class MakeTransitionEffectsForTextureChangesEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never),]
                 public unsafe delegate void hook_ctor(global::On.HookEvents.Terraria.NPC.MakeTransitionEffectsForTextureChangesEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.NPC.MakeTransitionEffectsForTextureChangesEventArgs.OriginalMethodDelegate self, object @object, nint method);
@@ -192,9 +95,9 @@ namespace On.HookEvents.Terraria
         /// Same layout, but this delegate returns bool, so the hook, orig and EndInvoke forms of
         /// Invoke all return bool as well.
         /// </summary>
-        public static class MechSpawnEventArgs
+        public static partial class MechSpawnEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never),]
                 public unsafe delegate void hook_ctor(global::On.HookEvents.Terraria.NPC.MechSpawnEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.NPC.MechSpawnEventArgs.OriginalMethodDelegate self, object @object, nint method);
@@ -233,9 +136,9 @@ namespace On.HookEvents.Terraria
         /// <summary>
         /// Same parameterless, void layout as LazySetLiquidMovementDD2EventArgs.
         /// </summary>
-        public static class MoonLord_SpawnTrueEyeOfCthulhuEventArgs
+        public static partial class MoonLord_SpawnTrueEyeOfCthulhuEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never),]
                 public unsafe delegate void hook_ctor(global::On.HookEvents.Terraria.NPC.MoonLord_SpawnTrueEyeOfCthulhuEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.NPC.MoonLord_SpawnTrueEyeOfCthulhuEventArgs.OriginalMethodDelegate self, object @object, nint method);
@@ -263,9 +166,9 @@ namespace On.HookEvents.Terraria
         /// One of two overloads told apart by their parameter type: this one takes an int, the
         /// other a Vector2, each with its own set of signatures.
         /// </summary>
-        public static class NPCCanStickToWalls_Int32EventArgs
+        public static partial class NPCCanStickToWalls_Int32EventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never),]
                 public unsafe delegate void hook_ctor(global::On.HookEvents.Terraria.NPC.NPCCanStickToWalls_Int32EventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.NPC.NPCCanStickToWalls_Int32EventArgs.OriginalMethodDelegate self, object @object, nint method);
@@ -293,9 +196,9 @@ namespace On.HookEvents.Terraria
         /// The Vector2 overload, kept separate from the Int32 one so a hook on one overload does
         /// not catch calls to the other.
         /// </summary>
-        public static class NPCCanStickToWalls_Vector2EventArgs
+        public static partial class NPCCanStickToWalls_Vector2EventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never),]
                 public unsafe delegate void hook_ctor(global::On.HookEvents.Terraria.NPC.NPCCanStickToWalls_Vector2EventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.NPC.NPCCanStickToWalls_Vector2EventArgs.OriginalMethodDelegate self, object @object, nint method);

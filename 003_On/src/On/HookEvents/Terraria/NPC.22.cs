@@ -26,14 +26,14 @@ namespace On.HookEvents.Terraria
         /// same order. A detour layer can bind a handler to the member only while these types match
         /// its real parameter list, so keep them in step with the member.
         /// </summary>
-        public static class SpawnStardustMark_StardustTowerEventArgs
+        public static partial class SpawnStardustMark_StardustTowerEventArgs
         {
             /// <summary>
             /// This mirrors the members every delegate type carries: a constructor taking a target
             /// and a method pointer, Invoke, and the BeginInvoke/EndInvoke pair. Hooking these
             /// wraps the callback object itself, not the event-args object that holds it.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// The (object, IntPtr) pair is the fixed shape of a delegate constructor: the
@@ -114,12 +114,12 @@ namespace On.HookEvents.Terraria
         /// Same layout as the tower variant above. Only the owning event-args type differs, so a
         /// change to one shape should be made to both.
         /// </summary>
-        public static class SpawnStardustMark_StardustWormEventArgs
+        public static partial class SpawnStardustMark_StardustWormEventArgs
         {
             /// <summary>
             /// Parameterless callback, same shape as the tower variant's OriginalMethodDelegate.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.NPC.SpawnStardustMark_StardustWormEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
@@ -158,55 +158,6 @@ namespace On.HookEvents.Terraria
 
 namespace On.HookEvents.Terraria
 {
-    public static partial class NPC
-    {
-        /// <summary>
-        /// Unlike the parameterless spawns, this callback takes a position vector. Every Invoke and
-        /// BeginInvoke signature below therefore carries pos ahead of its trailing parameters.
-        /// </summary>
-        public static class SpawnWOFEventArgs
-        {
-            public static class OriginalMethodDelegate
-            {
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.NPC.SpawnWOFEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
-                /// <summary>
-                /// Here pos comes before the callback and state pair. In the asynchronous pattern
-                /// the Invoke arguments always come first, then AsyncCallback, then the state
-                /// object.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.SpawnWOFEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Vector2 pos, System.AsyncCallback callback, object @object);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.NPC.SpawnWOFEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-                /// <summary>
-                /// Vector2 is a struct, so pos arrives by value. Changes a hook makes to its copy
-                /// have effect only if it passes the changed value to orig.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.NPC.SpawnWOFEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Vector2 pos);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(On.HookEvents.Terraria.NPC.SpawnWOFEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.NPC.SpawnWOFEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(On.HookEvents.Terraria.NPC.SpawnWOFEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.SpawnWOFEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Vector2 pos, System.AsyncCallback callback, object @object);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(On.HookEvents.Terraria.NPC.SpawnWOFEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.NPC.SpawnWOFEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-                /// <summary>
-                /// A hook can pass a different pos to orig to move where the original callback
-                /// acts. It can also skip orig to drop the call.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(On.HookEvents.Terraria.NPC.SpawnWOFEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.NPC.SpawnWOFEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Vector2 pos);
-            }
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.NPC.SpawnWOFEventArgs self);
-            /// <summary>
-            /// Instance fields are initialised only after orig returns.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(On.HookEvents.Terraria.NPC.SpawnWOFEventArgs.orig_ctor orig, global::HookEvents.Terraria.NPC.SpawnWOFEventArgs self);
-        }
-    }
 }
 
 namespace On.HookEvents.Terraria
@@ -216,24 +167,16 @@ namespace On.HookEvents.Terraria
         /// <summary>
         /// Parameterless callback, same layout as the stardust variants.
         /// </summary>
-        public static class StingerExplosionEventArgs
+        public static partial class StingerExplosionEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.NPC.StingerExplosionEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
                 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.StingerExplosionEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.NPC.StingerExplosionEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_Invoke(global::HookEvents.Terraria.NPC.StingerExplosionEventArgs.OriginalMethodDelegate self);
                 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_ctor(On.HookEvents.Terraria.NPC.StingerExplosionEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.NPC.StingerExplosionEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(On.HookEvents.Terraria.NPC.StingerExplosionEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.StingerExplosionEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(On.HookEvents.Terraria.NPC.StingerExplosionEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.NPC.StingerExplosionEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
                 /// <summary>
                 /// Not calling orig suppresses this callback.
                 /// </summary>
@@ -259,9 +202,9 @@ namespace On.HookEvents.Terraria
         /// Parameterless callback. A hook on Invoke runs each time the stored callback is called,
         /// so work placed there should be cheap.
         /// </summary>
-        public static class StreamUpdatesToNearbyPlayersEventArgs
+        public static partial class StreamUpdatesToNearbyPlayersEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.NPC.StreamUpdatesToNearbyPlayersEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
@@ -303,25 +246,10 @@ namespace On.HookEvents.Terraria
         /// value. The caller receives whatever the hook returns, whether or not it took that value
         /// from orig.
         /// </summary>
-        public static class StrikeNPCEventArgs
+        public static partial class StrikeNPCEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.NPC.StrikeNPCEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
-                /// <summary>
-                /// The argument order is Damage, knockBack, hitDirection, crit, fromNet, owner,
-                /// entity, then the callback and state pair. Reordering any of these breaks binding
-                /// to the real member.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.StrikeNPCEventArgs.OriginalMethodDelegate self, System.Int32 Damage, System.Single knockBack, System.Int32 hitDirection, System.Boolean crit, System.Boolean fromNet, System.Int32 owner, global::Terraria.Entity entity, System.AsyncCallback callback, object @object);
-                /// <summary>
-                /// EndInvoke carries the same Int32 that Invoke returns. It is the only way an
-                /// asynchronous caller receives that result.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.Int32 orig_EndInvoke(global::HookEvents.Terraria.NPC.StrikeNPCEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
                 /// <summary>
                 /// The entity argument is a reference, so a hook that mutates it affects the
                 /// caller's object. The value-type arguments are copies, and changes to them reach
@@ -329,27 +257,9 @@ namespace On.HookEvents.Terraria
                 /// </summary>
                 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate System.Int32 orig_Invoke(global::HookEvents.Terraria.NPC.StrikeNPCEventArgs.OriginalMethodDelegate self, System.Int32 Damage, System.Single knockBack, System.Int32 hitDirection, System.Boolean crit, System.Boolean fromNet, System.Int32 owner, global::Terraria.Entity entity);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(On.HookEvents.Terraria.NPC.StrikeNPCEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.NPC.StrikeNPCEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(On.HookEvents.Terraria.NPC.StrikeNPCEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.StrikeNPCEventArgs.OriginalMethodDelegate self, System.Int32 Damage, System.Single knockBack, System.Int32 hitDirection, System.Boolean crit, System.Boolean fromNet, System.Int32 owner, global::Terraria.Entity entity, System.AsyncCallback callback, object @object);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.Int32 hook_EndInvoke(On.HookEvents.Terraria.NPC.StrikeNPCEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.NPC.StrikeNPCEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-                /// <summary>
-                /// For example, a hook can call orig with Damage halved and then return orig's
-                /// result. It can also return 0 without calling orig, in which case the original
-                /// never runs and the caller sees 0.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.Int32 hook_Invoke(On.HookEvents.Terraria.NPC.StrikeNPCEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.NPC.StrikeNPCEventArgs.OriginalMethodDelegate self, System.Int32 Damage, System.Single knockBack, System.Int32 hitDirection, System.Boolean crit, System.Boolean fromNet, System.Int32 owner, global::Terraria.Entity entity);
             }
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.NPC.StrikeNPCEventArgs self);
-            /// <summary>
-            /// Fields are initialised only after orig returns.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(On.HookEvents.Terraria.NPC.StrikeNPCEventArgs.orig_ctor orig, global::HookEvents.Terraria.NPC.StrikeNPCEventArgs self);
         }
     }
 }
@@ -362,40 +272,18 @@ namespace On.HookEvents.Terraria
         /// This variant takes only Damage, knockBack and hitDirection. It has no crit, fromNet,
         /// owner or entity, so hooks written for the full strike signature do not fit here.
         /// </summary>
-        public static class StrikeNPCNoInteractionEventArgs
+        public static partial class StrikeNPCNoInteractionEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.NPC.StrikeNPCNoInteractionEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.StrikeNPCNoInteractionEventArgs.OriginalMethodDelegate self, System.Int32 Damage, System.Single knockBack, System.Int32 hitDirection, System.AsyncCallback callback, object @object);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.Int32 orig_EndInvoke(global::HookEvents.Terraria.NPC.StrikeNPCNoInteractionEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
                 /// <summary>
                 /// Returns Int32 like the full strike. A hook must return a value on every path.
                 /// </summary>
                 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate System.Int32 orig_Invoke(global::HookEvents.Terraria.NPC.StrikeNPCNoInteractionEventArgs.OriginalMethodDelegate self, System.Int32 Damage, System.Single knockBack, System.Int32 hitDirection);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(On.HookEvents.Terraria.NPC.StrikeNPCNoInteractionEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.NPC.StrikeNPCNoInteractionEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(On.HookEvents.Terraria.NPC.StrikeNPCNoInteractionEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.StrikeNPCNoInteractionEventArgs.OriginalMethodDelegate self, System.Int32 Damage, System.Single knockBack, System.Int32 hitDirection, System.AsyncCallback callback, object @object);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.Int32 hook_EndInvoke(On.HookEvents.Terraria.NPC.StrikeNPCNoInteractionEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.NPC.StrikeNPCNoInteractionEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-                /// <summary>
-                /// Skipping orig means the caller receives only the value the hook returns.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.Int32 hook_Invoke(On.HookEvents.Terraria.NPC.StrikeNPCNoInteractionEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.NPC.StrikeNPCNoInteractionEventArgs.OriginalMethodDelegate self, System.Int32 Damage, System.Single knockBack, System.Int32 hitDirection);
             }
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.NPC.StrikeNPCNoInteractionEventArgs self);
-            /// <summary>
-            /// Fields are initialised only after orig returns.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(On.HookEvents.Terraria.NPC.StrikeNPCNoInteractionEventArgs.orig_ctor orig, global::HookEvents.Terraria.NPC.StrikeNPCNoInteractionEventArgs self);
         }
     }
 }
@@ -408,41 +296,15 @@ namespace On.HookEvents.Terraria
         /// The signature matches the full strike without the trailing entity argument: Damage,
         /// knockBack, hitDirection, crit, fromNet and owner.
         /// </summary>
-        public static class StrikeNPC_InnerEventArgs
+        public static partial class StrikeNPC_InnerEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.NPC.StrikeNPC_InnerEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
-                /// <summary>
-                /// owner is the last Invoke argument before the callback and state pair.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.StrikeNPC_InnerEventArgs.OriginalMethodDelegate self, System.Int32 Damage, System.Single knockBack, System.Int32 hitDirection, System.Boolean crit, System.Boolean fromNet, System.Int32 owner, System.AsyncCallback callback, object @object);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.Int32 orig_EndInvoke(global::HookEvents.Terraria.NPC.StrikeNPC_InnerEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate System.Int32 orig_Invoke(global::HookEvents.Terraria.NPC.StrikeNPC_InnerEventArgs.OriginalMethodDelegate self, System.Int32 Damage, System.Single knockBack, System.Int32 hitDirection, System.Boolean crit, System.Boolean fromNet, System.Int32 owner);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(On.HookEvents.Terraria.NPC.StrikeNPC_InnerEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.NPC.StrikeNPC_InnerEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(On.HookEvents.Terraria.NPC.StrikeNPC_InnerEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.StrikeNPC_InnerEventArgs.OriginalMethodDelegate self, System.Int32 Damage, System.Single knockBack, System.Int32 hitDirection, System.Boolean crit, System.Boolean fromNet, System.Int32 owner, System.AsyncCallback callback, object @object);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.Int32 hook_EndInvoke(On.HookEvents.Terraria.NPC.StrikeNPC_InnerEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.NPC.StrikeNPC_InnerEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-                /// <summary>
-                /// Returns Int32. Skipping orig replaces the original result with the hook's own
-                /// value.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.Int32 hook_Invoke(On.HookEvents.Terraria.NPC.StrikeNPC_InnerEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.NPC.StrikeNPC_InnerEventArgs.OriginalMethodDelegate self, System.Int32 Damage, System.Single knockBack, System.Int32 hitDirection, System.Boolean crit, System.Boolean fromNet, System.Int32 owner);
             }
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.NPC.StrikeNPC_InnerEventArgs self);
-            /// <summary>
-            /// Fields are initialised only after orig returns.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(On.HookEvents.Terraria.NPC.StrikeNPC_InnerEventArgs.orig_ctor orig, global::HookEvents.Terraria.NPC.StrikeNPC_InnerEventArgs self);
         }
     }
 }
@@ -455,16 +317,12 @@ namespace On.HookEvents.Terraria
         /// Parameterless callback with the same layout as the other void variants, despite the
         /// longer name.
         /// </summary>
-        public static class SubAI_HandleTemporaryCatchableNPCPlayerInvulnerabilityEventArgs
+        public static partial class SubAI_HandleTemporaryCatchableNPCPlayerInvulnerabilityEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.NPC.SubAI_HandleTemporaryCatchableNPCPlayerInvulnerabilityEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.SubAI_HandleTemporaryCatchableNPCPlayerInvulnerabilityEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.NPC.SubAI_HandleTemporaryCatchableNPCPlayerInvulnerabilityEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
                 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_Invoke(global::HookEvents.Terraria.NPC.SubAI_HandleTemporaryCatchableNPCPlayerInvulnerabilityEventArgs.OriginalMethodDelegate self);
                 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -481,11 +339,6 @@ namespace On.HookEvents.Terraria
             }
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.NPC.SubAI_HandleTemporaryCatchableNPCPlayerInvulnerabilityEventArgs self);
-            /// <summary>
-            /// Fields are initialised only after orig returns.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(On.HookEvents.Terraria.NPC.SubAI_HandleTemporaryCatchableNPCPlayerInvulnerabilityEventArgs.orig_ctor orig, global::HookEvents.Terraria.NPC.SubAI_HandleTemporaryCatchableNPCPlayerInvulnerabilityEventArgs self);
         }
     }
 }

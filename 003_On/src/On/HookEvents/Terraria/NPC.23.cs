@@ -2,7 +2,7 @@ namespace On.HookEvents.Terraria
 {
 	public static partial class NPC
 	{
-		public static class TargetClosestEventArgs
+		public static partial class TargetClosestEventArgs
 		{
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void hook_ctor(global::On.HookEvents.Terraria.NPC.TargetClosestEventArgs.orig_ctor orig, global::HookEvents.Terraria.NPC.TargetClosestEventArgs self);
@@ -10,7 +10,7 @@ namespace On.HookEvents.Terraria
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void orig_ctor(global::HookEvents.Terraria.NPC.TargetClosestEventArgs self);
 			
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.NPC.TargetClosestEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.TargetClosestEventArgs.OriginalMethodDelegate self, bool faceTarget, global::System.AsyncCallback callback, object @object);
@@ -40,7 +40,7 @@ namespace On.HookEvents.Terraria
 
 		}
 
-		public static class ToStringEventArgs
+		public static partial class ToStringEventArgs
 		{
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void hook_ctor(global::On.HookEvents.Terraria.NPC.ToStringEventArgs.orig_ctor orig, global::HookEvents.Terraria.NPC.ToStringEventArgs self);
@@ -48,7 +48,7 @@ namespace On.HookEvents.Terraria
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void orig_ctor(global::HookEvents.Terraria.NPC.ToStringEventArgs self);
 			
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.NPC.ToStringEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.ToStringEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
@@ -78,15 +78,12 @@ namespace On.HookEvents.Terraria
 
 		}
 
-		public static class TeleportEventArgs
+		public static partial class TeleportEventArgs
 		{
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void hook_ctor(global::On.HookEvents.Terraria.NPC.TeleportEventArgs.orig_ctor orig, global::HookEvents.Terraria.NPC.TeleportEventArgs self);
 			
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.NPC.TeleportEventArgs self);
-			
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.NPC.TeleportEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.TeleportEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Vector2 newPos, int Style, int extraInfo, global::System.AsyncCallback callback, object @object);
@@ -116,7 +113,7 @@ namespace On.HookEvents.Terraria
 
 		}
 
-		public static class TargetClosest_WOFEventArgs
+		public static partial class TargetClosest_WOFEventArgs
 		{
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void hook_ctor(global::On.HookEvents.Terraria.NPC.TargetClosest_WOFEventArgs.orig_ctor orig, global::HookEvents.Terraria.NPC.TargetClosest_WOFEventArgs self);
@@ -124,7 +121,7 @@ namespace On.HookEvents.Terraria
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void orig_ctor(global::HookEvents.Terraria.NPC.TargetClosest_WOFEventArgs self);
 			
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.NPC.TargetClosest_WOFEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.TargetClosest_WOFEventArgs.OriginalMethodDelegate self, bool faceTarget, global::System.AsyncCallback callback, object @object);
@@ -154,36 +151,14 @@ namespace On.HookEvents.Terraria
 
 		}
 
-		public static class TransformEventArgs
+		public static partial class TransformEventArgs
 		{
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_ctor(global::On.HookEvents.Terraria.NPC.TransformEventArgs.orig_ctor orig, global::HookEvents.Terraria.NPC.TransformEventArgs self);
 			
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.NPC.TransformEventArgs self);
-			
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.NPC.TransformEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.TransformEventArgs.OriginalMethodDelegate self, int newType, float ai0, float ai1, float ai2, float ai3, bool withReposition, global::System.AsyncCallback callback, object @object);
-				
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_EndInvoke(global::On.HookEvents.Terraria.NPC.TransformEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.NPC.TransformEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-				
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_Invoke(global::On.HookEvents.Terraria.NPC.TransformEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.NPC.TransformEventArgs.OriginalMethodDelegate self, int newType, float ai0, float ai1, float ai2, float ai3, bool withReposition);
 				
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void hook_ctor(global::On.HookEvents.Terraria.NPC.TransformEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.NPC.TransformEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
-
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.TransformEventArgs.OriginalMethodDelegate self, int newType, float ai0, float ai1, float ai2, float ai3, bool withReposition, global::System.AsyncCallback callback, object @object);
-
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_EndInvoke(global::HookEvents.Terraria.NPC.TransformEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_Invoke(global::HookEvents.Terraria.NPC.TransformEventArgs.OriginalMethodDelegate self, int newType, float ai0, float ai1, float ai2, float ai3, bool withReposition);
 
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void orig_ctor(global::HookEvents.Terraria.NPC.TransformEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
@@ -192,7 +167,7 @@ namespace On.HookEvents.Terraria
 
 		}
 
-		public static class TransformElderSlimeEventArgs
+		public static partial class TransformElderSlimeEventArgs
 		{
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void hook_ctor(global::On.HookEvents.Terraria.NPC.TransformElderSlimeEventArgs.orig_ctor orig, global::HookEvents.Terraria.NPC.TransformElderSlimeEventArgs self);
@@ -200,7 +175,7 @@ namespace On.HookEvents.Terraria
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void orig_ctor(global::HookEvents.Terraria.NPC.TransformElderSlimeEventArgs self);
 			
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.NPC.TransformElderSlimeEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.TransformElderSlimeEventArgs.OriginalMethodDelegate self, int npcIndex, global::System.AsyncCallback callback, object @object);
@@ -230,7 +205,7 @@ namespace On.HookEvents.Terraria
 
 		}
 
-		public static class TransformCopperSlimeEventArgs
+		public static partial class TransformCopperSlimeEventArgs
 		{
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void hook_ctor(global::On.HookEvents.Terraria.NPC.TransformCopperSlimeEventArgs.orig_ctor orig, global::HookEvents.Terraria.NPC.TransformCopperSlimeEventArgs self);
@@ -238,7 +213,7 @@ namespace On.HookEvents.Terraria
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void orig_ctor(global::HookEvents.Terraria.NPC.TransformCopperSlimeEventArgs self);
 			
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.NPC.TransformCopperSlimeEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.TransformCopperSlimeEventArgs.OriginalMethodDelegate self, int npcIndex, global::System.AsyncCallback callback, object @object);
@@ -268,7 +243,7 @@ namespace On.HookEvents.Terraria
 
 		}
 
-		public static class TransformVisualsEventArgs
+		public static partial class TransformVisualsEventArgs
 		{
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void hook_ctor(global::On.HookEvents.Terraria.NPC.TransformVisualsEventArgs.orig_ctor orig, global::HookEvents.Terraria.NPC.TransformVisualsEventArgs self);
@@ -276,10 +251,8 @@ namespace On.HookEvents.Terraria
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void orig_ctor(global::HookEvents.Terraria.NPC.TransformVisualsEventArgs self);
 			
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.NPC.TransformVisualsEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.TransformVisualsEventArgs.OriginalMethodDelegate self, int oldType, int newType, global::System.AsyncCallback callback, object @object);
 				
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void hook_EndInvoke(global::On.HookEvents.Terraria.NPC.TransformVisualsEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.NPC.TransformVisualsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
@@ -306,7 +279,7 @@ namespace On.HookEvents.Terraria
 
 		}
 
-		public static class TryAddingRepeatedBuffEventArgs
+		public static partial class TryAddingRepeatedBuffEventArgs
 		{
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void hook_ctor(global::On.HookEvents.Terraria.NPC.TryAddingRepeatedBuffEventArgs.orig_ctor orig, global::HookEvents.Terraria.NPC.TryAddingRepeatedBuffEventArgs self);
@@ -314,7 +287,7 @@ namespace On.HookEvents.Terraria
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void orig_ctor(global::HookEvents.Terraria.NPC.TryAddingRepeatedBuffEventArgs self);
 			
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.NPC.TryAddingRepeatedBuffEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.TryAddingRepeatedBuffEventArgs.OriginalMethodDelegate self, int buffId, int timeToGive, int lowThresholdUndeathToAllowBuff, global::System.AsyncCallback callback, object @object);

@@ -24,25 +24,13 @@ namespace On.HookEvents.Terraria
         /// <summary>
         /// Contains a list of hook event argument types.
         /// </summary>
-        public static class UpdateNPC_BuffClearExpiredBuffsEventArgs
+        public static partial class UpdateNPC_BuffClearExpiredBuffsEventArgs
         {
             /// <summary>
             /// Contains a list of hook event argument types.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                /// <inheritdoc cref="OriginalMethodDelegate"/>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.NPC.UpdateNPC_BuffClearExpiredBuffsEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <inheritdoc cref="OriginalMethodDelegate"/>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.UpdateNPC_BuffClearExpiredBuffsEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <inheritdoc cref="OriginalMethodDelegate"/>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.NPC.UpdateNPC_BuffClearExpiredBuffsEventArgs.OriginalMethodDelegate self);
-                /// <inheritdoc cref="OriginalMethodDelegate"/>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.NPC.UpdateNPC_BuffClearExpiredBuffsEventArgs.OriginalMethodDelegate self);
                 /// <inheritdoc cref="OriginalMethodDelegate"/>
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.UpdateNPC_BuffClearExpiredBuffsEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
@@ -56,22 +44,16 @@ namespace On.HookEvents.Terraria
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.NPC.UpdateNPC_BuffClearExpiredBuffsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
             }
-            /// <inheritdoc cref="UpdateNPC_BuffClearExpiredBuffsEventArgs"/>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.NPC.UpdateNPC_BuffClearExpiredBuffsEventArgs self);
-            /// <inheritdoc cref="UpdateNPC_BuffClearExpiredBuffsEventArgs"/>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.UpdateNPC_BuffClearExpiredBuffsEventArgs self);
         }
         /// <summary>
         /// Contains a list of hook event argument types.
         /// </summary>
-        public static class UpdateNPC_BuffFlagsResetEventArgs
+        public static partial class UpdateNPC_BuffFlagsResetEventArgs
         {
             /// <summary>
             /// Contains a list of hook event argument types.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <inheritdoc cref="OriginalMethodDelegate"/>
                 [EditorBrowsable(EditorBrowsableState.Never)]
@@ -108,12 +90,12 @@ namespace On.HookEvents.Terraria
         /// <summary>
         /// Contains a list of hook event argument types.
         /// </summary>
-        public static class UpdateNPC_BuffSetFlagsEventArgs
+        public static partial class UpdateNPC_BuffSetFlagsEventArgs
         {
             /// <summary>
             /// Contains a list of hook event argument types.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <inheritdoc cref="OriginalMethodDelegate"/>
                 [EditorBrowsable(EditorBrowsableState.Never)]
@@ -150,25 +132,13 @@ namespace On.HookEvents.Terraria
         /// <summary>
         /// Contains a list of hook event argument types.
         /// </summary>
-        public static class UpdateNPC_CastLightsEventArgs
+        public static partial class UpdateNPC_CastLightsEventArgs
         {
             /// <summary>
             /// Contains a list of hook event argument types.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                /// <inheritdoc cref="OriginalMethodDelegate"/>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.NPC.UpdateNPC_CastLightsEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <inheritdoc cref="OriginalMethodDelegate"/>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.UpdateNPC_CastLightsEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <inheritdoc cref="OriginalMethodDelegate"/>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.NPC.UpdateNPC_CastLightsEventArgs.OriginalMethodDelegate self);
-                /// <inheritdoc cref="OriginalMethodDelegate"/>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.NPC.UpdateNPC_CastLightsEventArgs.OriginalMethodDelegate self);
                 /// <inheritdoc cref="OriginalMethodDelegate"/>
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.UpdateNPC_CastLightsEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
@@ -182,35 +152,17 @@ namespace On.HookEvents.Terraria
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.NPC.UpdateNPC_CastLightsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
             }
-            /// <inheritdoc cref="UpdateNPC_CastLightsEventArgs"/>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.NPC.UpdateNPC_CastLightsEventArgs self);
-            /// <inheritdoc cref="UpdateNPC_CastLightsEventArgs"/>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.UpdateNPC_CastLightsEventArgs self);
         }
         /// <summary>
         /// Contains a list of hook event argument types.
         /// </summary>
-        public static class UpdateNPC_CritterSoundsEventArgs
+        public static partial class UpdateNPC_CritterSoundsEventArgs
         {
             /// <summary>
             /// Contains a list of hook event argument types.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                /// <inheritdoc cref="OriginalMethodDelegate"/>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.NPC.UpdateNPC_CritterSoundsEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <inheritdoc cref="OriginalMethodDelegate"/>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.UpdateNPC_CritterSoundsEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <inheritdoc cref="OriginalMethodDelegate"/>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.NPC.UpdateNPC_CritterSoundsEventArgs.OriginalMethodDelegate self);
-                /// <inheritdoc cref="OriginalMethodDelegate"/>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.NPC.UpdateNPC_CritterSoundsEventArgs.OriginalMethodDelegate self);
                 /// <inheritdoc cref="OriginalMethodDelegate"/>
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.UpdateNPC_CritterSoundsEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
@@ -224,22 +176,16 @@ namespace On.HookEvents.Terraria
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.NPC.UpdateNPC_CritterSoundsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
             }
-            /// <inheritdoc cref="UpdateNPC_CritterSoundsEventArgs"/>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.NPC.UpdateNPC_CritterSoundsEventArgs self);
-            /// <inheritdoc cref="UpdateNPC_CritterSoundsEventArgs"/>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.UpdateNPC_CritterSoundsEventArgs self);
         }
         /// <summary>
         /// Contains a list of hook event argument types.
         /// </summary>
-        public static class UpdateNPC_SoulDrainDebuffEventArgs
+        public static partial class UpdateNPC_SoulDrainDebuffEventArgs
         {
             /// <summary>
             /// Contains a list of hook event argument types.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <inheritdoc cref="OriginalMethodDelegate"/>
                 [EditorBrowsable(EditorBrowsableState.Never)]
@@ -276,12 +222,12 @@ namespace On.HookEvents.Terraria
         /// <summary>
         /// Contains a list of hook event argument types.
         /// </summary>
-        public static class UpdateNPC_TeleportVisualsEventArgs
+        public static partial class UpdateNPC_TeleportVisualsEventArgs
         {
             /// <summary>
             /// Contains a list of hook event argument types.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <inheritdoc cref="OriginalMethodDelegate"/>
                 [EditorBrowsable(EditorBrowsableState.Never)]
@@ -318,12 +264,12 @@ namespace On.HookEvents.Terraria
         /// <summary>
         /// Contains a list of hook event argument types.
         /// </summary>
-        public static class UpdateNPC_UpdateGravityEventArgs
+        public static partial class UpdateNPC_UpdateGravityEventArgs
         {
             /// <summary>
             /// Contains a list of hook event argument types.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <inheritdoc cref="OriginalMethodDelegate"/>
                 [EditorBrowsable(EditorBrowsableState.Never)]
@@ -365,7 +311,7 @@ namespace On.HookEvents.Terraria
             /// <summary>
             /// Contains a list of hook event argument types.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <inheritdoc cref="OriginalMethodDelegate"/>
                 [EditorBrowsable(EditorBrowsableState.Never)]

@@ -24,7 +24,7 @@ namespace On.HookEvents.Terraria
 		/// mirrors the member as it exists, and the hook_ delegate takes that orig_ as its first
 		/// parameter, followed by the same arguments.
 		/// </summary>
-		public static class UpdateNetworkCodeEventArgs
+		public static partial class UpdateNetworkCodeEventArgs
 		{
 			/// <summary>
 			/// A handler of this shape receives the original constructor as orig. If it never calls
@@ -45,7 +45,7 @@ namespace On.HookEvents.Terraria
 			/// standard members: a constructor taking (object, IntPtr), Invoke, BeginInvoke and
 			/// EndInvoke. Each of those gets its own orig_/hook_ pair here.
 			/// </summary>
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				/// <summary>
 				/// BeginInvoke repeats Invoke's arguments (here the Int32 i) and then adds the
@@ -113,7 +113,7 @@ namespace On.HookEvents.Terraria
 		/// This follows the same pattern as UpdateNetworkCodeEventArgs, but the wrapped delegate
 		/// takes no arguments. BeginInvoke therefore carries only the callback and state.
 		/// </summary>
-		public static class UpdateProtectedSpawnSlotsEventArgs
+		public static partial class UpdateProtectedSpawnSlotsEventArgs
 		{
 			/// <summary>
 			/// Not calling orig leaves the args object unconstructed by its own constructor body.
@@ -124,7 +124,7 @@ namespace On.HookEvents.Terraria
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void orig_ctor(global::HookEvents.Terraria.NPC.UpdateProtectedSpawnSlotsEventArgs self);
 
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				/// <summary>
 				/// With no Invoke arguments, callback and state follow self directly.
@@ -164,15 +164,10 @@ namespace On.HookEvents.Terraria
 		/// In this holder Invoke returns bool, so the Invoke and EndInvoke pairs return bool as
 		/// well.
 		/// </summary>
-		public static class UsesPartyHatEventArgs
+		public static partial class UsesPartyHatEventArgs
 		{
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_ctor(global::On.HookEvents.Terraria.NPC.UsesPartyHatEventArgs.orig_ctor orig, global::HookEvents.Terraria.NPC.UsesPartyHatEventArgs self);
 
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.NPC.UsesPartyHatEventArgs self);
-
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				public delegate IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.NPC.UsesPartyHatEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.UsesPartyHatEventArgs.OriginalMethodDelegate self, AsyncCallback callback, Object @object);
@@ -200,12 +195,6 @@ namespace On.HookEvents.Terraria
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				public delegate bool orig_EndInvoke(global::HookEvents.Terraria.NPC.UsesPartyHatEventArgs.OriginalMethodDelegate self, IAsyncResult result);
 
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate bool orig_Invoke(global::HookEvents.Terraria.NPC.UsesPartyHatEventArgs.OriginalMethodDelegate self);
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.NPC.UsesPartyHatEventArgs.OriginalMethodDelegate self, Object @object, IntPtr method);
-
 			}
 		}
 
@@ -213,7 +202,7 @@ namespace On.HookEvents.Terraria
 		/// The wrapped delegate here takes no arguments and returns void, the same shape as
 		/// UpdateProtectedSpawnSlotsEventArgs.
 		/// </summary>
-		public static class ViolentlySpawnNerdySlimeEventArgs
+		public static partial class ViolentlySpawnNerdySlimeEventArgs
 		{
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void hook_ctor(global::On.HookEvents.Terraria.NPC.ViolentlySpawnNerdySlimeEventArgs.orig_ctor orig, global::HookEvents.Terraria.NPC.ViolentlySpawnNerdySlimeEventArgs self);
@@ -221,7 +210,7 @@ namespace On.HookEvents.Terraria
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void orig_ctor(global::HookEvents.Terraria.NPC.ViolentlySpawnNerdySlimeEventArgs self);
 
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				public delegate IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.NPC.ViolentlySpawnNerdySlimeEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.ViolentlySpawnNerdySlimeEventArgs.OriginalMethodDelegate self, AsyncCallback callback, Object @object);
@@ -254,7 +243,7 @@ namespace On.HookEvents.Terraria
 		/// Invoke takes two Int32 values in the order aistyle then type and returns bool. Every
 		/// pair below keeps that argument order.
 		/// </summary>
-		public static class WouldBeEncouragedToDespawnEventArgs
+		public static partial class WouldBeEncouragedToDespawnEventArgs
 		{
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void hook_ctor(global::On.HookEvents.Terraria.NPC.WouldBeEncouragedToDespawnEventArgs.orig_ctor orig, global::HookEvents.Terraria.NPC.WouldBeEncouragedToDespawnEventArgs self);
@@ -262,36 +251,11 @@ namespace On.HookEvents.Terraria
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void orig_ctor(global::HookEvents.Terraria.NPC.WouldBeEncouragedToDespawnEventArgs self);
 
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
-				/// <summary>
-				/// The argument order is aistyle, type, callback, state. Swapping the two Int32
-				/// values would still compile but would bind them the wrong way round.
-				/// </summary>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.NPC.WouldBeEncouragedToDespawnEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.WouldBeEncouragedToDespawnEventArgs.OriginalMethodDelegate self, Int32 aistyle, Int32 type, AsyncCallback callback, Object @object);
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate bool hook_EndInvoke(global::On.HookEvents.Terraria.NPC.WouldBeEncouragedToDespawnEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.NPC.WouldBeEncouragedToDespawnEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-				/// <summary>
-				/// A hook gets both integers and can pass altered values to orig, or return a bool
-				/// without calling it.
-				/// </summary>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate bool hook_Invoke(global::On.HookEvents.Terraria.NPC.WouldBeEncouragedToDespawnEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.NPC.WouldBeEncouragedToDespawnEventArgs.OriginalMethodDelegate self, Int32 aistyle, Int32 type);
 
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				public delegate void hook_ctor(global::On.HookEvents.Terraria.NPC.WouldBeEncouragedToDespawnEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.NPC.WouldBeEncouragedToDespawnEventArgs.OriginalMethodDelegate self, Object @object, IntPtr method);
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.WouldBeEncouragedToDespawnEventArgs.OriginalMethodDelegate self, Int32 aistyle, Int32 type, AsyncCallback callback, Object @object);
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate bool orig_EndInvoke(global::HookEvents.Terraria.NPC.WouldBeEncouragedToDespawnEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate bool orig_Invoke(global::HookEvents.Terraria.NPC.WouldBeEncouragedToDespawnEventArgs.OriginalMethodDelegate self, Int32 aistyle, Int32 type);
 
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				public delegate void orig_ctor(global::HookEvents.Terraria.NPC.WouldBeEncouragedToDespawnEventArgs.OriginalMethodDelegate self, Object @object, IntPtr method);
@@ -303,7 +267,7 @@ namespace On.HookEvents.Terraria
 		/// Invoke takes an XNA Color plus four Single components in R, G, B, A order and returns a
 		/// Color.
 		/// </summary>
-		public static class buffColorEventArgs
+		public static partial class buffColorEventArgs
 		{
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void hook_ctor(global::On.HookEvents.Terraria.NPC.buffColorEventArgs.orig_ctor orig, global::HookEvents.Terraria.NPC.buffColorEventArgs self);
@@ -311,7 +275,7 @@ namespace On.HookEvents.Terraria
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void orig_ctor(global::HookEvents.Terraria.NPC.buffColorEventArgs self);
 
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				/// <summary>
 				/// The five colour arguments come before callback and state, in the same order as
@@ -353,54 +317,10 @@ namespace On.HookEvents.Terraria
 		}
 
 		/// <summary>
-		/// Invoke takes an Int32 followed by a Single and returns Int32.
-		/// </summary>
-		public static class checkArmorPenetrationEventArgs
-		{
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_ctor(global::On.HookEvents.Terraria.NPC.checkArmorPenetrationEventArgs.orig_ctor orig, global::HookEvents.Terraria.NPC.checkArmorPenetrationEventArgs self);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.NPC.checkArmorPenetrationEventArgs self);
-
-			public static class OriginalMethodDelegate
-			{
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.NPC.checkArmorPenetrationEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.checkArmorPenetrationEventArgs.OriginalMethodDelegate self, Int32 armorPenetration, Single armorPenetrationPercent, AsyncCallback callback, Object @object);
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate Int32 hook_EndInvoke(global::On.HookEvents.Terraria.NPC.checkArmorPenetrationEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.NPC.checkArmorPenetrationEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-				/// <summary>
-				/// The Int32 result returned here replaces what orig computes, unless the hook
-				/// returns orig's value.
-				/// </summary>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate Int32 hook_Invoke(global::On.HookEvents.Terraria.NPC.checkArmorPenetrationEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.NPC.checkArmorPenetrationEventArgs.OriginalMethodDelegate self, Int32 armorPenetration, Single armorPenetrationPercent);
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_ctor(global::On.HookEvents.Terraria.NPC.checkArmorPenetrationEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.NPC.checkArmorPenetrationEventArgs.OriginalMethodDelegate self, Object @object, IntPtr method);
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.checkArmorPenetrationEventArgs.OriginalMethodDelegate self, Int32 armorPenetration, Single armorPenetrationPercent, AsyncCallback callback, Object @object);
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate Int32 orig_EndInvoke(global::HookEvents.Terraria.NPC.checkArmorPenetrationEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate Int32 orig_Invoke(global::HookEvents.Terraria.NPC.checkArmorPenetrationEventArgs.OriginalMethodDelegate self, Int32 armorPenetration, Single armorPenetrationPercent);
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.NPC.checkArmorPenetrationEventArgs.OriginalMethodDelegate self, Object @object, IntPtr method);
-
-			}
-		}
-
-		/// <summary>
 		/// This wraps a parameterless void delegate, the same shape as
 		/// ViolentlySpawnNerdySlimeEventArgs.
 		/// </summary>
-		public static class checkDeadEventArgs
+		public static partial class checkDeadEventArgs
 		{
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void hook_ctor(global::On.HookEvents.Terraria.NPC.checkDeadEventArgs.orig_ctor orig, global::HookEvents.Terraria.NPC.checkDeadEventArgs self);
@@ -408,31 +328,14 @@ namespace On.HookEvents.Terraria
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void orig_ctor(global::HookEvents.Terraria.NPC.checkDeadEventArgs self);
 
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.NPC.checkDeadEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.checkDeadEventArgs.OriginalMethodDelegate self, AsyncCallback callback, Object @object);
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_EndInvoke(global::On.HookEvents.Terraria.NPC.checkDeadEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.NPC.checkDeadEventArgs.OriginalMethodDelegate self, IAsyncResult result);
 
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				public delegate void hook_Invoke(global::On.HookEvents.Terraria.NPC.checkDeadEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.NPC.checkDeadEventArgs.OriginalMethodDelegate self);
 
 				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_ctor(global::On.HookEvents.Terraria.NPC.checkDeadEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.NPC.checkDeadEventArgs.OriginalMethodDelegate self, Object @object, IntPtr method);
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.checkDeadEventArgs.OriginalMethodDelegate self, AsyncCallback callback, Object @object);
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_EndInvoke(global::HookEvents.Terraria.NPC.checkDeadEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
 				public delegate void orig_Invoke(global::HookEvents.Terraria.NPC.checkDeadEventArgs.OriginalMethodDelegate self);
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.NPC.checkDeadEventArgs.OriginalMethodDelegate self, Object @object, IntPtr method);
 
 			}
 		}
@@ -440,7 +343,7 @@ namespace On.HookEvents.Terraria
 		/// <summary>
 		/// Invoke takes an Int32 npcType and returns a String.
 		/// </summary>
-		public static class firstNPCNameEventArgs
+		public static partial class firstNPCNameEventArgs
 		{
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void hook_ctor(global::On.HookEvents.Terraria.NPC.firstNPCNameEventArgs.orig_ctor orig, global::HookEvents.Terraria.NPC.firstNPCNameEventArgs self);
@@ -448,10 +351,8 @@ namespace On.HookEvents.Terraria
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void orig_ctor(global::HookEvents.Terraria.NPC.firstNPCNameEventArgs self);
 
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.NPC.firstNPCNameEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.firstNPCNameEventArgs.OriginalMethodDelegate self, Int32 npcType, AsyncCallback callback, Object @object);
 
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				public delegate String hook_EndInvoke(global::On.HookEvents.Terraria.NPC.firstNPCNameEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.NPC.firstNPCNameEventArgs.OriginalMethodDelegate self, IAsyncResult result);
@@ -467,12 +368,6 @@ namespace On.HookEvents.Terraria
 				public delegate void hook_ctor(global::On.HookEvents.Terraria.NPC.firstNPCNameEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.NPC.firstNPCNameEventArgs.OriginalMethodDelegate self, Object @object, IntPtr method);
 
 				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.firstNPCNameEventArgs.OriginalMethodDelegate self, Int32 npcType, AsyncCallback callback, Object @object);
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate String orig_EndInvoke(global::HookEvents.Terraria.NPC.firstNPCNameEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
 				public delegate String orig_Invoke(global::HookEvents.Terraria.NPC.firstNPCNameEventArgs.OriginalMethodDelegate self, Int32 npcType);
 
 				[EditorBrowsable(EditorBrowsableState.Never)]
@@ -485,12 +380,6 @@ namespace On.HookEvents.Terraria
 		{
 			public static partial class OriginalMethodDelegate
 			{
-				/// <summary>
-				/// This is a partial class, so the orig_ delegates these hooks refer to have to be
-				/// declared in another part of the same class for this to compile.
-				/// </summary>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.NPC.getGoodAdjustmentsEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.getGoodAdjustmentsEventArgs.OriginalMethodDelegate self, AsyncCallback callback, Object @object);
 
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				public delegate void hook_EndInvoke(global::On.HookEvents.Terraria.NPC.getGoodAdjustmentsEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.NPC.getGoodAdjustmentsEventArgs.OriginalMethodDelegate self, IAsyncResult result);

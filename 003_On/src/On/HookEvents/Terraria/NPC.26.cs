@@ -133,36 +133,16 @@ namespace On.HookEvents.Terraria
         /// Name lookup for a new NPC. The int npcType is passed through unchanged in every Invoke
         /// and BeginInvoke signature, so a hook may rewrite it before calling orig.
         /// </summary>
-        public static class getNewNPCNameEventArgs
+        public static partial class getNewNPCNameEventArgs
         { // On.HookEvents.Terraria.NPC.getNewNPCNameEventArgs
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.NPC.getNewNPCNameEventArgs self);
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void hook_ctor(On.HookEvents.Terraria.NPC.getNewNPCNameEventArgs.orig_ctor orig, global::HookEvents.Terraria.NPC.getNewNPCNameEventArgs self);
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             { // On.HookEvents.Terraria.NPC.getNewNPCNameEventArgs.OriginalMethodDelegate
-                /// <summary>
-                /// The string result is the name the caller receives. A hook that returns without
-                /// calling orig supplies the name itself.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate string orig_Invoke(global::HookEvents.Terraria.NPC.getNewNPCNameEventArgs.OriginalMethodDelegate self, int npcType);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.getNewNPCNameEventArgs.OriginalMethodDelegate self, int npcType, global::System.AsyncCallback callback, object @object);
-                /// <summary>
-                /// EndInvoke takes no npcType, because the argument was already captured when
-                /// BeginInvoke was called.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate string orig_EndInvoke(global::HookEvents.Terraria.NPC.getNewNPCNameEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.NPC.getNewNPCNameEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate string hook_Invoke(On.HookEvents.Terraria.NPC.getNewNPCNameEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.NPC.getNewNPCNameEventArgs.OriginalMethodDelegate self, int npcType);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(On.HookEvents.Terraria.NPC.getNewNPCNameEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.getNewNPCNameEventArgs.OriginalMethodDelegate self, int npcType, global::System.AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate string hook_EndInvoke(On.HookEvents.Terraria.NPC.getNewNPCNameEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.NPC.getNewNPCNameEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void hook_ctor(On.HookEvents.Terraria.NPC.getNewNPCNameEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.NPC.getNewNPCNameEventArgs.OriginalMethodDelegate self, object @object, nint method);
             } // On.HookEvents.Terraria.NPC.getNewNPCNameEventArgs.OriginalMethodDelegate
@@ -171,80 +151,31 @@ namespace On.HookEvents.Terraria
         /// Hook types for the inner name routine. The signatures are identical to the getNewNPCName
         /// set but are separate types, so hooks on one set do not fire for the other.
         /// </summary>
-        public static class getNewNPCNameInnerEventArgs
+        public static partial class getNewNPCNameInnerEventArgs
         { // On.HookEvents.Terraria.NPC.getNewNPCNameInnerEventArgs
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.NPC.getNewNPCNameInnerEventArgs self);
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void hook_ctor(On.HookEvents.Terraria.NPC.getNewNPCNameInnerEventArgs.orig_ctor orig, global::HookEvents.Terraria.NPC.getNewNPCNameInnerEventArgs self);
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             { // On.HookEvents.Terraria.NPC.getNewNPCNameInnerEventArgs.OriginalMethodDelegate
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate string orig_Invoke(global::HookEvents.Terraria.NPC.getNewNPCNameInnerEventArgs.OriginalMethodDelegate self, int npcType);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.getNewNPCNameInnerEventArgs.OriginalMethodDelegate self, int npcType, global::System.AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate string orig_EndInvoke(global::HookEvents.Terraria.NPC.getNewNPCNameInnerEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.NPC.getNewNPCNameInnerEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate string hook_Invoke(On.HookEvents.Terraria.NPC.getNewNPCNameInnerEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.NPC.getNewNPCNameInnerEventArgs.OriginalMethodDelegate self, int npcType);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(On.HookEvents.Terraria.NPC.getNewNPCNameInnerEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.getNewNPCNameInnerEventArgs.OriginalMethodDelegate self, int npcType, global::System.AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate string hook_EndInvoke(On.HookEvents.Terraria.NPC.getNewNPCNameInnerEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.NPC.getNewNPCNameInnerEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void hook_ctor(On.HookEvents.Terraria.NPC.getNewNPCNameInnerEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.NPC.getNewNPCNameInnerEventArgs.OriginalMethodDelegate self, object @object, nint method);
             } // On.HookEvents.Terraria.NPC.getNewNPCNameInnerEventArgs.OriginalMethodDelegate
         } // On.HookEvents.Terraria.NPC.getNewNPCNameInnerEventArgs
         /// <summary>
-        /// Hook types for the routine that returns the NPC's bounds as an XNA Rectangle.
-        /// </summary>
-        public static class getRectEventArgs
-        { // On.HookEvents.Terraria.NPC.getRectEventArgs
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.NPC.getRectEventArgs self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(On.HookEvents.Terraria.NPC.getRectEventArgs.orig_ctor orig, global::HookEvents.Terraria.NPC.getRectEventArgs self);
-            public static class OriginalMethodDelegate
-            { // On.HookEvents.Terraria.NPC.getRectEventArgs.OriginalMethodDelegate
-                /// <summary>
-                /// Rectangle is a value type, so a hook returns a copy. Changing the returned value
-                /// does not alter any rectangle stored elsewhere.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate Rectangle orig_Invoke(global::HookEvents.Terraria.NPC.getRectEventArgs.OriginalMethodDelegate self);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.getRectEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate Rectangle orig_EndInvoke(global::HookEvents.Terraria.NPC.getRectEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.NPC.getRectEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate Rectangle hook_Invoke(On.HookEvents.Terraria.NPC.getRectEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.NPC.getRectEventArgs.OriginalMethodDelegate self);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(On.HookEvents.Terraria.NPC.getRectEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.getRectEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-                /// <summary>
-                /// Microsoft.Xna.Framework.Rectangle is the same type as the Rectangle imported at
-                /// the top, so this signature matches orig_EndInvoke.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate Microsoft.Xna.Framework.Rectangle hook_EndInvoke(On.HookEvents.Terraria.NPC.getRectEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.NPC.getRectEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(On.HookEvents.Terraria.NPC.getRectEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.NPC.getRectEventArgs.OriginalMethodDelegate self, object @object, nint method);
-            } // On.HookEvents.Terraria.NPC.getRectEventArgs.OriginalMethodDelegate
-        } // On.HookEvents.Terraria.NPC.getRectEventArgs
-        /// <summary>
         /// Hook types for the tenth-anniversary world-seed adjustments. The routine takes no
         /// arguments and returns nothing, so hooks can only wrap or suppress it.
         /// </summary>
-        public static class getTenthAnniversaryAdjustmentsEventArgs
+        public static partial class getTenthAnniversaryAdjustmentsEventArgs
         { // On.HookEvents.Terraria.NPC.getTenthAnniversaryAdjustmentsEventArgs
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.NPC.getTenthAnniversaryAdjustmentsEventArgs self);
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void hook_ctor(On.HookEvents.Terraria.NPC.getTenthAnniversaryAdjustmentsEventArgs.orig_ctor orig, global::HookEvents.Terraria.NPC.getTenthAnniversaryAdjustmentsEventArgs self);
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             { // On.HookEvents.Terraria.NPC.getTenthAnniversaryAdjustmentsEventArgs.OriginalMethodDelegate
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_Invoke(global::HookEvents.Terraria.NPC.getTenthAnniversaryAdjustmentsEventArgs.OriginalMethodDelegate self);
@@ -268,13 +199,13 @@ namespace On.HookEvents.Terraria
         /// Hook types for the Zenith-seed adjustments that run before everything else. A hook that
         /// calls orig late or not at all changes the order of those adjustments.
         /// </summary>
-        public static class getZenithSeedAdjustmentsBeforeEverythingEventArgs
+        public static partial class getZenithSeedAdjustmentsBeforeEverythingEventArgs
         { // On.HookEvents.Terraria.NPC.getZenithSeedAdjustmentsBeforeEverythingEventArgs
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.NPC.getZenithSeedAdjustmentsBeforeEverythingEventArgs self);
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void hook_ctor(On.HookEvents.Terraria.NPC.getZenithSeedAdjustmentsBeforeEverythingEventArgs.orig_ctor orig, global::HookEvents.Terraria.NPC.getZenithSeedAdjustmentsBeforeEverythingEventArgs self);
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             { // On.HookEvents.Terraria.NPC.getZenithSeedAdjustmentsBeforeEverythingEventArgs.OriginalMethodDelegate
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_Invoke(global::HookEvents.Terraria.NPC.getZenithSeedAdjustmentsBeforeEverythingEventArgs.OriginalMethodDelegate self);
@@ -297,30 +228,18 @@ namespace On.HookEvents.Terraria
         /// <summary>
         /// Hook types for the CountsAsACritter getter, which returns bool.
         /// </summary>
-        public static class get_CountsAsACritterEventArgs
+        public static partial class get_CountsAsACritterEventArgs
         {// On.HookEvents.Terraria.NPC.get_CountsAsACritterEventArgs
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.NPC.get_CountsAsACritterEventArgs self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(On.HookEvents.Terraria.NPC.get_CountsAsACritterEventArgs.orig_ctor orig, global::HookEvents.Terraria.NPC.get_CountsAsACritterEventArgs self);
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             { // On.HookEvents.Terraria.NPC.get_CountsAsACritterEventArgs.OriginalMethodDelegate
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool orig_Invoke(global::HookEvents.Terraria.NPC.get_CountsAsACritterEventArgs.OriginalMethodDelegate self);
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.get_CountsAsACritterEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate bool orig_EndInvoke(global::HookEvents.Terraria.NPC.get_CountsAsACritterEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.NPC.get_CountsAsACritterEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool hook_Invoke(On.HookEvents.Terraria.NPC.get_CountsAsACritterEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.NPC.get_CountsAsACritterEventArgs.OriginalMethodDelegate self);
-                [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult hook_BeginInvoke(On.HookEvents.Terraria.NPC.get_CountsAsACritterEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.get_CountsAsACritterEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate bool hook_EndInvoke(On.HookEvents.Terraria.NPC.get_CountsAsACritterEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.NPC.get_CountsAsACritterEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(On.HookEvents.Terraria.NPC.get_CountsAsACritterEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.NPC.get_CountsAsACritterEventArgs.OriginalMethodDelegate self, object @object, nint method);
             } // On.HookEvents.Terraria.NPC.get_CountsAsACritterEventArgs.OriginalMethodDelegate
         }// On.HookEvents.Terraria.NPC.get_CountsAsACritterEventArgs
         public static partial class get_DownedAnyPreHardmodeBossEventArgs
@@ -331,7 +250,7 @@ namespace On.HookEvents.Terraria
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void hook_ctor(On.HookEvents.Terraria.NPC.get_DownedAnyPreHardmodeBossEventArgs.orig_ctor orig, global::HookEvents.Terraria.NPC.get_DownedAnyPreHardmodeBossEventArgs self);
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             { // On.HookEvents.Terraria.NPC.get_DownedAnyPreHardmodeBossEventArgs.OriginalMethodDelegate
                 /// <summary>
                 /// The bool result reports boss progress to the caller. A hook returning a constant

@@ -11,12 +11,12 @@ namespace On.HookEvents.Terraria {
         /// Each nested args class holds two groups of delegates: one for its OriginalMethodDelegate
         /// type and one for the class's constructor.
         /// </summary>
-        public static class AI_121_QueenSlime_GetDustColorEventArgs {
+        public static partial class AI_121_QueenSlime_GetDustColorEventArgs {
             /// <summary>
             /// This group covers the members of the OriginalMethodDelegate type: its constructor,
             /// Invoke, BeginInvoke and EndInvoke.
             /// </summary>
-            public static class OriginalMethodDelegate {
+            public static partial class OriginalMethodDelegate {
                 /// <summary>
                 /// BeginInvoke and EndInvoke mirror the asynchronous pattern every delegate type
                 /// declares. On .NET 9, calling BeginInvoke on a delegate throws
@@ -79,35 +79,14 @@ namespace On.HookEvents.Terraria {
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.AI_121_QueenSlime_GetDustColorEventArgs self);
         }
-        public static class AI_122_PirateGhostEventArgs {
-            public static class OriginalMethodDelegate {
-                /// <summary>
-                /// The same delegate layout repeats for every routine. Only the parameters and
-                /// return type differ.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.AI_122_PirateGhostEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object? @object);
-
-                /// <summary>
-                /// EndInvoke returns void here because the routine itself returns nothing.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.NPC.AI_122_PirateGhostEventArgs.OriginalMethodDelegate self, IAsyncResult result);
+        public static partial class AI_122_PirateGhostEventArgs {
+            public static partial class OriginalMethodDelegate {
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_Invoke(global::HookEvents.Terraria.NPC.AI_122_PirateGhostEventArgs.OriginalMethodDelegate self);
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.NPC.AI_122_PirateGhostEventArgs.OriginalMethodDelegate self, object? @object, IntPtr method);
-                /// <summary>
-                /// Every hook_ delegate keeps the same parameters as its orig_ delegate, with orig
-                /// placed in front.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.AI_122_PirateGhostEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object? @object);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.NPC.AI_122_PirateGhostEventArgs.OriginalMethodDelegate self, IAsyncResult result);
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.NPC.AI_122_PirateGhostEventArgs.OriginalMethodDelegate self);
@@ -120,24 +99,14 @@ namespace On.HookEvents.Terraria {
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.AI_122_PirateGhostEventArgs self);
         }
-        public static class AI_123_DeerclopsEventArgs {
-            public static class OriginalMethodDelegate {
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.AI_123_DeerclopsEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object? @object);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.NPC.AI_123_DeerclopsEventArgs.OriginalMethodDelegate self, IAsyncResult result);
+        public static partial class AI_123_DeerclopsEventArgs {
+            public static partial class OriginalMethodDelegate {
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_Invoke(global::HookEvents.Terraria.NPC.AI_123_DeerclopsEventArgs.OriginalMethodDelegate self);
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.NPC.AI_123_DeerclopsEventArgs.OriginalMethodDelegate self, object? @object, IntPtr method);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.AI_123_DeerclopsEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object? @object);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.NPC.AI_123_DeerclopsEventArgs.OriginalMethodDelegate self, IAsyncResult result);
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.NPC.AI_123_DeerclopsEventArgs.OriginalMethodDelegate self);
@@ -150,17 +119,14 @@ namespace On.HookEvents.Terraria {
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.AI_123_DeerclopsEventArgs self);
         }
-        public static class AI_123_Deerclops_FindSpotToSpawnSpikeEventArgs {
-            public static class OriginalMethodDelegate {
+        public static partial class AI_123_Deerclops_FindSpotToSpawnSpikeEventArgs {
+            public static partial class OriginalMethodDelegate {
                 /// <summary>
                 /// x and y are ref, so values written by the original call reach the caller only if
                 /// the hook passes its own ref arguments through to orig.
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.AI_123_Deerclops_FindSpotToSpawnSpikeEventArgs.OriginalMethodDelegate self, int howMany, int whichOne, ref int x, ref int y, AsyncCallback callback, object? @object);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.NPC.AI_123_Deerclops_FindSpotToSpawnSpikeEventArgs.OriginalMethodDelegate self, IAsyncResult result);
 
                 /// <summary>
                 /// Calling orig with new locals instead of the incoming x and y means the caller
@@ -192,8 +158,8 @@ namespace On.HookEvents.Terraria {
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.AI_123_Deerclops_FindSpotToSpawnSpikeEventArgs self);
         }
-        public static class AI_123_Deerclops_MakeSpikesBothSidesEventArgs {
-            public static class OriginalMethodDelegate {
+        public static partial class AI_123_Deerclops_MakeSpikesBothSidesEventArgs {
+            public static partial class OriginalMethodDelegate {
                 /// <summary>
                 /// targetData is passed by value, so changes a hook makes to its copy reach orig
                 /// only if the hook passes that modified copy on.
@@ -226,38 +192,8 @@ namespace On.HookEvents.Terraria {
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.AI_123_Deerclops_MakeSpikesBothSidesEventArgs self);
         }
-        public static class AI_123_Deerclops_MakeSpikesForwardEventArgs {
-            public static class OriginalMethodDelegate {
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.AI_123_Deerclops_MakeSpikesForwardEventArgs.OriginalMethodDelegate self, int AISLOT_PhaseCounter, global::Terraria.DataStructures.NPCAimedTarget targetData, AsyncCallback callback, object? @object);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.NPC.AI_123_Deerclops_MakeSpikesForwardEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.NPC.AI_123_Deerclops_MakeSpikesForwardEventArgs.OriginalMethodDelegate self, int AISLOT_PhaseCounter, global::Terraria.DataStructures.NPCAimedTarget targetData);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.NPC.AI_123_Deerclops_MakeSpikesForwardEventArgs.OriginalMethodDelegate self, object? @object, IntPtr method);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.AI_123_Deerclops_MakeSpikesForwardEventArgs.OriginalMethodDelegate self, int AISLOT_PhaseCounter, global::Terraria.DataStructures.NPCAimedTarget targetData, AsyncCallback callback, object? @object);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.NPC.AI_123_Deerclops_MakeSpikesForwardEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.NPC.AI_123_Deerclops_MakeSpikesForwardEventArgs.OriginalMethodDelegate self, int AISLOT_PhaseCounter, global::Terraria.DataStructures.NPCAimedTarget targetData);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.AI_123_Deerclops_MakeSpikesForwardEventArgs.OriginalMethodDelegate self, object? @object, IntPtr method);
-            }
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.NPC.AI_123_Deerclops_MakeSpikesForwardEventArgs self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.AI_123_Deerclops_MakeSpikesForwardEventArgs self);
-        }
-        public static class AI_123_Deerclops_MovementEventArgs {
-            public static class OriginalMethodDelegate {
+        public static partial class AI_123_Deerclops_MovementEventArgs {
+            public static partial class OriginalMethodDelegate {
                 /// <summary>
                 /// haltMovement and goHome are plain bools. A hook can force either one before
                 /// calling orig to change how the original routine behaves for that call.
@@ -293,76 +229,6 @@ namespace On.HookEvents.Terraria {
             public delegate void orig_ctor(global::HookEvents.Terraria.NPC.AI_123_Deerclops_MovementEventArgs self);
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.AI_123_Deerclops_MovementEventArgs self);
-        }
-        public static class AI_123_Deerclops_ShootRubbleUpEventArgs {
-            public static class OriginalMethodDelegate {
-                /// <summary>
-                /// targetData and sourceTileCoords are passed by ref, so a hook can replace the
-                /// target or the source tile before calling orig. Both changes carry back to the
-                /// caller.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.AI_123_Deerclops_ShootRubbleUpEventArgs.OriginalMethodDelegate self, ref global::Terraria.DataStructures.NPCAimedTarget targetData, ref global::Microsoft.Xna.Framework.Point sourceTileCoords, int howMany, int distancedByThisManyTiles, float upBiasPerSpike, int whichOne, AsyncCallback callback, object? @object);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.NPC.AI_123_Deerclops_ShootRubbleUpEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-                /// <summary>
-                /// Because of the two ref parameters, the original routine sees whatever a hook put
-                /// in targetData and sourceTileCoords, not the values the caller first passed.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.NPC.AI_123_Deerclops_ShootRubbleUpEventArgs.OriginalMethodDelegate self, ref global::Terraria.DataStructures.NPCAimedTarget targetData, ref global::Microsoft.Xna.Framework.Point sourceTileCoords, int howMany, int distancedByThisManyTiles, float upBiasPerSpike, int whichOne);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.NPC.AI_123_Deerclops_ShootRubbleUpEventArgs.OriginalMethodDelegate self, object? @object, IntPtr method);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.AI_123_Deerclops_ShootRubbleUpEventArgs.OriginalMethodDelegate self, ref global::Terraria.DataStructures.NPCAimedTarget targetData, ref global::Microsoft.Xna.Framework.Point sourceTileCoords, int howMany, int distancedByThisManyTiles, float upBiasPerSpike, int whichOne, AsyncCallback callback, object? @object);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.NPC.AI_123_Deerclops_ShootRubbleUpEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-                /// <summary>
-                /// To change spike count, spacing or bias without rewriting the routine, a hook can
-                /// call orig with altered howMany, distancedByThisManyTiles, upBiasPerSpike or
-                /// whichOne.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.NPC.AI_123_Deerclops_ShootRubbleUpEventArgs.OriginalMethodDelegate self, ref global::Terraria.DataStructures.NPCAimedTarget targetData, ref global::Microsoft.Xna.Framework.Point sourceTileCoords, int howMany, int distancedByThisManyTiles, float upBiasPerSpike, int whichOne);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.AI_123_Deerclops_ShootRubbleUpEventArgs.OriginalMethodDelegate self, object? @object, IntPtr method);
-            }
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.NPC.AI_123_Deerclops_ShootRubbleUpEventArgs self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.AI_123_Deerclops_ShootRubbleUpEventArgs self);
-        }
-        public static partial class AI_123_Deerclops_TryMakingSpikeEventArgs {
-            public static partial class OriginalMethodDelegate {
-                /// <summary>
-                /// The hook receives the same ref Point as the caller, so any change it makes to
-                /// sourceTileCoords is seen by the caller after the hook returns. It must keep the
-                /// parameters in the order of the orig_BeginInvoke it wraps.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.AI_123_Deerclops_TryMakingSpikeEventArgs.OriginalMethodDelegate self, ref global::Microsoft.Xna.Framework.Point sourceTileCoords, int dir, int howMany, int whichOne, int xOffset, AsyncCallback callback, object? @object);
-
-                /// <summary>
-                /// EndInvoke carries no routine parameters. Results of ref parameters come back
-                /// through the IAsyncResult.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.NPC.AI_123_Deerclops_TryMakingSpikeEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-                /// <summary>
-                /// The parameters after orig and self must match orig_Invoke exactly in type,
-                /// ref-ness and order. A hook is bound by signature, and any mismatch stops it from
-                /// attaching.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.NPC.AI_123_Deerclops_TryMakingSpikeEventArgs.OriginalMethodDelegate self, ref global::Microsoft.Xna.Framework.Point sourceTileCoords, int dir, int howMany, int whichOne, int xOffset);
-            }
         }
     }
 

@@ -11,157 +11,16 @@ namespace On.HookEvents.Terraria
 	/// </summary>
 	public static partial class NPC
 	{
+
 		/// <summary>
-		/// Event arguments for AI_123_Deerclops_TryMakingSpike
+		/// Event arguments for AI_124_DeerclopsLeg
 		/// </summary>
-		public static partial class AI_123_Deerclops_TryMakingSpikeEventArgs
+		public static partial class AI_124_DeerclopsLegEventArgs
 		{
 			/// <summary>
 			/// Delegate declarations for OriginalMethod
 			/// </summary>
 			public static partial class OriginalMethodDelegate
-			{
-				/// <summary>
-				/// Delegate for invoking method: __thiscall HookEvents.Terraria.NPC::AI_123_Deerclops_TryMakingSpikeEventArgs::.ctor(*)
-				/// </summary>
-				/// <param name="orig"></param>
-				/// <returns></returns>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.AI_123_Deerclops_TryMakingSpikeEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-
-				/// <summary>
-				/// Async Delegate declaration for invoking method: System::IAsyncResult HookEvents.Terraria.NPC::AI_123_Deerclops_TryMakingSpikeEventArgs.OriginalMethodDelegate::BeginInvoke(Microsoft.Xna.Framework::Point&,System::Int32,System::Int32,System::Int32,System::Int32,System::AsyncCallback,System::Object)
-				/// </summary>
-				/// <returns></returns>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.AI_123_Deerclops_TryMakingSpikeEventArgs.OriginalMethodDelegate self, ref Point sourceTileCoords, int dir, int howMany, int whichOne, int xOffset, AsyncCallback callback, object @object);
-
-				/// <summary>
-				/// Async Delegate declaration for invoking method: System::Void HookEvents.Terraria.NPC::AI_123_Deerclops_TryMakingSpikeEventArgs.OriginalMethodDelegate::EndInvoke(System::IAsyncResult)
-				/// </summary>
-				/// <returns></returns>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_EndInvoke(global::HookEvents.Terraria.NPC.AI_123_Deerclops_TryMakingSpikeEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-				/// <summary>
-				/// Delegate declaration for invoking method: System::Void HookEvents.Terraria.NPC::AI_123_Deerclops_TryMakingSpikeEventArgs.OriginalMethodDelegate::Invoke(Microsoft.Xna.Framework::Point&,System::Int32,System::Int32,System::Int32,System::Int32)
-				/// </summary>
-				/// <returns></returns>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_Invoke(global::HookEvents.Terraria.NPC.AI_123_Deerclops_TryMakingSpikeEventArgs.OriginalMethodDelegate self, ref Point sourceTileCoords, int dir, int howMany, int whichOne, int xOffset);
-
-				/// <summary>
-				/// Delegate declaration for invoking the constructor of method: HookEvents.Terraria.NPC::AI_123_Deerclops_TryMakingSpikeEventArgs.OriginalMethodDelegate
-				/// </summary>
-				/// <returns></returns>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.NPC.AI_123_Deerclops_TryMakingSpikeEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-			}
-
-			/// <summary>
-			/// Hook delegate for invoking method: __thiscall Terraria::NPC::AI_123_Deerclops_TryMakingSpikeEventArgs::.ctor(*)
-			/// </summary>
-			/// <param name="orig">A delegate which will seamlessly invoke the original method.</param>
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.AI_123_Deerclops_TryMakingSpikeEventArgs self);
-
-			/// <summary>
-			/// Alias of the underlying hook for ease of use.
-			/// </summary>
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.NPC.AI_123_Deerclops_TryMakingSpikeEventArgs self);
-		}
-
-		/// <summary>
-		/// Event arguments for AI_123_Deerclops_TryMakingSpike_FindBestY
-		/// </summary>
-		public static class AI_123_Deerclops_TryMakingSpike_FindBestYEventArgs
-		{
-			/// <summary>
-			/// Delegate declarations for OriginalMethod
-			/// </summary>
-			public static class OriginalMethodDelegate
-			{
-				/// <summary>
-				/// Async Delegate declaration for invoking method: System::IAsyncResult HookEvents.Terraria.NPC::AI_123_Deerclops_TryMakingSpike_FindBestYEventArgs.OriginalMethodDelegate::BeginInvoke(Microsoft.Xna.Framework::Point&,System::Int32,System::AsyncCallback,System::Object)
-				/// </summary>
-				/// <returns></returns>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.AI_123_Deerclops_TryMakingSpike_FindBestYEventArgs.OriginalMethodDelegate self, ref Point sourceTileCoords, int x, AsyncCallback callback, object @object);
-
-				/// <summary>
-				/// Async Delegate declaration for invoking method: System::Int32 HookEvents.Terraria.NPC::AI_123_Deerclops_TryMakingSpike_FindBestYEventArgs.OriginalMethodDelegate::EndInvoke(System::IAsyncResult)
-				/// </summary>
-				/// <returns></returns>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate int hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.NPC.AI_123_Deerclops_TryMakingSpike_FindBestYEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-				/// <summary>
-				/// Delegate declaration for invoking method: System::Int32 HookEvents.Terraria.NPC::AI_123_Deerclops_TryMakingSpike_FindBestYEventArgs.OriginalMethodDelegate::Invoke(Microsoft.Xna.Framework::Point&,System::Int32)
-				/// </summary>
-				/// <returns></returns>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate int hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.NPC.AI_123_Deerclops_TryMakingSpike_FindBestYEventArgs.OriginalMethodDelegate self, ref Point sourceTileCoords, int x);
-
-				/// <summary>
-				/// Delegate declaration for invoking the constructor of method: HookEvents.Terraria.NPC::AI_123_Deerclops_TryMakingSpike_FindBestYEventArgs.OriginalMethodDelegate
-				/// </summary>
-				/// <returns></returns>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.AI_123_Deerclops_TryMakingSpike_FindBestYEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-
-				/// <summary>
-				/// Async Delegate declaration for invoking method: System::IAsyncResult HookEvents.Terraria.NPC::AI_123_Deerclops_TryMakingSpike_FindBestYEventArgs.OriginalMethodDelegate::BeginInvoke(Microsoft.Xna.Framework::Point&,System::Int32,System::AsyncCallback,System::Object)
-				/// </summary>
-				/// <returns></returns>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.AI_123_Deerclops_TryMakingSpike_FindBestYEventArgs.OriginalMethodDelegate self, ref Point sourceTileCoords, int x, AsyncCallback callback, object @object);
-
-				/// <summary>
-				/// Async Delegate declaration for invoking method: System::Int32 HookEvents.Terraria.NPC::AI_123_Deerclops_TryMakingSpike_FindBestYEventArgs.OriginalMethodDelegate::EndInvoke(System::IAsyncResult)
-				/// </summary>
-				/// <returns></returns>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate int orig_EndInvoke(global::HookEvents.Terraria.NPC.AI_123_Deerclops_TryMakingSpike_FindBestYEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-				/// <summary>
-				/// Delegate declaration for invoking method: System::Int32 HookEvents.Terraria.NPC::AI_123_Deerclops_TryMakingSpike_FindBestYEventArgs.OriginalMethodDelegate::Invoke(Microsoft.Xna.Framework::Point&,System::Int32)
-				/// </summary>
-				/// <returns></returns>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate int orig_Invoke(global::HookEvents.Terraria.NPC.AI_123_Deerclops_TryMakingSpike_FindBestYEventArgs.OriginalMethodDelegate self, ref Point sourceTileCoords, int x);
-
-				/// <summary>
-				/// Delegate declaration for invoking the constructor of method: HookEvents.Terraria.NPC::AI_123_Deerclops_TryMakingSpike_FindBestYEventArgs.OriginalMethodDelegate
-				/// </summary>
-				/// <returns></returns>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.NPC.AI_123_Deerclops_TryMakingSpike_FindBestYEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-			}
-
-			/// <summary>
-			/// Hook delegate for invoking method: __thiscall Terraria::NPC::AI_123_Deerclops_TryMakingSpike_FindBestYEventArgs::.ctor(*)
-			/// </summary>
-			/// <param name="orig">A delegate which will seamlessly invoke the original method.</param>
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.AI_123_Deerclops_TryMakingSpike_FindBestYEventArgs self);
-
-			/// <summary>
-			/// Alias of the underlying hook for ease of use.
-			/// </summary>
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.NPC.AI_123_Deerclops_TryMakingSpike_FindBestYEventArgs self);
-		}
-
-		/// <summary>
-		/// Event arguments for AI_124_DeerclopsLeg
-		/// </summary>
-		public static class AI_124_DeerclopsLegEventArgs
-		{
-			/// <summary>
-			/// Delegate declarations for OriginalMethod
-			/// </summary>
-			public static class OriginalMethodDelegate
 			{
 				/// <summary>
 				/// Async Delegate declaration for invoking method: System::IAsyncResult HookEvents.Terraria.NPC::AI_124_DeerclopsLegEventArgs.OriginalMethodDelegate::BeginInvoke(System::AsyncCallback,System::Object)
@@ -237,12 +96,12 @@ namespace On.HookEvents.Terraria
 		/// <summary>
 		/// Event arguments for AI_124_ElderSlimeChest
 		/// </summary>
-		public static class AI_124_ElderSlimeChestEventArgs
+		public static partial class AI_124_ElderSlimeChestEventArgs
 		{
 			/// <summary>
 			/// Delegate declarations for OriginalMethod
 			/// </summary>
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				/// <summary>
 				/// Async Delegate declaration for invoking method: System::IAsyncResult HookEvents.Terraria.NPC::AI_124_ElderSlimeChestEventArgs.OriginalMethodDelegate::BeginInvoke(System::AsyncCallback,System::Object)
@@ -318,12 +177,12 @@ namespace On.HookEvents.Terraria
 		/// <summary>
 		/// Event arguments for AI_125_ClumsySlimeBalloon
 		/// </summary>
-		public static class AI_125_ClumsySlimeBalloonEventArgs
+		public static partial class AI_125_ClumsySlimeBalloonEventArgs
 		{
 			/// <summary>
 			/// Delegate declarations for OriginalMethod
 			/// </summary>
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				/// <summary>
 				/// Async Delegate declaration for invoking method: System::IAsyncResult HookEvents.Terraria.NPC::AI_125_ClumsySlimeBalloonEventArgs.OriginalMethodDelegate::BeginInvoke(System::AsyncCallback,System::Object)
@@ -399,12 +258,12 @@ namespace On.HookEvents.Terraria
 		/// <summary>
 		/// Event arguments for AI_126_StatueMimic
 		/// </summary>
-		public static class AI_126_StatueMimicEventArgs
+		public static partial class AI_126_StatueMimicEventArgs
 		{
 			/// <summary>
 			/// Delegate declarations for OriginalMethod
 			/// </summary>
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				/// <summary>
 				/// Async Delegate declaration for invoking method: System::IAsyncResult HookEvents.Terraria.NPC::AI_126_StatueMimicEventArgs.OriginalMethodDelegate::BeginInvoke(System::AsyncCallback,System::Object)
@@ -480,26 +339,13 @@ namespace On.HookEvents.Terraria
 		/// <summary>
 		/// Event arguments for AI_127_Pal
 		/// </summary>
-		public static class AI_127_PalEventArgs
+		public static partial class AI_127_PalEventArgs
 		{
 			/// <summary>
 			/// Delegate declarations for OriginalMethod
 			/// </summary>
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
-				/// <summary>
-				/// Async Delegate declaration for invoking method: System::IAsyncResult HookEvents.Terraria.NPC::AI_127_PalEventArgs.OriginalMethodDelegate::BeginInvoke(System::AsyncCallback,System::Object)
-				/// </summary>
-				/// <returns></returns>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.AI_127_PalEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-
-				/// <summary>
-				/// Async Delegate declaration for invoking method: System::Void HookEvents.Terraria.NPC::AI_127_PalEventArgs.OriginalMethodDelegate::EndInvoke(System::IAsyncResult)
-				/// </summary>
-				/// <returns></returns>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.NPC.AI_127_PalEventArgs.OriginalMethodDelegate self, IAsyncResult result);
 
 				/// <summary>
 				/// Delegate declaration for invoking method: System::Void HookEvents.Terraria.NPC::AI_127_PalEventArgs.OriginalMethodDelegate::Invoke()
@@ -514,20 +360,6 @@ namespace On.HookEvents.Terraria
 				/// <returns></returns>
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.AI_127_PalEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-
-				/// <summary>
-				/// Async Delegate declaration for invoking method: System::IAsyncResult HookEvents.Terraria.NPC::AI_127_PalEventArgs.OriginalMethodDelegate::BeginInvoke(System::AsyncCallback,System::Object)
-				/// </summary>
-				/// <returns></returns>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.AI_127_PalEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-
-				/// <summary>
-				/// Async Delegate declaration for invoking method: System::Void HookEvents.Terraria.NPC::AI_127_PalEventArgs.OriginalMethodDelegate::EndInvoke(System::IAsyncResult)
-				/// </summary>
-				/// <returns></returns>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_EndInvoke(global::HookEvents.Terraria.NPC.AI_127_PalEventArgs.OriginalMethodDelegate self, IAsyncResult result);
 
 				/// <summary>
 				/// Delegate declaration for invoking method: System::Void HookEvents.Terraria.NPC::AI_127_PalEventArgs.OriginalMethodDelegate::Invoke()
@@ -561,26 +393,13 @@ namespace On.HookEvents.Terraria
 		/// <summary>
 		/// Event arguments for AI_127_Pal_GiveRewerd
 		/// </summary>
-		public static class AI_127_Pal_GiveRewerdEventArgs
+		public static partial class AI_127_Pal_GiveRewerdEventArgs
 		{
 			/// <summary>
 			/// Delegate declarations for OriginalMethod
 			/// </summary>
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
-				/// <summary>
-				/// Async Delegate declaration for invoking method: System::IAsyncResult HookEvents.Terraria.NPC::AI_127_Pal_GiveRewerdEventArgs.OriginalMethodDelegate::BeginInvoke(System::AsyncCallback,System::Object)
-				/// </summary>
-				/// <returns></returns>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.AI_127_Pal_GiveRewerdEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-
-				/// <summary>
-				/// Async Delegate declaration for invoking method: System::Void HookEvents.Terraria.NPC::AI_127_Pal_GiveRewerdEventArgs.OriginalMethodDelegate::EndInvoke(System::IAsyncResult)
-				/// </summary>
-				/// <returns></returns>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.NPC.AI_127_Pal_GiveRewerdEventArgs.OriginalMethodDelegate self, IAsyncResult result);
 
 				/// <summary>
 				/// Delegate declaration for invoking method: System::Void HookEvents.Terraria.NPC::AI_127_Pal_GiveRewerdEventArgs.OriginalMethodDelegate::Invoke()
@@ -595,20 +414,6 @@ namespace On.HookEvents.Terraria
 				/// <returns></returns>
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.AI_127_Pal_GiveRewerdEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-
-				/// <summary>
-				/// Async Delegate declaration for invoking method: System::IAsyncResult HookEvents.Terraria.NPC::AI_127_Pal_GiveRewerdEventArgs.OriginalMethodDelegate::BeginInvoke(System::AsyncCallback,System::Object)
-				/// </summary>
-				/// <returns></returns>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.AI_127_Pal_GiveRewerdEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-
-				/// <summary>
-				/// Async Delegate declaration for invoking method: System::Void HookEvents.Terraria.NPC::AI_127_Pal_GiveRewerdEventArgs.OriginalMethodDelegate::EndInvoke(System::IAsyncResult)
-				/// </summary>
-				/// <returns></returns>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_EndInvoke(global::HookEvents.Terraria.NPC.AI_127_Pal_GiveRewerdEventArgs.OriginalMethodDelegate self, IAsyncResult result);
 
 				/// <summary>
 				/// Delegate declaration for invoking method: System::Void HookEvents.Terraria.NPC::AI_127_Pal_GiveRewerdEventArgs.OriginalMethodDelegate::Invoke()
@@ -642,26 +447,13 @@ namespace On.HookEvents.Terraria
 		/// <summary>
 		/// Event arguments for AI_127_Pal_SummonAttacker
 		/// </summary>
-		public static class AI_127_Pal_SummonAttackerEventArgs
+		public static partial class AI_127_Pal_SummonAttackerEventArgs
 		{
 			/// <summary>
 			/// Delegate declarations for OriginalMethod
 			/// </summary>
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
-				/// <summary>
-				/// Async Delegate declaration for invoking method: System::IAsyncResult HookEvents.Terraria.NPC::AI_127_Pal_SummonAttackerEventArgs.OriginalMethodDelegate::BeginInvoke(System::Int32,System::AsyncCallback,System::Object)
-				/// </summary>
-				/// <returns></returns>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.AI_127_Pal_SummonAttackerEventArgs.OriginalMethodDelegate self, int side, AsyncCallback callback, object @object);
-
-				/// <summary>
-				/// Async Delegate declaration for invoking method: System::Int32 HookEvents.Terraria.NPC::AI_127_Pal_SummonAttackerEventArgs.OriginalMethodDelegate::EndInvoke(System::IAsyncResult)
-				/// </summary>
-				/// <returns></returns>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate int hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.NPC.AI_127_Pal_SummonAttackerEventArgs.OriginalMethodDelegate self, IAsyncResult result);
 
 				/// <summary>
 				/// Delegate declaration for invoking method: System::Int32 HookEvents.Terraria.NPC::AI_127_Pal_SummonAttackerEventArgs.OriginalMethodDelegate::Invoke(System::Int32)
@@ -676,20 +468,6 @@ namespace On.HookEvents.Terraria
 				/// <returns></returns>
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.AI_127_Pal_SummonAttackerEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-
-				/// <summary>
-				/// Async Delegate declaration for invoking method: System::IAsyncResult HookEvents.Terraria.NPC::AI_127_Pal_SummonAttackerEventArgs.OriginalMethodDelegate::BeginInvoke(System::Int32,System::AsyncCallback,System::Object)
-				/// </summary>
-				/// <returns></returns>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.AI_127_Pal_SummonAttackerEventArgs.OriginalMethodDelegate self, int side, AsyncCallback callback, object @object);
-
-				/// <summary>
-				/// Async Delegate declaration for invoking method: System::Int32 HookEvents.Terraria.NPC::AI_127_Pal_SummonAttackerEventArgs.OriginalMethodDelegate::EndInvoke(System::IAsyncResult)
-				/// </summary>
-				/// <returns></returns>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate int orig_EndInvoke(global::HookEvents.Terraria.NPC.AI_127_Pal_SummonAttackerEventArgs.OriginalMethodDelegate self, IAsyncResult result);
 
 				/// <summary>
 				/// Delegate declaration for invoking method: System::Int32 HookEvents.Terraria.NPC::AI_127_Pal_SummonAttackerEventArgs.OriginalMethodDelegate::Invoke(System::Int32)
@@ -718,39 +496,6 @@ namespace On.HookEvents.Terraria
 			/// </summary>
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void orig_ctor(global::HookEvents.Terraria.NPC.AI_127_Pal_SummonAttackerEventArgs self);
-		}
-
-		/// <summary>
-		/// Event arguments for AI_127_Pal_TryUnpackNPC
-		/// </summary>
-		public static partial class AI_127_Pal_TryUnpackNPCEventArgs
-		{
-			/// <summary>
-			/// Delegate declarations for OriginalMethod
-			/// </summary>
-			public static partial class OriginalMethodDelegate
-			{
-				/// <summary>
-				/// Async Delegate declaration for invoking method: System::IAsyncResult HookEvents.Terraria.NPC::AI_127_Pal_TryUnpackNPCEventArgs.OriginalMethodDelegate::BeginInvoke(System::Single,System::AsyncCallback,System::Object)
-				/// </summary>
-				/// <returns></returns>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.AI_127_Pal_TryUnpackNPCEventArgs.OriginalMethodDelegate self, float aiValue, AsyncCallback callback, object @object);
-
-				/// <summary>
-				/// Async Delegate declaration for invoking method: Terraria::NPC HookEvents.Terraria.NPC::AI_127_Pal_TryUnpackNPCEventArgs.OriginalMethodDelegate::EndInvoke(System::IAsyncResult)
-				/// </summary>
-				/// <returns></returns>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate global::Terraria.NPC hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.NPC.AI_127_Pal_TryUnpackNPCEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-				/// <summary>
-				/// Delegate declaration for invoking method: Terraria::NPC HookEvents.Terraria.NPC::AI_127_Pal_TryUnpackNPCEventArgs.OriginalMethodDelegate::Invoke(System::Single)
-				/// </summary>
-				/// <returns></returns>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate global::Terraria.NPC hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.NPC.AI_127_Pal_TryUnpackNPCEventArgs.OriginalMethodDelegate self, float aiValue);
-			}
 		}
 	}
 }

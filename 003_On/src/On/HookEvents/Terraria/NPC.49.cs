@@ -71,7 +71,7 @@ namespace On.HookEvents.Terraria
         /// construction of its delegate, and the synchronous and asynchronous invocation of that
         /// delegate.
         /// </summary>
-        public static class set_OpacityEventArgs
+        public static partial class set_OpacityEventArgs
         {
             /// <summary>
             /// Subscribing attaches the handler to the args type's parameterless constructor.
@@ -96,7 +96,7 @@ namespace On.HookEvents.Terraria
             /// These hooks target the delegate type itself, not the enclosing args type. Its ctor
             /// event fires when the delegate is built, not when the args object is built.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 public static event hook_ctor ctor
                 {
@@ -112,10 +112,6 @@ namespace On.HookEvents.Terraria
                         HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.NPC.set_OpacityEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(nint) }, null), (Delegate)value);
                     }
                 }
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.NPC.set_OpacityEventArgs.OriginalMethodDelegate self, float value);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.NPC.set_OpacityEventArgs.OriginalMethodDelegate self, float value);
                 public static event hook_Invoke Invoke
                 {
                     add
@@ -130,10 +126,6 @@ namespace On.HookEvents.Terraria
                         HookEndpointManager.Remove<hook_Invoke>(typeof(global::HookEvents.Terraria.NPC.set_OpacityEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(float) }, null), (Delegate)value);
                     }
                 }
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.set_OpacityEventArgs.OriginalMethodDelegate self, float value, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.set_OpacityEventArgs.OriginalMethodDelegate self, float value, AsyncCallback callback, object @object);
                 public static event hook_BeginInvoke BeginInvoke
                 {
                     add
@@ -148,10 +140,6 @@ namespace On.HookEvents.Terraria
                         HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.NPC.set_OpacityEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(float), typeof(AsyncCallback), typeof(object) }, null), (Delegate)value);
                     }
                 }
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.NPC.set_OpacityEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.NPC.set_OpacityEventArgs.OriginalMethodDelegate self, IAsyncResult result);
                 public static event hook_EndInvoke EndInvoke
                 {
                     add
@@ -165,15 +153,7 @@ namespace On.HookEvents.Terraria
                         HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.set_OpacityEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(IAsyncResult) }, null), (Delegate)value);
                     }
                 }
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.NPC.set_OpacityEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.set_OpacityEventArgs.OriginalMethodDelegate self, object @object, nint method);
             }
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.NPC.set_OpacityEventArgs self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.set_OpacityEventArgs self);
         }
         /// <summary>
         /// This class holds the hooks for the bool-returning callback that reports health-bar

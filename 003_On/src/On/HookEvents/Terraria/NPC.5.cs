@@ -5,70 +5,15 @@ namespace On.HookEvents.Terraria
 	public static partial class NPC
 	{
 		/// <summary>
-		/// Provides information and modifiers for the <see cref="Terraria.NPC"/> hook <see cref="Terraria.NPC.AI_127_Pal_TryUnpackNPC"/>
-		/// </summary>
-		public static partial class AI_127_Pal_TryUnpackNPCEventArgs
-		{
-			public static partial class OriginalMethodDelegate
-			{
-				/// <summary>
-				/// The orig_ delegates mirror a member of the OriginalMethodDelegate type, with the
-				/// instance moved into an explicit self parameter first. The return type,
-				/// Terraria.NPC, must stay the same as the hooked member's.
-				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate global::Terraria.NPC orig_Invoke(global::HookEvents.Terraria.NPC.AI_127_Pal_TryUnpackNPCEventArgs.OriginalMethodDelegate self, float aiValue);
-				/// <summary>
-				/// BeginInvoke takes the Invoke parameters followed by an AsyncCallback and a state
-				/// object. This is the standard async delegate pattern in .NET, so aiValue has to
-				/// stay in the same position.
-				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.AI_127_Pal_TryUnpackNPCEventArgs.OriginalMethodDelegate self, float aiValue, global::System.AsyncCallback callback, object @object);
-				/// <summary>
-				/// EndInvoke receives only the IAsyncResult and returns the same type as Invoke. No
-				/// parameters other than self are repeated here.
-				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate global::Terraria.NPC orig_EndInvoke(global::HookEvents.Terraria.NPC.AI_127_Pal_TryUnpackNPCEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-				/// <summary>
-				/// A delegate constructor takes a target object and a native method pointer, typed
-				/// as nint. These two arguments are all it needs to bind the delegate.
-				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.NPC.AI_127_Pal_TryUnpackNPCEventArgs.OriginalMethodDelegate self, object @object, nint method);
-				/// <summary>
-				/// The hook_ form puts the matching orig_ delegate first, so a hook can choose to
-				/// run, wrap or skip the real constructor. If orig is skipped, the delegate
-				/// instance is never bound.
-				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_ctor(NPC.AI_127_Pal_TryUnpackNPCEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.NPC.AI_127_Pal_TryUnpackNPCEventArgs.OriginalMethodDelegate self, object @object, nint method);
-			}
-
-			/// <summary>
-			/// This constructor shape belongs to the EventArgs container itself and takes no
-			/// arguments other than self.
-			/// </summary>
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.NPC.AI_127_Pal_TryUnpackNPCEventArgs self);
-			/// <summary>
-			/// Calling orig inside this hook runs the normal construction. Leaving it out replaces
-			/// construction entirely.
-			/// </summary>
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_ctor(NPC.AI_127_Pal_TryUnpackNPCEventArgs.orig_ctor orig, global::HookEvents.Terraria.NPC.AI_127_Pal_TryUnpackNPCEventArgs self);
-		}
-		/// <summary>
 		/// Provides information and modifiers for the <see cref="Terraria.NPC"/> hook <see cref="Terraria.NPC.AI_87_BigMimic_FireStuffCannonBurst"/>
 		/// </summary>
-		public static class AI_87_BigMimic_FireStuffCannonBurstEventArgs
+		public static partial class AI_87_BigMimic_FireStuffCannonBurstEventArgs
 		{
 			/// <summary>
 			/// The nested OriginalMethodDelegate type holds the Invoke, BeginInvoke, EndInvoke and
 			/// constructor shapes of the delegate, each one declared as an orig_ and hook_ pair.
 			/// </summary>
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				/// <summary>
 				/// This routine takes no arguments and returns nothing, so a hook can only run it,
@@ -104,9 +49,9 @@ namespace On.HookEvents.Terraria
 		/// <summary>
 		/// Provides information and modifiers for the <see cref="Terraria.NPC"/> hook <see cref="Terraria.NPC.AI_87_BigMimic_ShootItem"/>
 		/// </summary>
-		public static class AI_87_BigMimic_ShootItemEventArgs
+		public static partial class AI_87_BigMimic_ShootItemEventArgs
 		{
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				/// <summary>
 				/// itemID is passed by value. A hook can swap it for a different value before
@@ -142,9 +87,9 @@ namespace On.HookEvents.Terraria
 		/// <summary>
 		/// Provides information and modifiers for the <see cref="Terraria.NPC"/> hook <see cref="Terraria.NPC.AI_AttemptToFindTeleportSpot"/>
 		/// </summary>
-		public static class AI_AttemptToFindTeleportSpotEventArgs
+		public static partial class AI_AttemptToFindTeleportSpotEventArgs
 		{
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				/// <summary>
 				/// The ref chosenTile parameter lets the routine hand a tile back to its caller. A
@@ -194,9 +139,9 @@ namespace On.HookEvents.Terraria
 		/// <summary>
 		/// Provides information and modifiers for the <see cref="Terraria.NPC"/> hook <see cref="Terraria.NPC.AI_AttemptToFindTeleportSpotNearBooks"/>
 		/// </summary>
-		public static class AI_AttemptToFindTeleportSpotNearBooksEventArgs
+		public static partial class AI_AttemptToFindTeleportSpotNearBooksEventArgs
 		{
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				/// <summary>
 				/// The destination ref is the only output besides the bool result. targetPosition
@@ -234,9 +179,9 @@ namespace On.HookEvents.Terraria
 		/// <summary>
 		/// Provides information and modifiers for the <see cref="Terraria.NPC"/> hook <see cref="Terraria.NPC.AI_AttemptToFindTeleportSpotNearBooks_SearchWall"/>
 		/// </summary>
-		public static class AI_AttemptToFindTeleportSpotNearBooks_SearchWallEventArgs
+		public static partial class AI_AttemptToFindTeleportSpotNearBooks_SearchWallEventArgs
 		{
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				/// <summary>
 				/// This delegate has two ref outputs, destination and outOfBounds. Both are written
@@ -274,9 +219,9 @@ namespace On.HookEvents.Terraria
 		/// <summary>
 		/// Provides information and modifiers for the <see cref="Terraria.NPC"/> hook <see cref="Terraria.NPC.AI_FindNearbyBook"/>
 		/// </summary>
-		public static class AI_FindNearbyBookEventArgs
+		public static partial class AI_FindNearbyBookEventArgs
 		{
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				/// <summary>
 				/// bookPosition is a ref Point that carries the found book back to the caller.
@@ -310,72 +255,6 @@ namespace On.HookEvents.Terraria
 			public delegate void orig_ctor(global::HookEvents.Terraria.NPC.AI_FindNearbyBookEventArgs self);
 			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void hook_ctor(NPC.AI_FindNearbyBookEventArgs.orig_ctor orig, global::HookEvents.Terraria.NPC.AI_FindNearbyBookEventArgs self);
-		}
-		/// <summary>
-		/// Provides information and modifiers for the <see cref="Terraria.NPC"/> hook <see cref="Terraria.NPC.AI_GlobalFiringDistanceCheck"/>
-		/// </summary>
-		public static class AI_GlobalFiringDistanceCheckEventArgs
-		{
-			public static class OriginalMethodDelegate
-			{
-				/// <summary>
-				/// Both positions are Vector2 values passed by copy, so the bool result is the only
-				/// thing that reaches the caller.
-				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate bool orig_Invoke(global::HookEvents.Terraria.NPC.AI_GlobalFiringDistanceCheckEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Vector2 shootPos, global::Microsoft.Xna.Framework.Vector2 targetPos);
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.AI_GlobalFiringDistanceCheckEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Vector2 shootPos, global::Microsoft.Xna.Framework.Vector2 targetPos, global::System.AsyncCallback callback, object @object);
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate bool orig_EndInvoke(global::HookEvents.Terraria.NPC.AI_GlobalFiringDistanceCheckEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.NPC.AI_GlobalFiringDistanceCheckEventArgs.OriginalMethodDelegate self, object @object, nint method);
-				/// <summary>
-				/// A hook can force the check to pass or fail by returning a constant without
-				/// calling orig. Every caller of this check then sees that constant.
-				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate bool hook_Invoke(NPC.AI_GlobalFiringDistanceCheckEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.NPC.AI_GlobalFiringDistanceCheckEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Vector2 shootPos, global::Microsoft.Xna.Framework.Vector2 targetPos);
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate global::System.IAsyncResult hook_BeginInvoke(NPC.AI_GlobalFiringDistanceCheckEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.AI_GlobalFiringDistanceCheckEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Vector2 shootPos, global::Microsoft.Xna.Framework.Vector2 targetPos, global::System.AsyncCallback callback, object @object);
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate bool hook_EndInvoke(NPC.AI_GlobalFiringDistanceCheckEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.NPC.AI_GlobalFiringDistanceCheckEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_ctor(NPC.AI_GlobalFiringDistanceCheckEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.NPC.AI_GlobalFiringDistanceCheckEventArgs.OriginalMethodDelegate self, object @object, nint method);
-			}
-
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.NPC.AI_GlobalFiringDistanceCheckEventArgs self);
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_ctor(NPC.AI_GlobalFiringDistanceCheckEventArgs.orig_ctor orig, global::HookEvents.Terraria.NPC.AI_GlobalFiringDistanceCheckEventArgs self);
-		}
-		/// <summary>
-		/// Provides information and modifiers for the <see cref="Terraria.NPC"/> hook <see cref="Terraria.NPC.AckDamage"/>
-		/// </summary>
-		public static partial class AckDamageEventArgs
-		{
-			public static partial class OriginalMethodDelegate
-			{
-				/// <summary>
-				/// These hook_ shapes point to orig_Invoke, orig_BeginInvoke and orig_EndInvoke
-				/// through the same partial class, so each one has to match its orig_ counterpart
-				/// parameter for parameter.
-				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_Invoke(NPC.AckDamageEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.NPC.AckDamageEventArgs.OriginalMethodDelegate self);
-				/// <summary>
-				/// BeginInvoke hooks must return the IAsyncResult they get from orig, or one that
-				/// is compatible with it, because EndInvoke later receives that object.
-				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate global::System.IAsyncResult hook_BeginInvoke(NPC.AckDamageEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.AckDamageEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-				/// <summary>
-				/// EndInvoke hooks should hand over the IAsyncResult they received. Passing a
-				/// different object breaks the pairing with the BeginInvoke call that produced it.
-				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_EndInvoke(NPC.AckDamageEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.NPC.AckDamageEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-			}
 		}
 	}
 }

@@ -397,15 +397,6 @@ namespace On.HookEvents.Terraria
 
                 }
 
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.GetAttackDamage_CappedAtMasterEventArgs.OriginalMethodDelegate self, float normalDamage, global::System.AsyncCallback callback, global::System.Object @object);
-
-                /// <summary>
-                /// It returns int, matching the damage result rather than the float input.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate int hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.NPC.GetAttackDamage_CappedAtMasterEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
             }
 
         }

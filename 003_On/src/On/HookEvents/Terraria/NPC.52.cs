@@ -4,62 +4,9 @@ namespace On.HookEvents.Terraria
 	{
 		public static partial class GetTypeNetNameEventArgs
 		{
-			/// <summary>
-			/// EditorBrowsableState.Never hides these delegate types from completion lists, but
-			/// code can still name and use them.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.NPC.GetTypeNetNameEventArgs self);
-
-			/// <summary>
-			/// A ctor hook gets orig first. Calling orig(self) runs the constructor body, and
-			/// skipping it leaves self's fields at their default values.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_ctor(NPC.GetTypeNetNameEventArgs.orig_ctor orig, global::HookEvents.Terraria.NPC.GetTypeNetNameEventArgs self);
 
 			public static partial class OriginalMethodDelegate
 			{
-				/// <summary>
-				/// self is the delegate instance being invoked. Invoke itself declares no
-				/// parameters, so its lookup uses Type.EmptyTypes.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate global::Terraria.Localization.NetworkText orig_Invoke(global::HookEvents.Terraria.NPC.GetTypeNetNameEventArgs.OriginalMethodDelegate self);
-
-				/// <summary>
-				/// The NetworkText this returns is what the caller receives. The hook may pass
-				/// orig(self) through unchanged, alter it or return its own.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate global::Terraria.Localization.NetworkText hook_Invoke(NPC.GetTypeNetNameEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.NPC.GetTypeNetNameEventArgs.OriginalMethodDelegate self);
-
-				/// <summary>
-				/// Every delegate constructor takes a target object and a native-int function
-				/// pointer. That is why the constructor lookups for these delegate types use
-				/// typeof(object) and typeof(nint).
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.NPC.GetTypeNetNameEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-				[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_ctor(NPC.GetTypeNetNameEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.NPC.GetTypeNetNameEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-				/// <summary>
-				/// The callback and state object are the usual asynchronous-delegate pair. This
-				/// delegate has no parameters of its own ahead of them.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.GetTypeNetNameEventArgs.OriginalMethodDelegate self, /* System.AsyncCallback */ global::System.AsyncCallback callback, /* System.Object */ object @object);
-
-				[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate global::System.IAsyncResult hook_BeginInvoke(NPC.GetTypeNetNameEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.GetTypeNetNameEventArgs.OriginalMethodDelegate self, /* System.AsyncCallback */ global::System.AsyncCallback callback, /* System.Object */ object @object);
-
-				[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate global::Terraria.Localization.NetworkText orig_EndInvoke(global::HookEvents.Terraria.NPC.GetTypeNetNameEventArgs.OriginalMethodDelegate self, /* System.IAsyncResult */ global::System.IAsyncResult result);
-
-				[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate global::Terraria.Localization.NetworkText hook_EndInvoke(NPC.GetTypeNetNameEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.NPC.GetTypeNetNameEventArgs.OriginalMethodDelegate self, /* System.IAsyncResult */ global::System.IAsyncResult result);
 
 				/// <summary>
 				/// The event is static, so a handler attached here applies to every invocation of

@@ -5,63 +5,18 @@ namespace On.HookEvents.Terraria;
 
 public static partial class NPC
 {
-	public static partial class setNPCNameEventArgs
-	{
-		public static partial class OriginalMethodDelegate
-		{
-			/// <summary>
-			/// EditorBrowsableState.Never hides these delegate types from code completion. They
-			/// stay public so that handlers can be declared against them.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_Invoke(global::HookEvents.Terraria.NPC.setNPCNameEventArgs.OriginalMethodDelegate self, string newName, int npcType, bool resetExtras);
-			/// <summary>
-			/// The hook receives the original as orig. Calling orig(self, ...) runs the original
-			/// body, and a hook that never calls it replaces the method outright.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.NPC.setNPCNameEventArgs.OriginalMethodDelegate self, string newName, int npcType, bool resetExtras);
-			[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.setNPCNameEventArgs.OriginalMethodDelegate self, string newName, int npcType, bool resetExtras, global::System.AsyncCallback callback, object @object);
-			[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_EndInvoke(global::HookEvents.Terraria.NPC.setNPCNameEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-			/// <summary>
-			/// orig_ctor mirrors the delegate constructor, taking the target object and the method
-			/// pointer after self.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.NPC.setNPCNameEventArgs.OriginalMethodDelegate self, object @object, nint method);
-			[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.setNPCNameEventArgs.OriginalMethodDelegate self, object @object, nint method);
-		}
-		/// <summary>
-		/// The event-args type has a parameterless constructor, so its orig_ctor carries only self.
-		/// </summary>
-		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_ctor(global::HookEvents.Terraria.NPC.setNPCNameEventArgs self);
-		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.setNPCNameEventArgs self);
-	}
 	/// <summary>
 	/// Each class here mirrors the type of the same name under HookEvents.Terraria.NPC. The On
 	/// prefix on the namespace keeps the hook declarations apart from the types being hooked.
 	/// </summary>
-	public static class firstNPCNameEventArgs
+	public static partial class firstNPCNameEventArgs
 	{
 		/// <summary>
 		/// This nested class holds hooks for the delegate type of the same name, covering its
 		/// constructor, Invoke, BeginInvoke and EndInvoke.
 		/// </summary>
-		public static class OriginalMethodDelegate
+		public static partial class OriginalMethodDelegate
 		{
-			[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate string orig_Invoke(global::HookEvents.Terraria.NPC.firstNPCNameEventArgs.OriginalMethodDelegate self, int npcType);
-			/// <summary>
-			/// hook_Invoke must return string like orig_Invoke, and whatever it returns takes the
-			/// place of the original result.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate string hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.NPC.firstNPCNameEventArgs.OriginalMethodDelegate self, int npcType);
 			[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.firstNPCNameEventArgs.OriginalMethodDelegate self, int npcType, global::System.AsyncCallback callback, object @object);
 			/// <summary>
@@ -71,12 +26,6 @@ public static partial class NPC
 			public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.firstNPCNameEventArgs.OriginalMethodDelegate self, int npcType, global::System.AsyncCallback callback, object @object);
 			[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate string orig_EndInvoke(global::HookEvents.Terraria.NPC.firstNPCNameEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-			[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate string hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.NPC.firstNPCNameEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-			[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.NPC.firstNPCNameEventArgs.OriginalMethodDelegate self, object @object, nint method);
-			[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.firstNPCNameEventArgs.OriginalMethodDelegate self, object @object, nint method);
 			/// <summary>
 			/// Every type here is written from global:: because inside On.HookEvents.Terraria a
 			/// bare HookEvents or NPC would bind to the nested hook classes declared in this file
@@ -152,10 +101,6 @@ public static partial class NPC
 				}
 			}
 		}
-		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_ctor(global::HookEvents.Terraria.NPC.firstNPCNameEventArgs self);
-		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.firstNPCNameEventArgs self);
 		/// <summary>
 		/// This event detours the constructor of the event-args type itself, not the delegate, so
 		/// it applies whenever an instance is created through that constructor.
@@ -280,34 +225,10 @@ public static partial class NPC
 	/// MechSpawnEventArgs follows the same pattern, but its Invoke takes a float position and an
 	/// int type and returns bool.
 	/// </summary>
-	public static class MechSpawnEventArgs
+	public static partial class MechSpawnEventArgs
 	{
-		public static class OriginalMethodDelegate
+		public static partial class OriginalMethodDelegate
 		{
-			/// <summary>
-			/// x and y come before type here, in the same order as the Invoke and BeginInvoke
-			/// lookups below.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate bool orig_Invoke(global::HookEvents.Terraria.NPC.MechSpawnEventArgs.OriginalMethodDelegate self, float x, float y, int type);
-			/// <summary>
-			/// The bool the hook returns is what the caller of Invoke receives, so a hook that
-			/// skips orig must produce that result itself.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.NPC.MechSpawnEventArgs.OriginalMethodDelegate self, float x, float y, int type);
-			[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.MechSpawnEventArgs.OriginalMethodDelegate self, float x, float y, int type, global::System.AsyncCallback callback, object @object);
-			[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.MechSpawnEventArgs.OriginalMethodDelegate self, float x, float y, int type, global::System.AsyncCallback callback, object @object);
-			[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate bool orig_EndInvoke(global::HookEvents.Terraria.NPC.MechSpawnEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-			[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.NPC.MechSpawnEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-			[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.NPC.MechSpawnEventArgs.OriginalMethodDelegate self, object @object, nint method);
-			[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.MechSpawnEventArgs.OriginalMethodDelegate self, object @object, nint method);
 			public static event global::On.HookEvents.Terraria.NPC.MechSpawnEventArgs.OriginalMethodDelegate.hook_ctor ctor
 			{
 				add
@@ -366,10 +287,6 @@ public static partial class NPC
 				}
 			}
 		}
-		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_ctor(global::HookEvents.Terraria.NPC.MechSpawnEventArgs self);
-		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.MechSpawnEventArgs self);
 		/// <summary>
 		/// This event detours the parameterless constructor of MechSpawnEventArgs itself, in the
 		/// same way as the ctor events on the other event-args classes.

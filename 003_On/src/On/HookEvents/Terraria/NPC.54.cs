@@ -6,7 +6,7 @@ namespace On.HookEvents.Terraria {
         /// object and, under OriginalMethodDelegate, events for its delegate's members. Subscribing
         /// with += attaches a detour, and -= with the handler that was added detaches it.
         /// </summary>
-        public static class TypeToDefaultHeadIndexEventArgs {
+        public static partial class TypeToDefaultHeadIndexEventArgs {
             /// <summary>
             /// Add and Remove run the same reflection lookup, so removal targets the constructor
             /// the handler was attached to. Keep both halves identical when editing. The empty type
@@ -32,7 +32,7 @@ namespace On.HookEvents.Terraria {
             /// and EndInvoke are supplied by the runtime. Hooks here change how that delegate is
             /// created and called, not the event-args object itself.
             /// </summary>
-            public static class OriginalMethodDelegate {
+            public static partial class OriginalMethodDelegate {
                 /// <summary>
                 /// Inside this class hook_ctor and orig_ctor mean the nested delegates that carry
                 /// the (object, nint) pair. They are not the parameterless ones of the same names
@@ -58,12 +58,6 @@ namespace On.HookEvents.Terraria {
                 /// </summary>
                 public static event hook_EndInvoke EndInvoke { add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EndInvoke>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.NPC.TypeToDefaultHeadIndexEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::System.IAsyncResult)}, null), value); remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.NPC.TypeToDefaultHeadIndexEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::System.IAsyncResult)}, null), value); }
                 /// <summary>
-                /// Calling orig from a ctor hook passes the same target object and method pointer
-                /// the hook received, unless the handler substitutes its own.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.NPC.TypeToDefaultHeadIndexEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <summary>
                 /// The parameter order mirrors BeginInvoke, with self put in front.
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -80,24 +74,6 @@ namespace On.HookEvents.Terraria {
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate int orig_Invoke(global::HookEvents.Terraria.NPC.TypeToDefaultHeadIndexEventArgs.OriginalMethodDelegate self, int type);
-                /// <summary>
-                /// A hook receives orig ahead of the original arguments, with the delegate instance
-                /// as self. The original constructor runs only if the handler calls orig with self,
-                /// object and method.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.TypeToDefaultHeadIndexEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.TypeToDefaultHeadIndexEventArgs.OriginalMethodDelegate self, int type, global::System.AsyncCallback callback, object @object);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate int hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.NPC.TypeToDefaultHeadIndexEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                /// <summary>
-                /// Returning without calling orig replaces the delegate's result outright. Calling
-                /// orig(self, type) and adjusting its value wraps it instead. The int returned here
-                /// is what the caller of the delegate receives.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate int hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.NPC.TypeToDefaultHeadIndexEventArgs.OriginalMethodDelegate self, int type);
             }
         	
         }

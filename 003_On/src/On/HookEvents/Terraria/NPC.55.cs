@@ -17,37 +17,7 @@ namespace On.HookEvents.Terraria
                 /// Function hook delegate type containing the method signature.
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.NPC.SetDefaults_ForNetIdEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <summary>
-                /// Function hook delegate type containing the method signature.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_Invoke(global::HookEvents.Terraria.NPC.SetDefaults_ForNetIdEventArgs.OriginalMethodDelegate self, int Type, global::Terraria.NPCSpawnParams spawnparams, float scaleOverride);
-                /// <summary>
-                /// EditorBrowsable Never hides these types from code completion. They still have to
-                /// stay public, because the public hook_ delegates use them as parameter types and
-                /// the public events below are typed by the hook_ delegates.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.SetDefaults_ForNetIdEventArgs.OriginalMethodDelegate self, int Type, global::Terraria.NPCSpawnParams spawnparams, float scaleOverride, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.NPC.SetDefaults_ForNetIdEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.SetDefaults_ForNetIdEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <summary>
-                /// Function hook delegate type containing the method signature.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.NPC.SetDefaults_ForNetIdEventArgs.OriginalMethodDelegate self, int Type, global::Terraria.NPCSpawnParams spawnparams, float scaleOverride);
-                /// <summary>
-                /// The hook's return value is the IAsyncResult the caller receives. A hook that
-                /// doesn't call orig must return one itself, or the caller gets whatever it returns
-                /// in its place.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.SetDefaults_ForNetIdEventArgs.OriginalMethodDelegate self, int Type, global::Terraria.NPCSpawnParams spawnparams, float scaleOverride, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.NPC.SetDefaults_ForNetIdEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
                 /// <summary>
                 /// Occurs when Invoke is called.
                 /// </summary>
@@ -113,12 +83,6 @@ namespace On.HookEvents.Terraria
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.NPC.SetDefaults_ForNetIdEventArgs self);
-            /// <summary>
-            /// The constructor hook for this event args type gets the instance as self. Calling
-            /// orig runs the original constructor on it.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.SetDefaults_ForNetIdEventArgs self);
         }
         #endregion
         #region ClearAll Event
@@ -128,13 +92,13 @@ namespace On.HookEvents.Terraria
         /// construction and each form of its invocation. The members at this level cover
         /// construction of the event args object itself.
         /// </summary>
-        public static class ClearAllEventArgs
+        public static partial class ClearAllEventArgs
         {
             /// <summary>
             /// Every event here resolves its target by reflection on each add and remove. Nothing
             /// is cached, so each subscribe or unsubscribe repeats the lookup.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// Function hook delegate type containing the method signature.
@@ -147,20 +111,12 @@ namespace On.HookEvents.Terraria
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_Invoke(global::HookEvents.Terraria.NPC.ClearAllEventArgs.OriginalMethodDelegate self);
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.ClearAllEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.NPC.ClearAllEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.ClearAllEventArgs.OriginalMethodDelegate self, object @object, nint method);
                 /// <summary>
                 /// Function hook delegate type containing the method signature.
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.NPC.ClearAllEventArgs.OriginalMethodDelegate self);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.ClearAllEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.NPC.ClearAllEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
                 /// <summary>
                 /// Occurs when the constructor is called.
                 /// </summary>
@@ -262,39 +218,10 @@ namespace On.HookEvents.Terraria
         /// Hooks for ResetNPCSlotData, laid out like ClearAll. The only difference is the int
         /// npcIndex parameter on Invoke and BeginInvoke.
         /// </summary>
-        public static class ResetNPCSlotDataEventArgs
+        public static partial class ResetNPCSlotDataEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                /// <summary>
-                /// Function hook delegate type containing the method signature.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.NPC.ResetNPCSlotDataEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <summary>
-                /// Function hook delegate type containing the method signature.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.NPC.ResetNPCSlotDataEventArgs.OriginalMethodDelegate self, int npcIndex);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.ResetNPCSlotDataEventArgs.OriginalMethodDelegate self, int npcIndex, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.NPC.ResetNPCSlotDataEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-                /// <summary>
-                /// The same rule as the ClearAll constructor hook applies: the object and pointer
-                /// given to orig are the ones the delegate ends up bound to.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.ResetNPCSlotDataEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <summary>
-                /// Function hook delegate type containing the method signature.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.NPC.ResetNPCSlotDataEventArgs.OriginalMethodDelegate self, int npcIndex);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.ResetNPCSlotDataEventArgs.OriginalMethodDelegate self, int npcIndex, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.NPC.ResetNPCSlotDataEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
                 /// <summary>
                 /// Occurs when the constructor is called.
                 /// </summary>
@@ -360,17 +287,6 @@ namespace On.HookEvents.Terraria
                     }
                 }
             }
-            /// <summary>
-            /// Function hook delegate type containing the method signature.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.NPC.ResetNPCSlotDataEventArgs self);
-            /// <summary>
-            /// Same shape as the ClearAll constructor hook. The event below binds it to the
-            /// parameterless constructor.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.ResetNPCSlotDataEventArgs self);
             /// <summary>
             /// Occurs when the constructor is called.
             /// </summary>

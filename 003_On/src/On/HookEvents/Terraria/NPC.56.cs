@@ -52,60 +52,13 @@ public static partial class NPC
                     HookEndpointManager.Remove<hook_EndInvoke>(typeof(TargetNPC.IxraRiaEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
                 }
             }
-
-            /// <summary>
-            /// Every hook_ delegate takes the original as its first parameter and the instance as
-            /// self, then the target's own parameters in the same order. The handler decides
-            /// whether, when and with what arguments to call orig.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, TargetNPC.IxraRiaEventArgs.OriginalMethodDelegate self, IEntitySource source, AsyncCallback callback, object @object);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_EndInvoke(orig_EndInvoke orig, TargetNPC.IxraRiaEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_Invoke(orig_Invoke orig, TargetNPC.IxraRiaEventArgs.OriginalMethodDelegate self, IEntitySource source);
-
-            /// <summary>
-            /// This is the delegate constructor's shape: a target object and a native method
-            /// pointer, the pair every delegate instance is built from.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, TargetNPC.IxraRiaEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-            /// <summary>
-            /// orig_ delegates are the target's signature with self added first. Calling one
-            /// continues to the original member.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult orig_BeginInvoke(TargetNPC.IxraRiaEventArgs.OriginalMethodDelegate self, IEntitySource source, AsyncCallback callback, object @object);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_EndInvoke(TargetNPC.IxraRiaEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_Invoke(TargetNPC.IxraRiaEventArgs.OriginalMethodDelegate self, IEntitySource source);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(TargetNPC.IxraRiaEventArgs.OriginalMethodDelegate self, object @object, nint method);
         }
-
-        /// <summary>
-        /// This hooks the event-args type's own constructor. It takes only self because that
-        /// constructor has no parameters.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, TargetNPC.IxraRiaEventArgs self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(TargetNPC.IxraRiaEventArgs self);
     }
     /// <summary>
     /// Hooks on SetDefaultsEventArgs: its parameterless constructor, plus the constructor, Invoke,
     /// BeginInvoke and EndInvoke of its nested delegate type.
     /// </summary>
-    public static class SetDefaultsEventArgs
+    public static partial class SetDefaultsEventArgs
     {
         public static event hook_ctor ctor
         {
@@ -121,7 +74,7 @@ public static partial class NPC
             }
         }
 
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             public static event hook_ctor ctor
             {
@@ -177,51 +130,13 @@ public static partial class NPC
                     HookEndpointManager.Remove<hook_EndInvoke>(typeof(TargetNPC.SetDefaultsEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
                 }
             }
-
-            /// <summary>
-            /// EditorBrowsable Never hides these delegate types from completion lists. They stay
-            /// public because subscribers must be able to name them as event handler types.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, TargetNPC.SetDefaultsEventArgs.OriginalMethodDelegate self, int Type, NPCSpawnParams spawnparams, AsyncCallback callback, object @object);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_EndInvoke(orig_EndInvoke orig, TargetNPC.SetDefaultsEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-            /// <summary>
-            /// Type and spawnparams arrive in the target's order. A handler that calls orig passes
-            /// them on in that order, changed or not.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_Invoke(orig_Invoke orig, TargetNPC.SetDefaultsEventArgs.OriginalMethodDelegate self, int Type, NPCSpawnParams spawnparams);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, TargetNPC.SetDefaultsEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult orig_BeginInvoke(TargetNPC.SetDefaultsEventArgs.OriginalMethodDelegate self, int Type, NPCSpawnParams spawnparams, AsyncCallback callback, object @object);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_EndInvoke(TargetNPC.SetDefaultsEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_Invoke(TargetNPC.SetDefaultsEventArgs.OriginalMethodDelegate self, int Type, NPCSpawnParams spawnparams);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(TargetNPC.SetDefaultsEventArgs.OriginalMethodDelegate self, object @object, nint method);
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, TargetNPC.SetDefaultsEventArgs self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(TargetNPC.SetDefaultsEventArgs self);
     }
     /// <summary>
     /// Hooks on getTenthAnniversaryAdjustmentsEventArgs. The shape is the same as
     /// SetDefaultsEventArgs, but its delegate takes no arguments.
     /// </summary>
-    public static class getTenthAnniversaryAdjustmentsEventArgs
+    public static partial class getTenthAnniversaryAdjustmentsEventArgs
     {
         public static event hook_ctor ctor
         {
@@ -235,7 +150,7 @@ public static partial class NPC
             }
         }
 
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             public static event hook_ctor ctor
             {
@@ -288,40 +203,7 @@ public static partial class NPC
                     HookEndpointManager.Remove<hook_EndInvoke>(typeof(TargetNPC.getTenthAnniversaryAdjustmentsEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
                 }
             }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, TargetNPC.getTenthAnniversaryAdjustmentsEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_EndInvoke(orig_EndInvoke orig, TargetNPC.getTenthAnniversaryAdjustmentsEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-            /// <summary>
-            /// The hook gets only orig and self, since the target Invoke takes nothing.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_Invoke(orig_Invoke orig, TargetNPC.getTenthAnniversaryAdjustmentsEventArgs.OriginalMethodDelegate self);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, TargetNPC.getTenthAnniversaryAdjustmentsEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult orig_BeginInvoke(TargetNPC.getTenthAnniversaryAdjustmentsEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_EndInvoke(TargetNPC.getTenthAnniversaryAdjustmentsEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_Invoke(TargetNPC.getTenthAnniversaryAdjustmentsEventArgs.OriginalMethodDelegate self);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(TargetNPC.getTenthAnniversaryAdjustmentsEventArgs.OriginalMethodDelegate self, object @object, nint method);
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, TargetNPC.getTenthAnniversaryAdjustmentsEventArgs self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(TargetNPC.getTenthAnniversaryAdjustmentsEventArgs self);
     }
     public static partial class getZenithSeedAdjustmentsBeforeEverythingEventArgs
     {

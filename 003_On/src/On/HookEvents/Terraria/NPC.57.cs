@@ -29,52 +29,14 @@ namespace On.HookEvents.Terraria
 				public static event hook_EndInvoke EndInvoke {
 					add => HookEndpointManager.Add<hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.getZenithSeedAdjustmentsBeforeEverythingEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]{ typeof(IAsyncResult) }, null), value);
 					remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.getZenithSeedAdjustmentsBeforeEverythingEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]{ typeof(IAsyncResult) }, null), value);
-				}/// <param name="self"><see langword="this"/></param>
-				/// <summary>
-				/// orig_ and hook_ delegates come in pairs. The hook receives orig first and the
-				/// instance as self. A handler that never calls orig replaces the original body
-				/// instead of wrapping it.
-				/// </summary>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.NPC.getZenithSeedAdjustmentsBeforeEverythingEventArgs.OriginalMethodDelegate self, object @object, nint method);
-				/// <param name="self"><see langword="this"/></param>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.getZenithSeedAdjustmentsBeforeEverythingEventArgs.OriginalMethodDelegate self, object @object, nint method);
-				/// <param name="self"><see langword="this"/></param>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_Invoke(global::HookEvents.Terraria.NPC.getZenithSeedAdjustmentsBeforeEverythingEventArgs.OriginalMethodDelegate self);
-				/// <param name="self"><see langword="this"/></param>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.NPC.getZenithSeedAdjustmentsBeforeEverythingEventArgs.OriginalMethodDelegate self);
-				/// <param name="self"><see langword="this"/></param>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.getZenithSeedAdjustmentsBeforeEverythingEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-				/// <param name="self"><see langword="this"/></param>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.getZenithSeedAdjustmentsBeforeEverythingEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-				/// <param name="self"><see langword="this"/></param>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_EndInvoke(global::HookEvents.Terraria.NPC.getZenithSeedAdjustmentsBeforeEverythingEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-				/// <param name="self"><see langword="this"/></param>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.NPC.getZenithSeedAdjustmentsBeforeEverythingEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-			}
-			/// <summary>
-			/// These outer delegates describe the event-argument type's own constructor, which
-			/// takes nothing beyond the instance. They are distinct from the same-named delegates
-			/// nested in OriginalMethodDelegate.
-			/// </summary>
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.getZenithSeedAdjustmentsBeforeEverythingEventArgs self);
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.NPC.getZenithSeedAdjustmentsBeforeEverythingEventArgs self);
+				}			}
 		}
 		/// <summary>
 		/// This class groups the hooks for one event-argument type. Its parameterless constructor
 		/// is hooked at this level, and the members of its nested delegate type under
 		/// OriginalMethodDelegate.
 		/// </summary>
-		public static class getGoodAdjustmentsEventArgs {
+		public static partial class getGoodAdjustmentsEventArgs {
 			/// <summary>
 			/// hook_ctor here binds to the outer delegate that takes only self. The empty argument
 			/// type array matches the parameterless constructor and nothing else.
@@ -88,7 +50,7 @@ namespace On.HookEvents.Terraria
 				// handler was attached to.
 				remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.NPC.getGoodAdjustmentsEventArgs).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]{  }, null), value);
 			}
-			public static class OriginalMethodDelegate {
+			public static partial class OriginalMethodDelegate {
 				/// <summary>
 				/// Inside the nested class, hook_ctor binds to the nested declaration with object
 				/// and nint parameters, which shadows the outer hook_ctor. Moving this event out of
@@ -116,55 +78,22 @@ namespace On.HookEvents.Terraria
 				public static event hook_EndInvoke EndInvoke {
 					add => HookEndpointManager.Add<hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.getGoodAdjustmentsEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]{ typeof(IAsyncResult) }, null), value);
 					remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.getGoodAdjustmentsEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]{ typeof(IAsyncResult) }, null), value);
-				}/// <param name="self"><see langword="this"/></param>
-				/// <summary>
-				/// The nested orig_ctor mirrors the delegate constructor, so a hook can inspect or
-				/// replace the target object and method pointer before passing them to orig.
-				/// </summary>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.NPC.getGoodAdjustmentsEventArgs.OriginalMethodDelegate self, object @object, nint method);
-				/// <param name="self"><see langword="this"/></param>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.getGoodAdjustmentsEventArgs.OriginalMethodDelegate self, object @object, nint method);
-				/// <param name="self"><see langword="this"/></param>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_Invoke(global::HookEvents.Terraria.NPC.getGoodAdjustmentsEventArgs.OriginalMethodDelegate self);
-				/// <param name="self"><see langword="this"/></param>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.NPC.getGoodAdjustmentsEventArgs.OriginalMethodDelegate self);
-				/// <param name="self"><see langword="this"/></param>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.getGoodAdjustmentsEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-				/// <param name="self"><see langword="this"/></param>
+				}				/// <param name="self"><see langword="this"/></param>
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.getGoodAdjustmentsEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-				/// <param name="self"><see langword="this"/></param>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_EndInvoke(global::HookEvents.Terraria.NPC.getGoodAdjustmentsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-				/// <param name="self"><see langword="this"/></param>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.NPC.getGoodAdjustmentsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 			}
-			/// <summary>
-			/// The outer orig_ctor takes only self because the hooked constructor has no
-			/// parameters.
-			/// </summary>
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.NPC.getGoodAdjustmentsEventArgs self);
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.getGoodAdjustmentsEventArgs self);
 		}
 		/// <summary>
 		/// This block follows the same layout as getGoodAdjustmentsEventArgs. Any change to the
 		/// lookup pattern has to be made in every block alike, since each resolves its members
 		/// independently.
 		/// </summary>
-		public static class LazySetLiquidMovementDD2EventArgs {
+		public static partial class LazySetLiquidMovementDD2EventArgs {
 			public static event hook_ctor ctor {
 				add => HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.NPC.LazySetLiquidMovementDD2EventArgs).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]{  }, null), value);
 				remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.NPC.LazySetLiquidMovementDD2EventArgs).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]{  }, null), value);
 			}
-			public static class OriginalMethodDelegate {
+			public static partial class OriginalMethodDelegate {
 				/// <summary>
 				/// This event binds to the nested hook_ctor with object and nint parameters, as in
 				/// the other OriginalMethodDelegate blocks.
@@ -184,35 +113,7 @@ namespace On.HookEvents.Terraria
 				public static event hook_EndInvoke EndInvoke {
 					add => HookEndpointManager.Add<hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.LazySetLiquidMovementDD2EventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]{ typeof(IAsyncResult) }, null), value);
 					remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.LazySetLiquidMovementDD2EventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]{ typeof(IAsyncResult) }, null), value);
-				}/// <param name="self"><see langword="this"/></param>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.NPC.LazySetLiquidMovementDD2EventArgs.OriginalMethodDelegate self, object @object, nint method);
-				/// <param name="self"><see langword="this"/></param>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.LazySetLiquidMovementDD2EventArgs.OriginalMethodDelegate self, object @object, nint method);
-				/// <param name="self"><see langword="this"/></param>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_Invoke(global::HookEvents.Terraria.NPC.LazySetLiquidMovementDD2EventArgs.OriginalMethodDelegate self);
-				/// <param name="self"><see langword="this"/></param>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.NPC.LazySetLiquidMovementDD2EventArgs.OriginalMethodDelegate self);
-				/// <param name="self"><see langword="this"/></param>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.LazySetLiquidMovementDD2EventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-				/// <param name="self"><see langword="this"/></param>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.LazySetLiquidMovementDD2EventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-				/// <param name="self"><see langword="this"/></param>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_EndInvoke(global::HookEvents.Terraria.NPC.LazySetLiquidMovementDD2EventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-				/// <param name="self"><see langword="this"/></param>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.NPC.LazySetLiquidMovementDD2EventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-			}
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.NPC.LazySetLiquidMovementDD2EventArgs self);
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.LazySetLiquidMovementDD2EventArgs self);
+				}			}
 		}
 		public static partial class SetWorldSpecificMonstersByWorldIDEventArgs {
 			/// <summary>

@@ -95,7 +95,7 @@ namespace On.HookEvents.Terraria
         /// Attach points for GetMatchingSpawnParamsEventArgs: its parameterless constructor, plus
         /// the constructor and invoke members of its nested delegate.
         /// </summary>
-        public static class GetMatchingSpawnParamsEventArgs
+        public static partial class GetMatchingSpawnParamsEventArgs
         {
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.NPC.GetMatchingSpawnParamsEventArgs self);
@@ -122,7 +122,7 @@ namespace On.HookEvents.Terraria
             /// target and a method pointer, plus Invoke, BeginInvoke and EndInvoke. Each one gets
             /// its own event here.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.NPC.GetMatchingSpawnParamsEventArgs.OriginalMethodDelegate self, object @object, nint method);
@@ -163,9 +163,6 @@ namespace On.HookEvents.Terraria
                         HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.NPC.GetMatchingSpawnParamsEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[0] { }, null), value);
                     }
                 }
-                
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.GetMatchingSpawnParamsEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
 
                 public static event hook_BeginInvoke BeginInvoke
                 {
@@ -178,13 +175,6 @@ namespace On.HookEvents.Terraria
                         HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.NPC.GetMatchingSpawnParamsEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[2] { typeof(AsyncCallback), typeof(object) }, null), value);
                     }
                 }
-                
-                /// <summary>
-                /// EndInvoke returns NPCSpawnParams because Invoke does, and a hook on it must also
-                /// return one.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate global::Terraria.NPCSpawnParams orig_EndInvoke(global::HookEvents.Terraria.NPC.GetMatchingSpawnParamsEventArgs.OriginalMethodDelegate self, IAsyncResult result);
 
                 public static event hook_EndInvoke EndInvoke
                 {
@@ -206,10 +196,6 @@ namespace On.HookEvents.Terraria
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate global::Terraria.NPCSpawnParams hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.NPC.GetMatchingSpawnParamsEventArgs.OriginalMethodDelegate self);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.GetMatchingSpawnParamsEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate global::Terraria.NPCSpawnParams hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.NPC.GetMatchingSpawnParamsEventArgs.OriginalMethodDelegate self, IAsyncResult result);
             }
         }
 
@@ -217,13 +203,8 @@ namespace On.HookEvents.Terraria
         /// Attach points for ScaleStatsEventArgs. Its nested delegate carries an optional player
         /// count and an optional strength value through every invoke form.
         /// </summary>
-        public static class ScaleStatsEventArgs
+        public static partial class ScaleStatsEventArgs
         {
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.NPC.ScaleStatsEventArgs self);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.ScaleStatsEventArgs self);
 
             public static event hook_ctor ctor
             {
@@ -239,10 +220,8 @@ namespace On.HookEvents.Terraria
                 }
             }
 
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.NPC.ScaleStatsEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
                 /// <summary>
                 /// As in the other OriginalMethodDelegate classes, `hook_ctor` here is the nested
@@ -263,13 +242,6 @@ namespace On.HookEvents.Terraria
                         HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.NPC.ScaleStatsEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[2] { typeof(object), typeof(IntPtr) }, null), value);
                     }
                 }
-                
-                /// <summary>
-                /// Either argument may be null. hook_Invoke repeats both nullable parameters, so a
-                /// hook sees exactly what the caller passed, including null.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.NPC.ScaleStatsEventArgs.OriginalMethodDelegate self, int? activePlayersCount, float? strengthOverride);
 
                 public static event hook_Invoke Invoke
                 {
@@ -285,9 +257,6 @@ namespace On.HookEvents.Terraria
                         HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.NPC.ScaleStatsEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[2] { typeof(int?), typeof(float?) }, null), value);
                     }
                 }
-                
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.ScaleStatsEventArgs.OriginalMethodDelegate self, int? activePlayersCount, float? strengthOverride, AsyncCallback callback, object @object);
 
                 public static event hook_BeginInvoke BeginInvoke
                 {
@@ -303,12 +272,6 @@ namespace On.HookEvents.Terraria
                         HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.NPC.ScaleStatsEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[4] { typeof(int?), typeof(float?), typeof(AsyncCallback), typeof(object) }, null), value);
                     }
                 }
-                
-                /// <summary>
-                /// EndInvoke returns void here because this delegate's Invoke returns void.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.NPC.ScaleStatsEventArgs.OriginalMethodDelegate self, IAsyncResult result);
 
                 public static event hook_EndInvoke EndInvoke
                 {
@@ -321,15 +284,6 @@ namespace On.HookEvents.Terraria
                         HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.NPC.ScaleStatsEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[1] { typeof(IAsyncResult) }, null), value);
                     }
                 }
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.ScaleStatsEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.NPC.ScaleStatsEventArgs.OriginalMethodDelegate self, int? activePlayersCount, float? strengthOverride);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.ScaleStatsEventArgs.OriginalMethodDelegate self, int? activePlayersCount, float? strengthOverride, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.NPC.ScaleStatsEventArgs.OriginalMethodDelegate self, IAsyncResult result);
             }
         }
 

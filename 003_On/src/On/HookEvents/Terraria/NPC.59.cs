@@ -46,67 +46,14 @@ namespace On.HookEvents.Terraria
                         HookEndpointManager.Remove<NPC.ScaleStats_ByDifficultyEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.ScaleStats_ByDifficultyEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
                     }
                 }
-
-                /// <summary>
-                /// The hook receives orig first, then the delegate instance, then the original
-                /// arguments. A handler that never calls orig replaces BeginInvoke outright, and
-                /// whatever IAsyncResult it returns is what the caller receives.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(NPC.ScaleStats_ByDifficultyEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.ScaleStats_ByDifficultyEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-
-                /// <summary>
-                /// The IAsyncResult passed in is the one BeginInvoke returned. Handlers that
-                /// replace BeginInvoke must accept their own results here, or calling orig will be
-                /// handed a result it did not create.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(NPC.ScaleStats_ByDifficultyEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.NPC.ScaleStats_ByDifficultyEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(NPC.ScaleStats_ByDifficultyEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.NPC.ScaleStats_ByDifficultyEventArgs.OriginalMethodDelegate self);
-
-                /// <summary>
-                /// The (object, IntPtr) pair mirrors the parameters every delegate constructor
-                /// takes: the target instance, which is null for a static method, and a pointer to
-                /// the method being bound.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(NPC.ScaleStats_ByDifficultyEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.NPC.ScaleStats_ByDifficultyEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.ScaleStats_ByDifficultyEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.NPC.ScaleStats_ByDifficultyEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.NPC.ScaleStats_ByDifficultyEventArgs.OriginalMethodDelegate self);
-
-                /// <summary>
-                /// Calling orig from a hook_ctor handler runs the original constructor on self. A
-                /// handler that skips it leaves self without the constructor's own work done.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.NPC.ScaleStats_ByDifficultyEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
             }
-
-            /// <summary>
-            /// The instance already exists when this hook runs, so a handler can act on self both
-            /// before and after calling orig.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(NPC.ScaleStats_ByDifficultyEventArgs.orig_ctor orig, global::HookEvents.Terraria.NPC.ScaleStats_ByDifficultyEventArgs self);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.NPC.ScaleStats_ByDifficultyEventArgs self);
         }
 
         /// <summary>
         /// This groups the hooks for ScaleStats_ByDifficulty_TweaksEventArgs: its parameterless
         /// constructor, plus the constructor and calls of its nested OriginalMethodDelegate.
         /// </summary>
-        public static class ScaleStats_ByDifficulty_TweaksEventArgs
+        public static partial class ScaleStats_ByDifficulty_TweaksEventArgs
         {
             public static event NPC.ScaleStats_ByDifficulty_TweaksEventArgs.hook_ctor ctor
             {
@@ -129,7 +76,7 @@ namespace On.HookEvents.Terraria
             /// BeginInvoke and EndInvoke can each be wrapped separately, and a handler on one does
             /// not see calls made through another.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 public static event NPC.ScaleStats_ByDifficulty_TweaksEventArgs.OriginalMethodDelegate.hook_ctor ctor
                 {
@@ -189,41 +136,9 @@ namespace On.HookEvents.Terraria
                     }
                 }
 
-                /// <summary>
-                /// EditorBrowsable(Never) hides these delegate types from completion lists. Plugins
-                /// can still name them when writing handlers for the events above.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(NPC.ScaleStats_ByDifficulty_TweaksEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.ScaleStats_ByDifficulty_TweaksEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(NPC.ScaleStats_ByDifficulty_TweaksEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.NPC.ScaleStats_ByDifficulty_TweaksEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(NPC.ScaleStats_ByDifficulty_TweaksEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.NPC.ScaleStats_ByDifficulty_TweaksEventArgs.OriginalMethodDelegate self);
-
-                /// <summary>
-                /// The handler sees the target and method pointer before the original constructor
-                /// stores them, so it can pass different values on to orig.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(NPC.ScaleStats_ByDifficulty_TweaksEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.NPC.ScaleStats_ByDifficulty_TweaksEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.ScaleStats_ByDifficulty_TweaksEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.NPC.ScaleStats_ByDifficulty_TweaksEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_Invoke(global::HookEvents.Terraria.NPC.ScaleStats_ByDifficulty_TweaksEventArgs.OriginalMethodDelegate self);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.NPC.ScaleStats_ByDifficulty_TweaksEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
             }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(NPC.ScaleStats_ByDifficulty_TweaksEventArgs.orig_ctor orig, global::HookEvents.Terraria.NPC.ScaleStats_ByDifficulty_TweaksEventArgs self);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.NPC.ScaleStats_ByDifficulty_TweaksEventArgs self);

@@ -4,81 +4,18 @@ namespace On.HookEvents.Terraria
 {
     public static partial class NPC
     {
-        public static partial class AckDamageEventArgs
-        {
-            /// <summary>
-            /// Signature of the untouched constructor of the event-argument object. A hook receives
-            /// it as its first argument and calls it to run the normal initialisation. The
-            /// EditorBrowsable attribute only hides the type from IntelliSense. It can still be
-            /// used from code.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.NPC.AckDamageEventArgs self);
-
-            /// <summary>
-            /// Constructor hook. The handler gets the original constructor plus the instance being
-            /// built. If it never calls orig(self), the fields the constructor would set stay at
-            /// their defaults. Code after the call sees a fully constructed object.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.AckDamageEventArgs self);
-
-            public static partial class OriginalMethodDelegate
-            {
-
-                /// <summary>
-                /// Mirrors the compiler-shaped constructor of a delegate type: the target object
-                /// (null for a static method) and the native method pointer. Both must be passed
-                /// through unchanged to orig. Otherwise the delegate binds to a different or
-                /// invalid method.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.NPC.AckDamageEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <summary>
-                /// Synchronous invocation of the wrapped delegate. It takes no arguments and
-                /// returns nothing, so a caller only observes its side effects.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.NPC.AckDamageEventArgs.OriginalMethodDelegate self);
-                /// <summary>
-                /// Asynchronous start. Callers must pair every BeginInvoke with an EndInvoke on the
-                /// returned IAsyncResult. On .NET 9 the runtime throws
-                /// PlatformNotSupportedException for delegate BeginInvoke, so these signatures
-                /// exist only to match the delegate shape.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.AckDamageEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-                /// <summary>
-                /// Completes a BeginInvoke. The IAsyncResult must be the one returned by the
-                /// matching BeginInvoke call on the same delegate.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.NPC.AckDamageEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.AckDamageEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-            };
-        }
         /// <summary>
         /// Same layout as the other event-argument groups. Each orig_X is the untouched signature,
         /// and each hook_X prepends that orig_X to the same parameter list and returns the same
         /// type. A hook can therefore forward its arguments to orig unchanged, alter them first, or
         /// skip the call.
         /// </summary>
-        public static class AddBuffEventArgs
+        public static partial class AddBuffEventArgs
         {
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.NPC.AddBuffEventArgs self);
 
-            /// <summary>
-            /// Running orig(self) first and then adjusting fields lets defaults be overridden.
-            /// Running code before orig only sees an uninitialised instance.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.AddBuffEventArgs self);
-
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
 
                 /// <summary>
@@ -93,83 +30,10 @@ namespace On.HookEvents.Terraria
                 /// </summary>
                 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_Invoke(global::HookEvents.Terraria.NPC.AddBuffEventArgs.OriginalMethodDelegate self, int type, int time, bool quiet);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.AddBuffEventArgs.OriginalMethodDelegate self, int type, int time, bool quiet, AsyncCallback callback, object @object);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.NPC.AddBuffEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-                /// <summary>
-                /// A hook that replaces method before calling orig redirects every later Invoke of
-                /// this delegate instance.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.AddBuffEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <summary>
-                /// Wraps Invoke. A hook that returns without calling orig suppresses the call
-                /// entirely. Changing type, time or quiet before calling orig changes what the
-                /// original receives.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.NPC.AddBuffEventArgs.OriginalMethodDelegate self, int type, int time, bool quiet);
-                /// <summary>
-                /// Must return the IAsyncResult produced by orig. EndInvoke expects that exact
-                /// object.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.AddBuffEventArgs.OriginalMethodDelegate self, int type, int time, bool quiet, AsyncCallback callback, object @object);
-                /// <summary>
-                /// Receives the IAsyncResult from the matching BeginInvoke. Passing a different one
-                /// to orig is not valid for the delegate.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.NPC.AddBuffEventArgs.OriginalMethodDelegate self, IAsyncResult result);
 
             };
         }
-        /// <summary>
-        /// Group for a routine taking two x and two y bounds.
-        /// </summary>
-        public static class AddKingSlimeTeleportCacheTilesEventArgs
-        {
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.NPC.AddKingSlimeTeleportCacheTilesEventArgs self);
-
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.AddKingSlimeTeleportCacheTilesEventArgs self);
-
-            public static class OriginalMethodDelegate
-            {
-
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.NPC.AddKingSlimeTeleportCacheTilesEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <summary>
-                /// Order is x0, x1, y0, y1, not x0, y0, x1, y1. A hook that forwards the values
-                /// positionally must keep this order, or the ranges get swapped. For example,
-                /// bounds (10, 20, 5, 8) mean x from 10 to 20 and y from 5 to 8.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.NPC.AddKingSlimeTeleportCacheTilesEventArgs.OriginalMethodDelegate self, int x0, int x1, int y0, int y1);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.AddKingSlimeTeleportCacheTilesEventArgs.OriginalMethodDelegate self, int x0, int x1, int y0, int y1, AsyncCallback callback, object @object);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.NPC.AddKingSlimeTeleportCacheTilesEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.AddKingSlimeTeleportCacheTilesEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <summary>
-                /// Adjusting the bounds here changes the area the original receives. Nothing in
-                /// this signature checks that x0 &lt;= x1 or y0 &lt;= y1.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.NPC.AddKingSlimeTeleportCacheTilesEventArgs.OriginalMethodDelegate self, int x0, int x1, int y0, int y1);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.AddKingSlimeTeleportCacheTilesEventArgs.OriginalMethodDelegate self, int x0, int x1, int y0, int y1, AsyncCallback callback, object @object);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.NPC.AddKingSlimeTeleportCacheTilesEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-            };
-        }
-        public static class AddStrikeDamageEventArgs
+        public static partial class AddStrikeDamageEventArgs
         {
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.NPC.AddStrikeDamageEventArgs self);
@@ -177,7 +41,7 @@ namespace On.HookEvents.Terraria
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.AddStrikeDamageEventArgs self);
 
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
 
                 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -209,7 +73,7 @@ namespace On.HookEvents.Terraria
 
             };
         }
-        public static class AnyDangerEventArgs
+        public static partial class AnyDangerEventArgs
         {
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.NPC.AnyDangerEventArgs self);
@@ -217,7 +81,7 @@ namespace On.HookEvents.Terraria
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.AnyDangerEventArgs self);
 
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
 
                 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -252,7 +116,7 @@ namespace On.HookEvents.Terraria
 
             };
         }
-        public static class AnyHelpfulFairiesEventArgs
+        public static partial class AnyHelpfulFairiesEventArgs
         {
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.NPC.AnyHelpfulFairiesEventArgs self);
@@ -260,7 +124,7 @@ namespace On.HookEvents.Terraria
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.AnyHelpfulFairiesEventArgs self);
 
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
 
                 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -290,46 +154,7 @@ namespace On.HookEvents.Terraria
 
             };
         }
-        public static class AnyInteractionsEventArgs
-        {
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.NPC.AnyInteractionsEventArgs self);
-
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.AnyInteractionsEventArgs self);
-
-            public static class OriginalMethodDelegate
-            {
-
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.NPC.AnyInteractionsEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <summary>
-                /// Returns a bool with no inputs, so the hook can only change the answer, not the
-                /// question.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool orig_Invoke(global::HookEvents.Terraria.NPC.AnyInteractionsEventArgs.OriginalMethodDelegate self);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.AnyInteractionsEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool orig_EndInvoke(global::HookEvents.Terraria.NPC.AnyInteractionsEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.AnyInteractionsEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <summary>
-                /// Forwarding orig's result unchanged keeps the original behaviour and lets the
-                /// hook only observe the call.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.NPC.AnyInteractionsEventArgs.OriginalMethodDelegate self);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.AnyInteractionsEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.NPC.AnyInteractionsEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-            };
-        }
-        public static class AnyLifeCrystalSlimesEventArgs
+        public static partial class AnyLifeCrystalSlimesEventArgs
         {
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.NPC.AnyLifeCrystalSlimesEventArgs self);
@@ -337,7 +162,7 @@ namespace On.HookEvents.Terraria
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.AnyLifeCrystalSlimesEventArgs self);
 
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
 
                 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -364,7 +189,7 @@ namespace On.HookEvents.Terraria
 
             };
         }
-        public static class AnyNPCsEventArgs
+        public static partial class AnyNPCsEventArgs
         {
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.NPC.AnyNPCsEventArgs self);
@@ -372,7 +197,7 @@ namespace On.HookEvents.Terraria
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.AnyNPCsEventArgs self);
 
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
 
                 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -400,45 +225,6 @@ namespace On.HookEvents.Terraria
                 public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.AnyNPCsEventArgs.OriginalMethodDelegate self, int Type, AsyncCallback callback, object @object);
                 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.NPC.AnyNPCsEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-            };
-        }
-        public static partial class AnyoneNearCultistsEventArgs
-        {
-            /// <summary>
-            /// The orig_ctor named here resolves within this class, so its signature takes the
-            /// AnyoneNearCultistsEventArgs instance being constructed.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.AnyoneNearCultistsEventArgs self);
-
-            public static class OriginalMethodDelegate
-            {
-
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.NPC.AnyoneNearCultistsEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <summary>
-                /// Parameterless bool query. The hook signatures below follow the same orig-first
-                /// pattern.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool orig_Invoke(global::HookEvents.Terraria.NPC.AnyoneNearCultistsEventArgs.OriginalMethodDelegate self);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.AnyoneNearCultistsEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool orig_EndInvoke(global::HookEvents.Terraria.NPC.AnyoneNearCultistsEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.AnyoneNearCultistsEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <summary>
-                /// Returning a value without calling orig skips the original check entirely.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.NPC.AnyoneNearCultistsEventArgs.OriginalMethodDelegate self);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.AnyoneNearCultistsEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.NPC.AnyoneNearCultistsEventArgs.OriginalMethodDelegate self, IAsyncResult result);
 
             };
         }

@@ -120,32 +120,7 @@ public static partial class NPC
             /// </summary>
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public delegate bool orig_EndInvoke(global::HookEvents.Terraria.NPC.get_IsMechQueenUpEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-            /// <summary>
-            /// The synchronous Invoke of this delegate takes no arguments and returns bool, so the
-            /// hook carries only orig and self.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.NPC.get_IsMechQueenUpEventArgs.OriginalMethodDelegate self);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate bool orig_Invoke(global::HookEvents.Terraria.NPC.get_IsMechQueenUpEventArgs.OriginalMethodDelegate self);
-            /// <summary>
-            /// Delegate constructors take the target object and a native-sized method pointer. That
-            /// is why the constructor hooks use (object, nint) rather than the user-facing delegate
-            /// type.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.get_IsMechQueenUpEventArgs.OriginalMethodDelegate self, object @object, nint method);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.NPC.get_IsMechQueenUpEventArgs.OriginalMethodDelegate self, object @object, nint method);
         }
-        /// <summary>
-        /// This hook_ctor belongs to the event-args class itself and only receives self. It is a
-        /// different type from the three-argument hook_ctor nested in OriginalMethodDelegate.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.get_IsMechQueenUpEventArgs self);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::HookEvents.Terraria.NPC.get_IsMechQueenUpEventArgs self);
     }
     /// <summary>
     /// These are hook points for the SpawnMechQueen event-args type and its original-method
@@ -375,7 +350,7 @@ public static partial class NPC
     /// These are hook points for the critter-hostility event-args type and its original-method
     /// delegate. They follow the same layout as SpawnMechQueenEventArgs.
     /// </summary>
-    public static class IsCritterThatIsHostileToPlayersEventArgs
+    public static partial class IsCritterThatIsHostileToPlayersEventArgs
     {
         public static event hook_ctor? ctor
         {
@@ -403,11 +378,7 @@ public static partial class NPC
                 value
             );
         }
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.IsCritterThatIsHostileToPlayersEventArgs self);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::HookEvents.Terraria.NPC.IsCritterThatIsHostileToPlayersEventArgs self);
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             /// <summary>
             /// The unqualified hook_ctor here means the nested (object, nint) delegate, as in the
@@ -446,10 +417,6 @@ public static partial class NPC
                     value
                 );
             }
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.IsCritterThatIsHostileToPlayersEventArgs.OriginalMethodDelegate self, object @object, nint method);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.NPC.IsCritterThatIsHostileToPlayersEventArgs.OriginalMethodDelegate self, object @object, nint method);
             public static event hook_Invoke? Invoke
             {
                 // Unlike the SpawnMechQueen delegate, this Invoke takes no arguments. The type
@@ -479,10 +446,6 @@ public static partial class NPC
                     value
                 );
             }
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.NPC.IsCritterThatIsHostileToPlayersEventArgs.OriginalMethodDelegate self);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate bool orig_Invoke(global::HookEvents.Terraria.NPC.IsCritterThatIsHostileToPlayersEventArgs.OriginalMethodDelegate self);
             public static event hook_BeginInvoke? BeginInvoke
             {
                 // With a parameterless Invoke, BeginInvoke reduces to just the callback and state
@@ -520,10 +483,6 @@ public static partial class NPC
                     value
                 );
             }
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.IsCritterThatIsHostileToPlayersEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.IsCritterThatIsHostileToPlayersEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
             public static event hook_EndInvoke? EndInvoke
             {
                 // The shape is the same as the other EndInvoke lookups: one IAsyncResult,
@@ -559,10 +518,6 @@ public static partial class NPC
                     value
                 );
             }
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.NPC.IsCritterThatIsHostileToPlayersEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate bool orig_EndInvoke(global::HookEvents.Terraria.NPC.IsCritterThatIsHostileToPlayersEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
         }
     }
     public static partial class AIEventArgs

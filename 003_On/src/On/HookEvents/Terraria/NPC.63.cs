@@ -30,7 +30,7 @@ namespace On.HookEvents.Terraria
 		/// Hook points for the constructor of AI_015_KingSlime_FindTeleportSpotEventArgs and for
 		/// the members of its OriginalMethodDelegate type.
 		/// </summary>
-		public static class AI_015_KingSlime_FindTeleportSpotEventArgs
+		public static partial class AI_015_KingSlime_FindTeleportSpotEventArgs
 		{
 			/// <summary>
 			/// Attaching a handler redirects every construction of this type through it until the
@@ -52,7 +52,7 @@ namespace On.HookEvents.Terraria
 			/// Hooks on the delegate type's own members. These intercept calls made through any
 			/// instance of OriginalMethodDelegate, not only one object.
 			/// </summary>
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				/// <summary>
 				/// Inside OriginalMethodDelegate the name hook_ctor resolves to the nested delegate
@@ -94,48 +94,14 @@ namespace On.HookEvents.Terraria
 					add => HookEndpointManager.Add<hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.AI_015_KingSlime_FindTeleportSpotEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(IAsyncResult) }, null), value);
 					remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.AI_015_KingSlime_FindTeleportSpotEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(IAsyncResult) }, null), value);
 				}
-
-				[EditorBrowsable(EditorBrowsableState.Never)] public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.AI_015_KingSlime_FindTeleportSpotEventArgs.OriginalMethodDelegate self, bool antiCheese, ref float teleportSpotX, ref float teleportSpotY, AsyncCallback callback, object @object);
-				[EditorBrowsable(EditorBrowsableState.Never)] public delegate bool orig_EndInvoke(global::HookEvents.Terraria.NPC.AI_015_KingSlime_FindTeleportSpotEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-				/// <summary>
-				/// Signature of the next step in the chain. A handler that does not call it keeps
-				/// the original Invoke body from running, and the ref values stay as the handler
-				/// left them.
-				/// </summary>
-				[EditorBrowsable(EditorBrowsableState.Never)] public delegate bool orig_Invoke(global::HookEvents.Terraria.NPC.AI_015_KingSlime_FindTeleportSpotEventArgs.OriginalMethodDelegate self, bool antiCheese, ref float teleportSpotX, ref float teleportSpotY);
-				/// <summary>
-				/// nint and IntPtr are the same type, so this matches the (object, IntPtr) lookup
-				/// used by the ctor event.
-				/// </summary>
-				[EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_ctor(global::HookEvents.Terraria.NPC.AI_015_KingSlime_FindTeleportSpotEventArgs.OriginalMethodDelegate self, object @object, nint method);
-				[EditorBrowsable(EditorBrowsableState.Never)] public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.AI_015_KingSlime_FindTeleportSpotEventArgs.OriginalMethodDelegate self, bool antiCheese, ref float teleportSpotX, ref float teleportSpotY, AsyncCallback callback, object @object);
-				[EditorBrowsable(EditorBrowsableState.Never)] public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.NPC.AI_015_KingSlime_FindTeleportSpotEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-				/// <summary>
-				/// Changes a handler makes to teleportSpotX and teleportSpotY after orig returns
-				/// reach the caller, because both are passed by reference. The handler's bool
-				/// return value is what the caller sees.
-				/// </summary>
-				[EditorBrowsable(EditorBrowsableState.Never)] public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.NPC.AI_015_KingSlime_FindTeleportSpotEventArgs.OriginalMethodDelegate self, bool antiCheese, ref float teleportSpotX, ref float teleportSpotY);
-				/// <summary>
-				/// Handler for constructing the delegate. Not calling orig leaves the delegate
-				/// without its target and method.
-				/// </summary>
-				[EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.AI_015_KingSlime_FindTeleportSpotEventArgs.OriginalMethodDelegate self, object @object, nint method);
 			}
-
-			/// <summary>
-			/// Outer constructor hook. Its parameter list has no (object, nint) pair, unlike the
-			/// nested one.
-			/// </summary>
-			[EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.AI_015_KingSlime_FindTeleportSpotEventArgs self);
-			[EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_ctor(global::HookEvents.Terraria.NPC.AI_015_KingSlime_FindTeleportSpotEventArgs self);
 		}
 
 		/// <summary>
 		/// Same set of hook points as the teleport-spot type. Here the original delegate takes no
 		/// arguments and returns nothing.
 		/// </summary>
-		public static class AI_015_KingSlimeEventArgs
+		public static partial class AI_015_KingSlimeEventArgs
 		{
 			public static event hook_ctor ctor
 			{
@@ -143,7 +109,7 @@ namespace On.HookEvents.Terraria
 				remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.NPC.AI_015_KingSlimeEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
 			}
 
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				public static event hook_ctor ctor
 				{
@@ -172,26 +138,7 @@ namespace On.HookEvents.Terraria
 					add => HookEndpointManager.Add<hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.AI_015_KingSlimeEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(IAsyncResult) }, null), value);
 					remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.AI_015_KingSlimeEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(IAsyncResult) }, null), value);
 				}
-
-				[EditorBrowsable(EditorBrowsableState.Never)] public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.AI_015_KingSlimeEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-				/// <summary>
-				/// void, matching the void Invoke, so a handler has no result to replace.
-				/// </summary>
-				[EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_EndInvoke(global::HookEvents.Terraria.NPC.AI_015_KingSlimeEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-				[EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_Invoke(global::HookEvents.Terraria.NPC.AI_015_KingSlimeEventArgs.OriginalMethodDelegate self);
-				[EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_ctor(global::HookEvents.Terraria.NPC.AI_015_KingSlimeEventArgs.OriginalMethodDelegate self, object @object, nint method);
-				[EditorBrowsable(EditorBrowsableState.Never)] public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.AI_015_KingSlimeEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-				[EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.NPC.AI_015_KingSlimeEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-				/// <summary>
-				/// A handler can only run code around orig or skip it. There is no return value to
-				/// change.
-				/// </summary>
-				[EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.NPC.AI_015_KingSlimeEventArgs.OriginalMethodDelegate self);
-				[EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.AI_015_KingSlimeEventArgs.OriginalMethodDelegate self, object @object, nint method);
 			}
-
-			[EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.AI_015_KingSlimeEventArgs self);
-			[EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_ctor(global::HookEvents.Terraria.NPC.AI_015_KingSlimeEventArgs self);
 		}
 
 		public static partial class CanAnyPlayerSeeThisTileEventArgs
@@ -206,7 +153,7 @@ namespace On.HookEvents.Terraria
 				remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.NPC.CanAnyPlayerSeeThisTileEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
 			}
 
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				/// <summary>
 				/// Uses the nested hook_ctor, so handlers receive the (object, nint) pair passed to
@@ -239,17 +186,12 @@ namespace On.HookEvents.Terraria
 					add => HookEndpointManager.Add<hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.CanAnyPlayerSeeThisTileEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(IAsyncResult) }, null), value);
 					remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.CanAnyPlayerSeeThisTileEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(IAsyncResult) }, null), value);
 				}
-
-				[EditorBrowsable(EditorBrowsableState.Never)] public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.CanAnyPlayerSeeThisTileEventArgs.OriginalMethodDelegate self, int x, int y, AsyncCallback callback, object @object);
-				[EditorBrowsable(EditorBrowsableState.Never)] public delegate bool orig_EndInvoke(global::HookEvents.Terraria.NPC.CanAnyPlayerSeeThisTileEventArgs.OriginalMethodDelegate self, IAsyncResult result);
 				/// <summary>
 				/// Calling this runs the rest of the chain for tile (x, y) and returns its
 				/// visibility result.
 				/// </summary>
 				[EditorBrowsable(EditorBrowsableState.Never)] public delegate bool orig_Invoke(global::HookEvents.Terraria.NPC.CanAnyPlayerSeeThisTileEventArgs.OriginalMethodDelegate self, int x, int y);
 				[EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_ctor(global::HookEvents.Terraria.NPC.CanAnyPlayerSeeThisTileEventArgs.OriginalMethodDelegate self, object @object, nint method);
-				[EditorBrowsable(EditorBrowsableState.Never)] public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.CanAnyPlayerSeeThisTileEventArgs.OriginalMethodDelegate self, int x, int y, AsyncCallback callback, object @object);
-				[EditorBrowsable(EditorBrowsableState.Never)] public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.NPC.CanAnyPlayerSeeThisTileEventArgs.OriginalMethodDelegate self, IAsyncResult result);
 				/// <summary>
 				/// Whatever bool this handler returns replaces the original visibility result,
 				/// whether or not orig was called.

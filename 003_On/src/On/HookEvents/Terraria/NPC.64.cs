@@ -18,7 +18,7 @@ namespace On.HookEvents.Terraria
         /// constructor and the members of its nested OriginalMethodDelegate. Invoke there takes two
         /// ints and returns bool.
         /// </summary>
-        public static class IsThisAGoodPlaceForAStatueMimicEventArgs
+        public static partial class IsThisAGoodPlaceForAStatueMimicEventArgs
         {
             // This is generated in case you ever need to manually hook this.
             public static event hook_ctor ctor
@@ -48,7 +48,7 @@ namespace On.HookEvents.Terraria
             /// BeginInvoke and EndInvoke. Each event takes the matching hook_ delegate declared
             /// below.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// NPC here is On.HookEvents.Terraria.NPC, the enclosing hook class. The event type
@@ -129,74 +129,14 @@ namespace On.HookEvents.Terraria
                         HookEndpointManager.Remove<NPC.IsThisAGoodPlaceForAStatueMimicEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.IsThisAGoodPlaceForAStatueMimicEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [ typeof(IAsyncResult) ], null), value);
                     }
                 }
-
-                /// <summary>
-                /// Do not use.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(NPC.IsThisAGoodPlaceForAStatueMimicEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.IsThisAGoodPlaceForAStatueMimicEventArgs.OriginalMethodDelegate self, int x, int y, System.AsyncCallback callback, object @object);
-
-                /// <summary>
-                /// Do not use.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool hook_EndInvoke(NPC.IsThisAGoodPlaceForAStatueMimicEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.NPC.IsThisAGoodPlaceForAStatueMimicEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-
-                /// <summary>
-                /// Do not use.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool hook_Invoke(NPC.IsThisAGoodPlaceForAStatueMimicEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.NPC.IsThisAGoodPlaceForAStatueMimicEventArgs.OriginalMethodDelegate self, int x, int y);
-
-                /// <summary>
-                /// Do not use.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(NPC.IsThisAGoodPlaceForAStatueMimicEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.NPC.IsThisAGoodPlaceForAStatueMimicEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                /// <summary>
-                /// Do not use.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.IsThisAGoodPlaceForAStatueMimicEventArgs.OriginalMethodDelegate self, int x, int y, System.AsyncCallback callback, object @object);
-
-                /// <summary>
-                /// Do not use.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool orig_EndInvoke(global::HookEvents.Terraria.NPC.IsThisAGoodPlaceForAStatueMimicEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-
-                /// <summary>
-                /// Do not use.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool orig_Invoke(global::HookEvents.Terraria.NPC.IsThisAGoodPlaceForAStatueMimicEventArgs.OriginalMethodDelegate self, int x, int y);
-
-                /// <summary>
-                /// Do not use.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.NPC.IsThisAGoodPlaceForAStatueMimicEventArgs.OriginalMethodDelegate self, object @object, nint method);
             }
-
-            /// <summary>
-            /// Do not use.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(NPC.IsThisAGoodPlaceForAStatueMimicEventArgs.orig_ctor orig, global::HookEvents.Terraria.NPC.IsThisAGoodPlaceForAStatueMimicEventArgs self);
-
-            /// <summary>
-            /// Do not use.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.NPC.IsThisAGoodPlaceForAStatueMimicEventArgs self);
         }
         /// <summary>
         /// This class has the same layout as the one above. Here OriginalMethodDelegate.Invoke
         /// takes no arguments and returns nothing, so the Invoke, BeginInvoke and EndInvoke lookups
         /// below carry shorter type lists.
         /// </summary>
-        public static class AI_126_StatueMimicEventArgs
+        public static partial class AI_126_StatueMimicEventArgs
         {
             // This is generated in case you ever need to manually hook this.
             public static event hook_ctor ctor
@@ -220,7 +160,7 @@ namespace On.HookEvents.Terraria
             /// hook_ delegates declared further down, which all put orig first and self second,
             /// followed by the member's own parameters.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 public static event NPC.AI_126_StatueMimicEventArgs.OriginalMethodDelegate.hook_ctor ctor
                 {
@@ -281,74 +221,14 @@ namespace On.HookEvents.Terraria
                         HookEndpointManager.Remove<NPC.AI_126_StatueMimicEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.AI_126_StatueMimicEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [ typeof(IAsyncResult) ], null), value);
                     }
                 }
-
-                /// <summary>
-                /// Do not use.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(NPC.AI_126_StatueMimicEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.AI_126_StatueMimicEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
-
-                /// <summary>
-                /// Do not use.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(NPC.AI_126_StatueMimicEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.NPC.AI_126_StatueMimicEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-
-                /// <summary>
-                /// Do not use.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(NPC.AI_126_StatueMimicEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.NPC.AI_126_StatueMimicEventArgs.OriginalMethodDelegate self);
-
-                /// <summary>
-                /// Do not use.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(NPC.AI_126_StatueMimicEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.NPC.AI_126_StatueMimicEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                /// <summary>
-                /// Do not use.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.AI_126_StatueMimicEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
-
-                /// <summary>
-                /// Do not use.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.NPC.AI_126_StatueMimicEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-
-                /// <summary>
-                /// Do not use.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.NPC.AI_126_StatueMimicEventArgs.OriginalMethodDelegate self);
-
-                /// <summary>
-                /// Do not use.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.NPC.AI_126_StatueMimicEventArgs.OriginalMethodDelegate self, object @object, nint method);
             }
-
-            /// <summary>
-            /// Do not use.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(NPC.AI_126_StatueMimicEventArgs.orig_ctor orig, global::HookEvents.Terraria.NPC.AI_126_StatueMimicEventArgs self);
-
-            /// <summary>
-            /// Do not use.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.NPC.AI_126_StatueMimicEventArgs self);
         }
         /// <summary>
         /// This class has the same shape as AI_126_StatueMimicEventArgs: a parameterless
         /// constructor, and a nested OriginalMethodDelegate whose Invoke takes nothing and returns
         /// void.
         /// </summary>
-        public static class AI_124_ElderSlimeChestEventArgs
+        public static partial class AI_124_ElderSlimeChestEventArgs
         {
             // This is generated in case you ever need to manually hook this.
             public static event hook_ctor ctor
@@ -362,7 +242,7 @@ namespace On.HookEvents.Terraria
                     HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.NPC.AI_124_ElderSlimeChestEventArgs).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, [ ]), value);
                 }
             }
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 public static event NPC.AI_124_ElderSlimeChestEventArgs.OriginalMethodDelegate.hook_ctor ctor
                 {
@@ -417,67 +297,7 @@ namespace On.HookEvents.Terraria
                         HookEndpointManager.Remove<NPC.AI_124_ElderSlimeChestEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.AI_124_ElderSlimeChestEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [ typeof(IAsyncResult) ], null), value);
                     }
                 }
-
-                /// <summary>
-                /// Do not use.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(NPC.AI_124_ElderSlimeChestEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.AI_124_ElderSlimeChestEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
-
-                /// <summary>
-                /// Do not use.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(NPC.AI_124_ElderSlimeChestEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.NPC.AI_124_ElderSlimeChestEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-
-                /// <summary>
-                /// Do not use.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(NPC.AI_124_ElderSlimeChestEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.NPC.AI_124_ElderSlimeChestEventArgs.OriginalMethodDelegate self);
-
-                /// <summary>
-                /// Do not use.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(NPC.AI_124_ElderSlimeChestEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.NPC.AI_124_ElderSlimeChestEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                /// <summary>
-                /// Do not use.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.AI_124_ElderSlimeChestEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
-
-                /// <summary>
-                /// Do not use.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.NPC.AI_124_ElderSlimeChestEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-
-                /// <summary>
-                /// Do not use.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.NPC.AI_124_ElderSlimeChestEventArgs.OriginalMethodDelegate self);
-
-                /// <summary>
-                /// Do not use.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.NPC.AI_124_ElderSlimeChestEventArgs.OriginalMethodDelegate self, object @object, nint method);
             }
-
-            /// <summary>
-            /// Do not use.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(NPC.AI_124_ElderSlimeChestEventArgs.orig_ctor orig, global::HookEvents.Terraria.NPC.AI_124_ElderSlimeChestEventArgs self);
-
-            /// <summary>
-            /// Do not use.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.NPC.AI_124_ElderSlimeChestEventArgs self);
         }
     }
 }

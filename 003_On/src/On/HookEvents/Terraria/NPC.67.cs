@@ -17,47 +17,6 @@ namespace On.HookEvents.Terraria
         {
             public static partial class OriginalMethodDelegate
             {
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.NPC.AI_123_Deerclops_MovementEventArgs.OriginalMethodDelegate @self, object @object, IntPtr method);
-
-                /// <summary>
-                /// The movement callback takes haltMovement and goHome and returns nothing.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.NPC.AI_123_Deerclops_MovementEventArgs.OriginalMethodDelegate @self, bool haltMovement, bool goHome);
-
-                /// <summary>
-                /// The async form appends AsyncCallback and the state object to the two bools.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.AI_123_Deerclops_MovementEventArgs.OriginalMethodDelegate @self, bool haltMovement, bool goHome, AsyncCallback callback, object @object);
-
-                /// <summary>
-                /// Completes a BeginInvoke call given its IAsyncResult. Nothing is returned because
-                /// Invoke returns void.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.NPC.AI_123_Deerclops_MovementEventArgs.OriginalMethodDelegate @self, IAsyncResult result);
-
-                /// <summary>
-                /// Hook handlers get the matching orig_ delegate prepended. Skipping the orig call
-                /// skips the original constructor.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.AI_123_Deerclops_MovementEventArgs.OriginalMethodDelegate @self, object @object, IntPtr method);
-
-                /// <summary>
-                /// Both bools reach the handler unchanged. A handler can pass different
-                /// haltMovement or goHome values to orig to alter the movement call.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.NPC.AI_123_Deerclops_MovementEventArgs.OriginalMethodDelegate @self, bool haltMovement, bool goHome);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.AI_123_Deerclops_MovementEventArgs.OriginalMethodDelegate @self, bool haltMovement, bool goHome, AsyncCallback callback, object @object);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.NPC.AI_123_Deerclops_MovementEventArgs.OriginalMethodDelegate @self, IAsyncResult result);
 
                 /// <summary>
                 /// Subscribing with += installs a detour through HookEndpointManager, and -= takes
@@ -79,23 +38,13 @@ namespace On.HookEvents.Terraria
                 }
             }
 
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.NPC.AI_123_Deerclops_MovementEventArgs @self);
-
-            /// <summary>
-            /// Calling orig(self) runs the original args constructor. Returning without it skips
-            /// that constructor body.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.AI_123_Deerclops_MovementEventArgs @self);
-
         }
 
         /// <summary>
         /// Hook points for AI_124_DeerclopsLegEventArgs: its parameterless constructor, and the
         /// constructor, Invoke, BeginInvoke and EndInvoke of its nested delegate type.
         /// </summary>
-        public static class AI_124_DeerclopsLegEventArgs
+        public static partial class AI_124_DeerclopsLegEventArgs
         {
             public static event global::On.HookEvents.Terraria.NPC.AI_124_DeerclopsLegEventArgs.hook_ctor ctor
             {
@@ -115,7 +64,7 @@ namespace On.HookEvents.Terraria
             /// Events in this class detour members of the delegate type itself. They do not touch
             /// the args object that holds it.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 public static event global::On.HookEvents.Terraria.NPC.AI_124_DeerclopsLegEventArgs.OriginalMethodDelegate.hook_ctor ctor
                 {
@@ -173,57 +122,7 @@ namespace On.HookEvents.Terraria
                     }
                 }
 
-                /// <summary>
-                /// EditorBrowsable(Never) hides these types from code completion. They stay public
-                /// because handler signatures have to name them.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.NPC.AI_124_DeerclopsLegEventArgs.OriginalMethodDelegate @self, object @object, IntPtr method);
-
-                /// <summary>
-                /// Invoke of the leg callback has no parameters besides the instance.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.NPC.AI_124_DeerclopsLegEventArgs.OriginalMethodDelegate @self);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.AI_124_DeerclopsLegEventArgs.OriginalMethodDelegate @self, AsyncCallback callback, object @object);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.NPC.AI_124_DeerclopsLegEventArgs.OriginalMethodDelegate @self, IAsyncResult result);
-
-                /// <summary>
-                /// A hook on the delegate constructor receives orig first and must call it to run
-                /// the original construction.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.AI_124_DeerclopsLegEventArgs.OriginalMethodDelegate @self, object @object, IntPtr method);
-
-                /// <summary>
-                /// The handler receives the original as orig. Calling orig(self) runs the stored
-                /// callback, or the next hook in the chain. Returning without calling it suppresses
-                /// the callback for that call.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.NPC.AI_124_DeerclopsLegEventArgs.OriginalMethodDelegate @self);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.AI_124_DeerclopsLegEventArgs.OriginalMethodDelegate @self, AsyncCallback callback, object @object);
-
-                /// <summary>
-                /// EndInvoke handlers receive orig and the IAsyncResult from the matching
-                /// BeginInvoke.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.NPC.AI_124_DeerclopsLegEventArgs.OriginalMethodDelegate @self, IAsyncResult result);
-
             }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.NPC.AI_124_DeerclopsLegEventArgs @self);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.AI_124_DeerclopsLegEventArgs @self);
 
         }
 
@@ -231,7 +130,7 @@ namespace On.HookEvents.Terraria
         /// Hook points for TryFindingFloorEventArgs and its nested floor-search delegate, whose
         /// Invoke takes a start position, a range and a by-ref tile count.
         /// </summary>
-        public static class TryFindingFloorEventArgs
+        public static partial class TryFindingFloorEventArgs
         {
             public static event global::On.HookEvents.Terraria.NPC.TryFindingFloorEventArgs.hook_ctor ctor
             {
@@ -251,7 +150,7 @@ namespace On.HookEvents.Terraria
             /// Each event resolves one runtime member of the delegate type by exact parameter
             /// types, including by-ref markers.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 public static event global::On.HookEvents.Terraria.NPC.TryFindingFloorEventArgs.OriginalMethodDelegate.hook_ctor ctor
                 {
@@ -313,61 +212,7 @@ namespace On.HookEvents.Terraria
                     }
                 }
 
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.NPC.TryFindingFloorEventArgs.OriginalMethodDelegate @self, object @object, IntPtr method);
-
-                /// <summary>
-                /// This mirrors the stored floor-search callback. It returns a nullable float, so
-                /// null is a legal result. tilesTraveled goes by reference, so writes made inside
-                /// flow back to the caller.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.Nullable<System.Single> orig_Invoke(global::HookEvents.Terraria.NPC.TryFindingFloorEventArgs.OriginalMethodDelegate @self, Microsoft.Xna.Framework.Vector2 searchStartPositionInWorld, System.Int32 searchRange, ref System.Int32 tilesTraveled);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.TryFindingFloorEventArgs.OriginalMethodDelegate @self, Microsoft.Xna.Framework.Vector2 searchStartPositionInWorld, System.Int32 searchRange, ref System.Int32 tilesTraveled, AsyncCallback callback, object @object);
-
-                /// <summary>
-                /// Returns the nullable float for a call started through BeginInvoke.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.Nullable<System.Single> orig_EndInvoke(global::HookEvents.Terraria.NPC.TryFindingFloorEventArgs.OriginalMethodDelegate @self, IAsyncResult result);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.TryFindingFloorEventArgs.OriginalMethodDelegate @self, object @object, IntPtr method);
-
-                /// <summary>
-                /// The hook gets the caller's tilesTraveled by reference. Pass it on to orig with
-                /// ref so the count from the original search reaches the caller. If orig is never
-                /// called, the search does not run, and the caller sees whatever tilesTraveled and
-                /// nullable float the hook leaves, null included.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.Nullable<System.Single> hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.NPC.TryFindingFloorEventArgs.OriginalMethodDelegate @self, Microsoft.Xna.Framework.Vector2 searchStartPositionInWorld, System.Int32 searchRange, ref System.Int32 tilesTraveled);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.TryFindingFloorEventArgs.OriginalMethodDelegate @self, Microsoft.Xna.Framework.Vector2 searchStartPositionInWorld, System.Int32 searchRange, ref System.Int32 tilesTraveled, AsyncCallback callback, object @object);
-
-                /// <summary>
-                /// The handler's return value is what the EndInvoke caller receives, so it should
-                /// usually return the result of orig.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.Nullable<System.Single> hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.NPC.TryFindingFloorEventArgs.OriginalMethodDelegate @self, IAsyncResult result);
-
             }
-
-            /// <summary>
-            /// Matches the parameterless constructor looked up by the ctor event of this class.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.NPC.TryFindingFloorEventArgs @self);
-
-            /// <summary>
-            /// The handler gets orig first. Calling it runs the constructor it wraps.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.TryFindingFloorEventArgs @self);
 
         }
 

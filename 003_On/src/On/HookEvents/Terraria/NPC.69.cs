@@ -10,14 +10,6 @@ public static partial class NPC
 {
     public static partial class AI_000_TransformBoundNPCEventArgs
     {
-        /// <summary>
-        /// Hidden from editor completion. These delegate types serve as signatures for the hook
-        /// events rather than for direct use.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(Events.AI_000_TransformBoundNPCEventArgs self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, Events.AI_000_TransformBoundNPCEventArgs self);
 
         public static partial class OriginalMethodDelegate
         {
@@ -36,37 +28,6 @@ public static partial class NPC
                     typeof(Events.AI_000_TransformBoundNPCEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(IAsyncResult) }, null),
                     value);
             }
-
-            /// <summary>
-            /// (object, nint) is the standard delegate constructor shape: the target instance, or
-            /// null for a static method, and a native pointer to the bound method. A hook here sees
-            /// every creation of this delegate type.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(Events.AI_000_TransformBoundNPCEventArgs.OriginalMethodDelegate self, object @object, nint method);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, Events.AI_000_TransformBoundNPCEventArgs.OriginalMethodDelegate self, object @object, nint method);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_Invoke(Events.AI_000_TransformBoundNPCEventArgs.OriginalMethodDelegate self, int playerID, int npcType);
-            /// <summary>
-            /// The hook receives the original as orig. Calling orig(self, playerID, npcType) runs
-            /// the existing behaviour, possibly with altered arguments, and returning without
-            /// calling it suppresses that behaviour.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_Invoke(orig_Invoke orig, Events.AI_000_TransformBoundNPCEventArgs.OriginalMethodDelegate self, int playerID, int npcType);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult orig_BeginInvoke(Events.AI_000_TransformBoundNPCEventArgs.OriginalMethodDelegate self, int playerID, int npcType, AsyncCallback callback, object @object);
-            /// <summary>
-            /// BeginInvoke takes Invoke's parameters followed by the callback and state object, so
-            /// its shape must track any change to Invoke's parameters.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, Events.AI_000_TransformBoundNPCEventArgs.OriginalMethodDelegate self, int playerID, int npcType, AsyncCallback callback, object @object);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_EndInvoke(Events.AI_000_TransformBoundNPCEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_EndInvoke(orig_EndInvoke orig, Events.AI_000_TransformBoundNPCEventArgs.OriginalMethodDelegate self, IAsyncResult result);
         }
     }
 
@@ -76,7 +37,7 @@ public static partial class NPC
     /// Each event's add and remove resolve the same member, so a removal detaches what the matching
     /// add attached.
     /// </summary>
-    public static class AI_065_ButterfliesEventArgs
+    public static partial class AI_065_ButterfliesEventArgs
     {
         public static event hook_ctor ctor
         {
@@ -89,21 +50,12 @@ public static partial class NPC
                 typeof(Events.AI_065_ButterfliesEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null),
                 value);
         }
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(Events.AI_065_ButterfliesEventArgs self);
-        /// <summary>
-        /// If the hook never calls orig, the constructor body does not run and the already
-        /// allocated instance keeps default field values, including fields that initializers would
-        /// normally set.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, Events.AI_065_ButterfliesEventArgs self);
 
         /// <summary>
         /// Covers the delegate type's four runtime members: construction, synchronous Invoke, and
         /// the BeginInvoke/EndInvoke pair.
         /// </summary>
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             public static event hook_ctor ctor
             {
@@ -147,23 +99,6 @@ public static partial class NPC
                     typeof(Events.AI_065_ButterfliesEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(IAsyncResult) }, null),
                     value);
             }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(Events.AI_065_ButterfliesEventArgs.OriginalMethodDelegate self, object @object, nint method);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, Events.AI_065_ButterfliesEventArgs.OriginalMethodDelegate self, object @object, nint method);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_Invoke(Events.AI_065_ButterfliesEventArgs.OriginalMethodDelegate self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_Invoke(orig_Invoke orig, Events.AI_065_ButterfliesEventArgs.OriginalMethodDelegate self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult orig_BeginInvoke(Events.AI_065_ButterfliesEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, Events.AI_065_ButterfliesEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_EndInvoke(Events.AI_065_ButterfliesEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_EndInvoke(orig_EndInvoke orig, Events.AI_065_ButterfliesEventArgs.OriginalMethodDelegate self, IAsyncResult result);
         }
     }
 
@@ -172,7 +107,7 @@ public static partial class NPC
     /// Hook points for the event arguments that carry the dust colour. Unlike the other delegates
     /// here, Invoke and EndInvoke return a value.
     /// </summary>
-    public static class AI_121_QueenSlime_GetDustColorEventArgs
+    public static partial class AI_121_QueenSlime_GetDustColorEventArgs
     {
         public static event hook_ctor ctor
         {
@@ -183,16 +118,12 @@ public static partial class NPC
                 typeof(Events.AI_121_QueenSlime_GetDustColorEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null),
                 value);
         }
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(Events.AI_121_QueenSlime_GetDustColorEventArgs self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, Events.AI_121_QueenSlime_GetDustColorEventArgs self);
 
         /// <summary>
         /// The delegate's Invoke returns Microsoft.Xna.Framework.Color, so every hook on Invoke or
         /// EndInvoke must produce a colour.
         /// </summary>
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             public static event hook_ctor ctor
             {
@@ -230,36 +161,6 @@ public static partial class NPC
                     typeof(Events.AI_121_QueenSlime_GetDustColorEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(IAsyncResult) }, null),
                     value);
             }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(Events.AI_121_QueenSlime_GetDustColorEventArgs.OriginalMethodDelegate self, object @object, nint method);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, Events.AI_121_QueenSlime_GetDustColorEventArgs.OriginalMethodDelegate self, object @object, nint method);
-            /// <summary>
-            /// orig runs the previously installed chain and returns its colour. Call it at most
-            /// once if the underlying behaviour has side effects.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate Microsoft.Xna.Framework.Color orig_Invoke(Events.AI_121_QueenSlime_GetDustColorEventArgs.OriginalMethodDelegate self);
-            /// <summary>
-            /// Whatever the hook returns is the colour the caller receives. Returning orig(self)
-            /// unchanged keeps the existing colour, and a hook that skips orig must supply its own
-            /// Color.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate Microsoft.Xna.Framework.Color hook_Invoke(orig_Invoke orig, Events.AI_121_QueenSlime_GetDustColorEventArgs.OriginalMethodDelegate self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult orig_BeginInvoke(Events.AI_121_QueenSlime_GetDustColorEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, Events.AI_121_QueenSlime_GetDustColorEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate Microsoft.Xna.Framework.Color orig_EndInvoke(Events.AI_121_QueenSlime_GetDustColorEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-            /// <summary>
-            /// EndInvoke yields the Color that Invoke would return, taken from the IAsyncResult
-            /// handed back by the matching BeginInvoke.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate Microsoft.Xna.Framework.Color hook_EndInvoke(orig_EndInvoke orig, Events.AI_121_QueenSlime_GetDustColorEventArgs.OriginalMethodDelegate self, IAsyncResult result);
         }
     }
 

@@ -53,28 +53,15 @@ public static partial class NPC
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate bool orig_EndInvoke(global::HookEvents.Terraria.NPC.BigMimicSummonCheckEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
         }
-        /// <summary>
-        /// Raw constructor of the event-args object itself, which takes no arguments beyond the
-        /// instance.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::HookEvents.Terraria.NPC.BigMimicSummonCheckEventArgs self);
-
-        /// <summary>
-        /// Wraps construction of the event-args object. A handler that does not call orig leaves
-        /// the instance unset up by its constructor.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(NPC.BigMimicSummonCheckEventArgs.orig_ctor orig, global::HookEvents.Terraria.NPC.BigMimicSummonCheckEventArgs self);
     }
 
     /// <summary>
     /// Hook signatures for the call-for-help event args. The event takes no arguments and returns
     /// nothing, so the Invoke hooks carry only self.
     /// </summary>
-    public static class BloodNautilus_CallForHelpEventArgs
+    public static partial class BloodNautilus_CallForHelpEventArgs
     {
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             /// <summary>
             /// Hook for the async start of the original-method delegate. The IAsyncResult it
@@ -127,9 +114,9 @@ public static partial class NPC
     /// Hook signatures for the mouth position and rotation event args. Both vectors are passed by
     /// ref, so results come back through them and not through a return value.
     /// </summary>
-    public static class BloodNautilus_GetMouthPositionAndRotationEventArgs
+    public static partial class BloodNautilus_GetMouthPositionAndRotationEventArgs
     {
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             /// <summary>
             /// The ref vectors pass through BeginInvoke, but their final values are only written
@@ -175,9 +162,9 @@ public static partial class NPC
     /// <summary>
     /// Hook signatures for the boss extra-shot check.
     /// </summary>
-    public static class Boss_CanShootExtraAtEventArgs
+    public static partial class Boss_CanShootExtraAtEventArgs
     {
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             /// <summary>
             /// The async form carries the same five arguments before the AsyncCallback and state
@@ -220,121 +207,46 @@ public static partial class NPC
     }
 
     /// <summary>
-    /// Hook signatures for building the king slime teleport cache.
-    /// </summary>
-    public static class BuildKingSlimeTeleportCacheEventArgs
-    {
-        public static class OriginalMethodDelegate
-        {
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate global::System.IAsyncResult hook_BeginInvoke(NPC.BuildKingSlimeTeleportCacheEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.BuildKingSlimeTeleportCacheEventArgs.OriginalMethodDelegate self, int tileTargetX, int tileTargetY, int outerRange, int innerRange, global::System.AsyncCallback callback, object @object);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool hook_EndInvoke(NPC.BuildKingSlimeTeleportCacheEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.NPC.BuildKingSlimeTeleportCacheEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-            /// <summary>
-            /// Takes the tile target coordinates and the outer and inner ranges in that order. The
-            /// bool returned by the handler replaces the original's result.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool hook_Invoke(NPC.BuildKingSlimeTeleportCacheEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.NPC.BuildKingSlimeTeleportCacheEventArgs.OriginalMethodDelegate self, int tileTargetX, int tileTargetY, int outerRange, int innerRange);
-            /// <summary>
-            /// Original build, with the same four int parameters. Keeping them in the same order as
-            /// the hook matters because all four share one type.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool orig_Invoke(global::HookEvents.Terraria.NPC.BuildKingSlimeTeleportCacheEventArgs.OriginalMethodDelegate self, int tileTargetX, int tileTargetY, int outerRange, int innerRange);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(NPC.BuildKingSlimeTeleportCacheEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.NPC.BuildKingSlimeTeleportCacheEventArgs.OriginalMethodDelegate self, object @object, nint method);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.NPC.BuildKingSlimeTeleportCacheEventArgs.OriginalMethodDelegate self, object @object, nint method);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.BuildKingSlimeTeleportCacheEventArgs.OriginalMethodDelegate self, int tileTargetX, int tileTargetY, int outerRange, int innerRange, global::System.AsyncCallback callback, object @object);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool orig_EndInvoke(global::HookEvents.Terraria.NPC.BuildKingSlimeTeleportCacheEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-        }
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::HookEvents.Terraria.NPC.BuildKingSlimeTeleportCacheEventArgs self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(NPC.BuildKingSlimeTeleportCacheEventArgs.orig_ctor orig, global::HookEvents.Terraria.NPC.BuildKingSlimeTeleportCacheEventArgs self);
-    }
-
-    /// <summary>
     /// Hook signatures for the any-invasion check. It has no arguments, so a handler can only pass
     /// the call on or return its own bool.
     /// </summary>
-    public static class BusyWithAnyInvasionOfSortsEventArgs
+    public static partial class BusyWithAnyInvasionOfSortsEventArgs
     {
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate global::System.IAsyncResult hook_BeginInvoke(NPC.BusyWithAnyInvasionOfSortsEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.BusyWithAnyInvasionOfSortsEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool hook_EndInvoke(NPC.BusyWithAnyInvasionOfSortsEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.NPC.BusyWithAnyInvasionOfSortsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-            /// <summary>
-            /// The returned value replaces the original check's result for every caller that goes
-            /// through this delegate.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool hook_Invoke(NPC.BusyWithAnyInvasionOfSortsEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.NPC.BusyWithAnyInvasionOfSortsEventArgs.OriginalMethodDelegate self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool orig_Invoke(global::HookEvents.Terraria.NPC.BusyWithAnyInvasionOfSortsEventArgs.OriginalMethodDelegate self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(NPC.BusyWithAnyInvasionOfSortsEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.NPC.BusyWithAnyInvasionOfSortsEventArgs.OriginalMethodDelegate self, object @object, nint method);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.NPC.BusyWithAnyInvasionOfSortsEventArgs.OriginalMethodDelegate self, object @object, nint method);
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.BusyWithAnyInvasionOfSortsEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate bool orig_EndInvoke(global::HookEvents.Terraria.NPC.BusyWithAnyInvasionOfSortsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
         }
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::HookEvents.Terraria.NPC.BusyWithAnyInvasionOfSortsEventArgs self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(NPC.BusyWithAnyInvasionOfSortsEventArgs.orig_ctor orig, global::HookEvents.Terraria.NPC.BusyWithAnyInvasionOfSortsEventArgs self);
     }
 
     /// <summary>
     /// Hook signatures for the check on whether any player can see a tile at x, y.
     /// </summary>
-    public static class CanAnyPlayerSeeThisTileEventArgs
+    public static partial class CanAnyPlayerSeeThisTileEventArgs
     {
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate global::System.IAsyncResult hook_BeginInvoke(NPC.CanAnyPlayerSeeThisTileEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.CanAnyPlayerSeeThisTileEventArgs.OriginalMethodDelegate self, int x, int y, global::System.AsyncCallback callback, object @object);
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate bool hook_EndInvoke(NPC.CanAnyPlayerSeeThisTileEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.NPC.CanAnyPlayerSeeThisTileEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-            /// <summary>
-            /// The x and y are forwarded unchanged unless the handler passes other values on to
-            /// orig.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool hook_Invoke(NPC.CanAnyPlayerSeeThisTileEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.NPC.CanAnyPlayerSeeThisTileEventArgs.OriginalMethodDelegate self, int x, int y);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool orig_Invoke(global::HookEvents.Terraria.NPC.CanAnyPlayerSeeThisTileEventArgs.OriginalMethodDelegate self, int x, int y);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(NPC.CanAnyPlayerSeeThisTileEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.NPC.CanAnyPlayerSeeThisTileEventArgs.OriginalMethodDelegate self, object @object, nint method);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.NPC.CanAnyPlayerSeeThisTileEventArgs.OriginalMethodDelegate self, object @object, nint method);
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.CanAnyPlayerSeeThisTileEventArgs.OriginalMethodDelegate self, int x, int y, global::System.AsyncCallback callback, object @object);
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate bool orig_EndInvoke(global::HookEvents.Terraria.NPC.CanAnyPlayerSeeThisTileEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
         }
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::HookEvents.Terraria.NPC.CanAnyPlayerSeeThisTileEventArgs self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(NPC.CanAnyPlayerSeeThisTileEventArgs.orig_ctor orig, global::HookEvents.Terraria.NPC.CanAnyPlayerSeeThisTileEventArgs self);
     }
 
     /// <summary>
     /// Hook signatures for the hunter potion effects check, which has no arguments.
     /// </summary>
-    public static class CanApplyHunterPotionEffectsEventArgs
+    public static partial class CanApplyHunterPotionEffectsEventArgs
     {
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate global::System.IAsyncResult hook_BeginInvoke(NPC.CanApplyHunterPotionEffectsEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.CanApplyHunterPotionEffectsEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
@@ -361,55 +273,5 @@ public static partial class NPC
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_ctor(NPC.CanApplyHunterPotionEffectsEventArgs.orig_ctor orig, global::HookEvents.Terraria.NPC.CanApplyHunterPotionEffectsEventArgs self);
-    }
-
-    /// <summary>
-    /// Hook signatures for the can-be-chased check.
-    /// </summary>
-    public static class CanBeChasedByEventArgs
-    {
-        public static class OriginalMethodDelegate
-        {
-            /// <summary>
-            /// Async form keeps attacker and ignoreDontTakeDamage ahead of the AsyncCallback and
-            /// state object.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate global::System.IAsyncResult hook_BeginInvoke(NPC.CanBeChasedByEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.CanBeChasedByEventArgs.OriginalMethodDelegate self, object attacker, bool ignoreDontTakeDamage, global::System.AsyncCallback callback, object @object);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool hook_EndInvoke(NPC.CanBeChasedByEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.NPC.CanBeChasedByEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-            /// <summary>
-            /// The attacker is typed object, so a handler must test its runtime type before
-            /// treating it as anything specific. ignoreDontTakeDamage is passed to orig as given
-            /// unless the handler changes it.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool hook_Invoke(NPC.CanBeChasedByEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.NPC.CanBeChasedByEventArgs.OriginalMethodDelegate self, object attacker, bool ignoreDontTakeDamage);
-            /// <summary>
-            /// Original check taking attacker as object and the ignoreDontTakeDamage flag.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool orig_Invoke(global::HookEvents.Terraria.NPC.CanBeChasedByEventArgs.OriginalMethodDelegate self, object attacker, bool ignoreDontTakeDamage);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(NPC.CanBeChasedByEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.NPC.CanBeChasedByEventArgs.OriginalMethodDelegate self, object @object, nint method);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.NPC.CanBeChasedByEventArgs.OriginalMethodDelegate self, object @object, nint method);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.CanBeChasedByEventArgs.OriginalMethodDelegate self, object attacker, bool ignoreDontTakeDamage, global::System.AsyncCallback callback, object @object);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool orig_EndInvoke(global::HookEvents.Terraria.NPC.CanBeChasedByEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-        }
-        /// <summary>
-        /// Constructor form of the event-args object, with no arguments beyond the instance.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::HookEvents.Terraria.NPC.CanBeChasedByEventArgs self);
-
-        /// <summary>
-        /// Wraps construction of the can-be-chased event args. Calling orig runs the normal
-        /// constructor.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(NPC.CanBeChasedByEventArgs.orig_ctor orig, global::HookEvents.Terraria.NPC.CanBeChasedByEventArgs self);
     }
 }

@@ -325,19 +325,6 @@ namespace On.HookEvents.Terraria
                         typeof(global::HookEvents.Terraria.NPC.BloodNautilus_CallForHelpEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), 
                         (Delegate)value);
                 }
-
-                /// <summary>
-                /// The hook mirrors BeginInvoke, with orig added in front and the IAsyncResult
-                /// passed back to the caller.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.BloodNautilus_CallForHelpEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-                /// <summary>
-                /// The hook mirrors EndInvoke, with orig added in front. The result it receives is
-                /// the IAsyncResult from the matching BeginInvoke.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.NPC.BloodNautilus_CallForHelpEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
             }
             /// <summary>
             /// Binds the parameterless constructor of BloodNautilus_CallForHelpEventArgs, the same

@@ -66,50 +66,6 @@ namespace On.HookEvents.Terraria;
 
 public static partial class NPC
 {
-    public static partial class BloodNautilus_CallForHelpEventArgs
-    {
-
-        public static partial class OriginalMethodDelegate
-        {
-            /// <summary>
-            /// EditorBrowsable(Never) hides these signature delegates from completion lists.
-            /// Plugins normally name them only through the event types that use them.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.NPC.BloodNautilus_CallForHelpEventArgs.OriginalMethodDelegate self, object @object, nint method);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(BloodNautilus_CallForHelpEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.NPC.BloodNautilus_CallForHelpEventArgs.OriginalMethodDelegate self, object @object, nint method);
-            /// <summary>
-            /// Invoke returns void for this delegate, so a handler around it can only change side
-            /// effects, not a result.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_Invoke(global::HookEvents.Terraria.NPC.BloodNautilus_CallForHelpEventArgs.OriginalMethodDelegate self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_Invoke(BloodNautilus_CallForHelpEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.NPC.BloodNautilus_CallForHelpEventArgs.OriginalMethodDelegate self);
-            /// <summary>
-            /// BeginInvoke and EndInvoke get their own orig signatures because the runtime declares
-            /// them on every delegate type alongside Invoke.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.BloodNautilus_CallForHelpEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_EndInvoke(global::HookEvents.Terraria.NPC.BloodNautilus_CallForHelpEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-        }
-
-        /// <summary>
-        /// The instance is passed first as self because the target is an instance constructor with
-        /// no other parameters.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::HookEvents.Terraria.NPC.BloodNautilus_CallForHelpEventArgs self);
-        /// <summary>
-        /// The handler receives orig first, then the instance, and controls whether the original
-        /// constructor body runs.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(BloodNautilus_CallForHelpEventArgs.orig_ctor orig, global::HookEvents.Terraria.NPC.BloodNautilus_CallForHelpEventArgs self);
-    }
     public static partial class get_TooWindyForButterfliesEventArgs
     {
         /// <summary>

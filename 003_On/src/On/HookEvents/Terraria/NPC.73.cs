@@ -161,11 +161,7 @@ namespace On.HookEvents.Terraria {
         /// These are hooks for the fairy effects event-args type and its nested callback delegate.
         /// Invoke receives a position and an int type.
         /// </summary>
-        public static class FairyEffectsEventArgs {
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.NPC.FairyEffectsEventArgs self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.FairyEffectsEventArgs self);
+        public static partial class FairyEffectsEventArgs {
             /// <summary>
             /// This hooks the parameterless constructor of FairyEffectsEventArgs. Remove must
             /// resolve the same constructor as add.
@@ -183,11 +179,7 @@ namespace On.HookEvents.Terraria {
             /// for the fairy critter delegate: constructor, Invoke, BeginInvoke and EndInvoke, with
             /// argument types matched exactly.
             /// </summary>
-            public static class OriginalMethodDelegate {
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.NPC.FairyEffectsEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.FairyEffectsEventArgs.OriginalMethodDelegate self, object @object, nint method);
+            public static partial class OriginalMethodDelegate {
                 public static event hook_ctor ctor {
                     add {
                         HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.NPC.FairyEffectsEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(object), typeof(nint) }, null), value);
@@ -196,10 +188,6 @@ namespace On.HookEvents.Terraria {
                         HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.NPC.FairyEffectsEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(object), typeof(nint) }, null), value);
                     }
                 }
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.NPC.FairyEffectsEventArgs.OriginalMethodDelegate self, Vector2 Position, int type);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.NPC.FairyEffectsEventArgs.OriginalMethodDelegate self, Vector2 Position, int type);
                 /// <summary>
                 /// Position and type reach the hook by value. A hook may pass other values to orig,
                 /// but the caller's copies stay unchanged.
@@ -214,10 +202,6 @@ namespace On.HookEvents.Terraria {
                         HookEndpointManager.Remove<hook_Invoke>(typeof(global::HookEvents.Terraria.NPC.FairyEffectsEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(Vector2), typeof(int) }, null), value);
                     }
                 }
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.FairyEffectsEventArgs.OriginalMethodDelegate self, Vector2 Position, int type, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.FairyEffectsEventArgs.OriginalMethodDelegate self, Vector2 Position, int type, AsyncCallback callback, object @object);
                 public static event hook_BeginInvoke BeginInvoke {
                     add {
                         // BeginInvoke's parameters are Invoke's parameters followed by
@@ -229,10 +213,6 @@ namespace On.HookEvents.Terraria {
                         HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.NPC.FairyEffectsEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(Vector2), typeof(int), typeof(AsyncCallback), typeof(object) }, null), value);
                     }
                 }
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.NPC.FairyEffectsEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.NPC.FairyEffectsEventArgs.OriginalMethodDelegate self, IAsyncResult result);
                 public static event hook_EndInvoke EndInvoke {
                     add {
                         HookEndpointManager.Add<hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.FairyEffectsEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);

@@ -65,7 +65,7 @@ namespace On.HookEvents.Terraria
             public delegate void orig_ctor(global::HookEvents.Terraria.NPC.SolidOrSlopedTileOrPlatformEventArgs self);
         }
 
-        public static class AI_007_FindGoodRestingSpotEventArgs
+        public static partial class AI_007_FindGoodRestingSpotEventArgs
         {
             /// <summary>Add or remove a hook.</summary>
             public static event hook_ctor ctor
@@ -74,13 +74,8 @@ namespace On.HookEvents.Terraria
                 remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.NPC.AI_007_FindGoodRestingSpotEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
 
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.AI_007_FindGoodRestingSpotEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.NPC.AI_007_FindGoodRestingSpotEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.AI_007_FindGoodRestingSpotEventArgs.OriginalMethodDelegate self, int myTileX, int myTileY, ref int floorX, ref int floorY, global::System.AsyncCallback callback, object @object);
@@ -93,12 +88,6 @@ namespace On.HookEvents.Terraria
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_EndInvoke(global::HookEvents.Terraria.NPC.AI_007_FindGoodRestingSpotEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.NPC.AI_007_FindGoodRestingSpotEventArgs.OriginalMethodDelegate self, int myTileX, int myTileY, ref int floorX, ref int floorY);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.NPC.AI_007_FindGoodRestingSpotEventArgs.OriginalMethodDelegate self, int myTileX, int myTileY, ref int floorX, ref int floorY);
 
                 /// <summary>Add or remove a hook.</summary>
                 public static event hook_ctor ctor
@@ -128,15 +117,9 @@ namespace On.HookEvents.Terraria
                     remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.AI_007_FindGoodRestingSpotEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.IAsyncResult) }, null), value);
                 }
             }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.AI_007_FindGoodRestingSpotEventArgs self);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.NPC.AI_007_FindGoodRestingSpotEventArgs self);
         }
 
-        public static class AI_007_TryForcingSittingEventArgs
+        public static partial class AI_007_TryForcingSittingEventArgs
         {
             /// <summary>Add or remove a hook.</summary>
             public static event hook_ctor ctor
@@ -145,31 +128,8 @@ namespace On.HookEvents.Terraria
                 remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.NPC.AI_007_TryForcingSittingEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
 
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.AI_007_TryForcingSittingEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.NPC.AI_007_TryForcingSittingEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.AI_007_TryForcingSittingEventArgs.OriginalMethodDelegate self, int homeFloorX, int homeFloorY, global::System.AsyncCallback callback, object @object);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.AI_007_TryForcingSittingEventArgs.OriginalMethodDelegate self, int homeFloorX, int homeFloorY, global::System.AsyncCallback callback, object @object);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.NPC.AI_007_TryForcingSittingEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.NPC.AI_007_TryForcingSittingEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.NPC.AI_007_TryForcingSittingEventArgs.OriginalMethodDelegate self, int homeFloorX, int homeFloorY);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.NPC.AI_007_TryForcingSittingEventArgs.OriginalMethodDelegate self, int homeFloorX, int homeFloorY);
 
                 /// <summary>Add or remove a hook.</summary>
                 public static event hook_ctor ctor
@@ -199,12 +159,6 @@ namespace On.HookEvents.Terraria
                     remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.AI_007_TryForcingSittingEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.IAsyncResult) }, null), value);
                 }
             }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.AI_007_TryForcingSittingEventArgs self);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.NPC.AI_007_TryForcingSittingEventArgs self);
         }
 
         public static partial class UpdateHomeTileStateEventArgs

@@ -10,48 +10,13 @@ namespace On.HookEvents.Terraria;
 
 public static partial class NPC
 {
-	public static partial class AI_007_TownEntities_CheckIfWillDrownEventArgs
-	{
-		public static partial class OriginalMethodDelegate
-		{
-			/// <summary>
-			/// These delegates stand for the original routines of the drowning-check delegate. Each
-			/// one takes the instance as an explicit first parameter, because a hook receives the
-			/// instance separately from the call arguments.
-			/// </summary>
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.AI_007_TownEntities_CheckIfWillDrownEventArgs.OriginalMethodDelegate self, bool currentlyDrowning, AsyncCallback callback, object @object);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate bool orig_EndInvoke(global::HookEvents.Terraria.NPC.AI_007_TownEntities_CheckIfWillDrownEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-			/// <summary>
-			/// currentlyDrowning is the state before the check, and the returned bool is the state
-			/// the caller uses afterwards.
-			/// </summary>
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate bool orig_Invoke(global::HookEvents.Terraria.NPC.AI_007_TownEntities_CheckIfWillDrownEventArgs.OriginalMethodDelegate self, bool currentlyDrowning);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.NPC.AI_007_TownEntities_CheckIfWillDrownEventArgs.OriginalMethodDelegate self, object @object, nint method);
-		}
-
-		/// <summary>
-		/// A constructor hook must call orig(self) for the instance to be initialised normally.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.AI_007_TownEntities_CheckIfWillDrownEventArgs self);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_ctor(global::HookEvents.Terraria.NPC.AI_007_TownEntities_CheckIfWillDrownEventArgs self);
-	}
 
 	/// <summary>
 	/// Hook points for the pet idle-animation routine of town characters. The events attach
 	/// handlers to the routine's delegate type and to its argument type's constructor while the
 	/// game runs.
 	/// </summary>
-	public static class AI_007_AttemptToPlayIdleAnimationsForPetsEventArgs
+	public static partial class AI_007_AttemptToPlayIdleAnimationsForPetsEventArgs
 	{
 		/// <summary>
 		/// Hooks the parameterless constructor of the argument type, so a handler runs whenever
@@ -78,7 +43,7 @@ public static partial class NPC
 		/// Hooks members of the delegate type itself. An Invoke handler therefore intercepts every
 		/// call made through any instance of that delegate.
 		/// </summary>
-		public static class OriginalMethodDelegate
+		public static partial class OriginalMethodDelegate
 		{
 			public static event hook_ctor ctor
 			{
@@ -137,59 +102,14 @@ public static partial class NPC
 					HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.AI_007_AttemptToPlayIdleAnimationsForPetsEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
 				}
 			}
-
-			/// <summary>
-			/// Same parameters as BeginInvoke, prefixed by orig so the handler can forward the
-			/// call.
-			/// </summary>
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.AI_007_AttemptToPlayIdleAnimationsForPetsEventArgs.OriginalMethodDelegate self, int petIdleChance, AsyncCallback callback, object @object);
-
-			/// <summary>
-			/// The return type is void because the idle-animation routine returns nothing.
-			/// </summary>
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.NPC.AI_007_AttemptToPlayIdleAnimationsForPetsEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-			/// <summary>
-			/// A handler receives orig and decides whether the original runs. Calling orig(self,
-			/// petIdleChance) keeps the default behaviour, and not calling it replaces it.
-			/// </summary>
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.NPC.AI_007_AttemptToPlayIdleAnimationsForPetsEventArgs.OriginalMethodDelegate self, int petIdleChance);
-
-			/// <summary>
-			/// nint is the method pointer the delegate will call. Passing a different value to orig
-			/// changes which method the instance invokes.
-			/// </summary>
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.AI_007_AttemptToPlayIdleAnimationsForPetsEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.AI_007_AttemptToPlayIdleAnimationsForPetsEventArgs.OriginalMethodDelegate self, int petIdleChance, AsyncCallback callback, object @object);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_EndInvoke(global::HookEvents.Terraria.NPC.AI_007_AttemptToPlayIdleAnimationsForPetsEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_Invoke(global::HookEvents.Terraria.NPC.AI_007_AttemptToPlayIdleAnimationsForPetsEventArgs.OriginalMethodDelegate self, int petIdleChance);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.NPC.AI_007_AttemptToPlayIdleAnimationsForPetsEventArgs.OriginalMethodDelegate self, object @object, nint method);
 		}
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.AI_007_AttemptToPlayIdleAnimationsForPetsEventArgs self);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_ctor(global::HookEvents.Terraria.NPC.AI_007_AttemptToPlayIdleAnimationsForPetsEventArgs self);
 	}
 
 	/// <summary>
 	/// Hook points for the wall-clinging check that takes a transform ID. It is kept separate from
 	/// the Vector2 overload below.
 	/// </summary>
-	public static class NPCCanStickToWalls_Int32EventArgs
+	public static partial class NPCCanStickToWalls_Int32EventArgs
 	{
 		public static event hook_ctor ctor
 		{
@@ -205,7 +125,7 @@ public static partial class NPC
 			}
 		}
 
-		public static class OriginalMethodDelegate
+		public static partial class OriginalMethodDelegate
 		{
 			public static event hook_ctor ctor
 			{
@@ -256,56 +176,7 @@ public static partial class NPC
 					HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.NPCCanStickToWalls_Int32EventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
 				}
 			}
-
-			/// <summary>
-			/// BeginInvoke returns an IAsyncResult, so its handler must return one too, usually the
-			/// one orig produced.
-			/// </summary>
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.NPCCanStickToWalls_Int32EventArgs.OriginalMethodDelegate self, int transformID, AsyncCallback callback, object @object);
-
-			/// <summary>
-			/// The bool returned here is the result of the asynchronous wall-clinging check.
-			/// </summary>
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.NPC.NPCCanStickToWalls_Int32EventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-			/// <summary>
-			/// The bool this handler returns becomes the result seen by the caller. To adjust
-			/// rather than replace, return a value derived from orig(self, transformID).
-			/// </summary>
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.NPC.NPCCanStickToWalls_Int32EventArgs.OriginalMethodDelegate self, int transformID);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.NPCCanStickToWalls_Int32EventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.NPCCanStickToWalls_Int32EventArgs.OriginalMethodDelegate self, int transformID, AsyncCallback callback, object @object);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate bool orig_EndInvoke(global::HookEvents.Terraria.NPC.NPCCanStickToWalls_Int32EventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-			/// <summary>
-			/// Calling this runs the next handler in the chain, or the original method when no
-			/// other handler is attached.
-			/// </summary>
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate bool orig_Invoke(global::HookEvents.Terraria.NPC.NPCCanStickToWalls_Int32EventArgs.OriginalMethodDelegate self, int transformID);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.NPC.NPCCanStickToWalls_Int32EventArgs.OriginalMethodDelegate self, object @object, nint method);
 		}
-
-		/// <summary>
-		/// Constructor hooks receive the new instance before or after orig runs, depending on where
-		/// the handler calls orig.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.NPCCanStickToWalls_Int32EventArgs self);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_ctor(global::HookEvents.Terraria.NPC.NPCCanStickToWalls_Int32EventArgs self);
 	}
 
 	public static partial class NPCCanStickToWalls_Vector2EventArgs
@@ -380,19 +251,6 @@ public static partial class NPC
 					HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.NPCCanStickToWalls_Vector2EventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
 				}
 			}
-
-			/// <summary>
-			/// centerPos is passed by value as a struct, so changing it inside the handler affects
-			/// only what is forwarded to orig.
-			/// </summary>
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.NPCCanStickToWalls_Vector2EventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Vector2 centerPos, AsyncCallback callback, object @object);
-
-			/// <summary>
-			/// The returned bool is the value the caller of EndInvoke receives.
-			/// </summary>
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.NPC.NPCCanStickToWalls_Vector2EventArgs.OriginalMethodDelegate self, IAsyncResult result);
 		}
 	}
 }

@@ -141,7 +141,7 @@ namespace On.HookEvents.Terraria
         /// This class provides the same set of hooks for ReflectProjectilesEventArgs, whose Invoke
         /// takes a Rectangle.
         /// </summary>
-        public static class ReflectProjectilesEventArgs
+        public static partial class ReflectProjectilesEventArgs
         {
             /// <summary>
             /// The empty type array selects the parameterless constructor of the event-argument
@@ -153,7 +153,7 @@ namespace On.HookEvents.Terraria
             /// The lookups below must list the Rectangle parameter wherever Invoke's signature
             /// carries it through.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// The lookup types must match the delegate constructor exactly, as object then
@@ -178,38 +178,7 @@ namespace On.HookEvents.Terraria
                 /// EndInvoke ignores myRect, so only the IAsyncResult appears in its type array.
                 /// </summary>
                 public static event hook_EndInvoke EndInvoke { add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.ReflectProjectilesEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value); } remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.ReflectProjectilesEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value); } }
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(ReflectProjectilesEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.NPC.ReflectProjectilesEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <summary>
-                /// myRect is the value Invoke received, and a hook may pass a different Rectangle
-                /// to orig.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(ReflectProjectilesEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.NPC.ReflectProjectilesEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Rectangle myRect);
-                /// <summary>
-                /// The hook's parameter order must follow the lookup order in BeginInvoke: myRect,
-                /// callback, then state.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(ReflectProjectilesEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.ReflectProjectilesEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Rectangle myRect, global::System.AsyncCallback callback, object @object);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(ReflectProjectilesEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.NPC.ReflectProjectilesEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.NPC.ReflectProjectilesEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.NPC.ReflectProjectilesEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Rectangle myRect);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.ReflectProjectilesEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Rectangle myRect, global::System.AsyncCallback callback, object @object);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.NPC.ReflectProjectilesEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
             }
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(ReflectProjectilesEventArgs.orig_ctor orig, global::HookEvents.Terraria.NPC.ReflectProjectilesEventArgs self);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.NPC.ReflectProjectilesEventArgs self);
         }
 
         public static partial class CanReflectProjectileEventArgs

@@ -3,15 +3,6 @@ namespace On.HookEvents.Terraria {
         public static partial class CanReflectProjectileEventArgs {
             public static partial class OriginalMethodDelegate {
                 /// <summary>
-                /// EditorBrowsable Never hides these delegate types from IntelliSense listings.
-                /// They remain public and usable when named directly in code.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.NPC.CanReflectProjectileEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.CanReflectProjectileEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <summary>
                 /// Parameters after self are Invoke's Projectile, then the callback and the state
                 /// object. self is the delegate instance being invoked.
                 /// </summary>
@@ -27,37 +18,13 @@ namespace On.HookEvents.Terraria {
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.NPC.CanReflectProjectileEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                /// <summary>
-                /// Invoke on this delegate takes one Projectile and returns bool. The matching
-                /// hook_Invoke keeps the same shape with orig in front.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool orig_Invoke(global::HookEvents.Terraria.NPC.CanReflectProjectileEventArgs.OriginalMethodDelegate self, global::Terraria.Projectile proj);
-
-                /// <summary>
-                /// Returning without calling orig skips the wrapped original. The bool the hook
-                /// returns is then the only result the caller sees.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.NPC.CanReflectProjectileEventArgs.OriginalMethodDelegate self, global::Terraria.Projectile proj);
             }
-            /// <summary>
-            /// orig_ctor takes only self, which matches a constructor with no parameters.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.NPC.CanReflectProjectileEventArgs self);
-
-            /// <summary>
-            /// The handler must call orig(self) for the constructor body to run on this instance.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.CanReflectProjectileEventArgs self);
         }
         /// <summary>
         /// Registration points for BloodNautilus_GetMouthPositionAndRotationEventArgs: one event
         /// for its constructor, and a nested class for the wrapped original-method delegate.
         /// </summary>
-        public static class BloodNautilus_GetMouthPositionAndRotationEventArgs {
+        public static partial class BloodNautilus_GetMouthPositionAndRotationEventArgs {
             /// <summary>
             /// Subscribing with += attaches a hook to the constructor through HookEndpointManager,
             /// and -= detaches it. The event has no backing field, so the list of handlers is held
@@ -83,22 +50,12 @@ namespace On.HookEvents.Terraria {
                         value);
                 }
             }
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.NPC.BloodNautilus_GetMouthPositionAndRotationEventArgs self);
-
-            /// <summary>
-            /// A hook_ctor handler receives orig first and decides whether and when to call
-            /// orig(self). Code placed before that call sees self before the constructor body has
-            /// run, and leaving the call out skips that body.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.BloodNautilus_GetMouthPositionAndRotationEventArgs self);
 
             /// <summary>
             /// Events here target members of the delegate type itself: its constructor, Invoke, and
             /// the BeginInvoke/EndInvoke pair.
             /// </summary>
-            public static class OriginalMethodDelegate {
+            public static partial class OriginalMethodDelegate {
                 /// <summary>
                 /// The constructor hook runs whenever an instance of this delegate type is created,
                 /// before it can be invoked.
@@ -202,50 +159,13 @@ namespace On.HookEvents.Terraria {
                             value);
                     }
                 }
-                /// <summary>
-                /// The nint parameter is the method pointer handed to the delegate constructor,
-                /// paired with the object it is bound to.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.NPC.BloodNautilus_GetMouthPositionAndRotationEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.BloodNautilus_GetMouthPositionAndRotationEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.BloodNautilus_GetMouthPositionAndRotationEventArgs.OriginalMethodDelegate self, ref global::Microsoft.Xna.Framework.Vector2 mouthPosition, ref global::Microsoft.Xna.Framework.Vector2 mouthDirection, global::System.AsyncCallback callback, object @object);
-
-                /// <summary>
-                /// The hook receives the same by-ref vectors as Invoke plus the callback and state
-                /// object, and whatever IAsyncResult it returns is what the caller gets.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.BloodNautilus_GetMouthPositionAndRotationEventArgs.OriginalMethodDelegate self, ref global::Microsoft.Xna.Framework.Vector2 mouthPosition, ref global::Microsoft.Xna.Framework.Vector2 mouthDirection, global::System.AsyncCallback callback, object @object);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.NPC.BloodNautilus_GetMouthPositionAndRotationEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.NPC.BloodNautilus_GetMouthPositionAndRotationEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                /// <summary>
-                /// orig_Invoke returns nothing; its results come back only through the two ref
-                /// Vector2 arguments.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.NPC.BloodNautilus_GetMouthPositionAndRotationEventArgs.OriginalMethodDelegate self, ref global::Microsoft.Xna.Framework.Vector2 mouthPosition, ref global::Microsoft.Xna.Framework.Vector2 mouthDirection);
-
-                /// <summary>
-                /// mouthPosition and mouthDirection are passed by ref. A hook can change them
-                /// before calling orig, or overwrite what orig wrote after it returns. The caller
-                /// sees whichever value was written last.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.NPC.BloodNautilus_GetMouthPositionAndRotationEventArgs.OriginalMethodDelegate self, ref global::Microsoft.Xna.Framework.Vector2 mouthPosition, ref global::Microsoft.Xna.Framework.Vector2 mouthDirection);
             }
         }
         /// <summary>
         /// Registration points for ReflectProjectileEventArgs. Unlike the
         /// CanReflectProjectileEventArgs delegate, its Invoke returns nothing.
         /// </summary>
-        public static class ReflectProjectileEventArgs {
+        public static partial class ReflectProjectileEventArgs {
             public static event hook_ctor ctor {
                 add {
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(
@@ -260,17 +180,12 @@ namespace On.HookEvents.Terraria {
                         value);
                 }
             }
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.NPC.ReflectProjectileEventArgs self);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.ReflectProjectileEventArgs self);
 
             /// <summary>
             /// Same set of events as the other OriginalMethodDelegate classes, with Projectile as
             /// the single Invoke argument.
             /// </summary>
-            public static class OriginalMethodDelegate {
+            public static partial class OriginalMethodDelegate {
                 public static event hook_ctor ctor {
                     add {
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(
@@ -346,41 +261,6 @@ namespace On.HookEvents.Terraria {
                             value);
                     }
                 }
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.NPC.ReflectProjectileEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.ReflectProjectileEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.ReflectProjectileEventArgs.OriginalMethodDelegate self, global::Terraria.Projectile proj, global::System.AsyncCallback callback, object @object);
-
-                /// <summary>
-                /// The IAsyncResult returned by the hook is the one the caller later hands to
-                /// EndInvoke.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.ReflectProjectileEventArgs.OriginalMethodDelegate self, global::Terraria.Projectile proj, global::System.AsyncCallback callback, object @object);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.NPC.ReflectProjectileEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                /// <summary>
-                /// EndInvoke returns nothing here, matching the void Invoke.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.NPC.ReflectProjectileEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                /// <summary>
-                /// No return value: a hook on this Invoke affects the outcome only through the
-                /// Projectile it hands to orig, or by not calling orig.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.NPC.ReflectProjectileEventArgs.OriginalMethodDelegate self, global::Terraria.Projectile proj);
-
-                /// <summary>
-                /// The hook gets the Projectile reference the caller passed. It may pass that one
-                /// or another Projectile to orig, and orig only sees what the hook passes.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.NPC.ReflectProjectileEventArgs.OriginalMethodDelegate self, global::Terraria.Projectile proj);
             }
         }
         public static partial class GetShootingFrameEventArgs {
@@ -484,19 +364,6 @@ namespace On.HookEvents.Terraria {
                             value);
                     }
                 }
-                /// <summary>
-                /// circleY is passed by value, so changing it inside the hook affects only the
-                /// value passed on to orig, not the caller's variable.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.GetShootingFrameEventArgs.OriginalMethodDelegate self, float circleY, global::System.AsyncCallback callback, object @object);
-
-                /// <summary>
-                /// The int this hook returns is what EndInvoke hands back to its caller. It
-                /// replaces the result orig produced unless the hook returns that result unchanged.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate int hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.NPC.GetShootingFrameEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
             }
         }
     }

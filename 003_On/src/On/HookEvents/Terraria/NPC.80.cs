@@ -37,111 +37,21 @@ namespace On.HookEvents.Terraria
 {
     public static partial class NPC
     {
-    	public static partial class GetShootingFrameEventArgs
-        {
-            public static partial class OriginalMethodDelegate
-            {
-                /// <summary>
-                /// The global prefix is needed because inside On.HookEvents.Terraria the name
-                /// HookEvents would bind to On.HookEvents first. It would then resolve to these
-                /// hook classes instead of the target types.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)] // Tell IDEs that its intended for internal use
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.GetShootingFrameEventArgs.OriginalMethodDelegate self, float circleY, AsyncCallback callback, object @object);
-                
-                [EditorBrowsable(EditorBrowsableState.Never)] // Tell IDEs that its intended for internal use
-                public delegate int orig_EndInvoke(global::HookEvents.Terraria.NPC.GetShootingFrameEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                
-                /// <summary>
-                /// circleY is the single argument forwarded to the original Invoke. The int
-                /// returned here is what a handler's orig call yields.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)] // Tell IDEs that its intended for internal use
-                public delegate int orig_Invoke(global::HookEvents.Terraria.NPC.GetShootingFrameEventArgs.OriginalMethodDelegate self, float circleY);
-                
-                /// <summary>
-                /// The object and IntPtr pair matches the constructor signature that the ctor
-                /// events look up, so orig forwards both unchanged.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)] // Tell IDEs that its intended for internal use
-                public delegate void orig_ctor(global::HookEvents.Terraria.NPC.GetShootingFrameEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-                
-                /// <summary>
-                /// A handler gets orig first, then the delegate instance and the original
-                /// arguments. The original Invoke runs only if the handler calls orig, and the int
-                /// the handler returns is what the caller receives.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)] // Tell IDEs that its intended for internal use
-                public delegate int hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.NPC.GetShootingFrameEventArgs.OriginalMethodDelegate self, float circleY);
-                
-                [EditorBrowsable(EditorBrowsableState.Never)] // Tell IDEs that its intended for internal use
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.GetShootingFrameEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);		
-            }
-            
-            /// <summary>
-            /// Only self is passed because the hooked constructor takes no parameters, matching the
-            /// empty type array used for the lookup.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)] // Tell IDEs that its intended for internal use
-            public delegate void orig_ctor(global::HookEvents.Terraria.NPC.GetShootingFrameEventArgs self);
-            
-            #region Hooks
-            /// <summary>
-            /// A constructor handler returns nothing. If it does not call orig, the original
-            /// constructor body never runs on self.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)] // Tell IDEs that its intended for internal use
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.GetShootingFrameEventArgs self);
-            #endregion Hooks
-        }
+#region Hooks
+#endregion Hooks
     	/// <summary>
     	/// Groups the hooks for constructing GetSwingStatsEventArgs and for its nested
     	/// OriginalMethodDelegate type.
     	/// </summary>
-    	public static class GetSwingStatsEventArgs
+    	public static partial class GetSwingStatsEventArgs
         {
-            [EditorBrowsable(EditorBrowsableState.Never)] // Tell IDEs that its intended for internal use
-            public delegate void orig_ctor(global::HookEvents.Terraria.NPC.GetSwingStatsEventArgs self);
             
             /// <summary>
             /// This class mirrors the nested delegate type. Its events detour the delegate's own
             /// constructor and invoke members, not whatever method a delegate instance points to.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                [EditorBrowsable(EditorBrowsableState.Never)] // Tell IDEs that its intended for internal use
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.GetSwingStatsEventArgs.OriginalMethodDelegate self, int swingMax, int swingCurrent, int aimDir, int itemWidth, int itemHeight, AsyncCallback callback, object @object);
-                
-                [EditorBrowsable(EditorBrowsableState.Never)] // Tell IDEs that its intended for internal use
-                public delegate Tuple<Vector2, float> orig_EndInvoke(global::HookEvents.Terraria.NPC.GetSwingStatsEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                
-                /// <summary>
-                /// Mirrors Invoke with self moved to the front. For example, a swing call with
-                /// swingMax 20 and swingCurrent 5 arrives here as self, 20, 5, then aimDir,
-                /// itemWidth and itemHeight.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)] // Tell IDEs that its intended for internal use
-                public delegate Tuple<Vector2, float> orig_Invoke(global::HookEvents.Terraria.NPC.GetSwingStatsEventArgs.OriginalMethodDelegate self, int swingMax, int swingCurrent, int aimDir, int itemWidth, int itemHeight);
-                
-                [EditorBrowsable(EditorBrowsableState.Never)] // Tell IDEs that its intended for internal use
-                public delegate void orig_ctor(global::HookEvents.Terraria.NPC.GetSwingStatsEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-                
-                [EditorBrowsable(EditorBrowsableState.Never)] // Tell IDEs that its intended for internal use
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.GetSwingStatsEventArgs.OriginalMethodDelegate self, int swingMax, int swingCurrent, int aimDir, int itemWidth, int itemHeight, AsyncCallback callback, object @object);
-                
-                [EditorBrowsable(EditorBrowsableState.Never)] // Tell IDEs that its intended for internal use
-                public delegate Tuple<Vector2, float> hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.NPC.GetSwingStatsEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                
-                /// <summary>
-                /// The Tuple returned by the handler replaces the one the original Invoke would
-                /// have produced, so a handler can return orig's result or build its own Vector2
-                /// and float pair.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)] // Tell IDEs that its intended for internal use
-                public delegate Tuple<Vector2, float> hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.NPC.GetSwingStatsEventArgs.OriginalMethodDelegate self, int swingMax, int swingCurrent, int aimDir, int itemWidth, int itemHeight);
-                
-                [EditorBrowsable(EditorBrowsableState.Never)] // Tell IDEs that its intended for internal use
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.GetSwingStatsEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);		
                 
                 /// <summary>
                 /// Subscribing installs a detour through HookEndpointManager, and unsubscribing
@@ -188,10 +98,7 @@ namespace On.HookEvents.Terraria
                     remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.GetSwingStatsEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(IAsyncResult)}, null), value);
                 }
             }
-            
-            #region Hooks
-            [EditorBrowsable(EditorBrowsableState.Never)] // Tell IDEs that its intended for internal use
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.GetSwingStatsEventArgs self);
+#region Hooks
             
             public static event hook_ctor ctor
             {
@@ -207,44 +114,11 @@ namespace On.HookEvents.Terraria
     	/// OriginalMethodDelegate type. The nested Invoke returns nothing and instead edits the
     	/// item rectangle in place.
     	/// </summary>
-    	public static class TweakSwingStatsEventArgs
+    	public static partial class TweakSwingStatsEventArgs
         {
-            [EditorBrowsable(EditorBrowsableState.Never)] // Tell IDEs that its intended for internal use
-            public delegate void orig_ctor(global::HookEvents.Terraria.NPC.TweakSwingStatsEventArgs self);
             
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                [EditorBrowsable(EditorBrowsableState.Never)] // Tell IDEs that its intended for internal use
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.TweakSwingStatsEventArgs.OriginalMethodDelegate self, int swingMax, int swingCurrent, int aimDir, ref global::Microsoft.Xna.Framework.Rectangle itemRectangle, AsyncCallback callback, object @object);
-                
-                [EditorBrowsable(EditorBrowsableState.Never)] // Tell IDEs that its intended for internal use
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.NPC.TweakSwingStatsEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                
-                /// <summary>
-                /// The rectangle is taken by ref so the original delegate's writes to it are
-                /// visible to whoever called orig.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)] // Tell IDEs that its intended for internal use
-                public delegate void orig_Invoke(global::HookEvents.Terraria.NPC.TweakSwingStatsEventArgs.OriginalMethodDelegate self, int swingMax, int swingCurrent, int aimDir, ref global::Microsoft.Xna.Framework.Rectangle itemRectangle);
-                
-                [EditorBrowsable(EditorBrowsableState.Never)] // Tell IDEs that its intended for internal use
-                public delegate void orig_ctor(global::HookEvents.Terraria.NPC.TweakSwingStatsEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-                
-                [EditorBrowsable(EditorBrowsableState.Never)] // Tell IDEs that its intended for internal use
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.TweakSwingStatsEventArgs.OriginalMethodDelegate self, int swingMax, int swingCurrent, int aimDir, ref global::Microsoft.Xna.Framework.Rectangle itemRectangle, AsyncCallback callback, object @object);
-                
-                [EditorBrowsable(EditorBrowsableState.Never)] // Tell IDEs that its intended for internal use
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.NPC.TweakSwingStatsEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                
-                /// <summary>
-                /// Because itemRectangle is passed by ref, a handler can change it before or after
-                /// calling orig, and the caller sees the changed rectangle.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)] // Tell IDEs that its intended for internal use
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.NPC.TweakSwingStatsEventArgs.OriginalMethodDelegate self, int swingMax, int swingCurrent, int aimDir, ref global::Microsoft.Xna.Framework.Rectangle itemRectangle);
-                
-                [EditorBrowsable(EditorBrowsableState.Never)] // Tell IDEs that its intended for internal use
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.TweakSwingStatsEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);		
                 
                 public static event hook_ctor ctor
                 {
@@ -276,10 +150,7 @@ namespace On.HookEvents.Terraria
                     remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.TweakSwingStatsEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(IAsyncResult)}, null), value);
                 }
             }
-            
-            #region Hooks
-            [EditorBrowsable(EditorBrowsableState.Never)] // Tell IDEs that its intended for internal use
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.TweakSwingStatsEventArgs self);
+#region Hooks
             
             public static event hook_ctor ctor
             {
@@ -293,27 +164,6 @@ namespace On.HookEvents.Terraria
         {
             public static partial class OriginalMethodDelegate
             {
-                [EditorBrowsable(EditorBrowsableState.Never)] // Tell IDEs that its intended for internal use
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.UsesPartyHatEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-                
-                [EditorBrowsable(EditorBrowsableState.Never)] // Tell IDEs that its intended for internal use
-                public delegate bool orig_EndInvoke(global::HookEvents.Terraria.NPC.UsesPartyHatEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                
-                [EditorBrowsable(EditorBrowsableState.Never)] // Tell IDEs that its intended for internal use
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.UsesPartyHatEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-                
-                [EditorBrowsable(EditorBrowsableState.Never)] // Tell IDEs that its intended for internal use
-                public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.NPC.UsesPartyHatEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                
-                /// <summary>
-                /// The callback takes no arguments, so the handler receives only orig and self. Its
-                /// bool result is what the caller gets back.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)] // Tell IDEs that its intended for internal use
-                public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.NPC.UsesPartyHatEventArgs.OriginalMethodDelegate self);
-                
-                [EditorBrowsable(EditorBrowsableState.Never)] // Tell IDEs that its intended for internal use
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.UsesPartyHatEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);		
                 
                 public static event hook_ctor ctor
                 {

@@ -10,7 +10,7 @@ namespace On.HookEvents.Terraria {
 			/// Hooks for the event-argument type's parameterless constructor and for the delegate
 			/// type nested inside it.
 			/// </summary>
-			public static class FindFrameEventArgs {
+			public static partial class FindFrameEventArgs {
 				public static event hook_ctor ctor {
 					add {
 						// The parameter list must match exactly. Type.EmptyTypes selects only the
@@ -34,7 +34,7 @@ namespace On.HookEvents.Terraria {
 				/// Each delegate type carries the runtime-provided constructor, Invoke, BeginInvoke
 				/// and EndInvoke, and each gets its own hook event here.
 				/// </summary>
-				public static class OriginalMethodDelegate {
+				public static partial class OriginalMethodDelegate {
 					public static event hook_ctor ctor {
 						add {
 							// Every delegate type's constructor takes the target object and a
@@ -89,40 +89,9 @@ namespace On.HookEvents.Terraria {
 							HookEndpointManager.Remove<hook_EndInvoke>(target, value);
 						}
 					}
-					/// <summary>
-					/// A hook_ delegate receives orig first, then the instance, then the original
-					/// arguments. A hook that never calls orig replaces the original body.
-					/// Never-browsable hides these types from code completion; they exist so
-					/// handler signatures match the target exactly.
-					/// </summary>
-					[EditorBrowsable(EditorBrowsableState.Never)]
-					public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, TargetNPC.FindFrameEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-					[EditorBrowsable(EditorBrowsableState.Never)]
-					public delegate void hook_EndInvoke(orig_EndInvoke orig, TargetNPC.FindFrameEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-					[EditorBrowsable(EditorBrowsableState.Never)]
-					public delegate void hook_Invoke(orig_Invoke orig, TargetNPC.FindFrameEventArgs.OriginalMethodDelegate self);
-					/// <summary>
-					/// The hooked constructor binds the target object and method pointer.
-					/// Forwarding both unchanged to orig keeps the delegate calling what its
-					/// creator intended.
-					/// </summary>
-					[EditorBrowsable(EditorBrowsableState.Never)]
-					public delegate void hook_ctor(orig_ctor orig, TargetNPC.FindFrameEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-					[EditorBrowsable(EditorBrowsableState.Never)]
-					public delegate IAsyncResult orig_BeginInvoke(TargetNPC.FindFrameEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-					[EditorBrowsable(EditorBrowsableState.Never)]
-					public delegate void orig_EndInvoke(TargetNPC.FindFrameEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-					[EditorBrowsable(EditorBrowsableState.Never)]
-					public delegate void orig_Invoke(TargetNPC.FindFrameEventArgs.OriginalMethodDelegate self);
-					[EditorBrowsable(EditorBrowsableState.Never)]
-					public delegate void orig_ctor(TargetNPC.FindFrameEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
 				}
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_ctor(orig_ctor orig, TargetNPC.FindFrameEventArgs self);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_ctor(TargetNPC.FindFrameEventArgs self);
 			}
-			public static class FindFrame_FromSequenceEventArgs {
+			public static partial class FindFrame_FromSequenceEventArgs {
 				public static event hook_ctor ctor {
 					add {
 						MethodBase target = typeof(TargetNPC.FindFrame_FromSequenceEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null);
@@ -133,7 +102,7 @@ namespace On.HookEvents.Terraria {
 						HookEndpointManager.Remove<hook_ctor>(target, value);
 					}
 				}
-				public static class OriginalMethodDelegate {
+				public static partial class OriginalMethodDelegate {
 					public static event hook_ctor ctor {
 						add {
 							MethodBase target = typeof(TargetNPC.FindFrame_FromSequenceEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(object), typeof(IntPtr) }, null);
@@ -178,37 +147,9 @@ namespace On.HookEvents.Terraria {
 							HookEndpointManager.Remove<hook_EndInvoke>(target, value);
 						}
 					}
-					[EditorBrowsable(EditorBrowsableState.Never)]
-					public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, TargetNPC.FindFrame_FromSequenceEventArgs.OriginalMethodDelegate self, int sequenceFrame, int[] frames, AsyncCallback callback, object @object);
-					/// <summary>
-					/// EndInvoke returns int here because it yields the int that Invoke would have
-					/// returned.
-					/// </summary>
-					[EditorBrowsable(EditorBrowsableState.Never)]
-					public delegate int hook_EndInvoke(orig_EndInvoke orig, TargetNPC.FindFrame_FromSequenceEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-					/// <summary>
-					/// A hook's return value becomes the caller's result, so returning without
-					/// calling orig supplies the frame value directly.
-					/// </summary>
-					[EditorBrowsable(EditorBrowsableState.Never)]
-					public delegate int hook_Invoke(orig_Invoke orig, TargetNPC.FindFrame_FromSequenceEventArgs.OriginalMethodDelegate self, int sequenceFrame, int[] frames);
-					[EditorBrowsable(EditorBrowsableState.Never)]
-					public delegate void hook_ctor(orig_ctor orig, TargetNPC.FindFrame_FromSequenceEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-					[EditorBrowsable(EditorBrowsableState.Never)]
-					public delegate IAsyncResult orig_BeginInvoke(TargetNPC.FindFrame_FromSequenceEventArgs.OriginalMethodDelegate self, int sequenceFrame, int[] frames, AsyncCallback callback, object @object);
-					[EditorBrowsable(EditorBrowsableState.Never)]
-					public delegate int orig_EndInvoke(TargetNPC.FindFrame_FromSequenceEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-					[EditorBrowsable(EditorBrowsableState.Never)]
-					public delegate int orig_Invoke(TargetNPC.FindFrame_FromSequenceEventArgs.OriginalMethodDelegate self, int sequenceFrame, int[] frames);
-					[EditorBrowsable(EditorBrowsableState.Never)]
-					public delegate void orig_ctor(TargetNPC.FindFrame_FromSequenceEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
 				}
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_ctor(orig_ctor orig, TargetNPC.FindFrame_FromSequenceEventArgs self);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_ctor(TargetNPC.FindFrame_FromSequenceEventArgs self);
 			}
-			public static class FindFrame_Deerclops_GetAttack1FrameEventArgs {
+			public static partial class FindFrame_Deerclops_GetAttack1FrameEventArgs {
 				public static event hook_ctor ctor {
 					add {
 						MethodBase target = typeof(TargetNPC.FindFrame_Deerclops_GetAttack1FrameEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null);
@@ -219,7 +160,7 @@ namespace On.HookEvents.Terraria {
 						HookEndpointManager.Remove<hook_ctor>(target, value);
 					}
 				}
-				public static class OriginalMethodDelegate {
+				public static partial class OriginalMethodDelegate {
 					public static event hook_ctor ctor {
 						add {
 							MethodBase target = typeof(TargetNPC.FindFrame_Deerclops_GetAttack1FrameEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(object), typeof(IntPtr) }, null);
@@ -263,31 +204,7 @@ namespace On.HookEvents.Terraria {
 							HookEndpointManager.Remove<hook_EndInvoke>(target, value);
 						}
 					}
-					[EditorBrowsable(EditorBrowsableState.Never)]
-					public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, TargetNPC.FindFrame_Deerclops_GetAttack1FrameEventArgs.OriginalMethodDelegate self, int sequenceFrame, AsyncCallback callback, object @object);
-					[EditorBrowsable(EditorBrowsableState.Never)]
-					public delegate int hook_EndInvoke(orig_EndInvoke orig, TargetNPC.FindFrame_Deerclops_GetAttack1FrameEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-					/// <summary>
-					/// As with the sequence delegate, the int a hook returns is what the caller
-					/// receives.
-					/// </summary>
-					[EditorBrowsable(EditorBrowsableState.Never)]
-					public delegate int hook_Invoke(orig_Invoke orig, TargetNPC.FindFrame_Deerclops_GetAttack1FrameEventArgs.OriginalMethodDelegate self, int sequenceFrame);
-					[EditorBrowsable(EditorBrowsableState.Never)]
-					public delegate void hook_ctor(orig_ctor orig, TargetNPC.FindFrame_Deerclops_GetAttack1FrameEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-					[EditorBrowsable(EditorBrowsableState.Never)]
-					public delegate IAsyncResult orig_BeginInvoke(TargetNPC.FindFrame_Deerclops_GetAttack1FrameEventArgs.OriginalMethodDelegate self, int sequenceFrame, AsyncCallback callback, object @object);
-					[EditorBrowsable(EditorBrowsableState.Never)]
-					public delegate int orig_EndInvoke(TargetNPC.FindFrame_Deerclops_GetAttack1FrameEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-					[EditorBrowsable(EditorBrowsableState.Never)]
-					public delegate int orig_Invoke(TargetNPC.FindFrame_Deerclops_GetAttack1FrameEventArgs.OriginalMethodDelegate self, int sequenceFrame);
-					[EditorBrowsable(EditorBrowsableState.Never)]
-					public delegate void orig_ctor(TargetNPC.FindFrame_Deerclops_GetAttack1FrameEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
 				}
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_ctor(orig_ctor orig, TargetNPC.FindFrame_Deerclops_GetAttack1FrameEventArgs self);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_ctor(TargetNPC.FindFrame_Deerclops_GetAttack1FrameEventArgs self);
 			}
 			public static partial class FindFrame_Deerclops_GetAttack2FrameEventArgs {
 				/// <summary>

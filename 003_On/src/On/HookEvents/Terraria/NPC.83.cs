@@ -9,16 +9,8 @@ namespace On.HookEvents.Terraria {
 		/// BeginInvoke and EndInvoke. The members after it hook the args type's own parameterless
 		/// constructor.
 		/// </summary>
-		public static class PrepareForDeathAnimationEventArgs {
-			public static class OriginalMethodDelegate {
-				/// <summary>
-				/// orig_Invoke has the shape of the hooked member, with the instance as a leading
-				/// self parameter. hook_Invoke puts orig in front of that. A handler calls
-				/// orig(self) to continue into the rest of the chain and the original body, or does
-				/// not call it so that the original never runs.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_Invoke(global::HookEvents.Terraria.NPC.PrepareForDeathAnimationEventArgs.OriginalMethodDelegate self);
+		public static partial class PrepareForDeathAnimationEventArgs {
+			public static partial class OriginalMethodDelegate {
 
 				/// <summary>
 				/// EditorBrowsable(Never) only keeps these delegate types out of completion lists.
@@ -47,9 +39,6 @@ namespace On.HookEvents.Terraria {
 
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.NPC.PrepareForDeathAnimationEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.PrepareForDeathAnimationEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, global::System.Object @object);
-
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_EndInvoke(global::HookEvents.Terraria.NPC.PrepareForDeathAnimationEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void hook_EndInvoke(global::On.HookEvents.Terraria.NPC.PrepareForDeathAnimationEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.NPC.PrepareForDeathAnimationEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
@@ -101,14 +90,6 @@ namespace On.HookEvents.Terraria {
 				}
 			}
 
-			/// <summary>
-			/// The event-args type is constructed with no arguments, so orig_ctor carries only the
-			/// new instance. hook_ctor runs around that construction, and the instance is
-			/// initialised only once orig has been called.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.NPC.PrepareForDeathAnimationEventArgs self);
-
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void hook_ctor(global::On.HookEvents.Terraria.NPC.PrepareForDeathAnimationEventArgs.orig_ctor orig, global::HookEvents.Terraria.NPC.PrepareForDeathAnimationEventArgs self);
 
@@ -125,13 +106,8 @@ namespace On.HookEvents.Terraria {
 		/// Same layout as PrepareForDeathAnimationEventArgs, applied to checkDeadEventArgs:
 		/// delegate hooks in the nested class, then the args constructor hook.
 		/// </summary>
-		public static class checkDeadEventArgs {
-			public static class OriginalMethodDelegate {
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_Invoke(global::HookEvents.Terraria.NPC.checkDeadEventArgs.OriginalMethodDelegate self);
-
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_Invoke(global::On.HookEvents.Terraria.NPC.checkDeadEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.NPC.checkDeadEventArgs.OriginalMethodDelegate self);
+		public static partial class checkDeadEventArgs {
+			public static partial class OriginalMethodDelegate {
 
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void orig_ctor(global::HookEvents.Terraria.NPC.checkDeadEventArgs.OriginalMethodDelegate self, global::System.Object @object, global::System.IntPtr method);
@@ -179,12 +155,6 @@ namespace On.HookEvents.Terraria {
 					remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HookEvents.Terraria.NPC.checkDeadEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.checkDeadEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public), null, [typeof(global::System.IAsyncResult)], null), value);
 				}
 			}
-
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.NPC.checkDeadEventArgs self);
-
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_ctor(global::On.HookEvents.Terraria.NPC.checkDeadEventArgs.orig_ctor orig, global::HookEvents.Terraria.NPC.checkDeadEventArgs self);
 
 			/// <summary>
 			/// The lookup targets the parameterless constructor of checkDeadEventArgs itself, not

@@ -158,19 +158,13 @@ namespace On.HookEvents.Terraria
 		/// <summary>
 		/// Wrapper class for HookEvents.Terraria.NPC.ResetBadgerHatTimeEventArgs. Declares the event handlers
 		/// </summary>
-		public static class ResetBadgerHatTimeEventArgs
+		public static partial class ResetBadgerHatTimeEventArgs
 		{
 			/// <summary>
 			/// EventDelegate for ctor
 			/// </summary>
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void hook_ctor(global::On.HookEvents.Terraria.NPC.ResetBadgerHatTimeEventArgs.orig_ctor orig, global::HookEvents.Terraria.NPC.ResetBadgerHatTimeEventArgs self);
-
-			/// <summary>
-			/// OriginalDelegate for ctor
-			/// </summary>
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.NPC.ResetBadgerHatTimeEventArgs self);
 
 			/// <summary>
 			/// Declares an event handler for HookEvents.Terraria.NPC.ResetBadgerHatTimeEventArgs.ctor
@@ -195,7 +189,7 @@ namespace On.HookEvents.Terraria
 			/// <summary>
 			/// Wrapper class for HookEvents.Terraria.NPC.ResetBadgerHatTimeEventArgs.OriginalMethodDelegate. Declares the event handlers
 			/// </summary>
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				/// <summary>
 				/// EventDelegate for Invoke
@@ -220,30 +214,6 @@ namespace On.HookEvents.Terraria
 				/// </summary>
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				public delegate void hook_EndInvoke(global::On.HookEvents.Terraria.NPC.ResetBadgerHatTimeEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.NPC.ResetBadgerHatTimeEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-				/// <summary>
-				/// OriginalDelegate for Invoke
-				/// </summary>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_Invoke(global::HookEvents.Terraria.NPC.ResetBadgerHatTimeEventArgs.OriginalMethodDelegate self);
-
-				/// <summary>
-				/// OriginalDelegate for ctor
-				/// </summary>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.NPC.ResetBadgerHatTimeEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-				/// <summary>
-				/// OriginalDelegate for BeginInvoke
-				/// </summary>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.ResetBadgerHatTimeEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-
-				/// <summary>
-				/// OriginalDelegate for EndInvoke
-				/// </summary>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_EndInvoke(global::HookEvents.Terraria.NPC.ResetBadgerHatTimeEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
 				/// <summary>
 				/// Declares an event handler for HookEvents.Terraria.NPC.ResetBadgerHatTimeEventArgs.OriginalMethodDelegate.Invoke
@@ -328,19 +298,13 @@ namespace On.HookEvents.Terraria
 		/// <summary>
 		/// Wrapper class for HookEvents.Terraria.NPC.DoDeathEvents_DropBossPotionsAndHeartsEventArgs. Declares the event handlers
 		/// </summary>
-		public static class DoDeathEvents_DropBossPotionsAndHeartsEventArgs
+		public static partial class DoDeathEvents_DropBossPotionsAndHeartsEventArgs
 		{
 			/// <summary>
 			/// EventDelegate for ctor
 			/// </summary>
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void hook_ctor(global::On.HookEvents.Terraria.NPC.DoDeathEvents_DropBossPotionsAndHeartsEventArgs.orig_ctor orig, global::HookEvents.Terraria.NPC.DoDeathEvents_DropBossPotionsAndHeartsEventArgs self);
-
-			/// <summary>
-			/// OriginalDelegate for ctor
-			/// </summary>
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.NPC.DoDeathEvents_DropBossPotionsAndHeartsEventArgs self);
 
 			/// <summary>
 			/// Declares an event handler for HookEvents.Terraria.NPC.DoDeathEvents_DropBossPotionsAndHeartsEventArgs.ctor
@@ -366,7 +330,7 @@ namespace On.HookEvents.Terraria
 			/// <summary>
 			/// Wrapper class for HookEvents.Terraria.NPC.DoDeathEvents_DropBossPotionsAndHeartsEventArgs.OriginalMethodDelegate. Declares the event handlers
 			/// </summary>
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				/// <summary>
 				/// EventDelegate for Invoke
@@ -391,30 +355,6 @@ namespace On.HookEvents.Terraria
 				/// </summary>
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				public delegate void hook_EndInvoke(global::On.HookEvents.Terraria.NPC.DoDeathEvents_DropBossPotionsAndHeartsEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.NPC.DoDeathEvents_DropBossPotionsAndHeartsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-				/// <summary>
-				/// OriginalDelegate for Invoke
-				/// </summary>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_Invoke(global::HookEvents.Terraria.NPC.DoDeathEvents_DropBossPotionsAndHeartsEventArgs.OriginalMethodDelegate self);
-
-				/// <summary>
-				/// OriginalDelegate for ctor
-				/// </summary>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.NPC.DoDeathEvents_DropBossPotionsAndHeartsEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-				/// <summary>
-				/// OriginalDelegate for BeginInvoke
-				/// </summary>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.DoDeathEvents_DropBossPotionsAndHeartsEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-
-				/// <summary>
-				/// OriginalDelegate for EndInvoke
-				/// </summary>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_EndInvoke(global::HookEvents.Terraria.NPC.DoDeathEvents_DropBossPotionsAndHeartsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
 				/// <summary>
 				/// Declares an event handler for HookEvents.Terraria.NPC.DoDeathEvents_DropBossPotionsAndHeartsEventArgs.OriginalMethodDelegate.Invoke

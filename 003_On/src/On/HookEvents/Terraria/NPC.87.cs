@@ -6,64 +6,13 @@ namespace On.HookEvents.Terraria;
 
 public static partial class NPC
 {
-	public static partial class LocalPlayerInteractionEventArgs
-	{
-		/// <summary>
-		/// Every target type is written with global:: because, inside namespace
-		/// On.HookEvents.Terraria, a bare HookEvents resolves to On.HookEvents and NPC to this
-		/// static class. Without the prefix the path would point back at these hook holders instead
-		/// of the real types. EditorBrowsable(Never) only hides a delegate from completion lists;
-		/// code can still use it.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_ctor(global::HookEvents.Terraria.NPC.LocalPlayerInteractionEventArgs self);
-
-		/// <summary>
-		/// hook_ctor receives the original constructor as orig and decides whether and when to call
-		/// it. Code placed before that call sees the instance before the constructor body has run.
-		/// Code that never calls orig leaves the body unrun.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.LocalPlayerInteractionEventArgs self);
-
-		public static partial class OriginalMethodDelegate
-		{
-			/// <summary>
-			/// Each orig delegate puts the instance first and then the target's own parameters in
-			/// declaration order. The matching hook delegate adds orig in front of that same list,
-			/// so the two must change together.
-			/// </summary>
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.NPC.LocalPlayerInteractionEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_Invoke(global::HookEvents.Terraria.NPC.LocalPlayerInteractionEventArgs.OriginalMethodDelegate self);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.LocalPlayerInteractionEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_EndInvoke(global::HookEvents.Terraria.NPC.LocalPlayerInteractionEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.LocalPlayerInteractionEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.NPC.LocalPlayerInteractionEventArgs.OriginalMethodDelegate self);
-		}
-	}
 
 	/// <summary>
 	/// Every add and remove below repeats its reflection lookup, so each attach or detach costs one
 	/// GetConstructor or GetMethod call.
 	/// </summary>
-	public static class PlayerInteractionEventArgs
+	public static partial class PlayerInteractionEventArgs
 	{
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_ctor(global::HookEvents.Terraria.NPC.PlayerInteractionEventArgs self);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.PlayerInteractionEventArgs self);
 
 		/// <summary>
 		/// The accessors forward straight to HookEndpointManager, and this class keeps no
@@ -94,36 +43,8 @@ public static partial class NPC
 		/// the runtime-provided constructor, Invoke, BeginInvoke and EndInvoke that every delegate
 		/// type has.
 		/// </summary>
-		public static class OriginalMethodDelegate
+		public static partial class OriginalMethodDelegate
 		{
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.NPC.PlayerInteractionEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_Invoke(global::HookEvents.Terraria.NPC.PlayerInteractionEventArgs.OriginalMethodDelegate self, int player);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.PlayerInteractionEventArgs.OriginalMethodDelegate self, int player, global::System.AsyncCallback callback, object @object);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_EndInvoke(global::HookEvents.Terraria.NPC.PlayerInteractionEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.PlayerInteractionEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.NPC.PlayerInteractionEventArgs.OriginalMethodDelegate self, int player);
-
-			/// <summary>
-			/// A hook of this shape must return an IAsyncResult. If it does not call orig, it has
-			/// to produce that result itself, because the EndInvoke call that follows receives
-			/// whatever it returns.
-			/// </summary>
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.PlayerInteractionEventArgs.OriginalMethodDelegate self, int player, global::System.AsyncCallback callback, object @object);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.NPC.PlayerInteractionEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
 			public static event hook_ctor ctor
 			{

@@ -10,7 +10,7 @@ namespace On.HookEvents.Terraria {
     /// reflection each time it runs. Nothing is cached, so each subscribe or unsubscribe costs a
     /// reflection lookup.
     /// </summary>
-    public static class CanReleaseNPCsEventArgs {
+    public static partial class CanReleaseNPCsEventArgs {
       /// <summary>
       /// Subscribing installs a detour on the parameterless constructor. A handler gets orig and
       /// self, and the original constructor body runs only if the handler calls orig(self).
@@ -31,25 +31,13 @@ namespace On.HookEvents.Terraria {
           HookEndpointManager.Remove<hook_ctor>(subject, value);
         }
       }
-      /// <summary>
-      /// Hidden from IntelliSense but kept public, because hook_ctor and the public ctor event
-      /// expose it in their signatures.
-      /// </summary>
-      [EditorBrowsable(EditorBrowsableState.Never)]
-      public delegate void orig_ctor(global::HookEvents.Terraria.NPC.CanReleaseNPCsEventArgs self);
-      /// <summary>
-      /// A handler receives orig as the next link in the chain. Whatever it does instead of, before
-      /// or after calling orig decides what the constructor does.
-      /// </summary>
-      [EditorBrowsable(EditorBrowsableState.Never)]
-      public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.CanReleaseNPCsEventArgs self);
 
       /// <summary>
       /// OriginalMethodDelegate has Invoke, BeginInvoke and EndInvoke, so it is a delegate type.
       /// Its constructor follows the runtime's delegate shape: (object target, nint method
       /// pointer).
       /// </summary>
-      public static class OriginalMethodDelegate {
+      public static partial class OriginalMethodDelegate {
         /// <summary>
         /// Inside this nested class, hook_ctor names the nested delegate that takes object and
         /// method. It shadows the outer parameterless hook_ctor, so the two events have different
@@ -67,20 +55,6 @@ namespace On.HookEvents.Terraria {
             HookEndpointManager.Remove<hook_ctor>(subject, value);
           }
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::HookEvents.Terraria.NPC.CanReleaseNPCsEventArgs.OriginalMethodDelegate self, object @object, nint method);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.CanReleaseNPCsEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-        /// <summary>
-        /// Mirrors Invoke(int who) returning bool. A handler's return value is what callers of
-        /// Invoke receive, whether or not it calls orig.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_Invoke(global::HookEvents.Terraria.NPC.CanReleaseNPCsEventArgs.OriginalMethodDelegate self, int who);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.NPC.CanReleaseNPCsEventArgs.OriginalMethodDelegate self, int who);
         public static event hook_Invoke Invoke {
           add {
             // GetMethod with a Type[] matches by parameter types, so { int } must stay in step
@@ -138,7 +112,7 @@ namespace On.HookEvents.Terraria {
     /// Same layout as CanReleaseNPCsEventArgs: a constructor hook on the type itself, plus
     /// constructor, Invoke, BeginInvoke and EndInvoke hooks on its OriginalMethodDelegate.
     /// </summary>
-    public static class ReleaseNPCEventArgs {
+    public static partial class ReleaseNPCEventArgs {
       public static event hook_ctor ctor {
         add {
           var subject = (MethodBase)typeof(global::HookEvents.Terraria.NPC.ReleaseNPCEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null)!;
@@ -149,12 +123,8 @@ namespace On.HookEvents.Terraria {
           HookEndpointManager.Remove<hook_ctor>(subject, value);
         }
       }
-      [EditorBrowsable(EditorBrowsableState.Never)]
-      public delegate void orig_ctor(global::HookEvents.Terraria.NPC.ReleaseNPCEventArgs self);
-      [EditorBrowsable(EditorBrowsableState.Never)]
-      public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.ReleaseNPCEventArgs self);
 
-      public static class OriginalMethodDelegate {
+      public static partial class OriginalMethodDelegate {
         public static event hook_ctor ctor {
           add {
             var subject = (MethodBase)typeof(global::HookEvents.Terraria.NPC.ReleaseNPCEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(object), typeof(nint) }, null)!;
@@ -165,20 +135,6 @@ namespace On.HookEvents.Terraria {
             HookEndpointManager.Remove<hook_ctor>(subject, value);
           }
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::HookEvents.Terraria.NPC.ReleaseNPCEventArgs.OriginalMethodDelegate self, object @object, nint method);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.ReleaseNPCEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-        /// <summary>
-        /// Invoke here takes five ints in the order x, y, Type, Style, who and returns int. The
-        /// parameter named Type is an int and has nothing to do with System.Type.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int orig_Invoke(global::HookEvents.Terraria.NPC.ReleaseNPCEventArgs.OriginalMethodDelegate self, int x, int y, int Type, int Style, int who);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.NPC.ReleaseNPCEventArgs.OriginalMethodDelegate self, int x, int y, int Type, int Style, int who);
         public static event hook_Invoke Invoke {
           add {
             // All five parameters are int, so the lookup checks only their count and types, and
@@ -192,11 +148,6 @@ namespace On.HookEvents.Terraria {
             HookEndpointManager.Remove<hook_Invoke>(subject, value);
           }
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.ReleaseNPCEventArgs.OriginalMethodDelegate self, int x, int y, int Type, int Style, int who, global::System.AsyncCallback callback, object @object);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.ReleaseNPCEventArgs.OriginalMethodDelegate self, int x, int y, int Type, int Style, int who, global::System.AsyncCallback callback, object @object);
         public static event hook_BeginInvoke BeginInvoke {
           add {
             // Five ints for Invoke's parameters, then the AsyncCallback and the state object.
@@ -209,11 +160,6 @@ namespace On.HookEvents.Terraria {
             HookEndpointManager.Remove<hook_BeginInvoke>(subject, value);
           }
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int orig_EndInvoke(global::HookEvents.Terraria.NPC.ReleaseNPCEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.NPC.ReleaseNPCEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
         public static event hook_EndInvoke EndInvoke {
           add {
             var subject = (MethodBase)typeof(global::HookEvents.Terraria.NPC.ReleaseNPCEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.IAsyncResult) }, null)!;

@@ -26,12 +26,6 @@ namespace On.HookEvents.Terraria
         public static partial class SpawnSkeletronEventArgs
         {
 
-            
-            /// <summary>Delegate for common signature <c>System.Void Terraria.NPC+SpawnSkeletronEventArgs::.ctor()</c> hooks.</summary>
-            /// <exectype type="Terraria.NPC+SpawnSkeletronEventArgs" />
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.NPC.SpawnSkeletronEventArgs self);
-
             /// <summary>Delegate for hooks of method `System.Void Terraria.NPC+SpawnSkeletronEventArgs::.ctor()`.</summary>
             /// <exectype type="Terraria.NPC+SpawnSkeletronEventArgs" />
             [EditorBrowsable(EditorBrowsableState.Never)]

@@ -32,52 +32,14 @@ namespace On.HookEvents.Terraria
                         HookEndpointManager.Remove<hook_EndInvoke>(typeof(HookTarget.GetBossSpawnSourceEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
                     }
                 }
-
-                /// <summary>
-                /// EditorBrowsable Never hides these signature delegates from IntelliSense. They
-                /// must still stay public, because the events are typed on them.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, HookTarget.GetBossSpawnSourceEventArgs.OriginalMethodDelegate self, int targetPlayerIndex, AsyncCallback callback, object @object);
-                /// <summary>
-                /// Whatever this hook returns is what the EndInvoke caller receives. A hook can
-                /// therefore replace the IEntitySource produced by orig.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IEntitySource hook_EndInvoke(orig_EndInvoke orig, HookTarget.GetBossSpawnSourceEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                /// <summary>
-                /// The returned IEntitySource becomes the result of Invoke. targetPlayerIndex
-                /// arrives exactly as the caller passed it.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IEntitySource hook_Invoke(orig_Invoke orig, HookTarget.GetBossSpawnSourceEventArgs.OriginalMethodDelegate self, int targetPlayerIndex);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, HookTarget.GetBossSpawnSourceEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(HookTarget.GetBossSpawnSourceEventArgs.OriginalMethodDelegate self, int targetPlayerIndex, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IEntitySource orig_EndInvoke(HookTarget.GetBossSpawnSourceEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IEntitySource orig_Invoke(HookTarget.GetBossSpawnSourceEventArgs.OriginalMethodDelegate self, int targetPlayerIndex);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(HookTarget.GetBossSpawnSourceEventArgs.OriginalMethodDelegate self, object @object, nint method);
             }
-
-            /// <summary>
-            /// Runs when the event args object is built, with the new instance as self. Work done
-            /// after calling orig sees the fields as the constructor left them.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, HookTarget.GetBossSpawnSourceEventArgs self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(HookTarget.GetBossSpawnSourceEventArgs self);
         }
 
         /// <summary>
         /// Holds hooks for the parameterless constructor of SpawnBossEventArgs and for its
         /// OriginalMethodDelegate's constructor, Invoke, BeginInvoke and EndInvoke.
         /// </summary>
-        public static class SpawnBossEventArgs
+        public static partial class SpawnBossEventArgs
         {
             public static event hook_ctor ctor
             {
@@ -99,7 +61,7 @@ namespace On.HookEvents.Terraria
             /// Every event in this class targets the nested delegate type, not the event args. A
             /// hook here sees each delegate construction and call of that type.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 public static event hook_ctor ctor
                 {
@@ -159,45 +121,14 @@ namespace On.HookEvents.Terraria
                         HookEndpointManager.Remove<hook_EndInvoke>(typeof(HookTarget.SpawnBossEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
                     }
                 }
-
-                /// <summary>
-                /// The hook receives orig first. Calling orig with self and the arguments runs the
-                /// original method or the next hook in the chain. A hook can change the arguments
-                /// before passing them on, or skip the call altogether.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, HookTarget.SpawnBossEventArgs.OriginalMethodDelegate self, int spawnPositionX, int spawnPositionY, int Type, int targetPlayerIndex, float ai0, float ai1, float ai2, float ai3, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, HookTarget.SpawnBossEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                /// <summary>
-                /// Invoke returns void, so the hook affects the outcome only through the arguments
-                /// it passes to orig, or by not calling orig.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, HookTarget.SpawnBossEventArgs.OriginalMethodDelegate self, int spawnPositionX, int spawnPositionY, int Type, int targetPlayerIndex, float ai0, float ai1, float ai2, float ai3);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, HookTarget.SpawnBossEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(HookTarget.SpawnBossEventArgs.OriginalMethodDelegate self, int spawnPositionX, int spawnPositionY, int Type, int targetPlayerIndex, float ai0, float ai1, float ai2, float ai3, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(HookTarget.SpawnBossEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(HookTarget.SpawnBossEventArgs.OriginalMethodDelegate self, int spawnPositionX, int spawnPositionY, int Type, int targetPlayerIndex, float ai0, float ai1, float ai2, float ai3);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(HookTarget.SpawnBossEventArgs.OriginalMethodDelegate self, object @object, nint method);
             }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, HookTarget.SpawnBossEventArgs self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(HookTarget.SpawnBossEventArgs self);
         }
 
         /// <summary>
         /// Same layout as SpawnBossEventArgs. The delegate here takes no arguments, so only the
         /// async pair carries parameters.
         /// </summary>
-        public static class UpdateProtectedSpawnSlotsEventArgs
+        public static partial class UpdateProtectedSpawnSlotsEventArgs
         {
             public static event hook_ctor ctor
             {
@@ -213,7 +144,7 @@ namespace On.HookEvents.Terraria
                 }
             }
 
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 public static event hook_ctor ctor
                 {
@@ -262,33 +193,7 @@ namespace On.HookEvents.Terraria
                         HookEndpointManager.Remove<hook_EndInvoke>(typeof(HookTarget.UpdateProtectedSpawnSlotsEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
                     }
                 }
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, HookTarget.UpdateProtectedSpawnSlotsEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, HookTarget.UpdateProtectedSpawnSlotsEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                /// <summary>
-                /// With no parameters, a hook here can only run code around orig or decide whether
-                /// to call it.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, HookTarget.UpdateProtectedSpawnSlotsEventArgs.OriginalMethodDelegate self);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, HookTarget.UpdateProtectedSpawnSlotsEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(HookTarget.UpdateProtectedSpawnSlotsEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(HookTarget.UpdateProtectedSpawnSlotsEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(HookTarget.UpdateProtectedSpawnSlotsEventArgs.OriginalMethodDelegate self);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(HookTarget.UpdateProtectedSpawnSlotsEventArgs.OriginalMethodDelegate self, object @object, nint method);
             }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, HookTarget.UpdateProtectedSpawnSlotsEventArgs self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(HookTarget.UpdateProtectedSpawnSlotsEventArgs self);
         }
 
         public static partial class NewNPCInstanceInSlotEventArgs

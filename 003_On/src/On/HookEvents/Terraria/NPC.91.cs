@@ -23,20 +23,20 @@ namespace On.HookEvents.Terraria
                 /// again. The caller sees whatever value is left when the outermost hook returns.
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(global::HookEvents.Terraria.NPC.UnlockOrExchangePetEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.NPC.UnlockOrExchangePetEventArgs.OriginalMethodDelegate self, ref global::System.Boolean petBoughtFlag, global::System.Int32 npcType, global::System.String textKeyForLicense, global::System.Int32 netMessageData);
+                public delegate void hook_Invoke(global::On.HookEvents.Terraria.NPC.UnlockOrExchangePetEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.NPC.UnlockOrExchangePetEventArgs.OriginalMethodDelegate self, ref global::System.Boolean petBoughtFlag, global::System.Int32 npcType, global::System.String textKeyForLicense, global::System.Int32 netMessageData);
                 /// <summary>
                 /// petBoughtFlag is carried by reference here as well, ahead of the appended
                 /// callback and state object.
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(global::HookEvents.Terraria.NPC.UnlockOrExchangePetEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.UnlockOrExchangePetEventArgs.OriginalMethodDelegate self, ref global::System.Boolean petBoughtFlag, global::System.Int32 npcType, global::System.String textKeyForLicense, global::System.Int32 netMessageData, global::System.AsyncCallback callback, global::System.Object @object);
+                public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.NPC.UnlockOrExchangePetEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.UnlockOrExchangePetEventArgs.OriginalMethodDelegate self, ref global::System.Boolean petBoughtFlag, global::System.Int32 npcType, global::System.String textKeyForLicense, global::System.Int32 netMessageData, global::System.AsyncCallback callback, global::System.Object @object);
                 /// <summary>
                 /// Only the IAsyncResult reaches this hook.
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(global::HookEvents.Terraria.NPC.UnlockOrExchangePetEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.NPC.UnlockOrExchangePetEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+                public delegate void hook_EndInvoke(global::On.HookEvents.Terraria.NPC.UnlockOrExchangePetEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.NPC.UnlockOrExchangePetEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
                 [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(global::HookEvents.Terraria.NPC.UnlockOrExchangePetEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.NPC.UnlockOrExchangePetEventArgs.OriginalMethodDelegate self, global::System.Object @object, global::System.IntPtr method);
+                public delegate void hook_ctor(global::On.HookEvents.Terraria.NPC.UnlockOrExchangePetEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.NPC.UnlockOrExchangePetEventArgs.OriginalMethodDelegate self, global::System.Object @object, global::System.IntPtr method);
                 /// <summary>
                 /// EditorBrowsable Never only hides these delegates from code completion. They
                 /// remain public and callable.
@@ -67,13 +67,13 @@ namespace On.HookEvents.Terraria
             /// that call.
             /// </summary>
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(global::HookEvents.Terraria.NPC.UnlockOrExchangePetEventArgs.orig_ctor orig, global::HookEvents.Terraria.NPC.UnlockOrExchangePetEventArgs self);
+            public delegate void hook_ctor(global::On.HookEvents.Terraria.NPC.UnlockOrExchangePetEventArgs.orig_ctor orig, global::HookEvents.Terraria.NPC.UnlockOrExchangePetEventArgs self);
         }
         /// <summary>
         /// Provides hooking capability to the following method(s):
         /// <br>public Boolean RerollVariation(Int32 npcType)</br>
         /// </summary>
-        public static class RerollVariationForNPCTypeEventArgs
+        public static partial class RerollVariationForNPCTypeEventArgs
         {
             /// <summary>
             /// The events below hook members of the delegate type nested in
@@ -86,17 +86,17 @@ namespace On.HookEvents.Terraria
                 /// calling orig replaces the original result with the hook's own.
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.Boolean hook_Invoke(global::HookEvents.Terraria.NPC.RerollVariationForNPCTypeEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.NPC.RerollVariationForNPCTypeEventArgs.OriginalMethodDelegate self, global::System.Int32 npcType);
+                public delegate global::System.Boolean hook_Invoke(global::On.HookEvents.Terraria.NPC.RerollVariationForNPCTypeEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.NPC.RerollVariationForNPCTypeEventArgs.OriginalMethodDelegate self, global::System.Int32 npcType);
                 [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(global::HookEvents.Terraria.NPC.RerollVariationForNPCTypeEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.RerollVariationForNPCTypeEventArgs.OriginalMethodDelegate self, global::System.Int32 npcType, global::System.AsyncCallback callback, global::System.Object @object);
+                public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.NPC.RerollVariationForNPCTypeEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.RerollVariationForNPCTypeEventArgs.OriginalMethodDelegate self, global::System.Int32 npcType, global::System.AsyncCallback callback, global::System.Object @object);
                 /// <summary>
                 /// The Boolean here is the result of the completed asynchronous call, passed back
                 /// to whoever called EndInvoke.
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.Boolean hook_EndInvoke(global::HookEvents.Terraria.NPC.RerollVariationForNPCTypeEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.NPC.RerollVariationForNPCTypeEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+                public delegate global::System.Boolean hook_EndInvoke(global::On.HookEvents.Terraria.NPC.RerollVariationForNPCTypeEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.NPC.RerollVariationForNPCTypeEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
                 [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(global::HookEvents.Terraria.NPC.RerollVariationForNPCTypeEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.NPC.RerollVariationForNPCTypeEventArgs.OriginalMethodDelegate self, global::System.Object @object, global::System.IntPtr method);
+                public delegate void hook_ctor(global::On.HookEvents.Terraria.NPC.RerollVariationForNPCTypeEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.NPC.RerollVariationForNPCTypeEventArgs.OriginalMethodDelegate self, global::System.Object @object, global::System.IntPtr method);
                 /// <summary>
                 /// This is the shape of the call being wrapped, with the delegate instance first.
                 /// Hooks receive one and call it to continue.
@@ -134,9 +134,7 @@ namespace On.HookEvents.Terraria
                 public static event hook_EndInvoke EndInvoke { add => HookEndpointManager.Add<hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.RerollVariationForNPCTypeEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value); remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.RerollVariationForNPCTypeEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value); }
             }
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.NPC.RerollVariationForNPCTypeEventArgs self);
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(global::HookEvents.Terraria.NPC.RerollVariationForNPCTypeEventArgs.orig_ctor orig, global::HookEvents.Terraria.NPC.RerollVariationForNPCTypeEventArgs self);
+            public delegate void hook_ctor(global::On.HookEvents.Terraria.NPC.RerollVariationForNPCTypeEventArgs.orig_ctor orig, global::HookEvents.Terraria.NPC.RerollVariationForNPCTypeEventArgs self);
             /// <summary>
             /// An empty Type[] selects only the parameterless constructor of
             /// RerollVariationForNPCTypeEventArgs. A hook that never calls orig skips the
@@ -148,7 +146,7 @@ namespace On.HookEvents.Terraria
         /// Provides hooking capability to the following method(s):
         /// <br>public Boolean RerollVariation()</br>
         /// </summary>
-        public static class RerollVariationEventArgs
+        public static partial class RerollVariationEventArgs
         {
             /// <summary>
             /// The events below hook members of the delegate type nested in
@@ -161,13 +159,13 @@ namespace On.HookEvents.Terraria
                 /// unmodified result, which it may return or replace.
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.Boolean hook_Invoke(global::HookEvents.Terraria.NPC.RerollVariationEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.NPC.RerollVariationEventArgs.OriginalMethodDelegate self);
+                public delegate global::System.Boolean hook_Invoke(global::On.HookEvents.Terraria.NPC.RerollVariationEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.NPC.RerollVariationEventArgs.OriginalMethodDelegate self);
                 [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(global::HookEvents.Terraria.NPC.RerollVariationEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.RerollVariationEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, global::System.Object @object);
+                public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.NPC.RerollVariationEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.RerollVariationEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, global::System.Object @object);
                 [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.Boolean hook_EndInvoke(global::HookEvents.Terraria.NPC.RerollVariationEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.NPC.RerollVariationEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+                public delegate global::System.Boolean hook_EndInvoke(global::On.HookEvents.Terraria.NPC.RerollVariationEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.NPC.RerollVariationEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
                 [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(global::HookEvents.Terraria.NPC.RerollVariationEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.NPC.RerollVariationEventArgs.OriginalMethodDelegate self, global::System.Object @object, global::System.IntPtr method);
+                public delegate void hook_ctor(global::On.HookEvents.Terraria.NPC.RerollVariationEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.NPC.RerollVariationEventArgs.OriginalMethodDelegate self, global::System.Object @object, global::System.IntPtr method);
                 /// <summary>
                 /// The Boolean return mirrors RerollVariation(). A hook must supply one even when
                 /// it skips orig.
@@ -203,9 +201,7 @@ namespace On.HookEvents.Terraria
                 public static event hook_EndInvoke EndInvoke { add => HookEndpointManager.Add<hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.RerollVariationEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value); remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.RerollVariationEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value); }
             }
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.NPC.RerollVariationEventArgs self);
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(global::HookEvents.Terraria.NPC.RerollVariationEventArgs.orig_ctor orig, global::HookEvents.Terraria.NPC.RerollVariationEventArgs self);
+            public delegate void hook_ctor(global::On.HookEvents.Terraria.NPC.RerollVariationEventArgs.orig_ctor orig, global::HookEvents.Terraria.NPC.RerollVariationEventArgs self);
             /// <summary>
             /// This follows the same rules as the other parameterless constructor hooks. If orig is
             /// skipped, RerollVariationEventArgs fields stay at their default values.
@@ -225,13 +221,7 @@ namespace On.HookEvents.Terraria
                 /// BeginInvoke declares them.
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(global::HookEvents.Terraria.NPC.TransformVisualsEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.TransformVisualsEventArgs.OriginalMethodDelegate self, global::System.Int32 oldType, global::System.Int32 newType, global::System.AsyncCallback callback, global::System.Object @object);
-                /// <summary>
-                /// EndInvoke returns nothing here because TransformVisuals returns nothing. Only
-                /// completion passes through this hook.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(global::HookEvents.Terraria.NPC.TransformVisualsEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.NPC.TransformVisualsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+                public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.NPC.TransformVisualsEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.TransformVisualsEventArgs.OriginalMethodDelegate self, global::System.Int32 oldType, global::System.Int32 newType, global::System.AsyncCallback callback, global::System.Object @object);
                 /// <summary>
                 /// This runs when an OriginalMethodDelegate for TransformVisuals is built from a
                 /// target object and method pointer, not when it is invoked.

@@ -10,7 +10,7 @@ namespace On.HookEvents.Terraria
         /// constructor and, through OriginalMethodDelegate, the creation and calls of that delegate
         /// type.
         /// </summary>
-        public static class StrikeNPCNoInteractionEventArgs
+        public static partial class StrikeNPCNoInteractionEventArgs
         {
             public static event global::On.HookEvents.Terraria.NPC.StrikeNPCNoInteractionEventArgs.hook_ctor ctor
             {
@@ -36,7 +36,7 @@ namespace On.HookEvents.Terraria
             /// The members here hook the delegate type's own constructor, Invoke, BeginInvoke and
             /// EndInvoke, each found by name and exact parameter list.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// This event shares the name ctor with the outer event but is separate. It covers
@@ -108,9 +108,6 @@ namespace On.HookEvents.Terraria
                 public delegate void orig_ctor(global::HookEvents.Terraria.NPC.StrikeNPCNoInteractionEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate int orig_Invoke(global::HookEvents.Terraria.NPC.StrikeNPCNoInteractionEventArgs.OriginalMethodDelegate self, int Damage, float knockBack, int hitDirection);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.StrikeNPCNoInteractionEventArgs.OriginalMethodDelegate self, int Damage, float knockBack, int hitDirection, global::System.AsyncCallback callback, object @object);
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -141,13 +138,6 @@ namespace On.HookEvents.Terraria
             }
 
             /// <summary>
-            /// This takes only self, matching the parameterless constructor the outer ctor event
-            /// looks up.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.NPC.StrikeNPCNoInteractionEventArgs self);
-
-            /// <summary>
             /// A handler must call orig for the constructor body to run. Returning without it
             /// leaves self with its fields at default values.
             /// </summary>
@@ -158,7 +148,7 @@ namespace On.HookEvents.Terraria
         /// The layout is the same as StrikeNPCNoInteractionEventArgs, except that Invoke also takes
         /// crit, fromNet, owner and an Entity.
         /// </summary>
-        public static class StrikeNPCEventArgs
+        public static partial class StrikeNPCEventArgs
         {
             public static event global::On.HookEvents.Terraria.NPC.StrikeNPCEventArgs.hook_ctor ctor
             {
@@ -172,7 +162,7 @@ namespace On.HookEvents.Terraria
                 }
             }
 
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// Like the other OriginalMethodDelegate ctor events, this one fires on delegate
@@ -232,9 +222,6 @@ namespace On.HookEvents.Terraria
                 public delegate void orig_ctor(global::HookEvents.Terraria.NPC.StrikeNPCEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate int orig_Invoke(global::HookEvents.Terraria.NPC.StrikeNPCEventArgs.OriginalMethodDelegate self, int Damage, float knockBack, int hitDirection, bool crit, bool fromNet, int owner, global::Terraria.Entity entity);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.StrikeNPCEventArgs.OriginalMethodDelegate self, int Damage, float knockBack, int hitDirection, bool crit, bool fromNet, int owner, global::Terraria.Entity entity, global::System.AsyncCallback callback, object @object);
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -259,13 +246,6 @@ namespace On.HookEvents.Terraria
 
             }
 
-            /// <summary>
-            /// This is the parameterless constructor's shape again and must stay in step with the
-            /// empty Type array used by the ctor event.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.NPC.StrikeNPCEventArgs self);
-
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(global::On.HookEvents.Terraria.NPC.StrikeNPCEventArgs.orig_ctor orig, global::HookEvents.Terraria.NPC.StrikeNPCEventArgs self);
         }
@@ -273,7 +253,7 @@ namespace On.HookEvents.Terraria
         /// The layout is the same again, and Invoke takes the values of StrikeNPCEventArgs without
         /// the trailing Entity.
         /// </summary>
-        public static class StrikeNPC_InnerEventArgs
+        public static partial class StrikeNPC_InnerEventArgs
         {
             public static event global::On.HookEvents.Terraria.NPC.StrikeNPC_InnerEventArgs.hook_ctor ctor
             {
@@ -287,7 +267,7 @@ namespace On.HookEvents.Terraria
                 }
             }
 
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// This has the same (object, IntPtr) shape as its sibling types, looked up
@@ -346,9 +326,6 @@ namespace On.HookEvents.Terraria
                 public delegate void orig_ctor(global::HookEvents.Terraria.NPC.StrikeNPC_InnerEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate int orig_Invoke(global::HookEvents.Terraria.NPC.StrikeNPC_InnerEventArgs.OriginalMethodDelegate self, int Damage, float knockBack, int hitDirection, bool crit, bool fromNet, int owner);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.StrikeNPC_InnerEventArgs.OriginalMethodDelegate self, int Damage, float knockBack, int hitDirection, bool crit, bool fromNet, int owner, global::System.AsyncCallback callback, object @object);
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -371,9 +348,6 @@ namespace On.HookEvents.Terraria
                 public delegate int hook_EndInvoke(global::On.HookEvents.Terraria.NPC.StrikeNPC_InnerEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.NPC.StrikeNPC_InnerEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
             }
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.NPC.StrikeNPC_InnerEventArgs self);
 
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(global::On.HookEvents.Terraria.NPC.StrikeNPC_InnerEventArgs.orig_ctor orig, global::HookEvents.Terraria.NPC.StrikeNPC_InnerEventArgs self);

@@ -47,7 +47,7 @@ namespace On.HookEvents.Terraria
 				/// its constructor and Invoke. They do not attach to whatever method a given
 				/// delegate instance points at.
 				/// </summary>
-				public static class OriginalMethodDelegate {
+				public static partial class OriginalMethodDelegate {
 					public static event hook_ctor ctor {
 						add {
 							// The (Object, IntPtr) pair selects the constructor that every
@@ -150,47 +150,7 @@ namespace On.HookEvents.Terraria
 							HookEndpointManager.Remove<hook_EndInvoke>(mi, value);
 						}
 					}
-
-					/// <summary>
-					/// EditorBrowsable Never only hides these delegate types from IntelliSense.
-					/// They stay public, and a typed handler for the matching event still has to
-					/// use them.
-					/// </summary>
-					[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-					public delegate void orig_ctor(NPCEvents.AnyNPCsEventArgs.OriginalMethodDelegate self, Object @object, IntPtr method);
-					[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-					public delegate void hook_ctor(orig_ctor orig, NPCEvents.AnyNPCsEventArgs.OriginalMethodDelegate self, Object @object, IntPtr method);
-
-					[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-					public delegate Boolean orig_Invoke(NPCEvents.AnyNPCsEventArgs.OriginalMethodDelegate self, Int32 Type);
-					/// <summary>
-					/// A handler receives orig first. Calling orig(self, Type) runs the original
-					/// Invoke, and the handler may return that result or replace it. A handler that
-					/// never calls orig skips the original body.
-					/// </summary>
-					[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-					public delegate Boolean hook_Invoke(orig_Invoke orig, NPCEvents.AnyNPCsEventArgs.OriginalMethodDelegate self, Int32 Type);
-
-					[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-					public delegate IAsyncResult orig_BeginInvoke(NPCEvents.AnyNPCsEventArgs.OriginalMethodDelegate self, Int32 Type, AsyncCallback callback, Object @object);
-					[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-					public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, NPCEvents.AnyNPCsEventArgs.OriginalMethodDelegate self, Int32 Type, AsyncCallback callback, Object @object);
-
-					[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-					public delegate Boolean orig_EndInvoke(NPCEvents.AnyNPCsEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-					[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-					public delegate Boolean hook_EndInvoke(orig_EndInvoke orig, NPCEvents.AnyNPCsEventArgs.OriginalMethodDelegate self, IAsyncResult result);
 				}
-
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(NPCEvents.AnyNPCsEventArgs self);
-				/// <summary>
-				/// A constructor handler must call orig(self) for the constructor's own
-				/// initialisation to run. Fields read from self before that call have not been set
-				/// by the constructor.
-				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_ctor(orig_ctor orig, NPCEvents.AnyNPCsEventArgs self);
 			}
 			public static partial class FindFirstNPCEventArgs {
 				/// <summary>
@@ -218,7 +178,7 @@ namespace On.HookEvents.Terraria
 					}
 				}
 
-				public static class OriginalMethodDelegate {
+				public static partial class OriginalMethodDelegate {
 					public static event hook_ctor ctor {
 						add {
 							ConstructorInfo tm = typeof(NPCEvents.FindFirstNPCEventArgs.OriginalMethodDelegate).GetConstructor(
@@ -308,36 +268,7 @@ namespace On.HookEvents.Terraria
 							HookEndpointManager.Remove<hook_EndInvoke>(mi, value);
 						}
 					}
-
-					[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-					public delegate void orig_ctor(NPCEvents.FindFirstNPCEventArgs.OriginalMethodDelegate self, Object @object, IntPtr method);
-					[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-					public delegate void hook_ctor(orig_ctor orig, NPCEvents.FindFirstNPCEventArgs.OriginalMethodDelegate self, Object @object, IntPtr method);
-
-					[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-					public delegate Int32 orig_Invoke(NPCEvents.FindFirstNPCEventArgs.OriginalMethodDelegate self, Int32 Type);
-					/// <summary>
-					/// This has the same shape as the other hook_Invoke delegates, but the value
-					/// passed back through the chain is an Int32, not a Boolean.
-					/// </summary>
-					[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-					public delegate Int32 hook_Invoke(orig_Invoke orig, NPCEvents.FindFirstNPCEventArgs.OriginalMethodDelegate self, Int32 Type);
-
-					[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-					public delegate IAsyncResult orig_BeginInvoke(NPCEvents.FindFirstNPCEventArgs.OriginalMethodDelegate self, Int32 Type, AsyncCallback callback, Object @object);
-					[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-					public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, NPCEvents.FindFirstNPCEventArgs.OriginalMethodDelegate self, Int32 Type, AsyncCallback callback, Object @object);
-
-					[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-					public delegate Int32 orig_EndInvoke(NPCEvents.FindFirstNPCEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-					[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-					public delegate Int32 hook_EndInvoke(orig_EndInvoke orig, NPCEvents.FindFirstNPCEventArgs.OriginalMethodDelegate self, IAsyncResult result);
 				}
-
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(NPCEvents.FindFirstNPCEventArgs self);
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_ctor(orig_ctor orig, NPCEvents.FindFirstNPCEventArgs self);
 			}
 			public static partial class NearSpikeBallEventArgs {
 				/// <summary>
@@ -460,15 +391,6 @@ namespace On.HookEvents.Terraria
 							HookEndpointManager.Remove<hook_EndInvoke>(mi, value);
 						}
 					}
-
-					[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-					public delegate Boolean hook_Invoke(orig_Invoke orig, NPCEvents.NearSpikeBallEventArgs.OriginalMethodDelegate self, Int32 x, Int32 y);
-
-					[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-					public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, NPCEvents.NearSpikeBallEventArgs.OriginalMethodDelegate self, Int32 x, Int32 y, AsyncCallback callback, Object @object);
-
-					[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-					public delegate Boolean hook_EndInvoke(orig_EndInvoke orig, NPCEvents.NearSpikeBallEventArgs.OriginalMethodDelegate self, IAsyncResult result);
 				}
 			}
 			public static partial class AnyLifeCrystalSlimesEventArgs {
@@ -499,41 +421,7 @@ namespace On.HookEvents.Terraria
 							HookEndpointManager.Remove<hook_EndInvoke>(mi, value);
 						}
 					}
-
-					[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-					public delegate void orig_ctor(NPCEvents.AnyLifeCrystalSlimesEventArgs.OriginalMethodDelegate self, Object @object, IntPtr method);
-					[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-					public delegate void hook_ctor(orig_ctor orig, NPCEvents.AnyLifeCrystalSlimesEventArgs.OriginalMethodDelegate self, Object @object, IntPtr method);
-
-					[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-					public delegate Boolean orig_Invoke(NPCEvents.AnyLifeCrystalSlimesEventArgs.OriginalMethodDelegate self);
-					/// <summary>
-					/// Invoke here takes no argument besides self. This differs from
-					/// AnyNPCsEventArgs and FindFirstNPCEventArgs, whose Invoke takes an Int32
-					/// Type.
-					/// </summary>
-					[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-					public delegate Boolean hook_Invoke(orig_Invoke orig, NPCEvents.AnyLifeCrystalSlimesEventArgs.OriginalMethodDelegate self);
-
-					[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-					public delegate IAsyncResult orig_BeginInvoke(NPCEvents.AnyLifeCrystalSlimesEventArgs.OriginalMethodDelegate self, AsyncCallback callback, Object @object);
-					[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-					public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, NPCEvents.AnyLifeCrystalSlimesEventArgs.OriginalMethodDelegate self, AsyncCallback callback, Object @object);
-
-					[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-					public delegate Boolean orig_EndInvoke(NPCEvents.AnyLifeCrystalSlimesEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-					[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-					public delegate Boolean hook_EndInvoke(orig_EndInvoke orig, NPCEvents.AnyLifeCrystalSlimesEventArgs.OriginalMethodDelegate self, IAsyncResult result);
 				}
-
-				/// <summary>
-				/// This constructor hook shape matches the other event-argument types: orig takes
-				/// only self and returns nothing.
-				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(NPCEvents.AnyLifeCrystalSlimesEventArgs self);
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_ctor(orig_ctor orig, NPCEvents.AnyLifeCrystalSlimesEventArgs self);
 			}
 	}
 }

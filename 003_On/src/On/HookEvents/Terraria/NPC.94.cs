@@ -4,52 +4,18 @@ namespace On.HookEvents.Terraria
     {
         public static partial class NearSpikeBallEventArgs
         {
-            public static partial class OriginalMethodDelegate
-            {
-                /// <summary>
-                /// This attribute only hides the type from editor completion. It stays public and
-                /// usable from plugin code.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(global::On.HookEvents.Terraria.NPC.NearSpikeBallEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.NPC.NearSpikeBallEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <summary>
-                /// BeginInvoke for this delegate takes x and y, then the callback and state object,
-                /// in the same order as Invoke's parameters.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.NearSpikeBallEventArgs.OriginalMethodDelegate self, int x, int y, global::System.AsyncCallback callback, object @object);
-                /// <summary>
-                /// EndInvoke returns bool because Invoke does, as the declaration below shows.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool orig_EndInvoke(global::HookEvents.Terraria.NPC.NearSpikeBallEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                /// <summary>
-                /// Invoke returns bool. A hook that replaces it without calling orig must produce
-                /// its own true or false.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool orig_Invoke(global::HookEvents.Terraria.NPC.NearSpikeBallEventArgs.OriginalMethodDelegate self, int x, int y);
-                /// <summary>
-                /// For a delegate constructor, object is the call target and method is the
-                /// native-sized pointer to the method that will be invoked.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.NPC.NearSpikeBallEventArgs.OriginalMethodDelegate self, object @object, nint method);
-            }
             /// <summary>
             /// This hook takes only orig and self, matching a constructor with no parameters.
             /// </summary>
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(global::On.HookEvents.Terraria.NPC.NearSpikeBallEventArgs.orig_ctor orig, global::HookEvents.Terraria.NPC.NearSpikeBallEventArgs self);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.NPC.NearSpikeBallEventArgs self);
         }
         /// <summary>
         /// This nested static class mirrors the type of the same name under
         /// HookEvents.Terraria.NPC. Its events attach hooks to that type's members through
         /// HookEndpointManager.
         /// </summary>
-        public static class FindBuffIndexEventArgs
+        public static partial class FindBuffIndexEventArgs
         {
             /// <summary>
             /// Subscribing runs this add accessor, which attaches the handler at that moment. The
@@ -77,7 +43,7 @@ namespace On.HookEvents.Terraria
             /// that type's members, so they apply to every instance rather than to one delegate
             /// object.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// This event attaches to construction of the delegate type, not to its invocation.
@@ -172,34 +138,13 @@ namespace On.HookEvents.Terraria
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.FindBuffIndexEventArgs.OriginalMethodDelegate self, int type, global::System.AsyncCallback callback, object @object);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate int orig_EndInvoke(global::HookEvents.Terraria.NPC.FindBuffIndexEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                /// <summary>
-                /// The orig delegates take the instance as an explicit first parameter, followed by
-                /// Invoke's parameters in the same order. A hook forwards self to orig unchanged to
-                /// run the original on that instance.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate int orig_Invoke(global::HookEvents.Terraria.NPC.FindBuffIndexEventArgs.OriginalMethodDelegate self, int type);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.NPC.FindBuffIndexEventArgs.OriginalMethodDelegate self, object @object, nint method);
             }
-            /// <summary>
-            /// This hook covers the parameterless constructor of the event-args class. It takes
-            /// nothing beyond orig and self, matching the empty type array above.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(global::On.HookEvents.Terraria.NPC.FindBuffIndexEventArgs.orig_ctor orig, global::HookEvents.Terraria.NPC.FindBuffIndexEventArgs self);
-            /// <summary>
-            /// The only parameter is the instance being constructed. Calling orig with it runs the
-            /// original constructor body.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.NPC.FindBuffIndexEventArgs self);
         }
         /// <summary>
         /// Same layout as FindBuffIndexEventArgs, but Invoke here takes two ints and a bool and
         /// returns nothing.
         /// </summary>
-        public static class AddBuffEventArgs
+        public static partial class AddBuffEventArgs
         {
             public static event global::On.HookEvents.Terraria.NPC.AddBuffEventArgs.hook_ctor ctor
             {
@@ -218,7 +163,7 @@ namespace On.HookEvents.Terraria
             /// This class mirrors the delegate type nested in AddBuffEventArgs. Its hooks take
             /// effect for every instance of that type.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 public static event global::On.HookEvents.Terraria.NPC.AddBuffEventArgs.OriginalMethodDelegate.hook_ctor ctor
                 {
@@ -291,25 +236,14 @@ namespace On.HookEvents.Terraria
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.AddBuffEventArgs.OriginalMethodDelegate self, int type, int time, bool quiet, global::System.AsyncCallback callback, object @object);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_EndInvoke(global::HookEvents.Terraria.NPC.AddBuffEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                /// <summary>
-                /// The parameters follow Invoke's order of type, time, quiet, with the instance
-                /// first. A hook that changes their order when calling orig changes what the
-                /// original receives.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.NPC.AddBuffEventArgs.OriginalMethodDelegate self, int type, int time, bool quiet);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.NPC.AddBuffEventArgs.OriginalMethodDelegate self, object @object, nint method);
             }
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(global::On.HookEvents.Terraria.NPC.AddBuffEventArgs.orig_ctor orig, global::HookEvents.Terraria.NPC.AddBuffEventArgs self);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.NPC.AddBuffEventArgs self);
         }
         /// <summary>
         /// Same layout again. Invoke here takes a single int and returns nothing.
         /// </summary>
-        public static class RequestBuffRemovalEventArgs
+        public static partial class RequestBuffRemovalEventArgs
         {
             public static event global::On.HookEvents.Terraria.NPC.RequestBuffRemovalEventArgs.hook_ctor ctor
             {
@@ -328,7 +262,7 @@ namespace On.HookEvents.Terraria
             /// This class mirrors the delegate type nested in RequestBuffRemovalEventArgs. Hooks on
             /// it apply to all instances of that type.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 public static event global::On.HookEvents.Terraria.NPC.RequestBuffRemovalEventArgs.OriginalMethodDelegate.hook_ctor ctor
                 {
@@ -390,17 +324,6 @@ namespace On.HookEvents.Terraria
                 public delegate void hook_Invoke(global::On.HookEvents.Terraria.NPC.RequestBuffRemovalEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.NPC.RequestBuffRemovalEventArgs.OriginalMethodDelegate self, int buffTypeToRemove);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_ctor(global::On.HookEvents.Terraria.NPC.RequestBuffRemovalEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.NPC.RequestBuffRemovalEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.RequestBuffRemovalEventArgs.OriginalMethodDelegate self, int buffTypeToRemove, global::System.AsyncCallback callback, object @object);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.NPC.RequestBuffRemovalEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                /// <summary>
-                /// The instance comes first, followed by buffTypeToRemove, matching Invoke.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.NPC.RequestBuffRemovalEventArgs.OriginalMethodDelegate self, int buffTypeToRemove);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.NPC.RequestBuffRemovalEventArgs.OriginalMethodDelegate self, object @object, nint method);
             }
             /// <summary>
             /// This follows the same pattern as the other event-args constructors: no parameters
@@ -408,8 +331,6 @@ namespace On.HookEvents.Terraria
             /// </summary>
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(global::On.HookEvents.Terraria.NPC.RequestBuffRemovalEventArgs.orig_ctor orig, global::HookEvents.Terraria.NPC.RequestBuffRemovalEventArgs self);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.NPC.RequestBuffRemovalEventArgs self);
         }
     }
 }

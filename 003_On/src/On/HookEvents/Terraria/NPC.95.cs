@@ -5,20 +5,7 @@ namespace On.HookEvents.Terraria {
         /// looks up its target member by reflection every time a handler is added or removed, not
         /// once in advance.
         /// </summary>
-        public static class DelBuffEventArgs {
-            /// <summary>
-            /// This only hides the delegate from editor completion. The type stays public, and a
-            /// ctor handler must match it. The handler gets orig first and decides whether and when
-            /// the original constructor runs by calling it.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.DelBuffEventArgs self);
-            /// <summary>
-            /// This mirrors the hooked constructor, with the instance made explicit as the first
-            /// argument. Calling orig(self) runs the original body on that instance.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.NPC.DelBuffEventArgs self);
+        public static partial class DelBuffEventArgs {
             public static event hook_ctor ctor {
                 add {
                     // An empty Type array selects the parameterless constructor. NonPublic is
@@ -38,7 +25,7 @@ namespace On.HookEvents.Terraria {
             /// Hooks on the delegate type nested in the event-args class. The hook_ctor and
             /// orig_ctor declared here hide the outer ones of the same name inside this class.
             /// </summary>
-            public static class OriginalMethodDelegate {
+            public static partial class OriginalMethodDelegate {
                 /// <summary>
                 /// (object, IntPtr) is the standard delegate constructor shape: the target instance
                 /// (null for a static method) and the function pointer.
@@ -61,15 +48,6 @@ namespace On.HookEvents.Terraria {
                     typeof(global::System.IntPtr)}), null), value);
                     }
                 }
-                /// <summary>
-                /// Invoke has the delegate's own parameters (int buffIndex, bool quiet). A hook
-                /// here sees every synchronous call made through this delegate type. It may change
-                /// either argument before passing it on to orig.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.NPC.DelBuffEventArgs.OriginalMethodDelegate self, int buffIndex, bool quiet);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.NPC.DelBuffEventArgs.OriginalMethodDelegate self, int buffIndex, bool quiet);
                 public static event hook_Invoke Invoke {
                     add {
                         // The "Invoke" name plus the (int, bool) array pick the overload. Keep the
@@ -81,14 +59,6 @@ namespace On.HookEvents.Terraria {
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Invoke>(typeof(global::HookEvents.Terraria.NPC.DelBuffEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(bool) }, null), value);
                     }
                 }
-                /// <summary>
-                /// BeginInvoke repeats Invoke's parameters and then adds the AsyncCallback and the
-                /// state object, in that order.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.DelBuffEventArgs.OriginalMethodDelegate self, int buffIndex, bool quiet, global::System.AsyncCallback callback, object @object);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.DelBuffEventArgs.OriginalMethodDelegate self, int buffIndex, bool quiet, global::System.AsyncCallback callback, object @object);
                 public static event hook_BeginInvoke BeginInvoke {
                     add {
                         // The type list here must keep the same order as hook_BeginInvoke's
@@ -99,14 +69,6 @@ namespace On.HookEvents.Terraria {
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.NPC.DelBuffEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(bool), typeof(global::System.AsyncCallback), typeof(object) }, null), value);
                     }
                 }
-                /// <summary>
-                /// EndInvoke takes only the IAsyncResult. Its return type follows Invoke's, which
-                /// is void here.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.NPC.DelBuffEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.NPC.DelBuffEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
                 public static event hook_EndInvoke EndInvoke {
                     add {
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.DelBuffEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value);

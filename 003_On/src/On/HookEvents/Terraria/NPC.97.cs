@@ -3,47 +3,6 @@ namespace On.HookEvents.Terraria;
 
 public static partial class NPC
 {
-    public static partial class ResetNetOffsetsEventArgs
-    {
-        public static partial class OriginalMethodDelegate
-        {
-            /// <summary>
-            /// EditorBrowsableState.Never hides the delegate from IntelliSense only; it stays
-            /// public and usable from code. Each orig_ delegate mirrors the hooked method with the
-            /// instance passed explicitly as self, because these are instance methods.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public unsafe delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.ResetNetOffsetsEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public unsafe delegate void orig_EndInvoke(global::HookEvents.Terraria.NPC.ResetNetOffsetsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-            /// <summary>
-            /// A hook_ delegate has the matching orig_ signature with orig prepended. A handler can
-            /// then run the original method, wrap it, or replace it.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public unsafe delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.NPC.ResetNetOffsetsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public unsafe delegate void orig_Invoke(global::HookEvents.Terraria.NPC.ResetNetOffsetsEventArgs.OriginalMethodDelegate self);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public unsafe delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.NPC.ResetNetOffsetsEventArgs.OriginalMethodDelegate self);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public unsafe delegate void orig_ctor(global::HookEvents.Terraria.NPC.ResetNetOffsetsEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public unsafe delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.ResetNetOffsetsEventArgs.OriginalMethodDelegate self, object @object, nint method);
-        }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public unsafe delegate void orig_ctor(global::HookEvents.Terraria.NPC.ResetNetOffsetsEventArgs self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public unsafe delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.ResetNetOffsetsEventArgs self);
-    }
     public static partial class UpdateNPCEventArgs
     {
         /// <summary>
@@ -244,29 +203,6 @@ public static partial class NPC
         }
         public static partial class OriginalMethodDelegate
         {
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public unsafe delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.CheckDialogueEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public unsafe delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.CheckDialogueEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public unsafe delegate void orig_EndInvoke(global::HookEvents.Terraria.NPC.CheckDialogueEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public unsafe delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.NPC.CheckDialogueEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public unsafe delegate void orig_Invoke(global::HookEvents.Terraria.NPC.CheckDialogueEventArgs.OriginalMethodDelegate self);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public unsafe delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.NPC.CheckDialogueEventArgs.OriginalMethodDelegate self);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public unsafe delegate void orig_ctor(global::HookEvents.Terraria.NPC.CheckDialogueEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public unsafe delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.CheckDialogueEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
             /// <summary>
             /// This binds to the nested hook_ctor, so handlers receive the delegate's target and
@@ -348,17 +284,6 @@ public static partial class NPC
                 }
             }
         }
-
-        /// <summary>
-        /// This signature covers only the parameterless constructor. If the event-args type gains
-        /// constructor parameters, this delegate and the empty Type arrays in the ctor event have
-        /// to change together.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public unsafe delegate void orig_ctor(global::HookEvents.Terraria.NPC.CheckDialogueEventArgs self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public unsafe delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.CheckDialogueEventArgs self);
     }
     public static partial class SubAI_HandleTemporaryCatchableNPCPlayerInvulnerabilityEventArgs
     {
@@ -383,20 +308,6 @@ public static partial class NPC
         }
         public static partial class OriginalMethodDelegate
         {
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public unsafe delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.SubAI_HandleTemporaryCatchableNPCPlayerInvulnerabilityEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public unsafe delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.SubAI_HandleTemporaryCatchableNPCPlayerInvulnerabilityEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public unsafe delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.NPC.SubAI_HandleTemporaryCatchableNPCPlayerInvulnerabilityEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public unsafe delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.NPC.SubAI_HandleTemporaryCatchableNPCPlayerInvulnerabilityEventArgs.OriginalMethodDelegate self);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public unsafe delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.SubAI_HandleTemporaryCatchableNPCPlayerInvulnerabilityEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
             /// <summary>
             /// The (object, nint) parameters must match the runtime delegate constructor. Any other

@@ -7,29 +7,13 @@ namespace On.HookEvents.Terraria;
 
 public static partial class NPC
 {
-    public static partial class NetUpdateLowPriorityEventArgs
-    {
-        /// <summary>
-        /// Delegate pair for the NetUpdateLowPriorityEventArgs constructor. EditorBrowsable(Never)
-        /// hides them from IntelliSense, but they stay public so handlers can be written against
-        /// them.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.NetUpdateLowPriorityEventArgs self);
-
-        /// <summary>
-        /// Same signature as hook_ctor minus orig; invoking it runs the constructor being hooked.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::HookEvents.Terraria.NPC.NetUpdateLowPriorityEventArgs self);
-    }
 
     /// <summary>
     /// Hook points for HookEvents.Terraria.NPC.UpdateNetworkCodeEventArgs and its nested delegate
     /// type. Adding a handler with += attaches a detour through HookEndpointManager, and -=
     /// detaches it.
     /// </summary>
-    public static class UpdateNetworkCodeEventArgs
+    public static partial class UpdateNetworkCodeEventArgs
     {
         /// <summary>
         /// Each add and remove repeats the reflection lookup, and nothing is cached between the two
@@ -52,7 +36,7 @@ public static partial class NPC
         /// constructor taking a target and a method pointer, plus Invoke, BeginInvoke and
         /// EndInvoke, and each of these gets its own event here.
         /// </summary>
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             public static event hook_ctor ctor
             {
@@ -88,63 +72,14 @@ public static partial class NPC
                                add => HookEndpointManager.Add<hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.UpdateNetworkCodeEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, [typeof(IAsyncResult)], null), (Delegate)(object)value);
                                remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.UpdateNetworkCodeEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, [typeof(IAsyncResult)], null), (Delegate)(object)value);
             }
-
-
-
-            /// <summary>
-            /// Handler shape: orig first, then the instance being built, then the original
-            /// arguments. Calling orig runs the replaced code, and a handler that never calls it
-            /// skips that code entirely.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.UpdateNetworkCodeEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-            /// <summary>
-            /// i reaches the original unchanged unless the handler passes a different value to
-            /// orig.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.NPC.UpdateNetworkCodeEventArgs.OriginalMethodDelegate self, int i);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.UpdateNetworkCodeEventArgs.OriginalMethodDelegate self, int i, AsyncCallback callback, object @object);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.NPC.UpdateNetworkCodeEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-            /// <summary>
-            /// The orig_ delegates mirror the hook_ delegates without the leading orig parameter. A
-            /// handler receives one of these and calls it to continue the hooked call.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.NPC.UpdateNetworkCodeEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_Invoke(global::HookEvents.Terraria.NPC.UpdateNetworkCodeEventArgs.OriginalMethodDelegate self, int i);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.UpdateNetworkCodeEventArgs.OriginalMethodDelegate self, int i, AsyncCallback callback, object @object);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_EndInvoke(global::HookEvents.Terraria.NPC.UpdateNetworkCodeEventArgs.OriginalMethodDelegate self, IAsyncResult result);
         }
-
-        /// <summary>
-        /// Hook signature for the outer type's constructor, which has no arguments besides the
-        /// instance.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.UpdateNetworkCodeEventArgs self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::HookEvents.Terraria.NPC.UpdateNetworkCodeEventArgs self);
     }
 
     /// <summary>
     /// Same layout as UpdateNetworkCodeEventArgs. Only the delegate's signature differs: Invoke
     /// takes no arguments and returns Point.
     /// </summary>
-    public static class get_NetSectionCoordinatesEventArgs
+    public static partial class get_NetSectionCoordinatesEventArgs
     {
         public static event hook_ctor ctor
         {
@@ -152,7 +87,7 @@ public static partial class NPC
                        remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.NPC.get_NetSectionCoordinatesEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, [], null), (Delegate)(object)value);
         }
 
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             public static event hook_ctor ctor
             {
@@ -182,38 +117,11 @@ public static partial class NPC
                                remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.get_NetSectionCoordinatesEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, [typeof(IAsyncResult)], null), (Delegate)(object)value);
             }
 
-
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.get_NetSectionCoordinatesEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-            /// <summary>
-            /// A handler must return a Point. Callers of Invoke receive whatever the handler
-            /// returns, so a handler that wants the original value has to return orig's result.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate Point hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.NPC.get_NetSectionCoordinatesEventArgs.OriginalMethodDelegate self);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.get_NetSectionCoordinatesEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-
-            /// <summary>
-            /// EndInvoke returns Point as well, matching Invoke's return type.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate Point hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.NPC.get_NetSectionCoordinatesEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.NPC.get_NetSectionCoordinatesEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate Point orig_Invoke(global::HookEvents.Terraria.NPC.get_NetSectionCoordinatesEventArgs.OriginalMethodDelegate self);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.get_NetSectionCoordinatesEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate Point orig_EndInvoke(global::HookEvents.Terraria.NPC.get_NetSectionCoordinatesEventArgs.OriginalMethodDelegate self, IAsyncResult result);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -227,7 +135,7 @@ public static partial class NPC
     /// Same layout again. Here Invoke takes nothing and returns nothing, so a handler's only
     /// effects are whether and when it calls orig and what it does around that call.
     /// </summary>
-    public static class StreamUpdatesToNearbyPlayersEventArgs
+    public static partial class StreamUpdatesToNearbyPlayersEventArgs
     {
         public static event hook_ctor ctor
         {
@@ -235,7 +143,7 @@ public static partial class NPC
                        remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.NPC.StreamUpdatesToNearbyPlayersEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, [], null), (Delegate)(object)value);
         }
 
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             public static event hook_ctor ctor
             {
@@ -260,41 +168,6 @@ public static partial class NPC
                                add => HookEndpointManager.Add<hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.StreamUpdatesToNearbyPlayersEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, [typeof(IAsyncResult)], null), (Delegate)(object)value);
                                remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.StreamUpdatesToNearbyPlayersEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, [typeof(IAsyncResult)], null), (Delegate)(object)value);
             }
-
-
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.StreamUpdatesToNearbyPlayersEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-            /// <summary>
-            /// Returning without calling orig suppresses the original body for that call.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.NPC.StreamUpdatesToNearbyPlayersEventArgs.OriginalMethodDelegate self);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.StreamUpdatesToNearbyPlayersEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.NPC.StreamUpdatesToNearbyPlayersEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.NPC.StreamUpdatesToNearbyPlayersEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_Invoke(global::HookEvents.Terraria.NPC.StreamUpdatesToNearbyPlayersEventArgs.OriginalMethodDelegate self);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.StreamUpdatesToNearbyPlayersEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_EndInvoke(global::HookEvents.Terraria.NPC.StreamUpdatesToNearbyPlayersEventArgs.OriginalMethodDelegate self, IAsyncResult result);
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.StreamUpdatesToNearbyPlayersEventArgs self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::HookEvents.Terraria.NPC.StreamUpdatesToNearbyPlayersEventArgs self);
     }
 }

@@ -14,20 +14,8 @@ namespace On.HookEvents.Terraria
         /// global:: is required throughout this file. Inside namespace On.HookEvents.Terraria, a
         /// bare HookEvents would bind to On.HookEvents rather than the hooked types.
         /// </summary>
-        public static class AI_005_EaterOfSoulsEventArgs
+        public static partial class AI_005_EaterOfSoulsEventArgs
         {
-            /// <summary>
-            /// orig_ctor receives the already allocated instance. Calling it runs the parameterless
-            /// constructor body on that object.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.NPC.AI_005_EaterOfSoulsEventArgs self);
-            /// <summary>
-            /// A hook may run code before or after calling orig. If it skips orig, the object's
-            /// fields stay at their default values.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.AI_005_EaterOfSoulsEventArgs self);
             /// <summary>
             /// The hook fires every time an AI_005_EaterOfSoulsEventArgs is constructed. Add and
             /// remove must be given the same delegate instance.
@@ -67,17 +55,8 @@ namespace On.HookEvents.Terraria
             /// The events in this class hook the callback type rather than the args class. Each
             /// resolves its member by exact parameter types.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                /// <summary>
-                /// Creating an instance from a method group, for example new
-                /// OriginalMethodDelegate(obj.M), reaches this constructor with object = obj and
-                /// method = a pointer to M.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.NPC.AI_005_EaterOfSoulsEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.AI_005_EaterOfSoulsEventArgs.OriginalMethodDelegate self, object @object, nint method);
                 /// <summary>
                 /// Detaching requires the same hook_ctor instance that was attached here.
                 /// </summary>
@@ -108,10 +87,6 @@ namespace On.HookEvents.Terraria
                         );
                     }
                 }
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.NPC.AI_005_EaterOfSoulsEventArgs.OriginalMethodDelegate self);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.NPC.AI_005_EaterOfSoulsEventArgs.OriginalMethodDelegate self);
                 /// <summary>
                 /// This event covers synchronous calls through any OriginalMethodDelegate of this
                 /// type. Returning without calling orig suppresses the wrapped method.
@@ -147,10 +122,6 @@ namespace On.HookEvents.Terraria
                         );
                     }
                 }
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.AI_005_EaterOfSoulsEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.AI_005_EaterOfSoulsEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
                 /// <summary>
                 /// Because the caller later passes the returned IAsyncResult to EndInvoke, a hook
                 /// must return the result of orig or a compatible one.
@@ -186,10 +157,6 @@ namespace On.HookEvents.Terraria
                         );
                     }
                 }
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.NPC.AI_005_EaterOfSoulsEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.NPC.AI_005_EaterOfSoulsEventArgs.OriginalMethodDelegate self, IAsyncResult result);
                 /// <summary>
                 /// The result parameter is whatever BeginInvoke returned. A hook that replaced that
                 /// result must accept its own value here.

@@ -13,33 +13,11 @@ namespace On.HookEvents.Terraria
         public static partial class AI_037_DestroyerEventArgs
         {
             /// <summary>
-            /// Each orig_ delegate matches the hooked member's signature, with the instance as the
-            /// first parameter. MonoMod hands a callable of this shape to every hook so the hook
-            /// can run the original before, after or not at all.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.NPC.AI_037_DestroyerEventArgs self);
-            /// <summary>
-            /// A hook_ delegate takes orig first, then the same arguments as orig_. A hook that
-            /// never calls orig keeps the constructor body from running.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.AI_037_DestroyerEventArgs self);
-            /// <summary>
             /// The members hooked below have the shape the runtime gives every delegate type: a
             /// constructor taking (object, nint), plus Invoke, BeginInvoke and EndInvoke.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                /// <summary>
-                /// For a delegate constructor, object is the target instance (null for a static
-                /// method) and method is the native function pointer. A hook that changes either
-                /// one changes what Invoke later runs.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.NPC.AI_037_DestroyerEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.AI_037_DestroyerEventArgs.OriginalMethodDelegate self, object @object, nint method);
                 /// <summary>
                 /// Subscribing installs a detour on the constructor found by reflection.
                 /// Unsubscribing detaches only the hook added with that same delegate instance, so
@@ -77,14 +55,6 @@ namespace On.HookEvents.Terraria
                     }
                 }
                 /// <summary>
-                /// Invoke takes no parameters here, so orig_Invoke carries only self, and the
-                /// lookup passes Type.EmptyTypes to match.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.NPC.AI_037_DestroyerEventArgs.OriginalMethodDelegate self);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.NPC.AI_037_DestroyerEventArgs.OriginalMethodDelegate self);
-                /// <summary>
                 /// A detour on Invoke applies to calls through every instance of this type, not one
                 /// instance. A hook that should act on a single delegate has to check self.
                 /// </summary>
@@ -117,14 +87,6 @@ namespace On.HookEvents.Terraria
                         );
                     }
                 }
-                /// <summary>
-                /// BeginInvoke takes Invoke's parameters (none here) followed by AsyncCallback and
-                /// a state object. The types array below follows that same order.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.AI_037_DestroyerEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.AI_037_DestroyerEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
                 public static event hook_BeginInvoke BeginInvoke
                 {
                     add
@@ -154,14 +116,6 @@ namespace On.HookEvents.Terraria
                         );
                     }
                 }
-                /// <summary>
-                /// EndInvoke takes only the IAsyncResult that BeginInvoke produced. It returns void
-                /// because Invoke does.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.NPC.AI_037_DestroyerEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.NPC.AI_037_DestroyerEventArgs.OriginalMethodDelegate self, IAsyncResult result);
                 public static event hook_EndInvoke EndInvoke
                 {
                     add

@@ -13,15 +13,7 @@ public static partial class NPC {
     /// Attach points for the parameterless constructor of
     /// HookEvents.Terraria.NPC.AI_127_PalEventArgs and for each member of its nested delegate type.
     /// </summary>
-    public static class AI_127_PalEventArgs {
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::HookEvents.Terraria.NPC.AI_127_PalEventArgs self);
-        /// <summary>
-        /// A handler must call orig(self) to run the original constructor. If it returns without
-        /// doing so, the instance keeps the zeroed fields the runtime allocated.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.AI_127_PalEventArgs self);
+    public static partial class AI_127_PalEventArgs {
         public static event hook_ctor ctor {
             // The flags admit public and non-public instance constructors. The empty Type array
             // selects only the one that takes no arguments.
@@ -30,19 +22,11 @@ public static partial class NPC {
             // add. A fresh lambda with the same body matches nothing.
             remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.NPC.AI_127_PalEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
         }
-        public static class OriginalMethodDelegate {
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.NPC.AI_127_PalEventArgs.OriginalMethodDelegate self, object @object, nint method);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_Invoke(global::HookEvents.Terraria.NPC.AI_127_PalEventArgs.OriginalMethodDelegate self);
+        public static partial class OriginalMethodDelegate {
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.AI_127_PalEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_EndInvoke(global::HookEvents.Terraria.NPC.AI_127_PalEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.NPC.AI_127_PalEventArgs.OriginalMethodDelegate self, object @object, nint method);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_Invoke(OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.NPC.AI_127_PalEventArgs.OriginalMethodDelegate self);
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate global::System.IAsyncResult hook_BeginInvoke(OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.AI_127_PalEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

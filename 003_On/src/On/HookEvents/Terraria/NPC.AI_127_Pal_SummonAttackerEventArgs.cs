@@ -14,15 +14,7 @@ public static partial class NPC {
     /// HookEvents.Terraria.NPC.AI_127_Pal_SummonAttackerEventArgs and its nested
     /// OriginalMethodDelegate. That delegate's Invoke takes an int side and returns an int.
     /// </summary>
-    public static class AI_127_Pal_SummonAttackerEventArgs {
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::HookEvents.Terraria.NPC.AI_127_Pal_SummonAttackerEventArgs self);
-        /// <summary>
-        /// Call orig(self) to run the original constructor. A handler that returns without it
-        /// leaves every field at its default.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.AI_127_Pal_SummonAttackerEventArgs self);
+    public static partial class AI_127_Pal_SummonAttackerEventArgs {
         public static event hook_ctor ctor {
             // Public and non-public instance constructors are searched, and the empty Type array
             // picks the one taking no arguments.
@@ -30,19 +22,11 @@ public static partial class NPC {
             // Only a delegate equal to the one added is removed, so keep the attached instance.
             remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.NPC.AI_127_Pal_SummonAttackerEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
         }
-        public static class OriginalMethodDelegate {
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.NPC.AI_127_Pal_SummonAttackerEventArgs.OriginalMethodDelegate self, object @object, nint method);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate int orig_Invoke(global::HookEvents.Terraria.NPC.AI_127_Pal_SummonAttackerEventArgs.OriginalMethodDelegate self, int side);
+        public static partial class OriginalMethodDelegate {
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.AI_127_Pal_SummonAttackerEventArgs.OriginalMethodDelegate self, int side, global::System.AsyncCallback callback, object @object);
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate int orig_EndInvoke(global::HookEvents.Terraria.NPC.AI_127_Pal_SummonAttackerEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.NPC.AI_127_Pal_SummonAttackerEventArgs.OriginalMethodDelegate self, object @object, nint method);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate int hook_Invoke(OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.NPC.AI_127_Pal_SummonAttackerEventArgs.OriginalMethodDelegate self, int side);
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate global::System.IAsyncResult hook_BeginInvoke(OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.AI_127_Pal_SummonAttackerEventArgs.OriginalMethodDelegate self, int side, global::System.AsyncCallback callback, object @object);
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

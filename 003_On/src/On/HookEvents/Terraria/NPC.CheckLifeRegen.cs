@@ -6,7 +6,7 @@ namespace On.HookEvents.Terraria
         /// Hook points for the CheckLifeRegen event args. No event here stores handlers in a field;
         /// add and remove go straight to HookEndpointManager.
         /// </summary>
-        public static class CheckLifeRegenEventArgs
+        public static partial class CheckLifeRegenEventArgs
         {
             #region Events
             /// <summary>
@@ -38,14 +38,8 @@ namespace On.HookEvents.Terraria
             /// Hooks on the nested OriginalMethodDelegate type itself: its constructor and its
             /// Invoke, BeginInvoke and EndInvoke members.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                /// <summary>
-                /// Object and nint are the target and method pointer that a delegate constructor
-                /// takes.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.NPC.CheckLifeRegenEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
                 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_ctor(global::On.HookEvents.Terraria.NPC.CheckLifeRegenEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.NPC.CheckLifeRegenEventArgs.OriginalMethodDelegate self, object @object, nint method);
@@ -64,12 +58,6 @@ namespace On.HookEvents.Terraria
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HookEvents.Terraria.NPC.CheckLifeRegenEventArgs.OriginalMethodDelegate.hook_ctor>(((global::System.Reflection.MethodBase)(typeof(global::HookEvents.Terraria.NPC.CheckLifeRegenEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(nint) }, null))), value);
                     }
                 }
-
-                /// <summary>
-                /// Invoke has no arguments here, so the original is called with self alone.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.NPC.CheckLifeRegenEventArgs.OriginalMethodDelegate self);
 
                 /// <summary>
                 /// The hook decides whether the wrapped call happens at all by calling orig or not.
@@ -142,15 +130,8 @@ namespace On.HookEvents.Terraria
                     }
                 }
             }
-            #endregion
-
-            #region Internal Delegates
-            /// <summary>
-            /// Self only, matching the parameterless constructor that the ctor event above looks
-            /// up.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.NPC.CheckLifeRegenEventArgs self);
+#endregion
+#region Internal Delegates
 
             /// <summary>
             /// Returning without calling orig skips the constructor body for self.

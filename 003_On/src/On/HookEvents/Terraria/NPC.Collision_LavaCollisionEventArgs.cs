@@ -14,16 +14,8 @@ public static partial class NPC
     /// Hooks for HookEvents.Terraria.NPC.Collision_LavaCollisionEventArgs. Unlike the buff and
     /// water cases, its nested delegate returns bool.
     /// </summary>
-    public static class Collision_LavaCollisionEventArgs
+    public static partial class Collision_LavaCollisionEventArgs
     {
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public unsafe delegate void orig_ctor(global::HookEvents.Terraria.NPC.Collision_LavaCollisionEventArgs self);
-        
-        /// <summary>
-        /// The handler gets orig and the new instance. The constructor takes no other parameters.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public unsafe delegate void hook_ctor(global::On.HookEvents.Terraria.NPC.Collision_LavaCollisionEventArgs.orig_ctor orig, global::HookEvents.Terraria.NPC.Collision_LavaCollisionEventArgs self);
 
         /// <summary>
         /// Each subscription adds a separate detour. Unsubscribe with the handler that was added.
@@ -45,48 +37,8 @@ public static partial class NPC
         /// Invoke here takes nothing and returns bool. So BeginInvoke has only the two asynchronous
         /// parameters, and EndInvoke hands back the bool.
         /// </summary>
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public unsafe delegate void orig_ctor(global::HookEvents.Terraria.NPC.Collision_LavaCollisionEventArgs.OriginalMethodDelegate self, object @object, nint method);
-            
-            
-            /// <summary>
-            /// The bool result passes through every hook, so a hook_Invoke handler has to return
-            /// one itself, either orig's or its own.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public unsafe delegate bool orig_Invoke(global::HookEvents.Terraria.NPC.Collision_LavaCollisionEventArgs.OriginalMethodDelegate self);
-            
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public unsafe delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.Collision_LavaCollisionEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-            
-            /// <summary>
-            /// EndInvoke returns bool because Invoke does, so both signatures change together.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public unsafe delegate bool orig_EndInvoke(global::HookEvents.Terraria.NPC.Collision_LavaCollisionEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-            
-            
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public unsafe delegate void hook_ctor(global::On.HookEvents.Terraria.NPC.Collision_LavaCollisionEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.NPC.Collision_LavaCollisionEventArgs.OriginalMethodDelegate self, object @object, nint method);
-            
-            /// <summary>
-            /// Returning without calling orig replaces the result for every caller of the hooked
-            /// delegate, and the target method is not called.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public unsafe delegate bool hook_Invoke(global::On.HookEvents.Terraria.NPC.Collision_LavaCollisionEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.NPC.Collision_LavaCollisionEventArgs.OriginalMethodDelegate self);
-            
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public unsafe delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.NPC.Collision_LavaCollisionEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.Collision_LavaCollisionEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-            
-            /// <summary>
-            /// The EndInvoke hook returns the bool as well, so a handler can change the result
-            /// delivered to an asynchronous caller.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public unsafe delegate bool hook_EndInvoke(global::On.HookEvents.Terraria.NPC.Collision_LavaCollisionEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.NPC.Collision_LavaCollisionEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
             
             public static event global::On.HookEvents.Terraria.NPC.Collision_LavaCollisionEventArgs.OriginalMethodDelegate.hook_ctor ctor
             {

@@ -14,12 +14,8 @@ namespace On.HookEvents.Terraria
         /// Within the static class NPC, a bare NPC means this hook class, not the game type, even
         /// with using Terraria. That is why the game type is always written global::Terraria.NPC.
         /// </summary>
-        public static class CopyInteractionsEventArgs
+        public static partial class CopyInteractionsEventArgs
         {
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.NPC.CopyInteractionsEventArgs self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.CopyInteractionsEventArgs self);
             public static event hook_ctor ctor
             {
                 add
@@ -51,16 +47,8 @@ namespace On.HookEvents.Terraria
             /// Invoke here takes an NPC, so every hook and lookup below places that NPC right after
             /// self.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                /// <summary>
-                /// object is the delegate's target (null for a static method) and method is a
-                /// native function pointer, in that order.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.NPC.CopyInteractionsEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.CopyInteractionsEventArgs.OriginalMethodDelegate self, object @object, nint method);
                 public static event hook_ctor ctor
                 {
                     add
@@ -90,14 +78,6 @@ namespace On.HookEvents.Terraria
                         );
                     }
                 }
-                /// <summary>
-                /// The parameters follow Invoke's order, instance first. A call d(npc) reaches the
-                /// hook as (orig, d, npc).
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.NPC.CopyInteractionsEventArgs.OriginalMethodDelegate self, global::Terraria.NPC npc);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.NPC.CopyInteractionsEventArgs.OriginalMethodDelegate self, global::Terraria.NPC npc);
                 /// <summary>
                 /// A hook may pass a different NPC to orig, or none at all by skipping it. Nothing
                 /// here checks npc for null, so the hook gets exactly what the caller passed.
@@ -133,14 +113,6 @@ namespace On.HookEvents.Terraria
                         );
                     }
                 }
-                /// <summary>
-                /// BeginInvoke repeats Invoke's parameters and then appends callback and state.
-                /// Here that gives (npc, callback, object).
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.CopyInteractionsEventArgs.OriginalMethodDelegate self, global::Terraria.NPC npc, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.CopyInteractionsEventArgs.OriginalMethodDelegate self, global::Terraria.NPC npc, AsyncCallback callback, object @object);
                 public static event hook_BeginInvoke BeginInvoke
                 {
                     add
@@ -174,14 +146,6 @@ namespace On.HookEvents.Terraria
                         );
                     }
                 }
-                /// <summary>
-                /// EndInvoke drops the npc argument and takes only the IAsyncResult from
-                /// BeginInvoke.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.NPC.CopyInteractionsEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.NPC.CopyInteractionsEventArgs.OriginalMethodDelegate self, IAsyncResult result);
                 public static event hook_EndInvoke EndInvoke
                 {
                     add

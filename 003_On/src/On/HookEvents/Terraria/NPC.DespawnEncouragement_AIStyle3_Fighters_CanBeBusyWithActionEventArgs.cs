@@ -7,7 +7,7 @@ namespace On.HookEvents.Terraria
         /// pairs a constructor event with hooks for the nested delegate type, whose Invoke takes
         /// only an int.
         /// </summary>
-        public static class DespawnEncouragement_AIStyle3_Fighters_CanBeBusyWithActionEventArgs
+        public static partial class DespawnEncouragement_AIStyle3_Fighters_CanBeBusyWithActionEventArgs
         {
             /// <summary>
             /// The event which hooks the constructor of <see cref="global::HookEvents.Terraria.NPC.DespawnEncouragement_AIStyle3_Fighters_CanBeBusyWithActionEventArgs" />.
@@ -26,65 +26,8 @@ namespace On.HookEvents.Terraria
             /// <summary>
             /// Hooks for the members of <see cref="global::HookEvents.Terraria.NPC.DespawnEncouragement_AIStyle3_Fighters_CanBeBusyWithActionEventArgs.OriginalMethodDelegate" />.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                /// <summary>
-                /// Calls the original <c>Invoke</c> method.
-                /// </summary>
-                /// <param name="self">The self instance.</param>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool orig_Invoke(global::HookEvents.Terraria.NPC.DespawnEncouragement_AIStyle3_Fighters_CanBeBusyWithActionEventArgs.OriginalMethodDelegate self, int npcID);
-                
-                /// <summary>
-                /// Calls the original <c>EndInvoke</c> method.
-                /// </summary>
-                /// <param name="self">The self instance.</param>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool orig_EndInvoke(global::HookEvents.Terraria.NPC.DespawnEncouragement_AIStyle3_Fighters_CanBeBusyWithActionEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                /// <summary>
-                /// Calls the original <c>BeginInvoke</c> method.
-                /// </summary>
-                /// <param name="self">The self instance.</param>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.DespawnEncouragement_AIStyle3_Fighters_CanBeBusyWithActionEventArgs.OriginalMethodDelegate self, int npcID, global::System.AsyncCallback callback, object @object);
-                /// <summary>
-                /// Calls the original constructor.
-                /// </summary>
-                /// <param name="self">The self instance.</param>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.NPC.DespawnEncouragement_AIStyle3_Fighters_CanBeBusyWithActionEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                
-                /// <summary>
-                /// The method which intercepts calls to <c>Invoke</c>.
-                /// </summary>
-                /// <param name="orig">Calls the original method.</param>
-                /// <param name="self">The self instance.</param>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool hook_Invoke(NPC.DespawnEncouragement_AIStyle3_Fighters_CanBeBusyWithActionEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.NPC.DespawnEncouragement_AIStyle3_Fighters_CanBeBusyWithActionEventArgs.OriginalMethodDelegate self, int npcID);
-                
-                /// <summary>
-                /// The method which intercepts calls to <c>EndInvoke</c>.
-                /// </summary>
-                /// <param name="orig">Calls the original method.</param>
-                /// <param name="self">The self instance.</param>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool hook_EndInvoke(NPC.DespawnEncouragement_AIStyle3_Fighters_CanBeBusyWithActionEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.NPC.DespawnEncouragement_AIStyle3_Fighters_CanBeBusyWithActionEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                
-                /// <summary>
-                /// The method which intercepts calls to <c>BeginInvoke</c>.
-                /// </summary>
-                /// <param name="orig">Calls the original method.</param>
-                /// <param name="self">The self instance.</param>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(NPC.DespawnEncouragement_AIStyle3_Fighters_CanBeBusyWithActionEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.DespawnEncouragement_AIStyle3_Fighters_CanBeBusyWithActionEventArgs.OriginalMethodDelegate self, int npcID, global::System.AsyncCallback callback, object @object);
-                
-                /// <summary>
-                /// The method which intercepts calls to the constructor.
-                /// </summary>
-                /// <param name="orig">Calls the original method.</param>
-                /// <param name="self">The self instance.</param>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(NPC.DespawnEncouragement_AIStyle3_Fighters_CanBeBusyWithActionEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.NPC.DespawnEncouragement_AIStyle3_Fighters_CanBeBusyWithActionEventArgs.OriginalMethodDelegate self, object @object, nint method);
                 
                 /// <summary>
                 /// The event which hooks the <c>Invoke</c> method.
@@ -137,21 +80,6 @@ namespace On.HookEvents.Terraria
                     remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<NPC.DespawnEncouragement_AIStyle3_Fighters_CanBeBusyWithActionEventArgs.OriginalMethodDelegate.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.NPC.DespawnEncouragement_AIStyle3_Fighters_CanBeBusyWithActionEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(nint) }, null), (global::System.Delegate)value);
                 }
             }
-            
-            /// <summary>
-            /// Calls the original constructor of <see cref="global::HookEvents.Terraria.NPC.DespawnEncouragement_AIStyle3_Fighters_CanBeBusyWithActionEventArgs" />.
-            /// </summary>
-            /// <param name="self">The self instance.</param>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.NPC.DespawnEncouragement_AIStyle3_Fighters_CanBeBusyWithActionEventArgs self);
-            
-            /// <summary>
-            /// The method which intercepts calls to the constructor of <see cref="global::HookEvents.Terraria.NPC.DespawnEncouragement_AIStyle3_Fighters_CanBeBusyWithActionEventArgs" />.
-            /// </summary>
-            /// <param name="orig">Calls the original method.</param>
-            /// <param name="self">The self instance.</param>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(NPC.DespawnEncouragement_AIStyle3_Fighters_CanBeBusyWithActionEventArgs.orig_ctor orig, global::HookEvents.Terraria.NPC.DespawnEncouragement_AIStyle3_Fighters_CanBeBusyWithActionEventArgs self);
             
         }
         

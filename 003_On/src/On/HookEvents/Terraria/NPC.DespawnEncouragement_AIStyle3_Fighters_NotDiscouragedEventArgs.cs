@@ -7,7 +7,7 @@ namespace On.HookEvents.Terraria
         /// event-argument type has to live in this one declaration. It holds the constructor event
         /// for the type and the hooks for its nested delegate type.
         /// </summary>
-        public static class DespawnEncouragement_AIStyle3_Fighters_NotDiscouragedEventArgs
+        public static partial class DespawnEncouragement_AIStyle3_Fighters_NotDiscouragedEventArgs
         {
             /// <summary>
             /// The event which hooks the constructor of <see cref="global::HookEvents.Terraria.NPC.DespawnEncouragement_AIStyle3_Fighters_NotDiscouragedEventArgs" />.
@@ -29,7 +29,7 @@ namespace On.HookEvents.Terraria
             /// <summary>
             /// Hooks for the members of <see cref="global::HookEvents.Terraria.NPC.DespawnEncouragement_AIStyle3_Fighters_NotDiscouragedEventArgs.OriginalMethodDelegate" />.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// Calls the original <c>Invoke</c> method.
@@ -37,25 +37,12 @@ namespace On.HookEvents.Terraria
                 /// <param name="self">The self instance.</param>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate bool orig_Invoke(global::HookEvents.Terraria.NPC.DespawnEncouragement_AIStyle3_Fighters_NotDiscouragedEventArgs.OriginalMethodDelegate self, int npcID, global::Microsoft.Xna.Framework.Vector2 position, global::Terraria.NPC npcInstance);
-                
-                /// <summary>
-                /// Calls the original <c>EndInvoke</c> method.
-                /// </summary>
-                /// <param name="self">The self instance.</param>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool orig_EndInvoke(global::HookEvents.Terraria.NPC.DespawnEncouragement_AIStyle3_Fighters_NotDiscouragedEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
                 /// <summary>
                 /// Calls the original <c>BeginInvoke</c> method.
                 /// </summary>
                 /// <param name="self">The self instance.</param>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.DespawnEncouragement_AIStyle3_Fighters_NotDiscouragedEventArgs.OriginalMethodDelegate self, int npcID, global::Microsoft.Xna.Framework.Vector2 position, global::Terraria.NPC npcInstance, global::System.AsyncCallback callback, object @object);
-                /// <summary>
-                /// Calls the original constructor.
-                /// </summary>
-                /// <param name="self">The self instance.</param>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.NPC.DespawnEncouragement_AIStyle3_Fighters_NotDiscouragedEventArgs.OriginalMethodDelegate self, object @object, nint method);
                 
                 /// <summary>
                 /// The method which intercepts calls to <c>Invoke</c>.
@@ -66,28 +53,12 @@ namespace On.HookEvents.Terraria
                 public delegate bool hook_Invoke(NPC.DespawnEncouragement_AIStyle3_Fighters_NotDiscouragedEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.NPC.DespawnEncouragement_AIStyle3_Fighters_NotDiscouragedEventArgs.OriginalMethodDelegate self, int npcID, global::Microsoft.Xna.Framework.Vector2 position, global::Terraria.NPC npcInstance);
                 
                 /// <summary>
-                /// The method which intercepts calls to <c>EndInvoke</c>.
-                /// </summary>
-                /// <param name="orig">Calls the original method.</param>
-                /// <param name="self">The self instance.</param>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool hook_EndInvoke(NPC.DespawnEncouragement_AIStyle3_Fighters_NotDiscouragedEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.NPC.DespawnEncouragement_AIStyle3_Fighters_NotDiscouragedEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                
-                /// <summary>
                 /// The method which intercepts calls to <c>BeginInvoke</c>.
                 /// </summary>
                 /// <param name="orig">Calls the original method.</param>
                 /// <param name="self">The self instance.</param>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult hook_BeginInvoke(NPC.DespawnEncouragement_AIStyle3_Fighters_NotDiscouragedEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.DespawnEncouragement_AIStyle3_Fighters_NotDiscouragedEventArgs.OriginalMethodDelegate self, int npcID, global::Microsoft.Xna.Framework.Vector2 position, global::Terraria.NPC npcInstance, global::System.AsyncCallback callback, object @object);
-                
-                /// <summary>
-                /// The method which intercepts calls to the constructor.
-                /// </summary>
-                /// <param name="orig">Calls the original method.</param>
-                /// <param name="self">The self instance.</param>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(NPC.DespawnEncouragement_AIStyle3_Fighters_NotDiscouragedEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.NPC.DespawnEncouragement_AIStyle3_Fighters_NotDiscouragedEventArgs.OriginalMethodDelegate self, object @object, nint method);
                 
                 /// <summary>
                 /// The event which hooks the <c>Invoke</c> method.
@@ -146,21 +117,6 @@ namespace On.HookEvents.Terraria
                 }
                 
             }
-            
-            /// <summary>
-            /// Calls the original constructor of <see cref="global::HookEvents.Terraria.NPC.DespawnEncouragement_AIStyle3_Fighters_NotDiscouragedEventArgs" />.
-            /// </summary>
-            /// <param name="self">The self instance.</param>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.NPC.DespawnEncouragement_AIStyle3_Fighters_NotDiscouragedEventArgs self);
-            
-            /// <summary>
-            /// The method which intercepts calls to the constructor of <see cref="global::HookEvents.Terraria.NPC.DespawnEncouragement_AIStyle3_Fighters_NotDiscouragedEventArgs" />.
-            /// </summary>
-            /// <param name="orig">Calls the original method.</param>
-            /// <param name="self">The self instance.</param>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(NPC.DespawnEncouragement_AIStyle3_Fighters_NotDiscouragedEventArgs.orig_ctor orig, global::HookEvents.Terraria.NPC.DespawnEncouragement_AIStyle3_Fighters_NotDiscouragedEventArgs self);
             
         }
         

@@ -56,7 +56,7 @@ namespace On.HookEvents.Terraria
         /// covers the members of the delegate type that carries the original routine. The two ctor
         /// delegates below cover the event-args type's own constructor.
         /// </summary>
-        public static class SetDefaultsEventArgs
+        public static partial class SetDefaultsEventArgs
         {
             /// <summary>
             /// Each member of the wrapped delegate type (BeginInvoke, EndInvoke, Invoke and the
@@ -64,7 +64,7 @@ namespace On.HookEvents.Terraria
             /// it stands. The hook_ form is that same signature with the orig_ delegate added as
             /// its first parameter.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// Shape of the delegate's BeginInvoke: the Invoke arguments followed by a
@@ -129,9 +129,9 @@ namespace On.HookEvents.Terraria
 
         #region SetDefaultsFromNetId
 
-        public static class SetDefaultsFromNetIdEventArgs
+        public static partial class SetDefaultsFromNetIdEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.SetDefaultsFromNetIdEventArgs.OriginalMethodDelegate self, int id, global::Terraria.NPCSpawnParams spawnparams, global::System.AsyncCallback callback, object @object);
@@ -167,21 +167,14 @@ namespace On.HookEvents.Terraria
 
         #region SetDefaults_ForNetId
         
-        public static class SetDefaults_ForNetIdEventArgs
+        public static partial class SetDefaults_ForNetIdEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.SetDefaults_ForNetIdEventArgs.OriginalMethodDelegate self, int Type, global::Terraria.NPCSpawnParams spawnparams, float scaleOverride, global::System.AsyncCallback callback, object @object);
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_EndInvoke(global::HookEvents.Terraria.NPC.SetDefaults_ForNetIdEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                /// <summary>
-                /// scaleOverride is passed through as a plain float. The original routine decides
-                /// what it means, so a hook that wants the default behaviour should forward the
-                /// value it received unchanged.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.NPC.SetDefaults_ForNetIdEventArgs.OriginalMethodDelegate self, int Type, global::Terraria.NPCSpawnParams spawnparams, float scaleOverride);
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.NPC.SetDefaults_ForNetIdEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
                 [EditorBrowsable(EditorBrowsableState.Never)]
@@ -198,72 +191,30 @@ namespace On.HookEvents.Terraria
                 public delegate void hook_ctor(global::On.HookEvents.Terraria.NPC.SetDefaults_ForNetIdEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.NPC.SetDefaults_ForNetIdEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
             }
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.NPC.SetDefaults_ForNetIdEventArgs self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void hook_ctor(global::On.HookEvents.Terraria.NPC.SetDefaults_ForNetIdEventArgs.orig_ctor orig, global::HookEvents.Terraria.NPC.SetDefaults_ForNetIdEventArgs self);
         }
         #endregion
         
         #region SetFrameSize
 
-        public static class SetFrameSizeEventArgs
+        public static partial class SetFrameSizeEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.SetFrameSizeEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.NPC.SetFrameSizeEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                /// <summary>
-                /// This routine takes no arguments beyond the delegate itself. Its hook can only
-                /// act before or after orig, or skip it.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.NPC.SetFrameSizeEventArgs.OriginalMethodDelegate self);
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.NPC.SetFrameSizeEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.NPC.SetFrameSizeEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.SetFrameSizeEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(global::On.HookEvents.Terraria.NPC.SetFrameSizeEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.NPC.SetFrameSizeEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                /// <summary>
-                /// Gets no values to change. All it can control is whether orig runs and what
-                /// happens around the call.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(global::On.HookEvents.Terraria.NPC.SetFrameSizeEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.NPC.SetFrameSizeEventArgs.OriginalMethodDelegate self);
-                [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void hook_ctor(global::On.HookEvents.Terraria.NPC.SetFrameSizeEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.NPC.SetFrameSizeEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
             }
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.NPC.SetFrameSizeEventArgs self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(global::On.HookEvents.Terraria.NPC.SetFrameSizeEventArgs.orig_ctor orig, global::HookEvents.Terraria.NPC.SetFrameSizeEventArgs self);
         }
         #endregion
         
         #region SetStrikePhaseChange
         
-        public static class SetStrikePhaseChangeEventArgs
+        public static partial class SetStrikePhaseChangeEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.SetStrikePhaseChangeEventArgs.OriginalMethodDelegate self, global::Terraria.NPC target, global::System.AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.NPC.SetStrikePhaseChangeEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                /// <summary>
-                /// Global qualification is required in this file. Inside namespace
-                /// On.HookEvents.Terraria, a bare Terraria.NPC would resolve to this static hook
-                /// container rather than the game's creature type, and the signature would stop
-                /// matching the routine it wraps.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.NPC.SetStrikePhaseChangeEventArgs.OriginalMethodDelegate self, global::Terraria.NPC target);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.NPC.SetStrikePhaseChangeEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.NPC.SetStrikePhaseChangeEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.SetStrikePhaseChangeEventArgs.OriginalMethodDelegate self, global::Terraria.NPC target, global::System.AsyncCallback callback, object @object);
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void hook_EndInvoke(global::On.HookEvents.Terraria.NPC.SetStrikePhaseChangeEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.NPC.SetStrikePhaseChangeEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
                 /// <summary>
@@ -276,17 +227,15 @@ namespace On.HookEvents.Terraria
                 public delegate void hook_ctor(global::On.HookEvents.Terraria.NPC.SetStrikePhaseChangeEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.NPC.SetStrikePhaseChangeEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
             }
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.NPC.SetStrikePhaseChangeEventArgs self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void hook_ctor(global::On.HookEvents.Terraria.NPC.SetStrikePhaseChangeEventArgs.orig_ctor orig, global::HookEvents.Terraria.NPC.SetStrikePhaseChangeEventArgs self);
         }
         #endregion
         
         #region ScaleStats_ForExpertHardmode
         
-        public static class ScaleStats_ForExpertHardmodeEventArgs
+        public static partial class ScaleStats_ForExpertHardmodeEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.ScaleStats_ForExpertHardmodeEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
@@ -320,19 +269,14 @@ namespace On.HookEvents.Terraria
 
         #region ScaleStats_ByPlayerCount
 
-        public static class ScaleStats_ByPlayerCountEventArgs
+        public static partial class ScaleStats_ByPlayerCountEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.ScaleStats_ByPlayerCountEventArgs.OriginalMethodDelegate self, int numPlayers, global::System.AsyncCallback callback, object @object);
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_EndInvoke(global::HookEvents.Terraria.NPC.ScaleStats_ByPlayerCountEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                /// <summary>
-                /// numPlayers is passed in by the caller rather than counted inside the routine.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.NPC.ScaleStats_ByPlayerCountEventArgs.OriginalMethodDelegate self, int numPlayers);
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.NPC.ScaleStats_ByPlayerCountEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
                 [EditorBrowsable(EditorBrowsableState.Never)]
@@ -350,8 +294,6 @@ namespace On.HookEvents.Terraria
                 public delegate void hook_ctor(global::On.HookEvents.Terraria.NPC.ScaleStats_ByPlayerCountEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.NPC.ScaleStats_ByPlayerCountEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
             }
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.NPC.ScaleStats_ByPlayerCountEventArgs self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void hook_ctor(global::On.HookEvents.Terraria.NPC.ScaleStats_ByPlayerCountEventArgs.orig_ctor orig, global::HookEvents.Terraria.NPC.ScaleStats_ByPlayerCountEventArgs self);
         }
         #endregion
@@ -366,16 +308,9 @@ namespace On.HookEvents.Terraria
                 public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.ScaleStats_ByDifficulty_TweaksEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_EndInvoke(global::HookEvents.Terraria.NPC.ScaleStats_ByDifficulty_TweaksEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                /// <summary>
-                /// Takes no arguments, like the other stat-scaling routines in this file.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.NPC.ScaleStats_ByDifficulty_TweaksEventArgs.OriginalMethodDelegate self);
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.NPC.ScaleStats_ByDifficulty_TweaksEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
             }
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.NPC.ScaleStats_ByDifficulty_TweaksEventArgs self);
             /// <summary>
             /// Same constructor hook as in the other regions. Skipping orig leaves this event-args
             /// instance with zeroed fields.
@@ -387,21 +322,14 @@ namespace On.HookEvents.Terraria
         
         #region SetEventFlagCleared
         
-        public static class SetEventFlagClearedEventArgs
+        public static partial class SetEventFlagClearedEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.SetEventFlagClearedEventArgs.OriginalMethodDelegate self, ref bool eventFlag, int gameEventId, global::System.AsyncCallback callback, object @object);
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_EndInvoke(global::HookEvents.Terraria.NPC.SetEventFlagClearedEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                /// <summary>
-                /// eventFlag is passed by ref, so the original routine writes its result straight
-                /// into the caller's variable. Any wrapper that stands in for this delegate must
-                /// keep the ref to pass that write through.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.NPC.SetEventFlagClearedEventArgs.OriginalMethodDelegate self, ref bool eventFlag, int gameEventId);
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.NPC.SetEventFlagClearedEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
                 [EditorBrowsable(EditorBrowsableState.Never)]
@@ -419,8 +347,6 @@ namespace On.HookEvents.Terraria
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void hook_ctor(global::On.HookEvents.Terraria.NPC.SetEventFlagClearedEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.NPC.SetEventFlagClearedEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
             }
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.NPC.SetEventFlagClearedEventArgs self);
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void hook_ctor(global::On.HookEvents.Terraria.NPC.SetEventFlagClearedEventArgs.orig_ctor orig, global::HookEvents.Terraria.NPC.SetEventFlagClearedEventArgs self);
         }

@@ -6,16 +6,8 @@ public static partial class NPC
     /// variants, Invoke takes no arguments and returns an int, so every Invoke-related hook must
     /// return one.
     /// </summary>
-    public static class FindClosestPlayerEventArgs
+    public static partial class FindClosestPlayerEventArgs
     {
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::HookEvents.Terraria.NPC.FindClosestPlayerEventArgs self);
-        /// <summary>
-        /// Calling orig(self) runs the next handler or the real parameterless constructor. Omitting
-        /// the call leaves that constructor's body unrun.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.FindClosestPlayerEventArgs self);
         public static event hook_ctor ctor
         {
             // Type.EmptyTypes selects the parameterless constructor. Public | NonPublic | Instance
@@ -29,12 +21,8 @@ public static partial class NPC
         /// These members have the shape of a delegate type: a (target object, method pointer)
         /// constructor plus Invoke, BeginInvoke and EndInvoke.
         /// </summary>
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.NPC.FindClosestPlayerEventArgs.OriginalMethodDelegate self, object @object, nint method);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.FindClosestPlayerEventArgs.OriginalMethodDelegate self, object @object, nint method);
             /// <summary>
             /// This fires when the delegate is created, receiving its target object and code
             /// pointer, rather than when it is called.
@@ -44,14 +32,6 @@ public static partial class NPC
                 add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.NPC.FindClosestPlayerEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(nint) }, null), value);
                 remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.NPC.FindClosestPlayerEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(nint) }, null), value);
             }
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate int orig_Invoke(global::HookEvents.Terraria.NPC.FindClosestPlayerEventArgs.OriginalMethodDelegate self);
-            /// <summary>
-            /// The handler's return value replaces the int from Invoke. A handler can return
-            /// orig(self) unchanged, adjust it, or return its own value without calling orig.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate int hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.NPC.FindClosestPlayerEventArgs.OriginalMethodDelegate self);
             public static event hook_Invoke Invoke
             {
                 // Invoke takes no parameters, so Type.EmptyTypes is what selects it here. Adding a
@@ -72,12 +52,6 @@ public static partial class NPC
             }
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate int orig_EndInvoke(global::HookEvents.Terraria.NPC.FindClosestPlayerEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-            /// <summary>
-            /// EndInvoke returns int to match Invoke. A handler must return a value whether or not
-            /// it calls orig.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate int hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.NPC.FindClosestPlayerEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
             public static event hook_EndInvoke EndInvoke
             {
                 add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.FindClosestPlayerEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value);

@@ -6,12 +6,8 @@ public static partial class NPC
     /// the Int32_Boolean variant, but this variant also carries a Rectangle. Each add installs a
     /// detour on the named member, and each remove uninstalls it.
     /// </summary>
-    public static class HealEffect_Rectangle_Int32_BooleanEventArgs
+    public static partial class HealEffect_Rectangle_Int32_BooleanEventArgs
     {
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::HookEvents.Terraria.NPC.HealEffect_Rectangle_Int32_BooleanEventArgs self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.HealEffect_Rectangle_Int32_BooleanEventArgs self);
         /// <summary>
         /// A handler wraps the parameterless constructor. Calling orig(self) continues the chain
         /// toward the real constructor. Skipping it leaves the instance without its constructor
@@ -31,12 +27,8 @@ public static partial class NPC
         /// These members have the shape of a delegate type: a (target object, method pointer)
         /// constructor plus Invoke, BeginInvoke and EndInvoke.
         /// </summary>
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.NPC.HealEffect_Rectangle_Int32_BooleanEventArgs.OriginalMethodDelegate self, object @object, nint method);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.HealEffect_Rectangle_Int32_BooleanEventArgs.OriginalMethodDelegate self, object @object, nint method);
             /// <summary>
             /// This event intercepts construction of the delegate itself. It fires once per
             /// delegate created, not once per call.

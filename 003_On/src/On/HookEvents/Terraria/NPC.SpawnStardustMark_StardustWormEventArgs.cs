@@ -12,7 +12,7 @@ namespace On.HookEvents.Terraria
 		/// global::HookEvents.Terraria.NPC.SpawnStardustMark_StardustWormEventArgs. The global::
 		/// prefix stops the name from binding to this enclosing hook class.
 		/// </summary>
-		public static class SpawnStardustMark_StardustWormEventArgs
+		public static partial class SpawnStardustMark_StardustWormEventArgs
 		{
 			public static event hook_ctor ctor
 			{
@@ -34,7 +34,7 @@ namespace On.HookEvents.Terraria
 			/// Events for the nested delegate type: its construction and its Invoke, BeginInvoke
 			/// and EndInvoke methods.
 			/// </summary>
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				public static event hook_ctor ctor
 				{
@@ -87,45 +87,7 @@ namespace On.HookEvents.Terraria
 						HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.SpawnStardustMark_StardustWormEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
 					}
 				}
-
-				/// <summary>
-				/// Editor-hidden; the handler receives orig, the delegate instance, and the
-				/// callback and state arguments.
-				/// </summary>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.SpawnStardustMark_StardustWormEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.NPC.SpawnStardustMark_StardustWormEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.NPC.SpawnStardustMark_StardustWormEventArgs.OriginalMethodDelegate self);
-
-				/// <summary>
-				/// Invoking orig runs the original constructor. Without that call the delegate is
-				/// never bound to its target.
-				/// </summary>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.SpawnStardustMark_StardustWormEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.SpawnStardustMark_StardustWormEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_EndInvoke(global::HookEvents.Terraria.NPC.SpawnStardustMark_StardustWormEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_Invoke(global::HookEvents.Terraria.NPC.SpawnStardustMark_StardustWormEventArgs.OriginalMethodDelegate self);
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.NPC.SpawnStardustMark_StardustWormEventArgs.OriginalMethodDelegate self, object @object, nint method);
 			}
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.SpawnStardustMark_StardustWormEventArgs self);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.NPC.SpawnStardustMark_StardustWormEventArgs self);
 		}
 	}
 }

@@ -14,21 +14,8 @@ public static partial class NPC
     /// Hooks for HookEvents.Terraria.NPC.TryAddingRepeatedBuffEventArgs: its own constructor here,
     /// and the delegate type nested in it through OriginalMethodDelegate.
     /// </summary>
-    public static class TryAddingRepeatedBuffEventArgs
+    public static partial class TryAddingRepeatedBuffEventArgs
     {
-        /// <summary>
-        /// global:: is needed because inside On.HookEvents.Terraria the names NPC and HookEvents
-        /// resolve to this hook class and namespace first.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public unsafe delegate void orig_ctor(global::HookEvents.Terraria.NPC.TryAddingRepeatedBuffEventArgs self);
-        
-        /// <summary>
-        /// The handler gets orig and the instance under construction. Returning without calling
-        /// orig leaves the constructor body unrun.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public unsafe delegate void hook_ctor(global::On.HookEvents.Terraria.NPC.TryAddingRepeatedBuffEventArgs.orig_ctor orig, global::HookEvents.Terraria.NPC.TryAddingRepeatedBuffEventArgs self);
 
         /// <summary>
         /// Each subscription adds its own detour through HookEndpointManager. Unsubscribe with the
@@ -49,48 +36,8 @@ public static partial class NPC
                 HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.NPC.TryAddingRepeatedBuffEventArgs).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
             }
         }
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public unsafe delegate void orig_ctor(global::HookEvents.Terraria.NPC.TryAddingRepeatedBuffEventArgs.OriginalMethodDelegate self, object @object, nint method);
-            
-            
-            /// <summary>
-            /// The three ints must stay in the target's order. The lookup compares types only, so a
-            /// swap between them would still match.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public unsafe delegate void orig_Invoke(global::HookEvents.Terraria.NPC.TryAddingRepeatedBuffEventArgs.OriginalMethodDelegate self, int buffId, int timeToGive, int lowThresholdUndeathToAllowBuff);
-            
-            /// <summary>
-            /// Worked count: three ints plus AsyncCallback and object make the five types
-            /// BeginInvoke is looked up by.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public unsafe delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.TryAddingRepeatedBuffEventArgs.OriginalMethodDelegate self, int buffId, int timeToGive, int lowThresholdUndeathToAllowBuff, global::System.AsyncCallback callback, object @object);
-            
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public unsafe delegate void orig_EndInvoke(global::HookEvents.Terraria.NPC.TryAddingRepeatedBuffEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-            
-            
-            /// <summary>
-            /// The handler receives the target and method pointer before the original constructor
-            /// runs, and it may pass different values on to orig.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public unsafe delegate void hook_ctor(global::On.HookEvents.Terraria.NPC.TryAddingRepeatedBuffEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.NPC.TryAddingRepeatedBuffEventArgs.OriginalMethodDelegate self, object @object, nint method);
-            
-            /// <summary>
-            /// A handler that skips orig skips the call to the delegate's target entirely.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public unsafe delegate void hook_Invoke(global::On.HookEvents.Terraria.NPC.TryAddingRepeatedBuffEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.NPC.TryAddingRepeatedBuffEventArgs.OriginalMethodDelegate self, int buffId, int timeToGive, int lowThresholdUndeathToAllowBuff);
-            
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public unsafe delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.NPC.TryAddingRepeatedBuffEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.TryAddingRepeatedBuffEventArgs.OriginalMethodDelegate self, int buffId, int timeToGive, int lowThresholdUndeathToAllowBuff, global::System.AsyncCallback callback, object @object);
-            
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public unsafe delegate void hook_EndInvoke(global::On.HookEvents.Terraria.NPC.TryAddingRepeatedBuffEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.NPC.TryAddingRepeatedBuffEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
             
             
             

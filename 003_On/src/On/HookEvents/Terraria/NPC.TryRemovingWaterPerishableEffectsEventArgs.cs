@@ -12,65 +12,13 @@ public static partial class NPC
 {
     public static partial class TryRemovingWaterPerishableEffectsEventArgs
     {
-        /// <summary>
-        /// Stands for the event-args constructor. Its only argument is the instance being built, so
-        /// that constructor takes nothing else.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public unsafe delegate void orig_ctor(global::HookEvents.Terraria.NPC.TryRemovingWaterPerishableEffectsEventArgs self);
-        
-        /// <summary>
-        /// Names are qualified with global:: because inside On.HookEvents.Terraria, NPC and
-        /// HookEvents would resolve to the hook classes and namespace, not the event-args types. A
-        /// handler receives the original as orig, and skipping orig(self) skips the constructor
-        /// body.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public unsafe delegate void hook_ctor(global::On.HookEvents.Terraria.NPC.TryRemovingWaterPerishableEffectsEventArgs.orig_ctor orig, global::HookEvents.Terraria.NPC.TryRemovingWaterPerishableEffectsEventArgs self);
 
         /// <summary>
         /// Hooks the delegate type nested in the event args. Every .NET delegate type declares
         /// these four members: the (object, nint) constructor, Invoke, BeginInvoke and EndInvoke.
         /// </summary>
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
-            /// <summary>
-            /// The object and nint are the delegate's target and method pointer, the pair every
-            /// delegate constructor takes. nint is IntPtr, so typeof(nint) matches that parameter.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public unsafe delegate void orig_ctor(global::HookEvents.Terraria.NPC.TryRemovingWaterPerishableEffectsEventArgs.OriginalMethodDelegate self, object @object, nint method);
-            
-            
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public unsafe delegate void orig_Invoke(global::HookEvents.Terraria.NPC.TryRemovingWaterPerishableEffectsEventArgs.OriginalMethodDelegate self, bool isInLava);
-            
-            /// <summary>
-            /// BeginInvoke takes Invoke's parameters followed by an AsyncCallback and a state
-            /// object.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public unsafe delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.TryRemovingWaterPerishableEffectsEventArgs.OriginalMethodDelegate self, bool isInLava, global::System.AsyncCallback callback, object @object);
-            
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public unsafe delegate void orig_EndInvoke(global::HookEvents.Terraria.NPC.TryRemovingWaterPerishableEffectsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-            
-            
-            /// <summary>
-            /// Each hook_ delegate is its orig_ counterpart with orig put first. The return types
-            /// must agree so a handler can hand back what orig returns.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public unsafe delegate void hook_ctor(global::On.HookEvents.Terraria.NPC.TryRemovingWaterPerishableEffectsEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.NPC.TryRemovingWaterPerishableEffectsEventArgs.OriginalMethodDelegate self, object @object, nint method);
-            
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public unsafe delegate void hook_Invoke(global::On.HookEvents.Terraria.NPC.TryRemovingWaterPerishableEffectsEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.NPC.TryRemovingWaterPerishableEffectsEventArgs.OriginalMethodDelegate self, bool isInLava);
-            
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public unsafe delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.NPC.TryRemovingWaterPerishableEffectsEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.TryRemovingWaterPerishableEffectsEventArgs.OriginalMethodDelegate self, bool isInLava, global::System.AsyncCallback callback, object @object);
-            
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public unsafe delegate void hook_EndInvoke(global::On.HookEvents.Terraria.NPC.TryRemovingWaterPerishableEffectsEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.NPC.TryRemovingWaterPerishableEffectsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
             
             
             

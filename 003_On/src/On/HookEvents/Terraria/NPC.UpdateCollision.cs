@@ -31,14 +31,8 @@ namespace On.HookEvents.Terraria
             /// Hooks on the nested delegate type: its constructor plus Invoke, BeginInvoke and
             /// EndInvoke.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                /// <summary>
-                /// The target object and native method pointer that a delegate constructor
-                /// receives.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.NPC.UpdateCollisionEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
                 /// <summary>
                 /// A hook wraps delegate creation. Skipping orig leaves self without its target and

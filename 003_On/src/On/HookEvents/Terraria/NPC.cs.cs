@@ -1,19 +1,6 @@
 namespace On.HookEvents.Terraria {
     public static partial class NPC {
         public static partial class CanShowHomelessTextEventArgs {
-            /// <summary>
-            /// This is the hook for the parameterless constructor. The first argument runs the
-            /// original body, and the second is the instance being built.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(NPC.CanShowHomelessTextEventArgs.orig_ctor orig, global::HookEvents.Terraria.NPC.CanShowHomelessTextEventArgs self);
-
-            /// <summary>
-            /// EditorBrowsable Never only hides this type from IntelliSense. It stays public, and
-            /// its parameter list must match the constructor it stands for.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.NPC.CanShowHomelessTextEventArgs self);
             public static partial class OriginalMethodDelegate {
                 /// <summary>
                 /// The hook sees the IAsyncResult before the original does, and the original's bool
@@ -22,36 +9,11 @@ namespace On.HookEvents.Terraria {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate bool hook_EndInvoke(NPC.CanShowHomelessTextEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.NPC.CanShowHomelessTextEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
-                /// <summary>
-                /// The bool the hook returns is what the caller of Invoke receives. npcIndex
-                /// reaches the original unchanged unless the hook passes a different value to orig.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool hook_Invoke(NPC.CanShowHomelessTextEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.NPC.CanShowHomelessTextEventArgs.OriginalMethodDelegate self, int npcIndex);
-
-                /// <summary>
-                /// This is the hook for the delegate's constructor. object is the target and method
-                /// is the native method pointer, both as the language supplies them when a delegate
-                /// is created.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(NPC.CanShowHomelessTextEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.NPC.CanShowHomelessTextEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.CanShowHomelessTextEventArgs.OriginalMethodDelegate self, int npcIndex, global::System.AsyncCallback callback, object @object);
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate bool orig_EndInvoke(global::HookEvents.Terraria.NPC.CanShowHomelessTextEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                /// <summary>
-                /// The orig form drops the leading orig parameter. Its remaining parameters must
-                /// match the hooked Invoke in order and type.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool orig_Invoke(global::HookEvents.Terraria.NPC.CanShowHomelessTextEventArgs.OriginalMethodDelegate self, int npcIndex);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.NPC.CanShowHomelessTextEventArgs.OriginalMethodDelegate self, object @object, nint method);
             }
         }
 
@@ -60,7 +22,7 @@ namespace On.HookEvents.Terraria {
         /// reflection on every attach and detach, so the handler type and the looked-up signature
         /// must stay in step.
         /// </summary>
-        public static class HasLuckTextForWizardEventArgs {
+        public static partial class HasLuckTextForWizardEventArgs {
             public static event NPC.HasLuckTextForWizardEventArgs.hook_ctor ctor {
                 add {
                     // An empty Type[] selects the parameterless instance constructor. NonPublic is
@@ -73,22 +35,11 @@ namespace On.HookEvents.Terraria {
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<NPC.HasLuckTextForWizardEventArgs.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.NPC.HasLuckTextForWizardEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
                 }
             }
-
-            /// <summary>
-            /// The handler receives orig and has to call orig(self) for the constructor body to
-            /// run. If it skips orig, the instance keeps the default field values it had before the
-            /// body.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(NPC.HasLuckTextForWizardEventArgs.orig_ctor orig, global::HookEvents.Terraria.NPC.HasLuckTextForWizardEventArgs self);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.NPC.HasLuckTextForWizardEventArgs self);
             /// <summary>
             /// These hooks patch the delegate type's own members, so they apply to every call
             /// through any OriginalMethodDelegate instance, not to one instance.
             /// </summary>
-            public static class OriginalMethodDelegate {
+            public static partial class OriginalMethodDelegate {
                 /// <summary>
                 /// The hook runs for every OriginalMethodDelegate created, including the
                 /// compiler-generated construction at each method-group conversion.
@@ -167,21 +118,6 @@ namespace On.HookEvents.Terraria {
                 public delegate bool hook_EndInvoke(NPC.HasLuckTextForWizardEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.NPC.HasLuckTextForWizardEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
                 /// <summary>
-                /// The hook must produce the bool itself. Calling orig yields the original result,
-                /// which the hook may return unchanged or replace. A write to specialEventText
-                /// before orig is seen by orig, and a write after it is seen by the caller.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool hook_Invoke(NPC.HasLuckTextForWizardEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.NPC.HasLuckTextForWizardEventArgs.OriginalMethodDelegate self, ref string specialEventText);
-
-                /// <summary>
-                /// The object and method values passed to orig decide what the new delegate calls.
-                /// Passing different values retargets the delegate for that instance.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(NPC.HasLuckTextForWizardEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.NPC.HasLuckTextForWizardEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                /// <summary>
                 /// The ref string matches the one in Invoke, so BeginInvoke carries the same in/out
                 /// text as a synchronous call.
                 /// </summary>
@@ -190,16 +126,6 @@ namespace On.HookEvents.Terraria {
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate bool orig_EndInvoke(global::HookEvents.Terraria.NPC.HasLuckTextForWizardEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                /// <summary>
-                /// The orig form of Invoke. The ref parameter must stay ref, or the delegate no
-                /// longer matches the runtime method the detour replaces.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool orig_Invoke(global::HookEvents.Terraria.NPC.HasLuckTextForWizardEventArgs.OriginalMethodDelegate self, ref string specialEventText);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.NPC.HasLuckTextForWizardEventArgs.OriginalMethodDelegate self, object @object, nint method);
             }
         }
 
@@ -207,7 +133,7 @@ namespace On.HookEvents.Terraria {
         /// This class follows the same pattern as HasLuckTextForWizardEventArgs, except that its
         /// delegate's methods also take a category key ahead of the ref text.
         /// </summary>
-        public static class HasSpecialEventTextEventArgs {
+        public static partial class HasSpecialEventTextEventArgs {
             /// <summary>
             /// The event resolves the parameterless constructor just like the one above. If that
             /// constructor gains parameters, the empty Type[] no longer finds it.
@@ -220,13 +146,7 @@ namespace On.HookEvents.Terraria {
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<NPC.HasSpecialEventTextEventArgs.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.NPC.HasSpecialEventTextEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
                 }
             }
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(NPC.HasSpecialEventTextEventArgs.orig_ctor orig, global::HookEvents.Terraria.NPC.HasSpecialEventTextEventArgs self);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.NPC.HasSpecialEventTextEventArgs self);
-            public static class OriginalMethodDelegate {
+            public static partial class OriginalMethodDelegate {
                 /// <summary>
                 /// The lookup again uses (object, nint), the fixed delegate constructor shape,
                 /// regardless of the Invoke parameters.
@@ -282,32 +202,11 @@ namespace On.HookEvents.Terraria {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate bool hook_EndInvoke(NPC.HasSpecialEventTextEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.NPC.HasSpecialEventTextEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
-                /// <summary>
-                /// The bool the hook returns reaches the caller directly. Skipping orig means the
-                /// original check never runs, and specialEventText keeps whatever the hook left in
-                /// it.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool hook_Invoke(NPC.HasSpecialEventTextEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.NPC.HasSpecialEventTextEventArgs.OriginalMethodDelegate self, string specialTextCategoryKey, ref string specialEventText);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(NPC.HasSpecialEventTextEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.NPC.HasSpecialEventTextEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.HasSpecialEventTextEventArgs.OriginalMethodDelegate self, string specialTextCategoryKey, ref string specialEventText, global::System.AsyncCallback callback, object @object);
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate bool orig_EndInvoke(global::HookEvents.Terraria.NPC.HasSpecialEventTextEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                /// <summary>
-                /// The orig form keeps the key by value and the text by ref, in the same order as
-                /// the Type[] lookups above.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool orig_Invoke(global::HookEvents.Terraria.NPC.HasSpecialEventTextEventArgs.OriginalMethodDelegate self, string specialTextCategoryKey, ref string specialEventText);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.NPC.HasSpecialEventTextEventArgs.OriginalMethodDelegate self, object @object, nint method);
             }
         }
 
@@ -374,31 +273,6 @@ namespace On.HookEvents.Terraria {
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<NPC.GetSpecialEventTextIfNotEmptyEventArgs.OriginalMethodDelegate.hook_EndInvoke>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.NPC.GetSpecialEventTextIfNotEmptyEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), (global::System.Delegate)value);
                     }
                 }
-
-                /// <summary>
-                /// The by-ref text handed to orig is the same storage the caller passed. Changes
-                /// the hook makes before calling orig are visible to the original and to the
-                /// caller.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(NPC.GetSpecialEventTextIfNotEmptyEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.GetSpecialEventTextIfNotEmptyEventArgs.OriginalMethodDelegate self, string specialTextKey, ref string specialEventText, global::System.AsyncCallback callback, object @object);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool hook_EndInvoke(NPC.GetSpecialEventTextIfNotEmptyEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.NPC.GetSpecialEventTextIfNotEmptyEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                /// <summary>
-                /// Returning without calling orig bypasses the original lookup entirely. The hook
-                /// then decides both the bool and the final specialEventText.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool hook_Invoke(NPC.GetSpecialEventTextIfNotEmptyEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.NPC.GetSpecialEventTextIfNotEmptyEventArgs.OriginalMethodDelegate self, string specialTextKey, ref string specialEventText);
-
-                /// <summary>
-                /// Calling orig with the received object and method builds the delegate unchanged.
-                /// Not calling it leaves the delegate without a target to invoke.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(NPC.GetSpecialEventTextIfNotEmptyEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.NPC.GetSpecialEventTextIfNotEmptyEventArgs.OriginalMethodDelegate self, object @object, nint method);
             }
         }
     }

@@ -186,35 +186,9 @@ namespace On.HookEvents.Terraria {
         /// <summary>
         /// Same layout as the bestiary-credit hooks; this callback also yields a string.
         /// </summary>
-        public static class ToStringEventArgs {
+        public static partial class ToStringEventArgs {
             #region Original Method delegate
-            public static class OriginalMethodDelegate {
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.NPC.ToStringEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate string orig_Invoke(global::HookEvents.Terraria.NPC.ToStringEventArgs.OriginalMethodDelegate self);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.ToStringEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate string orig_EndInvoke(global::HookEvents.Terraria.NPC.ToStringEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(NPC.ToStringEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.NPC.ToStringEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                /// <summary>
-                /// The string returned here replaces the callback's result for the caller.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate string hook_Invoke(NPC.ToStringEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.NPC.ToStringEventArgs.OriginalMethodDelegate self);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(NPC.ToStringEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.ToStringEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate string hook_EndInvoke(NPC.ToStringEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.NPC.ToStringEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+            public static partial class OriginalMethodDelegate {
 
                 public static event NPC.ToStringEventArgs.OriginalMethodDelegate.hook_ctor ctor {
                     add {
@@ -260,14 +234,8 @@ namespace On.HookEvents.Terraria {
                     }
                 }
             }
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.NPC.ToStringEventArgs self);
-            #endregion
-        
-            #region Methodhook delegate
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(NPC.ToStringEventArgs.orig_ctor orig, global::HookEvents.Terraria.NPC.ToStringEventArgs self);
+#endregion
+#region Methodhook delegate
             #endregion
 
             #region HookEndpointManager Methodhook add/remove methods
@@ -287,43 +255,9 @@ namespace On.HookEvents.Terraria {
         /// This callback returns nothing, so its Invoke and EndInvoke shapes are void. A hook can
         /// decide only whether and when orig runs, not what value comes back.
         /// </summary>
-        public static class OnSetDefaultTypeEventArgs {
+        public static partial class OnSetDefaultTypeEventArgs {
             #region Original Method delegate
-            public static class OriginalMethodDelegate {
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.NPC.OnSetDefaultTypeEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                /// <summary>
-                /// Void Invoke: orig_Invoke runs the callback and yields nothing.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.NPC.OnSetDefaultTypeEventArgs.OriginalMethodDelegate self);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.OnSetDefaultTypeEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-
-                /// <summary>
-                /// Void EndInvoke mirrors the void Invoke and only completes the call started by
-                /// BeginInvoke.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.NPC.OnSetDefaultTypeEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(NPC.OnSetDefaultTypeEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.NPC.OnSetDefaultTypeEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                /// <summary>
-                /// Without a return value, the hook's only influence is whether orig runs and what
-                /// it does before or after.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(NPC.OnSetDefaultTypeEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.NPC.OnSetDefaultTypeEventArgs.OriginalMethodDelegate self);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(NPC.OnSetDefaultTypeEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.OnSetDefaultTypeEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(NPC.OnSetDefaultTypeEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.NPC.OnSetDefaultTypeEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+            public static partial class OriginalMethodDelegate {
 
                 public static event NPC.OnSetDefaultTypeEventArgs.OriginalMethodDelegate.hook_ctor ctor {
                     add {
@@ -367,14 +301,8 @@ namespace On.HookEvents.Terraria {
                     }
                 }
             }
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.NPC.OnSetDefaultTypeEventArgs self);
-            #endregion
-        
-            #region Methodhook delegate
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(NPC.OnSetDefaultTypeEventArgs.orig_ctor orig, global::HookEvents.Terraria.NPC.OnSetDefaultTypeEventArgs self);
+#endregion
+#region Methodhook delegate
             #endregion
 
             #region HookEndpointManager Methodhook add/remove methods
@@ -391,36 +319,5 @@ namespace On.HookEvents.Terraria {
             }
             #endregion
         }
-        /// <summary>
-        /// Unqualified NPC in these signatures binds to this hook class, not the game type. The
-        /// game's NPC and the event-argument classes are named through global:: to keep the
-        /// same-named types apart. The hook gets the running NPC as instanceAsSender and the
-        /// callback the game would run, and returns the event arguments the caller continues with.
-        /// A hook that never calls orig must still build and return an arguments object itself.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.NPC.AIEventArgs hook_InvokeAI(NPC.orig_InvokeAI orig, global::Terraria.NPC instanceAsSender, global::HookEvents.Terraria.NPC.AIEventArgs.OriginalMethodDelegate originalMethod);
-
-        /// <summary>
-        /// playerID and npcType follow the callback in the order the target declares them. A hook
-        /// that calls orig must forward them in that order, and can pass different values to change
-        /// what the original receives.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.NPC.AI_000_TransformBoundNPCEventArgs hook_InvokeAI_000_TransformBoundNPC(NPC.orig_InvokeAI_000_TransformBoundNPC orig, global::Terraria.NPC instanceAsSender, global::HookEvents.Terraria.NPC.AI_000_TransformBoundNPCEventArgs.OriginalMethodDelegate originalMethod, int playerID, int npcType);
-
-        /// <summary>
-        /// No parameters follow the callback, so a hook only decides whether to run orig and which
-        /// arguments object to return.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.NPC.AI_001_SetRainbowSlimeColorEventArgs hook_InvokeAI_001_SetRainbowSlimeColor(NPC.orig_InvokeAI_001_SetRainbowSlimeColor orig, global::Terraria.NPC instanceAsSender, global::HookEvents.Terraria.NPC.AI_001_SetRainbowSlimeColorEventArgs.OriginalMethodDelegate originalMethod);
-
-        /// <summary>
-        /// Same shape as the rainbow-slime hook: a hook may run orig, or return its own arguments
-        /// object without it.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.NPC.AI_001_SlimesEventArgs hook_InvokeAI_001_Slimes(NPC.orig_InvokeAI_001_Slimes orig, global::Terraria.NPC instanceAsSender, global::HookEvents.Terraria.NPC.AI_001_SlimesEventArgs.OriginalMethodDelegate originalMethod);
     }
 }

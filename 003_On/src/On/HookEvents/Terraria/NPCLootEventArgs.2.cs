@@ -25,7 +25,7 @@ public static partial class NPC
         /// Hooks on the callback type stored in the loot event data. Calling that callback goes
         /// through Invoke.
         /// </summary>
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             /// <summary>
             /// Invoke takes no arguments and returns nothing, so a handler can only wrap or
@@ -58,8 +58,6 @@ public static partial class NPC
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.NPCLootEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.NPCLootEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
             /// <summary>
             /// De-/registers a hook that runs whenever the method is called.
             /// <code>orig</code> is a delegate of type <code>HookEvents.Terraria.NPC.NPCLootEventArgs/OriginalMethodDelegate.BeginInvoke</code>

@@ -5,13 +5,13 @@ namespace On.HookEvents.Terraria
         /// <summary>
         /// Same layout as the other event-args hook classes, except that Invoke here returns int.
         /// </summary>
-        public static class BannerIDEventArgs
+        public static partial class BannerIDEventArgs
         {
             /// <summary>
             /// Hook points for the delegate nested in BannerIDEventArgs: its constructor, Invoke,
             /// BeginInvoke and EndInvoke.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.NPC.BannerIDEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
@@ -29,17 +29,6 @@ namespace On.HookEvents.Terraria
                 public delegate int orig_Invoke(global::HookEvents.Terraria.NPC.BannerIDEventArgs.OriginalMethodDelegate self);
                 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate int hook_Invoke(HookEvents.Terraria.NPC.BannerIDEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.NPC.BannerIDEventArgs.OriginalMethodDelegate self);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.BannerIDEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(HookEvents.Terraria.NPC.BannerIDEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.BannerIDEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
-                /// <summary>
-                /// EndInvoke's return type follows Invoke's, int here.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate int orig_EndInvoke(global::HookEvents.Terraria.NPC.BannerIDEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate int hook_EndInvoke(HookEvents.Terraria.NPC.BannerIDEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.NPC.BannerIDEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
                 /// <summary>
                 /// Both accessors repeat the same reflection lookup. Add and Remove must resolve to
                 /// the same constructor for a detach to find the hook attached earlier.

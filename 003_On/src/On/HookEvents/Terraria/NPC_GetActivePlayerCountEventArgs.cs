@@ -21,7 +21,7 @@ namespace On.HookEvents.Terraria
         /// Hook events for the player-count event-args type and its nested delegate. Each add and
         /// remove finds its target by reflection when it is called, not once up front.
         /// </summary>
-        public static class GetActivePlayerCountEventArgs
+        public static partial class GetActivePlayerCountEventArgs
         {
             public static event hook_ctor ctor
             {
@@ -40,20 +40,11 @@ namespace On.HookEvents.Terraria
                 }
             }
 
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.NPC.GetActivePlayerCountEventArgs self);
-			/// <summary>
-			/// The hook gets orig first. Calling orig(self) runs the real constructor. If a hook
-			/// leaves that call out, the constructor body never runs for that instance.
-			/// </summary>
-			[EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.GetActivePlayerCountEventArgs self);
-
             /// <summary>
             /// Inside this class, hook_ctor and the other delegate names refer to the declarations
             /// nested below, not the outer ones with the same names.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 public static event hook_ctor ctor
                 {
@@ -110,27 +101,6 @@ namespace On.HookEvents.Terraria
                         HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.GetActivePlayerCountEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
                     }
                 }
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.NPC.GetActivePlayerCountEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.GetActivePlayerCountEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate Int32 orig_Invoke(global::HookEvents.Terraria.NPC.GetActivePlayerCountEventArgs.OriginalMethodDelegate self);
-				/// <summary>
-				/// The value this hook returns is what the caller of Invoke receives. For example,
-				/// returning orig(self) + 1 reports one more than the original.
-				/// </summary>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate Int32 hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.NPC.GetActivePlayerCountEventArgs.OriginalMethodDelegate self);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.GetActivePlayerCountEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.GetActivePlayerCountEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate Int32 orig_EndInvoke(global::HookEvents.Terraria.NPC.GetActivePlayerCountEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate Int32 hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.NPC.GetActivePlayerCountEventArgs.OriginalMethodDelegate self, IAsyncResult result);
             }
         }
 	}

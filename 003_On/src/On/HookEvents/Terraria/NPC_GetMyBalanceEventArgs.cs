@@ -19,10 +19,6 @@ namespace On.HookEvents.Terraria
     {
         public static partial class GetMyBalanceEventArgs
         {
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.NPC.GetMyBalanceEventArgs self);
-			[EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.GetMyBalanceEventArgs self);
 
             public static partial class OriginalMethodDelegate
             {
@@ -47,31 +43,6 @@ namespace On.HookEvents.Terraria
                         HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.GetMyBalanceEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
                     }
                 }
-
-				/// <summary>
-				/// This is the shape of the constructor every delegate has: a target object and a
-				/// native method pointer.
-				/// </summary>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.NPC.GetMyBalanceEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.GetMyBalanceEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate Single orig_Invoke(global::HookEvents.Terraria.NPC.GetMyBalanceEventArgs.OriginalMethodDelegate self);
-				/// <summary>
-				/// A hook that returns without calling orig skips the original Invoke, and the
-				/// float it returns becomes the result.
-				/// </summary>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate Single hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.NPC.GetMyBalanceEventArgs.OriginalMethodDelegate self);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.GetMyBalanceEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.GetMyBalanceEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate Single orig_EndInvoke(global::HookEvents.Terraria.NPC.GetMyBalanceEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate Single hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.NPC.GetMyBalanceEventArgs.OriginalMethodDelegate self, IAsyncResult result);
             }
         }
 	}

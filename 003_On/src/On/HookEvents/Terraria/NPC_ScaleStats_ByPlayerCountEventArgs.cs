@@ -94,13 +94,6 @@ namespace On.HookEvents.Terraria
                         HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.ScaleStats_ByPlayerCountEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
                     }
                 }
-
-				/// <summary>
-				/// The hook receives numPlayers after self and before callback and state. When it
-				/// calls orig, it must supply the value in that position.
-				/// </summary>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.ScaleStats_ByPlayerCountEventArgs.OriginalMethodDelegate self, int numPlayers, AsyncCallback callback, object @object);
             }
         }
 	}

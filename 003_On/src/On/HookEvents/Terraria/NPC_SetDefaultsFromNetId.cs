@@ -6,41 +6,10 @@ namespace On.HookEvents.Terraria
         /// Hook points for SetDefaultsFromNetIdEventArgs and its nested delegate. Here Invoke takes
         /// arguments and returns nothing.
         /// </summary>
-        public static class SetDefaultsFromNetIdEventArgs
+        public static partial class SetDefaultsFromNetIdEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.NPC.SetDefaultsFromNetIdEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(HookEvents.Terraria.NPC.SetDefaultsFromNetIdEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.NPC.SetDefaultsFromNetIdEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
-                /// <summary>
-                /// Invoke takes an NPC id and an NPCSpawnParams. A hook can pass different values
-                /// to orig, or not call orig at all.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.NPC.SetDefaultsFromNetIdEventArgs.OriginalMethodDelegate self, int id, global::Terraria.NPCSpawnParams spawnparams);
-                /// <summary>
-                /// self comes after orig and before Invoke's own parameters, so the hook's
-                /// parameter order is orig, self, id, spawnparams.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(HookEvents.Terraria.NPC.SetDefaultsFromNetIdEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.NPC.SetDefaultsFromNetIdEventArgs.OriginalMethodDelegate self, int id, global::Terraria.NPCSpawnParams spawnparams);
-                /// <summary>
-                /// BeginInvoke appends the callback and state after Invoke's two parameters. That
-                /// gives four parameters: int, NPCSpawnParams, AsyncCallback, object.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.SetDefaultsFromNetIdEventArgs.OriginalMethodDelegate self, int id, global::Terraria.NPCSpawnParams spawnparams, System.AsyncCallback callback, object @object);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(HookEvents.Terraria.NPC.SetDefaultsFromNetIdEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.SetDefaultsFromNetIdEventArgs.OriginalMethodDelegate self, int id, global::Terraria.NPCSpawnParams spawnparams, System.AsyncCallback callback, object @object);
-                /// <summary>
-                /// EndInvoke returns void, matching Invoke.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.NPC.SetDefaultsFromNetIdEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(HookEvents.Terraria.NPC.SetDefaultsFromNetIdEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.NPC.SetDefaultsFromNetIdEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
                 public static event HookEvents.Terraria.NPC.SetDefaultsFromNetIdEventArgs.OriginalMethodDelegate.hook_ctor ctor
                 {
                     add
@@ -97,11 +66,6 @@ namespace On.HookEvents.Terraria
                     }
                 }
             }
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.NPC.SetDefaultsFromNetIdEventArgs self);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(HookEvents.Terraria.NPC.SetDefaultsFromNetIdEventArgs.orig_ctor orig,
-                global::HookEvents.Terraria.NPC.SetDefaultsFromNetIdEventArgs self);
             /// <summary>
             /// Hooks the event-args class's constructor with no parameters. An empty Type array
             /// selects it.

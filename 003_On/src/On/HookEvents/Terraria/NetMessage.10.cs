@@ -56,39 +56,13 @@ namespace On.HookEvents.Terraria {
 		/// Each event-args class carries hooks for two targets: its own constructor, and the
 		/// members of the nested OriginalMethodDelegate type.
 		/// </summary>
-		public static class sendWaterEventArgs {
+		public static partial class sendWaterEventArgs {
 			/// <summary>
 			/// This class covers the delegate's constructor, Invoke, BeginInvoke and EndInvoke.
 			/// Each has an orig_ delegate that calls through to the hooked member and a hook_
 			/// delegate that handlers must match.
 			/// </summary>
-			public static class OriginalMethodDelegate {
-				/// <summary>
-				/// orig_ delegates take the instance first as self, followed by the member's own
-				/// parameters. This lets an instance member be called through a plain delegate.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.NetMessage.sendWaterEventArgs.OriginalMethodDelegate self, object @object, nint method);
-				/// <summary>
-				/// x and y reach the wrapped call only through orig. A handler that passes
-				/// different values to orig changes what the call receives.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_Invoke(global::HookEvents.Terraria.NetMessage.sendWaterEventArgs.OriginalMethodDelegate self, int x, int y);
-				/// <summary>
-				/// BeginInvoke takes the Invoke parameters followed by an AsyncCallback and a state
-				/// object. The type list in its lookup below must keep that order.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NetMessage.sendWaterEventArgs.OriginalMethodDelegate self, int x, int y, global::System.AsyncCallback callback, object @object);
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_EndInvoke(global::HookEvents.Terraria.NetMessage.sendWaterEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-				/// <summary>
-				/// A handler receives orig first. Calling orig runs the hooked member, and
-				/// returning without calling it skips that member for this call.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NetMessage.sendWaterEventArgs.OriginalMethodDelegate self, object @object, nint method);
+			public static partial class OriginalMethodDelegate {
 				public static event hook_ctor ctor {
 					add {
 						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.NetMessage.sendWaterEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, new global::System.Type[] { typeof(object), typeof(nint) }), value);
@@ -97,12 +71,6 @@ namespace On.HookEvents.Terraria {
 						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.NetMessage.sendWaterEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, new global::System.Type[] { typeof(object), typeof(nint) }), value);
 					}
 				}
-				/// <summary>
-				/// Invoke returns void, so a hook_Invoke handler can inspect or change the
-				/// arguments, or skip the call, but has no result to replace.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.NetMessage.sendWaterEventArgs.OriginalMethodDelegate self, int x, int y);
 				public static event hook_Invoke Invoke {
 					add {
 						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Invoke>(typeof(global::HookEvents.Terraria.NetMessage.sendWaterEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(int), typeof(int) }, null), value);
@@ -111,12 +79,6 @@ namespace On.HookEvents.Terraria {
 						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Invoke>(typeof(global::HookEvents.Terraria.NetMessage.sendWaterEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(int), typeof(int) }, null), value);
 					}
 				}
-				/// <summary>
-				/// The IAsyncResult this handler returns is what the caller holds and later passes
-				/// to EndInvoke.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.NetMessage.sendWaterEventArgs.OriginalMethodDelegate self, int x, int y, global::System.AsyncCallback callback, object @object);
 				/// <summary>
 				/// The parameter types are int, int, AsyncCallback, object, in that order. Any
 				/// other order or count makes the lookup miss.
@@ -129,11 +91,6 @@ namespace On.HookEvents.Terraria {
 						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.NetMessage.sendWaterEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(int), typeof(int), typeof(global::System.AsyncCallback), typeof(object) }, null), value);
 					}
 				}
-				/// <summary>
-				/// EndInvoke is matched by its single IAsyncResult parameter.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.NetMessage.sendWaterEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 				public static event hook_EndInvoke EndInvoke {
 					add {
 						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EndInvoke>(typeof(global::HookEvents.Terraria.NetMessage.sendWaterEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value);
@@ -143,18 +100,6 @@ namespace On.HookEvents.Terraria {
 					}
 				}
 			}
-			/// <summary>
-			/// EditorBrowsable(Never) only hides these delegate types from code completion. They
-			/// remain public and usable by handlers.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.NetMessage.sendWaterEventArgs self);
-			/// <summary>
-			/// self is the sendWaterEventArgs instance whose parameterless constructor is being
-			/// run.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NetMessage.sendWaterEventArgs self);
 			public static event hook_ctor ctor {
 				add {
 					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.NetMessage.sendWaterEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, new global::System.Type[] { }), value);
@@ -168,26 +113,8 @@ namespace On.HookEvents.Terraria {
 		/// Same layout as sendWaterEventArgs, but the wrapped Invoke takes one int named plr
 		/// instead of x and y.
 		/// </summary>
-		public static class greetPlayerEventArgs {
-			public static class OriginalMethodDelegate {
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.NetMessage.greetPlayerEventArgs.OriginalMethodDelegate self, object @object, nint method);
-				/// <summary>
-				/// Every orig_ and hook_ signature in this class carries plr as the only argument
-				/// after self. Invoke lookups must list exactly typeof(int).
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_Invoke(global::HookEvents.Terraria.NetMessage.greetPlayerEventArgs.OriginalMethodDelegate self, int plr);
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NetMessage.greetPlayerEventArgs.OriginalMethodDelegate self, int plr, global::System.AsyncCallback callback, object @object);
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_EndInvoke(global::HookEvents.Terraria.NetMessage.greetPlayerEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-				/// <summary>
-				/// The constructor hook has the same (object, nint) delegate-constructor shape as
-				/// the other OriginalMethodDelegate classes.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NetMessage.greetPlayerEventArgs.OriginalMethodDelegate self, object @object, nint method);
+		public static partial class greetPlayerEventArgs {
+			public static partial class OriginalMethodDelegate {
 				public static event hook_ctor ctor {
 					add {
 						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.NetMessage.greetPlayerEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, new global::System.Type[] { typeof(object), typeof(nint) }), value);
@@ -196,8 +123,6 @@ namespace On.HookEvents.Terraria {
 						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.NetMessage.greetPlayerEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, new global::System.Type[] { typeof(object), typeof(nint) }), value);
 					}
 				}
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.NetMessage.greetPlayerEventArgs.OriginalMethodDelegate self, int plr);
 				public static event hook_Invoke Invoke {
 					add {
 						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Invoke>(typeof(global::HookEvents.Terraria.NetMessage.greetPlayerEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(int) }, null), value);
@@ -206,8 +131,6 @@ namespace On.HookEvents.Terraria {
 						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Invoke>(typeof(global::HookEvents.Terraria.NetMessage.greetPlayerEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(int) }, null), value);
 					}
 				}
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.NetMessage.greetPlayerEventArgs.OriginalMethodDelegate self, int plr, global::System.AsyncCallback callback, object @object);
 				public static event hook_BeginInvoke BeginInvoke {
 					add {
 						// BeginInvoke here is int, AsyncCallback, object. It is shorter than the
@@ -218,8 +141,6 @@ namespace On.HookEvents.Terraria {
 						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.NetMessage.greetPlayerEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(int), typeof(global::System.AsyncCallback), typeof(object) }, null), value);
 					}
 				}
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.NetMessage.greetPlayerEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 				public static event hook_EndInvoke EndInvoke {
 					add {
 						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EndInvoke>(typeof(global::HookEvents.Terraria.NetMessage.greetPlayerEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value);
@@ -229,14 +150,6 @@ namespace On.HookEvents.Terraria {
 					}
 				}
 			}
-			/// <summary>
-			/// self is the greetPlayerEventArgs instance whose parameterless constructor is being
-			/// run.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.NetMessage.greetPlayerEventArgs self);
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NetMessage.greetPlayerEventArgs self);
 			public static event hook_ctor ctor {
 				add {
 					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.NetMessage.greetPlayerEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, new global::System.Type[] { }), value);

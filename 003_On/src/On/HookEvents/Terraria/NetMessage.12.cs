@@ -24,39 +24,11 @@ namespace On.HookEvents.Terraria
         public delegate global::HookEvents.Terraria.NetMessage.CheckBytesEventArgs hook_InvokeCheckBytes(orig_InvokeCheckBytes orig, object instanceAsSender, global::HookEvents.Terraria.NetMessage.CheckBytesEventArgs.OriginalMethodDelegate originalMethod, System.Int32 bufferIndex);
 
         /// <summary>
-        /// width and height arrive as Int16 here but as Int32 in the inner variant below, so a
-        /// value such as 200 widens without loss when passed on. Nothing above 32767 can reach this
-        /// outer signature.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.NetMessage.CompressTileBlockEventArgs hook_InvokeCompressTileBlock(orig_InvokeCompressTileBlock orig, object instanceAsSender, global::HookEvents.Terraria.NetMessage.CompressTileBlockEventArgs.OriginalMethodDelegate originalMethod, System.Int32 xStart, System.Int32 yStart, System.Int16 width, System.Int16 height, System.IO.Stream stream);
-
-        /// <summary>
-        /// Inner variant writes through a BinaryWriter rather than a Stream. Its parameter order
-        /// differs from the outer one: writer comes first, before the coordinates.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.NetMessage.CompressTileBlock_InnerEventArgs hook_InvokeCompressTileBlock_Inner(orig_InvokeCompressTileBlock_Inner orig, object instanceAsSender, global::HookEvents.Terraria.NetMessage.CompressTileBlock_InnerEventArgs.OriginalMethodDelegate originalMethod, System.IO.BinaryWriter writer, System.Int32 xStart, System.Int32 yStart, System.Int32 width, System.Int32 height);
-
-        /// <summary>
         /// Hook points on the constructor and delegate members of the SendData event args type. The
         /// static class only groups events and is never instantiated.
         /// </summary>
-        public static class orig_SendDataEventArgs
+        public static partial class orig_SendDataEventArgs
         {
-            /// <summary>
-            /// Runs in place of the event args constructor. Skipping orig(self) leaves the object
-            /// without the initialisation the original constructor performs.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NetMessage.orig_SendDataEventArgs self);
-
-            /// <summary>
-            /// Calling this runs the next hook in the chain or, if none is left, the real
-            /// constructor.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.NetMessage.orig_SendDataEventArgs self);
 
             /// <summary>
             /// Each accessor looks the constructor up again by reflection, and add and remove must
@@ -70,48 +42,8 @@ namespace On.HookEvents.Terraria
             /// The delegate type nested in the event args is hooked through its own constructor and
             /// its Invoke, BeginInvoke and EndInvoke members.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NetMessage.orig_SendDataEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
-
-                /// <summary>
-                /// Parameters follow the SendData order: msgType, remoteClient, ignoreClient, text,
-                /// then number through number7. number2 to number4 are Single, the rest Int32.
-                /// Passing different values to orig changes what the original receives.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.NetMessage.orig_SendDataEventArgs.OriginalMethodDelegate self, System.Int32 msgType, System.Int32 remoteClient, System.Int32 ignoreClient, global::Terraria.Localization.NetworkText text, System.Int32 number, System.Single number2, System.Single number3, System.Single number4, System.Int32 number5, System.Int32 number6, System.Int32 number7);
-
-                /// <summary>
-                /// Same arguments as Invoke plus the async callback and state object. Whatever
-                /// IAsyncResult is returned is what EndInvoke later receives.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.NetMessage.orig_SendDataEventArgs.OriginalMethodDelegate self, System.Int32 msgType, System.Int32 remoteClient, System.Int32 ignoreClient, global::Terraria.Localization.NetworkText text, System.Int32 number, System.Single number2, System.Single number3, System.Single number4, System.Int32 number5, System.Int32 number6, System.Int32 number7, System.AsyncCallback callback, System.Object @object);
-
-                /// <summary>
-                /// Receives the IAsyncResult from BeginInvoke. Calling orig completes the original
-                /// EndInvoke.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.NetMessage.orig_SendDataEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.NetMessage.orig_SendDataEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
-
-                /// <summary>
-                /// Calling this runs the next hook in the chain or, when none is left, the
-                /// delegate's own Invoke.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.NetMessage.orig_SendDataEventArgs.OriginalMethodDelegate self, System.Int32 msgType, System.Int32 remoteClient, System.Int32 ignoreClient, global::Terraria.Localization.NetworkText text, System.Int32 number, System.Single number2, System.Single number3, System.Single number4, System.Int32 number5, System.Int32 number6, System.Int32 number7);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NetMessage.orig_SendDataEventArgs.OriginalMethodDelegate self, System.Int32 msgType, System.Int32 remoteClient, System.Int32 ignoreClient, global::Terraria.Localization.NetworkText text, System.Int32 number, System.Single number2, System.Single number3, System.Single number4, System.Int32 number5, System.Int32 number6, System.Int32 number7, System.AsyncCallback callback, System.Object @object);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.NetMessage.orig_SendDataEventArgs.OriginalMethodDelegate self, IAsyncResult result);
 
                 /// <summary>
                 /// Every delegate type has an (object, IntPtr) constructor taking the target and
@@ -138,14 +70,8 @@ namespace On.HookEvents.Terraria
         /// <summary>
         /// Hook points for the event args of packet writing and for the delegate nested in it.
         /// </summary>
-        public static class OnPacketWriteEventArgs
+        public static partial class OnPacketWriteEventArgs
         {
-            /// <summary>
-            /// Runs in place of the parameterless constructor. The original initialisation happens
-            /// only if orig(self) is called.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NetMessage.OnPacketWriteEventArgs self);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.NetMessage.OnPacketWriteEventArgs self);
@@ -156,40 +82,11 @@ namespace On.HookEvents.Terraria
             /// </summary>
             public static event hook_ctor ctor { add => HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.NetMessage.OnPacketWriteEventArgs).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, Type.DefaultBinder, new Type[] { }, null), value); remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.NetMessage.OnPacketWriteEventArgs).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, Type.DefaultBinder, new Type[] { }, null), value); }
 
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NetMessage.OnPacketWriteEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
-
-                /// <summary>
-                /// Besides the SendData arguments, a hook here sees num, the MemoryStream ms and
-                /// the PacketWriter bw. Writing to them before or after orig changes the bytes the
-                /// original works with.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.NetMessage.OnPacketWriteEventArgs.OriginalMethodDelegate self, System.Int32 num, System.IO.MemoryStream ms, global::OTAPI.PacketWriter bw, System.Int32 msgType, System.Int32 remoteClient, System.Int32 ignoreClient, global::Terraria.Localization.NetworkText text, System.Int32 number, System.Single number2, System.Single number3, System.Single number4, System.Int32 number5, System.Int32 number6, System.Int32 number7);
-
-                /// <summary>
-                /// Async form of the packet write Invoke. callback and object come last, after
-                /// number7.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.NetMessage.OnPacketWriteEventArgs.OriginalMethodDelegate self, System.Int32 num, System.IO.MemoryStream ms, global::OTAPI.PacketWriter bw, System.Int32 msgType, System.Int32 remoteClient, System.Int32 ignoreClient, global::Terraria.Localization.NetworkText text, System.Int32 number, System.Single number2, System.Single number3, System.Single number4, System.Int32 number5, System.Int32 number6, System.Int32 number7, System.AsyncCallback callback, System.Object @object);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.NetMessage.OnPacketWriteEventArgs.OriginalMethodDelegate self, IAsyncResult result);
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.NetMessage.OnPacketWriteEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.NetMessage.OnPacketWriteEventArgs.OriginalMethodDelegate self, System.Int32 num, System.IO.MemoryStream ms, global::OTAPI.PacketWriter bw, System.Int32 msgType, System.Int32 remoteClient, System.Int32 ignoreClient, global::Terraria.Localization.NetworkText text, System.Int32 number, System.Single number2, System.Single number3, System.Single number4, System.Int32 number5, System.Int32 number6, System.Int32 number7);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NetMessage.OnPacketWriteEventArgs.OriginalMethodDelegate self, System.Int32 num, System.IO.MemoryStream ms, global::OTAPI.PacketWriter bw, System.Int32 msgType, System.Int32 remoteClient, System.Int32 ignoreClient, global::Terraria.Localization.NetworkText text, System.Int32 number, System.Single number2, System.Single number3, System.Single number4, System.Int32 number5, System.Int32 number6, System.Int32 number7, System.AsyncCallback callback, System.Object @object);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.NetMessage.OnPacketWriteEventArgs.OriginalMethodDelegate self, IAsyncResult result);
 
                 /// <summary>
                 /// Matches the (object, IntPtr) constructor that every delegate type has. The array
@@ -217,49 +114,9 @@ namespace On.HookEvents.Terraria
 
         public static partial class SyncOnePlayer_ItemArrayEventArgs
         {
-            /// <summary>
-            /// Runs in place of the item array sync event args constructor. orig(self) must be
-            /// called for the original constructor to run.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NetMessage.SyncOnePlayer_ItemArrayEventArgs self);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.NetMessage.SyncOnePlayer_ItemArrayEventArgs self);
 
             public static partial class OriginalMethodDelegate
             {
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NetMessage.SyncOnePlayer_ItemArrayEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
-
-                /// <summary>
-                /// Parameters are plr, toWho, fromWho, the Item array and the slot index within it.
-                /// A hook may pass a different array or slot to orig.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.NetMessage.SyncOnePlayer_ItemArrayEventArgs.OriginalMethodDelegate self, System.Int32 plr, System.Int32 toWho, System.Int32 fromWho, global::Terraria.Item[] arr, System.Int32 slot);
-
-                /// <summary>
-                /// Same as Invoke plus callback and state object. The returned IAsyncResult goes to
-                /// EndInvoke.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.NetMessage.SyncOnePlayer_ItemArrayEventArgs.OriginalMethodDelegate self, System.Int32 plr, System.Int32 toWho, System.Int32 fromWho, global::Terraria.Item[] arr, System.Int32 slot, System.AsyncCallback callback, System.Object @object);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.NetMessage.SyncOnePlayer_ItemArrayEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.NetMessage.SyncOnePlayer_ItemArrayEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.NetMessage.SyncOnePlayer_ItemArrayEventArgs.OriginalMethodDelegate self, System.Int32 plr, System.Int32 toWho, System.Int32 fromWho, global::Terraria.Item[] arr, System.Int32 slot);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NetMessage.SyncOnePlayer_ItemArrayEventArgs.OriginalMethodDelegate self, System.Int32 plr, System.Int32 toWho, System.Int32 fromWho, global::Terraria.Item[] arr, System.Int32 slot, System.AsyncCallback callback, System.Object @object);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.NetMessage.SyncOnePlayer_ItemArrayEventArgs.OriginalMethodDelegate self, IAsyncResult result);
 
                 /// <summary>
                 /// Only BeginInvoke and EndInvoke are exposed as events here. The hook_ctor and

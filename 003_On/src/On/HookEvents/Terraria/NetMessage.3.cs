@@ -15,19 +15,6 @@ public static partial class NetMessage {
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.NetMessage.SendTileSquare_Int32_Int32_Int32_Int32_Int32_TileChangeTypeEventArgs.OriginalMethodDelegate self, Object @object, IntPtr method);
             /// <summary>
-            /// This mirrors the delegate's asynchronous pattern. The return value is the handle
-            /// that EndInvoke later expects. On .NET 9, calling BeginInvoke on a delegate throws
-            /// PlatformNotSupportedException, so code should not depend on this path running.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NetMessage.SendTileSquare_Int32_Int32_Int32_Int32_Int32_TileChangeTypeEventArgs.OriginalMethodDelegate self, int whoAmi, int tileX, int tileY, int xSize, int ySize, global::Terraria.ID.TileChangeType changeType, AsyncCallback callback, Object @object);
-            /// <summary>
-            /// This must receive the same IAsyncResult that the paired BeginInvoke returned. It
-            /// returns nothing because the wrapped call returns void.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_EndInvoke(global::HookEvents.Terraria.NetMessage.SendTileSquare_Int32_Int32_Int32_Int32_Int32_TileChangeTypeEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-            /// <summary>
             /// The parameter order here is fixed: tile position first, then the two sizes, then the
             /// change type. Any hook declared for this call must keep exactly this order and these
             /// types, or it will not bind.
@@ -58,22 +45,14 @@ public static partial class NetMessage {
     /// own container. This one takes a single centered size instead of separate x and y sizes.
     /// Renaming a suffix breaks every plugin that names the type.
     /// </summary>
-    public static class SendTileSquare_Int32_Int32_Int32_Int32_TileChangeTypeEventArgs {
-        public static class OriginalMethodDelegate {
+    public static partial class SendTileSquare_Int32_Int32_Int32_Int32_TileChangeTypeEventArgs {
+        public static partial class OriginalMethodDelegate {
             /// <summary>
             /// This has the same shape as the other delegate-constructor signatures: the bound
             /// target first, then the method pointer.
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.NetMessage.SendTileSquare_Int32_Int32_Int32_Int32_TileChangeTypeEventArgs.OriginalMethodDelegate self, Object @object, IntPtr method);
-            /// <summary>
-            /// There is one int fewer than in the two-size overload. A hook written for that
-            /// overload does not fit here.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NetMessage.SendTileSquare_Int32_Int32_Int32_Int32_TileChangeTypeEventArgs.OriginalMethodDelegate self, int whoAmi, int tileX, int tileY, int centeredSquareSize, global::Terraria.ID.TileChangeType changeType, AsyncCallback callback, Object @object);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_EndInvoke(global::HookEvents.Terraria.NetMessage.SendTileSquare_Int32_Int32_Int32_Int32_TileChangeTypeEventArgs.OriginalMethodDelegate self, IAsyncResult result);
             /// <summary>
             /// centeredSquareSize replaces the xSize and ySize pair. A single value sizes both
             /// sides.
@@ -88,21 +67,6 @@ public static partial class NetMessage {
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void hook_ctor(OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.NetMessage.SendTileSquare_Int32_Int32_Int32_Int32_TileChangeTypeEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-            /// <summary>
-            /// The hook receives orig_BeginInvoke and must return an IAsyncResult. If the hook
-            /// returns its own result instead of calling orig, EndInvoke has to accept that result
-            /// too.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult hook_BeginInvoke(OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.NetMessage.SendTileSquare_Int32_Int32_Int32_Int32_TileChangeTypeEventArgs.OriginalMethodDelegate self, int whoAmi, int tileX, int tileY, int centeredSquareSize, global::Terraria.ID.TileChangeType changeType, AsyncCallback callback, Object @object);
-
-            /// <summary>
-            /// A hook here runs when the asynchronous call completes. Skipping orig means the
-            /// completion is never observed by the delegate.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_EndInvoke(OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.NetMessage.SendTileSquare_Int32_Int32_Int32_Int32_TileChangeTypeEventArgs.OriginalMethodDelegate self, IAsyncResult result);
 
             /// <summary>
             /// This is the common hook point for the synchronous call. It can change whoAmi, the
@@ -131,14 +95,10 @@ public static partial class NetMessage {
     /// <summary>
     /// This is the smallest overload: a tile position and a change type, with no size argument.
     /// </summary>
-    public static class SendTileSquare_Int32_Int32_Int32_TileChangeTypeEventArgs {
-        public static class OriginalMethodDelegate {
+    public static partial class SendTileSquare_Int32_Int32_Int32_TileChangeTypeEventArgs {
+        public static partial class OriginalMethodDelegate {
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.NetMessage.SendTileSquare_Int32_Int32_Int32_TileChangeTypeEventArgs.OriginalMethodDelegate self, Object @object, IntPtr method);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NetMessage.SendTileSquare_Int32_Int32_Int32_TileChangeTypeEventArgs.OriginalMethodDelegate self, int whoAmi, int tileX, int tileY, global::Terraria.ID.TileChangeType changeType, AsyncCallback callback, Object @object);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_EndInvoke(global::HookEvents.Terraria.NetMessage.SendTileSquare_Int32_Int32_Int32_TileChangeTypeEventArgs.OriginalMethodDelegate self, IAsyncResult result);
             /// <summary>
             /// There is no size parameter, so a hook cannot widen the area through this signature.
             /// It can only change the position and changeType.
@@ -152,16 +112,6 @@ public static partial class NetMessage {
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void hook_ctor(OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.NetMessage.SendTileSquare_Int32_Int32_Int32_TileChangeTypeEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-            /// <summary>
-            /// This has the same constraints as the other BeginInvoke hooks, over the shorter
-            /// parameter list.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult hook_BeginInvoke(OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.NetMessage.SendTileSquare_Int32_Int32_Int32_TileChangeTypeEventArgs.OriginalMethodDelegate self, int whoAmi, int tileX, int tileY, global::Terraria.ID.TileChangeType changeType, AsyncCallback callback, Object @object);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_EndInvoke(OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.NetMessage.SendTileSquare_Int32_Int32_Int32_TileChangeTypeEventArgs.OriginalMethodDelegate self, IAsyncResult result);
 
             /// <summary>
             /// Returning without calling orig suppresses this overload's call entirely. The other
@@ -186,8 +136,8 @@ public static partial class NetMessage {
     /// This covers the travelling-shop send. Every signature here carries one int, remoteClient,
     /// besides the hook plumbing.
     /// </summary>
-    public static class SendTravelShopEventArgs {
-        public static class OriginalMethodDelegate {
+    public static partial class SendTravelShopEventArgs {
+        public static partial class OriginalMethodDelegate {
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.NetMessage.SendTravelShopEventArgs.OriginalMethodDelegate self, Object @object, IntPtr method);
             /// <summary>
@@ -235,14 +185,10 @@ public static partial class NetMessage {
     /// This covers chest syncing by section. The section coordinates follow whoAmi, and all three
     /// are plain ints.
     /// </summary>
-    public static class SyncChestContentsForSectionEventArgs {
-        public static class OriginalMethodDelegate {
+    public static partial class SyncChestContentsForSectionEventArgs {
+        public static partial class OriginalMethodDelegate {
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.NetMessage.SyncChestContentsForSectionEventArgs.OriginalMethodDelegate self, Object @object, IntPtr method);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NetMessage.SyncChestContentsForSectionEventArgs.OriginalMethodDelegate self, int whoAmi, int sectionX, int sectionY, AsyncCallback callback, Object @object);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_EndInvoke(global::HookEvents.Terraria.NetMessage.SyncChestContentsForSectionEventArgs.OriginalMethodDelegate self, IAsyncResult result);
             /// <summary>
             /// The order is whoAmi, then sectionX, then sectionY. Swapping the two section
             /// arguments still compiles, because all three are ints, but it addresses a different
@@ -253,12 +199,6 @@ public static partial class NetMessage {
 
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void hook_ctor(OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.NetMessage.SyncChestContentsForSectionEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult hook_BeginInvoke(OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.NetMessage.SyncChestContentsForSectionEventArgs.OriginalMethodDelegate self, int whoAmi, int sectionX, int sectionY, AsyncCallback callback, Object @object);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_EndInvoke(OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.NetMessage.SyncChestContentsForSectionEventArgs.OriginalMethodDelegate self, IAsyncResult result);
 
             /// <summary>
             /// Passing different section values to orig changes which section is sent. The compiler
@@ -282,14 +222,10 @@ public static partial class NetMessage {
     /// The signatures here take one int, plr. They have the same shape as the disconnected-player
     /// container, but the types are distinct and cannot be swapped.
     /// </summary>
-    public static class SyncConnectedPlayerEventArgs {
-        public static class OriginalMethodDelegate {
+    public static partial class SyncConnectedPlayerEventArgs {
+        public static partial class OriginalMethodDelegate {
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.NetMessage.SyncConnectedPlayerEventArgs.OriginalMethodDelegate self, Object @object, IntPtr method);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NetMessage.SyncConnectedPlayerEventArgs.OriginalMethodDelegate self, int plr, AsyncCallback callback, Object @object);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_EndInvoke(global::HookEvents.Terraria.NetMessage.SyncConnectedPlayerEventArgs.OriginalMethodDelegate self, IAsyncResult result);
             /// <summary>
             /// plr is the only argument that can be rewritten before orig runs.
             /// </summary>
@@ -298,12 +234,6 @@ public static partial class NetMessage {
 
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void hook_ctor(OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.NetMessage.SyncConnectedPlayerEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult hook_BeginInvoke(OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.NetMessage.SyncConnectedPlayerEventArgs.OriginalMethodDelegate self, int plr, AsyncCallback callback, Object @object);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_EndInvoke(OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.NetMessage.SyncConnectedPlayerEventArgs.OriginalMethodDelegate self, IAsyncResult result);
 
             /// <summary>
             /// Not calling orig suppresses this sync for that plr.
@@ -323,14 +253,10 @@ public static partial class NetMessage {
     /// This has the same shape as SyncConnectedPlayerEventArgs. A hook must be attached to the
     /// matching container to affect the leave path rather than the join path.
     /// </summary>
-    public static class SyncDisconnectedPlayerEventArgs {
-        public static class OriginalMethodDelegate {
+    public static partial class SyncDisconnectedPlayerEventArgs {
+        public static partial class OriginalMethodDelegate {
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.NetMessage.SyncDisconnectedPlayerEventArgs.OriginalMethodDelegate self, Object @object, IntPtr method);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NetMessage.SyncDisconnectedPlayerEventArgs.OriginalMethodDelegate self, int plr, AsyncCallback callback, Object @object);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_EndInvoke(global::HookEvents.Terraria.NetMessage.SyncDisconnectedPlayerEventArgs.OriginalMethodDelegate self, IAsyncResult result);
             /// <summary>
             /// There is a single plr argument here as well.
             /// </summary>
@@ -339,12 +265,6 @@ public static partial class NetMessage {
 
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void hook_ctor(OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.NetMessage.SyncDisconnectedPlayerEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult hook_BeginInvoke(OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.NetMessage.SyncDisconnectedPlayerEventArgs.OriginalMethodDelegate self, int plr, AsyncCallback callback, Object @object);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_EndInvoke(OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.NetMessage.SyncDisconnectedPlayerEventArgs.OriginalMethodDelegate self, IAsyncResult result);
 
             /// <summary>
             /// Skipping orig suppresses this sync for the given plr.
@@ -358,96 +278,5 @@ public static partial class NetMessage {
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_ctor(NetMessage.SyncDisconnectedPlayerEventArgs.orig_ctor orig, global::HookEvents.Terraria.NetMessage.SyncDisconnectedPlayerEventArgs self);
-    }
-
-    /// <summary>
-    /// This has the same parameter shape as SyncChestContentsForSectionEventArgs, so only the type
-    /// name keeps the two hooks apart.
-    /// </summary>
-    public static class SyncNPCsForSectionEventArgs {
-        public static class OriginalMethodDelegate {
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.NetMessage.SyncNPCsForSectionEventArgs.OriginalMethodDelegate self, Object @object, IntPtr method);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NetMessage.SyncNPCsForSectionEventArgs.OriginalMethodDelegate self, int whoAmi, int sectionX, int sectionY, AsyncCallback callback, Object @object);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_EndInvoke(global::HookEvents.Terraria.NetMessage.SyncNPCsForSectionEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-            /// <summary>
-            /// The order is whoAmi, sectionX, sectionY, the same as the chest sync.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_Invoke(global::HookEvents.Terraria.NetMessage.SyncNPCsForSectionEventArgs.OriginalMethodDelegate self, int whoAmi, int sectionX, int sectionY);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.NetMessage.SyncNPCsForSectionEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult hook_BeginInvoke(OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.NetMessage.SyncNPCsForSectionEventArgs.OriginalMethodDelegate self, int whoAmi, int sectionX, int sectionY, AsyncCallback callback, Object @object);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_EndInvoke(OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.NetMessage.SyncNPCsForSectionEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-            /// <summary>
-            /// As with the chest hook, all three arguments are ints. A mistaken order still
-            /// compiles.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_Invoke(OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.NetMessage.SyncNPCsForSectionEventArgs.OriginalMethodDelegate self, int whoAmi, int sectionX, int sectionY);
-        }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::HookEvents.Terraria.NetMessage.SyncNPCsForSectionEventArgs self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(NetMessage.SyncNPCsForSectionEventArgs.orig_ctor orig, global::HookEvents.Terraria.NetMessage.SyncNPCsForSectionEventArgs self);
-    }
-
-    /// <summary>
-    /// This takes three ints. plr comes first, followed by toWho and fromWho.
-    /// </summary>
-    public static class SyncOnePlayerEventArgs {
-        public static class OriginalMethodDelegate {
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.NetMessage.SyncOnePlayerEventArgs.OriginalMethodDelegate self, Object @object, IntPtr method);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NetMessage.SyncOnePlayerEventArgs.OriginalMethodDelegate self, int plr, int toWho, int fromWho, AsyncCallback callback, Object @object);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_EndInvoke(global::HookEvents.Terraria.NetMessage.SyncOnePlayerEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-            /// <summary>
-            /// toWho and fromWho are separate arguments, so a hook can change either one on its own
-            /// before calling orig.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_Invoke(global::HookEvents.Terraria.NetMessage.SyncOnePlayerEventArgs.OriginalMethodDelegate self, int plr, int toWho, int fromWho);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.NetMessage.SyncOnePlayerEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult hook_BeginInvoke(OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.NetMessage.SyncOnePlayerEventArgs.OriginalMethodDelegate self, int plr, int toWho, int fromWho, AsyncCallback callback, Object @object);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_EndInvoke(OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.NetMessage.SyncOnePlayerEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-            /// <summary>
-            /// All three values are ints. Passing toWho where fromWho is expected still compiles,
-            /// but it changes the call's meaning.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_Invoke(OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.NetMessage.SyncOnePlayerEventArgs.OriginalMethodDelegate self, int plr, int toWho, int fromWho);
-        }
-
-        /// <summary>
-        /// The only argument is the instance being constructed.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::HookEvents.Terraria.NetMessage.SyncOnePlayerEventArgs self);
-
-        /// <summary>
-        /// The orig parameter is qualified through NetMessage so it resolves to this container's
-        /// orig_ctor and not the nested one with the same name.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(NetMessage.SyncOnePlayerEventArgs.orig_ctor orig, global::HookEvents.Terraria.NetMessage.SyncOnePlayerEventArgs self);
     }
 }

@@ -11,13 +11,13 @@ namespace On.HookEvents.Terraria
     /// Every reference to a target type is therefore written with global:: so that it reaches the
     /// real one.
     /// </summary>
-    public static class NetMessage
+    public static partial class NetMessage
     {
         /// <summary>
         /// Hooks for the parameterless constructor of DecompressTileBlock_InnerEventArgs and for
         /// the members of its nested OriginalMethodDelegate type.
         /// </summary>
-        public static class DecompressTileBlock_InnerEventArgs
+        public static partial class DecompressTileBlock_InnerEventArgs
         {
             /// <summary>
             /// Hidden from editor completion only. The delegate stays public because handlers must
@@ -60,7 +60,7 @@ namespace On.HookEvents.Terraria
             /// Hooks on the delegate type nested in the target class. The members hooked are its
             /// delegate constructor and its Invoke, BeginInvoke and EndInvoke methods.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// The (object, IntPtr) pair is the standard delegate constructor shape: the target
@@ -68,19 +68,6 @@ namespace On.HookEvents.Terraria
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.NetMessage.DecompressTileBlock_InnerEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-                /// <summary>
-                /// The parameters after self follow the delegate's own Invoke signature in order.
-                /// The Type[] in the Invoke event must list the same types, here a BinaryReader
-                /// followed by four ints.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.NetMessage.DecompressTileBlock_InnerEventArgs.OriginalMethodDelegate self, System.IO.BinaryReader reader, int xStart, int yStart, int width, int height);
-                /// <summary>
-                /// BeginInvoke takes the Invoke parameters, followed by an AsyncCallback and a
-                /// state object. It returns the IAsyncResult that EndInvoke later receives.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NetMessage.DecompressTileBlock_InnerEventArgs.OriginalMethodDelegate self, System.IO.BinaryReader reader, int xStart, int yStart, int width, int height, System.AsyncCallback callback, object @object);
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_EndInvoke(global::HookEvents.Terraria.NetMessage.DecompressTileBlock_InnerEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
                 /// <summary>
@@ -90,14 +77,6 @@ namespace On.HookEvents.Terraria
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NetMessage.DecompressTileBlock_InnerEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.NetMessage.DecompressTileBlock_InnerEventArgs.OriginalMethodDelegate self, System.IO.BinaryReader reader, int xStart, int yStart, int width, int height);
-                /// <summary>
-                /// The handler must return an IAsyncResult. Returning the value obtained from orig
-                /// keeps it paired with the matching EndInvoke call.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.NetMessage.DecompressTileBlock_InnerEventArgs.OriginalMethodDelegate self, System.IO.BinaryReader reader, int xStart, int yStart, int width, int height, System.AsyncCallback callback, object @object);
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.NetMessage.DecompressTileBlock_InnerEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
                 /// <summary>
@@ -168,12 +147,10 @@ namespace On.HookEvents.Terraria
         /// <summary>
         /// Same layout as DecompressTileBlock_InnerEventArgs, applied to ReceiveBytesEventArgs.
         /// </summary>
-        public static class ReceiveBytesEventArgs
+        public static partial class ReceiveBytesEventArgs
         {
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.NetMessage.ReceiveBytesEventArgs self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NetMessage.ReceiveBytesEventArgs self);
             public static event hook_ctor ctor
             {
                 add =>
@@ -185,7 +162,7 @@ namespace On.HookEvents.Terraria
                         typeof(global::HookEvents.Terraria.NetMessage.ReceiveBytesEventArgs).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null),
                         value);
             }
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.NetMessage.ReceiveBytesEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
@@ -195,18 +172,6 @@ namespace On.HookEvents.Terraria
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_Invoke(global::HookEvents.Terraria.NetMessage.ReceiveBytesEventArgs.OriginalMethodDelegate self, byte[] bytes, int streamLength, int i);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NetMessage.ReceiveBytesEventArgs.OriginalMethodDelegate self, byte[] bytes, int streamLength, int i, System.AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.NetMessage.ReceiveBytesEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NetMessage.ReceiveBytesEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.NetMessage.ReceiveBytesEventArgs.OriginalMethodDelegate self, byte[] bytes, int streamLength, int i);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.NetMessage.ReceiveBytesEventArgs.OriginalMethodDelegate self, byte[] bytes, int streamLength, int i, System.AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.NetMessage.ReceiveBytesEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
                 public static event hook_ctor ctor
                 {
                     add =>
@@ -350,12 +315,10 @@ namespace On.HookEvents.Terraria
         /// remove follow the same rules as the constructor hooks above: the no-argument constructor
         /// is found even if it is non-public, and the same delegate instance is needed to detach.
         /// </summary>
-        public static class LogMessageErrorEventArgs
+        public static partial class LogMessageErrorEventArgs
         {
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.NetMessage.LogMessageErrorEventArgs self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NetMessage.LogMessageErrorEventArgs self);
             public static event hook_ctor ctor
             {
                 add =>

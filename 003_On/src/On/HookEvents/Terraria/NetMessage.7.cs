@@ -165,13 +165,6 @@ public static partial class NetMessage
 		}
 
 		/// <summary>
-		/// Original-method shape for the parameterless constructor of LogMessageErrorEventArgs. The
-		/// only argument is the instance under construction.
-		/// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_ctor(global::HookEvents.Terraria.NetMessage.LogMessageErrorEventArgs self);
-
-		/// <summary>
 		/// Handler shape for that constructor. Calling orig runs the original constructor body on
 		/// self.
 		/// </summary>

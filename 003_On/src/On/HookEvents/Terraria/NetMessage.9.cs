@@ -7,16 +7,7 @@ namespace On.HookEvents.Terraria
     {
         public static partial class ResyncTiles_Int32_RectangleEventArgs
         {
-            #region Original Method Signature
-            /// <summary>
-            /// EditorBrowsable(Never) only hides these delegate types from code completion. They
-            /// stay public, and handlers for the events below must match them.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(
-                orig_ctor orig,
-                global::HookEvents.Terraria.NetMessage.ResyncTiles_Int32_RectangleEventArgs self
-            );
+#region Original Method Signature
             /// <summary>
             /// The instance already exists as self when a hook_ctor handler runs. Calling orig runs
             /// the constructor body on it, and skipping orig leaves the object without that
@@ -31,39 +22,15 @@ namespace On.HookEvents.Terraria
             #region Original Method Delegate
             public static partial class OriginalMethodDelegate
             {
-                #region ctor
-                /// <summary>
-                /// Every delegate type has a constructor taking a target object and a native method
-                /// pointer. That is why this hook sees object and nint rather than named values.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(
-                    orig_ctor orig,
-                    global::HookEvents.Terraria.NetMessage.ResyncTiles_Int32_RectangleEventArgs.OriginalMethodDelegate self,
-                    object @object,
-                    nint method
-                );
+#region ctor
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_ctor(
                     global::HookEvents.Terraria.NetMessage.ResyncTiles_Int32_RectangleEventArgs.OriginalMethodDelegate self,
                     object @object, 
                     nint method
                 );
-                #endregion
-
-                #region Invoke
-                /// <summary>
-                /// A handler receives orig first. Calling orig(self, clientId, area) continues to
-                /// the next hook or the original Invoke, and returning without calling it skips the
-                /// original altogether.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(
-                    orig_Invoke orig,
-                    global::HookEvents.Terraria.NetMessage.ResyncTiles_Int32_RectangleEventArgs.OriginalMethodDelegate self,
-                    int clientId,
-                    global::Microsoft.Xna.Framework.Rectangle area
-                );
+#endregion
+#region Invoke
                 /// <summary>
                 /// orig takes self followed by the original arguments. A handler may pass a
                 /// different clientId or area, and whatever it passes is what the rest of the chain
@@ -75,23 +42,8 @@ namespace On.HookEvents.Terraria
                     int clientId,
                     global::Microsoft.Xna.Framework.Rectangle area
                 );
-                #endregion
-
-                #region BeginInvoke
-                /// <summary>
-                /// The handler's return value is what the caller of BeginInvoke receives. Returning
-                /// the IAsyncResult from orig keeps it usable by the EndInvoke that later gets it
-                /// back.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(
-                    orig_BeginInvoke orig,
-                    global::HookEvents.Terraria.NetMessage.ResyncTiles_Int32_RectangleEventArgs.OriginalMethodDelegate self,
-                    int clientId,
-                    global::Microsoft.Xna.Framework.Rectangle area,
-                    global::System.AsyncCallback callback,
-                    object @object
-                );
+#endregion
+#region BeginInvoke
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(
                     global::HookEvents.Terraria.NetMessage.ResyncTiles_Int32_RectangleEventArgs.OriginalMethodDelegate self,
@@ -100,19 +52,8 @@ namespace On.HookEvents.Terraria
                     global::System.AsyncCallback callback,
                     object @object
                 );
-                #endregion
-
-                #region EndInvoke
-                /// <summary>
-                /// result is whatever the caller passes in, normally the IAsyncResult it got from
-                /// BeginInvoke, so it may be one returned by a hook_BeginInvoke handler.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(
-                    orig_EndInvoke orig,
-                    global::HookEvents.Terraria.NetMessage.ResyncTiles_Int32_RectangleEventArgs.OriginalMethodDelegate self,
-                    global::System.IAsyncResult result
-                );
+#endregion
+#region EndInvoke
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_EndInvoke(
                     global::HookEvents.Terraria.NetMessage.ResyncTiles_Int32_RectangleEventArgs.OriginalMethodDelegate self,
@@ -512,7 +453,7 @@ typeof(global::System.IAsyncResult),
         /// This has the same members, in the same form, as SendSectionEventArgs. Only the target
         /// type named in each lookup differs.
         /// </summary>
-        public static class SyncChestContentsForSectionEventArgs
+        public static partial class SyncChestContentsForSectionEventArgs
         {
             #region Hook methods
             /// <inheritdoc cref="global::HookEvents.Terraria.NetMessage.SyncChestContentsForSectionEventArgs.ctor"/>
@@ -537,18 +478,8 @@ typeof(global::System.IAsyncResult),
                             null
                         ), value);
             }
-            #endregion
-
-            #region Original Method Signature
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(
-                orig_ctor orig,
-                global::HookEvents.Terraria.NetMessage.SyncChestContentsForSectionEventArgs self
-            );
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(
-                global::HookEvents.Terraria.NetMessage.SyncChestContentsForSectionEventArgs self
-            );
+#endregion
+#region Original Method Signature
             #endregion
 
             #region Original Method Delegate
@@ -557,48 +488,11 @@ typeof(global::System.IAsyncResult),
             /// one. Still, each class resolves members on its own type, so hooks attached here do
             /// not fire for the other.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                #region ctor
-                /// <summary>
-                /// The hook for the nested delegate's construction. The object and nint arguments
-                /// are the delegate's target and method pointer.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(
-                    orig_ctor orig,
-                    global::HookEvents.Terraria.NetMessage.SyncChestContentsForSectionEventArgs.OriginalMethodDelegate self,
-                    object @object,
-                    nint method
-                );
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(
-                    global::HookEvents.Terraria.NetMessage.SyncChestContentsForSectionEventArgs.OriginalMethodDelegate self,
-                    object @object,
-                    nint method
-                );
-                #endregion
-
-                #region Invoke
-                /// <summary>
-                /// Calling orig runs the next hook or the original Invoke with the arguments given;
-                /// not calling it skips them.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(
-                    orig_Invoke orig,
-                    global::HookEvents.Terraria.NetMessage.SyncChestContentsForSectionEventArgs.OriginalMethodDelegate self,
-                    int whoAmi,
-                    int sectionX,
-                    int sectionY
-                );
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(
-                    global::HookEvents.Terraria.NetMessage.SyncChestContentsForSectionEventArgs.OriginalMethodDelegate self,
-                    int whoAmi,
-                    int sectionX,
-                    int sectionY
-                );
+#region ctor
+#endregion
+#region Invoke
                 #endregion
 
                 #region BeginInvoke

@@ -13,7 +13,7 @@ namespace On.HookEvents.Terraria
         /// <summary>
         /// Hooks for the <see cref="TargetNetMessage.CompressTileBlockEventArgs"/> type.
         /// </summary>
-        public static class CompressTileBlockEventArgs
+        public static partial class CompressTileBlockEventArgs
         {
             /// <summary>
             /// Subscribing with += routes through this add accessor to HookEndpointManager. There
@@ -41,7 +41,7 @@ namespace On.HookEvents.Terraria
             /// <summary>
             /// Hooks for the <see cref="TargetNetMessage.CompressTileBlockEventArgs.OriginalMethodDelegate"/> delegate.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// The (object, nint) constructor is the runtime's delegate constructor, taking the
@@ -109,53 +109,7 @@ namespace On.HookEvents.Terraria
                         HookEndpointManager.Remove<NetMessage.CompressTileBlockEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(TargetNetMessage.CompressTileBlockEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
                     }
                 }
-
-                /// <summary>
-                /// EditorBrowsable Never keeps these delegate types out of editor completion. They
-                /// stay public because the event signatures above expose them.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(NetMessage.CompressTileBlockEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, TargetNetMessage.CompressTileBlockEventArgs.OriginalMethodDelegate self, int xStart, int yStart, short width, short height, Stream stream, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(NetMessage.CompressTileBlockEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, TargetNetMessage.CompressTileBlockEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                /// <summary>
-                /// In every hook_ delegate the first parameter is orig. Calling orig with self and
-                /// the arguments runs the original method or the next hook in the chain. Returning
-                /// without calling it replaces the original entirely.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(NetMessage.CompressTileBlockEventArgs.OriginalMethodDelegate.orig_Invoke orig, TargetNetMessage.CompressTileBlockEventArgs.OriginalMethodDelegate self, int xStart, int yStart, short width, short height, Stream stream);
-                /// <summary>
-                /// self is the delegate instance being built. object and method are the target and
-                /// function pointer that orig stores into it, so changing them before calling orig
-                /// changes what the delegate will invoke.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(NetMessage.CompressTileBlockEventArgs.OriginalMethodDelegate.orig_ctor orig, TargetNetMessage.CompressTileBlockEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <summary>
-                /// Each orig_ delegate has the same parameters as its hook_ counterpart minus the
-                /// leading orig, with the instance first as self. A hook must call orig in exactly
-                /// that order.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(TargetNetMessage.CompressTileBlockEventArgs.OriginalMethodDelegate self, int xStart, int yStart, short width, short height, Stream stream, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(TargetNetMessage.CompressTileBlockEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(TargetNetMessage.CompressTileBlockEventArgs.OriginalMethodDelegate self, int xStart, int yStart, short width, short height, Stream stream);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(TargetNetMessage.CompressTileBlockEventArgs.OriginalMethodDelegate self, object @object, nint method);
             }
-
-            /// <summary>
-            /// Here self is the event-args object under construction. Its fields hold only default
-            /// values until orig runs, because field initializers and the constructor body execute
-            /// inside orig.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(NetMessage.CompressTileBlockEventArgs.orig_ctor orig, TargetNetMessage.CompressTileBlockEventArgs self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(TargetNetMessage.CompressTileBlockEventArgs self);
         }
         #endregion
 
@@ -163,7 +117,7 @@ namespace On.HookEvents.Terraria
         /// <summary>
         /// Hooks for the <see cref="TargetNetMessage.CompressTileBlock_InnerEventArgs"/> type.
         /// </summary>
-        public static class CompressTileBlock_InnerEventArgs
+        public static partial class CompressTileBlock_InnerEventArgs
         {
             /// <summary>
             /// This follows the same pattern as the CompressTileBlockEventArgs hooks above, but
@@ -186,7 +140,7 @@ namespace On.HookEvents.Terraria
             /// <summary>
             /// Hooks for the <see cref="TargetNetMessage.CompressTileBlock_InnerEventArgs.OriginalMethodDelegate"/> delegate.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// This hooks creation of CompressTileBlock_InnerEventArgs.OriginalMethodDelegate
@@ -245,38 +199,7 @@ namespace On.HookEvents.Terraria
                         HookEndpointManager.Remove<NetMessage.CompressTileBlock_InnerEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(TargetNetMessage.CompressTileBlock_InnerEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
                     }
                 }
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(NetMessage.CompressTileBlock_InnerEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, TargetNetMessage.CompressTileBlock_InnerEventArgs.OriginalMethodDelegate self, BinaryWriter writer, int xStart, int yStart, int width, int height, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(NetMessage.CompressTileBlock_InnerEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, TargetNetMessage.CompressTileBlock_InnerEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                /// <summary>
-                /// A hook may change xStart, yStart, width or height before passing them on. orig
-                /// sees only the values the hook gives it, so the block actually written follows
-                /// the hook's arguments.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(NetMessage.CompressTileBlock_InnerEventArgs.OriginalMethodDelegate.orig_Invoke orig, TargetNetMessage.CompressTileBlock_InnerEventArgs.OriginalMethodDelegate self, BinaryWriter writer, int xStart, int yStart, int width, int height);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(NetMessage.CompressTileBlock_InnerEventArgs.OriginalMethodDelegate.orig_ctor orig, TargetNetMessage.CompressTileBlock_InnerEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(TargetNetMessage.CompressTileBlock_InnerEventArgs.OriginalMethodDelegate self, BinaryWriter writer, int xStart, int yStart, int width, int height, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(TargetNetMessage.CompressTileBlock_InnerEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(TargetNetMessage.CompressTileBlock_InnerEventArgs.OriginalMethodDelegate self, BinaryWriter writer, int xStart, int yStart, int width, int height);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(TargetNetMessage.CompressTileBlock_InnerEventArgs.OriginalMethodDelegate self, object @object, nint method);
             }
-
-            /// <summary>
-            /// This constructor hook works the same way as the outer one. self has only default
-            /// field values until orig runs.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(NetMessage.CompressTileBlock_InnerEventArgs.orig_ctor orig, TargetNetMessage.CompressTileBlock_InnerEventArgs self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(TargetNetMessage.CompressTileBlock_InnerEventArgs self);
         }
         #endregion
 
@@ -284,7 +207,7 @@ namespace On.HookEvents.Terraria
         /// <summary>
         /// Hooks for the <see cref="TargetNetMessage.DecompressTileBlockEventArgs"/> type.
         /// </summary>
-        public static class DecompressTileBlockEventArgs
+        public static partial class DecompressTileBlockEventArgs
         {
             /// <summary>
             /// This follows the same pattern for DecompressTileBlockEventArgs, the receiving side.
@@ -304,7 +227,7 @@ namespace On.HookEvents.Terraria
             /// <summary>
             /// Hooks for the <see cref="TargetNetMessage.DecompressTileBlockEventArgs.OriginalMethodDelegate"/> delegate.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// This hooks creation of the decompress OriginalMethodDelegate. Its (object, nint)
@@ -361,37 +284,7 @@ namespace On.HookEvents.Terraria
                         HookEndpointManager.Remove<NetMessage.DecompressTileBlockEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(TargetNetMessage.DecompressTileBlockEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
                     }
                 }
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(NetMessage.DecompressTileBlockEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, TargetNetMessage.DecompressTileBlockEventArgs.OriginalMethodDelegate self, Stream stream, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(NetMessage.DecompressTileBlockEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, TargetNetMessage.DecompressTileBlockEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                /// <summary>
-                /// A hook that returns without calling orig means the original method never reads
-                /// this stream. Any stream position it relies on is then left to the hook.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(NetMessage.DecompressTileBlockEventArgs.OriginalMethodDelegate.orig_Invoke orig, TargetNetMessage.DecompressTileBlockEventArgs.OriginalMethodDelegate self, Stream stream);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(NetMessage.DecompressTileBlockEventArgs.OriginalMethodDelegate.orig_ctor orig, TargetNetMessage.DecompressTileBlockEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(TargetNetMessage.DecompressTileBlockEventArgs.OriginalMethodDelegate self, Stream stream, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(TargetNetMessage.DecompressTileBlockEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(TargetNetMessage.DecompressTileBlockEventArgs.OriginalMethodDelegate self, Stream stream);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(TargetNetMessage.DecompressTileBlockEventArgs.OriginalMethodDelegate self, object @object, nint method);
             }
-
-            /// <summary>
-            /// The decompress event-args constructor hook behaves like the compress ones: self is
-            /// unset until orig runs.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(NetMessage.DecompressTileBlockEventArgs.orig_ctor orig, TargetNetMessage.DecompressTileBlockEventArgs self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(TargetNetMessage.DecompressTileBlockEventArgs self);
         }
         #endregion
     }

@@ -10,50 +10,8 @@ namespace On.HookEvents.Terraria
     {
         public static partial class SendTravelShopEventArgs
         {
-            /// <summary>
-            /// The orig_ delegate mirrors the hooked constructor, with the instance passed
-            /// explicitly as self, so a handler can run the original body on that same object. It
-            /// is hidden from IntelliSense because plugins only meet it as the first parameter of
-            /// hook_ctor.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.NetMessage.SendTravelShopEventArgs self);
-                /// <summary>
-                /// A handler receives orig first. If it never calls orig, the original constructor
-                /// body is skipped for that instance. If it calls orig twice, the body runs twice.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NetMessage.SendTravelShopEventArgs self);
                 public static partial class OriginalMethodDelegate
                 {
-                    /// <summary>
-                    /// The (object, IntPtr) pair is the runtime's constructor shape for every
-                    /// delegate type: the target instance, null for a static method, and the entry
-                    /// point of the bound method.
-                    /// </summary>
-                    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                        public delegate void orig_ctor(global::HookEvents.Terraria.NetMessage.SendTravelShopEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-                        /// <summary>
-                        /// Hooking this constructor intercepts every creation of an
-                        /// OriginalMethodDelegate, including creations where a method group is
-                        /// converted to this delegate type.
-                        /// </summary>
-                        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                        public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NetMessage.SendTravelShopEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-
-                        /// <summary>
-                        /// Invoke has the same parameters as the delegate type itself, so
-                        /// remoteClient is whatever value the caller passed when invoking the
-                        /// delegate.
-                        /// </summary>
-                        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                        public delegate void orig_Invoke(global::HookEvents.Terraria.NetMessage.SendTravelShopEventArgs.OriginalMethodDelegate self, System.Int32 remoteClient);
-                        /// <summary>
-                        /// A handler can change remoteClient before passing it to orig, or return
-                        /// without calling orig to suppress the call.
-                        /// </summary>
-                        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                        public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.NetMessage.SendTravelShopEventArgs.OriginalMethodDelegate self, System.Int32 remoteClient);
                         /// <summary>
                         /// Add and Remove repeat the same lookup with identical arguments, so both
                         /// sides resolve the same MethodBase. A handler is only detached when
@@ -64,28 +22,11 @@ namespace On.HookEvents.Terraria
                         /// </summary>
                         public static event hook_Invoke Invoke { add { HookEndpointManager.Add<hook_Invoke>(typeof(global::HookEvents.Terraria.NetMessage.SendTravelShopEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.Int32), }, null), value); } remove { HookEndpointManager.Remove<hook_Invoke>(typeof(global::HookEvents.Terraria.NetMessage.SendTravelShopEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.Int32), }, null), value); } }
                         /// <summary>
-                        /// BeginInvoke appends the AsyncCallback and the state object after the
-                        /// Invoke parameters, following the runtime's asynchronous delegate
-                        /// pattern.
-                        /// </summary>
-                        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                        public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NetMessage.SendTravelShopEventArgs.OriginalMethodDelegate self, System.Int32 remoteClient, AsyncCallback callback, System.Object @object);
-                        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                        public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.NetMessage.SendTravelShopEventArgs.OriginalMethodDelegate self, System.Int32 remoteClient, AsyncCallback callback, System.Object @object);
-                        /// <summary>
                         /// The Type[] lists remoteClient, then the callback, then the state object,
                         /// in declared order. If the order or a type is changed, GetMethod finds no
                         /// method.
                         /// </summary>
                         public static event hook_BeginInvoke BeginInvoke { add { HookEndpointManager.Add<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.NetMessage.SendTravelShopEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.Int32), typeof(AsyncCallback), typeof(System.Object), }, null), value); } remove { HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.NetMessage.SendTravelShopEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.Int32), typeof(AsyncCallback), typeof(System.Object), }, null), value); } }
-                        /// <summary>
-                        /// EndInvoke takes only the IAsyncResult returned by the matching
-                        /// BeginInvoke. Its return type follows Invoke, which is void here.
-                        /// </summary>
-                        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                        public delegate void orig_EndInvoke(global::HookEvents.Terraria.NetMessage.SendTravelShopEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                        public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.NetMessage.SendTravelShopEventArgs.OriginalMethodDelegate self, IAsyncResult result);
                         /// <summary>
                         /// This is resolved by name and a single IAsyncResult parameter, and it
                         /// uses the same flags as the Invoke and BeginInvoke events.
@@ -101,8 +42,6 @@ namespace On.HookEvents.Terraria
             /// </summary>
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.NetMessage.SendAnglerQuestEventArgs self);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NetMessage.SendAnglerQuestEventArgs self);
                 /// <summary>
                 /// The empty Type[] selects the parameterless instance constructor. If that
                 /// constructor gains parameters, their types must be listed here, in order, or the
@@ -117,8 +56,6 @@ namespace On.HookEvents.Terraria
                     /// </summary>
                     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                         public delegate void orig_ctor(global::HookEvents.Terraria.NetMessage.SendAnglerQuestEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-                        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                        public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NetMessage.SendAnglerQuestEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
                         /// <summary>
                         /// The Type[] must be exactly object then IntPtr, because that is the
                         /// constructor signature a delegate type exposes.
@@ -127,26 +64,16 @@ namespace On.HookEvents.Terraria
 
                         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                         public delegate void orig_Invoke(global::HookEvents.Terraria.NetMessage.SendAnglerQuestEventArgs.OriginalMethodDelegate self, System.Int32 remoteClient);
-                        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                        public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.NetMessage.SendAnglerQuestEventArgs.OriginalMethodDelegate self, System.Int32 remoteClient);
                         /// <summary>
                         /// Invoke is registered the same way as for the travel shop delegate, keyed
                         /// on a single Int32 parameter.
                         /// </summary>
                         public static event hook_Invoke Invoke { add { HookEndpointManager.Add<hook_Invoke>(typeof(global::HookEvents.Terraria.NetMessage.SendAnglerQuestEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.Int32), }, null), value); } remove { HookEndpointManager.Remove<hook_Invoke>(typeof(global::HookEvents.Terraria.NetMessage.SendAnglerQuestEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.Int32), }, null), value); } }
-                        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                        public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NetMessage.SendAnglerQuestEventArgs.OriginalMethodDelegate self, System.Int32 remoteClient, AsyncCallback callback, System.Object @object);
-                        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                        public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.NetMessage.SendAnglerQuestEventArgs.OriginalMethodDelegate self, System.Int32 remoteClient, AsyncCallback callback, System.Object @object);
                         /// <summary>
                         /// The lookup must stay in step with the orig_BeginInvoke signature above:
                         /// Int32, then AsyncCallback, then object.
                         /// </summary>
                         public static event hook_BeginInvoke BeginInvoke { add { HookEndpointManager.Add<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.NetMessage.SendAnglerQuestEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.Int32), typeof(AsyncCallback), typeof(System.Object), }, null), value); } remove { HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.NetMessage.SendAnglerQuestEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.Int32), typeof(AsyncCallback), typeof(System.Object), }, null), value); } }
-                        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                        public delegate void orig_EndInvoke(global::HookEvents.Terraria.NetMessage.SendAnglerQuestEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                        public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.NetMessage.SendAnglerQuestEventArgs.OriginalMethodDelegate self, IAsyncResult result);
                         /// <summary>
                         /// Removal resolves EndInvoke with the same arguments as Add, so the
                         /// manager sees one MethodBase for both.
@@ -162,8 +89,6 @@ namespace On.HookEvents.Terraria
             /// </summary>
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.NetMessage.ResyncTiles_RectangleEventArgs self);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NetMessage.ResyncTiles_RectangleEventArgs self);
                 /// <summary>
                 /// The parameterless constructor is selected by the empty Type[], as with the other
                 /// event args types.
@@ -173,8 +98,6 @@ namespace On.HookEvents.Terraria
                 {
                     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                         public delegate void orig_ctor(global::HookEvents.Terraria.NetMessage.ResyncTiles_RectangleEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-                        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                        public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NetMessage.ResyncTiles_RectangleEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
                         /// <summary>
                         /// This registers against the (object, IntPtr) delegate constructor of this
                         /// nested delegate type, not against the outer event args constructor.
@@ -187,27 +110,17 @@ namespace On.HookEvents.Terraria
                         /// </summary>
                         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                         public delegate void orig_Invoke(global::HookEvents.Terraria.NetMessage.ResyncTiles_RectangleEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Rectangle area);
-                        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                        public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.NetMessage.ResyncTiles_RectangleEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Rectangle area);
                         /// <summary>
                         /// typeof(Rectangle) must be the same Microsoft.Xna.Framework.Rectangle as
                         /// in the delegate signature. A same-named type from another assembly would
                         /// not match, and the lookup would find nothing.
                         /// </summary>
                         public static event hook_Invoke Invoke { add { HookEndpointManager.Add<hook_Invoke>(typeof(global::HookEvents.Terraria.NetMessage.ResyncTiles_RectangleEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Rectangle), }, null), value); } remove { HookEndpointManager.Remove<hook_Invoke>(typeof(global::HookEvents.Terraria.NetMessage.ResyncTiles_RectangleEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Rectangle), }, null), value); } }
-                        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                        public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NetMessage.ResyncTiles_RectangleEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Rectangle area, AsyncCallback callback, System.Object @object);
-                        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                        public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.NetMessage.ResyncTiles_RectangleEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Rectangle area, AsyncCallback callback, System.Object @object);
                         /// <summary>
                         /// The parameter order is Rectangle, then AsyncCallback, then object. It
                         /// mirrors orig_BeginInvoke and must change together with it.
                         /// </summary>
                         public static event hook_BeginInvoke BeginInvoke { add { HookEndpointManager.Add<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.NetMessage.ResyncTiles_RectangleEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Rectangle), typeof(AsyncCallback), typeof(System.Object), }, null), value); } remove { HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.NetMessage.ResyncTiles_RectangleEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Rectangle), typeof(AsyncCallback), typeof(System.Object), }, null), value); } }
-                        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                        public delegate void orig_EndInvoke(global::HookEvents.Terraria.NetMessage.ResyncTiles_RectangleEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                        public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.NetMessage.ResyncTiles_RectangleEventArgs.OriginalMethodDelegate self, IAsyncResult result);
                         /// <summary>
                         /// EndInvoke is keyed only on IAsyncResult, so it is unaffected by the
                         /// Rectangle parameter of Invoke.

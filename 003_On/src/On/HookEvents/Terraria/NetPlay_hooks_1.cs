@@ -52,7 +52,7 @@ namespace On.HookEvents.Terraria
 				/// constructor, and not calling it skips that body.
 				/// </summary>
 				[EditorBrowsableAttribute(EditorBrowsableState.Never)]
-				public delegate void hook_ctor(global::HookEvents.Terraria.Netplay.OnConnectedToSocialServerEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Netplay.OnConnectedToSocialServerEventArgs.OriginalMethodDelegate self, object @object, nint method);
+				public delegate void hook_ctor(global::On.HookEvents.Terraria.Netplay.OnConnectedToSocialServerEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Netplay.OnConnectedToSocialServerEventArgs.OriginalMethodDelegate self, object @object, nint method);
 				[EditorBrowsableAttribute(EditorBrowsableState.Never)]
 				public delegate void orig_Invoke(global::HookEvents.Terraria.Netplay.OnConnectedToSocialServerEventArgs.OriginalMethodDelegate self, global::Terraria.Net.Sockets.ISocket client);
 				/// <summary>
@@ -60,20 +60,20 @@ namespace On.HookEvents.Terraria
 				/// to orig.
 				/// </summary>
 				[EditorBrowsableAttribute(EditorBrowsableState.Never)]
-				public delegate void hook_Invoke(global::HookEvents.Terraria.Netplay.OnConnectedToSocialServerEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Netplay.OnConnectedToSocialServerEventArgs.OriginalMethodDelegate self, global::Terraria.Net.Sockets.ISocket client);
+				public delegate void hook_Invoke(global::On.HookEvents.Terraria.Netplay.OnConnectedToSocialServerEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Netplay.OnConnectedToSocialServerEventArgs.OriginalMethodDelegate self, global::Terraria.Net.Sockets.ISocket client);
 				[EditorBrowsableAttribute(EditorBrowsableState.Never)]
 				public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Netplay.OnConnectedToSocialServerEventArgs.OriginalMethodDelegate self, global::Terraria.Net.Sockets.ISocket client, global::System.AsyncCallback callback, object @object);
 				[EditorBrowsableAttribute(EditorBrowsableState.Never)]
-				public delegate global::System.IAsyncResult hook_BeginInvoke(global::HookEvents.Terraria.Netplay.OnConnectedToSocialServerEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Netplay.OnConnectedToSocialServerEventArgs.OriginalMethodDelegate self, global::Terraria.Net.Sockets.ISocket client, global::System.AsyncCallback callback, object @object);
+				public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.Netplay.OnConnectedToSocialServerEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Netplay.OnConnectedToSocialServerEventArgs.OriginalMethodDelegate self, global::Terraria.Net.Sockets.ISocket client, global::System.AsyncCallback callback, object @object);
 				[EditorBrowsableAttribute(EditorBrowsableState.Never)]
 				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Netplay.OnConnectedToSocialServerEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 				[EditorBrowsableAttribute(EditorBrowsableState.Never)]
-				public delegate void hook_EndInvoke(global::HookEvents.Terraria.Netplay.OnConnectedToSocialServerEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Netplay.OnConnectedToSocialServerEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+				public delegate void hook_EndInvoke(global::On.HookEvents.Terraria.Netplay.OnConnectedToSocialServerEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Netplay.OnConnectedToSocialServerEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 				/// <summary>
 				/// Add or remove a manual hook for <c>.ctor</c>. <br/>
 				/// This method is automatically detoured.
 				/// </summary>
-				public static event global::HookEvents.Terraria.Netplay.OnConnectedToSocialServerEventArgs.OriginalMethodDelegate.hook_ctor ctor
+				public static event global::On.HookEvents.Terraria.Netplay.OnConnectedToSocialServerEventArgs.OriginalMethodDelegate.hook_ctor ctor
 				{
 					// NoInlining stops the JIT from folding this accessor into the subscribing
 					// code, so it stays a separate frame on the call stack.
@@ -83,7 +83,7 @@ namespace On.HookEvents.Terraria
 						// The constructor is matched by its exact parameter list (object, nint),
 						// the standard shape of a delegate constructor. If that list stops
 						// matching, GetConstructor returns null.
-						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::HookEvents.Terraria.Netplay.OnConnectedToSocialServerEventArgs.OriginalMethodDelegate.hook_ctor>(
+						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.HookEvents.Terraria.Netplay.OnConnectedToSocialServerEventArgs.OriginalMethodDelegate.hook_ctor>(
 							typeof(global::HookEvents.Terraria.Netplay.OnConnectedToSocialServerEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Instance, null, new Type[] { typeof(object), typeof(nint) }, null),
 							value);
 					}
@@ -93,7 +93,7 @@ namespace On.HookEvents.Terraria
 						// Remove has to resolve the same constructor as Add, so both use identical
 						// flags and parameter types. If the two lookups differ, the hook cannot be
 						// matched for removal.
-						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::HookEvents.Terraria.Netplay.OnConnectedToSocialServerEventArgs.OriginalMethodDelegate.hook_ctor>(
+						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HookEvents.Terraria.Netplay.OnConnectedToSocialServerEventArgs.OriginalMethodDelegate.hook_ctor>(
 							typeof(global::HookEvents.Terraria.Netplay.OnConnectedToSocialServerEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Instance, null, new Type[] { typeof(object), typeof(nint) }, null),
 							value);
 					}
@@ -102,14 +102,14 @@ namespace On.HookEvents.Terraria
 				/// Add or remove a manual hook for <c>.Invoke</c>. <br/>
 				/// This method is automatically detoured.
 				/// </summary>
-				public static event global::HookEvents.Terraria.Netplay.OnConnectedToSocialServerEventArgs.OriginalMethodDelegate.hook_Invoke Invoke
+				public static event global::On.HookEvents.Terraria.Netplay.OnConnectedToSocialServerEventArgs.OriginalMethodDelegate.hook_Invoke Invoke
 				{
 					[MethodImpl(MethodImplOptions.NoInlining)]
 					add
 					{
 						// The lookup is by name plus the single ISocket parameter.
 						// BindingFlags.Instance leaves out any static member with the same name.
-						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::HookEvents.Terraria.Netplay.OnConnectedToSocialServerEventArgs.OriginalMethodDelegate.hook_Invoke>(
+						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.HookEvents.Terraria.Netplay.OnConnectedToSocialServerEventArgs.OriginalMethodDelegate.hook_Invoke>(
 							typeof(global::HookEvents.Terraria.Netplay.OnConnectedToSocialServerEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.Net.Sockets.ISocket) }, null),
 							value);
 					}
@@ -117,7 +117,7 @@ namespace On.HookEvents.Terraria
 					remove
 					{
 						// This must mirror the add accessor's lookup exactly.
-						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::HookEvents.Terraria.Netplay.OnConnectedToSocialServerEventArgs.OriginalMethodDelegate.hook_Invoke>(
+						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HookEvents.Terraria.Netplay.OnConnectedToSocialServerEventArgs.OriginalMethodDelegate.hook_Invoke>(
 							typeof(global::HookEvents.Terraria.Netplay.OnConnectedToSocialServerEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.Net.Sockets.ISocket) }, null),
 							value);
 					}
@@ -126,7 +126,7 @@ namespace On.HookEvents.Terraria
 				/// Add or remove a manual hook for <c>.BeginInvoke</c>. <br/>
 				/// This method is automatically detoured.
 				/// </summary>
-				public static event global::HookEvents.Terraria.Netplay.OnConnectedToSocialServerEventArgs.OriginalMethodDelegate.hook_BeginInvoke BeginInvoke
+				public static event global::On.HookEvents.Terraria.Netplay.OnConnectedToSocialServerEventArgs.OriginalMethodDelegate.hook_BeginInvoke BeginInvoke
 				{
 					[MethodImpl(MethodImplOptions.NoInlining)]
 					add
@@ -134,14 +134,14 @@ namespace On.HookEvents.Terraria
 						// BeginInvoke's parameters are the Invoke argument followed by the
 						// AsyncCallback and the state object, in that order. The Type array must
 						// keep that order to match.
-						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::HookEvents.Terraria.Netplay.OnConnectedToSocialServerEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(
+						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.HookEvents.Terraria.Netplay.OnConnectedToSocialServerEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(
 							typeof(global::HookEvents.Terraria.Netplay.OnConnectedToSocialServerEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.Net.Sockets.ISocket), typeof(global::System.AsyncCallback), typeof(object) }, null),
 							value);
 					}
 					[MethodImpl(MethodImplOptions.NoInlining)]
 					remove
 					{
-						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::HookEvents.Terraria.Netplay.OnConnectedToSocialServerEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(
+						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HookEvents.Terraria.Netplay.OnConnectedToSocialServerEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(
 							typeof(global::HookEvents.Terraria.Netplay.OnConnectedToSocialServerEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.Net.Sockets.ISocket), typeof(global::System.AsyncCallback), typeof(object) }, null),
 							value);
 					}
@@ -150,21 +150,21 @@ namespace On.HookEvents.Terraria
 				/// Add or remove a manual hook for <c>.EndInvoke</c>. <br/>
 				/// This method is automatically detoured.
 				/// </summary>
-				public static event global::HookEvents.Terraria.Netplay.OnConnectedToSocialServerEventArgs.OriginalMethodDelegate.hook_EndInvoke EndInvoke
+				public static event global::On.HookEvents.Terraria.Netplay.OnConnectedToSocialServerEventArgs.OriginalMethodDelegate.hook_EndInvoke EndInvoke
 				{
 					[MethodImpl(MethodImplOptions.NoInlining)]
 					add
 					{
 						// EndInvoke takes only the IAsyncResult from BeginInvoke. It returns void
 						// because Invoke does.
-						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::HookEvents.Terraria.Netplay.OnConnectedToSocialServerEventArgs.OriginalMethodDelegate.hook_EndInvoke>(
+						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.HookEvents.Terraria.Netplay.OnConnectedToSocialServerEventArgs.OriginalMethodDelegate.hook_EndInvoke>(
 							typeof(global::HookEvents.Terraria.Netplay.OnConnectedToSocialServerEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Instance, null, new Type[] { typeof(global::System.IAsyncResult) }, null),
 							value);
 					}
 					[MethodImpl(MethodImplOptions.NoInlining)]
 					remove
 					{
-						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::HookEvents.Terraria.Netplay.OnConnectedToSocialServerEventArgs.OriginalMethodDelegate.hook_EndInvoke>(
+						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HookEvents.Terraria.Netplay.OnConnectedToSocialServerEventArgs.OriginalMethodDelegate.hook_EndInvoke>(
 							typeof(global::HookEvents.Terraria.Netplay.OnConnectedToSocialServerEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Instance, null, new Type[] { typeof(global::System.IAsyncResult) }, null),
 							value);
 					}
@@ -181,7 +181,7 @@ namespace On.HookEvents.Terraria
 			/// body.
 			/// </summary>
 			[EditorBrowsableAttribute(EditorBrowsableState.Never)]
-			public delegate void hook_ctor(global::HookEvents.Terraria.Netplay.OnConnectedToSocialServerEventArgs.orig_ctor orig, global::HookEvents.Terraria.Netplay.OnConnectedToSocialServerEventArgs self);
+			public delegate void hook_ctor(global::On.HookEvents.Terraria.Netplay.OnConnectedToSocialServerEventArgs.orig_ctor orig, global::HookEvents.Terraria.Netplay.OnConnectedToSocialServerEventArgs self);
 		}
 	}
 }

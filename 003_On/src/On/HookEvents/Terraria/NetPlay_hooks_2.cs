@@ -42,7 +42,7 @@ namespace On.HookEvents.Terraria
 			/// Add or remove a manual hook for <c>.ctor</c>. <br/>
 			/// This method is automatically detoured.
 			/// </summary>
-			public static event global::HookEvents.Terraria.Netplay.StartListeningEventArgs.hook_ctor ctor
+			public static event global::On.HookEvents.Terraria.Netplay.StartListeningEventArgs.hook_ctor ctor
 			{
 				// NoInlining keeps this accessor a distinct method frame instead of letting the
 				// JIT merge it into the caller.
@@ -52,7 +52,7 @@ namespace On.HookEvents.Terraria
 					// The empty Type array selects the parameterless constructor. NonPublic lets
 					// the lookup succeed even if that constructor is not public, and Instance
 					// keeps the static type initializer out.
-					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::HookEvents.Terraria.Netplay.StartListeningEventArgs.hook_ctor>(
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.HookEvents.Terraria.Netplay.StartListeningEventArgs.hook_ctor>(
 						typeof(global::HookEvents.Terraria.Netplay.StartListeningEventArgs).GetConstructor(BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Instance, null, new Type[] {  }, null),
 						value);
 				}
@@ -61,7 +61,7 @@ namespace On.HookEvents.Terraria
 				{
 					// This uses the same flags and empty parameter list as the add accessor, so
 					// the same constructor is found and the hook can be detached.
-					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::HookEvents.Terraria.Netplay.StartListeningEventArgs.hook_ctor>(
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HookEvents.Terraria.Netplay.StartListeningEventArgs.hook_ctor>(
 						typeof(global::HookEvents.Terraria.Netplay.StartListeningEventArgs).GetConstructor(BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Instance, null, new Type[] {  }, null),
 						value);
 				}
@@ -75,7 +75,7 @@ namespace On.HookEvents.Terraria
 				[EditorBrowsableAttribute(EditorBrowsableState.Never)]
 				public delegate void orig_ctor(global::HookEvents.Terraria.Netplay.StartListeningEventArgs.OriginalMethodDelegate self, object @object, nint method);
 				[EditorBrowsableAttribute(EditorBrowsableState.Never)]
-				public delegate void hook_ctor(global::HookEvents.Terraria.Netplay.StartListeningEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Netplay.StartListeningEventArgs.OriginalMethodDelegate self, object @object, nint method);
+				public delegate void hook_ctor(global::On.HookEvents.Terraria.Netplay.StartListeningEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Netplay.StartListeningEventArgs.OriginalMethodDelegate self, object @object, nint method);
 				/// <summary>
 				/// Invoke returns bool, so every orig and hook delegate for Invoke and EndInvoke
 				/// must also return bool.
@@ -87,7 +87,7 @@ namespace On.HookEvents.Terraria
 				/// it, for example returning false without calling orig.
 				/// </summary>
 				[EditorBrowsableAttribute(EditorBrowsableState.Never)]
-				public delegate bool hook_Invoke(global::HookEvents.Terraria.Netplay.StartListeningEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Netplay.StartListeningEventArgs.OriginalMethodDelegate self);
+				public delegate bool hook_Invoke(global::On.HookEvents.Terraria.Netplay.StartListeningEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Netplay.StartListeningEventArgs.OriginalMethodDelegate self);
 				/// <summary>
 				/// Invoke takes no arguments, so BeginInvoke has only the AsyncCallback and the
 				/// state object.
@@ -95,7 +95,7 @@ namespace On.HookEvents.Terraria
 				[EditorBrowsableAttribute(EditorBrowsableState.Never)]
 				public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Netplay.StartListeningEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
 				[EditorBrowsableAttribute(EditorBrowsableState.Never)]
-				public delegate global::System.IAsyncResult hook_BeginInvoke(global::HookEvents.Terraria.Netplay.StartListeningEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Netplay.StartListeningEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
+				public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.Netplay.StartListeningEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Netplay.StartListeningEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
 				[EditorBrowsableAttribute(EditorBrowsableState.Never)]
 				public delegate bool orig_EndInvoke(global::HookEvents.Terraria.Netplay.StartListeningEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 				/// <summary>
@@ -103,24 +103,24 @@ namespace On.HookEvents.Terraria
 				/// must return a bool as well.
 				/// </summary>
 				[EditorBrowsableAttribute(EditorBrowsableState.Never)]
-				public delegate bool hook_EndInvoke(global::HookEvents.Terraria.Netplay.StartListeningEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Netplay.StartListeningEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+				public delegate bool hook_EndInvoke(global::On.HookEvents.Terraria.Netplay.StartListeningEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Netplay.StartListeningEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 				/// <summary>
 				/// Add or remove a manual hook for <c>.ctor</c>. <br/>
 				/// This method is automatically detoured.
 				/// </summary>
-				public static event global::HookEvents.Terraria.Netplay.StartListeningEventArgs.OriginalMethodDelegate.hook_ctor ctor
+				public static event global::On.HookEvents.Terraria.Netplay.StartListeningEventArgs.OriginalMethodDelegate.hook_ctor ctor
 				{
 					[MethodImpl(MethodImplOptions.NoInlining)]
 					add
 					{
-						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::HookEvents.Terraria.Netplay.StartListeningEventArgs.OriginalMethodDelegate.hook_ctor>(
+						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.HookEvents.Terraria.Netplay.StartListeningEventArgs.OriginalMethodDelegate.hook_ctor>(
 							typeof(global::HookEvents.Terraria.Netplay.StartListeningEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Instance, null, new Type[] { typeof(object), typeof(nint) }, null),
 							value);
 					}
 					[MethodImpl(MethodImplOptions.NoInlining)]
 					remove
 					{
-						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::HookEvents.Terraria.Netplay.StartListeningEventArgs.OriginalMethodDelegate.hook_ctor>(
+						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HookEvents.Terraria.Netplay.StartListeningEventArgs.OriginalMethodDelegate.hook_ctor>(
 							typeof(global::HookEvents.Terraria.Netplay.StartListeningEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Instance, null, new Type[] { typeof(object), typeof(nint) }, null),
 							value);
 					}
@@ -129,13 +129,13 @@ namespace On.HookEvents.Terraria
 				/// Add or remove a manual hook for <c>.Invoke</c>. <br/>
 				/// This method is automatically detoured.
 				/// </summary>
-				public static event global::HookEvents.Terraria.Netplay.StartListeningEventArgs.OriginalMethodDelegate.hook_Invoke Invoke
+				public static event global::On.HookEvents.Terraria.Netplay.StartListeningEventArgs.OriginalMethodDelegate.hook_Invoke Invoke
 				{
 					[MethodImpl(MethodImplOptions.NoInlining)]
 					add
 					{
 						// An empty Type array matches only the parameterless Invoke.
-						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::HookEvents.Terraria.Netplay.StartListeningEventArgs.OriginalMethodDelegate.hook_Invoke>(
+						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.HookEvents.Terraria.Netplay.StartListeningEventArgs.OriginalMethodDelegate.hook_Invoke>(
 							typeof(global::HookEvents.Terraria.Netplay.StartListeningEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Instance, null, new Type[] {  }, null),
 							value);
 					}
@@ -144,7 +144,7 @@ namespace On.HookEvents.Terraria
 					{
 						// This is the same lookup as in add. If the two drift apart, the handler
 						// cannot be removed.
-						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::HookEvents.Terraria.Netplay.StartListeningEventArgs.OriginalMethodDelegate.hook_Invoke>(
+						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HookEvents.Terraria.Netplay.StartListeningEventArgs.OriginalMethodDelegate.hook_Invoke>(
 							typeof(global::HookEvents.Terraria.Netplay.StartListeningEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Instance, null, new Type[] {  }, null),
 							value);
 					}
@@ -153,21 +153,21 @@ namespace On.HookEvents.Terraria
 				/// Add or remove a manual hook for <c>.BeginInvoke</c>. <br/>
 				/// This method is automatically detoured.
 				/// </summary>
-				public static event global::HookEvents.Terraria.Netplay.StartListeningEventArgs.OriginalMethodDelegate.hook_BeginInvoke BeginInvoke
+				public static event global::On.HookEvents.Terraria.Netplay.StartListeningEventArgs.OriginalMethodDelegate.hook_BeginInvoke BeginInvoke
 				{
 					[MethodImpl(MethodImplOptions.NoInlining)]
 					add
 					{
 						// The parameter types here must stay exactly AsyncCallback then object.
 						// Any other order matches nothing.
-						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::HookEvents.Terraria.Netplay.StartListeningEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(
+						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.HookEvents.Terraria.Netplay.StartListeningEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(
 							typeof(global::HookEvents.Terraria.Netplay.StartListeningEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Instance, null, new Type[] { typeof(global::System.AsyncCallback), typeof(object) }, null),
 							value);
 					}
 					[MethodImpl(MethodImplOptions.NoInlining)]
 					remove
 					{
-						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::HookEvents.Terraria.Netplay.StartListeningEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(
+						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HookEvents.Terraria.Netplay.StartListeningEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(
 							typeof(global::HookEvents.Terraria.Netplay.StartListeningEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Instance, null, new Type[] { typeof(global::System.AsyncCallback), typeof(object) }, null),
 							value);
 					}
@@ -176,19 +176,19 @@ namespace On.HookEvents.Terraria
 				/// Add or remove a manual hook for <c>.EndInvoke</c>. <br/>
 				/// This method is automatically detoured.
 				/// </summary>
-				public static event global::HookEvents.Terraria.Netplay.StartListeningEventArgs.OriginalMethodDelegate.hook_EndInvoke EndInvoke
+				public static event global::On.HookEvents.Terraria.Netplay.StartListeningEventArgs.OriginalMethodDelegate.hook_EndInvoke EndInvoke
 				{
 					[MethodImpl(MethodImplOptions.NoInlining)]
 					add
 					{
-						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::HookEvents.Terraria.Netplay.StartListeningEventArgs.OriginalMethodDelegate.hook_EndInvoke>(
+						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.HookEvents.Terraria.Netplay.StartListeningEventArgs.OriginalMethodDelegate.hook_EndInvoke>(
 							typeof(global::HookEvents.Terraria.Netplay.StartListeningEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Instance, null, new Type[] { typeof(global::System.IAsyncResult) }, null),
 							value);
 					}
 					[MethodImpl(MethodImplOptions.NoInlining)]
 					remove
 					{
-						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::HookEvents.Terraria.Netplay.StartListeningEventArgs.OriginalMethodDelegate.hook_EndInvoke>(
+						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HookEvents.Terraria.Netplay.StartListeningEventArgs.OriginalMethodDelegate.hook_EndInvoke>(
 							typeof(global::HookEvents.Terraria.Netplay.StartListeningEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Instance, null, new Type[] { typeof(global::System.IAsyncResult) }, null),
 							value);
 					}
@@ -204,7 +204,7 @@ namespace On.HookEvents.Terraria
 			/// does not run.
 			/// </summary>
 			[EditorBrowsableAttribute(EditorBrowsableState.Never)]
-			public delegate void hook_ctor(global::HookEvents.Terraria.Netplay.StartListeningEventArgs.orig_ctor orig, global::HookEvents.Terraria.Netplay.StartListeningEventArgs self);
+			public delegate void hook_ctor(global::On.HookEvents.Terraria.Netplay.StartListeningEventArgs.orig_ctor orig, global::HookEvents.Terraria.Netplay.StartListeningEventArgs self);
 		}
 	}
 }

@@ -42,7 +42,7 @@ namespace On.HookEvents.Terraria
 			/// Add or remove a manual hook for <c>.ctor</c>. <br/>
 			/// This method is automatically detoured.
 			/// </summary>
-			public static event global::HookEvents.Terraria.Netplay.StartServerEventArgs.hook_ctor ctor
+			public static event global::On.HookEvents.Terraria.Netplay.StartServerEventArgs.hook_ctor ctor
 			{
 				// NoInlining keeps the accessor its own frame, so the JIT does not inline it into
 				// the subscriber.
@@ -52,7 +52,7 @@ namespace On.HookEvents.Terraria
 					// GetConstructor with an empty Type array picks the parameterless instance
 					// constructor. Because of NonPublic it is found whatever its access level, and
 					// because of Instance a static initializer is never chosen.
-					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::HookEvents.Terraria.Netplay.StartServerEventArgs.hook_ctor>(
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.HookEvents.Terraria.Netplay.StartServerEventArgs.hook_ctor>(
 						typeof(global::HookEvents.Terraria.Netplay.StartServerEventArgs).GetConstructor(BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Instance, null, new Type[] {  }, null),
 						value);
 				}
@@ -61,7 +61,7 @@ namespace On.HookEvents.Terraria
 				{
 					// Detaching looks the constructor up exactly as attaching does. Keep both in
 					// step, or the hook cannot be matched for removal.
-					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::HookEvents.Terraria.Netplay.StartServerEventArgs.hook_ctor>(
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HookEvents.Terraria.Netplay.StartServerEventArgs.hook_ctor>(
 						typeof(global::HookEvents.Terraria.Netplay.StartServerEventArgs).GetConstructor(BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Instance, null, new Type[] {  }, null),
 						value);
 				}
@@ -75,7 +75,7 @@ namespace On.HookEvents.Terraria
 				[EditorBrowsableAttribute(EditorBrowsableState.Never)]
 				public delegate void orig_ctor(global::HookEvents.Terraria.Netplay.StartServerEventArgs.OriginalMethodDelegate self, object @object, nint method);
 				[EditorBrowsableAttribute(EditorBrowsableState.Never)]
-				public delegate void hook_ctor(global::HookEvents.Terraria.Netplay.StartServerEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Netplay.StartServerEventArgs.OriginalMethodDelegate self, object @object, nint method);
+				public delegate void hook_ctor(global::On.HookEvents.Terraria.Netplay.StartServerEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Netplay.StartServerEventArgs.OriginalMethodDelegate self, object @object, nint method);
 				/// <summary>
 				/// Invoke takes no arguments and returns void, so a handler only decides whether
 				/// and when to call orig.
@@ -87,7 +87,7 @@ namespace On.HookEvents.Terraria
 				/// original Invoke body does not run.
 				/// </summary>
 				[EditorBrowsableAttribute(EditorBrowsableState.Never)]
-				public delegate void hook_Invoke(global::HookEvents.Terraria.Netplay.StartServerEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Netplay.StartServerEventArgs.OriginalMethodDelegate self);
+				public delegate void hook_Invoke(global::On.HookEvents.Terraria.Netplay.StartServerEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Netplay.StartServerEventArgs.OriginalMethodDelegate self);
 				/// <summary>
 				/// With no Invoke arguments, BeginInvoke's parameters are just the AsyncCallback
 				/// and the state object.
@@ -95,7 +95,7 @@ namespace On.HookEvents.Terraria
 				[EditorBrowsableAttribute(EditorBrowsableState.Never)]
 				public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Netplay.StartServerEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
 				[EditorBrowsableAttribute(EditorBrowsableState.Never)]
-				public delegate global::System.IAsyncResult hook_BeginInvoke(global::HookEvents.Terraria.Netplay.StartServerEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Netplay.StartServerEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
+				public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.Netplay.StartServerEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Netplay.StartServerEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
 				/// <summary>
 				/// EndInvoke returns void to match Invoke and takes the IAsyncResult that
 				/// BeginInvoke produced.
@@ -103,24 +103,24 @@ namespace On.HookEvents.Terraria
 				[EditorBrowsableAttribute(EditorBrowsableState.Never)]
 				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Netplay.StartServerEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 				[EditorBrowsableAttribute(EditorBrowsableState.Never)]
-				public delegate void hook_EndInvoke(global::HookEvents.Terraria.Netplay.StartServerEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Netplay.StartServerEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+				public delegate void hook_EndInvoke(global::On.HookEvents.Terraria.Netplay.StartServerEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Netplay.StartServerEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 				/// <summary>
 				/// Add or remove a manual hook for <c>.ctor</c>. <br/>
 				/// This method is automatically detoured.
 				/// </summary>
-				public static event global::HookEvents.Terraria.Netplay.StartServerEventArgs.OriginalMethodDelegate.hook_ctor ctor
+				public static event global::On.HookEvents.Terraria.Netplay.StartServerEventArgs.OriginalMethodDelegate.hook_ctor ctor
 				{
 					[MethodImpl(MethodImplOptions.NoInlining)]
 					add
 					{
-						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::HookEvents.Terraria.Netplay.StartServerEventArgs.OriginalMethodDelegate.hook_ctor>(
+						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.HookEvents.Terraria.Netplay.StartServerEventArgs.OriginalMethodDelegate.hook_ctor>(
 							typeof(global::HookEvents.Terraria.Netplay.StartServerEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Instance, null, new Type[] { typeof(object), typeof(nint) }, null),
 							value);
 					}
 					[MethodImpl(MethodImplOptions.NoInlining)]
 					remove
 					{
-						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::HookEvents.Terraria.Netplay.StartServerEventArgs.OriginalMethodDelegate.hook_ctor>(
+						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HookEvents.Terraria.Netplay.StartServerEventArgs.OriginalMethodDelegate.hook_ctor>(
 							typeof(global::HookEvents.Terraria.Netplay.StartServerEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Instance, null, new Type[] { typeof(object), typeof(nint) }, null),
 							value);
 					}
@@ -129,21 +129,21 @@ namespace On.HookEvents.Terraria
 				/// Add or remove a manual hook for <c>.Invoke</c>. <br/>
 				/// This method is automatically detoured.
 				/// </summary>
-				public static event global::HookEvents.Terraria.Netplay.StartServerEventArgs.OriginalMethodDelegate.hook_Invoke Invoke
+				public static event global::On.HookEvents.Terraria.Netplay.StartServerEventArgs.OriginalMethodDelegate.hook_Invoke Invoke
 				{
 					[MethodImpl(MethodImplOptions.NoInlining)]
 					add
 					{
 						// The empty Type array restricts the match to an Invoke with no
 						// parameters.
-						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::HookEvents.Terraria.Netplay.StartServerEventArgs.OriginalMethodDelegate.hook_Invoke>(
+						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.HookEvents.Terraria.Netplay.StartServerEventArgs.OriginalMethodDelegate.hook_Invoke>(
 							typeof(global::HookEvents.Terraria.Netplay.StartServerEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Instance, null, new Type[] {  }, null),
 							value);
 					}
 					[MethodImpl(MethodImplOptions.NoInlining)]
 					remove
 					{
-						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::HookEvents.Terraria.Netplay.StartServerEventArgs.OriginalMethodDelegate.hook_Invoke>(
+						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HookEvents.Terraria.Netplay.StartServerEventArgs.OriginalMethodDelegate.hook_Invoke>(
 							typeof(global::HookEvents.Terraria.Netplay.StartServerEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Instance, null, new Type[] {  }, null),
 							value);
 					}
@@ -152,14 +152,14 @@ namespace On.HookEvents.Terraria
 				/// Add or remove a manual hook for <c>.BeginInvoke</c>. <br/>
 				/// This method is automatically detoured.
 				/// </summary>
-				public static event global::HookEvents.Terraria.Netplay.StartServerEventArgs.OriginalMethodDelegate.hook_BeginInvoke BeginInvoke
+				public static event global::On.HookEvents.Terraria.Netplay.StartServerEventArgs.OriginalMethodDelegate.hook_BeginInvoke BeginInvoke
 				{
 					[MethodImpl(MethodImplOptions.NoInlining)]
 					add
 					{
 						// The Type array lists AsyncCallback before object to match BeginInvoke's
 						// order. Swapping them finds no method.
-						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::HookEvents.Terraria.Netplay.StartServerEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(
+						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.HookEvents.Terraria.Netplay.StartServerEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(
 							typeof(global::HookEvents.Terraria.Netplay.StartServerEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Instance, null, new Type[] { typeof(global::System.AsyncCallback), typeof(object) }, null),
 							value);
 					}
@@ -168,7 +168,7 @@ namespace On.HookEvents.Terraria
 					{
 						// This must mirror the add accessor's flags and types, or the hook cannot
 						// be found for removal.
-						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::HookEvents.Terraria.Netplay.StartServerEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(
+						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HookEvents.Terraria.Netplay.StartServerEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(
 							typeof(global::HookEvents.Terraria.Netplay.StartServerEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Instance, null, new Type[] { typeof(global::System.AsyncCallback), typeof(object) }, null),
 							value);
 					}
@@ -177,19 +177,19 @@ namespace On.HookEvents.Terraria
 				/// Add or remove a manual hook for <c>.EndInvoke</c>. <br/>
 				/// This method is automatically detoured.
 				/// </summary>
-				public static event global::HookEvents.Terraria.Netplay.StartServerEventArgs.OriginalMethodDelegate.hook_EndInvoke EndInvoke
+				public static event global::On.HookEvents.Terraria.Netplay.StartServerEventArgs.OriginalMethodDelegate.hook_EndInvoke EndInvoke
 				{
 					[MethodImpl(MethodImplOptions.NoInlining)]
 					add
 					{
-						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::HookEvents.Terraria.Netplay.StartServerEventArgs.OriginalMethodDelegate.hook_EndInvoke>(
+						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.HookEvents.Terraria.Netplay.StartServerEventArgs.OriginalMethodDelegate.hook_EndInvoke>(
 							typeof(global::HookEvents.Terraria.Netplay.StartServerEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Instance, null, new Type[] { typeof(global::System.IAsyncResult) }, null),
 							value);
 					}
 					[MethodImpl(MethodImplOptions.NoInlining)]
 					remove
 					{
-						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::HookEvents.Terraria.Netplay.StartServerEventArgs.OriginalMethodDelegate.hook_EndInvoke>(
+						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HookEvents.Terraria.Netplay.StartServerEventArgs.OriginalMethodDelegate.hook_EndInvoke>(
 							typeof(global::HookEvents.Terraria.Netplay.StartServerEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Instance, null, new Type[] { typeof(global::System.IAsyncResult) }, null),
 							value);
 					}
@@ -206,7 +206,7 @@ namespace On.HookEvents.Terraria
 			/// constructor.
 			/// </summary>
 			[EditorBrowsableAttribute(EditorBrowsableState.Never)]
-			public delegate void hook_ctor(global::HookEvents.Terraria.Netplay.StartServerEventArgs.orig_ctor orig, global::HookEvents.Terraria.Netplay.StartServerEventArgs self);
+			public delegate void hook_ctor(global::On.HookEvents.Terraria.Netplay.StartServerEventArgs.orig_ctor orig, global::HookEvents.Terraria.Netplay.StartServerEventArgs self);
 		}
 	}
 }

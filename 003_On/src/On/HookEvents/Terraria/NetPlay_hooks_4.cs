@@ -41,7 +41,7 @@ namespace On.HookEvents.Terraria
 			/// Add or remove a manual hook for <c>.ctor</c>. <br/>
 			/// This method is automatically detoured.
 			/// </summary>
-			public static event global::HookEvents.Terraria.Netplay.InitializeServerEventArgs.hook_ctor ctor
+			public static event global::On.HookEvents.Terraria.Netplay.InitializeServerEventArgs.hook_ctor ctor
 			{
 				// NoInlining keeps this accessor a separate frame rather than letting the JIT
 				// inline it into the caller.
@@ -51,7 +51,7 @@ namespace On.HookEvents.Terraria
 					// The empty Type array selects the parameterless constructor. Public and
 					// NonPublic find it at any access level, and Instance leaves out the static
 					// initializer.
-					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::HookEvents.Terraria.Netplay.InitializeServerEventArgs.hook_ctor>(
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.HookEvents.Terraria.Netplay.InitializeServerEventArgs.hook_ctor>(
 						typeof(global::HookEvents.Terraria.Netplay.InitializeServerEventArgs).GetConstructor(BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Instance, null, new Type[] {  }, null),
 						value);
 				}
@@ -60,7 +60,7 @@ namespace On.HookEvents.Terraria
 				{
 					// This uses the same lookup as add, so the handler is removed from the same
 					// constructor it was attached to.
-					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::HookEvents.Terraria.Netplay.InitializeServerEventArgs.hook_ctor>(
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HookEvents.Terraria.Netplay.InitializeServerEventArgs.hook_ctor>(
 						typeof(global::HookEvents.Terraria.Netplay.InitializeServerEventArgs).GetConstructor(BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Instance, null, new Type[] {  }, null),
 						value);
 				}
@@ -71,21 +71,21 @@ namespace On.HookEvents.Terraria
 				/// Add or remove a manual hook for <c>.ctor</c>. <br/>
 				/// This method is automatically detoured.
 				/// </summary>
-				public static event global::HookEvents.Terraria.Netplay.InitializeServerEventArgs.OriginalMethodDelegate.hook_ctor ctor
+				public static event global::On.HookEvents.Terraria.Netplay.InitializeServerEventArgs.OriginalMethodDelegate.hook_ctor ctor
 				{
 					[MethodImpl(MethodImplOptions.NoInlining)]
 					add
 					{
 						// The delegate constructor is matched by its (object, nint) parameters. If
 						// the signature no longer matches, GetConstructor returns null.
-						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::HookEvents.Terraria.Netplay.InitializeServerEventArgs.OriginalMethodDelegate.hook_ctor>(
+						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.HookEvents.Terraria.Netplay.InitializeServerEventArgs.OriginalMethodDelegate.hook_ctor>(
 							typeof(global::HookEvents.Terraria.Netplay.InitializeServerEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Instance, null, new Type[] { typeof(object), typeof(nint) }, null),
 							value);
 					}
 					[MethodImpl(MethodImplOptions.NoInlining)]
 					remove
 					{
-						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::HookEvents.Terraria.Netplay.InitializeServerEventArgs.OriginalMethodDelegate.hook_ctor>(
+						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HookEvents.Terraria.Netplay.InitializeServerEventArgs.OriginalMethodDelegate.hook_ctor>(
 							typeof(global::HookEvents.Terraria.Netplay.InitializeServerEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Instance, null, new Type[] { typeof(object), typeof(nint) }, null),
 							value);
 					}
@@ -94,20 +94,20 @@ namespace On.HookEvents.Terraria
 				/// Add or remove a manual hook for <c>.Invoke</c>. <br/>
 				/// This method is automatically detoured.
 				/// </summary>
-				public static event global::HookEvents.Terraria.Netplay.InitializeServerEventArgs.OriginalMethodDelegate.hook_Invoke Invoke
+				public static event global::On.HookEvents.Terraria.Netplay.InitializeServerEventArgs.OriginalMethodDelegate.hook_Invoke Invoke
 				{
 					[MethodImpl(MethodImplOptions.NoInlining)]
 					add
 					{
 						// An empty Type array matches only an Invoke that takes no parameters.
-						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::HookEvents.Terraria.Netplay.InitializeServerEventArgs.OriginalMethodDelegate.hook_Invoke>(
+						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.HookEvents.Terraria.Netplay.InitializeServerEventArgs.OriginalMethodDelegate.hook_Invoke>(
 							typeof(global::HookEvents.Terraria.Netplay.InitializeServerEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Instance, null, new Type[] {  }, null),
 							value);
 					}
 					[MethodImpl(MethodImplOptions.NoInlining)]
 					remove
 					{
-						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::HookEvents.Terraria.Netplay.InitializeServerEventArgs.OriginalMethodDelegate.hook_Invoke>(
+						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HookEvents.Terraria.Netplay.InitializeServerEventArgs.OriginalMethodDelegate.hook_Invoke>(
 							typeof(global::HookEvents.Terraria.Netplay.InitializeServerEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Instance, null, new Type[] {  }, null),
 							value);
 					}

@@ -87,7 +87,7 @@ namespace On.HookEvents.Terraria
 		/// Each nested class mirrors one event-args type. Hooks for that type's constructor sit at
 		/// this level, and hooks for its OriginalMethodDelegate sit one level down.
 		/// </summary>
-		public static class UpdateInMainThreadEventArgs
+		public static partial class UpdateInMainThreadEventArgs
 		{
 			public static event hook_ctor ctor
 			{
@@ -106,24 +106,16 @@ namespace On.HookEvents.Terraria
 			/// This class mirrors a delegate type, so its hookable members are the runtime-supplied
 			/// constructor, Invoke, BeginInvoke and EndInvoke.
 			/// </summary>
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Netplay.UpdateInMainThreadEventArgs.OriginalMethodDelegate self, object @object, nint method);
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Netplay.UpdateInMainThreadEventArgs.OriginalMethodDelegate self);
 				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Netplay.UpdateInMainThreadEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Netplay.UpdateInMainThreadEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-				[EditorBrowsable(EditorBrowsableState.Never)]
 				public delegate void orig_ctor(global::HookEvents.Terraria.Netplay.UpdateInMainThreadEventArgs.OriginalMethodDelegate self, object @object, nint method);
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				public delegate void orig_Invoke(global::HookEvents.Terraria.Netplay.UpdateInMainThreadEventArgs.OriginalMethodDelegate self);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Netplay.UpdateInMainThreadEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Netplay.UpdateInMainThreadEventArgs.OriginalMethodDelegate self, IAsyncResult result);
 				public static event hook_ctor ctor
 				{
 					add

@@ -36,19 +36,6 @@ namespace On.HookEvents.Terraria
                 public delegate int orig_Invoke(global::HookEvents.Terraria.Netplay.GetSectionXEventArgs.OriginalMethodDelegate self, int x);
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate int hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Netplay.GetSectionXEventArgs.OriginalMethodDelegate self, int x);
-                /// <summary>
-                /// The async pair follows the delegate pattern: Invoke's parameter x, then
-                /// AsyncCallback and state object. EndInvoke then turns the IAsyncResult back into
-                /// the int result.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Netplay.GetSectionXEventArgs.OriginalMethodDelegate self, int x, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Netplay.GetSectionXEventArgs.OriginalMethodDelegate self, int x, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate int orig_EndInvoke(global::HookEvents.Terraria.Netplay.GetSectionXEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate int hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Netplay.GetSectionXEventArgs.OriginalMethodDelegate self, IAsyncResult result);
             }
             /// <summary>
             /// Shapes for the event-args type's own constructor, which takes no arguments, so only
@@ -66,7 +53,7 @@ namespace On.HookEvents.Terraria
         /// unqualified HookEvents binds to On.HookEvents. That would point back at these hook
         /// classes instead of the event-args types.
         /// </summary>
-        public static class GetSectionYEventArgs
+        public static partial class GetSectionYEventArgs
         {
             ///<summary>Invoked when new <see cref="GetSectionYEventArgs"/> is created.</summary>
             public static event hook_ctor ctor
@@ -86,7 +73,7 @@ namespace On.HookEvents.Terraria
             /// object. They fire when that delegate is constructed or when it is invoked directly
             /// or asynchronously.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 ///<summary>Invoked when new <see cref="OriginalMethodDelegate"/> is created.</summary>
                 public static event hook_ctor ctor
@@ -131,14 +118,6 @@ namespace On.HookEvents.Terraria
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate int hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Netplay.GetSectionYEventArgs.OriginalMethodDelegate self, int y);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Netplay.GetSectionYEventArgs.OriginalMethodDelegate self, int y, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Netplay.GetSectionYEventArgs.OriginalMethodDelegate self, int y, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate int orig_EndInvoke(global::HookEvents.Terraria.Netplay.GetSectionYEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate int hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Netplay.GetSectionYEventArgs.OriginalMethodDelegate self, IAsyncResult result);
             }
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.Netplay.GetSectionYEventArgs self);
@@ -150,7 +129,7 @@ namespace On.HookEvents.Terraria
         /// Same layout as GetSectionYEventArgs, except that the nested delegate's callback takes no
         /// arguments and returns nothing.
         /// </summary>
-        public static class BroadcastThreadEventArgs
+        public static partial class BroadcastThreadEventArgs
         {
             ///<summary>Invoked when new <see cref="BroadcastThreadEventArgs"/> is created.</summary>
             public static event hook_ctor ctor
@@ -159,7 +138,7 @@ namespace On.HookEvents.Terraria
                 remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.Netplay.BroadcastThreadEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { }, null), value);
             }
 
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 ///<summary>Invoked when new <see cref="OriginalMethodDelegate"/> is created.</summary>
                 public static event hook_ctor ctor
@@ -198,18 +177,6 @@ namespace On.HookEvents.Terraria
                 public delegate void orig_Invoke(global::HookEvents.Terraria.Netplay.BroadcastThreadEventArgs.OriginalMethodDelegate self);
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Netplay.BroadcastThreadEventArgs.OriginalMethodDelegate self);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Netplay.BroadcastThreadEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Netplay.BroadcastThreadEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-                /// <summary>
-                /// EndInvoke is void to match Invoke; it only completes a call started by
-                /// BeginInvoke.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Netplay.BroadcastThreadEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Netplay.BroadcastThreadEventArgs.OriginalMethodDelegate self, IAsyncResult result);
             }
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.Netplay.BroadcastThreadEventArgs self);
@@ -221,7 +188,7 @@ namespace On.HookEvents.Terraria
         /// Same layout and signatures as BroadcastThreadEventArgs: a parameterless constructor and
         /// a nested delegate whose callback takes no arguments and returns nothing.
         /// </summary>
-        public static class StartBroadCastingEventArgs
+        public static partial class StartBroadCastingEventArgs
         {
             ///<summary>Invoked when new <see cref="StartBroadCastingEventArgs"/> is created.</summary>
             public static event hook_ctor ctor
@@ -230,7 +197,7 @@ namespace On.HookEvents.Terraria
                 remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.Netplay.StartBroadCastingEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { }, null), value);
             }
 
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 ///<summary>Invoked when new <see cref="OriginalMethodDelegate"/> is created.</summary>
                 public static event hook_ctor ctor
@@ -265,10 +232,6 @@ namespace On.HookEvents.Terraria
                 public delegate void orig_Invoke(global::HookEvents.Terraria.Netplay.StartBroadCastingEventArgs.OriginalMethodDelegate self);
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Netplay.StartBroadCastingEventArgs.OriginalMethodDelegate self);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Netplay.StartBroadCastingEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Netplay.StartBroadCastingEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_EndInvoke(global::HookEvents.Terraria.Netplay.StartBroadCastingEventArgs.OriginalMethodDelegate self, IAsyncResult result);
                 [EditorBrowsable(EditorBrowsableState.Never)]

@@ -13,20 +13,19 @@ namespace On.HookEvents.Terraria;
 /// </summary>
 public static partial class Netplay
 {
+#region Delegate Type Definitions
+#endregion
+#region Nested Members (singular)
+#region Delegate Type Definitions
+#endregion
+#endregion
+
     /// <summary>
-    /// Event argument and delegate definitions for <c>On.Terraria.Netplay.ResetNetDiag</c>.
+    /// Event argument and delegate definitions for <c>On.Terraria.Netplay.SetRemoteIPOld</c>.
     /// </summary>
-    public static partial class ResetNetDiagEventArgs
+    public static partial class SetRemoteIPOldEventArgs
     {
-        #region Delegate Type Definitions
-
-        /// <inheritdoc cref="global::On.Terraria.Netplay.hook_ctor" />
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Netplay.ResetNetDiagEventArgs self);
-
-        /// <inheritdoc cref="global::On.Terraria.Netplay.orig_ctor" />
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::HookEvents.Terraria.Netplay.ResetNetDiagEventArgs self);
+#region Delegate Type Definitions
         #endregion
 
         #region Nested Members (singular)
@@ -37,85 +36,13 @@ public static partial class Netplay
         {
             #region Delegate Type Definitions
 
-            /// <inheritdoc cref="global::On.Terraria.Netplay.Delegate.op_ctor" />
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Netplay.ResetNetDiagEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-            /// <inheritdoc cref="global::On.Terraria.Netplay.Delegate.BeginInvoke" />
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Netplay.ResetNetDiagEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-
-            /// <inheritdoc cref="global::On.Terraria.Netplay.Delegate.EndInvoke" />
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_EndInvoke(global::HookEvents.Terraria.Netplay.ResetNetDiagEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-            /// <inheritdoc cref="global::On.Terraria.Netplay.Delegate.Invoke" />
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_Invoke(global::HookEvents.Terraria.Netplay.ResetNetDiagEventArgs.OriginalMethodDelegate self);
-
-            /// <inheritdoc cref="global::On.Terraria.Netplay.Delegate.op_ctor" />
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Netplay.ResetNetDiagEventArgs.OriginalMethodDelegate self, object @object, nint method);
-            #endregion
-        }
-        #endregion
-    }
-
-    /// <summary>
-    /// Event argument and delegate definitions for <c>On.Terraria.Netplay.SetRemoteIPOld</c>.
-    /// </summary>
-    public static class SetRemoteIPOldEventArgs
-    {
-        #region Delegate Type Definitions
-
-        /// <inheritdoc cref="global::On.Terraria.Netplay.hook_ctor" />
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Netplay.SetRemoteIPOldEventArgs self);
-
-        /// <inheritdoc cref="global::On.Terraria.Netplay.orig_ctor" />
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::HookEvents.Terraria.Netplay.SetRemoteIPOldEventArgs self);
-        #endregion
-
-        #region Nested Members (singular)
-        /// <summary>
-        /// Defines the original method delegate for hooking.
-        /// </summary>
-        public static class OriginalMethodDelegate
-        {
-            #region Delegate Type Definitions
-
             /// <inheritdoc cref="global::On.Terraria.Netplay.Delegate.BeginInvoke" />
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Netplay.SetRemoteIPOldEventArgs.OriginalMethodDelegate self, string remoteAddress, global::System.AsyncCallback callback, object @object);
 
-            /// <inheritdoc cref="global::On.Terraria.Netplay.Delegate.EndInvoke" />
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Netplay.SetRemoteIPOldEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-            /// <inheritdoc cref="global::On.Terraria.Netplay.Delegate.Invoke" />
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Netplay.SetRemoteIPOldEventArgs.OriginalMethodDelegate self, string remoteAddress);
-
-            /// <inheritdoc cref="global::On.Terraria.Netplay.Delegate.op_ctor" />
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Netplay.SetRemoteIPOldEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
             /// <inheritdoc cref="global::On.Terraria.Netplay.Delegate.BeginInvoke" />
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Netplay.SetRemoteIPOldEventArgs.OriginalMethodDelegate self, string remoteAddress, global::System.AsyncCallback callback, object @object);
-
-            /// <inheritdoc cref="global::On.Terraria.Netplay.Delegate.EndInvoke" />
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate bool orig_EndInvoke(global::HookEvents.Terraria.Netplay.SetRemoteIPOldEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-            /// <inheritdoc cref="global::On.Terraria.Netplay.Delegate.Invoke" />
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate bool orig_Invoke(global::HookEvents.Terraria.Netplay.SetRemoteIPOldEventArgs.OriginalMethodDelegate self, string remoteAddress);
-
-            /// <inheritdoc cref="global::On.Terraria.Netplay.Delegate.op_ctor" />
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Netplay.SetRemoteIPOldEventArgs.OriginalMethodDelegate self, object @object, nint method);
             #endregion
         }
         #endregion
@@ -124,7 +51,7 @@ public static partial class Netplay
     /// <summary>
     /// Event argument and delegate definitions for <c>On.Terraria.Netplay.SocialClientLoop</c>.
     /// </summary>
-    public static class SocialClientLoopEventArgs
+    public static partial class SocialClientLoopEventArgs
     {
         #region Delegate Type Definitions
 
@@ -141,17 +68,13 @@ public static partial class Netplay
         /// <summary>
         /// Defines the original method delegate for hooking.
         /// </summary>
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             #region Delegate Type Definitions
 
             /// <inheritdoc cref="global::On.Terraria.Netplay.Delegate.BeginInvoke" />
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Netplay.SocialClientLoopEventArgs.OriginalMethodDelegate self, object threadContext, global::System.AsyncCallback callback, object @object);
-
-            /// <inheritdoc cref="global::On.Terraria.Netplay.Delegate.EndInvoke" />
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Netplay.SocialClientLoopEventArgs.OriginalMethodDelegate self, IAsyncResult result);
 
             /// <inheritdoc cref="global::On.Terraria.Netplay.Delegate.Invoke" />
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -165,10 +88,6 @@ public static partial class Netplay
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Netplay.SocialClientLoopEventArgs.OriginalMethodDelegate self, object threadContext, global::System.AsyncCallback callback, object @object);
 
-            /// <inheritdoc cref="global::On.Terraria.Netplay.Delegate.EndInvoke" />
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_EndInvoke(global::HookEvents.Terraria.Netplay.SocialClientLoopEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
             /// <inheritdoc cref="global::On.Terraria.Netplay.Delegate.Invoke" />
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_Invoke(global::HookEvents.Terraria.Netplay.SocialClientLoopEventArgs.OriginalMethodDelegate self, object threadContext);
@@ -180,88 +99,26 @@ public static partial class Netplay
         }
         #endregion
     }
-
-    /// <summary>
-    /// Event argument and delegate definitions for <c>On.Terraria.Netplay.ResetSections</c>.
-    /// </summary>
-    public static class ResetSectionsEventArgs
-    {
-        #region Delegate Type Definitions
-
-        /// <inheritdoc cref="global::On.Terraria.Netplay.hook_ctor" />
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Netplay.ResetSectionsEventArgs self);
-
-        /// <inheritdoc cref="global::On.Terraria.Netplay.orig_ctor" />
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::HookEvents.Terraria.Netplay.ResetSectionsEventArgs self);
-        #endregion
-
-        #region Nested Members (singular)
-        /// <summary>
-        /// Defines the original method delegate for hooking.
-        /// </summary>
-        public static class OriginalMethodDelegate
-        {
-            #region Delegate Type Definitions
-
-            /// <inheritdoc cref="global::On.Terraria.Netplay.Delegate.BeginInvoke" />
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Netplay.ResetSectionsEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-
-            /// <inheritdoc cref="global::On.Terraria.Netplay.Delegate.EndInvoke" />
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Netplay.ResetSectionsEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-            /// <inheritdoc cref="global::On.Terraria.Netplay.Delegate.Invoke" />
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Netplay.ResetSectionsEventArgs.OriginalMethodDelegate self);
-
-            /// <inheritdoc cref="global::On.Terraria.Netplay.Delegate.op_ctor" />
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Netplay.ResetSectionsEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-            /// <inheritdoc cref="global::On.Terraria.Netplay.Delegate.BeginInvoke" />
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Netplay.ResetSectionsEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-
-            /// <inheritdoc cref="global::On.Terraria.Netplay.Delegate.EndInvoke" />
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_EndInvoke(global::HookEvents.Terraria.Netplay.ResetSectionsEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-            /// <inheritdoc cref="global::On.Terraria.Netplay.Delegate.Invoke" />
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_Invoke(global::HookEvents.Terraria.Netplay.ResetSectionsEventArgs.OriginalMethodDelegate self);
-
-            /// <inheritdoc cref="global::On.Terraria.Netplay.Delegate.op_ctor" />
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Netplay.ResetSectionsEventArgs.OriginalMethodDelegate self, object @object, nint method);
-            #endregion
-        }
-        #endregion
-    }
+#region Delegate Type Definitions
+#endregion
+#region Nested Members (singular)
+#region Delegate Type Definitions
+#endregion
+#endregion
 
     /// <summary>
     /// Event argument and delegate definitions for <c>On.Terraria.Netplay.ServerLoop</c>.
     /// </summary>
-    public static class ServerLoopEventArgs
+    public static partial class ServerLoopEventArgs
     {
-        #region Delegate Type Definitions
-
-        /// <inheritdoc cref="global::On.Terraria.Netplay.hook_ctor" />
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Netplay.ServerLoopEventArgs self);
-
-        /// <inheritdoc cref="global::On.Terraria.Netplay.orig_ctor" />
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::HookEvents.Terraria.Netplay.ServerLoopEventArgs self);
+#region Delegate Type Definitions
         #endregion
 
         #region Nested Members (singular)
         /// <summary>
         /// Defines the original method delegate for hooking.
         /// </summary>
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             #region Delegate Type Definitions
 
@@ -269,33 +126,9 @@ public static partial class Netplay
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Netplay.ServerLoopEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
 
-            /// <inheritdoc cref="global::On.Terraria.Netplay.Delegate.EndInvoke" />
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Netplay.ServerLoopEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-            /// <inheritdoc cref="global::On.Terraria.Netplay.Delegate.Invoke" />
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Netplay.ServerLoopEventArgs.OriginalMethodDelegate self);
-
-            /// <inheritdoc cref="global::On.Terraria.Netplay.Delegate.op_ctor" />
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Netplay.ServerLoopEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
             /// <inheritdoc cref="global::On.Terraria.Netplay.Delegate.BeginInvoke" />
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Netplay.ServerLoopEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-
-            /// <inheritdoc cref="global::On.Terraria.Netplay.Delegate.EndInvoke" />
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_EndInvoke(global::HookEvents.Terraria.Netplay.ServerLoopEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-            /// <inheritdoc cref="global::On.Terraria.Netplay.Delegate.Invoke" />
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_Invoke(global::HookEvents.Terraria.Netplay.ServerLoopEventArgs.OriginalMethodDelegate self);
-
-            /// <inheritdoc cref="global::On.Terraria.Netplay.Delegate.op_ctor" />
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Netplay.ServerLoopEventArgs.OriginalMethodDelegate self, object @object, nint method);
             #endregion
         }
         #endregion
@@ -304,7 +137,7 @@ public static partial class Netplay
     /// <summary>
     /// Event argument and delegate definitions for <c>On.Terraria.Netplay.ServerFullWriteCallBack</c>.
     /// </summary>
-    public static class ServerFullWriteCallBackEventArgs
+    public static partial class ServerFullWriteCallBackEventArgs
     {
         #region Delegate Type Definitions
 
@@ -321,17 +154,13 @@ public static partial class Netplay
         /// <summary>
         /// Defines the original method delegate for hooking.
         /// </summary>
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             #region Delegate Type Definitions
 
             /// <inheritdoc cref="global::On.Terraria.Netplay.Delegate.BeginInvoke" />
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Netplay.ServerFullWriteCallBackEventArgs.OriginalMethodDelegate self, object state, global::System.AsyncCallback callback, object @object);
-
-            /// <inheritdoc cref="global::On.Terraria.Netplay.Delegate.EndInvoke" />
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Netplay.ServerFullWriteCallBackEventArgs.OriginalMethodDelegate self, IAsyncResult result);
 
             /// <inheritdoc cref="global::On.Terraria.Netplay.Delegate.Invoke" />
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -344,10 +173,6 @@ public static partial class Netplay
             /// <inheritdoc cref="global::On.Terraria.Netplay.Delegate.BeginInvoke" />
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Netplay.ServerFullWriteCallBackEventArgs.OriginalMethodDelegate self, object state, global::System.AsyncCallback callback, object @object);
-
-            /// <inheritdoc cref="global::On.Terraria.Netplay.Delegate.EndInvoke" />
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_EndInvoke(global::HookEvents.Terraria.Netplay.ServerFullWriteCallBackEventArgs.OriginalMethodDelegate self, IAsyncResult result);
 
             /// <inheritdoc cref="global::On.Terraria.Netplay.Delegate.Invoke" />
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -364,24 +189,16 @@ public static partial class Netplay
     /// <summary>
     /// Event argument and delegate definitions for <c>On.Terraria.Netplay.SetRemoteIPAsync</c>.
     /// </summary>
-    public static class SetRemoteIPAsyncEventArgs
+    public static partial class SetRemoteIPAsyncEventArgs
     {
-        #region Delegate Type Definitions
-
-        /// <inheritdoc cref="global::On.Terraria.Netplay.hook_ctor" />
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Netplay.SetRemoteIPAsyncEventArgs self);
-
-        /// <inheritdoc cref="global::On.Terraria.Netplay.orig_ctor" />
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::HookEvents.Terraria.Netplay.SetRemoteIPAsyncEventArgs self);
+#region Delegate Type Definitions
         #endregion
 
         #region Nested Members (singular)
         /// <summary>
         /// Defines the original method delegate for hooking.
         /// </summary>
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             #region Delegate Type Definitions
 
@@ -389,33 +206,17 @@ public static partial class Netplay
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Netplay.SetRemoteIPAsyncEventArgs.OriginalMethodDelegate self, string remoteAddress, global::System.Action successCallBack, global::System.AsyncCallback callback, object @object);
 
-            /// <inheritdoc cref="global::On.Terraria.Netplay.Delegate.EndInvoke" />
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Netplay.SetRemoteIPAsyncEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
             /// <inheritdoc cref="global::On.Terraria.Netplay.Delegate.Invoke" />
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Netplay.SetRemoteIPAsyncEventArgs.OriginalMethodDelegate self, string remoteAddress, global::System.Action successCallBack);
-
-            /// <inheritdoc cref="global::On.Terraria.Netplay.Delegate.op_ctor" />
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Netplay.SetRemoteIPAsyncEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
             /// <inheritdoc cref="global::On.Terraria.Netplay.Delegate.BeginInvoke" />
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Netplay.SetRemoteIPAsyncEventArgs.OriginalMethodDelegate self, string remoteAddress, global::System.Action successCallBack, global::System.AsyncCallback callback, object @object);
 
-            /// <inheritdoc cref="global::On.Terraria.Netplay.Delegate.EndInvoke" />
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_EndInvoke(global::HookEvents.Terraria.Netplay.SetRemoteIPAsyncEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
             /// <inheritdoc cref="global::On.Terraria.Netplay.Delegate.Invoke" />
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_Invoke(global::HookEvents.Terraria.Netplay.SetRemoteIPAsyncEventArgs.OriginalMethodDelegate self, string remoteAddress, global::System.Action successCallBack);
-
-            /// <inheritdoc cref="global::On.Terraria.Netplay.Delegate.op_ctor" />
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Netplay.SetRemoteIPAsyncEventArgs.OriginalMethodDelegate self, object @object, nint method);
             #endregion
         }
         #endregion
@@ -424,24 +225,16 @@ public static partial class Netplay
     /// <summary>
     /// Event argument and delegate definitions for <c>On.Terraria.Netplay.SetRemoteIP</c>.
     /// </summary>
-    public static class SetRemoteIPEventArgs
+    public static partial class SetRemoteIPEventArgs
     {
-        #region Delegate Type Definitions
-
-        /// <inheritdoc cref="global::On.Terraria.Netplay.hook_ctor" />
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Netplay.SetRemoteIPEventArgs self);
-
-        /// <inheritdoc cref="global::On.Terraria.Netplay.orig_ctor" />
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::HookEvents.Terraria.Netplay.SetRemoteIPEventArgs self);
+#region Delegate Type Definitions
         #endregion
 
         #region Nested Members (singular)
         /// <summary>
         /// Defines the original method delegate for hooking.
         /// </summary>
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             #region Delegate Type Definitions
 
@@ -449,33 +242,9 @@ public static partial class Netplay
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Netplay.SetRemoteIPEventArgs.OriginalMethodDelegate self, string remoteAddress, global::System.AsyncCallback callback, object @object);
 
-            /// <inheritdoc cref="global::On.Terraria.Netplay.Delegate.EndInvoke" />
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Netplay.SetRemoteIPEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-            /// <inheritdoc cref="global::On.Terraria.Netplay.Delegate.Invoke" />
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Netplay.SetRemoteIPEventArgs.OriginalMethodDelegate self, string remoteAddress);
-
-            /// <inheritdoc cref="global::On.Terraria.Netplay.Delegate.op_ctor" />
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Netplay.SetRemoteIPEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
             /// <inheritdoc cref="global::On.Terraria.Netplay.Delegate.BeginInvoke" />
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Netplay.SetRemoteIPEventArgs.OriginalMethodDelegate self, string remoteAddress, global::System.AsyncCallback callback, object @object);
-
-            /// <inheritdoc cref="global::On.Terraria.Netplay.Delegate.EndInvoke" />
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate bool orig_EndInvoke(global::HookEvents.Terraria.Netplay.SetRemoteIPEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-            /// <inheritdoc cref="global::On.Terraria.Netplay.Delegate.Invoke" />
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate bool orig_Invoke(global::HookEvents.Terraria.Netplay.SetRemoteIPEventArgs.OriginalMethodDelegate self, string remoteAddress);
-
-            /// <inheritdoc cref="global::On.Terraria.Netplay.Delegate.op_ctor" />
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Netplay.SetRemoteIPEventArgs.OriginalMethodDelegate self, object @object, nint method);
             #endregion
         }
         #endregion
@@ -484,24 +253,16 @@ public static partial class Netplay
     /// <summary>
     /// Event argument and delegate definitions for <c>On.Terraria.Netplay.StartBroadCasting</c>.
     /// </summary>
-    public static class StartBroadCastingEventArgs
+    public static partial class StartBroadCastingEventArgs
     {
-        #region Delegate Type Definitions
-
-        /// <inheritdoc cref="global::On.Terraria.Netplay.hook_ctor" />
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Netplay.StartBroadCastingEventArgs self);
-
-        /// <inheritdoc cref="global::On.Terraria.Netplay.orig_ctor" />
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::HookEvents.Terraria.Netplay.StartBroadCastingEventArgs self);
+#region Delegate Type Definitions
         #endregion
 
         #region Nested Members (singular)
         /// <summary>
         /// Defines the original method delegate for hooking.
         /// </summary>
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             #region Delegate Type Definitions
 
@@ -509,33 +270,9 @@ public static partial class Netplay
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Netplay.StartBroadCastingEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
 
-            /// <inheritdoc cref="global::On.Terraria.Netplay.Delegate.EndInvoke" />
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Netplay.StartBroadCastingEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-            /// <inheritdoc cref="global::On.Terraria.Netplay.Delegate.Invoke" />
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Netplay.StartBroadCastingEventArgs.OriginalMethodDelegate self);
-
-            /// <inheritdoc cref="global::On.Terraria.Netplay.Delegate.op_ctor" />
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Netplay.StartBroadCastingEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
             /// <inheritdoc cref="global::On.Terraria.Netplay.Delegate.BeginInvoke" />
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Netplay.StartBroadCastingEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-
-            /// <inheritdoc cref="global::On.Terraria.Netplay.Delegate.EndInvoke" />
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_EndInvoke(global::HookEvents.Terraria.Netplay.StartBroadCastingEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-            /// <inheritdoc cref="global::On.Terraria.Netplay.Delegate.Invoke" />
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_Invoke(global::HookEvents.Terraria.Netplay.StartBroadCastingEventArgs.OriginalMethodDelegate self);
-
-            /// <inheritdoc cref="global::On.Terraria.Netplay.Delegate.op_ctor" />
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Netplay.StartBroadCastingEventArgs.OriginalMethodDelegate self, object @object, nint method);
             #endregion
         }
         #endregion
@@ -544,7 +281,7 @@ public static partial class Netplay
     /// <summary>
     /// Event argument and delegate definitions for <c>On.Terraria.Netplay.SetRemoteIPAsyncCallback</c>.
     /// </summary>
-    public static class SetRemoteIPAsyncCallbackEventArgs
+    public static partial class SetRemoteIPAsyncCallbackEventArgs
     {
         #region Delegate Type Definitions
 
@@ -561,7 +298,7 @@ public static partial class Netplay
         /// <summary>
         /// Defines the original method delegate for hooking.
         /// </summary>
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             #region Delegate Type Definitions
 

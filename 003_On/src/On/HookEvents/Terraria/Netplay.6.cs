@@ -7,19 +7,6 @@ namespace On.HookEvents.Terraria
             public static partial class OriginalMethodDelegate
             {
                 /// <summary>
-                /// Each orig_ delegate gives the hooked member's signature with the instance made
-                /// an explicit first parameter, self, because the detoured member is an instance
-                /// method.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Netplay.get_ServerIPEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <summary>
-                /// EditorBrowsable(Never) only hides the type from completion lists. It stays
-                /// public because the events expose it in their signatures.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.Net.IPAddress orig_Invoke(global::HookEvents.Terraria.Netplay.get_ServerIPEventArgs.OriginalMethodDelegate self);
-                /// <summary>
                 /// Subscribing detours the Invoke method of the delegate type, not one delegate
                 /// object. The handler therefore runs for every call made through any instance of
                 /// this type until it is removed.
@@ -56,8 +43,6 @@ namespace On.HookEvents.Terraria
                             ), value);
                     }
                 }
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Netplay.get_ServerIPEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
                 /// <summary>
                 /// The BeginInvoke event follows the same add/remove pattern as Invoke. Only the
                 /// method name and the parameter array differ.
@@ -93,12 +78,6 @@ namespace On.HookEvents.Terraria
                     }
                 }
                 /// <summary>
-                /// EndInvoke returns the same IPAddress type as Invoke, so a hook here sees the
-                /// getter's result at the end of an asynchronous call.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.Net.IPAddress orig_EndInvoke(global::HookEvents.Terraria.Netplay.get_ServerIPEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                /// <summary>
                 /// EndInvoke is matched by its single IAsyncResult parameter.
                 /// </summary>
                 public static event hook_EndInvoke EndInvoke
@@ -128,61 +107,20 @@ namespace On.HookEvents.Terraria
                             ), value);
                     }
                 }
-                /// <summary>
-                /// Each hook_ delegate repeats its orig_ counterpart's parameters after a leading
-                /// orig. Calling orig continues to the next handler or to the original body.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Netplay.get_ServerIPEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <summary>
-                /// The hook receives orig first, and its return value is what the caller gets back.
-                /// A hook that never calls orig replaces the address outright, and one that does
-                /// call it may pass the result through or substitute another.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.Net.IPAddress hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Netplay.get_ServerIPEventArgs.OriginalMethodDelegate self);
-                /// <summary>
-                /// The hook returns the IAsyncResult that the caller later passes to EndInvoke, so
-                /// a hook that skips orig has to supply one itself.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Netplay.get_ServerIPEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-                /// <summary>
-                /// Like hook_Invoke, this returns the address the caller receives, so skipping orig
-                /// means the hook must produce one.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.Net.IPAddress hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Netplay.get_ServerIPEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
             }
-            /// <summary>
-            /// This orig_ctor/hook_ctor pair belongs to the args class itself, not to its nested
-            /// delegate type. It takes only self because the matching constructor has no
-            /// parameters.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Netplay.get_ServerIPEventArgs self);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Netplay.get_ServerIPEventArgs self);
         }
         /// <summary>
         /// Hook points for the server address setter, on both the args class and its nested
         /// delegate type.
         /// </summary>
-        public static class set_ServerIPEventArgs
+        public static partial class set_ServerIPEventArgs
         {
             /// <summary>
             /// The hooks in this class target the delegate type's constructor and its Invoke,
             /// BeginInvoke and EndInvoke, not the setter's body.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                /// <summary>
-                /// The constructor parameters are the bound target and the method pointer, in that
-                /// order, and hook_ctor receives them unchanged.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Netplay.set_ServerIPEventArgs.OriginalMethodDelegate self, object @object, nint method);
                 public static event hook_ctor ctor
                 {
                     add
@@ -209,12 +147,6 @@ namespace On.HookEvents.Terraria
                             ), value);
                     }
                 }
-                /// <summary>
-                /// The value argument is the address being assigned. A hook sees it before orig
-                /// runs.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Netplay.set_ServerIPEventArgs.OriginalMethodDelegate self, global::System.Net.IPAddress value);
                 /// <summary>
                 /// The setter's Invoke is matched by its single IPAddress parameter, so the lookup
                 /// follows any change to that parameter's type.
@@ -244,12 +176,6 @@ namespace On.HookEvents.Terraria
                             ), value);
                     }
                 }
-                /// <summary>
-                /// BeginInvoke carries the setter's IPAddress ahead of the callback and state
-                /// object, in the same order as the lookup below.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Netplay.set_ServerIPEventArgs.OriginalMethodDelegate self, global::System.Net.IPAddress value, global::System.AsyncCallback callback, object @object);
                 public static event hook_BeginInvoke BeginInvoke
                 {
                     add
@@ -278,11 +204,6 @@ namespace On.HookEvents.Terraria
                             ), value);
                     }
                 }
-                /// <summary>
-                /// The setter's EndInvoke returns nothing, matching its Invoke.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Netplay.set_ServerIPEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
                 public static event hook_EndInvoke EndInvoke
                 {
                     add
@@ -308,32 +229,7 @@ namespace On.HookEvents.Terraria
                             ), value);
                     }
                 }
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Netplay.set_ServerIPEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <summary>
-                /// The setter hook returns nothing, so it changes the outcome only through the
-                /// value it hands to orig, or by not calling orig at all.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Netplay.set_ServerIPEventArgs.OriginalMethodDelegate self, global::System.Net.IPAddress value);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Netplay.set_ServerIPEventArgs.OriginalMethodDelegate self, global::System.Net.IPAddress value, global::System.AsyncCallback callback, object @object);
-                /// <summary>
-                /// This hook has no result to alter; it can only act around the call to orig or
-                /// suppress it.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Netplay.set_ServerIPEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
             }
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Netplay.set_ServerIPEventArgs self);
-
-            /// <summary>
-            /// The hook takes orig and self only; not calling orig leaves the args instance
-            /// unconstructed by its own constructor body.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Netplay.set_ServerIPEventArgs self);
             /// <summary>
             /// This detours the args class constructor, so the handler runs each time an instance
             /// of the class is created.
@@ -369,16 +265,14 @@ namespace On.HookEvents.Terraria
         /// <summary>
         /// Hook points for the main-thread server update, arranged the same way as the setter's.
         /// </summary>
-        public static class UpdateServerInMainThreadEventArgs
+        public static partial class UpdateServerInMainThreadEventArgs
         {
             /// <summary>
             /// Every member of this delegate type takes no extra arguments and returns nothing, so
             /// its hooks wrap calls that have no result.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Netplay.UpdateServerInMainThreadEventArgs.OriginalMethodDelegate self, object @object, nint method);
                 /// <summary>
                 /// Constructor hooks run whenever a delegate of this type is created, and receive
                 /// the target and method pointer passed to it.
@@ -406,12 +300,6 @@ namespace On.HookEvents.Terraria
                             ), value);
                     }
                 }
-                /// <summary>
-                /// The main-thread update takes no arguments and returns nothing, so a hook can
-                /// only run code before or after orig, or skip the update.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Netplay.UpdateServerInMainThreadEventArgs.OriginalMethodDelegate self);
                 public static event hook_Invoke Invoke
                 {
                     add
@@ -437,8 +325,6 @@ namespace On.HookEvents.Terraria
                             ), value);
                     }
                 }
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Netplay.UpdateServerInMainThreadEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
                 /// <summary>
                 /// BeginInvoke here has only the callback and state parameters, since the update
                 /// takes no arguments.
@@ -468,8 +354,6 @@ namespace On.HookEvents.Terraria
                             ), value);
                     }
                 }
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Netplay.UpdateServerInMainThreadEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
                 /// <summary>
                 /// EndInvoke returns nothing here, so a hook cannot alter a result at the end of
                 /// the call.
@@ -499,27 +383,7 @@ namespace On.HookEvents.Terraria
                             ), value);
                     }
                 }
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Netplay.UpdateServerInMainThreadEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <summary>
-                /// Skipping orig here skips that server update for the call in question.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Netplay.UpdateServerInMainThreadEventArgs.OriginalMethodDelegate self);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Netplay.UpdateServerInMainThreadEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Netplay.UpdateServerInMainThreadEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
             }
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Netplay.UpdateServerInMainThreadEventArgs self);
-
-            /// <summary>
-            /// As with the setter's args class, this pair describes the parameterless constructor
-            /// of the update's args class.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Netplay.UpdateServerInMainThreadEventArgs self);
             /// <summary>
             /// The lookup uses an empty Type[], so it binds only to the parameterless constructor.
             /// If a constructor with parameters is added, it is not covered by this event.

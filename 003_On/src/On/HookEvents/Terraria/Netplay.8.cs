@@ -14,21 +14,8 @@ namespace On.HookEvents.Terraria
         /// Hooks for the arguments object used when a TCP client start is raised. Each event here
         /// attaches a detour to one member of that type.
         /// </summary>
-        public static class StartTcpClientEventArgs
+        public static partial class StartTcpClientEventArgs
         {
-            /// <summary>
-            /// Hidden from IntelliSense so that plugin authors see the events rather than these
-            /// plumbing delegate types. The runtime behaviour is unchanged.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Netplay.StartTcpClientEventArgs self);
-
-            /// <summary>
-            /// A hook is handed orig, the original constructor body, as its first argument. If a
-            /// hook never calls orig, the original initialisation of self does not run.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(Netplay.StartTcpClientEventArgs.orig_ctor orig, global::HookEvents.Terraria.Netplay.StartTcpClientEventArgs self);
             
             /// <summary>
             /// Subscribing installs a detour on the constructor. Unsubscribing the same delegate
@@ -56,21 +43,8 @@ namespace On.HookEvents.Terraria
             /// Hooks for the delegate type that wraps the original method. Each of its runtime
             /// members, the constructor, Invoke, BeginInvoke and EndInvoke, gets its own event.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                /// <summary>
-                /// The parameters are the delegate's target object and the function pointer of the
-                /// method it wraps.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Netplay.StartTcpClientEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                /// <summary>
-                /// The hook sees the target and pointer before orig stores them, so it can pass
-                /// different ones on to orig.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(Netplay.StartTcpClientEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Netplay.StartTcpClientEventArgs.OriginalMethodDelegate self, object @object, nint method);
                 
                 /// <summary>
                 /// Delegate types are built with a constructor taking (object, IntPtr), and nint is
@@ -90,19 +64,6 @@ namespace On.HookEvents.Terraria
                         HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.Netplay.StartTcpClientEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(IntPtr) }, null), value);
                     }
                 }
-
-                /// <summary>
-                /// Invoke takes no arguments beyond self and returns nothing, matching a
-                /// parameterless void original method.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Netplay.StartTcpClientEventArgs.OriginalMethodDelegate self);
-
-                /// <summary>
-                /// Calling orig runs the wrapped method. Skipping it suppresses the original call.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(Netplay.StartTcpClientEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Netplay.StartTcpClientEventArgs.OriginalMethodDelegate self);
                 
                 public static event hook_Invoke Invoke
                 {
@@ -117,16 +78,6 @@ namespace On.HookEvents.Terraria
                         HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.Netplay.StartTcpClientEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] {  }, null), value);
                     }
                 }
-
-                /// <summary>
-                /// BeginInvoke takes the original method's parameters followed by AsyncCallback and
-                /// a state object. Here there are none before the callback.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Netplay.StartTcpClientEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(Netplay.StartTcpClientEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Netplay.StartTcpClientEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
                 
                 public static event hook_BeginInvoke BeginInvoke
                 {
@@ -141,16 +92,6 @@ namespace On.HookEvents.Terraria
                         HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.Netplay.StartTcpClientEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(AsyncCallback), typeof(object) }, null), value);
                     }
                 }
-
-                /// <summary>
-                /// EndInvoke takes the IAsyncResult returned by BeginInvoke and returns what Invoke
-                /// returns, which is nothing here.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Netplay.StartTcpClientEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(Netplay.StartTcpClientEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Netplay.StartTcpClientEventArgs.OriginalMethodDelegate self, IAsyncResult result);
                 
                 public static event hook_EndInvoke EndInvoke
                 {
@@ -169,13 +110,8 @@ namespace On.HookEvents.Terraria
         /// Same layout as the TCP client hooks. The difference is that the wrapped method takes an
         /// ISocket.
         /// </summary>
-        public static class StartSocialClientEventArgs
+        public static partial class StartSocialClientEventArgs
         {
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Netplay.StartSocialClientEventArgs self);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(Netplay.StartSocialClientEventArgs.orig_ctor orig, global::HookEvents.Terraria.Netplay.StartSocialClientEventArgs self);
             
             /// <summary>
             /// Detours the parameterless constructor of the social client arguments object, in the
@@ -195,13 +131,8 @@ namespace On.HookEvents.Terraria
                 }
             }
 
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Netplay.StartSocialClientEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(Netplay.StartSocialClientEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Netplay.StartSocialClientEventArgs.OriginalMethodDelegate self, object @object, nint method);
                 
                 public static event hook_ctor ctor
                 {
@@ -272,15 +203,6 @@ namespace On.HookEvents.Terraria
                         HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.Netplay.StartSocialClientEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::Terraria.Net.Sockets.ISocket), typeof(AsyncCallback), typeof(object) }, null), value);
                     }
                 }
-
-                /// <summary>
-                /// EndInvoke takes no socket: only the IAsyncResult carries over from BeginInvoke.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Netplay.StartSocialClientEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(Netplay.StartSocialClientEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Netplay.StartSocialClientEventArgs.OriginalMethodDelegate self, IAsyncResult result);
                 
                 /// <summary>
                 /// The event on EndInvoke is independent of the one on BeginInvoke. Subscribing to
@@ -315,7 +237,7 @@ namespace On.HookEvents.Terraria
             /// The wrapped method here returns an int, so Invoke, its hook and EndInvoke all return
             /// int.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.Netplay.FindNextOpenClientSlotEventArgs.OriginalMethodDelegate self, object @object, nint method);
@@ -367,16 +289,6 @@ namespace On.HookEvents.Terraria
                         HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.Netplay.FindNextOpenClientSlotEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] {  }, null), value);
                     }
                 }
-
-                /// <summary>
-                /// As with the other wrappers, BeginInvoke takes only the callback and state,
-                /// because the wrapped method has no parameters.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Netplay.FindNextOpenClientSlotEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(Netplay.FindNextOpenClientSlotEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Netplay.FindNextOpenClientSlotEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
                 
                 public static event hook_BeginInvoke BeginInvoke
                 {
@@ -389,20 +301,6 @@ namespace On.HookEvents.Terraria
                         HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.Netplay.FindNextOpenClientSlotEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(AsyncCallback), typeof(object) }, null), value);
                     }
                 }
-
-                /// <summary>
-                /// EndInvoke returns the same int that Invoke would have returned for the matching
-                /// BeginInvoke.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate int orig_EndInvoke(global::HookEvents.Terraria.Netplay.FindNextOpenClientSlotEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-                /// <summary>
-                /// A hook on EndInvoke must also return an int, and it can replace the value orig
-                /// yields.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate int hook_EndInvoke(Netplay.FindNextOpenClientSlotEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Netplay.FindNextOpenClientSlotEventArgs.OriginalMethodDelegate self, IAsyncResult result);
                 
                 public static event hook_EndInvoke EndInvoke
                 {

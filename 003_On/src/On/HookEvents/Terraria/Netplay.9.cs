@@ -18,53 +18,6 @@ namespace On.HookEvents.Terraria {
             /// Provides the hooks for the original method delegate.
             /// </summary>
             public static partial class OriginalMethodDelegate {
-                /// <summary>
-                /// The original Invoke method of the delegate.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(TargetNetplay.InvalidateAllOngoingIPSetAttemptsEventArgs.OriginalMethodDelegate self);
-
-                /// <summary>
-                /// The original BeginInvoke method of the delegate.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(TargetNetplay.InvalidateAllOngoingIPSetAttemptsEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-
-                /// <summary>
-                /// The original EndInvoke method of the delegate.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(TargetNetplay.InvalidateAllOngoingIPSetAttemptsEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-                /// <summary>
-                /// The original constructor of the delegate.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(TargetNetplay.InvalidateAllOngoingIPSetAttemptsEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                /// <summary>
-                /// Hook for the Invoke method of the delegate.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, TargetNetplay.InvalidateAllOngoingIPSetAttemptsEventArgs.OriginalMethodDelegate self);
-
-                /// <summary>
-                /// Hook for the BeginInvoke method of the delegate.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, TargetNetplay.InvalidateAllOngoingIPSetAttemptsEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-
-                /// <summary>
-                /// Hook for the EndInvoke method of the delegate.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, TargetNetplay.InvalidateAllOngoingIPSetAttemptsEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-                /// <summary>
-                /// Hook for the constructor of the delegate.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, TargetNetplay.InvalidateAllOngoingIPSetAttemptsEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
 
                 /// <summary>
@@ -97,18 +50,6 @@ namespace On.HookEvents.Terraria {
 
             }
 
-            /// <summary>
-            /// The original constructor of the event args.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(TargetNetplay.InvalidateAllOngoingIPSetAttemptsEventArgs self);
-
-            /// <summary>
-            /// Hook for the constructor of the event args.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, TargetNetplay.InvalidateAllOngoingIPSetAttemptsEventArgs self);
-
         }
 
         /// <summary>
@@ -116,58 +57,11 @@ namespace On.HookEvents.Terraria {
         /// global::Terraria.Netplay.AcceptedFamilyType(global::System.Net.Sockets.AddressFamily)
         /// </c>
         /// </summary>
-        public static class AcceptedFamilyTypeEventArgs {
+        public static partial class AcceptedFamilyTypeEventArgs {
             /// <summary>
             /// Provides the hooks for the original method delegate.
             /// </summary>
-            public static class OriginalMethodDelegate {
-                /// <summary>
-                /// The original Invoke method of the delegate.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool orig_Invoke(TargetNetplay.AcceptedFamilyTypeEventArgs.OriginalMethodDelegate self, AddressFamily family);
-
-                /// <summary>
-                /// The original BeginInvoke method of the delegate.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(TargetNetplay.AcceptedFamilyTypeEventArgs.OriginalMethodDelegate self, AddressFamily family, AsyncCallback callback, object @object);
-
-                /// <summary>
-                /// The original EndInvoke method of the delegate.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool orig_EndInvoke(TargetNetplay.AcceptedFamilyTypeEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-                /// <summary>
-                /// The original constructor of the delegate.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(TargetNetplay.AcceptedFamilyTypeEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                /// <summary>
-                /// Hook for the Invoke method of the delegate.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool hook_Invoke(orig_Invoke orig, TargetNetplay.AcceptedFamilyTypeEventArgs.OriginalMethodDelegate self, AddressFamily family);
-
-                /// <summary>
-                /// Hook for the BeginInvoke method of the delegate.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, TargetNetplay.AcceptedFamilyTypeEventArgs.OriginalMethodDelegate self, AddressFamily family, AsyncCallback callback, object @object);
-
-                /// <summary>
-                /// Hook for the EndInvoke method of the delegate.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool hook_EndInvoke(orig_EndInvoke orig, TargetNetplay.AcceptedFamilyTypeEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-                /// <summary>
-                /// Hook for the constructor of the delegate.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, TargetNetplay.AcceptedFamilyTypeEventArgs.OriginalMethodDelegate self, object @object, nint method);
+            public static partial class OriginalMethodDelegate {
 
 
                 /// <summary>
@@ -227,18 +121,6 @@ namespace On.HookEvents.Terraria {
 
             }
 
-            /// <summary>
-            /// The original constructor of the event args.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(TargetNetplay.AcceptedFamilyTypeEventArgs self);
-
-            /// <summary>
-            /// Hook for the constructor of the event args.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, TargetNetplay.AcceptedFamilyTypeEventArgs self);
-
 
             /// <summary>
             /// Registers a hook to target the constructor of the event args for modification.
@@ -261,58 +143,11 @@ namespace On.HookEvents.Terraria {
         /// global::Terraria.Netplay.SetRemoteIPAsyncCallback(global::System.IAsyncResult)
         /// </c>
         /// </summary>
-        public static class SetRemoteIPAsyncCallbackEventArgs {
+        public static partial class SetRemoteIPAsyncCallbackEventArgs {
             /// <summary>
             /// Provides the hooks for the original method delegate.
             /// </summary>
-            public static class OriginalMethodDelegate {
-                /// <summary>
-                /// The original Invoke method of the delegate.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(TargetNetplay.SetRemoteIPAsyncCallbackEventArgs.OriginalMethodDelegate self, IAsyncResult ar);
-
-                /// <summary>
-                /// The original BeginInvoke method of the delegate.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(TargetNetplay.SetRemoteIPAsyncCallbackEventArgs.OriginalMethodDelegate self, IAsyncResult ar, AsyncCallback callback, object @object);
-
-                /// <summary>
-                /// The original EndInvoke method of the delegate.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(TargetNetplay.SetRemoteIPAsyncCallbackEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-                /// <summary>
-                /// The original constructor of the delegate.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(TargetNetplay.SetRemoteIPAsyncCallbackEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                /// <summary>
-                /// Hook for the Invoke method of the delegate.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, TargetNetplay.SetRemoteIPAsyncCallbackEventArgs.OriginalMethodDelegate self, IAsyncResult ar);
-
-                /// <summary>
-                /// Hook for the BeginInvoke method of the delegate.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, TargetNetplay.SetRemoteIPAsyncCallbackEventArgs.OriginalMethodDelegate self, IAsyncResult ar, AsyncCallback callback, object @object);
-
-                /// <summary>
-                /// Hook for the EndInvoke method of the delegate.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, TargetNetplay.SetRemoteIPAsyncCallbackEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-                /// <summary>
-                /// Hook for the constructor of the delegate.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, TargetNetplay.SetRemoteIPAsyncCallbackEventArgs.OriginalMethodDelegate self, object @object, nint method);
+            public static partial class OriginalMethodDelegate {
 
 
                 /// <summary>
@@ -371,18 +206,6 @@ namespace On.HookEvents.Terraria {
                 }
 
             }
-
-            /// <summary>
-            /// The original constructor of the event args.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(TargetNetplay.SetRemoteIPAsyncCallbackEventArgs self);
-
-            /// <summary>
-            /// Hook for the constructor of the event args.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, TargetNetplay.SetRemoteIPAsyncCallbackEventArgs self);
 
 
             /// <summary>

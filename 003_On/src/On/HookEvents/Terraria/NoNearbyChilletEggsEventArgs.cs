@@ -33,16 +33,6 @@ namespace On.HookEvents.Terraria
                 public delegate bool orig_Invoke(global::HookEvents.Terraria.WorldGen.NoNearbyChilletEggsEventArgs.OriginalMethodDelegate self, int i, int j);
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.NoNearbyChilletEggsEventArgs.OriginalMethodDelegate self, int i, int j);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.NoNearbyChilletEggsEventArgs.OriginalMethodDelegate self, int i, int j, AsyncCallback callback, object @object);
-                /// <summary>
-                /// The IAsyncResult passed in must be the one returned by the matching BeginInvoke
-                /// call.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool orig_EndInvoke(global::HookEvents.Terraria.WorldGen.NoNearbyChilletEggsEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.NoNearbyChilletEggsEventArgs.OriginalMethodDelegate self, IAsyncResult result);
             }
         }
     }

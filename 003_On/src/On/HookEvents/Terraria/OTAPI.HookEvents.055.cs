@@ -79,7 +79,7 @@ namespace On.HookEvents.Terraria {
 		/// Attach points for the constructor of GrowAlchEventArgs and for the members of its nested
 		/// OriginalMethodDelegate.
 		/// </summary>
-		public static class GrowAlchEventArgs {
+		public static partial class GrowAlchEventArgs {
 			/// <summary>
 			/// These events are static. A hook added here applies to every construction of the
 			/// target type in the process until it is removed, not to one instance.
@@ -125,7 +125,7 @@ namespace On.HookEvents.Terraria {
 			/// OriginalMethodDelegate has Invoke, BeginInvoke and EndInvoke, so it is a delegate
 			/// type. Each of these members and its constructor gets its own event here.
 			/// </summary>
-			public static class OriginalMethodDelegate {
+			public static partial class OriginalMethodDelegate {
 				public static event WorldGen.GrowAlchEventArgs.OriginalMethodDelegate.hook_ctor ctor {
 					add {
 						// The object and nint pair matches the target-and-function-pointer
@@ -266,47 +266,6 @@ namespace On.HookEvents.Terraria {
 				}
 
 				/// <summary>
-				/// The returned IAsyncResult is what the caller later hands to EndInvoke. Returning
-				/// anything other than orig's result breaks that pairing.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate global::System.IAsyncResult hook_BeginInvoke(
-					WorldGen.GrowAlchEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig,
-					global::HookEvents.Terraria.WorldGen.GrowAlchEventArgs.OriginalMethodDelegate self,
-					int x,
-					int y,
-					global::System.AsyncCallback callback,
-					object @object);
-
-				/// <summary>
-				/// The result passed in is the one produced by the BeginInvoke chain. Pass it to
-				/// orig unchanged so the original EndInvoke can match it.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_EndInvoke(
-					WorldGen.GrowAlchEventArgs.OriginalMethodDelegate.orig_EndInvoke orig,
-					global::HookEvents.Terraria.WorldGen.GrowAlchEventArgs.OriginalMethodDelegate self,
-					global::System.IAsyncResult result);
-
-				/// <summary>
-				/// x and y are passed through to orig. A hook can substitute other coordinates
-				/// before calling orig, and the original then runs on those.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_Invoke(
-					WorldGen.GrowAlchEventArgs.OriginalMethodDelegate.orig_Invoke orig,
-					global::HookEvents.Terraria.WorldGen.GrowAlchEventArgs.OriginalMethodDelegate self,
-					int x,
-					int y);
-
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_ctor(
-					WorldGen.GrowAlchEventArgs.OriginalMethodDelegate.orig_ctor orig,
-					global::HookEvents.Terraria.WorldGen.GrowAlchEventArgs.OriginalMethodDelegate self,
-					object @object,
-					nint method);
-
-				/// <summary>
 				/// Parameter order mirrors hook_BeginInvoke minus orig, so a hook can forward its
 				/// arguments unchanged.
 				/// </summary>
@@ -338,15 +297,6 @@ namespace On.HookEvents.Terraria {
 					object @object,
 					nint method);
 			}
-
-			/// <summary>
-			/// Runs around the parameterless constructor found by the ctor event above. The
-			/// instance is only initialised after orig returns.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_ctor(
-				WorldGen.GrowAlchEventArgs.orig_ctor orig,
-				global::HookEvents.Terraria.WorldGen.GrowAlchEventArgs self);
 
 			/// <summary>
 			/// Takes only self, matching the parameterless constructor selected by the empty Type

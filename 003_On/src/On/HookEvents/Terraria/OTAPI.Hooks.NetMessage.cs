@@ -227,68 +227,7 @@ namespace On.HookEvents.Terraria
                         typeof(IAsyncResult)
                     }, null), value);
                 }
-                /// <summary>
-                /// Provides access to the method's orignal implementation.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool orig_Invoke(global::HookEvents.Terraria.NetMessage.TrySendDataEventArgs.OriginalMethodDelegate self, int msgType, int remoteClient, int ignoreClient, global::Terraria.Localization.NetworkText text, int number, float number2, float number3, float number4, int number5, int number6, int number7);
-                /// <summary>
-                /// Delegate type for hookable method `Invoke` in `HookEvents.Terraria.NetMessage.TrySendDataEventArgs.OriginalMethodDelegate`.
-                /// </summary>
-                /// <param name="orig">A delegate to the original implementation of the method. If this hook does not run the original method, the value is <see langword="null"/>.</param>
-                /// <param name="self">The TrySendDataEventArgs.OriginalMethodDelegate instance.</param>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.NetMessage.TrySendDataEventArgs.OriginalMethodDelegate self, int msgType, int remoteClient, int ignoreClient, global::Terraria.Localization.NetworkText text, int number, float number2, float number3, float number4, int number5, int number6, int number7);
-                /// <summary>
-                /// Provides access to the method's orignal implementation.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.NetMessage.TrySendDataEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-                /// <summary>
-                /// Delegate type for hookable method `.ctor` in `HookEvents.Terraria.NetMessage.TrySendDataEventArgs.OriginalMethodDelegate`.
-                /// </summary>
-                /// <param name="orig">A delegate to the original implementation of the method. If this hook does not run the original method, the value is <see langword="null"/>.</param>
-                /// <param name="self">The TrySendDataEventArgs.OriginalMethodDelegate instance.</param>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NetMessage.TrySendDataEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-                /// <summary>
-                /// Provides access to the method's orignal implementation.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NetMessage.TrySendDataEventArgs.OriginalMethodDelegate self, int msgType, int remoteClient, int ignoreClient, global::Terraria.Localization.NetworkText text, int number, float number2, float number3, float number4, int number5, int number6, int number7, AsyncCallback callback, object @object);
-                /// <summary>
-                /// Delegate type for hookable method `BeginInvoke` in `HookEvents.Terraria.NetMessage.TrySendDataEventArgs.OriginalMethodDelegate`.
-                /// </summary>
-                /// <param name="orig">A delegate to the original implementation of the method. If this hook does not run the original method, the value is <see langword="null"/>.</param>
-                /// <param name="self">The TrySendDataEventArgs.OriginalMethodDelegate instance.</param>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.NetMessage.TrySendDataEventArgs.OriginalMethodDelegate self, int msgType, int remoteClient, int ignoreClient, global::Terraria.Localization.NetworkText text, int number, float number2, float number3, float number4, int number5, int number6, int number7, AsyncCallback callback, object @object);
-                /// <summary>
-                /// Provides access to the method's orignal implementation.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool orig_EndInvoke(global::HookEvents.Terraria.NetMessage.TrySendDataEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                /// <summary>
-                /// Delegate type for hookable method `EndInvoke` in `HookEvents.Terraria.NetMessage.TrySendDataEventArgs.OriginalMethodDelegate`.
-                /// </summary>
-                /// <param name="orig">A delegate to the original implementation of the method. If this hook does not run the original method, the value is <see langword="null"/>.</param>
-                /// <param name="self">The TrySendDataEventArgs.OriginalMethodDelegate instance.</param>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.NetMessage.TrySendDataEventArgs.OriginalMethodDelegate self, IAsyncResult result);
             }
-
-            /// <summary>
-            /// Provides access to the method's orignal implementation.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.NetMessage.TrySendDataEventArgs self);
-            /// <summary>
-            /// Delegate type for hookable method `.ctor` in `HookEvents.Terraria.NetMessage.TrySendDataEventArgs`.
-            /// </summary>
-            /// <param name="orig">A delegate to the original implementation of the method. If this hook does not run the original method, the value is <see langword="null"/>.</param>
-            /// <param name="self">The TrySendDataEventArgs instance.</param>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NetMessage.TrySendDataEventArgs self);
         }
         public static partial class SendDataEventArgs
         {
@@ -446,48 +385,10 @@ namespace On.HookEvents.Terraria
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_Invoke(global::HookEvents.Terraria.NetMessage.SendDataEventArgs.OriginalMethodDelegate self, int msgType, int remoteClient, int ignoreClient, global::Terraria.Localization.NetworkText text, int number, float number2, float number3, float number4, int number5, int number6, int number7);
                 /// <summary>
-                /// Delegate type for hookable method `Invoke` in `HookEvents.Terraria.NetMessage.SendDataEventArgs.OriginalMethodDelegate`.
-                /// </summary>
-                /// <param name="orig">A delegate to the original implementation of the method. If this hook does not run the original method, the value is <see langword="null"/>.</param>
-                /// <param name="self">The SendDataEventArgs.OriginalMethodDelegate instance.</param>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.NetMessage.SendDataEventArgs.OriginalMethodDelegate self, int msgType, int remoteClient, int ignoreClient, global::Terraria.Localization.NetworkText text, int number, float number2, float number3, float number4, int number5, int number6, int number7);
-                /// <summary>
                 /// Provides access to the method's orignal implementation.
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.NetMessage.SendDataEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-                /// <summary>
-                /// Delegate type for hookable method `.ctor` in `HookEvents.Terraria.NetMessage.SendDataEventArgs.OriginalMethodDelegate`.
-                /// </summary>
-                /// <param name="orig">A delegate to the original implementation of the method. If this hook does not run the original method, the value is <see langword="null"/>.</param>
-                /// <param name="self">The SendDataEventArgs.OriginalMethodDelegate instance.</param>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NetMessage.SendDataEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-                /// <summary>
-                /// Provides access to the method's orignal implementation.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NetMessage.SendDataEventArgs.OriginalMethodDelegate self, int msgType, int remoteClient, int ignoreClient, global::Terraria.Localization.NetworkText text, int number, float number2, float number3, float number4, int number5, int number6, int number7, AsyncCallback callback, object @object);
-                /// <summary>
-                /// Delegate type for hookable method `BeginInvoke` in `HookEvents.Terraria.NetMessage.SendDataEventArgs.OriginalMethodDelegate`.
-                /// </summary>
-                /// <param name="orig">A delegate to the original implementation of the method. If this hook does not run the original method, the value is <see langword="null"/>.</param>
-                /// <param name="self">The SendDataEventArgs.OriginalMethodDelegate instance.</param>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.NetMessage.SendDataEventArgs.OriginalMethodDelegate self, int msgType, int remoteClient, int ignoreClient, global::Terraria.Localization.NetworkText text, int number, float number2, float number3, float number4, int number5, int number6, int number7, AsyncCallback callback, object @object);
-                /// <summary>
-                /// Provides access to the method's orignal implementation.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.NetMessage.SendDataEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                /// <summary>
-                /// Delegate type for hookable method `EndInvoke` in `HookEvents.Terraria.NetMessage.SendDataEventArgs.OriginalMethodDelegate`.
-                /// </summary>
-                /// <param name="orig">A delegate to the original implementation of the method. If this hook does not run the original method, the value is <see langword="null"/>.</param>
-                /// <param name="self">The SendDataEventArgs.OriginalMethodDelegate instance.</param>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.NetMessage.SendDataEventArgs.OriginalMethodDelegate self, IAsyncResult result);
             }
 
             /// <summary>

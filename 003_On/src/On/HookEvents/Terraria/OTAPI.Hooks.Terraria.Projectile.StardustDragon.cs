@@ -13,7 +13,7 @@ namespace On.HookEvents.Terraria
         /// remove below looks up its target by reflection again, so each attach and detach pays for
         /// that lookup.
         /// </summary>
-        public static class AI_121_StardustDragonEventArgs
+        public static partial class AI_121_StardustDragonEventArgs
         {
             /// <summary>
             /// Attaches a handler to the parameterless constructor. Each construction of the args
@@ -42,20 +42,11 @@ namespace On.HookEvents.Terraria
                 global::HookEvents.Terraria.Projectile.AI_121_StardustDragonEventArgs self
             );
             /// <summary>
-            /// Handler signature is orig first, then the parameters of orig_ctor. Calling
-            /// orig(self) runs the original, and work placed before or after that call wraps it.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(
-                orig_ctor orig,
-                global::HookEvents.Terraria.Projectile.AI_121_StardustDragonEventArgs self
-            );
-            /// <summary>
             /// Hooks on members of the nested OriginalMethodDelegate type. Its constructor takes
             /// (object, nint) and it has Invoke, BeginInvoke and EndInvoke, which is the shape of a
             /// delegate type.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// Inside this class, hook_ctor means the nested delegate with object and method
@@ -75,11 +66,6 @@ namespace On.HookEvents.Terraria
                 public delegate void orig_ctor(
                     global::HookEvents.Terraria.Projectile.AI_121_StardustDragonEventArgs.OriginalMethodDelegate self, object @object, nint method
                 );
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(
-                    orig_ctor orig,
-                    global::HookEvents.Terraria.Projectile.AI_121_StardustDragonEventArgs.OriginalMethodDelegate self, object @object, nint method
-                );
                 /// <summary>
                 /// Hooks Invoke, so a handler runs on each synchronous call and can skip or replace
                 /// it. The Type array is empty because this Invoke takes no arguments.
@@ -96,11 +82,6 @@ namespace On.HookEvents.Terraria
                 public delegate void orig_Invoke(
                     global::HookEvents.Terraria.Projectile.AI_121_StardustDragonEventArgs.OriginalMethodDelegate self
                 );
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(
-                    orig_Invoke orig,
-                    global::HookEvents.Terraria.Projectile.AI_121_StardustDragonEventArgs.OriginalMethodDelegate self
-                );
                 /// <summary>
                 /// Hooks BeginInvoke, found by its (AsyncCallback, object) parameter list.
                 /// </summary>
@@ -110,21 +91,6 @@ namespace On.HookEvents.Terraria
                     remove { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Projectile.AI_121_StardustDragonEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{typeof(System.AsyncCallback), typeof(object)}, null), value); }
                 }
                 /// <summary>
-                /// Returns the IAsyncResult that is later passed to the matching EndInvoke.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(
-                    global::HookEvents.Terraria.Projectile.AI_121_StardustDragonEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object
-                );
-                /// <summary>
-                /// A handler has to return an IAsyncResult, either the one from orig or its own.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(
-                    orig_BeginInvoke orig,
-                    global::HookEvents.Terraria.Projectile.AI_121_StardustDragonEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object
-                );
-                /// <summary>
                 /// Hooks EndInvoke, found by its single IAsyncResult parameter.
                 /// </summary>
                 public static event hook_EndInvoke EndInvoke
@@ -132,18 +98,6 @@ namespace On.HookEvents.Terraria
                     add { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Projectile.AI_121_StardustDragonEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{typeof(System.IAsyncResult)}, null), value); }
                     remove { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Projectile.AI_121_StardustDragonEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{typeof(System.IAsyncResult)}, null), value); }
                 }
-                /// <summary>
-                /// Void like Invoke, because the wrapped call returns nothing.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(
-                    global::HookEvents.Terraria.Projectile.AI_121_StardustDragonEventArgs.OriginalMethodDelegate self, System.IAsyncResult result
-                );
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(
-                    orig_EndInvoke orig,
-                    global::HookEvents.Terraria.Projectile.AI_121_StardustDragonEventArgs.OriginalMethodDelegate self, System.IAsyncResult result
-                );
             }
         }
     #pragma warning disable
@@ -151,7 +105,7 @@ namespace On.HookEvents.Terraria
         /// The same set of hooks for FindStardustDragonHeadOfOwnerEventArgs. Here Invoke and
         /// EndInvoke return a Terraria.Projectile instead of void.
         /// </summary>
-        public static class FindStardustDragonHeadOfOwnerEventArgs
+        public static partial class FindStardustDragonHeadOfOwnerEventArgs
         {
             /// <summary>
             /// Parameterless constructor hook. A handler that skips orig leaves the instance
@@ -162,16 +116,7 @@ namespace On.HookEvents.Terraria
                 add { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.Projectile.FindStardustDragonHeadOfOwnerEventArgs).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{}, null), value); }
                 remove { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.Projectile.FindStardustDragonHeadOfOwnerEventArgs).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{}, null), value); }
             }
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(
-                global::HookEvents.Terraria.Projectile.FindStardustDragonHeadOfOwnerEventArgs self
-            );
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(
-                orig_ctor orig,
-                global::HookEvents.Terraria.Projectile.FindStardustDragonHeadOfOwnerEventArgs self
-            );
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 public static event hook_ctor ctor
                 {
@@ -179,70 +124,21 @@ namespace On.HookEvents.Terraria
                     add { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.Projectile.FindStardustDragonHeadOfOwnerEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{typeof(object), typeof(nint)}, null), value); }
                     remove { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.Projectile.FindStardustDragonHeadOfOwnerEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{typeof(object), typeof(nint)}, null), value); }
                 }
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(
-                    global::HookEvents.Terraria.Projectile.FindStardustDragonHeadOfOwnerEventArgs.OriginalMethodDelegate self, object @object, nint method
-                );
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(
-                    orig_ctor orig,
-                    global::HookEvents.Terraria.Projectile.FindStardustDragonHeadOfOwnerEventArgs.OriginalMethodDelegate self, object @object, nint method
-                );
                 public static event hook_Invoke Invoke
                 {
                     add { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Invoke>(typeof(global::HookEvents.Terraria.Projectile.FindStardustDragonHeadOfOwnerEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{}, null), value); }
                     remove { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Invoke>(typeof(global::HookEvents.Terraria.Projectile.FindStardustDragonHeadOfOwnerEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{}, null), value); }
                 }
-                /// <summary>
-                /// Invoke returns a Terraria.Projectile, so a handler that replaces the call
-                /// decides which projectile the caller gets. Returning orig(self) keeps the
-                /// original result.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::Terraria.Projectile orig_Invoke(
-                    global::HookEvents.Terraria.Projectile.FindStardustDragonHeadOfOwnerEventArgs.OriginalMethodDelegate self
-                );
-                /// <summary>
-                /// The return value of the handler is what the caller sees, not the value orig
-                /// produced.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::Terraria.Projectile hook_Invoke(
-                    orig_Invoke orig,
-                    global::HookEvents.Terraria.Projectile.FindStardustDragonHeadOfOwnerEventArgs.OriginalMethodDelegate self
-                );
                 public static event hook_BeginInvoke BeginInvoke
                 {
                     add { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Projectile.FindStardustDragonHeadOfOwnerEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{typeof(System.AsyncCallback), typeof(object)}, null), value); }
                     remove { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Projectile.FindStardustDragonHeadOfOwnerEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{typeof(System.AsyncCallback), typeof(object)}, null), value); }
                 }
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(
-                    global::HookEvents.Terraria.Projectile.FindStardustDragonHeadOfOwnerEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object
-                );
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(
-                    orig_BeginInvoke orig,
-                    global::HookEvents.Terraria.Projectile.FindStardustDragonHeadOfOwnerEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object
-                );
                 public static event hook_EndInvoke EndInvoke
                 {
                     add { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Projectile.FindStardustDragonHeadOfOwnerEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{typeof(System.IAsyncResult)}, null), value); }
                     remove { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Projectile.FindStardustDragonHeadOfOwnerEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{typeof(System.IAsyncResult)}, null), value); }
                 }
-                /// <summary>
-                /// EndInvoke returns the same Projectile type as Invoke, so a replaced result here
-                /// has to match that type.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::Terraria.Projectile orig_EndInvoke(
-                    global::HookEvents.Terraria.Projectile.FindStardustDragonHeadOfOwnerEventArgs.OriginalMethodDelegate self, System.IAsyncResult result
-                );
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::Terraria.Projectile hook_EndInvoke(
-                    orig_EndInvoke orig,
-                    global::HookEvents.Terraria.Projectile.FindStardustDragonHeadOfOwnerEventArgs.OriginalMethodDelegate self, System.IAsyncResult result
-                );
             }
         }
     #pragma warning restore

@@ -12,7 +12,7 @@ namespace On.HookEvents.Terraria
         /// Hook events for AI_183_ZoologistStrikeEventArgs. Targets are found by reflection on each
         /// attach and detach, using both public and non-public instance members.
         /// </summary>
-        public static class AI_183_ZoologistStrikeEventArgs
+        public static partial class AI_183_ZoologistStrikeEventArgs
         {
             /// <summary>
             /// Runs a handler around every parameterless construction of the args object. Skipping
@@ -40,7 +40,7 @@ namespace On.HookEvents.Terraria
             /// Hooks on the nested OriginalMethodDelegate, which has the constructor and Invoke,
             /// BeginInvoke and EndInvoke members of a delegate type.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// This hook_ctor is the nested (object, nint) delegate, which hides the outer one
@@ -89,15 +89,6 @@ namespace On.HookEvents.Terraria
                     add { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Projectile.AI_183_ZoologistStrikeEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{typeof(System.AsyncCallback), typeof(object)}, null), value); }
                     remove { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Projectile.AI_183_ZoologistStrikeEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{typeof(System.AsyncCallback), typeof(object)}, null), value); }
                 }
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(
-                    global::HookEvents.Terraria.Projectile.AI_183_ZoologistStrikeEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object
-                );
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(
-                    orig_BeginInvoke orig,
-                    global::HookEvents.Terraria.Projectile.AI_183_ZoologistStrikeEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object
-                );
                 /// <summary>
                 /// Hooks EndInvoke by its IAsyncResult parameter. It returns nothing, like Invoke.
                 /// </summary>
@@ -106,15 +97,6 @@ namespace On.HookEvents.Terraria
                     add { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Projectile.AI_183_ZoologistStrikeEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{typeof(System.IAsyncResult)}, null), value); }
                     remove { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Projectile.AI_183_ZoologistStrikeEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{typeof(System.IAsyncResult)}, null), value); }
                 }
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(
-                    global::HookEvents.Terraria.Projectile.AI_183_ZoologistStrikeEventArgs.OriginalMethodDelegate self, System.IAsyncResult result
-                );
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(
-                    orig_EndInvoke orig,
-                    global::HookEvents.Terraria.Projectile.AI_183_ZoologistStrikeEventArgs.OriginalMethodDelegate self, System.IAsyncResult result
-                );
             }
         }
     }

@@ -7,14 +7,8 @@ namespace On.HookEvents.Terraria
         /// event's add and remove attach or detach a detour on the member found by its reflection
         /// lookup.
         /// </summary>
-        public static class set_GivenNameEventArgs
+        public static partial class set_GivenNameEventArgs
         {
-            /// <summary>
-            /// EditorBrowsable(Never) only hides the type from editor completion; it stays public
-            /// and callable from code.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.NPC.set_GivenNameEventArgs self);
 
             /// <summary>
             /// Handler shape for the constructor hook. orig stands for the next step toward the
@@ -49,15 +43,8 @@ namespace On.HookEvents.Terraria
             /// constructor, Invoke, BeginInvoke and EndInvoke. The hooks below mirror that set,
             /// each with a matching parameter list.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                /// <summary>
-                /// self is the delegate under construction, object is its target and method is the
-                /// function pointer. Passing orig different values changes what the finished
-                /// delegate calls.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.NPC.set_GivenNameEventArgs.OriginalMethodDelegate self, System.Object @object, nint method);
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_ctor(
@@ -77,14 +64,6 @@ namespace On.HookEvents.Terraria
                            typeof(global::HookEvents.Terraria.NPC.set_GivenNameEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::System.Object),typeof(nint) }, null), value);
                 }
 
-                /// <summary>
-                /// Invoke takes the string being assigned and returns nothing. A hook can pass a
-                /// different string to orig to change the value the wrapped call receives, or skip
-                /// orig so no value is passed on.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.NPC.set_GivenNameEventArgs.OriginalMethodDelegate self, System.String value);
-
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_Invoke(
                     global::On.HookEvents.Terraria.NPC.set_GivenNameEventArgs.OriginalMethodDelegate.orig_Invoke orig,
@@ -100,9 +79,6 @@ namespace On.HookEvents.Terraria
                     remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HookEvents.Terraria.NPC.set_GivenNameEventArgs.OriginalMethodDelegate.hook_Invoke >(
                            typeof(global::HookEvents.Terraria.NPC.set_GivenNameEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::System.String)}, null), value);
                 }
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.set_GivenNameEventArgs.OriginalMethodDelegate self, System.String value, global::System.AsyncCallback callback, System.Object @object);
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult hook_BeginInvoke(
@@ -121,13 +97,6 @@ namespace On.HookEvents.Terraria
                     remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HookEvents.Terraria.NPC.set_GivenNameEventArgs.OriginalMethodDelegate.hook_BeginInvoke >(
                            typeof(global::HookEvents.Terraria.NPC.set_GivenNameEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::System.String),typeof(global::System.AsyncCallback),typeof(global::System.Object)}, null), value);
                 }
-
-                /// <summary>
-                /// EndInvoke returns void here because Invoke does. Like BeginInvoke, it throws
-                /// PlatformNotSupportedException on .NET Core and later.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.NPC.set_GivenNameEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_EndInvoke(
@@ -250,10 +219,8 @@ namespace On.HookEvents.Terraria
         /// <summary>
         /// Same layout again. Here Invoke takes no arguments and returns an Int32.
         /// </summary>
-        public static class get_sWidthEventArgs
+        public static partial class get_sWidthEventArgs
         {
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.NPC.get_sWidthEventArgs self);
 
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(
@@ -268,10 +235,8 @@ namespace On.HookEvents.Terraria
                        typeof(global::HookEvents.Terraria.NPC.get_sWidthEventArgs).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { }, null), value);
             }
 
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.NPC.get_sWidthEventArgs.OriginalMethodDelegate self, System.Object @object, nint method);
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_ctor(
@@ -285,9 +250,6 @@ namespace On.HookEvents.Terraria
                     remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HookEvents.Terraria.NPC.get_sWidthEventArgs.OriginalMethodDelegate.hook_ctor >(
                            typeof(global::HookEvents.Terraria.NPC.get_sWidthEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::System.Object),typeof(nint) }, null), value);
                 }
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.Int32 orig_Invoke(global::HookEvents.Terraria.NPC.get_sWidthEventArgs.OriginalMethodDelegate self);
 
                 /// <summary>
                 /// The hook must return an Int32. It may return orig(self) unchanged, adjust it, or
@@ -309,9 +271,6 @@ namespace On.HookEvents.Terraria
                 }
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.get_sWidthEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, System.Object @object);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult hook_BeginInvoke(
                     global::On.HookEvents.Terraria.NPC.get_sWidthEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig,
                     global::HookEvents.Terraria.NPC.get_sWidthEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, System.Object @object);
@@ -325,12 +284,6 @@ namespace On.HookEvents.Terraria
                     remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HookEvents.Terraria.NPC.get_sWidthEventArgs.OriginalMethodDelegate.hook_BeginInvoke >(
                            typeof(global::HookEvents.Terraria.NPC.get_sWidthEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::System.AsyncCallback),typeof(global::System.Object)}, null), value);
                 }
-
-                /// <summary>
-                /// Returns Int32 to match Invoke.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.Int32 orig_EndInvoke(global::HookEvents.Terraria.NPC.get_sWidthEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate System.Int32 hook_EndInvoke(

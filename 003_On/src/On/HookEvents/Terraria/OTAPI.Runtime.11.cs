@@ -22,57 +22,15 @@ namespace On.HookEvents.Terraria
 				/// </summary>
 				public static event hook_BeginInvoke BeginInvoke { add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_BeginInvoke>((MethodBase) typeof(global::HookEvents.Terraria.NPC.AI_AttemptToFindTeleportSpotNearBooks_SearchWallEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new System.Type[] { typeof(System.Int32), typeof(System.Int32), typeof(System.Boolean), typeof(Microsoft.Xna.Framework.Vector2).MakeByRefType(), typeof(System.Boolean).MakeByRefType(), typeof(System.AsyncCallback), typeof(System.Object) }, null), value); remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BeginInvoke>((MethodBase) typeof(global::HookEvents.Terraria.NPC.AI_AttemptToFindTeleportSpotNearBooks_SearchWallEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new System.Type[] { typeof(System.Int32), typeof(System.Int32), typeof(System.Boolean), typeof(Microsoft.Xna.Framework.Vector2).MakeByRefType(), typeof(System.Boolean).MakeByRefType(), typeof(System.AsyncCallback), typeof(System.Object) }, null), value); }
 				public static event hook_EndInvoke EndInvoke { add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EndInvoke>((MethodBase) typeof(global::HookEvents.Terraria.NPC.AI_AttemptToFindTeleportSpotNearBooks_SearchWallEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new System.Type[] { typeof(System.IAsyncResult) }, null), value); remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>((MethodBase) typeof(global::HookEvents.Terraria.NPC.AI_AttemptToFindTeleportSpotNearBooks_SearchWallEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new System.Type[] { typeof(System.IAsyncResult) }, null), value); }
-				/// <summary>
-				/// EditorBrowsable Never hides these delegate types from completion lists. They
-				/// have to stay public because a public event's delegate type can be no less
-				/// accessible than the event.
-				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.AI_AttemptToFindTeleportSpotNearBooks_SearchWallEventArgs.OriginalMethodDelegate self, int x, int y, bool downwards, ref Microsoft.Xna.Framework.Vector2 destination, ref bool outOfBounds, System.AsyncCallback callback, object @object);
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.NPC.AI_AttemptToFindTeleportSpotNearBooks_SearchWallEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-				/// <summary>
-				/// destination and outOfBounds are passed by ref, so whatever a handler leaves in
-				/// them is what the caller reads afterwards, whether or not orig was called.
-				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.NPC.AI_AttemptToFindTeleportSpotNearBooks_SearchWallEventArgs.OriginalMethodDelegate self, int x, int y, bool downwards, ref Microsoft.Xna.Framework.Vector2 destination, ref bool outOfBounds);
-				/// <summary>
-				/// A delegate constructor takes the target object and a method pointer. nint and
-				/// System.IntPtr are the same type, which is why the lookups below can list IntPtr
-				/// for a parameter declared here as nint.
-				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.AI_AttemptToFindTeleportSpotNearBooks_SearchWallEventArgs.OriginalMethodDelegate self, object @object, nint method);
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.AI_AttemptToFindTeleportSpotNearBooks_SearchWallEventArgs.OriginalMethodDelegate self, int x, int y, bool downwards, ref Microsoft.Xna.Framework.Vector2 destination, ref bool outOfBounds, System.AsyncCallback callback, object @object);
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate bool orig_EndInvoke(global::HookEvents.Terraria.NPC.AI_AttemptToFindTeleportSpotNearBooks_SearchWallEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-				/// <summary>
-				/// Each orig delegate is its hook delegate with the leading orig parameter removed.
-				/// Keep every such pair in step when a signature changes.
-				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate bool orig_Invoke(global::HookEvents.Terraria.NPC.AI_AttemptToFindTeleportSpotNearBooks_SearchWallEventArgs.OriginalMethodDelegate self, int x, int y, bool downwards, ref Microsoft.Xna.Framework.Vector2 destination, ref bool outOfBounds);
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.NPC.AI_AttemptToFindTeleportSpotNearBooks_SearchWallEventArgs.OriginalMethodDelegate self, object @object, nint method);
 			}
-			/// <summary>
-			/// This hook_ctor takes the event-args instance itself. It is a different type from the
-			/// hook_ctor of the same name nested in OriginalMethodDelegate.
-			/// </summary>
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.AI_AttemptToFindTeleportSpotNearBooks_SearchWallEventArgs self);
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.NPC.AI_AttemptToFindTeleportSpotNearBooks_SearchWallEventArgs self);
 		}
 		/// <summary>
 		/// Groups the hooks for this event-args type and for its nested OriginalMethodDelegate
 		/// type. Each of those is hooked separately.
 		/// </summary>
-		public static class TransformElderSlimeEventArgs
+		public static partial class TransformElderSlimeEventArgs
 		{
-			public static class OriginalMethodDelegate {
+			public static partial class OriginalMethodDelegate {
 				/// <summary>
 				/// Inside OriginalMethodDelegate, hook_ctor resolves to the nested (object, nint)
 				/// delegate, not the outer one. Moving a declaration between the two classes
@@ -89,26 +47,6 @@ namespace On.HookEvents.Terraria
 				/// </summary>
 				public static event hook_BeginInvoke BeginInvoke { add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_BeginInvoke>((MethodBase) typeof(global::HookEvents.Terraria.NPC.TransformElderSlimeEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new System.Type[] { typeof(System.Int32), typeof(System.AsyncCallback), typeof(System.Object) }, null), value); remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BeginInvoke>((MethodBase) typeof(global::HookEvents.Terraria.NPC.TransformElderSlimeEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new System.Type[] { typeof(System.Int32), typeof(System.AsyncCallback), typeof(System.Object) }, null), value); }
 				public static event hook_EndInvoke EndInvoke { add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EndInvoke>((MethodBase) typeof(global::HookEvents.Terraria.NPC.TransformElderSlimeEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new System.Type[] { typeof(System.IAsyncResult) }, null), value); remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>((MethodBase) typeof(global::HookEvents.Terraria.NPC.TransformElderSlimeEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new System.Type[] { typeof(System.IAsyncResult) }, null), value); }
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.TransformElderSlimeEventArgs.OriginalMethodDelegate self, int npcIndex, System.AsyncCallback callback, object @object);
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.NPC.TransformElderSlimeEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-				/// <summary>
-				/// This handler returns nothing. It can still skip orig, in which case the original
-				/// body does not run for that npcIndex.
-				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.NPC.TransformElderSlimeEventArgs.OriginalMethodDelegate self, int npcIndex);
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.TransformElderSlimeEventArgs.OriginalMethodDelegate self, object @object, nint method);
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.TransformElderSlimeEventArgs.OriginalMethodDelegate self, int npcIndex, System.AsyncCallback callback, object @object);
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_EndInvoke(global::HookEvents.Terraria.NPC.TransformElderSlimeEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_Invoke(global::HookEvents.Terraria.NPC.TransformElderSlimeEventArgs.OriginalMethodDelegate self, int npcIndex);
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.NPC.TransformElderSlimeEventArgs.OriginalMethodDelegate self, object @object, nint method);
 			}
 			/// <summary>
 			/// An empty Type array selects the parameterless constructor. NonPublic is in the flags
@@ -116,19 +54,15 @@ namespace On.HookEvents.Terraria
 			/// outer hook_ctor, which takes only self.
 			/// </summary>
 			public static event hook_ctor ctor { add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((MethodBase) typeof(global::HookEvents.Terraria.NPC.TransformElderSlimeEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new System.Type[] { }, null), value); remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((MethodBase) typeof(global::HookEvents.Terraria.NPC.TransformElderSlimeEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new System.Type[] { }, null), value); }
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.TransformElderSlimeEventArgs self);
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.NPC.TransformElderSlimeEventArgs self);
 		}
 		/// <summary>
 		/// Same layout as TransformElderSlimeEventArgs. Every typeof names its own class, so when
 		/// this block is copied or renamed, each lookup in both add and remove has to be changed
 		/// too. Otherwise the hooks attach to the other type.
 		/// </summary>
-		public static class TransformCopperSlimeEventArgs
+		public static partial class TransformCopperSlimeEventArgs
 		{
-			public static class OriginalMethodDelegate {
+			public static partial class OriginalMethodDelegate {
 				/// <summary>
 				/// Delegate constructor (object, IntPtr) of this type's OriginalMethodDelegate.
 				/// Handlers run when an instance of that delegate is created, not when it is
@@ -142,32 +76,12 @@ namespace On.HookEvents.Terraria
 				public static event hook_Invoke Invoke { add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Invoke>((MethodBase) typeof(global::HookEvents.Terraria.NPC.TransformCopperSlimeEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new System.Type[] { typeof(System.Int32) }, null), value); remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Invoke>((MethodBase) typeof(global::HookEvents.Terraria.NPC.TransformCopperSlimeEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new System.Type[] { typeof(System.Int32) }, null), value); }
 				public static event hook_BeginInvoke BeginInvoke { add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_BeginInvoke>((MethodBase) typeof(global::HookEvents.Terraria.NPC.TransformCopperSlimeEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new System.Type[] { typeof(System.Int32), typeof(System.AsyncCallback), typeof(System.Object) }, null), value); remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BeginInvoke>((MethodBase) typeof(global::HookEvents.Terraria.NPC.TransformCopperSlimeEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new System.Type[] { typeof(System.Int32), typeof(System.AsyncCallback), typeof(System.Object) }, null), value); }
 				public static event hook_EndInvoke EndInvoke { add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EndInvoke>((MethodBase) typeof(global::HookEvents.Terraria.NPC.TransformCopperSlimeEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new System.Type[] { typeof(System.IAsyncResult) }, null), value); remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>((MethodBase) typeof(global::HookEvents.Terraria.NPC.TransformCopperSlimeEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new System.Type[] { typeof(System.IAsyncResult) }, null), value); }
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.TransformCopperSlimeEventArgs.OriginalMethodDelegate self, int npcIndex, System.AsyncCallback callback, object @object);
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.NPC.TransformCopperSlimeEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.NPC.TransformCopperSlimeEventArgs.OriginalMethodDelegate self, int npcIndex);
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.TransformCopperSlimeEventArgs.OriginalMethodDelegate self, object @object, nint method);
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.TransformCopperSlimeEventArgs.OriginalMethodDelegate self, int npcIndex, System.AsyncCallback callback, object @object);
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_EndInvoke(global::HookEvents.Terraria.NPC.TransformCopperSlimeEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_Invoke(global::HookEvents.Terraria.NPC.TransformCopperSlimeEventArgs.OriginalMethodDelegate self, int npcIndex);
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.NPC.TransformCopperSlimeEventArgs.OriginalMethodDelegate self, object @object, nint method);
 			}
 			/// <summary>
 			/// Parameterless constructor of TransformCopperSlimeEventArgs. It is looked up the same
 			/// way as for the elder type.
 			/// </summary>
 			public static event hook_ctor ctor { add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((MethodBase) typeof(global::HookEvents.Terraria.NPC.TransformCopperSlimeEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new System.Type[] { }, null), value); remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((MethodBase) typeof(global::HookEvents.Terraria.NPC.TransformCopperSlimeEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new System.Type[] { }, null), value); }
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.TransformCopperSlimeEventArgs self);
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.NPC.TransformCopperSlimeEventArgs self);
 		}
 		public static partial class HaveDryadDoStardewAnimationEventArgs
 		{

@@ -14,19 +14,6 @@ namespace On.HookEvents.Terraria
             public static partial class OriginalMethodDelegate
             {
                 /// <summary>
-                /// Shape of a delegate constructor: the bound target object and a native pointer to
-                /// the method. Any hook_ctor must take the same pair after orig.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.NPC.AI_007_TownEntitiesEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.AI_007_TownEntitiesEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <summary>
-                /// Invoke takes no arguments besides the delegate itself, so hooks see only self.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.NPC.AI_007_TownEntitiesEventArgs.OriginalMethodDelegate self);
-                /// <summary>
                 /// Adding a handler detours the Invoke method of this delegate type, so it applies
                 /// to every instance of the type, not to one delegate.
                 /// </summary>
@@ -41,8 +28,6 @@ namespace On.HookEvents.Terraria
                     // the one that was added.
                     remove => HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.NPC.AI_007_TownEntitiesEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {  }, null), value);
                 }
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.NPC.AI_007_TownEntitiesEventArgs.OriginalMethodDelegate self);
                 /// <summary>
                 /// BeginInvoke of a parameterless delegate takes only the callback and the state
                 /// object, in that order.
@@ -72,14 +57,6 @@ namespace On.HookEvents.Terraria
                     remove => HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.NPC.AI_007_TownEntitiesEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(global::System.IAsyncResult) }, null), value);
                 }
             }
-            /// <summary>
-            /// The event args class has a parameterless instance constructor, so the hook receives
-            /// only self.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.NPC.AI_007_TownEntitiesEventArgs self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.AI_007_TownEntitiesEventArgs self);
         }
         /// <summary>
         /// Nested classes repeat the path of the hooked type, so each event is named after the
@@ -87,22 +64,14 @@ namespace On.HookEvents.Terraria
         /// member, a hook_ delegate that takes orig first, and an event whose add and remove
         /// resolve the member by reflection.
         /// </summary>
-        public static class AI_007_TownEntities_Shimmer_TeleportToLandingSpotEventArgs
+        public static partial class AI_007_TownEntities_Shimmer_TeleportToLandingSpotEventArgs
         {
             /// <summary>
             /// Hooks on the nested callback delegate type that the teleport event args carry, not
             /// on the event args object.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                /// <summary>
-                /// Same constructor shape as every delegate type: target object and native method
-                /// pointer.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.NPC.AI_007_TownEntities_Shimmer_TeleportToLandingSpotEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.AI_007_TownEntities_Shimmer_TeleportToLandingSpotEventArgs.OriginalMethodDelegate self, object @object, nint method);
                 /// <summary>
                 /// Fires when a delegate of this type is constructed. This is separate from the
                 /// ctor event of the enclosing event args class further down.
@@ -114,10 +83,6 @@ namespace On.HookEvents.Terraria
                     add => HookEndpointManager.Add(typeof(global::HookEvents.Terraria.NPC.AI_007_TownEntities_Shimmer_TeleportToLandingSpotEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(object), typeof(nint) }, null), value);
                     remove => HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.NPC.AI_007_TownEntities_Shimmer_TeleportToLandingSpotEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(object), typeof(nint) }, null), value);
                 }
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.NPC.AI_007_TownEntities_Shimmer_TeleportToLandingSpotEventArgs.OriginalMethodDelegate self);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.NPC.AI_007_TownEntities_Shimmer_TeleportToLandingSpotEventArgs.OriginalMethodDelegate self);
                 /// <summary>
                 /// Detours the call of the teleport callback. A handler that skips orig stops the
                 /// original call from running.
@@ -147,10 +112,6 @@ namespace On.HookEvents.Terraria
                     remove => HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.NPC.AI_007_TownEntities_Shimmer_TeleportToLandingSpotEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(global::System.IAsyncResult) }, null), value);
                 }
             }
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.NPC.AI_007_TownEntities_Shimmer_TeleportToLandingSpotEventArgs self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.AI_007_TownEntities_Shimmer_TeleportToLandingSpotEventArgs self);
             /// <summary>
             /// Hooks creation of the teleport event args object itself. The constructor takes no
             /// parameters.
@@ -167,14 +128,10 @@ namespace On.HookEvents.Terraria
         /// Same layout as the teleport hooks. The difference is that this callback returns a value,
         /// so its Invoke and EndInvoke hooks must return one too.
         /// </summary>
-        public static class AI_007_TownEntities_Shimmer_ScanForBestSpotToLandOnEventArgs
+        public static partial class AI_007_TownEntities_Shimmer_ScanForBestSpotToLandOnEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.NPC.AI_007_TownEntities_Shimmer_ScanForBestSpotToLandOnEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.AI_007_TownEntities_Shimmer_ScanForBestSpotToLandOnEventArgs.OriginalMethodDelegate self, object @object, nint method);
                 public static event hook_ctor ctor
                 {
                     add => HookEndpointManager.Add(typeof(global::HookEvents.Terraria.NPC.AI_007_TownEntities_Shimmer_ScanForBestSpotToLandOnEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(object), typeof(nint) }, null), value);
@@ -227,10 +184,6 @@ namespace On.HookEvents.Terraria
                     remove => HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.NPC.AI_007_TownEntities_Shimmer_ScanForBestSpotToLandOnEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(global::System.IAsyncResult) }, null), value);
                 }
             }
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.NPC.AI_007_TownEntities_Shimmer_ScanForBestSpotToLandOnEventArgs self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.AI_007_TownEntities_Shimmer_ScanForBestSpotToLandOnEventArgs self);
             /// <summary>
             /// Detours construction of the scan event args object. This is a different constructor
             /// from the nested delegate's (object, nint) one.

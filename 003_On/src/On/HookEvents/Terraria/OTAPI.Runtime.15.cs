@@ -120,7 +120,7 @@ namespace On.HookEvents.Terraria {
         /// reference to the real type is therefore written with global:: so the name does not
         /// resolve to this static class instead.
         /// </summary>
-        public static class CanApplyHunterPotionEffectsEventArgs
+        public static partial class CanApplyHunterPotionEffectsEventArgs
         {
             /// <summary>
             /// Event that is raised before <see cref="global::HookEvents.Terraria.NPC.CanApplyHunterPotionEffectsEventArgs..ctor"/> is executed.
@@ -142,58 +142,8 @@ namespace On.HookEvents.Terraria {
             /// ctor event below takes the delegate-constructor shape (orig, self, object, nint),
             /// while the outer ctor event takes the parameterless (orig, self) shape.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                /// <summary>
-                /// See <see cref="global::HookEvents.Terraria.NPC.CanApplyHunterPotionEffectsEventArgs.OriginalMethodDelegate.Invoke"/>.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.NPC.CanApplyHunterPotionEffectsEventArgs.OriginalMethodDelegate self);
-            
-            
-                /// <summary>
-                /// See <see cref="global::HookEvents.Terraria.NPC.CanApplyHunterPotionEffectsEventArgs.OriginalMethodDelegate.BeginInvoke"/>.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.CanApplyHunterPotionEffectsEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-            
-            
-                /// <summary>
-                /// See <see cref="global::HookEvents.Terraria.NPC.CanApplyHunterPotionEffectsEventArgs.OriginalMethodDelegate.EndInvoke"/>.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.NPC.CanApplyHunterPotionEffectsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-            
-            
-                /// <summary>
-                /// See <see cref="global::HookEvents.Terraria.NPC.CanApplyHunterPotionEffectsEventArgs.OriginalMethodDelegate..ctor"/>.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.CanApplyHunterPotionEffectsEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <summary>
-                ///  Represents the method that is used to call the original method.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool orig_Invoke(global::HookEvents.Terraria.NPC.CanApplyHunterPotionEffectsEventArgs.OriginalMethodDelegate self);
-            
-                /// <summary>
-                /// Asynchronously call the original method.
-                /// Represents the method that is used to call the original method.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.CanApplyHunterPotionEffectsEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-                /// <summary>
-                /// Complete the asynchronous call to the original method.
-                /// Represents the method that is used to call the original method.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool orig_EndInvoke(global::HookEvents.Terraria.NPC.CanApplyHunterPotionEffectsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-            
-                /// <summary>
-                ///  Represents the method that is used to call the original constructor.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.NPC.CanApplyHunterPotionEffectsEventArgs.OriginalMethodDelegate self, object @object, nint method);
             
                 /// <summary>
                 /// Event that is raised before <see cref="global::HookEvents.Terraria.NPC.CanApplyHunterPotionEffectsEventArgs.OriginalMethodDelegate..ctor"/> is executed.
@@ -248,26 +198,13 @@ namespace On.HookEvents.Terraria {
             
             }
         
-            /// <summary>
-            /// See <see cref="global::HookEvents.Terraria.NPC.CanApplyHunterPotionEffectsEventArgs..ctor"/>.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.CanApplyHunterPotionEffectsEventArgs self);
-        
-        
-                    /// <summary>
-                    ///  Represents the method that is used to call the original constructor.
-                    /// </summary>
-                    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                    public delegate void orig_ctor(global::HookEvents.Terraria.NPC.CanApplyHunterPotionEffectsEventArgs self);
-        
         }
         /// <summary>
         /// Same layout as CanApplyHunterPotionEffectsEventArgs. Here Invoke takes and returns an
         /// XNA Color, which changes the Invoke and BeginInvoke lookups and the return types of the
         /// Invoke and EndInvoke hooks.
         /// </summary>
-        public static class GetNPCColorTintedByBuffsEventArgs
+        public static partial class GetNPCColorTintedByBuffsEventArgs
         {
             /// <summary>
             /// Event that is raised before <see cref="global::HookEvents.Terraria.NPC.GetNPCColorTintedByBuffsEventArgs..ctor"/> is executed.
@@ -285,13 +222,8 @@ namespace On.HookEvents.Terraria {
             /// shadow the outer hook_ctor. Each event below therefore uses the shape that matches
             /// the delegate member it targets.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                /// <summary>
-                /// See <see cref="global::HookEvents.Terraria.NPC.GetNPCColorTintedByBuffsEventArgs.OriginalMethodDelegate.Invoke"/>.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::Microsoft.Xna.Framework.Color hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.NPC.GetNPCColorTintedByBuffsEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Color npcColor);
             
             
                 /// <summary>
@@ -307,18 +239,6 @@ namespace On.HookEvents.Terraria {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::Microsoft.Xna.Framework.Color hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.NPC.GetNPCColorTintedByBuffsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
             
-            
-                /// <summary>
-                /// See <see cref="global::HookEvents.Terraria.NPC.GetNPCColorTintedByBuffsEventArgs.OriginalMethodDelegate..ctor"/>.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.GetNPCColorTintedByBuffsEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <summary>
-                ///  Represents the method that is used to call the original method.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::Microsoft.Xna.Framework.Color orig_Invoke(global::HookEvents.Terraria.NPC.GetNPCColorTintedByBuffsEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Color npcColor);
-            
                 /// <summary>
                 /// Asynchronously call the original method.
                 /// Represents the method that is used to call the original method.
@@ -331,12 +251,6 @@ namespace On.HookEvents.Terraria {
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::Microsoft.Xna.Framework.Color orig_EndInvoke(global::HookEvents.Terraria.NPC.GetNPCColorTintedByBuffsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-            
-                /// <summary>
-                ///  Represents the method that is used to call the original constructor.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.NPC.GetNPCColorTintedByBuffsEventArgs.OriginalMethodDelegate self, object @object, nint method);
             
                 /// <summary>
                 /// Event that is raised before <see cref="global::HookEvents.Terraria.NPC.GetNPCColorTintedByBuffsEventArgs.OriginalMethodDelegate..ctor"/> is executed.
@@ -394,19 +308,6 @@ namespace On.HookEvents.Terraria {
                 }
             
             }
-        
-            /// <summary>
-            /// See <see cref="global::HookEvents.Terraria.NPC.GetNPCColorTintedByBuffsEventArgs..ctor"/>.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.GetNPCColorTintedByBuffsEventArgs self);
-        
-        
-                    /// <summary>
-                    ///  Represents the method that is used to call the original constructor.
-                    /// </summary>
-                    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                    public delegate void orig_ctor(global::HookEvents.Terraria.NPC.GetNPCColorTintedByBuffsEventArgs self);
         
         }
         public static partial class UpdateNPC_BuffApplyVFXEventArgs

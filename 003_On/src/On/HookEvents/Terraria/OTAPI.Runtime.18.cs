@@ -7,7 +7,7 @@ namespace On.HookEvents.Terraria {
       /// pointer, plus Invoke, BeginInvoke and EndInvoke, so these four members are what can be
       /// detoured here.
       /// </summary>
-      public static class OriginalMethodDelegate {
+      public static partial class OriginalMethodDelegate {
         /// <summary>
         /// A handler added here runs for every construction of this delegate type, not for one
         /// instance. The instance being built arrives as self.
@@ -120,41 +120,6 @@ namespace On.HookEvents.Terraria {
             }, null), (System.Delegate) value);
           }
         }
-
-        /// <summary>
-        /// Every hook_ delegate follows one rule: first the orig delegate, then self, then the
-        /// original parameters in their original order, with the original return type. Calling orig
-        /// runs the original member; a handler that never calls it replaces that behaviour.
-        /// EditorBrowsable(Never) hides these types from IntelliSense, but they stay public and
-        /// usable.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate System.IAsyncResult hook_BeginInvoke(HookEvents.Terraria.WorldGen.GetItemDrop_ChairEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.GetItemDrop_ChairEventArgs.OriginalMethodDelegate self, int style, System.AsyncCallback callback, System.Object @object);
-
-        /// <summary>
-        /// Returns int because EndInvoke hands back the result of Invoke.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int hook_EndInvoke(HookEvents.Terraria.WorldGen.GetItemDrop_ChairEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.GetItemDrop_ChairEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-
-        /// <summary>
-        /// The int returned by a handler is what callers of Invoke receive, whether or not orig was
-        /// called.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int hook_Invoke(HookEvents.Terraria.WorldGen.GetItemDrop_ChairEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.GetItemDrop_ChairEventArgs.OriginalMethodDelegate self, int style);
-
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(HookEvents.Terraria.WorldGen.GetItemDrop_ChairEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.GetItemDrop_ChairEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
-
-        /// <summary>
-        /// orig_ delegates carry the hook signature minus the leading orig parameter, so self comes
-        /// first. A handler calls one to reach the original member.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.GetItemDrop_ChairEventArgs.OriginalMethodDelegate self, int style, System.AsyncCallback callback, System.Object @object);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int orig_EndInvoke(global::HookEvents.Terraria.WorldGen.GetItemDrop_ChairEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate int orig_Invoke(global::HookEvents.Terraria.WorldGen.GetItemDrop_ChairEventArgs.OriginalMethodDelegate self, int style);
         /// <summary>
@@ -164,12 +129,6 @@ namespace On.HookEvents.Terraria {
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.GetItemDrop_ChairEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
       }
-      /// <summary>
-      /// Signature for hooking the chair event-args class's own parameterless constructor. self is
-      /// the game instance under construction.
-      /// </summary>
-      [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-      public delegate void hook_ctor(HookEvents.Terraria.WorldGen.GetItemDrop_ChairEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.GetItemDrop_ChairEventArgs self);
 
       /// <summary>
       /// Passing self to orig runs the original constructor body on that instance.
@@ -182,7 +141,7 @@ namespace On.HookEvents.Terraria {
     /// Hooks for the game's toilet event-args class: its parameterless constructor, plus the same
     /// four delegate members as the chair class.
     /// </summary>
-    public static class GetItemDrop_ToiletEventArgs {
+    public static partial class GetItemDrop_ToiletEventArgs {
       /// <summary>
       /// Detours the constructor of the game's toilet event-args type for all instances. Each new
       /// instance is passed to the handler as self.
@@ -211,7 +170,7 @@ namespace On.HookEvents.Terraria {
       /// Same layout as the chair delegate hooks. Every parameter list below mirrors a delegate
       /// signature of int taking an int style.
       /// </summary>
-      public static class OriginalMethodDelegate {
+      public static partial class OriginalMethodDelegate {
         /// <summary>
         /// Constructor of the toilet delegate type, matched by (object, IntPtr) as in the chair
         /// class.
@@ -304,16 +263,6 @@ namespace On.HookEvents.Terraria {
           }
         }
 
-        /// <summary>
-        /// Hook delegate types for the toilet delegate, following the
-        /// orig-then-self-then-parameters rule described for the chair class.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate System.IAsyncResult hook_BeginInvoke(HookEvents.Terraria.WorldGen.GetItemDrop_ToiletEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.GetItemDrop_ToiletEventArgs.OriginalMethodDelegate self, int style, System.AsyncCallback callback, System.Object @object);
-
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int hook_EndInvoke(HookEvents.Terraria.WorldGen.GetItemDrop_ToiletEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.GetItemDrop_ToiletEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate int hook_Invoke(HookEvents.Terraria.WorldGen.GetItemDrop_ToiletEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.GetItemDrop_ToiletEventArgs.OriginalMethodDelegate self, int style);
 
@@ -323,11 +272,6 @@ namespace On.HookEvents.Terraria {
         /// </summary>
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor(HookEvents.Terraria.WorldGen.GetItemDrop_ToiletEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.GetItemDrop_ToiletEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
-
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.GetItemDrop_ToiletEventArgs.OriginalMethodDelegate self, int style, System.AsyncCallback callback, System.Object @object);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int orig_EndInvoke(global::HookEvents.Terraria.WorldGen.GetItemDrop_ToiletEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate int orig_Invoke(global::HookEvents.Terraria.WorldGen.GetItemDrop_ToiletEventArgs.OriginalMethodDelegate self, int style);
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -347,7 +291,7 @@ namespace On.HookEvents.Terraria {
     /// <summary>
     /// Hooks for the game's platforms event-args class, laid out the same way as the toilet class.
     /// </summary>
-    public static class GetItemDrop_PlatformsEventArgs {
+    public static partial class GetItemDrop_PlatformsEventArgs {
       /// <summary>
       /// Handlers here run on every construction of the game's platforms event-args type.
       /// </summary>
@@ -373,7 +317,7 @@ namespace On.HookEvents.Terraria {
       /// Delegate hooks for the platforms class. Parameter lists match an int-returning delegate
       /// taking an int style.
       /// </summary>
-      public static class OriginalMethodDelegate {
+      public static partial class OriginalMethodDelegate {
         public static event HookEvents.Terraria.WorldGen.GetItemDrop_PlatformsEventArgs.OriginalMethodDelegate.hook_ctor ctor
         {
           add
@@ -462,25 +406,11 @@ namespace On.HookEvents.Terraria {
           }
         }
 
-        /// <summary>
-        /// Hook types for the platforms delegate. Each one puts orig first and self second.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate System.IAsyncResult hook_BeginInvoke(HookEvents.Terraria.WorldGen.GetItemDrop_PlatformsEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.GetItemDrop_PlatformsEventArgs.OriginalMethodDelegate self, int style, System.AsyncCallback callback, System.Object @object);
-
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int hook_EndInvoke(HookEvents.Terraria.WorldGen.GetItemDrop_PlatformsEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.GetItemDrop_PlatformsEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate int hook_Invoke(HookEvents.Terraria.WorldGen.GetItemDrop_PlatformsEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.GetItemDrop_PlatformsEventArgs.OriginalMethodDelegate self, int style);
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor(HookEvents.Terraria.WorldGen.GetItemDrop_PlatformsEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.GetItemDrop_PlatformsEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
-
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.GetItemDrop_PlatformsEventArgs.OriginalMethodDelegate self, int style, System.AsyncCallback callback, System.Object @object);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int orig_EndInvoke(global::HookEvents.Terraria.WorldGen.GetItemDrop_PlatformsEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate int orig_Invoke(global::HookEvents.Terraria.WorldGen.GetItemDrop_PlatformsEventArgs.OriginalMethodDelegate self, int style);
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]

@@ -15,7 +15,7 @@ namespace On.HookEvents.Terraria
             /// These hooks attach to the delegate type's own members (its constructor, Invoke,
             /// BeginInvoke and EndInvoke), not to whatever method an instance of it is bound to.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// NonPublic widens the search beyond public members. Static is absent, so only
@@ -71,54 +71,7 @@ namespace On.HookEvents.Terraria
                     add => HookEndpointManager.Add<hook_EndInvoke>(Method("EndInvoke", typeof(IAsyncResult)), value);
                     remove => HookEndpointManager.Remove<hook_EndInvoke>(Method("EndInvoke", typeof(IAsyncResult)), value);
                 }
-
-                /// <summary>
-                /// In every hook_ delegate, orig runs the original member and self is the instance
-                /// it runs on. A hook that returns without calling orig replaces the original. One
-                /// that calls it can change the arguments first and the result after.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, Target.SolidOrSlopedTile_ITile_BooleanEventArgs.OriginalMethodDelegate self, ITile tile, bool includePlatforms, AsyncCallback callback, object @object);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool hook_EndInvoke(orig_EndInvoke orig, Target.SolidOrSlopedTile_ITile_BooleanEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-                /// <summary>
-                /// The bool this hook returns is what the caller of Invoke receives, whether or not
-                /// orig was called.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool hook_Invoke(orig_Invoke orig, Target.SolidOrSlopedTile_ITile_BooleanEventArgs.OriginalMethodDelegate self, ITile tile, bool includePlatforms);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, Target.SolidOrSlopedTile_ITile_BooleanEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                /// <summary>
-                /// Each orig_ delegate is its hook_ counterpart without the leading orig: the
-                /// original member's parameters, with the instance made explicit as self.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(Target.SolidOrSlopedTile_ITile_BooleanEventArgs.OriginalMethodDelegate self, ITile tile, bool includePlatforms, AsyncCallback callback, object @object);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool orig_EndInvoke(Target.SolidOrSlopedTile_ITile_BooleanEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool orig_Invoke(Target.SolidOrSlopedTile_ITile_BooleanEventArgs.OriginalMethodDelegate self, ITile tile, bool includePlatforms);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(Target.SolidOrSlopedTile_ITile_BooleanEventArgs.OriginalMethodDelegate self, object @object, nint method);
             }
-
-            /// <summary>
-            /// self is the event-args instance under construction. Calling orig runs the original
-            /// constructor body on it.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, Target.SolidOrSlopedTile_ITile_BooleanEventArgs self);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(Target.SolidOrSlopedTile_ITile_BooleanEventArgs self);
         }
 
         /// <summary>
@@ -219,7 +172,7 @@ namespace On.HookEvents.Terraria
         /// after x and y. Every lookup below therefore lists int, int, bool in that order before
         /// any async parameters.
         /// </summary>
-        public static class SolidOrSlopedTile_Int32_Int32_BooleanEventArgs
+        public static partial class SolidOrSlopedTile_Int32_Int32_BooleanEventArgs
         {
             private static MethodBase Constructor() =>
                 typeof(Target.SolidOrSlopedTile_Int32_Int32_BooleanEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null);
@@ -230,7 +183,7 @@ namespace On.HookEvents.Terraria
                 remove => HookEndpointManager.Remove<hook_ctor>(Constructor(), value);
             }
 
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 private const BindingFlags Flags = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
 
@@ -265,37 +218,7 @@ namespace On.HookEvents.Terraria
                     add => HookEndpointManager.Add<hook_EndInvoke>(Method("EndInvoke", typeof(IAsyncResult)), value);
                     remove => HookEndpointManager.Remove<hook_EndInvoke>(Method("EndInvoke", typeof(IAsyncResult)), value);
                 }
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, Target.SolidOrSlopedTile_Int32_Int32_BooleanEventArgs.OriginalMethodDelegate self, int x, int y, bool includePlatforms, AsyncCallback callback, object @object);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool hook_EndInvoke(orig_EndInvoke orig, Target.SolidOrSlopedTile_Int32_Int32_BooleanEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool hook_Invoke(orig_Invoke orig, Target.SolidOrSlopedTile_Int32_Int32_BooleanEventArgs.OriginalMethodDelegate self, int x, int y, bool includePlatforms);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, Target.SolidOrSlopedTile_Int32_Int32_BooleanEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(Target.SolidOrSlopedTile_Int32_Int32_BooleanEventArgs.OriginalMethodDelegate self, int x, int y, bool includePlatforms, AsyncCallback callback, object @object);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool orig_EndInvoke(Target.SolidOrSlopedTile_Int32_Int32_BooleanEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool orig_Invoke(Target.SolidOrSlopedTile_Int32_Int32_BooleanEventArgs.OriginalMethodDelegate self, int x, int y, bool includePlatforms);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(Target.SolidOrSlopedTile_Int32_Int32_BooleanEventArgs.OriginalMethodDelegate self, object @object, nint method);
             }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, Target.SolidOrSlopedTile_Int32_Int32_BooleanEventArgs self);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(Target.SolidOrSlopedTile_Int32_Int32_BooleanEventArgs self);
         }
     }
 }

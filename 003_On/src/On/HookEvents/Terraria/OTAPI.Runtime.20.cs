@@ -26,45 +26,24 @@ namespace On.HookEvents.Terraria
                     object @object,
                     global::System.IntPtr method);
                 /// <summary>
-                /// self is the only parameter, which mirrors a parameterless, void Invoke.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Projectile.AI_105_SporeSacEventArgs.OriginalMethodDelegate self);
-                /// <summary>
                 /// With nothing to adjust, a handler either wraps orig or replaces it.
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_Invoke(
                     global::On.HookEvents.Terraria.Projectile.AI_105_SporeSacEventArgs.OriginalMethodDelegate.orig_Invoke orig,
                     global::HookEvents.Terraria.Projectile.AI_105_SporeSacEventArgs.OriginalMethodDelegate self);
-                /// <summary>
-                /// The callback and state object follow self, which is the BeginInvoke layout for a
-                /// parameterless delegate.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.AI_105_SporeSacEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult hook_BeginInvoke(
                     global::On.HookEvents.Terraria.Projectile.AI_105_SporeSacEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig,
                     global::HookEvents.Terraria.Projectile.AI_105_SporeSacEventArgs.OriginalMethodDelegate self,
                     global::System.AsyncCallback callback,
                     object @object);
-                /// <summary>
-                /// result must be the IAsyncResult returned by BeginInvoke on the same instance.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Projectile.AI_105_SporeSacEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_EndInvoke(
                     global::On.HookEvents.Terraria.Projectile.AI_105_SporeSacEventArgs.OriginalMethodDelegate.orig_EndInvoke orig,
                     global::HookEvents.Terraria.Projectile.AI_105_SporeSacEventArgs.OriginalMethodDelegate self,
                     global::System.IAsyncResult result);
             }
-            /// <summary>
-            /// Takes only self, standing for a parameterless constructor.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.AI_105_SporeSacEventArgs self);
             /// <summary>
             /// State set by the constructor exists only after orig returns.
             /// </summary>

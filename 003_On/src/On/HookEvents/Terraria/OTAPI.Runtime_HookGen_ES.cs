@@ -39,51 +39,6 @@ namespace On.HookEvents.Terraria
                     add { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Projectile.ConstellationWhip_SpawnConstellationStarsTowardsEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(System.IAsyncResult) }, null), value); }
                     remove { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Projectile.ConstellationWhip_SpawnConstellationStarsTowardsEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(System.IAsyncResult) }, null), value); }
                 }
-
-                /// <summary>
-                /// A hook receives orig first and self second. Calling orig with self and the
-                /// remaining arguments runs the next hook in the chain or the real BeginInvoke, and
-                /// not calling it skips both.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(HookEvents.Terraria.Projectile.ConstellationWhip_SpawnConstellationStarsTowardsEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.ConstellationWhip_SpawnConstellationStarsTowardsEventArgs.OriginalMethodDelegate self, global::Terraria.NPC targetNPC, System.Int32 calcDamage, System.AsyncCallback callback, System.Object @object);
-
-                /// <summary>
-                /// orig_EndInvoke must be given the same IAsyncResult, since that result is what
-                /// ties the call back to its BeginInvoke.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(HookEvents.Terraria.Projectile.ConstellationWhip_SpawnConstellationStarsTowardsEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.ConstellationWhip_SpawnConstellationStarsTowardsEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-
-                /// <summary>
-                /// The hook may pass a different targetNPC or calcDamage to orig. The values orig
-                /// receives are the ones the call goes on with.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(HookEvents.Terraria.Projectile.ConstellationWhip_SpawnConstellationStarsTowardsEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Projectile.ConstellationWhip_SpawnConstellationStarsTowardsEventArgs.OriginalMethodDelegate self, global::Terraria.NPC targetNPC, System.Int32 calcDamage);
-
-                /// <summary>
-                /// This is the constructor shape every delegate type has: a target object, null for
-                /// a static method, and a native pointer to the method to call.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(HookEvents.Terraria.Projectile.ConstellationWhip_SpawnConstellationStarsTowardsEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Projectile.ConstellationWhip_SpawnConstellationStarsTowardsEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
-
-                /// <summary>
-                /// Each orig_ delegate has its hook_ partner's parameters without the leading orig,
-                /// so a hook can forward its own arguments unchanged.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.ConstellationWhip_SpawnConstellationStarsTowardsEventArgs.OriginalMethodDelegate self, global::Terraria.NPC targetNPC, System.Int32 calcDamage, System.AsyncCallback callback, System.Object @object);
-
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Projectile.ConstellationWhip_SpawnConstellationStarsTowardsEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Projectile.ConstellationWhip_SpawnConstellationStarsTowardsEventArgs.OriginalMethodDelegate self, global::Terraria.NPC targetNPC, System.Int32 calcDamage);
-
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.ConstellationWhip_SpawnConstellationStarsTowardsEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
             }
 
             /// <summary>
@@ -101,7 +56,7 @@ namespace On.HookEvents.Terraria
         /// Holds only the hook events and delegate types for this event-args class. It keeps no
         /// state of its own.
         /// </summary>
-        public static class Damage_GetHitboxEventArgs
+        public static partial class Damage_GetHitboxEventArgs
         {
             /// <summary>
             /// Wraps the parameterless constructor, so the handler runs each time a new args object
@@ -121,7 +76,7 @@ namespace On.HookEvents.Terraria
             /// Hooks on the delegate type the args class uses for the original method, rather than
             /// on the args class itself.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 public static event HookEvents.Terraria.Projectile.Damage_GetHitboxEventArgs.OriginalMethodDelegate.hook_ctor ctor
                 {
@@ -154,57 +109,7 @@ namespace On.HookEvents.Terraria
                     add { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Projectile.Damage_GetHitboxEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(System.IAsyncResult) }, null), value); }
                     remove { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Projectile.Damage_GetHitboxEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(System.IAsyncResult) }, null), value); }
                 }
-
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(HookEvents.Terraria.Projectile.Damage_GetHitboxEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.Damage_GetHitboxEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, System.Object @object);
-
-                /// <summary>
-                /// The Rectangle this hook returns is what the caller of EndInvoke receives.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::Microsoft.Xna.Framework.Rectangle hook_EndInvoke(HookEvents.Terraria.Projectile.Damage_GetHitboxEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.Damage_GetHitboxEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-
-                /// <summary>
-                /// The Rectangle this hook returns replaces the hitbox the caller gets. Return
-                /// orig(self) to keep the value unchanged, or adjust it after calling orig.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::Microsoft.Xna.Framework.Rectangle hook_Invoke(HookEvents.Terraria.Projectile.Damage_GetHitboxEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Projectile.Damage_GetHitboxEventArgs.OriginalMethodDelegate self);
-
-                /// <summary>
-                /// Same delegate-constructor shape as the other OriginalMethodDelegate types. It is
-                /// declared separately because each nested delegate type needs its own hook
-                /// signature.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(HookEvents.Terraria.Projectile.Damage_GetHitboxEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Projectile.Damage_GetHitboxEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
-
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.Damage_GetHitboxEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, System.Object @object);
-
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::Microsoft.Xna.Framework.Rectangle orig_EndInvoke(global::HookEvents.Terraria.Projectile.Damage_GetHitboxEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-
-                /// <summary>
-                /// Calling orig with self runs the remaining hooks and then the method the delegate
-                /// was bound to.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::Microsoft.Xna.Framework.Rectangle orig_Invoke(global::HookEvents.Terraria.Projectile.Damage_GetHitboxEventArgs.OriginalMethodDelegate self);
-
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.Damage_GetHitboxEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
             }
-
-            /// <summary>
-            /// The hook's self is the args object under construction. Calling orig runs its
-            /// constructor body.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(HookEvents.Terraria.Projectile.Damage_GetHitboxEventArgs.orig_ctor orig, global::HookEvents.Terraria.Projectile.Damage_GetHitboxEventArgs self);
-
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.Damage_GetHitboxEventArgs self);
         }
 
         /// <summary>

@@ -184,9 +184,9 @@ namespace On.HookEvents.Terraria
 		/// Invoke and BeginInvoke here carry two ints plus two ref values, so a hook must keep all
 		/// four parameters in the same order.
 		/// </summary>
-		public static class AI_156_GetIdlePositionEventArgs
+		public static partial class AI_156_GetIdlePositionEventArgs
 		{
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				/// <summary>
 				/// The Vector2 and float are passed by ref, so a hook can change the idle spot and
@@ -252,192 +252,12 @@ namespace On.HookEvents.Terraria
 
 
 		/// <summary>
-		/// These have the same layout as the bat-of-light set: no extra arguments and a void
-		/// return.
-		/// </summary>
-		public static class AI_156_StartAttackEventArgs
-		{
-			public static class OriginalMethodDelegate
-			{
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate global::System.IAsyncResult hook_BeginInvoke(Projectile.AI_156_StartAttackEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.AI_156_StartAttackEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_EndInvoke(Projectile.AI_156_StartAttackEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.AI_156_StartAttackEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_Invoke(Projectile.AI_156_StartAttackEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Projectile.AI_156_StartAttackEventArgs.OriginalMethodDelegate self);
-
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_ctor(Projectile.AI_156_StartAttackEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Projectile.AI_156_StartAttackEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.AI_156_StartAttackEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Projectile.AI_156_StartAttackEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_Invoke(global::HookEvents.Terraria.Projectile.AI_156_StartAttackEventArgs.OriginalMethodDelegate self);
-
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.AI_156_StartAttackEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-			}
-
-
-			/// <summary>
-			/// This hooks the creation of this event-args object. orig must run for its constructor
-			/// work to happen.
-			/// </summary>
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_ctor(Projectile.AI_156_StartAttackEventArgs.orig_ctor orig, global::HookEvents.Terraria.Projectile.AI_156_StartAttackEventArgs self);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.AI_156_StartAttackEventArgs self);
-		}
-
-
-		/// <summary>
-		/// In this set the only extra argument is the shared blacklist list.
-		/// </summary>
-		public static class AI_156_ThinkEventArgs
-		{
-			public static class OriginalMethodDelegate
-			{
-				/// <summary>
-				/// The blacklist is passed by reference to a List, so a hook and the original share
-				/// one list. Entries either one adds or removes are visible to the other and to the
-				/// caller.
-				/// </summary>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate global::System.IAsyncResult hook_BeginInvoke(Projectile.AI_156_ThinkEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.AI_156_ThinkEventArgs.OriginalMethodDelegate self, global::System.Collections.Generic.List<int> blacklist, global::System.AsyncCallback callback, object @object);
-
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_EndInvoke(Projectile.AI_156_ThinkEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.AI_156_ThinkEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-
-				/// <summary>
-				/// A hook can filter or extend blacklist before calling orig, and orig sees those
-				/// changes. If null is passed instead of a list, whatever orig does with it is left
-				/// to orig.
-				/// </summary>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_Invoke(Projectile.AI_156_ThinkEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Projectile.AI_156_ThinkEventArgs.OriginalMethodDelegate self, global::System.Collections.Generic.List<int> blacklist);
-
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_ctor(Projectile.AI_156_ThinkEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Projectile.AI_156_ThinkEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.AI_156_ThinkEventArgs.OriginalMethodDelegate self, global::System.Collections.Generic.List<int> blacklist, global::System.AsyncCallback callback, object @object);
-
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Projectile.AI_156_ThinkEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_Invoke(global::HookEvents.Terraria.Projectile.AI_156_ThinkEventArgs.OriginalMethodDelegate self, global::System.Collections.Generic.List<int> blacklist);
-
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.AI_156_ThinkEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-			}
-
-
-			/// <summary>
-			/// This hooks the creation of this event-args object. orig must run for its constructor
-			/// work to happen.
-			/// </summary>
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_ctor(Projectile.AI_156_ThinkEventArgs.orig_ctor orig, global::HookEvents.Terraria.Projectile.AI_156_ThinkEventArgs self);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.AI_156_ThinkEventArgs self);
-		}
-
-
-		/// <summary>
-		/// In this set Invoke takes a target list and a flag and returns an int.
-		/// </summary>
-		public static class AI_156_TryAttackingNPCsEventArgs
-		{
-			public static class OriginalMethodDelegate
-			{
-				/// <summary>
-				/// blackListedTargets and skipBodyCheck come before the callback and state
-				/// parameters. This follows the usual BeginInvoke layout of the original arguments
-				/// first, then callback and state.
-				/// </summary>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate global::System.IAsyncResult hook_BeginInvoke(Projectile.AI_156_TryAttackingNPCsEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.AI_156_TryAttackingNPCsEventArgs.OriginalMethodDelegate self, global::System.Collections.Generic.List<int> blackListedTargets, bool skipBodyCheck, global::System.AsyncCallback callback, object @object);
-
-
-				/// <summary>
-				/// EndInvoke returns the same int that an Invoke call would, so the async path and
-				/// the sync path give the same result.
-				/// </summary>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate int hook_EndInvoke(Projectile.AI_156_TryAttackingNPCsEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.AI_156_TryAttackingNPCsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-
-				/// <summary>
-				/// The int result goes straight back to the caller. A hook that skips orig decides
-				/// this value alone.
-				/// </summary>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate int hook_Invoke(Projectile.AI_156_TryAttackingNPCsEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Projectile.AI_156_TryAttackingNPCsEventArgs.OriginalMethodDelegate self, global::System.Collections.Generic.List<int> blackListedTargets, bool skipBodyCheck);
-
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_ctor(Projectile.AI_156_TryAttackingNPCsEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Projectile.AI_156_TryAttackingNPCsEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.AI_156_TryAttackingNPCsEventArgs.OriginalMethodDelegate self, global::System.Collections.Generic.List<int> blackListedTargets, bool skipBodyCheck, global::System.AsyncCallback callback, object @object);
-
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate int orig_EndInvoke(global::HookEvents.Terraria.Projectile.AI_156_TryAttackingNPCsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-
-				/// <summary>
-				/// The int return here must match what hook_Invoke and hook_EndInvoke return.
-				/// </summary>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate int orig_Invoke(global::HookEvents.Terraria.Projectile.AI_156_TryAttackingNPCsEventArgs.OriginalMethodDelegate self, global::System.Collections.Generic.List<int> blackListedTargets, bool skipBodyCheck);
-
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.AI_156_TryAttackingNPCsEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-			}
-
-
-			/// <summary>
-			/// This hooks the creation of this event-args object. orig must run for its constructor
-			/// work to happen.
-			/// </summary>
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_ctor(Projectile.AI_156_TryAttackingNPCsEventArgs.orig_ctor orig, global::HookEvents.Terraria.Projectile.AI_156_TryAttackingNPCsEventArgs self);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.AI_156_TryAttackingNPCsEventArgs self);
-		}
-
-
-		/// <summary>
 		/// These are void with no extra arguments, in the same layout as the other parameterless
 		/// sets.
 		/// </summary>
-		public static class AI_157_SharpTearsEventArgs
+		public static partial class AI_157_SharpTearsEventArgs
 		{
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				public delegate global::System.IAsyncResult hook_BeginInvoke(Projectile.AI_157_SharpTearsEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.AI_157_SharpTearsEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
@@ -450,10 +270,6 @@ namespace On.HookEvents.Terraria
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				public delegate void hook_Invoke(Projectile.AI_157_SharpTearsEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Projectile.AI_157_SharpTearsEventArgs.OriginalMethodDelegate self);
 
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_ctor(Projectile.AI_157_SharpTearsEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Projectile.AI_157_SharpTearsEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.AI_157_SharpTearsEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
 
@@ -464,10 +280,6 @@ namespace On.HookEvents.Terraria
 
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				public delegate void orig_Invoke(global::HookEvents.Terraria.Projectile.AI_157_SharpTearsEventArgs.OriginalMethodDelegate self);
-
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.AI_157_SharpTearsEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
 			}
 
 
@@ -487,9 +299,9 @@ namespace On.HookEvents.Terraria
 		/// These are void with no extra arguments, in the same layout as the other parameterless
 		/// sets.
 		/// </summary>
-		public static class AI_158_BabyBirdEventArgs
+		public static partial class AI_158_BabyBirdEventArgs
 		{
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				public delegate global::System.IAsyncResult hook_BeginInvoke(Projectile.AI_158_BabyBirdEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.AI_158_BabyBirdEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
@@ -532,72 +344,6 @@ namespace On.HookEvents.Terraria
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.AI_158_BabyBirdEventArgs self);
-		}
-
-
-		/// <summary>
-		/// In this set Invoke takes a Player and an index and returns a Vector2.
-		/// </summary>
-		public static class AI_158_GetHomeLocationEventArgs
-		{
-			public static class OriginalMethodDelegate
-			{
-				/// <summary>
-				/// master and stackedIndex sit ahead of callback and state, in the same order as in
-				/// Invoke.
-				/// </summary>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate global::System.IAsyncResult hook_BeginInvoke(Projectile.AI_158_GetHomeLocationEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.AI_158_GetHomeLocationEventArgs.OriginalMethodDelegate self, global::Terraria.Player master, int stackedIndex, global::System.AsyncCallback callback, object @object);
-
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate global::Microsoft.Xna.Framework.Vector2 hook_EndInvoke(Projectile.AI_158_GetHomeLocationEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.AI_158_GetHomeLocationEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-
-				/// <summary>
-				/// The Vector2 returned is the value the caller receives. A replacing hook must
-				/// compute it without orig.
-				/// </summary>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate global::Microsoft.Xna.Framework.Vector2 hook_Invoke(Projectile.AI_158_GetHomeLocationEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Projectile.AI_158_GetHomeLocationEventArgs.OriginalMethodDelegate self, global::Terraria.Player master, int stackedIndex);
-
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_ctor(Projectile.AI_158_GetHomeLocationEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Projectile.AI_158_GetHomeLocationEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.AI_158_GetHomeLocationEventArgs.OriginalMethodDelegate self, global::Terraria.Player master, int stackedIndex, global::System.AsyncCallback callback, object @object);
-
-
-				/// <summary>
-				/// EndInvoke returns the same Vector2 type as Invoke.
-				/// </summary>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate global::Microsoft.Xna.Framework.Vector2 orig_EndInvoke(global::HookEvents.Terraria.Projectile.AI_158_GetHomeLocationEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-
-				/// <summary>
-				/// master is a Player instance passed in by the caller. Any null check on it is
-				/// left to orig or to the hook.
-				/// </summary>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate global::Microsoft.Xna.Framework.Vector2 orig_Invoke(global::HookEvents.Terraria.Projectile.AI_158_GetHomeLocationEventArgs.OriginalMethodDelegate self, global::Terraria.Player master, int stackedIndex);
-
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.AI_158_GetHomeLocationEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-			}
-
-
-			/// <summary>
-			/// This hooks the creation of this event-args object. orig must run for its constructor
-			/// work to happen.
-			/// </summary>
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_ctor(Projectile.AI_158_GetHomeLocationEventArgs.orig_ctor orig, global::HookEvents.Terraria.Projectile.AI_158_GetHomeLocationEventArgs self);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.AI_158_GetHomeLocationEventArgs self);
 		}
 
 

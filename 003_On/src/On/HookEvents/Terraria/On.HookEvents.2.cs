@@ -4,12 +4,6 @@ namespace On.HookEvents.Terraria {
     public static partial class Projectile {
         public static partial class AI_154_VoidLensEventArgs {
             /// <summary>
-            /// The constructor takes no arguments besides self. orig_ctor runs the body on an
-            /// instance that already exists, which is why it returns void.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.AI_154_VoidLensEventArgs self);
-            /// <summary>
             /// The hook receives orig and self. The original constructor body runs only when the
             /// hook calls orig(self), so a hook that skips that call leaves the instance in
             /// whatever state the hook itself sets up. Hooks added to the same constructor nest,
@@ -23,13 +17,7 @@ namespace On.HookEvents.Terraria {
         /// handler to its events detours that type's members at runtime, and removing the handler
         /// undoes the detour.
         /// </summary>
-        public static class AI_153_ToiletPopEventArgs {
-            /// <summary>
-            /// EditorBrowsable(Never) only hides the delegate from editor completion. The delegate
-            /// stays public and can still be named directly in a hook signature.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.AI_153_ToiletPopEventArgs self);
+        public static partial class AI_153_ToiletPopEventArgs {
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(global::On.HookEvents.Terraria.Projectile.AI_153_ToiletPopEventArgs.orig_ctor orig, global::HookEvents.Terraria.Projectile.AI_153_ToiletPopEventArgs self);
             /// <summary>
@@ -60,15 +48,7 @@ namespace On.HookEvents.Terraria {
             /// nint) plus Invoke, BeginInvoke and EndInvoke. Each one gets an orig/hook delegate
             /// pair and an event.
             /// </summary>
-            public static class OriginalMethodDelegate {
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.AI_153_ToiletPopEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.AI_153_ToiletPopEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Projectile.AI_153_ToiletPopEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Projectile.AI_153_ToiletPopEventArgs.OriginalMethodDelegate self);
+            public static partial class OriginalMethodDelegate {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_ctor(global::On.HookEvents.Terraria.Projectile.AI_153_ToiletPopEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Projectile.AI_153_ToiletPopEventArgs.OriginalMethodDelegate self, object @object, nint method);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

@@ -13,14 +13,6 @@ namespace On.HookEvents.Terraria
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.AI_120_StardustGuardian_FindTargetEventArgs self);
 
-            /// <summary>
-            /// A handler receives the original constructor as orig and the object being built as
-            /// self. Calling orig(self) runs the original constructor body. A handler that never
-            /// calls it leaves self with only field defaults plus whatever the handler sets itself.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.AI_120_StardustGuardian_FindTargetEventArgs self);
-
             public static partial class OriginalMethodDelegate
             {
                 /// <summary>
@@ -50,26 +42,6 @@ namespace On.HookEvents.Terraria
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.AI_120_StardustGuardian_FindTargetEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
-
-                /// <summary>
-                /// targetNPCIndex and distanceToClosestTarget are ref, so a handler can read what
-                /// orig wrote into them and overwrite them afterwards, and the caller sees the
-                /// final values. If orig is never called, they keep whatever the caller passed in
-                /// unless the handler assigns them.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Projectile.AI_120_StardustGuardian_FindTargetEventArgs.OriginalMethodDelegate self, float lookupRange, ref int targetNPCIndex, ref float distanceToClosestTarget);
-
-                /// <summary>
-                /// orig comes first so the handler decides whether, and with which arguments, the
-                /// original BeginInvoke runs. Its IAsyncResult is what the handler must return if
-                /// it wants normal behaviour.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.AI_120_StardustGuardian_FindTargetEventArgs.OriginalMethodDelegate self, float lookupRange, ref int targetNPCIndex, ref float distanceToClosestTarget, global::System.AsyncCallback callback, object @object);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.AI_120_StardustGuardian_FindTargetEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
                 /// <summary>
                 /// Subscribing places a detour on BeginInvoke itself, so it applies to every

@@ -32,17 +32,17 @@ namespace On.HookEvents.Terraria {
         /// EndInvoke returns void here, so a hook can only run code around orig or skip it.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_EndInvoke(global::HookEvents.Terraria.WorldGen.PrefixItemFromOptionsEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.PrefixItemFromOptionsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+        public delegate void hook_EndInvoke(global::On.HookEvents.Terraria.WorldGen.PrefixItemFromOptionsEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.PrefixItemFromOptionsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
         
         /// <summary>
         /// A hook may pass a different item or a different options array to orig. The type returns
         /// void, so results reach the caller only through changes made to the item.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Invoke(global::HookEvents.Terraria.WorldGen.PrefixItemFromOptionsEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.PrefixItemFromOptionsEventArgs.OriginalMethodDelegate self, global::Terraria.Item item, int[] options);
+        public delegate void hook_Invoke(global::On.HookEvents.Terraria.WorldGen.PrefixItemFromOptionsEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.PrefixItemFromOptionsEventArgs.OriginalMethodDelegate self, global::Terraria.Item item, int[] options);
         
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(global::HookEvents.Terraria.WorldGen.PrefixItemFromOptionsEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.PrefixItemFromOptionsEventArgs.OriginalMethodDelegate self, object @object, nint method);
+        public delegate void hook_ctor(global::On.HookEvents.Terraria.WorldGen.PrefixItemFromOptionsEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.PrefixItemFromOptionsEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
       }
       
@@ -58,7 +58,7 @@ namespace On.HookEvents.Terraria {
       /// A hook that never calls orig leaves the instance in its default state.
       /// </summary>
       [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public delegate void hook_ctor(global::HookEvents.Terraria.WorldGen.PrefixItemFromOptionsEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.PrefixItemFromOptionsEventArgs self);
+      public delegate void hook_ctor(global::On.HookEvents.Terraria.WorldGen.PrefixItemFromOptionsEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.PrefixItemFromOptionsEventArgs self);
     }
     
     /// <summary>
@@ -68,13 +68,13 @@ namespace On.HookEvents.Terraria {
     /// by the same parameters, and returns the same type. A hook runs the original member only if
     /// it calls orig. If it never calls orig, it fully replaces the original.
     /// </summary>
-    public static class PrepForRegenEventArgs {
+    public static partial class PrepForRegenEventArgs {
     
       /// <summary>
       /// OriginalMethodDelegate is itself a delegate type, so its Invoke, BeginInvoke, EndInvoke
       /// and constructor can each be hooked like any other method.
       /// </summary>
-      public static class OriginalMethodDelegate {
+      public static partial class OriginalMethodDelegate {
       
         /// <summary>
         /// On .NET 9, delegate BeginInvoke throws PlatformNotSupportedException. A hook on this
@@ -113,23 +113,23 @@ namespace On.HookEvents.Terraria {
         /// null would leave nothing valid to pass to EndInvoke.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::System.IAsyncResult hook_BeginInvoke(global::HookEvents.Terraria.WorldGen.PrepForRegenEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.PrepForRegenEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
+        public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.WorldGen.PrepForRegenEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.PrepForRegenEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
         
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_EndInvoke(global::HookEvents.Terraria.WorldGen.PrepForRegenEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.PrepForRegenEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+        public delegate void hook_EndInvoke(global::On.HookEvents.Terraria.WorldGen.PrepForRegenEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.PrepForRegenEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
         
         /// <summary>
         /// Skipping orig here means the wrapped method is never run for this delegate call.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Invoke(global::HookEvents.Terraria.WorldGen.PrepForRegenEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.PrepForRegenEventArgs.OriginalMethodDelegate self);
+        public delegate void hook_Invoke(global::On.HookEvents.Terraria.WorldGen.PrepForRegenEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.PrepForRegenEventArgs.OriginalMethodDelegate self);
         
         /// <summary>
         /// A hook that does not call orig leaves the delegate unbound. Any later Invoke on it would
         /// then fail.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(global::HookEvents.Terraria.WorldGen.PrepForRegenEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.PrepForRegenEventArgs.OriginalMethodDelegate self, object @object, nint method);
+        public delegate void hook_ctor(global::On.HookEvents.Terraria.WorldGen.PrepForRegenEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.PrepForRegenEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
       }
       
@@ -146,12 +146,12 @@ namespace On.HookEvents.Terraria {
       /// its default state.
       /// </summary>
       [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public delegate void hook_ctor(global::HookEvents.Terraria.WorldGen.PrepForRegenEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.PrepForRegenEventArgs self);
+      public delegate void hook_ctor(global::On.HookEvents.Terraria.WorldGen.PrepForRegenEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.PrepForRegenEventArgs self);
     }
     
-    public static class PutMonsterVanityInChestsEventArgs {
+    public static partial class PutMonsterVanityInChestsEventArgs {
     
-      public static class OriginalMethodDelegate {
+      public static partial class OriginalMethodDelegate {
       
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.PutMonsterVanityInChestsEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
@@ -167,16 +167,16 @@ namespace On.HookEvents.Terraria {
         
                 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::System.IAsyncResult hook_BeginInvoke(global::HookEvents.Terraria.WorldGen.PutMonsterVanityInChestsEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.PutMonsterVanityInChestsEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
+        public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.WorldGen.PutMonsterVanityInChestsEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.PutMonsterVanityInChestsEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
         
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_EndInvoke(global::HookEvents.Terraria.WorldGen.PutMonsterVanityInChestsEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.PutMonsterVanityInChestsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+        public delegate void hook_EndInvoke(global::On.HookEvents.Terraria.WorldGen.PutMonsterVanityInChestsEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.PutMonsterVanityInChestsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
         
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Invoke(global::HookEvents.Terraria.WorldGen.PutMonsterVanityInChestsEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.PutMonsterVanityInChestsEventArgs.OriginalMethodDelegate self);
+        public delegate void hook_Invoke(global::On.HookEvents.Terraria.WorldGen.PutMonsterVanityInChestsEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.PutMonsterVanityInChestsEventArgs.OriginalMethodDelegate self);
         
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(global::HookEvents.Terraria.WorldGen.PutMonsterVanityInChestsEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.PutMonsterVanityInChestsEventArgs.OriginalMethodDelegate self, object @object, nint method);
+        public delegate void hook_ctor(global::On.HookEvents.Terraria.WorldGen.PutMonsterVanityInChestsEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.PutMonsterVanityInChestsEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
       }
       
@@ -185,12 +185,12 @@ namespace On.HookEvents.Terraria {
       
             
       [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public delegate void hook_ctor(global::HookEvents.Terraria.WorldGen.PutMonsterVanityInChestsEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.PutMonsterVanityInChestsEventArgs self);
+      public delegate void hook_ctor(global::On.HookEvents.Terraria.WorldGen.PutMonsterVanityInChestsEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.PutMonsterVanityInChestsEventArgs self);
     }
     
-    public static class PyramidEventArgs {
+    public static partial class PyramidEventArgs {
     
-      public static class OriginalMethodDelegate {
+      public static partial class OriginalMethodDelegate {
       
         /// <summary>
         /// BeginInvoke and Invoke take the same five generation arguments, in the same order.
@@ -217,20 +217,20 @@ namespace On.HookEvents.Terraria {
         
                 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::System.IAsyncResult hook_BeginInvoke(global::HookEvents.Terraria.WorldGen.PyramidEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.PyramidEventArgs.OriginalMethodDelegate self, int i, int j, int pyramidMinDepth, int pyramidMaxDepth, bool noTunnel, global::System.AsyncCallback callback, object @object);
+        public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.WorldGen.PyramidEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.PyramidEventArgs.OriginalMethodDelegate self, int i, int j, int pyramidMinDepth, int pyramidMaxDepth, bool noTunnel, global::System.AsyncCallback callback, object @object);
         
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_EndInvoke(global::HookEvents.Terraria.WorldGen.PyramidEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.PyramidEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+        public delegate bool hook_EndInvoke(global::On.HookEvents.Terraria.WorldGen.PyramidEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.PyramidEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
         
         /// <summary>
         /// Any bool this hook returns replaces the original result. Passing changed i, j, depth or
         /// noTunnel values to orig changes where and how the original runs.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_Invoke(global::HookEvents.Terraria.WorldGen.PyramidEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.PyramidEventArgs.OriginalMethodDelegate self, int i, int j, int pyramidMinDepth, int pyramidMaxDepth, bool noTunnel);
+        public delegate bool hook_Invoke(global::On.HookEvents.Terraria.WorldGen.PyramidEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.PyramidEventArgs.OriginalMethodDelegate self, int i, int j, int pyramidMinDepth, int pyramidMaxDepth, bool noTunnel);
         
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(global::HookEvents.Terraria.WorldGen.PyramidEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.PyramidEventArgs.OriginalMethodDelegate self, object @object, nint method);
+        public delegate void hook_ctor(global::On.HookEvents.Terraria.WorldGen.PyramidEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.PyramidEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
       }
       
@@ -246,58 +246,39 @@ namespace On.HookEvents.Terraria {
       /// A hook that never calls orig leaves the instance in its default state.
       /// </summary>
       [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public delegate void hook_ctor(global::HookEvents.Terraria.WorldGen.PyramidEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.PyramidEventArgs self);
+      public delegate void hook_ctor(global::On.HookEvents.Terraria.WorldGen.PyramidEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.PyramidEventArgs self);
     }
     
-    public static class QuickFindHomeEventArgs {
+    public static partial class QuickFindHomeEventArgs {
     
-      public static class OriginalMethodDelegate {
-      
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.QuickFindHomeEventArgs.OriginalMethodDelegate self, int npc, global::System.AsyncCallback callback, object @object);
-        
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.QuickFindHomeEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-      
-        /// <summary>
-        /// The npc value is an int, passed by value. A hook can substitute a different value when
-        /// calling orig, but cannot change the caller's copy.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.QuickFindHomeEventArgs.OriginalMethodDelegate self, int npc);
-        
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.QuickFindHomeEventArgs.OriginalMethodDelegate self, object @object, nint method);
+      public static partial class OriginalMethodDelegate {
         
                 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::System.IAsyncResult hook_BeginInvoke(global::HookEvents.Terraria.WorldGen.QuickFindHomeEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.QuickFindHomeEventArgs.OriginalMethodDelegate self, int npc, global::System.AsyncCallback callback, object @object);
+        public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.WorldGen.QuickFindHomeEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.QuickFindHomeEventArgs.OriginalMethodDelegate self, int npc, global::System.AsyncCallback callback, object @object);
         
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_EndInvoke(global::HookEvents.Terraria.WorldGen.QuickFindHomeEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.QuickFindHomeEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+        public delegate void hook_EndInvoke(global::On.HookEvents.Terraria.WorldGen.QuickFindHomeEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.QuickFindHomeEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
         
         /// <summary>
         /// Skipping orig means no result from the original is produced for this npc on this call.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Invoke(global::HookEvents.Terraria.WorldGen.QuickFindHomeEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.QuickFindHomeEventArgs.OriginalMethodDelegate self, int npc);
+        public delegate void hook_Invoke(global::On.HookEvents.Terraria.WorldGen.QuickFindHomeEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.QuickFindHomeEventArgs.OriginalMethodDelegate self, int npc);
         
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(global::HookEvents.Terraria.WorldGen.QuickFindHomeEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.QuickFindHomeEventArgs.OriginalMethodDelegate self, object @object, nint method);
+        public delegate void hook_ctor(global::On.HookEvents.Terraria.WorldGen.QuickFindHomeEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.QuickFindHomeEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
       }
       
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.QuickFindHomeEventArgs self);
-      
             
       [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public delegate void hook_ctor(global::HookEvents.Terraria.WorldGen.QuickFindHomeEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.QuickFindHomeEventArgs self);
+      public delegate void hook_ctor(global::On.HookEvents.Terraria.WorldGen.QuickFindHomeEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.QuickFindHomeEventArgs self);
     }
     
-    public static class RandHellPictureEventArgs {
+    public static partial class RandHellPictureEventArgs {
     
-      public static class OriginalMethodDelegate {
+      public static partial class OriginalMethodDelegate {
       
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.RandHellPictureEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
@@ -317,20 +298,20 @@ namespace On.HookEvents.Terraria {
         
                 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::System.IAsyncResult hook_BeginInvoke(global::HookEvents.Terraria.WorldGen.RandHellPictureEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.RandHellPictureEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
+        public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.WorldGen.RandHellPictureEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.RandHellPictureEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
         
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Terraria.GameContent.Generation.PaintingEntry hook_EndInvoke(global::HookEvents.Terraria.WorldGen.RandHellPictureEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.RandHellPictureEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+        public delegate global::Terraria.GameContent.Generation.PaintingEntry hook_EndInvoke(global::On.HookEvents.Terraria.WorldGen.RandHellPictureEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.RandHellPictureEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
         
         /// <summary>
         /// The returned value becomes the caller's result. It is returned as given, with no further
         /// processing.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Terraria.GameContent.Generation.PaintingEntry hook_Invoke(global::HookEvents.Terraria.WorldGen.RandHellPictureEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.RandHellPictureEventArgs.OriginalMethodDelegate self);
+        public delegate global::Terraria.GameContent.Generation.PaintingEntry hook_Invoke(global::On.HookEvents.Terraria.WorldGen.RandHellPictureEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.RandHellPictureEventArgs.OriginalMethodDelegate self);
         
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(global::HookEvents.Terraria.WorldGen.RandHellPictureEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.RandHellPictureEventArgs.OriginalMethodDelegate self, object @object, nint method);
+        public delegate void hook_ctor(global::On.HookEvents.Terraria.WorldGen.RandHellPictureEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.RandHellPictureEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
       }
       
@@ -339,12 +320,12 @@ namespace On.HookEvents.Terraria {
       
             
       [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public delegate void hook_ctor(global::HookEvents.Terraria.WorldGen.RandHellPictureEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.RandHellPictureEventArgs self);
+      public delegate void hook_ctor(global::On.HookEvents.Terraria.WorldGen.RandHellPictureEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.RandHellPictureEventArgs self);
     }
     
-    public static class RandHousePictureDesertEventArgs {
+    public static partial class RandHousePictureDesertEventArgs {
     
-      public static class OriginalMethodDelegate {
+      public static partial class OriginalMethodDelegate {
       
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.RandHousePictureDesertEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
@@ -364,19 +345,19 @@ namespace On.HookEvents.Terraria {
         
                 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::System.IAsyncResult hook_BeginInvoke(global::HookEvents.Terraria.WorldGen.RandHousePictureDesertEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.RandHousePictureDesertEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
+        public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.WorldGen.RandHousePictureDesertEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.RandHousePictureDesertEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
         
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Terraria.GameContent.Generation.PaintingEntry hook_EndInvoke(global::HookEvents.Terraria.WorldGen.RandHousePictureDesertEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.RandHousePictureDesertEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+        public delegate global::Terraria.GameContent.Generation.PaintingEntry hook_EndInvoke(global::On.HookEvents.Terraria.WorldGen.RandHousePictureDesertEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.RandHousePictureDesertEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
         
         /// <summary>
         /// The returned value becomes the caller's result, just as with the other picture hooks.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Terraria.GameContent.Generation.PaintingEntry hook_Invoke(global::HookEvents.Terraria.WorldGen.RandHousePictureDesertEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.RandHousePictureDesertEventArgs.OriginalMethodDelegate self);
+        public delegate global::Terraria.GameContent.Generation.PaintingEntry hook_Invoke(global::On.HookEvents.Terraria.WorldGen.RandHousePictureDesertEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.RandHousePictureDesertEventArgs.OriginalMethodDelegate self);
         
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(global::HookEvents.Terraria.WorldGen.RandHousePictureDesertEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.RandHousePictureDesertEventArgs.OriginalMethodDelegate self, object @object, nint method);
+        public delegate void hook_ctor(global::On.HookEvents.Terraria.WorldGen.RandHousePictureDesertEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.RandHousePictureDesertEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
       }
       
@@ -385,12 +366,12 @@ namespace On.HookEvents.Terraria {
       
             
       [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public delegate void hook_ctor(global::HookEvents.Terraria.WorldGen.RandHousePictureDesertEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.RandHousePictureDesertEventArgs self);
+      public delegate void hook_ctor(global::On.HookEvents.Terraria.WorldGen.RandHousePictureDesertEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.RandHousePictureDesertEventArgs self);
     }
     
-    public static class RandHousePictureEventArgs {
+    public static partial class RandHousePictureEventArgs {
     
-      public static class OriginalMethodDelegate {
+      public static partial class OriginalMethodDelegate {
       
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.RandHousePictureEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
@@ -410,19 +391,19 @@ namespace On.HookEvents.Terraria {
         
                 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::System.IAsyncResult hook_BeginInvoke(global::HookEvents.Terraria.WorldGen.RandHousePictureEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.RandHousePictureEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
+        public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.WorldGen.RandHousePictureEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.RandHousePictureEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
         
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Terraria.GameContent.Generation.PaintingEntry hook_EndInvoke(global::HookEvents.Terraria.WorldGen.RandHousePictureEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.RandHousePictureEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+        public delegate global::Terraria.GameContent.Generation.PaintingEntry hook_EndInvoke(global::On.HookEvents.Terraria.WorldGen.RandHousePictureEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.RandHousePictureEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
         
         /// <summary>
         /// The returned value becomes the caller's result, just as with the other picture hooks.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Terraria.GameContent.Generation.PaintingEntry hook_Invoke(global::HookEvents.Terraria.WorldGen.RandHousePictureEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.RandHousePictureEventArgs.OriginalMethodDelegate self);
+        public delegate global::Terraria.GameContent.Generation.PaintingEntry hook_Invoke(global::On.HookEvents.Terraria.WorldGen.RandHousePictureEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.RandHousePictureEventArgs.OriginalMethodDelegate self);
         
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(global::HookEvents.Terraria.WorldGen.RandHousePictureEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.RandHousePictureEventArgs.OriginalMethodDelegate self, object @object, nint method);
+        public delegate void hook_ctor(global::On.HookEvents.Terraria.WorldGen.RandHousePictureEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.RandHousePictureEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
       }
       
@@ -431,7 +412,7 @@ namespace On.HookEvents.Terraria {
       
             
       [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public delegate void hook_ctor(global::HookEvents.Terraria.WorldGen.RandHousePictureEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.RandHousePictureEventArgs self);
+      public delegate void hook_ctor(global::On.HookEvents.Terraria.WorldGen.RandHousePictureEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.RandHousePictureEventArgs self);
     }
     
     /// <summary>
@@ -439,9 +420,9 @@ namespace On.HookEvents.Terraria {
     /// overload that takes a Rectangle. A hook on one overload does not catch calls made to the
     /// other.
     /// </summary>
-    public static class RandomRectanglePoint_Int32_Int32_Int32_Int32EventArgs {
+    public static partial class RandomRectanglePoint_Int32_Int32_Int32_Int32EventArgs {
     
-      public static class OriginalMethodDelegate {
+      public static partial class OriginalMethodDelegate {
       
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.RandomRectanglePoint_Int32_Int32_Int32_Int32EventArgs.OriginalMethodDelegate self, int x, int y, int width, int height, global::System.AsyncCallback callback, object @object);
@@ -461,20 +442,20 @@ namespace On.HookEvents.Terraria {
         
                 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::System.IAsyncResult hook_BeginInvoke(global::HookEvents.Terraria.WorldGen.RandomRectanglePoint_Int32_Int32_Int32_Int32EventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.RandomRectanglePoint_Int32_Int32_Int32_Int32EventArgs.OriginalMethodDelegate self, int x, int y, int width, int height, global::System.AsyncCallback callback, object @object);
+        public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.WorldGen.RandomRectanglePoint_Int32_Int32_Int32_Int32EventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.RandomRectanglePoint_Int32_Int32_Int32_Int32EventArgs.OriginalMethodDelegate self, int x, int y, int width, int height, global::System.AsyncCallback callback, object @object);
         
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Microsoft.Xna.Framework.Point hook_EndInvoke(global::HookEvents.Terraria.WorldGen.RandomRectanglePoint_Int32_Int32_Int32_Int32EventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.RandomRectanglePoint_Int32_Int32_Int32_Int32EventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+        public delegate global::Microsoft.Xna.Framework.Point hook_EndInvoke(global::On.HookEvents.Terraria.WorldGen.RandomRectanglePoint_Int32_Int32_Int32_Int32EventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.RandomRectanglePoint_Int32_Int32_Int32_Int32EventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
         
         /// <summary>
         /// A hook can change x, y, width or height before calling orig, or return any Point. Zero
         /// or negative sizes are passed on unchanged.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Microsoft.Xna.Framework.Point hook_Invoke(global::HookEvents.Terraria.WorldGen.RandomRectanglePoint_Int32_Int32_Int32_Int32EventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.RandomRectanglePoint_Int32_Int32_Int32_Int32EventArgs.OriginalMethodDelegate self, int x, int y, int width, int height);
+        public delegate global::Microsoft.Xna.Framework.Point hook_Invoke(global::On.HookEvents.Terraria.WorldGen.RandomRectanglePoint_Int32_Int32_Int32_Int32EventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.RandomRectanglePoint_Int32_Int32_Int32_Int32EventArgs.OriginalMethodDelegate self, int x, int y, int width, int height);
         
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(global::HookEvents.Terraria.WorldGen.RandomRectanglePoint_Int32_Int32_Int32_Int32EventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.RandomRectanglePoint_Int32_Int32_Int32_Int32EventArgs.OriginalMethodDelegate self, object @object, nint method);
+        public delegate void hook_ctor(global::On.HookEvents.Terraria.WorldGen.RandomRectanglePoint_Int32_Int32_Int32_Int32EventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.RandomRectanglePoint_Int32_Int32_Int32_Int32EventArgs.OriginalMethodDelegate self, object @object, nint method);
 
       }
       
@@ -483,7 +464,7 @@ namespace On.HookEvents.Terraria {
       
             
       [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public delegate void hook_ctor(global::HookEvents.Terraria.WorldGen.RandomRectanglePoint_Int32_Int32_Int32_Int32EventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.RandomRectanglePoint_Int32_Int32_Int32_Int32EventArgs self);
+      public delegate void hook_ctor(global::On.HookEvents.Terraria.WorldGen.RandomRectanglePoint_Int32_Int32_Int32_Int32EventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.RandomRectanglePoint_Int32_Int32_Int32_Int32EventArgs self);
     }
     
     public static partial class RandomRectanglePoint_RectangleEventArgs {
@@ -495,14 +476,14 @@ namespace On.HookEvents.Terraria {
         /// reach orig but never reach the caller.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::System.IAsyncResult hook_BeginInvoke(global::HookEvents.Terraria.WorldGen.RandomRectanglePoint_RectangleEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.RandomRectanglePoint_RectangleEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Rectangle rectangle, global::System.AsyncCallback callback, object @object);
+        public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.WorldGen.RandomRectanglePoint_RectangleEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.RandomRectanglePoint_RectangleEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Rectangle rectangle, global::System.AsyncCallback callback, object @object);
         
         /// <summary>
         /// The Point returned here becomes the result of the asynchronous call for the Rectangle
         /// overload.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Microsoft.Xna.Framework.Point hook_EndInvoke(global::HookEvents.Terraria.WorldGen.RandomRectanglePoint_RectangleEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.RandomRectanglePoint_RectangleEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+        public delegate global::Microsoft.Xna.Framework.Point hook_EndInvoke(global::On.HookEvents.Terraria.WorldGen.RandomRectanglePoint_RectangleEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.RandomRectanglePoint_RectangleEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
       }
     }

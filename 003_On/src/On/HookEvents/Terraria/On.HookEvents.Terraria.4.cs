@@ -4,13 +4,6 @@ namespace On.HookEvents.Terraria
     {
         public static partial class get_LoadedPercentageEventArgs
         {
-            /// <summary>
-            /// EditorBrowsable Never hides these signature delegates from code completion. They
-            /// stay public, because they are the parameter and handler types that the events below
-            /// are declared with.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Program.get_LoadedPercentageEventArgs self);
 
             /// <summary>
             /// hook_ctor receives orig and the instance under construction. A handler that never
@@ -23,8 +16,6 @@ namespace On.HookEvents.Terraria
 
             public static partial class OriginalMethodDelegate
             {
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate float orig_Invoke(global::HookEvents.Terraria.Program.get_LoadedPercentageEventArgs.OriginalMethodDelegate self);
 
                 /// <summary>
                 /// A hook_Invoke handler must return a float itself. Whatever it returns, whether
@@ -35,23 +26,10 @@ namespace On.HookEvents.Terraria
                 public delegate float hook_Invoke(global::On.HookEvents.Terraria.Program.get_LoadedPercentageEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Program.get_LoadedPercentageEventArgs.OriginalMethodDelegate self);
 
                 [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Program.get_LoadedPercentageEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.Program.get_LoadedPercentageEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Program.get_LoadedPercentageEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-
-                /// <summary>
-                /// EndInvoke returns float because Invoke does. A hook here must return the value
-                /// that the asynchronous call would have produced.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate float orig_EndInvoke(global::HookEvents.Terraria.Program.get_LoadedPercentageEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
                 [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate float hook_EndInvoke(global::On.HookEvents.Terraria.Program.get_LoadedPercentageEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Program.get_LoadedPercentageEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Program.get_LoadedPercentageEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
                 [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_ctor(global::On.HookEvents.Terraria.Program.get_LoadedPercentageEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Program.get_LoadedPercentageEventArgs.OriginalMethodDelegate self, object @object, nint method);
@@ -100,10 +78,8 @@ namespace On.HookEvents.Terraria
         /// and, in OriginalMethodDelegate, one each for the delegate's Invoke, BeginInvoke,
         /// EndInvoke and constructor.
         /// </summary>
-        public static class StartForceLoadEventArgs
+        public static partial class StartForceLoadEventArgs
         {
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Program.StartForceLoadEventArgs self);
 
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(global::On.HookEvents.Terraria.Program.StartForceLoadEventArgs.orig_ctor orig, global::HookEvents.Terraria.Program.StartForceLoadEventArgs self);
@@ -133,32 +109,17 @@ namespace On.HookEvents.Terraria
             /// Hooks on the delegate type's own members: Invoke with no arguments, the asynchronous
             /// pair, and the constructor taking a target object and a method pointer.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Program.StartForceLoadEventArgs.OriginalMethodDelegate self);
 
                 [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_Invoke(global::On.HookEvents.Terraria.Program.StartForceLoadEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Program.StartForceLoadEventArgs.OriginalMethodDelegate self);
 
                 [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Program.StartForceLoadEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.Program.StartForceLoadEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Program.StartForceLoadEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-
-                /// <summary>
-                /// EndInvoke returns void here because this delegate's Invoke returns void, so a
-                /// hook has no result to pass back.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Program.StartForceLoadEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
                 [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_EndInvoke(global::On.HookEvents.Terraria.Program.StartForceLoadEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Program.StartForceLoadEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Program.StartForceLoadEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
                 [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_ctor(global::On.HookEvents.Terraria.Program.StartForceLoadEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Program.StartForceLoadEventArgs.OriginalMethodDelegate self, object @object, nint method);
@@ -243,10 +204,8 @@ namespace On.HookEvents.Terraria
         /// These are hook points for ForceLoadThreadEventArgs. Its delegate's Invoke takes one
         /// object argument, so every Invoke and BeginInvoke signature here carries threadContext.
         /// </summary>
-        public static class ForceLoadThreadEventArgs
+        public static partial class ForceLoadThreadEventArgs
         {
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Program.ForceLoadThreadEventArgs self);
 
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(global::On.HookEvents.Terraria.Program.ForceLoadThreadEventArgs.orig_ctor orig, global::HookEvents.Terraria.Program.ForceLoadThreadEventArgs self);
@@ -265,37 +224,17 @@ namespace On.HookEvents.Terraria
                 }
             }
 
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                /// <summary>
-                /// threadContext is typed object, so a hook must cast it to whatever the caller
-                /// actually passed. A hook may also forward a different value to orig, and the
-                /// original then runs with that value instead.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Program.ForceLoadThreadEventArgs.OriginalMethodDelegate self, object threadContext);
 
                 [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_Invoke(global::On.HookEvents.Terraria.Program.ForceLoadThreadEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Program.ForceLoadThreadEventArgs.OriginalMethodDelegate self, object threadContext);
-
-                /// <summary>
-                /// orig_BeginInvoke lists threadContext before callback and the state object, which
-                /// mirrors the order in the lookup below.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Program.ForceLoadThreadEventArgs.OriginalMethodDelegate self, object threadContext, global::System.AsyncCallback callback, object @object);
 
                 [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.Program.ForceLoadThreadEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Program.ForceLoadThreadEventArgs.OriginalMethodDelegate self, object threadContext, global::System.AsyncCallback callback, object @object);
 
                 [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Program.ForceLoadThreadEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_EndInvoke(global::On.HookEvents.Terraria.Program.ForceLoadThreadEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Program.ForceLoadThreadEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Program.ForceLoadThreadEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
                 [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_ctor(global::On.HookEvents.Terraria.Program.ForceLoadThreadEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Program.ForceLoadThreadEventArgs.OriginalMethodDelegate self, object @object, nint method);

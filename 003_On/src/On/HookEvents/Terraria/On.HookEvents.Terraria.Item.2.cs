@@ -10,7 +10,7 @@ namespace On.HookEvents.Terraria {
 		/// Each event here detours a member of the matching HookEvents type. The class holds no
 		/// state, and every add or remove looks that member up again by reflection.
 		/// </summary>
-		public static unsafe class DefaultToStaffEventArgs {
+		public static unsafe partial class DefaultToStaffEventArgs {
 			public static event hook_ctor ctor {
 				add {
 					// An empty Type array selects the parameterless constructor. NonPublic is
@@ -26,21 +26,12 @@ namespace On.HookEvents.Terraria {
 					HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.Item.DefaultToStaffEventArgs).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance |global::System.Reflection.BindingFlags.Public, null, new Type[]{}, null), value);
 				}
 			}
-
-
-			/// <summary>
-			/// This is hidden from editor completion because it is used only as a hook signature.
-			/// </summary>
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.Item.DefaultToStaffEventArgs self);
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Item.DefaultToStaffEventArgs self);
 			/// <summary>
 			/// This nested class hooks the delegate type itself rather than the event-args type.
 			/// Inside it, the nested hook_ctor hides the outer one, so its ctor event takes the
 			/// (object, IntPtr) form.
 			/// </summary>
-			public static unsafe class OriginalMethodDelegate {
+			public static unsafe partial class OriginalMethodDelegate {
 				public static event hook_ctor ctor {
 					add {
 						// Every delegate constructor takes a target object and a native method
@@ -92,29 +83,11 @@ namespace On.HookEvents.Terraria {
 						HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Item.DefaultToStaffEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance |global::System.Reflection.BindingFlags.Public, null, new Type[]{typeof(System.IAsyncResult)}, null), value);
 					}
 				}
-
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.Item.DefaultToStaffEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Item.DefaultToStaffEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_Invoke(global::HookEvents.Terraria.Item.DefaultToStaffEventArgs.OriginalMethodDelegate self, System.Int32 projType, System.Single pushForwardSpeed, System.Int32 singleShotTime, System.Int32 manaPerShot);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Item.DefaultToStaffEventArgs.OriginalMethodDelegate self, System.Int32 projType, System.Single pushForwardSpeed, System.Int32 singleShotTime, System.Int32 manaPerShot);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Item.DefaultToStaffEventArgs.OriginalMethodDelegate self, System.Int32 projType, System.Single pushForwardSpeed, System.Int32 singleShotTime, System.Int32 manaPerShot, System.AsyncCallback callback, System.Object @object);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Item.DefaultToStaffEventArgs.OriginalMethodDelegate self, System.Int32 projType, System.Single pushForwardSpeed, System.Int32 singleShotTime, System.Int32 manaPerShot, System.AsyncCallback callback, System.Object @object);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Item.DefaultToStaffEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Item.DefaultToStaffEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
 			}
 		}
 	}
 	public static partial class Item {
-		public static unsafe class DefaultToSpearEventArgs {
+		public static unsafe partial class DefaultToSpearEventArgs {
 			public static event hook_ctor ctor {
 				add {
 					HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.Item.DefaultToSpearEventArgs).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance |global::System.Reflection.BindingFlags.Public, null, new Type[]{}, null), value);
@@ -123,13 +96,7 @@ namespace On.HookEvents.Terraria {
 					HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.Item.DefaultToSpearEventArgs).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance |global::System.Reflection.BindingFlags.Public, null, new Type[]{}, null), value);
 				}
 			}
-
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.Item.DefaultToSpearEventArgs self);
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Item.DefaultToSpearEventArgs self);
-			public static unsafe class OriginalMethodDelegate {
+			public static unsafe partial class OriginalMethodDelegate {
 				public static event hook_ctor ctor {
 					add {
 						HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.Item.DefaultToSpearEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance |global::System.Reflection.BindingFlags.Public, null, new Type[]{typeof(System.Object), typeof(System.IntPtr)}, null), value);
@@ -174,29 +141,11 @@ namespace On.HookEvents.Terraria {
 						HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Item.DefaultToSpearEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance |global::System.Reflection.BindingFlags.Public, null, new Type[]{typeof(System.IAsyncResult)}, null), value);
 					}
 				}
-
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.Item.DefaultToSpearEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Item.DefaultToSpearEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_Invoke(global::HookEvents.Terraria.Item.DefaultToSpearEventArgs.OriginalMethodDelegate self, System.Int32 projType, System.Single pushForwardSpeed, System.Int32 animationTime);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Item.DefaultToSpearEventArgs.OriginalMethodDelegate self, System.Int32 projType, System.Single pushForwardSpeed, System.Int32 animationTime);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Item.DefaultToSpearEventArgs.OriginalMethodDelegate self, System.Int32 projType, System.Single pushForwardSpeed, System.Int32 animationTime, System.AsyncCallback callback, System.Object @object);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Item.DefaultToSpearEventArgs.OriginalMethodDelegate self, System.Int32 projType, System.Single pushForwardSpeed, System.Int32 animationTime, System.AsyncCallback callback, System.Object @object);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Item.DefaultToSpearEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Item.DefaultToSpearEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
 			}
 		}
 	}
 	public static partial class Item {
-		public static unsafe class SetFoodDefaultsEventArgs {
+		public static unsafe partial class SetFoodDefaultsEventArgs {
 			public static event hook_ctor ctor {
 				add {
 					HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.Item.SetFoodDefaultsEventArgs).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance |global::System.Reflection.BindingFlags.Public, null, new Type[]{}, null), value);
@@ -205,13 +154,7 @@ namespace On.HookEvents.Terraria {
 					HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.Item.SetFoodDefaultsEventArgs).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance |global::System.Reflection.BindingFlags.Public, null, new Type[]{}, null), value);
 				}
 			}
-
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.Item.SetFoodDefaultsEventArgs self);
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Item.SetFoodDefaultsEventArgs self);
-			public static unsafe class OriginalMethodDelegate {
+			public static unsafe partial class OriginalMethodDelegate {
 				public static event hook_ctor ctor {
 					add {
 						HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.Item.SetFoodDefaultsEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance |global::System.Reflection.BindingFlags.Public, null, new Type[]{typeof(System.Object), typeof(System.IntPtr)}, null), value);
@@ -252,24 +195,6 @@ namespace On.HookEvents.Terraria {
 						HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Item.SetFoodDefaultsEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance |global::System.Reflection.BindingFlags.Public, null, new Type[]{typeof(System.IAsyncResult)}, null), value);
 					}
 				}
-
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.Item.SetFoodDefaultsEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Item.SetFoodDefaultsEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_Invoke(global::HookEvents.Terraria.Item.SetFoodDefaultsEventArgs.OriginalMethodDelegate self, System.Int32 type);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Item.SetFoodDefaultsEventArgs.OriginalMethodDelegate self, System.Int32 type);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Item.SetFoodDefaultsEventArgs.OriginalMethodDelegate self, System.Int32 type, System.AsyncCallback callback, System.Object @object);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Item.SetFoodDefaultsEventArgs.OriginalMethodDelegate self, System.Int32 type, System.AsyncCallback callback, System.Object @object);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Item.SetFoodDefaultsEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Item.SetFoodDefaultsEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
 			}
 		}
 	}

@@ -4,23 +4,7 @@ namespace On.HookEvents.Terraria;
 
 public static partial class Item {
 	public static partial class OnCreatedEventArgs {
-		public static class OriginalMethodDelegate {
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_Invoke(global::HookEvents.Terraria.Item.OnCreatedEventArgs.OriginalMethodDelegate self, global::Terraria.DataStructures.ItemCreationContext context);
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.Item.OnCreatedEventArgs.OriginalMethodDelegate self, System.Object @object, nint method);
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Item.OnCreatedEventArgs.OriginalMethodDelegate self, global::Terraria.DataStructures.ItemCreationContext context, System.AsyncCallback? callback, System.Object? @object);
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_EndInvoke(global::HookEvents.Terraria.Item.OnCreatedEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Item.OnCreatedEventArgs.OriginalMethodDelegate self, global::Terraria.DataStructures.ItemCreationContext context);
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Item.OnCreatedEventArgs.OriginalMethodDelegate self, System.Object @object, nint method);
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Item.OnCreatedEventArgs.OriginalMethodDelegate self, global::Terraria.DataStructures.ItemCreationContext context, System.AsyncCallback? callback, System.Object? @object);
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Item.OnCreatedEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+		public static partial class OriginalMethodDelegate {
 			public static event hook_Invoke? Invoke {
 				add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Invoke>(typeof(global::HookEvents.Terraria.Item.OnCreatedEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(global::Terraria.DataStructures.ItemCreationContext)], null), value);
 				remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Invoke>(typeof(global::HookEvents.Terraria.Item.OnCreatedEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(global::Terraria.DataStructures.ItemCreationContext)], null), value);
@@ -38,33 +22,13 @@ public static partial class Item {
 				remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Item.OnCreatedEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(System.IAsyncResult)], null), value);
 			}
 		}
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_ctor(global::HookEvents.Terraria.Item.OnCreatedEventArgs self);
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Item.OnCreatedEventArgs self);
 	}
-	public static class ResetStatsEventArgs {
+	public static partial class ResetStatsEventArgs {
 		public static event hook_ctor? ctor {
 			add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.Item.ResetStatsEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [], null), value);
 			remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.Item.ResetStatsEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [], null), value);
 		}
-		public static class OriginalMethodDelegate {
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_Invoke(global::HookEvents.Terraria.Item.ResetStatsEventArgs.OriginalMethodDelegate self, int Type);
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.Item.ResetStatsEventArgs.OriginalMethodDelegate self, System.Object @object, nint method);
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Item.ResetStatsEventArgs.OriginalMethodDelegate self, int Type, System.AsyncCallback? callback, System.Object? @object);
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_EndInvoke(global::HookEvents.Terraria.Item.ResetStatsEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Item.ResetStatsEventArgs.OriginalMethodDelegate self, int Type);
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Item.ResetStatsEventArgs.OriginalMethodDelegate self, System.Object @object, nint method);
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Item.ResetStatsEventArgs.OriginalMethodDelegate self, int Type, System.AsyncCallback? callback, System.Object? @object);
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Item.ResetStatsEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+		public static partial class OriginalMethodDelegate {
 			public static event hook_Invoke? Invoke {
 				add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Invoke>(typeof(global::HookEvents.Terraria.Item.ResetStatsEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(System.Int32)], null), value);
 				remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Invoke>(typeof(global::HookEvents.Terraria.Item.ResetStatsEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(System.Int32)], null), value);
@@ -82,33 +46,13 @@ public static partial class Item {
 				remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Item.ResetStatsEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(System.IAsyncResult)], null), value);
 			}
 		}
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_ctor(global::HookEvents.Terraria.Item.ResetStatsEventArgs self);
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Item.ResetStatsEventArgs self);
 	}
-	public static class GetPhaseColorEventArgs {
+	public static partial class GetPhaseColorEventArgs {
 		public static event hook_ctor? ctor {
 			add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.Item.GetPhaseColorEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [], null), value);
 			remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.Item.GetPhaseColorEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [], null), value);
 		}
-		public static class OriginalMethodDelegate {
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate Microsoft.Xna.Framework.Color orig_Invoke(global::HookEvents.Terraria.Item.GetPhaseColorEventArgs.OriginalMethodDelegate self, int projectileType, bool drawColor);
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.Item.GetPhaseColorEventArgs.OriginalMethodDelegate self, System.Object @object, nint method);
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Item.GetPhaseColorEventArgs.OriginalMethodDelegate self, int projectileType, bool drawColor, System.AsyncCallback? callback, System.Object? @object);
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate Microsoft.Xna.Framework.Color orig_EndInvoke(global::HookEvents.Terraria.Item.GetPhaseColorEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate Microsoft.Xna.Framework.Color hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Item.GetPhaseColorEventArgs.OriginalMethodDelegate self, int projectileType, bool drawColor);
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Item.GetPhaseColorEventArgs.OriginalMethodDelegate self, System.Object @object, nint method);
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Item.GetPhaseColorEventArgs.OriginalMethodDelegate self, int projectileType, bool drawColor, System.AsyncCallback? callback, System.Object? @object);
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate Microsoft.Xna.Framework.Color hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Item.GetPhaseColorEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+		public static partial class OriginalMethodDelegate {
 			public static event hook_Invoke? Invoke {
 				add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Invoke>(typeof(global::HookEvents.Terraria.Item.GetPhaseColorEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(System.Int32), typeof(System.Boolean)], null), value);
 				remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Invoke>(typeof(global::HookEvents.Terraria.Item.GetPhaseColorEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(System.Int32), typeof(System.Boolean)], null), value);

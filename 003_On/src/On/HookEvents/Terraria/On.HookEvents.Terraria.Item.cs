@@ -4,48 +4,6 @@ namespace On.HookEvents.Terraria
     {
         public static partial class GetNPCSource_FromThisEventArgs
         {
-            public static partial class OriginalMethodDelegate
-            {
-                /// <summary>
-                /// EditorBrowsable Never hides this delegate type from editor completion lists. It
-                /// stays public and usable from code.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::Terraria.DataStructures.IEntitySource hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Item.GetNPCSource_FromThisEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                /// <summary>
-                /// The handler gets orig and the instance. Calling orig(self) runs the original
-                /// Invoke, and the handler's return value is what the caller receives.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::Terraria.DataStructures.IEntitySource hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Item.GetNPCSource_FromThisEventArgs.OriginalMethodDelegate self);
-
-                /// <summary>
-                /// The object and nint arguments are the delegate's target and method pointer.
-                /// Forward them to orig to keep the binding.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Item.GetNPCSource_FromThisEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                /// <summary>
-                /// Parameter order is the instance, then the AsyncCallback, then the state object.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Item.GetNPCSource_FromThisEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::Terraria.DataStructures.IEntitySource orig_EndInvoke(global::HookEvents.Terraria.Item.GetNPCSource_FromThisEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                /// <summary>
-                /// orig_Invoke takes the instance as its first argument in place of an implicit
-                /// this.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::Terraria.DataStructures.IEntitySource orig_Invoke(global::HookEvents.Terraria.Item.GetNPCSource_FromThisEventArgs.OriginalMethodDelegate self);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Item.GetNPCSource_FromThisEventArgs.OriginalMethodDelegate self, object @object, nint method);
-            }
 
             /// <summary>
             /// A hook for the parameterless constructor. Calling orig(self) runs the constructor
@@ -53,19 +11,13 @@ namespace On.HookEvents.Terraria
             /// </summary>
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Item.GetNPCSource_FromThisEventArgs self);
-
-            /// <summary>
-            /// The instance is the only argument because the constructor has no parameters.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Item.GetNPCSource_FromThisEventArgs self);
         }
 
         /// <summary>
         /// Hook points for GetItemSource_MiscEventArgs: its parameterless constructor, plus the
         /// nested delegate type's constructor, Invoke, BeginInvoke and EndInvoke.
         /// </summary>
-        public static class GetItemSource_MiscEventArgs
+        public static partial class GetItemSource_MiscEventArgs
         {
             /// <summary>
             /// The event is static, so one subscription affects every instance of this type in the
@@ -102,7 +54,7 @@ namespace On.HookEvents.Terraria
             /// The delegate type whose members are hooked below. Its Invoke takes an int
             /// itemSourceId and returns an IEntitySource.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 public static event hook_ctor ctor
                 {
@@ -166,50 +118,6 @@ namespace On.HookEvents.Terraria
                         MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Item.GetItemSource_MiscEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value);
                     }
                 }
-
-                /// <summary>
-                /// Parameter order is orig, the instance, itemSourceId, then the AsyncCallback and
-                /// the state object, matching BeginInvoke.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Item.GetItemSource_MiscEventArgs.OriginalMethodDelegate self, int itemSourceId, global::System.AsyncCallback callback, object @object);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::Terraria.DataStructures.IEntitySource hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Item.GetItemSource_MiscEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                /// <summary>
-                /// A hook runs in place of Invoke. It gets orig and self first, then the original
-                /// arguments in order, and its return value becomes the caller's result. A hook
-                /// that never calls orig skips the original body.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::Terraria.DataStructures.IEntitySource hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Item.GetItemSource_MiscEventArgs.OriginalMethodDelegate self, int itemSourceId);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Item.GetItemSource_MiscEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                /// <summary>
-                /// The same order as hook_BeginInvoke without the leading orig.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Item.GetItemSource_MiscEventArgs.OriginalMethodDelegate self, int itemSourceId, global::System.AsyncCallback callback, object @object);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::Terraria.DataStructures.IEntitySource orig_EndInvoke(global::HookEvents.Terraria.Item.GetItemSource_MiscEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                /// <summary>
-                /// orig_Invoke mirrors Invoke with the instance passed explicitly as self. Calling
-                /// it with the same itemSourceId repeats the original call.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::Terraria.DataStructures.IEntitySource orig_Invoke(global::HookEvents.Terraria.Item.GetItemSource_MiscEventArgs.OriginalMethodDelegate self, int itemSourceId);
-
-                /// <summary>
-                /// The signature of the delegate constructor with the instance made explicit. The
-                /// order is instance, target, method pointer.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Item.GetItemSource_MiscEventArgs.OriginalMethodDelegate self, object @object, nint method);
             }
         }
 
@@ -217,7 +125,7 @@ namespace On.HookEvents.Terraria
         /// Hook points for get_PaintOrCoatingEventArgs and its nested delegate, whose Invoke takes
         /// no arguments and returns bool.
         /// </summary>
-        public static class get_PaintOrCoatingEventArgs
+        public static partial class get_PaintOrCoatingEventArgs
         {
             public static event hook_ctor ctor
             {
@@ -243,7 +151,7 @@ namespace On.HookEvents.Terraria
             /// The four events below target the delegate constructor (object, nint), Invoke(),
             /// BeginInvoke(AsyncCallback, object) and EndInvoke(IAsyncResult).
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 public static event hook_ctor ctor
                 {
@@ -301,13 +209,6 @@ namespace On.HookEvents.Terraria
                 }
 
                 /// <summary>
-                /// No leading arguments besides orig and self, because Invoke has no parameters
-                /// here.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Item.get_PaintOrCoatingEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-
-                /// <summary>
                 /// The return type is bool because Invoke on this delegate returns bool.
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -358,16 +259,9 @@ namespace On.HookEvents.Terraria
             }
 
             /// <summary>
-            /// A hook for the parameterless constructor of get_OriginalRarityEventArgs. Calling
-            /// orig(self) runs the original body.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Item.get_OriginalRarityEventArgs self);
-
-            /// <summary>
             /// The nested delegate here takes no arguments and returns int from Invoke.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 public static event hook_ctor ctor
                 {
@@ -424,48 +318,6 @@ namespace On.HookEvents.Terraria
                         MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Item.get_OriginalRarityEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value);
                     }
                 }
-
-                /// <summary>
-                /// The AsyncCallback and state object follow self directly, because Invoke takes no
-                /// arguments.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Item.get_OriginalRarityEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-
-                /// <summary>
-                /// The return type is int because Invoke on this delegate returns int.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate int hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Item.get_OriginalRarityEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                /// <summary>
-                /// Whatever int this hook returns is what the caller of Invoke sees, whether or not
-                /// orig was called.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate int hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Item.get_OriginalRarityEventArgs.OriginalMethodDelegate self);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Item.get_OriginalRarityEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Item.get_OriginalRarityEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate int orig_EndInvoke(global::HookEvents.Terraria.Item.get_OriginalRarityEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                /// <summary>
-                /// The instance is passed as self. The int result is the original Invoke's result.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate int orig_Invoke(global::HookEvents.Terraria.Item.get_OriginalRarityEventArgs.OriginalMethodDelegate self);
-
-                /// <summary>
-                /// The order is instance, target, method pointer. Changing it breaks binding to the
-                /// delegate constructor.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Item.get_OriginalRarityEventArgs.OriginalMethodDelegate self, object @object, nint method);
             }
         }
     }

@@ -10,67 +10,23 @@ namespace On.HookEvents.Terraria
 {
     public static partial class NPC
     {
-        // Terraria.NPC.HasValidTarget.get
-        public static partial class get_HasValidTargetEventArgs
-        {
-            
-            // empty constructor delegate type
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.NPC.get_HasValidTargetEventArgs self);
-            
-            // empty constructor delegate type hook
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.get_HasValidTargetEventArgs self);
-            
-            // original method delegates definition
-            public static partial class OriginalMethodDelegate
-            {
-                // constructor delegate type
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.NPC.get_HasValidTargetEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                // Invoke method type
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool orig_Invoke(global::HookEvents.Terraria.NPC.get_HasValidTargetEventArgs.OriginalMethodDelegate self);
-            }
-        }
         
         // Terraria.NPC.HasPlayerTarget.get
-        public static class get_HasPlayerTargetEventArgs
+        public static partial class get_HasPlayerTargetEventArgs
         {
-            
-            // empty constructor delegate type
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.NPC.get_HasPlayerTargetEventArgs self);
-            
-            // empty constructor delegate type hook
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.get_HasPlayerTargetEventArgs self);
             
             // constructor hook event
             public static event hook_ctor ctor { add { HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.NPC.get_HasPlayerTargetEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value); } remove { HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.NPC.get_HasPlayerTargetEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value); } }
             
             // original method delegates definition
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                // constructor delegate type
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.NPC.get_HasPlayerTargetEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                // Invoke method type
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool orig_Invoke(global::HookEvents.Terraria.NPC.get_HasPlayerTargetEventArgs.OriginalMethodDelegate self);
                 // BeginInvoke method type
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.get_HasPlayerTargetEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
                 // EndInvoke method type
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate bool orig_EndInvoke(global::HookEvents.Terraria.NPC.get_HasPlayerTargetEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                
-                // constructor delegate type hook
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.get_HasPlayerTargetEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                // Invoke method type hook
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.NPC.get_HasPlayerTargetEventArgs.OriginalMethodDelegate self);
                 // BeginInvoke method type hook
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.get_HasPlayerTargetEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
@@ -90,42 +46,21 @@ namespace On.HookEvents.Terraria
         }
         
         // Terraria.NPC.HasNPCTarget.get
-        public static class get_HasNPCTargetEventArgs
+        public static partial class get_HasNPCTargetEventArgs
         {
-            
-            // empty constructor delegate type
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.NPC.get_HasNPCTargetEventArgs self);
-            
-            // empty constructor delegate type hook
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.get_HasNPCTargetEventArgs self);
             
             // constructor hook event
             public static event hook_ctor ctor { add { HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.NPC.get_HasNPCTargetEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value); } remove { HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.NPC.get_HasNPCTargetEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value); } }
             
             // original method delegates definition
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                // constructor delegate type
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.NPC.get_HasNPCTargetEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                // Invoke method type
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool orig_Invoke(global::HookEvents.Terraria.NPC.get_HasNPCTargetEventArgs.OriginalMethodDelegate self);
                 // BeginInvoke method type
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.get_HasNPCTargetEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
                 // EndInvoke method type
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate bool orig_EndInvoke(global::HookEvents.Terraria.NPC.get_HasNPCTargetEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                
-                // constructor delegate type hook
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.get_HasNPCTargetEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                // Invoke method type hook
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.NPC.get_HasNPCTargetEventArgs.OriginalMethodDelegate self);
                 // BeginInvoke method type hook
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.get_HasNPCTargetEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);

@@ -16,42 +16,8 @@ namespace On.HookEvents.Terraria {
         #region NPC.FindCattailTop
         public static partial class FindCattailTopEventArgs
         {
-            /// <summary>
-            /// The global:: prefix is required. Inside namespace On.HookEvents.Terraria, an
-            /// unqualified HookEvents would bind to On.HookEvents, and NPC to this static class,
-            /// rather than to the real event-args type.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.FindCattailTopEventArgs self);
-            /// <summary>
-            /// orig_ctor is the original constructor as a callable delegate. EditorBrowsable Never
-            /// hides these delegates from IntelliSense, but they stay public because hook code has
-            /// to name them.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.NPC.FindCattailTopEventArgs self);
             public static partial class OriginalMethodDelegate
             {
-                /// <summary>
-                /// The (object, IntPtr) pair is the constructor signature of every .NET delegate:
-                /// the bound target (null for a static method) and the method pointer. A hook here
-                /// sees each OriginalMethodDelegate as it is built.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.FindCattailTopEventArgs.OriginalMethodDelegate self, System.Object @object, IntPtr method);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.NPC.FindCattailTopEventArgs.OriginalMethodDelegate self, System.Object @object, IntPtr method);
-
-                        /// <summary>
-                        /// hook_Invoke is Invoke's signature with orig and self put in front. The
-                        /// ref parameters stay ref, so a hook can read or overwrite cattailX and
-                        /// cattailY before or after calling orig. Changing this parameter list also
-                        /// means changing the type arrays in the Invoke event below.
-                        /// </summary>
-                        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate System.Boolean hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.NPC.FindCattailTopEventArgs.OriginalMethodDelegate self, System.Int32 landX, System.Int32 landY, ref System.Int32 cattailX, ref System.Int32 cattailY);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate System.Boolean orig_Invoke(global::HookEvents.Terraria.NPC.FindCattailTopEventArgs.OriginalMethodDelegate self, System.Int32 landX, System.Int32 landY, ref System.Int32 cattailX, ref System.Int32 cattailY);
                     
                 /// <summary>
                 /// Each add detours the resolved Invoke for the whole process. Hooks stay attached
@@ -72,15 +38,6 @@ namespace On.HookEvents.Terraria {
                         HookEndpointManager.Remove<hook_Invoke>(typeof(global::HookEvents.Terraria.NPC.FindCattailTopEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]{typeof(System.Int32), typeof(System.Int32), typeof(System.Int32).MakeByRefType(), typeof(System.Int32).MakeByRefType()}, null), value);
                     }
                 }
-        
-        /// <summary>
-        /// BeginInvoke carries the Invoke parameters, ref ones included, followed by the callback
-        /// and state object.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.FindCattailTopEventArgs.OriginalMethodDelegate self, System.Int32 landX, System.Int32 landY, ref System.Int32 cattailX, ref System.Int32 cattailY, System.AsyncCallback callback, System.Object @object);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.FindCattailTopEventArgs.OriginalMethodDelegate self, System.Int32 landX, System.Int32 landY, ref System.Int32 cattailX, ref System.Int32 cattailY, System.AsyncCallback callback, System.Object @object);
                     
                 public static event hook_BeginInvoke BeginInvoke {
                     add {
@@ -92,14 +49,6 @@ namespace On.HookEvents.Terraria {
                         HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.NPC.FindCattailTopEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]{typeof(System.Int32), typeof(System.Int32), typeof(System.Int32).MakeByRefType(), typeof(System.Int32).MakeByRefType(), typeof(System.AsyncCallback), typeof(System.Object)}, null), value);
                     }
                 }
-        
-        /// <summary>
-        /// EndInvoke returns the same bool that Invoke would.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate System.Boolean hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.NPC.FindCattailTopEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate System.Boolean orig_EndInvoke(global::HookEvents.Terraria.NPC.FindCattailTopEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
                     
                 public static event hook_EndInvoke EndInvoke {
                     add {
@@ -121,12 +70,8 @@ namespace On.HookEvents.Terraria {
         /// This type has the same layout as FindCattailTopEventArgs, plus a ctor event for the
         /// event-args type itself.
         /// </summary>
-        public static class FindTreeBranchEventArgs
+        public static partial class FindTreeBranchEventArgs
         {
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.FindTreeBranchEventArgs self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.NPC.FindTreeBranchEventArgs self);
             /// <summary>
             /// The hook runs each time a FindTreeBranchEventArgs is constructed. Calling orig runs
             /// the constructor body.
@@ -141,12 +86,8 @@ namespace On.HookEvents.Terraria {
                     HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.NPC.FindTreeBranchEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
                 }
             }
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.FindTreeBranchEventArgs.OriginalMethodDelegate self, System.Object @object, IntPtr method);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.NPC.FindTreeBranchEventArgs.OriginalMethodDelegate self, System.Object @object, IntPtr method);
                 /// <summary>
                 /// This fires each time a FindTreeBranchEventArgs.OriginalMethodDelegate is
                 /// created, before it can be invoked.
@@ -159,15 +100,6 @@ namespace On.HookEvents.Terraria {
                         HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.NPC.FindTreeBranchEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]{typeof(System.Object), typeof(IntPtr)}, null), value);
                     }
                 }
-                
-        /// <summary>
-        /// As with cattails, treeBranchX and treeBranchY are ref, so a hook can replace the
-        /// coordinates the original reports.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate System.Boolean hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.NPC.FindTreeBranchEventArgs.OriginalMethodDelegate self, System.Int32 landX, System.Int32 landY, ref System.Int32 treeBranchX, ref System.Int32 treeBranchY);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate System.Boolean orig_Invoke(global::HookEvents.Terraria.NPC.FindTreeBranchEventArgs.OriginalMethodDelegate self, System.Int32 landX, System.Int32 landY, ref System.Int32 treeBranchX, ref System.Int32 treeBranchY);
                     
                 public static event hook_Invoke Invoke {
                     add {
@@ -178,11 +110,6 @@ namespace On.HookEvents.Terraria {
                         HookEndpointManager.Remove<hook_Invoke>(typeof(global::HookEvents.Terraria.NPC.FindTreeBranchEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]{typeof(System.Int32), typeof(System.Int32), typeof(System.Int32).MakeByRefType(), typeof(System.Int32).MakeByRefType()}, null), value);
                     }
                 }
-        
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.FindTreeBranchEventArgs.OriginalMethodDelegate self, System.Int32 landX, System.Int32 landY, ref System.Int32 treeBranchX, ref System.Int32 treeBranchY, System.AsyncCallback callback, System.Object @object);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.FindTreeBranchEventArgs.OriginalMethodDelegate self, System.Int32 landX, System.Int32 landY, ref System.Int32 treeBranchX, ref System.Int32 treeBranchY, System.AsyncCallback callback, System.Object @object);
                     
                 public static event hook_BeginInvoke BeginInvoke {
                     add {
@@ -192,11 +119,6 @@ namespace On.HookEvents.Terraria {
                         HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.NPC.FindTreeBranchEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]{typeof(System.Int32), typeof(System.Int32), typeof(System.Int32).MakeByRefType(), typeof(System.Int32).MakeByRefType(), typeof(System.AsyncCallback), typeof(System.Object)}, null), value);
                     }
                 }
-        
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate System.Boolean hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.NPC.FindTreeBranchEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate System.Boolean orig_EndInvoke(global::HookEvents.Terraria.NPC.FindTreeBranchEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
                     
                 public static event hook_EndInvoke EndInvoke {
                     add {
@@ -216,12 +138,8 @@ namespace On.HookEvents.Terraria {
         /// This type has the same layout as FindTreeBranchEventArgs, with three bool parameters in
         /// place of the coordinate pairs.
         /// </summary>
-        public static class AnyDangerEventArgs
+        public static partial class AnyDangerEventArgs
         {
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.AnyDangerEventArgs self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.NPC.AnyDangerEventArgs self);
             public static event hook_ctor ctor {
                 add {
                     HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.NPC.AnyDangerEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
@@ -230,12 +148,8 @@ namespace On.HookEvents.Terraria {
                     HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.NPC.AnyDangerEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
                 }
             }
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.AnyDangerEventArgs.OriginalMethodDelegate self, System.Object @object, IntPtr method);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.NPC.AnyDangerEventArgs.OriginalMethodDelegate self, System.Object @object, IntPtr method);
                 public static event hook_ctor ctor {
                     add {
                         HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.NPC.AnyDangerEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]{typeof(System.Object), typeof(IntPtr)}, null), value);
@@ -244,15 +158,6 @@ namespace On.HookEvents.Terraria {
                         HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.NPC.AnyDangerEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]{typeof(System.Object), typeof(IntPtr)}, null), value);
                     }
                 }
-                
-        /// <summary>
-        /// The three flags are passed by value. A hook that changes them affects only the orig call
-        /// it makes, not the caller's copies.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate System.Boolean hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.NPC.AnyDangerEventArgs.OriginalMethodDelegate self, System.Boolean quickBossNPCCheck, System.Boolean ignorePillarsAndMoonlordCountdown, System.Boolean ignoreInvasions);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate System.Boolean orig_Invoke(global::HookEvents.Terraria.NPC.AnyDangerEventArgs.OriginalMethodDelegate self, System.Boolean quickBossNPCCheck, System.Boolean ignorePillarsAndMoonlordCountdown, System.Boolean ignoreInvasions);
                     
                 public static event hook_Invoke Invoke {
                     add {
@@ -264,11 +169,6 @@ namespace On.HookEvents.Terraria {
                         HookEndpointManager.Remove<hook_Invoke>(typeof(global::HookEvents.Terraria.NPC.AnyDangerEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]{typeof(System.Boolean), typeof(System.Boolean), typeof(System.Boolean)}, null), value);
                     }
                 }
-        
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.AnyDangerEventArgs.OriginalMethodDelegate self, System.Boolean quickBossNPCCheck, System.Boolean ignorePillarsAndMoonlordCountdown, System.Boolean ignoreInvasions, System.AsyncCallback callback, System.Object @object);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.AnyDangerEventArgs.OriginalMethodDelegate self, System.Boolean quickBossNPCCheck, System.Boolean ignorePillarsAndMoonlordCountdown, System.Boolean ignoreInvasions, System.AsyncCallback callback, System.Object @object);
                     
                 public static event hook_BeginInvoke BeginInvoke {
                     add {
@@ -279,11 +179,6 @@ namespace On.HookEvents.Terraria {
                         HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.NPC.AnyDangerEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]{typeof(System.Boolean), typeof(System.Boolean), typeof(System.Boolean), typeof(System.AsyncCallback), typeof(System.Object)}, null), value);
                     }
                 }
-        
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate System.Boolean hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.NPC.AnyDangerEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate System.Boolean orig_EndInvoke(global::HookEvents.Terraria.NPC.AnyDangerEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
                     
                 public static event hook_EndInvoke EndInvoke {
                     add {

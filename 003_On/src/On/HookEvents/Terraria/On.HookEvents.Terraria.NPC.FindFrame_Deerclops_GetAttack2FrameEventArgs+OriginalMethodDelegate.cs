@@ -24,19 +24,6 @@ namespace On.HookEvents.Terraria {
                     // lookups drift apart, a handler can no longer be detached.
                     remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.NPC.FindFrame_Deerclops_GetAttack2FrameEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new Type[] { typeof(object), typeof(nint) }, null), value);
                 }
-                /// <summary>
-                /// Hidden from editor completion, because subscribers name this type only through
-                /// the ctor event.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.NPC.FindFrame_Deerclops_GetAttack2FrameEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <summary>
-                /// The handler gets orig first and decides whether the constructor runs, and with
-                /// which arguments. If orig is skipped, the constructor body does not run for that
-                /// instance.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.FindFrame_Deerclops_GetAttack2FrameEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
                 /// <summary>
                 /// hooks FindFrame_Deerclops_GetAttack2FrameEventArgsOriginalMethodDelegate.Invoke
@@ -48,18 +35,6 @@ namespace On.HookEvents.Terraria {
                     add => HookEndpointManager.Add<hook_Invoke>(typeof(global::HookEvents.Terraria.NPC.FindFrame_Deerclops_GetAttack2FrameEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new Type[] { typeof(int) }, null), value);
                     remove => HookEndpointManager.Remove<hook_Invoke>(typeof(global::HookEvents.Terraria.NPC.FindFrame_Deerclops_GetAttack2FrameEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new Type[] { typeof(int) }, null), value);
                 }
-                /// <summary>
-                /// self comes first because Invoke is an instance method. The int returned is what
-                /// the delegate's caller receives.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate int orig_Invoke(global::HookEvents.Terraria.NPC.FindFrame_Deerclops_GetAttack2FrameEventArgs.OriginalMethodDelegate self, int sequenceFrame);
-                /// <summary>
-                /// Whatever int the handler returns becomes the result, whether or not it called
-                /// orig.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate int hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.NPC.FindFrame_Deerclops_GetAttack2FrameEventArgs.OriginalMethodDelegate self, int sequenceFrame);
 
                 /// <summary>
                 /// hooks FindFrame_Deerclops_GetAttack2FrameEventArgsOriginalMethodDelegate.BeginInvoke
@@ -91,8 +66,6 @@ namespace On.HookEvents.Terraria {
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate int orig_EndInvoke(global::HookEvents.Terraria.NPC.FindFrame_Deerclops_GetAttack2FrameEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate int hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.NPC.FindFrame_Deerclops_GetAttack2FrameEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
                 }
         }
     }

@@ -23,18 +23,6 @@ namespace On.HookEvents.Terraria {
                     // array. Otherwise removal cannot find the handler that add registered.
                     remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.NPC.FindFrame_Deerclops_GetAttack3FrameEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new Type[] { typeof(object), typeof(nint) }, null), value);
                 }
-                /// <summary>
-                /// Kept out of editor completion. Code refers to this shape only through the ctor
-                /// event's handler type.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.NPC.FindFrame_Deerclops_GetAttack3FrameEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <summary>
-                /// orig is passed first so the handler can wrap, replace or skip construction.
-                /// Arguments passed on to orig are the ones the constructor actually sees.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.FindFrame_Deerclops_GetAttack3FrameEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
                 /// <summary>
                 /// hooks FindFrame_Deerclops_GetAttack3FrameEventArgsOriginalMethodDelegate.Invoke
@@ -47,18 +35,6 @@ namespace On.HookEvents.Terraria {
                     // Same lookup as add. Keep both in step when the signature changes.
                     remove => HookEndpointManager.Remove<hook_Invoke>(typeof(global::HookEvents.Terraria.NPC.FindFrame_Deerclops_GetAttack3FrameEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new Type[] { typeof(int) }, null), value);
                 }
-                /// <summary>
-                /// The instance comes first because Invoke is not static. The int result flows back
-                /// to whoever invoked the delegate.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate int orig_Invoke(global::HookEvents.Terraria.NPC.FindFrame_Deerclops_GetAttack3FrameEventArgs.OriginalMethodDelegate self, int sequenceFrame);
-                /// <summary>
-                /// The handler's return value replaces the original result, so a handler that skips
-                /// orig must still produce an int.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate int hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.NPC.FindFrame_Deerclops_GetAttack3FrameEventArgs.OriginalMethodDelegate self, int sequenceFrame);
 
                 /// <summary>
                 /// hooks FindFrame_Deerclops_GetAttack3FrameEventArgsOriginalMethodDelegate.BeginInvoke
@@ -95,11 +71,6 @@ namespace On.HookEvents.Terraria {
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate int orig_EndInvoke(global::HookEvents.Terraria.NPC.FindFrame_Deerclops_GetAttack3FrameEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                /// <summary>
-                /// Whatever int the handler returns is what the EndInvoke caller receives.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate int hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.NPC.FindFrame_Deerclops_GetAttack3FrameEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
                 }
 
             /// <summary>
@@ -114,16 +85,6 @@ namespace On.HookEvents.Terraria {
                 // work.
                 remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.NPC.FindFrame_Deerclops_GetAttack3FrameEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new Type[] {  }, null), value);
             }
-            /// <summary>
-            /// No constructor arguments exist, so orig takes only the instance under construction.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.NPC.FindFrame_Deerclops_GetAttack3FrameEventArgs self);
-            /// <summary>
-            /// If the handler never calls orig, the constructor body is not run for that instance.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.FindFrame_Deerclops_GetAttack3FrameEventArgs self);
             }
     }
 }

@@ -6,9 +6,9 @@ namespace On.HookEvents.Terraria
         /// Hook signatures for boss spawning; these delegates return void, so a hook changes
         /// effects, not a result.
         /// </summary>
-        public static class SpawnBossEventArgs
+        public static partial class SpawnBossEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// The spawn position, Type, targetPlayerIndex and four ai values are captured at

@@ -56,15 +56,10 @@ namespace On.HookEvents.Terraria
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::HookEvents.Terraria.NPC.set_generationEventArgs hook_Invokeset_generation(orig_Invokeset_generation orig, global::Terraria.NPC instanceAsSender, global::HookEvents.Terraria.NPC.set_generationEventArgs.OriginalMethodDelegate originalMethod, byte value);
 
-        public static class moneyPingEventArgs
+        public static partial class moneyPingEventArgs
         {
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.moneyPingEventArgs self);
 
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.NPC.moneyPingEventArgs self);
-
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.moneyPingEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Vector2 pos, global::System.AsyncCallback callback, object @object);
@@ -76,9 +71,6 @@ namespace On.HookEvents.Terraria
                 public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.NPC.moneyPingEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Vector2 pos);
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.moneyPingEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.moneyPingEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Vector2 pos, global::System.AsyncCallback callback, object @object);
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -86,9 +78,6 @@ namespace On.HookEvents.Terraria
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_Invoke(global::HookEvents.Terraria.NPC.moneyPingEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Vector2 pos);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.NPC.moneyPingEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
             }
 

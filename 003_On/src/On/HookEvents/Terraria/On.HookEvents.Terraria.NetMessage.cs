@@ -9,19 +9,6 @@ namespace On.HookEvents.Terraria
 		{
 			public static partial class OriginalMethodDelegate
 			{
-				/// <summary>
-				/// EditorBrowsable Never only hides these delegate types from IntelliSense. They
-				/// stay public, and the hook_ signatures below refer to them.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.NetMessage.SyncDisconnectedPlayerEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-				/// <summary>
-				/// orig_ signatures list self first, then the parameters of the hooked member in
-				/// the same order. Here that is the single int plr.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_Invoke(global::HookEvents.Terraria.NetMessage.SyncDisconnectedPlayerEventArgs.OriginalMethodDelegate self, int plr);
 
 				/// <summary>
 				/// Beyond plr, BeginInvoke adds the standard AsyncCallback and state object, and
@@ -32,21 +19,6 @@ namespace On.HookEvents.Terraria
 
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void orig_EndInvoke(global::HookEvents.Terraria.NetMessage.SyncDisconnectedPlayerEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-				/// <summary>
-				/// A hook receives orig first. Calling orig with self and the same arguments runs
-				/// the original constructor, and returning without calling it skips the original
-				/// body.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NetMessage.SyncDisconnectedPlayerEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-				/// <summary>
-				/// Hooks get the player index plr and may hand a different value on to orig.
-				/// Whatever value is passed to orig is the one the original Invoke sees.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.NetMessage.SyncDisconnectedPlayerEventArgs.OriginalMethodDelegate self, int plr);
 
 				/// <summary>
 				/// A BeginInvoke hook must return an IAsyncResult, either the one from orig or its
@@ -107,50 +79,26 @@ namespace On.HookEvents.Terraria
 					}
 				}
 			}
-			/// <summary>
-			/// Hook pair for the event-args class's own constructor, which takes no parameters
-			/// besides self.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.NetMessage.SyncDisconnectedPlayerEventArgs self);
-
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NetMessage.SyncDisconnectedPlayerEventArgs self);
 		}
 		/// <summary>
 		/// Each nested class mirrors one event-args type under
 		/// global::HookEvents.Terraria.NetMessage. It exposes that type's hookable members as
 		/// static events.
 		/// </summary>
-		public static class SyncConnectedPlayerEventArgs
+		public static partial class SyncConnectedPlayerEventArgs
 		{
 			/// <summary>
 			/// This class mirrors the delegate type nested in the event-args class. Hooking its
 			/// Invoke intercepts every call made through such a delegate.
 			/// </summary>
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
-				/// <summary>
-				/// The (object, nint) pair is the target and method pointer every delegate
-				/// constructor takes.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.NetMessage.SyncConnectedPlayerEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_Invoke(global::HookEvents.Terraria.NetMessage.SyncConnectedPlayerEventArgs.OriginalMethodDelegate self, int plr);
 
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NetMessage.SyncConnectedPlayerEventArgs.OriginalMethodDelegate self, int plr, global::System.AsyncCallback callback, object @object);
 
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void orig_EndInvoke(global::HookEvents.Terraria.NetMessage.SyncConnectedPlayerEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NetMessage.SyncConnectedPlayerEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.NetMessage.SyncConnectedPlayerEventArgs.OriginalMethodDelegate self, int plr);
 
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.NetMessage.SyncConnectedPlayerEventArgs.OriginalMethodDelegate self, int plr, global::System.AsyncCallback callback, object @object);
@@ -225,15 +173,6 @@ namespace On.HookEvents.Terraria
 					}
 				}
 			}
-			/// <summary>
-			/// Constructor pair for SyncConnectedPlayerEventArgs itself. self is the new instance,
-			/// and orig must run before its fields hold their initial values.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.NetMessage.SyncConnectedPlayerEventArgs self);
-
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NetMessage.SyncConnectedPlayerEventArgs self);
 
 
 			/// <summary>

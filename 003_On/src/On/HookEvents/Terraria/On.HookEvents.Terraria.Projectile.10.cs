@@ -72,13 +72,6 @@ namespace On.HookEvents.Terraria {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_Invoke(Projectile.FillWhipControlPointsEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Projectile.FillWhipControlPointsEventArgs.OriginalMethodDelegate self, global::Terraria.Projectile proj, global::System.Collections.Generic.List<global::Microsoft.Xna.Framework.Vector2> controlPoints, global::Terraria.Player owner, bool getActualCollisionPoints, int frameOffset);
                 /// <summary>
-                /// Delegate constructors take the target object and a native method pointer (nint).
-                /// A handler of this shape runs when an instance of this delegate type is
-                /// constructed, and calling orig is what initialises that instance.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(Projectile.FillWhipControlPointsEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Projectile.FillWhipControlPointsEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <summary>
                 /// A hook_BeginInvoke handler must return an IAsyncResult, and the value returned
                 /// by orig is one it can pass through.
                 /// </summary>
@@ -93,12 +86,6 @@ namespace On.HookEvents.Terraria {
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_Invoke(global::HookEvents.Terraria.Projectile.FillWhipControlPointsEventArgs.OriginalMethodDelegate self, global::Terraria.Projectile proj, global::System.Collections.Generic.List<global::Microsoft.Xna.Framework.Vector2> controlPoints, global::Terraria.Player owner, bool getActualCollisionPoints, int frameOffset);
-                /// <summary>
-                /// orig_ctor receives the same target object and method pointer as the delegate
-                /// constructor. Forwarding different values changes what the new delegate calls.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.FillWhipControlPointsEventArgs.OriginalMethodDelegate self, object @object, nint method);
             }
             /// <summary>
             /// This hook receives only orig and self because the game's

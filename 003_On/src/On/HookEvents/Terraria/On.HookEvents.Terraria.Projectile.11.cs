@@ -257,17 +257,13 @@ namespace On.HookEvents.Terraria {
         /// Holds the hook points for constructing AI_209_ChlorophyteClaymoreBladeSlamEventArgs. Its
         /// nested class covers that type's OriginalMethodDelegate.
         /// </summary>
-        public static class AI_209_ChlorophyteClaymoreBladeSlamEventArgs {
+        public static partial class AI_209_ChlorophyteClaymoreBladeSlamEventArgs {
             /// <summary>
             /// Each orig_ delegate mirrors a target method with the receiver first. Each hook_
             /// delegate adds orig in front so a hook can run code around the original or replace
             /// it.
             /// </summary>
-            public static class OriginalMethodDelegate {
-
-                /// <summary>Invokes the original method referenced by this <see cref="MonoMod.RuntimeDetour.HookGen.HookEndpointManager"/> endpoint.</summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Projectile.AI_209_ChlorophyteClaymoreBladeSlamEventArgs.OriginalMethodDelegate self);
+            public static partial class OriginalMethodDelegate {
                 /// <summary>Adds a hook to the callback invocation list of <see cref="orig_Invoke"/>.</summary>
                 /// <param name="hook">The hook to add.</param>
                 public static event hook_Invoke Invoke {
@@ -279,11 +275,6 @@ namespace On.HookEvents.Terraria {
                     remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Invoke>(typeof(global::HookEvents.Terraria.Projectile.AI_209_ChlorophyteClaymoreBladeSlamEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                     }, null), value);
                 }
-                /// <summary>Delegate of <see cref="orig_Invoke"/>.</summary>
-                /// <param name="orig">The method the hook is wrapping. When calling this, the method is invoked as if the hook does not exist.</param>
-                /// <param name="self">The <see cref="global::HookEvents.Terraria.Projectile.AI_209_ChlorophyteClaymoreBladeSlamEventArgs.OriginalMethodDelegate"/> instance.</param>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Projectile.AI_209_ChlorophyteClaymoreBladeSlamEventArgs.OriginalMethodDelegate self);
 
 
                 /// <summary>Invokes the original method referenced by this <see cref="MonoMod.RuntimeDetour.HookGen.HookEndpointManager"/> endpoint.</summary>
@@ -337,11 +328,6 @@ namespace On.HookEvents.Terraria {
                 /// <param name="result">A reference to the outstanding asynchronous request.</param>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.AI_209_ChlorophyteClaymoreBladeSlamEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-
-                /// <summary>Invokes the original method referenced by this <see cref="MonoMod.RuntimeDetour.HookGen.HookEndpointManager"/> endpoint.</summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.AI_209_ChlorophyteClaymoreBladeSlamEventArgs.OriginalMethodDelegate self, object @object, nint method);
                 /// <summary>Adds a hook to the callback invocation list of <see cref="orig_ctor"/>.</summary>
                 /// <param name="hook">The hook to add.</param>
                 public static event hook_ctor ctor {
@@ -357,27 +343,7 @@ namespace On.HookEvents.Terraria {
                         typeof(nint),
                     }, null), value);
                 }
-                /// <summary>
-                /// Hooks of this shape see the target object and method pointer before the delegate
-                /// is built. Forwarding them unchanged to orig keeps the binding the caller asked
-                /// for.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.AI_209_ChlorophyteClaymoreBladeSlamEventArgs.OriginalMethodDelegate self, object @object, nint method);
             }
-
-            /// <summary>
-            /// Calling orig runs the constructor body on self. Skipping it leaves self with default
-            /// field values.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.AI_209_ChlorophyteClaymoreBladeSlamEventArgs self);
-            /// <summary>
-            /// hook_ctor returns void, so a hook can act on self around orig but cannot substitute
-            /// another instance.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.AI_209_ChlorophyteClaymoreBladeSlamEventArgs self);
             /// <summary>
             /// A static event, so a hook here applies to every construction of this args type until
             /// removed.

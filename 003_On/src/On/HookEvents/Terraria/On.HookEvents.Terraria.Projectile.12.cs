@@ -296,39 +296,5 @@ namespace On.HookEvents.Terraria {
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::HookEvents.Terraria.Projectile.GetFishingPondWidthEventArgs hook_InvokeGetFishingPondWidth(global::On.HookEvents.Terraria.Projectile.orig_InvokeGetFishingPondWidth orig, object instanceAsSender, global::HookEvents.Terraria.Projectile.GetFishingPondWidthEventArgs.OriginalMethodDelegate originalMethod, int x, int y, int minX, int maxX);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Projectile.GetFloatingDaggerMinionGlowColorEventArgs hook_InvokeGetFloatingDaggerMinionGlowColor(global::On.HookEvents.Terraria.Projectile.orig_InvokeGetFloatingDaggerMinionGlowColor orig, global::Terraria.Projectile instanceAsSender, global::HookEvents.Terraria.Projectile.GetFloatingDaggerMinionGlowColorEventArgs.OriginalMethodDelegate originalMethod);
-
-        /// <summary>
-        /// The sender is object, so the projectile whose trail is coloured is proj, not the sender.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Projectile.GetGolfTrailColorEventArgs hook_InvokeGetGolfTrailColor(global::On.HookEvents.Terraria.Projectile.orig_InvokeGetGolfTrailColor orig, object instanceAsSender, global::HookEvents.Terraria.Projectile.GetGolfTrailColorEventArgs.OriginalMethodDelegate originalMethod, global::Terraria.Projectile proj);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Projectile.GetItemSource_DropAsItemEventArgs hook_InvokeGetItemSource_DropAsItem(global::On.HookEvents.Terraria.Projectile.orig_InvokeGetItemSource_DropAsItem orig, global::Terraria.Projectile instanceAsSender, global::HookEvents.Terraria.Projectile.GetItemSource_DropAsItemEventArgs.OriginalMethodDelegate originalMethod);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Projectile.GetItemSource_FromThisEventArgs hook_InvokeGetItemSource_FromThis(global::On.HookEvents.Terraria.Projectile.orig_InvokeGetItemSource_FromThis orig, global::Terraria.Projectile instanceAsSender, global::HookEvents.Terraria.Projectile.GetItemSource_FromThisEventArgs.OriginalMethodDelegate originalMethod);
-
-        /// <summary>
-        /// victim is typed as the Entity base class, so a handler has to type-test before using
-        /// members of a more specific subclass.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Projectile.GetItemSource_OnHitEventArgs hook_InvokeGetItemSource_OnHit(global::On.HookEvents.Terraria.Projectile.orig_InvokeGetItemSource_OnHit orig, global::Terraria.Projectile instanceAsSender, global::HookEvents.Terraria.Projectile.GetItemSource_OnHitEventArgs.OriginalMethodDelegate originalMethod, global::Terraria.Entity victim, int itemSourceId);
-
-        /// <summary>
-        /// laserIndex is a float, not an int, in this signature.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Projectile.GetLastPrismHueEventArgs hook_InvokeGetLastPrismHue(global::On.HookEvents.Terraria.Projectile.orig_InvokeGetLastPrismHue orig, global::Terraria.Projectile instanceAsSender, global::HookEvents.Terraria.Projectile.GetLastPrismHueEventArgs.OriginalMethodDelegate originalMethod, float laserIndex, float laserLuminance, float laserAlphaMultiplier);
-
-        /// <summary>
-        /// The sender is object, and type is the only input a handler receives.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Projectile.GetLightningColorEventArgs hook_InvokeGetLightningColor(global::On.HookEvents.Terraria.Projectile.orig_InvokeGetLightningColor orig, object instanceAsSender, global::HookEvents.Terraria.Projectile.GetLightningColorEventArgs.OriginalMethodDelegate originalMethod, int type);
     }
 }

@@ -16,7 +16,7 @@ namespace On.HookEvents.Terraria
         /// There is one static class per event-args type, named after that type. Hooking an args
         /// type means going through the matching class here.
         /// </summary>
-        public static class TransformTypeEventArgs
+        public static partial class TransformTypeEventArgs
         {
             /// <summary>
             /// Subscribing detours the parameterless constructor of the event-args type, non-public
@@ -37,7 +37,7 @@ namespace On.HookEvents.Terraria
             /// These are hook points for the delegate type nested in the args type: its
             /// construction and its Invoke, BeginInvoke and EndInvoke.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// Fires whenever an instance of this nested delegate is created, before the target
@@ -102,34 +102,6 @@ namespace On.HookEvents.Terraria
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_EndInvoke(global::HookEvents.Terraria.Projectile.TransformTypeEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                /// <summary>
-                /// A hook receives the original as its first argument, followed by the original's
-                /// parameters in the same order. If the hook never calls orig, the real body does
-                /// not run. If it calls orig twice, the body runs twice.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.TransformTypeEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                /// <summary>
-                /// A hook on Invoke sees the int before orig does. It can forward a different value
-                /// to orig, or return without calling it.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Projectile.TransformTypeEventArgs.OriginalMethodDelegate self, int typeToChangeInto);
-
-                /// <summary>
-                /// The hook must return an IAsyncResult itself. Returning without calling orig
-                /// means the caller gets whatever the hook supplies.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.TransformTypeEventArgs.OriginalMethodDelegate self, int typeToChangeInto, global::System.AsyncCallback callback, object @object);
-
-                /// <summary>
-                /// A hook here runs once per EndInvoke call, with the same IAsyncResult the caller
-                /// passed in.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.TransformTypeEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
             }
             /// <summary>
             /// Takes only self because the constructor found by the ctor event has an empty
@@ -137,20 +109,13 @@ namespace On.HookEvents.Terraria
             /// </summary>
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.TransformTypeEventArgs self);
-
-            /// <summary>
-            /// Wraps orig_ctor. Any state the original constructor would set is absent unless the
-            /// hook calls orig.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.TransformTypeEventArgs self);
         }
 
         /// <summary>
         /// Same layout as TransformTypeEventArgs. Only the target types and the label of the Invoke
         /// parameter differ.
         /// </summary>
-        public static class SetDefaultsEventArgs
+        public static partial class SetDefaultsEventArgs
         {
             public static event hook_ctor ctor
             {
@@ -164,7 +129,7 @@ namespace On.HookEvents.Terraria
             /// Nested delegate hooks for the set-defaults args, built the same way as the transform
             /// ones.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 public static event hook_ctor ctor
                 {
@@ -207,33 +172,12 @@ namespace On.HookEvents.Terraria
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_EndInvoke(global::HookEvents.Terraria.Projectile.SetDefaultsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                /// <summary>
-                /// Hook signature for delegate creation: orig, then self, the target object and the
-                /// method pointer, in that order.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.SetDefaultsEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                /// <summary>
-                /// The value passed on to orig is the one the original Invoke sees.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Projectile.SetDefaultsEventArgs.OriginalMethodDelegate self, int Type);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.SetDefaultsEventArgs.OriginalMethodDelegate self, int Type, global::System.AsyncCallback callback, object @object);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.SetDefaultsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
             }
             /// <summary>
             /// Self-only shape, because the hooked constructor takes no arguments.
             /// </summary>
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.SetDefaultsEventArgs self);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.SetDefaultsEventArgs self);
         }
 
 

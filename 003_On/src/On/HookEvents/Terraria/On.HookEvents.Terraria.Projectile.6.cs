@@ -18,10 +18,6 @@ namespace On.HookEvents.Terraria
 				/// </summary>
 				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate System.Boolean orig_Invoke(global::HookEvents.Terraria.Projectile.IsInterruptibleEventArgs.OriginalMethodDelegate self, global::Terraria.Player player);
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.IsInterruptibleEventArgs.OriginalMethodDelegate self, global::Terraria.Player player, System.AsyncCallback callback, System.Object @object);
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate System.Boolean orig_EndInvoke(global::HookEvents.Terraria.Projectile.IsInterruptibleEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
 				/// <summary>
 				/// A hook receives orig, which runs the rest of the chain down to the real
 				/// constructor. If a hook never calls orig, the original constructor body does not
@@ -36,18 +32,6 @@ namespace On.HookEvents.Terraria
 				/// </summary>
 				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate System.Boolean hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Projectile.IsInterruptibleEventArgs.OriginalMethodDelegate self, global::Terraria.Player player);
-				/// <summary>
-				/// Parameter order mirrors the delegate's BeginInvoke: the Invoke arguments, then
-				/// the callback, then the caller's state object.
-				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.IsInterruptibleEventArgs.OriginalMethodDelegate self, global::Terraria.Player player, System.AsyncCallback callback, System.Object @object);
-				/// <summary>
-				/// EndInvoke returns the same type as Invoke, here Boolean, so a hook on it sees
-				/// and can replace the result of the asynchronous call.
-				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate System.Boolean hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.IsInterruptibleEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
 
 				/// <summary>
 				/// Attaching takes effect for every instance of this delegate type, not one object.
@@ -213,7 +197,7 @@ namespace On.HookEvents.Terraria
 			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.InterruptEventArgs self);
 		}
-		public static class GetNoneSourceEventArgs
+		public static partial class GetNoneSourceEventArgs
 		{
 			/// <summary>
 			/// Hooks the parameterless constructor, so one handler affects every
@@ -232,32 +216,8 @@ namespace On.HookEvents.Terraria
 					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HookEvents.Terraria.Projectile.GetNoneSourceEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.Projectile.GetNoneSourceEventArgs).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new System.Type[0], null), value);
 				}
 			}
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.GetNoneSourceEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
-				/// <summary>
-				/// Invoke takes only self and returns the entity source, so hooks get no per-call
-				/// arguments to inspect.
-				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate global::Terraria.DataStructures.IEntitySource orig_Invoke(global::HookEvents.Terraria.Projectile.GetNoneSourceEventArgs.OriginalMethodDelegate self);
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.GetNoneSourceEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, System.Object @object);
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate global::Terraria.DataStructures.IEntitySource orig_EndInvoke(global::HookEvents.Terraria.Projectile.GetNoneSourceEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.GetNoneSourceEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
-				/// <summary>
-				/// The IEntitySource the hook returns is handed back in place of the original
-				/// result, so returning a different source, or null, changes what callers receive.
-				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate global::Terraria.DataStructures.IEntitySource hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Projectile.GetNoneSourceEventArgs.OriginalMethodDelegate self);
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.GetNoneSourceEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, System.Object @object);
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate global::Terraria.DataStructures.IEntitySource hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.GetNoneSourceEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
 
 				public static event global::On.HookEvents.Terraria.Projectile.GetNoneSourceEventArgs.OriginalMethodDelegate.hook_ctor ctor
 				{
@@ -312,10 +272,6 @@ namespace On.HookEvents.Terraria
 					}
 				}
 			}
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.GetNoneSourceEventArgs self);
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.GetNoneSourceEventArgs self);
 		}
 		public static partial class GetNPCSource_FromThisEventArgs
 		{

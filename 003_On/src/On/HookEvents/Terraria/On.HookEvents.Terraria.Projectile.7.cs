@@ -9,22 +9,7 @@
 namespace On.HookEvents.Terraria {
     public static partial class Projectile {
         public static partial class GetItemSource_FromThisEventArgs {
-            /// <summary>
-            /// The hook gets the original constructor as its first argument. If the hook returns
-            /// without calling orig(self), the constructor body never runs on self.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.GetItemSource_FromThisEventArgs self);
-            
-            /// <summary>
-            /// Calling this runs the original constructor, or the next hook in the chain when more
-            /// than one is attached.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.GetItemSource_FromThisEventArgs self);
             public static partial class OriginalMethodDelegate {
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.GetItemSource_FromThisEventArgs.OriginalMethodDelegate self, object @object, nint method);
                 
                 /// <summary>
                 /// The value this hook returns becomes the result of Invoke. A hook can replace the
@@ -46,9 +31,6 @@ namespace On.HookEvents.Terraria {
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::Terraria.DataStructures.IEntitySource hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.GetItemSource_FromThisEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.GetItemSource_FromThisEventArgs.OriginalMethodDelegate self, object @object, nint method);
                 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::Terraria.DataStructures.IEntitySource orig_Invoke(global::HookEvents.Terraria.Projectile.GetItemSource_FromThisEventArgs.OriginalMethodDelegate self);
@@ -320,12 +302,7 @@ namespace On.HookEvents.Terraria {
         /// The layout matches GetProjectileSource_OnHitEventArgs. Only the args type and the name
         /// of the int parameter, itemSourceId, differ.
         /// </summary>
-        public static class GetItemSource_OnHitEventArgs {
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.GetItemSource_OnHitEventArgs self);
-            
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.GetItemSource_OnHitEventArgs self);
+        public static partial class GetItemSource_OnHitEventArgs {
 
             /// <summary>
             /// The empty Type array again selects only the parameterless constructor.
@@ -359,9 +336,7 @@ namespace On.HookEvents.Terraria {
             /// These hooks apply to the delegate type nested in GetItemSource_OnHitEventArgs. They
             /// are separate from the ones above, even though the signatures are identical.
             /// </summary>
-            public static class OriginalMethodDelegate {
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.GetItemSource_OnHitEventArgs.OriginalMethodDelegate self, object @object, nint method);
+            public static partial class OriginalMethodDelegate {
                 
                 /// <summary>
                 /// itemSourceId takes the place of projectileSourceId. The lookup keys on types,
@@ -375,9 +350,6 @@ namespace On.HookEvents.Terraria {
                 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::Terraria.DataStructures.IEntitySource hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.GetItemSource_OnHitEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.GetItemSource_OnHitEventArgs.OriginalMethodDelegate self, object @object, nint method);
                 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::Terraria.DataStructures.IEntitySource orig_Invoke(global::HookEvents.Terraria.Projectile.GetItemSource_OnHitEventArgs.OriginalMethodDelegate self, global::Terraria.Entity victim, int itemSourceId);

@@ -10,7 +10,7 @@ public static partial class Projectile
         /// because, inside this namespace, HookEvents.Terraria.Projectile would resolve to
         /// On.HookEvents.Terraria.Projectile, this class itself.
         /// </summary>
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             /// <summary>
             /// A handler receives the real constructor as orig. Unless the handler calls it, the
@@ -39,15 +39,6 @@ public static partial class Projectile
 					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Projectile.GetPettingInfoEventArgs.OriginalMethodDelegate.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Projectile.GetPettingInfoEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Object), typeof(global::System.IntPtr) }, null), value);
 				}
 			}
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate global::Terraria.GameContent.PlayerPettingInfo orig_Invoke(global::HookEvents.Terraria.Projectile.GetPettingInfoEventArgs.OriginalMethodDelegate self, global::Terraria.Player player);
-            /// <summary>
-            /// A handler must return a PlayerPettingInfo, either the value orig produces for the
-            /// player or one of its own. Skipping orig skips the original computation.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate global::Terraria.GameContent.PlayerPettingInfo hook_Invoke(Projectile.GetPettingInfoEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Projectile.GetPettingInfoEventArgs.OriginalMethodDelegate self, global::Terraria.Player player);
 			
             /// <summary>
             /// A delegate type declares exactly one Invoke, so GetDeclaredMethod finds a single
@@ -84,11 +75,6 @@ public static partial class Projectile
 					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Projectile.GetPettingInfoEventArgs.OriginalMethodDelegate.hook_BeginInvoke>((global::System.Reflection.MethodBase)global::System.Reflection.IntrospectionExtensions.GetTypeInfo(typeof(global::HookEvents.Terraria.Projectile.GetPettingInfoEventArgs.OriginalMethodDelegate)).GetDeclaredMethod("BeginInvoke"), value);
 				}
 			}
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate global::Terraria.GameContent.PlayerPettingInfo orig_EndInvoke(global::HookEvents.Terraria.Projectile.GetPettingInfoEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate global::Terraria.GameContent.PlayerPettingInfo hook_EndInvoke(Projectile.GetPettingInfoEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.GetPettingInfoEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
             
             public static event Projectile.GetPettingInfoEventArgs.OriginalMethodDelegate.hook_EndInvoke EndInvoke
 			{
@@ -102,15 +88,5 @@ public static partial class Projectile
 				}
 			}
         }
-        
-        /// <summary>
-        /// Delegate pair for the parameterless constructor of the event args type.
-        /// EditorBrowsable(Never) only hides these types from code completion; they stay public and
-        /// can still be named.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.GetPettingInfoEventArgs self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_ctor(Projectile.GetPettingInfoEventArgs.orig_ctor orig, global::HookEvents.Terraria.Projectile.GetPettingInfoEventArgs self);
     }
 }

@@ -12,7 +12,7 @@ public static partial class WorldGen
 	/// CanPoundTileEventArgs and its nested delegate type, each keyed by a constructor or method
 	/// found through reflection.
 	/// </summary>
-	public static class CanPoundTileEventArgs
+	public static partial class CanPoundTileEventArgs
 	{
 		/// <summary>
 		/// Subscribing detours the parameterless instance constructor. Public and non-public
@@ -31,7 +31,7 @@ public static partial class WorldGen
 				value);
 		}
 
-		public static class OriginalMethodDelegate
+		public static partial class OriginalMethodDelegate
 		{
 			public static event hook_ctor ctor
 			{
@@ -82,50 +82,11 @@ public static partial class WorldGen
 					value);
 			}
 
-			/// <summary>
-			/// Each orig_ delegate mirrors an instance member with the instance made explicit as
-			/// the first parameter, self. nint here is the same type as the IntPtr used in the
-			/// lookup.
-			/// </summary>
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.CanPoundTileEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate bool orig_Invoke(global::HookEvents.Terraria.WorldGen.CanPoundTileEventArgs.OriginalMethodDelegate self, int x, int y);
-
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.CanPoundTileEventArgs.OriginalMethodDelegate self, int x, int y, global::System.AsyncCallback callback, object @object);
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate bool orig_EndInvoke(global::HookEvents.Terraria.WorldGen.CanPoundTileEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_ctor(WorldGen.CanPoundTileEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.CanPoundTileEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-			/// <summary>
-			/// A handler gets orig and the original arguments. Calling orig runs the original.
-			/// Returning without calling it skips the original and its own bool becomes the result.
-			/// </summary>
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate bool hook_Invoke(WorldGen.CanPoundTileEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.CanPoundTileEventArgs.OriginalMethodDelegate self, int x, int y);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate IAsyncResult hook_BeginInvoke(WorldGen.CanPoundTileEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.CanPoundTileEventArgs.OriginalMethodDelegate self, int x, int y, global::System.AsyncCallback callback, object @object);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate bool hook_EndInvoke(WorldGen.CanPoundTileEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.CanPoundTileEventArgs.OriginalMethodDelegate self, IAsyncResult result);
 		}
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.CanPoundTileEventArgs self);
-
-
-		/// <summary>
-		/// The handler must call orig(self) for the real constructor body to run on the new
-		/// instance.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_ctor(WorldGen.CanPoundTileEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.CanPoundTileEventArgs self);
 	}
 }

@@ -11,7 +11,7 @@ public static partial class WorldGen
 	/// Hook points for ForbidsSlopingEventArgs and its nested delegate type. Each event attaches on
 	/// add and detaches on remove through HookEndpointManager.
 	/// </summary>
-	public static class ForbidsSlopingEventArgs
+	public static partial class ForbidsSlopingEventArgs
 	{
 		/// <summary>
 		/// Targets the parameterless instance constructor, public or not. new Type[0] is what
@@ -29,7 +29,7 @@ public static partial class WorldGen
 				value);
 		}
 
-		public static class OriginalMethodDelegate
+		public static partial class OriginalMethodDelegate
 		{
 			public static event hook_ctor ctor
 			{
@@ -85,25 +85,8 @@ public static partial class WorldGen
 					value);
 			}
 
-			/// <summary>
-			/// self is the delegate instance being constructed, followed by its target object and
-			/// method pointer.
-			/// </summary>
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.ForbidsSlopingEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate bool orig_Invoke(global::HookEvents.Terraria.WorldGen.ForbidsSlopingEventArgs.OriginalMethodDelegate self, int x, int y);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.ForbidsSlopingEventArgs.OriginalMethodDelegate self, int x, int y, global::System.AsyncCallback callback, object @object);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate bool orig_EndInvoke(global::HookEvents.Terraria.WorldGen.ForbidsSlopingEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_ctor(WorldGen.ForbidsSlopingEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.ForbidsSlopingEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
 			/// <summary>
 			/// A handler may call orig with the same or altered x and y, or return its own bool
@@ -111,12 +94,6 @@ public static partial class WorldGen
 			/// </summary>
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate bool hook_Invoke(WorldGen.ForbidsSlopingEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.ForbidsSlopingEventArgs.OriginalMethodDelegate self, int x, int y);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate IAsyncResult hook_BeginInvoke(WorldGen.ForbidsSlopingEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.ForbidsSlopingEventArgs.OriginalMethodDelegate self, int x, int y, global::System.AsyncCallback callback, object @object);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate bool hook_EndInvoke(WorldGen.ForbidsSlopingEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.ForbidsSlopingEventArgs.OriginalMethodDelegate self, IAsyncResult result);
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]

@@ -45,14 +45,14 @@ namespace On.HookEvents.Terraria
 		/// Each one mirrors a nested type of the same name under HookEvents.Terraria.WorldGen, and
 		/// the "On." prefix keeps the two apart.
 		/// </summary>
-		public static class SolidTile3_Int32_Int32EventArgs
+		public static partial class SolidTile3_Int32_Int32EventArgs
 		{
 			/// <summary>
 			/// This groups the hookable members of the OriginalMethodDelegate nested in the
 			/// matching event-args type: the Invoke, the asynchronous Begin/End pair, and the
 			/// constructor.
 			/// </summary>
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				/// <summary>
 				/// This mirrors the delegate's BeginInvoke. It takes the original (i, j) arguments,
@@ -131,13 +131,13 @@ namespace On.HookEvents.Terraria
 		/// This is the Point overload. It carries the coordinates as one
 		/// Microsoft.Xna.Framework.Point instead of separate i and j.
 		/// </summary>
-		public static class SolidTile3_PointEventArgs
+		public static partial class SolidTile3_PointEventArgs
 		{
 			/// <summary>
 			/// These members have the same shape as the Int32_Int32 group. Only the coordinate
 			/// parameter differs.
 			/// </summary>
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				/// <summary>
 				/// The single Point argument comes before the callback and state arguments of the
@@ -193,28 +193,14 @@ namespace On.HookEvents.Terraria
 		/// The slope and platform variants below all share the (int i, int j) → bool shape, and
 		/// their group layouts match each other.
 		/// </summary>
-		public static class SolidTileAllowBottomSlopeEventArgs
+		public static partial class SolidTileAllowBottomSlopeEventArgs
 		{
 			/// <summary>
 			/// This contains the Invoke, Begin/End pair and constructor hooks for the bottom-slope
 			/// check's delegate.
 			/// </summary>
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.SolidTileAllowBottomSlopeEventArgs.OriginalMethodDelegate self, int i, int j, global::System.AsyncCallback callback, object @object);
-
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate bool orig_EndInvoke(global::HookEvents.Terraria.WorldGen.SolidTileAllowBottomSlopeEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-				/// <summary>
-				/// The bool result of the bottom-slope check is returned from here.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate bool orig_Invoke(global::HookEvents.Terraria.WorldGen.SolidTileAllowBottomSlopeEventArgs.OriginalMethodDelegate self, int i, int j);
-
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.SolidTileAllowBottomSlopeEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.WorldGen.SolidTileAllowBottomSlopeEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.SolidTileAllowBottomSlopeEventArgs.OriginalMethodDelegate self, int i, int j, global::System.AsyncCallback callback, object @object);
@@ -234,18 +220,15 @@ namespace On.HookEvents.Terraria
 			}
 
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.SolidTileAllowBottomSlopeEventArgs self);
-
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void hook_ctor(global::On.HookEvents.Terraria.WorldGen.SolidTileAllowBottomSlopeEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.SolidTileAllowBottomSlopeEventArgs self);
 		}
 
 		/// <summary>
 		/// This follows the same layout as the bottom-slope group.
 		/// </summary>
-		public static class SolidTileAllowLeftSlopeEventArgs
+		public static partial class SolidTileAllowLeftSlopeEventArgs
 		{
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.SolidTileAllowLeftSlopeEventArgs.OriginalMethodDelegate self, int i, int j, global::System.AsyncCallback callback, object @object);
@@ -285,21 +268,10 @@ namespace On.HookEvents.Terraria
 		/// <summary>
 		/// This follows the same layout, for the platform top-frame check.
 		/// </summary>
-		public static class SolidTileAllowPlatformTopFrameEventArgs
+		public static partial class SolidTileAllowPlatformTopFrameEventArgs
 		{
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.SolidTileAllowPlatformTopFrameEventArgs.OriginalMethodDelegate self, int i, int j, global::System.AsyncCallback callback, object @object);
-
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate bool orig_EndInvoke(global::HookEvents.Terraria.WorldGen.SolidTileAllowPlatformTopFrameEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate bool orig_Invoke(global::HookEvents.Terraria.WorldGen.SolidTileAllowPlatformTopFrameEventArgs.OriginalMethodDelegate self, int i, int j);
-
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.SolidTileAllowPlatformTopFrameEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.WorldGen.SolidTileAllowPlatformTopFrameEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.SolidTileAllowPlatformTopFrameEventArgs.OriginalMethodDelegate self, int i, int j, global::System.AsyncCallback callback, object @object);
@@ -318,18 +290,15 @@ namespace On.HookEvents.Terraria
 			}
 
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.SolidTileAllowPlatformTopFrameEventArgs self);
-
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void hook_ctor(global::On.HookEvents.Terraria.WorldGen.SolidTileAllowPlatformTopFrameEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.SolidTileAllowPlatformTopFrameEventArgs self);
 		}
 
 		/// <summary>
 		/// This follows the same layout, for the right-slope check.
 		/// </summary>
-		public static class SolidTileAllowRightSlopeEventArgs
+		public static partial class SolidTileAllowRightSlopeEventArgs
 		{
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.SolidTileAllowRightSlopeEventArgs.OriginalMethodDelegate self, int i, int j, global::System.AsyncCallback callback, object @object);
@@ -369,9 +338,9 @@ namespace On.HookEvents.Terraria
 		/// <summary>
 		/// This follows the same layout, for the top-slope check.
 		/// </summary>
-		public static class SolidTileAllowTopSlopeEventArgs
+		public static partial class SolidTileAllowTopSlopeEventArgs
 		{
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.SolidTileAllowTopSlopeEventArgs.OriginalMethodDelegate self, int i, int j, global::System.AsyncCallback callback, object @object);
@@ -381,9 +350,6 @@ namespace On.HookEvents.Terraria
 
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate bool orig_Invoke(global::HookEvents.Terraria.WorldGen.SolidTileAllowTopSlopeEventArgs.OriginalMethodDelegate self, int i, int j);
-
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.SolidTileAllowTopSlopeEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.WorldGen.SolidTileAllowTopSlopeEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.SolidTileAllowTopSlopeEventArgs.OriginalMethodDelegate self, int i, int j, global::System.AsyncCallback callback, object @object);
@@ -411,9 +377,9 @@ namespace On.HookEvents.Terraria
 		/// <summary>
 		/// This follows the same layout, for the no-attach check.
 		/// </summary>
-		public static class SolidTileNoAttachEventArgs
+		public static partial class SolidTileNoAttachEventArgs
 		{
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.SolidTileNoAttachEventArgs.OriginalMethodDelegate self, int i, int j, global::System.AsyncCallback callback, object @object);
@@ -454,15 +420,6 @@ namespace On.HookEvents.Terraria
 		{
 			public static partial class OriginalMethodDelegate
 			{
-				/// <summary>
-				/// This class is declared partial, so other declarations of it add to these
-				/// members. Its orig_ and hook_ pairs must keep matching signatures.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.SolidTileNoPlatforms_Int32_Int32EventArgs.OriginalMethodDelegate self, int i, int j, global::System.AsyncCallback callback, object @object);
-
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate bool orig_EndInvoke(global::HookEvents.Terraria.WorldGen.SolidTileNoPlatforms_Int32_Int32EventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.WorldGen.SolidTileNoPlatforms_Int32_Int32EventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.SolidTileNoPlatforms_Int32_Int32EventArgs.OriginalMethodDelegate self, int i, int j, global::System.AsyncCallback callback, object @object);

@@ -58,18 +58,8 @@ namespace On.HookEvents.Terraria
                 /// </summary>
                 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate int hook_Invoke(@On.HookEvents.Terraria.WorldGen.countTilesEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.countTilesEventArgs.OriginalMethodDelegate self, int x, int y, bool jungle, bool lavaOk);
-                /// <summary>
-                /// Same leading parameters as orig_Invoke, with the callback and state object
-                /// appended last.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)] public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.countTilesEventArgs.OriginalMethodDelegate self, int x, int y, bool jungle, bool lavaOk, AsyncCallback callback, object @object);
                 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate IAsyncResult hook_BeginInvoke(@On.HookEvents.Terraria.WorldGen.countTilesEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.countTilesEventArgs.OriginalMethodDelegate self, int x, int y, bool jungle, bool lavaOk, AsyncCallback callback, object @object);
-                /// <summary>
-                /// Returns int because Invoke on this delegate returns int. A hook that replaces
-                /// the result must return a value of the same meaning.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)] public delegate int orig_EndInvoke(global::HookEvents.Terraria.WorldGen.countTilesEventArgs.OriginalMethodDelegate self, IAsyncResult result);
                 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate int hook_EndInvoke(@On.HookEvents.Terraria.WorldGen.countTilesEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.countTilesEventArgs.OriginalMethodDelegate self, IAsyncResult result);
             }
@@ -85,7 +75,7 @@ namespace On.HookEvents.Terraria
         /// The events here are static, so one subscription applies to every instance of the target
         /// type in the process. The self parameter tells handlers which instance is involved.
         /// </summary>
-        public static class nextCountEventArgs
+        public static partial class nextCountEventArgs
         {
             /// <summary>
             /// The empty Type array matches only the parameterless constructor of the args type.
@@ -98,7 +88,7 @@ namespace On.HookEvents.Terraria
             /// Invoke, BeginInvoke and EndInvoke are all instance members, so a static member with
             /// the same name would not match.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// Fires whenever an instance of this delegate type is constructed, for example
@@ -117,25 +107,13 @@ namespace On.HookEvents.Terraria
                 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_ctor(@On.HookEvents.Terraria.WorldGen.nextCountEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.nextCountEventArgs.OriginalMethodDelegate self, object @object, nint method);
                 /// <summary>
-                /// Unlike the count delegates, Invoke here returns void, so hook_Invoke has no
-                /// value to pass back. Its effect comes only from whether orig is called and with
-                /// which arguments.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.nextCountEventArgs.OriginalMethodDelegate self, int x, int y, bool jungle, bool lavaOk);
-                /// <summary>
                 /// Skipping orig here skips the wrapped call entirely, since there is no return
                 /// value to substitute.
                 /// </summary>
                 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_Invoke(@On.HookEvents.Terraria.WorldGen.nextCountEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.nextCountEventArgs.OriginalMethodDelegate self, int x, int y, bool jungle, bool lavaOk);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)] public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.nextCountEventArgs.OriginalMethodDelegate self, int x, int y, bool jungle, bool lavaOk, AsyncCallback callback, object @object);
                 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate IAsyncResult hook_BeginInvoke(@On.HookEvents.Terraria.WorldGen.nextCountEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.nextCountEventArgs.OriginalMethodDelegate self, int x, int y, bool jungle, bool lavaOk, AsyncCallback callback, object @object);
-                /// <summary>
-                /// EndInvoke mirrors Invoke's return type, so it is void here and int for the two
-                /// count delegates.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.nextCountEventArgs.OriginalMethodDelegate self, IAsyncResult result);
                 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_EndInvoke(@On.HookEvents.Terraria.WorldGen.nextCountEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.nextCountEventArgs.OriginalMethodDelegate self, IAsyncResult result);
             }
@@ -151,14 +129,14 @@ namespace On.HookEvents.Terraria
         /// Grouping class only. Every event inside attaches to members of the type of the same name
         /// under global::HookEvents.
         /// </summary>
-        public static class countDirtTilesEventArgs
+        public static partial class countDirtTilesEventArgs
         {
             public static event @On.HookEvents.Terraria.WorldGen.countDirtTilesEventArgs.hook_ctor ctor { add => HookEndpointManager.Add<@On.HookEvents.Terraria.WorldGen.countDirtTilesEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.countDirtTilesEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value); remove => HookEndpointManager.Remove<@On.HookEvents.Terraria.WorldGen.countDirtTilesEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.countDirtTilesEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value); }
             /// <summary>
             /// Each hook event here targets one member of this delegate type. Adding a handler
             /// attaches it at once, and removing it detaches it.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// The delegate constructor's parameters are (object, nint) in that order.
@@ -190,10 +168,8 @@ namespace On.HookEvents.Terraria
                 /// </summary>
                 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate int hook_Invoke(@On.HookEvents.Terraria.WorldGen.countDirtTilesEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.countDirtTilesEventArgs.OriginalMethodDelegate self, int x, int y);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)] public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.countDirtTilesEventArgs.OriginalMethodDelegate self, int x, int y, AsyncCallback callback, object @object);
                 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate IAsyncResult hook_BeginInvoke(@On.HookEvents.Terraria.WorldGen.countDirtTilesEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.countDirtTilesEventArgs.OriginalMethodDelegate self, int x, int y, AsyncCallback callback, object @object);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)] public delegate int orig_EndInvoke(global::HookEvents.Terraria.WorldGen.countDirtTilesEventArgs.OriginalMethodDelegate self, IAsyncResult result);
                 /// <summary>
                 /// Receives the IAsyncResult from BeginInvoke, and the int it returns is what
                 /// EndInvoke yields to the caller.

@@ -191,8 +191,8 @@ namespace On.HookEvents.Terraria {
         /// This class follows the same layout as the anniversary-world class. The nested delegate's
         /// hooks come first, then the hook on the event-args constructor.
         /// </summary>
-        public static class PaintTheMushroomsEventArgs {
-            public static class OriginalMethodDelegate {
+        public static partial class PaintTheMushroomsEventArgs {
+            public static partial class OriginalMethodDelegate {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.PaintTheMushroomsEventArgs.OriginalMethodDelegate self, object @object, nint method);
                 /// <summary>
@@ -258,8 +258,6 @@ namespace On.HookEvents.Terraria {
                 }
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.PaintTheMushroomsEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(WorldGen.PaintTheMushroomsEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.PaintTheMushroomsEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
                 public static event WorldGen.PaintTheMushroomsEventArgs.OriginalMethodDelegate.hook_BeginInvoke BeginInvoke {
                         add {
                          // The lookup uses the AsyncCallback then object order, matching
@@ -288,8 +286,6 @@ namespace On.HookEvents.Terraria {
                 }
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.PaintTheMushroomsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(WorldGen.PaintTheMushroomsEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.PaintTheMushroomsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
                 public static event WorldGen.PaintTheMushroomsEventArgs.OriginalMethodDelegate.hook_EndInvoke EndInvoke {
                         add {
                          // The single IAsyncResult parameter selects EndInvoke.

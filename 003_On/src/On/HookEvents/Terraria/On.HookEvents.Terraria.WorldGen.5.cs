@@ -5,13 +5,13 @@ public static partial class WorldGen{
 /// constructor and invoke methods of its nested OriginalMethodDelegate type. The events are static,
 /// so a handler applies to every instance in the process until it is removed.
 /// </summary>
-public static class GemTreeGroundTestEventArgs{
+public static partial class GemTreeGroundTestEventArgs{
 /// <summary>
 /// Each orig_ delegate here takes the delegate instance as self, followed by the parameters of the
 /// method it stands for. Each hook_ delegate takes that orig_ delegate first, then the same
 /// parameters, so a handler can forward them unchanged.
 /// </summary>
-public static class OriginalMethodDelegate{
+public static partial class OriginalMethodDelegate{
 /// <summary>
 /// This only hides the delegate from editor completion. The type stays public and is still needed
 /// to write a handler with a matching signature.
@@ -27,27 +27,11 @@ public delegate bool orig_Invoke(global::HookEvents.Terraria.WorldGen.GemTreeGro
 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.GemTreeGroundTestEventArgs.OriginalMethodDelegate self, int tileType);
 
-/// <summary>
-/// BeginInvoke returns the IAsyncResult that must later be passed to EndInvoke. A handler that
-/// skips orig must return a result that EndInvoke can accept.
-/// </summary>
-[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.GemTreeGroundTestEventArgs.OriginalMethodDelegate self, int tileType, global::System.AsyncCallback callback, object @object);
-
-[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.GemTreeGroundTestEventArgs.OriginalMethodDelegate self, int tileType, global::System.AsyncCallback callback, object @object);
-
 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 public delegate bool orig_EndInvoke(global::HookEvents.Terraria.WorldGen.GemTreeGroundTestEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.GemTreeGroundTestEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.GemTreeGroundTestEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.GemTreeGroundTestEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
 /// <summary>
 /// Add and remove each do their own reflection lookup, so both must name the same method with the

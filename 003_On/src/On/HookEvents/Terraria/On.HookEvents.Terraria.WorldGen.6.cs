@@ -111,7 +111,7 @@ namespace On.HookEvents.Terraria {
         /// Hooks on StartHardmodeEventArgs: its own parameterless constructor, plus the four
         /// members of its nested OriginalMethodDelegate.
         /// </summary>
-        public static class StartHardmodeEventArgs {
+        public static partial class StartHardmodeEventArgs {
             public static event WorldGen.StartHardmodeEventArgs.hook_ctor ctor {
                 add {
                     // An empty Type array selects the parameterless instance constructor. Public |
@@ -122,16 +122,12 @@ namespace On.HookEvents.Terraria {
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<WorldGen.StartHardmodeEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.StartHardmodeEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
                 }
             }
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.StartHardmodeEventArgs self);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.StartHardmodeEventArgs self);
 
             /// <summary>
             /// Same shape as the initializeHardModeEventArgs delegate hooks, except Invoke carries
             /// one bool parameter.
             /// </summary>
-            public static class OriginalMethodDelegate {
+            public static partial class OriginalMethodDelegate {
                 public static event WorldGen.StartHardmodeEventArgs.OriginalMethodDelegate.hook_ctor ctor {
                     add {
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<WorldGen.StartHardmodeEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.StartHardmodeEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(nint) }, null), value);
@@ -169,31 +165,6 @@ namespace On.HookEvents.Terraria {
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<WorldGen.StartHardmodeEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.StartHardmodeEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value);
                     }
                 }
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.StartHardmodeEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <summary>
-                /// A hook may pass orig a different force value from the one it received; the
-                /// original runs with whatever orig is given.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.StartHardmodeEventArgs.OriginalMethodDelegate self, bool force);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.StartHardmodeEventArgs.OriginalMethodDelegate self, bool force, global::System.AsyncCallback callback, object @object);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.StartHardmodeEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.StartHardmodeEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <summary>
-                /// force sits after orig and self, in the same position it has in orig_Invoke.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.StartHardmodeEventArgs.OriginalMethodDelegate self, bool force);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.StartHardmodeEventArgs.OriginalMethodDelegate self, bool force, global::System.AsyncCallback callback, object @object);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.StartHardmodeEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
             }
         }
 

@@ -25,51 +25,12 @@ namespace On.HookEvents.Terraria
                     // detach a handler, pass the same delegate instance that was given to add.
                     remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.KillWall_GetItemDropsEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(System.IAsyncResult) }, null), value);
                 }
-
-                /// <summary>
-                /// Handler for the delegate constructor. The original constructor runs only if the
-                /// handler calls orig, passing self, the target object and the method pointer.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.KillWall_GetItemDropsEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <summary>
-                /// The int the handler returns goes back to the caller in place of the original
-                /// result. To observe without changing anything, call orig with the same arguments
-                /// and return what it gives.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate int hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.KillWall_GetItemDropsEventArgs.OriginalMethodDelegate self, global::Terraria.ITile tileCache);
-
-                /// <summary>
-                /// The IAsyncResult the handler returns is what the caller later hands to
-                /// EndInvoke.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.KillWall_GetItemDropsEventArgs.OriginalMethodDelegate self, global::Terraria.ITile tileCache, System.AsyncCallback callback, object @object);
-                /// <summary>
-                /// Returns int because EndInvoke returns whatever Invoke returns. Whatever the
-                /// handler returns is what the caller of EndInvoke receives.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate int hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.KillWall_GetItemDropsEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-
-                /// <summary>
-                /// orig_ delegates mirror the hooked member without the leading orig parameter.
-                /// self comes first because every hooked member here is an instance member.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.KillWall_GetItemDropsEventArgs.OriginalMethodDelegate self, object @object, nint method);
                 /// <summary>
                 /// Calling this runs the next handler in the chain, or the original Invoke when no
                 /// other handler is attached.
                 /// </summary>
                 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate int orig_Invoke(global::HookEvents.Terraria.WorldGen.KillWall_GetItemDropsEventArgs.OriginalMethodDelegate self, global::Terraria.ITile tileCache);
-
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.KillWall_GetItemDropsEventArgs.OriginalMethodDelegate self, global::Terraria.ITile tileCache, System.AsyncCallback callback, object @object);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate int orig_EndInvoke(global::HookEvents.Terraria.WorldGen.KillWall_GetItemDropsEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
             }
 
             /// <summary>
@@ -177,9 +138,9 @@ namespace On.HookEvents.Terraria
         /// Hook points for LaunchRocketEventArgs and its nested delegate type. Same layout as the
         /// wall-dust group, with (int, int, bool) as Invoke's parameters.
         /// </summary>
-        public static class LaunchRocketEventArgs
+        public static partial class LaunchRocketEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 public static event hook_BeginInvoke BeginInvoke
                 {
@@ -206,40 +167,7 @@ namespace On.HookEvents.Terraria
                     add => HookEndpointManager.Add<hook_Invoke>(typeof(global::HookEvents.Terraria.WorldGen.LaunchRocketEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(int), typeof(bool) }, null), value);
                     remove => HookEndpointManager.Remove<hook_Invoke>(typeof(global::HookEvents.Terraria.WorldGen.LaunchRocketEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(int), typeof(bool) }, null), value);
                 }
-
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.LaunchRocketEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <summary>
-                /// x, y and fromWiring reach the original only through the handler's call to orig.
-                /// A handler may pass different values or skip the call.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.LaunchRocketEventArgs.OriginalMethodDelegate self, int x, int y, bool fromWiring);
-
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.LaunchRocketEventArgs.OriginalMethodDelegate self, int x, int y, bool fromWiring, System.AsyncCallback callback, object @object);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.LaunchRocketEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.LaunchRocketEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.LaunchRocketEventArgs.OriginalMethodDelegate self, int x, int y, bool fromWiring);
-
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.LaunchRocketEventArgs.OriginalMethodDelegate self, int x, int y, bool fromWiring, System.AsyncCallback callback, object @object);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.LaunchRocketEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
             }
-
-            /// <summary>
-            /// Same shape as the wall-dust constructor hook: only the instance under construction
-            /// is passed.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.LaunchRocketEventArgs self);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.LaunchRocketEventArgs self);
 
             public static event hook_ctor ctor
             {

@@ -8,7 +8,7 @@ namespace On.HookEvents.Terraria {
         /// On.HookEvents.Terraria, a bare HookEvents.Terraria.WorldGen would bind to the classes in
         /// this file instead.
         /// </summary>
-        public static class ReplaceTile_IsValidCampfireEventArgs {
+        public static partial class ReplaceTile_IsValidCampfireEventArgs {
             public static event hook_ctor ctor {
                  add {
                      // Subscribing attaches the handler as a detour through HookEndpointManager
@@ -33,7 +33,7 @@ namespace On.HookEvents.Terraria {
             /// class. Its members are the ones every delegate type carries: the constructor,
             /// Invoke, and the BeginInvoke/EndInvoke pair.
             /// </summary>
-            public static class OriginalMethodDelegate {
+            public static partial class OriginalMethodDelegate {
                 public static event hook_ctor ctor {
                      add {
                          // A delegate constructor takes the target object and a native method
@@ -77,27 +77,6 @@ namespace On.HookEvents.Terraria {
                          global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove< hook_EndInvoke>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.ReplaceTile_IsValidCampfireEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), (global::System.Delegate)value);
                      }
                  }
-                /// <summary>
-                /// EditorBrowsable(Never) only hides these types from IntelliSense; they stay
-                /// public and callable. The hook_* types are what subscribers implement, and each
-                /// one receives the matching orig_* delegate as its first argument.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.ReplaceTile_IsValidCampfireEventArgs.OriginalMethodDelegate self, int type, global::System.AsyncCallback callback, object @object);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.ReplaceTile_IsValidCampfireEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                /// <summary>
-                /// A handler of this shape replaces Invoke. The original delegate body runs only if
-                /// the handler calls orig(self, type). The bool the handler returns is what the
-                /// caller receives, whether or not orig was called.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.ReplaceTile_IsValidCampfireEventArgs.OriginalMethodDelegate self, int type);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.ReplaceTile_IsValidCampfireEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.ReplaceTile_IsValidCampfireEventArgs.OriginalMethodDelegate self, int type, global::System.AsyncCallback callback, object @object);
@@ -117,15 +96,6 @@ namespace On.HookEvents.Terraria {
             }
 
             /// <summary>
-            /// Handler shape for the event-args constructor. self is already allocated when the
-            /// handler runs. Until orig(self) is called, its fields hold default values, because
-            /// field initializers are part of the constructor body that orig executes. If the
-            /// handler skips orig, the object stays in that state.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.ReplaceTile_IsValidCampfireEventArgs self);
-
-            /// <summary>
             /// The constructor takes no arguments, so orig needs only the instance.
             /// </summary>
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -136,7 +106,7 @@ namespace On.HookEvents.Terraria {
         /// The three classes in this file differ only in the target type name, so a change to one
         /// lookup signature usually has to be made in all three.
         /// </summary>
-        public static class ReplaceTile_IsValidChestEventArgs {
+        public static partial class ReplaceTile_IsValidChestEventArgs {
             public static event hook_ctor ctor {
                  add {
                      // Same lookup as the campfire constructor hook. The add and remove accessors
@@ -151,7 +121,7 @@ namespace On.HookEvents.Terraria {
             /// Hooks for the chest event-args' own OriginalMethodDelegate type. It is a separate
             /// type from the campfire one, even though its members and signatures match.
             /// </summary>
-            public static class OriginalMethodDelegate {
+            public static partial class OriginalMethodDelegate {
                 public static event hook_ctor ctor {
                      add {
                          // The (object, nint) pair is the standard delegate constructor signature
@@ -188,17 +158,6 @@ namespace On.HookEvents.Terraria {
                          global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove< hook_EndInvoke>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.ReplaceTile_IsValidChestEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), (global::System.Delegate)value);
                      }
                  }
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.ReplaceTile_IsValidChestEventArgs.OriginalMethodDelegate self, int type, global::System.AsyncCallback callback, object @object);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.ReplaceTile_IsValidChestEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.ReplaceTile_IsValidChestEventArgs.OriginalMethodDelegate self, int type);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.ReplaceTile_IsValidChestEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.ReplaceTile_IsValidChestEventArgs.OriginalMethodDelegate self, int type, global::System.AsyncCallback callback, object @object);

@@ -7,7 +7,7 @@ namespace On.HookEvents.Terraria {
         /// and remove repeats the reflection lookup of its target, so nothing is cached between
         /// calls.
         /// </summary>
-        public static class GenerateWorldEventArgs {
+        public static partial class GenerateWorldEventArgs {
             /// <summary>
             /// Here hook_ctor binds to the delegate declared at the bottom of this class, not to
             /// OriginalMethodDelegate.hook_ctor of the same name.
@@ -25,7 +25,7 @@ namespace On.HookEvents.Terraria {
             /// These are hooks on the stored callback's delegate type itself: its constructor and
             /// its Invoke, BeginInvoke and EndInvoke.
             /// </summary>
-            public static class OriginalMethodDelegate {
+            public static partial class OriginalMethodDelegate {
                 /// <summary>
                 /// Inside this nested class, hook_ctor binds to the nested delegate, which carries
                 /// the (object, IntPtr) constructor arguments.
@@ -66,14 +66,6 @@ namespace On.HookEvents.Terraria {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate bool orig_Invoke(global::HookEvents.Terraria.WorldGen.GenerateWorldEventArgs.OriginalMethodDelegate self, global::Terraria.WorldBuilding.GenerationProgress customProgressObject, global::Terraria.WorldBuilding.WorldGenerator.Controller customController);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.GenerateWorldEventArgs.OriginalMethodDelegate self, global::Terraria.WorldBuilding.GenerationProgress customProgressObject, global::Terraria.WorldBuilding.WorldGenerator.Controller customController, AsyncCallback callback, object @object);
-                /// <summary>
-                /// The result argument must be the IAsyncResult returned by the matching
-                /// BeginInvoke call.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool orig_EndInvoke(global::HookEvents.Terraria.WorldGen.GenerateWorldEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.GenerateWorldEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
                 /// <summary>
                 /// orig comes first, then the same arguments as orig_Invoke. Whatever the handler
@@ -81,10 +73,6 @@ namespace On.HookEvents.Terraria {
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.GenerateWorldEventArgs.OriginalMethodDelegate self, global::Terraria.WorldBuilding.GenerationProgress customProgressObject, global::Terraria.WorldBuilding.WorldGenerator.Controller customController);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.GenerateWorldEventArgs.OriginalMethodDelegate self, global::Terraria.WorldBuilding.GenerationProgress customProgressObject, global::Terraria.WorldBuilding.WorldGenerator.Controller customController, AsyncCallback callback, object @object);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.GenerateWorldEventArgs.OriginalMethodDelegate self, IAsyncResult result);
 
             }
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

@@ -6,7 +6,7 @@ namespace On.HookEvents.Terraria {
         /// Same layout as GenerateWorldEventArgs, except that the stored callback takes no
         /// arguments and returns nothing.
         /// </summary>
-        public static class ResetEventArgs {
+        public static partial class ResetEventArgs {
             public static event hook_ctor ctor {
                 // This selects the parameterless instance constructor of ResetEventArgs, public or
                 // not. Handlers must call orig for the original constructor body to run.
@@ -15,7 +15,7 @@ namespace On.HookEvents.Terraria {
                 // new lambda leaves the handler attached.
                 remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.ResetEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, global::System.Type.DefaultBinder, new global::System.Type[] { }, null), value);
             }
-            public static class OriginalMethodDelegate {
+            public static partial class OriginalMethodDelegate {
                 /// <summary>
                 /// Within this nested class, hook_ctor means OriginalMethodDelegate.hook_ctor, not
                 /// the outer one.
@@ -52,8 +52,6 @@ namespace On.HookEvents.Terraria {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.ResetEventArgs.OriginalMethodDelegate self);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.ResetEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.ResetEventArgs.OriginalMethodDelegate self, IAsyncResult result);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.ResetEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
@@ -63,12 +61,6 @@ namespace On.HookEvents.Terraria {
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.ResetEventArgs.OriginalMethodDelegate self);
-                /// <summary>
-                /// A handler that does not call orig must still return an IAsyncResult for the
-                /// caller to pass to EndInvoke.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.ResetEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.ResetEventArgs.OriginalMethodDelegate self, IAsyncResult result);
 

@@ -10,13 +10,13 @@ namespace On.HookEvents.Terraria
 		/// InvalidTileForPilesOrSpeleothemsEventArgs and for that type's own constructor; each
 		/// hook_ delegate takes the matching orig_ delegate first, then the same parameters.
 		/// </summary>
-		public static class InvalidTileForPilesOrSpeleothemsEventArgs
+		public static partial class InvalidTileForPilesOrSpeleothemsEventArgs
 		{
 			/// <summary>
 			/// Each nested OriginalMethodDelegate class groups the hooks for one delegate type's
 			/// Invoke, BeginInvoke, EndInvoke and constructor.
 			/// </summary>
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				/// <summary>
 				/// BeginInvoke and EndInvoke must be hooked as a pair: a hook that returns its own
@@ -74,9 +74,9 @@ namespace On.HookEvents.Terraria
 		/// Same layout as above, but the check takes a single ITile instead of coordinates, so a
 		/// hook sees the tile itself, not where it sits.
 		/// </summary>
-		public static class IsAContainerEventArgs
+		public static partial class IsAContainerEventArgs
 		{
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.IsAContainerEventArgs.OriginalMethodDelegate self, global::Terraria.ITile t, AsyncCallback callback, object @object);
@@ -109,41 +109,12 @@ namespace On.HookEvents.Terraria
 			public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.IsAContainerEventArgs self);
 		}
 		/// <summary>
-		/// Same layout; the check takes a style and a y value rather than an x and y pair.
-		/// </summary>
-		public static class IsAlchemyPlantHarvestableEventArgs
-		{
-			public static class OriginalMethodDelegate
-			{
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.IsAlchemyPlantHarvestableEventArgs.OriginalMethodDelegate self, int style, int y, AsyncCallback callback, object @object);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.IsAlchemyPlantHarvestableEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.IsAlchemyPlantHarvestableEventArgs.OriginalMethodDelegate self, int style, int y);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.IsAlchemyPlantHarvestableEventArgs.OriginalMethodDelegate self, object @object, nint method);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.IsAlchemyPlantHarvestableEventArgs.OriginalMethodDelegate self, int style, int y, AsyncCallback callback, object @object);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate bool orig_EndInvoke(global::HookEvents.Terraria.WorldGen.IsAlchemyPlantHarvestableEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate bool orig_Invoke(global::HookEvents.Terraria.WorldGen.IsAlchemyPlantHarvestableEventArgs.OriginalMethodDelegate self, int style, int y);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.IsAlchemyPlantHarvestableEventArgs.OriginalMethodDelegate self, object @object, nint method);
-			}
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.IsAlchemyPlantHarvestableEventArgs self);
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.IsAlchemyPlantHarvestableEventArgs self);
-		}
-		/// <summary>
 		/// Same layout; the two ints are background identifiers in old then new order, and swapping
 		/// them when calling orig changes which one is treated as the old one.
 		/// </summary>
-		public static class IsBackgroundConsideredTheSameEventArgs
+		public static partial class IsBackgroundConsideredTheSameEventArgs
 		{
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.IsBackgroundConsideredTheSameEventArgs.OriginalMethodDelegate self, int oldBG, int newBG, AsyncCallback callback, object @object);
@@ -170,9 +141,9 @@ namespace On.HookEvents.Terraria
 		/// <summary>
 		/// Same layout with x and y coordinates.
 		/// </summary>
-		public static class IsBelowANonHammeredPlatformEventArgs
+		public static partial class IsBelowANonHammeredPlatformEventArgs
 		{
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.IsBelowANonHammeredPlatformEventArgs.OriginalMethodDelegate self, int x, int y, AsyncCallback callback, object @object);
@@ -199,9 +170,9 @@ namespace On.HookEvents.Terraria
 		/// <summary>
 		/// Same layout with x and y coordinates.
 		/// </summary>
-		public static class IsChestRiggedEventArgs
+		public static partial class IsChestRiggedEventArgs
 		{
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.IsChestRiggedEventArgs.OriginalMethodDelegate self, int x, int y, AsyncCallback callback, object @object);
@@ -226,83 +197,13 @@ namespace On.HookEvents.Terraria
 			public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.IsChestRiggedEventArgs self);
 		}
 		/// <summary>
-		/// Same layout with x and y coordinates.
-		/// </summary>
-		public static class IsDungeonEventArgs
-		{
-			public static class OriginalMethodDelegate
-			{
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.IsDungeonEventArgs.OriginalMethodDelegate self, int x, int y, AsyncCallback callback, object @object);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.IsDungeonEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.IsDungeonEventArgs.OriginalMethodDelegate self, int x, int y);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.IsDungeonEventArgs.OriginalMethodDelegate self, object @object, nint method);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.IsDungeonEventArgs.OriginalMethodDelegate self, int x, int y, AsyncCallback callback, object @object);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate bool orig_EndInvoke(global::HookEvents.Terraria.WorldGen.IsDungeonEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate bool orig_Invoke(global::HookEvents.Terraria.WorldGen.IsDungeonEventArgs.OriginalMethodDelegate self, int x, int y);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.IsDungeonEventArgs.OriginalMethodDelegate self, object @object, nint method);
-			}
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.IsDungeonEventArgs self);
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.IsDungeonEventArgs self);
-		}
-		/// <summary>
-		/// Same layout as IsAContainerEventArgs: one ITile argument named bottomTile.
-		/// </summary>
-		public static class IsDungeonPlatformOrShelfEventArgs
-		{
-			public static class OriginalMethodDelegate
-			{
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.IsDungeonPlatformOrShelfEventArgs.OriginalMethodDelegate self, global::Terraria.ITile bottomTile, AsyncCallback callback, object @object);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.IsDungeonPlatformOrShelfEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.IsDungeonPlatformOrShelfEventArgs.OriginalMethodDelegate self, global::Terraria.ITile bottomTile);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.IsDungeonPlatformOrShelfEventArgs.OriginalMethodDelegate self, object @object, nint method);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.IsDungeonPlatformOrShelfEventArgs.OriginalMethodDelegate self, global::Terraria.ITile bottomTile, AsyncCallback callback, object @object);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate bool orig_EndInvoke(global::HookEvents.Terraria.WorldGen.IsDungeonPlatformOrShelfEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate bool orig_Invoke(global::HookEvents.Terraria.WorldGen.IsDungeonPlatformOrShelfEventArgs.OriginalMethodDelegate self, global::Terraria.ITile bottomTile);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.IsDungeonPlatformOrShelfEventArgs.OriginalMethodDelegate self, object @object, nint method);
-			}
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.IsDungeonPlatformOrShelfEventArgs self);
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.IsDungeonPlatformOrShelfEventArgs self);
-		}
-		/// <summary>
 		/// Same layout with a third int, typeAttemptedToPlace, after x and y; it must stay in that
 		/// position when a hook forwards the call to orig.
 		/// </summary>
-		public static class IsFitToPlaceFlowerInEventArgs
+		public static partial class IsFitToPlaceFlowerInEventArgs
 		{
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.IsFitToPlaceFlowerInEventArgs.OriginalMethodDelegate self, int x, int y, int typeAttemptedToPlace, AsyncCallback callback, object @object);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.IsFitToPlaceFlowerInEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.IsFitToPlaceFlowerInEventArgs.OriginalMethodDelegate self, int x, int y, int typeAttemptedToPlace);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.IsFitToPlaceFlowerInEventArgs.OriginalMethodDelegate self, object @object, nint method);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.IsFitToPlaceFlowerInEventArgs.OriginalMethodDelegate self, int x, int y, int typeAttemptedToPlace, AsyncCallback callback, object @object);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate bool orig_EndInvoke(global::HookEvents.Terraria.WorldGen.IsFitToPlaceFlowerInEventArgs.OriginalMethodDelegate self, IAsyncResult result);
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				public delegate bool orig_Invoke(global::HookEvents.Terraria.WorldGen.IsFitToPlaceFlowerInEventArgs.OriginalMethodDelegate self, int x, int y, int typeAttemptedToPlace);
 				[EditorBrowsable(EditorBrowsableState.Never)]

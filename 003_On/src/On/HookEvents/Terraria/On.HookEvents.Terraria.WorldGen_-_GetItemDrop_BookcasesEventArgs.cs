@@ -14,18 +14,7 @@ public static partial class WorldGen {
     /// Holds no state, only delegate signatures and events, so hooks on the bookcases event-args
     /// type are reached by the same type path under the On prefix.
     /// </summary>
-    public static class GetItemDrop_BookcasesEventArgs {
-
-        /// <summary>
-        /// The constructor takes no arguments, so the instance being built arrives as self and is
-        /// the only value passed through.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.GetItemDrop_BookcasesEventArgs self);
-        /// <summary>
-        /// A handler runs in place of the constructor. The constructor body runs only if the
-        /// handler calls orig with self, and it may run code before or after that call.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_ctor(WorldGen.GetItemDrop_BookcasesEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.GetItemDrop_BookcasesEventArgs self);
+    public static partial class GetItemDrop_BookcasesEventArgs {
 
         /// <summary>
         /// Event that fires before the constructor of <see cref="global::HookEvents.Terraria.WorldGen.GetItemDrop_BookcasesEventArgs"/> is called.
@@ -43,27 +32,7 @@ public static partial class WorldGen {
         /// Hooks for the OriginalMethodDelegate delegate type itself: its constructor and its
         /// Invoke, BeginInvoke and EndInvoke members, each a separate target.
         /// </summary>
-        public static class OriginalMethodDelegate {
-            /// <summary>
-            /// A delegate constructor takes the target object and a native-sized method pointer, in
-            /// that order, after self.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.GetItemDrop_BookcasesEventArgs.OriginalMethodDelegate self, object @object, nint method);
-            [EditorBrowsable(EditorBrowsableState.Never)] public delegate int orig_Invoke(global::HookEvents.Terraria.WorldGen.GetItemDrop_BookcasesEventArgs.OriginalMethodDelegate self, int style);
-            [EditorBrowsable(EditorBrowsableState.Never)] public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.GetItemDrop_BookcasesEventArgs.OriginalMethodDelegate self, int style, AsyncCallback callback, object @object);
-            [EditorBrowsable(EditorBrowsableState.Never)] public delegate int orig_EndInvoke(global::HookEvents.Terraria.WorldGen.GetItemDrop_BookcasesEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-            [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_ctor(WorldGen.GetItemDrop_BookcasesEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.GetItemDrop_BookcasesEventArgs.OriginalMethodDelegate self, object @object, nint method);
-            /// <summary>
-            /// The int the handler returns is what the caller of Invoke receives. If the handler
-            /// returns without calling orig, the original result is replaced.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)] public delegate int hook_Invoke(WorldGen.GetItemDrop_BookcasesEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.GetItemDrop_BookcasesEventArgs.OriginalMethodDelegate self, int style);
-            /// <summary>
-            /// Passes style together with the callback and state object of the IAsyncResult
-            /// pattern.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)] public delegate IAsyncResult hook_BeginInvoke(WorldGen.GetItemDrop_BookcasesEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.GetItemDrop_BookcasesEventArgs.OriginalMethodDelegate self, int style, AsyncCallback callback, object @object);
-            [EditorBrowsable(EditorBrowsableState.Never)] public delegate int hook_EndInvoke(WorldGen.GetItemDrop_BookcasesEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.GetItemDrop_BookcasesEventArgs.OriginalMethodDelegate self, IAsyncResult result);
+        public static partial class OriginalMethodDelegate {
 
             /// <summary>
             /// Event that fires before the constructor of <see cref="global::HookEvents.Terraria.WorldGen.GetItemDrop_BookcasesEventArgs.OriginalMethodDelegate"/> is called.

@@ -14,18 +14,13 @@ public static partial class WorldGen {
     /// The chandeliers counterpart of the bookcases hooks: the same layout and the same lookup
     /// rules, targeting the chandeliers event-args type.
     /// </summary>
-    public static class GetItemDrop_ChandeliersEventArgs {
+    public static partial class GetItemDrop_ChandeliersEventArgs {
 
         /// <summary>
         /// The instance under construction is passed as self because the hooked constructor has no
         /// parameters of its own.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.GetItemDrop_ChandeliersEventArgs self);
-        /// <summary>
-        /// The handler decides whether the original constructor body runs at all, by calling orig
-        /// with self, and what happens around it.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_ctor(WorldGen.GetItemDrop_ChandeliersEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.GetItemDrop_ChandeliersEventArgs self);
 
         /// <summary>
         /// Event that fires before the constructor of <see cref="global::HookEvents.Terraria.WorldGen.GetItemDrop_ChandeliersEventArgs"/> is called.
@@ -43,26 +38,13 @@ public static partial class WorldGen {
         /// Exposes the delegate type's constructor and its invoke members as hook targets, so calls
         /// through an OriginalMethodDelegate instance can be intercepted.
         /// </summary>
-        public static class OriginalMethodDelegate {
+        public static partial class OriginalMethodDelegate {
             /// <summary>
             /// Parameter order follows the delegate constructor: target object first, then the
             /// method pointer as nint.
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.GetItemDrop_ChandeliersEventArgs.OriginalMethodDelegate self, object @object, nint method);
             [EditorBrowsable(EditorBrowsableState.Never)] public delegate int orig_Invoke(global::HookEvents.Terraria.WorldGen.GetItemDrop_ChandeliersEventArgs.OriginalMethodDelegate self, int style);
-            [EditorBrowsable(EditorBrowsableState.Never)] public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.GetItemDrop_ChandeliersEventArgs.OriginalMethodDelegate self, int style, AsyncCallback callback, object @object);
-            [EditorBrowsable(EditorBrowsableState.Never)] public delegate int orig_EndInvoke(global::HookEvents.Terraria.WorldGen.GetItemDrop_ChandeliersEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-            [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_ctor(WorldGen.GetItemDrop_ChandeliersEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.GetItemDrop_ChandeliersEventArgs.OriginalMethodDelegate self, object @object, nint method);
-            /// <summary>
-            /// Whatever the handler returns becomes the result of Invoke for the caller, whether or
-            /// not orig was called.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)] public delegate int hook_Invoke(WorldGen.GetItemDrop_ChandeliersEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.GetItemDrop_ChandeliersEventArgs.OriginalMethodDelegate self, int style);
-            /// <summary>
-            /// style comes first, then the completion callback and the caller's state object.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)] public delegate IAsyncResult hook_BeginInvoke(WorldGen.GetItemDrop_ChandeliersEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.GetItemDrop_ChandeliersEventArgs.OriginalMethodDelegate self, int style, AsyncCallback callback, object @object);
-            [EditorBrowsable(EditorBrowsableState.Never)] public delegate int hook_EndInvoke(WorldGen.GetItemDrop_ChandeliersEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.GetItemDrop_ChandeliersEventArgs.OriginalMethodDelegate self, IAsyncResult result);
 
             /// <summary>
             /// Event that fires before the constructor of <see cref="global::HookEvents.Terraria.WorldGen.GetItemDrop_ChandeliersEventArgs.OriginalMethodDelegate"/> is called.

@@ -14,18 +14,13 @@ public static partial class WorldGen {
     /// The lanterns counterpart of the bookcases hooks: the same signatures and reflection lookups,
     /// aimed at the lanterns event-args type.
     /// </summary>
-    public static class GetItemDrop_LanternsEventArgs {
+    public static partial class GetItemDrop_LanternsEventArgs {
 
         /// <summary>
         /// With a parameterless constructor, self is the only argument, and it is the object being
         /// constructed.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.GetItemDrop_LanternsEventArgs self);
-        /// <summary>
-        /// Attaching replaces the constructor call with the handler. Calling orig with self runs
-        /// the original body. Not calling it skips that body.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_ctor(WorldGen.GetItemDrop_LanternsEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.GetItemDrop_LanternsEventArgs self);
 
         /// <summary>
         /// Event that fires before the constructor of <see cref="global::HookEvents.Terraria.WorldGen.GetItemDrop_LanternsEventArgs"/> is called.
@@ -43,26 +38,12 @@ public static partial class WorldGen {
         /// Hook targets on the OriginalMethodDelegate delegate type: construction, synchronous
         /// Invoke and the BeginInvoke/EndInvoke pair.
         /// </summary>
-        public static class OriginalMethodDelegate {
+        public static partial class OriginalMethodDelegate {
             /// <summary>
             /// Matches the delegate constructor shape: target object, then method pointer as nint.
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.GetItemDrop_LanternsEventArgs.OriginalMethodDelegate self, object @object, nint method);
             [EditorBrowsable(EditorBrowsableState.Never)] public delegate int orig_Invoke(global::HookEvents.Terraria.WorldGen.GetItemDrop_LanternsEventArgs.OriginalMethodDelegate self, int style);
-            [EditorBrowsable(EditorBrowsableState.Never)] public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.GetItemDrop_LanternsEventArgs.OriginalMethodDelegate self, int style, AsyncCallback callback, object @object);
-            [EditorBrowsable(EditorBrowsableState.Never)] public delegate int orig_EndInvoke(global::HookEvents.Terraria.WorldGen.GetItemDrop_LanternsEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-            [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_ctor(WorldGen.GetItemDrop_LanternsEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.GetItemDrop_LanternsEventArgs.OriginalMethodDelegate self, object @object, nint method);
-            /// <summary>
-            /// Takes style and yields an int. The handler's return value replaces the original one
-            /// seen by the caller.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)] public delegate int hook_Invoke(WorldGen.GetItemDrop_LanternsEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.GetItemDrop_LanternsEventArgs.OriginalMethodDelegate self, int style);
-            /// <summary>
-            /// After style come the AsyncCallback and the state object, as in the delegate's
-            /// BeginInvoke.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)] public delegate IAsyncResult hook_BeginInvoke(WorldGen.GetItemDrop_LanternsEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.GetItemDrop_LanternsEventArgs.OriginalMethodDelegate self, int style, AsyncCallback callback, object @object);
-            [EditorBrowsable(EditorBrowsableState.Never)] public delegate int hook_EndInvoke(WorldGen.GetItemDrop_LanternsEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.GetItemDrop_LanternsEventArgs.OriginalMethodDelegate self, IAsyncResult result);
 
             /// <summary>
             /// Event that fires before the constructor of <see cref="global::HookEvents.Terraria.WorldGen.GetItemDrop_LanternsEventArgs.OriginalMethodDelegate"/> is called.

@@ -134,7 +134,7 @@ namespace On.HookEvents.Terraria
         /// <summary>
         /// Hook events for detour definitions for Terraria.Projectile.SetAsSelectedSentryBackpackTargetEventArgs.
         /// </summary>
-        public static class SetAsSelectedSentryBackpackTargetEventArgs
+        public static partial class SetAsSelectedSentryBackpackTargetEventArgs
         {
             /// <summary>
             /// As for the other event-argument types, the ctor event targets only the parameterless
@@ -142,8 +142,6 @@ namespace On.HookEvents.Terraria
             /// </summary>
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.SetAsSelectedSentryBackpackTargetEventArgs self);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(Projectile.SetAsSelectedSentryBackpackTargetEventArgs.orig_ctor orig, global::HookEvents.Terraria.Projectile.SetAsSelectedSentryBackpackTargetEventArgs self);
             /// <summary>
             /// Add or remove hooks to alter or replace behaviour.
             /// </summary>
@@ -157,7 +155,7 @@ namespace On.HookEvents.Terraria
             /// <summary>
             /// Nested hook types container.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// Invoke returns void for this type. Hooks can change what happens around the
@@ -215,8 +213,6 @@ namespace On.HookEvents.Terraria
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.SetAsSelectedSentryBackpackTargetEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(Projectile.SetAsSelectedSentryBackpackTargetEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Projectile.SetAsSelectedSentryBackpackTargetEventArgs.OriginalMethodDelegate self, object @object, nint method);
                 /// <summary>
                 /// Add or remove hooks to alter or replace behaviour.
                 /// </summary>
@@ -232,7 +228,7 @@ namespace On.HookEvents.Terraria
         /// <summary>
         /// Hook events for detour definitions for Terraria.Projectile.TryGetContainerIndexEventArgs.
         /// </summary>
-        public static class TryGetContainerIndexEventArgs
+        public static partial class TryGetContainerIndexEventArgs
         {
             /// <summary>
             /// Hooks on this ctor run whenever a TryGetContainerIndexEventArgs is constructed
@@ -240,8 +236,6 @@ namespace On.HookEvents.Terraria
             /// </summary>
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.TryGetContainerIndexEventArgs self);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(Projectile.TryGetContainerIndexEventArgs.orig_ctor orig, global::HookEvents.Terraria.Projectile.TryGetContainerIndexEventArgs self);
             /// <summary>
             /// Add or remove hooks to alter or replace behaviour.
             /// </summary>
@@ -255,7 +249,7 @@ namespace On.HookEvents.Terraria
             /// <summary>
             /// Nested hook types container.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// containerIndex is passed by ref. A hook can read the value the caller supplied,
@@ -264,13 +258,6 @@ namespace On.HookEvents.Terraria
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate bool orig_Invoke(global::HookEvents.Terraria.Projectile.TryGetContainerIndexEventArgs.OriginalMethodDelegate self, ref int containerIndex);
-                /// <summary>
-                /// The hook receives orig first. Calling orig(self, ref containerIndex) runs the
-                /// original Invoke, and not calling it replaces Invoke entirely. The bool the hook
-                /// returns is what the caller receives.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool hook_Invoke(Projectile.TryGetContainerIndexEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Projectile.TryGetContainerIndexEventArgs.OriginalMethodDelegate self, ref int containerIndex);
                 /// <summary>
                 /// Add or remove hooks to alter or replace behaviour.
                 /// </summary>
@@ -289,8 +276,6 @@ namespace On.HookEvents.Terraria
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.TryGetContainerIndexEventArgs.OriginalMethodDelegate self, ref int containerIndex, global::System.AsyncCallback callback, object @object);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(Projectile.TryGetContainerIndexEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.TryGetContainerIndexEventArgs.OriginalMethodDelegate self, ref int containerIndex, global::System.AsyncCallback callback, object @object);
                 /// <summary>
                 /// Add or remove hooks to alter or replace behaviour.
                 /// </summary>
@@ -308,8 +293,6 @@ namespace On.HookEvents.Terraria
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate bool orig_EndInvoke(global::HookEvents.Terraria.Projectile.TryGetContainerIndexEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool hook_EndInvoke(Projectile.TryGetContainerIndexEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.TryGetContainerIndexEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
                 /// <summary>
                 /// Add or remove hooks to alter or replace behaviour.
                 /// </summary>
@@ -326,8 +309,6 @@ namespace On.HookEvents.Terraria
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.TryGetContainerIndexEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(Projectile.TryGetContainerIndexEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Projectile.TryGetContainerIndexEventArgs.OriginalMethodDelegate self, object @object, nint method);
                 /// <summary>
                 /// Add or remove hooks to alter or replace behaviour.
                 /// </summary>

@@ -27,12 +27,6 @@ namespace On.HookEvents.Terraria
             public static partial class OriginalMethodDelegate
             {
                 /// <summary>
-                /// Delegate constructors take the bound target object and a native method pointer;
-                /// hooking this shape intercepts creation of every OriginalMethodDelegate, not one
-                /// call.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_ctor(global::HookEvents.Terraria.NetMessage.OnPacketWriteEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <summary>
                 /// orig_Invoke mirrors the target delegate's Invoke with the delegate instance
                 /// first as self; a hook of this shape runs in place of every synchronous call
                 /// through an OriginalMethodDelegate.
@@ -56,11 +50,6 @@ namespace On.HookEvents.Terraria
                 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)] public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.NetMessage.OnPacketWriteEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.NetMessage.OnPacketWriteEventArgs.OriginalMethodDelegate self, int num, global::System.IO.MemoryStream ms, global::OTAPI.PacketWriter bw, int msgType, int remoteClient, int ignoreClient, global::Terraria.Localization.NetworkText text, int number, float number2, float number3, float number4, int number5, int number6, int number7, global::System.AsyncCallback callback, object @object);
                 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_EndInvoke(global::On.HookEvents.Terraria.NetMessage.OnPacketWriteEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.NetMessage.OnPacketWriteEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
             }
-            /// <summary>
-            /// Parameterless constructor shape for the event-args type itself, separate from the
-            /// nested delegate's constructor above.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_ctor(global::HookEvents.Terraria.NetMessage.OnPacketWriteEventArgs self);
             /// <summary>
             /// Calling orig runs the real constructor; a hook that omits it leaves the event-args
             /// instance unconstructed.

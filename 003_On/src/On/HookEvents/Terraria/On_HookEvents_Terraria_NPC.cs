@@ -119,7 +119,7 @@ namespace On.HookEvents.Terraria
         /// This static class has no instances. It groups the hooks for the event-args type of the
         /// same name under HookEvents.Terraria.NPC.
         /// </summary>
-        public static class AI_006_WormsEventArgs {
+        public static partial class AI_006_WormsEventArgs {
             /// <summary>
             /// Subscribing attaches a hook to the parameterless constructor, and unsubscribing with
             /// the same delegate detaches it.
@@ -139,16 +139,11 @@ namespace On.HookEvents.Terraria
                 }
             }
 
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_ctor(global::HookEvents.Terraria.NPC.AI_006_WormsEventArgs self);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.AI_006_WormsEventArgs self);
-
             /// <summary>
             /// This static class groups hooks for the nested delegate type of the same name. Its
             /// members mirror that type's constructor, Invoke, BeginInvoke and EndInvoke.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// Subscribing hooks every construction of this delegate type, whatever target and
@@ -210,14 +205,6 @@ namespace On.HookEvents.Terraria
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.NPC.AI_006_WormsEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic) | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{typeof(global::System.IAsyncResult)}, null) /* AI_006_WormsEventArgs.OriginalMethodDelegate.EndInvoke(System.IAsyncResult) */, value);
                     }
                 }
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_ctor(global::HookEvents.Terraria.NPC.AI_006_WormsEventArgs.OriginalMethodDelegate self, object @object, nint method);
-    /// <summary>
-    /// Invoke returns nothing, so a hook can act only through side effects or by choosing whether
-    /// to call orig.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_Invoke(global::HookEvents.Terraria.NPC.AI_006_WormsEventArgs.OriginalMethodDelegate self);
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.AI_006_WormsEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
     /// <summary>
@@ -225,25 +212,9 @@ namespace On.HookEvents.Terraria
     /// </summary>
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void orig_EndInvoke(global::HookEvents.Terraria.NPC.AI_006_WormsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-    /// <summary>
-    /// The hook sees the target and method pointer before they are bound. Passing different values
-    /// to orig changes what the delegate will call.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.AI_006_WormsEventArgs.OriginalMethodDelegate self, object @object, nint method);
-    /// <summary>
-    /// Skipping orig here means the wrapped call never runs, because there is no return value to
-    /// substitute.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.NPC.AI_006_WormsEventArgs.OriginalMethodDelegate self);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.AI_006_WormsEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.NPC.AI_006_WormsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
             }
         } // HookEvents.Terraria.NPC.AI_006_WormsEventArgs
-        public static class AI_002_FloatingEyeEventArgs {
+        public static partial class AI_002_FloatingEyeEventArgs {
             public static event HookEvents.Terraria.NPC.AI_002_FloatingEyeEventArgs.hook_ctor ctor
             {
                 add
@@ -259,19 +230,7 @@ namespace On.HookEvents.Terraria
                 }
             }
 
-            /// <summary>
-            /// This is the original parameterless constructor of the event-args type. Calling it
-            /// completes construction of self.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_ctor(global::HookEvents.Terraria.NPC.AI_002_FloatingEyeEventArgs self);
-    /// <summary>
-    /// A hook that skips orig leaves self with default field values.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.AI_002_FloatingEyeEventArgs self);
-
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 public static event HookEvents.Terraria.NPC.AI_002_FloatingEyeEventArgs.OriginalMethodDelegate.hook_ctor ctor
                 {
@@ -325,30 +284,6 @@ namespace On.HookEvents.Terraria
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.NPC.AI_002_FloatingEyeEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic) | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{typeof(global::System.IAsyncResult)}, null) /* AI_002_FloatingEyeEventArgs.OriginalMethodDelegate.EndInvoke(System.IAsyncResult) */, value);
                     }
                 }
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_ctor(global::HookEvents.Terraria.NPC.AI_002_FloatingEyeEventArgs.OriginalMethodDelegate self, object @object, nint method);
-    /// <summary>
-    /// Invoke is void here, so hooks cannot alter a result. They can only run code around orig or
-    /// skip it.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_Invoke(global::HookEvents.Terraria.NPC.AI_002_FloatingEyeEventArgs.OriginalMethodDelegate self);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.AI_002_FloatingEyeEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_EndInvoke(global::HookEvents.Terraria.NPC.AI_002_FloatingEyeEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.AI_002_FloatingEyeEventArgs.OriginalMethodDelegate self, object @object, nint method);
-    /// <summary>
-    /// Whatever a hook does is applied to every instance of this delegate type, because the event
-    /// behind it is static.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.NPC.AI_002_FloatingEyeEventArgs.OriginalMethodDelegate self);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.AI_002_FloatingEyeEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.NPC.AI_002_FloatingEyeEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
             }
         } // HookEvents.Terraria.NPC.AI_002_FloatingEyeEventArgs
         public static partial class StingerExplosionEventArgs {

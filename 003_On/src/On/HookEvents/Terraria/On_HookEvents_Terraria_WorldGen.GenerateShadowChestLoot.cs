@@ -12,7 +12,7 @@ namespace On.HookEvents.Terraria
 		/// OriginalMethodDelegate covers the delegate type that stores the original routine, and
 		/// the outer pair covers the event-argument constructor.
 		/// </summary>
-		public static class AddUpAlignmentCountsEventArgs
+		public static partial class AddUpAlignmentCountsEventArgs
 		{
 			/// <summary>
 			/// Every delegate type has the same four members, namely a constructor taking (object
@@ -20,7 +20,7 @@ namespace On.HookEvents.Terraria
 			/// orig_/hook_ pair. A hook_ delegate always takes the matching orig_ as its first
 			/// argument and then the original parameters.
 			/// </summary>
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				/// <summary>
 				/// The constructor takes the target object and a native method pointer in that
@@ -90,9 +90,9 @@ namespace On.HookEvents.Terraria
 		/// Hook types for the event-argument class tied to adding a voice-change item to a chest;
 		/// the layout matches the other regions, and only the Invoke signature differs.
 		/// </summary>
-		public static class AddVoiceChangeItemToChestEventArgs
+		public static partial class AddVoiceChangeItemToChestEventArgs
 		{
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				[EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.AddVoiceChangeItemToChestEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
@@ -151,12 +151,10 @@ namespace On.HookEvents.Terraria
 		/// Hook types for the event-argument class tied to adding wire at a tile position; the
 		/// routine takes x, y and a color and returns nothing.
 		/// </summary>
-		public static class AddWireEventArgs
+		public static partial class AddWireEventArgs
 		{
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
-				[EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.AddWireEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
 
 				[EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.AddWireEventArgs.OriginalMethodDelegate self, int x, int y, int color, global::System.AsyncCallback callback, object @object);
@@ -170,13 +168,6 @@ namespace On.HookEvents.Terraria
 				/// </summary>
 				[EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.AddWireEventArgs.OriginalMethodDelegate self, int x, int y, int color);
-
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(WorldGen.AddWireEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.AddWireEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(WorldGen.AddWireEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.AddWireEventArgs.OriginalMethodDelegate self, int x, int y, int color, global::System.AsyncCallback callback, object @object);
 
 				[EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void hook_EndInvoke(WorldGen.AddWireEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.AddWireEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
@@ -203,12 +194,10 @@ namespace On.HookEvents.Terraria
 		/// AddWireFromPointToPoint overload apart from the Point-based one below; renaming a
 		/// parameter type changes the name, so hooks must be updated with it.
 		/// </summary>
-		public static class AddWireFromPointToPoint_Int32_Int32_Int32_Int32_Int32_BooleanEventArgs
+		public static partial class AddWireFromPointToPoint_Int32_Int32_Int32_Int32_Int32_BooleanEventArgs
 		{
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
-				[EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.AddWireFromPointToPoint_Int32_Int32_Int32_Int32_Int32_BooleanEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
 
 				/// <summary>
 				/// BeginInvoke always takes the routine's own arguments first, then the
@@ -232,10 +221,6 @@ namespace On.HookEvents.Terraria
 				/// </summary>
 				[EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate bool orig_Invoke(global::HookEvents.Terraria.WorldGen.AddWireFromPointToPoint_Int32_Int32_Int32_Int32_Int32_BooleanEventArgs.OriginalMethodDelegate self, int x, int y, int x2, int y2, int wireColor, bool debugPaint);
-
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(WorldGen.AddWireFromPointToPoint_Int32_Int32_Int32_Int32_Int32_BooleanEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.AddWireFromPointToPoint_Int32_Int32_Int32_Int32_Int32_BooleanEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
 
 				[EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult hook_BeginInvoke(WorldGen.AddWireFromPointToPoint_Int32_Int32_Int32_Int32_Int32_BooleanEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.AddWireFromPointToPoint_Int32_Int32_Int32_Int32_Int32_BooleanEventArgs.OriginalMethodDelegate self, int x, int y, int x2, int y2, int wireColor, bool debugPaint, global::System.AsyncCallback callback, object @object);
@@ -268,12 +253,10 @@ namespace On.HookEvents.Terraria
 		/// This overload takes two Xna Point values instead of four ints; it has its own hook
 		/// types, so a hook on one overload does not catch calls to the other.
 		/// </summary>
-		public static class AddWireFromPointToPoint_Point_Point_Int32_BooleanEventArgs
+		public static partial class AddWireFromPointToPoint_Point_Point_Int32_BooleanEventArgs
 		{
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
-				[EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.AddWireFromPointToPoint_Point_Point_Int32_BooleanEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
 
 				[EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.AddWireFromPointToPoint_Point_Point_Int32_BooleanEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Point a, global::Microsoft.Xna.Framework.Point b, int wireColor, bool debugPaint, global::System.AsyncCallback callback, object @object);
@@ -287,10 +270,6 @@ namespace On.HookEvents.Terraria
 				/// </summary>
 				[EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate bool orig_Invoke(global::HookEvents.Terraria.WorldGen.AddWireFromPointToPoint_Point_Point_Int32_BooleanEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Point a, global::Microsoft.Xna.Framework.Point b, int wireColor, bool debugPaint);
-
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(WorldGen.AddWireFromPointToPoint_Point_Point_Int32_BooleanEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.AddWireFromPointToPoint_Point_Point_Int32_BooleanEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
 
 				[EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult hook_BeginInvoke(WorldGen.AddWireFromPointToPoint_Point_Point_Int32_BooleanEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.AddWireFromPointToPoint_Point_Point_Int32_BooleanEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Point a, global::Microsoft.Xna.Framework.Point b, int wireColor, bool debugPaint, global::System.AsyncCallback callback, object @object);
@@ -319,9 +298,9 @@ namespace On.HookEvents.Terraria
 		/// Hook types for the event-argument class tied to the sandfall check; the routine receives
 		/// a tile and returns a bool.
 		/// </summary>
-		public static class AllowsSandfallEventArgs
+		public static partial class AllowsSandfallEventArgs
 		{
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				[EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.AllowsSandfallEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
@@ -352,13 +331,6 @@ namespace On.HookEvents.Terraria
 				[EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate bool hook_Invoke(WorldGen.AllowsSandfallEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.AllowsSandfallEventArgs.OriginalMethodDelegate self, global::Terraria.ITile tileTopCache);
 			}
-
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.AllowsSandfallEventArgs self);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_ctor(WorldGen.AllowsSandfallEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.AllowsSandfallEventArgs self);
 		}
 
 		#endregion
@@ -370,12 +342,10 @@ namespace On.HookEvents.Terraria
 		/// Hook types for the event-argument class tied to the anchor check, which takes a tile and
 		/// an AnchorType and returns a bool.
 		/// </summary>
-		public static class AnchorValidEventArgs
+		public static partial class AnchorValidEventArgs
 		{
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
-				[EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.AnchorValidEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
 
 				[EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.AnchorValidEventArgs.OriginalMethodDelegate self, global::Terraria.ITile tileCache, global::Terraria.Enums.AnchorType anchor, global::System.AsyncCallback callback, object @object);
@@ -389,10 +359,6 @@ namespace On.HookEvents.Terraria
 				/// </summary>
 				[EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate bool orig_Invoke(global::HookEvents.Terraria.WorldGen.AnchorValidEventArgs.OriginalMethodDelegate self, global::Terraria.ITile tileCache, global::Terraria.Enums.AnchorType anchor);
-
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(WorldGen.AnchorValidEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.AnchorValidEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
 
 				[EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult hook_BeginInvoke(WorldGen.AnchorValidEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.AnchorValidEventArgs.OriginalMethodDelegate self, global::Terraria.ITile tileCache, global::Terraria.Enums.AnchorType anchor, global::System.AsyncCallback callback, object @object);
@@ -411,88 +377,10 @@ namespace On.HookEvents.Terraria
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void hook_ctor(WorldGen.AnchorValidEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.AnchorValidEventArgs self);
 		}
-
-		#endregion
-
-
-		#region AnyLiquidAt_Int32_Int32_Int32EventArgs
-
-		/// <summary>
-		/// Hook types for the three-int AnyLiquidAt overload, namely x, y and liquidType; the
-		/// four-int overload adds range and has separate types, so each overload must be hooked on
-		/// its own.
-		/// </summary>
-		public static class AnyLiquidAt_Int32_Int32_Int32EventArgs
-		{
-			public static class OriginalMethodDelegate
-			{
-				[EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.AnyLiquidAt_Int32_Int32_Int32EventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.AnyLiquidAt_Int32_Int32_Int32EventArgs.OriginalMethodDelegate self, int x, int y, int liquidType, global::System.AsyncCallback callback, object @object);
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool orig_EndInvoke(global::HookEvents.Terraria.WorldGen.AnyLiquidAt_Int32_Int32_Int32EventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-				/// <summary>
-				/// The arguments run x, y, liquidType, and the result is a bool.
-				/// </summary>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool orig_Invoke(global::HookEvents.Terraria.WorldGen.AnyLiquidAt_Int32_Int32_Int32EventArgs.OriginalMethodDelegate self, int x, int y, int liquidType);
-
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(WorldGen.AnyLiquidAt_Int32_Int32_Int32EventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.AnyLiquidAt_Int32_Int32_Int32EventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(WorldGen.AnyLiquidAt_Int32_Int32_Int32EventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.AnyLiquidAt_Int32_Int32_Int32EventArgs.OriginalMethodDelegate self, int x, int y, int liquidType, global::System.AsyncCallback callback, object @object);
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool hook_EndInvoke(WorldGen.AnyLiquidAt_Int32_Int32_Int32EventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.AnyLiquidAt_Int32_Int32_Int32EventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool hook_Invoke(WorldGen.AnyLiquidAt_Int32_Int32_Int32EventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.AnyLiquidAt_Int32_Int32_Int32EventArgs.OriginalMethodDelegate self, int x, int y, int liquidType);
-			}
-
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.AnyLiquidAt_Int32_Int32_Int32EventArgs self);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_ctor(WorldGen.AnyLiquidAt_Int32_Int32_Int32EventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.AnyLiquidAt_Int32_Int32_Int32EventArgs self);
-		}
-
-		#endregion
-
-
-		#region AnyLiquidAt_Int32_Int32_Int32_Int32EventArgs
-
-		public static partial class AnyLiquidAt_Int32_Int32_Int32_Int32EventArgs
-		{
-			public static partial class OriginalMethodDelegate
-			{
-				/// <summary>
-				/// Only the hook side of the four-int AnyLiquidAt overload sits in this partial
-				/// class; its orig_BeginInvoke, orig_EndInvoke and orig_Invoke delegates are
-				/// referenced here but declared in another part, so the orig and hook signatures
-				/// must be changed together or the hooks stop compiling.
-				/// </summary>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(WorldGen.AnyLiquidAt_Int32_Int32_Int32_Int32EventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.AnyLiquidAt_Int32_Int32_Int32_Int32EventArgs.OriginalMethodDelegate self, int x, int y, int range, int liquidType, global::System.AsyncCallback callback, object @object);
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool hook_EndInvoke(WorldGen.AnyLiquidAt_Int32_Int32_Int32_Int32EventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.AnyLiquidAt_Int32_Int32_Int32_Int32EventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-				/// <summary>
-				/// A hook of this shape receives x, y, range and liquidType in that order and must
-				/// return the bool the caller sees; to keep the routine's own answer, call orig
-				/// with the same arguments and return its result.
-				/// </summary>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool hook_Invoke(WorldGen.AnyLiquidAt_Int32_Int32_Int32_Int32EventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.AnyLiquidAt_Int32_Int32_Int32_Int32EventArgs.OriginalMethodDelegate self, int x, int y, int range, int liquidType);
-			}
-		}
+#endregion
+#region AnyLiquidAt_Int32_Int32_Int32EventArgs
+#endregion
+#region AnyLiquidAt_Int32_Int32_Int32_Int32EventArgs
 
 		#endregion
 	}

@@ -9,15 +9,10 @@ namespace On.HookEvents.Terraria
         /// OriginalMethodDelegate. It lacks the partial modifier, so its whole body must stay in
         /// this file even though the outer Item class is partial.
         /// </summary>
-        public static class OnlyNeedOneInInventoryEventArgs
+        public static partial class OnlyNeedOneInInventoryEventArgs
         {
-            #region -- ctor --
-            #region - ctor orig -
-            /// <summary>
-            /// OnlyNeedOneInInventoryEventArgs..ctor()
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Item.OnlyNeedOneInInventoryEventArgs self);
+#region -- ctor --
+#region - ctor orig -
             #endregion - ctor orig -
             #region - ctor hook -
             /// <summary>
@@ -53,7 +48,7 @@ namespace On.HookEvents.Terraria
             /// System.IAsyncResult OnlyNeedOneInInventoryEventArgs.OriginalMethodDelegate::BeginInvoke(System.AsyncCallback, System.Object)
             /// System.Boolean OnlyNeedOneInInventoryEventArgs.OriginalMethodDelegate::EndInvoke(System.IAsyncResult)
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 #region -- ctor --
                 #region - ctor orig -
@@ -82,15 +77,10 @@ namespace On.HookEvents.Terraria
                     // no constructor and leaves the hook attached.
                     remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HookEvents.Terraria.Item.OnlyNeedOneInInventoryEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Item.OnlyNeedOneInInventoryEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(object), typeof(global::System.IntPtr)}, null), value);
                 }
-                #endregion - ctor hook -
-                #endregion -- ctor --
-                #region -- Invoke --
-                #region - Invoke orig -
-                /// <summary>
-                /// System.Boolean OnlyNeedOneInInventoryEventArgs.OriginalMethodDelegate::Invoke()
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool orig_Invoke(global::HookEvents.Terraria.Item.OnlyNeedOneInInventoryEventArgs.OriginalMethodDelegate self);
+#endregion - ctor hook -
+#endregion -- ctor --
+#region -- Invoke --
+#region - Invoke orig -
                 #endregion - Invoke orig -
                 #region - Invoke hook -
                 /// <summary>
@@ -111,15 +101,10 @@ namespace On.HookEvents.Terraria
                     // resolves another member or null and the hook is kept.
                     remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HookEvents.Terraria.Item.OnlyNeedOneInInventoryEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.Item.OnlyNeedOneInInventoryEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
                 }
-                #endregion - Invoke hook -
-                #endregion -- Invoke --
-                #region -- BeginInvoke --
-                #region - BeginInvoke orig -
-                /// <summary>
-                /// System.IAsyncResult OnlyNeedOneInInventoryEventArgs.OriginalMethodDelegate::BeginInvoke(System.AsyncCallback, System.Object)
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Item.OnlyNeedOneInInventoryEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
+#endregion - Invoke hook -
+#endregion -- Invoke --
+#region -- BeginInvoke --
+#region - BeginInvoke orig -
                 #endregion - BeginInvoke orig -
                 #region - BeginInvoke hook -
                 /// <summary>
@@ -139,15 +124,10 @@ namespace On.HookEvents.Terraria
                     // MethodInfo.
                     remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HookEvents.Terraria.Item.OnlyNeedOneInInventoryEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Item.OnlyNeedOneInInventoryEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::System.AsyncCallback), typeof(object)}, null), value);
                 }
-                #endregion - BeginInvoke hook -
-                #endregion -- BeginInvoke --
-                #region -- EndInvoke --
-                #region - EndInvoke orig -
-                /// <summary>
-                /// System.Boolean OnlyNeedOneInInventoryEventArgs.OriginalMethodDelegate::EndInvoke(System.IAsyncResult)
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool orig_EndInvoke(global::HookEvents.Terraria.Item.OnlyNeedOneInInventoryEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+#endregion - BeginInvoke hook -
+#endregion -- BeginInvoke --
+#region -- EndInvoke --
+#region - EndInvoke orig -
                 #endregion - EndInvoke orig -
                 #region - EndInvoke hook -
                 /// <summary>

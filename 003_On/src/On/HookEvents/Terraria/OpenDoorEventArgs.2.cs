@@ -10,14 +10,8 @@ public static partial class WorldGen
     /// global:: prefix because inside this namespace a bare HookEvents would resolve to
     /// On.HookEvents.
     /// </summary>
-    public static class OpenDoorEventArgs
+    public static partial class OpenDoorEventArgs
     {
-        /// <summary>
-        /// EditorBrowsable Never hides these delegate types from code completion only. They stay
-        /// public, and handlers must still match their signatures exactly.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.OpenDoorEventArgs self);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.OpenDoorEventArgs self);
 
@@ -35,30 +29,12 @@ public static partial class WorldGen
             }
         }
 
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.OpenDoorEventArgs.OriginalMethodDelegate self, object @object, nint method);
-            [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.OpenDoorEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-            /// <summary>
-            /// This Invoke returns bool, and whatever the handler returns becomes the result of the
-            /// call. A handler that skips orig must therefore supply its own value.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.OpenDoorEventArgs.OriginalMethodDelegate self, int i, int j, int direction);
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate bool orig_Invoke(global::HookEvents.Terraria.WorldGen.OpenDoorEventArgs.OriginalMethodDelegate self, int i, int j, int direction);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.OpenDoorEventArgs.OriginalMethodDelegate self, int i, int j, int direction, AsyncCallback callback, object @object);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.OpenDoorEventArgs.OriginalMethodDelegate self, int i, int j, int direction, AsyncCallback callback, object @object);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.OpenDoorEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool orig_EndInvoke(global::HookEvents.Terraria.WorldGen.OpenDoorEventArgs.OriginalMethodDelegate self, IAsyncResult result);
 
 
             public static event hook_ctor ctor

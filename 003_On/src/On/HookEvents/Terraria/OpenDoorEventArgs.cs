@@ -5,12 +5,6 @@ public static partial class WorldGen
     public static partial class OpenDoorEventArgs
     {
         /// <summary>
-        /// Construction of the door event arguments object takes no parameters besides the instance
-        /// itself.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.OpenDoorEventArgs self);
-        /// <summary>
         /// Call orig before touching self, so that construction has run first.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

@@ -9,7 +9,7 @@ namespace On.HookEvents.Terraria
 		/// unqualified HookEvents.Terraria.NPC would resolve to this On.* class instead of the
 		/// event-args type being hooked.
 		/// </summary>
-		public static class RecheckSectionsForSkippedUpdatesEventArgs
+		public static partial class RecheckSectionsForSkippedUpdatesEventArgs
 		{
             /// <summary>
             /// Handlers attached here wrap the parameterless constructor of the event-args type, so
@@ -30,32 +30,12 @@ namespace On.HookEvents.Terraria
                         }, null), value); }
             }
             /// <summary>
-            /// Takes only the instance because the hooked constructor has no parameters. This must
-            /// change together with the Type list in the lookups above.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.NPC.RecheckSectionsForSkippedUpdatesEventArgs self);
-            /// <summary>
-            /// A hook receives orig first, then the arguments of the hooked member. Calling orig
-            /// runs the original constructor body, and not calling it skips that body.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.RecheckSectionsForSkippedUpdatesEventArgs self);
-            /// <summary>
             /// OriginalMethodDelegate is itself a delegate type. The members hooked below are the
             /// Invoke, BeginInvoke, EndInvoke and constructor that the runtime supplies for every
             /// delegate type.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
 			{
-				/// <summary>
-				/// Hidden from IntelliSense but left public, because the hook_* signatures and the
-				/// events that use them must be able to name this type.
-				/// </summary>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_Invoke(global::HookEvents.Terraria.NPC.RecheckSectionsForSkippedUpdatesEventArgs.OriginalMethodDelegate self);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.NPC.RecheckSectionsForSkippedUpdatesEventArgs.OriginalMethodDelegate self);
 				/// <summary>
 				/// Intercepts every call made through an OriginalMethodDelegate instance, with self
 				/// being the delegate being invoked. For this type Invoke has no parameters, hence
@@ -72,10 +52,6 @@ namespace On.HookEvents.Terraria
 						"Invoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public |
 						System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value); }
 				}
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.RecheckSectionsForSkippedUpdatesEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.RecheckSectionsForSkippedUpdatesEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
 				public static event hook_BeginInvoke BeginInvoke
 				{
 					// GetMethod matches parameter types by position. BeginInvoke's list is
@@ -94,14 +70,6 @@ namespace On.HookEvents.Terraria
 							typeof(object)
 							}, null), value); }
 				}
-				/// <summary>
-				/// EndInvoke takes only the IAsyncResult and returns whatever Invoke returns, which
-				/// is nothing here.
-				/// </summary>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_EndInvoke(global::HookEvents.Terraria.NPC.RecheckSectionsForSkippedUpdatesEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.NPC.RecheckSectionsForSkippedUpdatesEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
 				public static event hook_EndInvoke EndInvoke
 				{
 					add { HookEndpointManager.Add<hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.RecheckSectionsForSkippedUpdatesEventArgs.OriginalMethodDelegate).GetMethod(
@@ -115,15 +83,6 @@ namespace On.HookEvents.Terraria
 							typeof(System.IAsyncResult)
 							}, null), value); }
 				}
-				/// <summary>
-				/// Every delegate type gets a constructor taking the target object and a native
-				/// method pointer. This mirrors that pair, so the Type list below must stay object,
-				/// then IntPtr.
-				/// </summary>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.NPC.RecheckSectionsForSkippedUpdatesEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.RecheckSectionsForSkippedUpdatesEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
 				/// <summary>
 				/// Inside OriginalMethodDelegate, hook_ctor names the (object, IntPtr) delegate
 				/// declared just above, which hides the outer parameterless one. Moving this event
@@ -150,7 +109,7 @@ namespace On.HookEvents.Terraria
 		/// Same layout as the class above, for PushPendingDamageEventArgs. Its nested delegate
 		/// takes the struck NPC and produces a PendingDamage.
 		/// </summary>
-		public static class PushPendingDamageEventArgs
+		public static partial class PushPendingDamageEventArgs
 		{
             public static event hook_ctor ctor
             {
@@ -165,20 +124,8 @@ namespace On.HookEvents.Terraria
                     System.Reflection.BindingFlags.Instance, null, new System.Type[] {
                         }, null), value); }
             }
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.NPC.PushPendingDamageEventArgs self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.PushPendingDamageEventArgs self);
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
 			{
-				/// <summary>
-				/// Invoke returns a PendingDamage, so a hook must return one as well. Returning
-				/// orig's result unchanged keeps the default outcome.
-				/// </summary>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate global::Terraria.NPC.PendingDamage orig_Invoke(global::HookEvents.Terraria.NPC.PushPendingDamageEventArgs.OriginalMethodDelegate self, global::Terraria.NPC struck);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate global::Terraria.NPC.PendingDamage hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.NPC.PushPendingDamageEventArgs.OriginalMethodDelegate self, global::Terraria.NPC struck);
 				public static event hook_Invoke Invoke
 				{
 					// The single NPC entry must match Invoke's parameter. An empty list, as in the
@@ -194,10 +141,6 @@ namespace On.HookEvents.Terraria
 							typeof(global::Terraria.NPC)
 							}, null), value); }
 				}
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.PushPendingDamageEventArgs.OriginalMethodDelegate self, global::Terraria.NPC struck, System.AsyncCallback callback, object @object);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.PushPendingDamageEventArgs.OriginalMethodDelegate self, global::Terraria.NPC struck, System.AsyncCallback callback, object @object);
 				public static event hook_BeginInvoke BeginInvoke
 				{
 					// The NPC comes first, then AsyncCallback and object, in the same order as the
@@ -217,14 +160,6 @@ namespace On.HookEvents.Terraria
 							typeof(object)
 							}, null), value); }
 				}
-				/// <summary>
-				/// The result type matches Invoke's PendingDamage, while the only parameter is
-				/// still the IAsyncResult.
-				/// </summary>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate global::Terraria.NPC.PendingDamage orig_EndInvoke(global::HookEvents.Terraria.NPC.PushPendingDamageEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate global::Terraria.NPC.PendingDamage hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.NPC.PushPendingDamageEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
 				public static event hook_EndInvoke EndInvoke
 				{
 					add { HookEndpointManager.Add<hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.PushPendingDamageEventArgs.OriginalMethodDelegate).GetMethod(
@@ -238,14 +173,6 @@ namespace On.HookEvents.Terraria
 							typeof(System.IAsyncResult)
 							}, null), value); }
 				}
-				/// <summary>
-				/// Same (object, IntPtr) delegate constructor shape; the Type list below must keep
-				/// that order.
-				/// </summary>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.NPC.PushPendingDamageEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.PushPendingDamageEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
 				public static event hook_ctor ctor
 				{
 					add { HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.NPC.PushPendingDamageEventArgs.OriginalMethodDelegate).GetConstructor(
@@ -267,7 +194,7 @@ namespace On.HookEvents.Terraria
 		/// Same layout again, for AddStrikeDamageEventArgs. Its nested delegate takes a target NPC
 		/// and an int damageTaken and returns nothing.
 		/// </summary>
-		public static class AddStrikeDamageEventArgs
+		public static partial class AddStrikeDamageEventArgs
 		{
             public static event hook_ctor ctor
             {
@@ -280,20 +207,8 @@ namespace On.HookEvents.Terraria
                     System.Reflection.BindingFlags.Instance, null, new System.Type[] {
                         }, null), value); }
             }
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.NPC.AddStrikeDamageEventArgs self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.AddStrikeDamageEventArgs self);
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
 			{
-				/// <summary>
-				/// A hook can pass a different target or damageTaken to orig to change what the
-				/// wrapped call receives, or not call orig at all.
-				/// </summary>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_Invoke(global::HookEvents.Terraria.NPC.AddStrikeDamageEventArgs.OriginalMethodDelegate self, global::Terraria.NPC target, int damageTaken);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.NPC.AddStrikeDamageEventArgs.OriginalMethodDelegate self, global::Terraria.NPC target, int damageTaken);
 				public static event hook_Invoke Invoke
 				{
 					// NPC then int, in Invoke's order; swapping the two would match no method.
@@ -310,10 +225,6 @@ namespace On.HookEvents.Terraria
 							typeof(int)
 							}, null), value); }
 				}
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.AddStrikeDamageEventArgs.OriginalMethodDelegate self, global::Terraria.NPC target, int damageTaken, System.AsyncCallback callback, object @object);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.AddStrikeDamageEventArgs.OriginalMethodDelegate self, global::Terraria.NPC target, int damageTaken, System.AsyncCallback callback, object @object);
 				public static event hook_BeginInvoke BeginInvoke
 				{
 					// Invoke's NPC and int come first, followed by the AsyncCallback and state
@@ -335,10 +246,6 @@ namespace On.HookEvents.Terraria
 							typeof(object)
 							}, null), value); }
 				}
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_EndInvoke(global::HookEvents.Terraria.NPC.AddStrikeDamageEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.NPC.AddStrikeDamageEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
 				public static event hook_EndInvoke EndInvoke
 				{
 					add { HookEndpointManager.Add<hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.AddStrikeDamageEventArgs.OriginalMethodDelegate).GetMethod(
@@ -352,14 +259,6 @@ namespace On.HookEvents.Terraria
 							typeof(System.IAsyncResult)
 							}, null), value); }
 				}
-				/// <summary>
-				/// Same (object, IntPtr) delegate constructor shape as the other
-				/// OriginalMethodDelegate classes.
-				/// </summary>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.NPC.AddStrikeDamageEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.AddStrikeDamageEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
 				public static event hook_ctor ctor
 				{
 					add { HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.NPC.AddStrikeDamageEventArgs.OriginalMethodDelegate).GetConstructor(

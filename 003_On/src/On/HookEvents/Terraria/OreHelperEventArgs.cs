@@ -5,11 +5,6 @@ public static partial class WorldGen
     public static partial class OreHelperEventArgs
     {
         /// <summary>
-        /// A parameterless construction of the ore helper event arguments object.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.OreHelperEventArgs self);
-        /// <summary>
         /// Run orig before using self, so construction has already taken place.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

@@ -7,12 +7,6 @@ public static partial class WorldGen
         public static partial class OriginalMethodDelegate
         {
             /// <summary>
-            /// Unlike the ore helper, this step returns a bool, so a replacement hook has to
-            /// produce one.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate bool orig_Invoke(global::HookEvents.Terraria.WorldGen.OrePatchEventArgs.OriginalMethodDelegate self, int X, int Y);
-            /// <summary>
             /// When orig is not called, the bool that this hook returns is all the caller ever
             /// sees.
             /// </summary>
@@ -26,12 +20,6 @@ public static partial class WorldGen
         public static partial class OriginalMethodDelegate
         {
             /// <summary>
-            /// Handles the X and Y coordinates, then the callback and state object, returning the
-            /// async handle.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.OrePatchEventArgs.OriginalMethodDelegate self, int X, int Y, global::System.AsyncCallback callback, object @object);
-            /// <summary>
             /// Return a handle that EndInvoke can take, since the bool result is only read later.
             /// </summary>
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -43,11 +31,6 @@ public static partial class WorldGen
     {
         public static partial class OriginalMethodDelegate
         {
-            /// <summary>
-            /// The bool result of an async ore patch call is only available here.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate bool orig_EndInvoke(global::HookEvents.Terraria.WorldGen.OrePatchEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
             /// <summary>
             /// A hook can change the bool result; pass the same result handle on to orig.
             /// </summary>

@@ -7,12 +7,6 @@ public static partial class WorldGen
         public static partial class OriginalMethodDelegate
         {
             /// <summary>
-            /// Matches the delegate's own Invoke: the bool result of the wrapped door call comes
-            /// back through this signature, so a hook must return a bool itself.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate bool orig_Invoke(global::HookEvents.Terraria.WorldGen.OpenDoorEventArgs.OriginalMethodDelegate self, int i, int j, int direction);
-            /// <summary>
             /// A hook gets the original as orig and decides whether to call it; if it skips orig,
             /// it must still supply the bool result itself.
             /// </summary>

@@ -7,11 +7,6 @@ public static partial class WorldGen
         public static partial class OriginalMethodDelegate
         {
             /// <summary>
-            /// The delegate is built from a target object and a native method pointer.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.OrePatchEventArgs.OriginalMethodDelegate self, object @object, nint method);
-            /// <summary>
             /// Skipping orig leaves the delegate without its target and method.
             /// </summary>
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

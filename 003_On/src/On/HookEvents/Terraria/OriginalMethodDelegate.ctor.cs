@@ -7,12 +7,6 @@ public static partial class WorldGen
         public static partial class OriginalMethodDelegate
         {
             /// <summary>
-            /// Delegate construction takes a target object and a native method pointer, so this
-            /// covers how each door delegate is built.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.OpenDoorEventArgs.OriginalMethodDelegate self, object @object, nint method);
-            /// <summary>
             /// A hook on construction that skips orig leaves the delegate with no target or method
             /// set.
             /// </summary>

@@ -19,43 +19,14 @@ namespace On.HookEvents.Terraria
         /// parameterless constructor, and the nested class has one event per runtime method of its
         /// OriginalMethodDelegate.
         /// </summary>
-        public static class PickAnItemSlotToSpawnItemOnEventArgs
+        public static partial class PickAnItemSlotToSpawnItemOnEventArgs
         {
             /// <summary>
             /// Hooks apply per method, not per delegate instance. A handler runs for every
             /// OriginalMethodDelegate, and self tells it which one is being called.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                /// <summary>
-                /// The event that occurs whenever the BeginInvoke method is being detoured on the original method.
-                /// </summary>
-                /// <param name="self">The current OriginalMethodDelegate instance.</param>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Item.PickAnItemSlotToSpawnItemOnEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
-                /// <summary>
-                /// The event that occurs whenever the EndInvoke method is being detoured on the original method.
-                /// </summary>
-                /// <param name="self">The current OriginalMethodDelegate instance.</param>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate int orig_EndInvoke(global::HookEvents.Terraria.Item.PickAnItemSlotToSpawnItemOnEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-                /// <summary>
-                /// The event that occurs whenever the Invoke method is being detoured on the original method.
-                /// </summary>
-                /// <param name="self">The current OriginalMethodDelegate instance.</param>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate int orig_Invoke(global::HookEvents.Terraria.Item.PickAnItemSlotToSpawnItemOnEventArgs.OriginalMethodDelegate self);
-                /// <summary>
-                /// The event that occurs whenever the a new OriginalMethodDelegate is initialized on the original method.
-                /// </summary>
-                /// <param name="self">The current OriginalMethodDelegate instance.</param>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Item.PickAnItemSlotToSpawnItemOnEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
-                /// <summary>
-                /// The event that occurs whenever the BeginInvoke method is being detoured.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(Item.PickAnItemSlotToSpawnItemOnEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Item.PickAnItemSlotToSpawnItemOnEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
                 /// <summary>
                 /// The event that occurs whenever the BeginInvoke method is being detoured.
                 /// </summary>
@@ -79,11 +50,6 @@ namespace On.HookEvents.Terraria
                 /// <summary>
                 /// The event that occurs whenever the EndInvoke method is being detoured.
                 /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate int hook_EndInvoke(Item.PickAnItemSlotToSpawnItemOnEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Item.PickAnItemSlotToSpawnItemOnEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-                /// <summary>
-                /// The event that occurs whenever the EndInvoke method is being detoured.
-                /// </summary>
                 public static event On.HookEvents.Terraria.Item.PickAnItemSlotToSpawnItemOnEventArgs.OriginalMethodDelegate.hook_EndInvoke EndInvoke
                 {
                     // The int a handler returns becomes the result of EndInvoke. Returning without
@@ -99,11 +65,6 @@ namespace On.HookEvents.Terraria
                         HookEndpointManager.Remove<On.HookEvents.Terraria.Item.PickAnItemSlotToSpawnItemOnEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Item.PickAnItemSlotToSpawnItemOnEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new Type[]{typeof(System.IAsyncResult)}, null), value);
                     }
                 }
-                /// <summary>
-                /// The event that occurs whenever the Invoke method is being detoured.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate int hook_Invoke(Item.PickAnItemSlotToSpawnItemOnEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Item.PickAnItemSlotToSpawnItemOnEventArgs.OriginalMethodDelegate self);
                 /// <summary>
                 /// The event that occurs whenever the Invoke method is being detoured.
                 /// </summary>
@@ -126,11 +87,6 @@ namespace On.HookEvents.Terraria
                 /// <summary>
                 /// The event that occurs whenever a new OriginalMethodDelegate is initialized.
                 /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(Item.PickAnItemSlotToSpawnItemOnEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Item.PickAnItemSlotToSpawnItemOnEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
-                /// <summary>
-                /// The event that occurs whenever a new OriginalMethodDelegate is initialized.
-                /// </summary>
                 public static event On.HookEvents.Terraria.Item.PickAnItemSlotToSpawnItemOnEventArgs.OriginalMethodDelegate.hook_ctor ctor
                 {
                     add
@@ -148,17 +104,6 @@ namespace On.HookEvents.Terraria
                     }
                 }
             }
-            /// <summary>
-            /// The event that occurs whenever a new PickAnItemSlotToSpawnItemOnEventArgs is initialized on the original method.
-            /// </summary>
-            /// <param name="self">The current PickAnItemSlotToSpawnItemOnEventArgs instance.</param>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Item.PickAnItemSlotToSpawnItemOnEventArgs self);
-            /// <summary>
-            /// The event that occurs whenever a new PickAnItemSlotToSpawnItemOnEventArgs is initialized.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(Item.PickAnItemSlotToSpawnItemOnEventArgs.orig_ctor orig, global::HookEvents.Terraria.Item.PickAnItemSlotToSpawnItemOnEventArgs self);
             /// <summary>
             /// The event that occurs whenever a new PickAnItemSlotToSpawnItemOnEventArgs is initialized.
             /// </summary>

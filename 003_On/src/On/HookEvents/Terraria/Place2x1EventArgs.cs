@@ -132,25 +132,6 @@ namespace On.HookEvents.Terraria
                             value);
                     }
                 }
-
-                /// <summary>
-                /// Skipping orig means the original placement does not run; the handler may also
-                /// pass a changed x, y, type or style.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.Place2x1EventArgs.OriginalMethodDelegate self, int x, int y, ushort type, int style);
-
-                /// <summary>
-                /// The IAsyncResult returned here is what EndInvoke later receives.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.Place2x1EventArgs.OriginalMethodDelegate self, int x, int y, ushort type, int style, System.AsyncCallback callback, object @object);
-
-                /// <summary>
-                /// Receives the IAsyncResult from BeginInvoke and returns nothing.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.Place2x1EventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
             }
         }
     }

@@ -8,7 +8,7 @@ public static partial class WorldGen
     /// Holds the hook signatures for the PlaceAlch event-args type: its constructor, plus the
     /// delegate type that wraps the original PlaceAlch routine.
     /// </summary>
-    public static class PlaceAlchEventArgs
+    public static partial class PlaceAlchEventArgs
     {
         /// <summary>
         /// The orig_ form mirrors the target exactly, with the instance as the first parameter.
@@ -27,7 +27,7 @@ public static partial class WorldGen
         /// Mirrors the members every delegate type has (constructor, Invoke, BeginInvoke,
         /// EndInvoke), so each can be detoured separately.
         /// </summary>
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             /// <summary>
             /// EndInvoke returns the same bool that Invoke would have produced for the matching

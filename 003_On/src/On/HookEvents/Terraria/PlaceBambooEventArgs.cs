@@ -8,7 +8,7 @@ public static partial class WorldGen
     /// Hook signatures for the PlaceBamboo event-args type and for the delegate wrapping its
     /// original routine, which takes only x and y.
     /// </summary>
-    public static class PlaceBambooEventArgs
+    public static partial class PlaceBambooEventArgs
     {
         /// <summary>
         /// The constructor shape with the instance passed first. It is hidden from editor
@@ -27,7 +27,7 @@ public static partial class WorldGen
         /// One nested delegate per delegate member, so Invoke, BeginInvoke, EndInvoke and the
         /// constructor can each be intercepted on their own.
         /// </summary>
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             /// <summary>
             /// Returns the bool result of the asynchronous call that the IAsyncResult identifies.

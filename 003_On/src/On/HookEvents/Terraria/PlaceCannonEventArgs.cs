@@ -8,7 +8,7 @@ public static partial class WorldGen
     /// Hook signatures for the PlaceCannon event-args type. Its original delegate has the same
     /// shape as the banner one.
     /// </summary>
-    public static class PlaceCannonEventArgs
+    public static partial class PlaceCannonEventArgs
     {
         /// <summary>
         /// The constructor shape, with the instance passed as self.
@@ -24,7 +24,7 @@ public static partial class WorldGen
         /// <summary>
         /// The wrapper delegate's members, each with its own orig_/hook_ pair.
         /// </summary>
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             /// <summary>
             /// Void, matching the routine's lack of a return value.

@@ -8,7 +8,7 @@ public static partial class WorldGen
     /// Hook signatures for the PlaceCatTail event-args type. Its routine returns an XNA Point
     /// rather than a bool.
     /// </summary>
-    public static class PlaceCatTailEventArgs
+    public static partial class PlaceCatTailEventArgs
     {
         /// <summary>
         /// The constructor shape, with self first.
@@ -24,7 +24,7 @@ public static partial class WorldGen
         /// <summary>
         /// The wrapper delegate's members, each one hookable.
         /// </summary>
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             /// <summary>
             /// Returns the Point produced by the asynchronous call. Point is a value type, so it is

@@ -8,7 +8,7 @@ public static partial class WorldGen
     /// Hook signatures for the PlaceChestDirect event-args type. Its routine takes an extra int id
     /// after style.
     /// </summary>
-    public static class PlaceChestDirectEventArgs
+    public static partial class PlaceChestDirectEventArgs
     {
         /// <summary>
         /// The constructor shape, with self first.
@@ -24,7 +24,7 @@ public static partial class WorldGen
         /// <summary>
         /// The wrapper delegate's members, each with an orig_/hook_ pair.
         /// </summary>
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             /// <summary>
             /// Void, because the routine returns nothing.

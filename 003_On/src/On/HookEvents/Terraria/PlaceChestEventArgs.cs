@@ -7,7 +7,7 @@ public static partial class WorldGen
     /// <summary>
     /// Hook signatures for the PlaceChest event-args type. Its routine returns an int.
     /// </summary>
-    public static class PlaceChestEventArgs
+    public static partial class PlaceChestEventArgs
     {
         /// <summary>
         /// The constructor shape, receiving the instance as self.
@@ -23,7 +23,7 @@ public static partial class WorldGen
         /// <summary>
         /// The wrapper delegate's members, each hookable.
         /// </summary>
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             /// <summary>
             /// Returns the int that the asynchronous call produced.

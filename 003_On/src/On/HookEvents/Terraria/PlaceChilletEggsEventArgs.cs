@@ -8,7 +8,7 @@ public static partial class WorldGen
     /// Hook signatures for the PlaceChilletEggs event-args type. Its routine takes no arguments and
     /// returns nothing.
     /// </summary>
-    public static class PlaceChilletEggsEventArgs
+    public static partial class PlaceChilletEggsEventArgs
     {
         /// <summary>
         /// The constructor shape, with self first.
@@ -24,7 +24,7 @@ public static partial class WorldGen
         /// <summary>
         /// The wrapper delegate's members, each with its own detour signature.
         /// </summary>
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             /// <summary>
             /// Void, matching the parameterless routine.

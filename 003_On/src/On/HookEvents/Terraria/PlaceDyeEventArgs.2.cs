@@ -4,110 +4,12 @@ namespace On.HookEvents.Terraria
     {
         public static partial class PlaceDyeEventArgs
         {
-            /// <summary>
-            /// Represents the original constructor of the event arguments.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.PlaceDyeEventArgs self);
-            
-            /// <summary>
-            /// Represents a hook for the constructor of the event arguments.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(
-                HookEvents.Terraria.WorldGen.PlaceDyeEventArgs.orig_ctor orig, 
-                global::HookEvents.Terraria.WorldGen.PlaceDyeEventArgs self);
             
             /// <summary>
             /// Provides hooks for the members of the original method delegate.
             /// </summary>
             public static partial class OriginalMethodDelegate
             {
-                /// <summary>
-                /// Represents a method that can call the base implementation of the method.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(
-                    global::HookEvents.Terraria.WorldGen.PlaceDyeEventArgs.OriginalMethodDelegate self, 
-                    System.Object @object, 
-                    System.IntPtr method);
-                
-                /// <summary>
-                /// Represents a method that can both call the base implementation of the method and defer to any
-                /// other attached hook.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(
-                    HookEvents.Terraria.WorldGen.PlaceDyeEventArgs.OriginalMethodDelegate.orig_ctor orig, 
-                    global::HookEvents.Terraria.WorldGen.PlaceDyeEventArgs.OriginalMethodDelegate self, 
-                    System.Object @object, 
-                    System.IntPtr method);
-                
-                /// <summary>
-                /// Represents a method that can call the base implementation of the method.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(
-                    global::HookEvents.Terraria.WorldGen.PlaceDyeEventArgs.OriginalMethodDelegate self, 
-                    System.Int32 x, 
-                    System.Int32 y, 
-                    System.Int32 style);
-                
-                /// <summary>
-                /// Represents a method that can both call the base implementation of the method and defer to any
-                /// other attached hook.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(
-                    HookEvents.Terraria.WorldGen.PlaceDyeEventArgs.OriginalMethodDelegate.orig_Invoke orig, 
-                    global::HookEvents.Terraria.WorldGen.PlaceDyeEventArgs.OriginalMethodDelegate self, 
-                    System.Int32 x, 
-                    System.Int32 y, 
-                    System.Int32 style);
-                
-                /// <summary>
-                /// Represents a method that can call the base implementation of the method.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(
-                    global::HookEvents.Terraria.WorldGen.PlaceDyeEventArgs.OriginalMethodDelegate self, 
-                    System.Int32 x, 
-                    System.Int32 y, 
-                    System.Int32 style, 
-                    System.AsyncCallback callback, 
-                    System.Object @object);
-                
-                /// <summary>
-                /// Represents a method that can both call the base implementation of the method and defer to any
-                /// other attached hook.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(
-                    HookEvents.Terraria.WorldGen.PlaceDyeEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, 
-                    global::HookEvents.Terraria.WorldGen.PlaceDyeEventArgs.OriginalMethodDelegate self, 
-                    System.Int32 x, 
-                    System.Int32 y, 
-                    System.Int32 style, 
-                    System.AsyncCallback callback, 
-                    System.Object @object);
-                
-                /// <summary>
-                /// Represents a method that can call the base implementation of the method.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(
-                    global::HookEvents.Terraria.WorldGen.PlaceDyeEventArgs.OriginalMethodDelegate self, 
-                    System.IAsyncResult result);
-                
-                /// <summary>
-                /// Represents a method that can both call the base implementation of the method and defer to any
-                /// other attached hook.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(
-                    HookEvents.Terraria.WorldGen.PlaceDyeEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, 
-                    global::HookEvents.Terraria.WorldGen.PlaceDyeEventArgs.OriginalMethodDelegate self, 
-                    System.IAsyncResult result);
                 
                 /// <summary>
                 /// Represents a typed event for <see cref="global::HookEvents.Terraria.WorldGen.PlaceDyeEventArgs.OriginalMethodDelegate.BeginInvoke" />.

@@ -7,13 +7,8 @@ public static partial class WorldGen
     /// This static holder mirrors the target type's name so hooks are addressed through it. It has
     /// no state.
     /// </summary>
-    public static class PlaceGnomeEventArgs
+    public static partial class PlaceGnomeEventArgs
     {
-        /// <summary>
-        /// Mirrors the constructor, with the event-args instance passed explicitly as self.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.PlaceGnomeEventArgs self);
         /// <summary>
         /// A handler receives the original constructor as orig. Skipping orig(self) leaves that
         /// constructor's body unrun.
@@ -41,13 +36,8 @@ public static partial class WorldGen
         /// <summary>
         /// Hooks for the nested delegate type, covering its Invoke, async pair and constructor.
         /// </summary>
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
-            /// <summary>
-            /// Matches the target Invoke(int x, int y, int style) with self in front.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.PlaceGnomeEventArgs.OriginalMethodDelegate self, int x, int y, int style);
             /// <summary>
             /// BeginInvoke carries the same three ints followed by the callback and the state
             /// object.
@@ -56,24 +46,10 @@ public static partial class WorldGen
             public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.PlaceGnomeEventArgs.OriginalMethodDelegate self, int x, int y, int style, global::System.AsyncCallback callback, object @object);
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.PlaceGnomeEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-            /// <summary>
-            /// A delegate is built from a target object and a method pointer, hence object and
-            /// nint.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.PlaceGnomeEventArgs.OriginalMethodDelegate self, object @object, nint method);
-            /// <summary>
-            /// A hook may pass a different x, y or style into orig. It may also return without
-            /// calling orig, and then the original placement call does not run.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_Invoke(global::On.HookEvents.Terraria.WorldGen.PlaceGnomeEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.PlaceGnomeEventArgs.OriginalMethodDelegate self, int x, int y, int style);
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.WorldGen.PlaceGnomeEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.PlaceGnomeEventArgs.OriginalMethodDelegate self, int x, int y, int style, global::System.AsyncCallback callback, object @object);
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_EndInvoke(global::On.HookEvents.Terraria.WorldGen.PlaceGnomeEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.PlaceGnomeEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(global::On.HookEvents.Terraria.WorldGen.PlaceGnomeEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.PlaceGnomeEventArgs.OriginalMethodDelegate self, object @object, nint method);
             /// <summary>
             /// Subscribing intercepts every Invoke of the gnome-placement delegate.
             /// </summary>

@@ -8,21 +8,13 @@ namespace On.HookEvents.Terraria
         /// would not compile. Each hook_ delegate takes the matching orig_ delegate first and the
         /// instance second, followed by the hooked member's own parameters.
         /// </summary>
-        public static class PlacePotEventArgs
+        public static partial class PlacePotEventArgs
         {
             /// <summary>
             /// Represents the original constructor of the event arguments.
             /// </summary>
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.PlacePotEventArgs self);
-            
-            /// <summary>
-            /// Represents a hook for the constructor of the event arguments.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(
-                HookEvents.Terraria.WorldGen.PlacePotEventArgs.orig_ctor orig, 
-                global::HookEvents.Terraria.WorldGen.PlacePotEventArgs self);
             
             /// <summary>
             /// Represents a typed event for the constructor of <see cref="global::HookEvents.Terraria.WorldGen.PlacePotEventArgs" />.
@@ -60,24 +52,13 @@ namespace On.HookEvents.Terraria
             /// <summary>
             /// Provides hooks for the members of the original method delegate.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// Represents a method that can call the base implementation of the method.
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_ctor(
-                    global::HookEvents.Terraria.WorldGen.PlacePotEventArgs.OriginalMethodDelegate self, 
-                    System.Object @object, 
-                    System.IntPtr method);
-                
-                /// <summary>
-                /// Represents a method that can both call the base implementation of the method and defer to any
-                /// other attached hook.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(
-                    HookEvents.Terraria.WorldGen.PlacePotEventArgs.OriginalMethodDelegate.orig_ctor orig, 
                     global::HookEvents.Terraria.WorldGen.PlacePotEventArgs.OriginalMethodDelegate self, 
                     System.Object @object, 
                     System.IntPtr method);
@@ -92,65 +73,6 @@ namespace On.HookEvents.Terraria
                     System.Int32 y, 
                     System.UInt16 type, 
                     System.Int32 style);
-                
-                /// <summary>
-                /// Represents a method that can both call the base implementation of the method and defer to any
-                /// other attached hook.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.Boolean hook_Invoke(
-                    HookEvents.Terraria.WorldGen.PlacePotEventArgs.OriginalMethodDelegate.orig_Invoke orig, 
-                    global::HookEvents.Terraria.WorldGen.PlacePotEventArgs.OriginalMethodDelegate self, 
-                    System.Int32 x, 
-                    System.Int32 y, 
-                    System.UInt16 type, 
-                    System.Int32 style);
-                
-                /// <summary>
-                /// Represents a method that can call the base implementation of the method.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(
-                    global::HookEvents.Terraria.WorldGen.PlacePotEventArgs.OriginalMethodDelegate self, 
-                    System.Int32 x, 
-                    System.Int32 y, 
-                    System.UInt16 type, 
-                    System.Int32 style, 
-                    System.AsyncCallback callback, 
-                    System.Object @object);
-                
-                /// <summary>
-                /// Represents a method that can both call the base implementation of the method and defer to any
-                /// other attached hook.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(
-                    HookEvents.Terraria.WorldGen.PlacePotEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, 
-                    global::HookEvents.Terraria.WorldGen.PlacePotEventArgs.OriginalMethodDelegate self, 
-                    System.Int32 x, 
-                    System.Int32 y, 
-                    System.UInt16 type, 
-                    System.Int32 style, 
-                    System.AsyncCallback callback, 
-                    System.Object @object);
-                
-                /// <summary>
-                /// Represents a method that can call the base implementation of the method.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.Boolean orig_EndInvoke(
-                    global::HookEvents.Terraria.WorldGen.PlacePotEventArgs.OriginalMethodDelegate self, 
-                    System.IAsyncResult result);
-                
-                /// <summary>
-                /// Represents a method that can both call the base implementation of the method and defer to any
-                /// other attached hook.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.Boolean hook_EndInvoke(
-                    HookEvents.Terraria.WorldGen.PlacePotEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, 
-                    global::HookEvents.Terraria.WorldGen.PlacePotEventArgs.OriginalMethodDelegate self, 
-                    System.IAsyncResult result);
                 
                 /// <summary>
                 /// Represents a typed event for the constructor of <see cref="global::HookEvents.Terraria.WorldGen.PlacePotEventArgs.OriginalMethodDelegate" />.

@@ -5,13 +5,13 @@ namespace On.HookEvents.Terraria
 {
     public static partial class WorldGen
     {
-        public static class PlaceTightEventArgs
+        public static partial class PlaceTightEventArgs
         {
             /// <summary>
             /// The delegate Invoke, BeginInvoke, EndInvoke and constructor each get a separate
             /// hook. Hooking Invoke alone does not intercept asynchronous calls.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [global::System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.PlaceTightEventArgs.OriginalMethodDelegate self, int x, int y, bool spiders, AsyncCallback callback, object @object);

@@ -5,18 +5,10 @@ namespace On.HookEvents.Terraria
 {
     public static partial class WorldGen
     {
-        public static class PlaceUncheckedStalactiteEventArgs
+        public static partial class PlaceUncheckedStalactiteEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                /// <summary>
-                /// preferSmall and spiders are both bool with the int variation between them.
-                /// Swapping them still compiles but passes each value into the other's place.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.PlaceUncheckedStalactiteEventArgs.OriginalMethodDelegate self, int x, int y, bool preferSmall, int variation, bool spiders, AsyncCallback callback, object @object);
-                [global::System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.PlaceUncheckedStalactiteEventArgs.OriginalMethodDelegate self, IAsyncResult result);
                 /// <summary>
                 /// Argument order is x, y, preferSmall, variation, spiders. The hook must forward
                 /// them in that order to orig.
@@ -29,10 +21,6 @@ namespace On.HookEvents.Terraria
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.PlaceUncheckedStalactiteEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-                [global::System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.PlaceUncheckedStalactiteEventArgs.OriginalMethodDelegate self, int x, int y, bool preferSmall, int variation, bool spiders, AsyncCallback callback, object @object);
-                [global::System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.PlaceUncheckedStalactiteEventArgs.OriginalMethodDelegate self, IAsyncResult result);
                 /// <summary>
                 /// orig_Invoke must match hook_Invoke minus its leading orig parameter, including
                 /// both bools in their positions.

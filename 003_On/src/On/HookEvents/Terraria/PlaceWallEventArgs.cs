@@ -5,17 +5,10 @@ namespace On.HookEvents.Terraria
 {
     public static partial class WorldGen
     {
-        public static class PlaceWallEventArgs
+        public static partial class PlaceWallEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                [global::System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.PlaceWallEventArgs.OriginalMethodDelegate self, int i, int j, int type, bool mute, AsyncCallback callback, object @object);
-                /// <summary>
-                /// Returns void, as the wrapped call yields no result.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.PlaceWallEventArgs.OriginalMethodDelegate self, IAsyncResult result);
                 /// <summary>
                 /// Synchronous replacement. mute is the last argument. Changing it before calling
                 /// orig alters only that one call.
@@ -24,10 +17,6 @@ namespace On.HookEvents.Terraria
                 public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.PlaceWallEventArgs.OriginalMethodDelegate self, int i, int j, int type, bool mute);
                 [global::System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.PlaceWallEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-                [global::System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.PlaceWallEventArgs.OriginalMethodDelegate self, int i, int j, int type, bool mute, AsyncCallback callback, object @object);
-                [global::System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.PlaceWallEventArgs.OriginalMethodDelegate self, IAsyncResult result);
                 [global::System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.PlaceWallEventArgs.OriginalMethodDelegate self, int i, int j, int type, bool mute);
                 /// <summary>

@@ -26,16 +26,6 @@ namespace On.HookEvents.Terraria
             public static partial class OriginalMethodDelegate
             {
                 /// <summary>
-                /// Intercepts construction of the delegate from a target object and native method
-                /// pointer.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_ctor(global::HookEvents.Terraria.NetMessage.PlayNetSoundEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <summary>
-                /// Shape of the nested delegate's Invoke: self, then the sound info, the client to
-                /// send to, and the client to skip, in that order.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_Invoke(global::HookEvents.Terraria.NetMessage.PlayNetSoundEventArgs.OriginalMethodDelegate self, global::Terraria.NetMessage.NetSoundInfo info, int remoteClient, int ignoreClient);
-                /// <summary>
                 /// The trailing callback and state object follow the usual delegate BeginInvoke
                 /// pattern; the result must reach the matching EndInvoke.
                 /// </summary>
@@ -50,7 +40,6 @@ namespace On.HookEvents.Terraria
                 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)] public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.NetMessage.PlayNetSoundEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.NetMessage.PlayNetSoundEventArgs.OriginalMethodDelegate self, global::Terraria.NetMessage.NetSoundInfo info, int remoteClient, int ignoreClient, global::System.AsyncCallback callback, object @object);
                 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_EndInvoke(global::On.HookEvents.Terraria.NetMessage.PlayNetSoundEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.NetMessage.PlayNetSoundEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
             }
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_ctor(global::HookEvents.Terraria.NetMessage.PlayNetSoundEventArgs self);
             /// <summary>
             /// Wraps the event-args constructor; omitting orig skips its initialisation.
             /// </summary>

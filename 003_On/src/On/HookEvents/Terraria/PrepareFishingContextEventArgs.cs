@@ -23,10 +23,6 @@ namespace On.HookEvents.Terraria
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::Terraria.GameContent.FishDropRules.FishingContext orig_Invoke(global::HookEvents.Terraria.Projectile.PrepareFishingContextEventArgs.OriginalMethodDelegate self, global::Terraria.GameContent.FishDropRules.FishingContext context, global::Terraria.DataStructures.FishingAttempt fisher);
 
-                /// <param name="orig">The HookEvents delegate responsible for calling this, call this to access the original method</param>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::Terraria.GameContent.FishDropRules.FishingContext hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Projectile.PrepareFishingContextEventArgs.OriginalMethodDelegate self, global::Terraria.GameContent.FishDropRules.FishingContext context, global::Terraria.DataStructures.FishingAttempt fisher);
-
 
                 /// <summary>
                 /// BeginInvoke takes the original arguments, followed by the callback and the state
@@ -93,10 +89,6 @@ namespace On.HookEvents.Terraria
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.PrepareFishingContextEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                /// <param name="orig">the HookEvents delegate responsible for calling this, call this to access the original method</param>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.PrepareFishingContextEventArgs.OriginalMethodDelegate self, object @object, nint method);
             }
 
             /// <summary>
@@ -105,10 +97,6 @@ namespace On.HookEvents.Terraria
             /// </summary>
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.PrepareFishingContextEventArgs self);
-
-            /// <param name="orig">the HookEvents delegate responsible for calling this, call this to access the original method</param>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.PrepareFishingContextEventArgs self);
         }
     }
 }

@@ -4,71 +4,13 @@ namespace On.HookEvents.Terraria
 
     public static partial class Program
     {
-        public static partial class ForceJITOnAssemblyEventArgs
-        {
-            public static partial class OriginalMethodDelegate
-            {
-                /// <summary>
-                /// Hook delegates take the continuation first, then the instance, then the hooked
-                /// member's own arguments in order. Calling orig runs the next hook or the original
-                /// code. Returning without calling it skips them. Whatever this hook returns is
-                /// what the caller receives.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Program.ForceJITOnAssemblyEventArgs.OriginalMethodDelegate self, global::System.Reflection.Assembly assembly, global::System.AsyncCallback callback, object @object);
-
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Program.ForceJITOnAssemblyEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                /// <summary>
-                /// Assembly is forwarded unchanged unless the hook replaces it before calling orig.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Program.ForceJITOnAssemblyEventArgs.OriginalMethodDelegate self, global::System.Reflection.Assembly assembly);
-
-                /// <summary>
-                /// Method is a native pointer to the delegate's target method. Changing it before
-                /// orig makes the delegate call a different method.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Program.ForceJITOnAssemblyEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                /// <summary>
-                /// Orig delegates mirror the hooked member exactly, with the instance moved in as
-                /// the first argument. A hook forwards to the original by passing self and the
-                /// possibly changed arguments back through it.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Program.ForceJITOnAssemblyEventArgs.OriginalMethodDelegate self, global::System.Reflection.Assembly assembly, global::System.AsyncCallback callback, object @object);
-
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Program.ForceJITOnAssemblyEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Program.ForceJITOnAssemblyEventArgs.OriginalMethodDelegate self, global::System.Reflection.Assembly assembly);
-
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Program.ForceJITOnAssemblyEventArgs.OriginalMethodDelegate self, object @object, nint method);
-            }
-
-            /// <summary>
-            /// This hook runs when the event-args object is constructed. Self is already allocated
-            /// when the hook starts, but the constructor body has not run until orig is called.
-            /// Fields read before that call still hold default values.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Program.ForceJITOnAssemblyEventArgs self);
-
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Program.ForceJITOnAssemblyEventArgs self);
-        }
 
         /// <summary>
         /// Each event here attaches or detaches a detour on one member of the matching HookEvents
         /// type. Subscribing installs the hook immediately, and unsubscribing with the same
         /// delegate removes it.
         /// </summary>
-        public static class ForceStaticInitializersEventArgs
+        public static partial class ForceStaticInitializersEventArgs
         {
             /// <summary>
             /// Subscribing to this event hooks construction of the event-args object. Subscribe
@@ -91,7 +33,7 @@ namespace On.HookEvents.Terraria
             /// This nested class targets the delegate type carried by the event args, not the args
             /// class itself, so its hooks fire around invocations of that delegate.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 public static event hook_ctor ctor
                 {
@@ -135,48 +77,7 @@ namespace On.HookEvents.Terraria
                     add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EndInvoke>((typeof(global::HookEvents.Terraria.Program.ForceStaticInitializersEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::System.IAsyncResult)}, null)), value);
                     remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>((typeof(global::HookEvents.Terraria.Program.ForceStaticInitializersEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::System.IAsyncResult)}, null)), value);
                 }
-
-                /// <summary>
-                /// EditorBrowsable Never hides these delegate types from completion lists, but they
-                /// stay public and usable.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Program.ForceStaticInitializersEventArgs.OriginalMethodDelegate self, global::System.Reflection.Assembly assembly, global::System.AsyncCallback callback, object @object);
-
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Program.ForceStaticInitializersEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                /// <summary>
-                /// Same shape as the other Invoke hooks, for the static-initializer delegate.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Program.ForceStaticInitializersEventArgs.OriginalMethodDelegate self, global::System.Reflection.Assembly assembly);
-
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Program.ForceStaticInitializersEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Program.ForceStaticInitializersEventArgs.OriginalMethodDelegate self, global::System.Reflection.Assembly assembly, global::System.AsyncCallback callback, object @object);
-
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Program.ForceStaticInitializersEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Program.ForceStaticInitializersEventArgs.OriginalMethodDelegate self, global::System.Reflection.Assembly assembly);
-
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Program.ForceStaticInitializersEventArgs.OriginalMethodDelegate self, object @object, nint method);
             }
-
-            /// <summary>
-            /// Self is allocated before this hook runs. Its constructor body runs only when orig is
-            /// called.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Program.ForceStaticInitializersEventArgs self);
-
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Program.ForceStaticInitializersEventArgs self);
         }
 
         /// <summary>
@@ -184,7 +85,7 @@ namespace On.HookEvents.Terraria
         /// then Boolean. This keeps the two ForceLoadAssembly overloads apart, and each has its own
         /// event-args and delegate hooks.
         /// </summary>
-        public static class ForceLoadAssembly_Assembly_BooleanEventArgs
+        public static partial class ForceLoadAssembly_Assembly_BooleanEventArgs
         {
             public static event hook_ctor ctor
             {
@@ -192,7 +93,7 @@ namespace On.HookEvents.Terraria
                 remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((typeof(global::HookEvents.Terraria.Program.ForceLoadAssembly_Assembly_BooleanEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null)), value);
             }
 
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 public static event hook_ctor ctor
                 {
@@ -221,45 +122,7 @@ namespace On.HookEvents.Terraria
                     add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EndInvoke>((typeof(global::HookEvents.Terraria.Program.ForceLoadAssembly_Assembly_BooleanEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::System.IAsyncResult)}, null)), value);
                     remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>((typeof(global::HookEvents.Terraria.Program.ForceLoadAssembly_Assembly_BooleanEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::System.IAsyncResult)}, null)), value);
                 }
-
-                /// <summary>
-                /// Adds initializeStaticMembers between the assembly and the async arguments, in
-                /// the same order as the matching lookup.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Program.ForceLoadAssembly_Assembly_BooleanEventArgs.OriginalMethodDelegate self, global::System.Reflection.Assembly assembly, bool initializeStaticMembers, global::System.AsyncCallback callback, object @object);
-
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Program.ForceLoadAssembly_Assembly_BooleanEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                /// <summary>
-                /// A hook may change initializeStaticMembers before passing it to orig. The
-                /// original code only sees the value that is forwarded.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Program.ForceLoadAssembly_Assembly_BooleanEventArgs.OriginalMethodDelegate self, global::System.Reflection.Assembly assembly, bool initializeStaticMembers);
-
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Program.ForceLoadAssembly_Assembly_BooleanEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Program.ForceLoadAssembly_Assembly_BooleanEventArgs.OriginalMethodDelegate self, global::System.Reflection.Assembly assembly, bool initializeStaticMembers, global::System.AsyncCallback callback, object @object);
-
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Program.ForceLoadAssembly_Assembly_BooleanEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Program.ForceLoadAssembly_Assembly_BooleanEventArgs.OriginalMethodDelegate self, global::System.Reflection.Assembly assembly, bool initializeStaticMembers);
-
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Program.ForceLoadAssembly_Assembly_BooleanEventArgs.OriginalMethodDelegate self, object @object, nint method);
             }
-
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Program.ForceLoadAssembly_Assembly_BooleanEventArgs self);
-
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Program.ForceLoadAssembly_Assembly_BooleanEventArgs self);
         }
 
         public static partial class ForceLoadAssembly_String_BooleanEventArgs
@@ -303,13 +166,6 @@ namespace On.HookEvents.Terraria
                     add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EndInvoke>((typeof(global::HookEvents.Terraria.Program.ForceLoadAssembly_String_BooleanEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::System.IAsyncResult)}, null)), value);
                     remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>((typeof(global::HookEvents.Terraria.Program.ForceLoadAssembly_String_BooleanEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::System.IAsyncResult)}, null)), value);
                 }
-
-                /// <summary>
-                /// Name is the string form of the assembly to load. It is forwarded to orig
-                /// together with the flag, callback and state in this order.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Program.ForceLoadAssembly_String_BooleanEventArgs.OriginalMethodDelegate self, string name, bool initializeStaticMembers, global::System.AsyncCallback callback, object @object);
             }
         }
     }

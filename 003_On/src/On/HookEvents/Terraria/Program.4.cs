@@ -13,15 +13,6 @@ namespace On.HookEvents.Terraria
         public static partial class get_ModContextEventArgs 
         {
             /// <summary>
-            /// Every type here is written with global:: because, inside namespace
-            /// On.HookEvents.Terraria, a bare HookEvents.Terraria.Program would resolve to the
-            /// On.HookEvents.Terraria.Program hook class rather than to the target type.
-            /// EditorBrowsable(Never) hides these delegate types from completion lists. They only
-            /// type the orig parameter and the handler of a hook.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Program.get_ModContextEventArgs self);
-            /// <summary>
             /// A hook_ handler receives orig plus the same arguments, and the original constructor
             /// body runs only if the handler calls orig. Skipping it leaves the already allocated
             /// instance with every field at its default value.
@@ -66,13 +57,6 @@ namespace On.HookEvents.Terraria
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_ctor(global::On.HookEvents.Terraria.Program.get_ModContextEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Program.get_ModContextEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
-              
-                /// <summary>
-                /// Calling orig_Invoke runs the wrapped callback and yields its ModContext. self is
-                /// the delegate instance whose callback is being run.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate ModFramework.ModContext orig_Invoke(global::HookEvents.Terraria.Program.get_ModContextEventArgs.OriginalMethodDelegate self);
                 /// <summary>
                 /// Whatever a hook_Invoke handler returns is what the caller of Invoke receives.
                 /// Returning without calling orig substitutes a ModContext without running the
@@ -80,14 +64,8 @@ namespace On.HookEvents.Terraria
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate ModFramework.ModContext hook_Invoke(global::On.HookEvents.Terraria.Program.get_ModContextEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Program.get_ModContextEventArgs.OriginalMethodDelegate self);
-              
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Program.get_ModContextEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.Program.get_ModContextEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Program.get_ModContextEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-              
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate ModFramework.ModContext orig_EndInvoke(global::HookEvents.Terraria.Program.get_ModContextEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate ModFramework.ModContext hook_EndInvoke(global::On.HookEvents.Terraria.Program.get_ModContextEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Program.get_ModContextEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
               }
@@ -97,10 +75,8 @@ namespace On.HookEvents.Terraria
         /// Mirrors the nesting of HookEvents.Terraria.Program.orig_DisplayExceptionEventArgs, so
         /// each hook sits at the same path under On. The name is kept as the target type spells it.
         /// </summary>
-        public static class orig_DisplayExceptionEventArgs 
+        public static partial class orig_DisplayExceptionEventArgs 
         {
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Program.orig_DisplayExceptionEventArgs self);
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(global::On.HookEvents.Terraria.Program.orig_DisplayExceptionEventArgs.orig_ctor orig, global::HookEvents.Terraria.Program.orig_DisplayExceptionEventArgs self);
             /// <summary>
@@ -114,7 +90,7 @@ namespace On.HookEvents.Terraria
             /// Holds hooks for the delegate nested in the event-args type: its construction,
             /// synchronous Invoke, and the BeginInvoke/EndInvoke pair.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.Program.orig_DisplayExceptionEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
@@ -125,13 +101,6 @@ namespace On.HookEvents.Terraria
                 /// lookup changes only if the delegate type itself is renamed or moved.
                 /// </summary>
                 public static event global::On.HookEvents.Terraria.Program.orig_DisplayExceptionEventArgs.OriginalMethodDelegate.hook_ctor ctor { add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.HookEvents.Terraria.Program.orig_DisplayExceptionEventArgs.OriginalMethodDelegate.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Program.orig_DisplayExceptionEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(global::System.IntPtr) }, null), value); remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HookEvents.Terraria.Program.orig_DisplayExceptionEventArgs.OriginalMethodDelegate.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Program.orig_DisplayExceptionEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(global::System.IntPtr) }, null), value); }
-              
-                /// <summary>
-                /// self is the delegate instance, and e is the exception handed to the wrapped
-                /// callback.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Program.orig_DisplayExceptionEventArgs.OriginalMethodDelegate self, global::System.Exception e);
                 /// <summary>
                 /// The handler gets the exception before the original display runs. Not calling
                 /// orig means the original callback never shows it, and passing a different
@@ -145,13 +114,6 @@ namespace On.HookEvents.Terraria
                 /// hooks.
                 /// </summary>
                 public static event global::On.HookEvents.Terraria.Program.orig_DisplayExceptionEventArgs.OriginalMethodDelegate.hook_Invoke Invoke { add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.HookEvents.Terraria.Program.orig_DisplayExceptionEventArgs.OriginalMethodDelegate.hook_Invoke>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Program.orig_DisplayExceptionEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Exception) }, null), value); remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HookEvents.Terraria.Program.orig_DisplayExceptionEventArgs.OriginalMethodDelegate.hook_Invoke>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Program.orig_DisplayExceptionEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Exception) }, null), value); }
-              
-                /// <summary>
-                /// The exception is captured at BeginInvoke time, and EndInvoke below carries no
-                /// exception argument.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Program.orig_DisplayExceptionEventArgs.OriginalMethodDelegate self, global::System.Exception e, global::System.AsyncCallback callback, object @object);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.Program.orig_DisplayExceptionEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Program.orig_DisplayExceptionEventArgs.OriginalMethodDelegate self, global::System.Exception e, global::System.AsyncCallback callback, object @object);
                 /// <summary>
@@ -159,9 +121,6 @@ namespace On.HookEvents.Terraria
                 /// lookup lists three types. self is the receiver and never appears in the Type[].
                 /// </summary>
                 public static event global::On.HookEvents.Terraria.Program.orig_DisplayExceptionEventArgs.OriginalMethodDelegate.hook_BeginInvoke BeginInvoke { add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.HookEvents.Terraria.Program.orig_DisplayExceptionEventArgs.OriginalMethodDelegate.hook_BeginInvoke>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Program.orig_DisplayExceptionEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Exception), typeof(global::System.AsyncCallback), typeof(object) }, null), value); remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HookEvents.Terraria.Program.orig_DisplayExceptionEventArgs.OriginalMethodDelegate.hook_BeginInvoke>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Program.orig_DisplayExceptionEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Exception), typeof(global::System.AsyncCallback), typeof(object) }, null), value); }
-              
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Program.orig_DisplayExceptionEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_EndInvoke(global::On.HookEvents.Terraria.Program.orig_DisplayExceptionEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Program.orig_DisplayExceptionEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
                 /// <summary>
@@ -177,10 +136,8 @@ namespace On.HookEvents.Terraria
         /// Mirrors HookEvents.Terraria.Program.CSVEventArgs under On, with one hook per member of
         /// the event-args type and its nested delegate.
         /// </summary>
-        public static class CSVEventArgs 
+        public static partial class CSVEventArgs 
         {
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Program.CSVEventArgs self);
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(global::On.HookEvents.Terraria.Program.CSVEventArgs.orig_ctor orig, global::HookEvents.Terraria.Program.CSVEventArgs self);
             /// <summary>
@@ -193,7 +150,7 @@ namespace On.HookEvents.Terraria
             /// The wrapped callback here maps a string array to a string. The async pair splits
             /// that into an array going in and a string coming out of EndInvoke.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.Program.CSVEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
@@ -204,9 +161,6 @@ namespace On.HookEvents.Terraria
                 /// like the other OriginalMethodDelegate ctor hooks.
                 /// </summary>
                 public static event global::On.HookEvents.Terraria.Program.CSVEventArgs.OriginalMethodDelegate.hook_ctor ctor { add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.HookEvents.Terraria.Program.CSVEventArgs.OriginalMethodDelegate.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Program.CSVEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(global::System.IntPtr) }, null), value); remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HookEvents.Terraria.Program.CSVEventArgs.OriginalMethodDelegate.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Program.CSVEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(global::System.IntPtr) }, null), value); }
-              
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate string orig_Invoke(global::HookEvents.Terraria.Program.CSVEventArgs.OriginalMethodDelegate self, string[] args);
                 /// <summary>
                 /// The args array is passed by reference. Changing its elements before calling orig
                 /// changes what the original sees, and the caller sees those changes after Invoke
@@ -219,13 +173,6 @@ namespace On.HookEvents.Terraria
                 /// whole argument array as one parameter.
                 /// </summary>
                 public static event global::On.HookEvents.Terraria.Program.CSVEventArgs.OriginalMethodDelegate.hook_Invoke Invoke { add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.HookEvents.Terraria.Program.CSVEventArgs.OriginalMethodDelegate.hook_Invoke>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Program.CSVEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string[]) }, null), value); remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HookEvents.Terraria.Program.CSVEventArgs.OriginalMethodDelegate.hook_Invoke>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Program.CSVEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string[]) }, null), value); }
-              
-                /// <summary>
-                /// The args array is bound at BeginInvoke time, so elements changed afterwards are
-                /// visible to the callback if it has not read them yet.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Program.CSVEventArgs.OriginalMethodDelegate self, string[] args, global::System.AsyncCallback callback, object @object);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.Program.CSVEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Program.CSVEventArgs.OriginalMethodDelegate self, string[] args, global::System.AsyncCallback callback, object @object);
                 /// <summary>
@@ -233,13 +180,6 @@ namespace On.HookEvents.Terraria
                 /// orig_BeginInvoke.
                 /// </summary>
                 public static event global::On.HookEvents.Terraria.Program.CSVEventArgs.OriginalMethodDelegate.hook_BeginInvoke BeginInvoke { add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.HookEvents.Terraria.Program.CSVEventArgs.OriginalMethodDelegate.hook_BeginInvoke>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Program.CSVEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string[]), typeof(global::System.AsyncCallback), typeof(object) }, null), value); remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HookEvents.Terraria.Program.CSVEventArgs.OriginalMethodDelegate.hook_BeginInvoke>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Program.CSVEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string[]), typeof(global::System.AsyncCallback), typeof(object) }, null), value); }
-              
-                /// <summary>
-                /// Returns string like Invoke, and a hook_EndInvoke handler's return value replaces
-                /// the original result.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate string orig_EndInvoke(global::HookEvents.Terraria.Program.CSVEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate string hook_EndInvoke(global::On.HookEvents.Terraria.Program.CSVEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Program.CSVEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
                 /// <summary>

@@ -12,7 +12,7 @@ namespace On.HookEvents.Terraria
         /// Hook points for the launch event-args type. Each event here maps to one member of that
         /// type. Subscribing installs a detour and unsubscribing takes it out again.
         /// </summary>
-        public static class LaunchOTAPIEventArgs
+        public static partial class LaunchOTAPIEventArgs
         {
             /// <summary>
             /// Adding a handler detours the parameterless constructor, and removing the same
@@ -23,19 +23,11 @@ namespace On.HookEvents.Terraria
             /// </summary>
             public static event hook_ctor ctor { add { HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.Program.LaunchOTAPIEventArgs).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public , null, new Type[] { }, null), value); } remove { HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.Program.LaunchOTAPIEventArgs).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { }, null), value); } }
             /// <summary>
-            /// A handler receives the original constructor as orig, plus the instance under
-            /// construction as self. Calling orig before or after your own code wraps the original.
-            /// Never calling it replaces the original, leaving self without whatever the original
-            /// constructor would have set. EditorBrowsable(Never) keeps these plumbing delegates
-            /// out of IntelliSense without changing their accessibility.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Program.LaunchOTAPIEventArgs self);[EditorBrowsable(EditorBrowsableState.Never)]public delegate void orig_ctor(global::HookEvents.Terraria.Program.LaunchOTAPIEventArgs self);
-            /// <summary>
             /// Hooks for the delegate type nested in the launch event-args. Its constructor and its
             /// Invoke, BeginInvoke and EndInvoke are the standard members every delegate type
             /// carries.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// The (object, IntPtr) signature is the standard delegate constructor: the target
@@ -61,13 +53,6 @@ namespace On.HookEvents.Terraria
                 /// because Invoke returns void.
                 /// </summary>
                 public static event hook_EndInvoke EndInvoke { add { HookEndpointManager.Add<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Program.LaunchOTAPIEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public , null, new Type[] { typeof(IAsyncResult)}, null), value); } remove { HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Program.LaunchOTAPIEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(IAsyncResult)}, null), value); } }
-                /// <summary>
-                /// Each hook_ delegate has the same parameters as its orig_ counterpart, with orig
-                /// in front. Keep each pair in step with the other and with the Type[] used in the
-                /// matching event. A handler whose shape does not match the detoured member cannot
-                /// be attached.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Program.LaunchOTAPIEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);[EditorBrowsable(EditorBrowsableState.Never)]public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Program.LaunchOTAPIEventArgs.OriginalMethodDelegate self);[EditorBrowsable(EditorBrowsableState.Never)]public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Program.LaunchOTAPIEventArgs.OriginalMethodDelegate self, AsyncCallback callback, System.Object @object);[EditorBrowsable(EditorBrowsableState.Never)]public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Program.LaunchOTAPIEventArgs.OriginalMethodDelegate self, IAsyncResult result);[EditorBrowsable(EditorBrowsableState.Never)]public delegate void orig_ctor(global::HookEvents.Terraria.Program.LaunchOTAPIEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);[EditorBrowsable(EditorBrowsableState.Never)]public delegate void orig_Invoke(global::HookEvents.Terraria.Program.LaunchOTAPIEventArgs.OriginalMethodDelegate self);[EditorBrowsable(EditorBrowsableState.Never)]public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Program.LaunchOTAPIEventArgs.OriginalMethodDelegate self, AsyncCallback callback, System.Object @object);[EditorBrowsable(EditorBrowsableState.Never)]public delegate void orig_EndInvoke(global::HookEvents.Terraria.Program.LaunchOTAPIEventArgs.OriginalMethodDelegate self, IAsyncResult result);
             }
         }
 
@@ -75,25 +60,23 @@ namespace On.HookEvents.Terraria
         /// Hook points for the shutdown event-args type. It has the same layout as the launch type,
         /// and the same rules apply to orig and self.
         /// </summary>
-        public static class ShutdownOTAPIEventArgs
+        public static partial class ShutdownOTAPIEventArgs
         {
             /// <summary>
             /// Add and remove both resolve the parameterless constructor, including non-public
             /// ones, so a handler can run code around every construction of these args.
             /// </summary>
             public static event hook_ctor ctor { add { HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.Program.ShutdownOTAPIEventArgs).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public , null, new Type[] { }, null), value); } remove { HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.Program.ShutdownOTAPIEventArgs).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { }, null), value); } }
-            [EditorBrowsable(EditorBrowsableState.Never)]public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Program.ShutdownOTAPIEventArgs self);[EditorBrowsable(EditorBrowsableState.Never)]public delegate void orig_ctor(global::HookEvents.Terraria.Program.ShutdownOTAPIEventArgs self);
             /// <summary>
             /// Hooks on the shutdown delegate type. The four events cover creation, synchronous
             /// invocation and the async begin/end pair.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 public static event hook_ctor ctor { add { HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.Program.ShutdownOTAPIEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public , null, new Type[] { typeof(System.Object), typeof(System.IntPtr)}, null), value); } remove { HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.Program.ShutdownOTAPIEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(System.Object), typeof(System.IntPtr)}, null), value); } }
                 public static event hook_Invoke Invoke { add { HookEndpointManager.Add<hook_Invoke>(typeof(global::HookEvents.Terraria.Program.ShutdownOTAPIEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public , null, new Type[] { }, null), value); } remove { HookEndpointManager.Remove<hook_Invoke>(typeof(global::HookEvents.Terraria.Program.ShutdownOTAPIEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { }, null), value); } }
                 public static event hook_BeginInvoke BeginInvoke { add { HookEndpointManager.Add<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Program.ShutdownOTAPIEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public , null, new Type[] { typeof(AsyncCallback), typeof(System.Object)}, null), value); } remove { HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Program.ShutdownOTAPIEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(AsyncCallback), typeof(System.Object)}, null), value); } }
                 public static event hook_EndInvoke EndInvoke { add { HookEndpointManager.Add<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Program.ShutdownOTAPIEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public , null, new Type[] { typeof(IAsyncResult)}, null), value); } remove { HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Program.ShutdownOTAPIEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(IAsyncResult)}, null), value); } }
-                [EditorBrowsable(EditorBrowsableState.Never)]public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Program.ShutdownOTAPIEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);[EditorBrowsable(EditorBrowsableState.Never)]public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Program.ShutdownOTAPIEventArgs.OriginalMethodDelegate self);[EditorBrowsable(EditorBrowsableState.Never)]public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Program.ShutdownOTAPIEventArgs.OriginalMethodDelegate self, AsyncCallback callback, System.Object @object);[EditorBrowsable(EditorBrowsableState.Never)]public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Program.ShutdownOTAPIEventArgs.OriginalMethodDelegate self, IAsyncResult result);[EditorBrowsable(EditorBrowsableState.Never)]public delegate void orig_ctor(global::HookEvents.Terraria.Program.ShutdownOTAPIEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);[EditorBrowsable(EditorBrowsableState.Never)]public delegate void orig_Invoke(global::HookEvents.Terraria.Program.ShutdownOTAPIEventArgs.OriginalMethodDelegate self);[EditorBrowsable(EditorBrowsableState.Never)]public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Program.ShutdownOTAPIEventArgs.OriginalMethodDelegate self, AsyncCallback callback, System.Object @object);[EditorBrowsable(EditorBrowsableState.Never)]public delegate void orig_EndInvoke(global::HookEvents.Terraria.Program.ShutdownOTAPIEventArgs.OriginalMethodDelegate self, IAsyncResult result);
             }
         }
 
@@ -115,23 +98,11 @@ namespace On.HookEvents.Terraria
                 public static event hook_Invoke Invoke { add { HookEndpointManager.Add<hook_Invoke>(typeof(global::HookEvents.Terraria.Program.orig_RunGameEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public , null, new Type[] { }, null), value); } remove { HookEndpointManager.Remove<hook_Invoke>(typeof(global::HookEvents.Terraria.Program.orig_RunGameEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { }, null), value); } }
                 public static event hook_BeginInvoke BeginInvoke { add { HookEndpointManager.Add<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Program.orig_RunGameEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public , null, new Type[] { typeof(AsyncCallback), typeof(System.Object)}, null), value); } remove { HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Program.orig_RunGameEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(AsyncCallback), typeof(System.Object)}, null), value); } }
                 public static event hook_EndInvoke EndInvoke { add { HookEndpointManager.Add<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Program.orig_RunGameEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public , null, new Type[] { typeof(IAsyncResult)}, null), value); } remove { HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Program.orig_RunGameEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(IAsyncResult)}, null), value); } }
-                /// <summary>
-                /// This list declares only some of the orig_ delegates. The hook_ delegates here
-                /// also refer to orig_ctor and orig_Invoke, which must come from another part of
-                /// this partial class. Keep their parameter lists identical to the matching hook_
-                /// minus orig.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Program.orig_RunGameEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);[EditorBrowsable(EditorBrowsableState.Never)]public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Program.orig_RunGameEventArgs.OriginalMethodDelegate self);[EditorBrowsable(EditorBrowsableState.Never)]public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Program.orig_RunGameEventArgs.OriginalMethodDelegate self, AsyncCallback callback, System.Object @object);[EditorBrowsable(EditorBrowsableState.Never)]public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Program.orig_RunGameEventArgs.OriginalMethodDelegate self, IAsyncResult result);[EditorBrowsable(EditorBrowsableState.Never)]public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Program.orig_RunGameEventArgs.OriginalMethodDelegate self, AsyncCallback callback, System.Object @object);[EditorBrowsable(EditorBrowsableState.Never)]public delegate void orig_EndInvoke(global::HookEvents.Terraria.Program.orig_RunGameEventArgs.OriginalMethodDelegate self, IAsyncResult result);
             }
         }
 
         public static partial class ConfigureEventArgs
         {
-            /// <summary>
-            /// Delegate shapes for hooking the configure event-args constructor: orig is the
-            /// original constructor, and self is the object being built.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Program.ConfigureEventArgs self);[EditorBrowsable(EditorBrowsableState.Never)]public delegate void orig_ctor(global::HookEvents.Terraria.Program.ConfigureEventArgs self);
             public static partial class OriginalMethodDelegate
             {
                 /// <summary>
@@ -140,13 +111,6 @@ namespace On.HookEvents.Terraria
                 /// remove, so removal resolves the same method that add detoured.
                 /// </summary>
                 public static event hook_EndInvoke EndInvoke { add { HookEndpointManager.Add<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Program.ConfigureEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public , null, new Type[] { typeof(IAsyncResult)}, null), value); } remove { HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Program.ConfigureEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(IAsyncResult)}, null), value); } }
-                /// <summary>
-                /// Full set of hook and orig shapes for the configure delegate's constructor,
-                /// Invoke, BeginInvoke and EndInvoke. The constructor pair uses the
-                /// delegate-standard (object, IntPtr) arguments. The async pair returns and then
-                /// consumes an IAsyncResult.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Program.ConfigureEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);[EditorBrowsable(EditorBrowsableState.Never)]public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Program.ConfigureEventArgs.OriginalMethodDelegate self);[EditorBrowsable(EditorBrowsableState.Never)]public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Program.ConfigureEventArgs.OriginalMethodDelegate self, AsyncCallback callback, System.Object @object);[EditorBrowsable(EditorBrowsableState.Never)]public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Program.ConfigureEventArgs.OriginalMethodDelegate self, IAsyncResult result);[EditorBrowsable(EditorBrowsableState.Never)]public delegate void orig_ctor(global::HookEvents.Terraria.Program.ConfigureEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);[EditorBrowsable(EditorBrowsableState.Never)]public delegate void orig_Invoke(global::HookEvents.Terraria.Program.ConfigureEventArgs.OriginalMethodDelegate self);[EditorBrowsable(EditorBrowsableState.Never)]public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Program.ConfigureEventArgs.OriginalMethodDelegate self, AsyncCallback callback, System.Object @object);[EditorBrowsable(EditorBrowsableState.Never)]public delegate void orig_EndInvoke(global::HookEvents.Terraria.Program.ConfigureEventArgs.OriginalMethodDelegate self, IAsyncResult result);
             }
         }
 

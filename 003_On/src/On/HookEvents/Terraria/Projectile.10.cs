@@ -6,57 +6,20 @@ namespace On.HookEvents.Terraria
 
     public static partial class Projectile
     {
-        public static partial class ConstellationWhip_SpawnConstellationStarsTowardsEventArgs
-        {
-            /// <summary>
-            /// Hook signatures for the constructor of the event-args type that carries the star
-            /// spawn. An orig_X delegate has the shape of the wrapped call, and hook_X takes that
-            /// orig as its first argument followed by the same parameters. A handler can call orig
-            /// to run the original, skip it to replace it, or run its own code before or after it.
-            /// EditorBrowsable(Never) hides every one of these from IntelliSense, though they stay
-            /// public and callable.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.ConstellationWhip_SpawnConstellationStarsTowardsEventArgs self);
-            /// <summary>
-            /// The orig parameter comes first, so a handler that never calls it drops the
-            /// constructor body of the args object entirely. Fields that body would set then keep
-            /// their default values.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(HookEvents.Terraria.Projectile.ConstellationWhip_SpawnConstellationStarsTowardsEventArgs.orig_ctor orig, global::HookEvents.Terraria.Projectile.ConstellationWhip_SpawnConstellationStarsTowardsEventArgs self);
-        }
         /// <summary>
         /// Hook signatures for the args type of the immunity copy, together with the nested
         /// delegate type that stands for the original method. This class is not partial, so every
         /// member of it must be declared here.
         /// </summary>
-        public static class CopyLocalNPCImmunityToEventArgs
+        public static partial class CopyLocalNPCImmunityToEventArgs
         {
             /// <summary>
             /// OriginalMethodDelegate is a delegate type, so its members are the runtime-provided
             /// ones: a constructor taking a target object and a native method pointer, Invoke,
             /// BeginInvoke and EndInvoke. Each of these gets its own orig/hook pair below.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.CopyLocalNPCImmunityToEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(HookEvents.Terraria.Projectile.CopyLocalNPCImmunityToEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Projectile.CopyLocalNPCImmunityToEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <summary>
-                /// Invoke takes the Projectile that receives the copied immunity and returns
-                /// nothing. Any effect of the copy therefore shows only as state changed on the
-                /// projectile objects involved.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Projectile.CopyLocalNPCImmunityToEventArgs.OriginalMethodDelegate self, global::Terraria.Projectile p);
-                /// <summary>
-                /// If a handler leaves orig uncalled, the copy never happens, and p keeps whatever
-                /// immunity it already had.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(HookEvents.Terraria.Projectile.CopyLocalNPCImmunityToEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Projectile.CopyLocalNPCImmunityToEventArgs.OriginalMethodDelegate self, global::Terraria.Projectile p);
                 /// <summary>
                 /// BeginInvoke and EndInvoke follow the asynchronous delegate pattern. The runtime
                 /// does not support BeginInvoke on .NET Core, so .NET 9 throws
@@ -75,56 +38,13 @@ namespace On.HookEvents.Terraria
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void hook_EndInvoke(HookEvents.Terraria.Projectile.CopyLocalNPCImmunityToEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.CopyLocalNPCImmunityToEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
             }
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.CopyLocalNPCImmunityToEventArgs self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(HookEvents.Terraria.Projectile.CopyLocalNPCImmunityToEventArgs.orig_ctor orig, global::HookEvents.Terraria.Projectile.CopyLocalNPCImmunityToEventArgs self);
-        }
-        /// <summary>
-        /// Same layout as the immunity copy args. The difference is that Invoke returns an int
-        /// count limited by cap.
-        /// </summary>
-        public static class CountEnemiesWhoAreImmuneToMeRightNowEventArgs
-        {
-            public static class OriginalMethodDelegate
-            {
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.CountEnemiesWhoAreImmuneToMeRightNowEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(HookEvents.Terraria.Projectile.CountEnemiesWhoAreImmuneToMeRightNowEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Projectile.CountEnemiesWhoAreImmuneToMeRightNowEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <summary>
-                /// The int that comes back is the count, and the name suggests it is capped at cap.
-                /// A hook_Invoke handler must return an int of its own and may pass through or
-                /// alter what orig returns.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate int orig_Invoke(global::HookEvents.Terraria.Projectile.CountEnemiesWhoAreImmuneToMeRightNowEventArgs.OriginalMethodDelegate self, int cap);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate int hook_Invoke(HookEvents.Terraria.Projectile.CountEnemiesWhoAreImmuneToMeRightNowEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Projectile.CountEnemiesWhoAreImmuneToMeRightNowEventArgs.OriginalMethodDelegate self, int cap);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.CountEnemiesWhoAreImmuneToMeRightNowEventArgs.OriginalMethodDelegate self, int cap, global::System.AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(HookEvents.Terraria.Projectile.CountEnemiesWhoAreImmuneToMeRightNowEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.CountEnemiesWhoAreImmuneToMeRightNowEventArgs.OriginalMethodDelegate self, int cap, global::System.AsyncCallback callback, object @object);
-                /// <summary>
-                /// EndInvoke returns int here because Invoke does. The EndInvoke return type always
-                /// mirrors the Invoke return type.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate int orig_EndInvoke(global::HookEvents.Terraria.Projectile.CountEnemiesWhoAreImmuneToMeRightNowEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate int hook_EndInvoke(HookEvents.Terraria.Projectile.CountEnemiesWhoAreImmuneToMeRightNowEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.CountEnemiesWhoAreImmuneToMeRightNowEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-            }
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.CountEnemiesWhoAreImmuneToMeRightNowEventArgs self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(HookEvents.Terraria.Projectile.CountEnemiesWhoAreImmuneToMeRightNowEventArgs.orig_ctor orig, global::HookEvents.Terraria.Projectile.CountEnemiesWhoAreImmuneToMeRightNowEventArgs self);
         }
         /// <summary>
         /// Hook signatures for the ground explosion args and its original-method delegate.
         /// </summary>
-        public static class CreateGroundExplosionEventArgs
+        public static partial class CreateGroundExplosionEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.CreateGroundExplosionEventArgs.OriginalMethodDelegate self, object @object, nint method);
@@ -159,9 +79,9 @@ namespace On.HookEvents.Terraria
         /// routine. Compared with the SleepyOctopod variant, Invoke has one extra Vector2,
         /// velocityBeforeCollision.
         /// </summary>
-        public static class CreateImpactExplosion2_FlailTileCollisionEventArgs
+        public static partial class CreateImpactExplosion2_FlailTileCollisionEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.CreateImpactExplosion2_FlailTileCollisionEventArgs.OriginalMethodDelegate self, object @object, nint method);
@@ -194,14 +114,12 @@ namespace On.HookEvents.Terraria
         /// Hook signatures for the SleepyOctopod variant of the second impact explosion routine.
         /// Invoke takes only the origin and the causedShockwaves flag.
         /// </summary>
-        public static class CreateImpactExplosion2_SleepyOctopodEventArgs
+        public static partial class CreateImpactExplosion2_SleepyOctopodEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.CreateImpactExplosion2_SleepyOctopodEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(HookEvents.Terraria.Projectile.CreateImpactExplosion2_SleepyOctopodEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Projectile.CreateImpactExplosion2_SleepyOctopodEventArgs.OriginalMethodDelegate self, object @object, nint method);
                 /// <summary>
                 /// causedShockwaves is passed by value here, unlike in CreateImpactExplosion, so
                 /// the callee cannot report a change back through it.
@@ -209,15 +127,9 @@ namespace On.HookEvents.Terraria
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_Invoke(global::HookEvents.Terraria.Projectile.CreateImpactExplosion2_SleepyOctopodEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Vector2 explosionOrigin, bool causedShockwaves);
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(HookEvents.Terraria.Projectile.CreateImpactExplosion2_SleepyOctopodEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Projectile.CreateImpactExplosion2_SleepyOctopodEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Vector2 explosionOrigin, bool causedShockwaves);
-                [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.CreateImpactExplosion2_SleepyOctopodEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Vector2 explosionOrigin, bool causedShockwaves, global::System.AsyncCallback callback, object @object);
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(HookEvents.Terraria.Projectile.CreateImpactExplosion2_SleepyOctopodEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.CreateImpactExplosion2_SleepyOctopodEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Vector2 explosionOrigin, bool causedShockwaves, global::System.AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_EndInvoke(global::HookEvents.Terraria.Projectile.CreateImpactExplosion2_SleepyOctopodEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(HookEvents.Terraria.Projectile.CreateImpactExplosion2_SleepyOctopodEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.CreateImpactExplosion2_SleepyOctopodEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
             }
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.CreateImpactExplosion2_SleepyOctopodEventArgs self);
@@ -228,14 +140,12 @@ namespace On.HookEvents.Terraria
         /// Hook signatures for the main impact explosion routine. Its Invoke uses ref parameters,
         /// which the hooks must carry through unchanged in kind.
         /// </summary>
-        public static class CreateImpactExplosionEventArgs
+        public static partial class CreateImpactExplosionEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.CreateImpactExplosionEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(HookEvents.Terraria.Projectile.CreateImpactExplosionEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Projectile.CreateImpactExplosionEventArgs.OriginalMethodDelegate self, object @object, nint method);
                 /// <summary>
                 /// scanAreaStart, scanAreaEnd and causedShockwaves are ref, so the original can
                 /// write results back to the caller. A handler that replaces orig must assign them
@@ -246,12 +156,6 @@ namespace On.HookEvents.Terraria
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_Invoke(global::HookEvents.Terraria.Projectile.CreateImpactExplosionEventArgs.OriginalMethodDelegate self, int dustAmountMultiplier, global::Microsoft.Xna.Framework.Vector2 explosionOrigin, ref global::Microsoft.Xna.Framework.Point scanAreaStart, ref global::Microsoft.Xna.Framework.Point scanAreaEnd, int explosionRange, ref bool causedShockwaves);
                 /// <summary>
-                /// Because the Point arguments are ref, a handler can widen or shift the scan area
-                /// before calling orig, and it can read the final area after orig returns.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(HookEvents.Terraria.Projectile.CreateImpactExplosionEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Projectile.CreateImpactExplosionEventArgs.OriginalMethodDelegate self, int dustAmountMultiplier, global::Microsoft.Xna.Framework.Vector2 explosionOrigin, ref global::Microsoft.Xna.Framework.Point scanAreaStart, ref global::Microsoft.Xna.Framework.Point scanAreaEnd, int explosionRange, ref bool causedShockwaves);
-                /// <summary>
                 /// BeginInvoke keeps the ref parameters, and the rule that ref arguments come back
                 /// through EndInvoke would apply. Here, though, EndInvoke takes only the result,
                 /// and on .NET 9 the async path throws before that point.
@@ -259,30 +163,22 @@ namespace On.HookEvents.Terraria
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.CreateImpactExplosionEventArgs.OriginalMethodDelegate self, int dustAmountMultiplier, global::Microsoft.Xna.Framework.Vector2 explosionOrigin, ref global::Microsoft.Xna.Framework.Point scanAreaStart, ref global::Microsoft.Xna.Framework.Point scanAreaEnd, int explosionRange, ref bool causedShockwaves, global::System.AsyncCallback callback, object @object);
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(HookEvents.Terraria.Projectile.CreateImpactExplosionEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.CreateImpactExplosionEventArgs.OriginalMethodDelegate self, int dustAmountMultiplier, global::Microsoft.Xna.Framework.Vector2 explosionOrigin, ref global::Microsoft.Xna.Framework.Point scanAreaStart, ref global::Microsoft.Xna.Framework.Point scanAreaEnd, int explosionRange, ref bool causedShockwaves, global::System.AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_EndInvoke(global::HookEvents.Terraria.Projectile.CreateImpactExplosionEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(HookEvents.Terraria.Projectile.CreateImpactExplosionEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.CreateImpactExplosionEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
             }
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.CreateImpactExplosionEventArgs self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(HookEvents.Terraria.Projectile.CreateImpactExplosionEventArgs.orig_ctor orig, global::HookEvents.Terraria.Projectile.CreateImpactExplosionEventArgs self);
         }
         /// <summary>
         /// Same signature as CreateImpactExplosionEventArgs: the SleepyOctopod variant of the first
         /// routine also passes the scan area and causedShockwaves by ref. Hooks written for one of
         /// these can be adapted to the other without reordering arguments.
         /// </summary>
-        public static class CreateImpactExplosion_SleepyOctopodEventArgs
+        public static partial class CreateImpactExplosion_SleepyOctopodEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.CreateImpactExplosion_SleepyOctopodEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(HookEvents.Terraria.Projectile.CreateImpactExplosion_SleepyOctopodEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Projectile.CreateImpactExplosion_SleepyOctopodEventArgs.OriginalMethodDelegate self, object @object, nint method);
                 /// <summary>
                 /// Handle the ref parameters exactly as in CreateImpactExplosion: pass them through
                 /// to orig, or assign them when replacing it.
@@ -290,33 +186,17 @@ namespace On.HookEvents.Terraria
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_Invoke(global::HookEvents.Terraria.Projectile.CreateImpactExplosion_SleepyOctopodEventArgs.OriginalMethodDelegate self, int dustAmountMultiplier, global::Microsoft.Xna.Framework.Vector2 explosionOrigin, ref global::Microsoft.Xna.Framework.Point scanAreaStart, ref global::Microsoft.Xna.Framework.Point scanAreaEnd, int explosionRange, ref bool causedShockwaves);
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(HookEvents.Terraria.Projectile.CreateImpactExplosion_SleepyOctopodEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Projectile.CreateImpactExplosion_SleepyOctopodEventArgs.OriginalMethodDelegate self, int dustAmountMultiplier, global::Microsoft.Xna.Framework.Vector2 explosionOrigin, ref global::Microsoft.Xna.Framework.Point scanAreaStart, ref global::Microsoft.Xna.Framework.Point scanAreaEnd, int explosionRange, ref bool causedShockwaves);
-                [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.CreateImpactExplosion_SleepyOctopodEventArgs.OriginalMethodDelegate self, int dustAmountMultiplier, global::Microsoft.Xna.Framework.Vector2 explosionOrigin, ref global::Microsoft.Xna.Framework.Point scanAreaStart, ref global::Microsoft.Xna.Framework.Point scanAreaEnd, int explosionRange, ref bool causedShockwaves, global::System.AsyncCallback callback, object @object);
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(HookEvents.Terraria.Projectile.CreateImpactExplosion_SleepyOctopodEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.CreateImpactExplosion_SleepyOctopodEventArgs.OriginalMethodDelegate self, int dustAmountMultiplier, global::Microsoft.Xna.Framework.Vector2 explosionOrigin, ref global::Microsoft.Xna.Framework.Point scanAreaStart, ref global::Microsoft.Xna.Framework.Point scanAreaEnd, int explosionRange, ref bool causedShockwaves, global::System.AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_EndInvoke(global::HookEvents.Terraria.Projectile.CreateImpactExplosion_SleepyOctopodEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(HookEvents.Terraria.Projectile.CreateImpactExplosion_SleepyOctopodEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.CreateImpactExplosion_SleepyOctopodEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
             }
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.CreateImpactExplosion_SleepyOctopodEventArgs self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(HookEvents.Terraria.Projectile.CreateImpactExplosion_SleepyOctopodEventArgs.orig_ctor orig, global::HookEvents.Terraria.Projectile.CreateImpactExplosion_SleepyOctopodEventArgs self);
         }
         public static partial class CutTilesAtEventArgs
         {
             public static partial class OriginalMethodDelegate
             {
-                /// <summary>
-                /// This class is partial, and orig_ctor for this delegate is not declared in this
-                /// block, so it must come from another part of the same partial class. Renaming or
-                /// removing that part breaks this signature. The constructor arguments are the
-                /// target object and the method pointer.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(HookEvents.Terraria.Projectile.CutTilesAtEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Projectile.CutTilesAtEventArgs.OriginalMethodDelegate self, object @object, nint method);
                 /// <summary>
                 /// CutTilesAt receives a box given by its top-left position and its width and
                 /// height as ints. For example, a box at (100, 200) with width 16 and height 32

@@ -16,7 +16,7 @@ namespace On.HookEvents.Terraria
 			/// All members in this class are marked EditorBrowsableState.Never, which hides them
 			/// from IntelliSense completion without changing whether they can be used.
 			/// </summary>
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 
 				/// <summary>
@@ -38,20 +38,6 @@ namespace On.HookEvents.Terraria
 				public delegate System.Boolean orig_EndInvoke(global::HookEvents.Terraria.Projectile.IsInterruptibleEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
 				/// <summary>
-				/// This mirrors Invoke(Player), so a hook receives the same player the caller
-				/// passed and can decide the Boolean result without calling orig.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate System.Boolean orig_Invoke(global::HookEvents.Terraria.Projectile.IsInterruptibleEventArgs.OriginalMethodDelegate self, global::Terraria.Player player);
-
-				/// <summary>
-				/// The (object, IntPtr) pair is the target and function pointer that every delegate
-				/// constructor receives. A constructor hook sees them before the delegate is bound.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.IsInterruptibleEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-
-				/// <summary>
 				/// A hook_ delegate takes the orig_ delegate first, so a hook can run code before
 				/// or after calling orig, change the arguments it passes on, or skip orig entirely.
 				/// Whatever the hook returns becomes the caller's result.
@@ -61,26 +47,13 @@ namespace On.HookEvents.Terraria
 
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate System.Boolean hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.IsInterruptibleEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate System.Boolean hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Projectile.IsInterruptibleEventArgs.OriginalMethodDelegate self, global::Terraria.Player player);
-
-				/// <summary>
-				/// If a constructor hook never calls orig, the delegate instance is left unbound,
-				/// and any later Invoke on it has nothing to call.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.IsInterruptibleEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
 			}
 		}
 
 		public static partial class IsTileSolidForImpactEventArgs
 		{
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
-
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.IsTileSolidForImpactEventArgs.OriginalMethodDelegate self, global::Terraria.ITile tile, System.Boolean treatPlatformsAsNonSolid, global::System.AsyncCallback callback, object @object);
 
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate System.Boolean orig_EndInvoke(global::HookEvents.Terraria.Projectile.IsTileSolidForImpactEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
@@ -94,18 +67,6 @@ namespace On.HookEvents.Terraria
 
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.IsTileSolidForImpactEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.IsTileSolidForImpactEventArgs.OriginalMethodDelegate self, global::Terraria.ITile tile, System.Boolean treatPlatformsAsNonSolid, global::System.AsyncCallback callback, object @object);
-
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate System.Boolean hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.IsTileSolidForImpactEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate System.Boolean hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Projectile.IsTileSolidForImpactEventArgs.OriginalMethodDelegate self, global::Terraria.ITile tile, System.Boolean treatPlatformsAsNonSolid);
-
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.IsTileSolidForImpactEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
 			}
 
 			/// <summary>
@@ -114,88 +75,18 @@ namespace On.HookEvents.Terraria
 			/// </summary>
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.IsTileSolidForImpactEventArgs self);
-
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.IsTileSolidForImpactEventArgs self);
-		}
-
-		public static partial class KillEventArgs
-		{
-			public static class OriginalMethodDelegate
-			{
-
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.KillEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Projectile.KillEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-				/// <summary>
-				/// Both Invoke and EndInvoke return void here. A hook can run side effects and
-				/// choose whether to call orig, but it has no result to replace.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_Invoke(global::HookEvents.Terraria.Projectile.KillEventArgs.OriginalMethodDelegate self);
-
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.KillEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.KillEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.KillEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Projectile.KillEventArgs.OriginalMethodDelegate self);
-
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.KillEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-			}
-
-			/// <summary>
-			/// This is a constructor hook for KillEventArgs, kept separate from the constructor
-			/// hooks for its nested delegate type.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.KillEventArgs self);
-
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.KillEventArgs self);
 		}
 
 		public static partial class IsNPCIndexImmuneToProjectileTypeEventArgs
 		{
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
-
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.IsNPCIndexImmuneToProjectileTypeEventArgs.OriginalMethodDelegate self, System.Int32 projectileType, System.Int32 npcIndex, global::System.AsyncCallback callback, object @object);
 
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate System.Boolean orig_EndInvoke(global::HookEvents.Terraria.Projectile.IsNPCIndexImmuneToProjectileTypeEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
-				/// <summary>
-				/// Both indices are plain Int32 values passed through unchanged. This code never
-				/// checks their range, so a hook that indexes with them has to bound them itself.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate System.Boolean orig_Invoke(global::HookEvents.Terraria.Projectile.IsNPCIndexImmuneToProjectileTypeEventArgs.OriginalMethodDelegate self, System.Int32 projectileType, System.Int32 npcIndex);
-
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.IsNPCIndexImmuneToProjectileTypeEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.IsNPCIndexImmuneToProjectileTypeEventArgs.OriginalMethodDelegate self, System.Int32 projectileType, System.Int32 npcIndex, global::System.AsyncCallback callback, object @object);
-
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate System.Boolean hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.IsNPCIndexImmuneToProjectileTypeEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate System.Boolean hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Projectile.IsNPCIndexImmuneToProjectileTypeEventArgs.OriginalMethodDelegate self, System.Int32 projectileType, System.Int32 npcIndex);
-
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.IsNPCIndexImmuneToProjectileTypeEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
 			}
 		}
 
@@ -210,24 +101,6 @@ namespace On.HookEvents.Terraria
 
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.IsInteractableEventArgs self);
-		}
-
-		public static partial class IsInterruptibleEventArgs
-		{
-			/// <summary>
-			/// This is a second part of the partial class IsInterruptibleEventArgs, and the
-			/// compiler merges it with the part above. These hooks target the event-args
-			/// constructor, not the delegate's constructor.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.IsInterruptibleEventArgs self);
-
-			/// <summary>
-			/// A hook that skips orig leaves the event-args object unconstructed by its own
-			/// constructor body.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.IsInterruptibleEventArgs self);
 		}
 
 		public static partial class IsNPCIndexImmuneToProjectileTypeEventArgs
@@ -246,7 +119,7 @@ namespace On.HookEvents.Terraria
 
 		public static partial class IsSentryBeingCarriedEventArgs
 		{
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -281,7 +154,7 @@ namespace On.HookEvents.Terraria
 
 		public static partial class Kill_Bombs_DoUsualKillCodeEventArgs
 		{
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -320,51 +193,6 @@ namespace On.HookEvents.Terraria
 			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.Kill_Bombs_DoUsualKillCodeEventArgs self);
 		}
 
-		public static partial class KillOldestJavelinEventArgs
-		{
-			public static class OriginalMethodDelegate
-			{
-
-				/// <summary>
-				/// BeginInvoke carries the four Invoke arguments followed by the AsyncCallback and
-				/// state object, in the same order that the runtime-generated BeginInvoke uses.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.KillOldestJavelinEventArgs.OriginalMethodDelegate self, System.Int32 protectedProjectileIndex, System.Int32 projectileType, System.Int32 targetNPCIndex, global::Microsoft.Xna.Framework.Point[] bufferForScan, global::System.AsyncCallback callback, object @object);
-
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Projectile.KillOldestJavelinEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-				/// <summary>
-				/// The Point[] buffer is passed by reference, as arrays always are. Anything a hook
-				/// writes into it is visible to orig and to the caller.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_Invoke(global::HookEvents.Terraria.Projectile.KillOldestJavelinEventArgs.OriginalMethodDelegate self, System.Int32 protectedProjectileIndex, System.Int32 projectileType, System.Int32 targetNPCIndex, global::Microsoft.Xna.Framework.Point[] bufferForScan);
-
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.KillOldestJavelinEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.KillOldestJavelinEventArgs.OriginalMethodDelegate self, System.Int32 protectedProjectileIndex, System.Int32 projectileType, System.Int32 targetNPCIndex, global::Microsoft.Xna.Framework.Point[] bufferForScan, global::System.AsyncCallback callback, object @object);
-
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.KillOldestJavelinEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Projectile.KillOldestJavelinEventArgs.OriginalMethodDelegate self, System.Int32 protectedProjectileIndex, System.Int32 projectileType, System.Int32 targetNPCIndex, global::Microsoft.Xna.Framework.Point[] bufferForScan);
-
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.KillOldestJavelinEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-			}
-
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.KillOldestJavelinEventArgs self);
-
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.KillOldestJavelinEventArgs self);
-		}
-
 		public static partial class IsSentryBeingCarriedEventArgs
 		{
 			/// <summary>
@@ -380,7 +208,7 @@ namespace On.HookEvents.Terraria
 
 		public static partial class Kill_DirtAndFluidProjectiles_RunDelegateMethodPushUpForHalfBricksEventArgs
 		{
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 
 				/// <summary>
@@ -400,9 +228,6 @@ namespace On.HookEvents.Terraria
 				public delegate void orig_Invoke(global::HookEvents.Terraria.Projectile.Kill_DirtAndFluidProjectiles_RunDelegateMethodPushUpForHalfBricksEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Point pt, System.Single size, global::Terraria.Utils.TileActionAttempt plot);
 
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.Kill_DirtAndFluidProjectiles_RunDelegateMethodPushUpForHalfBricksEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.Kill_DirtAndFluidProjectiles_RunDelegateMethodPushUpForHalfBricksEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Point pt, System.Single size, global::Terraria.Utils.TileActionAttempt plot, global::System.AsyncCallback callback, object @object);
 
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -410,16 +235,7 @@ namespace On.HookEvents.Terraria
 
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Projectile.Kill_DirtAndFluidProjectiles_RunDelegateMethodPushUpForHalfBricksEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Point pt, System.Single size, global::Terraria.Utils.TileActionAttempt plot);
-
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.Kill_DirtAndFluidProjectiles_RunDelegateMethodPushUpForHalfBricksEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
 			}
-
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.Kill_DirtAndFluidProjectiles_RunDelegateMethodPushUpForHalfBricksEventArgs self);
-
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.Kill_DirtAndFluidProjectiles_RunDelegateMethodPushUpForHalfBricksEventArgs self);
 		}
 
 		public static partial class Kill_ExplodeTilesEventArgs

@@ -37,51 +37,6 @@ namespace On.HookEvents.Terraria
 				float ai1,
 				float ai2,
 				global::Terraria.NewProjectileModifier modifer);
-
-				/// <summary>
-				/// Hook for the delegate's own constructor. The object and nint pair is the
-				/// standard delegate constructor shape: a target instance and a method pointer. A
-				/// hook that does not forward both to orig leaves the delegate without a bound
-				/// method.
-				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_ctor(
-				    global::On.HookEvents.Terraria.Projectile.NewProjectile_IEntitySource_Single_Single_Single_Single_Int32_Int32_Single_Int32_Single_Single_Single_NewProjectileModifierEventArgs.OriginalMethodDelegate.orig_ctor orig,
-				    global::HookEvents.Terraria.Projectile.NewProjectile_IEntitySource_Single_Single_Single_Single_Int32_Int32_Single_Int32_Single_Single_Single_NewProjectileModifierEventArgs.OriginalMethodDelegate self,
-				
-				    object @object,
-				    nint method);
-				    
-				    /// <summary>
-				    /// Asynchronous begin half of the coordinate-based spawn delegate. It repeats
-				    /// the Invoke parameters, then adds the callback and a state object. On .NET
-				    /// Core and later, runtime delegates throw PlatformNotSupportedException from
-				    /// BeginInvoke, so this shape exists only to match the delegate's declared
-				    /// members.
-				    /// </summary>
-				    [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				    public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.NewProjectile_IEntitySource_Single_Single_Single_Single_Int32_Int32_Single_Int32_Single_Single_Single_NewProjectileModifierEventArgs.OriginalMethodDelegate self,
-				    global::Terraria.DataStructures.IEntitySource spawnSource,
-				    float X,
-				    float Y,
-				    float SpeedX,
-				    float SpeedY,
-				    int Type,
-				    int Damage,
-				    float KnockBack,
-				    int Owner,
-				    float ai0,
-				    float ai1,
-				    float ai2,
-				    global::Terraria.NewProjectileModifier modifer,
-				    global::System.AsyncCallback callback,
-				    object @object);
-				    /// <summary>
-				    /// Pairs with orig_BeginInvoke and yields the same int that Invoke returns,
-				    /// taken from the IAsyncResult handed out by the begin call.
-				    /// </summary>
-				    [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				    public delegate int orig_EndInvoke(global::HookEvents.Terraria.Projectile.NewProjectile_IEntitySource_Single_Single_Single_Single_Int32_Int32_Single_Int32_Single_Single_Single_NewProjectileModifierEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
 				    /// <summary>
 				    /// Exact signature of the wrapped Invoke. Every hook_Invoke receives a value of
 				    /// this type as orig, so parameter order and types must stay identical to the
@@ -102,12 +57,6 @@ namespace On.HookEvents.Terraria
 				    float ai1,
 				    float ai2,
 				    global::Terraria.NewProjectileModifier modifer);
-				    /// <summary>
-				    /// Constructor shape used as orig by hook_ctor above. self is the delegate
-				    /// instance under construction.
-				    /// </summary>
-				    [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.NewProjectile_IEntitySource_Single_Single_Single_Single_Int32_Int32_Single_Int32_Single_Single_Single_NewProjectileModifierEventArgs.OriginalMethodDelegate self, object @object, nint method);
 			}
 
 			/// <summary>
@@ -132,13 +81,13 @@ namespace On.HookEvents.Terraria
 		/// Vector-based spawn overload. It mirrors the coordinate overload, but position and
 		/// velocity each arrive as one Vector2 instead of separate X/Y and SpeedX/SpeedY floats.
 		/// </summary>
-		public static class NewProjectile_IEntitySource_Vector2_Vector2_Int32_Int32_Single_Int32_Single_Single_Single_NewProjectileModifierEventArgs
+		public static partial class NewProjectile_IEntitySource_Vector2_Vector2_Int32_Int32_Single_Int32_Single_Single_Single_NewProjectileModifierEventArgs
 		{
 			/// <summary>
 			/// Hook and original signatures for the delegate type that carries the vector-based
 			/// spawn. Each hook_ member pairs with the orig_ member of the same suffix.
 			/// </summary>
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				/// <summary>
 				/// Hook over the begin half of the async pattern. It must return the IAsyncResult
@@ -192,31 +141,6 @@ namespace On.HookEvents.Terraria
 				        float ai2,
 				        global::Terraria.NewProjectileModifier modifer);
 				    /// <summary>
-				    /// Original begin signature: the Invoke parameters followed by the callback and
-				    /// a state object.
-				    /// </summary>
-				    [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				    public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.NewProjectile_IEntitySource_Vector2_Vector2_Int32_Int32_Single_Int32_Single_Single_Single_NewProjectileModifierEventArgs.OriginalMethodDelegate self,
-				        global::Terraria.DataStructures.IEntitySource spawnSource,
-				        global::Microsoft.Xna.Framework.Vector2 position,
-				        global::Microsoft.Xna.Framework.Vector2 velocity,
-				        int Type,
-				        int Damage,
-				        float KnockBack,
-				        int Owner,
-				        float ai0,
-				        float ai1,
-				        float ai2,
-				        global::Terraria.NewProjectileModifier modifer,
-				        global::System.AsyncCallback callback,
-				        object @object);
-				    /// <summary>
-				    /// Original end signature, returning the int produced by the matching begin
-				    /// call.
-				    /// </summary>
-				    [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				    public delegate int orig_EndInvoke(global::HookEvents.Terraria.Projectile.NewProjectile_IEntitySource_Vector2_Vector2_Int32_Int32_Single_Int32_Single_Single_Single_NewProjectileModifierEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-				    /// <summary>
 				    /// Exact shape of the wrapped vector-based Invoke, and the type of orig in
 				    /// hook_Invoke. It must match parameter for parameter.
 				    /// </summary>
@@ -263,13 +187,13 @@ namespace On.HookEvents.Terraria
 		/// <summary>
 		/// Hooks around the delegate that packs an NPC index and a player index into one int.
 		/// </summary>
-		public static class PackTargetIndexEventArgs
+		public static partial class PackTargetIndexEventArgs
 		{
 			/// <summary>
 			/// Delegate-level signatures for the packing call. Both indices go in as int, and the
 			/// packed value comes out as int.
 			/// </summary>
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				/// <summary>
 				/// Hook over the begin half. It passes both indices plus the callback and state
@@ -283,21 +207,6 @@ namespace On.HookEvents.Terraria
 				    int playerIndex,
 				    global::System.AsyncCallback callback,
 				    object @object);
-				    /// <summary>
-				    /// Original begin signature for the packing delegate.
-				    /// </summary>
-				    [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				    public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.PackTargetIndexEventArgs.OriginalMethodDelegate self,
-				    int npcIndex,
-				    int playerIndex,
-				    global::System.AsyncCallback callback,
-				    object @object);
-				    /// <summary>
-				    /// Original end signature. It returns the packed int produced by the begin
-				    /// call.
-				    /// </summary>
-				    [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				    public delegate int orig_EndInvoke(global::HookEvents.Terraria.Projectile.PackTargetIndexEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
 				    /// <summary>
 				    /// Exact shape of the wrapped packing Invoke, and the type of orig in
 				    /// hook_Invoke.
@@ -444,32 +353,13 @@ namespace On.HookEvents.Terraria
 		/// Hooks around the fishing context delegate. It takes a FishingContext and a
 		/// FishingAttempt and returns a FishingContext.
 		/// </summary>
-		public static class PrepareFishingContextEventArgs
+		public static partial class PrepareFishingContextEventArgs
 		{
 			/// <summary>
 			/// Delegate-level signatures for fishing context preparation.
 			/// </summary>
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
-				/// <summary>
-				/// Hook over the begin half. The context and attempt come first, then the callback
-				/// and state object.
-				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.Projectile.PrepareFishingContextEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig,
-				    global::HookEvents.Terraria.Projectile.PrepareFishingContextEventArgs.OriginalMethodDelegate self,
-				global::Terraria.GameContent.FishDropRules.FishingContext context,
-				    global::Terraria.DataStructures.FishingAttempt fisher,
-				    System.AsyncCallback callback,
-				    object @object);
-				/// <summary>
-				/// Hook over the end half. The FishingContext it returns is what the caller
-				/// receives.
-				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate global::Terraria.GameContent.FishDropRules.FishingContext hook_EndInvoke(global::On.HookEvents.Terraria.Projectile.PrepareFishingContextEventArgs.OriginalMethodDelegate.orig_EndInvoke orig,
-				    global::HookEvents.Terraria.Projectile.PrepareFishingContextEventArgs.OriginalMethodDelegate self,
-				    System.IAsyncResult result);
 				/// <summary>
 				/// Main hook for fishing context preparation. The caller receives the returned
 				/// context, which can be the one from orig, an edited one, or a replacement built
@@ -491,38 +381,6 @@ namespace On.HookEvents.Terraria
 				    global::HookEvents.Terraria.Projectile.PrepareFishingContextEventArgs.OriginalMethodDelegate self,
 				    object @object,
 				    nint method);
-
-				/// <summary>
-				/// Original begin signature for fishing context preparation.
-				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.PrepareFishingContextEventArgs.OriginalMethodDelegate self,
-					global::Terraria.GameContent.FishDropRules.FishingContext context,
-				    global::Terraria.DataStructures.FishingAttempt fisher,
-				    System.AsyncCallback callback,
-				    object @object);
-
-				/// <summary>
-				/// Original end signature. It returns the FishingContext from the matching begin
-				/// call.
-				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate global::Terraria.GameContent.FishDropRules.FishingContext orig_EndInvoke(global::HookEvents.Terraria.Projectile.PrepareFishingContextEventArgs.OriginalMethodDelegate self,
-				    System.IAsyncResult result);
-
-				/// <summary>
-				/// Exact shape of the wrapped fishing Invoke, and the type of orig in hook_Invoke.
-				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate global::Terraria.GameContent.FishDropRules.FishingContext orig_Invoke(global::HookEvents.Terraria.Projectile.PrepareFishingContextEventArgs.OriginalMethodDelegate self,
-					global::Terraria.GameContent.FishDropRules.FishingContext context,
-					global::Terraria.DataStructures.FishingAttempt fisher);
-
-				/// <summary>
-				/// Original delegate constructor for fishing context preparation.
-				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.PrepareFishingContextEventArgs.OriginalMethodDelegate self, object @object, nint method);
 			}
 
 			/// <summary>
@@ -532,25 +390,18 @@ namespace On.HookEvents.Terraria
 			public delegate void hook_ctor(
 			    global::On.HookEvents.Terraria.Projectile.PrepareFishingContextEventArgs.orig_ctor orig,
 			    global::HookEvents.Terraria.Projectile.PrepareFishingContextEventArgs self);
-
-			/// <summary>
-			/// Original parameterless constructor for the fishing context event args.
-			/// </summary>
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(
-			    global::HookEvents.Terraria.Projectile.PrepareFishingContextEventArgs self);
 		}
 
 		/// <summary>
 		/// Hooks around the projectile lighting delegate, which takes no arguments and returns
 		/// nothing.
 		/// </summary>
-		public static class ProjLightEventArgs
+		public static partial class ProjLightEventArgs
 		{
 			/// <summary>
 			/// Delegate-level signatures for projectile lighting.
 			/// </summary>
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.Projectile.ProjLightEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig,
@@ -669,7 +520,7 @@ namespace On.HookEvents.Terraria
 			/// Delegate-level signatures for the rolling boulder area query. All three results are
 			/// ref parameters rather than a return value.
 			/// </summary>
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				/// <summary>
 				/// Hook over the begin half. closestPlayer, playArea and closeToMe keep their ref
@@ -701,8 +552,6 @@ namespace On.HookEvents.Terraria
 				        nint method);
 				        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 				        public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.RainbowBoulder_GetAreasEventArgs.OriginalMethodDelegate self, ref global::Terraria.Player closestPlayer, ref global::Microsoft.Xna.Framework.Rectangle playArea, ref global::Microsoft.Xna.Framework.Rectangle closeToMe, System.AsyncCallback callback, object @object);
-				        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				        public delegate void orig_EndInvoke(global::HookEvents.Terraria.Projectile.RainbowBoulder_GetAreasEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
 				        /// <summary>
 				        /// Exact shape of the wrapped area Invoke. The order of the three ref
 				        /// parameters must stay closestPlayer, playArea, closeToMe.

@@ -21,7 +21,7 @@ namespace On.HookEvents.Terraria
         /// Unlike the GetAreas group, this class is static and not partial, so it must declare
         /// every signature for the type in this one place.
         /// </summary>
-        public static class RainbowBoulder_GetTreasureCoordsEventArgs
+        public static partial class RainbowBoulder_GetTreasureCoordsEventArgs
         {
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.RainbowBoulder_GetTreasureCoordsEventArgs self);
@@ -31,67 +31,18 @@ namespace On.HookEvents.Terraria
             /// for the detoured body and a hook_ signature that receives that orig_ as its first
             /// argument.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.RainbowBoulder_GetTreasureCoordsEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <summary>
-                /// The bool return and the ref Point are kept exactly as the delegate declares
-                /// them, so a hook that skips orig must itself assign treasureCoords and return a
-                /// result, because nothing else fills them in.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool orig_Invoke(global::HookEvents.Terraria.Projectile.RainbowBoulder_GetTreasureCoordsEventArgs.OriginalMethodDelegate self, Rectangle playArea, ref Point treasureCoords);
-                /// <summary>
-                /// A constructor hook that never calls orig leaves the delegate unbound, so later
-                /// Invoke calls on it would run with no target method set.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(Projectile.RainbowBoulder_GetTreasureCoordsEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Projectile.RainbowBoulder_GetTreasureCoordsEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <summary>
-                /// A hook may change playArea before passing it to orig, and may read or overwrite
-                /// treasureCoords after orig returns; the caller sees whatever value the ref holds
-                /// when the hook returns.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool hook_Invoke(Projectile.RainbowBoulder_GetTreasureCoordsEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Projectile.RainbowBoulder_GetTreasureCoordsEventArgs.OriginalMethodDelegate self, Rectangle playArea, ref Point treasureCoords);
-                /// <summary>
-                /// BeginInvoke takes treasureCoords by ref, like Invoke, with the callback and
-                /// state object added after the real parameters; that matches the shape of a
-                /// delegate's asynchronous pair.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.RainbowBoulder_GetTreasureCoordsEventArgs.OriginalMethodDelegate self, Rectangle playArea, ref Point treasureCoords, AsyncCallback callback, object @object);
-                /// <summary>
-                /// EndInvoke takes only the IAsyncResult and yields the bool that Invoke would have
-                /// returned.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool orig_EndInvoke(global::HookEvents.Terraria.Projectile.RainbowBoulder_GetTreasureCoordsEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                /// <summary>
-                /// The callback and state object come after the real parameters here as well; a
-                /// hook has to hand them on to orig unchanged for the async completion to reach the
-                /// right callback.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(Projectile.RainbowBoulder_GetTreasureCoordsEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.RainbowBoulder_GetTreasureCoordsEventArgs.OriginalMethodDelegate self, Rectangle playArea, ref Point treasureCoords, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool hook_EndInvoke(Projectile.RainbowBoulder_GetTreasureCoordsEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.RainbowBoulder_GetTreasureCoordsEventArgs.OriginalMethodDelegate self, IAsyncResult result);
             }
-            /// <summary>
-            /// The hook_ctor for the event-args type wraps its parameterless constructor; calling
-            /// orig runs that constructor, and skipping it leaves the instance with none of the
-            /// initialisation that constructor performs.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(RainbowBoulder_GetTreasureCoordsEventArgs.orig_ctor orig, global::HookEvents.Terraria.Projectile.RainbowBoulder_GetTreasureCoordsEventArgs self);
         }
 
-        public static class RainbowBoulder_PerformSmartBounceEventArgs
+        public static partial class RainbowBoulder_PerformSmartBounceEventArgs
         {
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.RainbowBoulder_PerformSmartBounceEventArgs self);
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.RainbowBoulder_PerformSmartBounceEventArgs.OriginalMethodDelegate self, object @object, nint method);
@@ -126,11 +77,11 @@ namespace On.HookEvents.Terraria
             public delegate void hook_ctor(RainbowBoulder_PerformSmartBounceEventArgs.orig_ctor orig, global::HookEvents.Terraria.Projectile.RainbowBoulder_PerformSmartBounceEventArgs self);
         }
 
-        public static class RainbowBoulder_JumpAwayFromEnemyEventArgs
+        public static partial class RainbowBoulder_JumpAwayFromEnemyEventArgs
         {
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.RainbowBoulder_JumpAwayFromEnemyEventArgs self);
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.RainbowBoulder_JumpAwayFromEnemyEventArgs.OriginalMethodDelegate self, object @object, nint method);
@@ -140,32 +91,20 @@ namespace On.HookEvents.Terraria
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_Invoke(global::HookEvents.Terraria.Projectile.RainbowBoulder_JumpAwayFromEnemyEventArgs.OriginalMethodDelegate self, global::Terraria.NPC npcProj);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(Projectile.RainbowBoulder_JumpAwayFromEnemyEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Projectile.RainbowBoulder_JumpAwayFromEnemyEventArgs.OriginalMethodDelegate self, object @object, nint method);
                 /// <summary>
                 /// A hook can pass a different NPC to orig, which redirects the jump-away target
                 /// without changing the caller.
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void hook_Invoke(Projectile.RainbowBoulder_JumpAwayFromEnemyEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Projectile.RainbowBoulder_JumpAwayFromEnemyEventArgs.OriginalMethodDelegate self, global::Terraria.NPC npcProj);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.RainbowBoulder_JumpAwayFromEnemyEventArgs.OriginalMethodDelegate self, global::Terraria.NPC npcProj, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Projectile.RainbowBoulder_JumpAwayFromEnemyEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(Projectile.RainbowBoulder_JumpAwayFromEnemyEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.RainbowBoulder_JumpAwayFromEnemyEventArgs.OriginalMethodDelegate self, global::Terraria.NPC npcProj, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(Projectile.RainbowBoulder_JumpAwayFromEnemyEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.RainbowBoulder_JumpAwayFromEnemyEventArgs.OriginalMethodDelegate self, IAsyncResult result);
             }
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(RainbowBoulder_JumpAwayFromEnemyEventArgs.orig_ctor orig, global::HookEvents.Terraria.Projectile.RainbowBoulder_JumpAwayFromEnemyEventArgs self);
         }
 
-        public static class RainbowBoulder_JumpToEnemyEventArgs
+        public static partial class RainbowBoulder_JumpToEnemyEventArgs
         {
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.RainbowBoulder_JumpToEnemyEventArgs self);
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.RainbowBoulder_JumpToEnemyEventArgs.OriginalMethodDelegate self, object @object, nint method);
@@ -179,24 +118,16 @@ namespace On.HookEvents.Terraria
                 public delegate void hook_ctor(Projectile.RainbowBoulder_JumpToEnemyEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Projectile.RainbowBoulder_JumpToEnemyEventArgs.OriginalMethodDelegate self, object @object, nint method);
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void hook_Invoke(Projectile.RainbowBoulder_JumpToEnemyEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Projectile.RainbowBoulder_JumpToEnemyEventArgs.OriginalMethodDelegate self, global::Terraria.NPC npcProj);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.RainbowBoulder_JumpToEnemyEventArgs.OriginalMethodDelegate self, global::Terraria.NPC npcProj, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Projectile.RainbowBoulder_JumpToEnemyEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(Projectile.RainbowBoulder_JumpToEnemyEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.RainbowBoulder_JumpToEnemyEventArgs.OriginalMethodDelegate self, global::Terraria.NPC npcProj, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(Projectile.RainbowBoulder_JumpToEnemyEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.RainbowBoulder_JumpToEnemyEventArgs.OriginalMethodDelegate self, IAsyncResult result);
             }
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void hook_ctor(RainbowBoulder_JumpToEnemyEventArgs.orig_ctor orig, global::HookEvents.Terraria.Projectile.RainbowBoulder_JumpToEnemyEventArgs self);
         }
 
-        public static class RainbowBoulder_JumpToPlayerEventArgs
+        public static partial class RainbowBoulder_JumpToPlayerEventArgs
         {
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.RainbowBoulder_JumpToPlayerEventArgs self);
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.RainbowBoulder_JumpToPlayerEventArgs.OriginalMethodDelegate self, object @object, nint method);
@@ -210,91 +141,38 @@ namespace On.HookEvents.Terraria
                 public delegate void hook_ctor(Projectile.RainbowBoulder_JumpToPlayerEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Projectile.RainbowBoulder_JumpToPlayerEventArgs.OriginalMethodDelegate self, object @object, nint method);
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void hook_Invoke(Projectile.RainbowBoulder_JumpToPlayerEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Projectile.RainbowBoulder_JumpToPlayerEventArgs.OriginalMethodDelegate self, global::Terraria.Player player);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.RainbowBoulder_JumpToPlayerEventArgs.OriginalMethodDelegate self, global::Terraria.Player player, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Projectile.RainbowBoulder_JumpToPlayerEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(Projectile.RainbowBoulder_JumpToPlayerEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.RainbowBoulder_JumpToPlayerEventArgs.OriginalMethodDelegate self, global::Terraria.Player player, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(Projectile.RainbowBoulder_JumpToPlayerEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.RainbowBoulder_JumpToPlayerEventArgs.OriginalMethodDelegate self, IAsyncResult result);
             }
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void hook_ctor(RainbowBoulder_JumpToPlayerEventArgs.orig_ctor orig, global::HookEvents.Terraria.Projectile.RainbowBoulder_JumpToPlayerEventArgs self);
         }
 
-        public static class RainbowBoulder_JumpToPositionEventArgs
+        public static partial class RainbowBoulder_JumpToPositionEventArgs
         {
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.RainbowBoulder_JumpToPositionEventArgs self);
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.RainbowBoulder_JumpToPositionEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <summary>
-                /// Both arguments are Vector2 values and are copied into the call, so changes a
-                /// hook makes to them reach only orig and never the caller.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Projectile.RainbowBoulder_JumpToPositionEventArgs.OriginalMethodDelegate self, Vector2 targetPosition, Vector2 targetVelocity);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(Projectile.RainbowBoulder_JumpToPositionEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Projectile.RainbowBoulder_JumpToPositionEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <summary>
-                /// The other jump delegates here may pass through this position-and-velocity form,
-                /// but the shown signatures do not prove it, so hooking this one alone might not
-                /// cover every jump.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(Projectile.RainbowBoulder_JumpToPositionEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Projectile.RainbowBoulder_JumpToPositionEventArgs.OriginalMethodDelegate self, Vector2 targetPosition, Vector2 targetVelocity);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.RainbowBoulder_JumpToPositionEventArgs.OriginalMethodDelegate self, Vector2 targetPosition, Vector2 targetVelocity, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Projectile.RainbowBoulder_JumpToPositionEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(Projectile.RainbowBoulder_JumpToPositionEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.RainbowBoulder_JumpToPositionEventArgs.OriginalMethodDelegate self, Vector2 targetPosition, Vector2 targetVelocity, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(Projectile.RainbowBoulder_JumpToPositionEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.RainbowBoulder_JumpToPositionEventArgs.OriginalMethodDelegate self, IAsyncResult result);
             }
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(RainbowBoulder_JumpToPositionEventArgs.orig_ctor orig, global::HookEvents.Terraria.Projectile.RainbowBoulder_JumpToPositionEventArgs self);
         }
 
-        public static class RainbowBoulder_JumpToTreasureEventArgs
+        public static partial class RainbowBoulder_JumpToTreasureEventArgs
         {
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.RainbowBoulder_JumpToTreasureEventArgs self);
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.RainbowBoulder_JumpToTreasureEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <summary>
-                /// Point is a value type, so the treasure point a hook receives is a copy; any
-                /// change reaches orig only.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Projectile.RainbowBoulder_JumpToTreasureEventArgs.OriginalMethodDelegate self, Point point);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(Projectile.RainbowBoulder_JumpToTreasureEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Projectile.RainbowBoulder_JumpToTreasureEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(Projectile.RainbowBoulder_JumpToTreasureEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Projectile.RainbowBoulder_JumpToTreasureEventArgs.OriginalMethodDelegate self, Point point);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.RainbowBoulder_JumpToTreasureEventArgs.OriginalMethodDelegate self, Point point, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Projectile.RainbowBoulder_JumpToTreasureEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(Projectile.RainbowBoulder_JumpToTreasureEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.RainbowBoulder_JumpToTreasureEventArgs.OriginalMethodDelegate self, Point point, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(Projectile.RainbowBoulder_JumpToTreasureEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.RainbowBoulder_JumpToTreasureEventArgs.OriginalMethodDelegate self, IAsyncResult result);
             }
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(RainbowBoulder_JumpToTreasureEventArgs.orig_ctor orig, global::HookEvents.Terraria.Projectile.RainbowBoulder_JumpToTreasureEventArgs self);
         }
 
-        public static class RainbowBoulder_HighlightNearbyTreasureEventArgs
+        public static partial class RainbowBoulder_HighlightNearbyTreasureEventArgs
         {
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.RainbowBoulder_HighlightNearbyTreasureEventArgs self);
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.RainbowBoulder_HighlightNearbyTreasureEventArgs.OriginalMethodDelegate self, object @object, nint method);

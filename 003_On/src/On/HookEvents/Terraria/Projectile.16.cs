@@ -51,12 +51,12 @@ public static partial class Projectile
 	}
 
 	/// <summary>Event data for hook: SpawnLightningLiquidElectrificationParticles_Int32_Int32</summary>
-	public static class SpawnLightningLiquidElectrificationParticles_Int32_Int32EventArgs
+	public static partial class SpawnLightningLiquidElectrificationParticles_Int32_Int32EventArgs
 	{
 		/// <summary>
 		/// Delegate to interact with the original method at any time for use with the hook: SpawnLightningLiquidElectrificationParticles_Int32_Int32EventArgs
 		/// </summary>
-		public static class OriginalMethodDelegate
+		public static partial class OriginalMethodDelegate
 		{
 			/// <summary>
 			/// The int parameters come before the callback and state object. This follows the
@@ -118,12 +118,12 @@ public static partial class Projectile
 	}
 
 	/// <summary>Event data for hook: SpawnMoonLordWhipProc</summary>
-	public static class SpawnMoonLordWhipProcEventArgs
+	public static partial class SpawnMoonLordWhipProcEventArgs
 	{
 		/// <summary>
 		/// Delegate to interact with the original method at any time for use with the hook: SpawnMoonLordWhipProcEventArgs
 		/// </summary>
-		public static class OriginalMethodDelegate
+		public static partial class OriginalMethodDelegate
 		{
 			/// <summary>
 			/// parent and targetNPC come first, then the two ints, then the callback and state.
@@ -169,12 +169,12 @@ public static partial class Projectile
 	}
 
 	/// <summary>Event data for hook: SpawnWebs</summary>
-	public static class SpawnWebsEventArgs
+	public static partial class SpawnWebsEventArgs
 	{
 		/// <summary>
 		/// Delegate to interact with the original method at any time for use with the hook: SpawnWebsEventArgs
 		/// </summary>
-		public static class OriginalMethodDelegate
+		public static partial class OriginalMethodDelegate
 		{
 			/// <summary>
 			/// No call arguments, so only the callback and state object follow self.
@@ -211,12 +211,12 @@ public static partial class Projectile
 	}
 
 	/// <summary>Event data for hook: StatusNPC</summary>
-	public static class StatusNPCEventArgs
+	public static partial class StatusNPCEventArgs
 	{
 		/// <summary>
 		/// Delegate to interact with the original method at any time for use with the hook: StatusNPCEventArgs
 		/// </summary>
-		public static class OriginalMethodDelegate
+		public static partial class OriginalMethodDelegate
 		{
 			/// <summary>
 			/// The single int is followed by the standard callback and state parameters.
@@ -253,55 +253,32 @@ public static partial class Projectile
 	}
 
 	/// <summary>Event data for hook: StatusPlayer</summary>
-	public static class StatusPlayerEventArgs
+	public static partial class StatusPlayerEventArgs
 	{
 		/// <summary>
 		/// Delegate to interact with the original method at any time for use with the hook: StatusPlayerEventArgs
 		/// </summary>
-		public static class OriginalMethodDelegate
+		public static partial class OriginalMethodDelegate
 		{
-			/// <summary>
-			/// The Player reference is passed through to the asynchronous form unchanged, unless a
-			/// hook substitutes another one.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.StatusPlayerEventArgs.OriginalMethodDelegate self, global::Terraria.Player player, global::System.AsyncCallback callback, object @object);
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.StatusPlayerEventArgs.OriginalMethodDelegate self, global::Terraria.Player player, global::System.AsyncCallback callback, object @object);
 
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void orig_EndInvoke(global::HookEvents.Terraria.Projectile.StatusPlayerEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.StatusPlayerEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void orig_Invoke(global::HookEvents.Terraria.Projectile.StatusPlayerEventArgs.OriginalMethodDelegate self, global::Terraria.Player player);
-			/// <summary>
-			/// Player is a reference type. Changes a hook makes to it persist after the call
-			/// whether or not orig runs.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Projectile.StatusPlayerEventArgs.OriginalMethodDelegate self, global::Terraria.Player player);
-
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.StatusPlayerEventArgs.OriginalMethodDelegate self, object @object, nint method);
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.StatusPlayerEventArgs.OriginalMethodDelegate self, object @object, nint method);
 		}
 
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.StatusPlayerEventArgs self);
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.StatusPlayerEventArgs self);
 	}
 
 	/// <summary>Event data for hook: StatusPvP</summary>
-	public static class StatusPvPEventArgs
+	public static partial class StatusPvPEventArgs
 	{
 		/// <summary>
 		/// Delegate to interact with the original method at any time for use with the hook: StatusPvPEventArgs
 		/// </summary>
-		public static class OriginalMethodDelegate
+		public static partial class OriginalMethodDelegate
 		{
 			/// <summary>
 			/// Mirrors the StatusNPC shape exactly. Only the target of the call differs.
@@ -338,12 +315,12 @@ public static partial class Projectile
 	}
 
 	/// <summary>Event data for hook: StormLightningCollisionCheck</summary>
-	public static class StormLightningCollisionCheckEventArgs
+	public static partial class StormLightningCollisionCheckEventArgs
 	{
 		/// <summary>
 		/// Delegate to interact with the original method at any time for use with the hook: StormLightningCollisionCheckEventArgs
 		/// </summary>
-		public static class OriginalMethodDelegate
+		public static partial class OriginalMethodDelegate
 		{
 			/// <summary>
 			/// Rectangle is copied into the call. The async form returns its bool only through
@@ -351,83 +328,53 @@ public static partial class Projectile
 			/// </summary>
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.StormLightningCollisionCheckEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Rectangle targetRect, global::System.AsyncCallback callback, object @object);
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.StormLightningCollisionCheckEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Rectangle targetRect, global::System.AsyncCallback callback, object @object);
 
 			/// <summary>
 			/// The bool is the collision result, surfaced at EndInvoke.
 			/// </summary>
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate bool orig_EndInvoke(global::HookEvents.Terraria.Projectile.StormLightningCollisionCheckEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.StormLightningCollisionCheckEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate bool orig_Invoke(global::HookEvents.Terraria.Projectile.StormLightningCollisionCheckEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Rectangle targetRect);
-			/// <summary>
-			/// The hook must return a bool itself. Returning without calling orig replaces the
-			/// collision result outright. Rectangle is a value type, so edits to targetRect inside
-			/// the hook reach the original only if the edited copy is handed to orig.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Projectile.StormLightningCollisionCheckEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Rectangle targetRect);
 
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.StormLightningCollisionCheckEventArgs.OriginalMethodDelegate self, object @object, nint method);
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.StormLightningCollisionCheckEventArgs.OriginalMethodDelegate self, object @object, nint method);
 		}
 
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.StormLightningCollisionCheckEventArgs self);
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.StormLightningCollisionCheckEventArgs self);
 	}
 
 	/// <summary>Event data for hook: StormLightningLiquidCollisionCheck</summary>
-	public static class StormLightningLiquidCollisionCheckEventArgs
+	public static partial class StormLightningLiquidCollisionCheckEventArgs
 	{
 		/// <summary>
 		/// Delegate to interact with the original method at any time for use with the hook: StormLightningLiquidCollisionCheckEventArgs
 		/// </summary>
-		public static class OriginalMethodDelegate
+		public static partial class OriginalMethodDelegate
 		{
 			/// <summary>
 			/// Vector2 is copied, like targetRect in the rectangle check.
 			/// </summary>
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.StormLightningLiquidCollisionCheckEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Vector2 targetCenter, global::System.AsyncCallback callback, object @object);
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.StormLightningLiquidCollisionCheckEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Vector2 targetCenter, global::System.AsyncCallback callback, object @object);
 
 			/// <summary>
 			/// The bool result is surfaced here for the asynchronous form.
 			/// </summary>
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate bool orig_EndInvoke(global::HookEvents.Terraria.Projectile.StormLightningLiquidCollisionCheckEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.StormLightningLiquidCollisionCheckEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate bool orig_Invoke(global::HookEvents.Terraria.Projectile.StormLightningLiquidCollisionCheckEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Vector2 targetCenter);
-			/// <summary>
-			/// As with the rectangle check, this hook decides the bool result. Vector2 is a struct
-			/// passed by value. Changing targetCenter affects only what this hook forwards to orig,
-			/// never the caller's variable.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Projectile.StormLightningLiquidCollisionCheckEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Vector2 targetCenter);
 
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.StormLightningLiquidCollisionCheckEventArgs.OriginalMethodDelegate self, object @object, nint method);
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.StormLightningLiquidCollisionCheckEventArgs.OriginalMethodDelegate self, object @object, nint method);
 		}
 
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.StormLightningLiquidCollisionCheckEventArgs self);
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.StormLightningLiquidCollisionCheckEventArgs self);
 	}
 
 	/// <summary>Event data for hook: SummonMonkGhast</summary>

@@ -39,7 +39,7 @@ public static partial class Projectile
     /// Same layout as the other event-args classes here: a constructor hook pair for the args type,
     /// and a nested class with hooks for the delegate that wraps the original method.
     /// </summary>
-    public static class SummonSuperStarSlashEventArgs
+    public static partial class SummonSuperStarSlashEventArgs
     {
         /// <summary>
         /// Runs on every construction of the args object.
@@ -52,7 +52,7 @@ public static partial class Projectile
         /// Hooks here target the delegate type that wraps the original method, not the game method
         /// directly; they only fire when that delegate is constructed or invoked.
         /// </summary>
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             /// <summary>
             /// object and method are the delegate's target and native method pointer, as with every
@@ -101,13 +101,13 @@ public static partial class Projectile
     /// The ToString delegate returns a string through Invoke and EndInvoke, unlike the void
     /// delegates above.
     /// </summary>
-    public static class ToStringEventArgs
+    public static partial class ToStringEventArgs
     {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.ToStringEventArgs self);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor(global::On.HookEvents.Terraria.Projectile.ToStringEventArgs.orig_ctor orig, global::HookEvents.Terraria.Projectile.ToStringEventArgs self);
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.ToStringEventArgs.OriginalMethodDelegate self, object @object, nint method);
@@ -140,13 +140,13 @@ public static partial class Projectile
     /// <summary>
     /// Follows the same pattern, with the spawn source as the single argument.
     /// </summary>
-    public static class TrackMiniixraRiaSourceEventArgs
+    public static partial class TrackMiniixraRiaSourceEventArgs
     {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.TrackMiniixraRiaSourceEventArgs self);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor(global::On.HookEvents.Terraria.Projectile.TrackMiniixraRiaSourceEventArgs.orig_ctor orig, global::HookEvents.Terraria.Projectile.TrackMiniixraRiaSourceEventArgs self);
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.TrackMiniixraRiaSourceEventArgs.OriginalMethodDelegate self, object @object, nint method);
@@ -174,26 +174,12 @@ public static partial class Projectile
     /// <summary>
     /// Follows the same pattern, with the target type as a plain int argument.
     /// </summary>
-    public static class TransformTypeEventArgs
+    public static partial class TransformTypeEventArgs
     {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.TransformTypeEventArgs self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor(global::On.HookEvents.Terraria.Projectile.TransformTypeEventArgs.orig_ctor orig, global::HookEvents.Terraria.Projectile.TransformTypeEventArgs self);
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.TransformTypeEventArgs.OriginalMethodDelegate self, object @object, nint method);
-            /// <summary>
-            /// typeToChangeInto is forwarded as given; a hook can substitute a different value when
-            /// calling orig to change the resulting type.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_Invoke(global::HookEvents.Terraria.Projectile.TransformTypeEventArgs.OriginalMethodDelegate self, int typeToChangeInto);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_EndInvoke(global::HookEvents.Terraria.Projectile.TransformTypeEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.TransformTypeEventArgs.OriginalMethodDelegate self, int typeToChangeInto, global::System.AsyncCallback callback, object @object);
             /// <summary>
             /// Passing a modified typeToChangeInto to orig changes the resulting type; not calling
             /// orig leaves the type unchanged.
@@ -213,13 +199,13 @@ public static partial class Projectile
     /// Both Invoke and EndInvoke return bool for this delegate, so hooks on either must produce a
     /// result.
     /// </summary>
-    public static class TryBuildFishingContextEventArgs
+    public static partial class TryBuildFishingContextEventArgs
     {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.TryBuildFishingContextEventArgs self);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor(global::On.HookEvents.Terraria.Projectile.TryBuildFishingContextEventArgs.orig_ctor orig, global::HookEvents.Terraria.Projectile.TryBuildFishingContextEventArgs self);
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.TryBuildFishingContextEventArgs.OriginalMethodDelegate self, object @object, nint method);
@@ -252,13 +238,13 @@ public static partial class Projectile
     /// <summary>
     /// Follows the same void pattern, with the hit entity as the only argument.
     /// </summary>
-    public static class TryDoingOnHitEffectsEventArgs
+    public static partial class TryDoingOnHitEffectsEventArgs
     {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.TryDoingOnHitEffectsEventArgs self);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor(global::On.HookEvents.Terraria.Projectile.TryDoingOnHitEffectsEventArgs.orig_ctor orig, global::HookEvents.Terraria.Projectile.TryDoingOnHitEffectsEventArgs self);
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.TryDoingOnHitEffectsEventArgs.OriginalMethodDelegate self, object @object, nint method);
@@ -289,27 +275,12 @@ public static partial class Projectile
     /// <summary>
     /// The only delegate here whose sole argument is by ref; see orig_Invoke.
     /// </summary>
-    public static class TryGetContainerIndexEventArgs
+    public static partial class TryGetContainerIndexEventArgs
     {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.TryGetContainerIndexEventArgs self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor(global::On.HookEvents.Terraria.Projectile.TryGetContainerIndexEventArgs.orig_ctor orig, global::HookEvents.Terraria.Projectile.TryGetContainerIndexEventArgs self);
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.TryGetContainerIndexEventArgs.OriginalMethodDelegate self, object @object, nint method);
-            /// <summary>
-            /// containerIndex is passed by ref, so both the original and any hook can write the
-            /// index the caller reads back; the bool result and the ref value travel separately,
-            /// and a hook that returns without calling orig must set both itself.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate bool orig_Invoke(global::HookEvents.Terraria.Projectile.TryGetContainerIndexEventArgs.OriginalMethodDelegate self, ref int containerIndex);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate bool orig_EndInvoke(global::HookEvents.Terraria.Projectile.TryGetContainerIndexEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.TryGetContainerIndexEventArgs.OriginalMethodDelegate self, ref int containerIndex, global::System.AsyncCallback callback, object @object);
             /// <summary>
             /// The hook receives containerIndex by ref and must forward it by ref to orig,
             /// otherwise the original's write to the index is lost to the caller.
@@ -328,16 +299,14 @@ public static partial class Projectile
     /// <summary>
     /// Combines a by-value key with a by-ref output; see orig_Invoke.
     /// </summary>
-    public static class TryLookupEventArgs
+    public static partial class TryLookupEventArgs
     {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.TryLookupEventArgs self);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor(global::On.HookEvents.Terraria.Projectile.TryLookupEventArgs.orig_ctor orig, global::HookEvents.Terraria.Projectile.TryLookupEventArgs self);
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.TryLookupEventArgs.OriginalMethodDelegate self, object @object, nint method);
             /// <summary>
             /// proj is passed by ref and is the lookup's output alongside the bool; a hook that
             /// short-circuits without calling orig decides both whether the lookup succeeded and

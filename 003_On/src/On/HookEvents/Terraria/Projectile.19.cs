@@ -11,16 +11,6 @@ namespace On.HookEvents.Terraria
             public static partial class OriginalMethodDelegate
             {
                 /// <summary>
-                /// Each hook_X delegate takes the matching orig_X as its first parameter, then the
-                /// same parameters as orig_X, and returns the same type. A handler calls orig to
-                /// run the replaced callback, or skips it to replace that behaviour entirely.
-                /// Because MonoMod binds a hook by signature, the orig_ and hook_ pairs must stay
-                /// in step: changing a parameter type or order in one and not the other breaks that
-                /// binding.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate int orig_EndInvoke(global::HookEvents.Terraria.Projectile.get_IndexForVisualsEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-                /// <summary>
                 /// Invoke takes only the delegate instance and returns int. A hook on it sees the
                 /// value before the caller does, and may return orig's result or its own.
                 /// </summary>
@@ -33,27 +23,6 @@ namespace On.HookEvents.Terraria
                 /// </summary>
                 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.get_IndexForVisualsEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-                /// <summary>
-                /// Asynchronous delegate invocation is not supported on .NET 9, so BeginInvoke on a
-                /// delegate throws PlatformNotSupportedException. This pair exists for signature
-                /// completeness, not as a working path.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.get_IndexForVisualsEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-                /// <summary>
-                /// EndInvoke returns the same int as Invoke. Only a result started through
-                /// BeginInvoke can be passed to it.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate int hook_EndInvoke(Projectile.get_IndexForVisualsEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.get_IndexForVisualsEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-                /// <summary>
-                /// Hook for the synchronous path. Callers of the index getter receive whatever this
-                /// returns.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate int hook_Invoke(Projectile.get_IndexForVisualsEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Projectile.get_IndexForVisualsEventArgs.OriginalMethodDelegate self);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(Projectile.get_IndexForVisualsEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Projectile.get_IndexForVisualsEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
             }
 
             /// <summary>
@@ -75,30 +44,14 @@ namespace On.HookEvents.Terraria
         /// Same layout as the index-for-visuals group: an OriginalMethodDelegate holding Invoke,
         /// BeginInvoke, EndInvoke and ctor pairs, then the args constructor pair.
         /// </summary>
-        public static class get_MaxUpdatesEventArgs
+        public static partial class get_MaxUpdatesEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                /// <summary>
-                /// Results are int, matching orig_Invoke below. A hook that changes the count
-                /// returns its own int instead of orig's.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate int orig_EndInvoke(global::HookEvents.Terraria.Projectile.get_MaxUpdatesEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
                 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate int orig_Invoke(global::HookEvents.Terraria.Projectile.get_MaxUpdatesEventArgs.OriginalMethodDelegate self);
                 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.get_MaxUpdatesEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.get_MaxUpdatesEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-                /// <summary>
-                /// Unlike the index-for-visuals group, this one declares hook_BeginInvoke too. It
-                /// still ends in BeginInvoke, which throws on .NET 9.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(Projectile.get_MaxUpdatesEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.get_MaxUpdatesEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate int hook_EndInvoke(Projectile.get_MaxUpdatesEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.get_MaxUpdatesEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
                 /// <summary>
                 /// Returning a different value here changes the update count every caller observes
                 /// for that invocation.
@@ -127,37 +80,21 @@ namespace On.HookEvents.Terraria
         /// Name getters return string, so every orig and hook here that yields a result yields
         /// string.
         /// </summary>
-        public static class get_NameEventArgs
+        public static partial class get_NameEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate string orig_EndInvoke(global::HookEvents.Terraria.Projectile.get_NameEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
                 /// <summary>
                 /// A hook may return orig's string, a different one, or null. The types here do not
                 /// exclude null, so callers get exactly what the hook returns.
                 /// </summary>
                 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate string orig_Invoke(global::HookEvents.Terraria.Projectile.get_NameEventArgs.OriginalMethodDelegate self);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.get_NameEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.get_NameEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate string hook_EndInvoke(Projectile.get_NameEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.get_NameEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
                 /// <summary>
                 /// Callers see whatever string this hook returns.
                 /// </summary>
                 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate string hook_Invoke(Projectile.get_NameEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Projectile.get_NameEventArgs.OriginalMethodDelegate self);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(Projectile.get_NameEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Projectile.get_NameEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-                /// <summary>
-                /// Declared after hook_ctor in this group. Order inside the class has no effect on
-                /// binding.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(Projectile.get_NameEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.get_NameEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
             }
 
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -170,9 +107,9 @@ namespace On.HookEvents.Terraria
         /// Results are Microsoft.Xna.Framework.Point, a value type. A hook that alters the returned
         /// Point changes only the copy handed back, not any stored coordinates.
         /// </summary>
-        public static class get_NetSectionCoordinatesEventArgs
+        public static partial class get_NetSectionCoordinatesEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::Microsoft.Xna.Framework.Point orig_EndInvoke(global::HookEvents.Terraria.Projectile.get_NetSectionCoordinatesEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
@@ -210,50 +147,12 @@ namespace On.HookEvents.Terraria
         }
 
         /// <summary>
-        /// Results are float. The delegate types place no range limit on the value, so any clamping
-        /// has to happen in the hook or in the caller.
-        /// </summary>
-        public static class get_OpacityEventArgs
-        {
-            public static class OriginalMethodDelegate
-            {
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate float orig_EndInvoke(global::HookEvents.Terraria.Projectile.get_OpacityEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-                /// <summary>
-                /// A float hook can return orig's value scaled, for example 0.8f * 0.5f = 0.4f.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate float orig_Invoke(global::HookEvents.Terraria.Projectile.get_OpacityEventArgs.OriginalMethodDelegate self);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.get_OpacityEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.get_OpacityEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate float hook_EndInvoke(Projectile.get_OpacityEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.get_OpacityEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-                /// <summary>
-                /// Callers see whatever float this hook returns.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate float hook_Invoke(Projectile.get_OpacityEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Projectile.get_OpacityEventArgs.OriginalMethodDelegate self);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(Projectile.get_OpacityEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Projectile.get_OpacityEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(Projectile.get_OpacityEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.get_OpacityEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-            }
-
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.get_OpacityEventArgs self);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(Projectile.get_OpacityEventArgs.orig_ctor orig, global::HookEvents.Terraria.Projectile.get_OpacityEventArgs self);
-        }
-
-        /// <summary>
         /// Results are bool, and a hook can flip the answer by returning the negation of orig's
         /// result.
         /// </summary>
-        public static class get_OwnedBySomeoneEventArgs
+        public static partial class get_OwnedBySomeoneEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate bool orig_EndInvoke(global::HookEvents.Terraria.Projectile.get_OwnedBySomeoneEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
@@ -289,12 +188,10 @@ namespace On.HookEvents.Terraria
         /// Results are Terraria.NPC, a reference type. A hook may return a different NPC instance
         /// than the one orig produced.
         /// </summary>
-        public static class get_OwnerMinionAttackTargetNPCEventArgs
+        public static partial class get_OwnerMinionAttackTargetNPCEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::Terraria.NPC orig_EndInvoke(global::HookEvents.Terraria.Projectile.get_OwnerMinionAttackTargetNPCEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
                 /// <summary>
                 /// Returns the NPC reference orig produces, unchanged unless a hook intervenes.
                 /// </summary>
@@ -302,10 +199,6 @@ namespace On.HookEvents.Terraria
                 public delegate global::Terraria.NPC orig_Invoke(global::HookEvents.Terraria.Projectile.get_OwnerMinionAttackTargetNPCEventArgs.OriginalMethodDelegate self);
                 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.get_OwnerMinionAttackTargetNPCEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.get_OwnerMinionAttackTargetNPCEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::Terraria.NPC hook_EndInvoke(Projectile.get_OwnerMinionAttackTargetNPCEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.get_OwnerMinionAttackTargetNPCEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
                 /// <summary>
                 /// Callers receive the reference this hook returns. Null is representable by the
                 /// type.
@@ -314,15 +207,7 @@ namespace On.HookEvents.Terraria
                 public delegate global::Terraria.NPC hook_Invoke(Projectile.get_OwnerMinionAttackTargetNPCEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Projectile.get_OwnerMinionAttackTargetNPCEventArgs.OriginalMethodDelegate self);
                 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_ctor(Projectile.get_OwnerMinionAttackTargetNPCEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Projectile.get_OwnerMinionAttackTargetNPCEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(Projectile.get_OwnerMinionAttackTargetNPCEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.get_OwnerMinionAttackTargetNPCEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
             }
-
-            /// <summary>
-            /// Args constructor, with the same shape as the other groups.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.get_OwnerMinionAttackTargetNPCEventArgs self);
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(Projectile.get_OwnerMinionAttackTargetNPCEventArgs.orig_ctor orig, global::HookEvents.Terraria.Projectile.get_OwnerMinionAttackTargetNPCEventArgs self);
         }
@@ -330,9 +215,9 @@ namespace On.HookEvents.Terraria
         /// <summary>
         /// Results are bool, with the same orig/hook pairing as the ownership group.
         /// </summary>
-        public static class get_WipableTurretEventArgs
+        public static partial class get_WipableTurretEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate bool orig_EndInvoke(global::HookEvents.Terraria.Projectile.get_WipableTurretEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
@@ -372,15 +257,10 @@ namespace On.HookEvents.Terraria
         /// Unlike the getter groups, this one returns void and takes dmg, Position and victim.
         /// Hooks change the outcome by changing the arguments passed to orig, or by not calling it.
         /// </summary>
-        public static class ghostHealEventArgs
+        public static partial class ghostHealEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                /// <summary>
-                /// EndInvoke is void here, so only completion is reported and no value comes back.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Projectile.ghostHealEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
                 /// <summary>
                 /// Argument order is dmg, Position, victim. Hooks must pass them to orig in this
                 /// same order.
@@ -390,14 +270,6 @@ namespace On.HookEvents.Terraria
                 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.ghostHealEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
                 /// <summary>
-                /// The three data arguments come before the AsyncCallback and state object,
-                /// following the standard BeginInvoke layout. On .NET 9 this call throws.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.ghostHealEventArgs.OriginalMethodDelegate self, int dmg, global::Microsoft.Xna.Framework.Vector2 Position, global::Terraria.Entity victim, AsyncCallback callback, object @object);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(Projectile.ghostHealEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.ghostHealEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-                /// <summary>
                 /// A hook can pass a modified dmg to orig, for example halving 40 to 20, or pass a
                 /// different victim. Vector2 is a value type, so edits to Position reach only the
                 /// copy handed to orig.
@@ -406,11 +278,6 @@ namespace On.HookEvents.Terraria
                 public delegate void hook_Invoke(Projectile.ghostHealEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Projectile.ghostHealEventArgs.OriginalMethodDelegate self, int dmg, global::Microsoft.Xna.Framework.Vector2 Position, global::Terraria.Entity victim);
                 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_ctor(Projectile.ghostHealEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Projectile.ghostHealEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-                /// <summary>
-                /// Mirrors orig_BeginInvoke with orig placed in front.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(Projectile.ghostHealEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.ghostHealEventArgs.OriginalMethodDelegate self, int dmg, global::Microsoft.Xna.Framework.Vector2 Position, global::Terraria.Entity victim, AsyncCallback callback, object @object);
             }
 
             /// <summary>
@@ -426,26 +293,6 @@ namespace On.HookEvents.Terraria
         {
             public static partial class OriginalMethodDelegate
             {
-                /// <summary>
-                /// Void EndInvoke, matching the void callback.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Projectile.ghostHurtEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-                /// <summary>
-                /// Same parameter layout as the ghostHeal BeginInvoke. On .NET 9 this call throws.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.ghostHurtEventArgs.OriginalMethodDelegate self, int dmg, global::Microsoft.Xna.Framework.Vector2 Position, global::Terraria.Entity victim, AsyncCallback callback, object @object);
-                /// <summary>
-                /// Hook counterpart of orig_BeginInvoke, with orig first.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(Projectile.ghostHurtEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.ghostHurtEventArgs.OriginalMethodDelegate self, int dmg, global::Microsoft.Xna.Framework.Vector2 Position, global::Terraria.Entity victim, AsyncCallback callback, object @object);
-                /// <summary>
-                /// Hook counterpart of orig_EndInvoke. It has no result to alter.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(Projectile.ghostHurtEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.ghostHurtEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
                 /// <summary>
                 /// Same argument order as ghostHeal: dmg, Position, victim. Skipping orig
                 /// suppresses the callback for that call.

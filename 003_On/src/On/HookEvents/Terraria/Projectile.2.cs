@@ -67,9 +67,9 @@ namespace On.HookEvents.Terraria
             public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.AI_019_Spears_OldEventArgs self);
         }
 
-        public static class AI_026EventArgs
+        public static partial class AI_026EventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// This follows the same pattern as the other begin hooks: the orig delegate, then
@@ -115,9 +115,9 @@ namespace On.HookEvents.Terraria
             public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.AI_026EventArgs self);
         }
 
-        public static class AI_029_GemStaffsEventArgs
+        public static partial class AI_029_GemStaffsEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// Every hook in the nested OriginalMethodDelegate class targets the delegate's own
@@ -154,9 +154,9 @@ namespace On.HookEvents.Terraria
             public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.AI_029_GemStaffsEventArgs self);
         }
 
-        public static class AI_029_GemStaffs_ActuallyGemStaffsEventArgs
+        public static partial class AI_029_GemStaffs_ActuallyGemStaffsEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// This has the same begin, end, invoke and constructor layout as the other nested
@@ -193,9 +193,9 @@ namespace On.HookEvents.Terraria
             public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.AI_029_GemStaffs_ActuallyGemStaffsEventArgs self);
         }
 
-        public static class AI_040_LeafBlowerEventArgs
+        public static partial class AI_040_LeafBlowerEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult hook_BeginInvoke(Projectile.AI_040_LeafBlowerEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.AI_040_LeafBlowerEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
@@ -228,9 +228,9 @@ namespace On.HookEvents.Terraria
             public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.AI_040_LeafBlowerEventArgs self);
         }
 
-        public static class AI_047_MagnetSphereEventArgs
+        public static partial class AI_047_MagnetSphereEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// The begin hook's IAsyncResult must come from orig for the matching end stage to
@@ -267,9 +267,9 @@ namespace On.HookEvents.Terraria
             public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.AI_047_MagnetSphereEventArgs self);
         }
 
-        public static class AI_047_MagnetSphere_TryAttackingEventArgs
+        public static partial class AI_047_MagnetSphere_TryAttackingEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// The attack-attempt delegate returns nothing, so hooks on its stages can change
@@ -306,9 +306,9 @@ namespace On.HookEvents.Terraria
             public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.AI_047_MagnetSphere_TryAttackingEventArgs self);
         }
 
-        public static class AI_048_GetStartPositionSettingDelayEventArgs
+        public static partial class AI_048_GetStartPositionSettingDelayEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// The begin stage itself returns no int. The int appears only at the end or invoke
@@ -325,17 +325,6 @@ namespace On.HookEvents.Terraria
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate int hook_EndInvoke(Projectile.AI_048_GetStartPositionSettingDelayEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.AI_048_GetStartPositionSettingDelayEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
-                /// <summary>
-                /// The hook must return an int, because this invoke produces one. Returning orig's
-                /// value unchanged keeps the routine's behaviour. Any other value replaces what the
-                /// caller receives.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate int hook_Invoke(Projectile.AI_048_GetStartPositionSettingDelayEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Projectile.AI_048_GetStartPositionSettingDelayEventArgs.OriginalMethodDelegate self);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(Projectile.AI_048_GetStartPositionSettingDelayEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Projectile.AI_048_GetStartPositionSettingDelayEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.AI_048_GetStartPositionSettingDelayEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
 
@@ -345,43 +334,13 @@ namespace On.HookEvents.Terraria
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate int orig_EndInvoke(global::HookEvents.Terraria.Projectile.AI_048_GetStartPositionSettingDelayEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                /// <summary>
-                /// This is the shape of the original invoke, which takes only the delegate instance
-                /// and yields an int. Hooks receive a delegate of this type as orig.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate int orig_Invoke(global::HookEvents.Terraria.Projectile.AI_048_GetStartPositionSettingDelayEventArgs.OriginalMethodDelegate self);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.AI_048_GetStartPositionSettingDelayEventArgs.OriginalMethodDelegate self, object @object, nint method);
             }
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(Projectile.AI_048_GetStartPositionSettingDelayEventArgs.orig_ctor orig, global::HookEvents.Terraria.Projectile.AI_048_GetStartPositionSettingDelayEventArgs self);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.AI_048_GetStartPositionSettingDelayEventArgs self);
         }
 
-        public static class AI_053_FrostHydraEventArgs
+        public static partial class AI_053_FrostHydraEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                /// <summary>
-                /// This follows the same hook pattern as the other begin stages, with no extra
-                /// arguments beyond the callback and state.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(Projectile.AI_053_FrostHydraEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.AI_053_FrostHydraEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(Projectile.AI_053_FrostHydraEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.AI_053_FrostHydraEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(Projectile.AI_053_FrostHydraEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Projectile.AI_053_FrostHydraEventArgs.OriginalMethodDelegate self);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(Projectile.AI_053_FrostHydraEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Projectile.AI_053_FrostHydraEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.AI_053_FrostHydraEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
@@ -403,37 +362,6 @@ namespace On.HookEvents.Terraria
 
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.AI_053_FrostHydraEventArgs self);
-        }
-
-        public static partial class AI_053_HandleSentryNPCTargetingEventArgs
-        {
-            public static partial class OriginalMethodDelegate
-            {
-                /// <summary>
-                /// The begin stage takes the targeting arguments, including the three ref values,
-                /// followed by the usual AsyncCallback and state object. It returns an
-                /// IAsyncResult, which the matching EndInvoke hook later receives.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(Projectile.AI_053_HandleSentryNPCTargetingEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.AI_053_HandleSentryNPCTargetingEventArgs.OriginalMethodDelegate self, Vector2 firingOffset, bool straightLine, ref int targetSlot, ref float x, ref float y, float maxDistance, global::System.AsyncCallback callback, object @object);
-
-                /// <summary>
-                /// The end stage receives only the IAsyncResult, not the ref arguments, so a hook
-                /// here can change only the bool result. It cannot change targetSlot, x or y.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool hook_EndInvoke(Projectile.AI_053_HandleSentryNPCTargetingEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.AI_053_HandleSentryNPCTargetingEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                /// <summary>
-                /// This hook has the same parameters as the sentry targeting invoke, with the orig
-                /// delegate first. targetSlot, x and y are ref, so a hook must pass them on by ref
-                /// when it calls orig. Whatever orig writes into them reaches the caller only if
-                /// the hook does not overwrite them afterwards. The bool the hook returns is the
-                /// one the caller sees, so it may differ from orig's result.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool hook_Invoke(Projectile.AI_053_HandleSentryNPCTargetingEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Projectile.AI_053_HandleSentryNPCTargetingEventArgs.OriginalMethodDelegate self, Vector2 firingOffset, bool straightLine, ref int targetSlot, ref float x, ref float y, float maxDistance);
-            }
         }
     }
 }

@@ -10,16 +10,6 @@ namespace On.HookEvents.Terraria
             public static partial class OriginalMethodDelegate
             {
                 /// <summary>
-                /// The first parameter is the delegate instance whose Invoke is being hooked. The
-                /// remaining three match the ghost-hurt signature in order, so reordering or
-                /// retyping any of them breaks the binding to the target method.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Projectile.ghostHurtEventArgs.OriginalMethodDelegate self
-                    , int dmg
-                    , Microsoft.Xna.Framework.Vector2 Position
-                    , global::Terraria.Entity victim);
-                /// <summary>
                 /// This matches a delegate constructor as declared for the runtime: the target
                 /// object and the raw method pointer as nint. An object/IntPtr-style pair is the
                 /// only shape that lines up with it, so keep both parameters and their order.
@@ -76,54 +66,12 @@ namespace On.HookEvents.Terraria
         public delegate global::HookEvents.Terraria.Projectile.AI_010EventArgs hook_InvokeAI_010(orig_InvokeAI_010 orig, global::Terraria.Projectile instanceAsSender, global::HookEvents.Terraria.Projectile.AI_010EventArgs.OriginalMethodDelegate originalMethod);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate global::HookEvents.Terraria.Projectile.AI_015_FlailsEventArgs hook_InvokeAI_015_Flails(orig_InvokeAI_015_Flails orig, global::Terraria.Projectile instanceAsSender, global::HookEvents.Terraria.Projectile.AI_015_FlailsEventArgs.OriginalMethodDelegate originalMethod);
-        /// <summary>
-        /// doFastThrowDust is forwarded to orig as given. A hook can flip it to change which dust
-        /// path the original takes without replacing the whole routine.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Projectile.AI_015_Flails_DustEventArgs hook_InvokeAI_015_Flails_Dust(orig_InvokeAI_015_Flails_Dust orig, global::Terraria.Projectile instanceAsSender, global::HookEvents.Terraria.Projectile.AI_015_Flails_DustEventArgs.OriginalMethodDelegate originalMethod, bool doFastThrowDust);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate global::HookEvents.Terraria.Projectile.AI_015_Flails_OldEventArgs hook_InvokeAI_015_Flails_Old(orig_InvokeAI_015_Flails_Old orig, global::Terraria.Projectile instanceAsSender, global::HookEvents.Terraria.Projectile.AI_015_Flails_OldEventArgs.OriginalMethodDelegate originalMethod);
-        /// <summary>
-        /// wetVelocity and lastVelocity are passed by value as Vector2 structs. Changing them
-        /// inside the hook affects only what is handed to orig, not the caller's copies.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Projectile.AI_015_HandleMovementCollisionEventArgs hook_InvokeAI_015_HandleMovementCollision(orig_InvokeAI_015_HandleMovementCollision orig, global::Terraria.Projectile instanceAsSender
-                      , global::HookEvents.Terraria.Projectile.AI_015_HandleMovementCollisionEventArgs.OriginalMethodDelegate originalMethod, Microsoft.Xna.Framework.Vector2 wetVelocity, Microsoft.Xna.Framework.Vector2 lastVelocity);
-        /// <summary>
-        /// This has the same parameter list as the non-Old collision hook, but its args and orig
-        /// types are distinct. A handler written for one cannot be registered for the other without
-        /// an adapter.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Projectile.AI_015_HandleMovementCollision_OldEventArgs hook_InvokeAI_015_HandleMovementCollision_Old(orig_InvokeAI_015_HandleMovementCollision_Old orig, global::Terraria.Projectile instanceAsSender
-                      , global::HookEvents.Terraria.Projectile.AI_015_HandleMovementCollision_OldEventArgs.OriginalMethodDelegate originalMethod, Microsoft.Xna.Framework.Vector2 wetVelocity, Microsoft.Xna.Framework.Vector2 lastVelocity);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate global::HookEvents.Terraria.Projectile.AI_016_BombsEventArgs hook_InvokeAI_016_Bombs(orig_InvokeAI_016_Bombs orig, global::Terraria.Projectile instanceAsSender, global::HookEvents.Terraria.Projectile.AI_016_BombsEventArgs.OriginalMethodDelegate originalMethod);
-        /// <summary>
-        /// plantPoint is a Point, an integer pair, not a Vector2. Any value derived from world
-        /// positions must already be converted to whole coordinates before it is passed to orig.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Projectile.AI_016_CanAcornPlantEventArgs hook_InvokeAI_016_CanAcornPlant(orig_InvokeAI_016_CanAcornPlant orig, global::Terraria.Projectile instanceAsSender
-                      , global::HookEvents.Terraria.Projectile.AI_016_CanAcornPlantEventArgs.OriginalMethodDelegate originalMethod, Microsoft.Xna.Framework.Point plantPoint);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate global::HookEvents.Terraria.Projectile.AI_019_SpearsEventArgs hook_InvokeAI_019_Spears(orig_InvokeAI_019_Spears orig, global::Terraria.Projectile instanceAsSender, global::HookEvents.Terraria.Projectile.AI_019_SpearsEventArgs.OriginalMethodDelegate originalMethod);
-        /// <summary>
-        /// master and extensionBox are forwarded after originalMethod. Rectangle is a struct, so a
-        /// hook that edits extensionBox changes only the copy it hands to orig.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Projectile.AI_019_Spears_GetExtensionHitboxEventArgs hook_InvokeAI_019_Spears_GetExtensionHitbox(orig_InvokeAI_019_Spears_GetExtensionHitbox orig, global::Terraria.Projectile instanceAsSender
-                      , global::HookEvents.Terraria.Projectile.AI_019_Spears_GetExtensionHitboxEventArgs.OriginalMethodDelegate originalMethod, global::Terraria.Player master, Microsoft.Xna.Framework.Rectangle extensionBox);
-        /// <summary>
-        /// itemAnimation and itemAnimationMax are passed separately. A hook that rescales one
-        /// should keep the pair consistent, since the original receives both exactly as forwarded.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Projectile.AI_019_Spears_GetSpearOffsetRelativeToPlayerEventArgs hook_InvokeAI_019_Spears_GetSpearOffsetRelativeToPlayer(orig_InvokeAI_019_Spears_GetSpearOffsetRelativeToPlayer orig, global::Terraria.Projectile instanceAsSender
-                      , global::HookEvents.Terraria.Projectile.AI_019_Spears_GetSpearOffsetRelativeToPlayerEventArgs.OriginalMethodDelegate originalMethod, global::Terraria.Player master, int itemAnimation, int itemAnimationMax);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate global::HookEvents.Terraria.Projectile.AI_019_Spears_OldEventArgs hook_InvokeAI_019_Spears_Old(orig_InvokeAI_019_Spears_Old orig, global::Terraria.Projectile instanceAsSender, global::HookEvents.Terraria.Projectile.AI_019_Spears_OldEventArgs.OriginalMethodDelegate originalMethod);
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -142,57 +90,16 @@ namespace On.HookEvents.Terraria
         public delegate global::HookEvents.Terraria.Projectile.AI_048_GetStartPositionSettingDelayEventArgs hook_InvokeAI_048_GetStartPositionSettingDelay(orig_InvokeAI_048_GetStartPositionSettingDelay orig, global::Terraria.Projectile instanceAsSender, global::HookEvents.Terraria.Projectile.AI_048_GetStartPositionSettingDelayEventArgs.OriginalMethodDelegate originalMethod);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate global::HookEvents.Terraria.Projectile.AI_053_FrostHydraEventArgs hook_InvokeAI_053_FrostHydra(orig_InvokeAI_053_FrostHydra orig, global::Terraria.Projectile instanceAsSender, global::HookEvents.Terraria.Projectile.AI_053_FrostHydraEventArgs.OriginalMethodDelegate originalMethod);
-        /// <summary>
-        /// This hook carries six routine arguments in a fixed order: firingOffset, straightLine,
-        /// targetSlot, x, y, maxDistance. The two floats x and y share a type and sit next to each
-        /// other, so swapping them compiles without error. Forward them in the declared order.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Projectile.AI_053_HandleSentryNPCTargetingEventArgs hook_InvokeAI_053_HandleSentryNPCTargeting(orig_InvokeAI_053_HandleSentryNPCTargeting orig, global::Terraria.Projectile instanceAsSender
-                      , global::HookEvents.Terraria.Projectile.AI_053_HandleSentryNPCTargetingEventArgs.OriginalMethodDelegate originalMethod, Microsoft.Xna.Framework.Vector2 firingOffset, bool straightLine, int targetSlot, float x, float y, float maxDistance);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate global::HookEvents.Terraria.Projectile.AI_061_FishingBobberEventArgs hook_InvokeAI_061_FishingBobber(orig_InvokeAI_061_FishingBobber orig, global::Terraria.Projectile instanceAsSender, global::HookEvents.Terraria.Projectile.AI_061_FishingBobberEventArgs.OriginalMethodDelegate originalMethod);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate global::HookEvents.Terraria.Projectile.AI_061_FishingBobber_DoASplashEventArgs hook_InvokeAI_061_FishingBobber_DoASplash(orig_InvokeAI_061_FishingBobber_DoASplash orig, global::Terraria.Projectile instanceAsSender, global::HookEvents.Terraria.Projectile.AI_061_FishingBobber_DoASplashEventArgs.OriginalMethodDelegate originalMethod);
-        /// <summary>
-        /// X and Y are ints forwarded as given. Their order must match the original's parameter
-        /// order when calling orig.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Projectile.AI_061_FishingBobber_GetWaterLineEventArgs hook_InvokeAI_061_FishingBobber_GetWaterLine(orig_InvokeAI_061_FishingBobber_GetWaterLine orig, global::Terraria.Projectile instanceAsSender, global::HookEvents.Terraria.Projectile.AI_061_FishingBobber_GetWaterLineEventArgs.OriginalMethodDelegate originalMethod, int X, int Y);
-        /// <summary>
-        /// thePlayer and itemType are forwarded to orig. A hook can substitute either before
-        /// calling orig, and the original then acts on the substituted values.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Projectile.AI_061_FishingBobber_GiveItemToPlayerEventArgs hook_InvokeAI_061_FishingBobber_GiveItemToPlayer(orig_InvokeAI_061_FishingBobber_GiveItemToPlayer orig, global::Terraria.Projectile instanceAsSender, global::HookEvents.Terraria.Projectile.AI_061_FishingBobber_GiveItemToPlayerEventArgs.OriginalMethodDelegate originalMethod, global::Terraria.Player thePlayer, int itemType);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate global::HookEvents.Terraria.Projectile.AI_062EventArgs hook_InvokeAI_062(orig_InvokeAI_062 orig, global::Terraria.Projectile instanceAsSender, global::HookEvents.Terraria.Projectile.AI_062EventArgs.OriginalMethodDelegate originalMethod);
-        /// <summary>
-        /// targetDir and targetVelocity are both Vector2 and adjacent, so swapping them compiles
-        /// without error. speed comes last, as a float.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Projectile.AI_066_TryInterceptingTargetEventArgs hook_InvokeAI_066_TryInterceptingTarget(orig_InvokeAI_066_TryInterceptingTarget orig, global::Terraria.Projectile instanceAsSender, global::HookEvents.Terraria.Projectile.AI_066_TryInterceptingTargetEventArgs.OriginalMethodDelegate originalMethod, Microsoft.Xna.Framework.Vector2 targetDir, Microsoft.Xna.Framework.Vector2 targetVelocity, float speed);
-        /// <summary>
-        /// otherEntity is typed as the base Entity rather than a specific subclass. A hook must not
-        /// assume a narrower type without checking it first.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Projectile.AI_067_CustomEliminationCheck_PiratesEventArgs hook_InvokeAI_067_CustomEliminationCheck_Pirates(orig_InvokeAI_067_CustomEliminationCheck_Pirates orig, global::Terraria.Projectile instanceAsSender, global::HookEvents.Terraria.Projectile.AI_067_CustomEliminationCheck_PiratesEventArgs.OriginalMethodDelegate originalMethod, global::Terraria.Entity otherEntity, int currentTarget);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate global::HookEvents.Terraria.Projectile.AI_067_FreakingPiratesEventArgs hook_InvokeAI_067_FreakingPirates(orig_InvokeAI_067_FreakingPirates orig, global::Terraria.Projectile instanceAsSender, global::HookEvents.Terraria.Projectile.AI_067_FreakingPiratesEventArgs.OriginalMethodDelegate originalMethod);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Projectile.AI_067_FreakingPirates_HitIntentionEventArgs hook_InvokeAI_067_FreakingPirates_HitIntention(orig_InvokeAI_067_FreakingPirates_HitIntention orig, global::Terraria.Projectile instanceAsSender, global::HookEvents.Terraria.Projectile.AI_067_FreakingPirates_HitIntentionEventArgs.OriginalMethodDelegate originalMethod, Microsoft.Xna.Framework.Vector2 idealPosition);
-        [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate global::HookEvents.Terraria.Projectile.AI_067_FreakingPirates_TryAssigningHelpEventArgs hook_InvokeAI_067_FreakingPirates_TryAssigningHelp(orig_InvokeAI_067_FreakingPirates_TryAssigningHelp orig, global::Terraria.Projectile instanceAsSender, global::HookEvents.Terraria.Projectile.AI_067_FreakingPirates_TryAssigningHelpEventArgs.OriginalMethodDelegate originalMethod);
-        /// <summary>
-        /// Three Vector2 arguments follow originalMethod in the order targetVelocity, toTarget,
-        /// targetCenter. Because they share a type, only their position tells them apart when
-        /// forwarding.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Projectile.AI_067_FreakingPirates_TryJumpingToTargetEventArgs hook_InvokeAI_067_FreakingPirates_TryJumpingToTarget(orig_InvokeAI_067_FreakingPirates_TryJumpingToTarget orig, global::Terraria.Projectile instanceAsSender, global::HookEvents.Terraria.Projectile.AI_067_FreakingPirates_TryJumpingToTargetEventArgs.OriginalMethodDelegate originalMethod, Microsoft.Xna.Framework.Vector2 targetVelocity, Microsoft.Xna.Framework.Vector2 toTarget, Microsoft.Xna.Framework.Vector2 targetCenter);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate global::HookEvents.Terraria.Projectile.AI_067_TigerSpecialAttackEventArgs hook_InvokeAI_067_TigerSpecialAttack(orig_InvokeAI_067_TigerSpecialAttack orig, global::Terraria.Projectile instanceAsSender, global::HookEvents.Terraria.Projectile.AI_067_TigerSpecialAttackEventArgs.OriginalMethodDelegate originalMethod);
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -213,30 +120,16 @@ namespace On.HookEvents.Terraria
         public delegate global::HookEvents.Terraria.Projectile.AI_113_UpdateDrawLayerEventArgs hook_InvokeAI_113_UpdateDrawLayer(orig_InvokeAI_113_UpdateDrawLayer orig, global::Terraria.Projectile instanceAsSender, global::HookEvents.Terraria.Projectile.AI_113_UpdateDrawLayerEventArgs.OriginalMethodDelegate originalMethod);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate global::HookEvents.Terraria.Projectile.AI_120_StardustGuardianEventArgs hook_InvokeAI_120_StardustGuardian(orig_InvokeAI_120_StardustGuardian orig, global::Terraria.Projectile instanceAsSender, global::HookEvents.Terraria.Projectile.AI_120_StardustGuardianEventArgs.OriginalMethodDelegate originalMethod);
-        /// <summary>
-        /// lookupRange, targetNPCIndex and distanceToClosestTarget are plain value parameters.
-        /// Changes a hook makes to them reach orig only, not the code that invoked the hook.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Projectile.AI_120_StardustGuardian_FindTargetEventArgs hook_InvokeAI_120_StardustGuardian_FindTarget(orig_InvokeAI_120_StardustGuardian_FindTarget orig, global::Terraria.Projectile instanceAsSender, global::HookEvents.Terraria.Projectile.AI_120_StardustGuardian_FindTargetEventArgs.OriginalMethodDelegate originalMethod, float lookupRange, int targetNPCIndex, float distanceToClosestTarget);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate global::HookEvents.Terraria.Projectile.AI_121_StardustDragonEventArgs hook_InvokeAI_121_StardustDragon(orig_InvokeAI_121_StardustDragon orig, global::Terraria.Projectile instanceAsSender, global::HookEvents.Terraria.Projectile.AI_121_StardustDragonEventArgs.OriginalMethodDelegate originalMethod);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate global::HookEvents.Terraria.Projectile.AI_123_FloatingTurretsEventArgs hook_InvokeAI_123_FloatingTurrets(orig_InvokeAI_123_FloatingTurrets orig, global::Terraria.Projectile instanceAsSender, global::HookEvents.Terraria.Projectile.AI_123_FloatingTurretsEventArgs.OriginalMethodDelegate originalMethod);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate global::HookEvents.Terraria.Projectile.AI_130_FlameBurstTowerEventArgs hook_InvokeAI_130_FlameBurstTower(orig_InvokeAI_130_FlameBurstTower orig, global::Terraria.Projectile instanceAsSender, global::HookEvents.Terraria.Projectile.AI_130_FlameBurstTowerEventArgs.OriginalMethodDelegate originalMethod);
-        /// <summary>
-        /// shot_range and angleRatioMax are both floats and adjacent, so swapping them compiles
-        /// without error. shootingSpot and canChangeDirection follow them.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Projectile.AI_130_FlameBurstTower_FindTargetEventArgs hook_InvokeAI_130_FlameBurstTower_FindTarget(orig_InvokeAI_130_FlameBurstTower_FindTarget orig, global::Terraria.Projectile instanceAsSender, global::HookEvents.Terraria.Projectile.AI_130_FlameBurstTower_FindTargetEventArgs.OriginalMethodDelegate originalMethod, float shot_range, float angleRatioMax, Microsoft.Xna.Framework.Vector2 shootingSpot, bool canChangeDirection);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate global::HookEvents.Terraria.Projectile.AI_131_FlameBurstShotEventArgs hook_InvokeAI_131_FlameBurstShot(orig_InvokeAI_131_FlameBurstShot orig, global::Terraria.Projectile instanceAsSender, global::HookEvents.Terraria.Projectile.AI_131_FlameBurstShotEventArgs.OriginalMethodDelegate originalMethod);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate global::HookEvents.Terraria.Projectile.AI_134_BallistaEventArgs hook_InvokeAI_134_Ballista(orig_InvokeAI_134_Ballista orig, global::Terraria.Projectile instanceAsSender, global::HookEvents.Terraria.Projectile.AI_134_BallistaEventArgs.OriginalMethodDelegate originalMethod);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Projectile.AI_134_Ballista_FindTargetEventArgs hook_InvokeAI_134_Ballista_FindTarget(orig_InvokeAI_134_Ballista_FindTarget orig, global::Terraria.Projectile instanceAsSender, global::HookEvents.Terraria.Projectile.AI_134_Ballista_FindTargetEventArgs.OriginalMethodDelegate originalMethod, float shot_range, float deadBottomAngle, Microsoft.Xna.Framework.Vector2 shootingSpot);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate global::HookEvents.Terraria.Projectile.AI_135_OgreStompEventArgs hook_InvokeAI_135_OgreStomp(orig_InvokeAI_135_OgreStomp orig, global::Terraria.Projectile instanceAsSender, global::HookEvents.Terraria.Projectile.AI_135_OgreStompEventArgs.OriginalMethodDelegate originalMethod);
         [EditorBrowsable(EditorBrowsableState.Never)]

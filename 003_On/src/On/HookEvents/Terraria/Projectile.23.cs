@@ -9,52 +9,6 @@ namespace On.HookEvents.Terraria;
 public static partial class Projectile
 {
   /// <summary>
-  /// Signature a detour handler receives for the no-argument flail routine: the projectile the
-  /// routine runs on, then a callback that performs the original behaviour. The handler returns the
-  /// event data, so it either calls the callback and passes its result back or builds its own value
-  /// to replace it. Hidden from IntelliSense through EditorBrowsable so that only hook authors
-  /// looking for it will see it.
-  /// </summary>
-  [EditorBrowsable(EditorBrowsableState.Never)]
-  public delegate global::HookEvents.Terraria.Projectile.AI_015_Flails_OldEventArgs orig_InvokeAI_015_Flails_Old(global::Terraria.Projectile instanceAsSender, global::HookEvents.Terraria.Projectile.AI_015_Flails_OldEventArgs.OriginalMethodDelegate originalMethod);
-  /// <summary>
-  /// The two Vector2 values come after the callback and keep the order of the wrapped routine's own
-  /// parameters. A handler that calls the original should pass them along in the same order, or
-  /// after deliberately changing them. Both are XNA structs, so they arrive as copies, and
-  /// assigning to them inside the handler never changes the caller's variables.
-  /// </summary>
-  [EditorBrowsable(EditorBrowsableState.Never)]
-  public delegate global::HookEvents.Terraria.Projectile.AI_015_HandleMovementCollisionEventArgs orig_InvokeAI_015_HandleMovementCollision(global::Terraria.Projectile instanceAsSender, global::HookEvents.Terraria.Projectile.AI_015_HandleMovementCollisionEventArgs.OriginalMethodDelegate originalMethod, global::Microsoft.Xna.Framework.Vector2 wetVelocity, global::Microsoft.Xna.Framework.Vector2 lastVelocity);
-  /// <summary>
-  /// Takes the same arguments in the same order as the non-Old collision hook above. Only the event
-  /// data type differs, so a handler written for one cannot be attached to the other without
-  /// changing its signature.
-  /// </summary>
-  [EditorBrowsable(EditorBrowsableState.Never)]
-  public delegate global::HookEvents.Terraria.Projectile.AI_015_HandleMovementCollision_OldEventArgs orig_InvokeAI_015_HandleMovementCollision_Old(global::Terraria.Projectile instanceAsSender, global::HookEvents.Terraria.Projectile.AI_015_HandleMovementCollision_OldEventArgs.OriginalMethodDelegate originalMethod, global::Microsoft.Xna.Framework.Vector2 wetVelocity, global::Microsoft.Xna.Framework.Vector2 lastVelocity);
-  /// <summary>
-  /// Each orig_Invoke delegate follows one rule: the projectile is first, the original-method
-  /// callback is second, and then come the wrapped routine's own arguments. When the routine takes
-  /// no arguments, as here, the signature stops at the callback.
-  /// </summary>
-  [EditorBrowsable(EditorBrowsableState.Never)]
-  public delegate global::HookEvents.Terraria.Projectile.AI_016_BombsEventArgs orig_InvokeAI_016_Bombs(global::Terraria.Projectile instanceAsSender, global::HookEvents.Terraria.Projectile.AI_016_BombsEventArgs.OriginalMethodDelegate originalMethod);
-  /// <summary>
-  /// plantPoint is an XNA Point struct passed by value. A handler can substitute a different point
-  /// before calling the original, and the caller's copy stays unchanged.
-  /// </summary>
-  [EditorBrowsable(EditorBrowsableState.Never)]
-  public delegate global::HookEvents.Terraria.Projectile.AI_016_CanAcornPlantEventArgs orig_InvokeAI_016_CanAcornPlant(global::Terraria.Projectile instanceAsSender, global::HookEvents.Terraria.Projectile.AI_016_CanAcornPlantEventArgs.OriginalMethodDelegate originalMethod, global::Microsoft.Xna.Framework.Point plantPoint);
-  [EditorBrowsable(EditorBrowsableState.Never)]
-  public delegate global::HookEvents.Terraria.Projectile.AI_019_SpearsEventArgs orig_InvokeAI_019_Spears(global::Terraria.Projectile instanceAsSender, global::HookEvents.Terraria.Projectile.AI_019_SpearsEventArgs.OriginalMethodDelegate originalMethod);
-  /// <summary>
-  /// master is the player the spear routine is given, passed by reference as a class. extensionBox
-  /// is a Rectangle struct passed by value, so an edit to the rectangle inside the handler reaches
-  /// the original only if the handler forwards the edited value.
-  /// </summary>
-  [EditorBrowsable(EditorBrowsableState.Never)]
-  public delegate global::HookEvents.Terraria.Projectile.AI_019_Spears_GetExtensionHitboxEventArgs orig_InvokeAI_019_Spears_GetExtensionHitbox(global::Terraria.Projectile instanceAsSender, global::HookEvents.Terraria.Projectile.AI_019_Spears_GetExtensionHitboxEventArgs.OriginalMethodDelegate originalMethod, global::Terraria.Player master, global::Microsoft.Xna.Framework.Rectangle extensionBox);
-  /// <summary>
   /// itemAnimation and itemAnimationMax are plain ints handed to the original routine in this
   /// order. Swapping them when forwarding still compiles, because both have the same type, but it
   /// changes what the original receives.

@@ -47,7 +47,7 @@ public static partial class Projectile
     /// reads like the path to the hooked type. The class holds hooks on the args type itself and on
     /// its nested delegate type.
     /// </summary>
-    public static class get_NameEventArgs
+    public static partial class get_NameEventArgs
     {
         /// <summary>
         /// The empty type array selects the parameterless instance constructor, so this hook runs
@@ -58,7 +58,7 @@ public static partial class Projectile
         /// This class hooks the runtime-provided members of the delegate type that carries the
         /// original routine: its constructor and its Invoke, BeginInvoke and EndInvoke methods.
         /// </summary>
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             /// <summary>
             /// Object and IntPtr are the constructor signature every delegate type has, namely the
@@ -90,13 +90,6 @@ public static partial class Projectile
             /// </summary>
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.get_NameEventArgs.OriginalMethodDelegate self, global::System.Object @object, global::System.IntPtr method);
-            /// <summary>
-            /// Handlers follow the MonoMod HookGen shape: orig first, then self, then the hooked
-            /// method's own parameters. Calling orig runs the next hook in the chain or the
-            /// original, while returning without calling it replaces the result.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate string hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Projectile.get_NameEventArgs.OriginalMethodDelegate self);
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.get_NameEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, global::System.Object @object);
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -108,29 +101,19 @@ public static partial class Projectile
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.get_NameEventArgs.OriginalMethodDelegate self, global::System.Object @object, global::System.IntPtr method);
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate string orig_Invoke(global::HookEvents.Terraria.Projectile.get_NameEventArgs.OriginalMethodDelegate self);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.get_NameEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, global::System.Object @object);
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate string orig_EndInvoke(global::HookEvents.Terraria.Projectile.get_NameEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
         }
-        /// <summary>
-        /// EditorBrowsable Never only hides these types from completion lists. They stay public
-        /// because the public events above expose them as their handler types.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.get_NameEventArgs self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.get_NameEventArgs self);
     }
-    public static class IsNPCIndexImmuneToProjectileTypeEventArgs
+    public static partial class IsNPCIndexImmuneToProjectileTypeEventArgs
     {
         /// <summary>
         /// This uses the same parameterless constructor lookup as the get_NameEventArgs ctor hook,
         /// only on this args type.
         /// </summary>
         public static event hook_ctor ctor { add { HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.Projectile.IsNPCIndexImmuneToProjectileTypeEventArgs).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value); } remove { HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.Projectile.IsNPCIndexImmuneToProjectileTypeEventArgs).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value); } }
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             public static event hook_ctor ctor { add { HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.Projectile.IsNPCIndexImmuneToProjectileTypeEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Object), typeof(global::System.IntPtr) }, null), value); } remove { HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.Projectile.IsNPCIndexImmuneToProjectileTypeEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Object), typeof(global::System.IntPtr) }, null), value); } }
             /// <summary>
@@ -152,20 +135,12 @@ public static partial class Projectile
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.IsNPCIndexImmuneToProjectileTypeEventArgs.OriginalMethodDelegate self, global::System.Int32 projectileType, global::System.Int32 npcIndex, global::System.AsyncCallback callback, global::System.Object @object);
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.IsNPCIndexImmuneToProjectileTypeEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.IsNPCIndexImmuneToProjectileTypeEventArgs.OriginalMethodDelegate self, global::System.Object @object, global::System.IntPtr method);
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate bool orig_Invoke(global::HookEvents.Terraria.Projectile.IsNPCIndexImmuneToProjectileTypeEventArgs.OriginalMethodDelegate self, global::System.Int32 projectileType, global::System.Int32 npcIndex);
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.IsNPCIndexImmuneToProjectileTypeEventArgs.OriginalMethodDelegate self, global::System.Int32 projectileType, global::System.Int32 npcIndex, global::System.AsyncCallback callback, global::System.Object @object);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate bool orig_EndInvoke(global::HookEvents.Terraria.Projectile.IsNPCIndexImmuneToProjectileTypeEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
         }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.IsNPCIndexImmuneToProjectileTypeEventArgs self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.IsNPCIndexImmuneToProjectileTypeEventArgs self);
     }
     public static partial class ResetNPCSlotDataEventArgs
     {

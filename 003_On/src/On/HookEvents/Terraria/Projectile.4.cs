@@ -22,8 +22,6 @@ namespace On.HookEvents.Terraria {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_EndInvoke(global::HookEvents.Terraria.Projectile.AI_131_FlameBurstShotEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.AI_131_FlameBurstShotEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.AI_131_FlameBurstShotEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
             }
             /// <summary>
@@ -46,13 +44,13 @@ namespace On.HookEvents.Terraria {
         /// hookable like ordinary methods: Invoke, BeginInvoke, EndInvoke and the delegate
         /// constructor each get an orig_ and a hook_ signature.
         /// </summary>
-        public static class AI_134_BallistaEventArgs {
+        public static partial class AI_134_BallistaEventArgs {
             /// <summary>
             /// Declaration order inside these classes carries no meaning, because C# resolves the
             /// orig_ types by name. The pairs can be listed in any order without changing
             /// behaviour.
             /// </summary>
-            public static class OriginalMethodDelegate {
+            public static partial class OriginalMethodDelegate {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_Invoke(global::HookEvents.Terraria.Projectile.AI_134_BallistaEventArgs.OriginalMethodDelegate self);
                 /// <summary>
@@ -87,8 +85,8 @@ namespace On.HookEvents.Terraria {
             public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.AI_134_BallistaEventArgs self);
         }
         
-        public static class AI_134_Ballista_FindTargetEventArgs {
-            public static class OriginalMethodDelegate {
+        public static partial class AI_134_Ballista_FindTargetEventArgs {
+            public static partial class OriginalMethodDelegate {
                 /// <summary>
                 /// The parameters shot_range, deadBottomAngle and shootingSpot appear in the same
                 /// order as on the wrapped delegate. A hook must forward them to orig in that
@@ -130,8 +128,8 @@ namespace On.HookEvents.Terraria {
             public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.AI_134_Ballista_FindTargetEventArgs self);
         }
         
-        public static class AI_135_OgreStompEventArgs {
-            public static class OriginalMethodDelegate {
+        public static partial class AI_135_OgreStompEventArgs {
+            public static partial class OriginalMethodDelegate {
                 /// <summary>
                 /// For void routines such as this one, the hook returns nothing. Any effect the
                 /// original would have had appears only if orig is called.
@@ -159,8 +157,8 @@ namespace On.HookEvents.Terraria {
             public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.AI_135_OgreStompEventArgs self);
         }
         
-        public static class AI_136_BetsyBreathEventArgs {
-            public static class OriginalMethodDelegate {
+        public static partial class AI_136_BetsyBreathEventArgs {
+            public static partial class OriginalMethodDelegate {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_Invoke(global::HookEvents.Terraria.Projectile.AI_136_BetsyBreathEventArgs.OriginalMethodDelegate self);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -184,8 +182,8 @@ namespace On.HookEvents.Terraria {
             public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.AI_136_BetsyBreathEventArgs self);
         }
         
-        public static class AI_137_LightningAuraEventArgs {
-            public static class OriginalMethodDelegate {
+        public static partial class AI_137_LightningAuraEventArgs {
+            public static partial class OriginalMethodDelegate {
                 /// <summary>
                 /// This aura routine and its CanHit check below are hooked separately. Replacing
                 /// one leaves the other running as original.
@@ -217,33 +215,16 @@ namespace On.HookEvents.Terraria {
         /// The CanHit signatures differ from the rest because they take a Vector2 and return bool.
         /// Asynchronous variants append callback and state after targetPosition.
         /// </summary>
-        public static class AI_137_LightningAura_CanHitEventArgs {
-            public static class OriginalMethodDelegate {
+        public static partial class AI_137_LightningAura_CanHitEventArgs {
+            public static partial class OriginalMethodDelegate {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate bool orig_Invoke(global::HookEvents.Terraria.Projectile.AI_137_LightningAura_CanHitEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Vector2 targetPosition);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.AI_137_LightningAura_CanHitEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Vector2 targetPosition, global::System.AsyncCallback callback, object @object);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate bool orig_EndInvoke(global::HookEvents.Terraria.Projectile.AI_137_LightningAura_CanHitEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                /// <summary>
-                /// The hook's bool return value decides the answer that callers receive for the
-                /// given targetPosition. Returning without calling orig replaces the original test
-                /// completely.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Projectile.AI_137_LightningAura_CanHitEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Vector2 targetPosition);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.AI_137_LightningAura_CanHitEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.AI_137_LightningAura_CanHitEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.AI_137_LightningAura_CanHitEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Vector2 targetPosition, global::System.AsyncCallback callback, object @object);
-                /// <summary>
-                /// EndInvoke mirrors the bool result of the asynchronous CanHit call, so its hook
-                /// has to return a bool as well.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.AI_137_LightningAura_CanHitEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
             }
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.AI_137_LightningAura_CanHitEventArgs self);
@@ -255,18 +236,10 @@ namespace On.HookEvents.Terraria {
         /// The trap routine and its explosion routine below are separate hook points. Intercepting
         /// one does not affect the other.
         /// </summary>
-        public static class AI_138_ExplosiveTrapEventArgs {
-            public static class OriginalMethodDelegate {
+        public static partial class AI_138_ExplosiveTrapEventArgs {
+            public static partial class OriginalMethodDelegate {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_Invoke(global::HookEvents.Terraria.Projectile.AI_138_ExplosiveTrapEventArgs.OriginalMethodDelegate self);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.AI_138_ExplosiveTrapEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.AI_138_ExplosiveTrapEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Projectile.AI_138_ExplosiveTrapEventArgs.OriginalMethodDelegate self);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.AI_138_ExplosiveTrapEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.AI_138_ExplosiveTrapEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -276,46 +249,21 @@ namespace On.HookEvents.Terraria {
             }
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.AI_138_ExplosiveTrapEventArgs self);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.AI_138_ExplosiveTrapEventArgs self);
         }
         
-        public static class AI_139_ExplosiveTrapExplosionEventArgs {
-            public static class OriginalMethodDelegate {
+        public static partial class AI_139_ExplosiveTrapExplosionEventArgs {
+            public static partial class OriginalMethodDelegate {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_Invoke(global::HookEvents.Terraria.Projectile.AI_139_ExplosiveTrapExplosionEventArgs.OriginalMethodDelegate self);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Projectile.AI_139_ExplosiveTrapExplosionEventArgs.OriginalMethodDelegate self);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.AI_139_ExplosiveTrapExplosionEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_EndInvoke(global::HookEvents.Terraria.Projectile.AI_139_ExplosiveTrapExplosionEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.AI_139_ExplosiveTrapExplosionEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.AI_139_ExplosiveTrapExplosionEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.AI_139_ExplosiveTrapExplosionEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.AI_139_ExplosiveTrapExplosionEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
             }
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.AI_139_ExplosiveTrapExplosionEventArgs self);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.AI_139_ExplosiveTrapExplosionEventArgs self);
-        }
-        
-        public static partial class AI_140_MonkStaffT1EventArgs {
-            public static partial class OriginalMethodDelegate {
-                /// <summary>
-                /// This is a partial class, so the remaining OriginalMethodDelegate members combine
-                /// with these at compile time. Their names must stay unique across all parts.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.AI_140_MonkStaffT1EventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.AI_140_MonkStaffT1EventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-            }
         }
     }
 }

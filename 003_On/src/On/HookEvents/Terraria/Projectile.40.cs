@@ -10,31 +10,12 @@ namespace On.HookEvents.Terraria
             /// <summary>A delegate for the original method.</summary>
             public static partial class OriginalMethodDelegate
             {
-                /// <summary>
-                /// Every orig_ delegate takes the receiver as an explicit first parameter, self,
-                /// followed by the target's own parameters in declaration order. A mismatch in
-                /// count or order breaks the pairing with the member found by reflection.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.DefaultToSpearEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_Invoke(global::HookEvents.Terraria.Projectile.DefaultToSpearEventArgs.OriginalMethodDelegate self);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.DefaultToSpearEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
                 /// <summary>
                 /// EditorBrowsableState.Never only hides these delegates from completion lists.
                 /// They stay public and compile wherever they are named.
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_EndInvoke(global::HookEvents.Terraria.Projectile.DefaultToSpearEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                /// <summary>
-                /// Within this file a bare Projectile means the enclosing hook class, not the game
-                /// type. The game type is always written with global:: because inside namespace
-                /// On.HookEvents.Terraria an unqualified HookEvents would resolve to On.HookEvents.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_ctor(Projectile.DefaultToSpearEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Projectile.DefaultToSpearEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <summary>
-                /// A hook gets orig as its first argument. Calling orig(self) runs the original
-                /// Invoke body, and returning without calling it skips that body entirely. The hook
-                /// therefore decides what runs before, after or instead of the original.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_Invoke(Projectile.DefaultToSpearEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Projectile.DefaultToSpearEventArgs.OriginalMethodDelegate self);
                 /// <summary>
                 /// Whatever this hook returns, including null, is what the caller of BeginInvoke
                 /// receives in place of the original result.
@@ -71,32 +52,11 @@ namespace On.HookEvents.Terraria
                     remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HookEvents.Terraria.Projectile.DefaultToSpearEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Projectile.DefaultToSpearEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value);
                 }
             }
-
-            /// <summary>
-            /// The event args constructor takes no parameters, so orig_ctor carries only self, the
-            /// instance under construction.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.DefaultToSpearEventArgs self);
-            /// <summary>
-            /// In a constructor hook, self is already allocated, but nothing the original
-            /// constructor assigns is set until orig(self) has run. Read its state only after that
-            /// call.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_ctor(Projectile.DefaultToSpearEventArgs.orig_ctor orig, global::HookEvents.Terraria.Projectile.DefaultToSpearEventArgs self);
         }
 
         /// <summary>An event args for hooks that target the following method(s).<para>• Void DefaultToDrillOrChainsaw()</para></summary>
-        public static class DefaultToDrillOrChainsawEventArgs
+        public static partial class DefaultToDrillOrChainsawEventArgs
         {
-            /// <summary>
-            /// Same constructor shape as the spear event args: parameterless, with self as the only
-            /// argument.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.DefaultToDrillOrChainsawEventArgs self);
-            /// <summary>
-            /// The hook must call orig(self) for the original constructor body to run at all.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_ctor(Projectile.DefaultToDrillOrChainsawEventArgs.orig_ctor orig, global::HookEvents.Terraria.Projectile.DefaultToDrillOrChainsawEventArgs self);
 
             /// <summary>A manager for attaching hooks that target the following method/s.<para>• Void DefaultToDrillOrChainsaw()</para></summary>
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "This is not user code.")]
@@ -112,23 +72,10 @@ namespace On.HookEvents.Terraria
             }
 
             /// <summary>A delegate for the original method.</summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                /// <summary>
-                /// The (object, nint) pair is the delegate constructor shape: a target object and a
-                /// method pointer. typeof(nint) is the same Type as typeof(IntPtr), which is why
-                /// the summary below reads IntPtr.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.DefaultToDrillOrChainsawEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_Invoke(global::HookEvents.Terraria.Projectile.DefaultToDrillOrChainsawEventArgs.OriginalMethodDelegate self);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.DefaultToDrillOrChainsawEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_EndInvoke(global::HookEvents.Terraria.Projectile.DefaultToDrillOrChainsawEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                /// <summary>
-                /// The hook sees the target and method pointer before the original constructor uses
-                /// them and may pass different values to orig.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_ctor(Projectile.DefaultToDrillOrChainsawEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Projectile.DefaultToDrillOrChainsawEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_Invoke(Projectile.DefaultToDrillOrChainsawEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Projectile.DefaultToDrillOrChainsawEventArgs.OriginalMethodDelegate self);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate global::System.IAsyncResult hook_BeginInvoke(Projectile.DefaultToDrillOrChainsawEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.DefaultToDrillOrChainsawEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_EndInvoke(Projectile.DefaultToDrillOrChainsawEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.DefaultToDrillOrChainsawEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
@@ -172,16 +119,8 @@ namespace On.HookEvents.Terraria
         }
 
         /// <summary>An event args for hooks that target the following method(s).<para>• Void DefaultToKite()</para></summary>
-        public static class DefaultToKiteEventArgs
+        public static partial class DefaultToKiteEventArgs
         {
-            /// <summary>
-            /// Parameterless constructor: self is the only argument.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.DefaultToKiteEventArgs self);
-            /// <summary>
-            /// Fields set by the original constructor exist only after orig(self) returns.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_ctor(Projectile.DefaultToKiteEventArgs.orig_ctor orig, global::HookEvents.Terraria.Projectile.DefaultToKiteEventArgs self);
 
             /// <summary>A manager for attaching hooks that target the following method/s.<para>• Void DefaultToKite()</para></summary>
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "This is not user code.")]
@@ -195,21 +134,10 @@ namespace On.HookEvents.Terraria
             }
 
             /// <summary>A delegate for the original method.</summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                /// <summary>
-                /// The target and method pointer follow self in the same order as the constructor's
-                /// parameters.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.DefaultToKiteEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_Invoke(global::HookEvents.Terraria.Projectile.DefaultToKiteEventArgs.OriginalMethodDelegate self);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.DefaultToKiteEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_EndInvoke(global::HookEvents.Terraria.Projectile.DefaultToKiteEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                /// <summary>
-                /// The hook may replace either argument before passing them to orig.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_ctor(Projectile.DefaultToKiteEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Projectile.DefaultToKiteEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_Invoke(Projectile.DefaultToKiteEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Projectile.DefaultToKiteEventArgs.OriginalMethodDelegate self);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate global::System.IAsyncResult hook_BeginInvoke(Projectile.DefaultToKiteEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.DefaultToKiteEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_EndInvoke(Projectile.DefaultToKiteEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.DefaultToKiteEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 

@@ -14,43 +14,9 @@ namespace On.HookEvents.Terraria
 	{
 		public static partial class DefaultToFlailEventArgs
 		{
-			/// <summary>
-			/// EditorBrowsable(Never) hides these delegate types from IntelliSense. They stay
-			/// public because subscribers must name them in handler signatures. global:: is needed
-			/// throughout: inside namespace On.HookEvents, the names HookEvents and Projectile
-			/// would resolve to these hook classes instead of the hooked types.
-			/// </summary>
-			[EditorBrowsable( EditorBrowsableState.Never )]
-			public delegate void orig_ctor( global::HookEvents.Terraria.Projectile.DefaultToFlailEventArgs self );
-			/// <summary>
-			/// A hook_ctor handler receives orig, which runs the next hook in the chain or, at the
-			/// end, the real constructor. If orig is not called, the constructor body never runs on
-			/// self.
-			/// </summary>
-			[EditorBrowsable( EditorBrowsableState.Never )]
-			public delegate void hook_ctor( orig_ctor orig, global::HookEvents.Terraria.Projectile.DefaultToFlailEventArgs self );
 
 		    public static partial class OriginalMethodDelegate
 		    {
-				[EditorBrowsable( EditorBrowsableState.Never )]
-				public delegate void orig_ctor( global::HookEvents.Terraria.Projectile.DefaultToFlailEventArgs.OriginalMethodDelegate self, System.Object @object, IntPtr method );
-				[EditorBrowsable( EditorBrowsableState.Never )]
-				public delegate void hook_ctor( orig_ctor orig, global::HookEvents.Terraria.Projectile.DefaultToFlailEventArgs.OriginalMethodDelegate self, System.Object @object, IntPtr method );
-
-				[EditorBrowsable( EditorBrowsableState.Never )]
-				public delegate void orig_Invoke( global::HookEvents.Terraria.Projectile.DefaultToFlailEventArgs.OriginalMethodDelegate self );
-				[EditorBrowsable( EditorBrowsableState.Never )]
-				public delegate void hook_Invoke( orig_Invoke orig, global::HookEvents.Terraria.Projectile.DefaultToFlailEventArgs.OriginalMethodDelegate self );
-
-				[EditorBrowsable( EditorBrowsableState.Never )]
-				public delegate IAsyncResult orig_BeginInvoke( global::HookEvents.Terraria.Projectile.DefaultToFlailEventArgs.OriginalMethodDelegate self, AsyncCallback callback, System.Object @object );
-				[EditorBrowsable( EditorBrowsableState.Never )]
-				public delegate IAsyncResult hook_BeginInvoke( orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.DefaultToFlailEventArgs.OriginalMethodDelegate self, AsyncCallback callback, System.Object @object );
-
-				[EditorBrowsable( EditorBrowsableState.Never )]
-				public delegate void orig_EndInvoke( global::HookEvents.Terraria.Projectile.DefaultToFlailEventArgs.OriginalMethodDelegate self, IAsyncResult result );
-				[EditorBrowsable( EditorBrowsableState.Never )]
-				public delegate void hook_EndInvoke( orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.DefaultToFlailEventArgs.OriginalMethodDelegate self, IAsyncResult result );
 
 				/// <summary>
 				/// Detours EndInvoke on the delegate type itself, so the handler sees calls made on
@@ -159,12 +125,8 @@ namespace On.HookEvents.Terraria
 					}
 			}
 		}
-		public static class DefaultToShortswordEventArgs
+		public static partial class DefaultToShortswordEventArgs
 		{
-			[EditorBrowsable( EditorBrowsableState.Never )]
-			public delegate void orig_ctor( global::HookEvents.Terraria.Projectile.DefaultToShortswordEventArgs self );
-			[EditorBrowsable( EditorBrowsableState.Never )]
-			public delegate void hook_ctor( orig_ctor orig, global::HookEvents.Terraria.Projectile.DefaultToShortswordEventArgs self );
 
 			/// <summary>
 			/// Same pattern as the Yoyo constructor hook: process-wide, parameterless constructor
@@ -176,27 +138,8 @@ namespace On.HookEvents.Terraria
 					remove { HookEndpointManager.Remove<hook_ctor>( typeof( global::HookEvents.Terraria.Projectile.DefaultToShortswordEventArgs ).GetConstructor( BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.ExactBinding | BindingFlags.Instance, null, new Type[] {  }, null ), value ); }
 				}
 
-		    public static class OriginalMethodDelegate
+		    public static partial class OriginalMethodDelegate
 		    {
-				[EditorBrowsable( EditorBrowsableState.Never )]
-				public delegate void orig_ctor( global::HookEvents.Terraria.Projectile.DefaultToShortswordEventArgs.OriginalMethodDelegate self, System.Object @object, IntPtr method );
-				[EditorBrowsable( EditorBrowsableState.Never )]
-				public delegate void hook_ctor( orig_ctor orig, global::HookEvents.Terraria.Projectile.DefaultToShortswordEventArgs.OriginalMethodDelegate self, System.Object @object, IntPtr method );
-
-				[EditorBrowsable( EditorBrowsableState.Never )]
-				public delegate void orig_Invoke( global::HookEvents.Terraria.Projectile.DefaultToShortswordEventArgs.OriginalMethodDelegate self );
-				[EditorBrowsable( EditorBrowsableState.Never )]
-				public delegate void hook_Invoke( orig_Invoke orig, global::HookEvents.Terraria.Projectile.DefaultToShortswordEventArgs.OriginalMethodDelegate self );
-
-				[EditorBrowsable( EditorBrowsableState.Never )]
-				public delegate IAsyncResult orig_BeginInvoke( global::HookEvents.Terraria.Projectile.DefaultToShortswordEventArgs.OriginalMethodDelegate self, AsyncCallback callback, System.Object @object );
-				[EditorBrowsable( EditorBrowsableState.Never )]
-				public delegate IAsyncResult hook_BeginInvoke( orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.DefaultToShortswordEventArgs.OriginalMethodDelegate self, AsyncCallback callback, System.Object @object );
-
-				[EditorBrowsable( EditorBrowsableState.Never )]
-				public delegate void orig_EndInvoke( global::HookEvents.Terraria.Projectile.DefaultToShortswordEventArgs.OriginalMethodDelegate self, IAsyncResult result );
-				[EditorBrowsable( EditorBrowsableState.Never )]
-				public delegate void hook_EndInvoke( orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.DefaultToShortswordEventArgs.OriginalMethodDelegate self, IAsyncResult result );
 
 				/// <summary>
 				/// The constructor lookup lists typeof(System.Object) and typeof(IntPtr) in that
@@ -238,25 +181,6 @@ namespace On.HookEvents.Terraria
 
 		    public static partial class OriginalMethodDelegate
 		    {
-				[EditorBrowsable( EditorBrowsableState.Never )]
-				public delegate void hook_ctor( orig_ctor orig, global::HookEvents.Terraria.Projectile.GetNextSlotEventArgs.OriginalMethodDelegate self, System.Object @object, IntPtr method );
-
-				/// <summary>
-				/// The int this hook returns is what every caller of Invoke receives. Return
-				/// orig(self) to keep the original result, or another value to replace it.
-				/// </summary>
-				[EditorBrowsable( EditorBrowsableState.Never )]
-				public delegate int hook_Invoke( orig_Invoke orig, global::HookEvents.Terraria.Projectile.GetNextSlotEventArgs.OriginalMethodDelegate self );
-
-				[EditorBrowsable( EditorBrowsableState.Never )]
-				public delegate IAsyncResult hook_BeginInvoke( orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.GetNextSlotEventArgs.OriginalMethodDelegate self, AsyncCallback callback, System.Object @object );
-
-				/// <summary>
-				/// The int returned here is the result handed back for the asynchronous call that
-				/// the IAsyncResult represents, and it replaces the original's result.
-				/// </summary>
-				[EditorBrowsable( EditorBrowsableState.Never )]
-				public delegate int hook_EndInvoke( orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.GetNextSlotEventArgs.OriginalMethodDelegate self, IAsyncResult result );
 
 				/// <summary>
 				/// Every new GetNextSlotEventArgs.OriginalMethodDelegate passes through this hook

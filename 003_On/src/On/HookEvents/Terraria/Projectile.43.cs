@@ -25,12 +25,6 @@ namespace On.HookEvents.Terraria
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate global::Terraria.Projectile hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.NewProjectileSetupEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
                 /// <summary>
-                /// Whatever Projectile the handler returns replaces the one from orig for the
-                /// caller of Invoke.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate global::Terraria.Projectile hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Projectile.NewProjectileSetupEventArgs.OriginalMethodDelegate self, global::Terraria.DataStructures.ProjectileKey key);
-                /// <summary>
                 /// A delegate constructor receives the target object and a native method pointer. A
                 /// handler here sees both before orig builds the instance.
                 /// </summary>
@@ -38,8 +32,6 @@ namespace On.HookEvents.Terraria
                 public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.NewProjectileSetupEventArgs.OriginalMethodDelegate self, global::System.Object @object, global::System.IntPtr method);
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate global::Terraria.Projectile orig_EndInvoke(global::HookEvents.Terraria.Projectile.NewProjectileSetupEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate global::Terraria.Projectile orig_Invoke(global::HookEvents.Terraria.Projectile.NewProjectileSetupEventArgs.OriginalMethodDelegate self, global::Terraria.DataStructures.ProjectileKey key);
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.NewProjectileSetupEventArgs.OriginalMethodDelegate self, global::System.Object @object, global::System.IntPtr method);
                 /// <summary>
@@ -75,19 +67,6 @@ namespace On.HookEvents.Terraria
                     remove { HookEndpointManager.Remove<hook_EndInvoke>((typeof(global::HookEvents.Terraria.Projectile.NewProjectileSetupEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null)), value); }
                 }
             }
-            
-            /// <summary>
-            /// EditorBrowsable Never hides these types from completion lists. They serve as handler
-            /// signatures for the events, not for direct calls.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.NewProjectileSetupEventArgs self);
-            /// <summary>
-            /// Here self is the event-args object being constructed. The parameterless constructor
-            /// takes nothing else, so orig needs only self.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(On.HookEvents.Terraria.Projectile.NewProjectileSetupEventArgs.orig_ctor orig, global::HookEvents.Terraria.Projectile.NewProjectileSetupEventArgs self);
         }
         
         /// <summary>
@@ -95,7 +74,7 @@ namespace On.HookEvents.Terraria
         /// IEntitySource, four Singles, two Int32s, a Single, an Int32, three Singles, then
         /// NewProjectileModifier. That is 13 types, matching the Invoke lookup array below.
         /// </summary>
-        public static class NewProjectile_IEntitySource_Single_Single_Single_Single_Int32_Int32_Single_Int32_Single_Single_Single_NewProjectileModifierEventArgs
+        public static partial class NewProjectile_IEntitySource_Single_Single_Single_Single_Int32_Int32_Single_Int32_Single_Single_Single_NewProjectileModifierEventArgs
         {
             /// <summary>Occurs when the constructor is called.</summary>
             public static event hook_ctor ctor 
@@ -108,7 +87,7 @@ namespace On.HookEvents.Terraria
                 remove { HookEndpointManager.Remove<hook_ctor>((typeof(global::HookEvents.Terraria.Projectile.NewProjectile_IEntitySource_Single_Single_Single_Single_Int32_Int32_Single_Int32_Single_Single_Single_NewProjectileModifierEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] {}, null)), value); }
             }
             
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// BeginInvoke carries the 13 Invoke parameters plus callback and state. That gives
@@ -123,12 +102,6 @@ namespace On.HookEvents.Terraria
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate int hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.NewProjectile_IEntitySource_Single_Single_Single_Single_Int32_Int32_Single_Int32_Single_Single_Single_NewProjectileModifierEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
                 /// <summary>
-                /// The int a handler returns is what the caller of Invoke receives, whether or not
-                /// orig ran.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate int hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Projectile.NewProjectile_IEntitySource_Single_Single_Single_Single_Int32_Int32_Single_Int32_Single_Single_Single_NewProjectileModifierEventArgs.OriginalMethodDelegate self, global::Terraria.DataStructures.IEntitySource spawnSource, float X, float Y, float SpeedX, float SpeedY, int Type, int Damage, float KnockBack, int Owner, float ai0, float ai1, float ai2, global::Terraria.NewProjectileModifier modifer);
-                /// <summary>
                 /// Same delegate-constructor shape as in the other OriginalMethodDelegate classes:
                 /// target object and method pointer.
                 /// </summary>
@@ -136,8 +109,6 @@ namespace On.HookEvents.Terraria
                 public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.NewProjectile_IEntitySource_Single_Single_Single_Single_Int32_Int32_Single_Int32_Single_Single_Single_NewProjectileModifierEventArgs.OriginalMethodDelegate self, global::System.Object @object, global::System.IntPtr method);
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate int orig_EndInvoke(global::HookEvents.Terraria.Projectile.NewProjectile_IEntitySource_Single_Single_Single_Single_Int32_Int32_Single_Int32_Single_Single_Single_NewProjectileModifierEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate int orig_Invoke(global::HookEvents.Terraria.Projectile.NewProjectile_IEntitySource_Single_Single_Single_Single_Int32_Int32_Single_Int32_Single_Single_Single_NewProjectileModifierEventArgs.OriginalMethodDelegate self, global::Terraria.DataStructures.IEntitySource spawnSource, float X, float Y, float SpeedX, float SpeedY, int Type, int Damage, float KnockBack, int Owner, float ai0, float ai1, float ai2, global::Terraria.NewProjectileModifier modifer);
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.NewProjectile_IEntitySource_Single_Single_Single_Single_Int32_Int32_Single_Int32_Single_Single_Single_NewProjectileModifierEventArgs.OriginalMethodDelegate self, global::System.Object @object, global::System.IntPtr method);
                 [EditorBrowsable(EditorBrowsableState.Never)]
@@ -180,19 +151,6 @@ namespace On.HookEvents.Terraria
                     remove { HookEndpointManager.Remove<hook_EndInvoke>((typeof(global::HookEvents.Terraria.Projectile.NewProjectile_IEntitySource_Single_Single_Single_Single_Int32_Int32_Single_Int32_Single_Single_Single_NewProjectileModifierEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null)), value); }
                 }
             }
-            
-            /// <summary>
-            /// Unlike the nested delegate types, self here is the event-args instance. These cover
-            /// the outer class's parameterless constructor.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.NewProjectile_IEntitySource_Single_Single_Single_Single_Int32_Int32_Single_Int32_Single_Single_Single_NewProjectileModifierEventArgs self);
-            /// <summary>
-            /// The orig parameter is the orig_ctor declared just above, not the nested
-            /// OriginalMethodDelegate.orig_ctor, which takes two more arguments.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(On.HookEvents.Terraria.Projectile.NewProjectile_IEntitySource_Single_Single_Single_Single_Int32_Int32_Single_Int32_Single_Single_Single_NewProjectileModifierEventArgs.orig_ctor orig, global::HookEvents.Terraria.Projectile.NewProjectile_IEntitySource_Single_Single_Single_Single_Int32_Int32_Single_Int32_Single_Single_Single_NewProjectileModifierEventArgs self);
         }
         
         public static partial class FindBannerToAssociateToEventArgs

@@ -2,47 +2,13 @@ namespace On.HookEvents.Terraria;
 
 public static partial class Projectile
 {
-    public static partial class GetGolfTrailColorEventArgs
-    {
-        /// <summary>
-        /// EditorBrowsableState.Never hides this delegate from completion lists without limiting
-        /// access. Code can still name it directly, and lambdas passed to the events infer it.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.GetGolfTrailColorEventArgs self);
-        /// <summary>
-        /// orig_ctor carries the instance under construction as self. Fields the constructor sets
-        /// are populated only after a hook_ctor handler calls orig, so a handler must read them
-        /// after that call and not before.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.GetGolfTrailColorEventArgs self);
-
-        public static partial class OriginalMethodDelegate
-        {
-            /// <summary>
-            /// This uses the same (object, nint) delegate-constructor shape as the other
-            /// OriginalMethodDelegate types, with self as the delegate being built.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.GetGolfTrailColorEventArgs.OriginalMethodDelegate self, object @object, nint method);
-        }
-    }
     /// <summary>
     /// Hook points for constructing HookEvents.Terraria.Projectile.StatusNPCEventArgs and for each
     /// member of its nested OriginalMethodDelegate. The nesting mirrors that type's own path, so
     /// handlers are found under the same names.
     /// </summary>
-    public static class StatusNPCEventArgs
+    public static partial class StatusNPCEventArgs
     {
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.StatusNPCEventArgs self);
-        /// <summary>
-        /// The constructor takes no arguments, so self is the only parameter. Its fields are
-        /// default until the constructor body runs inside orig.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.StatusNPCEventArgs self);
 
         /// <summary>
         /// Because add and remove are written out, there is no backing field. The event can only be
@@ -67,46 +33,8 @@ public static partial class Projectile
         /// methods the runtime gives every delegate type. Each one gets an orig_ and hook_ delegate
         /// pair and a matching event.
         /// </summary>
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
-            /// <summary>
-            /// The self parameter comes first because the constructor is an instance method. The
-            /// object and nint that follow are the constructor's own arguments.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.StatusNPCEventArgs.OriginalMethodDelegate self, object @object, nint method);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_Invoke(global::HookEvents.Terraria.Projectile.StatusNPCEventArgs.OriginalMethodDelegate self, int i);
-            /// <summary>
-            /// The return type is IAsyncResult because BeginInvoke returns one. A hook_BeginInvoke
-            /// handler must return a value as well, normally the one orig returns.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.StatusNPCEventArgs.OriginalMethodDelegate self, int i, global::System.AsyncCallback callback, object @object);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_EndInvoke(global::HookEvents.Terraria.Projectile.StatusNPCEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-            /// <summary>
-            /// This handler runs while the delegate itself is being constructed. Until orig
-            /// returns, self has no target or method assigned.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.StatusNPCEventArgs.OriginalMethodDelegate self, object @object, nint method);
-            /// <summary>
-            /// The handler receives orig first. Calling orig runs the wrapped behaviour with
-            /// whatever arguments the handler passes, and never calling it replaces that behaviour
-            /// entirely.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Projectile.StatusNPCEventArgs.OriginalMethodDelegate self, int i);
-            /// <summary>
-            /// A handler that skips orig must still return an IAsyncResult. Returning null passes
-            /// null on to whatever caller later gives it to EndInvoke.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.StatusNPCEventArgs.OriginalMethodDelegate self, int i, global::System.AsyncCallback callback, object @object);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.StatusNPCEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
             public static event hook_ctor? ctor
             {
@@ -220,12 +148,8 @@ public static partial class Projectile
     /// Hook points for StatusPvPEventArgs. The layout and signatures match StatusNPCEventArgs, but
     /// the events resolve against this type only.
     /// </summary>
-    public static class StatusPvPEventArgs
+    public static partial class StatusPvPEventArgs
     {
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.StatusPvPEventArgs self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.StatusPvPEventArgs self);
 
         public static event hook_ctor? ctor
         {
@@ -233,25 +157,8 @@ public static partial class Projectile
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.Projectile.StatusPvPEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
         }
 
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.StatusPvPEventArgs.OriginalMethodDelegate self, object @object, nint method);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_Invoke(global::HookEvents.Terraria.Projectile.StatusPvPEventArgs.OriginalMethodDelegate self, int i);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.StatusPvPEventArgs.OriginalMethodDelegate self, int i, global::System.AsyncCallback callback, object @object);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_EndInvoke(global::HookEvents.Terraria.Projectile.StatusPvPEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.StatusPvPEventArgs.OriginalMethodDelegate self, object @object, nint method);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Projectile.StatusPvPEventArgs.OriginalMethodDelegate self, int i);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.StatusPvPEventArgs.OriginalMethodDelegate self, int i, global::System.AsyncCallback callback, object @object);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.StatusPvPEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
             public static event hook_ctor? ctor
             {

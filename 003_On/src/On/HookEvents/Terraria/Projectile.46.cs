@@ -7,7 +7,7 @@ public static partial class Projectile {
     public static partial class ghostHurtEventArgs
     {
         /// <summary>Hooks for the constructor and invocation methods of <see cref="T:HookEvents.Terraria.Projectile.ghostHurtEventArgs.OriginalMethodDelegate"/>.</summary>
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             /// <summary>
             /// Subscribing detours the (object, IntPtr) constructor of the ghostHurt
@@ -108,28 +108,7 @@ public static partial class Projectile {
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Projectile.ghostHurtEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke",global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,null, new global::System.Type[] { typeof(global::System.IAsyncResult) },null), value);
                 }
             }
-
-            #region Hook Helper
-
-            /// <summary>Hook for the OriginalMethodDelegate constructor.</summary>
-            /// <param name="orig">The original constructor.</param>
-            /// <param name="self">An instance of OriginalMethodDelegate.</param>
-            /// <param name="object">The delegate target.</param>
-            /// <param name="method">The method pointer.</param>
-            [System.Diagnostics.CodeAnalysis.SuppressMessage("cg", "CA1062:Validate arguments of public methods.", Justification = "<Pending>")]
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.ghostHurtEventArgs.OriginalMethodDelegate self, object @object, nint method);
-            /// <summary>Hook for OriginalMethodDelegate.Invoke.</summary>
-            /// <param name="orig">The original method.</param>
-            /// <param name="self">An instance of OriginalMethodDelegate.</param>
-            /// <param name="dmg">dmg.</param>
-            /// <param name="Position">Position.</param>
-            /// <param name="victim">victim.</param>
-            [System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0060:Remove unused parameter", Justification = "<Pending>")]
-            [System.Diagnostics.CodeAnalysis.SuppressMessage("cg", "CA1062:Validate arguments of public methods.", Justification = "<Pending>")]
-            [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Usage", "CA2219:Do not raise exceptions in finally clauses", Justification = "<Pending>")]
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Projectile.ghostHurtEventArgs.OriginalMethodDelegate self, int dmg, global::Microsoft.Xna.Framework.Vector2 Position, global::Terraria.Entity victim);
+#region Hook Helper
             /// <summary>Hook for OriginalMethodDelegate.BeginInvoke.</summary>
             /// <param name="orig">The original method.</param>
             /// <param name="self">An instance of OriginalMethodDelegate.</param>
@@ -152,13 +131,6 @@ public static partial class Projectile {
             [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Usage", "CA2219:Do not raise exceptions in finally clauses", Justification = "<Pending>")]
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.ghostHurtEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-            /// <summary>The original OriginalMethodDelegate constructor.</summary>
-            /// <param name="self">An instance of OriginalMethodDelegate.</param>
-            /// <param name="object">The delegate target.</param>
-            /// <param name="method">The method pointer.</param>
-            [System.Diagnostics.CodeAnalysis.SuppressMessage("cg", "CA1062:Validate arguments of public methods.", Justification = "<Pending>")]
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.ghostHurtEventArgs.OriginalMethodDelegate self, object @object, nint method);
             /// <summary>The original OriginalMethodDelegate.Invoke.</summary>
             /// <param name="self">An instance of OriginalMethodDelegate.</param>
             /// <param name="dmg">dmg.</param>
@@ -185,24 +157,7 @@ public static partial class Projectile {
             public delegate void orig_EndInvoke(global::HookEvents.Terraria.Projectile.ghostHurtEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
             #endregion Hook Helper
         }
-
-        #region Hook Helper
-
-        /// <summary>Hook for the ghostHurtEventArgs constructor.</summary>
-        /// <param name="orig">The original constructor.</param>
-        /// <param name="self">An instance of ghostHurtEventArgs.</param>
-        [System.Diagnostics.CodeAnalysis.SuppressMessage("cg", "CA1062:Validate arguments of public methods.", Justification = "<Pending>")]
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.ghostHurtEventArgs self);
-
-        /// <summary>
-        /// orig_ctor takes only self because the hooked constructor is parameterless. A hook_ctor
-        /// handler receives it as orig, and calling it runs the remaining hooks and then the
-        /// constructor body. Not calling it leaves the instance with its constructor body unrun.
-        /// </summary>
-        [System.Diagnostics.CodeAnalysis.SuppressMessage("cg", "CA1062:Validate arguments of public methods.", Justification = "<Pending>")]
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.ghostHurtEventArgs self);
+#region Hook Helper
 
         #endregion Hook Helper
     }
@@ -212,7 +167,7 @@ public static partial class Projectile {
     #region ghostHeal
 
     /// <summary>Hooks for <see cref="T:HookEvents.Terraria.Projectile.ghostHealEventArgs"/>.</summary>
-    public static class ghostHealEventArgs
+    public static partial class ghostHealEventArgs
     {
         /// <summary>
         /// Subscribing detours the parameterless constructor of ghostHealEventArgs. The handler
@@ -242,7 +197,7 @@ public static partial class Projectile {
         /// Invoke has the same (int, Vector2, Entity) shape as the ghostHurt delegate, but these
         /// hooks apply only to this type.
         /// </summary>
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             /// <summary>
             /// Subscribing detours this delegate type's (object, IntPtr) constructor. The handler
@@ -322,28 +277,7 @@ public static partial class Projectile {
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Projectile.ghostHealEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke",global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,null, new global::System.Type[] { typeof(global::System.IAsyncResult) },null), value);
                 }
             }
-
-            #region Hook Helper
-
-            /// <summary>Hook for the OriginalMethodDelegate constructor.</summary>
-            /// <param name="orig">The original constructor.</param>
-            /// <param name="self">An instance of OriginalMethodDelegate.</param>
-            /// <param name="object">The delegate target.</param>
-            /// <param name="method">The method pointer.</param>
-            [System.Diagnostics.CodeAnalysis.SuppressMessage("cg", "CA1062:Validate arguments of public methods.", Justification = "<Pending>")]
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.ghostHealEventArgs.OriginalMethodDelegate self, object @object, nint method);
-            /// <summary>Hook for OriginalMethodDelegate.Invoke.</summary>
-            /// <param name="orig">The original method.</param>
-            /// <param name="self">An instance of OriginalMethodDelegate.</param>
-            /// <param name="dmg">dmg.</param>
-            /// <param name="Position">Position.</param>
-            /// <param name="victim">victim.</param>
-            [System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0060:Remove unused parameter", Justification = "<Pending>")]
-            [System.Diagnostics.CodeAnalysis.SuppressMessage("cg", "CA1062:Validate arguments of public methods.", Justification = "<Pending>")]
-            [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Usage", "CA2219:Do not raise exceptions in finally clauses", Justification = "<Pending>")]
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Projectile.ghostHealEventArgs.OriginalMethodDelegate self, int dmg, global::Microsoft.Xna.Framework.Vector2 Position, global::Terraria.Entity victim);
+#region Hook Helper
             /// <summary>Hook for OriginalMethodDelegate.BeginInvoke.</summary>
             /// <param name="orig">The original method.</param>
             /// <param name="self">An instance of OriginalMethodDelegate.</param>
@@ -366,21 +300,6 @@ public static partial class Projectile {
             [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Usage", "CA2219:Do not raise exceptions in finally clauses", Justification = "<Pending>")]
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.ghostHealEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-            /// <summary>The original OriginalMethodDelegate constructor.</summary>
-            /// <param name="self">An instance of OriginalMethodDelegate.</param>
-            /// <param name="object">The delegate target.</param>
-            /// <param name="method">The method pointer.</param>
-            [System.Diagnostics.CodeAnalysis.SuppressMessage("cg", "CA1062:Validate arguments of public methods.", Justification = "<Pending>")]
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.ghostHealEventArgs.OriginalMethodDelegate self, object @object, nint method);
-            /// <summary>The original OriginalMethodDelegate.Invoke.</summary>
-            /// <param name="self">An instance of OriginalMethodDelegate.</param>
-            /// <param name="dmg">dmg.</param>
-            /// <param name="Position">Position.</param>
-            /// <param name="victim">victim.</param>
-            [System.Diagnostics.CodeAnalysis.SuppressMessage("cg", "CA1062:Validate arguments of public methods.", Justification = "<Pending>")]
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_Invoke(global::HookEvents.Terraria.Projectile.ghostHealEventArgs.OriginalMethodDelegate self, int dmg, global::Microsoft.Xna.Framework.Vector2 Position, global::Terraria.Entity victim);
             /// <summary>The original OriginalMethodDelegate.BeginInvoke.</summary>
             /// <param name="self">An instance of OriginalMethodDelegate.</param>
             /// <param name="dmg">dmg.</param>
@@ -399,24 +318,7 @@ public static partial class Projectile {
             public delegate void orig_EndInvoke(global::HookEvents.Terraria.Projectile.ghostHealEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
             #endregion Hook Helper
         }
-
-        #region Hook Helper
-
-        /// <summary>Hook for the ghostHealEventArgs constructor.</summary>
-        /// <param name="orig">The original constructor.</param>
-        /// <param name="self">An instance of ghostHealEventArgs.</param>
-        [System.Diagnostics.CodeAnalysis.SuppressMessage("cg", "CA1062:Validate arguments of public methods.", Justification = "<Pending>")]
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.ghostHealEventArgs self);
-
-        /// <summary>
-        /// Only self is passed because the ghostHealEventArgs constructor has no parameters.
-        /// Calling this from a hook_ctor handler runs the remaining hooks and then the constructor
-        /// itself.
-        /// </summary>
-        [System.Diagnostics.CodeAnalysis.SuppressMessage("cg", "CA1062:Validate arguments of public methods.", Justification = "<Pending>")]
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.ghostHealEventArgs self);
+#region Hook Helper
 
         #endregion Hook Helper
     }
@@ -426,7 +328,7 @@ public static partial class Projectile {
     #region vampireHeal
 
     /// <summary>Hooks for <see cref="T:HookEvents.Terraria.Projectile.vampireHealEventArgs"/>.</summary>
-    public static class vampireHealEventArgs
+    public static partial class vampireHealEventArgs
     {
         /// <summary>
         /// Subscribing detours the parameterless constructor of vampireHealEventArgs. Every new
@@ -455,7 +357,7 @@ public static partial class Projectile {
         /// its constructor, Invoke, BeginInvoke and EndInvoke. Hooks here affect only this delegate
         /// type, not the ghostHurt or ghostHeal delegates with the same signature.
         /// </summary>
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             /// <summary>
             /// Subscribing detours this delegate type's (object, IntPtr) constructor. The handler
@@ -535,100 +437,10 @@ public static partial class Projectile {
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Projectile.vampireHealEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke",global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,null, new global::System.Type[] { typeof(global::System.IAsyncResult) },null), value);
                 }
             }
-
-            #region Hook Helper
-
-            /// <summary>Hook for the OriginalMethodDelegate constructor.</summary>
-            /// <param name="orig">The original constructor.</param>
-            /// <param name="self">An instance of OriginalMethodDelegate.</param>
-            /// <param name="object">The delegate target.</param>
-            /// <param name="method">The method pointer.</param>
-            [System.Diagnostics.CodeAnalysis.SuppressMessage("cg", "CA1062:Validate arguments of public methods.", Justification = "<Pending>")]
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.vampireHealEventArgs.OriginalMethodDelegate self, object @object, nint method);
-            /// <summary>Hook for OriginalMethodDelegate.Invoke.</summary>
-            /// <param name="orig">The original method.</param>
-            /// <param name="self">An instance of OriginalMethodDelegate.</param>
-            /// <param name="dmg">dmg.</param>
-            /// <param name="Position">Position.</param>
-            /// <param name="victim">victim.</param>
-            [System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0060:Remove unused parameter", Justification = "<Pending>")]
-            [System.Diagnostics.CodeAnalysis.SuppressMessage("cg", "CA1062:Validate arguments of public methods.", Justification = "<Pending>")]
-            [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Usage", "CA2219:Do not raise exceptions in finally clauses", Justification = "<Pending>")]
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Projectile.vampireHealEventArgs.OriginalMethodDelegate self, int dmg, global::Microsoft.Xna.Framework.Vector2 Position, global::Terraria.Entity victim);
-            /// <summary>Hook for OriginalMethodDelegate.BeginInvoke.</summary>
-            /// <param name="orig">The original method.</param>
-            /// <param name="self">An instance of OriginalMethodDelegate.</param>
-            /// <param name="dmg">dmg.</param>
-            /// <param name="Position">Position.</param>
-            /// <param name="victim">victim.</param>
-            /// <param name="callback">The completion callback.</param>
-            /// <param name="object">The state object.</param>
-            [System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0060:Remove unused parameter", Justification = "<Pending>")]
-            [System.Diagnostics.CodeAnalysis.SuppressMessage("cg", "CA1062:Validate arguments of public methods.", Justification = "<Pending>")]
-            [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Usage", "CA2219:Do not raise exceptions in finally clauses", Justification = "<Pending>")]
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.vampireHealEventArgs.OriginalMethodDelegate self, int dmg, global::Microsoft.Xna.Framework.Vector2 Position, global::Terraria.Entity victim, global::System.AsyncCallback callback, object @object);
-            /// <summary>Hook for OriginalMethodDelegate.EndInvoke.</summary>
-            /// <param name="orig">The original method.</param>
-            /// <param name="self">An instance of OriginalMethodDelegate.</param>
-            /// <param name="result">The asynchronous result.</param>
-            [System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0060:Remove unused parameter", Justification = "<Pending>")]
-            [System.Diagnostics.CodeAnalysis.SuppressMessage("cg", "CA1062:Validate arguments of public methods.", Justification = "<Pending>")]
-            [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Usage", "CA2219:Do not raise exceptions in finally clauses", Justification = "<Pending>")]
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.vampireHealEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-            /// <summary>The original OriginalMethodDelegate constructor.</summary>
-            /// <param name="self">An instance of OriginalMethodDelegate.</param>
-            /// <param name="object">The delegate target.</param>
-            /// <param name="method">The method pointer.</param>
-            [System.Diagnostics.CodeAnalysis.SuppressMessage("cg", "CA1062:Validate arguments of public methods.", Justification = "<Pending>")]
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.vampireHealEventArgs.OriginalMethodDelegate self, object @object, nint method);
-            /// <summary>The original OriginalMethodDelegate.Invoke.</summary>
-            /// <param name="self">An instance of OriginalMethodDelegate.</param>
-            /// <param name="dmg">dmg.</param>
-            /// <param name="Position">Position.</param>
-            /// <param name="victim">victim.</param>
-            [System.Diagnostics.CodeAnalysis.SuppressMessage("cg", "CA1062:Validate arguments of public methods.", Justification = "<Pending>")]
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_Invoke(global::HookEvents.Terraria.Projectile.vampireHealEventArgs.OriginalMethodDelegate self, int dmg, global::Microsoft.Xna.Framework.Vector2 Position, global::Terraria.Entity victim);
-            /// <summary>The original OriginalMethodDelegate.BeginInvoke.</summary>
-            /// <param name="self">An instance of OriginalMethodDelegate.</param>
-            /// <param name="dmg">dmg.</param>
-            /// <param name="Position">Position.</param>
-            /// <param name="victim">victim.</param>
-            /// <param name="callback">The completion callback.</param>
-            /// <param name="object">The state object.</param>
-            [System.Diagnostics.CodeAnalysis.SuppressMessage("cg", "CA1062:Validate arguments of public methods.", Justification = "<Pending>")]
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.vampireHealEventArgs.OriginalMethodDelegate self, int dmg, global::Microsoft.Xna.Framework.Vector2 Position, global::Terraria.Entity victim, global::System.AsyncCallback callback, object @object);
-            /// <summary>The original OriginalMethodDelegate.EndInvoke.</summary>
-            /// <param name="self">An instance of OriginalMethodDelegate.</param>
-            /// <param name="result">The asynchronous result.</param>
-            [System.Diagnostics.CodeAnalysis.SuppressMessage("cg", "CA1062:Validate arguments of public methods.", Justification = "<Pending>")]
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_EndInvoke(global::HookEvents.Terraria.Projectile.vampireHealEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+#region Hook Helper
             #endregion Hook Helper
         }
-
-        #region Hook Helper
-
-        /// <summary>Hook for the vampireHealEventArgs constructor.</summary>
-        /// <param name="orig">The original constructor.</param>
-        /// <param name="self">An instance of vampireHealEventArgs.</param>
-        [System.Diagnostics.CodeAnalysis.SuppressMessage("cg", "CA1062:Validate arguments of public methods.", Justification = "<Pending>")]
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.vampireHealEventArgs self);
-
-        /// <summary>
-        /// Only self is passed because the hooked vampireHealEventArgs constructor takes no
-        /// arguments. A handler that skips this call leaves the constructor body unrun.
-        /// </summary>
-        [System.Diagnostics.CodeAnalysis.SuppressMessage("cg", "CA1062:Validate arguments of public methods.", Justification = "<Pending>")]
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.vampireHealEventArgs self);
+#region Hook Helper
 
         #endregion Hook Helper
     }

@@ -12,12 +12,6 @@ namespace On.HookEvents.Terraria
             /// </summary>
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(global::On.HookEvents.Terraria.Projectile.StatusPlayerEventArgs.orig_ctor orig, global::HookEvents.Terraria.Projectile.StatusPlayerEventArgs self);
-            /// <summary>
-            /// Matches the constructor minus the orig parameter, so calling orig(self) continues
-            /// into the original body.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.StatusPlayerEventArgs self);
             public static partial class OriginalMethodDelegate
             {
                 /// <summary>
@@ -62,12 +56,6 @@ namespace On.HookEvents.Terraria
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_Invoke(global::On.HookEvents.Terraria.Projectile.StatusPlayerEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Projectile.StatusPlayerEventArgs.OriginalMethodDelegate self, global::Terraria.Player player);
-                /// <summary>
-                /// Calling orig with the same self and player continues to the next hook or to the
-                /// original step. Not calling it suppresses the step.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Projectile.StatusPlayerEventArgs.OriginalMethodDelegate self, global::Terraria.Player player);
                 /// <summary>
                 /// Attaches to the asynchronous entry point of the same delegate type. It is a
                 /// separate endpoint from Invoke, so hooking Invoke does not cover calls that start
@@ -120,11 +108,6 @@ namespace On.HookEvents.Terraria
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_EndInvoke(global::On.HookEvents.Terraria.Projectile.StatusPlayerEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.StatusPlayerEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                /// <summary>
-                /// Calling orig finishes the asynchronous call that BeginInvoke started.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Projectile.StatusPlayerEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
             }
         }
         /// <summary>

@@ -90,19 +90,7 @@ namespace On.HookEvents.Terraria
 		/// delegate pair and one event for each hookable member, under the same names as the target
 		/// type.
 		/// </summary>
-		public static class TryDoingOnHitEffectsEventArgs {
-			/// <summary>
-			/// Same shape as the constructor: only self, since the constructor matched below takes
-			/// no arguments.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.TryDoingOnHitEffectsEventArgs self);
-			/// <summary>
-			/// orig runs the real constructor. A handler can do work before or after it, but self
-			/// is not initialised until orig returns.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_ctor(Projectile.TryDoingOnHitEffectsEventArgs.orig_ctor orig, global::HookEvents.Terraria.Projectile.TryDoingOnHitEffectsEventArgs self);
+		public static partial class TryDoingOnHitEffectsEventArgs {
 			/// <summary>
 			/// Adding a handler with += attaches it to the parameterless constructor of the
 			/// HookEvents type of the same name, and -= detaches it. From then on every
@@ -125,30 +113,7 @@ namespace On.HookEvents.Terraria
 			/// Hooks for the nested OriginalMethodDelegate type. Its constructor, Invoke,
 			/// BeginInvoke and EndInvoke each get an orig delegate, a hook delegate and an event.
 			/// </summary>
-			public static class OriginalMethodDelegate {
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.TryDoingOnHitEffectsEventArgs.OriginalMethodDelegate self, object @object, nint method);
-				/// <summary>
-				/// Invoke takes the entity that was hit. A hook sees it before the original body
-				/// does and may pass a different entity to orig.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_Invoke(global::HookEvents.Terraria.Projectile.TryDoingOnHitEffectsEventArgs.OriginalMethodDelegate self, global::Terraria.Entity entity);
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.TryDoingOnHitEffectsEventArgs.OriginalMethodDelegate self, global::Terraria.Entity entity, global::System.AsyncCallback callback, object @object);
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Projectile.TryDoingOnHitEffectsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_ctor(Projectile.TryDoingOnHitEffectsEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Projectile.TryDoingOnHitEffectsEventArgs.OriginalMethodDelegate self, object @object, nint method);
-				/// <summary>
-				/// Returning without calling orig suppresses the callback for that entity.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_Invoke(Projectile.TryDoingOnHitEffectsEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Projectile.TryDoingOnHitEffectsEventArgs.OriginalMethodDelegate self, global::Terraria.Entity entity);
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate global::System.IAsyncResult hook_BeginInvoke(Projectile.TryDoingOnHitEffectsEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.TryDoingOnHitEffectsEventArgs.OriginalMethodDelegate self, global::Terraria.Entity entity, global::System.AsyncCallback callback, object @object);
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_EndInvoke(Projectile.TryDoingOnHitEffectsEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.TryDoingOnHitEffectsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+			public static partial class OriginalMethodDelegate {
 				public static event Projectile.TryDoingOnHitEffectsEventArgs.OriginalMethodDelegate.hook_ctor ctor {
 					// Every delegate constructor has the (object, nint) signature: the target
 					// instance and a native pointer to the bound method. Hooking it runs the
@@ -191,11 +156,7 @@ namespace On.HookEvents.Terraria
 		/// Hook points for HookEvents.Terraria.Projectile.SummonSuperStarSlashEventArgs. They
 		/// follow the same layout as the other event-argument types in this class.
 		/// </summary>
-		public static class SummonSuperStarSlashEventArgs {
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.SummonSuperStarSlashEventArgs self);
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_ctor(Projectile.SummonSuperStarSlashEventArgs.orig_ctor orig, global::HookEvents.Terraria.Projectile.SummonSuperStarSlashEventArgs self);
+		public static partial class SummonSuperStarSlashEventArgs {
 			/// <summary>
 			/// Attaches to the parameterless constructor of SummonSuperStarSlashEventArgs.
 			/// Detaching uses the same lookup, so both accessors must name the same constructor.
@@ -210,27 +171,7 @@ namespace On.HookEvents.Terraria
 			/// Hooks for this type's OriginalMethodDelegate. Invoke here takes a Vector2 target, so
 			/// every lookup below lists Vector2 where the on-hit type lists Entity.
 			/// </summary>
-			public static class OriginalMethodDelegate {
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.SummonSuperStarSlashEventArgs.OriginalMethodDelegate self, object @object, nint method);
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_Invoke(global::HookEvents.Terraria.Projectile.SummonSuperStarSlashEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Vector2 target);
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.SummonSuperStarSlashEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Vector2 target, global::System.AsyncCallback callback, object @object);
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Projectile.SummonSuperStarSlashEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_ctor(Projectile.SummonSuperStarSlashEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Projectile.SummonSuperStarSlashEventArgs.OriginalMethodDelegate self, object @object, nint method);
-				/// <summary>
-				/// The handler may change target before calling orig. Not calling orig skips the
-				/// original Invoke.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_Invoke(Projectile.SummonSuperStarSlashEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Projectile.SummonSuperStarSlashEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Vector2 target);
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate global::System.IAsyncResult hook_BeginInvoke(Projectile.SummonSuperStarSlashEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.SummonSuperStarSlashEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Vector2 target, global::System.AsyncCallback callback, object @object);
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_EndInvoke(Projectile.SummonSuperStarSlashEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.SummonSuperStarSlashEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+			public static partial class OriginalMethodDelegate {
 				public static event Projectile.SummonSuperStarSlashEventArgs.OriginalMethodDelegate.hook_ctor ctor {
 					[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 					add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Projectile.SummonSuperStarSlashEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Projectile.SummonSuperStarSlashEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(nint) }, null), value);

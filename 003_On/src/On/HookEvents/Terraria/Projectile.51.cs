@@ -45,29 +45,9 @@ public static partial class Projectile
       public delegate bool hook_Invoke(global::On.HookEvents.Terraria.Projectile.StormLightningCollisionCheckEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Projectile.StormLightningCollisionCheckEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Rectangle targetRect);
       [System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
       public delegate void hook_ctor(global::On.HookEvents.Terraria.Projectile.StormLightningCollisionCheckEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Projectile.StormLightningCollisionCheckEventArgs.OriginalMethodDelegate self, object @object, nint method);
-      /// <summary>
-      /// Every orig_ delegate mirrors the hooked method with the instance made explicit as the
-      /// first parameter, self. This is why its parameter list is one longer than the Type array
-      /// used in the lookup.
-      /// </summary>
-      [System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.StormLightningCollisionCheckEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Rectangle targetRect, global::System.AsyncCallback callback, object @object);
-      [System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public delegate bool orig_EndInvoke(global::HookEvents.Terraria.Projectile.StormLightningCollisionCheckEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-      [System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public delegate bool orig_Invoke(global::HookEvents.Terraria.Projectile.StormLightningCollisionCheckEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Rectangle targetRect);
-      /// <summary>
-      /// orig_ctor is the callable form of the original delegate constructor given to hook_ctor.
-      /// Passing through the same object and method values keeps the delegate bound exactly as its
-      /// creator asked.
-      /// </summary>
-      [System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.StormLightningCollisionCheckEventArgs.OriginalMethodDelegate self, object @object, nint method);
     }
     [System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void hook_ctor(global::On.HookEvents.Terraria.Projectile.StormLightningCollisionCheckEventArgs.orig_ctor orig, global::HookEvents.Terraria.Projectile.StormLightningCollisionCheckEventArgs self);
-    [System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.StormLightningCollisionCheckEventArgs self);
   }
   #endregion
   #region Event Arg Stuff (auto-generated)
@@ -76,7 +56,7 @@ public static partial class Projectile
   /// or Terraria would bind to the enclosing On namespaces, and Projectile would bind to this class
   /// rather than to the hooked types.
   /// </summary>
-  public static class GetStormLightningExplosionRectEventArgs
+  public static partial class GetStormLightningExplosionRectEventArgs
   {
     /// <summary>
     /// hook_ctor and orig_ctor take only self because the hooked constructor takes no arguments,
@@ -84,8 +64,6 @@ public static partial class Projectile
     /// </summary>
     [System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void hook_ctor(global::On.HookEvents.Terraria.Projectile.GetStormLightningExplosionRectEventArgs.orig_ctor orig, global::HookEvents.Terraria.Projectile.GetStormLightningExplosionRectEventArgs self);
-    [System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.GetStormLightningExplosionRectEventArgs self);
     /// <summary>
     /// Subscribing installs a detour on the parameterless constructor of the event-args type, so
     /// the handler runs for every new instance. Unsubscribe with the same delegate that was added,
@@ -99,7 +77,7 @@ public static partial class Projectile
       add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.HookEvents.Terraria.Projectile.GetStormLightningExplosionRectEventArgs.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Projectile.GetStormLightningExplosionRectEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
       remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HookEvents.Terraria.Projectile.GetStormLightningExplosionRectEventArgs.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Projectile.GetStormLightningExplosionRectEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
     }
-    public static class OriginalMethodDelegate
+    public static partial class OriginalMethodDelegate
     {
       /// <summary>
       /// Hook signatures always put orig first and the hooked instance second, followed by the
@@ -108,8 +86,6 @@ public static partial class Projectile
       /// </summary>
       [System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
       public delegate void hook_ctor(global::On.HookEvents.Terraria.Projectile.GetStormLightningExplosionRectEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Projectile.GetStormLightningExplosionRectEventArgs.OriginalMethodDelegate self, object @object, nint method);
-      [System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.GetStormLightningExplosionRectEventArgs.OriginalMethodDelegate self, object @object, nint method);
       public static event global::On.HookEvents.Terraria.Projectile.GetStormLightningExplosionRectEventArgs.OriginalMethodDelegate.hook_ctor ctor
       {
         // The (object, nint) pair is the runtime shape of every delegate constructor. It holds the
@@ -161,18 +137,16 @@ public static partial class Projectile
   }
   #endregion
   #region Event Arg Stuff (auto-generated)
-  public static class StormLightningLiquidCollisionCheckEventArgs
+  public static partial class StormLightningLiquidCollisionCheckEventArgs
   {
     /// <summary>
     /// Each nested class mirrors the delegate type nested in the hooked event-args type, so every
     /// hook sits beside the type it detours and shares its name.
     /// </summary>
-    public static class OriginalMethodDelegate
+    public static partial class OriginalMethodDelegate
     {
       [System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
       public delegate void hook_ctor(global::On.HookEvents.Terraria.Projectile.StormLightningLiquidCollisionCheckEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Projectile.StormLightningLiquidCollisionCheckEventArgs.OriginalMethodDelegate self, object @object, nint method);
-      [System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.StormLightningLiquidCollisionCheckEventArgs.OriginalMethodDelegate self, object @object, nint method);
       /// <summary>
       /// This is the same constructor shape as the other nested ctor events: target object plus
       /// native method pointer. The handler fires for each delegate of this type that is created,
@@ -183,12 +157,6 @@ public static partial class Projectile
         add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.HookEvents.Terraria.Projectile.StormLightningLiquidCollisionCheckEventArgs.OriginalMethodDelegate.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Projectile.StormLightningLiquidCollisionCheckEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(nint) }, null), value);
         remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HookEvents.Terraria.Projectile.StormLightningLiquidCollisionCheckEventArgs.OriginalMethodDelegate.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Projectile.StormLightningLiquidCollisionCheckEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(nint) }, null), value);
       }
-      /// <summary>
-      /// orig_Invoke takes the Vector2 by value, so a handler changing targetCenter before calling
-      /// orig affects only the original body, not the caller's copy.
-      /// </summary>
-      [System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public delegate bool orig_Invoke(global::HookEvents.Terraria.Projectile.StormLightningLiquidCollisionCheckEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Vector2 targetCenter);
       /// <summary>
       /// The bool returned here replaces the liquid check's result. Passing a different
       /// targetCenter to orig changes the point that is tested, not the point the caller supplied.
@@ -203,12 +171,6 @@ public static partial class Projectile
         add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.HookEvents.Terraria.Projectile.StormLightningLiquidCollisionCheckEventArgs.OriginalMethodDelegate.hook_Invoke>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Projectile.StormLightningLiquidCollisionCheckEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
         remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HookEvents.Terraria.Projectile.StormLightningLiquidCollisionCheckEventArgs.OriginalMethodDelegate.hook_Invoke>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Projectile.StormLightningLiquidCollisionCheckEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
       }
-      /// <summary>
-      /// orig_BeginInvoke keeps the Invoke parameter ahead of callback and state, the same order
-      /// the lookup array uses.
-      /// </summary>
-      [System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.StormLightningLiquidCollisionCheckEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Vector2 targetCenter, global::System.AsyncCallback callback, object @object);
       [System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
       public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.Projectile.StormLightningLiquidCollisionCheckEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.StormLightningLiquidCollisionCheckEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Vector2 targetCenter, global::System.AsyncCallback callback, object @object);
       public static event global::On.HookEvents.Terraria.Projectile.StormLightningLiquidCollisionCheckEventArgs.OriginalMethodDelegate.hook_BeginInvoke BeginInvoke
@@ -219,8 +181,6 @@ public static partial class Projectile
         add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.HookEvents.Terraria.Projectile.StormLightningLiquidCollisionCheckEventArgs.OriginalMethodDelegate.hook_BeginInvoke>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Projectile.StormLightningLiquidCollisionCheckEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::System.AsyncCallback), typeof(object) }, null), value);
         remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HookEvents.Terraria.Projectile.StormLightningLiquidCollisionCheckEventArgs.OriginalMethodDelegate.hook_BeginInvoke>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Projectile.StormLightningLiquidCollisionCheckEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::System.AsyncCallback), typeof(object) }, null), value);
       }
-      [System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public delegate bool orig_EndInvoke(global::HookEvents.Terraria.Projectile.StormLightningLiquidCollisionCheckEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
       [System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
       public delegate bool hook_EndInvoke(global::On.HookEvents.Terraria.Projectile.StormLightningLiquidCollisionCheckEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.StormLightningLiquidCollisionCheckEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
       /// <summary>
@@ -240,8 +200,6 @@ public static partial class Projectile
     /// </summary>
     [System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void hook_ctor(global::On.HookEvents.Terraria.Projectile.StormLightningLiquidCollisionCheckEventArgs.orig_ctor orig, global::HookEvents.Terraria.Projectile.StormLightningLiquidCollisionCheckEventArgs self);
-    [System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.StormLightningLiquidCollisionCheckEventArgs self);
     /// <summary>
     /// This detours the constructor of StormLightningLiquidCollisionCheckEventArgs itself. Its
     /// nested OriginalMethodDelegate has a separate ctor event with the (object, nint) signature.

@@ -5,20 +5,6 @@ namespace On.HookEvents.Terraria {
     public static partial class Projectile {
         public static partial class ProjLightEventArgs {
             public static partial class OriginalMethodDelegate {
-                /// <summary>
-                /// EditorBrowsable(Never) hides these delegate types from IntelliSense listings.
-                /// They still compile when named directly, and they exist to give the hook and orig
-                /// signatures.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.ProjLightEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
-                
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.ProjLightEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.ProjLightEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Projectile.ProjLightEventArgs.OriginalMethodDelegate self);
                 
                 /// <summary>
                 /// The ProjLightEventArgs delegate returns nothing from EndInvoke, matching its
@@ -33,37 +19,14 @@ namespace On.HookEvents.Terraria {
                     // MethodInfo. Pass the very delegate instance that was added.
                     remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Projectile.ProjLightEventArgs.OriginalMethodDelegate).GetMethods(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic).Single(val => val.Name == "EndInvoke" && val.GetParameters().Length == 1), value);
                 }
-                
-                /// <summary>
-                /// orig_ctor is the matching hook_ctor minus its leading orig parameter. Both must
-                /// stay in step with each other and with the hooked constructor's parameter list.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.ProjLightEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.ProjLightEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Projectile.ProjLightEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Projectile.ProjLightEventArgs.OriginalMethodDelegate self);
             }
-            
-            /// <summary>
-            /// This hooks the ProjLightEventArgs constructor itself. orig takes only self, so the
-            /// hooked constructor has no parameters of its own.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.ProjLightEventArgs self);
-            
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.ProjLightEventArgs self);
         }
         
         /// <summary>
         /// These are the hook points for getRectEventArgs: its own constructor, plus the
         /// constructor and invoke methods of the nested OriginalMethodDelegate below.
         /// </summary>
-        public static class getRectEventArgs {
+        public static partial class getRectEventArgs {
             /// <summary>
             /// This static event has no backing field. Each += and -= goes straight to
             /// HookEndpointManager, so the detour is attached or detached during that call, and
@@ -80,24 +43,7 @@ namespace On.HookEvents.Terraria {
             /// Each event below resolves its target by reflection on every add and every remove.
             /// Nothing is cached between calls.
             /// </summary>
-            public static class OriginalMethodDelegate {
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.getRectEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
-                
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.getRectEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
-                /// <summary>
-                /// The hook must return a Rectangle because the hooked EndInvoke does. Returning
-                /// the value orig gives back keeps the result unchanged for the caller.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate Microsoft.Xna.Framework.Rectangle hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.getRectEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-                /// <summary>
-                /// A hook on Invoke runs for every call made through this delegate type, and the
-                /// Rectangle it returns is what the caller receives.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate Microsoft.Xna.Framework.Rectangle hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Projectile.getRectEventArgs.OriginalMethodDelegate self);
+            public static partial class OriginalMethodDelegate {
                 
                 public static event hook_ctor ctor {
                     // Every delegate type's constructor takes (object target, IntPtr method),
@@ -124,57 +70,20 @@ namespace On.HookEvents.Terraria {
                     add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Invoke>(typeof(global::HookEvents.Terraria.Projectile.getRectEventArgs.OriginalMethodDelegate).GetMethods(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic).Single(val => val.Name == "Invoke" && val.GetParameters().Length == 0), value);
                     remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Invoke>(typeof(global::HookEvents.Terraria.Projectile.getRectEventArgs.OriginalMethodDelegate).GetMethods(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic).Single(val => val.Name == "Invoke" && val.GetParameters().Length == 0), value);
                 }
-                
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.getRectEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.getRectEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate Microsoft.Xna.Framework.Rectangle orig_EndInvoke(global::HookEvents.Terraria.Projectile.getRectEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate Microsoft.Xna.Framework.Rectangle orig_Invoke(global::HookEvents.Terraria.Projectile.getRectEventArgs.OriginalMethodDelegate self);
             }
-            
-            /// <summary>
-            /// This hook takes only orig and self. Code placed after the call to orig sees whatever
-            /// state the constructor has set.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.getRectEventArgs self);
-            
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.getRectEventArgs self);
         }
         
         /// <summary>
         /// This follows the same layout as getRectEventArgs, but the nested delegate's Invoke takes
         /// an int i and returns nothing.
         /// </summary>
-        public static class UpdateEventArgs {
+        public static partial class UpdateEventArgs {
             public static event hook_ctor ctor {
                 add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.Projectile.UpdateEventArgs).GetConstructors(global::System.Reflection.BindingFlags.DeclaredOnly | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public).Single(val => val.GetParameters().Length == 0), value);
                 remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.Projectile.UpdateEventArgs).GetConstructors(global::System.Reflection.BindingFlags.DeclaredOnly | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public).Single(val => val.GetParameters().Length == 0), value);
             }
             
-            public static class OriginalMethodDelegate {
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.UpdateEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
-                
-                /// <summary>
-                /// The int i comes before the callback and the state object, in the same order as
-                /// orig_BeginInvoke. The hook's parameter list must keep that order to match the
-                /// hooked method.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.UpdateEventArgs.OriginalMethodDelegate self, int i, System.AsyncCallback callback, object @object);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.UpdateEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-                /// <summary>
-                /// The hook receives i before the hooked call runs. Passing a different value to
-                /// orig changes what the hooked method sees.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Projectile.UpdateEventArgs.OriginalMethodDelegate self, int i);
+            public static partial class OriginalMethodDelegate {
                 
                 public static event hook_ctor ctor {
                     add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.Projectile.UpdateEventArgs.OriginalMethodDelegate).GetConstructors(global::System.Reflection.BindingFlags.DeclaredOnly | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public).Single(val => val.GetParameters().Length == 2), value);
@@ -197,22 +106,7 @@ namespace On.HookEvents.Terraria {
                     add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Invoke>(typeof(global::HookEvents.Terraria.Projectile.UpdateEventArgs.OriginalMethodDelegate).GetMethods(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic).Single(val => val.Name == "Invoke" && val.GetParameters().Length == 1), value);
                     remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Invoke>(typeof(global::HookEvents.Terraria.Projectile.UpdateEventArgs.OriginalMethodDelegate).GetMethods(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic).Single(val => val.Name == "Invoke" && val.GetParameters().Length == 1), value);
                 }
-                
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.UpdateEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.UpdateEventArgs.OriginalMethodDelegate self, int i, System.AsyncCallback callback, object @object);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Projectile.UpdateEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Projectile.UpdateEventArgs.OriginalMethodDelegate self, int i);
             }
-            
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.UpdateEventArgs self);
-            
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.UpdateEventArgs self);
         }
         
         public static partial class get_NetSectionCoordinatesEventArgs {
@@ -227,23 +121,6 @@ namespace On.HookEvents.Terraria {
             }
             
             public static partial class OriginalMethodDelegate {
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.get_NetSectionCoordinatesEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
-                
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.get_NetSectionCoordinatesEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
-                /// <summary>
-                /// The hook must return a Point because this delegate's EndInvoke does. Returning
-                /// orig's value keeps the caller's result unchanged.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate Microsoft.Xna.Framework.Point hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.get_NetSectionCoordinatesEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-                /// <summary>
-                /// A hook on Invoke runs for every call through this delegate, and the Point it
-                /// returns is what the caller receives as the section coordinates.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate Microsoft.Xna.Framework.Point hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Projectile.get_NetSectionCoordinatesEventArgs.OriginalMethodDelegate self);
                 
                 public static event hook_ctor ctor {
                     add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.Projectile.get_NetSectionCoordinatesEventArgs.OriginalMethodDelegate).GetConstructors(global::System.Reflection.BindingFlags.DeclaredOnly | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public).Single(val => val.GetParameters().Length == 2), value);
@@ -261,13 +138,6 @@ namespace On.HookEvents.Terraria {
                     add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Invoke>(typeof(global::HookEvents.Terraria.Projectile.get_NetSectionCoordinatesEventArgs.OriginalMethodDelegate).GetMethods(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic).Single(val => val.Name == "Invoke" && val.GetParameters().Length == 0), value);
                     remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Invoke>(typeof(global::HookEvents.Terraria.Projectile.get_NetSectionCoordinatesEventArgs.OriginalMethodDelegate).GetMethods(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic).Single(val => val.Name == "Invoke" && val.GetParameters().Length == 0), value);
                 }
-                
-                /// <summary>
-                /// Keep this delegate equal to hook_BeginInvoke above minus its leading orig
-                /// parameter: callback first, then the state object.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.get_NetSectionCoordinatesEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
             }
         }
     }

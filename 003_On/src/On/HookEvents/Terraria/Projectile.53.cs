@@ -7,61 +7,6 @@ namespace On.HookEvents.Terraria
 {
     public static partial class Projectile
     {
-        public static partial class get_NetSectionCoordinatesEventArgs
-        {
-            public static partial class OriginalMethodDelegate
-            {
-                /// <summary>
-                /// This is the delegate's own constructor as exposed to hooks. self is the delegate
-                /// being built, the object is its target, and the IntPtr is the method it will
-                /// call.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(
-                    global::HookEvents.Terraria.Projectile.get_NetSectionCoordinatesEventArgs.OriginalMethodDelegate self,
-                    object @object,
-                    IntPtr method
-                );
-
-                /// <summary>
-                /// EndInvoke returns Point because it carries the return value of the delegate's
-                /// Invoke.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate global::Microsoft.Xna.Framework.Point orig_EndInvoke(
-                    global::HookEvents.Terraria.Projectile.get_NetSectionCoordinatesEventArgs.OriginalMethodDelegate self,
-                    System.IAsyncResult result
-                );
-
-                /// <summary>
-                /// This is the original Invoke with the instance made explicit as self. The Point
-                /// it returns is what a hook gets back from calling orig.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate global::Microsoft.Xna.Framework.Point orig_Invoke(
-                    global::HookEvents.Terraria.Projectile.get_NetSectionCoordinatesEventArgs.OriginalMethodDelegate self
-                );
-            }
-
-            /// <summary>
-            /// The instance is an explicit first parameter because the detoured member is an
-            /// instance member; hook code passes self through to orig unchanged.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(
-                global::HookEvents.Terraria.Projectile.get_NetSectionCoordinatesEventArgs self
-            );
-
-            /// <summary>
-            /// The hook gets orig first. Calling orig(self) runs the original constructor body,
-            /// while not calling it leaves the instance with default field values.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(
-                Projectile.get_NetSectionCoordinatesEventArgs.orig_ctor orig,
-                global::HookEvents.Terraria.Projectile.get_NetSectionCoordinatesEventArgs self
-            );
-        }
 
         /// <summary>
         /// These are hook points for this event-args type and for the nested delegate type it
@@ -298,7 +243,7 @@ namespace On.HookEvents.Terraria
             );
         }
 
-        public static class DecrementLocalImmuneTimeCountersEventArgs
+        public static partial class DecrementLocalImmuneTimeCountersEventArgs
         {
             /// <summary>
             /// This follows the same pattern as the constructor event of the type above. The
@@ -329,7 +274,7 @@ namespace On.HookEvents.Terraria
             /// These are hook points on the delegate type carried by this event-args class, one
             /// event per delegate member.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 public static event Projectile.DecrementLocalImmuneTimeCountersEventArgs.OriginalMethodDelegate.hook_ctor
                     ctor
@@ -421,86 +366,7 @@ namespace On.HookEvents.Terraria
                         value
                     );
                 }
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(
-                    global::HookEvents.Terraria.Projectile.DecrementLocalImmuneTimeCountersEventArgs.OriginalMethodDelegate self,
-                    object @object,
-                    IntPtr method
-                );
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(
-                    global::HookEvents.Terraria.Projectile.DecrementLocalImmuneTimeCountersEventArgs.OriginalMethodDelegate self,
-                    System.IAsyncResult result
-                );
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(
-                    global::HookEvents.Terraria.Projectile.DecrementLocalImmuneTimeCountersEventArgs.OriginalMethodDelegate self
-                );
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(
-                    global::HookEvents.Terraria.Projectile.DecrementLocalImmuneTimeCountersEventArgs.OriginalMethodDelegate self,
-                    System.AsyncCallback callback,
-                    object @object
-                );
-
-                /// <summary>
-                /// Whatever is passed on to orig decides what target and method the new delegate
-                /// instance is bound to.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(
-                    Projectile.DecrementLocalImmuneTimeCountersEventArgs.OriginalMethodDelegate.orig_ctor orig,
-                    global::HookEvents.Terraria.Projectile.DecrementLocalImmuneTimeCountersEventArgs.OriginalMethodDelegate self,
-                    object @object,
-                    IntPtr method
-                );
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(
-                    Projectile.DecrementLocalImmuneTimeCountersEventArgs.OriginalMethodDelegate.orig_EndInvoke orig,
-                    global::HookEvents.Terraria.Projectile.DecrementLocalImmuneTimeCountersEventArgs.OriginalMethodDelegate self,
-                    System.IAsyncResult result
-                );
-
-                /// <summary>
-                /// Invoke returns void, so skipping orig(self) simply means the original call does
-                /// not happen.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(
-                    Projectile.DecrementLocalImmuneTimeCountersEventArgs.OriginalMethodDelegate.orig_Invoke orig,
-                    global::HookEvents.Terraria.Projectile.DecrementLocalImmuneTimeCountersEventArgs.OriginalMethodDelegate self
-                );
-
-                /// <summary>
-                /// The returned IAsyncResult is what the caller later passes to EndInvoke.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(
-                    Projectile.DecrementLocalImmuneTimeCountersEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig,
-                    global::HookEvents.Terraria.Projectile.DecrementLocalImmuneTimeCountersEventArgs.OriginalMethodDelegate self,
-                    System.AsyncCallback callback,
-                    object @object
-                );
             }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(
-                global::HookEvents.Terraria.Projectile.DecrementLocalImmuneTimeCountersEventArgs self
-            );
-
-            /// <summary>
-            /// The constructor body runs only if the hook calls orig(self).
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(
-                Projectile.DecrementLocalImmuneTimeCountersEventArgs.orig_ctor orig,
-                global::HookEvents.Terraria.Projectile.DecrementLocalImmuneTimeCountersEventArgs self
-            );
         }
 
         public static partial class AutomaticallyChangesDirectionEventArgs
@@ -625,33 +491,12 @@ namespace On.HookEvents.Terraria
                 }
 
                 /// <summary>
-                /// EndInvoke returns bool because it hands back the value the delegate's Invoke
-                /// produced.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool orig_EndInvoke(
-                    global::HookEvents.Terraria.Projectile.AutomaticallyChangesDirectionEventArgs.OriginalMethodDelegate self,
-                    System.IAsyncResult result
-                );
-
-                /// <summary>
                 /// This is the original Invoke with self explicit; its bool is what a hook receives
                 /// from calling orig.
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate bool orig_Invoke(
                     global::HookEvents.Terraria.Projectile.AutomaticallyChangesDirectionEventArgs.OriginalMethodDelegate self
-                );
-
-                /// <summary>
-                /// The object parameter is caller state that is surfaced again through
-                /// IAsyncResult.AsyncState.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(
-                    global::HookEvents.Terraria.Projectile.AutomaticallyChangesDirectionEventArgs.OriginalMethodDelegate self,
-                    System.AsyncCallback callback,
-                    object @object
                 );
 
                 /// <summary>
@@ -667,17 +512,6 @@ namespace On.HookEvents.Terraria
                 );
 
                 /// <summary>
-                /// The hook must return a bool. Returning orig(self, result) passes the original
-                /// result through unchanged.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool hook_EndInvoke(
-                    Projectile.AutomaticallyChangesDirectionEventArgs.OriginalMethodDelegate.orig_EndInvoke orig,
-                    global::HookEvents.Terraria.Projectile.AutomaticallyChangesDirectionEventArgs.OriginalMethodDelegate self,
-                    System.IAsyncResult result
-                );
-
-                /// <summary>
                 /// Whatever bool the hook returns becomes the result of Invoke, whether or not orig
                 /// is called. Returning orig(self) keeps the original answer.
                 /// </summary>
@@ -685,17 +519,6 @@ namespace On.HookEvents.Terraria
                 public delegate bool hook_Invoke(
                     Projectile.AutomaticallyChangesDirectionEventArgs.OriginalMethodDelegate.orig_Invoke orig,
                     global::HookEvents.Terraria.Projectile.AutomaticallyChangesDirectionEventArgs.OriginalMethodDelegate self
-                );
-
-                /// <summary>
-                /// The IAsyncResult returned here is what the caller later passes to EndInvoke.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(
-                    Projectile.AutomaticallyChangesDirectionEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig,
-                    global::HookEvents.Terraria.Projectile.AutomaticallyChangesDirectionEventArgs.OriginalMethodDelegate self,
-                    System.AsyncCallback callback,
-                    object @object
                 );
             }
         }

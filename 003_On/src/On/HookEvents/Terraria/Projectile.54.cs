@@ -6,60 +6,18 @@ namespace On.HookEvents.Terraria
 {
     public static partial class Projectile
     {
-        /// <summary>
-        /// 彩虹巨岩碰撞判定
-        /// </summary>
-        public static partial class RainbowBoulder_CheckBounceEventArgs
-        {
-            /// <summary>
-            /// EditorBrowsable(Never) hides this from IntelliSense. It exists to give hook handlers
-            /// their signature, not for direct use.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.RainbowBoulder_CheckBounceEventArgs self);
-        }
 
         /// <summary>
         /// 彩虹巨岩碰撞时
         /// </summary>
-        public static class RainbowBoulder_PerformSmartBounceEventArgs
+        public static partial class RainbowBoulder_PerformSmartBounceEventArgs
         {
-            /// <summary>
-            /// A hook receives orig and decides whether to call it. If it never calls orig, the
-            /// original constructor body does not run for that instance.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.RainbowBoulder_PerformSmartBounceEventArgs self);
             /// <summary>
             /// These hooks target the delegate type itself. They fire for every construction and
             /// invocation of any instance of this delegate type, not for one particular callback.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                /// <summary>
-                /// Instance members are hooked with the instance passed explicitly as self, ahead
-                /// of the member's own parameters.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Projectile.RainbowBoulder_PerformSmartBounceEventArgs.OriginalMethodDelegate self);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.RainbowBoulder_PerformSmartBounceEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Projectile.RainbowBoulder_PerformSmartBounceEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-                /// <summary>
-                /// This mirrors the delegate constructor's (object, IntPtr) parameters, with self
-                /// prepended as the instance being built.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.RainbowBoulder_PerformSmartBounceEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Projectile.RainbowBoulder_PerformSmartBounceEventArgs.OriginalMethodDelegate self);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.RainbowBoulder_PerformSmartBounceEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.RainbowBoulder_PerformSmartBounceEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.RainbowBoulder_PerformSmartBounceEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
                 /// <summary>
                 /// Subscribing is process-wide. The static event attaches the handler to the member
                 /// itself, so it applies to every instance until it is removed.
@@ -143,47 +101,19 @@ namespace On.HookEvents.Terraria
                     HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.Projectile.RainbowBoulder_PerformSmartBounceEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { }, null), value);
                 }
             }
-            /// <summary>
-            /// orig_ctor takes only self because the hooked event args constructor is
-            /// parameterless, which matches the empty type array in the ctor event.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.RainbowBoulder_PerformSmartBounceEventArgs self);
         }
         
         /// <summary>
         /// 高亮附近宝物
         /// </summary>
-        public static class RainbowBoulder_HighlightNearbyTreasureEventArgs
+        public static partial class RainbowBoulder_HighlightNearbyTreasureEventArgs
         {
-            /// <summary>
-            /// This has the same shape as the PerformSmartBounce constructor hook: calling orig
-            /// runs the original constructor, and skipping it leaves that body unrun.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.RainbowBoulder_HighlightNearbyTreasureEventArgs self);
             /// <summary>
             /// This mirrors the PerformSmartBounce delegate hooks. Only the target type differs, so
             /// any change to one lookup should be made in the matching spot here.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Projectile.RainbowBoulder_HighlightNearbyTreasureEventArgs.OriginalMethodDelegate self);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.RainbowBoulder_HighlightNearbyTreasureEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Projectile.RainbowBoulder_HighlightNearbyTreasureEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.RainbowBoulder_HighlightNearbyTreasureEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Projectile.RainbowBoulder_HighlightNearbyTreasureEventArgs.OriginalMethodDelegate self);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.RainbowBoulder_HighlightNearbyTreasureEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.RainbowBoulder_HighlightNearbyTreasureEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.RainbowBoulder_HighlightNearbyTreasureEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
                 public static event hook_ctor ctor
                 {
                     add
@@ -245,8 +175,6 @@ namespace On.HookEvents.Terraria
                     HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.Projectile.RainbowBoulder_HighlightNearbyTreasureEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { }, null), value);
                 }
             }
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.RainbowBoulder_HighlightNearbyTreasureEventArgs self);
         }
 
         /// <summary>
@@ -256,33 +184,6 @@ namespace On.HookEvents.Terraria
         {
             public static partial class OriginalMethodDelegate
             {
-                /// <summary>
-                /// The parameter order after orig and self must match the (object, IntPtr)
-                /// constructor lookup in the ctor event below.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.RainbowBoulder_GetAreasEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
-                /// <summary>
-                /// The ref parameters come before the callback and state object, matching the order
-                /// in which the delegate's BeginInvoke lists them.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.RainbowBoulder_GetAreasEventArgs.OriginalMethodDelegate self, ref global::Terraria.Player closestPlayer, ref global::Microsoft.Xna.Framework.Rectangle playArea, ref global::Microsoft.Xna.Framework.Rectangle closeToMe, System.AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.RainbowBoulder_GetAreasEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-                /// <summary>
-                /// closestPlayer, playArea and closeToMe are passed by ref. A hook can read or
-                /// replace them before or after calling orig, and the caller sees whatever values
-                /// they hold when the hook returns.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Projectile.RainbowBoulder_GetAreasEventArgs.OriginalMethodDelegate self, ref global::Terraria.Player closestPlayer, ref global::Microsoft.Xna.Framework.Rectangle playArea, ref global::Microsoft.Xna.Framework.Rectangle closeToMe);
-                /// <summary>
-                /// The ref modifiers here must match hook_BeginInvoke so that a handler can forward
-                /// its arguments to orig unchanged.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.RainbowBoulder_GetAreasEventArgs.OriginalMethodDelegate self, ref global::Terraria.Player closestPlayer, ref global::Microsoft.Xna.Framework.Rectangle playArea, ref global::Microsoft.Xna.Framework.Rectangle closeToMe, System.AsyncCallback callback, object @object);
                 public static event hook_ctor ctor
                 {
                     add

@@ -9,12 +9,6 @@ namespace On.HookEvents.Terraria
         #pragma warning restore 618
         public static partial class RainbowBoulder_JumpAwayFromEnemyEventArgs
         {
-            /// <summary>
-            /// The orig_ctor for the event-args type takes only self because the hooked constructor
-            /// is parameterless.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.RainbowBoulder_JumpAwayFromEnemyEventArgs self);
             public static partial class OriginalMethodDelegate
             {
                 /// <summary>
@@ -35,14 +29,6 @@ namespace On.HookEvents.Terraria
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                     public delegate void orig_EndInvoke(global::HookEvents.Terraria.Projectile.RainbowBoulder_JumpAwayFromEnemyEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                /// <summary>
-                /// Invoke takes a single NPC. self is the delegate instance, made explicit so a
-                /// hook can see which delegate is being called.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                    public delegate void orig_Invoke(global::HookEvents.Terraria.Projectile.RainbowBoulder_JumpAwayFromEnemyEventArgs.OriginalMethodDelegate self, global::Terraria.NPC npcProj);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                    public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.RainbowBoulder_JumpAwayFromEnemyEventArgs.OriginalMethodDelegate self, object @object, nint method);
             }
             /// <summary>
             /// A handler runs in place of the event-args constructor. Calling orig(self) performs
@@ -55,13 +41,8 @@ namespace On.HookEvents.Terraria
         /// Static container only. It groups the hook events and delegate types for one event-args
         /// type and is never instantiated.
         /// </summary>
-        public static class RainbowBoulder_JumpToTreasureEventArgs
+        public static partial class RainbowBoulder_JumpToTreasureEventArgs
         {
-            /// <summary>
-            /// Parameterless constructor, so the only argument is the instance under construction.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.RainbowBoulder_JumpToTreasureEventArgs self);
             /// <summary>
             /// Subscribing installs a detour on the constructor through HookEndpointManager rather
             /// than storing the handler in a field. Unsubscribe with the same delegate instance
@@ -88,7 +69,7 @@ namespace On.HookEvents.Terraria
             /// Hooks here target the delegate type nested in the event args, not the event args
             /// themselves.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 public static event hook_ctor ctor
                 {
@@ -142,8 +123,6 @@ namespace On.HookEvents.Terraria
                         MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Projectile.RainbowBoulder_JumpToTreasureEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]{typeof(IAsyncResult)}, null), value);
                     }
                 }
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                    public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.RainbowBoulder_JumpToTreasureEventArgs.OriginalMethodDelegate self, object @object, nint method);
                 /// <summary>
                 /// self is the delegate being invoked. It is made explicit as the first parameter
                 /// because Invoke is an instance method.
@@ -190,13 +169,8 @@ namespace On.HookEvents.Terraria
         /// Groups the hooks for the position-jump event args. It has the same layout as the
         /// treasure variant, with two Vector2 values in place of a Point.
         /// </summary>
-        public static class RainbowBoulder_JumpToPositionEventArgs
+        public static partial class RainbowBoulder_JumpToPositionEventArgs
         {
-            /// <summary>
-            /// Same shape as the other event-args orig_ctor: self is the only argument.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.RainbowBoulder_JumpToPositionEventArgs self);
             public static event hook_ctor ctor
             {
                 add
@@ -214,7 +188,7 @@ namespace On.HookEvents.Terraria
             /// Targets the nested delegate type, so handlers intercept calls through that delegate
             /// rather than the game method directly.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 public static event hook_ctor ctor
                 {
@@ -267,8 +241,6 @@ namespace On.HookEvents.Terraria
                         MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Projectile.RainbowBoulder_JumpToPositionEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]{typeof(IAsyncResult)}, null), value);
                     }
                 }
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                    public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.RainbowBoulder_JumpToPositionEventArgs.OriginalMethodDelegate self, object @object, nint method);
                 /// <summary>
                 /// Mirrors Invoke with self first. Calling it runs whatever sits beneath this hook,
                 /// either the next hook or the original.

@@ -7,18 +7,11 @@ namespace On.HookEvents.Terraria
          public static partial class OriginalMethodDelegate
          {
             /// <summary>
-            /// Mirrors the runtime constructor every delegate type has, which takes the target
-            /// object and a native pointer to the bound method. nint is the C# alias for IntPtr, so
-            /// this matches the typeof(IntPtr) used in constructor lookups.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.RainbowBoulder_GetTreasureCoordsEventArgs.OriginalMethodDelegate self, object @object, nint method);
-            /// <summary>
             /// The handler gets the original constructor as its first argument. If it never calls
             /// orig, the original constructor body does not run for that instance.
             /// </summary>
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(global::HookEvents.Terraria.Projectile.RainbowBoulder_GetTreasureCoordsEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Projectile.RainbowBoulder_GetTreasureCoordsEventArgs.OriginalMethodDelegate self, object @object, nint method);
+            public delegate void hook_ctor(global::On.HookEvents.Terraria.Projectile.RainbowBoulder_GetTreasureCoordsEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Projectile.RainbowBoulder_GetTreasureCoordsEventArgs.OriginalMethodDelegate self, object @object, nint method);
             /// <summary>
             /// Invoke hands back two results: the bool return value and treasureCoords, written
             /// through the reference.
@@ -31,7 +24,7 @@ namespace On.HookEvents.Terraria
             /// attached, orig leads to the next handler and finally to the original.
             /// </summary>
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate bool hook_Invoke(global::HookEvents.Terraria.Projectile.RainbowBoulder_GetTreasureCoordsEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Projectile.RainbowBoulder_GetTreasureCoordsEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Rectangle playArea, ref global::Microsoft.Xna.Framework.Point treasureCoords);
+            public delegate bool hook_Invoke(global::On.HookEvents.Terraria.Projectile.RainbowBoulder_GetTreasureCoordsEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Projectile.RainbowBoulder_GetTreasureCoordsEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Rectangle playArea, ref global::Microsoft.Xna.Framework.Point treasureCoords);
             /// <summary>
             /// BeginInvoke keeps Invoke's parameters and adds a completion callback and a state
             /// object. The @ on object is only there because object is a keyword.
@@ -43,7 +36,7 @@ namespace On.HookEvents.Terraria
             /// must return an IAsyncResult of its own.
             /// </summary>
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::System.IAsyncResult hook_BeginInvoke(global::HookEvents.Terraria.Projectile.RainbowBoulder_GetTreasureCoordsEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.RainbowBoulder_GetTreasureCoordsEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Rectangle playArea, ref global::Microsoft.Xna.Framework.Point treasureCoords, global::System.AsyncCallback callback, object @object);
+            public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.Projectile.RainbowBoulder_GetTreasureCoordsEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.RainbowBoulder_GetTreasureCoordsEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Rectangle playArea, ref global::Microsoft.Xna.Framework.Point treasureCoords, global::System.AsyncCallback callback, object @object);
             /// <summary>
             /// The bool here is the value Invoke would have returned for the matching BeginInvoke
             /// call.
@@ -55,7 +48,7 @@ namespace On.HookEvents.Terraria
             /// replaces the original result.
             /// </summary>
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate bool hook_EndInvoke(global::HookEvents.Terraria.Projectile.RainbowBoulder_GetTreasureCoordsEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.RainbowBoulder_GetTreasureCoordsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+            public delegate bool hook_EndInvoke(global::On.HookEvents.Terraria.Projectile.RainbowBoulder_GetTreasureCoordsEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.RainbowBoulder_GetTreasureCoordsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
             /// <summary>
             /// Attaching registers the handler with HookEndpointManager against the member found by
             /// reflection. To detach, pass the same delegate instance, because removal is matched
@@ -68,36 +61,28 @@ namespace On.HookEvents.Terraria
             }
 
          }
-
-         /// <summary>
-         /// The event-args constructor takes no parameters, so self is the only argument.
-         /// </summary>
-         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-         public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.RainbowBoulder_GetTreasureCoordsEventArgs self);
          /// <summary>
          /// Calling orig runs the original parameterless constructor on self. Skipping it leaves
          /// that constructor body unrun.
          /// </summary>
          [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-         public delegate void hook_ctor(global::HookEvents.Terraria.Projectile.RainbowBoulder_GetTreasureCoordsEventArgs.orig_ctor orig, global::HookEvents.Terraria.Projectile.RainbowBoulder_GetTreasureCoordsEventArgs self);
+         public delegate void hook_ctor(global::On.HookEvents.Terraria.Projectile.RainbowBoulder_GetTreasureCoordsEventArgs.orig_ctor orig, global::HookEvents.Terraria.Projectile.RainbowBoulder_GetTreasureCoordsEventArgs self);
       }
 
       /// <summary>
       /// Hooks for the bounce event-args type and its nested callback delegate. The nesting copies
       /// the hooked types, so each event targets exactly one member.
       /// </summary>
-      public static class LightDisc_BounceEventArgs
+      public static partial class LightDisc_BounceEventArgs
       {
          /// <summary>
          /// Hooks on the callback delegate type itself, kept apart from the hooks on the event-args
          /// constructor.
          /// </summary>
-         public static class OriginalMethodDelegate
+         public static partial class OriginalMethodDelegate
          {
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.LightDisc_BounceEventArgs.OriginalMethodDelegate self, object @object, nint method);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(global::HookEvents.Terraria.Projectile.LightDisc_BounceEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Projectile.LightDisc_BounceEventArgs.OriginalMethodDelegate self, object @object, nint method);
+            public delegate void hook_ctor(global::On.HookEvents.Terraria.Projectile.LightDisc_BounceEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Projectile.LightDisc_BounceEventArgs.OriginalMethodDelegate self, object @object, nint method);
             /// <summary>
             /// hitPoint and normal are passed by value. A handler may change them before calling
             /// orig, and the original sees only what the handler passes on.
@@ -109,7 +94,7 @@ namespace On.HookEvents.Terraria
             /// callback.
             /// </summary>
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_Invoke(global::HookEvents.Terraria.Projectile.LightDisc_BounceEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Projectile.LightDisc_BounceEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Vector2 hitPoint, global::Microsoft.Xna.Framework.Vector2 normal);
+            public delegate void hook_Invoke(global::On.HookEvents.Terraria.Projectile.LightDisc_BounceEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Projectile.LightDisc_BounceEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Vector2 hitPoint, global::Microsoft.Xna.Framework.Vector2 normal);
             /// <summary>
             /// BeginInvoke carries Invoke's two Vector2 parameters first, then the callback and the
             /// state object.
@@ -117,14 +102,14 @@ namespace On.HookEvents.Terraria
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.LightDisc_BounceEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Vector2 hitPoint, global::Microsoft.Xna.Framework.Vector2 normal, global::System.AsyncCallback callback, object @object);
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::System.IAsyncResult hook_BeginInvoke(global::HookEvents.Terraria.Projectile.LightDisc_BounceEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.LightDisc_BounceEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Vector2 hitPoint, global::Microsoft.Xna.Framework.Vector2 normal, global::System.AsyncCallback callback, object @object);
+            public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.Projectile.LightDisc_BounceEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.LightDisc_BounceEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Vector2 hitPoint, global::Microsoft.Xna.Framework.Vector2 normal, global::System.AsyncCallback callback, object @object);
             /// <summary>
             /// Invoke has no ref parameters here, so EndInvoke takes only the IAsyncResult.
             /// </summary>
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_EndInvoke(global::HookEvents.Terraria.Projectile.LightDisc_BounceEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_EndInvoke(global::HookEvents.Terraria.Projectile.LightDisc_BounceEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.LightDisc_BounceEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+            public delegate void hook_EndInvoke(global::On.HookEvents.Terraria.Projectile.LightDisc_BounceEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.LightDisc_BounceEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
             /// <summary>
             /// The lookup asks for (object, IntPtr). It must stay in step with orig_ctor's
             /// parameter list, or GetConstructor matches no constructor.
@@ -174,14 +159,8 @@ namespace On.HookEvents.Terraria
             }
 
          }
-
-         /// <summary>
-         /// Parameterless constructor of the bounce event-args type.
-         /// </summary>
          [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-         public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.LightDisc_BounceEventArgs self);
-         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-         public delegate void hook_ctor(global::HookEvents.Terraria.Projectile.LightDisc_BounceEventArgs.orig_ctor orig, global::HookEvents.Terraria.Projectile.LightDisc_BounceEventArgs self);
+         public delegate void hook_ctor(global::On.HookEvents.Terraria.Projectile.LightDisc_BounceEventArgs.orig_ctor orig, global::HookEvents.Terraria.Projectile.LightDisc_BounceEventArgs self);
          /// <summary>
          /// The empty type array selects only the parameterless constructor. A constructor with
          /// parameters would not be hooked by this event.
@@ -200,39 +179,18 @@ namespace On.HookEvents.Terraria
       /// Hooks for the golf-ball event-args type. Its callback takes no arguments and returns
       /// nothing, so a handler can only choose whether and when to call orig.
       /// </summary>
-      public static class AI_149_GolfBallEventArgs
+      public static partial class AI_149_GolfBallEventArgs
       {
-         public static class OriginalMethodDelegate
+         public static partial class OriginalMethodDelegate
          {
-            /// <summary>
-            /// Same (object, nint) constructor shape as every other delegate type here.
-            /// </summary>
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.AI_149_GolfBallEventArgs.OriginalMethodDelegate self, object @object, nint method);
+            public delegate void hook_ctor(global::On.HookEvents.Terraria.Projectile.AI_149_GolfBallEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Projectile.AI_149_GolfBallEventArgs.OriginalMethodDelegate self, object @object, nint method);
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(global::HookEvents.Terraria.Projectile.AI_149_GolfBallEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Projectile.AI_149_GolfBallEventArgs.OriginalMethodDelegate self, object @object, nint method);
-            /// <summary>
-            /// Invoke takes only self. The handler has no arguments to rewrite.
-            /// </summary>
+            public delegate void hook_Invoke(global::On.HookEvents.Terraria.Projectile.AI_149_GolfBallEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Projectile.AI_149_GolfBallEventArgs.OriginalMethodDelegate self);
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_Invoke(global::HookEvents.Terraria.Projectile.AI_149_GolfBallEventArgs.OriginalMethodDelegate self);
+            public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.Projectile.AI_149_GolfBallEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.AI_149_GolfBallEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_Invoke(global::HookEvents.Terraria.Projectile.AI_149_GolfBallEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Projectile.AI_149_GolfBallEventArgs.OriginalMethodDelegate self);
-            /// <summary>
-            /// With no Invoke parameters, BeginInvoke carries only the callback and the state
-            /// object.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.AI_149_GolfBallEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::System.IAsyncResult hook_BeginInvoke(global::HookEvents.Terraria.Projectile.AI_149_GolfBallEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.AI_149_GolfBallEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-            /// <summary>
-            /// EndInvoke returns nothing because Invoke returns nothing.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_EndInvoke(global::HookEvents.Terraria.Projectile.AI_149_GolfBallEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_EndInvoke(global::HookEvents.Terraria.Projectile.AI_149_GolfBallEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.AI_149_GolfBallEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+            public delegate void hook_EndInvoke(global::On.HookEvents.Terraria.Projectile.AI_149_GolfBallEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.AI_149_GolfBallEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
             /// <summary>
             /// Hooks construction of the golf-ball callback delegate, which happens whenever such a
             /// delegate is created.
@@ -270,14 +228,8 @@ namespace On.HookEvents.Terraria
             }
 
          }
-
-         /// <summary>
-         /// Parameterless constructor of the golf-ball event-args type.
-         /// </summary>
          [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-         public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.AI_149_GolfBallEventArgs self);
-         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-         public delegate void hook_ctor(global::HookEvents.Terraria.Projectile.AI_149_GolfBallEventArgs.orig_ctor orig, global::HookEvents.Terraria.Projectile.AI_149_GolfBallEventArgs self);
+         public delegate void hook_ctor(global::On.HookEvents.Terraria.Projectile.AI_149_GolfBallEventArgs.orig_ctor orig, global::HookEvents.Terraria.Projectile.AI_149_GolfBallEventArgs self);
          /// <summary>
          /// Hooks the event-args constructor, not the callback. The empty type array selects the
          /// parameterless overload only.

@@ -82,111 +82,6 @@ public static partial class Projectile
     }
 
     /// <summary>
-    /// This class has the same shape as the paper airplane set above. Each orig/hook pair must keep
-    /// identical parameter lists apart from the leading orig argument.
-    /// </summary>
-    public static class AI_160_KitesEventArgs
-    {
-        /// <summary>
-        /// The name of this container matches the nested OriginalMethodDelegate type of the hooked
-        /// event args class. That match is how each hook set lines up with the member it describes.
-        /// </summary>
-        public static class OriginalMethodDelegate
-        {
-            /// <summary>
-            /// Same layout as the other BeginInvoke shapes: the instance comes first, then the
-            /// callback, then the caller's state object.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.AI_160_KitesEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-
-            /// <summary>
-            /// On .NET Core and later, including .NET 9, the runtime does not support asynchronous
-            /// delegate invocation. Calling orig here throws PlatformNotSupportedException rather
-            /// than starting work, so a hook that forwards to orig will see that exception unless
-            /// it handles it.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::System.IAsyncResult hook_BeginInvoke(Projectile.AI_160_KitesEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.AI_160_KitesEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-
-            public delegate void orig_EndInvoke(global::HookEvents.Terraria.Projectile.AI_160_KitesEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-            /// <summary>
-            /// The hook must hand orig the same IAsyncResult it received. Passing a different one
-            /// breaks the pairing with the BeginInvoke call that produced it.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_EndInvoke(Projectile.AI_160_KitesEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.AI_160_KitesEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_Invoke(global::HookEvents.Terraria.Projectile.AI_160_KitesEventArgs.OriginalMethodDelegate self);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_Invoke(Projectile.AI_160_KitesEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Projectile.AI_160_KitesEventArgs.OriginalMethodDelegate self);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.AI_160_KitesEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(Projectile.AI_160_KitesEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Projectile.AI_160_KitesEventArgs.OriginalMethodDelegate self, object @object, nint method);
-        }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.AI_160_KitesEventArgs self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(Projectile.AI_160_KitesEventArgs.orig_ctor orig, global::HookEvents.Terraria.Projectile.AI_160_KitesEventArgs self);
-    }
-
-    /// <summary>
-    /// A change to any signature in this set must be made to both the orig and the hook delegate
-    /// together. The hook delegate embeds the orig type as its first parameter.
-    /// </summary>
-    public static class AI_161_RapierStabsEventArgs
-    {
-        public static class OriginalMethodDelegate
-        {
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.AI_161_RapierStabsEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-
-            /// <summary>
-            /// The hook receives the caller's callback and state unchanged. Substituting either one
-            /// before calling orig changes what the caller sees when the asynchronous call
-            /// completes.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::System.IAsyncResult hook_BeginInvoke(Projectile.AI_161_RapierStabsEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.AI_161_RapierStabsEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-
-            public delegate void orig_EndInvoke(global::HookEvents.Terraria.Projectile.AI_161_RapierStabsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_EndInvoke(Projectile.AI_161_RapierStabsEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.AI_161_RapierStabsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_Invoke(global::HookEvents.Terraria.Projectile.AI_161_RapierStabsEventArgs.OriginalMethodDelegate self);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_Invoke(Projectile.AI_161_RapierStabsEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Projectile.AI_161_RapierStabsEventArgs.OriginalMethodDelegate self);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.AI_161_RapierStabsEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(Projectile.AI_161_RapierStabsEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Projectile.AI_161_RapierStabsEventArgs.OriginalMethodDelegate self, object @object, nint method);
-        }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.AI_161_RapierStabsEventArgs self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(Projectile.AI_161_RapierStabsEventArgs.orig_ctor orig, global::HookEvents.Terraria.Projectile.AI_161_RapierStabsEventArgs self);
-    }
-
-    /// <summary>
     /// Same shape as the other no-argument projectile routines in this file. The only value
     /// available to a hook is the delegate instance.
     /// </summary>
@@ -235,9 +130,9 @@ public static partial class Projectile
     /// Same shape as the surrounding sets. Invoke takes no arguments and returns void, and both
     /// constructors have the same form as the other sets.
     /// </summary>
-    public static class AI_163_ChumEventArgs
+    public static partial class AI_163_ChumEventArgs
     {
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.AI_163_ChumEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
@@ -340,9 +235,9 @@ public static partial class Projectile
     /// This set shares the 164 prefix with GetHomeLocation, but it is a separate class with its own
     /// hook delegates. The distinct suffix is what keeps the two from colliding.
     /// </summary>
-    public static class AI_164_StormTigerGemEventArgs
+    public static partial class AI_164_StormTigerGemEventArgs
     {
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             /// <summary>
             /// Unlike GetHomeLocation, this BeginInvoke carries no call arguments. The routine it
@@ -383,58 +278,12 @@ public static partial class Projectile
     }
 
     /// <summary>
-    /// Same no-argument, void shape as the other projectile routines. Its hooks can only act
-    /// through self.
-    /// </summary>
-    public static class AI_165_WhipEventArgs
-    {
-        public static class OriginalMethodDelegate
-        {
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.AI_165_WhipEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-
-            /// <summary>
-            /// As with the other sets, forwarding to orig starts no asynchronous work on this
-            /// runtime.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::System.IAsyncResult hook_BeginInvoke(Projectile.AI_165_WhipEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.AI_165_WhipEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-
-            public delegate void orig_EndInvoke(global::HookEvents.Terraria.Projectile.AI_165_WhipEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_EndInvoke(Projectile.AI_165_WhipEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.AI_165_WhipEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_Invoke(global::HookEvents.Terraria.Projectile.AI_165_WhipEventArgs.OriginalMethodDelegate self);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_Invoke(Projectile.AI_165_WhipEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Projectile.AI_165_WhipEventArgs.OriginalMethodDelegate self);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.AI_165_WhipEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(Projectile.AI_165_WhipEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Projectile.AI_165_WhipEventArgs.OriginalMethodDelegate self, object @object, nint method);
-        }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.AI_165_WhipEventArgs self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(Projectile.AI_165_WhipEventArgs.orig_ctor orig, global::HookEvents.Terraria.Projectile.AI_165_WhipEventArgs self);
-
-    }
-
-    /// <summary>
     /// Same shape as the surrounding sets. Keep the orig and hook signatures in step when editing
     /// either one.
     /// </summary>
-    public static class AI_166_DoveEventArgs
+    public static partial class AI_166_DoveEventArgs
     {
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.AI_166_DoveEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
@@ -454,17 +303,6 @@ public static partial class Projectile
 
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_Invoke(Projectile.AI_166_DoveEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Projectile.AI_166_DoveEventArgs.OriginalMethodDelegate self);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.AI_166_DoveEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-            /// <summary>
-            /// Passing a null target with a pointer to an instance method, or the reverse, binds a
-            /// delegate that fails when invoked. A hook that rewrites these values must keep them
-            /// consistent with each other.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(Projectile.AI_166_DoveEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Projectile.AI_166_DoveEventArgs.OriginalMethodDelegate self, object @object, nint method);
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

@@ -64,35 +64,16 @@ namespace On.HookEvents.Terraria {
     /// This static container holds no state. Every handler added through its events is passed
     /// straight to HookEndpointManager, so removal must go through the matching remove accessor.
     /// </summary>
-    public static class GetLastPrismHueEventArgs {
+    public static partial class GetLastPrismHueEventArgs {
       /// <summary>
       /// Groups hooks on the compiler-shaped members of the callback delegate type: Invoke,
       /// BeginInvoke, EndInvoke and the (object, IntPtr) constructor.
       /// </summary>
-      public static class OriginalMethodDelegate {
-        /// <summary>
-        /// laserLuminance and laserAlphaMultiplier are passed by ref, so a handler can read or
-        /// overwrite them before or after calling orig. Whatever values it leaves in them are what
-        /// the caller sees afterwards. The float the handler returns is the hue the caller
-        /// receives.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate float hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Projectile.GetLastPrismHueEventArgs.OriginalMethodDelegate self, float laserIndex, ref float laserLuminance, ref float laserAlphaMultiplier);
+      public static partial class OriginalMethodDelegate {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.GetLastPrismHueEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
-        /// <summary>
-        /// The signature of the wrapped Invoke as a handler calls it: self first, then the same
-        /// by-ref parameters, so the values the handler passes in are the ones the original reads
-        /// and writes.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate float orig_Invoke(global::HookEvents.Terraria.Projectile.GetLastPrismHueEventArgs.OriginalMethodDelegate self, float laserIndex, ref float laserLuminance, ref float laserAlphaMultiplier);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor(Projectile.GetLastPrismHueEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Projectile.GetLastPrismHueEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.GetLastPrismHueEventArgs.OriginalMethodDelegate self, float laserIndex, ref float laserLuminance, ref float laserAlphaMultiplier, global::System.AsyncCallback callback, object @object);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate float orig_EndInvoke(global::HookEvents.Terraria.Projectile.GetLastPrismHueEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::System.IAsyncResult hook_BeginInvoke(Projectile.GetLastPrismHueEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.GetLastPrismHueEventArgs.OriginalMethodDelegate self, float laserIndex, ref float laserLuminance, ref float laserAlphaMultiplier, global::System.AsyncCallback callback, object @object);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -119,10 +100,6 @@ namespace On.HookEvents.Terraria {
         /// </summary>
         public static event hook_EndInvoke EndInvoke { add{global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Projectile.GetLastPrismHueEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(global::System.IAsyncResult)}, null), value);}remove{global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Projectile.GetLastPrismHueEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(global::System.IAsyncResult)}, null), value);}}
       }
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.GetLastPrismHueEventArgs self);
-      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public delegate void hook_ctor(Projectile.GetLastPrismHueEventArgs.orig_ctor orig, global::HookEvents.Terraria.Projectile.GetLastPrismHueEventArgs self);
       /// <summary>
       /// The empty Type array selects only the parameterless constructor of the event-args type.
       /// CallingConventions.Any lets the lookup ignore calling convention. If a constructor with

@@ -65,36 +65,6 @@ namespace On.HookEvents.Terraria
                 }
 
                 /// <summary>
-                /// Hook delegates take orig first, then self, then the target's own parameters in
-                /// order. A handler runs the original by calling orig with self and the arguments,
-                /// may pass changed arguments, or may skip orig entirely.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.PackTargetIndexEventArgs.OriginalMethodDelegate self, int npcIndex, int playerIndex, global::System.AsyncCallback callback, object @object);
-
-                /// <summary>
-                /// EndInvoke returns the same type as Invoke, here int, so a handler for it has to
-                /// return the value the asynchronous caller will receive.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate int hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.PackTargetIndexEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                /// <summary>
-                /// The int a handler returns is what the caller of the delegate receives. Returning
-                /// something other than orig's result replaces the packed value.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate int hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Projectile.PackTargetIndexEventArgs.OriginalMethodDelegate self, int npcIndex, int playerIndex);
-
-                /// <summary>
-                /// Delegate constructors take the target object and a native method pointer, which
-                /// is why the pair object, nint appears here. self is the delegate being
-                /// constructed, and orig must run for it to be bound to that target and method.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.PackTargetIndexEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                /// <summary>
                 /// orig delegates match the hook shape minus the leading orig parameter. They are
                 /// what a handler calls to continue into the original method.
                 /// </summary>
@@ -103,28 +73,7 @@ namespace On.HookEvents.Terraria
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate int orig_EndInvoke(global::HookEvents.Terraria.Projectile.PackTargetIndexEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate int orig_Invoke(global::HookEvents.Terraria.Projectile.PackTargetIndexEventArgs.OriginalMethodDelegate self, int npcIndex, int playerIndex);
-
-                /// <summary>
-                /// EditorBrowsable Never hides these types from code completion only. They remain
-                /// public, and handlers still have to be written against them.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.PackTargetIndexEventArgs.OriginalMethodDelegate self, object @object, nint method);
             }
-
-            /// <summary>
-            /// A parameterless constructor gives the hook nothing but self. A handler can only act
-            /// before or after orig, or skip orig, which leaves that constructor's body unrun for
-            /// the new instance.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.PackTargetIndexEventArgs self);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.PackTargetIndexEventArgs self);
         }
 
         public static partial class UnpackTargetIndexEventArgs
@@ -253,54 +202,7 @@ namespace On.HookEvents.Terraria
                             value);
                     }
                 }
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.UnpackTargetIndexEventArgs.OriginalMethodDelegate self, float aiValue, ref int npcIndex, ref int playerIndex, global::System.AsyncCallback callback, object @object);
-
-                /// <summary>
-                /// Invoke returns void here, so EndInvoke also returns void. The unpacked indexes
-                /// travel only through the ref parameters.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.UnpackTargetIndexEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                /// <summary>
-                /// Writes a handler makes to npcIndex or playerIndex reach the caller, whether made
-                /// before or after calling orig. Values orig writes are visible to the handler once
-                /// orig returns, so a handler can inspect or overwrite the unpacked indexes.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Projectile.UnpackTargetIndexEventArgs.OriginalMethodDelegate self, float aiValue, ref int npcIndex, ref int playerIndex);
-
-                /// <summary>
-                /// Same object, nint constructor shape as every other delegate type here. self is
-                /// the delegate instance under construction.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.UnpackTargetIndexEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.UnpackTargetIndexEventArgs.OriginalMethodDelegate self, float aiValue, ref int npcIndex, ref int playerIndex, global::System.AsyncCallback callback, object @object);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Projectile.UnpackTargetIndexEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                /// <summary>
-                /// The ref parameters in orig mean a handler must pass variables, not values.
-                /// orig's writes land in whatever variables the handler forwards.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Projectile.UnpackTargetIndexEventArgs.OriginalMethodDelegate self, float aiValue, ref int npcIndex, ref int playerIndex);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.UnpackTargetIndexEventArgs.OriginalMethodDelegate self, object @object, nint method);
             }
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.UnpackTargetIndexEventArgs self);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.UnpackTargetIndexEventArgs self);
         }
 
         public static partial class AI_202_TorchGodHelperEventArgs

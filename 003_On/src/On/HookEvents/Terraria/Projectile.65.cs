@@ -34,58 +34,17 @@ namespace On.HookEvents.Terraria
 						HookEndpointManager.Remove<hook_EndInvoke>(typeof(TerrariaProjectile.AI_201_ThrownMeleeEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
 					}
 				}
-
 #pragma warning disable
-				/// <summary>
-				/// Hidden from completion lists only. The delegate stays public because handler
-				/// signatures must name it.
-				/// </summary>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_Invoke(TerrariaProjectile.AI_201_ThrownMeleeEventArgs.OriginalMethodDelegate self);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_ctor(TerrariaProjectile.AI_201_ThrownMeleeEventArgs.OriginalMethodDelegate self, object @object, nint method);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate IAsyncResult orig_BeginInvoke(TerrariaProjectile.AI_201_ThrownMeleeEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_EndInvoke(TerrariaProjectile.AI_201_ThrownMeleeEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-
-				/// <summary>
-				/// A hook gets orig first. Calling orig(self) runs the original Invoke. Returning
-				/// without calling it replaces that body for every caller of the hooked method.
-				/// </summary>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_Invoke(orig_Invoke orig, TerrariaProjectile.AI_201_ThrownMeleeEventArgs.OriginalMethodDelegate self);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_ctor(orig_ctor orig, TerrariaProjectile.AI_201_ThrownMeleeEventArgs.OriginalMethodDelegate self, object @object, nint method);
-				/// <summary>
-				/// Whatever this returns is what the BeginInvoke caller receives. A hook that skips
-				/// orig must produce its own IAsyncResult.
-				/// </summary>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, TerrariaProjectile.AI_201_ThrownMeleeEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_EndInvoke(orig_EndInvoke orig, TerrariaProjectile.AI_201_ThrownMeleeEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
 				#pragma warning restore
 			}
-
-			/// <summary>
-			/// These two delegates belong to the event-args type's own parameterless constructor,
-			/// not to the nested OriginalMethodDelegate constructor, which takes a target and a
-			/// pointer.
-			/// </summary>
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_ctor(TerrariaProjectile.AI_201_ThrownMeleeEventArgs self);
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, TerrariaProjectile.AI_201_ThrownMeleeEventArgs self);
 		}
 
 		/// <summary>
 		/// Each hookable member gets one event. Its accessors resolve the target by reflection on
 		/// every add and remove instead of caching it.
 		/// </summary>
-		public static class AI_200_BirdDroppingsEventArgs
+		public static partial class AI_200_BirdDroppingsEventArgs
 		{
 			public static event hook_ctor ctor
 			{
@@ -102,7 +61,7 @@ namespace On.HookEvents.Terraria
 				}
 			}
 
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				public static event hook_ctor ctor
 				{
@@ -160,43 +119,10 @@ namespace On.HookEvents.Terraria
 						HookEndpointManager.Remove<hook_EndInvoke>(typeof(TerrariaProjectile.AI_200_BirdDroppingsEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
 					}
 				}
-
 #pragma warning disable
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_Invoke(TerrariaProjectile.AI_200_BirdDroppingsEventArgs.OriginalMethodDelegate self);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_ctor(TerrariaProjectile.AI_200_BirdDroppingsEventArgs.OriginalMethodDelegate self, object @object, nint method);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate IAsyncResult orig_BeginInvoke(TerrariaProjectile.AI_200_BirdDroppingsEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_EndInvoke(TerrariaProjectile.AI_200_BirdDroppingsEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_Invoke(orig_Invoke orig, TerrariaProjectile.AI_200_BirdDroppingsEventArgs.OriginalMethodDelegate self);
-				/// <summary>
-				/// The hook sees the target object and method pointer before orig does, so it can
-				/// pass different values on to orig or decline to construct through it.
-				/// </summary>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_ctor(orig_ctor orig, TerrariaProjectile.AI_200_BirdDroppingsEventArgs.OriginalMethodDelegate self, object @object, nint method);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, TerrariaProjectile.AI_200_BirdDroppingsEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_EndInvoke(orig_EndInvoke orig, TerrariaProjectile.AI_200_BirdDroppingsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
 				#pragma warning restore
 			}
-
-			/// <summary>
-			/// orig_ctor takes only self because the hooked constructor has no parameters. Adding
-			/// parameters to that constructor would require both delegates and the Type.EmptyTypes
-			/// lookup to change together.
-			/// </summary>
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_ctor(TerrariaProjectile.AI_200_BirdDroppingsEventArgs self);
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, TerrariaProjectile.AI_200_BirdDroppingsEventArgs self);
 		}
 
 		/// <summary>
@@ -204,7 +130,7 @@ namespace On.HookEvents.Terraria
 		/// parameter lists has to be copied into every nested class, because each resolves its own
 		/// type independently.
 		/// </summary>
-		public static class AI_199_MeteorOreEventArgs
+		public static partial class AI_199_MeteorOreEventArgs
 		{
 			public static event hook_ctor ctor
 			{
@@ -218,7 +144,7 @@ namespace On.HookEvents.Terraria
 				}
 			}
 
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				public static event hook_ctor ctor
 				{
@@ -267,34 +193,10 @@ namespace On.HookEvents.Terraria
 						HookEndpointManager.Remove<hook_EndInvoke>(typeof(TerrariaProjectile.AI_199_MeteorOreEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
 					}
 				}
-
 #pragma warning disable
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_Invoke(TerrariaProjectile.AI_199_MeteorOreEventArgs.OriginalMethodDelegate self);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_ctor(TerrariaProjectile.AI_199_MeteorOreEventArgs.OriginalMethodDelegate self, object @object, nint method);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate IAsyncResult orig_BeginInvoke(TerrariaProjectile.AI_199_MeteorOreEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_EndInvoke(TerrariaProjectile.AI_199_MeteorOreEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_Invoke(orig_Invoke orig, TerrariaProjectile.AI_199_MeteorOreEventArgs.OriginalMethodDelegate self);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_ctor(orig_ctor orig, TerrariaProjectile.AI_199_MeteorOreEventArgs.OriginalMethodDelegate self, object @object, nint method);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, TerrariaProjectile.AI_199_MeteorOreEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_EndInvoke(orig_EndInvoke orig, TerrariaProjectile.AI_199_MeteorOreEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
 				#pragma warning restore
 			}
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_ctor(TerrariaProjectile.AI_199_MeteorOreEventArgs self);
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, TerrariaProjectile.AI_199_MeteorOreEventArgs self);
 		}
 
 		public static partial class AI_105_SporeSacEventArgs
@@ -364,15 +266,7 @@ namespace On.HookEvents.Terraria
 						HookEndpointManager.Remove<hook_EndInvoke>(typeof(TerrariaProjectile.AI_105_SporeSacEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
 					}
 				}
-
 #pragma warning disable
-				/// <summary>
-				/// Parameter order after orig has to follow BeginInvoke's own order, callback then
-				/// state, because the manager binds this handler to the method found by that
-				/// lookup.
-				/// </summary>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, TerrariaProjectile.AI_105_SporeSacEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
 
 				#pragma warning restore
 			}

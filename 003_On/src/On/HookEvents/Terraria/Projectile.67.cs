@@ -10,13 +10,8 @@ namespace On.HookEvents.Terraria
 			/// Invoke, BeginInvoke, EndInvoke and the (object, nint) constructor are the members
 			/// every delegate type carries, so each one gets its own event.
 			/// </summary>
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
-				/// <summary>
-				/// This method implements the original method. Take note of the pre-defined method arguments that should be used when invoking the method.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_Invoke(global::HookEvents.Terraria.Projectile.AI_047_MagnetSphereEventArgs.OriginalMethodDelegate self);
 
 				public static event Projectile.AI_047_MagnetSphereEventArgs.OriginalMethodDelegate.hook_Invoke Invoke
 				{
@@ -33,21 +28,6 @@ namespace On.HookEvents.Terraria
 					remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Projectile.AI_047_MagnetSphereEventArgs.OriginalMethodDelegate.hook_Invoke>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Projectile.AI_047_MagnetSphereEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
 				}
 
-				/// <summary>
-				/// A hook gets orig first, then self. Calling orig(self) continues the chain down
-				/// to the original Invoke, and returning without calling it skips that logic for
-				/// this call. EditorBrowsable(Never) only hides the type from IntelliSense; it
-				/// stays public and usable.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_Invoke(Projectile.AI_047_MagnetSphereEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Projectile.AI_047_MagnetSphereEventArgs.OriginalMethodDelegate self);
-
-				/// <summary>
-				/// This method implements the original method. Take note of the pre-defined method arguments that should be used when invoking the method.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.AI_047_MagnetSphereEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-
 				public static event Projectile.AI_047_MagnetSphereEventArgs.OriginalMethodDelegate.hook_BeginInvoke BeginInvoke
 				{
 					// The lookup types are AsyncCallback followed by object, in the same order as
@@ -56,19 +36,6 @@ namespace On.HookEvents.Terraria
 					remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Projectile.AI_047_MagnetSphereEventArgs.OriginalMethodDelegate.hook_BeginInvoke>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Projectile.AI_047_MagnetSphereEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::System.AsyncCallback), typeof(object)}, null), value);
 				}
 
-				/// <summary>
-				/// The hook must return an IAsyncResult. Returning what orig returns keeps the
-				/// original result flowing to the caller.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate global::System.IAsyncResult hook_BeginInvoke(Projectile.AI_047_MagnetSphereEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.AI_047_MagnetSphereEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-
-				/// <summary>
-				/// This method implements the original method. Take note of the pre-defined method arguments that should be used when invoking the method.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Projectile.AI_047_MagnetSphereEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
 				public static event Projectile.AI_047_MagnetSphereEventArgs.OriginalMethodDelegate.hook_EndInvoke EndInvoke
 				{
 					// EndInvoke is looked up with a single IAsyncResult parameter, mirroring
@@ -76,19 +43,6 @@ namespace On.HookEvents.Terraria
 					add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Projectile.AI_047_MagnetSphereEventArgs.OriginalMethodDelegate.hook_EndInvoke>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Projectile.AI_047_MagnetSphereEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::System.IAsyncResult)}, null), value);
 					remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Projectile.AI_047_MagnetSphereEventArgs.OriginalMethodDelegate.hook_EndInvoke>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Projectile.AI_047_MagnetSphereEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::System.IAsyncResult)}, null), value);
 				}
-
-				/// <summary>
-				/// The hook gets the IAsyncResult unchanged and passes it to orig to complete the
-				/// call.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_EndInvoke(Projectile.AI_047_MagnetSphereEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.AI_047_MagnetSphereEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-				/// <summary>
-				/// This method implements the original method. Take note of the pre-defined method arguments that should be used when invoking the method.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.AI_047_MagnetSphereEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
 				public static event Projectile.AI_047_MagnetSphereEventArgs.OriginalMethodDelegate.hook_ctor ctor
 				{
@@ -99,39 +53,14 @@ namespace On.HookEvents.Terraria
 					add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Projectile.AI_047_MagnetSphereEventArgs.OriginalMethodDelegate.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Projectile.AI_047_MagnetSphereEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(object), typeof(nint)}, null), value);
 					remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Projectile.AI_047_MagnetSphereEventArgs.OriginalMethodDelegate.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Projectile.AI_047_MagnetSphereEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(object), typeof(nint)}, null), value);
 				}
-
-				/// <summary>
-				/// object and method are the target and method pointer being bound to self. Passing
-				/// them on through orig is what runs the original construction, and changing them
-				/// changes what the delegate ends up bound to.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_ctor(Projectile.AI_047_MagnetSphereEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Projectile.AI_047_MagnetSphereEventArgs.OriginalMethodDelegate self, object @object, nint method);
 			}
-			/// <summary>
-			/// This method implements the original method. Take note of the pre-defined method arguments that should be used when invoking the method.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.AI_047_MagnetSphereEventArgs self);
-
-			/// <summary>
-			/// The event-args constructor takes no arguments, so the hook sees only orig and self.
-			/// Work done before orig runs sees self before its original construction.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_ctor(Projectile.AI_047_MagnetSphereEventArgs.orig_ctor orig, global::HookEvents.Terraria.Projectile.AI_047_MagnetSphereEventArgs self);
 		}
 		/// <summary>
 		/// This class has the same layout as AI_047_MagnetSphereEventArgs: a hook on the event-args
 		/// constructor plus hooks on the nested OriginalMethodDelegate.
 		/// </summary>
-		public static class AI_047_MagnetSphere_TryAttackingEventArgs
+		public static partial class AI_047_MagnetSphere_TryAttackingEventArgs
 		{
-			/// <summary>
-			/// This method implements the original method. Take note of the pre-defined method arguments that should be used when invoking the method.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.AI_047_MagnetSphere_TryAttackingEventArgs self);
 
 			/// <summary>
 			/// The constructor hook attaches to every construction of
@@ -146,23 +75,12 @@ namespace On.HookEvents.Terraria
 				// added.
 				remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Projectile.AI_047_MagnetSphere_TryAttackingEventArgs.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Projectile.AI_047_MagnetSphere_TryAttackingEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
 			}
-
-			/// <summary>
-			/// The hook sees only orig and self, since the constructor takes no arguments.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_ctor(Projectile.AI_047_MagnetSphere_TryAttackingEventArgs.orig_ctor orig, global::HookEvents.Terraria.Projectile.AI_047_MagnetSphere_TryAttackingEventArgs self);
 			/// <summary>
 			/// These are hooks on the members of the nested delegate type, looked up the same way
 			/// as in AI_047_MagnetSphereEventArgs.OriginalMethodDelegate.
 			/// </summary>
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
-				/// <summary>
-				/// This method implements the original method. Take note of the pre-defined method arguments that should be used when invoking the method.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_Invoke(global::HookEvents.Terraria.Projectile.AI_047_MagnetSphere_TryAttackingEventArgs.OriginalMethodDelegate self);
 
 				public static event Projectile.AI_047_MagnetSphere_TryAttackingEventArgs.OriginalMethodDelegate.hook_Invoke Invoke
 				{
@@ -171,33 +89,12 @@ namespace On.HookEvents.Terraria
 					remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Projectile.AI_047_MagnetSphere_TryAttackingEventArgs.OriginalMethodDelegate.hook_Invoke>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Projectile.AI_047_MagnetSphere_TryAttackingEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
 				}
 
-				/// <summary>
-				/// Call orig(self) to keep the original Invoke behaviour.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_Invoke(Projectile.AI_047_MagnetSphere_TryAttackingEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Projectile.AI_047_MagnetSphere_TryAttackingEventArgs.OriginalMethodDelegate self);
-
-				/// <summary>
-				/// This method implements the original method. Take note of the pre-defined method arguments that should be used when invoking the method.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.AI_047_MagnetSphere_TryAttackingEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-
 				public static event Projectile.AI_047_MagnetSphere_TryAttackingEventArgs.OriginalMethodDelegate.hook_BeginInvoke BeginInvoke
 				{
 					// The lookup uses AsyncCallback followed by object, as in orig_BeginInvoke.
 					add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Projectile.AI_047_MagnetSphere_TryAttackingEventArgs.OriginalMethodDelegate.hook_BeginInvoke>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Projectile.AI_047_MagnetSphere_TryAttackingEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::System.AsyncCallback), typeof(object)}, null), value);
 					remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Projectile.AI_047_MagnetSphere_TryAttackingEventArgs.OriginalMethodDelegate.hook_BeginInvoke>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Projectile.AI_047_MagnetSphere_TryAttackingEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::System.AsyncCallback), typeof(object)}, null), value);
 				}
-
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate global::System.IAsyncResult hook_BeginInvoke(Projectile.AI_047_MagnetSphere_TryAttackingEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.AI_047_MagnetSphere_TryAttackingEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-
-				/// <summary>
-				/// This method implements the original method. Take note of the pre-defined method arguments that should be used when invoking the method.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Projectile.AI_047_MagnetSphere_TryAttackingEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
 				public static event Projectile.AI_047_MagnetSphere_TryAttackingEventArgs.OriginalMethodDelegate.hook_EndInvoke EndInvoke
 				{
@@ -206,15 +103,6 @@ namespace On.HookEvents.Terraria
 					remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Projectile.AI_047_MagnetSphere_TryAttackingEventArgs.OriginalMethodDelegate.hook_EndInvoke>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Projectile.AI_047_MagnetSphere_TryAttackingEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::System.IAsyncResult)}, null), value);
 				}
 
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_EndInvoke(Projectile.AI_047_MagnetSphere_TryAttackingEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.AI_047_MagnetSphere_TryAttackingEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-				/// <summary>
-				/// This method implements the original method. Take note of the pre-defined method arguments that should be used when invoking the method.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.AI_047_MagnetSphere_TryAttackingEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
 				public static event Projectile.AI_047_MagnetSphere_TryAttackingEventArgs.OriginalMethodDelegate.hook_ctor ctor
 				{
 					// This is the (object, nint) delegate constructor, resolved through
@@ -222,13 +110,6 @@ namespace On.HookEvents.Terraria
 					add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Projectile.AI_047_MagnetSphere_TryAttackingEventArgs.OriginalMethodDelegate.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Projectile.AI_047_MagnetSphere_TryAttackingEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(object), typeof(nint)}, null), value);
 					remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Projectile.AI_047_MagnetSphere_TryAttackingEventArgs.OriginalMethodDelegate.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Projectile.AI_047_MagnetSphere_TryAttackingEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(object), typeof(nint)}, null), value);
 				}
-
-				/// <summary>
-				/// object and method are the target and method pointer; pass them to orig to run
-				/// the original construction.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_ctor(Projectile.AI_047_MagnetSphere_TryAttackingEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Projectile.AI_047_MagnetSphere_TryAttackingEventArgs.OriginalMethodDelegate self, object @object, nint method);
 			}
 		}
 		/// <summary>

@@ -44,13 +44,13 @@ namespace On.HookEvents.Terraria
 		/// constructor. Each hook_ signature repeats its orig_ twin, with the orig delegate added
 		/// first so the hook can call through.
 		/// </summary>
-		public static class AI_168_FirstFractalEventArgs
+		public static partial class AI_168_FirstFractalEventArgs
 		{
 			/// <summary>
 			/// BeginInvoke, EndInvoke, Invoke and the constructor all appear here because every
 			/// delegate type has them, so each one can be detoured separately.
 			/// </summary>
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				/// <summary>
 				/// Wraps the asynchronous start of the delegate. The callback and state object go
@@ -118,9 +118,9 @@ namespace On.HookEvents.Terraria
 		/// <summary>
 		/// Same layout as the class above. Only the routine it belongs to differs.
 		/// </summary>
-		public static class AI_169_SmolstarsEventArgs
+		public static partial class AI_169_SmolstarsEventArgs
 		{
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				/// <summary>
 				/// The state object is passed through untouched. Its meaning belongs to whoever
@@ -138,15 +138,6 @@ namespace On.HookEvents.Terraria
 				public delegate void hook_Invoke(global::On.HookEvents.Terraria.Projectile.AI_169_SmolstarsEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Projectile.AI_169_SmolstarsEventArgs.OriginalMethodDelegate self);
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void hook_ctor(global::On.HookEvents.Terraria.Projectile.AI_169_SmolstarsEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Projectile.AI_169_SmolstarsEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.AI_169_SmolstarsEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Projectile.AI_169_SmolstarsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_Invoke(global::HookEvents.Terraria.Projectile.AI_169_SmolstarsEventArgs.OriginalMethodDelegate self);
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.AI_169_SmolstarsEventArgs.OriginalMethodDelegate self, object @object, nint method);
 			}
 
 			/// <summary>
@@ -154,16 +145,14 @@ namespace On.HookEvents.Terraria
 			/// </summary>
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void hook_ctor(global::On.HookEvents.Terraria.Projectile.AI_169_SmolstarsEventArgs.orig_ctor orig, global::HookEvents.Terraria.Projectile.AI_169_SmolstarsEventArgs self);
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.AI_169_SmolstarsEventArgs self);
 		}
 
 		/// <summary>
 		/// Same layout again. All delegates here return void.
 		/// </summary>
-		public static class AI_170_FairyGlowstickEventArgs
+		public static partial class AI_170_FairyGlowstickEventArgs
 		{
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				/// <summary>
 				/// Passes no routine arguments beyond the callback and state, matching the
@@ -180,15 +169,6 @@ namespace On.HookEvents.Terraria
 				public delegate void hook_Invoke(global::On.HookEvents.Terraria.Projectile.AI_170_FairyGlowstickEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Projectile.AI_170_FairyGlowstickEventArgs.OriginalMethodDelegate self);
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void hook_ctor(global::On.HookEvents.Terraria.Projectile.AI_170_FairyGlowstickEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Projectile.AI_170_FairyGlowstickEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.AI_170_FairyGlowstickEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Projectile.AI_170_FairyGlowstickEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_Invoke(global::HookEvents.Terraria.Projectile.AI_170_FairyGlowstickEventArgs.OriginalMethodDelegate self);
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.AI_170_FairyGlowstickEventArgs.OriginalMethodDelegate self, object @object, nint method);
 			}
 
 			/// <summary>
@@ -196,8 +176,6 @@ namespace On.HookEvents.Terraria
 			/// </summary>
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void hook_ctor(global::On.HookEvents.Terraria.Projectile.AI_170_FairyGlowstickEventArgs.orig_ctor orig, global::HookEvents.Terraria.Projectile.AI_170_FairyGlowstickEventArgs self);
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.AI_170_FairyGlowstickEventArgs self);
 		}
 
 		/// <summary>
@@ -205,9 +183,9 @@ namespace On.HookEvents.Terraria
 		/// Microsoft.Xna.Framework.Color. A hook must therefore return a colour, either orig's
 		/// result or its own.
 		/// </summary>
-		public static class AI_171_GetColorEventArgs
+		public static partial class AI_171_GetColorEventArgs
 		{
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.Projectile.AI_171_GetColorEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.AI_171_GetColorEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
@@ -254,9 +232,9 @@ namespace On.HookEvents.Terraria
 		/// This shares the AI_171 prefix with the colour class above but is a separate type with
 		/// its own hooks. Its delegates return void.
 		/// </summary>
-		public static class AI_171_HallowBossRainbowStreakEventArgs
+		public static partial class AI_171_HallowBossRainbowStreakEventArgs
 		{
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				/// <summary>
 				/// Same BeginInvoke shape as the other void routines.
@@ -297,9 +275,9 @@ namespace On.HookEvents.Terraria
 		/// The only routine here with an argument. stormIndex sits between self and the async
 		/// parameters in BeginInvoke, and after self in Invoke.
 		/// </summary>
-		public static class AI_172_GetPelletStormInfoEventArgs
+		public static partial class AI_172_GetPelletStormInfoEventArgs
 		{
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				/// <summary>
 				/// stormIndex comes before callback and state, the order the runtime uses: the
@@ -351,9 +329,9 @@ namespace On.HookEvents.Terraria
 		/// <summary>
 		/// Returns an int count. It pairs with the info lookup above, which takes an index.
 		/// </summary>
-		public static class AI_172_GetPelletStormsCountEventArgs
+		public static partial class AI_172_GetPelletStormsCountEventArgs
 		{
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.Projectile.AI_172_GetPelletStormsCountEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.AI_172_GetPelletStormsCountEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
@@ -397,9 +375,9 @@ namespace On.HookEvents.Terraria
 		/// <summary>
 		/// Void routine. Same layout as the other void AI classes.
 		/// </summary>
-		public static class AI_172_HallowBossRainbowPelletStormEventArgs
+		public static partial class AI_172_HallowBossRainbowPelletStormEventArgs
 		{
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.Projectile.AI_172_HallowBossRainbowPelletStormEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.AI_172_HallowBossRainbowPelletStormEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
@@ -438,7 +416,7 @@ namespace On.HookEvents.Terraria
 			/// Same Color-returning shape as AI_171_GetColorEventArgs but bound to a distinct type.
 			/// A hook on one does not fire for the other.
 			/// </summary>
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.Projectile.AI_173_GetColorEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.AI_173_GetColorEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);

@@ -8,7 +8,7 @@ namespace On.HookEvents.Terraria
 {
     public static partial class Projectile
     {
-        public static class AI_016_CanAcornPlantEventArgs
+        public static partial class AI_016_CanAcornPlantEventArgs
         {
             /// <summary>
             /// Types inside this class name the hooked types through global:: because, within this
@@ -50,7 +50,7 @@ namespace On.HookEvents.Terraria
             /// this delegate type. A detour on them applies to every instance of the type, not to a
             /// single delegate.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.AI_016_CanAcornPlantEventArgs.OriginalMethodDelegate self, System.Object @object, global::System.IntPtr method);
                 [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_ctor(Projectile.AI_016_CanAcornPlantEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Projectile.AI_016_CanAcornPlantEventArgs.OriginalMethodDelegate self, System.Object @object, global::System.IntPtr method);
@@ -93,12 +93,6 @@ namespace On.HookEvents.Terraria
                         HookEndpointManager.Remove<hook_Invoke>(typeof(global::HookEvents.Terraria.Projectile.AI_016_CanAcornPlantEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[]{typeof(global::Microsoft.Xna.Framework.Point).MakeByRefType()}, null), value);
                     }
                 }
-                /// <summary>
-                /// BeginInvoke takes the same ref Point as Invoke, ahead of the callback and the
-                /// state object.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)] public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.AI_016_CanAcornPlantEventArgs.OriginalMethodDelegate self, ref global::Microsoft.Xna.Framework.Point plantPoint, System.AsyncCallback callback, System.Object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)] public delegate System.IAsyncResult hook_BeginInvoke(Projectile.AI_016_CanAcornPlantEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.AI_016_CanAcornPlantEventArgs.OriginalMethodDelegate self, ref global::Microsoft.Xna.Framework.Point plantPoint, System.AsyncCallback callback, System.Object @object);
                 public static event Projectile.AI_016_CanAcornPlantEventArgs.OriginalMethodDelegate.hook_BeginInvoke BeginInvoke
                 {
                     add
@@ -113,12 +107,6 @@ namespace On.HookEvents.Terraria
                         HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Projectile.AI_016_CanAcornPlantEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[]{typeof(global::Microsoft.Xna.Framework.Point).MakeByRefType(),typeof(global::System.AsyncCallback),typeof(object)}, null), value);
                     }
                 }
-                /// <summary>
-                /// EndInvoke returns bool here to carry Invoke's result. The Bombs and Dove
-                /// delegates return void instead.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)] public delegate bool orig_EndInvoke(global::HookEvents.Terraria.Projectile.AI_016_CanAcornPlantEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)] public delegate bool hook_EndInvoke(Projectile.AI_016_CanAcornPlantEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.AI_016_CanAcornPlantEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
                 public static event Projectile.AI_016_CanAcornPlantEventArgs.OriginalMethodDelegate.hook_EndInvoke EndInvoke
                 {
                     add
@@ -133,7 +121,7 @@ namespace On.HookEvents.Terraria
                 }
             }
         }
-        public static class AI_016_BombsEventArgs
+        public static partial class AI_016_BombsEventArgs
         {
             [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.AI_016_BombsEventArgs self);
             [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_ctor(Projectile.AI_016_BombsEventArgs.orig_ctor orig, global::HookEvents.Terraria.Projectile.AI_016_BombsEventArgs self);
@@ -149,7 +137,7 @@ namespace On.HookEvents.Terraria
                     HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.Projectile.AI_016_BombsEventArgs).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[0], null), value);
                 }
             }
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.AI_016_BombsEventArgs.OriginalMethodDelegate self, System.Object @object, global::System.IntPtr method);
                 [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_ctor(Projectile.AI_016_BombsEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Projectile.AI_016_BombsEventArgs.OriginalMethodDelegate self, System.Object @object, global::System.IntPtr method);
@@ -184,8 +172,6 @@ namespace On.HookEvents.Terraria
                         HookEndpointManager.Remove<hook_Invoke>(typeof(global::HookEvents.Terraria.Projectile.AI_016_BombsEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[0], null), value);
                     }
                 }
-                [EditorBrowsable(EditorBrowsableState.Never)] public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.AI_016_BombsEventArgs.OriginalMethodDelegate self, AsyncCallback callback, System.Object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)] public delegate System.IAsyncResult hook_BeginInvoke(Projectile.AI_016_BombsEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.AI_016_BombsEventArgs.OriginalMethodDelegate self, AsyncCallback callback, System.Object @object);
                 public static event Projectile.AI_016_BombsEventArgs.OriginalMethodDelegate.hook_BeginInvoke BeginInvoke
                 {
                     add
@@ -200,11 +186,6 @@ namespace On.HookEvents.Terraria
                         HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Projectile.AI_016_BombsEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[]{typeof(AsyncCallback),typeof(object)}, null), value);
                     }
                 }
-                /// <summary>
-                /// void, matching this delegate's void Invoke.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_EndInvoke(global::HookEvents.Terraria.Projectile.AI_016_BombsEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_EndInvoke(Projectile.AI_016_BombsEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.AI_016_BombsEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
                 public static event Projectile.AI_016_BombsEventArgs.OriginalMethodDelegate.hook_EndInvoke EndInvoke
                 {
                     add
@@ -219,10 +200,8 @@ namespace On.HookEvents.Terraria
                 }
             }
         }
-        public static class AI_166_DoveEventArgs
+        public static partial class AI_166_DoveEventArgs
         {
-            [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.AI_166_DoveEventArgs self);
-            [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_ctor(Projectile.AI_166_DoveEventArgs.orig_ctor orig, global::HookEvents.Terraria.Projectile.AI_166_DoveEventArgs self);
             public static event Projectile.AI_166_DoveEventArgs.hook_ctor ctor
             {
                 add
@@ -235,7 +214,7 @@ namespace On.HookEvents.Terraria
                     HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.Projectile.AI_166_DoveEventArgs).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[0], null), value);
                 }
             }
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.AI_166_DoveEventArgs.OriginalMethodDelegate self, System.Object @object, global::System.IntPtr method);
                 [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_ctor(Projectile.AI_166_DoveEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Projectile.AI_166_DoveEventArgs.OriginalMethodDelegate self, System.Object @object, global::System.IntPtr method);
@@ -251,11 +230,6 @@ namespace On.HookEvents.Terraria
                         HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.Projectile.AI_166_DoveEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[]{typeof(object),typeof(nint)}, null), value);
                     }
                 }
-                /// <summary>
-                /// Same parameterless, void shape as the Bombs delegate's Invoke.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_Invoke(global::HookEvents.Terraria.Projectile.AI_166_DoveEventArgs.OriginalMethodDelegate self);
-                [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_Invoke(Projectile.AI_166_DoveEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Projectile.AI_166_DoveEventArgs.OriginalMethodDelegate self);
                 public static event Projectile.AI_166_DoveEventArgs.OriginalMethodDelegate.hook_Invoke Invoke
                 {
                     add
@@ -268,8 +242,6 @@ namespace On.HookEvents.Terraria
                         HookEndpointManager.Remove<hook_Invoke>(typeof(global::HookEvents.Terraria.Projectile.AI_166_DoveEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[0], null), value);
                     }
                 }
-                [EditorBrowsable(EditorBrowsableState.Never)] public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.AI_166_DoveEventArgs.OriginalMethodDelegate self, AsyncCallback callback, System.Object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)] public delegate System.IAsyncResult hook_BeginInvoke(Projectile.AI_166_DoveEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.AI_166_DoveEventArgs.OriginalMethodDelegate self, AsyncCallback callback, System.Object @object);
                 public static event Projectile.AI_166_DoveEventArgs.OriginalMethodDelegate.hook_BeginInvoke BeginInvoke
                 {
                     add
@@ -283,8 +255,6 @@ namespace On.HookEvents.Terraria
                         HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Projectile.AI_166_DoveEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[]{typeof(AsyncCallback),typeof(object)}, null), value);
                     }
                 }
-                [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_EndInvoke(global::HookEvents.Terraria.Projectile.AI_166_DoveEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_EndInvoke(Projectile.AI_166_DoveEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.AI_166_DoveEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
                 public static event Projectile.AI_166_DoveEventArgs.OriginalMethodDelegate.hook_EndInvoke EndInvoke
                 {
                     add

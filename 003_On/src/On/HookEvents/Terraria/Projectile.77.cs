@@ -594,11 +594,6 @@ namespace On.HookEvents.Terraria
             {
                 public static partial class OriginalMethodDelegate
                 {
-                    /// <summary>
-                    /// The hook delegate for Terraria.Projectile.AI_026
-                    /// </summary>
-                    [EditorBrowsable(EditorBrowsableState.Never)]
-                    public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.AI_026EventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
 
                     /// <summary>
                     /// Provides access to any event dispatched by the ORIGINAL_signature constructor

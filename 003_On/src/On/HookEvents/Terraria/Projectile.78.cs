@@ -1,51 +1,10 @@
 namespace On.HookEvents.Terraria {
     public static partial class Projectile {
-        public static partial class AI_026EventArgs {
-            /// <summary>
-            /// EditorBrowsable Never only hides this type from editor completion. It stays public,
-            /// and hook code can still name it.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(Projectile.AI_026EventArgs.orig_ctor orig, global::HookEvents.Terraria.Projectile.AI_026EventArgs self);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.AI_026EventArgs self);
-            public static partial class OriginalMethodDelegate {
-                /// <summary>
-                /// Hooks in this class have the same shape as in the others: orig first, then self,
-                /// then the hooked member's own parameters in order.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(Projectile.AI_026EventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.AI_026EventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(Projectile.AI_026EventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Projectile.AI_026EventArgs.OriginalMethodDelegate self);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(Projectile.AI_026EventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Projectile.AI_026EventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <summary>
-                /// An orig delegate has the hook's parameter list without the leading orig. A hook
-                /// calls it to run the next handler or the hooked body.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.AI_026EventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Projectile.AI_026EventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Projectile.AI_026EventArgs.OriginalMethodDelegate self);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.AI_026EventArgs.OriginalMethodDelegate self, object @object, nint method);
-            }
-        }
         /// <summary>
         /// This class is not partial either, so its constructor event and all its delegate hooks
         /// are declared together here.
         /// </summary>
-        public static class Chester_IsAnyPlayerTrackingThisProjectileEventArgs {
-            /// <summary>
-            /// A hook receives orig and the instance being constructed. If the hook never calls
-            /// orig, the constructor body does not run for that instance, so its fields keep their
-            /// default values.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(Projectile.Chester_IsAnyPlayerTrackingThisProjectileEventArgs.orig_ctor orig, global::HookEvents.Terraria.Projectile.Chester_IsAnyPlayerTrackingThisProjectileEventArgs self);
+        public static partial class Chester_IsAnyPlayerTrackingThisProjectileEventArgs {
             /// <summary>
             /// Subscribing detours the parameterless constructor of the event-args type for the
             /// whole process, not for one instance. Every instance built afterwards passes through
@@ -69,47 +28,16 @@ namespace On.HookEvents.Terraria {
 }, null), (global::System.Delegate)value);
                 }
             }
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.Chester_IsAnyPlayerTrackingThisProjectileEventArgs self);
             /// <summary>
             /// The members hooked below are BeginInvoke, EndInvoke, Invoke and an (object, nint)
             /// constructor, which is the member set of a delegate type. This class therefore
             /// targets calls made through that delegate type.
             /// </summary>
-            public static class OriginalMethodDelegate {
+            public static partial class OriginalMethodDelegate {
                 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult hook_BeginInvoke(Projectile.Chester_IsAnyPlayerTrackingThisProjectileEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.Chester_IsAnyPlayerTrackingThisProjectileEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-                /// <summary>
-                /// This returns bool because EndInvoke yields the same result type as Invoke, and
-                /// Invoke returns bool in this class.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool hook_EndInvoke(Projectile.Chester_IsAnyPlayerTrackingThisProjectileEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.Chester_IsAnyPlayerTrackingThisProjectileEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                /// <summary>
-                /// A hook that skips orig has to supply the bool result itself. Callers of the
-                /// delegate receive whatever the outermost hook returns.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool hook_Invoke(Projectile.Chester_IsAnyPlayerTrackingThisProjectileEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Projectile.Chester_IsAnyPlayerTrackingThisProjectileEventArgs.OriginalMethodDelegate self);
-                /// <summary>
-                /// The object and nint pair are the delegate's target and a native pointer to its
-                /// method. A hook that alters them before calling orig changes what the delegate
-                /// will later call.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(Projectile.Chester_IsAnyPlayerTrackingThisProjectileEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Projectile.Chester_IsAnyPlayerTrackingThisProjectileEventArgs.OriginalMethodDelegate self, object @object, nint method);
                 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.Chester_IsAnyPlayerTrackingThisProjectileEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-                /// <summary>
-                /// The result is the bool that Invoke returned for the call started by the matching
-                /// BeginInvoke.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool orig_EndInvoke(global::HookEvents.Terraria.Projectile.Chester_IsAnyPlayerTrackingThisProjectileEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool orig_Invoke(global::HookEvents.Terraria.Projectile.Chester_IsAnyPlayerTrackingThisProjectileEventArgs.OriginalMethodDelegate self);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.Chester_IsAnyPlayerTrackingThisProjectileEventArgs.OriginalMethodDelegate self, object @object, nint method);
                 /// <summary>
                 /// Each add and remove re-runs the reflection lookup. Both must name the same
                 /// member and signature, or the remove will not find the detour that the add
@@ -183,9 +111,7 @@ namespace On.HookEvents.Terraria {
         /// Unlike AI_026EventArgs and AI_075EventArgs, this class is not partial. Every hook member
         /// for it has to live in this one declaration.
         /// </summary>
-        public static class AI_062EventArgs {
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(Projectile.AI_062EventArgs.orig_ctor orig, global::HookEvents.Terraria.Projectile.AI_062EventArgs self);
+        public static partial class AI_062EventArgs {
             /// <summary>
             /// Subscribing detours the parameterless constructor of AI_062EventArgs. Handlers stay
             /// attached until removed with the same delegate instance.
@@ -202,9 +128,7 @@ namespace On.HookEvents.Terraria {
 }, null), (global::System.Delegate)value);
                 }
             }
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.AI_062EventArgs self);
-            public static class OriginalMethodDelegate {
+            public static partial class OriginalMethodDelegate {
                 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult hook_BeginInvoke(Projectile.AI_062EventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.AI_062EventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
                 /// <summary>
@@ -214,17 +138,9 @@ namespace On.HookEvents.Terraria {
                 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_EndInvoke(Projectile.AI_062EventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.AI_062EventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
                 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(Projectile.AI_062EventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Projectile.AI_062EventArgs.OriginalMethodDelegate self);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(Projectile.AI_062EventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Projectile.AI_062EventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.AI_062EventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
                 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_EndInvoke(global::HookEvents.Terraria.Projectile.AI_062EventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Projectile.AI_062EventArgs.OriginalMethodDelegate self);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.AI_062EventArgs.OriginalMethodDelegate self, object @object, nint method);
                 /// <summary>
                 /// The BeginInvoke lookup uses the same AsyncCallback and object pair as above,
                 /// because this Invoke also takes no arguments.
@@ -288,8 +204,6 @@ namespace On.HookEvents.Terraria {
             }
         }
         public static partial class AI_075EventArgs {
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(Projectile.AI_075EventArgs.orig_ctor orig, global::HookEvents.Terraria.Projectile.AI_075EventArgs self);
             /// <summary>
             /// Subscribing detours the parameterless constructor of AI_075EventArgs. The matching
             /// orig_ctor is the one named in hook_ctor above.
@@ -310,23 +224,7 @@ namespace On.HookEvents.Terraria {
             /// Only this nested class holds the delegate hooks for AI_075EventArgs. Its events
             /// follow the same add and remove pairing as the other classes.
             /// </summary>
-            public static class OriginalMethodDelegate {
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(Projectile.AI_075EventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.AI_075EventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(Projectile.AI_075EventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.AI_075EventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(Projectile.AI_075EventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Projectile.AI_075EventArgs.OriginalMethodDelegate self);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(Projectile.AI_075EventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Projectile.AI_075EventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.AI_075EventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Projectile.AI_075EventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Projectile.AI_075EventArgs.OriginalMethodDelegate self);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.AI_075EventArgs.OriginalMethodDelegate self, object @object, nint method);
+            public static partial class OriginalMethodDelegate {
                 public static event Projectile.AI_075EventArgs.OriginalMethodDelegate.hook_BeginInvoke BeginInvoke {
                     add {
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Projectile.AI_075EventArgs.OriginalMethodDelegate.hook_BeginInvoke>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Projectile.AI_075EventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {

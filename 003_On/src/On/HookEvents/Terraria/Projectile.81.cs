@@ -13,13 +13,6 @@ namespace On.HookEvents.Terraria
             /// </summary>
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(global::On.HookEvents.Terraria.Projectile.CreateImpactExplosionEventArgs.orig_ctor orig, global::HookEvents.Terraria.Projectile.CreateImpactExplosionEventArgs self);
-            /// <summary>
-            /// Calling orig_ctor runs the original constructor on self. It takes no other
-            /// arguments, in line with the empty Type array used wherever that constructor is
-            /// looked up.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.CreateImpactExplosionEventArgs self);
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public static partial class OriginalMethodDelegate
             {
@@ -46,24 +39,6 @@ namespace On.HookEvents.Terraria
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_ctor(global::On.HookEvents.Terraria.Projectile.CreateImpactExplosionEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Projectile.CreateImpactExplosionEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <summary>
-                /// Calling orig_BeginInvoke runs the original BeginInvoke with the arguments the
-                /// hook chooses. Ref arguments passed through it stay linked to the caller's
-                /// variables.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.CreateImpactExplosionEventArgs.OriginalMethodDelegate self, int dustAmountMultiplier, global::Microsoft.Xna.Framework.Vector2 explosionOrigin, ref global::Microsoft.Xna.Framework.Point scanAreaStart, ref global::Microsoft.Xna.Framework.Point scanAreaEnd, int explosionRange, ref bool causedShockwaves, global::System.AsyncCallback callback, object @object);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Projectile.CreateImpactExplosionEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                /// <summary>
-                /// Calling orig_Invoke runs the original Invoke. Because the three ref parameters
-                /// are passed on by reference, changes the original makes are seen both by the hook
-                /// and by its caller.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Projectile.CreateImpactExplosionEventArgs.OriginalMethodDelegate self, int dustAmountMultiplier, global::Microsoft.Xna.Framework.Vector2 explosionOrigin, ref global::Microsoft.Xna.Framework.Point scanAreaStart, ref global::Microsoft.Xna.Framework.Point scanAreaEnd, int explosionRange, ref bool causedShockwaves);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.CreateImpactExplosionEventArgs.OriginalMethodDelegate self, object @object, nint method);
                 /// <summary>
                 /// The lookup passes only a name. This works because a delegate type declares
                 /// exactly one Invoke. If these flags ever found two methods with that name,
@@ -141,7 +116,7 @@ namespace On.HookEvents.Terraria
         /// its nested delegate. It is not partial, so every member it has must be declared in this
         /// one body.
         /// </summary>
-        public static  class CreateImpactExplosion_SleepyOctopodEventArgs
+        public static  partial class CreateImpactExplosion_SleepyOctopodEventArgs
         {
             /// <summary>
             /// The rule matches the ctor event of CreateImpactExplosion2_SleepyOctopodEventArgs:
@@ -152,17 +127,11 @@ namespace On.HookEvents.Terraria
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(global::On.HookEvents.Terraria.Projectile.CreateImpactExplosion_SleepyOctopodEventArgs.orig_ctor orig, global::HookEvents.Terraria.Projectile.CreateImpactExplosion_SleepyOctopodEventArgs self);
             /// <summary>
-            /// Calling orig_ctor runs the original parameterless constructor on self. Until then,
-            /// self has only default field values.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.CreateImpactExplosion_SleepyOctopodEventArgs self);
-            /// <summary>
             /// EditorBrowsable(Never) hides this class and the delegates below from completion
             /// lists only. They stay public and can still be named and called.
             /// </summary>
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// The return value becomes the caller's IAsyncResult, so a hook that does not call
@@ -186,18 +155,6 @@ namespace On.HookEvents.Terraria
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_ctor(global::On.HookEvents.Terraria.Projectile.CreateImpactExplosion_SleepyOctopodEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Projectile.CreateImpactExplosion_SleepyOctopodEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.CreateImpactExplosion_SleepyOctopodEventArgs.OriginalMethodDelegate self, int dustAmountMultiplier, global::Microsoft.Xna.Framework.Vector2 explosionOrigin, ref global::Microsoft.Xna.Framework.Point scanAreaStart, ref global::Microsoft.Xna.Framework.Point scanAreaEnd, int explosionRange, ref bool causedShockwaves, global::System.AsyncCallback callback, object @object);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Projectile.CreateImpactExplosion_SleepyOctopodEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                /// <summary>
-                /// Calling orig_Invoke runs the original Invoke. The ref parameters passed through
-                /// stay shared between the original, the hook and the caller.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Projectile.CreateImpactExplosion_SleepyOctopodEventArgs.OriginalMethodDelegate self, int dustAmountMultiplier, global::Microsoft.Xna.Framework.Vector2 explosionOrigin, ref global::Microsoft.Xna.Framework.Point scanAreaStart, ref global::Microsoft.Xna.Framework.Point scanAreaEnd, int explosionRange, ref bool causedShockwaves);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.CreateImpactExplosion_SleepyOctopodEventArgs.OriginalMethodDelegate self, object @object, nint method);
                 /// <summary>
                 /// This lookup matches the delegate constructor by its (object, nint) pair under
                 /// ExactBinding. It must stay in step with the remove accessor so both resolve the

@@ -8,98 +8,20 @@ using MonoMod.Utils;
 
 namespace On.HookEvents.Terraria {
     public static partial class Projectile {
-        /// <summary>
-        /// Provides access to the event args for the Projectile.AI_137_LightningAura_CanHit(Vector2) method.
-        /// </summary>
-        public static partial class AI_137_LightningAura_CanHitEventArgs {
-            #region OriginalMethodDelegate
-            /// <summary>
-            /// Provides access to a function that can be used to call the original Projectile.AI_137_LightningAura_CanHit(Vector2) method.
-            /// </summary>
-            public static partial class OriginalMethodDelegate {
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.AI_137_LightningAura_CanHitEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-
-                /// <summary>
-                /// self is the delegate instance whose Invoke was called. It is passed explicitly
-                /// because the hooked member is an instance method, and targetPosition follows as
-                /// Invoke's only real parameter.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool orig_Invoke(global::HookEvents.Terraria.Projectile.AI_137_LightningAura_CanHitEventArgs.OriginalMethodDelegate self, Microsoft.Xna.Framework.Vector2 targetPosition);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.AI_137_LightningAura_CanHitEventArgs.OriginalMethodDelegate self, Microsoft.Xna.Framework.Vector2 targetPosition, AsyncCallback callback, object @object);
-                /// <summary>
-                /// Returns the bool produced by the asynchronous call that the IAsyncResult from
-                /// the matching BeginInvoke identifies.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool orig_EndInvoke(global::HookEvents.Terraria.Projectile.AI_137_LightningAura_CanHitEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-            }
-
-            /// <summary>
-            /// The args constructor has no parameters, so the orig_ form for it takes only the
-            /// instance being built.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.AI_137_LightningAura_CanHitEventArgs self);
-            #endregion
-            #region Delegates
-
-            /// <summary>
-            /// EditorBrowsable(Never) hides this type from code completion, but it stays public
-            /// because subscribers need it as their handler signature.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.AI_137_LightningAura_CanHitEventArgs self);
-            #endregion
-        }
+#region OriginalMethodDelegate
+#endregion
+#region Delegates
+#endregion
 
         /// <summary>
         /// Provides access to the event args for the Projectile.GetScarabBombDigDirectionSnap8() method.
         /// </summary>
-        public static class GetScarabBombDigDirectionSnap8EventArgs {
+        public static partial class GetScarabBombDigDirectionSnap8EventArgs {
             #region OriginalMethodDelegate
             /// <summary>
             /// Provides access to a function that can be used to call the original Projectile.GetScarabBombDigDirectionSnap8() method.
             /// </summary>
-            public static class OriginalMethodDelegate {
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.GetScarabBombDigDirectionSnap8EventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-
-                /// <summary>
-                /// The original takes no arguments, so self is the only parameter and the Point is
-                /// the value the original call produces.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate Microsoft.Xna.Framework.Point orig_Invoke(global::HookEvents.Terraria.Projectile.GetScarabBombDigDirectionSnap8EventArgs.OriginalMethodDelegate self);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.GetScarabBombDigDirectionSnap8EventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-                /// <summary>
-                /// EndInvoke returns the Point from the asynchronous call identified by the
-                /// IAsyncResult, so its return type has to match Invoke's.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate Microsoft.Xna.Framework.Point orig_EndInvoke(global::HookEvents.Terraria.Projectile.GetScarabBombDigDirectionSnap8EventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-                /// <summary>
-                /// Each hook_ delegate takes the matching orig_ delegate first. Calling orig runs
-                /// the original body, and a handler that never calls it replaces that body. For a
-                /// constructor, skipping orig means its body never runs, so fields keep their
-                /// default values.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.GetScarabBombDigDirectionSnap8EventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-                /// <summary>
-                /// The handler's return value is the Point the caller of Invoke receives, whether
-                /// it came from orig or was built by the handler.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate Microsoft.Xna.Framework.Point hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Projectile.GetScarabBombDigDirectionSnap8EventArgs.OriginalMethodDelegate self);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.GetScarabBombDigDirectionSnap8EventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate Microsoft.Xna.Framework.Point hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.GetScarabBombDigDirectionSnap8EventArgs.OriginalMethodDelegate self, IAsyncResult result);
+            public static partial class OriginalMethodDelegate {
 
                 /// <summary>
                 /// Hooks the constructor of the original method delegate.
@@ -147,18 +69,8 @@ namespace On.HookEvents.Terraria {
                     remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Projectile.GetScarabBombDigDirectionSnap8EventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
                 }
             }
-
-            /// <summary>
-            /// Takes only self, matching the parameterless args constructor that the ctor event
-            /// below resolves.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.GetScarabBombDigDirectionSnap8EventArgs self);
-            #endregion
-            #region Delegates
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.GetScarabBombDigDirectionSnap8EventArgs self);
+#endregion
+#region Delegates
 
             #endregion
             #region Events
@@ -179,38 +91,12 @@ namespace On.HookEvents.Terraria {
         /// <summary>
         /// Provides access to the event args for the Projectile.GetFirstFractalColor() method.
         /// </summary>
-        public static class GetFirstFractalColorEventArgs {
+        public static partial class GetFirstFractalColorEventArgs {
             #region OriginalMethodDelegate
             /// <summary>
             /// Provides access to a function that can be used to call the original Projectile.GetFirstFractalColor() method.
             /// </summary>
-            public static class OriginalMethodDelegate {
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.GetFirstFractalColorEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-
-                /// <summary>
-                /// The original takes no arguments, so self is the only parameter and the Color is
-                /// the value the original call produces.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate Microsoft.Xna.Framework.Color orig_Invoke(global::HookEvents.Terraria.Projectile.GetFirstFractalColorEventArgs.OriginalMethodDelegate self);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.GetFirstFractalColorEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate Microsoft.Xna.Framework.Color orig_EndInvoke(global::HookEvents.Terraria.Projectile.GetFirstFractalColorEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.GetFirstFractalColorEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-                /// <summary>
-                /// As with Invoke elsewhere, the Color returned here reaches the caller, whether it
-                /// came from orig or was made by the handler.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate Microsoft.Xna.Framework.Color hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Projectile.GetFirstFractalColorEventArgs.OriginalMethodDelegate self);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.GetFirstFractalColorEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate Microsoft.Xna.Framework.Color hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.GetFirstFractalColorEventArgs.OriginalMethodDelegate self, IAsyncResult result);
+            public static partial class OriginalMethodDelegate {
 
                 /// <summary>
                 /// Hooks the constructor of the original method delegate.
@@ -250,14 +136,8 @@ namespace On.HookEvents.Terraria {
                     remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Projectile.GetFirstFractalColorEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
                 }
             }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.GetFirstFractalColorEventArgs self);
-            #endregion
-            #region Delegates
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.GetFirstFractalColorEventArgs self);
+#endregion
+#region Delegates
 
             #endregion
             #region Events
@@ -283,13 +163,6 @@ namespace On.HookEvents.Terraria {
             /// Provides access to a function that can be used to call the original Projectile.Kill_DirtAndFluidProjectiles_RunDelegateMethodPushUpForHalfBricks(Point, Single, TileActionAttempt) method.
             /// </summary>
             public static partial class OriginalMethodDelegate {
-                /// <summary>
-                /// After orig and self, the parameters follow BeginInvoke's own order: pt, size and
-                /// plot first, then callback and the state object. Arguments a handler passes to
-                /// orig are the ones the original call receives.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.Kill_DirtAndFluidProjectiles_RunDelegateMethodPushUpForHalfBricksEventArgs.OriginalMethodDelegate self, Microsoft.Xna.Framework.Point pt, Single size, global::Terraria.Utils.TileActionAttempt plot, AsyncCallback callback, object @object);
 
                 /// <summary>
                 /// Hooks the constructor of the original method delegate.

@@ -19,7 +19,7 @@ namespace On.HookEvents.Terraria
         /// Hooks for ExplodeTilesEventArgs. Each hookable member gets a hook_ and orig_ delegate
         /// pair plus one event, and this class's nesting follows the target type's nesting.
         /// </summary>
-        public static class ExplodeTilesEventArgs
+        public static partial class ExplodeTilesEventArgs
         {
             /// <summary>
             /// EditorBrowsable(Never) hides these delegate types from code completion. They remain
@@ -57,21 +57,8 @@ namespace On.HookEvents.Terraria
                 }
             }
 
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                /// <summary>
-                /// The (object, IntPtr) pair is the shape of a delegate type's constructor: the
-                /// target instance, or null for a static method, and a pointer to the bound method.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.ExplodeTilesEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-
-                /// <summary>
-                /// A hook receives orig and decides whether to call it. If it never calls orig, the
-                /// original body does not run for that call.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.ExplodeTilesEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
 
                 public static event hook_ctor ctor
                 {
@@ -92,21 +79,6 @@ namespace On.HookEvents.Terraria
                     }, null), value);
                     }
                 }
-
-                /// <summary>
-                /// The parameter list after self must match OriginalMethodDelegate.Invoke exactly,
-                /// including the two trailing bools, or the detour signature will not line up with
-                /// the target.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Projectile.ExplodeTilesEventArgs.OriginalMethodDelegate self, Vector2 compareSpot, int radius, int minI, int maxI, int minJ, int maxJ, bool wallSplode, bool explodeHardmodeOres);
-
-                /// <summary>
-                /// hook_Invoke is orig_Invoke with orig added in front. Any arguments a hook
-                /// changes before calling orig are what the original sees.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Projectile.ExplodeTilesEventArgs.OriginalMethodDelegate self, Vector2 compareSpot, int radius, int minI, int maxI, int minJ, int maxJ, bool wallSplode, bool explodeHardmodeOres);
 
                 public static event hook_Invoke Invoke
                 {
@@ -142,16 +114,6 @@ namespace On.HookEvents.Terraria
                     }, null), value);
                     }
                 }
-
-                /// <summary>
-                /// BeginInvoke takes Invoke's parameters followed by an AsyncCallback and a state
-                /// object, and returns the IAsyncResult that EndInvoke later receives.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.ExplodeTilesEventArgs.OriginalMethodDelegate self, Vector2 compareSpot, int radius, int minI, int maxI, int minJ, int maxJ, bool wallSplode, bool explodeHardmodeOres, AsyncCallback callback, object @object);
-
-                [global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.ExplodeTilesEventArgs.OriginalMethodDelegate self, Vector2 compareSpot, int radius, int minI, int maxI, int minJ, int maxJ, bool wallSplode, bool explodeHardmodeOres, AsyncCallback callback, object @object);
 
                 public static event hook_BeginInvoke BeginInvoke
                 {
@@ -222,7 +184,7 @@ namespace On.HookEvents.Terraria
         /// Hooks for ExplodeCrackedTilesEventArgs. These follow the same pattern as
         /// ExplodeTilesEventArgs, but the Invoke signature differs.
         /// </summary>
-        public static class ExplodeCrackedTilesEventArgs
+        public static partial class ExplodeCrackedTilesEventArgs
         {
             [global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.ExplodeCrackedTilesEventArgs self);
@@ -242,10 +204,8 @@ namespace On.HookEvents.Terraria
                 }
             }
 
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                [global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.ExplodeCrackedTilesEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
 
                 [global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.ExplodeCrackedTilesEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
@@ -267,17 +227,6 @@ namespace On.HookEvents.Terraria
                     }, null), value);
                     }
                 }
-
-                /// <summary>
-                /// This Invoke takes six parameters after self and has no wallSplode or
-                /// explodeHardmodeOres. Signatures copied from ExplodeTilesEventArgs would not
-                /// match.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Projectile.ExplodeCrackedTilesEventArgs.OriginalMethodDelegate self, Vector2 compareSpot, int radius, int minI, int maxI, int minJ, int maxJ);
-
-                [global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Projectile.ExplodeCrackedTilesEventArgs.OriginalMethodDelegate self, Vector2 compareSpot, int radius, int minI, int maxI, int minJ, int maxJ);
 
                 public static event hook_Invoke Invoke
                 {
@@ -306,12 +255,6 @@ namespace On.HookEvents.Terraria
                     }, null), value);
                     }
                 }
-
-                [global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.ExplodeCrackedTilesEventArgs.OriginalMethodDelegate self, Vector2 compareSpot, int radius, int minI, int maxI, int minJ, int maxJ, AsyncCallback callback, object @object);
-
-                [global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.ExplodeCrackedTilesEventArgs.OriginalMethodDelegate self, Vector2 compareSpot, int radius, int minI, int maxI, int minJ, int maxJ, AsyncCallback callback, object @object);
 
                 public static event hook_BeginInvoke BeginInvoke
                 {
@@ -375,13 +318,8 @@ namespace On.HookEvents.Terraria
         /// Hooks for IsSentryBeingCarriedEventArgs. Its delegate takes no arguments and returns
         /// bool, so the Invoke and EndInvoke hooks also return bool.
         /// </summary>
-        public static class IsSentryBeingCarriedEventArgs
+        public static partial class IsSentryBeingCarriedEventArgs
         {
-            [global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.IsSentryBeingCarriedEventArgs self);
-
-            [global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.IsSentryBeingCarriedEventArgs self);
 
             public static event hook_ctor ctor
             {
@@ -397,13 +335,8 @@ namespace On.HookEvents.Terraria
                 }
             }
 
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                [global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.IsSentryBeingCarriedEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-
-                [global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.IsSentryBeingCarriedEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
 
                 public static event hook_ctor ctor
                 {
@@ -423,16 +356,6 @@ namespace On.HookEvents.Terraria
                     }
                 }
 
-                [global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool orig_Invoke(global::HookEvents.Terraria.Projectile.IsSentryBeingCarriedEventArgs.OriginalMethodDelegate self);
-
-                /// <summary>
-                /// A hook's return value becomes the result of Invoke. To leave the answer
-                /// unchanged, a hook must return what orig(self) returns.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Projectile.IsSentryBeingCarriedEventArgs.OriginalMethodDelegate self);
-
                 public static event hook_Invoke Invoke
                 {
                     add
@@ -448,16 +371,6 @@ namespace On.HookEvents.Terraria
                     }, null), value);
                     }
                 }
-
-                /// <summary>
-                /// With no Invoke parameters, BeginInvoke takes only the callback and the state
-                /// object.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.IsSentryBeingCarriedEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-
-                [global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.IsSentryBeingCarriedEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
 
                 public static event hook_BeginInvoke BeginInvoke
                 {
@@ -477,18 +390,6 @@ namespace On.HookEvents.Terraria
                     }, null), value);
                     }
                 }
-
-                /// <summary>
-                /// EndInvoke returns bool to carry Invoke's result back from an asynchronous call.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool orig_EndInvoke(global::HookEvents.Terraria.Projectile.IsSentryBeingCarriedEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-                /// <summary>
-                /// Like hook_Invoke, this hook must return a bool, normally the value orig returns.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.IsSentryBeingCarriedEventArgs.OriginalMethodDelegate self, IAsyncResult result);
 
                 public static event hook_EndInvoke EndInvoke
                 {

@@ -5,7 +5,7 @@ namespace On.HookEvents.Terraria {
         /// parameterless constructor is exposed at this level. The nested OriginalMethodDelegate
         /// exposes the callback's creation and each of its invoke forms.
         /// </summary>
-        public static class IsInteractableEventArgs {
+        public static partial class IsInteractableEventArgs {
             public static event hook_ctor ctor {
                 add {
                     // The target is looked up by reflection on every add rather than cached.
@@ -24,7 +24,7 @@ namespace On.HookEvents.Terraria {
                 }
             }
 
-            public static class OriginalMethodDelegate {
+            public static partial class OriginalMethodDelegate {
                 /// <summary>
                 /// Inside this nested class the name hook_ctor binds to the nested delegate that
                 /// takes object and nint, not to the outer one declared at the end of
@@ -90,38 +90,11 @@ namespace On.HookEvents.Terraria {
                 public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.IsInteractableEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
                 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.IsInteractableEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                /// <summary>
-                /// self is the OriginalMethodDelegate being invoked. A hook here therefore sees
-                /// every call through any such delegate, whichever method it wraps.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Projectile.IsInteractableEventArgs.OriginalMethodDelegate self);
-                /// <summary>
-                /// method is the raw function pointer the new delegate will call. A hook that
-                /// passes a different value to orig changes which method every later Invoke on that
-                /// instance reaches.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.IsInteractableEventArgs.OriginalMethodDelegate self, object @object, nint method);
                 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.IsInteractableEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
                 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate bool orig_EndInvoke(global::HookEvents.Terraria.Projectile.IsInteractableEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool orig_Invoke(global::HookEvents.Terraria.Projectile.IsInteractableEventArgs.OriginalMethodDelegate self);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.IsInteractableEventArgs.OriginalMethodDelegate self, object @object, nint method);
             }
-
-            /// <summary>
-            /// This is the hook shape for the parameterless event-args constructor. It has no
-            /// arguments beyond self, so a hook can only run code before or after orig initialises
-            /// the instance, or skip orig altogether.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.IsInteractableEventArgs self);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.IsInteractableEventArgs self);
         }
 
         /// <summary>
@@ -223,7 +196,7 @@ namespace On.HookEvents.Terraria {
         /// This follows the same layout again, for a callback that takes no arguments and returns a
         /// string.
         /// </summary>
-        public static class ToStringEventArgs {
+        public static partial class ToStringEventArgs {
             public static event hook_ctor ctor {
                 add {
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.Projectile.ToStringEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, global::System.Type.EmptyTypes, null), value);
@@ -233,7 +206,7 @@ namespace On.HookEvents.Terraria {
                 }
             }
 
-            public static class OriginalMethodDelegate {
+            public static partial class OriginalMethodDelegate {
                 public static event hook_ctor ctor {
                     add {
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.Projectile.ToStringEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(nint) }, null), value);
@@ -278,57 +251,7 @@ namespace On.HookEvents.Terraria {
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Projectile.ToStringEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value);
                     }
                 }
-
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.ToStringEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate string hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.ToStringEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate string hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Projectile.ToStringEventArgs.OriginalMethodDelegate self);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.ToStringEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.ToStringEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate string orig_EndInvoke(global::HookEvents.Terraria.Projectile.ToStringEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate string orig_Invoke(global::HookEvents.Terraria.Projectile.ToStringEventArgs.OriginalMethodDelegate self);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.ToStringEventArgs.OriginalMethodDelegate self, object @object, nint method);
             }
-
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.ToStringEventArgs self);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.ToStringEventArgs self);
         }
-
-        /// <summary>
-        /// This is the hook shape for raising the AI event. It receives the projectile as
-        /// instanceAsSender and the delegate that would run the original method. It returns the
-        /// AIEventArgs object the caller continues with. A hook that does not call orig must build
-        /// and return that object itself.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Projectile.AIEventArgs hook_InvokeAI(orig_InvokeAI orig, global::Terraria.Projectile instanceAsSender, global::HookEvents.Terraria.Projectile.AIEventArgs.OriginalMethodDelegate originalMethod);
-        /// <summary>
-        /// Each numbered AI routine gets its own hook delegate typed to its own event-args class. A
-        /// hook written for one routine cannot be attached to another, even though the parameter
-        /// layout is the same.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Projectile.AI_001EventArgs hook_InvokeAI_001(orig_InvokeAI_001 orig, global::Terraria.Projectile instanceAsSender, global::HookEvents.Terraria.Projectile.AI_001EventArgs.OriginalMethodDelegate originalMethod);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Projectile.AI_003_BoomerangEventArgs hook_InvokeAI_003_Boomerang(orig_InvokeAI_003_Boomerang orig, global::Terraria.Projectile instanceAsSender, global::HookEvents.Terraria.Projectile.AI_003_BoomerangEventArgs.OriginalMethodDelegate originalMethod);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Projectile.AI_007_GrapplingHooksEventArgs hook_InvokeAI_007_GrapplingHooks(orig_InvokeAI_007_GrapplingHooks orig, global::Terraria.Projectile instanceAsSender, global::HookEvents.Terraria.Projectile.AI_007_GrapplingHooksEventArgs.OriginalMethodDelegate originalMethod);
-        /// <summary>
-        /// This has the same shape as the other InvokeAI hooks, with the tile under test appended
-        /// after originalMethod. The hook can read the ITile, or pass a different one to orig.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Projectile.AI_007_GrapplingHooks_CanTileBeLatchedOnToEventArgs hook_InvokeAI_007_GrapplingHooks_CanTileBeLatchedOnTo(orig_InvokeAI_007_GrapplingHooks_CanTileBeLatchedOnTo orig, global::Terraria.Projectile instanceAsSender, global::HookEvents.Terraria.Projectile.AI_007_GrapplingHooks_CanTileBeLatchedOnToEventArgs.OriginalMethodDelegate originalMethod, global::Terraria.ITile theTile);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Projectile.AI_009_MagicMissilesEventArgs hook_InvokeAI_009_MagicMissiles(orig_InvokeAI_009_MagicMissiles orig, global::Terraria.Projectile instanceAsSender, global::HookEvents.Terraria.Projectile.AI_009_MagicMissilesEventArgs.OriginalMethodDelegate originalMethod);
     }
 }

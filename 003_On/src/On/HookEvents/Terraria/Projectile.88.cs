@@ -93,22 +93,6 @@ namespace On.HookEvents.Terraria
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate global::HookEvents.Terraria.Projectile.AI_156_StartAttackEventArgs hook_InvokeAI_156_StartAttack(global::On.HookEvents.Terraria.Projectile.orig_InvokeAI_156_StartAttack orig, global::Terraria.Projectile instanceAsSender, global::HookEvents.Terraria.Projectile.AI_156_StartAttackEventArgs.OriginalMethodDelegate originalMethod);
 
-        /// <summary>
-        /// blacklist is a List&lt;int&gt; reference. Entries a handler adds or removes before
-        /// calling orig are seen by the built-in routine, and the changes are still there for the
-        /// caller after the hook returns.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Projectile.AI_156_ThinkEventArgs hook_InvokeAI_156_Think(global::On.HookEvents.Terraria.Projectile.orig_InvokeAI_156_Think orig, global::Terraria.Projectile instanceAsSender, global::HookEvents.Terraria.Projectile.AI_156_ThinkEventArgs.OriginalMethodDelegate originalMethod, System.Collections.Generic.List<int> blacklist);
-
-        /// <summary>
-        /// blackListedTargets is shared by reference, so edits to it reach orig and outlive the
-        /// call. skipBodyCheck is a plain bool copy, and changing it only alters what this handler
-        /// passes on.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Projectile.AI_156_TryAttackingNPCsEventArgs hook_InvokeAI_156_TryAttackingNPCs(global::On.HookEvents.Terraria.Projectile.orig_InvokeAI_156_TryAttackingNPCs orig, global::Terraria.Projectile instanceAsSender, global::HookEvents.Terraria.Projectile.AI_156_TryAttackingNPCsEventArgs.OriginalMethodDelegate originalMethod, System.Collections.Generic.List<int> blackListedTargets, bool skipBodyCheck);
-
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate global::HookEvents.Terraria.Projectile.AI_157_SharpTearsEventArgs hook_InvokeAI_157_SharpTears(global::On.HookEvents.Terraria.Projectile.orig_InvokeAI_157_SharpTears orig, global::Terraria.Projectile instanceAsSender, global::HookEvents.Terraria.Projectile.AI_157_SharpTearsEventArgs.OriginalMethodDelegate originalMethod);
 

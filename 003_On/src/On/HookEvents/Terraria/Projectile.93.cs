@@ -209,26 +209,5 @@ public static partial class Projectile {
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate global::HookEvents.Terraria.Projectile.PackTargetIndexEventArgs orig_InvokePackTargetIndex(global::Terraria.Projectile instanceAsSender, global::HookEvents.Terraria.Projectile.PackTargetIndexEventArgs.OriginalMethodDelegate originalMethod, int npcIndex, int playerIndex);
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate global::HookEvents.Terraria.Projectile.PrepareBombToBlowEventArgs orig_InvokePrepareBombToBlow(global::Terraria.Projectile instanceAsSender, global::HookEvents.Terraria.Projectile.PrepareBombToBlowEventArgs.OriginalMethodDelegate originalMethod);
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate global::HookEvents.Terraria.Projectile.PrepareFishingContextEventArgs orig_InvokePrepareFishingContext(global::Terraria.Projectile instanceAsSender, global::HookEvents.Terraria.Projectile.PrepareFishingContextEventArgs.OriginalMethodDelegate originalMethod, global::Terraria.GameContent.FishDropRules.FishingContext context, global::Terraria.DataStructures.FishingAttempt fisher);
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate global::HookEvents.Terraria.Projectile.ProjLightEventArgs orig_InvokeProjLight(global::Terraria.Projectile instanceAsSender, global::HookEvents.Terraria.Projectile.ProjLightEventArgs.OriginalMethodDelegate originalMethod);
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate global::HookEvents.Terraria.Projectile.RainbowBoulder_CheckBounceEventArgs orig_InvokeRainbowBoulder_CheckBounce(global::Terraria.Projectile instanceAsSender, global::HookEvents.Terraria.Projectile.RainbowBoulder_CheckBounceEventArgs.OriginalMethodDelegate originalMethod, global::Microsoft.Xna.Framework.Vector2 lastVelocity);
-    /// <summary>
-    /// Rectangle, like Point and Vector2 elsewhere in this class, is an XNA value type. The hook
-    /// therefore receives copies of playArea and closeToMe. Editing them changes what is forwarded
-    /// to originalMethod but not the caller's values.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate global::HookEvents.Terraria.Projectile.RainbowBoulder_GetAreasEventArgs orig_InvokeRainbowBoulder_GetAreas(global::Terraria.Projectile instanceAsSender, global::HookEvents.Terraria.Projectile.RainbowBoulder_GetAreasEventArgs.OriginalMethodDelegate originalMethod, global::Terraria.Player closestPlayer, global::Microsoft.Xna.Framework.Rectangle playArea, global::Microsoft.Xna.Framework.Rectangle closeToMe);
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate global::HookEvents.Terraria.Projectile.RainbowBoulder_GetTreasureCoordsEventArgs orig_InvokeRainbowBoulder_GetTreasureCoords(global::Terraria.Projectile instanceAsSender, global::HookEvents.Terraria.Projectile.RainbowBoulder_GetTreasureCoordsEventArgs.OriginalMethodDelegate originalMethod, global::Microsoft.Xna.Framework.Rectangle playArea, global::Microsoft.Xna.Framework.Point treasureCoords);
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate global::HookEvents.Terraria.Projectile.RainbowBoulder_HighlightNearbyTreasureEventArgs orig_InvokeRainbowBoulder_HighlightNearbyTreasure(global::Terraria.Projectile instanceAsSender, global::HookEvents.Terraria.Projectile.RainbowBoulder_HighlightNearbyTreasureEventArgs.OriginalMethodDelegate originalMethod);
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate global::HookEvents.Terraria.Projectile.RainbowBoulder_JumpAwayFromEnemyEventArgs orig_InvokeRainbowBoulder_JumpAwayFromEnemy(global::Terraria.Projectile instanceAsSender, global::HookEvents.Terraria.Projectile.RainbowBoulder_JumpAwayFromEnemyEventArgs.OriginalMethodDelegate originalMethod, global::Terraria.NPC npcProj);
 }
 }

@@ -26,15 +26,6 @@ namespace On.HookEvents.Terraria
                 [EditorBrowsable(EditorBrowsableState.Never)] // hide from IDE
                 public delegate void orig_EndInvoke(global::HookEvents.Terraria.Projectile.AI_015_Flails_DustEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
             }
-            // EditorBrowsableState.Never = hide from IDE
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.AI_015_Flails_DustEventArgs self);
-            /// <summary>
-            /// A hook receives orig and decides whether and when to run the real constructor;
-            /// skipping orig leaves self unconstructed.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(Projectile.AI_015_Flails_DustEventArgs.orig_ctor orig, global::HookEvents.Terraria.Projectile.AI_015_Flails_DustEventArgs self);
         }
     }
 }

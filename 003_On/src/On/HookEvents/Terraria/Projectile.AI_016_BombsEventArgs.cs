@@ -10,21 +10,10 @@ namespace On.HookEvents.Terraria
         /// <summary>
         /// Hook signatures for the bombs event args and its parameterless nested delegate.
         /// </summary>
-        public static class AI_016_BombsEventArgs
+        public static partial class AI_016_BombsEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                /// <summary>
-                /// Every delegate constructor receives a target object and a method pointer.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)] // hide from IDE
-                public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.AI_016_BombsEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-                /// <summary>
-                /// No parameters besides self, so hooks cannot change any input, only the call
-                /// itself.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)] // hide from IDE
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Projectile.AI_016_BombsEventArgs.OriginalMethodDelegate self);
                 /// <summary>
                 /// With no Invoke parameters, BeginInvoke carries only the callback and state
                 /// object.
@@ -40,26 +29,7 @@ namespace On.HookEvents.Terraria
                 public delegate void hook_EndInvoke(On.HookEvents.Terraria.Projectile.AI_016_BombsEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.AI_016_BombsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
                 [EditorBrowsable(EditorBrowsableState.Never)] // hide from IDE
                 public delegate void orig_EndInvoke(global::HookEvents.Terraria.Projectile.AI_016_BombsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                /// <summary>
-                /// A hook decides whether orig runs; not calling it suppresses the original
-                /// behaviour.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)] // hide from IDE
-                public delegate void hook_Invoke(On.HookEvents.Terraria.Projectile.AI_016_BombsEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Projectile.AI_016_BombsEventArgs.OriginalMethodDelegate self);
-                /// <summary>
-                /// Passing a different object or method to orig repoints the delegate.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)] // hide from IDE
-                public delegate void hook_ctor(On.HookEvents.Terraria.Projectile.AI_016_BombsEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Projectile.AI_016_BombsEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
             }
-            // EditorBrowsableState.Never = hide from IDE
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.AI_016_BombsEventArgs self);
-            /// <summary>
-            /// orig performs construction of self; hooks normally call it once.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(Projectile.AI_016_BombsEventArgs.orig_ctor orig, global::HookEvents.Terraria.Projectile.AI_016_BombsEventArgs self);
         }
     }
 }

@@ -13,13 +13,6 @@ public static partial class Projectile {
                 object @object,
                 System.IntPtr method
             );
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(
-                HookEvents.Terraria.Projectile.AI_130_FlameBurstTower_FindTargetEventArgs.OriginalMethodDelegate.orig_ctor orig,
-                global::HookEvents.Terraria.Projectile.AI_130_FlameBurstTower_FindTargetEventArgs.OriginalMethodDelegate self,
-                object @object,
-                System.IntPtr method
-            );
                 
             
             /// <summary>
@@ -32,66 +25,6 @@ public static partial class Projectile {
                 float angleRatioMax,
                 Microsoft.Xna.Framework.Vector2 shootingSpot,
                 bool canChangeDirection
-            );
-            /// <summary>
-            /// The int this handler returns is what Invoke's caller receives, so a handler that
-            /// only observes should return orig's result unchanged. A handler can change arguments
-            /// on the way through. For example, orig(self, shot_range * 2f, angleRatioMax,
-            /// shootingSpot, canChangeDirection) turns a range of 400 into 800. Vector2 is a
-            /// struct, so altering shootingSpot here never touches the caller's copy.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate int hook_Invoke(
-                HookEvents.Terraria.Projectile.AI_130_FlameBurstTower_FindTargetEventArgs.OriginalMethodDelegate.orig_Invoke orig,
-                global::HookEvents.Terraria.Projectile.AI_130_FlameBurstTower_FindTargetEventArgs.OriginalMethodDelegate self,
-                float shot_range,
-                float angleRatioMax,
-                Microsoft.Xna.Framework.Vector2 shootingSpot,
-                bool canChangeDirection
-            );
-                
-            
-            /// <summary>
-            /// Takes the same four arguments as Invoke, then the completion callback and a caller
-            /// state object. The int result comes back later through EndInvoke.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate System.IAsyncResult orig_BeginInvoke(
-                global::HookEvents.Terraria.Projectile.AI_130_FlameBurstTower_FindTargetEventArgs.OriginalMethodDelegate self,
-                float shot_range,
-                float angleRatioMax,
-                Microsoft.Xna.Framework.Vector2 shootingSpot,
-                bool canChangeDirection,
-                System.AsyncCallback callback,
-                object @object
-            );
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate System.IAsyncResult hook_BeginInvoke(
-                HookEvents.Terraria.Projectile.AI_130_FlameBurstTower_FindTargetEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig,
-                global::HookEvents.Terraria.Projectile.AI_130_FlameBurstTower_FindTargetEventArgs.OriginalMethodDelegate self,
-                float shot_range,
-                float angleRatioMax,
-                Microsoft.Xna.Framework.Vector2 shootingSpot,
-                bool canChangeDirection,
-                System.AsyncCallback callback,
-                object @object
-            );
-                
-            
-            /// <summary>
-            /// Returns int, like Invoke, because it hands back the result of the call that
-            /// BeginInvoke started.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate int orig_EndInvoke(
-                global::HookEvents.Terraria.Projectile.AI_130_FlameBurstTower_FindTargetEventArgs.OriginalMethodDelegate self,
-                System.IAsyncResult result
-            );
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate int hook_EndInvoke(
-                HookEvents.Terraria.Projectile.AI_130_FlameBurstTower_FindTargetEventArgs.OriginalMethodDelegate.orig_EndInvoke orig,
-                global::HookEvents.Terraria.Projectile.AI_130_FlameBurstTower_FindTargetEventArgs.OriginalMethodDelegate self,
-                System.IAsyncResult result
             );
 
             /// <summary>

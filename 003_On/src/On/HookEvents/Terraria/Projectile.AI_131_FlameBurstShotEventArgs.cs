@@ -20,20 +20,5 @@ public static partial class Projectile {
                 );
             }
         }
-        public static partial class OriginalMethodDelegate {
-        }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(
-            global::HookEvents.Terraria.Projectile.AI_131_FlameBurstShotEventArgs self
-        );
-        /// <summary>
-        /// orig comes first. Calling orig(self) runs the original constructor, and returning
-        /// without it skips that constructor's work on self.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(
-            HookEvents.Terraria.Projectile.AI_131_FlameBurstShotEventArgs.orig_ctor orig,
-            global::HookEvents.Terraria.Projectile.AI_131_FlameBurstShotEventArgs self
-        );
     }
 }

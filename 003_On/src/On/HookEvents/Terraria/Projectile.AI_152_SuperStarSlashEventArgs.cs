@@ -10,20 +10,14 @@ public static partial class Projectile
 	/// target has an orig_ delegate, a hook_ delegate and an event. The event's add installs a
 	/// detour and its remove takes it out.
 	/// </summary>
-	public static class AI_152_SuperStarSlashEventArgs
+	public static partial class AI_152_SuperStarSlashEventArgs
 	{
 		/// <summary>
 		/// Hooks here target the delegate type's runtime members: its constructor, Invoke,
 		/// BeginInvoke and EndInvoke.
 		/// </summary>
-		public static class OriginalMethodDelegate
+		public static partial class OriginalMethodDelegate
 		{
-			/// <summary>
-			/// EditorBrowsable Never hides these delegate types from code completion. The events
-			/// below still name them.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.AI_152_SuperStarSlashEventArgs.OriginalMethodDelegate self, object @object, nint method);
 			/// <summary>
 			/// A hook receives orig and the original arguments. Skipping orig keeps the original
 			/// constructor from running at all.
@@ -49,13 +43,6 @@ public static partial class Projectile
 				typeof(global::HookEvents.Terraria.Projectile.AI_152_SuperStarSlashEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, [typeof(object), typeof(nint)], null), value);
 
 			}
-
-			/// <summary>
-			/// Invoke takes nothing beyond self. A hook can only decide whether, and when, orig
-			/// runs.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_Invoke(global::HookEvents.Terraria.Projectile.AI_152_SuperStarSlashEventArgs.OriginalMethodDelegate self);
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void hook_Invoke(global::On.HookEvents.Terraria.Projectile.AI_152_SuperStarSlashEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Projectile.AI_152_SuperStarSlashEventArgs.OriginalMethodDelegate self);
 			public static event global::On.HookEvents.Terraria.Projectile.AI_152_SuperStarSlashEventArgs.OriginalMethodDelegate.hook_Invoke Invoke
@@ -70,12 +57,6 @@ public static partial class Projectile
 				typeof(global::HookEvents.Terraria.Projectile.AI_152_SuperStarSlashEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, [], null), value);
 
 			}
-
-			/// <summary>
-			/// BeginInvoke here has no call arguments, only the callback and state object.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.AI_152_SuperStarSlashEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.Projectile.AI_152_SuperStarSlashEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.AI_152_SuperStarSlashEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
 			public static event global::On.HookEvents.Terraria.Projectile.AI_152_SuperStarSlashEventArgs.OriginalMethodDelegate.hook_BeginInvoke BeginInvoke
@@ -90,13 +71,6 @@ public static partial class Projectile
 				typeof(global::HookEvents.Terraria.Projectile.AI_152_SuperStarSlashEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, [typeof(global::System.AsyncCallback), typeof(object)], null), value);
 
 			}
-
-			/// <summary>
-			/// EndInvoke returns void because Invoke does. Its only input is the IAsyncResult from
-			/// BeginInvoke.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_EndInvoke(global::HookEvents.Terraria.Projectile.AI_152_SuperStarSlashEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void hook_EndInvoke(global::On.HookEvents.Terraria.Projectile.AI_152_SuperStarSlashEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.AI_152_SuperStarSlashEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 			public static event global::On.HookEvents.Terraria.Projectile.AI_152_SuperStarSlashEventArgs.OriginalMethodDelegate.hook_EndInvoke EndInvoke
@@ -113,8 +87,6 @@ public static partial class Projectile
 			}
 
 		}
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.AI_152_SuperStarSlashEventArgs self);
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void hook_ctor(global::On.HookEvents.Terraria.Projectile.AI_152_SuperStarSlashEventArgs.orig_ctor orig, global::HookEvents.Terraria.Projectile.AI_152_SuperStarSlashEventArgs self);
 		/// <summary>

@@ -8,30 +8,14 @@ namespace On.HookEvents.Terraria
         /// Hook signatures for the ShadowHand event-args type; GetVariation has its own type with
         /// reference parameters.
         /// </summary>
-        public static class AI_187_ShadowHandEventArgs
+        public static partial class AI_187_ShadowHandEventArgs
         {
             /// <summary>
             /// Nested delegate members are runtime-implemented, so these signatures exist purely to
             /// describe them to the detour library.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                /// <summary>
-                /// The target object and method pointer must both be passed to orig or the delegate
-                /// cannot call the routine.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.AI_187_ShadowHandEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.AI_187_ShadowHandEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <summary>
-                /// Invoke carries no parameters, so the hook can only decide whether the original
-                /// runs, not alter inputs.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Projectile.AI_187_ShadowHandEventArgs.OriginalMethodDelegate self);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Projectile.AI_187_ShadowHandEventArgs.OriginalMethodDelegate self);
                 /// <summary>
                 /// BeginInvoke takes callback and state after self; its result must be handed to
                 /// EndInvoke.
@@ -45,14 +29,6 @@ namespace On.HookEvents.Terraria
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_EndInvoke(global::HookEvents.Terraria.Projectile.AI_187_ShadowHandEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
             }
-            /// <summary>
-            /// Constructor hook for the ShadowHand event-args instance; orig performs the real
-            /// initialisation.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.AI_187_ShadowHandEventArgs self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.AI_187_ShadowHandEventArgs self);
         }
     }
 }

@@ -10,21 +10,8 @@ namespace On.HookEvents.Terraria
         /// Hook endpoints for CutTilesEventArgs and its nested OriginalMethodDelegate. Adding to an
         /// event installs a detour on the looked-up member, and removing takes it off.
         /// </summary>
-        public static class CutTilesEventArgs
+        public static partial class CutTilesEventArgs
         {
-            /// <summary>
-            /// Shape of the original constructor as seen by a hook. The new instance is passed as
-            /// self.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.CutTilesEventArgs self);
-
-            /// <summary>
-            /// A constructor hook that skips orig leaves the instance without its original
-            /// initialisation.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.CutTilesEventArgs self);
 
             /// <summary>
             /// Targets the parameterless instance constructor. Static constructors are excluded by
@@ -40,7 +27,7 @@ namespace On.HookEvents.Terraria
                 }, null), value);
             }
 
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// Here hook_ctor is the nested delegate below, taking (object, nint), not the
@@ -65,21 +52,6 @@ namespace On.HookEvents.Terraria
                     }, null), value);
                 }
 
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.CutTilesEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.CutTilesEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                /// <summary>
-                /// Invoke has no parameters beyond the instance.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Projectile.CutTilesEventArgs.OriginalMethodDelegate self);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Projectile.CutTilesEventArgs.OriginalMethodDelegate self);
-
                 /// <summary>
                 /// Each subscription adds one more hook on Invoke. A handler that does not call
                 /// orig stops the original from running.
@@ -94,15 +66,6 @@ namespace On.HookEvents.Terraria
                     {
                     }, null), value);
                 }
-
-                /// <summary>
-                /// Callback and state follow self in BeginInvoke's declared order.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.CutTilesEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.CutTilesEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
 
                 public static event hook_BeginInvoke BeginInvoke
                 {
@@ -119,15 +82,6 @@ namespace On.HookEvents.Terraria
                         typeof(object),
                     }, null), value);
                 }
-
-                /// <summary>
-                /// result must be the IAsyncResult obtained from BeginInvoke.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Projectile.CutTilesEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.CutTilesEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
 
                 public static event hook_EndInvoke EndInvoke
                 {

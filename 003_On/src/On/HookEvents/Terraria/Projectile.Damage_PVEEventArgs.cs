@@ -4,27 +4,9 @@ namespace On.HookEvents.Terraria
     {
         public static partial class Damage_PVEEventArgs
         {
-            /// <summary>
-            /// Every orig_/hook_ pair follows one rule: the hook receives the orig delegate
-            /// together with the original arguments, and the original code runs only if the hook
-            /// calls orig. Calling orig with different arguments alters the behaviour, and not
-            /// calling it replaces the behaviour.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.Damage_PVEEventArgs self);
-            /// <summary>
-            /// EditorBrowsable(Never) only hides this type from editor completion. It stays public
-            /// and can still be named and used.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.Damage_PVEEventArgs self);
 
             public static partial class OriginalMethodDelegate
             {
-                /// <summary>
-                /// self is the delegate being built. object is the target it will be bound to, and
-                /// method is the pointer to the function it will call.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.Damage_PVEEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.Damage_PVEEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
                 /// <summary>
                 /// Invoke returns void, so a hook can change the outcome only through side effects
@@ -40,13 +22,6 @@ namespace On.HookEvents.Terraria
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.Damage_PVEEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Rectangle projRectangle, float projectileSpecificDamageMultiplier, global::System.AsyncCallback callback, object @object);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.Damage_PVEEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Rectangle projRectangle, float projectileSpecificDamageMultiplier, global::System.AsyncCallback callback, object @object);
-
-                /// <summary>
-                /// EndInvoke returns void, matching Invoke, so the only thing it receives is the
-                /// IAsyncResult from BeginInvoke.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_EndInvoke(global::HookEvents.Terraria.Projectile.Damage_PVEEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.Damage_PVEEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
                 /// <summary>
                 /// Each add or remove looks up EndInvoke by reflection again. Remove uses the
@@ -135,10 +110,8 @@ namespace On.HookEvents.Terraria
         /// carry the per-victim arguments, including the ref flag that is handed back to the
         /// caller.
         /// </summary>
-        public static class Damage_PVE_InnerEventArgs
+        public static partial class Damage_PVE_InnerEventArgs
         {
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.Damage_PVE_InnerEventArgs self);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.Damage_PVE_InnerEventArgs self);
 
             /// <summary>
             /// A handler here runs whenever a Damage_PVE_Inner event-args object is constructed,
@@ -146,10 +119,8 @@ namespace On.HookEvents.Terraria
             /// </summary>
             public static event hook_ctor? ctor { add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor?>(typeof(global::HookEvents.Terraria.Projectile.Damage_PVE_InnerEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value); } remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor?>(typeof(global::HookEvents.Terraria.Projectile.Damage_PVE_InnerEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value); } }
 
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.Damage_PVE_InnerEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.Damage_PVE_InnerEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
                 /// <summary>
                 /// keepIterating is passed by reference, so whatever a hook leaves in it is what
@@ -166,9 +137,6 @@ namespace On.HookEvents.Terraria
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.Damage_PVE_InnerEventArgs.OriginalMethodDelegate self, int victimIndex, global::Terraria.NPC targetNPC, global::Microsoft.Xna.Framework.Rectangle projRectangle, float projectileSpecificDamageMultiplier, int[] immuneArray, ref bool keepIterating, global::System.AsyncCallback callback, object @object);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.Damage_PVE_InnerEventArgs.OriginalMethodDelegate self, int victimIndex, global::Terraria.NPC targetNPC, global::Microsoft.Xna.Framework.Rectangle projRectangle, float projectileSpecificDamageMultiplier, int[] immuneArray, ref bool keepIterating, global::System.AsyncCallback callback, object @object);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_EndInvoke(global::HookEvents.Terraria.Projectile.Damage_PVE_InnerEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.Damage_PVE_InnerEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
                 /// <summary>
                 /// This lookup has the same (object, nint) constructor shape as the other delegate

@@ -16,8 +16,6 @@ namespace On.HookEvents.Terraria
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.ExplodeCrackedTilesEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Vector2 compareSpot, int radius, int minI, int maxI, int minJ, int maxJ, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Projectile.ExplodeCrackedTilesEventArgs.OriginalMethodDelegate self, IAsyncResult result);
                 /// <summary>
                 /// The six parameters mirror the wrapped routine in order: a Vector2 centre, a
                 /// radius, then the i range followed by the j range. Reordering them breaks binding
@@ -32,18 +30,6 @@ namespace On.HookEvents.Terraria
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.ExplodeCrackedTilesEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
             }
-            /// <summary>
-            /// Constructor signature of the event-args type itself; it takes no arguments besides
-            /// the instance.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.ExplodeCrackedTilesEventArgs self);
-            /// <summary>
-            /// An interceptor receives the original constructor and must call it, or the event-args
-            /// instance is left unconstructed.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(Projectile.ExplodeCrackedTilesEventArgs.orig_ctor orig,global::HookEvents.Terraria.Projectile.ExplodeCrackedTilesEventArgs self);
         }
     }
 }

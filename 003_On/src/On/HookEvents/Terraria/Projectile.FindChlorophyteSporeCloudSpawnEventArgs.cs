@@ -10,7 +10,7 @@ namespace On.HookEvents.Terraria
             /// The only routine in this set with a result: Invoke and EndInvoke return bool while
             /// spawnPosition comes back by ref.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// BeginInvoke returns IAsyncResult; the bool only appears at EndInvoke.

@@ -9,13 +9,6 @@ namespace On.HookEvents.Terraria
         {
             public static partial class OriginalMethodDelegate
             {
-                /// <summary>
-                /// Same (object, nint) delegate constructor shape as the other
-                /// OriginalMethodDelegate types. It is hidden from IntelliSense because plug-ins
-                /// reach it only through hook_ctor.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.GetConstellationColorEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
                 /// <summary>
                 /// rawHueOverride is a Nullable&lt;float&gt;, so any code reading it must check
@@ -27,14 +20,6 @@ namespace On.HookEvents.Terraria
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.GetConstellationColorEventArgs.OriginalMethodDelegate self, float alphaChannelMultiplier, float lerpToWhite, global::System.Nullable<float> rawHueOverride, global::System.AsyncCallback callback, object @object);
 
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::Microsoft.Xna.Framework.Color orig_EndInvoke(global::HookEvents.Terraria.Projectile.GetConstellationColorEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.GetConstellationColorEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
                 /// <summary>
                 /// The Color returned here is what the caller of Invoke receives. Color is a
                 /// struct, so changing a local copy after orig returns affects only what this hook
@@ -45,9 +30,6 @@ namespace On.HookEvents.Terraria
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.GetConstellationColorEventArgs.OriginalMethodDelegate self, float alphaChannelMultiplier, float lerpToWhite, global::System.Nullable<float> rawHueOverride, global::System.AsyncCallback callback, object @object);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::Microsoft.Xna.Framework.Color hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.GetConstellationColorEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
 
 
@@ -87,20 +69,6 @@ namespace On.HookEvents.Terraria
                     remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Projectile.GetConstellationColorEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value);
                 }
             }
-
-            /// <summary>
-            /// Parameterless constructor of the event-args class. It is separate from the nested
-            /// delegate's (object, nint) constructor above.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.GetConstellationColorEventArgs self);
-
-            /// <summary>
-            /// Calling orig runs the real constructor. Omitting it leaves the event-args object
-            /// unconstructed beyond its default field values.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.GetConstellationColorEventArgs self);
 
 
 

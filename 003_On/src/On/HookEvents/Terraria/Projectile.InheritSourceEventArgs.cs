@@ -10,24 +10,11 @@ public static partial class Projectile
 		public static partial class OriginalMethodDelegate
 		{
 			/// <summary>
-			/// The delegate's own constructor, with self first: the target object and the native
-			/// pointer to the method it will call.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.InheritSourceEventArgs.OriginalMethodDelegate self, object @object, nint method);
-			/// <summary>
 			/// A hook gets orig plus the original arguments. Calling orig runs the original code;
 			/// not calling it replaces that code.
 			/// </summary>
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void hook_ctor(global::On.HookEvents.Terraria.Projectile.InheritSourceEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Projectile.InheritSourceEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-			/// <summary>
-			/// Invoke maps a projectile to an IEntitySource. A hook_Invoke may return orig's result
-			/// or a source of its own.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate global::Terraria.DataStructures.IEntitySource orig_Invoke(global::HookEvents.Terraria.Projectile.InheritSourceEventArgs.OriginalMethodDelegate self, global::Terraria.Projectile projectile);
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate global::Terraria.DataStructures.IEntitySource hook_Invoke(global::On.HookEvents.Terraria.Projectile.InheritSourceEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Projectile.InheritSourceEventArgs.OriginalMethodDelegate self, global::Terraria.Projectile projectile);
 
@@ -69,11 +56,6 @@ public static partial class Projectile
 			}
 
 		}
-		/// <summary>
-		/// The args object's constructor takes nothing beyond self.
-		/// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.InheritSourceEventArgs self);
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void hook_ctor(global::On.HookEvents.Terraria.Projectile.InheritSourceEventArgs.orig_ctor orig, global::HookEvents.Terraria.Projectile.InheritSourceEventArgs self);
 	}

@@ -11,13 +11,8 @@ namespace On.HookEvents.Terraria
         /// OriginalMethodDelegate. Each event adds or removes a detour on the member it looks up by
         /// reflection.
         /// </summary>
-        public static class ModifyStellarTuneDamageEventArgs
+        public static partial class ModifyStellarTuneDamageEventArgs
         {
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.ModifyStellarTuneDamageEventArgs self);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.ModifyStellarTuneDamageEventArgs self);
 
             /// <summary>
             /// Targets the parameterless instance constructor. The Instance flag keeps the static
@@ -33,7 +28,7 @@ namespace On.HookEvents.Terraria
                 }, null), value);
             }
 
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// Inside this class, hook_ctor resolves to the nested delegate declared below,
@@ -54,27 +49,6 @@ namespace On.HookEvents.Terraria
                     }, null), value);
                 }
 
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.ModifyStellarTuneDamageEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.ModifyStellarTuneDamageEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                /// <summary>
-                /// damage is passed by reference, so any change the original makes reaches the
-                /// caller.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Projectile.ModifyStellarTuneDamageEventArgs.OriginalMethodDelegate self, ref int damage);
-
-                /// <summary>
-                /// A hook must pass damage on to orig with ref. Whatever damage holds when the hook
-                /// returns is what the caller sees. For example, setting it to 0 after orig returns
-                /// gives the caller 0 regardless of what the original computed.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Projectile.ModifyStellarTuneDamageEventArgs.OriginalMethodDelegate self, ref int damage);
-
                 public static event hook_Invoke Invoke
                 {
                     // MakeByRefType is required. With a plain typeof(int), the lookup would look
@@ -89,16 +63,6 @@ namespace On.HookEvents.Terraria
                         typeof(int).MakeByRefType(),
                     }, null), value);
                 }
-
-                /// <summary>
-                /// ref damage sits first, in the same position as in Invoke, followed by the
-                /// callback and the state object.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.ModifyStellarTuneDamageEventArgs.OriginalMethodDelegate self, ref int damage, System.AsyncCallback callback, object @object);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.ModifyStellarTuneDamageEventArgs.OriginalMethodDelegate self, ref int damage, System.AsyncCallback callback, object @object);
 
                 public static event hook_BeginInvoke BeginInvoke
                 {
@@ -119,12 +83,6 @@ namespace On.HookEvents.Terraria
                         typeof(object),
                     }, null), value);
                 }
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Projectile.ModifyStellarTuneDamageEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.ModifyStellarTuneDamageEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
 
                 public static event hook_EndInvoke EndInvoke
                 {

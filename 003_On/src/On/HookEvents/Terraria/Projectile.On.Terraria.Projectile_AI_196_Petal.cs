@@ -5,7 +5,7 @@ public static partial class Projectile
     /// Subscribing to any event in this class detours the matching member of the same-named type
     /// under HookEvents.Terraria; unsubscribing the same handler undoes it.
     /// </summary>
-    public static class AI_196_PetalEventArgs
+    public static partial class AI_196_PetalEventArgs
     {
         public unsafe static event hook_ctor ctor
         {
@@ -24,7 +24,7 @@ public static partial class Projectile
         /// These events hook the nested delegate type: its constructor and its Invoke, BeginInvoke
         /// and EndInvoke methods.
         /// </summary>
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             public unsafe static event hook_ctor ctor
             {
@@ -72,49 +72,6 @@ public static partial class Projectile
                     typeof(global::System.IAsyncResult)
                 }, null), value);
             }
-            /// <summary>
-            /// In every hook delegate below, the parameters after orig and self must stay in step
-            /// with the paired orig delegate and with the type list used in the lookup above.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public unsafe delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.AI_196_PetalEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public unsafe delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.AI_196_PetalEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public unsafe delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Projectile.AI_196_PetalEventArgs.OriginalMethodDelegate self);
-
-            /// <summary>
-            /// The nint argument is a raw function pointer; a handler that changes it before
-            /// calling orig changes what the resulting delegate will call.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public unsafe delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.AI_196_PetalEventArgs.OriginalMethodDelegate self, object @object, nint method);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public unsafe delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.AI_196_PetalEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public unsafe delegate void orig_EndInvoke(global::HookEvents.Terraria.Projectile.AI_196_PetalEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public unsafe delegate void orig_Invoke(global::HookEvents.Terraria.Projectile.AI_196_PetalEventArgs.OriginalMethodDelegate self);
-
-            /// <summary>
-            /// Calling this orig runs the next handler in the chain, or the real constructor when
-            /// no other handler remains.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public unsafe delegate void orig_ctor(global::HookEvents.Terraria.Projectile.AI_196_PetalEventArgs.OriginalMethodDelegate self, object @object, nint method);
         }
-        /// <summary>
-        /// Attached through the ctor event at the top of this class; orig must be called for the
-        /// event-args object to be initialised.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public unsafe delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.AI_196_PetalEventArgs self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public unsafe delegate void orig_ctor(global::HookEvents.Terraria.Projectile.AI_196_PetalEventArgs self);
     }
 }

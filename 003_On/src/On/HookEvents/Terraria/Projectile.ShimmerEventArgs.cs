@@ -27,13 +27,6 @@ public static partial class Projectile
 				typeof(global::HookEvents.Terraria.Projectile.ShimmerEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, [typeof(object), typeof(nint)], null), value);
 
 			}
-
-			/// <summary>
-			/// Invoke takes nothing beyond self. A hook decides whether orig runs, and can run code
-			/// before or after it.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_Invoke(global::On.HookEvents.Terraria.Projectile.ShimmerEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Projectile.ShimmerEventArgs.OriginalMethodDelegate self);
 			public static event global::On.HookEvents.Terraria.Projectile.ShimmerEventArgs.OriginalMethodDelegate.hook_Invoke Invoke
 			{
 				// The empty array matches only a parameterless Invoke.
@@ -46,12 +39,6 @@ public static partial class Projectile
 				typeof(global::HookEvents.Terraria.Projectile.ShimmerEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, [], null), value);
 
 			}
-
-			/// <summary>
-			/// BeginInvoke has no call arguments here, only the callback and state object.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.Projectile.ShimmerEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.ShimmerEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
 			public static event global::On.HookEvents.Terraria.Projectile.ShimmerEventArgs.OriginalMethodDelegate.hook_BeginInvoke BeginInvoke
 			{
 				// The array lists the callback, then the state, matching BeginInvoke's order.
@@ -64,12 +51,6 @@ public static partial class Projectile
 				typeof(global::HookEvents.Terraria.Projectile.ShimmerEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, [typeof(global::System.AsyncCallback), typeof(object)], null), value);
 
 			}
-
-			/// <summary>
-			/// A hook gets the IAsyncResult that BeginInvoke returned and may pass it on to orig.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_EndInvoke(global::On.HookEvents.Terraria.Projectile.ShimmerEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.ShimmerEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 			public static event global::On.HookEvents.Terraria.Projectile.ShimmerEventArgs.OriginalMethodDelegate.hook_EndInvoke EndInvoke
 			{
 				// This is matched by the single IAsyncResult parameter.

@@ -3,15 +3,12 @@
 namespace On.HookEvents.Terraria;
 public static partial class Projectile {
     public static partial class SpawnFakeFishInWaterEventArgs {
-        #region Constructors
-        #region hook_ctor
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.SpawnFakeFishInWaterEventArgs self);
-        #endregion
-        #endregion
-        #region Original marker
-        #region orig_ctor
-        /// <summary>Calls the detoured method.</summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.SpawnFakeFishInWaterEventArgs self);
+#region Constructors
+#region hook_ctor
+#endregion
+#endregion
+#region Original marker
+#region orig_ctor
         #endregion
         #endregion
         #region Delegate class
@@ -22,47 +19,21 @@ public static partial class Projectile {
                 remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Projectile.SpawnFakeFishInWaterEventArgs.OriginalMethodDelegate).GetMethod(nameof(EndInvoke), global::System.Reflection.BindingFlags.Instance | 
                                                                                                                                        global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, callConvention: global::System.Reflection.CallingConventions.Any, new global::System.Type[] { typeof(global::System.IAsyncResult)}, default)!, value);
             }
-            #region hook_BeginInvoke
-            
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.SpawnFakeFishInWaterEventArgs.OriginalMethodDelegate self, int x, int y, global::System.AsyncCallback callback, object @object);
-            #endregion
-            
-            #region hook_EndInvoke
-            
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.SpawnFakeFishInWaterEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-            #endregion
-            
-            #region hook_Invoke
-            
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Projectile.SpawnFakeFishInWaterEventArgs.OriginalMethodDelegate self, int x, int y);
-            #endregion
-            
-            #region hook_ctor
-            
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.SpawnFakeFishInWaterEventArgs.OriginalMethodDelegate self, object @object, nint method);
-            #endregion
-            #region orig_BeginInvoke
-            
-            /// <summary>Calls the detoured method.</summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.SpawnFakeFishInWaterEventArgs.OriginalMethodDelegate self, int x, int y, global::System.AsyncCallback callback, object @object);
-            #endregion
-            
-            #region orig_EndInvoke
-            
-            /// <summary>Calls the detoured method.</summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_EndInvoke(global::HookEvents.Terraria.Projectile.SpawnFakeFishInWaterEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-            #endregion
-            
-            #region orig_Invoke
-            
-            /// <summary>Calls the detoured method.</summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_Invoke(global::HookEvents.Terraria.Projectile.SpawnFakeFishInWaterEventArgs.OriginalMethodDelegate self, int x, int y);
-            #endregion
-            
-            #region orig_ctor
-            
-            /// <summary>Calls the detoured method.</summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.SpawnFakeFishInWaterEventArgs.OriginalMethodDelegate self, object @object, nint method);
+#region hook_BeginInvoke
+#endregion
+#region hook_EndInvoke
+#endregion
+#region hook_Invoke
+#endregion
+#region hook_ctor
+#endregion
+#region orig_BeginInvoke
+#endregion
+#region orig_EndInvoke
+#endregion
+#region orig_Invoke
+#endregion
+#region orig_ctor
             #endregion
         }
         #endregion

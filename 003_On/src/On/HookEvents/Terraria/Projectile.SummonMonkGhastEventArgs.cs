@@ -8,45 +8,9 @@ namespace On.HookEvents.Terraria
     {
         public static partial class SummonMonkGhastEventArgs
         {
-            /// <summary>
-            /// Signature of the original constructor as a hook sees it. The object being built
-            /// arrives as an explicit first parameter.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.SummonMonkGhastEventArgs self);
-
-            /// <summary>
-            /// A constructor hook receives the original as orig. If the hook never calls orig, the
-            /// object misses its original initialisation.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.SummonMonkGhastEventArgs self);
 
             public static partial class OriginalMethodDelegate
             {
-                /// <summary>
-                /// Matches the usual delegate constructor shape: a target object and a native
-                /// method pointer.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.SummonMonkGhastEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.SummonMonkGhastEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                /// <summary>
-                /// Invoke takes no arguments besides the instance, so the hook signatures carry
-                /// only self.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Projectile.SummonMonkGhastEventArgs.OriginalMethodDelegate self);
-
-                /// <summary>
-                /// The hook decides whether and when orig runs. Calling orig twice runs the
-                /// original twice.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Projectile.SummonMonkGhastEventArgs.OriginalMethodDelegate self);
 
                 public static event hook_Invoke Invoke
                 {
@@ -63,16 +27,6 @@ namespace On.HookEvents.Terraria
                     }, null), value);
                 }
 
-                /// <summary>
-                /// After self come BeginInvoke's own parameters: the completion callback and a
-                /// caller-supplied state object.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.SummonMonkGhastEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.SummonMonkGhastEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
-
                 public static event hook_BeginInvoke BeginInvoke
                 {
                     // Parameter types must be listed in declared order. Swapping AsyncCallback and
@@ -88,15 +42,6 @@ namespace On.HookEvents.Terraria
                         typeof(object),
                     }, null), value);
                 }
-
-                /// <summary>
-                /// result is the IAsyncResult returned by BeginInvoke.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Projectile.SummonMonkGhastEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.SummonMonkGhastEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
 
                 public static event hook_EndInvoke EndInvoke
                 {

@@ -2,24 +2,21 @@
 #pragma warning disable CS1573, CS1591
 namespace On.HookEvents.Terraria;
 public static partial class Projectile {
-    public static class TryBuildFishingContextEventArgs {
+    public static partial class TryBuildFishingContextEventArgs {
         #region Constructors
         #region hook_ctor
         public static event hook_ctor ctor {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.Projectile.TryBuildFishingContextEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, callConvention: global::System.Reflection.CallingConventions.Any, new global::System.Type[] { }, default)!, value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.Projectile.TryBuildFishingContextEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, callConvention: global::System.Reflection.CallingConventions.Any, new global::System.Type[] { }, default)!, value);
         }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.TryBuildFishingContextEventArgs self);
-        #endregion
-        #endregion
-        #region Original marker
-        #region orig_ctor
-        /// <summary>Calls the detoured method.</summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.TryBuildFishingContextEventArgs self);
+#endregion
+#endregion
+#region Original marker
+#region orig_ctor
         #endregion
         #endregion
         #region Delegate class
-        public static class OriginalMethodDelegate {
+        public static partial class OriginalMethodDelegate {
             public static event hook_ctor ctor {
                 add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.Projectile.TryBuildFishingContextEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, callConvention: global::System.Reflection.CallingConventions.Any, new global::System.Type[] { typeof(object), typeof(nint)}, default)!, value);
                 remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.Projectile.TryBuildFishingContextEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, callConvention: global::System.Reflection.CallingConventions.Any, new global::System.Type[] { typeof(object), typeof(nint)}, default)!, value);
@@ -42,47 +39,21 @@ public static partial class Projectile {
                 remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Projectile.TryBuildFishingContextEventArgs.OriginalMethodDelegate).GetMethod(nameof(EndInvoke), global::System.Reflection.BindingFlags.Instance | 
                                                                                                                                        global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, callConvention: global::System.Reflection.CallingConventions.Any, new global::System.Type[] { typeof(global::System.IAsyncResult)}, default)!, value);
             }
-            #region hook_BeginInvoke
-            
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.TryBuildFishingContextEventArgs.OriginalMethodDelegate self, global::Terraria.GameContent.FishDropRules.FishingContext context, global::System.AsyncCallback callback, object @object);
-            #endregion
-            
-            #region hook_EndInvoke
-            
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.TryBuildFishingContextEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-            #endregion
-            
-            #region hook_Invoke
-            
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Projectile.TryBuildFishingContextEventArgs.OriginalMethodDelegate self, global::Terraria.GameContent.FishDropRules.FishingContext context);
-            #endregion
-            
-            #region hook_ctor
-            
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.TryBuildFishingContextEventArgs.OriginalMethodDelegate self, object @object, nint method);
-            #endregion
-            #region orig_BeginInvoke
-            
-            /// <summary>Calls the detoured method.</summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.TryBuildFishingContextEventArgs.OriginalMethodDelegate self, global::Terraria.GameContent.FishDropRules.FishingContext context, global::System.AsyncCallback callback, object @object);
-            #endregion
-            
-            #region orig_EndInvoke
-            
-            /// <summary>Calls the detoured method.</summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate bool orig_EndInvoke(global::HookEvents.Terraria.Projectile.TryBuildFishingContextEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-            #endregion
-            
-            #region orig_Invoke
-            
-            /// <summary>Calls the detoured method.</summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate bool orig_Invoke(global::HookEvents.Terraria.Projectile.TryBuildFishingContextEventArgs.OriginalMethodDelegate self, global::Terraria.GameContent.FishDropRules.FishingContext context);
-            #endregion
-            
-            #region orig_ctor
-            
-            /// <summary>Calls the detoured method.</summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.TryBuildFishingContextEventArgs.OriginalMethodDelegate self, object @object, nint method);
+#region hook_BeginInvoke
+#endregion
+#region hook_EndInvoke
+#endregion
+#region hook_Invoke
+#endregion
+#region hook_ctor
+#endregion
+#region orig_BeginInvoke
+#endregion
+#region orig_EndInvoke
+#endregion
+#region orig_Invoke
+#endregion
+#region orig_ctor
             #endregion
         }
         #endregion

@@ -9,14 +9,8 @@ namespace On.HookEvents.Terraria
 		/// <summary>
 		/// Provides access to the method FindChlorophyteSporeCloudSpawn() hook.
 		/// </summary>
-		public static class FindChlorophyteSporeCloudSpawnEventArgs
+		public static partial class FindChlorophyteSporeCloudSpawnEventArgs
 		{
-			/// <inheritdoc cref="Projectile.FindChlorophyteSporeCloudSpawnEventArgs.ctor" path="*" />
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.FindChlorophyteSporeCloudSpawnEventArgs self);
-			/// <inheritdoc cref="Projectile.FindChlorophyteSporeCloudSpawnEventArgs.ctor" path="*" />
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.FindChlorophyteSporeCloudSpawnEventArgs self);
 			/// <inheritdoc cref="Projectile.FindChlorophyteSporeCloudSpawnEventArgs.ctor" path="*" />
 			public static event hook_ctor ctor {
 				// The empty type array selects the parameterless constructor of the event-args
@@ -31,32 +25,8 @@ namespace On.HookEvents.Terraria
 			/// <summary>
 			/// Provides access to the method FindChlorophyteSporeCloudSpawn() by delegate.
 			/// </summary>
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
-				/// <inheritdoc cref="Projectile.FindChlorophyteSporeCloudSpawnEventArgs.ctor" path="*" />
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.FindChlorophyteSporeCloudSpawnEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
-				/// <inheritdoc cref="global::HookEvents.Terraria.Projectile.FindChlorophyteSporeCloudSpawnEventArgs.OriginalMethodDelegate.Invoke(ref Vector2, Vector2)" path="*" />
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Projectile.FindChlorophyteSporeCloudSpawnEventArgs.OriginalMethodDelegate self, ref Microsoft.Xna.Framework.Vector2 spawnPosition, Microsoft.Xna.Framework.Vector2 midPointDir);
-				/// <inheritdoc cref="global::HookEvents.Terraria.Projectile.FindChlorophyteSporeCloudSpawnEventArgs.OriginalMethodDelegate.BeginInvoke(ref Vector2, Vector2, AsyncCallback, object)" path="*" />
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.FindChlorophyteSporeCloudSpawnEventArgs.OriginalMethodDelegate self, ref Microsoft.Xna.Framework.Vector2 spawnPosition, Microsoft.Xna.Framework.Vector2 midPointDir, System.AsyncCallback callback, object @object);
-				/// <inheritdoc cref="global::HookEvents.Terraria.Projectile.FindChlorophyteSporeCloudSpawnEventArgs.OriginalMethodDelegate.EndInvoke(IAsyncResult)" path="*" />
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.FindChlorophyteSporeCloudSpawnEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-				/// <inheritdoc cref="Projectile.FindChlorophyteSporeCloudSpawnEventArgs.ctor" path="*" />
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.FindChlorophyteSporeCloudSpawnEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
-				/// <inheritdoc cref="global::HookEvents.Terraria.Projectile.FindChlorophyteSporeCloudSpawnEventArgs.OriginalMethodDelegate.Invoke(ref Vector2, Vector2)" path="*" />
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate bool orig_Invoke(global::HookEvents.Terraria.Projectile.FindChlorophyteSporeCloudSpawnEventArgs.OriginalMethodDelegate self, ref Microsoft.Xna.Framework.Vector2 spawnPosition, Microsoft.Xna.Framework.Vector2 midPointDir);
-				/// <inheritdoc cref="global::HookEvents.Terraria.Projectile.FindChlorophyteSporeCloudSpawnEventArgs.OriginalMethodDelegate.BeginInvoke(ref Vector2, Vector2, AsyncCallback, object)" path="*" />
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.FindChlorophyteSporeCloudSpawnEventArgs.OriginalMethodDelegate self, ref Microsoft.Xna.Framework.Vector2 spawnPosition, Microsoft.Xna.Framework.Vector2 midPointDir, System.AsyncCallback callback, object @object);
-				/// <inheritdoc cref="global::HookEvents.Terraria.Projectile.FindChlorophyteSporeCloudSpawnEventArgs.OriginalMethodDelegate.EndInvoke(IAsyncResult)" path="*" />
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate bool orig_EndInvoke(global::HookEvents.Terraria.Projectile.FindChlorophyteSporeCloudSpawnEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
 #pragma warning disable CS0067
 				/// <inheritdoc cref="Projectile.FindChlorophyteSporeCloudSpawnEventArgs.ctor" path="*" />
 				public static event hook_ctor ctor {

@@ -26,16 +26,6 @@ namespace On.HookEvents.Terraria
             public static partial class OriginalMethodDelegate
             {
                 /// <summary>
-                /// Constructor shape of the nested delegate: target object and native method
-                /// pointer.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_ctor(global::HookEvents.Terraria.NetMessage.ReceiveBytesEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <summary>
-                /// Invoke shape over a received byte buffer: bytes, the stream length to read, and
-                /// i, kept under the name it has.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_Invoke(global::HookEvents.Terraria.NetMessage.ReceiveBytesEventArgs.OriginalMethodDelegate self, byte[] bytes, int streamLength, int i);
-                /// <summary>
                 /// Async form carries the same three values plus callback and state; the
                 /// IAsyncResult must be handed to EndInvoke.
                 /// </summary>
@@ -51,7 +41,6 @@ namespace On.HookEvents.Terraria
                 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)] public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.NetMessage.ReceiveBytesEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.NetMessage.ReceiveBytesEventArgs.OriginalMethodDelegate self, byte[] bytes, int streamLength, int i, global::System.AsyncCallback callback, object @object);
                 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_EndInvoke(global::On.HookEvents.Terraria.NetMessage.ReceiveBytesEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.NetMessage.ReceiveBytesEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
             }
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_ctor(global::HookEvents.Terraria.NetMessage.ReceiveBytesEventArgs self);
             /// <summary>
             /// Wraps the event-args constructor; orig must run for normal construction.
             /// </summary>

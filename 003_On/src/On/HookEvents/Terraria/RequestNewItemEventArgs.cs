@@ -20,35 +20,6 @@ namespace On.HookEvents.Terraria
             public static partial class OriginalMethodDelegate
             {
                 /// <summary>
-                /// The event that occurs whenever the BeginInvoke method is being detoured on the original method.
-                /// </summary>
-                /// <param name="self">The current OriginalMethodDelegate instance.</param>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Item.RequestNewItemEventArgs.OriginalMethodDelegate self, global::Terraria.DataStructures.IEntitySource source, Microsoft.Xna.Framework.Vector2 center, int type, int stack, int prefix, global::Terraria.NewItemOwnership ownership, System.Nullable<Microsoft.Xna.Framework.Vector2> velocity, global::Terraria.Item.NewItemModifier modifier, System.AsyncCallback callback, object @object);
-                /// <summary>
-                /// The event that occurs whenever the EndInvoke method is being detoured on the original method.
-                /// </summary>
-                /// <param name="self">The current OriginalMethodDelegate instance.</param>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Item.RequestNewItemEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-                /// <summary>
-                /// The event that occurs whenever the Invoke method is being detoured on the original method.
-                /// </summary>
-                /// <param name="self">The current OriginalMethodDelegate instance.</param>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Item.RequestNewItemEventArgs.OriginalMethodDelegate self, global::Terraria.DataStructures.IEntitySource source, Microsoft.Xna.Framework.Vector2 center, int type, int stack, int prefix, global::Terraria.NewItemOwnership ownership, System.Nullable<Microsoft.Xna.Framework.Vector2> velocity, global::Terraria.Item.NewItemModifier modifier);
-                /// <summary>
-                /// The event that occurs whenever the a new OriginalMethodDelegate is initialized on the original method.
-                /// </summary>
-                /// <param name="self">The current OriginalMethodDelegate instance.</param>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Item.RequestNewItemEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
-                /// <summary>
-                /// The event that occurs whenever the BeginInvoke method is being detoured.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(Item.RequestNewItemEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Item.RequestNewItemEventArgs.OriginalMethodDelegate self, global::Terraria.DataStructures.IEntitySource source, Microsoft.Xna.Framework.Vector2 center, int type, int stack, int prefix, global::Terraria.NewItemOwnership ownership, System.Nullable<Microsoft.Xna.Framework.Vector2> velocity, global::Terraria.Item.NewItemModifier modifier, System.AsyncCallback callback, object @object);
-                /// <summary>
                 /// The event that occurs whenever the BeginInvoke method is being detoured.
                 /// </summary>
                 public static event On.HookEvents.Terraria.Item.RequestNewItemEventArgs.OriginalMethodDelegate.hook_BeginInvoke BeginInvoke
@@ -78,11 +49,6 @@ namespace On.HookEvents.Terraria
                 /// <summary>
                 /// The event that occurs whenever the EndInvoke method is being detoured.
                 /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(Item.RequestNewItemEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Item.RequestNewItemEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-                /// <summary>
-                /// The event that occurs whenever the EndInvoke method is being detoured.
-                /// </summary>
                 public static event On.HookEvents.Terraria.Item.RequestNewItemEventArgs.OriginalMethodDelegate.hook_EndInvoke EndInvoke
                 {
                     // The handler returns void because OriginalMethodDelegate's Invoke returns
@@ -100,28 +66,7 @@ namespace On.HookEvents.Terraria
                         HookEndpointManager.Remove<On.HookEvents.Terraria.Item.RequestNewItemEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Item.RequestNewItemEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new Type[]{typeof(global::System.IAsyncResult)}, null), value);
                     }
                 }
-                /// <summary>
-                /// The event that occurs whenever the Invoke method is being detoured.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(Item.RequestNewItemEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Item.RequestNewItemEventArgs.OriginalMethodDelegate self, global::Terraria.DataStructures.IEntitySource source, Microsoft.Xna.Framework.Vector2 center, int type, int stack, int prefix, global::Terraria.NewItemOwnership ownership, System.Nullable<Microsoft.Xna.Framework.Vector2> velocity, global::Terraria.Item.NewItemModifier modifier);
-                /// <summary>
-                /// The event that occurs whenever a new OriginalMethodDelegate is initialized.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(Item.RequestNewItemEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Item.RequestNewItemEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
             }
-            /// <summary>
-            /// The event that occurs whenever a new RequestNewItemEventArgs is initialized on the original method.
-            /// </summary>
-            /// <param name="self">The current RequestNewItemEventArgs instance.</param>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Item.RequestNewItemEventArgs self);
-            /// <summary>
-            /// The event that occurs whenever a new RequestNewItemEventArgs is initialized.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(Item.RequestNewItemEventArgs.orig_ctor orig, global::HookEvents.Terraria.Item.RequestNewItemEventArgs self);
         }
     }
 }

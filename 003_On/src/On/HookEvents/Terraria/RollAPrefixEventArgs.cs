@@ -27,15 +27,9 @@ namespace On.HookEvents.Terraria
                 #endregion - ctor orig -
                 #endregion -- ctor --
             }
-            #endregion -- OriginalMethodDelegate --
-            #region -- ctor --
-            
-            #region - ctor orig -
-            /// <summary>
-            /// RollAPrefixEventArgs..ctor()
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Item.RollAPrefixEventArgs self);
+#endregion -- OriginalMethodDelegate --
+#region -- ctor --
+#region - ctor orig -
             #endregion - ctor orig -
             #region - ctor hook -
             /// <summary>

@@ -9,14 +9,7 @@ namespace On.HookEvents.Terraria {
             /// constructor, Invoke, BeginInvoke and EndInvoke. Every delegate type has these
             /// members, so the signatures below follow the delegate's own parameter list.
             /// </summary>
-            public static class OriginalMethodDelegate {
-                /// <summary>
-                /// This only hides the type from IntelliSense. It stays public and callable.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.ScoreRoom_IsThisRoomOccupiedBySomeoneEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.ScoreRoom_IsThisRoomOccupiedBySomeoneEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
+            public static partial class OriginalMethodDelegate {
                 /// <summary>
                 /// Runs when an OriginalMethodDelegate is created, with the target object and
                 /// method pointer that every delegate constructor takes. If a handler never calls
@@ -35,10 +28,6 @@ namespace On.HookEvents.Terraria {
                         HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.ScoreRoom_IsThisRoomOccupiedBySomeoneEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[]{typeof(System.Object), typeof(System.IntPtr)}, null), value);
                     }
                 }
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool orig_Invoke(global::HookEvents.Terraria.WorldGen.ScoreRoom_IsThisRoomOccupiedBySomeoneEventArgs.OriginalMethodDelegate self, int ignoreNPC, int npcTypeAsking);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.ScoreRoom_IsThisRoomOccupiedBySomeoneEventArgs.OriginalMethodDelegate self, int ignoreNPC, int npcTypeAsking);
                 /// <summary>
                 /// Callers of the delegate get the handler's return value. The handler may call
                 /// orig with altered ignoreNPC or npcTypeAsking, or not call it at all.
@@ -55,10 +44,6 @@ namespace On.HookEvents.Terraria {
                         HookEndpointManager.Remove<hook_Invoke>(typeof(global::HookEvents.Terraria.WorldGen.ScoreRoom_IsThisRoomOccupiedBySomeoneEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[]{typeof(System.Int32), typeof(System.Int32)}, null), value);
                     }
                 }
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.ScoreRoom_IsThisRoomOccupiedBySomeoneEventArgs.OriginalMethodDelegate self, int ignoreNPC, int npcTypeAsking, System.AsyncCallback callback, System.Object @object);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.ScoreRoom_IsThisRoomOccupiedBySomeoneEventArgs.OriginalMethodDelegate self, int ignoreNPC, int npcTypeAsking, System.AsyncCallback callback, System.Object @object);
                 /// <summary>
                 /// On .NET 9, calling BeginInvoke or EndInvoke on a delegate throws
                 /// PlatformNotSupportedException.
@@ -73,10 +58,6 @@ namespace On.HookEvents.Terraria {
                         HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.WorldGen.ScoreRoom_IsThisRoomOccupiedBySomeoneEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[]{typeof(System.Int32), typeof(System.Int32), typeof(System.AsyncCallback), typeof(System.Object)}, null), value);
                     }
                 }
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool orig_EndInvoke(global::HookEvents.Terraria.WorldGen.ScoreRoom_IsThisRoomOccupiedBySomeoneEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.ScoreRoom_IsThisRoomOccupiedBySomeoneEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
                 /// <summary>
                 /// EndInvoke yields the same bool Invoke would return, taken from the IAsyncResult
                 /// that BeginInvoke produced.
@@ -92,18 +73,6 @@ namespace On.HookEvents.Terraria {
                     }
                 }
             }
-            /// <summary>
-            /// Shape of the parameterless constructor of the event args type. orig runs that
-            /// constructor on self.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.ScoreRoom_IsThisRoomOccupiedBySomeoneEventArgs self);
-            /// <summary>
-            /// A hook_ctor handler receives orig first and must call it with self for the
-            /// constructor body to run.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.ScoreRoom_IsThisRoomOccupiedBySomeoneEventArgs self);
         }
     }
 }

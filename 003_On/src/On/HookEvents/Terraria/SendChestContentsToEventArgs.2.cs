@@ -7,7 +7,7 @@ public static partial class NetMessage
     /// forwards to HookEndpointManager, which installs or removes a runtime detour on the member
     /// found by reflection.
     /// </summary>
-    public static class SendChestContentsToEventArgs
+    public static partial class SendChestContentsToEventArgs
     {
         /// <summary>
         /// The original method that will be detoured by `hook_ctor`.
@@ -15,13 +15,6 @@ public static partial class NetMessage
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::HookEvents.Terraria.NetMessage.SendChestContentsToEventArgs self);
-
-        /// <summary>
-        /// Handler shape for the parameterless constructor. The original body runs only through
-        /// orig(self), so a handler can run code before it, after it, or instead of it.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NetMessage.SendChestContentsToEventArgs self);
 
         /// <summary>
         /// Attaching with += and detaching with -= each look the constructor up again, using the
@@ -71,7 +64,7 @@ public static partial class NetMessage
         /// nint) constructor and its Invoke, BeginInvoke and EndInvoke members follow the shape of
         /// a delegate type, and each has a matching event.
         /// </summary>
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             /// <summary>
             /// The original method that will be detoured by `hook_ctor`.
@@ -79,18 +72,6 @@ public static partial class NetMessage
             /// </summary>
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(
-                global::HookEvents.Terraria.NetMessage.SendChestContentsToEventArgs.OriginalMethodDelegate self,
-                object @object,
-                nint method
-            );
-
-            /// <summary>
-            /// Handler shape for the (object, nint) constructor. The handler may forward object and
-            /// method to orig as given or substitute other values.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(
-                orig_ctor orig,
                 global::HookEvents.Terraria.NetMessage.SendChestContentsToEventArgs.OriginalMethodDelegate self,
                 object @object,
                 nint method
@@ -153,19 +134,6 @@ public static partial class NetMessage
             /// </summary>
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_Invoke(
-                global::HookEvents.Terraria.NetMessage.SendChestContentsToEventArgs.OriginalMethodDelegate self,
-                int chest,
-                int targetPlayer
-            );
-
-            /// <summary>
-            /// Handler shape for Invoke. Both parameters are int, so the compiler cannot catch
-            /// chest and targetPlayer being swapped when the handler calls orig. The handler must
-            /// keep chest first and targetPlayer second.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_Invoke(
-                orig_Invoke orig,
                 global::HookEvents.Terraria.NetMessage.SendChestContentsToEventArgs.OriginalMethodDelegate self,
                 int chest,
                 int targetPlayer
@@ -238,20 +206,6 @@ public static partial class NetMessage
             );
 
             /// <summary>
-            /// Handler shape for BeginInvoke. It takes the two Invoke arguments first, then the
-            /// callback and state object, and returns the IAsyncResult later passed to EndInvoke.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::System.IAsyncResult hook_BeginInvoke(
-                orig_BeginInvoke orig,
-                global::HookEvents.Terraria.NetMessage.SendChestContentsToEventArgs.OriginalMethodDelegate self,
-                int chest,
-                int targetPlayer,
-                global::System.AsyncCallback callback,
-                object @object
-            );
-
-            /// <summary>
             /// Attaches or detaches a detour on BeginInvoke.
             /// </summary>
             public static event hook_BeginInvoke BeginInvoke
@@ -313,17 +267,6 @@ public static partial class NetMessage
             /// </summary>
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_EndInvoke(
-                global::HookEvents.Terraria.NetMessage.SendChestContentsToEventArgs.OriginalMethodDelegate self,
-                global::System.IAsyncResult result
-            );
-
-            /// <summary>
-            /// Handler shape for EndInvoke. The result parameter is the IAsyncResult returned from
-            /// BeginInvoke.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_EndInvoke(
-                orig_EndInvoke orig,
                 global::HookEvents.Terraria.NetMessage.SendChestContentsToEventArgs.OriginalMethodDelegate self,
                 global::System.IAsyncResult result
             );

@@ -25,21 +25,6 @@ namespace On.HookEvents.Terraria
         {
             public static partial class OriginalMethodDelegate
             {
-                /// <summary>
-                /// Delegate constructor shape: target object and native method pointer.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_ctor(global::HookEvents.Terraria.NetMessage.SendChestContentsToEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <summary>
-                /// Invoke takes a chest index and the player to send its contents to, in that
-                /// order; swapping them changes which chest reaches whom.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_Invoke(global::HookEvents.Terraria.NetMessage.SendChestContentsToEventArgs.OriginalMethodDelegate self, int chest, int targetPlayer);
-                /// <summary>
-                /// Async form with the same two ints ahead of callback and state; pair the result
-                /// with EndInvoke.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)] public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NetMessage.SendChestContentsToEventArgs.OriginalMethodDelegate self, int chest, int targetPlayer, global::System.AsyncCallback callback, object @object);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_EndInvoke(global::HookEvents.Terraria.NetMessage.SendChestContentsToEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
                 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_ctor(global::On.HookEvents.Terraria.NetMessage.SendChestContentsToEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.NetMessage.SendChestContentsToEventArgs.OriginalMethodDelegate self, object @object, nint method);
                 /// <summary>
                 /// A hook may filter per chest or per player before calling orig; returning without
@@ -49,7 +34,6 @@ namespace On.HookEvents.Terraria
                 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)] public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.NetMessage.SendChestContentsToEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.NetMessage.SendChestContentsToEventArgs.OriginalMethodDelegate self, int chest, int targetPlayer, global::System.AsyncCallback callback, object @object);
                 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_EndInvoke(global::On.HookEvents.Terraria.NetMessage.SendChestContentsToEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.NetMessage.SendChestContentsToEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
             }
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_ctor(global::HookEvents.Terraria.NetMessage.SendChestContentsToEventArgs self);
             /// <summary>
             /// Wraps the event-args constructor; skipping orig skips its body.
             /// </summary>

@@ -7,7 +7,7 @@ namespace On.HookEvents.Terraria
         /// centeredSquareSize and a TileChangeType. It has a single size in place of separate x and
         /// y sizes.
         /// </summary>
-        public static class SendTileSquare_Int32_Int32_Int32_Int32_TileChangeTypeEventArgs
+        public static partial class SendTileSquare_Int32_Int32_Int32_Int32_TileChangeTypeEventArgs
         {
             /// <summary>
             /// Subscribing installs a detour on the args type's parameterless constructor, and
@@ -25,20 +25,10 @@ namespace On.HookEvents.Terraria
             }
 
             /// <summary>
-            /// Hidden from editor completion. Subscribers are expected to use the ctor event rather
-            /// than name this type.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NetMessage.SendTileSquare_Int32_Int32_Int32_Int32_TileChangeTypeEventArgs self);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.NetMessage.SendTileSquare_Int32_Int32_Int32_Int32_TileChangeTypeEventArgs self);
-
-            /// <summary>
             /// OriginalMethodDelegate is a delegate type, so the members hooked here are its
             /// runtime-supplied constructor, Invoke, BeginInvoke and EndInvoke.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 public static event hook_ctor ctor
                 {
@@ -75,16 +65,6 @@ namespace On.HookEvents.Terraria
                 }
 
                 /// <summary>
-                /// The parameter order mirrors Invoke with orig and self in front. A handler that
-                /// does not call orig prevents the wrapped call from running.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.NetMessage.SendTileSquare_Int32_Int32_Int32_Int32_TileChangeTypeEventArgs.OriginalMethodDelegate self, int whoAmi, int tileX, int tileY, int centeredSquareSize, global::Terraria.ID.TileChangeType changeType);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NetMessage.SendTileSquare_Int32_Int32_Int32_Int32_TileChangeTypeEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                /// <summary>
                 /// The handler must return an IAsyncResult. If it skips orig, it has to supply one
                 /// itself.
                 /// </summary>
@@ -96,19 +76,6 @@ namespace On.HookEvents.Terraria
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NetMessage.SendTileSquare_Int32_Int32_Int32_Int32_TileChangeTypeEventArgs.OriginalMethodDelegate self, int whoAmi, int tileX, int tileY, int centeredSquareSize, global::Terraria.ID.TileChangeType changeType, global::System.AsyncCallback callback, object @object);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_EndInvoke(global::HookEvents.Terraria.NetMessage.SendTileSquare_Int32_Int32_Int32_Int32_TileChangeTypeEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                /// <summary>
-                /// This is Invoke's signature with the delegate instance prepended as self. It is
-                /// what hook_Invoke handlers call to continue.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.NetMessage.SendTileSquare_Int32_Int32_Int32_Int32_TileChangeTypeEventArgs.OriginalMethodDelegate self, int whoAmi, int tileX, int tileY, int centeredSquareSize, global::Terraria.ID.TileChangeType changeType);
-
-                /// <summary>
-                /// target is the object the delegate binds to, and method is the native pointer to
-                /// the bound method.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.NetMessage.SendTileSquare_Int32_Int32_Int32_Int32_TileChangeTypeEventArgs.OriginalMethodDelegate self, object @object, nint method);
             }
         }
     }

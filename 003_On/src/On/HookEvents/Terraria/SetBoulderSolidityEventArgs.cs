@@ -14,7 +14,7 @@ namespace On.HookEvents.Terraria
         /// Same pattern as the other event-args classes: each event forwards += and -= to
         /// HookEndpointManager together with the reflected target member.
         /// </summary>
-        public static class SetBoulderSolidityEventArgs
+        public static partial class SetBoulderSolidityEventArgs
         {
             /// <summary>
             /// Occurs when the constructor for SetBoulderSolidityEventArgs is called.
@@ -47,23 +47,8 @@ namespace On.HookEvents.Terraria
             /// <summary>
             /// Hooks for the callback delegate type used by this event args class.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                /// <summary>
-                /// Original Invoke with its instance as the first argument. solid reaches the
-                /// original body exactly as the last hook passes it to orig.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.SetBoulderSolidityEventArgs.OriginalMethodDelegate self, bool solid);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.SetBoulderSolidityEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.SetBoulderSolidityEventArgs.OriginalMethodDelegate self, bool solid, System.AsyncCallback callback, object @object);
-                /// <summary>
-                /// Delegate constructor shape: a target object and a method pointer.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.SetBoulderSolidityEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
                 /// <summary>
                 /// Occurs when the constructor for OriginalMethodDelegate is called.
                 /// </summary>
@@ -187,38 +172,7 @@ namespace On.HookEvents.Terraria
                         value
                     );
                 }
-                /// <summary>
-                /// A hook may call orig with a different solid value, call it with the value
-                /// unchanged, or not call it at all, so that the original body does not run.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.SetBoulderSolidityEventArgs.OriginalMethodDelegate self, bool solid);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.SetBoulderSolidityEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-                /// <summary>
-                /// Whatever IAsyncResult this returns is handed to the caller in place of orig's.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.SetBoulderSolidityEventArgs.OriginalMethodDelegate self, bool solid, System.AsyncCallback callback, object @object);
-                /// <summary>
-                /// orig receives the target and the method pointer, so a hook can pass different
-                /// ones to the real constructor.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.SetBoulderSolidityEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
             }
-            /// <summary>
-            /// Parameterless constructor of SetBoulderSolidityEventArgs, with the instance being
-            /// built passed as self.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.SetBoulderSolidityEventArgs self);
-            /// <summary>
-            /// Code placed after the call to orig sees the instance once its constructor body has
-            /// run.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.SetBoulderSolidityEventArgs self);
         }
     }
 }

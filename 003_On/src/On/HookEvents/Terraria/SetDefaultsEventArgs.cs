@@ -10,21 +10,8 @@ namespace On.HookEvents.Terraria
         /// <summary>
         /// Hook event class for the <see cref="Terraria.Item.SetDefaults"/> method
         /// </summary>
-        public static class SetDefaultsEventArgs
+        public static partial class SetDefaultsEventArgs
         {
-            /// <summary>
-            /// Hook delegate type for the <see cref="Terraria.Item.SetDefaults"/> method.
-            /// </summary>
-            /// <param name="self">The instance of the Terraria.Item this method is being called on.</param>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Item.SetDefaultsEventArgs self);
-
-            /// <summary>
-            /// orig comes first. A hook that returns without calling orig skips the original
-            /// constructor body for that SetDefaultsEventArgs object.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(Terraria.Item.SetDefaultsEventArgs.orig_ctor orig, global::HookEvents.Terraria.Item.SetDefaultsEventArgs self);
 
             /// <summary>
             /// Terraria.Item in this event type names the enclosing On.HookEvents.Terraria.Item
@@ -52,58 +39,8 @@ namespace On.HookEvents.Terraria
             /// parameter types given to reflection have to equal those of the matching orig_
             /// delegate.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                /// <summary>
-                /// Hook delegate type for the <see cref="Terraria.Item.SetDefaultsEventArgs.OriginalMethodDelegate"/> method.
-                /// </summary>
-                /// <param name="self">The instance of the Terraria.Item where this method is being called on.</param>
-                /// <param name="object">The instance of the object this method is being called on.</param>
-                /// <param name="method">The pointer to the method this method is being called on.</param>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Item.SetDefaultsEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
-                /// <summary>
-                /// Hook delegate type for the <see cref="Terraria.Item.SetDefaultsEventArgs.OriginalMethodDelegate.Invoke"/> method.
-                /// </summary>
-                /// <param name="self">The instance of the Terraria.Item where this method is being called on.</param>
-                /// <param name="Type">The original value of the Type argument of this method.</param>
-                /// <param name="variant">The original value of the variant argument of this method.</param>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Item.SetDefaultsEventArgs.OriginalMethodDelegate self, int Type, global::Terraria.GameContent.Items.ItemVariant variant);
-                /// <summary>
-                /// Hook delegate type for the <see cref="Terraria.Item.SetDefaultsEventArgs.OriginalMethodDelegate.BeginInvoke"/> method.
-                /// </summary>
-                /// <param name="self">The instance of the Terraria.Item where this method is being called on.</param>
-                /// <param name="Type">The original value of the Type argument of this method.</param>
-                /// <param name="variant">The original value of the variant argument of this method.</param>
-                /// <param name="callback">The original value of the callback argument of this method.</param>
-                /// <param name="object">The original value of the object argument of this method.</param>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Item.SetDefaultsEventArgs.OriginalMethodDelegate self, int Type, global::Terraria.GameContent.Items.ItemVariant variant, System.AsyncCallback callback, object @object);
-                /// <summary>
-                /// Hook delegate type for the <see cref="Terraria.Item.SetDefaultsEventArgs.OriginalMethodDelegate.EndInvoke"/> method.
-                /// </summary>
-                /// <param name="self">The instance of the Terraria.Item where this method is being called on.</param>
-                /// <param name="result">The original value of the result argument of this method.</param>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Item.SetDefaultsEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(Terraria.Item.SetDefaultsEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Item.SetDefaultsEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
-                /// <summary>
-                /// Type and variant arrive in Invoke's order. A hook may change either before
-                /// passing them to orig, and orig sees only the values it is given.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(Terraria.Item.SetDefaultsEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Item.SetDefaultsEventArgs.OriginalMethodDelegate self, int Type, global::Terraria.GameContent.Items.ItemVariant variant);
-                /// <summary>
-                /// The hook's return value replaces the IAsyncResult the caller gets back from
-                /// BeginInvoke.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(Terraria.Item.SetDefaultsEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Item.SetDefaultsEventArgs.OriginalMethodDelegate self, int Type, global::Terraria.GameContent.Items.ItemVariant variant, System.AsyncCallback callback, object @object);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(Terraria.Item.SetDefaultsEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Item.SetDefaultsEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
 
                 #region Events
 

@@ -12,7 +12,7 @@ namespace On.HookEvents.Terraria
         /// Hook points for the parameterless constructor of SetTargetTrackingValuesEventArgs and
         /// for the members of its nested delegate.
         /// </summary>
-        public static class SetTargetTrackingValuesEventArgs
+        public static partial class SetTargetTrackingValuesEventArgs
         {
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.NPC.SetTargetTrackingValuesEventArgs self);
@@ -33,7 +33,7 @@ namespace On.HookEvents.Terraria
                 }
             }
 
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// Hidden from IntelliSense but still public, since the events below expose
@@ -42,9 +42,6 @@ namespace On.HookEvents.Terraria
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.NPC.SetTargetTrackingValuesEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.SetTargetTrackingValuesEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
                 /// <summary>
                 /// All three arguments are by value. A hook changes what the original receives only
                 /// by passing different values to orig, and nothing it assigns flows back to the
@@ -52,29 +49,6 @@ namespace On.HookEvents.Terraria
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_Invoke(global::HookEvents.Terraria.NPC.SetTargetTrackingValuesEventArgs.OriginalMethodDelegate self, bool faceTarget, float realDist, int tankTarget);
-
-                /// <summary>
-                /// Not calling orig skips the wrapped method for that invocation. Calling it more
-                /// than once runs it more than once.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.NPC.SetTargetTrackingValuesEventArgs.OriginalMethodDelegate self, bool faceTarget, float realDist, int tankTarget);
-
-                /// <summary>
-                /// BeginInvoke's parameters are Invoke's three followed by the callback and a state
-                /// object.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.SetTargetTrackingValuesEventArgs.OriginalMethodDelegate self, bool faceTarget, float realDist, int tankTarget, System.AsyncCallback callback, object @object);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.SetTargetTrackingValuesEventArgs.OriginalMethodDelegate self, bool faceTarget, float realDist, int tankTarget, System.AsyncCallback callback, object @object);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.NPC.SetTargetTrackingValuesEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.NPC.SetTargetTrackingValuesEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
 
                 /// <summary>
                 /// Hooks construction of the delegate object, not of the args type; the outer ctor

@@ -6,19 +6,8 @@ namespace On.HookEvents.Terraria
 		/// This class is declared static and not partial, so every delegate and event for
 		/// ShouldUseWindPhysicsEventArgs must live in this one declaration.
 		/// </summary>
-		public static class ShouldUseWindPhysicsEventArgs
+		public static partial class ShouldUseWindPhysicsEventArgs
 		{
-			/// <summary>
-			/// Constructs a <see cref="ShouldUseWindPhysicsEventArgs"/>.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.ShouldUseWindPhysicsEventArgs self);
-			/// <summary>
-			/// Constructs a <see cref="ShouldUseWindPhysicsEventArgs"/>.
-			/// </summary>
-			/// <param name="orig">Delegate for the original method.</param>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_ctor(On.HookEvents.Terraria.Projectile.ShouldUseWindPhysicsEventArgs.orig_ctor orig, global::HookEvents.Terraria.Projectile.ShouldUseWindPhysicsEventArgs self);
 			/// <summary>The `.ctor` method hook.</summary>
 			public static event On.HookEvents.Terraria.Projectile.ShouldUseWindPhysicsEventArgs.hook_ctor ctor
 			{
@@ -43,7 +32,7 @@ namespace On.HookEvents.Terraria
 			/// This class is also static and non-partial. Hooks here target the nested delegate
 			/// type rather than the event-args class.
 			/// </summary>
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				/// <summary>
 				/// Constructs a <see cref="OriginalMethodDelegate"/>.
@@ -57,38 +46,10 @@ namespace On.HookEvents.Terraria
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void hook_ctor(On.HookEvents.Terraria.Projectile.ShouldUseWindPhysicsEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Projectile.ShouldUseWindPhysicsEventArgs.OriginalMethodDelegate self, global::System.Object @object, global::System.IntPtr method);
 				/// <summary>
-				/// Calls the original method.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate bool orig_Invoke(global::HookEvents.Terraria.Projectile.ShouldUseWindPhysicsEventArgs.OriginalMethodDelegate self);
-				/// <summary>
-				/// Calls the original method.
-				/// </summary>
-				/// <param name="orig">Delegate for the original method.</param>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate bool hook_Invoke(On.HookEvents.Terraria.Projectile.ShouldUseWindPhysicsEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Projectile.ShouldUseWindPhysicsEventArgs.OriginalMethodDelegate self);
-				/// <summary>
 				/// Begins calling the asynchronous version of the original method.
 				/// </summary>
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.ShouldUseWindPhysicsEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, global::System.Object @object);
-				/// <summary>
-				/// Begins calling the asynchronous version of the original method.
-				/// </summary>
-				/// <param name="orig">Delegate for the original method.</param>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate global::System.IAsyncResult hook_BeginInvoke(On.HookEvents.Terraria.Projectile.ShouldUseWindPhysicsEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.ShouldUseWindPhysicsEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, global::System.Object @object);
-				/// <summary>
-				/// Calls the original asynchronous method.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate bool orig_EndInvoke(global::HookEvents.Terraria.Projectile.ShouldUseWindPhysicsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-				/// <summary>
-				/// Calls the original asynchronous method.
-				/// </summary>
-				/// <param name="orig">Delegate for the original method.</param>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate bool hook_EndInvoke(On.HookEvents.Terraria.Projectile.ShouldUseWindPhysicsEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.ShouldUseWindPhysicsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
 
 				/// <summary>The `.ctor` method hook.</summary>

@@ -14,21 +14,6 @@ namespace On.HookEvents.Terraria
         {
             public static partial class OriginalMethodDelegate
             {
-                /// <summary>
-                /// orig_Invoke copies the delegate's Invoke but makes the instance an explicit
-                /// first parameter. A hook gets a value of this type and calls it to run the
-                /// original body. EditorBrowsable Never keeps these signature-only types out of
-                /// IntelliSense.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool orig_Invoke(global::HookEvents.Terraria.WorldGen.SolidTile2_PointEventArgs.OriginalMethodDelegate self, Microsoft.Xna.Framework.Point p);
-                
-                /// <summary>
-                /// The bool a hook_Invoke handler returns is what the caller of Invoke receives. If
-                /// the handler never calls orig, the original check is skipped.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.SolidTile2_PointEventArgs.OriginalMethodDelegate self, Microsoft.Xna.Framework.Point p);
                 
                 
                 /// <summary>
@@ -40,17 +25,6 @@ namespace On.HookEvents.Terraria
                 
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.SolidTile2_PointEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
-                
-                
-                /// <summary>
-                /// BeginInvoke takes the delegate's own parameters first, then the AsyncCallback
-                /// and the state object.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.SolidTile2_PointEventArgs.OriginalMethodDelegate self, Microsoft.Xna.Framework.Point p, System.AsyncCallback callback, System.Object @object);
-                
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.SolidTile2_PointEventArgs.OriginalMethodDelegate self, Microsoft.Xna.Framework.Point p, System.AsyncCallback callback, System.Object @object);
                 
                 
                 [EditorBrowsable(EditorBrowsableState.Never)]

@@ -6,20 +6,14 @@ public static partial class WorldGen
     /// Hook points for the top-slope check, covering the args type and the delegate type it wraps.
     /// Each event pairs with the orig_/hook_ delegates declared beside it.
     /// </summary>
-    public static class SolidTileAllowTopSlopeEventArgs
+    public static partial class SolidTileAllowTopSlopeEventArgs
     {
-        /// <summary>
-        /// The args type's parameterless constructor as a detour sees it. The instance being built
-        /// is its only argument.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.SolidTileAllowTopSlopeEventArgs self);
 
         /// <summary>
         /// Members of the wrapped delegate type: its constructor and Invoke, BeginInvoke and
         /// EndInvoke, each detoured independently.
         /// </summary>
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             /// <summary>
             /// Every delegate constructor takes the target object (null for a static target) and a
@@ -27,13 +21,6 @@ public static partial class WorldGen
             /// </summary>
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.SolidTileAllowTopSlopeEventArgs.OriginalMethodDelegate self, global::System.Object @object, nint method);
-
-            /// <summary>
-            /// A handler receives the next constructor in the chain as orig. It must forward self,
-            /// object and method to it, or the original construction does not run.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(global::On.HookEvents.Terraria.WorldGen.SolidTileAllowTopSlopeEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.SolidTileAllowTopSlopeEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
             /// <summary>
             /// Static event: attaching affects every construction of this delegate type until the
@@ -57,20 +44,6 @@ public static partial class WorldGen
             }
 
             /// <summary>
-            /// The top-slope check takes tile coordinates i and j and returns a bool for that tile.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate bool orig_Invoke(global::HookEvents.Terraria.WorldGen.SolidTileAllowTopSlopeEventArgs.OriginalMethodDelegate self, int i, int j);
-
-            /// <summary>
-            /// Handlers chain: each one's orig calls the next handler or the original body. A
-            /// handler that returns without calling orig decides the result alone and skips the
-            /// rest.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate bool hook_Invoke(global::On.HookEvents.Terraria.WorldGen.SolidTileAllowTopSlopeEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.SolidTileAllowTopSlopeEventArgs.OriginalMethodDelegate self, int i, int j);
-
-            /// <summary>
             /// Detouring Invoke changes the result for every caller of this delegate type, not for
             /// a single instance.
             /// </summary>
@@ -89,16 +62,6 @@ public static partial class WorldGen
                 }
             }
 
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.SolidTileAllowTopSlopeEventArgs.OriginalMethodDelegate self, int i, int j, global::System.AsyncCallback callback, object @object);
-
-            /// <summary>
-            /// The IAsyncResult returned here is the one the caller later passes to EndInvoke. A
-            /// handler that bypasses orig must return one EndInvoke can complete.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.WorldGen.SolidTileAllowTopSlopeEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.SolidTileAllowTopSlopeEventArgs.OriginalMethodDelegate self, int i, int j, global::System.AsyncCallback callback, object @object);
-
             public static event global::On.HookEvents.Terraria.WorldGen.SolidTileAllowTopSlopeEventArgs.OriginalMethodDelegate.hook_BeginInvoke BeginInvoke
             {
                 add
@@ -113,19 +76,6 @@ public static partial class WorldGen
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HookEvents.Terraria.WorldGen.SolidTileAllowTopSlopeEventArgs.OriginalMethodDelegate.hook_BeginInvoke>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.SolidTileAllowTopSlopeEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(int), typeof(int), typeof(global::System.AsyncCallback), typeof(object)}, null), value);
                 }
             }
-
-            /// <summary>
-            /// EndInvoke returns the bool produced by the asynchronous call tied to result.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate bool orig_EndInvoke(global::HookEvents.Terraria.WorldGen.SolidTileAllowTopSlopeEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-            /// <summary>
-            /// A handler may change the returned bool but should pass the same result to orig so
-            /// the original completion runs.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate bool hook_EndInvoke(global::On.HookEvents.Terraria.WorldGen.SolidTileAllowTopSlopeEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.SolidTileAllowTopSlopeEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
             public static event global::On.HookEvents.Terraria.WorldGen.SolidTileAllowTopSlopeEventArgs.OriginalMethodDelegate.hook_EndInvoke EndInvoke
             {
@@ -144,13 +94,6 @@ public static partial class WorldGen
                 }
             }
         }
-
-        /// <summary>
-        /// A handler for the args constructor gets orig and the instance under construction.
-        /// Skipping orig leaves the original constructor body unrun.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(global::On.HookEvents.Terraria.WorldGen.SolidTileAllowTopSlopeEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.SolidTileAllowTopSlopeEventArgs self);
 
         /// <summary>
         /// This static event detours the args type's constructor and is separate from the events on

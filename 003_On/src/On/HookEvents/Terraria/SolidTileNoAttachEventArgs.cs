@@ -13,27 +13,14 @@ namespace On.HookEvents.Terraria
         /// This is a static mirror of SolidTileNoAttachEventArgs with the same layout as the
         /// SolidTile2 classes. Only the target type names differ.
         /// </summary>
-        public static class SolidTileNoAttachEventArgs
+        public static partial class SolidTileNoAttachEventArgs
         {
             /// <summary>
             /// The nested delegate's Invoke, constructor, BeginInvoke and EndInvoke each get an
             /// event, so any of them can be detoured separately.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                /// <summary>
-                /// self comes first, followed by i and j in the target's order. The hook receives
-                /// these same values.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool orig_Invoke(global::HookEvents.Terraria.WorldGen.SolidTileNoAttachEventArgs.OriginalMethodDelegate self, System.Int32 i, System.Int32 j);
-                
-                /// <summary>
-                /// The handler's return value replaces the original check's result for the caller.
-                /// Returning without calling orig skips the original entirely.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.SolidTileNoAttachEventArgs.OriginalMethodDelegate self, System.Int32 i, System.Int32 j);
                 
                 /// <summary>
                 /// The event is static, so one subscription affects every instance of the delegate
@@ -48,20 +35,6 @@ namespace On.HookEvents.Terraria
                     // together.
                     remove => HookEndpointManager.Remove<hook_Invoke>((MethodBase)new global::System.Func<MethodBase>(()=>{MethodInfo meth = typeof(global::HookEvents.Terraria.WorldGen.SolidTileNoAttachEventArgs.OriginalMethodDelegate).GetMethod("Invoke", (BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance), null, new Type[] { typeof(System.Int32), typeof(System.Int32)}, null); return meth;}).Invoke(), (Delegate)value);
                 }
-                    
-                    
-                    
-                
-                
-                /// <summary>
-                /// This mirrors the delegate constructor: the target object, which is null for a
-                /// static method, and an IntPtr to the method.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.SolidTileNoAttachEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
-                
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.SolidTileNoAttachEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
                 
                 /// <summary>
                 /// Instance and NonPublic are included so the constructor is found whatever its
@@ -74,16 +47,6 @@ namespace On.HookEvents.Terraria
                     add => HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(global::HookEvents.Terraria.WorldGen.SolidTileNoAttachEventArgs.OriginalMethodDelegate).GetConstructor((BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance), null, new Type[] {typeof(System.Object), typeof(System.IntPtr)}, null), (Delegate)value);
                     remove => HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(global::HookEvents.Terraria.WorldGen.SolidTileNoAttachEventArgs.OriginalMethodDelegate).GetConstructor((BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance), null, new Type[] {typeof(System.Object), typeof(System.IntPtr)}, null), (Delegate)value);
                 }
-                    
-                    
-                    
-                
-                
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.SolidTileNoAttachEventArgs.OriginalMethodDelegate self, System.Int32 i, System.Int32 j, System.AsyncCallback callback, System.Object @object);
-                
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.SolidTileNoAttachEventArgs.OriginalMethodDelegate self, System.Int32 i, System.Int32 j, System.AsyncCallback callback, System.Object @object);
                 
                 /// <summary>
                 /// Only the four-parameter BeginInvoke qualifies. The Type[] in both accessors
@@ -94,19 +57,6 @@ namespace On.HookEvents.Terraria
                     add => HookEndpointManager.Add<hook_BeginInvoke>((MethodBase)new global::System.Func<MethodBase>(()=>{MethodInfo meth = typeof(global::HookEvents.Terraria.WorldGen.SolidTileNoAttachEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", (BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance), null, new Type[] { typeof(System.Int32), typeof(System.Int32), typeof(System.AsyncCallback), typeof(System.Object)}, null); return meth;}).Invoke(), (Delegate)value);
                     remove => HookEndpointManager.Remove<hook_BeginInvoke>((MethodBase)new global::System.Func<MethodBase>(()=>{MethodInfo meth = typeof(global::HookEvents.Terraria.WorldGen.SolidTileNoAttachEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", (BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance), null, new Type[] {typeof(System.Int32), typeof(System.Int32), typeof(System.AsyncCallback), typeof(System.Object)}, null); return meth;}).Invoke(), (Delegate)value);
                 }
-                    
-                    
-                    
-                
-                
-                /// <summary>
-                /// Returns the bool of the matching call, given the IAsyncResult from BeginInvoke.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool orig_EndInvoke(global::HookEvents.Terraria.WorldGen.SolidTileNoAttachEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-                
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.SolidTileNoAttachEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
                 
                 /// <summary>
                 /// EndInvoke is found by a single IAsyncResult parameter.
@@ -121,17 +71,6 @@ namespace On.HookEvents.Terraria
                     
                 
             }
-
-
-            
-            /// <summary>
-            /// The event-args constructor is parameterless, so only self is passed through.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.SolidTileNoAttachEventArgs self);
-            
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.SolidTileNoAttachEventArgs self);
                 
             
             /// <summary>

@@ -4,7 +4,7 @@ namespace On.HookEvents.Terraria {
         /// Adding a handler to an event here detours the matching member of the event-args type,
         /// and removing the handler undoes that detour.
         /// </summary>
-        public static class SpawnWebsEventArgs {
+        public static partial class SpawnWebsEventArgs {
             public static event hook_ctor ctor {
                 add {
                     // The empty Type[] selects the parameterless instance constructor. Public |
@@ -23,7 +23,7 @@ namespace On.HookEvents.Terraria {
             /// These events hook the delegate type that wraps the original method, so handlers can
             /// step into its construction and each way it can be invoked.
             /// </summary>
-            public static class OriginalMethodDelegate {
+            public static partial class OriginalMethodDelegate {
                 public static event hook_ctor ctor {
                     add {
                         // (object, nint) matches the delegate constructor shape: a target instance
@@ -63,44 +63,7 @@ namespace On.HookEvents.Terraria {
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Projectile.SpawnWebsEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), (global::System.Delegate)value);
                     }
                 }
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.SpawnWebsEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Projectile.SpawnWebsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Projectile.SpawnWebsEventArgs.OriginalMethodDelegate self);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.SpawnWebsEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <summary>
-                /// Every hook_ delegate equals its orig_ counterpart with orig put first. The
-                /// handler decides whether, when and with which arguments to call orig, so its work
-                /// can run before, after or instead of the original.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.SpawnWebsEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.SpawnWebsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Projectile.SpawnWebsEventArgs.OriginalMethodDelegate self);
-                /// <summary>
-                /// Forwarding object and method to orig unchanged keeps the delegate bound to the
-                /// original target.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.SpawnWebsEventArgs.OriginalMethodDelegate self, object @object, nint method);
             }
-            
-            /// <summary>
-            /// orig_ctor takes only self because the hooked constructor has no parameters.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.SpawnWebsEventArgs self);
-            /// <summary>
-            /// A handler that never calls orig skips the constructor body, so any fields that body
-            /// would set keep their default values.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.SpawnWebsEventArgs self);
         }
     }
 }

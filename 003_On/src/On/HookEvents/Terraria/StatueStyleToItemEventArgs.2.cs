@@ -49,59 +49,10 @@ public static partial class WorldGen
                     HookEndpointManager.Remove<hook_EndInvoke>(typeof(Target.ValidateTileSquareIsActiveAndOfTypeEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
                 }
             }
-
-            /// <summary>
-            /// Every hook_ delegate takes orig first and self second. Calling orig runs the next
-            /// handler toward the original, while returning without it replaces the call.
-            /// EditorBrowsable(Never) keeps these types out of code completion, since subscribers
-            /// reach them through the events.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, Target.ValidateTileSquareIsActiveAndOfTypeEventArgs.OriginalMethodDelegate self, int topLeftX, int topLeftY, int width, int height, int type, AsyncCallback callback, object @object);
-
-            /// <summary>
-            /// EndInvoke returns bool because it hands back what Invoke returns. The result it
-            /// takes is the IAsyncResult that the matching BeginInvoke produced.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool hook_EndInvoke(orig_EndInvoke orig, Target.ValidateTileSquareIsActiveAndOfTypeEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool hook_Invoke(orig_Invoke orig, Target.ValidateTileSquareIsActiveAndOfTypeEventArgs.OriginalMethodDelegate self, int topLeftX, int topLeftY, int width, int height, int type);
-
-            /// <summary>
-            /// A delegate constructor takes the target instance (null for a static method) and a
-            /// native pointer to the method. A hook here sees each delegate of this type as it is
-            /// built.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, Target.ValidateTileSquareIsActiveAndOfTypeEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-            /// <summary>
-            /// The orig_ delegates mirror the hook_ ones without the leading orig parameter. self
-            /// comes first because the hooked member is an instance method.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult orig_BeginInvoke(Target.ValidateTileSquareIsActiveAndOfTypeEventArgs.OriginalMethodDelegate self, int topLeftX, int topLeftY, int width, int height, int type, AsyncCallback callback, object @object);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool orig_EndInvoke(Target.ValidateTileSquareIsActiveAndOfTypeEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool orig_Invoke(Target.ValidateTileSquareIsActiveAndOfTypeEventArgs.OriginalMethodDelegate self, int topLeftX, int topLeftY, int width, int height, int type);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(Target.ValidateTileSquareIsActiveAndOfTypeEventArgs.OriginalMethodDelegate self, object @object, nint method);
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, Target.ValidateTileSquareIsActiveAndOfTypeEventArgs self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(Target.ValidateTileSquareIsActiveAndOfTypeEventArgs self);
     }
 
-    public static class GetRandomStatueStyleForStatueMimicsEventArgs
+    public static partial class GetRandomStatueStyleForStatueMimicsEventArgs
     {
         public static event hook_ctor ctor
         {
@@ -117,7 +68,7 @@ public static partial class WorldGen
             }
         }
 
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             public static event hook_ctor ctor
             {
@@ -173,48 +124,10 @@ public static partial class WorldGen
                     HookEndpointManager.Remove<hook_EndInvoke>(typeof(Target.GetRandomStatueStyleForStatueMimicsEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
                 }
             }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, Target.GetRandomStatueStyleForStatueMimicsEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate int hook_EndInvoke(orig_EndInvoke orig, Target.GetRandomStatueStyleForStatueMimicsEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-            /// <summary>
-            /// A hook that skips orig must supply the int itself, since callers receive whatever
-            /// value it returns.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate int hook_Invoke(orig_Invoke orig, Target.GetRandomStatueStyleForStatueMimicsEventArgs.OriginalMethodDelegate self);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, Target.GetRandomStatueStyleForStatueMimicsEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult orig_BeginInvoke(Target.GetRandomStatueStyleForStatueMimicsEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate int orig_EndInvoke(Target.GetRandomStatueStyleForStatueMimicsEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate int orig_Invoke(Target.GetRandomStatueStyleForStatueMimicsEventArgs.OriginalMethodDelegate self);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(Target.GetRandomStatueStyleForStatueMimicsEventArgs.OriginalMethodDelegate self, object @object, nint method);
         }
-
-        /// <summary>
-        /// This covers the constructor of the args class itself, not the delegate it holds.
-        /// Subscribing to ctor sees each new instance.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, Target.GetRandomStatueStyleForStatueMimicsEventArgs self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(Target.GetRandomStatueStyleForStatueMimicsEventArgs self);
     }
 
-    public static class StatueStyleToItemEventArgs
+    public static partial class StatueStyleToItemEventArgs
     {
         public static event hook_ctor ctor
         {
@@ -228,7 +141,7 @@ public static partial class WorldGen
             }
         }
 
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             public static event hook_ctor ctor
             {
@@ -281,9 +194,6 @@ public static partial class WorldGen
                     HookEndpointManager.Remove<hook_EndInvoke>(typeof(Target.StatueStyleToItemEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
                 }
             }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, Target.StatueStyleToItemEventArgs.OriginalMethodDelegate self, int style, AsyncCallback callback, object @object);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate int hook_EndInvoke(orig_EndInvoke orig, Target.StatueStyleToItemEventArgs.OriginalMethodDelegate self, IAsyncResult result);

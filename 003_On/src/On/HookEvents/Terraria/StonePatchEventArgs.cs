@@ -2,9 +2,9 @@ namespace On.HookEvents.Terraria;
 
 public static partial class WorldGen
 {
-    public static class StonePatchEventArgs
+    public static partial class StonePatchEventArgs
     {
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             /// <summary>
             /// Same constructor shape as every OriginalMethodDelegate here: the target object plus

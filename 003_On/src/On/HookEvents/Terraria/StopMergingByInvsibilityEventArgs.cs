@@ -2,9 +2,9 @@ namespace On.HookEvents.Terraria;
 
 public static partial class WorldGen
 {
-    public static class StopMergingByInvsibilityEventArgs
+    public static partial class StopMergingByInvsibilityEventArgs
     {
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             /// <summary>
             /// Constructor shape shared by all these nested delegate types: the target object and

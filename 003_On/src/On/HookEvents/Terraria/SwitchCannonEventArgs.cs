@@ -2,9 +2,9 @@ namespace On.HookEvents.Terraria;
 
 public static partial class WorldGen
 {
-    public static class SwitchCannonEventArgs
+    public static partial class SwitchCannonEventArgs
     {
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public unsafe delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.SwitchCannonEventArgs.OriginalMethodDelegate self, object @object, nint method);

@@ -1,20 +1,5 @@
 namespace On.HookEvents.Terraria {
     public static partial class Projectile {
-        public static partial class AI_040_LeafBlowerEventArgs {
-            /// <summary>
-            /// Represents the delegate signature of the original functionality passed to <see cref="global::On.HookEvents.Terraria.Projectile.AI_040_LeafBlowerEventArgs.hook_ctor"/>
-            /// </summary>
-            /// <param name="self">The instance of the <see cref="global::HookEvents.Terraria.Projectile.AI_040_LeafBlowerEventArgs"/> (this)</param>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.AI_040_LeafBlowerEventArgs self);
-            /// <summary>
-            /// Represents the delegate signature for the hook on the constructor of <see cref="global::HookEvents.Terraria.Projectile.AI_040_LeafBlowerEventArgs"/>. Hooks of this signature can be added using <see cref="global::On.HookEvents.Terraria.Projectile.AI_040_LeafBlowerEventArgs.ctor" />
-            /// </summary>
-            /// <param name="orig">A delegate for calling the original functionality of the hooked method (the constructor of AI_040_LeafBlowerEventArgs)</param>
-            /// <param name="self">The instance of the <see cref="global::HookEvents.Terraria.Projectile.AI_040_LeafBlowerEventArgs"/> (this)</param>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(AI_040_LeafBlowerEventArgs.orig_ctor orig, global::HookEvents.Terraria.Projectile.AI_040_LeafBlowerEventArgs self);
-        }
 
         /// <summary>
         /// This class holds only the static constructor event and the delegate types for it and for
@@ -22,7 +7,7 @@ namespace On.HookEvents.Terraria {
         /// delegate detaches it. For every hook_ delegate here, orig comes first and self second,
         /// and the matching orig_ delegate takes self and then the original parameters.
         /// </summary>
-        public static class AI_205_RemoteControlCarEventArgs {
+        public static partial class AI_205_RemoteControlCarEventArgs {
             /// <summary>
             /// The event is static, so a handler added here detours the constructor for every
             /// instance created anywhere in the process, not only for objects the subscriber
@@ -51,27 +36,13 @@ namespace On.HookEvents.Terraria {
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<AI_205_RemoteControlCarEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.Projectile.AI_205_RemoteControlCarEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {  }, null), value);
                 }
             }
-
-            /// <summary>
-            /// Represents the delegate signature of the original functionality passed to <see cref="global::On.HookEvents.Terraria.Projectile.AI_205_RemoteControlCarEventArgs.hook_ctor"/>
-            /// </summary>
-            /// <param name="self">The instance of the <see cref="global::HookEvents.Terraria.Projectile.AI_205_RemoteControlCarEventArgs"/> (this)</param>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.AI_205_RemoteControlCarEventArgs self);
-            /// <summary>
-            /// Represents the delegate signature for the hook on the constructor of <see cref="global::HookEvents.Terraria.Projectile.AI_205_RemoteControlCarEventArgs"/>. Hooks of this signature can be added using <see cref="global::On.HookEvents.Terraria.Projectile.AI_205_RemoteControlCarEventArgs.ctor" />
-            /// </summary>
-            /// <param name="orig">A delegate for calling the original functionality of the hooked method (the constructor of AI_205_RemoteControlCarEventArgs)</param>
-            /// <param name="self">The instance of the <see cref="global::HookEvents.Terraria.Projectile.AI_205_RemoteControlCarEventArgs"/> (this)</param>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(AI_205_RemoteControlCarEventArgs.orig_ctor orig, global::HookEvents.Terraria.Projectile.AI_205_RemoteControlCarEventArgs self);
             /// <summary>
             /// This class mirrors the delegate type nested in AI_205_RemoteControlCarEventArgs. It
             /// holds one event for each of its four runtime members (BeginInvoke, constructor,
             /// EndInvoke, Invoke) and keeps no state. Each event resolves its member through a type
             /// array that matches the delegate's signature.
             /// </summary>
-            public static class OriginalMethodDelegate {
+            public static partial class OriginalMethodDelegate {
                 /// <summary>
                 /// The generic argument is the hook delegate whose shape mirrors the target with
                 /// orig and self in front: IAsyncResult return, then callback and object. It must
@@ -128,23 +99,6 @@ namespace On.HookEvents.Terraria {
                     }
                 }
                 /// <summary>
-                /// Represents the delegate signature of the original functionality passed to <see cref="global::On.HookEvents.Terraria.Projectile.AI_205_RemoteControlCarEventArgs.OriginalMethodDelegate.hook_ctor"/>
-                /// </summary>
-                /// <param name="self">The instance of the <see cref="global::HookEvents.Terraria.Projectile.AI_205_RemoteControlCarEventArgs.OriginalMethodDelegate"/> (this)</param>
-                /// <param name="object">an argument of type <see cref="global::System.Object"/></param>
-                /// <param name="method">an argument of type <see cref="global::System.IntPtr"/></param>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.AI_205_RemoteControlCarEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <summary>
-                /// Represents the delegate signature for the hook on the constructor of <see cref="global::HookEvents.Terraria.Projectile.AI_205_RemoteControlCarEventArgs.OriginalMethodDelegate"/>. Hooks of this signature can be added using <see cref="global::On.HookEvents.Terraria.Projectile.AI_205_RemoteControlCarEventArgs.OriginalMethodDelegate.ctor" />
-                /// </summary>
-                /// <param name="orig">A delegate for calling the original functionality of the hooked method (the constructor of AI_205_RemoteControlCarEventArgs.OriginalMethodDelegate)</param>
-                /// <param name="self">The instance of the <see cref="global::HookEvents.Terraria.Projectile.AI_205_RemoteControlCarEventArgs.OriginalMethodDelegate"/> (this)</param>
-                /// <param name="object">an argument of type <see cref="global::System.Object"/></param>
-                /// <param name="method">an argument of type <see cref="global::System.IntPtr"/></param>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(AI_205_RemoteControlCarEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Projectile.AI_205_RemoteControlCarEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <summary>
                 /// The EndInvoke event pairs with BeginInvoke. The result passed to a handler is
                 /// the IAsyncResult that BeginInvoke returned, and orig_EndInvoke returns void
                 /// because Invoke returns void.
@@ -197,19 +151,6 @@ namespace On.HookEvents.Terraria {
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<AI_205_RemoteControlCarEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.Projectile.AI_205_RemoteControlCarEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {  }, null), value);
                     }
                 }
-                /// <summary>
-                /// Represents the delegate signature of the original functionality passed to <see cref="global::On.HookEvents.Terraria.Projectile.AI_205_RemoteControlCarEventArgs.OriginalMethodDelegate.hook_Invoke"/>
-                /// </summary>
-                /// <param name="self">The instance of the <see cref="global::HookEvents.Terraria.Projectile.AI_205_RemoteControlCarEventArgs.OriginalMethodDelegate"/> (this)</param>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Projectile.AI_205_RemoteControlCarEventArgs.OriginalMethodDelegate self);
-                /// <summary>
-                /// Represents the delegate signature for the hook on Invoke of <see cref="global::HookEvents.Terraria.Projectile.AI_205_RemoteControlCarEventArgs.OriginalMethodDelegate"/>. Hooks of this signature can be added using <see cref="global::On.HookEvents.Terraria.Projectile.AI_205_RemoteControlCarEventArgs.OriginalMethodDelegate.Invoke" />
-                /// </summary>
-                /// <param name="orig">A delegate for calling the original functionality of the hooked method (Invoke of AI_205_RemoteControlCarEventArgs.OriginalMethodDelegate)</param>
-                /// <param name="self">The instance of the <see cref="global::HookEvents.Terraria.Projectile.AI_205_RemoteControlCarEventArgs.OriginalMethodDelegate"/> (this)</param>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(AI_205_RemoteControlCarEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Projectile.AI_205_RemoteControlCarEventArgs.OriginalMethodDelegate self);
             }
         }
 
@@ -219,7 +160,7 @@ namespace On.HookEvents.Terraria {
         /// the delegate types follow after all four events rather than after each one, which
         /// changes nothing for callers.
         /// </summary>
-        public static class AI_204_DigtoiseEventArgs {
+        public static partial class AI_204_DigtoiseEventArgs {
             public static event AI_204_DigtoiseEventArgs.hook_ctor ctor {
                 add {
                     // The empty type array selects the parameterless constructor of the event-args
@@ -232,26 +173,12 @@ namespace On.HookEvents.Terraria {
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<AI_204_DigtoiseEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.Projectile.AI_204_DigtoiseEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {  }, null), value);
                 }
             }
-
-            /// <summary>
-            /// Represents the delegate signature of the original functionality passed to <see cref="global::On.HookEvents.Terraria.Projectile.AI_204_DigtoiseEventArgs.hook_ctor"/>
-            /// </summary>
-            /// <param name="self">The instance of the <see cref="global::HookEvents.Terraria.Projectile.AI_204_DigtoiseEventArgs"/> (this)</param>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.AI_204_DigtoiseEventArgs self);
-            /// <summary>
-            /// Represents the delegate signature for the hook on the constructor of <see cref="global::HookEvents.Terraria.Projectile.AI_204_DigtoiseEventArgs"/>. Hooks of this signature can be added using <see cref="global::On.HookEvents.Terraria.Projectile.AI_204_DigtoiseEventArgs.ctor" />
-            /// </summary>
-            /// <param name="orig">A delegate for calling the original functionality of the hooked method (the constructor of AI_204_DigtoiseEventArgs)</param>
-            /// <param name="self">The instance of the <see cref="global::HookEvents.Terraria.Projectile.AI_204_DigtoiseEventArgs"/> (this)</param>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(AI_204_DigtoiseEventArgs.orig_ctor orig, global::HookEvents.Terraria.Projectile.AI_204_DigtoiseEventArgs self);
             /// <summary>
             /// The Invoke of this delegate has no parameters, so the Invoke array is empty and
             /// BeginInvoke carries only AsyncCallback and object. This matches orig_BeginInvoke and
             /// hook_BeginInvoke declared further down.
             /// </summary>
-            public static class OriginalMethodDelegate {
+            public static partial class OriginalMethodDelegate {
                 public static event AI_204_DigtoiseEventArgs.OriginalMethodDelegate.hook_BeginInvoke BeginInvoke {
                     add {
                         // This array is (AsyncCallback, object) because Invoke has no parameters;
@@ -313,23 +240,6 @@ namespace On.HookEvents.Terraria {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult hook_BeginInvoke(AI_204_DigtoiseEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.AI_204_DigtoiseEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
                 /// <summary>
-                /// Represents the delegate signature of the original functionality passed to <see cref="global::On.HookEvents.Terraria.Projectile.AI_204_DigtoiseEventArgs.OriginalMethodDelegate.hook_ctor"/>
-                /// </summary>
-                /// <param name="self">The instance of the <see cref="global::HookEvents.Terraria.Projectile.AI_204_DigtoiseEventArgs.OriginalMethodDelegate"/> (this)</param>
-                /// <param name="object">an argument of type <see cref="global::System.Object"/></param>
-                /// <param name="method">an argument of type <see cref="global::System.IntPtr"/></param>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.AI_204_DigtoiseEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <summary>
-                /// Represents the delegate signature for the hook on the constructor of <see cref="global::HookEvents.Terraria.Projectile.AI_204_DigtoiseEventArgs.OriginalMethodDelegate"/>. Hooks of this signature can be added using <see cref="global::On.HookEvents.Terraria.Projectile.AI_204_DigtoiseEventArgs.OriginalMethodDelegate.ctor" />
-                /// </summary>
-                /// <param name="orig">A delegate for calling the original functionality of the hooked method (the constructor of AI_204_DigtoiseEventArgs.OriginalMethodDelegate)</param>
-                /// <param name="self">The instance of the <see cref="global::HookEvents.Terraria.Projectile.AI_204_DigtoiseEventArgs.OriginalMethodDelegate"/> (this)</param>
-                /// <param name="object">an argument of type <see cref="global::System.Object"/></param>
-                /// <param name="method">an argument of type <see cref="global::System.IntPtr"/></param>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(AI_204_DigtoiseEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Projectile.AI_204_DigtoiseEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <summary>
                 /// Represents the delegate signature for the hook on EndInvoke of <see cref="global::HookEvents.Terraria.Projectile.AI_204_DigtoiseEventArgs.OriginalMethodDelegate"/>. Hooks of this signature can be added using <see cref="global::On.HookEvents.Terraria.Projectile.AI_204_DigtoiseEventArgs.OriginalMethodDelegate.EndInvoke" />
                 /// </summary>
                 /// <param name="orig">A delegate for calling the original functionality of the hooked method (EndInvoke of AI_204_DigtoiseEventArgs.OriginalMethodDelegate)</param>
@@ -344,19 +254,6 @@ namespace On.HookEvents.Terraria {
                 /// <param name="result">an argument of type <see cref="global::System.IAsyncResult"/></param>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_EndInvoke(global::HookEvents.Terraria.Projectile.AI_204_DigtoiseEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                /// <summary>
-                /// Represents the delegate signature of the original functionality passed to <see cref="global::On.HookEvents.Terraria.Projectile.AI_204_DigtoiseEventArgs.OriginalMethodDelegate.hook_Invoke"/>
-                /// </summary>
-                /// <param name="self">The instance of the <see cref="global::HookEvents.Terraria.Projectile.AI_204_DigtoiseEventArgs.OriginalMethodDelegate"/> (this)</param>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Projectile.AI_204_DigtoiseEventArgs.OriginalMethodDelegate self);
-                /// <summary>
-                /// Represents the delegate signature for the hook on Invoke of <see cref="global::HookEvents.Terraria.Projectile.AI_204_DigtoiseEventArgs.OriginalMethodDelegate"/>. Hooks of this signature can be added using <see cref="global::On.HookEvents.Terraria.Projectile.AI_204_DigtoiseEventArgs.OriginalMethodDelegate.Invoke" />
-                /// </summary>
-                /// <param name="orig">A delegate for calling the original functionality of the hooked method (Invoke of AI_204_DigtoiseEventArgs.OriginalMethodDelegate)</param>
-                /// <param name="self">The instance of the <see cref="global::HookEvents.Terraria.Projectile.AI_204_DigtoiseEventArgs.OriginalMethodDelegate"/> (this)</param>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(AI_204_DigtoiseEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Projectile.AI_204_DigtoiseEventArgs.OriginalMethodDelegate self);
             }
         }
 

@@ -6,13 +6,6 @@ namespace On.HookEvents.Terraria
         {
             public static partial class OriginalMethodDelegate
             {
-                /// <summary>
-                /// orig_ delegates mirror the original member's signature with the instance made
-                /// explicit as self. The runtime hands one to each handler as the way to reach the
-                /// original.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.KillTile_PlaySoundsEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
                 /// <summary>
                 /// Parameter order matches the original BeginInvoke: the Invoke arguments, then
@@ -33,13 +26,6 @@ namespace On.HookEvents.Terraria
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.KillTile_PlaySoundsEventArgs.OriginalMethodDelegate self, int i, int j, bool fail, global::Terraria.ITile tileCache);
-
-                /// <summary>
-                /// Same shape as orig_ctor with orig prepended. Handlers receive the target object
-                /// and method pointer before the delegate is bound.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(global::On.HookEvents.Terraria.WorldGen.KillTile_PlaySoundsEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.KillTile_PlaySoundsEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
                 /// <summary>
                 /// Invoke returns void, so a handler can change the arguments passed to orig, or
@@ -249,7 +235,7 @@ namespace On.HookEvents.Terraria
         /// Same pattern as the hit-box hooks, for the event args that carry the dust amount when a
         /// tile is killed.
         /// </summary>
-        public static class KillTile_GetTileDustAmountEventArgs
+        public static partial class KillTile_GetTileDustAmountEventArgs
         {
             /// <summary>
             /// Attaches to the parameterless constructor only.
@@ -269,7 +255,7 @@ namespace On.HookEvents.Terraria
             /// <summary>
             /// The nested delegate takes the fail flag and the tile and returns an int.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// Fires on construction of this delegate type, with the target object and method
@@ -337,13 +323,6 @@ namespace On.HookEvents.Terraria
                 }
 
                 /// <summary>
-                /// Constructor shape shared by every delegate type: target object plus method
-                /// pointer.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.KillTile_GetTileDustAmountEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                /// <summary>
                 /// fail and tileCache come first, then callback and state, as in the hook type
                 /// below.
                 /// </summary>
@@ -361,12 +340,6 @@ namespace On.HookEvents.Terraria
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate int orig_Invoke(global::HookEvents.Terraria.WorldGen.KillTile_GetTileDustAmountEventArgs.OriginalMethodDelegate self, bool fail, global::Terraria.ITile tileCache);
-
-                /// <summary>
-                /// Calling orig is what binds the delegate to its target and method.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(global::On.HookEvents.Terraria.WorldGen.KillTile_GetTileDustAmountEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.KillTile_GetTileDustAmountEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
                 /// <summary>
                 /// The returned IAsyncResult is what EndInvoke later receives.

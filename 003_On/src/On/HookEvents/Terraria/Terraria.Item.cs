@@ -17,54 +17,11 @@ namespace On.HookEvents.Terraria
     public static partial class Item
     {
 
-        public static partial class TryGetPrefixStatMultipliersForItemEventArgs
-        {
-            /// <summary>
-            /// The global:: prefix is needed on every target type in this file. Inside namespace
-            /// On.HookEvents.Terraria, a bare HookEvents would resolve to On.HookEvents, and Item
-            /// would resolve to this static class rather than to the argument types being hooked.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Item.TryGetPrefixStatMultipliersForItemEventArgs self);
-            /// <summary>
-            /// A hook that does not call orig(self) leaves the original constructor body unrun for
-            /// that instance.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Item.TryGetPrefixStatMultipliersForItemEventArgs self);
-            public static partial class OriginalMethodDelegate
-            {
-                /// <summary>
-                /// rolledPrefix is passed by value, so changing it in a hook only affects what orig
-                /// sees. The ten ref parameters are shared with the caller, so values a hook writes
-                /// after orig returns replace the ones orig produced.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool orig_Invoke(global::HookEvents.Terraria.Item.TryGetPrefixStatMultipliersForItemEventArgs.OriginalMethodDelegate self, int rolledPrefix, ref float dmg, ref float kb, ref float spd, ref float size, ref float shtspd, ref float mcst, ref int crt, ref int tagdmg, ref int arpen, ref float value);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Item.TryGetPrefixStatMultipliersForItemEventArgs.OriginalMethodDelegate self, int rolledPrefix, ref float dmg, ref float kb, ref float spd, ref float size, ref float shtspd, ref float mcst, ref int crt, ref int tagdmg, ref int arpen, ref float value);
-                /// <summary>
-                /// Mirrors Invoke's eleven parameters and appends the AsyncCallback and state
-                /// object. The ref parameters stay by reference here too.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Item.TryGetPrefixStatMultipliersForItemEventArgs.OriginalMethodDelegate self, int rolledPrefix, ref float dmg, ref float kb, ref float spd, ref float size, ref float shtspd, ref float mcst, ref int crt, ref int tagdmg, ref int arpen, ref float value, System.AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool orig_EndInvoke(global::HookEvents.Terraria.Item.TryGetPrefixStatMultipliersForItemEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Item.TryGetPrefixStatMultipliersForItemEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Item.TryGetPrefixStatMultipliersForItemEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Item.TryGetPrefixStatMultipliersForItemEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
-            }
-        }
-
         /// <summary>
         /// Groups the hook events for this argument type and for its OriginalMethodDelegate. Every
         /// add and remove goes through HookEndpointManager with a target resolved by reflection.
         /// </summary>
-        public static class BestPrefixValueEventArgs
+        public static partial class BestPrefixValueEventArgs
         {
             /// <summary>
             /// The empty type array selects only the parameterless constructor. Add and remove
@@ -72,11 +29,7 @@ namespace On.HookEvents.Terraria
             /// remove the same delegate that was given to add.
             /// </summary>
             public static event hook_ctor ctor { add => HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.Item.BestPrefixValueEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value); remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.Item.BestPrefixValueEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value); }
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Item.BestPrefixValueEventArgs self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Item.BestPrefixValueEventArgs self);
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// A delegate constructor always takes the target object and a native method
@@ -96,27 +49,6 @@ namespace On.HookEvents.Terraria
                 /// </summary>
                 public static event OriginalMethodDelegate.hook_Invoke Invoke { add => HookEndpointManager.Add<OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.Item.BestPrefixValueEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value); remove => HookEndpointManager.Remove<OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.Item.BestPrefixValueEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value); }
                 public static event OriginalMethodDelegate.hook_BeginInvoke BeginInvoke { add => HookEndpointManager.Add<OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Item.BestPrefixValueEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.AsyncCallback), typeof(object) }, null), value); remove => HookEndpointManager.Remove<OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Item.BestPrefixValueEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.AsyncCallback), typeof(object) }, null), value); }
-
-                /// <summary>
-                /// EditorBrowsable(Never) hides these delegate types from IntelliSense. They exist
-                /// only to give the hook events their signatures.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Item.BestPrefixValueEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Item.BestPrefixValueEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate float orig_EndInvoke(global::HookEvents.Terraria.Item.BestPrefixValueEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate float hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Item.BestPrefixValueEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate float orig_Invoke(global::HookEvents.Terraria.Item.BestPrefixValueEventArgs.OriginalMethodDelegate self);
-                /// <summary>
-                /// The float the hook returns is what the caller gets. A hook can call orig and
-                /// adjust the result, or skip orig and supply its own value.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate float hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Item.BestPrefixValueEventArgs.OriginalMethodDelegate self);
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Item.BestPrefixValueEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
                 [EditorBrowsable(EditorBrowsableState.Never)]
@@ -128,18 +60,14 @@ namespace On.HookEvents.Terraria
         /// Same layout as BestPrefixValueEventArgs. Here the hooked Invoke returns int[] instead of
         /// float.
         /// </summary>
-        public static class GetRollablePrefixesEventArgs
+        public static partial class GetRollablePrefixesEventArgs
         {
             /// <summary>
             /// Hooks the parameterless constructor of the argument object, so the hook runs each
             /// time one is created.
             /// </summary>
             public static event hook_ctor ctor { add => HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.Item.GetRollablePrefixesEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value); remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.Item.GetRollablePrefixesEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value); }
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Item.GetRollablePrefixesEventArgs self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Item.GetRollablePrefixesEventArgs self);
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 public static event OriginalMethodDelegate.hook_ctor ctor { add => HookEndpointManager.Add<OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Item.GetRollablePrefixesEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(object), typeof(System.IntPtr) }, null), value); remove => HookEndpointManager.Remove<OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Item.GetRollablePrefixesEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(object), typeof(System.IntPtr) }, null), value); }
                 public static event OriginalMethodDelegate.hook_Invoke Invoke { add => HookEndpointManager.Add<OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.Item.GetRollablePrefixesEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value); remove => HookEndpointManager.Remove<OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.Item.GetRollablePrefixesEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value); }
@@ -153,31 +81,6 @@ namespace On.HookEvents.Terraria
                 /// object.
                 /// </summary>
                 public static event OriginalMethodDelegate.hook_BeginInvoke BeginInvoke { add => HookEndpointManager.Add<OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Item.GetRollablePrefixesEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.AsyncCallback), typeof(object) }, null), value); remove => HookEndpointManager.Remove<OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Item.GetRollablePrefixesEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.AsyncCallback), typeof(object) }, null), value); }
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Item.GetRollablePrefixesEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
-                /// <summary>
-                /// The hook sees the target object and method pointer before the delegate is built.
-                /// It can pass different values on to orig.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Item.GetRollablePrefixesEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate int[] orig_EndInvoke(global::HookEvents.Terraria.Item.GetRollablePrefixesEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate int[] hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Item.GetRollablePrefixesEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate int[] orig_Invoke(global::HookEvents.Terraria.Item.GetRollablePrefixesEventArgs.OriginalMethodDelegate self);
-                /// <summary>
-                /// Whatever array the hook returns is what the caller receives. It may be orig's
-                /// result or a different array.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate int[] hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Item.GetRollablePrefixesEventArgs.OriginalMethodDelegate self);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Item.GetRollablePrefixesEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Item.GetRollablePrefixesEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
             }
         }
 
@@ -204,26 +107,6 @@ namespace On.HookEvents.Terraria
                 /// sequence.
                 /// </summary>
                 public static event OriginalMethodDelegate.hook_BeginInvoke BeginInvoke { add => HookEndpointManager.Add<OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Item.RollAPrefixEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.Utilities.UnifiedRandom), typeof(int).MakeByRefType(), typeof(global::System.AsyncCallback), typeof(object) }, null), value); remove => HookEndpointManager.Remove<OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Item.RollAPrefixEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.Utilities.UnifiedRandom), typeof(int).MakeByRefType(), typeof(global::System.AsyncCallback), typeof(object) }, null), value); }
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Item.RollAPrefixEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool orig_EndInvoke(global::HookEvents.Terraria.Item.RollAPrefixEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Item.RollAPrefixEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-                /// <summary>
-                /// The caller sees the final rolledPrefix because it is passed by reference. A hook
-                /// may change it before calling orig or overwrite it afterwards. The bool the hook
-                /// returns is what the caller receives, whether or not orig was called.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool orig_Invoke(global::HookEvents.Terraria.Item.RollAPrefixEventArgs.OriginalMethodDelegate self, global::Terraria.Utilities.UnifiedRandom random, ref int rolledPrefix);
-                /// <summary>
-                /// The hook gets orig as its first argument. If the hook never calls orig, the
-                /// original Invoke does not run for that call.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Item.RollAPrefixEventArgs.OriginalMethodDelegate self, global::Terraria.Utilities.UnifiedRandom random, ref int rolledPrefix);
                 /// <summary>
                 /// Keeps the by-ref rolledPrefix in the same position as in orig_Invoke, ahead of
                 /// the callback and state object.

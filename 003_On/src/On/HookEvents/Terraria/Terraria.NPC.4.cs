@@ -18,60 +18,9 @@ namespace On.HookEvents.Terraria
 	{
 		public static partial class HitEffectEventArgs
 		{
-			/// <summary>
-			/// orig_ctor presents the constructor as a static call. The instance being built
-			/// arrives as self, because a detour on an instance member takes the receiver as its
-			/// first argument.
-			/// </summary>
-			[EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_ctor(global::HookEvents.Terraria.NPC.HitEffectEventArgs self);
-			
-			/// <summary>
-			/// A hook_ctor receives the original as orig plus the same arguments. Calling
-			/// orig(self) runs the real constructor; leaving it out skips it, so the instance holds
-			/// only what the hook sets.
-			/// </summary>
-			[EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.HitEffectEventArgs self);
 			
 			public static partial class OriginalMethodDelegate
 			{
-				/// <summary>
-				/// Every delegate type has a constructor taking the target object and a native
-				/// function pointer. That is why this pair is (object, nint) rather than the
-				/// parameters of Invoke.
-				/// </summary>
-				[EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_ctor(global::HookEvents.Terraria.NPC.HitEffectEventArgs.OriginalMethodDelegate self, object @object, nint method);
-				
-				/// <summary>
-				/// The parameter order here must match Invoke exactly, since the detour binds
-				/// arguments by position.
-				/// </summary>
-				[EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_Invoke(global::HookEvents.Terraria.NPC.HitEffectEventArgs.OriginalMethodDelegate self, int hitDirection, double dmg);
-				
-				/// <summary>
-				/// These delegate types are hidden from editor completion, so callers normally meet
-				/// them only through the events below.
-				/// </summary>
-				[EditorBrowsable(EditorBrowsableState.Never)] public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.HitEffectEventArgs.OriginalMethodDelegate self, int hitDirection, double dmg, AsyncCallback callback, object @object);
-				
-				[EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_EndInvoke(global::HookEvents.Terraria.NPC.HitEffectEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-				
-				/// <summary>
-				/// Inside this namespace a bare NPC binds to the static class declared here, so
-				/// NPC....orig_ctor names the orig delegate of this file. The hooked type needs
-				/// global:: because HookEvents alone would resolve to On.HookEvents.
-				/// </summary>
-				[EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_ctor(NPC.HitEffectEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.NPC.HitEffectEventArgs.OriginalMethodDelegate self, object @object, nint method);
-				
-				/// <summary>
-				/// A hook must return the same type as the hooked method. Here that is void, so a
-				/// hook can change only the arguments it passes to orig, or whether orig runs at
-				/// all.
-				/// </summary>
-				[EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_Invoke(NPC.HitEffectEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.NPC.HitEffectEventArgs.OriginalMethodDelegate self, int hitDirection, double dmg);
-				
-				[EditorBrowsable(EditorBrowsableState.Never)] public delegate IAsyncResult hook_BeginInvoke(NPC.HitEffectEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.HitEffectEventArgs.OriginalMethodDelegate self, int hitDirection, double dmg, AsyncCallback callback, object @object);
-				
-				[EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_EndInvoke(NPC.HitEffectEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.NPC.HitEffectEventArgs.OriginalMethodDelegate self, IAsyncResult result);
 				
 				/// <summary>
 				/// Subscribing attaches a runtime detour to the Invoke method of the delegate type
@@ -118,11 +67,8 @@ namespace On.HookEvents.Terraria
 			}
 		}
 		
-		public static class CountNPCSEventArgs
+		public static partial class CountNPCSEventArgs
 		{
-			[EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_ctor(global::HookEvents.Terraria.NPC.CountNPCSEventArgs self);
-			
-			[EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.CountNPCSEventArgs self);
 			
 			/// <summary>
 			/// The empty Type array selects the parameterless constructor. Instance is required
@@ -137,32 +83,8 @@ namespace On.HookEvents.Terraria
 				}
 			}
 			
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
-				[EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_ctor(global::HookEvents.Terraria.NPC.CountNPCSEventArgs.OriginalMethodDelegate self, object @object, nint method);
-				
-				/// <summary>
-				/// Invoke returns int here, so a hook_Invoke must produce a value. That can be the
-				/// one orig returns or a replacement, and it is what the caller of the delegate
-				/// receives.
-				/// </summary>
-				[EditorBrowsable(EditorBrowsableState.Never)] public delegate int orig_Invoke(global::HookEvents.Terraria.NPC.CountNPCSEventArgs.OriginalMethodDelegate self, int Type);
-				
-				[EditorBrowsable(EditorBrowsableState.Never)] public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.CountNPCSEventArgs.OriginalMethodDelegate self, int Type, AsyncCallback callback, object @object);
-				
-				/// <summary>
-				/// EndInvoke returns the same int as Invoke, because it hands back the result of
-				/// the call that BeginInvoke started.
-				/// </summary>
-				[EditorBrowsable(EditorBrowsableState.Never)] public delegate int orig_EndInvoke(global::HookEvents.Terraria.NPC.CountNPCSEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-				
-				[EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_ctor(NPC.CountNPCSEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.NPC.CountNPCSEventArgs.OriginalMethodDelegate self, object @object, nint method);
-				
-				[EditorBrowsable(EditorBrowsableState.Never)] public delegate int hook_Invoke(NPC.CountNPCSEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.NPC.CountNPCSEventArgs.OriginalMethodDelegate self, int Type);
-				
-				[EditorBrowsable(EditorBrowsableState.Never)] public delegate IAsyncResult hook_BeginInvoke(NPC.CountNPCSEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.CountNPCSEventArgs.OriginalMethodDelegate self, int Type, AsyncCallback callback, object @object);
-				
-				[EditorBrowsable(EditorBrowsableState.Never)] public delegate int hook_EndInvoke(NPC.CountNPCSEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.NPC.CountNPCSEventArgs.OriginalMethodDelegate self, IAsyncResult result);
 				
 				public static event NPC.CountNPCSEventArgs.OriginalMethodDelegate.hook_ctor ctor {
 					add {
@@ -204,11 +126,8 @@ namespace On.HookEvents.Terraria
 			}
 		}
 		
-		public static class AnyHelpfulFairiesEventArgs
+		public static partial class AnyHelpfulFairiesEventArgs
 		{
-			[EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_ctor(global::HookEvents.Terraria.NPC.AnyHelpfulFairiesEventArgs self);
-			
-			[EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.AnyHelpfulFairiesEventArgs self);
 			
 			public static event NPC.AnyHelpfulFairiesEventArgs.hook_ctor ctor {
 				add {
@@ -219,31 +138,8 @@ namespace On.HookEvents.Terraria
 				}
 			}
 			
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
-				[EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_ctor(global::HookEvents.Terraria.NPC.AnyHelpfulFairiesEventArgs.OriginalMethodDelegate self, object @object, nint method);
-				
-				/// <summary>
-				/// With nothing besides self, the Invoke lookup below passes an empty Type array,
-				/// not null, which that reflection overload rejects.
-				/// </summary>
-				[EditorBrowsable(EditorBrowsableState.Never)] public delegate bool orig_Invoke(global::HookEvents.Terraria.NPC.AnyHelpfulFairiesEventArgs.OriginalMethodDelegate self);
-				
-				[EditorBrowsable(EditorBrowsableState.Never)] public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.AnyHelpfulFairiesEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-				
-				[EditorBrowsable(EditorBrowsableState.Never)] public delegate bool orig_EndInvoke(global::HookEvents.Terraria.NPC.AnyHelpfulFairiesEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-				
-				[EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_ctor(NPC.AnyHelpfulFairiesEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.NPC.AnyHelpfulFairiesEventArgs.OriginalMethodDelegate self, object @object, nint method);
-				
-				/// <summary>
-				/// Because the result is bool, a hook_Invoke can force either answer without
-				/// calling orig.
-				/// </summary>
-				[EditorBrowsable(EditorBrowsableState.Never)] public delegate bool hook_Invoke(NPC.AnyHelpfulFairiesEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.NPC.AnyHelpfulFairiesEventArgs.OriginalMethodDelegate self);
-				
-				[EditorBrowsable(EditorBrowsableState.Never)] public delegate IAsyncResult hook_BeginInvoke(NPC.AnyHelpfulFairiesEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.AnyHelpfulFairiesEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-				
-				[EditorBrowsable(EditorBrowsableState.Never)] public delegate bool hook_EndInvoke(NPC.AnyHelpfulFairiesEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.NPC.AnyHelpfulFairiesEventArgs.OriginalMethodDelegate self, IAsyncResult result);
 				
 				public static event NPC.AnyHelpfulFairiesEventArgs.OriginalMethodDelegate.hook_ctor ctor {
 					add {

@@ -26,7 +26,7 @@ namespace On.HookEvents.Terraria
 			add => HookEndpointManager.Add<hook_InvokeAI_127_Pal_SummonAttacker>(
 				typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeAI_127_Pal_SummonAttacker", 
 					BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, 
-					new[] { typeof(global::Terraria.NPC), typeof(AI_127_Pal_SummonAttackerEventArgs.OriginalMethodDelegate), typeof(Int32) }), value);
+					new[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.AI_127_Pal_SummonAttackerEventArgs.OriginalMethodDelegate), typeof(Int32) }), value);
 			// To detach a hook, pass the same delegate instance that was given to add. A
 			// separately written lambda with the same body is a different delegate and leaves the
 			// hook attached. This type array must stay identical to the one in add, or the two
@@ -34,7 +34,7 @@ namespace On.HookEvents.Terraria
 			remove => HookEndpointManager.Remove<hook_InvokeAI_127_Pal_SummonAttacker>(
 				typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeAI_127_Pal_SummonAttacker",
 					BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static,
-					new[] { typeof(global::Terraria.NPC), typeof(AI_127_Pal_SummonAttackerEventArgs.OriginalMethodDelegate), typeof(Int32) }), value);
+					new[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.AI_127_Pal_SummonAttackerEventArgs.OriginalMethodDelegate), typeof(Int32) }), value);
 		}
 		#endregion
 		#region AI_127_Pal_TryUnpackNPC
@@ -46,11 +46,11 @@ namespace On.HookEvents.Terraria
 			add => HookEndpointManager.Add<hook_InvokeAI_127_Pal_TryUnpackNPC>(
 				typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeAI_127_Pal_TryUnpackNPC", 
 					BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, 
-					new[] { typeof(global::Terraria.NPC), typeof(AI_127_Pal_TryUnpackNPCEventArgs.OriginalMethodDelegate), typeof(Single) }), value);
+					new[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.AI_127_Pal_TryUnpackNPCEventArgs.OriginalMethodDelegate), typeof(Single) }), value);
 			remove => HookEndpointManager.Remove<hook_InvokeAI_127_Pal_TryUnpackNPC>(
 				typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeAI_127_Pal_TryUnpackNPC",
 					BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static,
-					new[] { typeof(global::Terraria.NPC), typeof(AI_127_Pal_TryUnpackNPCEventArgs.OriginalMethodDelegate), typeof(Single) }), value);
+					new[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.AI_127_Pal_TryUnpackNPCEventArgs.OriginalMethodDelegate), typeof(Single) }), value);
 		}
 		#endregion
 		#region AddKingSlimeTeleportCacheTiles
@@ -63,11 +63,11 @@ namespace On.HookEvents.Terraria
 			add => HookEndpointManager.Add<hook_InvokeAddKingSlimeTeleportCacheTiles>(
 				typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeAddKingSlimeTeleportCacheTiles", 
 					BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, 
-					new[] { typeof(global::Terraria.NPC), typeof(AddKingSlimeTeleportCacheTilesEventArgs.OriginalMethodDelegate), typeof(Int32), typeof(Int32), typeof(Int32), typeof(Int32) }), value);
+					new[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.AddKingSlimeTeleportCacheTilesEventArgs.OriginalMethodDelegate), typeof(Int32), typeof(Int32), typeof(Int32), typeof(Int32) }), value);
 			remove => HookEndpointManager.Remove<hook_InvokeAddKingSlimeTeleportCacheTiles>(
 				typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeAddKingSlimeTeleportCacheTiles",
 					BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static,
-					new[] { typeof(global::Terraria.NPC), typeof(AddKingSlimeTeleportCacheTilesEventArgs.OriginalMethodDelegate), typeof(Int32), typeof(Int32), typeof(Int32), typeof(Int32) }), value);
+					new[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.AddKingSlimeTeleportCacheTilesEventArgs.OriginalMethodDelegate), typeof(Int32), typeof(Int32), typeof(Int32), typeof(Int32) }), value);
 		}
 		#endregion
 		#region BuildKingSlimeTeleportCache
@@ -80,11 +80,11 @@ namespace On.HookEvents.Terraria
 			add => HookEndpointManager.Add<hook_InvokeBuildKingSlimeTeleportCache>(
 				typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeBuildKingSlimeTeleportCache", 
 					BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, 
-					new[] { typeof(global::Terraria.NPC), typeof(BuildKingSlimeTeleportCacheEventArgs.OriginalMethodDelegate), typeof(Int32), typeof(Int32), typeof(Int32), typeof(Int32) }), value);
+					new[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.BuildKingSlimeTeleportCacheEventArgs.OriginalMethodDelegate), typeof(Int32), typeof(Int32), typeof(Int32), typeof(Int32) }), value);
 			remove => HookEndpointManager.Remove<hook_InvokeBuildKingSlimeTeleportCache>(
 				typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeBuildKingSlimeTeleportCache",
 					BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static,
-					new[] { typeof(global::Terraria.NPC), typeof(BuildKingSlimeTeleportCacheEventArgs.OriginalMethodDelegate), typeof(Int32), typeof(Int32), typeof(Int32), typeof(Int32) }), value);
+					new[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.BuildKingSlimeTeleportCacheEventArgs.OriginalMethodDelegate), typeof(Int32), typeof(Int32), typeof(Int32), typeof(Int32) }), value);
 		}
 		#endregion
 		#region AI_015_KingSlime_FindTeleportSpot
@@ -97,11 +97,11 @@ namespace On.HookEvents.Terraria
 			add => HookEndpointManager.Add<hook_InvokeAI_015_KingSlime_FindTeleportSpot>(
 				typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeAI_015_KingSlime_FindTeleportSpot", 
 					BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, 
-					new[] { typeof(global::Terraria.NPC), typeof(AI_015_KingSlime_FindTeleportSpotEventArgs.OriginalMethodDelegate), typeof(Boolean), typeof(Single), typeof(Single) }), value);
+					new[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.AI_015_KingSlime_FindTeleportSpotEventArgs.OriginalMethodDelegate), typeof(Boolean), typeof(Single), typeof(Single) }), value);
 			remove => HookEndpointManager.Remove<hook_InvokeAI_015_KingSlime_FindTeleportSpot>(
 				typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeAI_015_KingSlime_FindTeleportSpot",
 					BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static,
-					new[] { typeof(global::Terraria.NPC), typeof(AI_015_KingSlime_FindTeleportSpotEventArgs.OriginalMethodDelegate), typeof(Boolean), typeof(Single), typeof(Single) }), value);
+					new[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.AI_015_KingSlime_FindTeleportSpotEventArgs.OriginalMethodDelegate), typeof(Boolean), typeof(Single), typeof(Single) }), value);
 		}
 		#endregion
 		#region AI_015_KingSlime
@@ -114,11 +114,11 @@ namespace On.HookEvents.Terraria
 			add => HookEndpointManager.Add<hook_InvokeAI_015_KingSlime>(
 				typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeAI_015_KingSlime", 
 					BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, 
-					new[] { typeof(global::Terraria.NPC), typeof(AI_015_KingSlimeEventArgs.OriginalMethodDelegate) }), value);
+					new[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.AI_015_KingSlimeEventArgs.OriginalMethodDelegate) }), value);
 			remove => HookEndpointManager.Remove<hook_InvokeAI_015_KingSlime>(
 				typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeAI_015_KingSlime",
 					BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static,
-					new[] { typeof(global::Terraria.NPC), typeof(AI_015_KingSlimeEventArgs.OriginalMethodDelegate) }), value);
+					new[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.AI_015_KingSlimeEventArgs.OriginalMethodDelegate) }), value);
 		}
 		#endregion
 		#region CanAnyPlayerSeeThisTile
@@ -134,11 +134,11 @@ namespace On.HookEvents.Terraria
 			add => HookEndpointManager.Add<hook_InvokeCanAnyPlayerSeeThisTile>(
 				typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeCanAnyPlayerSeeThisTile", 
 					BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, 
-					new[] { typeof(global::System.Object), typeof(CanAnyPlayerSeeThisTileEventArgs.OriginalMethodDelegate), typeof(Int32), typeof(Int32) }), value);
+					new[] { typeof(global::System.Object), typeof(global::HookEvents.Terraria.NPC.CanAnyPlayerSeeThisTileEventArgs.OriginalMethodDelegate), typeof(Int32), typeof(Int32) }), value);
 			remove => HookEndpointManager.Remove<hook_InvokeCanAnyPlayerSeeThisTile>(
 				typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeCanAnyPlayerSeeThisTile",
 					BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static,
-					new[] { typeof(global::System.Object), typeof(CanAnyPlayerSeeThisTileEventArgs.OriginalMethodDelegate), typeof(Int32), typeof(Int32) }), value);
+					new[] { typeof(global::System.Object), typeof(global::HookEvents.Terraria.NPC.CanAnyPlayerSeeThisTileEventArgs.OriginalMethodDelegate), typeof(Int32), typeof(Int32) }), value);
 		}
 		#endregion
 		#region IsThisAGoodPlaceForAStatueMimic
@@ -151,11 +151,11 @@ namespace On.HookEvents.Terraria
 			add => HookEndpointManager.Add<hook_InvokeIsThisAGoodPlaceForAStatueMimic>(
 				typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeIsThisAGoodPlaceForAStatueMimic", 
 					BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, 
-					new[] { typeof(global::System.Object), typeof(IsThisAGoodPlaceForAStatueMimicEventArgs.OriginalMethodDelegate), typeof(Int32), typeof(Int32) }), value);
+					new[] { typeof(global::System.Object), typeof(global::HookEvents.Terraria.NPC.IsThisAGoodPlaceForAStatueMimicEventArgs.OriginalMethodDelegate), typeof(Int32), typeof(Int32) }), value);
 			remove => HookEndpointManager.Remove<hook_InvokeIsThisAGoodPlaceForAStatueMimic>(
 				typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeIsThisAGoodPlaceForAStatueMimic",
 					BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static,
-					new[] { typeof(global::System.Object), typeof(IsThisAGoodPlaceForAStatueMimicEventArgs.OriginalMethodDelegate), typeof(Int32), typeof(Int32) }), value);
+					new[] { typeof(global::System.Object), typeof(global::HookEvents.Terraria.NPC.IsThisAGoodPlaceForAStatueMimicEventArgs.OriginalMethodDelegate), typeof(Int32), typeof(Int32) }), value);
 		}
 		#endregion
 		#region AI_126_StatueMimic
@@ -168,11 +168,11 @@ namespace On.HookEvents.Terraria
 			add => HookEndpointManager.Add<hook_InvokeAI_126_StatueMimic>(
 				typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeAI_126_StatueMimic", 
 					BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, 
-					new[] { typeof(global::Terraria.NPC), typeof(AI_126_StatueMimicEventArgs.OriginalMethodDelegate) }), value);
+					new[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.AI_126_StatueMimicEventArgs.OriginalMethodDelegate) }), value);
 			remove => HookEndpointManager.Remove<hook_InvokeAI_126_StatueMimic>(
 				typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeAI_126_StatueMimic",
 					BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static,
-					new[] { typeof(global::Terraria.NPC), typeof(AI_126_StatueMimicEventArgs.OriginalMethodDelegate) }), value);
+					new[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.AI_126_StatueMimicEventArgs.OriginalMethodDelegate) }), value);
 		}
 		#endregion
 		#region AI_124_ElderSlimeChest
@@ -184,11 +184,11 @@ namespace On.HookEvents.Terraria
 			add => HookEndpointManager.Add<hook_InvokeAI_124_ElderSlimeChest>(
 				typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeAI_124_ElderSlimeChest", 
 					BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, 
-					new[] { typeof(global::Terraria.NPC), typeof(AI_124_ElderSlimeChestEventArgs.OriginalMethodDelegate) }), value);
+					new[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.AI_124_ElderSlimeChestEventArgs.OriginalMethodDelegate) }), value);
 			remove => HookEndpointManager.Remove<hook_InvokeAI_124_ElderSlimeChest>(
 				typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeAI_124_ElderSlimeChest",
 					BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static,
-					new[] { typeof(global::Terraria.NPC), typeof(AI_124_ElderSlimeChestEventArgs.OriginalMethodDelegate) }), value);
+					new[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.AI_124_ElderSlimeChestEventArgs.OriginalMethodDelegate) }), value);
 		}
 		#endregion
 		#region AI_125_ClumsySlimeBalloon
@@ -200,11 +200,11 @@ namespace On.HookEvents.Terraria
 			add => HookEndpointManager.Add<hook_InvokeAI_125_ClumsySlimeBalloon>(
 				typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeAI_125_ClumsySlimeBalloon", 
 					BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, 
-					new[] { typeof(global::Terraria.NPC), typeof(AI_125_ClumsySlimeBalloonEventArgs.OriginalMethodDelegate) }), value);
+					new[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.AI_125_ClumsySlimeBalloonEventArgs.OriginalMethodDelegate) }), value);
 			remove => HookEndpointManager.Remove<hook_InvokeAI_125_ClumsySlimeBalloon>(
 				typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeAI_125_ClumsySlimeBalloon",
 					BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static,
-					new[] { typeof(global::Terraria.NPC), typeof(AI_125_ClumsySlimeBalloonEventArgs.OriginalMethodDelegate) }), value);
+					new[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.AI_125_ClumsySlimeBalloonEventArgs.OriginalMethodDelegate) }), value);
 		}
 		#endregion
 		#region SpawnStardustMark_StardustTower
@@ -217,11 +217,11 @@ namespace On.HookEvents.Terraria
 			add => HookEndpointManager.Add<hook_InvokeSpawnStardustMark_StardustTower>(
 				typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeSpawnStardustMark_StardustTower", 
 					BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, 
-					new[] { typeof(global::Terraria.NPC), typeof(SpawnStardustMark_StardustTowerEventArgs.OriginalMethodDelegate) }), value);
+					new[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.SpawnStardustMark_StardustTowerEventArgs.OriginalMethodDelegate) }), value);
 			remove => HookEndpointManager.Remove<hook_InvokeSpawnStardustMark_StardustTower>(
 				typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeSpawnStardustMark_StardustTower",
 					BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static,
-					new[] { typeof(global::Terraria.NPC), typeof(SpawnStardustMark_StardustTowerEventArgs.OriginalMethodDelegate) }), value);
+					new[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.SpawnStardustMark_StardustTowerEventArgs.OriginalMethodDelegate) }), value);
 		}
 		#endregion
 		#region SpawnStardustMark_StardustWorm
@@ -233,11 +233,11 @@ namespace On.HookEvents.Terraria
 			add => HookEndpointManager.Add<hook_InvokeSpawnStardustMark_StardustWorm>(
 				typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeSpawnStardustMark_StardustWorm", 
 					BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, 
-					new[] { typeof(global::Terraria.NPC), typeof(SpawnStardustMark_StardustWormEventArgs.OriginalMethodDelegate) }), value);
+					new[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.SpawnStardustMark_StardustWormEventArgs.OriginalMethodDelegate) }), value);
 			remove => HookEndpointManager.Remove<hook_InvokeSpawnStardustMark_StardustWorm>(
 				typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeSpawnStardustMark_StardustWorm",
 					BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static,
-					new[] { typeof(global::Terraria.NPC), typeof(SpawnStardustMark_StardustWormEventArgs.OriginalMethodDelegate) }), value);
+					new[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.SpawnStardustMark_StardustWormEventArgs.OriginalMethodDelegate) }), value);
 		}
 		#endregion
 		#region IsDeerclopsHostile
@@ -250,11 +250,11 @@ namespace On.HookEvents.Terraria
 			add => HookEndpointManager.Add<hook_InvokeIsDeerclopsHostile>(
 				typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeIsDeerclopsHostile", 
 					BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, 
-					new[] { typeof(global::System.Object), typeof(IsDeerclopsHostileEventArgs.OriginalMethodDelegate) }), value);
+					new[] { typeof(global::System.Object), typeof(global::HookEvents.Terraria.NPC.IsDeerclopsHostileEventArgs.OriginalMethodDelegate) }), value);
 			remove => HookEndpointManager.Remove<hook_InvokeIsDeerclopsHostile>(
 				typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeIsDeerclopsHostile",
 					BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static,
-					new[] { typeof(global::System.Object), typeof(IsDeerclopsHostileEventArgs.OriginalMethodDelegate) }), value);
+					new[] { typeof(global::System.Object), typeof(global::HookEvents.Terraria.NPC.IsDeerclopsHostileEventArgs.OriginalMethodDelegate) }), value);
 		}
 		#endregion
 		#region AI_123_Deerclops
@@ -266,11 +266,11 @@ namespace On.HookEvents.Terraria
 			add => HookEndpointManager.Add<hook_InvokeAI_123_Deerclops>(
 				typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeAI_123_Deerclops", 
 					BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, 
-					new[] { typeof(global::Terraria.NPC), typeof(AI_123_DeerclopsEventArgs.OriginalMethodDelegate) }), value);
+					new[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.AI_123_DeerclopsEventArgs.OriginalMethodDelegate) }), value);
 			remove => HookEndpointManager.Remove<hook_InvokeAI_123_Deerclops>(
 				typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeAI_123_Deerclops",
 					BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static,
-					new[] { typeof(global::Terraria.NPC), typeof(AI_123_DeerclopsEventArgs.OriginalMethodDelegate) }), value);
+					new[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.AI_123_DeerclopsEventArgs.OriginalMethodDelegate) }), value);
 		}
 		#endregion
 		#region ShouldRunAway
@@ -283,11 +283,11 @@ namespace On.HookEvents.Terraria
 			add => HookEndpointManager.Add<hook_InvokeShouldRunAway>(
 				typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeShouldRunAway", 
 					BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, 
-					new[] { typeof(global::Terraria.NPC), typeof(ShouldRunAwayEventArgs.OriginalMethodDelegate), typeof(NPCAimedTarget), typeof(Boolean) }), value);
+					new[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.ShouldRunAwayEventArgs.OriginalMethodDelegate), typeof(NPCAimedTarget), typeof(Boolean) }), value);
 			remove => HookEndpointManager.Remove<hook_InvokeShouldRunAway>(
 				typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeShouldRunAway",
 					BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static,
-					new[] { typeof(global::Terraria.NPC), typeof(ShouldRunAwayEventArgs.OriginalMethodDelegate), typeof(NPCAimedTarget), typeof(Boolean) }), value);
+					new[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.ShouldRunAwayEventArgs.OriginalMethodDelegate), typeof(NPCAimedTarget), typeof(Boolean) }), value);
 		}
 		#endregion
 		#region SpawnPassiveShadowHands
@@ -300,11 +300,11 @@ namespace On.HookEvents.Terraria
 			add => HookEndpointManager.Add<hook_InvokeSpawnPassiveShadowHands>(
 				typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeSpawnPassiveShadowHands", 
 					BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, 
-					new[] { typeof(global::Terraria.NPC), typeof(SpawnPassiveShadowHandsEventArgs.OriginalMethodDelegate), typeof(Single), typeof(Int32) }), value);
+					new[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.SpawnPassiveShadowHandsEventArgs.OriginalMethodDelegate), typeof(Single), typeof(Int32) }), value);
 			remove => HookEndpointManager.Remove<hook_InvokeSpawnPassiveShadowHands>(
 				typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeSpawnPassiveShadowHands",
 					BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static,
-					new[] { typeof(global::Terraria.NPC), typeof(SpawnPassiveShadowHandsEventArgs.OriginalMethodDelegate), typeof(Single), typeof(Int32) }), value);
+					new[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.SpawnPassiveShadowHandsEventArgs.OriginalMethodDelegate), typeof(Single), typeof(Int32) }), value);
 		}
 		#endregion
 		#region AI_123_Deerclops_ShootRubbleUp
@@ -318,11 +318,11 @@ namespace On.HookEvents.Terraria
 			add => HookEndpointManager.Add<hook_InvokeAI_123_Deerclops_ShootRubbleUp>(
 				typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeAI_123_Deerclops_ShootRubbleUp", 
 					BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, 
-					new[] { typeof(global::Terraria.NPC), typeof(AI_123_Deerclops_ShootRubbleUpEventArgs.OriginalMethodDelegate), typeof(NPCAimedTarget), typeof(global::Microsoft.Xna.Framework.Point), typeof(Int32), typeof(Int32), typeof(Single), typeof(Int32) }), value);
+					new[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.AI_123_Deerclops_ShootRubbleUpEventArgs.OriginalMethodDelegate), typeof(NPCAimedTarget), typeof(global::Microsoft.Xna.Framework.Point), typeof(Int32), typeof(Int32), typeof(Single), typeof(Int32) }), value);
 			remove => HookEndpointManager.Remove<hook_InvokeAI_123_Deerclops_ShootRubbleUp>(
 				typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeAI_123_Deerclops_ShootRubbleUp",
 					BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static,
-					new[] { typeof(global::Terraria.NPC), typeof(AI_123_Deerclops_ShootRubbleUpEventArgs.OriginalMethodDelegate), typeof(NPCAimedTarget), typeof(global::Microsoft.Xna.Framework.Point), typeof(Int32), typeof(Int32), typeof(Single), typeof(Int32) }), value);
+					new[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.AI_123_Deerclops_ShootRubbleUpEventArgs.OriginalMethodDelegate), typeof(NPCAimedTarget), typeof(global::Microsoft.Xna.Framework.Point), typeof(Int32), typeof(Int32), typeof(Single), typeof(Int32) }), value);
 		}
 		#endregion
 		#region AI_123_Deerclops_MakeSpikesForward
@@ -335,11 +335,11 @@ namespace On.HookEvents.Terraria
 			add => HookEndpointManager.Add<hook_InvokeAI_123_Deerclops_MakeSpikesForward>(
 				typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeAI_123_Deerclops_MakeSpikesForward", 
 					BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, 
-					new[] { typeof(global::Terraria.NPC), typeof(AI_123_Deerclops_MakeSpikesForwardEventArgs.OriginalMethodDelegate), typeof(Int32), typeof(NPCAimedTarget) }), value);
+					new[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.AI_123_Deerclops_MakeSpikesForwardEventArgs.OriginalMethodDelegate), typeof(Int32), typeof(NPCAimedTarget) }), value);
 			remove => HookEndpointManager.Remove<hook_InvokeAI_123_Deerclops_MakeSpikesForward>(
 				typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeAI_123_Deerclops_MakeSpikesForward",
 					BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static,
-					new[] { typeof(global::Terraria.NPC), typeof(AI_123_Deerclops_MakeSpikesForwardEventArgs.OriginalMethodDelegate), typeof(Int32), typeof(NPCAimedTarget) }), value);
+					new[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.AI_123_Deerclops_MakeSpikesForwardEventArgs.OriginalMethodDelegate), typeof(Int32), typeof(NPCAimedTarget) }), value);
 		}
 		#endregion
 		#region AI_123_Deerclops_MakeSpikesBothSides
@@ -352,11 +352,11 @@ namespace On.HookEvents.Terraria
 			add => HookEndpointManager.Add<hook_InvokeAI_123_Deerclops_MakeSpikesBothSides>(
 				typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeAI_123_Deerclops_MakeSpikesBothSides", 
 					BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, 
-					new[] { typeof(global::Terraria.NPC), typeof(AI_123_Deerclops_MakeSpikesBothSidesEventArgs.OriginalMethodDelegate), typeof(Int32), typeof(NPCAimedTarget) }), value);
+					new[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.AI_123_Deerclops_MakeSpikesBothSidesEventArgs.OriginalMethodDelegate), typeof(Int32), typeof(NPCAimedTarget) }), value);
 			remove => HookEndpointManager.Remove<hook_InvokeAI_123_Deerclops_MakeSpikesBothSides>(
 				typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeAI_123_Deerclops_MakeSpikesBothSides",
 					BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static,
-					new[] { typeof(global::Terraria.NPC), typeof(AI_123_Deerclops_MakeSpikesBothSidesEventArgs.OriginalMethodDelegate), typeof(Int32), typeof(NPCAimedTarget) }), value);
+					new[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.AI_123_Deerclops_MakeSpikesBothSidesEventArgs.OriginalMethodDelegate), typeof(Int32), typeof(NPCAimedTarget) }), value);
 		}
 		#endregion
 		#region IsADeerclopsNearScreen
@@ -369,11 +369,11 @@ namespace On.HookEvents.Terraria
 			add => HookEndpointManager.Add<hook_InvokeIsADeerclopsNearScreen>(
 				typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeIsADeerclopsNearScreen", 
 					BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, 
-					new[] { typeof(global::System.Object), typeof(IsADeerclopsNearScreenEventArgs.OriginalMethodDelegate) }), value);
+					new[] { typeof(global::System.Object), typeof(global::HookEvents.Terraria.NPC.IsADeerclopsNearScreenEventArgs.OriginalMethodDelegate) }), value);
 			remove => HookEndpointManager.Remove<hook_InvokeIsADeerclopsNearScreen>(
 				typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeIsADeerclopsNearScreen",
 					BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static,
-					new[] { typeof(global::System.Object), typeof(IsADeerclopsNearScreenEventArgs.OriginalMethodDelegate) }), value);
+					new[] { typeof(global::System.Object), typeof(global::HookEvents.Terraria.NPC.IsADeerclopsNearScreenEventArgs.OriginalMethodDelegate) }), value);
 		}
 		#endregion
 	}

@@ -29,14 +29,6 @@ namespace On.HookEvents.Terraria {
     public static partial class NPC {
         public static partial class NPCLoot_DropTempleTrapsEventArgs {
             /// <summary>
-            /// This mirrors the parameterless constructor, with the instance under construction
-            /// made explicit as self. A hook_ctor handler receives one and calls it to run the real
-            /// constructor body.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_ctor(
-                global::HookEvents.Terraria.NPC.NPCLoot_DropTempleTrapsEventArgs self
-            );
-            /// <summary>
             /// The order of hook parameters is fixed: the orig delegate comes first, then the
             /// instance as self, then the target's own parameters. Handlers are bound against this
             /// shape, so reordering or retyping a parameter stops the hook from attaching.
@@ -81,38 +73,6 @@ namespace On.HookEvents.Terraria {
                         HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.NPCLoot_DropTempleTrapsEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
                     }
                 }
-                [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_ctor(
-                    global::HookEvents.Terraria.NPC.NPCLoot_DropTempleTrapsEventArgs.OriginalMethodDelegate self,
-                    object @object,
-                    IntPtr method
-                );
-                /// <summary>
-                /// EditorBrowsable(Never) only hides these from completion lists. They stay public,
-                /// and a handler normally reaches one through its orig parameter rather than by
-                /// naming the type.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_Invoke(
-                    global::HookEvents.Terraria.NPC.NPCLoot_DropTempleTrapsEventArgs.OriginalMethodDelegate self
-                );
-                [EditorBrowsable(EditorBrowsableState.Never)] public delegate IAsyncResult orig_BeginInvoke(
-                    global::HookEvents.Terraria.NPC.NPCLoot_DropTempleTrapsEventArgs.OriginalMethodDelegate self,
-                    global::System.AsyncCallback callback,
-                    object @object
-                );
-                [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_EndInvoke(
-                    global::HookEvents.Terraria.NPC.NPCLoot_DropTempleTrapsEventArgs.OriginalMethodDelegate self,
-                    global::System.IAsyncResult result
-                );
-                /// <summary>
-                /// The handler sits in front of delegate construction. The target and method
-                /// pointer it passes to orig decide what the new delegate binds to.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_ctor(
-                    global::On.HookEvents.Terraria.NPC.NPCLoot_DropTempleTrapsEventArgs.OriginalMethodDelegate.orig_ctor orig,
-                    global::HookEvents.Terraria.NPC.NPCLoot_DropTempleTrapsEventArgs.OriginalMethodDelegate self,
-                    object @object,
-                    IntPtr method
-                );
                 /// <summary>
                 /// A handler of this type runs in place of Invoke. The wrapped method runs only if
                 /// the handler calls orig(self), so a handler that returns without calling orig

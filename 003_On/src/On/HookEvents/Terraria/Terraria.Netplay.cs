@@ -2,21 +2,13 @@ namespace On.HookEvents.Terraria
 {
     public static partial class Netplay
     {
-        /// <summary>
-        /// EditorBrowsable(Never) only hides these delegate types from IntelliSense; they stay
-        /// public and usable. The handler receives orig, the sender typed as object and the
-        /// original delegate. The value it returns is what the hooked call yields, whether or not
-        /// orig was called.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Netplay.BroadcastThreadEventArgs hook_InvokeBroadcastThread(orig_InvokeBroadcastThread orig, object instanceAsSender, global::HookEvents.Terraria.Netplay.BroadcastThreadEventArgs.OriginalMethodDelegate originalMethod);
 
         /// <summary>
         /// One event per hookable member of the matching HookEvents type. ctor targets the
         /// event-argument type's constructor. The nested OriginalMethodDelegate class covers the
         /// four members every delegate type exposes.
         /// </summary>
-        public static class orig_BroadcastThreadEventArgs
+        public static partial class orig_BroadcastThreadEventArgs
         {
             public static event orig_BroadcastThreadEventArgs.hook_ctor ctor
             {
@@ -42,7 +34,7 @@ namespace On.HookEvents.Terraria
             /// Shares its name with the nested delegate type it hooks. That is why every typeof
             /// here spells out the full global:: path.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 public static event OriginalMethodDelegate.hook_ctor ctor
                 {
@@ -99,88 +91,15 @@ namespace On.HookEvents.Terraria
                         (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Netplay.orig_BroadcastThreadEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null),
                         (global::System.Delegate)value);
                 }
-
-                /// <summary>
-                /// Each orig_/hook_ pair differs only by the leading orig parameter. self is the
-                /// instance, because instance members are exposed here through delegates that take
-                /// it explicitly.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Netplay.orig_BroadcastThreadEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                /// <summary>
-                /// A handler gets orig first and decides whether to call it. Skipping orig skips
-                /// the real constructor, which leaves self's fields at their defaults. With several
-                /// handlers attached, orig leads to the next handler before the original.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Netplay.orig_BroadcastThreadEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Netplay.orig_BroadcastThreadEventArgs.OriginalMethodDelegate self);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Netplay.orig_BroadcastThreadEventArgs.OriginalMethodDelegate self);
-
-                /// <summary>
-                /// Matches the BeginInvoke signature looked up in the event above. Changing either
-                /// one without the other breaks the lookup or the delegate cast inside
-                /// HookEndpointManager.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Netplay.orig_BroadcastThreadEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Netplay.orig_BroadcastThreadEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Netplay.orig_BroadcastThreadEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                /// <summary>
-                /// result is the IAsyncResult from a BeginInvoke on the same delegate instance, as
-                /// the delegate pattern requires. A handler that replaces BeginInvoke's result has
-                /// to hand EndInvoke something orig_EndInvoke accepts.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Netplay.orig_BroadcastThreadEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
             }
-
-            /// <summary>
-            /// The original parameterless constructor of orig_BroadcastThreadEventArgs. A handler
-            /// calls it to let normal construction proceed.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Netplay.orig_BroadcastThreadEventArgs self);
-
-            /// <summary>
-            /// Hooks the parameterless constructor of the event-argument type itself. self is
-            /// already allocated when the handler runs. Calling orig runs the original
-            /// initialisation on it; returning without calling orig leaves it uninitialised.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Netplay.orig_BroadcastThreadEventArgs self);
         }
-
-        /// <summary>
-        /// Besides the shared orig, sender and originalMethod parameters, this handler receives the
-        /// AddressFamily argument of the hooked call.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Netplay.AcceptedFamilyTypeEventArgs hook_InvokeAcceptedFamilyType(orig_InvokeAcceptedFamilyType orig, object instanceAsSender, global::HookEvents.Terraria.Netplay.AcceptedFamilyTypeEventArgs.OriginalMethodDelegate originalMethod, global::System.Net.Sockets.AddressFamily family);
-
-        /// <summary>
-        /// Besides the shared parameters, this handler receives the int plr argument of the hooked
-        /// call.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Netplay.AddBanEventArgs hook_InvokeAddBan(orig_InvokeAddBan orig, object instanceAsSender, global::HookEvents.Terraria.Netplay.AddBanEventArgs.OriginalMethodDelegate originalMethod, int plr);
 
         /// <summary>
         /// Same layout as orig_BroadcastThreadEventArgs, aimed at orig_StopBroadCastingEventArgs.
         /// The blocks differ only in the typeof operand and the self type. When copying a block,
         /// change both in the add and the remove accessor.
         /// </summary>
-        public static class orig_StopBroadCastingEventArgs
+        public static partial class orig_StopBroadCastingEventArgs
         {
             public static event orig_StopBroadCastingEventArgs.hook_ctor ctor
             {
@@ -196,7 +115,7 @@ namespace On.HookEvents.Terraria
                     (global::System.Delegate)value);
             }
 
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 public static event OriginalMethodDelegate.hook_ctor ctor
                 {
@@ -241,65 +160,15 @@ namespace On.HookEvents.Terraria
                         (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Netplay.orig_StopBroadCastingEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null),
                         (global::System.Delegate)value);
                 }
-
-                /// <summary>
-                /// Same delegate constructor shape as in the BroadcastThread family. Only the self
-                /// type differs.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Netplay.orig_StopBroadCastingEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Netplay.orig_StopBroadCastingEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Netplay.orig_StopBroadCastingEventArgs.OriginalMethodDelegate self);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Netplay.orig_StopBroadCastingEventArgs.OriginalMethodDelegate self);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Netplay.orig_StopBroadCastingEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Netplay.orig_StopBroadCastingEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Netplay.orig_StopBroadCastingEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Netplay.orig_StopBroadCastingEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
             }
-
-            /// <summary>
-            /// The original parameterless constructor of orig_StopBroadCastingEventArgs, passed to
-            /// its hook_ctor as orig.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Netplay.orig_StopBroadCastingEventArgs self);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Netplay.orig_StopBroadCastingEventArgs self);
         }
-        /// <summary>
-        /// This hooked call takes no arguments beyond the shared orig, sender and originalMethod.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Netplay.AddCurrentServerToRecentListEventArgs hook_InvokeAddCurrentServerToRecentList(orig_InvokeAddCurrentServerToRecentList orig, object instanceAsSender, global::HookEvents.Terraria.Netplay.AddCurrentServerToRecentListEventArgs.OriginalMethodDelegate originalMethod);
-
-        /// <summary>
-        /// Besides the shared parameters, this handler receives the RemoteAddress argument of the
-        /// hooked call.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Netplay.ClientLoopSetupEventArgs hook_InvokeClientLoopSetup(orig_InvokeClientLoopSetup orig, object instanceAsSender, global::HookEvents.Terraria.Netplay.ClientLoopSetupEventArgs.OriginalMethodDelegate originalMethod, global::Terraria.Net.RemoteAddress address);
 
         /// <summary>
         /// Targets StopBroadCastingEventArgs, which is a different type from
         /// orig_StopBroadCastingEventArgs. Handlers attached here never run for the orig_ type, and
         /// the reverse holds too.
         /// </summary>
-        public static class StopBroadCastingEventArgs
+        public static partial class StopBroadCastingEventArgs
         {
             /// <summary>
             /// Unqualified, hook_ctor binds to this class's own delegate declared at the bottom,
@@ -324,7 +193,7 @@ namespace On.HookEvents.Terraria
             /// Hooks the delegate type nested in StopBroadCastingEventArgs. Its handler delegates
             /// take that type as self, so they cannot be shared with the orig_ family's handlers.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 public static event OriginalMethodDelegate.hook_ctor ctor
                 {
@@ -370,22 +239,6 @@ namespace On.HookEvents.Terraria
                         (global::System.Delegate)value);
                 }
 
-                /// <summary>
-                /// Same delegate constructor shape as in the other two families. self here is
-                /// StopBroadCastingEventArgs.OriginalMethodDelegate.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Netplay.StopBroadCastingEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Netplay.StopBroadCastingEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Netplay.StopBroadCastingEventArgs.OriginalMethodDelegate self);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Netplay.StopBroadCastingEventArgs.OriginalMethodDelegate self);
-
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Netplay.StopBroadCastingEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
 
@@ -398,16 +251,6 @@ namespace On.HookEvents.Terraria
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Netplay.StopBroadCastingEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
             }
-
-            /// <summary>
-            /// The original parameterless constructor of StopBroadCastingEventArgs, passed to
-            /// hook_ctor as orig.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Netplay.StopBroadCastingEventArgs self);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Netplay.StopBroadCastingEventArgs self);
         }
     }
 }

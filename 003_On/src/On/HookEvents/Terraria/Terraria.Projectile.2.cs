@@ -11,7 +11,7 @@ namespace On.HookEvents.Terraria
             /// <summary>
             /// Class containing hook events for <see cref="global::HookEvents.Terraria.Projectile.GetCeleb2ColorEventArgs.OriginalMethodDelegate"/>
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// Hook for the constructor of <see cref="global::HookEvents.Terraria.Projectile.GetCeleb2ColorEventArgs.OriginalMethodDelegate"/>.
@@ -123,89 +123,13 @@ namespace On.HookEvents.Terraria
                             value);
                     }
                 }
-
-                /// <summary>
-                /// A method used to call the original "GetCeleb2Color". You should only call a delegate if you know what you're doing, and even then, not from static constructors.
-                /// </summary>
-                /// <param name="self">The self object.</param>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::Microsoft.Xna.Framework.Color orig_Invoke(global::HookEvents.Terraria.Projectile.GetCeleb2ColorEventArgs.OriginalMethodDelegate self);
-
-                /// <param name="self">The self object.</param>
-                /// <param name="object">The object delegate.</param>
-                /// <param name="method">The method pointer.</param>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.GetCeleb2ColorEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                /// <summary>
-                /// A method used to call the original "GetCeleb2Color". You should only call a delegate if you know what you're doing, and even then, not from static constructors.
-                /// </summary>
-                /// <param name="self">The self object.</param>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.GetCeleb2ColorEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-
-                /// <summary>
-                /// A method used to call the original "GetCeleb2Color". You should only call a delegate if you know what you're doing, and even then, not from static constructors.
-                /// </summary>
-                /// <param name="self">The self object.</param>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::Microsoft.Xna.Framework.Color orig_EndInvoke(global::HookEvents.Terraria.Projectile.GetCeleb2ColorEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                /// <summary>
-                /// Delegate type for hooking the Invoke method. You should call the orig delegate, but you don't have to.
-                /// </summary>
-                /// <param name="orig">The original method.</param>
-                /// <param name="self">The self object.</param>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::Microsoft.Xna.Framework.Color hook_Invoke(Projectile.GetCeleb2ColorEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Projectile.GetCeleb2ColorEventArgs.OriginalMethodDelegate self);
-
-                /// <summary>
-                /// Delegate type for hooking the constructor. You should call the orig delegate, but you don't have to.
-                /// </summary>
-                /// <param name="orig">The original method.</param>
-                /// <param name="self">The self object.</param>
-                /// <param name="object">The object delegate.</param>
-                /// <param name="method">The method pointer.</param>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(Projectile.GetCeleb2ColorEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Projectile.GetCeleb2ColorEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                /// <summary>
-                /// Delegate type for hooking the BeginInvoke method. You should call the orig delegate, but you don't have to.
-                /// </summary>
-                /// <param name="orig">The original method.</param>
-                /// <param name="self">The self object.</param>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(Projectile.GetCeleb2ColorEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.GetCeleb2ColorEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-
-                /// <summary>
-                /// Delegate type for hooking the EndInvoke method. You should call the orig delegate, but you don't have to.
-                /// </summary>
-                /// <param name="orig">The original method.</param>
-                /// <param name="self">The self object.</param>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::Microsoft.Xna.Framework.Color hook_EndInvoke(Projectile.GetCeleb2ColorEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.GetCeleb2ColorEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
             }
-
-            /// <summary>
-            /// A method used to call the original constructor of <see cref="global::HookEvents.Terraria.Projectile.GetCeleb2ColorEventArgs"/>.
-            /// </summary>
-            /// <param name="self">The self object.</param>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.GetCeleb2ColorEventArgs self);
-
-            /// <summary>
-            /// Delegate type for hooking the constructor of <see cref="global::HookEvents.Terraria.Projectile.GetCeleb2ColorEventArgs"/>. You should call the orig delegate, but you don't have to.
-            /// </summary>
-            /// <param name="orig">The original method.</param>
-            /// <param name="self">The self object.</param>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(Projectile.GetCeleb2ColorEventArgs.orig_ctor orig, global::HookEvents.Terraria.Projectile.GetCeleb2ColorEventArgs self);
         }
 
         /// <summary>
         /// Class containing hook events for <see cref="global::HookEvents.Terraria.Projectile.AI_007_GrapplingHooksEventArgs"/>
         /// </summary>
-        public static class AI_007_GrapplingHooksEventArgs
+        public static partial class AI_007_GrapplingHooksEventArgs
         {
             /// <summary>
             /// Hook for the constructor of <see cref="global::HookEvents.Terraria.Projectile.AI_007_GrapplingHooksEventArgs"/>.
@@ -235,7 +159,7 @@ namespace On.HookEvents.Terraria
             /// <summary>
             /// Class containing hook events for <see cref="global::HookEvents.Terraria.Projectile.AI_007_GrapplingHooksEventArgs.OriginalMethodDelegate"/>
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// Hook for the constructor of <see cref="global::HookEvents.Terraria.Projectile.AI_007_GrapplingHooksEventArgs.OriginalMethodDelegate"/>.
@@ -344,19 +268,6 @@ namespace On.HookEvents.Terraria
                 /// </summary>
                 /// <param name="self">The self object.</param>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Projectile.AI_007_GrapplingHooksEventArgs.OriginalMethodDelegate self);
-
-                /// <param name="self">The self object.</param>
-                /// <param name="object">The object delegate.</param>
-                /// <param name="method">The method pointer.</param>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.AI_007_GrapplingHooksEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                /// <summary>
-                /// A method used to call the original "AI_007_GrapplingHooks". You should only call a delegate if you know what you're doing, and even then, not from static constructors.
-                /// </summary>
-                /// <param name="self">The self object.</param>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.AI_007_GrapplingHooksEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
 
                 /// <summary>
@@ -365,24 +276,6 @@ namespace On.HookEvents.Terraria
                 /// <param name="self">The self object.</param>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_EndInvoke(global::HookEvents.Terraria.Projectile.AI_007_GrapplingHooksEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                /// <summary>
-                /// Delegate type for hooking the Invoke method. You should call the orig delegate, but you don't have to.
-                /// </summary>
-                /// <param name="orig">The original method.</param>
-                /// <param name="self">The self object.</param>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(Projectile.AI_007_GrapplingHooksEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Projectile.AI_007_GrapplingHooksEventArgs.OriginalMethodDelegate self);
-
-                /// <summary>
-                /// Delegate type for hooking the constructor. You should call the orig delegate, but you don't have to.
-                /// </summary>
-                /// <param name="orig">The original method.</param>
-                /// <param name="self">The self object.</param>
-                /// <param name="object">The object delegate.</param>
-                /// <param name="method">The method pointer.</param>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(Projectile.AI_007_GrapplingHooksEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Projectile.AI_007_GrapplingHooksEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
                 /// <summary>
                 /// Delegate type for hooking the BeginInvoke method. You should call the orig delegate, but you don't have to.
@@ -400,27 +293,12 @@ namespace On.HookEvents.Terraria
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_EndInvoke(Projectile.AI_007_GrapplingHooksEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.AI_007_GrapplingHooksEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
             }
-
-            /// <summary>
-            /// A method used to call the original constructor of <see cref="global::HookEvents.Terraria.Projectile.AI_007_GrapplingHooksEventArgs"/>.
-            /// </summary>
-            /// <param name="self">The self object.</param>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.AI_007_GrapplingHooksEventArgs self);
-
-            /// <summary>
-            /// Delegate type for hooking the constructor of <see cref="global::HookEvents.Terraria.Projectile.AI_007_GrapplingHooksEventArgs"/>. You should call the orig delegate, but you don't have to.
-            /// </summary>
-            /// <param name="orig">The original method.</param>
-            /// <param name="self">The self object.</param>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(Projectile.AI_007_GrapplingHooksEventArgs.orig_ctor orig, global::HookEvents.Terraria.Projectile.AI_007_GrapplingHooksEventArgs self);
         }
 
         /// <summary>
         /// Class containing hook events for <see cref="global::HookEvents.Terraria.Projectile.AI_007_GrapplingHooks_CanTileBeLatchedOnToEventArgs"/>
         /// </summary>
-        public static class AI_007_GrapplingHooks_CanTileBeLatchedOnToEventArgs
+        public static partial class AI_007_GrapplingHooks_CanTileBeLatchedOnToEventArgs
         {
             /// <summary>
             /// Hook for the constructor of <see cref="global::HookEvents.Terraria.Projectile.AI_007_GrapplingHooks_CanTileBeLatchedOnToEventArgs"/>.
@@ -450,7 +328,7 @@ namespace On.HookEvents.Terraria
             /// <summary>
             /// Class containing hook events for <see cref="global::HookEvents.Terraria.Projectile.AI_007_GrapplingHooks_CanTileBeLatchedOnToEventArgs.OriginalMethodDelegate"/>
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// Hook for the constructor of <see cref="global::HookEvents.Terraria.Projectile.AI_007_GrapplingHooks_CanTileBeLatchedOnToEventArgs.OriginalMethodDelegate"/>.
@@ -562,20 +440,6 @@ namespace On.HookEvents.Terraria
                 /// <param name="self">The self object.</param>
                 /// <param name="theTile">The the tile.</param>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool orig_Invoke(global::HookEvents.Terraria.Projectile.AI_007_GrapplingHooks_CanTileBeLatchedOnToEventArgs.OriginalMethodDelegate self, global::Terraria.ITile theTile);
-
-                /// <param name="self">The self object.</param>
-                /// <param name="object">The object delegate.</param>
-                /// <param name="method">The method pointer.</param>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.AI_007_GrapplingHooks_CanTileBeLatchedOnToEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                /// <summary>
-                /// A method used to call the original "AI_007_GrapplingHooks_CanTileBeLatchedOnTo". You should only call a delegate if you know what you're doing, and even then, not from static constructors.
-                /// </summary>
-                /// <param name="self">The self object.</param>
-                /// <param name="theTile">The the tile.</param>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.AI_007_GrapplingHooks_CanTileBeLatchedOnToEventArgs.OriginalMethodDelegate self, global::Terraria.ITile theTile, global::System.AsyncCallback callback, object @object);
 
                 /// <summary>
@@ -584,25 +448,6 @@ namespace On.HookEvents.Terraria
                 /// <param name="self">The self object.</param>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate bool orig_EndInvoke(global::HookEvents.Terraria.Projectile.AI_007_GrapplingHooks_CanTileBeLatchedOnToEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                /// <summary>
-                /// Delegate type for hooking the Invoke method. You should call the orig delegate, but you don't have to.
-                /// </summary>
-                /// <param name="orig">The original method.</param>
-                /// <param name="self">The self object.</param>
-                /// <param name="theTile">The the tile.</param>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool hook_Invoke(Projectile.AI_007_GrapplingHooks_CanTileBeLatchedOnToEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Projectile.AI_007_GrapplingHooks_CanTileBeLatchedOnToEventArgs.OriginalMethodDelegate self, global::Terraria.ITile theTile);
-
-                /// <summary>
-                /// Delegate type for hooking the constructor. You should call the orig delegate, but you don't have to.
-                /// </summary>
-                /// <param name="orig">The original method.</param>
-                /// <param name="self">The self object.</param>
-                /// <param name="object">The object delegate.</param>
-                /// <param name="method">The method pointer.</param>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(Projectile.AI_007_GrapplingHooks_CanTileBeLatchedOnToEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Projectile.AI_007_GrapplingHooks_CanTileBeLatchedOnToEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
                 /// <summary>
                 /// Delegate type for hooking the BeginInvoke method. You should call the orig delegate, but you don't have to.
@@ -621,21 +466,6 @@ namespace On.HookEvents.Terraria
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate bool hook_EndInvoke(Projectile.AI_007_GrapplingHooks_CanTileBeLatchedOnToEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.AI_007_GrapplingHooks_CanTileBeLatchedOnToEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
             }
-
-            /// <summary>
-            /// A method used to call the original constructor of <see cref="global::HookEvents.Terraria.Projectile.AI_007_GrapplingHooks_CanTileBeLatchedOnToEventArgs"/>.
-            /// </summary>
-            /// <param name="self">The self object.</param>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.AI_007_GrapplingHooks_CanTileBeLatchedOnToEventArgs self);
-
-            /// <summary>
-            /// Delegate type for hooking the constructor of <see cref="global::HookEvents.Terraria.Projectile.AI_007_GrapplingHooks_CanTileBeLatchedOnToEventArgs"/>. You should call the orig delegate, but you don't have to.
-            /// </summary>
-            /// <param name="orig">The original method.</param>
-            /// <param name="self">The self object.</param>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(Projectile.AI_007_GrapplingHooks_CanTileBeLatchedOnToEventArgs.orig_ctor orig, global::HookEvents.Terraria.Projectile.AI_007_GrapplingHooks_CanTileBeLatchedOnToEventArgs self);
         }
 
         /// <summary>

@@ -13,21 +13,8 @@ public static partial class Projectile
     /// the name HookEvents would bind to On.HookEvents, and HookEvents.Terraria.Projectile would
     /// then resolve to this static class instead of the hooked type.
     /// </summary>
-    public static class ShouldWallExplodeEventArgs
+    public static partial class ShouldWallExplodeEventArgs
     {
-        /// <summary>
-        /// Signature of the original constructor called as a static method: the instance arrives
-        /// explicitly as self, so the list is the real constructor's parameters with self in front.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.ShouldWallExplodeEventArgs self);
-
-        /// <summary>
-        /// A handler gets orig first. Calling orig(self) runs the original constructor; not calling
-        /// it leaves the object without whatever that constructor does.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.ShouldWallExplodeEventArgs self);
 
         /// <summary>
         /// Subscribe with += and unsubscribe with -= using the same delegate instance, because
@@ -47,17 +34,8 @@ public static partial class Projectile
         /// Hook points on the delegate type nested in the event args: its constructor and its
         /// Invoke, BeginInvoke and EndInvoke.
         /// </summary>
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
-            /// <summary>
-            /// The (object, IntPtr) pair is the standard delegate constructor: the target instance,
-            /// or null for a static method, and a pointer to the method being bound.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.ShouldWallExplodeEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.ShouldWallExplodeEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
 
             /// <summary>
             /// Raised around creation of a delegate instance, not around its calls; calls are
@@ -70,20 +48,6 @@ public static partial class Projectile
                 add => HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.Projectile.ShouldWallExplodeEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(System.Object), typeof(System.IntPtr) }, null), value);
                 remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.Projectile.ShouldWallExplodeEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(System.Object), typeof(System.IntPtr) }, null), value);
             }
-            /// <summary>
-            /// Parameters follow self in the order compareSpot, radius, minI, maxI, minJ, maxJ.
-            /// This order, the order in hook_Invoke and the type array in the accessor below must
-            /// stay in step.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool orig_Invoke(global::HookEvents.Terraria.Projectile.ShouldWallExplodeEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Vector2 compareSpot, System.Int32 radius, System.Int32 minI, System.Int32 maxI, System.Int32 minJ, System.Int32 maxJ);
-
-            /// <summary>
-            /// A handler may return its own bool without calling orig, and that value replaces the
-            /// original result for the call.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Projectile.ShouldWallExplodeEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Vector2 compareSpot, System.Int32 radius, System.Int32 minI, System.Int32 maxI, System.Int32 minJ, System.Int32 maxJ);
 
             public static event hook_Invoke Invoke
             {
@@ -93,30 +57,12 @@ public static partial class Projectile
                 add => HookEndpointManager.Add<hook_Invoke>(typeof(global::HookEvents.Terraria.Projectile.ShouldWallExplodeEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]  { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(System.Int32), typeof(System.Int32), typeof(System.Int32), typeof(System.Int32), typeof(System.Int32) }, null), value);
                 remove => HookEndpointManager.Remove<hook_Invoke>(typeof(global::HookEvents.Terraria.Projectile.ShouldWallExplodeEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]  { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(System.Int32), typeof(System.Int32), typeof(System.Int32), typeof(System.Int32), typeof(System.Int32) }, null), value);
             }
-            /// <summary>
-            /// BeginInvoke takes Invoke's parameters plus the AsyncCallback and state object every
-            /// delegate's BeginInvoke adds, so its type array is Invoke's with those two appended.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.ShouldWallExplodeEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Vector2 compareSpot, System.Int32 radius, System.Int32 minI, System.Int32 maxI, System.Int32 minJ, System.Int32 maxJ, System.AsyncCallback callback, System.Object @object);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.ShouldWallExplodeEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Vector2 compareSpot, System.Int32 radius, System.Int32 minI, System.Int32 maxI, System.Int32 minJ, System.Int32 maxJ, System.AsyncCallback callback, System.Object @object);
 
             public static event hook_BeginInvoke BeginInvoke
             {
                 add => HookEndpointManager.Add<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Projectile.ShouldWallExplodeEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]  { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(System.Int32), typeof(System.Int32), typeof(System.Int32), typeof(System.Int32), typeof(System.Int32), typeof(System.AsyncCallback), typeof(System.Object) }, null), value);
                 remove => HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Projectile.ShouldWallExplodeEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]  { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(System.Int32), typeof(System.Int32), typeof(System.Int32), typeof(System.Int32), typeof(System.Int32), typeof(System.AsyncCallback), typeof(System.Object) }, null), value);
             }
-            /// <summary>
-            /// EndInvoke takes only the IAsyncResult and returns Invoke's type; System.Boolean is
-            /// the same type as bool in orig_Invoke.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate System.Boolean orig_EndInvoke(global::HookEvents.Terraria.Projectile.ShouldWallExplodeEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate System.Boolean hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.ShouldWallExplodeEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
 
             public static event hook_EndInvoke EndInvoke
             {
@@ -129,13 +75,8 @@ public static partial class Projectile
     /// Same layout for the floating dagger minion glow colour event args. Its nested delegate takes
     /// no arguments and returns an XNA Color.
     /// </summary>
-    public static class GetFloatingDaggerMinionGlowColorEventArgs
+    public static partial class GetFloatingDaggerMinionGlowColorEventArgs
     {
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.GetFloatingDaggerMinionGlowColorEventArgs self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.GetFloatingDaggerMinionGlowColorEventArgs self);
 
         public static event hook_ctor ctor
         {
@@ -143,13 +84,8 @@ public static partial class Projectile
             remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.Projectile.GetFloatingDaggerMinionGlowColorEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]  { }, null), value);
         }
 
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.GetFloatingDaggerMinionGlowColorEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.GetFloatingDaggerMinionGlowColorEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
 
             public static event hook_ctor ctor
             {
@@ -172,11 +108,6 @@ public static partial class Projectile
                 add => HookEndpointManager.Add<hook_Invoke>(typeof(global::HookEvents.Terraria.Projectile.GetFloatingDaggerMinionGlowColorEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]  { }, null), value);
                 remove => HookEndpointManager.Remove<hook_Invoke>(typeof(global::HookEvents.Terraria.Projectile.GetFloatingDaggerMinionGlowColorEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]  { }, null), value);
             }
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.GetFloatingDaggerMinionGlowColorEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, System.Object @object);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.GetFloatingDaggerMinionGlowColorEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, System.Object @object);
 
             public static event hook_BeginInvoke BeginInvoke
             {
@@ -205,7 +136,7 @@ public static partial class Projectile
     /// <summary>
     /// Same layout for the tile explosion event args; only the nested delegate's parameters differ.
     /// </summary>
-    public static class CanExplodeTileEventArgs
+    public static partial class CanExplodeTileEventArgs
     {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.CanExplodeTileEventArgs self);
@@ -219,7 +150,7 @@ public static partial class Projectile
             remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.Projectile.CanExplodeTileEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]  { }, null), value);
         }
 
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.CanExplodeTileEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
@@ -248,11 +179,6 @@ public static partial class Projectile
                 add => HookEndpointManager.Add<hook_Invoke>(typeof(global::HookEvents.Terraria.Projectile.CanExplodeTileEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]  { typeof(System.Int32), typeof(System.Int32), typeof(System.Boolean) }, null), value);
                 remove => HookEndpointManager.Remove<hook_Invoke>(typeof(global::HookEvents.Terraria.Projectile.CanExplodeTileEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]  { typeof(System.Int32), typeof(System.Int32), typeof(System.Boolean) }, null), value);
             }
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.CanExplodeTileEventArgs.OriginalMethodDelegate self, System.Int32 x, System.Int32 y, System.Boolean explodeHardmodeOres, System.AsyncCallback callback, System.Object @object);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.CanExplodeTileEventArgs.OriginalMethodDelegate self, System.Int32 x, System.Int32 y, System.Boolean explodeHardmodeOres, System.AsyncCallback callback, System.Object @object);
 
             public static event hook_BeginInvoke BeginInvoke
             {
@@ -260,14 +186,6 @@ public static partial class Projectile
                 add => HookEndpointManager.Add<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Projectile.CanExplodeTileEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]  { typeof(System.Int32), typeof(System.Int32), typeof(System.Boolean), typeof(System.AsyncCallback), typeof(System.Object) }, null), value);
                 remove => HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Projectile.CanExplodeTileEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]  { typeof(System.Int32), typeof(System.Int32), typeof(System.Boolean), typeof(System.AsyncCallback), typeof(System.Object) }, null), value);
             }
-            /// <summary>
-            /// Returns Boolean to match Invoke's bool result.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate System.Boolean orig_EndInvoke(global::HookEvents.Terraria.Projectile.CanExplodeTileEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate System.Boolean hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.CanExplodeTileEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
 
             public static event hook_EndInvoke EndInvoke
             {

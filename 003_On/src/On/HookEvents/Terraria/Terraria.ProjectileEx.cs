@@ -9,7 +9,7 @@ public static partial class Projectile
 {
 	public static partial class AI_136_BetsyBreathEventArgs
 	{
-		public static class OriginalMethodDelegate
+		public static partial class OriginalMethodDelegate
 		{
 			/// <summary>
 			/// Inside this nested class the name hook_ctor binds to the nested delegate taking
@@ -82,90 +82,14 @@ public static partial class Projectile
 						"EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(IAsyncResult) }, null),
 					value);
 			}
-
-			/// <summary>
-			/// EditorBrowsableState.Never hides these delegate types from completion lists. They
-			/// stay public so handlers can still be declared against them.
-			/// </summary>
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate System.IAsyncResult hook_BeginInvoke(
-				orig_BeginInvoke? orig,
-				global::HookEvents.Terraria.Projectile.AI_136_BetsyBreathEventArgs.OriginalMethodDelegate self,
-				global::System.AsyncCallback callback,
-				object @object
-			);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_EndInvoke(
-				orig_EndInvoke? orig,
-				global::HookEvents.Terraria.Projectile.AI_136_BetsyBreathEventArgs.OriginalMethodDelegate self,
-				global::System.IAsyncResult result
-			);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_Invoke(
-				orig_Invoke? orig,
-				global::HookEvents.Terraria.Projectile.AI_136_BetsyBreathEventArgs.OriginalMethodDelegate self
-			);
-
-			/// <summary>
-			/// Each hook delegate receives the original as its first argument. orig is nullable, so
-			/// a handler should check it before calling. A handler that never calls orig leaves the
-			/// original constructor body unrun for self.
-			/// </summary>
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_ctor(
-				orig_ctor? orig,
-				global::HookEvents.Terraria.Projectile.AI_136_BetsyBreathEventArgs.OriginalMethodDelegate self,
-				object @object,
-				System.IntPtr method
-			);
-
-			/// <summary>
-			/// The orig_ delegates carry the original signature without the leading orig argument.
-			/// A handler forwards its own arguments through them, or changes those arguments before
-			/// forwarding.
-			/// </summary>
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate System.IAsyncResult orig_BeginInvoke(
-				global::HookEvents.Terraria.Projectile.AI_136_BetsyBreathEventArgs.OriginalMethodDelegate self,
-				global::System.AsyncCallback callback,
-				object @object
-			);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_EndInvoke(
-				global::HookEvents.Terraria.Projectile.AI_136_BetsyBreathEventArgs.OriginalMethodDelegate self,
-				global::System.IAsyncResult result
-			);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_Invoke(global::HookEvents.Terraria.Projectile.AI_136_BetsyBreathEventArgs.OriginalMethodDelegate self);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_ctor(
-				global::HookEvents.Terraria.Projectile.AI_136_BetsyBreathEventArgs.OriginalMethodDelegate self,
-				object @object,
-				System.IntPtr method
-			);
 		}
-
-		/// <summary>
-		/// self is the event-args object under construction. Any state its constructor sets is not
-		/// there until orig has run.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_ctor(orig_ctor? orig, global::HookEvents.Terraria.Projectile.AI_136_BetsyBreathEventArgs self);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.AI_136_BetsyBreathEventArgs self);
 	}
 
 	/// <summary>
 	/// This class holds hook points for the event-args type's parameterless constructor and for its
 	/// nested OriginalMethodDelegate delegate type.
 	/// </summary>
-	public static class AI_137_LightningAuraEventArgs
+	public static partial class AI_137_LightningAuraEventArgs
 	{
 		/// <summary>
 		/// Only the parameterless instance constructor is targeted. A constructor with parameters
@@ -184,18 +108,11 @@ public static partial class Projectile
 		}
 
 		/// <summary>
-		/// This hook_ctor is the event-args constructor shape. The nested class below declares its
-		/// own hook_ctor with the delegate-constructor shape, which shadows this one inside it.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_ctor(orig_ctor? orig, global::HookEvents.Terraria.Projectile.AI_137_LightningAuraEventArgs self);
-
-		/// <summary>
 		/// This class exposes the same four hook points as the nested class of the previous
 		/// event-args type and differs only in the target type. A change to one lookup should be
 		/// mirrored in the others.
 		/// </summary>
-		public static class OriginalMethodDelegate
+		public static partial class OriginalMethodDelegate
 		{
 			public static event hook_ctor ctor
 			{
@@ -244,69 +161,14 @@ public static partial class Projectile
 						"EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(IAsyncResult) }, null),
 					value);
 			}
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate System.IAsyncResult hook_BeginInvoke(
-				orig_BeginInvoke? orig,
-				global::HookEvents.Terraria.Projectile.AI_137_LightningAuraEventArgs.OriginalMethodDelegate self,
-				global::System.AsyncCallback callback,
-				object @object
-			);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_EndInvoke(
-				orig_EndInvoke? orig,
-				global::HookEvents.Terraria.Projectile.AI_137_LightningAuraEventArgs.OriginalMethodDelegate self,
-				global::System.IAsyncResult result
-			);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_Invoke(
-				orig_Invoke? orig,
-				global::HookEvents.Terraria.Projectile.AI_137_LightningAuraEventArgs.OriginalMethodDelegate self
-			);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_ctor(
-				orig_ctor? orig,
-				global::HookEvents.Terraria.Projectile.AI_137_LightningAuraEventArgs.OriginalMethodDelegate self,
-				object @object,
-				System.IntPtr method
-			);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate System.IAsyncResult orig_BeginInvoke(
-				global::HookEvents.Terraria.Projectile.AI_137_LightningAuraEventArgs.OriginalMethodDelegate self,
-				global::System.AsyncCallback callback,
-				object @object
-			);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_EndInvoke(
-				global::HookEvents.Terraria.Projectile.AI_137_LightningAuraEventArgs.OriginalMethodDelegate self,
-				global::System.IAsyncResult result
-			);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_Invoke(global::HookEvents.Terraria.Projectile.AI_137_LightningAuraEventArgs.OriginalMethodDelegate self);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_ctor(
-				global::HookEvents.Terraria.Projectile.AI_137_LightningAuraEventArgs.OriginalMethodDelegate self,
-				object @object,
-				System.IntPtr method
-			);
 		}
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.AI_137_LightningAuraEventArgs self);
 	}
 
 	/// <summary>
 	/// This class follows the same layout as the lightning-aura class: a parameterless constructor
 	/// hook plus the four delegate hooks on its nested OriginalMethodDelegate.
 	/// </summary>
-	public static class AI_Sentries_HeavySlingRepositionEventArgs
+	public static partial class AI_Sentries_HeavySlingRepositionEventArgs
 	{
 		public static event hook_ctor ctor
 		{
@@ -320,14 +182,11 @@ public static partial class Projectile
 				value);
 		}
 
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_ctor(orig_ctor? orig, global::HookEvents.Terraria.Projectile.AI_Sentries_HeavySlingRepositionEventArgs self);
-
 		/// <summary>
 		/// These are the hooks for the nested delegate type. The name hook_ctor here again means
 		/// the (object, IntPtr) shape.
 		/// </summary>
-		public static class OriginalMethodDelegate
+		public static partial class OriginalMethodDelegate
 		{
 			public static event hook_ctor ctor
 			{
@@ -376,64 +235,7 @@ public static partial class Projectile
 						"EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(IAsyncResult) }, null),
 					value);
 			}
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate System.IAsyncResult hook_BeginInvoke(
-				orig_BeginInvoke? orig,
-				global::HookEvents.Terraria.Projectile.AI_Sentries_HeavySlingRepositionEventArgs.OriginalMethodDelegate self,
-				global::System.AsyncCallback callback,
-				object @object
-			);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_EndInvoke(
-				orig_EndInvoke? orig,
-				global::HookEvents.Terraria.Projectile.AI_Sentries_HeavySlingRepositionEventArgs.OriginalMethodDelegate self,
-				global::System.IAsyncResult result
-			);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_Invoke(
-				orig_Invoke? orig,
-				global::HookEvents.Terraria.Projectile.AI_Sentries_HeavySlingRepositionEventArgs.OriginalMethodDelegate self
-			);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_ctor(
-				orig_ctor? orig,
-				global::HookEvents.Terraria.Projectile.AI_Sentries_HeavySlingRepositionEventArgs.OriginalMethodDelegate self,
-				object @object,
-				System.IntPtr method
-			);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate System.IAsyncResult orig_BeginInvoke(
-				global::HookEvents.Terraria.Projectile.AI_Sentries_HeavySlingRepositionEventArgs.OriginalMethodDelegate self,
-				global::System.AsyncCallback callback,
-				object @object
-			);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_EndInvoke(
-				global::HookEvents.Terraria.Projectile.AI_Sentries_HeavySlingRepositionEventArgs.OriginalMethodDelegate self,
-				global::System.IAsyncResult result
-			);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_Invoke(
-				global::HookEvents.Terraria.Projectile.AI_Sentries_HeavySlingRepositionEventArgs.OriginalMethodDelegate self
-			);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_ctor(
-				global::HookEvents.Terraria.Projectile.AI_Sentries_HeavySlingRepositionEventArgs.OriginalMethodDelegate self,
-				object @object,
-				System.IntPtr method
-			);
 		}
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.AI_Sentries_HeavySlingRepositionEventArgs self);
 	}
 
 	public static partial class AI_138_ExplosiveTrapEventArgs

@@ -6,11 +6,7 @@ namespace On.HookEvents.Terraria {
         /// Holds hooks for the FaceTargetEventArgs constructor and, through OriginalMethodDelegate,
         /// for its nested delegate type.
         /// </summary>
-        public static class FaceTargetEventArgs {
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.FaceTargetEventArgs self);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.NPC.FaceTargetEventArgs self);
+        public static partial class FaceTargetEventArgs {
 
             /// <summary>
             /// The empty Type array matches only the parameterless instance constructor. If that
@@ -25,12 +21,7 @@ namespace On.HookEvents.Terraria {
             /// <summary>
             /// Hooks here detour members of the delegate type nested in FaceTargetEventArgs.
             /// </summary>
-            public static class OriginalMethodDelegate {
-                
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.FaceTargetEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.NPC.FaceTargetEventArgs.OriginalMethodDelegate self, object @object, nint method);
+            public static partial class OriginalMethodDelegate {
 
                 /// <summary>
                 /// The lookup uses (object, nint), the signature every delegate constructor has.
@@ -40,16 +31,6 @@ namespace On.HookEvents.Terraria {
                     add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.NPC.FaceTargetEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new[] { typeof(object), typeof(nint) }, null), value);
                     remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.NPC.FaceTargetEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new[] { typeof(object), typeof(nint) }, null), value);
                 }
-                
-                
-                /// <summary>
-                /// Invoke has no arguments and no result. A hook can only run code before or after
-                /// orig, or skip the original by not calling orig.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.NPC.FaceTargetEventArgs.OriginalMethodDelegate self);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.NPC.FaceTargetEventArgs.OriginalMethodDelegate self);
                 
                 public static event hook_Invoke Invoke {
                     // The empty Type array selects the parameterless Invoke. An Invoke overload

@@ -6,11 +6,7 @@ namespace On.HookEvents.Terraria {
         /// Holds hooks for the TargetClosestEventArgs constructor and, through
         /// OriginalMethodDelegate, for its nested delegate type.
         /// </summary>
-        public static class TargetClosestEventArgs {
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.TargetClosestEventArgs self);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.NPC.TargetClosestEventArgs self);
+        public static partial class TargetClosestEventArgs {
 
             /// <summary>
             /// The empty Type array matches only the parameterless instance constructor. Add and
@@ -24,12 +20,7 @@ namespace On.HookEvents.Terraria {
             /// <summary>
             /// Hooks here detour members of the delegate type nested in TargetClosestEventArgs.
             /// </summary>
-            public static class OriginalMethodDelegate {
-                
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.TargetClosestEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.NPC.TargetClosestEventArgs.OriginalMethodDelegate self, object @object, nint method);
+            public static partial class OriginalMethodDelegate {
 
                 /// <summary>
                 /// The lookup uses (object, nint), the fixed delegate-constructor signature. If no
@@ -40,32 +31,12 @@ namespace On.HookEvents.Terraria {
                     remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.NPC.TargetClosestEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new[] { typeof(object), typeof(nint) }, null), value);
                 }
                 
-                
-                /// <summary>
-                /// The hook gets faceTarget before orig does. It may pass orig a different value,
-                /// or skip orig entirely, since Invoke returns nothing.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.NPC.TargetClosestEventArgs.OriginalMethodDelegate self, bool faceTarget);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.NPC.TargetClosestEventArgs.OriginalMethodDelegate self, bool faceTarget);
-                
                 public static event hook_Invoke Invoke {
                     // typeof(bool) must match Invoke's single parameter exactly. Any other type
                     // makes GetMethod return null.
                     add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Invoke>(typeof(global::HookEvents.Terraria.NPC.TargetClosestEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new[] { typeof(bool) }, null), value);
                     remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Invoke>(typeof(global::HookEvents.Terraria.NPC.TargetClosestEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new[] { typeof(bool) }, null), value);
                 }
-
-                
-                /// <summary>
-                /// BeginInvoke takes faceTarget first, then the callback and state object,
-                /// mirroring Invoke's argument list.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.TargetClosestEventArgs.OriginalMethodDelegate self, bool faceTarget, global::System.AsyncCallback callback, object @object);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.TargetClosestEventArgs.OriginalMethodDelegate self, bool faceTarget, global::System.AsyncCallback callback, object @object);
             
                 public static event hook_BeginInvoke BeginInvoke {
                     // The order bool, callback, state in the type array must match the parameters.
@@ -74,15 +45,6 @@ namespace On.HookEvents.Terraria {
                     add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.NPC.TargetClosestEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new[] { typeof(bool), typeof(global::System.AsyncCallback), typeof(object) }, null), value);
                     remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.NPC.TargetClosestEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new[] { typeof(bool), typeof(global::System.AsyncCallback), typeof(object) }, null), value);
                 }
-
-                
-                /// <summary>
-                /// EndInvoke returns void, as Invoke does.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.NPC.TargetClosestEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.NPC.TargetClosestEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
             
                 public static event hook_EndInvoke EndInvoke {
                     add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.TargetClosestEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new[] { typeof(global::System.IAsyncResult) }, null), value);

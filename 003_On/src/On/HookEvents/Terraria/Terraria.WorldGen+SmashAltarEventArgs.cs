@@ -11,19 +11,10 @@ namespace On.HookEvents.Terraria
         /// <para>public static void SmashAltar (int i, int j)</para>
         ///</para>
         /// </summary>
-        public static class SmashAltarEventArgs
+        public static partial class SmashAltarEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult
-                hook_BeginInvoke(
-                    orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.SmashAltarEventArgs.OriginalMethodDelegate self, int i, int j, System.AsyncCallback callback, System.Object @object);
-
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void
-                hook_EndInvoke(
-                    orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.SmashAltarEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
 
                 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void
@@ -34,16 +25,6 @@ namespace On.HookEvents.Terraria
                 public delegate void
                 hook_ctor(
                     orig_ctor orig, global::HookEvents.Terraria.WorldGen.SmashAltarEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
-
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult
-                orig_BeginInvoke(
-                    global::HookEvents.Terraria.WorldGen.SmashAltarEventArgs.OriginalMethodDelegate self, int i, int j, System.AsyncCallback callback, System.Object @object);
-
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void
-                orig_EndInvoke(
-                    global::HookEvents.Terraria.WorldGen.SmashAltarEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
 
                 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void

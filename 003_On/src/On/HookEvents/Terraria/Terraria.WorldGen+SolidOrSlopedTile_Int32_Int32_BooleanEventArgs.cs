@@ -11,9 +11,9 @@ namespace On.HookEvents.Terraria
         /// <para>public static bool SolidOrSlopedTile (int x, int y, bool includePlatforms = false)</para>
         ///</para>
         /// </summary>
-        public static class SolidOrSlopedTile_Int32_Int32_BooleanEventArgs
+        public static partial class SolidOrSlopedTile_Int32_Int32_BooleanEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate System.IAsyncResult

@@ -11,9 +11,9 @@ namespace On.HookEvents.Terraria
         /// <para>public static bool SolidTile2 (Microsoft.Xna.Framework.Point p)</para>
         ///</para>
         /// </summary>
-        public static class SolidTile2_PointEventArgs
+        public static partial class SolidTile2_PointEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate System.IAsyncResult
@@ -22,18 +22,8 @@ namespace On.HookEvents.Terraria
 
                 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate bool
-                hook_EndInvoke(
-                    orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.SolidTile2_PointEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool
                 hook_Invoke(
                     orig_Invoke orig, global::HookEvents.Terraria.WorldGen.SolidTile2_PointEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Point p);
-
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void
-                hook_ctor(
-                    orig_ctor orig, global::HookEvents.Terraria.WorldGen.SolidTile2_PointEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
 
                 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate System.IAsyncResult
@@ -42,24 +32,9 @@ namespace On.HookEvents.Terraria
 
                 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate bool
-                orig_EndInvoke(
-                    global::HookEvents.Terraria.WorldGen.SolidTile2_PointEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool
                 orig_Invoke(
                     global::HookEvents.Terraria.WorldGen.SolidTile2_PointEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Point p);
-
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void
-                orig_ctor(
-                    global::HookEvents.Terraria.WorldGen.SolidTile2_PointEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
             }
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(
-                orig_ctor orig, global::HookEvents.Terraria.WorldGen.SolidTile2_PointEventArgs self);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.SolidTile2_PointEventArgs self);
         }
     }
 }

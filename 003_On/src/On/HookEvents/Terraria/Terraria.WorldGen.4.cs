@@ -79,35 +79,6 @@ namespace On.HookEvents.Terraria
                     add => HookEndpointManager.Add<hook_EndInvoke>(typeof(RollRandomForestBGStyleArgs.OriginalMethodDelegate).GetMethod("EndInvoke", AnyInstance, null, new[] { typeof(IAsyncResult) }, null), value);
                     remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(RollRandomForestBGStyleArgs.OriginalMethodDelegate).GetMethod("EndInvoke", AnyInstance, null, new[] { typeof(IAsyncResult) }, null), value);
                 }
-
-                /// <summary>
-                /// EditorBrowsable(Never) only hides these delegates from code completion; they
-                /// stay public and usable as handler types.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, RollRandomForestBGStyleArgs.OriginalMethodDelegate self, UnifiedRandom random, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate int hook_EndInvoke(orig_EndInvoke orig, RollRandomForestBGStyleArgs.OriginalMethodDelegate self, IAsyncResult result);
-                /// <summary>
-                /// The int this handler returns becomes the delegate call's result; returning
-                /// without calling orig means the original callback never runs.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate int hook_Invoke(orig_Invoke orig, RollRandomForestBGStyleArgs.OriginalMethodDelegate self, UnifiedRandom random);
-                /// <summary>
-                /// method is the native function pointer the delegate will call and object is its
-                /// target, null when that method is static.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, RollRandomForestBGStyleArgs.OriginalMethodDelegate self, object @object, nint method);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(RollRandomForestBGStyleArgs.OriginalMethodDelegate self, UnifiedRandom random, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate int orig_EndInvoke(RollRandomForestBGStyleArgs.OriginalMethodDelegate self, IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate int orig_Invoke(RollRandomForestBGStyleArgs.OriginalMethodDelegate self, UnifiedRandom random);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(RollRandomForestBGStyleArgs.OriginalMethodDelegate self, object @object, nint method);
             }
 
             /// <summary>
@@ -157,33 +128,7 @@ namespace On.HookEvents.Terraria
                     add => HookEndpointManager.Add<hook_EndInvoke>(typeof(IsBackgroundConsideredTheSameArgs.OriginalMethodDelegate).GetMethod("EndInvoke", AnyInstance, null, new[] { typeof(IAsyncResult) }, null), value);
                     remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(IsBackgroundConsideredTheSameArgs.OriginalMethodDelegate).GetMethod("EndInvoke", AnyInstance, null, new[] { typeof(IAsyncResult) }, null), value);
                 }
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, IsBackgroundConsideredTheSameArgs.OriginalMethodDelegate self, int oldBG, int newBG, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool hook_EndInvoke(orig_EndInvoke orig, IsBackgroundConsideredTheSameArgs.OriginalMethodDelegate self, IAsyncResult result);
-                /// <summary>
-                /// The bool this handler returns becomes the delegate call's result, whether or not
-                /// orig was called.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool hook_Invoke(orig_Invoke orig, IsBackgroundConsideredTheSameArgs.OriginalMethodDelegate self, int oldBG, int newBG);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, IsBackgroundConsideredTheSameArgs.OriginalMethodDelegate self, object @object, nint method);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(IsBackgroundConsideredTheSameArgs.OriginalMethodDelegate self, int oldBG, int newBG, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool orig_EndInvoke(IsBackgroundConsideredTheSameArgs.OriginalMethodDelegate self, IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool orig_Invoke(IsBackgroundConsideredTheSameArgs.OriginalMethodDelegate self, int oldBG, int newBG);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(IsBackgroundConsideredTheSameArgs.OriginalMethodDelegate self, object @object, nint method);
             }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, IsBackgroundConsideredTheSameArgs self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(IsBackgroundConsideredTheSameArgs self);
         }
 
         public static partial class GetCurrentBackgroundOfStyleEventArgs
@@ -223,23 +168,6 @@ namespace On.HookEvents.Terraria
                     add => HookEndpointManager.Add<hook_EndInvoke>(typeof(GetCurrentBackgroundOfStyleArgs.OriginalMethodDelegate).GetMethod("EndInvoke", AnyInstance, null, new[] { typeof(IAsyncResult) }, null), value);
                     remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(GetCurrentBackgroundOfStyleArgs.OriginalMethodDelegate).GetMethod("EndInvoke", AnyInstance, null, new[] { typeof(IAsyncResult) }, null), value);
                 }
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, GetCurrentBackgroundOfStyleArgs.OriginalMethodDelegate self, int backgroundStyle, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate int hook_EndInvoke(orig_EndInvoke orig, GetCurrentBackgroundOfStyleArgs.OriginalMethodDelegate self, IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate int hook_Invoke(orig_Invoke orig, GetCurrentBackgroundOfStyleArgs.OriginalMethodDelegate self, int backgroundStyle);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, GetCurrentBackgroundOfStyleArgs.OriginalMethodDelegate self, object @object, nint method);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(GetCurrentBackgroundOfStyleArgs.OriginalMethodDelegate self, int backgroundStyle, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate int orig_EndInvoke(GetCurrentBackgroundOfStyleArgs.OriginalMethodDelegate self, IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate int orig_Invoke(GetCurrentBackgroundOfStyleArgs.OriginalMethodDelegate self, int backgroundStyle);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(GetCurrentBackgroundOfStyleArgs.OriginalMethodDelegate self, object @object, nint method);
             }
 
             [EditorBrowsable(EditorBrowsableState.Never)]

@@ -79,34 +79,19 @@ namespace On.HookEvents.Terraria {
 		/// Hooks for the args type and for its nested delegate type. Subscribing to an event here
 		/// patches that member for all callers until the handler is removed.
 		/// </summary>
-		public static class oceanCaveEventArgs {
+		public static partial class oceanCaveEventArgs {
 			/// <summary>
 			/// Hooks on the four members every delegate type has: the constructor, Invoke,
 			/// BeginInvoke and EndInvoke. Each event resolves its member from the exact parameter
 			/// list given.
 			/// </summary>
-			public static class OriginalMethodDelegate {
+			public static partial class OriginalMethodDelegate {
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.oceanCaveEventArgs.OriginalMethodDelegate self, object @object, nint method);
-				/// <summary>
-				/// Invoke takes two ints and returns nothing, so hook_Invoke below returns void as
-				/// well.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.oceanCaveEventArgs.OriginalMethodDelegate self, int i, int j);
-				/// <summary>
-				/// Same two ints as Invoke, followed by the callback and the state object.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.oceanCaveEventArgs.OriginalMethodDelegate self, int i, int j, global::System.AsyncCallback callback, object @object);
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.oceanCaveEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.oceanCaveEventArgs.OriginalMethodDelegate self, object @object, nint method);
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.oceanCaveEventArgs.OriginalMethodDelegate self, int i, int j);
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.oceanCaveEventArgs.OriginalMethodDelegate self, int i, int j, global::System.AsyncCallback callback, object @object);
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.oceanCaveEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 				public static event hook_ctor ctor {

@@ -2,21 +2,6 @@ namespace On.HookEvents.Terraria {
     public static partial class WorldGen {
         public static partial class SquareTileFrameEventArgs {
             
-            /// <summary>
-            /// This is the real parameterless constructor as a hook sees it. The instance under
-            /// construction is passed explicitly as self.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.SquareTileFrameEventArgs self);
-            
-            /// <summary>
-            /// The unqualified WorldGen names the hook container in this namespace, while the
-            /// global::HookEvents prefix reaches the real type. Dropping global:: would make self
-            /// bind to the container class, which cannot be used as a parameter type.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(WorldGen.SquareTileFrameEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.SquareTileFrameEventArgs self);
-            
             public static partial class OriginalMethodDelegate {
                 
                 /// <summary>
@@ -28,52 +13,11 @@ namespace On.HookEvents.Terraria {
                 public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.SquareTileFrameEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
                 
                 /// <summary>
-                /// Invoke takes (i, j, resetFrame) in this order. Every Invoke-based delegate here
-                /// must keep it, or hooks cannot forward their arguments to orig unchanged.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.SquareTileFrameEventArgs.OriginalMethodDelegate self, int i, int j, bool resetFrame);
-                
-                /// <summary>
-                /// BeginInvoke takes the Invoke parameters followed by the callback and a state
-                /// object. The lookup below depends on that trailing pair.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.SquareTileFrameEventArgs.OriginalMethodDelegate self, int i, int j, bool resetFrame, global::System.AsyncCallback callback, object @object);
-                
-                /// <summary>
-                /// EndInvoke only receives the IAsyncResult returned by the matching BeginInvoke.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.SquareTileFrameEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                
-                /// <summary>
                 /// A hook is the orig delegate followed by orig's own parameter list. The same
                 /// pattern holds for every hook_ delegate in this file.
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_ctor(WorldGen.SquareTileFrameEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.SquareTileFrameEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
-                
-                /// <summary>
-                /// A hook_Invoke that never calls orig stops the wrapped method from running for
-                /// that call. Arguments changed before calling orig are what it receives.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(WorldGen.SquareTileFrameEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.SquareTileFrameEventArgs.OriginalMethodDelegate self, int i, int j, bool resetFrame);
-                
-                /// <summary>
-                /// The return value must come from orig or from another IAsyncResult source. It is
-                /// what the caller later passes to EndInvoke.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(WorldGen.SquareTileFrameEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.SquareTileFrameEventArgs.OriginalMethodDelegate self, int i, int j, bool resetFrame, global::System.AsyncCallback callback, object @object);
-                
-                /// <summary>
-                /// The result given here is the one the caller holds, so a hook sees any
-                /// IAsyncResult substituted by a BeginInvoke hook.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(WorldGen.SquareTileFrameEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.SquareTileFrameEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
                 
                 /// <summary>
                 /// Attaching and detaching happen only through these accessors. No delegate field
@@ -107,13 +51,7 @@ namespace On.HookEvents.Terraria {
         /// This class only holds hook delegates and events for the wall-framing event-argument
         /// type. It has no state.
         /// </summary>
-        public static class SquareWallFrameEventArgs {
-            
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.SquareWallFrameEventArgs self);
-            
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(WorldGen.SquareWallFrameEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.SquareWallFrameEventArgs self);
+        public static partial class SquareWallFrameEventArgs {
             
             /// <summary>
             /// Hooks the real type's parameterless instance constructor. Every handler added runs
@@ -140,31 +78,13 @@ namespace On.HookEvents.Terraria {
             /// This class holds hook points on the delegate type nested in the wall-framing
             /// event-argument type: its construction and its three invocation paths.
             /// </summary>
-            public static class OriginalMethodDelegate {
+            public static partial class OriginalMethodDelegate {
                 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.SquareWallFrameEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
                 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.SquareWallFrameEventArgs.OriginalMethodDelegate self, int i, int j, bool resetFrame);
-                
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.SquareWallFrameEventArgs.OriginalMethodDelegate self, int i, int j, bool resetFrame, global::System.AsyncCallback callback, object @object);
-                
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.SquareWallFrameEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_ctor(WorldGen.SquareWallFrameEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.SquareWallFrameEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
-                
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(WorldGen.SquareWallFrameEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.SquareWallFrameEventArgs.OriginalMethodDelegate self, int i, int j, bool resetFrame);
-                
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(WorldGen.SquareWallFrameEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.SquareWallFrameEventArgs.OriginalMethodDelegate self, int i, int j, bool resetFrame, global::System.AsyncCallback callback, object @object);
-                
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(WorldGen.SquareWallFrameEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.SquareWallFrameEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
                 
                 /// <summary>
                 /// Fires when that delegate type is instantiated, which is when a method is bound
@@ -267,13 +187,7 @@ namespace On.HookEvents.Terraria {
         /// This class holds the same set of hook points for the checked section-framing
         /// event-argument type. Its Invoke takes four ints instead of two ints and a bool.
         /// </summary>
-        public static class SectionTileFrameWithCheckEventArgs {
-            
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.SectionTileFrameWithCheckEventArgs self);
-            
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(WorldGen.SectionTileFrameWithCheckEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.SectionTileFrameWithCheckEventArgs self);
+        public static partial class SectionTileFrameWithCheckEventArgs {
             
             /// <summary>
             /// Hooks the parameterless instance constructor of the checked section-framing event
@@ -298,43 +212,13 @@ namespace On.HookEvents.Terraria {
             /// This class holds hook points on the delegate type nested in the checked
             /// section-framing event arguments.
             /// </summary>
-            public static class OriginalMethodDelegate {
+            public static partial class OriginalMethodDelegate {
                 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.SectionTileFrameWithCheckEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
                 
-                /// <summary>
-                /// The four bounds arrive as startX, startY, endX, endY. Hooks forwarding to orig
-                /// must keep that order, because all four are int and a swap compiles without
-                /// error.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.SectionTileFrameWithCheckEventArgs.OriginalMethodDelegate self, int startX, int startY, int endX, int endY);
-                
-                /// <summary>
-                /// This is the four bounds followed by the callback and state object.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.SectionTileFrameWithCheckEventArgs.OriginalMethodDelegate self, int startX, int startY, int endX, int endY, global::System.AsyncCallback callback, object @object);
-                
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.SectionTileFrameWithCheckEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_ctor(WorldGen.SectionTileFrameWithCheckEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.SectionTileFrameWithCheckEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
-                
-                /// <summary>
-                /// Because every bound is an int, a hook that reorders them when calling orig
-                /// changes the area passed on without any type error.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(WorldGen.SectionTileFrameWithCheckEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.SectionTileFrameWithCheckEventArgs.OriginalMethodDelegate self, int startX, int startY, int endX, int endY);
-                
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(WorldGen.SectionTileFrameWithCheckEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.SectionTileFrameWithCheckEventArgs.OriginalMethodDelegate self, int startX, int startY, int endX, int endY, global::System.AsyncCallback callback, object @object);
-                
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(WorldGen.SectionTileFrameWithCheckEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.SectionTileFrameWithCheckEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
                 
                 /// <summary>
                 /// This is the constructor hook for the nested delegate, resolved through its

@@ -20,12 +20,6 @@ namespace On.HookEvents.Terraria
                 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.BroadcastText_NetworkText_Byte_Byte_ByteEventArgs.OriginalMethodDelegate self, global::Terraria.Localization.NetworkText text, global::System.Byte r, global::System.Byte g, global::System.Byte b, AsyncCallback callback, object @object);
                 /// <summary>
-                /// This returns void because the delegate's Invoke returns void, so EndInvoke
-                /// yields no value.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.BroadcastText_NetworkText_Byte_Byte_ByteEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-                /// <summary>
                 /// This is the orig form for Invoke: the instance followed by text, r, g and b.
                 /// </summary>
                 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -54,7 +48,7 @@ namespace On.HookEvents.Terraria
         /// This holds hooks for BroadcastText_NetworkText_ColorEventArgs and its nested delegate
         /// type. Each event attaches a detour on first use of add.
         /// </summary>
-        public static class BroadcastText_NetworkText_ColorEventArgs
+        public static partial class BroadcastText_NetworkText_ColorEventArgs
         {
             /// <summary>
             /// With custom add and remove and no backing field, this event can only be subscribed
@@ -77,7 +71,7 @@ namespace On.HookEvents.Terraria
                     HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.BroadcastText_NetworkText_ColorEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
                 }
             }
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// Inside this class, hook_ctor and orig_ctor resolve to the nested declarations
@@ -159,8 +153,6 @@ namespace On.HookEvents.Terraria
                 public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.BroadcastText_NetworkText_ColorEventArgs.OriginalMethodDelegate self, global::Terraria.Localization.NetworkText text, global::Microsoft.Xna.Framework.Color color);
                 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.BroadcastText_NetworkText_ColorEventArgs.OriginalMethodDelegate self, global::Terraria.Localization.NetworkText text, global::Microsoft.Xna.Framework.Color color, AsyncCallback callback, object @object);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.BroadcastText_NetworkText_ColorEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
                 /// <summary>
                 /// This is the form of orig given to a hook_ctor handler. It carries the same
                 /// object and nint pair as the hooked constructor.
@@ -179,11 +171,6 @@ namespace On.HookEvents.Terraria
                 /// </summary>
                 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.BroadcastText_NetworkText_ColorEventArgs.OriginalMethodDelegate self, global::Terraria.Localization.NetworkText text, global::Microsoft.Xna.Framework.Color color, AsyncCallback callback, object @object);
-                /// <summary>
-                /// This returns void because the wrapped Invoke returns void.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.BroadcastText_NetworkText_ColorEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
             }
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.BroadcastText_NetworkText_ColorEventArgs self);

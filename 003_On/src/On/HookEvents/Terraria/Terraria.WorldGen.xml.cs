@@ -31,7 +31,7 @@ namespace On.HookEvents.Terraria
 		/// type. That type's members are the delegate constructor and the runtime-provided Invoke,
 		/// BeginInvoke and EndInvoke.
 		/// </summary>
-		public static class SwitchCannonEventArgs
+		public static partial class SwitchCannonEventArgs
 		{
 			/// <summary>
 			/// Provides a detour for the constructor.
@@ -79,7 +79,7 @@ namespace On.HookEvents.Terraria
 			/// The target here is a delegate type. Its constructor and its Invoke, BeginInvoke and
 			/// EndInvoke are matched by the exact parameter types the runtime gives every delegate.
 			/// </summary>
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				/// <summary>
 				/// Inside this class, hook_ctor resolves to the nested delegate declared below, not
@@ -226,51 +226,7 @@ namespace On.HookEvents.Terraria
 						);
 					}
 				}
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.SwitchCannonEventArgs.OriginalMethodDelegate self,
-					int i, int j, AsyncCallback callback, object @object);
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.SwitchCannonEventArgs.OriginalMethodDelegate self,
-					IAsyncResult result);
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.SwitchCannonEventArgs.OriginalMethodDelegate self, int i,
-					int j);
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.SwitchCannonEventArgs.OriginalMethodDelegate self,
-					object @object, IntPtr method);
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.SwitchCannonEventArgs.OriginalMethodDelegate self,
-					int i, int j, AsyncCallback callback, object @object);
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.SwitchCannonEventArgs.OriginalMethodDelegate self,
-					IAsyncResult result);
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.SwitchCannonEventArgs.OriginalMethodDelegate self, int i,
-					int j);
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.SwitchCannonEventArgs.OriginalMethodDelegate self,
-					object @object, IntPtr method);
 			}
-
-
-			/// <summary>
-			/// Constructor hook for SwitchCannonEventArgs itself. There is only one argument after
-			/// orig because that constructor has no parameters.
-			/// </summary>
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_ctor(
-				orig_ctor orig, global::HookEvents.Terraria.WorldGen.SwitchCannonEventArgs self);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.SwitchCannonEventArgs self);
 		}
 		
 		/// <summary>
@@ -502,7 +458,7 @@ namespace On.HookEvents.Terraria
 		/// Same layout again; here the wrapped delegate takes (int x, int y, ushort type, int
 		/// style).
 		/// </summary>
-		public static class PlaceCannonEventArgs
+		public static partial class PlaceCannonEventArgs
 		{
 			/// <summary>
 			/// Provides a detour for the constructor.
@@ -537,7 +493,7 @@ namespace On.HookEvents.Terraria
 				}
 			}
 
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				public static event hook_ctor ctor
 				{
@@ -677,59 +633,7 @@ namespace On.HookEvents.Terraria
 						);
 					}
 				}
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig,
-					global::HookEvents.Terraria.WorldGen.PlaceCannonEventArgs.OriginalMethodDelegate self, int x, int y,
-					ushort type, int style, AsyncCallback callback, object @object);
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_EndInvoke(orig_EndInvoke orig,
-					global::HookEvents.Terraria.WorldGen.PlaceCannonEventArgs.OriginalMethodDelegate self,
-					IAsyncResult result);
-
-				/// <summary>
-				/// Parameter order and types must follow the Type[] lookups above. hook_Invoke and
-				/// orig_Invoke differ only by the leading orig.
-				/// </summary>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_Invoke(orig_Invoke orig,
-					global::HookEvents.Terraria.WorldGen.PlaceCannonEventArgs.OriginalMethodDelegate self, int x, int y,
-					ushort type, int style);
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_ctor(orig_ctor orig,
-					global::HookEvents.Terraria.WorldGen.PlaceCannonEventArgs.OriginalMethodDelegate self, object @object,
-					IntPtr method);
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate IAsyncResult orig_BeginInvoke(
-					global::HookEvents.Terraria.WorldGen.PlaceCannonEventArgs.OriginalMethodDelegate self, int x, int y,
-					ushort type, int style, AsyncCallback callback, object @object);
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_EndInvoke(
-					global::HookEvents.Terraria.WorldGen.PlaceCannonEventArgs.OriginalMethodDelegate self,
-					IAsyncResult result);
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_Invoke(
-					global::HookEvents.Terraria.WorldGen.PlaceCannonEventArgs.OriginalMethodDelegate self, int x, int y,
-					ushort type, int style);
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_ctor(
-					global::HookEvents.Terraria.WorldGen.PlaceCannonEventArgs.OriginalMethodDelegate self, object @object,
-					IntPtr method);
 			}
-
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_ctor(
-				orig_ctor orig, global::HookEvents.Terraria.WorldGen.PlaceCannonEventArgs self);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.PlaceCannonEventArgs self);
 		}
 		
 		public static partial class SwitchMBEventArgs

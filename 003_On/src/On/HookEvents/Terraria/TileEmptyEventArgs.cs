@@ -2,9 +2,9 @@ namespace On.HookEvents.Terraria;
 
 public static partial class WorldGen
 {
-    public static class TileEmptyEventArgs
+    public static partial class TileEmptyEventArgs
     {
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             /// <summary>
             /// Constructor shape shared with the other nested delegates: the target object plus

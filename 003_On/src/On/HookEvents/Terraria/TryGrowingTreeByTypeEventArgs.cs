@@ -15,20 +15,8 @@ public static partial class WorldGen
         /// an orig_ delegate, which calls on to the original method, with a hook_ delegate that
         /// receives that orig first.
         /// </summary>
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
-            /// <summary>
-            /// The parameter order must mirror the hooked Invoke, with the instance prepended as
-            /// self. If the order differs, the detour cannot bind to the target.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate System.Boolean orig_Invoke(global::HookEvents.Terraria.WorldGen.TryGrowingTreeByTypeEventArgs.OriginalMethodDelegate self, int treeTileType, int checkedX, int checkedY, int treeHeightAddon, bool ignoreWalls);
-            /// <summary>
-            /// A handler calls orig to run the original, and may pass changed arguments or return a
-            /// different bool. Not calling orig skips the original entirely.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate System.Boolean hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.TryGrowingTreeByTypeEventArgs.OriginalMethodDelegate self, int treeTileType, int checkedX, int checkedY, int treeHeightAddon, bool ignoreWalls);
             public static event hook_Invoke Invoke
             {
                 add
@@ -46,10 +34,6 @@ public static partial class WorldGen
                     HookEndpointManager.Remove<hook_Invoke>(typeof(global::HookEvents.Terraria.WorldGen.TryGrowingTreeByTypeEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, [typeof(System.Int32), typeof(System.Int32), typeof(System.Int32), typeof(System.Int32), typeof(System.Boolean)], null), value);
                 }
             }
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.TryGrowingTreeByTypeEventArgs.OriginalMethodDelegate self, int treeTileType, int checkedX, int checkedY, int treeHeightAddon, bool ignoreWalls, System.AsyncCallback callback, System.Object @object);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.TryGrowingTreeByTypeEventArgs.OriginalMethodDelegate self, int treeTileType, int checkedX, int checkedY, int treeHeightAddon, bool ignoreWalls, System.AsyncCallback callback, System.Object @object);
             public static event hook_BeginInvoke BeginInvoke
             {
                 add
@@ -63,10 +47,6 @@ public static partial class WorldGen
                     HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.WorldGen.TryGrowingTreeByTypeEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, [typeof(System.Int32), typeof(System.Int32), typeof(System.Int32), typeof(System.Int32), typeof(System.Boolean), typeof(System.AsyncCallback), typeof(System.Object)], null), value);
                 }
             }
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate System.Boolean orig_EndInvoke(global::HookEvents.Terraria.WorldGen.TryGrowingTreeByTypeEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate System.Boolean hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.TryGrowingTreeByTypeEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
             public static event hook_EndInvoke EndInvoke
             {
                 add
@@ -80,10 +60,6 @@ public static partial class WorldGen
                     HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.TryGrowingTreeByTypeEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, [typeof(System.IAsyncResult)], null), value);
                 }
             }
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.TryGrowingTreeByTypeEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.TryGrowingTreeByTypeEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
             public static event hook_ctor ctor
             {
                 add
@@ -98,13 +74,5 @@ public static partial class WorldGen
                 }
             }
         }
-        /// <summary>
-        /// Constructor delegates for the event-argument type itself. Here self is the instance
-        /// under construction.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.TryGrowingTreeByTypeEventArgs self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.TryGrowingTreeByTypeEventArgs self);
     }
 }

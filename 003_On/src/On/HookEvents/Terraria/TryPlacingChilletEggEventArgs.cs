@@ -9,7 +9,7 @@ namespace On.HookEvents.Terraria
         /// Each event below attaches a hook to one member of this event-args class or its nested
         /// delegate type through HookEndpointManager, and detaches it again.
         /// </summary>
-        public static class TryPlacingChilletEggEventArgs
+        public static partial class TryPlacingChilletEggEventArgs
         {
             /// <summary>
             /// EditorBrowsable Never hides these delegate types from completion lists. They stay
@@ -40,7 +40,7 @@ namespace On.HookEvents.Terraria
             /// <summary>
             /// Hooks on the delegate type's own members rather than on the event-args class.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.TryPlacingChilletEggEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
@@ -86,14 +86,6 @@ namespace On.HookEvents.Terraria
                         HookEndpointManager.Remove<On.HookEvents.Terraria.WorldGen.TryPlacingChilletEggEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.WorldGen.TryPlacingChilletEggEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(System.Int32), typeof(System.Int32)}, null), value);
                     }
                 }
-                /// <summary>
-                /// BeginInvoke takes the original parameters followed by a completion callback and
-                /// a caller state object.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.TryPlacingChilletEggEventArgs.OriginalMethodDelegate self, int i, int j, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.TryPlacingChilletEggEventArgs.OriginalMethodDelegate self, int i, int j, AsyncCallback callback, object @object);
 
                 public static event On.HookEvents.Terraria.WorldGen.TryPlacingChilletEggEventArgs.OriginalMethodDelegate.hook_BeginInvoke BeginInvoke
                 {
@@ -108,10 +100,6 @@ namespace On.HookEvents.Terraria
                         HookEndpointManager.Remove<On.HookEvents.Terraria.WorldGen.TryPlacingChilletEggEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.WorldGen.TryPlacingChilletEggEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(System.Int32), typeof(System.Int32), typeof(System.AsyncCallback), typeof(System.Object)}, null), value);
                     }
                 }
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool orig_EndInvoke(global::HookEvents.Terraria.WorldGen.TryPlacingChilletEggEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.TryPlacingChilletEggEventArgs.OriginalMethodDelegate self, IAsyncResult result);
 
                 /// <summary>
                 /// Hooks here receive the IAsyncResult from BeginInvoke. They return the bool the

@@ -12,13 +12,8 @@ namespace On.HookEvents.Terraria
         /// Hook points for the parameterless constructor of TryTrackingTargetEventArgs and for the
         /// members of its nested delegate.
         /// </summary>
-        public static class TryTrackingTargetEventArgs
+        public static partial class TryTrackingTargetEventArgs
         {
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.NPC.TryTrackingTargetEventArgs self);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.TryTrackingTargetEventArgs self);
 
             public static event hook_ctor ctor
             {
@@ -36,36 +31,8 @@ namespace On.HookEvents.Terraria
                 }
             }
 
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.NPC.TryTrackingTargetEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.TryTrackingTargetEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                /// <summary>
-                /// distance, realDist, t and tankTarget are by reference, so a hook may read or
-                /// rewrite them before or after calling orig, and the caller sees the final values.
-                /// j is by value, so a changed j reaches the original only if it is passed to orig.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.NPC.TryTrackingTargetEventArgs.OriginalMethodDelegate self, ref float distance, ref float realDist, ref bool t, ref int tankTarget, int j);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.NPC.TryTrackingTargetEventArgs.OriginalMethodDelegate self, ref float distance, ref float realDist, ref bool t, ref int tankTarget, int j);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.TryTrackingTargetEventArgs.OriginalMethodDelegate self, ref float distance, ref float realDist, ref bool t, ref int tankTarget, int j, System.AsyncCallback callback, object @object);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.TryTrackingTargetEventArgs.OriginalMethodDelegate self, ref float distance, ref float realDist, ref bool t, ref int tankTarget, int j, System.AsyncCallback callback, object @object);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.NPC.TryTrackingTargetEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.NPC.TryTrackingTargetEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
 
                 /// <summary>
                 /// Hooks creation of the delegate itself, which is separate from the args-type

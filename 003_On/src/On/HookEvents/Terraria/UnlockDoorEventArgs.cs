@@ -36,15 +36,6 @@ public static partial class WorldGen
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.UnlockDoorEventArgs.OriginalMethodDelegate self, int i, int j);
 
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.UnlockDoorEventArgs.OriginalMethodDelegate self, int i, int j, AsyncCallback callback, object @object);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.UnlockDoorEventArgs.OriginalMethodDelegate self, int i, int j, AsyncCallback callback, object @object);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.UnlockDoorEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.UnlockDoorEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
 
             public static event hook_Invoke Invoke
             {

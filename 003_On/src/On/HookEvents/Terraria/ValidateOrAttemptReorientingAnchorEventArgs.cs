@@ -14,7 +14,7 @@ namespace On.HookEvents.Terraria
         /// These events attach detours through HookEndpointManager: one for constructing the event
         /// args, and others for calls through its OriginalMethodDelegate.
         /// </summary>
-        public static class ValidateOrAttemptReorientingAnchorEventArgs
+        public static partial class ValidateOrAttemptReorientingAnchorEventArgs
         {
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.ValidateOrAttemptReorientingAnchorEventArgs self);
@@ -44,7 +44,7 @@ namespace On.HookEvents.Terraria
             /// These hooks target the delegate type's own members rather than the method the
             /// delegate points at.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.ValidateOrAttemptReorientingAnchorEventArgs.OriginalMethodDelegate self, global::System.Object @object, nint method);
@@ -57,12 +57,6 @@ namespace On.HookEvents.Terraria
                 public delegate bool orig_Invoke(global::HookEvents.Terraria.WorldGen.ValidateOrAttemptReorientingAnchorEventArgs.OriginalMethodDelegate self, System.Int32 x, System.Int32 y, System.Int32 wall, ref System.Int32 style, System.Boolean switchToWallIfInvalid);
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.ValidateOrAttemptReorientingAnchorEventArgs.OriginalMethodDelegate self, System.Int32 x, System.Int32 y, System.Int32 wall, ref System.Int32 style, System.Boolean switchToWallIfInvalid, System.AsyncCallback callback, System.Object @object);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool orig_EndInvoke(global::HookEvents.Terraria.WorldGen.ValidateOrAttemptReorientingAnchorEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.ValidateOrAttemptReorientingAnchorEventArgs.OriginalMethodDelegate self, global::System.Object @object, nint method);
 
                 /// <summary>
@@ -72,12 +66,6 @@ namespace On.HookEvents.Terraria
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.ValidateOrAttemptReorientingAnchorEventArgs.OriginalMethodDelegate self, System.Int32 x, System.Int32 y, System.Int32 wall, ref System.Int32 style, System.Boolean switchToWallIfInvalid);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.ValidateOrAttemptReorientingAnchorEventArgs.OriginalMethodDelegate self, System.Int32 x, System.Int32 y, System.Int32 wall, ref System.Int32 style, System.Boolean switchToWallIfInvalid, System.AsyncCallback callback, System.Object @object);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.ValidateOrAttemptReorientingAnchorEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
 
                 /// <summary>
                 /// This targets the (object, nint) constructor, the target and function pointer

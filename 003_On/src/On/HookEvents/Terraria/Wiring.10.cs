@@ -40,7 +40,7 @@ public static partial class Wiring
     /// This class holds no state. Every event below sends its add and remove straight to
     /// HookEndpointManager, keyed by a member of the HookEvents type with the same nested path.
     /// </summary>
-    public static class GetNPCSourceEventArgs 
+    public static partial class GetNPCSourceEventArgs 
     {
         /// <summary>
         /// `+=` attaches a hook to the parameterless instance constructor of the matching
@@ -69,7 +69,7 @@ public static partial class Wiring
         /// set of members the runtime defines on a delegate type. These events therefore target the
         /// stored-method delegate itself, not a method that uses it.
         /// </summary>
-        public static class OriginalMethodDelegate 
+        public static partial class OriginalMethodDelegate 
         {
             public static event Wiring.GetNPCSourceEventArgs.OriginalMethodDelegate.hook_ctor ctor
             {
@@ -137,41 +137,11 @@ public static partial class Wiring
                 }
             }
             /// <summary>
-            /// A BeginInvoke hook must return an IAsyncResult, normally the one `orig` returns. The
-            /// matching EndInvoke is later called with that result.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::System.IAsyncResult hook_BeginInvoke(Wiring.GetNPCSourceEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Wiring.GetNPCSourceEventArgs.OriginalMethodDelegate self, int sourceTileX, int sourceTileY, global::System.AsyncCallback callback, object @object);
-            /// <summary>
-            /// Whatever this hook returns is what the EndInvoke caller receives, so it can
-            /// substitute the entity source.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::Terraria.DataStructures.IEntitySource hook_EndInvoke(Wiring.GetNPCSourceEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Wiring.GetNPCSourceEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-            /// <summary>
-            /// The returned IEntitySource replaces the stored method's result for the caller. A
-            /// hook may call `orig` with changed tile coordinates, or skip `orig` and build its own
-            /// source.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::Terraria.DataStructures.IEntitySource hook_Invoke(Wiring.GetNPCSourceEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Wiring.GetNPCSourceEventArgs.OriginalMethodDelegate self, int sourceTileX, int sourceTileY);
-            /// <summary>
             /// Passing a different `object` or `method` into `orig` binds the delegate to a
             /// different target than the caller asked for.
             /// </summary>
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(Wiring.GetNPCSourceEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Wiring.GetNPCSourceEventArgs.OriginalMethodDelegate self, object @object, nint method);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Wiring.GetNPCSourceEventArgs.OriginalMethodDelegate self, int sourceTileX, int sourceTileY, global::System.AsyncCallback callback, object @object);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::Terraria.DataStructures.IEntitySource orig_EndInvoke(global::HookEvents.Terraria.Wiring.GetNPCSourceEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-            /// <summary>
-            /// Delegate signatures hidden by EditorBrowsable(Never) appear only as event and `orig`
-            /// parameter types. They are kept out of completion lists but stay public, so hook
-            /// methods can still name them.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::Terraria.DataStructures.IEntitySource orig_Invoke(global::HookEvents.Terraria.Wiring.GetNPCSourceEventArgs.OriginalMethodDelegate self, int sourceTileX, int sourceTileY);
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.Wiring.GetNPCSourceEventArgs.OriginalMethodDelegate self, object @object, nint method);
         }
@@ -189,7 +159,7 @@ public static partial class Wiring
     /// its stored-method delegate. Each reflection Type array here must stay in step with the
     /// delegate signatures declared at the end of the nested class.
     /// </summary>
-    public static class GetItemSourceEventArgs 
+    public static partial class GetItemSourceEventArgs 
     {
         public static event Wiring.GetItemSourceEventArgs.hook_ctor ctor
         {
@@ -208,7 +178,7 @@ public static partial class Wiring
         /// Stored-method delegate for item sources. Its Invoke takes two tile coordinates and
         /// returns an IEntitySource, as the NPC variant does.
         /// </summary>
-        public static class OriginalMethodDelegate 
+        public static partial class OriginalMethodDelegate 
         {
             public static event Wiring.GetItemSourceEventArgs.OriginalMethodDelegate.hook_ctor ctor
             {
@@ -258,31 +228,7 @@ public static partial class Wiring
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Wiring.GetItemSourceEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Wiring.GetItemSourceEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value);
                 }
             }
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::System.IAsyncResult hook_BeginInvoke(Wiring.GetItemSourceEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Wiring.GetItemSourceEventArgs.OriginalMethodDelegate self, int sourceTileX, int sourceTileY, global::System.AsyncCallback callback, object @object);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::Terraria.DataStructures.IEntitySource hook_EndInvoke(Wiring.GetItemSourceEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Wiring.GetItemSourceEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-            /// <summary>
-            /// Returning without calling `orig` replaces how the item source is resolved for that
-            /// call.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::Terraria.DataStructures.IEntitySource hook_Invoke(Wiring.GetItemSourceEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Wiring.GetItemSourceEventArgs.OriginalMethodDelegate self, int sourceTileX, int sourceTileY);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(Wiring.GetItemSourceEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Wiring.GetItemSourceEventArgs.OriginalMethodDelegate self, object @object, nint method);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Wiring.GetItemSourceEventArgs.OriginalMethodDelegate self, int sourceTileX, int sourceTileY, global::System.AsyncCallback callback, object @object);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::Terraria.DataStructures.IEntitySource orig_EndInvoke(global::HookEvents.Terraria.Wiring.GetItemSourceEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::Terraria.DataStructures.IEntitySource orig_Invoke(global::HookEvents.Terraria.Wiring.GetItemSourceEventArgs.OriginalMethodDelegate self, int sourceTileX, int sourceTileY);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Wiring.GetItemSourceEventArgs.OriginalMethodDelegate self, object @object, nint method);
         }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(Wiring.GetItemSourceEventArgs.orig_ctor orig, global::HookEvents.Terraria.Wiring.GetItemSourceEventArgs self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::HookEvents.Terraria.Wiring.GetItemSourceEventArgs self);
     }
     /// <summary>
     /// Unlike the source types, the stored method here returns nothing, so its Invoke, EndInvoke

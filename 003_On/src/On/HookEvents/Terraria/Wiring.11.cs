@@ -10,77 +10,8 @@ namespace On.HookEvents.Terraria
 		public static partial class ExtractinatorEventArgs
 		{
 
-			/// <summary>
-			/// Signature of the original method for the hook/event. (<see cref="global::System.ComponentModel.EditorBrowsableState.Never" />)
-			/// </summary>
-			/// <param name="self">The instance it was called on.</param>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.Wiring.ExtractinatorEventArgs self);
-
-			/// <summary>
-			/// The handler receives orig and the instance. The original constructor body runs only
-			/// if the handler calls orig(self). Work placed after that call sees the fields the
-			/// constructor sets, and work placed before it sees them still at their defaults.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Wiring.ExtractinatorEventArgs self);
-
 			public static partial class OriginalMethodDelegate
 			{
-
-				/// <summary>
-				/// Signature of the original method for the hook/event. (<see cref="global::System.ComponentModel.EditorBrowsableState.Never" />)
-				/// </summary>
-				/// <param name="self">The instance it was called on.</param>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.Wiring.ExtractinatorEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-
-				/// <summary>
-				/// (object, IntPtr) is the constructor shape every delegate type has: the target
-				/// instance, which is null for a static method, and a pointer to the method to
-				/// call. The handler gets both ahead of orig and may pass other values on.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Wiring.ExtractinatorEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-
-				/// <summary>
-				/// Signature of the original method for the hook/event. (<see cref="global::System.ComponentModel.EditorBrowsableState.Never" />)
-				/// </summary>
-				/// <param name="self">The instance it was called on.</param>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_Invoke(global::HookEvents.Terraria.Wiring.ExtractinatorEventArgs.OriginalMethodDelegate self, int sourceX, int sourceY);
-
-				/// <summary>
-				/// Here self is the delegate instance being invoked, and sourceX and sourceY are
-				/// the coordinates it was called with. A handler can pass different coordinates to
-				/// orig, or not call orig at all, to alter or suppress the original call.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Wiring.ExtractinatorEventArgs.OriginalMethodDelegate self, int sourceX, int sourceY);
-
-				/// <summary>
-				/// Signature of the original method for the hook/event. (<see cref="global::System.ComponentModel.EditorBrowsableState.Never" />)
-				/// </summary>
-				/// <param name="self">The instance it was called on.</param>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Wiring.ExtractinatorEventArgs.OriginalMethodDelegate self, int sourceX, int sourceY, AsyncCallback callback, object @object);
-
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Wiring.ExtractinatorEventArgs.OriginalMethodDelegate self, int sourceX, int sourceY, AsyncCallback callback, object @object);
-
-				/// <summary>
-				/// Signature of the original method for the hook/event. (<see cref="global::System.ComponentModel.EditorBrowsableState.Never" />)
-				/// </summary>
-				/// <param name="self">The instance it was called on.</param>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Wiring.ExtractinatorEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-				/// <summary>
-				/// EndInvoke only receives the IAsyncResult from BeginInvoke. It returns nothing
-				/// because Invoke on this delegate returns void.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Wiring.ExtractinatorEventArgs.OriginalMethodDelegate self, IAsyncResult result);
 
 				/// <summary>
 				/// Hooks into the constructor of <see cref="T:HookEvents.Terraria.Wiring.ExtractinatorEventArgs.OriginalMethodDelegate"/> to add custom logic.
@@ -182,7 +113,7 @@ namespace On.HookEvents.Terraria
 			/// constructor, plus the constructor, Invoke, BeginInvoke and EndInvoke of its nested
 			/// OriginalMethodDelegate.
 			/// </summary>
-			public static class TryFindChestForExtractinatorEventArgs
+			public static partial class TryFindChestForExtractinatorEventArgs
 		{
 
 			/// <summary>
@@ -250,30 +181,6 @@ namespace On.HookEvents.Terraria
 				/// </summary>
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Wiring.TryFindChestForExtractinatorEventArgs.OriginalMethodDelegate self, int lookupX, int lookupY, ref int chestIndex);
-
-				/// <summary>
-				/// Signature of the original method for the hook/event. (<see cref="global::System.ComponentModel.EditorBrowsableState.Never" />)
-				/// </summary>
-				/// <param name="self">The instance it was called on.</param>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Wiring.TryFindChestForExtractinatorEventArgs.OriginalMethodDelegate self, int lookupX, int lookupY, ref int chestIndex, AsyncCallback callback, object @object);
-
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Wiring.TryFindChestForExtractinatorEventArgs.OriginalMethodDelegate self, int lookupX, int lookupY, ref int chestIndex, AsyncCallback callback, object @object);
-
-				/// <summary>
-				/// Signature of the original method for the hook/event. (<see cref="global::System.ComponentModel.EditorBrowsableState.Never" />)
-				/// </summary>
-				/// <param name="self">The instance it was called on.</param>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate bool orig_EndInvoke(global::HookEvents.Terraria.Wiring.TryFindChestForExtractinatorEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-				/// <summary>
-				/// Returns bool because Invoke does. The value is the result of the call started by
-				/// BeginInvoke.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Wiring.TryFindChestForExtractinatorEventArgs.OriginalMethodDelegate self, IAsyncResult result);
 
 				/// <summary>
 				/// Hooks into the constructor of <see cref="T:HookEvents.Terraria.Wiring.TryFindChestForExtractinatorEventArgs.OriginalMethodDelegate"/> to add custom logic.
@@ -356,7 +263,7 @@ namespace On.HookEvents.Terraria
 			/// Holds the hooks for IsHopperInRangeOfEventArgs: its parameterless constructor, plus
 			/// the members of its nested OriginalMethodDelegate.
 			/// </summary>
-			public static class IsHopperInRangeOfEventArgs
+			public static partial class IsHopperInRangeOfEventArgs
 		{
 
 			/// <summary>
@@ -417,29 +324,6 @@ namespace On.HookEvents.Terraria
 				/// </summary>
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Wiring.IsHopperInRangeOfEventArgs.OriginalMethodDelegate self, global::Terraria.WorldItem item);
-
-				/// <summary>
-				/// Signature of the original method for the hook/event. (<see cref="global::System.ComponentModel.EditorBrowsableState.Never" />)
-				/// </summary>
-				/// <param name="self">The instance it was called on.</param>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Wiring.IsHopperInRangeOfEventArgs.OriginalMethodDelegate self, global::Terraria.WorldItem item, AsyncCallback callback, object @object);
-
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Wiring.IsHopperInRangeOfEventArgs.OriginalMethodDelegate self, global::Terraria.WorldItem item, AsyncCallback callback, object @object);
-
-				/// <summary>
-				/// Signature of the original method for the hook/event. (<see cref="global::System.ComponentModel.EditorBrowsableState.Never" />)
-				/// </summary>
-				/// <param name="self">The instance it was called on.</param>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate bool orig_EndInvoke(global::HookEvents.Terraria.Wiring.IsHopperInRangeOfEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-				/// <summary>
-				/// Returns the bool produced by the call that BeginInvoke started.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Wiring.IsHopperInRangeOfEventArgs.OriginalMethodDelegate self, IAsyncResult result);
 
 				/// <summary>
 				/// Hooks into the constructor of <see cref="T:HookEvents.Terraria.Wiring.IsHopperInRangeOfEventArgs.OriginalMethodDelegate"/> to add custom logic.
@@ -520,20 +404,6 @@ namespace On.HookEvents.Terraria
 		{
 
 			/// <summary>
-			/// Signature of the original method for the hook/event. (<see cref="global::System.ComponentModel.EditorBrowsableState.Never" />)
-			/// </summary>
-			/// <param name="self">The instance it was called on.</param>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.Wiring.HopperEventArgs self);
-
-			/// <summary>
-			/// Handler for HopperEventArgs' parameterless constructor. As elsewhere, the original
-			/// body runs only through orig(self).
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Wiring.HopperEventArgs self);
-
-			/// <summary>
 			/// Hooks into the constructor of <see cref="T:HookEvents.Terraria.Wiring.HopperEventArgs"/> to add custom logic.
 			/// </summary>
 			public static event hook_ctor ctor
@@ -552,16 +422,6 @@ namespace On.HookEvents.Terraria
 
 			public static partial class OriginalMethodDelegate
 			{
-
-				/// <summary>
-				/// Signature of the original method for the hook/event. (<see cref="global::System.ComponentModel.EditorBrowsableState.Never" />)
-				/// </summary>
-				/// <param name="self">The instance it was called on.</param>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.Wiring.HopperEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Wiring.HopperEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
 
 				/// <summary>
 				/// Hooks into the constructor of <see cref="T:HookEvents.Terraria.Wiring.HopperEventArgs.OriginalMethodDelegate"/> to add custom logic.

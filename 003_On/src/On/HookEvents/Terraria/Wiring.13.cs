@@ -94,13 +94,6 @@ namespace On.HookEvents.Terraria {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate global::HookEvents.Terraria.Wiring.MassWireOperationInnerEventArgs hook_InvokeMassWireOperationInner(orig_InvokeMassWireOperationInner orig, object instanceAsSender, global::HookEvents.Terraria.Wiring.MassWireOperationInnerEventArgs.OriginalMethodDelegate originalMethod, Player user, Point ps, Point pe, Vector2 dropPoint, bool dir, int wireCount, int actuatorCount);
 
-        /// <summary>
-        /// This takes a single Point and a MultiToolMode together with the remaining wire and
-        /// actuator counts.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Wiring.MassWireOperationStepEventArgs hook_InvokeMassWireOperationStep(orig_InvokeMassWireOperationStep orig, object instanceAsSender, global::HookEvents.Terraria.Wiring.MassWireOperationStepEventArgs.OriginalMethodDelegate originalMethod, Player user, Point pt, MultiToolMode mode, int wiresLeftToConsume, int actuatorsLeftToConsume);
-
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate global::HookEvents.Terraria.Wiring.PixelBoxPassEventArgs hook_InvokePixelBoxPass(orig_InvokePixelBoxPass orig, object instanceAsSender, global::HookEvents.Terraria.Wiring.PixelBoxPassEventArgs.OriginalMethodDelegate originalMethod);
 

@@ -151,7 +151,7 @@ public static partial class Wiring
     /// Hooks attached through this class affect every ClearAllEventArgs construction and every call
     /// through its delegate type in the process.
     /// </summary>
-    public static class ClearAllEventArgs
+    public static partial class ClearAllEventArgs
     {
         public static event hook_ctor ctor
         {
@@ -163,7 +163,7 @@ public static partial class Wiring
         /// This has the same shape as the Point16 variant but with a parameterless Invoke. The
         /// hook_Invoke and orig_Invoke delegates below therefore carry only orig and self.
         /// </summary>
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             public static event hook_ctor ctor
             {
@@ -191,36 +191,7 @@ public static partial class Wiring
                 add => HookEndpointManager.Add<hook_EndInvoke>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Wiring.ClearAllEventArgs.OriginalMethodDelegate).GetMethod(nameof(global::HookEvents.Terraria.Wiring.ClearAllEventArgs.OriginalMethodDelegate.EndInvoke), global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, binder: null, new global::System.Type[]{typeof(global::System.IAsyncResult)}, modifiers: null), value);
                 remove => HookEndpointManager.Remove<hook_EndInvoke>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Wiring.ClearAllEventArgs.OriginalMethodDelegate).GetMethod(nameof(global::HookEvents.Terraria.Wiring.ClearAllEventArgs.OriginalMethodDelegate.EndInvoke), global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, binder: null, new global::System.Type[]{typeof(global::System.IAsyncResult)}, modifiers: null), value);
             }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Wiring.ClearAllEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Wiring.ClearAllEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Wiring.ClearAllEventArgs.OriginalMethodDelegate self);
-            /// <summary>
-            /// Here self is the delegate under construction, object its target and method the
-            /// function pointer.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Wiring.ClearAllEventArgs.OriginalMethodDelegate self, object @object, nint method);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Wiring.ClearAllEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_EndInvoke(global::HookEvents.Terraria.Wiring.ClearAllEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_Invoke(global::HookEvents.Terraria.Wiring.ClearAllEventArgs.OriginalMethodDelegate self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Wiring.ClearAllEventArgs.OriginalMethodDelegate self, object @object, nint method);
         }
-
-        /// <summary>
-        /// This takes only self because the constructor it wraps has no parameters.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Wiring.ClearAllEventArgs self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::HookEvents.Terraria.Wiring.ClearAllEventArgs self);
     }
     public static partial class UpdateMechEventArgs
     {

@@ -26,7 +26,7 @@ namespace On.HookEvents.Terraria
 		/// Attach points for HitSwitchEventArgs: its parameterless constructor, and the constructor
 		/// and callback methods of its nested OriginalMethodDelegate type.
 		/// </summary>
-		public static class HitSwitchEventArgs
+		public static partial class HitSwitchEventArgs
 		{
 			/// <summary>
 			/// Adding a handler attaches a hook through HookEndpointManager. Removing one detaches
@@ -60,7 +60,7 @@ namespace On.HookEvents.Terraria
 			/// Hook points for the nested delegate type. Invoke, BeginInvoke and EndInvoke are the
 			/// methods the runtime gives every delegate type, and each can be hooked separately.
 			/// </summary>
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				public static event global::On.HookEvents.Terraria.Wiring.HitSwitchEventArgs.OriginalMethodDelegate.hook_ctor ctor
 				{
@@ -201,9 +201,6 @@ namespace On.HookEvents.Terraria
 
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Wiring.HitSwitchEventArgs.OriginalMethodDelegate self, System.Int32 i, System.Int32 j, global::System.AsyncCallback callback, global::System.Object @object);
-
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Wiring.HitSwitchEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
 
 				/// <summary>
 				/// orig delegates have the hook's shape without the leading orig parameter. They
@@ -372,7 +369,7 @@ namespace On.HookEvents.Terraria
 		/// Same layout again, except that the nested delegate returns bool. Its Invoke and
 		/// EndInvoke hooks therefore return bool as well.
 		/// </summary>
-		public static class ActuateEventArgs
+		public static partial class ActuateEventArgs
 		{
 			public static event global::On.HookEvents.Terraria.Wiring.ActuateEventArgs.hook_ctor ctor
 			{
@@ -389,7 +386,7 @@ namespace On.HookEvents.Terraria
 					}, null), value);
 				}
 			}
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				public static event global::On.HookEvents.Terraria.Wiring.ActuateEventArgs.OriginalMethodDelegate.hook_ctor ctor
 				{
@@ -475,13 +472,6 @@ namespace On.HookEvents.Terraria
 				public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.Wiring.ActuateEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Wiring.ActuateEventArgs.OriginalMethodDelegate self, System.Int32 i, System.Int32 j, global::System.AsyncCallback callback, global::System.Object @object);
 
 				/// <summary>
-				/// For ActuateEventArgs, EndInvoke returns bool because Invoke does. Whatever the
-				/// handler returns becomes the caller's result, whether or not it calls orig.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate bool hook_EndInvoke(global::On.HookEvents.Terraria.Wiring.ActuateEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Wiring.ActuateEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-
-				/// <summary>
 				/// The bool that reaches the caller is the one this handler returns. Passing
 				/// through orig's result keeps the original behaviour. Returning a value without
 				/// calling orig replaces it completely.
@@ -495,24 +485,11 @@ namespace On.HookEvents.Terraria
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Wiring.ActuateEventArgs.OriginalMethodDelegate self, System.Int32 i, System.Int32 j, global::System.AsyncCallback callback, global::System.Object @object);
 
-				/// <summary>
-				/// The return type matches orig_Invoke, because EndInvoke yields what the
-				/// asynchronous Invoke produced.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate bool orig_EndInvoke(global::HookEvents.Terraria.Wiring.ActuateEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate bool orig_Invoke(global::HookEvents.Terraria.Wiring.ActuateEventArgs.OriginalMethodDelegate self, System.Int32 i, System.Int32 j);
-
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void orig_ctor(global::HookEvents.Terraria.Wiring.ActuateEventArgs.OriginalMethodDelegate self, global::System.Object @object, System.IntPtr method);
 			}
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void hook_ctor(global::On.HookEvents.Terraria.Wiring.ActuateEventArgs.orig_ctor orig, global::HookEvents.Terraria.Wiring.ActuateEventArgs self);
-
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.Wiring.ActuateEventArgs self);
 		}
 		public static partial class ActuateForcedEventArgs
 		{

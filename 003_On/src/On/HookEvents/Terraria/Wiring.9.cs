@@ -13,16 +13,6 @@ public static partial class Wiring
     {
         public static partial class OriginalMethodDelegate
         {
-            /// <summary>
-            /// Each hook_ delegate takes the matching orig_ delegate first. Calling orig runs the
-            /// next hook or the original member, and not calling it skips that body.
-            /// EditorBrowsable(Never) only hides these delegate types from editor completion; they
-            /// exist to give the events their handler signatures.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_EndInvoke(orig_EndInvoke orig,
-                global::HookEvents.Terraria.Wiring.LogicGatePassEventArgs.OriginalMethodDelegate self,
-                IAsyncResult result);
 
             /// <summary>
             /// Invoke on this delegate type takes only the instance, so a hook here receives no
@@ -41,20 +31,6 @@ public static partial class Wiring
             public delegate void hook_ctor(orig_ctor orig,
                 global::HookEvents.Terraria.Wiring.LogicGatePassEventArgs.OriginalMethodDelegate self,
                 object @object, nint method);
-
-            /// <summary>
-            /// The orig_ types mirror each hooked member with the instance as first parameter. A
-            /// hook passes its own arguments, the received ones or altered ones, on through orig.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult orig_BeginInvoke(
-                global::HookEvents.Terraria.Wiring.LogicGatePassEventArgs.OriginalMethodDelegate self,
-                AsyncCallback callback, object @object);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_EndInvoke(
-                global::HookEvents.Terraria.Wiring.LogicGatePassEventArgs.OriginalMethodDelegate self,
-                IAsyncResult result);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_Invoke(
@@ -85,7 +61,7 @@ public static partial class Wiring
     /// is only detached when the same delegate instance is removed and the member is still found
     /// with the same signature.
     /// </summary>
-    public static class CheckLogicGateEventArgs
+    public static partial class CheckLogicGateEventArgs
     {
         /// <summary>
         /// Adding a handler installs a detour through HookEndpointManager. Several handlers on one
@@ -104,13 +80,7 @@ public static partial class Wiring
             }
         }
 
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Wiring.CheckLogicGateEventArgs self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::HookEvents.Terraria.Wiring.CheckLogicGateEventArgs self);
-
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             /// <summary>
             /// The (object, nint) array matches the delegate constructor signature, so this fires
@@ -159,54 +129,6 @@ public static partial class Wiring
                     HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Wiring.CheckLogicGateEventArgs.OriginalMethodDelegate).GetMethod ("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, Type.DefaultBinder, new Type[] { typeof(IAsyncResult) }, null), value);
                 }
             }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig,
-                global::HookEvents.Terraria.Wiring.CheckLogicGateEventArgs.OriginalMethodDelegate self,
-                object @object, nint method);
-
-            /// <summary>
-            /// The parameter order after self must agree with the Type array in the Invoke event,
-            /// since the hook receives the arguments by position.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_Invoke(orig_Invoke orig,
-                global::HookEvents.Terraria.Wiring.CheckLogicGateEventArgs.OriginalMethodDelegate self,
-                int lampX, int lampY);
-
-            /// <summary>
-            /// A hook on BeginInvoke must return an IAsyncResult, normally the one orig returns,
-            /// because callers pass it to EndInvoke.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig,
-                global::HookEvents.Terraria.Wiring.CheckLogicGateEventArgs.OriginalMethodDelegate self,
-                int lampX, int lampY, AsyncCallback callback, object @object);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_EndInvoke(orig_EndInvoke orig,
-                global::HookEvents.Terraria.Wiring.CheckLogicGateEventArgs.OriginalMethodDelegate self,
-                IAsyncResult result);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(
-                global::HookEvents.Terraria.Wiring.CheckLogicGateEventArgs.OriginalMethodDelegate self,
-                object @object, nint method);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_Invoke(
-                global::HookEvents.Terraria.Wiring.CheckLogicGateEventArgs.OriginalMethodDelegate self,
-                int lampX, int lampY);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult orig_BeginInvoke(
-                global::HookEvents.Terraria.Wiring.CheckLogicGateEventArgs.OriginalMethodDelegate self,
-                int lampX, int lampY, AsyncCallback callback, object @object);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_EndInvoke(
-                global::HookEvents.Terraria.Wiring.CheckLogicGateEventArgs.OriginalMethodDelegate self,
-                IAsyncResult result);
         }
     }
     
@@ -214,7 +136,7 @@ public static partial class Wiring
     /// This follows the same pattern as CheckLogicGateEventArgs. Only Invoke's parameters differ
     /// here: a DoubleStack of Point16 and an int wire type.
     /// </summary>
-    public static class HitWireEventArgs
+    public static partial class HitWireEventArgs
     {
         public static event hook_ctor ctor {
             add {
@@ -231,7 +153,7 @@ public static partial class Wiring
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::HookEvents.Terraria.Wiring.HitWireEventArgs self);
 
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             public static event hook_ctor ctor {
                 add {
@@ -292,11 +214,6 @@ public static partial class Wiring
                 Point16Stack next, int wireType, AsyncCallback callback, object @object);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_EndInvoke(orig_EndInvoke orig,
-                global::HookEvents.Terraria.Wiring.HitWireEventArgs.OriginalMethodDelegate self,
-                IAsyncResult result);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_ctor(
                 global::HookEvents.Terraria.Wiring.HitWireEventArgs.OriginalMethodDelegate self,
                 object @object, nint method);
@@ -310,11 +227,6 @@ public static partial class Wiring
             public delegate IAsyncResult orig_BeginInvoke(
                 global::HookEvents.Terraria.Wiring.HitWireEventArgs.OriginalMethodDelegate self,
                 Point16Stack next, int wireType, AsyncCallback callback, object @object);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_EndInvoke(
-                global::HookEvents.Terraria.Wiring.HitWireEventArgs.OriginalMethodDelegate self,
-                IAsyncResult result);
         }
     }
     
@@ -390,11 +302,6 @@ public static partial class Wiring
                 global::HookEvents.Terraria.Wiring.GetProjectileSourceEventArgs.OriginalMethodDelegate self,
                 int sourceTileX, int sourceTileY);
 
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig,
-                global::HookEvents.Terraria.Wiring.GetProjectileSourceEventArgs.OriginalMethodDelegate self,
-                int sourceTileX, int sourceTileY, AsyncCallback callback, object @object);
-
             /// <summary>
             /// Unlike the other EndInvoke hooks, this one returns the projectile source, so a hook
             /// here must return a value as well.
@@ -403,11 +310,6 @@ public static partial class Wiring
             public delegate ProjectileSource hook_EndInvoke(orig_EndInvoke orig,
                 global::HookEvents.Terraria.Wiring.GetProjectileSourceEventArgs.OriginalMethodDelegate self,
                 IAsyncResult result);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult orig_BeginInvoke(
-                global::HookEvents.Terraria.Wiring.GetProjectileSourceEventArgs.OriginalMethodDelegate self,
-                int sourceTileX, int sourceTileY, AsyncCallback callback, object @object);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate ProjectileSource orig_EndInvoke(

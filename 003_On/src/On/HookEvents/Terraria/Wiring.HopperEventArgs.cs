@@ -9,33 +9,13 @@ namespace On.HookEvents.Terraria {
 		/// <summary>
 		/// Hook types for the hopper event args.
 		/// </summary>
-		public static class HopperEventArgs {
-			/// <summary>
-			/// Constructor with the instance as self.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.Wiring.HopperEventArgs self);
-			/// <summary>
-			/// orig runs the original constructor.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Wiring.HopperEventArgs self);
+		public static partial class HopperEventArgs {
 
 			/// <summary>
 			/// Delegate members. Parameter names differ here, sourceX and sourceY, but the int
 			/// types are what must match.
 			/// </summary>
-			public static class OriginalMethodDelegate {
-				/// <summary>
-				/// Source position as two ints.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_Invoke(global::HookEvents.Terraria.Wiring.HopperEventArgs.OriginalMethodDelegate self, int sourceX, int sourceY);
-				/// <summary>
-				/// The hook may change the source position before calling orig.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Wiring.HopperEventArgs.OriginalMethodDelegate self, int sourceX, int sourceY);
+			public static partial class OriginalMethodDelegate {
 				/// <summary>
 				/// Position, callback, then state.
 				/// </summary>
@@ -56,16 +36,6 @@ namespace On.HookEvents.Terraria {
 				/// </summary>
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Wiring.HopperEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-				/// <summary>
-				/// Target and method pointer.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.Wiring.HopperEventArgs.OriginalMethodDelegate self, object @object, nint method);
-				/// <summary>
-				/// Hooks delegate creation.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Wiring.HopperEventArgs.OriginalMethodDelegate self, object @object, nint method);
 			}
 		}
 	}

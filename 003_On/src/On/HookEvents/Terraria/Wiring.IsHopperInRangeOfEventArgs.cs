@@ -10,33 +10,12 @@ namespace On.HookEvents.Terraria {
 		/// Hook types for the hopper-range event args. This is the only delegate here returning
 		/// bool.
 		/// </summary>
-		public static class IsHopperInRangeOfEventArgs {
-			/// <summary>
-			/// Constructor with self.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.Wiring.IsHopperInRangeOfEventArgs self);
-			/// <summary>
-			/// orig runs the original constructor.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Wiring.IsHopperInRangeOfEventArgs self);
+		public static partial class IsHopperInRangeOfEventArgs {
 
 			/// <summary>
 			/// Invoke and EndInvoke both return bool and must stay in step.
 			/// </summary>
-			public static class OriginalMethodDelegate {
-				/// <summary>
-				/// Takes a WorldItem and returns bool.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate bool orig_Invoke(global::HookEvents.Terraria.Wiring.IsHopperInRangeOfEventArgs.OriginalMethodDelegate self, global::Terraria.WorldItem item);
-				/// <summary>
-				/// The bool the hook returns is the answer callers see, so it can override the
-				/// range check.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Wiring.IsHopperInRangeOfEventArgs.OriginalMethodDelegate self, global::Terraria.WorldItem item);
+			public static partial class OriginalMethodDelegate {
 				/// <summary>
 				/// item, then callback and state.
 				/// </summary>
@@ -57,16 +36,6 @@ namespace On.HookEvents.Terraria {
 				/// </summary>
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Wiring.IsHopperInRangeOfEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-				/// <summary>
-				/// Target and method pointer.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.Wiring.IsHopperInRangeOfEventArgs.OriginalMethodDelegate self, object @object, nint method);
-				/// <summary>
-				/// Hooks delegate creation.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Wiring.IsHopperInRangeOfEventArgs.OriginalMethodDelegate self, object @object, nint method);
 			}
 		}
 	}

@@ -9,32 +9,12 @@ namespace On.HookEvents.Terraria {
 		/// <summary>
 		/// Hook types for the logic gate pass event args.
 		/// </summary>
-		public static class LogicGatePassEventArgs {
-			/// <summary>
-			/// Constructor with self.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.Wiring.LogicGatePassEventArgs self);
-			/// <summary>
-			/// orig runs the original constructor.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Wiring.LogicGatePassEventArgs self);
+		public static partial class LogicGatePassEventArgs {
 
 			/// <summary>
 			/// Parameterless Invoke, like the initialize delegate.
 			/// </summary>
-			public static class OriginalMethodDelegate {
-				/// <summary>
-				/// No arguments beyond self.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_Invoke(global::HookEvents.Terraria.Wiring.LogicGatePassEventArgs.OriginalMethodDelegate self);
-				/// <summary>
-				/// Skipping orig suppresses the pass.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Wiring.LogicGatePassEventArgs.OriginalMethodDelegate self);
+			public static partial class OriginalMethodDelegate {
 				/// <summary>
 				/// Only callback and state.
 				/// </summary>
@@ -55,16 +35,6 @@ namespace On.HookEvents.Terraria {
 				/// </summary>
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Wiring.LogicGatePassEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-				/// <summary>
-				/// Target and method pointer.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.Wiring.LogicGatePassEventArgs.OriginalMethodDelegate self, object @object, nint method);
-				/// <summary>
-				/// Hooks delegate creation.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Wiring.LogicGatePassEventArgs.OriginalMethodDelegate self, object @object, nint method);
 			}
 		}
 	}

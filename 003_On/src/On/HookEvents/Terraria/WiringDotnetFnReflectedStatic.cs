@@ -92,11 +92,7 @@ public static partial class Wiring {
 	/// These events are static, so one attached hook applies to every DeActiveEventArgs instance
 	/// rather than to a single object.
 	/// </summary>
-	public static class DeActiveEventArgs {
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Wiring.DeActiveEventArgs self);
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_ctor(global::HookEvents.Terraria.Wiring.DeActiveEventArgs self);
+	public static partial class DeActiveEventArgs {
 		public static event hook_ctor ctor {
 			add {
 				// An empty Type array selects only the parameterless constructor.
@@ -112,23 +108,7 @@ public static partial class Wiring {
 		/// A hook on this nested delegate's Invoke runs for every instance of the delegate type,
 		/// whichever method that instance wraps.
 		/// </summary>
-		public static class OriginalMethodDelegate {
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Wiring.DeActiveEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Wiring.DeActiveEventArgs.OriginalMethodDelegate self, int i, int j);
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Wiring.DeActiveEventArgs.OriginalMethodDelegate self, int i, int j, global::System.AsyncCallback callback, object @object);
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Wiring.DeActiveEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.Wiring.DeActiveEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_Invoke(global::HookEvents.Terraria.Wiring.DeActiveEventArgs.OriginalMethodDelegate self, int i, int j);
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Wiring.DeActiveEventArgs.OriginalMethodDelegate self, int i, int j, global::System.AsyncCallback callback, object @object);
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_EndInvoke(global::HookEvents.Terraria.Wiring.DeActiveEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+		public static partial class OriginalMethodDelegate {
 			public static event hook_ctor ctor {
 				add {
 					// Every delegate type's constructor takes (object, IntPtr), meaning the target
@@ -183,11 +163,7 @@ public static partial class Wiring {
 	/// This type follows the same layout as DeActiveEventArgs: a ctor hook on the type, plus ctor,
 	/// Invoke, BeginInvoke and EndInvoke hooks on its nested delegate, which takes two ints.
 	/// </summary>
-	public static class ReActiveEventArgs {
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Wiring.ReActiveEventArgs self);
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_ctor(global::HookEvents.Terraria.Wiring.ReActiveEventArgs self);
+	public static partial class ReActiveEventArgs {
 		public static event hook_ctor ctor {
 			add {
 				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Wiring.ReActiveEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {}, null), (Delegate)value);
@@ -199,19 +175,11 @@ public static partial class Wiring {
 			}
 		}
 
-		public static class OriginalMethodDelegate {
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Wiring.ReActiveEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Wiring.ReActiveEventArgs.OriginalMethodDelegate self, int i, int j);
+		public static partial class OriginalMethodDelegate {
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Wiring.ReActiveEventArgs.OriginalMethodDelegate self, int i, int j, global::System.AsyncCallback callback, object @object);
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Wiring.ReActiveEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.Wiring.ReActiveEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_Invoke(global::HookEvents.Terraria.Wiring.ReActiveEventArgs.OriginalMethodDelegate self, int i, int j);
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Wiring.ReActiveEventArgs.OriginalMethodDelegate self, int i, int j, global::System.AsyncCallback callback, object @object);
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

@@ -4,14 +4,6 @@ namespace On.HookEvents.Terraria
     {
         public static partial class OverGrownDungeonEventArgs
         {
-            /// <summary>
-            /// The handler gets orig and the new OverGrownDungeonEventArgs. Work that depends on
-            /// the original constructor's effects must come after calling orig.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.OverGrownDungeonEventArgs self);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.OverGrownDungeonEventArgs self);
 
             /// <summary>
             /// Subscribing detours the parameterless constructor; removing takes the same handler

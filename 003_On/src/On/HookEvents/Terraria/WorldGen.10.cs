@@ -11,14 +11,14 @@ namespace On.HookEvents.Terraria
 		/// replaces the original call entirely. Calling orig once keeps the original behaviour.
 		/// Calling it more than once runs the original that many times.
 		/// </summary>
-		public static class CheckRockGolemHeadEventArgs
+		public static partial class CheckRockGolemHeadEventArgs
 		{
 			/// <summary>
 			/// The nested OriginalMethodDelegate type has the member set of a .NET delegate type: a
 			/// constructor taking (object, IntPtr) plus Invoke, BeginInvoke and EndInvoke. So this
 			/// class holds one orig/hook pair for each of those four members.
 			/// </summary>
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				/// <summary>
 				/// The constructor signature (Object target, IntPtr method) is the fixed runtime
@@ -94,9 +94,9 @@ namespace On.HookEvents.Terraria
 		/// Invoke here returns bool. Every hook in this group therefore has to produce a bool even
 		/// when it does not call orig.
 		/// </summary>
-		public static class CheckRoomEventArgs
+		public static partial class CheckRoomEventArgs
 		{
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.CheckRoomEventArgs.OriginalMethodDelegate self, Object @object, IntPtr method);
@@ -109,20 +109,6 @@ namespace On.HookEvents.Terraria
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.CheckRoomEventArgs.OriginalMethodDelegate self, Int32 x, Int32 y, Int32 iteration, global::Terraria.DataStructures.IRoomCheckFeedback feedback);
 
-				/// <summary>
-				/// The extra iteration and feedback arguments come before callback and state. This
-				/// follows the rule that BeginInvoke lists every Invoke parameter first.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.CheckRoomEventArgs.OriginalMethodDelegate self, Int32 x, Int32 y, Int32 iteration, global::Terraria.DataStructures.IRoomCheckFeedback feedback, System.AsyncCallback callback, Object @object);
-
-				/// <summary>
-				/// The bool result of the original call is only delivered here, through EndInvoke.
-				/// A hook on EndInvoke is where an async caller's result can be changed.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.CheckRoomEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.CheckRoomEventArgs.OriginalMethodDelegate self, Object @object, IntPtr method);
 
@@ -132,12 +118,6 @@ namespace On.HookEvents.Terraria
 				/// </summary>
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate bool orig_Invoke(global::HookEvents.Terraria.WorldGen.CheckRoomEventArgs.OriginalMethodDelegate self, Int32 x, Int32 y, Int32 iteration, global::Terraria.DataStructures.IRoomCheckFeedback feedback);
-
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.CheckRoomEventArgs.OriginalMethodDelegate self, Int32 x, Int32 y, Int32 iteration, global::Terraria.DataStructures.IRoomCheckFeedback feedback, System.AsyncCallback callback, Object @object);
-
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate bool orig_EndInvoke(global::HookEvents.Terraria.WorldGen.CheckRoomEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
 			}
 
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -148,58 +128,12 @@ namespace On.HookEvents.Terraria
 		}
 
 		/// <summary>
-		/// Hook delegates for the CheckSeaOatEventArgs type. Invoke takes (x, y) and returns bool,
-		/// so hooks must return a bool.
-		/// </summary>
-		public static class CheckSeaOatEventArgs
-		{
-			public static class OriginalMethodDelegate
-			{
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.CheckSeaOatEventArgs.OriginalMethodDelegate self, Object @object, IntPtr method);
-
-				/// <summary>
-				/// A hook that returns without calling orig decides the bool result on its own.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.CheckSeaOatEventArgs.OriginalMethodDelegate self, Int32 x, Int32 y);
-
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.CheckSeaOatEventArgs.OriginalMethodDelegate self, Int32 x, Int32 y, System.AsyncCallback callback, Object @object);
-
-				/// <summary>
-				/// The bool comes back through EndInvoke, matching the bool that Invoke returns.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.CheckSeaOatEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.CheckSeaOatEventArgs.OriginalMethodDelegate self, Object @object, IntPtr method);
-
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate bool orig_Invoke(global::HookEvents.Terraria.WorldGen.CheckSeaOatEventArgs.OriginalMethodDelegate self, Int32 x, Int32 y);
-
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.CheckSeaOatEventArgs.OriginalMethodDelegate self, Int32 x, Int32 y, System.AsyncCallback callback, Object @object);
-
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate bool orig_EndInvoke(global::HookEvents.Terraria.WorldGen.CheckSeaOatEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-			}
-
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.CheckSeaOatEventArgs self);
-
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.CheckSeaOatEventArgs self);
-		}
-
-		/// <summary>
 		/// Hook delegates for the CheckSignEventArgs type. Invoke takes x, y and a UInt16 type and
 		/// returns void.
 		/// </summary>
-		public static class CheckSignEventArgs
+		public static partial class CheckSignEventArgs
 		{
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.CheckSignEventArgs.OriginalMethodDelegate self, Object @object, IntPtr method);
@@ -242,90 +176,12 @@ namespace On.HookEvents.Terraria
 		}
 
 		/// <summary>
-		/// Hook delegates for the CheckSpecialTownNPCSpawningConditionsEventArgs type. Invoke takes
-		/// only an Int32 type, with no coordinates, and returns bool.
-		/// </summary>
-		public static class CheckSpecialTownNPCSpawningConditionsEventArgs
-		{
-			public static class OriginalMethodDelegate
-			{
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.CheckSpecialTownNPCSpawningConditionsEventArgs.OriginalMethodDelegate self, Object @object, IntPtr method);
-
-				/// <summary>
-				/// Returning a bool without calling orig decides the result for that type without
-				/// running the original check.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.CheckSpecialTownNPCSpawningConditionsEventArgs.OriginalMethodDelegate self, Int32 type);
-
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.CheckSpecialTownNPCSpawningConditionsEventArgs.OriginalMethodDelegate self, Int32 type, System.AsyncCallback callback, Object @object);
-
-				/// <summary>
-				/// The async path delivers the same bool through EndInvoke, so a hook that changes
-				/// Invoke's result should change it here too for callers using Begin/End.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.CheckSpecialTownNPCSpawningConditionsEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.CheckSpecialTownNPCSpawningConditionsEventArgs.OriginalMethodDelegate self, Object @object, IntPtr method);
-
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate bool orig_Invoke(global::HookEvents.Terraria.WorldGen.CheckSpecialTownNPCSpawningConditionsEventArgs.OriginalMethodDelegate self, Int32 type);
-
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.CheckSpecialTownNPCSpawningConditionsEventArgs.OriginalMethodDelegate self, Int32 type, System.AsyncCallback callback, Object @object);
-
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate bool orig_EndInvoke(global::HookEvents.Terraria.WorldGen.CheckSpecialTownNPCSpawningConditionsEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-			}
-
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.CheckSpecialTownNPCSpawningConditionsEventArgs self);
-
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.CheckSpecialTownNPCSpawningConditionsEventArgs self);
-		}
-
-		/// <summary>
 		/// Hook delegates for the CheckStalactiteEchoEventArgs type. The second coordinate
 		/// parameter is named j, not y. Parameter names do not affect binding, only types and order
 		/// do.
 		/// </summary>
-		public static class CheckStalactiteEchoEventArgs
+		public static partial class CheckStalactiteEchoEventArgs
 		{
-			public static class OriginalMethodDelegate
-			{
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.CheckStalactiteEchoEventArgs.OriginalMethodDelegate self, Object @object, IntPtr method);
-
-				/// <summary>
-				/// Invoke returns void with parameters (x, j). A hook that skips orig suppresses
-				/// the call completely.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.CheckStalactiteEchoEventArgs.OriginalMethodDelegate self, Int32 x, Int32 j);
-
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.CheckStalactiteEchoEventArgs.OriginalMethodDelegate self, Int32 x, Int32 j, System.AsyncCallback callback, Object @object);
-
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.CheckStalactiteEchoEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.CheckStalactiteEchoEventArgs.OriginalMethodDelegate self, Object @object, IntPtr method);
-
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.CheckStalactiteEchoEventArgs.OriginalMethodDelegate self, Int32 x, Int32 j);
-
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.CheckStalactiteEchoEventArgs.OriginalMethodDelegate self, Int32 x, Int32 j, System.AsyncCallback callback, Object @object);
-
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.CheckStalactiteEchoEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-			}
 
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.CheckStalactiteEchoEventArgs self);
@@ -339,9 +195,9 @@ namespace On.HookEvents.Terraria
 		/// CheckStalactiteEchoEventArgs, including the (x, j) names. They are distinct types,
 		/// though, so a hook for one cannot be passed where the other is expected.
 		/// </summary>
-		public static class CheckStalactiteEventArgs
+		public static partial class CheckStalactiteEventArgs
 		{
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.CheckStalactiteEventArgs.OriginalMethodDelegate self, Object @object, IntPtr method);
@@ -376,53 +232,13 @@ namespace On.HookEvents.Terraria
 		}
 
 		/// <summary>
-		/// Hook delegates for the CheckStinkbugBlockerEventArgs type. Invoke takes (x, y) and
-		/// returns void.
-		/// </summary>
-		public static class CheckStinkbugBlockerEventArgs
-		{
-			public static class OriginalMethodDelegate
-			{
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.CheckStinkbugBlockerEventArgs.OriginalMethodDelegate self, Object @object, IntPtr method);
-
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.CheckStinkbugBlockerEventArgs.OriginalMethodDelegate self, Int32 x, Int32 y);
-
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.CheckStinkbugBlockerEventArgs.OriginalMethodDelegate self, Int32 x, Int32 y, System.AsyncCallback callback, Object @object);
-
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.CheckStinkbugBlockerEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.CheckStinkbugBlockerEventArgs.OriginalMethodDelegate self, Object @object, IntPtr method);
-
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.CheckStinkbugBlockerEventArgs.OriginalMethodDelegate self, Int32 x, Int32 y);
-
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.CheckStinkbugBlockerEventArgs.OriginalMethodDelegate self, Int32 x, Int32 y, System.AsyncCallback callback, Object @object);
-
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.CheckStinkbugBlockerEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-			}
-
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.CheckStinkbugBlockerEventArgs self);
-
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.CheckStinkbugBlockerEventArgs self);
-		}
-
-		/// <summary>
 		/// Hook delegates for the CheckSunflowerEventArgs type. The parameters are named (i, j,
 		/// type), all Int32. Order alone decides matching: the first two are the coordinates and
 		/// type comes last.
 		/// </summary>
-		public static class CheckSunflowerEventArgs
+		public static partial class CheckSunflowerEventArgs
 		{
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.CheckSunflowerEventArgs.OriginalMethodDelegate self, Object @object, IntPtr method);
@@ -472,20 +288,6 @@ namespace On.HookEvents.Terraria
 				/// </summary>
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.CheckSuperEventArgs.OriginalMethodDelegate self, Int32 x, Int32 y, Int32 type);
-
-				/// <summary>
-				/// Like the other groups, the hook takes (x, y, type) followed by callback and
-				/// state, and must return an IAsyncResult.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.CheckSuperEventArgs.OriginalMethodDelegate self, Int32 x, Int32 y, Int32 type, System.AsyncCallback callback, Object @object);
-
-				/// <summary>
-				/// Invoke returns void, so EndInvoke yields nothing and a hook here only observes
-				/// or suppresses completion.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.CheckSuperEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
 			}
 		}
 	}

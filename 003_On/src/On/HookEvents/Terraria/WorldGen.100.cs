@@ -85,7 +85,7 @@ namespace On.HookEvents.Terraria
 		/// Each nested class mirrors one hooked type, so a hook's dotted path here matches the type
 		/// whose members it detours.
 		/// </summary>
-		public static class get_oceanLevelEventArgs
+		public static partial class get_oceanLevelEventArgs
 		{
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.get_oceanLevelEventArgs self);
@@ -112,7 +112,7 @@ namespace On.HookEvents.Terraria
 				}
 			}
 
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				/// <summary>
 				/// A delegate type's constructor takes a target object and a native function
@@ -159,15 +159,6 @@ namespace On.HookEvents.Terraria
 					}
 				}
 
-				/// <summary>
-				/// With no Invoke arguments, BeginInvoke's parameter list is just the callback and
-				/// the state object. That is exactly the list given to the lookup below.
-				/// </summary>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.get_oceanLevelEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.get_oceanLevelEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-
 				public static event hook_BeginInvoke BeginInvoke
 				{
 					add
@@ -179,11 +170,6 @@ namespace On.HookEvents.Terraria
 						HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.WorldGen.get_oceanLevelEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(AsyncCallback), typeof(object) }, null), value);
 					}
 				}
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate double orig_EndInvoke(global::HookEvents.Terraria.WorldGen.get_oceanLevelEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate double hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.get_oceanLevelEventArgs.OriginalMethodDelegate self, IAsyncResult result);
 
 				public static event hook_EndInvoke EndInvoke
 				{
@@ -199,7 +185,7 @@ namespace On.HookEvents.Terraria
 			}
 		}
 
-		public static class oceanDepthsEventArgs
+		public static partial class oceanDepthsEventArgs
 		{
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.oceanDepthsEventArgs self);
@@ -218,7 +204,7 @@ namespace On.HookEvents.Terraria
 				}
 			}
 
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.oceanDepthsEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
@@ -237,15 +223,6 @@ namespace On.HookEvents.Terraria
 					}
 				}
 
-				/// <summary>
-				/// This Invoke takes two ints, x and y, and returns bool. The lookup pins both int
-				/// parameters, so a same-named method with other parameter types will not match.
-				/// </summary>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate bool orig_Invoke(global::HookEvents.Terraria.WorldGen.oceanDepthsEventArgs.OriginalMethodDelegate self, int x, int y);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.oceanDepthsEventArgs.OriginalMethodDelegate self, int x, int y);
-
 				public static event hook_Invoke Invoke
 				{
 					add
@@ -257,11 +234,6 @@ namespace On.HookEvents.Terraria
 						HookEndpointManager.Remove<hook_Invoke>(typeof(global::HookEvents.Terraria.WorldGen.oceanDepthsEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(int), typeof(int) }, null), value);
 					}
 				}
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.oceanDepthsEventArgs.OriginalMethodDelegate self, int x, int y, AsyncCallback callback, object @object);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.oceanDepthsEventArgs.OriginalMethodDelegate self, int x, int y, AsyncCallback callback, object @object);
 
 				public static event hook_BeginInvoke BeginInvoke
 				{
@@ -276,11 +248,6 @@ namespace On.HookEvents.Terraria
 						HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.WorldGen.oceanDepthsEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(int), typeof(int), typeof(AsyncCallback), typeof(object) }, null), value);
 					}
 				}
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate bool orig_EndInvoke(global::HookEvents.Terraria.WorldGen.oceanDepthsEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.oceanDepthsEventArgs.OriginalMethodDelegate self, IAsyncResult result);
 
 				public static event hook_EndInvoke EndInvoke
 				{
@@ -345,14 +312,6 @@ namespace On.HookEvents.Terraria
 						HookEndpointManager.Remove<hook_Invoke>(typeof(global::HookEvents.Terraria.WorldGen.IsSurfaceForAtmosphericsEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Point) }, null), value);
 					}
 				}
-
-				/// <summary>
-				/// hook_BeginInvoke here carries the Point as tileCoords ahead of the callback and
-				/// state object. This matches the parameter order used in the BeginInvoke lookup
-				/// below.
-				/// </summary>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.IsSurfaceForAtmosphericsEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Point tileCoords, AsyncCallback callback, object @object);
 
 				public static event hook_BeginInvoke BeginInvoke
 				{

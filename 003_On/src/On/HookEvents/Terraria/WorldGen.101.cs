@@ -168,22 +168,6 @@ namespace On.HookEvents.Terraria
                         value
                     );
                 }
-                /// <summary>
-                /// orig runs the original Invoke or the next hook in line. The solid value passed
-                /// to it is what that code receives.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.SetCrackedBrickSolidityEventArgs.OriginalMethodDelegate self, bool solid);
-                /// <summary>
-                /// The hook decides whether orig's EndInvoke runs for the given result.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.SetCrackedBrickSolidityEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-                /// <summary>
-                /// The IAsyncResult this returns reaches the caller instead of orig's.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.SetCrackedBrickSolidityEventArgs.OriginalMethodDelegate self, bool solid, System.AsyncCallback callback, object @object);
             }
         }
     }

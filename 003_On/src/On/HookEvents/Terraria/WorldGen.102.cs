@@ -8,35 +8,12 @@ public static partial class WorldGen
 {
     public static partial class SetCrackedBrickSolidityEventArgs
     {
-        /// <summary>
-        /// EditorBrowsable(Never) only hides this type from code completion. It stays public, and a
-        /// handler's signature still has to match it exactly.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.SetCrackedBrickSolidityEventArgs self);
-        /// <summary>
-        /// A handler receives orig first, then the instance being built. Calling orig(self) runs
-        /// the original constructor body. If the handler omits the call, that body does not run for
-        /// that instance.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.SetCrackedBrickSolidityEventArgs self);
         public static partial class OriginalMethodDelegate
         {
-            /// <summary>
-            /// This callback's Invoke takes a single Boolean named solid and returns nothing. The
-            /// orig delegates below follow that shape.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.SetCrackedBrickSolidityEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.SetCrackedBrickSolidityEventArgs.OriginalMethodDelegate self, global::System.Boolean solid);
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.SetCrackedBrickSolidityEventArgs.OriginalMethodDelegate self, global::System.Boolean solid, global::System.AsyncCallback callback, object @object);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.SetCrackedBrickSolidityEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.SetCrackedBrickSolidityEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
         }
     }
     /// <summary>
@@ -329,18 +306,6 @@ public static partial class WorldGen
         }
         public static partial class OriginalMethodDelegate
         {
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.PrepForRegenEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-            /// <summary>
-            /// Invoke for this callback takes no arguments, so a hook receives only orig and the
-            /// delegate instance. It must call orig(self) for the original to run.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.PrepForRegenEventArgs.OriginalMethodDelegate self);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.PrepForRegenEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.PrepForRegenEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
             public static event hook_ctor ctor
             {
                 add

@@ -107,7 +107,7 @@ namespace On.HookEvents.Terraria
         /// <summary>
         /// Detours for the arguments type of the GetRightMostDungeonTile method hook.
         /// </summary>
-        public static class GetRightMostDungeonTileEventArgs
+        public static partial class GetRightMostDungeonTileEventArgs
         {
             public static event hook_ctor ctor
             {
@@ -119,7 +119,7 @@ namespace On.HookEvents.Terraria
                 remove => HookEndpointManager.Remove<hook_ctor>(typeof(TargetWorldGen.GetRightMostDungeonTileEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
             }
 
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 public static event hook_ctor ctor
                 {
@@ -144,40 +144,7 @@ namespace On.HookEvents.Terraria
                     add => HookEndpointManager.Add<hook_EndInvoke>(typeof(TargetWorldGen.GetRightMostDungeonTileEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
                     remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(TargetWorldGen.GetRightMostDungeonTileEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
                 }
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, TargetWorldGen.GetRightMostDungeonTileEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-                /// <summary>
-                /// The int result passes back from the original callback through the handler. A
-                /// handler that skips orig must supply the value itself.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate int hook_EndInvoke(orig_EndInvoke orig, TargetWorldGen.GetRightMostDungeonTileEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                /// <summary>
-                /// The handler's return value is what the caller of Invoke receives, whether or not
-                /// orig was called.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate int hook_Invoke(orig_Invoke orig, TargetWorldGen.GetRightMostDungeonTileEventArgs.OriginalMethodDelegate self);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, TargetWorldGen.GetRightMostDungeonTileEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(TargetWorldGen.GetRightMostDungeonTileEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate int orig_EndInvoke(TargetWorldGen.GetRightMostDungeonTileEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                /// <summary>
-                /// Same shape as hook_Invoke minus orig, returning the original int unchanged.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate int orig_Invoke(TargetWorldGen.GetRightMostDungeonTileEventArgs.OriginalMethodDelegate self);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(TargetWorldGen.GetRightMostDungeonTileEventArgs.OriginalMethodDelegate self, object @object, nint method);
             }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, TargetWorldGen.GetRightMostDungeonTileEventArgs self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(TargetWorldGen.GetRightMostDungeonTileEventArgs self);
         }
 
         /// <summary>

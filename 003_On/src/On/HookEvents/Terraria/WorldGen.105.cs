@@ -8,78 +8,9 @@ namespace On.HookEvents.Terraria
     {
         public static partial class OverGrownDungeonWithRainbowMossEventArgs
         {
-            /// <summary>
-            /// Hidden from IntelliSense because callers use the ctor event, not this type. self is
-            /// the instance the runtime has already allocated, so a hook that runs before calling
-            /// orig sees it with every field still at its default.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.OverGrownDungeonWithRainbowMossEventArgs self);
-
-            /// <summary>
-            /// A ctor hook runs in place of the constructor body. If it never calls orig, that
-            /// body, including field initializers, does not run for this instance.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.OverGrownDungeonWithRainbowMossEventArgs self);
 
             public static partial class OriginalMethodDelegate
             {
-                /// <summary>
-                /// Every delegate type has a constructor taking a target object and a method
-                /// pointer. This mirrors it so creation of OriginalMethodDelegate instances can be
-                /// intercepted.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.OverGrownDungeonWithRainbowMossEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-
-                /// <summary>
-                /// The hook receives the target and method pointer before the delegate is built.
-                /// Whatever it passes to orig is what the new delegate will call.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.OverGrownDungeonWithRainbowMossEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-
-                /// <summary>
-                /// This Invoke takes no arguments of its own, so the only value a hook can inspect
-                /// or replace is the delegate instance.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.OverGrownDungeonWithRainbowMossEventArgs.OriginalMethodDelegate self);
-
-                /// <summary>
-                /// BeginInvoke always takes the delegate's own parameters followed by a callback
-                /// and a state object. This delegate has none of its own, so only those two remain.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.OverGrownDungeonWithRainbowMossEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-
-                /// <summary>
-                /// EndInvoke receives the IAsyncResult that the matching BeginInvoke returned.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.OverGrownDungeonWithRainbowMossEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-                    /// <summary>
-/// The original method type: void OverGrownDungeonWithRainbowMossEventArgs, return type: void
-/// </summary>
-/// <param name="self">The object on which the method is being called (should you decide to <see cref="global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.OriginalIL{T}"/>, do something different with it and then call the original method)</param>
-                    [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                    public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.OverGrownDungeonWithRainbowMossEventArgs.OriginalMethodDelegate self);
-
-                    /// <summary>
-                    /// A hook may replace callback or state before passing them to orig. It must
-                    /// return whatever IAsyncResult the caller is meant to pass to EndInvoke.
-                    /// </summary>
-                    [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                    public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.OverGrownDungeonWithRainbowMossEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-
-                    /// <summary>
-                    /// Not calling orig means the pending call is never completed through the
-                    /// original EndInvoke.
-                    /// </summary>
-                    [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                    public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.OverGrownDungeonWithRainbowMossEventArgs.OriginalMethodDelegate self, IAsyncResult result);
 
                 /// <summary>
 /// The original method type: void OverGrownDungeonWithRainbowMossEventArgs, return type: void
@@ -145,7 +76,7 @@ namespace On.HookEvents.Terraria
         /// Mirrors global::HookEvents.Terraria.WorldGen.AddSpikeCavesEventArgs under On, so a hook
         /// is addressed by the same path as its target type.
         /// </summary>
-        public static class AddSpikeCavesEventArgs
+        public static partial class AddSpikeCavesEventArgs
         {
             /// <summary>
             /// Only the instance is passed, because the constructor being hooked is parameterless.
@@ -180,7 +111,7 @@ namespace On.HookEvents.Terraria
             /// Mirrors the delegate type nested in the event-args class. Its members are the
             /// delegate's constructor, Invoke, BeginInvoke and EndInvoke.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.AddSpikeCavesEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
@@ -199,28 +130,12 @@ namespace On.HookEvents.Terraria
                 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.AddSpikeCavesEventArgs.OriginalMethodDelegate self, global::Terraria.WorldBuilding.GenerationProgress progress);
 
-                /// <summary>
-                /// progress comes first, then the callback and state that every BeginInvoke
-                /// appends.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.AddSpikeCavesEventArgs.OriginalMethodDelegate self, global::Terraria.WorldBuilding.GenerationProgress progress, AsyncCallback callback, object @object);
-
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.AddSpikeCavesEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
                     /// <summary>
 /// The original method type: void AddSpikeCavesEventArgs, return type: void
 /// </summary>
 /// <param name="self">The object on which the method is being called (should you decide to <see cref="global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.OriginalIL{T}"/>, do something different with it and then call the original method)</param>
                     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
                     public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.AddSpikeCavesEventArgs.OriginalMethodDelegate self, global::Terraria.WorldBuilding.GenerationProgress progress);
-
-                    [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                    public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.AddSpikeCavesEventArgs.OriginalMethodDelegate self, global::Terraria.WorldBuilding.GenerationProgress progress, AsyncCallback callback, object @object);
-
-                    [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                    public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.AddSpikeCavesEventArgs.OriginalMethodDelegate self, IAsyncResult result);
 
                 /// <summary>
                 /// The hook_ctor and orig_ctor in this event's signature are the nested ones taking

@@ -40,7 +40,7 @@ public static partial class WorldGen
     /// Hooks for the four-int rectangle overload. This class is not partial, so every member it has
     /// must be declared in this block.
     /// </summary>
-    public static class RandomRectanglePoint_Int32_Int32_Int32_Int32EventArgs
+    public static partial class RandomRectanglePoint_Int32_Int32_Int32_Int32EventArgs
     {
         /// <summary>
         /// Subscribing installs the hook on the constructor itself, so it runs for every instance
@@ -76,7 +76,7 @@ public static partial class WorldGen
         /// Invoke, BeginInvoke and EndInvoke. self in each of them is the delegate instance being
         /// created or called.
         /// </summary>
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             /// <summary>
             /// Each subscription adds one hook. Adding the same delegate twice and removing it once
@@ -206,70 +206,7 @@ public static partial class WorldGen
                 }
             }
 
-            /// <summary>
-            /// A hook receives orig first, then self, then the original arguments. It may call orig
-            /// with changed arguments, call it more than once, or skip it and return an
-            /// IAsyncResult of its own.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::System.IAsyncResult hook_BeginInvoke(WorldGen.RandomRectanglePoint_Int32_Int32_Int32_Int32EventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.RandomRectanglePoint_Int32_Int32_Int32_Int32EventArgs.OriginalMethodDelegate self, int x, int y, int width, int height, global::System.AsyncCallback callback, object @object);
-
-            /// <summary>
-            /// A hook receives the IAsyncResult that BeginInvoke produced. If a BeginInvoke hook
-            /// returned its own result, this hook must be able to accept it or must not pass it to
-            /// orig.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::Microsoft.Xna.Framework.Point hook_EndInvoke(WorldGen.RandomRectanglePoint_Int32_Int32_Int32_Int32EventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.RandomRectanglePoint_Int32_Int32_Int32_Int32EventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-            /// <summary>
-            /// A hook that never calls orig must produce the Point itself, because nothing else
-            /// supplies the return value to the caller of Invoke.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::Microsoft.Xna.Framework.Point hook_Invoke(WorldGen.RandomRectanglePoint_Int32_Int32_Int32_Int32EventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.RandomRectanglePoint_Int32_Int32_Int32_Int32EventArgs.OriginalMethodDelegate self, int x, int y, int width, int height);
-
-            /// <summary>
-            /// The hook sees the target object and method pointer before the delegate exists.
-            /// Skipping orig leaves self without a target or method.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(WorldGen.RandomRectanglePoint_Int32_Int32_Int32_Int32EventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.RandomRectanglePoint_Int32_Int32_Int32_Int32EventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-            /// <summary>
-            /// orig_BeginInvoke has the same parameters as hook_BeginInvoke minus the leading orig,
-            /// which is the shape every orig delegate here follows.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.RandomRectanglePoint_Int32_Int32_Int32_Int32EventArgs.OriginalMethodDelegate self, int x, int y, int width, int height, global::System.AsyncCallback callback, object @object);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::Microsoft.Xna.Framework.Point orig_EndInvoke(global::HookEvents.Terraria.WorldGen.RandomRectanglePoint_Int32_Int32_Int32_Int32EventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-            /// <summary>
-            /// orig_Invoke runs the delegate's real call with the arguments given. Passing new
-            /// values here is how a hook alters the point that is picked.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::Microsoft.Xna.Framework.Point orig_Invoke(global::HookEvents.Terraria.WorldGen.RandomRectanglePoint_Int32_Int32_Int32_Int32EventArgs.OriginalMethodDelegate self, int x, int y, int width, int height);
-
-            /// <summary>
-            /// orig_ctor binds self to the given target and method pointer; it must run before self
-            /// can be invoked.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.RandomRectanglePoint_Int32_Int32_Int32_Int32EventArgs.OriginalMethodDelegate self, object @object, nint method);
-
         }
-        /// <summary>
-        /// orig_ctor for the event args type takes only self, because the hooked constructor has no
-        /// parameters.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.RandomRectanglePoint_Int32_Int32_Int32_Int32EventArgs self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(WorldGen.RandomRectanglePoint_Int32_Int32_Int32_Int32EventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.RandomRectanglePoint_Int32_Int32_Int32_Int32EventArgs self);
 
     }
     /// <summary>

@@ -79,104 +79,12 @@ namespace On.HookEvents.Terraria
 		}
 
 		/// <summary>
-		/// This class holds the delegate pairs for the tall-gate check. Each orig_ type has a hook_
-		/// type with the same parameters, with orig added at the front.
-		/// </summary>
-		public static class CheckTallGateEventArgs
-		{
-			public static class OriginalMethodDelegate
-			{
-
-				/// <summary>
-				/// The nested class exists so the OriginalMethodDelegate members can be hooked
-				/// apart from the event-args type. Every orig/hook pair here uses that type as
-				/// self.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(
-					global::System.ComponentModel.EditorBrowsableState.Never
-				)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.CheckTallGateEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-				[global::System.ComponentModel.EditorBrowsable(
-					global::System.ComponentModel.EditorBrowsableState.Never
-				)]
-				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.CheckTallGateEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-				/// <summary>
-				/// The check returns void, so orig_EndInvoke below also returns void, and only the
-				/// side effects of the call matter.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(
-					global::System.ComponentModel.EditorBrowsableState.Never
-				)]
-				public delegate global::System.IAsyncResult orig_BeginInvoke(
-					global::HookEvents.Terraria.WorldGen.CheckTallGateEventArgs.OriginalMethodDelegate self, int x, int y, int type, global::System.AsyncCallback callback, object @object
-				);
-
-				[global::System.ComponentModel.EditorBrowsable(
-					global::System.ComponentModel.EditorBrowsableState.Never
-				)]
-				public delegate global::System.IAsyncResult hook_BeginInvoke(
-					orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.CheckTallGateEventArgs.OriginalMethodDelegate self, int x, int y, int type, global::System.AsyncCallback callback, object @object
-				);
-
-				[global::System.ComponentModel.EditorBrowsable(
-					global::System.ComponentModel.EditorBrowsableState.Never
-				)]
-				public delegate void orig_EndInvoke(
-					global::HookEvents.Terraria.WorldGen.CheckTallGateEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result
-				);
-
-				[global::System.ComponentModel.EditorBrowsable(
-					global::System.ComponentModel.EditorBrowsableState.Never
-				)]
-				public delegate void hook_EndInvoke(
-					orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.CheckTallGateEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result
-				);
-
-				/// <summary>
-				/// x, y and type are passed through in this order, and hook_Invoke must keep the
-				/// same order.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(
-					global::System.ComponentModel.EditorBrowsableState.Never
-				)]
-				public delegate void orig_Invoke(
-					global::HookEvents.Terraria.WorldGen.CheckTallGateEventArgs.OriginalMethodDelegate self, int x, int y, int type
-				);
-
-				[global::System.ComponentModel.EditorBrowsable(
-					global::System.ComponentModel.EditorBrowsableState.Never
-				)]
-				public delegate void hook_Invoke(
-					orig_Invoke orig, global::HookEvents.Terraria.WorldGen.CheckTallGateEventArgs.OriginalMethodDelegate self, int x, int y, int type
-				);
-
-			}
-
-			/// <summary>
-			/// This wraps the event-args constructor of the tall-gate class and has the same shape
-			/// as the other outer ctor pairs.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(
-				global::System.ComponentModel.EditorBrowsableState.Never
-			)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.CheckTallGateEventArgs self);
-
-			[global::System.ComponentModel.EditorBrowsable(
-				global::System.ComponentModel.EditorBrowsableState.Never
-			)]
-			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.CheckTallGateEventArgs self);
-
-		}
-
-		/// <summary>
 		/// This class holds the tile-anchor check delegates. Invoke, EndInvoke and their hooks all
 		/// return bool.
 		/// </summary>
-		public static class CheckTileAnchorsEventArgs
+		public static partial class CheckTileAnchorsEventArgs
 		{
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 
 				/// <summary>
@@ -197,21 +105,6 @@ namespace On.HookEvents.Terraria
 				public delegate bool hook_Invoke(
 					orig_Invoke orig, global::HookEvents.Terraria.WorldGen.CheckTileAnchorsEventArgs.OriginalMethodDelegate self, int sx, int sy, int w, int h, int mode, global::Terraria.Enums.AnchorType anchor
 				);
-
-				/// <summary>
-				/// Every hook type takes the matching orig delegate as its first parameter,
-				/// followed by the same parameters as that orig. Calling orig runs the wrapped
-				/// behaviour, so a hook that never calls it skips that behaviour completely.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(
-					global::System.ComponentModel.EditorBrowsableState.Never
-				)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.CheckTileAnchorsEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-				[global::System.ComponentModel.EditorBrowsable(
-					global::System.ComponentModel.EditorBrowsableState.Never
-				)]
-				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.CheckTileAnchorsEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
 				[global::System.ComponentModel.EditorBrowsable(
 					global::System.ComponentModel.EditorBrowsableState.Never
@@ -269,9 +162,9 @@ namespace On.HookEvents.Terraria
 		/// This class holds the delegates for the ShouldTileSurvive check. The check takes only x
 		/// and y and returns bool.
 		/// </summary>
-		public static class CheckTileBreakability2_ShouldTileSurviveEventArgs
+		public static partial class CheckTileBreakability2_ShouldTileSurviveEventArgs
 		{
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 
 				/// <summary>
@@ -359,9 +252,9 @@ namespace On.HookEvents.Terraria
 		/// This class holds the breakability check delegates. Its delegates carry an int result
 		/// through Invoke and EndInvoke.
 		/// </summary>
-		public static class CheckTileBreakabilityEventArgs
+		public static partial class CheckTileBreakabilityEventArgs
 		{
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 
 				/// <summary>
@@ -449,9 +342,9 @@ namespace On.HookEvents.Terraria
 		/// This class holds the delegates for the HasReasonToReturnEarly check. Invoke and
 		/// EndInvoke both return bool.
 		/// </summary>
-		public static class CheckTileBreakability_HasReasonToReturnEarlyEventArgs
+		public static partial class CheckTileBreakability_HasReasonToReturnEarlyEventArgs
 		{
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 
 				/// <summary>
@@ -536,9 +429,9 @@ namespace On.HookEvents.Terraria
 		/// <summary>
 		/// This class holds the tile-frames check delegates. They all return bool.
 		/// </summary>
-		public static class CheckTileFramesEventArgs
+		public static partial class CheckTileFramesEventArgs
 		{
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 
 				/// <summary>
@@ -560,16 +453,6 @@ namespace On.HookEvents.Terraria
 				public delegate bool hook_Invoke(
 					orig_Invoke orig, global::HookEvents.Terraria.WorldGen.CheckTileFramesEventArgs.OriginalMethodDelegate self, int type, int sx, int sy, int w, int h, int styleX, int frameXinc, int styleY, int frameYinc
 				);
-
-				[global::System.ComponentModel.EditorBrowsable(
-					global::System.ComponentModel.EditorBrowsableState.Never
-				)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.CheckTileFramesEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-				[global::System.ComponentModel.EditorBrowsable(
-					global::System.ComponentModel.EditorBrowsableState.Never
-				)]
-				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.CheckTileFramesEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
 				/// <summary>
 				/// BeginInvoke repeats all nine ints before the callback and the state object.
@@ -622,23 +505,10 @@ namespace On.HookEvents.Terraria
 		/// <summary>
 		/// This class holds the torch check delegates. They take x and y and return void.
 		/// </summary>
-		public static class CheckTorchEventArgs
+		public static partial class CheckTorchEventArgs
 		{
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
-
-				/// <summary>
-				/// The delegate constructor here binds the torch check target and method.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(
-					global::System.ComponentModel.EditorBrowsableState.Never
-				)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.CheckTorchEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-				[global::System.ComponentModel.EditorBrowsable(
-					global::System.ComponentModel.EditorBrowsableState.Never
-				)]
-				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.CheckTorchEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
 				/// <summary>
 				/// BeginInvoke passes x and y with the callback and the state object.
@@ -674,119 +544,7 @@ namespace On.HookEvents.Terraria
 					orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.CheckTorchEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result
 				);
 
-				/// <summary>
-				/// Because Invoke returns void, a hook can only alter the call's effect by changing
-				/// x and y or by choosing whether to call orig.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(
-					global::System.ComponentModel.EditorBrowsableState.Never
-				)]
-				public delegate void orig_Invoke(
-					global::HookEvents.Terraria.WorldGen.CheckTorchEventArgs.OriginalMethodDelegate self, int x, int y
-				);
-
-				[global::System.ComponentModel.EditorBrowsable(
-					global::System.ComponentModel.EditorBrowsableState.Never
-				)]
-				public delegate void hook_Invoke(
-					orig_Invoke orig, global::HookEvents.Terraria.WorldGen.CheckTorchEventArgs.OriginalMethodDelegate self, int x, int y
-				);
-
 			}
-
-			[global::System.ComponentModel.EditorBrowsable(
-				global::System.ComponentModel.EditorBrowsableState.Never
-			)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.CheckTorchEventArgs self);
-
-			[global::System.ComponentModel.EditorBrowsable(
-				global::System.ComponentModel.EditorBrowsableState.Never
-			)]
-			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.CheckTorchEventArgs self);
-
-		}
-
-		/// <summary>
-		/// This class holds the trapdoor check delegates. They take x, y and type and return void.
-		/// </summary>
-		public static class CheckTrapDoorEventArgs
-		{
-			public static class OriginalMethodDelegate
-			{
-
-				/// <summary>
-				/// The delegate constructor here binds the trapdoor check.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(
-					global::System.ComponentModel.EditorBrowsableState.Never
-				)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.CheckTrapDoorEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-				[global::System.ComponentModel.EditorBrowsable(
-					global::System.ComponentModel.EditorBrowsableState.Never
-				)]
-				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.CheckTrapDoorEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-				[global::System.ComponentModel.EditorBrowsable(
-					global::System.ComponentModel.EditorBrowsableState.Never
-				)]
-				public delegate global::System.IAsyncResult orig_BeginInvoke(
-					global::HookEvents.Terraria.WorldGen.CheckTrapDoorEventArgs.OriginalMethodDelegate self, int x, int y, int type, global::System.AsyncCallback callback, object @object
-				);
-
-				[global::System.ComponentModel.EditorBrowsable(
-					global::System.ComponentModel.EditorBrowsableState.Never
-				)]
-				public delegate global::System.IAsyncResult hook_BeginInvoke(
-					orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.CheckTrapDoorEventArgs.OriginalMethodDelegate self, int x, int y, int type, global::System.AsyncCallback callback, object @object
-				);
-
-				/// <summary>
-				/// EndInvoke returns void, matching Invoke.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(
-					global::System.ComponentModel.EditorBrowsableState.Never
-				)]
-				public delegate void orig_EndInvoke(
-					global::HookEvents.Terraria.WorldGen.CheckTrapDoorEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result
-				);
-
-				[global::System.ComponentModel.EditorBrowsable(
-					global::System.ComponentModel.EditorBrowsableState.Never
-				)]
-				public delegate void hook_EndInvoke(
-					orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.CheckTrapDoorEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result
-				);
-
-				/// <summary>
-				/// The parameter order x, y, type matches BeginInvoke, where the callback and the
-				/// state object follow.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(
-					global::System.ComponentModel.EditorBrowsableState.Never
-				)]
-				public delegate void orig_Invoke(
-					global::HookEvents.Terraria.WorldGen.CheckTrapDoorEventArgs.OriginalMethodDelegate self, int x, int y, int type
-				);
-
-				[global::System.ComponentModel.EditorBrowsable(
-					global::System.ComponentModel.EditorBrowsableState.Never
-				)]
-				public delegate void hook_Invoke(
-					orig_Invoke orig, global::HookEvents.Terraria.WorldGen.CheckTrapDoorEventArgs.OriginalMethodDelegate self, int x, int y, int type
-				);
-
-			}
-
-			[global::System.ComponentModel.EditorBrowsable(
-				global::System.ComponentModel.EditorBrowsableState.Never
-			)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.CheckTrapDoorEventArgs self);
-
-			[global::System.ComponentModel.EditorBrowsable(
-				global::System.ComponentModel.EditorBrowsableState.Never
-			)]
-			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.CheckTrapDoorEventArgs self);
 
 		}
 

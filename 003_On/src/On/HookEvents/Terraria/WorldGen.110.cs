@@ -49,62 +49,10 @@ namespace On.HookEvents.Terraria
         /// Hook points for the pyramid args. The nested class covers the delegate type, and the
         /// outer members cover the args constructor.
         /// </summary>
-        public static class PyramidEventArgs
+        public static partial class PyramidEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                /// <summary>
-                /// This has the same trailing parameters as hook_ctor without the leading orig.
-                /// Each orig and hook pair must agree, or a hook cannot forward its arguments.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.PyramidEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                /// <summary>
-                /// The parameter order is i, j, the two depth bounds, then noTunnel, as in the
-                /// hooked Invoke. The reflection lookup relies on that same order.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool orig_Invoke(global::HookEvents.Terraria.WorldGen.PyramidEventArgs.OriginalMethodDelegate self, int i, int j, int pyramidMinDepth, int pyramidMaxDepth, bool noTunnel);
-
-                /// <summary>
-                /// BeginInvoke repeats every Invoke argument so a hook can inspect or alter them
-                /// before the call is queued.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.PyramidEventArgs.OriginalMethodDelegate self, int i, int j, int pyramidMinDepth, int pyramidMaxDepth, bool noTunnel, global::System.AsyncCallback callback, object @object);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool orig_EndInvoke(global::HookEvents.Terraria.WorldGen.PyramidEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                /// <summary>
-                /// This hooks construction of the delegate itself, not the pyramid work. self is
-                /// the delegate being built, object its target and method the native entry point.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.PyramidEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                /// <summary>
-                /// The hook receives orig first. Calling orig runs the next hook in the chain or
-                /// the original Invoke, and its bool may be passed on or replaced. A hook that
-                /// never calls orig skips the original work entirely.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.PyramidEventArgs.OriginalMethodDelegate self, int i, int j, int pyramidMinDepth, int pyramidMaxDepth, bool noTunnel);
-
-                /// <summary>
-                /// A hook that returns its own IAsyncResult instead of orig's must also handle it
-                /// in EndInvoke. EndInvoke receives whatever BeginInvoke handed out.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.PyramidEventArgs.OriginalMethodDelegate self, int i, int j, int pyramidMinDepth, int pyramidMaxDepth, bool noTunnel, global::System.AsyncCallback callback, object @object);
-
-                /// <summary>
-                /// The bool returned here replaces the asynchronous result seen by the caller of
-                /// EndInvoke.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.PyramidEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
                 public static event global::On.HookEvents.Terraria.WorldGen.PyramidEventArgs.OriginalMethodDelegate.hook_ctor ctor
                 {
@@ -148,16 +96,6 @@ namespace On.HookEvents.Terraria
                     remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HookEvents.Terraria.WorldGen.PyramidEventArgs.OriginalMethodDelegate.hook_EndInvoke>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.PyramidEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(global::System.IAsyncResult)], null), (global::System.Delegate)value);
                 }
             }
-
-            /// <summary>
-            /// self is the PyramidEventArgs under construction. Its constructor takes no other
-            /// arguments.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.PyramidEventArgs self);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.PyramidEventArgs self);
 
             /// <summary>
             /// This is exposed as an event so add-ons can attach with += and detach with -= while

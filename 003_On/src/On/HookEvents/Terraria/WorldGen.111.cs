@@ -47,7 +47,7 @@ namespace On.HookEvents.Terraria
         /// type is written with global:: because inside this namespace the simple name WorldGen
         /// would bind to the enclosing static class, not to the target type.
         /// </summary>
-        public static class GrowLivingTree_HorizontalTunnelEventArgs
+        public static partial class GrowLivingTree_HorizontalTunnelEventArgs
         {
             /// <summary>
             /// This is the original constructor's shape as a hook sees it: the instance under
@@ -94,7 +94,7 @@ namespace On.HookEvents.Terraria
             /// These are hooks on the nested delegate type. Its constructor, Invoke, BeginInvoke
             /// and EndInvoke are each exposed as a separate event.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// This has the same signature as the delegate's Invoke, with the delegate instance
@@ -105,8 +105,6 @@ namespace On.HookEvents.Terraria
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.GrowLivingTree_HorizontalTunnelEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.GrowLivingTree_HorizontalTunnelEventArgs.OriginalMethodDelegate self, int i, int j, AsyncCallback callback, object @object);
 
                 /// <summary>
                 /// EndInvoke yields the bool of the call started by the matching BeginInvoke.
@@ -123,9 +121,6 @@ namespace On.HookEvents.Terraria
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.GrowLivingTree_HorizontalTunnelEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.GrowLivingTree_HorizontalTunnelEventArgs.OriginalMethodDelegate self, int i, int j, AsyncCallback callback, object @object);
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.GrowLivingTree_HorizontalTunnelEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
@@ -213,7 +208,7 @@ namespace On.HookEvents.Terraria
         /// <summary>
         /// These hooks follow the same layout as the tunnel hooks, for the passage event args.
         /// </summary>
-        public static class GrowLivingTree_MakePassageEventArgs
+        public static partial class GrowLivingTree_MakePassageEventArgs
         {
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.GrowLivingTree_MakePassageEventArgs self);
@@ -245,7 +240,7 @@ namespace On.HookEvents.Terraria
                 }
             }
 
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// Invoke returns void, so apart from side effects a handler can only pass results
@@ -260,8 +255,6 @@ namespace On.HookEvents.Terraria
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.GrowLivingTree_MakePassageEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.GrowLivingTree_MakePassageEventArgs.OriginalMethodDelegate self, int j, int W, ref int minl, ref int minr, bool noSecretRoom, AsyncCallback callback, object @object);
 
                 /// <summary>
                 /// This returns void because Invoke does.
@@ -283,9 +276,6 @@ namespace On.HookEvents.Terraria
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.GrowLivingTree_MakePassageEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.GrowLivingTree_MakePassageEventArgs.OriginalMethodDelegate self, int j, int W, ref int minl, ref int minr, bool noSecretRoom, AsyncCallback callback, object @object);
 
                 /// <summary>
                 /// The handler wraps EndInvoke and receives the IAsyncResult from the matching
@@ -406,9 +396,6 @@ namespace On.HookEvents.Terraria
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.GrowLivingTreePassageRoomEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.GrowLivingTreePassageRoomEventArgs.OriginalMethodDelegate self, int minl, int minr, int Y, AsyncCallback callback, object @object);
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.GrowLivingTreePassageRoomEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);

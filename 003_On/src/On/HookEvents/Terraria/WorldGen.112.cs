@@ -11,46 +11,13 @@ namespace On.HookEvents.Terraria
 {
     public static partial class WorldGen
     {
-        public static partial class TreeGrowFXEventArgs
-        {
-            /// <summary>
-            /// Types from the hooked assembly are written with global:: because inside namespace
-            /// On.HookEvents.Terraria a bare HookEvents.Terraria.WorldGen would resolve to these On
-            /// classes instead of the real target type.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(WorldGen.TreeGrowFXEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.TreeGrowFXEventArgs self);
-            /// <summary>
-            /// The constructor has no parameters, so orig_ctor takes only the instance being
-            /// constructed.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.TreeGrowFXEventArgs self);
-            public static partial class OriginalMethodDelegate
-            {
-                /// <summary>
-                /// This Invoke carries treeGore between height and hitTree, one parameter more than
-                /// the ash-shake variant. Argument order must match the target exactly.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.TreeGrowFXEventArgs.OriginalMethodDelegate self, int x, int y, int height, int treeGore, bool hitTree);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.TreeGrowFXEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.TreeGrowFXEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-            }
-        }
 
         /// <summary>
         /// Hook points on the event-args type for the ash-shake tree effect: its constructor and
         /// the Invoke, BeginInvoke, EndInvoke and constructor of its nested delegate type.
         /// </summary>
-        public static class TreeGrowFX_AshShakeEventArgs
+        public static partial class TreeGrowFX_AshShakeEventArgs
         {
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(WorldGen.TreeGrowFX_AshShakeEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.TreeGrowFX_AshShakeEventArgs self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.TreeGrowFX_AshShakeEventArgs self);
             /// <summary>
             /// The accessors store no field. Each add registers a detour on the constructor through
             /// HookEndpointManager, and each remove unregisters it.
@@ -75,16 +42,8 @@ namespace On.HookEvents.Terraria
             /// Groups the hooks on members of the nested delegate type rather than on the
             /// event-args type itself.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.TreeGrowFX_AshShakeEventArgs.OriginalMethodDelegate self, int x, int y, int height, bool hitTree);
-                /// <summary>
-                /// The hook receives orig first, then the delegate instance as self, then the
-                /// Invoke arguments. Not calling orig suppresses the original call entirely.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(WorldGen.TreeGrowFX_AshShakeEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.TreeGrowFX_AshShakeEventArgs.OriginalMethodDelegate self, int x, int y, int height, bool hitTree);
 
                 /// <summary>
                 /// Hooking Invoke intercepts every direct invocation made through this delegate
@@ -104,11 +63,6 @@ namespace On.HookEvents.Terraria
                         HookEndpointManager.Remove<WorldGen.TreeGrowFX_AshShakeEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.WorldGen.TreeGrowFX_AshShakeEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]{ typeof(int), typeof(int), typeof(int), typeof(bool)}, null), value);
                     }
                 }
-                
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.TreeGrowFX_AshShakeEventArgs.OriginalMethodDelegate self, int x, int y, int height, bool hitTree, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(WorldGen.TreeGrowFX_AshShakeEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.TreeGrowFX_AshShakeEventArgs.OriginalMethodDelegate self, int x, int y, int height, bool hitTree, AsyncCallback callback, object @object);
 
                 public static event WorldGen.TreeGrowFX_AshShakeEventArgs.OriginalMethodDelegate.hook_BeginInvoke BeginInvoke
                 {
@@ -123,11 +77,6 @@ namespace On.HookEvents.Terraria
                         HookEndpointManager.Remove<WorldGen.TreeGrowFX_AshShakeEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.WorldGen.TreeGrowFX_AshShakeEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]{ typeof(int), typeof(int), typeof(int), typeof(bool), typeof(AsyncCallback), typeof(object)}, null), value);
                     }
                 }
-                
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.TreeGrowFX_AshShakeEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(WorldGen.TreeGrowFX_AshShakeEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.TreeGrowFX_AshShakeEventArgs.OriginalMethodDelegate self, IAsyncResult result);
 
                 public static event WorldGen.TreeGrowFX_AshShakeEventArgs.OriginalMethodDelegate.hook_EndInvoke EndInvoke
                 {
@@ -142,11 +91,6 @@ namespace On.HookEvents.Terraria
                         HookEndpointManager.Remove<WorldGen.TreeGrowFX_AshShakeEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.TreeGrowFX_AshShakeEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]{ typeof(IAsyncResult)}, null), value);
                     }
                 }
-                
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.TreeGrowFX_AshShakeEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(WorldGen.TreeGrowFX_AshShakeEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.TreeGrowFX_AshShakeEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
 
                 /// <summary>
                 /// Registered against the delegate constructor, not the event-args constructor; the

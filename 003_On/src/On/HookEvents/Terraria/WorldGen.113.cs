@@ -8,7 +8,7 @@ namespace On.HookEvents.Terraria
         /// lookup, so the binding flags and parameter types must stay the same in both accessors,
         /// or removal will not find the method the hook was added to.
         /// </summary>
-        public static class GrowShroomEventArgs
+        public static partial class GrowShroomEventArgs
         {
             /// <summary>
             /// The target is looked up by an empty parameter array, so this matches only the
@@ -32,27 +32,13 @@ namespace On.HookEvents.Terraria
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.GrowShroomEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [], null), value);
                 }
             }
-            /// <summary>
-            /// The orig and hook delegates are hidden from IntelliSense but must stay public,
-            /// because plugin code names them in its hook signatures.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.GrowShroomEventArgs self);
-
-            /// <summary>
-            /// The hook receives orig and decides whether to call it. If it never calls orig, the
-            /// constructor body does not run for self, and the fields it would set keep their
-            /// default values.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.GrowShroomEventArgs self);
 
             /// <summary>
             /// OriginalMethodDelegate is hooked through a constructor taking (object, nint) and
             /// through Invoke, BeginInvoke and EndInvoke. That is the shape the runtime gives a
             /// delegate type, so each event below detours one of those members.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// Inside this nested class, hook_ctor and orig_ctor resolve to the nested
@@ -125,16 +111,6 @@ namespace On.HookEvents.Terraria
                 }
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.GrowShroomEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                /// <summary>
-                /// The parameter names i and y are taken as they stand and must not be reordered,
-                /// since hooks receive the values by position.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool orig_Invoke(global::HookEvents.Terraria.WorldGen.GrowShroomEventArgs.OriginalMethodDelegate self, int i, int y);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.GrowShroomEventArgs.OriginalMethodDelegate self, int i, int y, global::System.AsyncCallback callback, object @object);
 
                 /// <summary>
@@ -143,20 +119,6 @@ namespace On.HookEvents.Terraria
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate bool orig_EndInvoke(global::HookEvents.Terraria.WorldGen.GrowShroomEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                /// <summary>
-                /// This hook type is the nested one used by the ctor event of
-                /// OriginalMethodDelegate, not the outer hook_ctor for GrowShroomEventArgs.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.GrowShroomEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                /// <summary>
-                /// Hooks that change i or y before passing them to orig change the arguments the
-                /// wrapped method sees.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.GrowShroomEventArgs.OriginalMethodDelegate self, int i, int y);
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.GrowShroomEventArgs.OriginalMethodDelegate self, int i, int y, global::System.AsyncCallback callback, object @object);
@@ -279,7 +241,7 @@ namespace On.HookEvents.Terraria
         /// <summary>
         /// This class follows the same pattern, with a five-int Invoke that returns bool.
         /// </summary>
-        public static class EmptyTileCheckEventArgs
+        public static partial class EmptyTileCheckEventArgs
         {
             public static event hook_ctor ctor
             {
@@ -295,10 +257,7 @@ namespace On.HookEvents.Terraria
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.EmptyTileCheckEventArgs self);
 
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.EmptyTileCheckEventArgs self);
-
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 public static event hook_ctor ctor
                 {
@@ -368,18 +327,6 @@ namespace On.HookEvents.Terraria
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate bool orig_EndInvoke(global::HookEvents.Terraria.WorldGen.EmptyTileCheckEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.EmptyTileCheckEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.EmptyTileCheckEventArgs.OriginalMethodDelegate self, int startX, int endX, int startY, int endY, int ignoreID);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.EmptyTileCheckEventArgs.OriginalMethodDelegate self, int startX, int endX, int startY, int endY, int ignoreID, global::System.AsyncCallback callback, object @object);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.EmptyTileCheckEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
             }
         }

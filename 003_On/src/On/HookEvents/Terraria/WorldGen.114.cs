@@ -108,7 +108,7 @@ namespace On.HookEvents.Terraria
         /// Hooks around the event-args type for the eligibility check. Its delegate is the only one
         /// here that both receives data (a WorldItem) and returns a result (bool).
         /// </summary>
-        public static class EligibleForSpawnProtectionEventArgs
+        public static partial class EligibleForSpawnProtectionEventArgs
         {
             /// <summary>
             /// Handlers run each time this event-args object is constructed. Skipping orig skips
@@ -126,7 +126,7 @@ namespace On.HookEvents.Terraria
             /// Invoke takes a WorldItem, so BeginInvoke and the hook_Invoke and orig_Invoke
             /// delegates carry it too.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 public static event WorldGen.EligibleForSpawnProtectionEventArgs.OriginalMethodDelegate.hook_ctor ctor
                 {
@@ -160,27 +160,6 @@ namespace On.HookEvents.Terraria
                     remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<WorldGen.EligibleForSpawnProtectionEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.EligibleForSpawnProtectionEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value);
                 }
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(WorldGen.EligibleForSpawnProtectionEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.EligibleForSpawnProtectionEventArgs.OriginalMethodDelegate self, global::Terraria.WorldItem item, global::System.AsyncCallback callback, object @object);
-                /// <summary>
-                /// EndInvoke returns bool because Invoke does. Its only parameter is the
-                /// IAsyncResult from BeginInvoke, whatever Invoke takes.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool hook_EndInvoke(WorldGen.EligibleForSpawnProtectionEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.EligibleForSpawnProtectionEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                /// <summary>
-                /// The bool return is what lets a handler override the answer. Handlers that only
-                /// observe should return orig's result unchanged.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool hook_Invoke(WorldGen.EligibleForSpawnProtectionEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.EligibleForSpawnProtectionEventArgs.OriginalMethodDelegate self, global::Terraria.WorldItem item);
-                /// <summary>
-                /// The object and nint parameters are the delegate's target and method pointer,
-                /// passed through unchanged unless the handler substitutes its own before calling
-                /// orig.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(WorldGen.EligibleForSpawnProtectionEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.EligibleForSpawnProtectionEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.EligibleForSpawnProtectionEventArgs.OriginalMethodDelegate self, global::Terraria.WorldItem item, global::System.AsyncCallback callback, object @object);
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate bool orig_EndInvoke(global::HookEvents.Terraria.WorldGen.EligibleForSpawnProtectionEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
@@ -195,8 +174,6 @@ namespace On.HookEvents.Terraria
             }
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.EligibleForSpawnProtectionEventArgs self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(WorldGen.EligibleForSpawnProtectionEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.EligibleForSpawnProtectionEventArgs self);
         }
         /// <summary>
         /// Same delegate shape as the spawned-items protection hooks: Invoke takes nothing and

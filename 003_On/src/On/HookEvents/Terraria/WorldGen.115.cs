@@ -39,7 +39,7 @@ namespace On.HookEvents.Terraria
         /// global::HookEvents.Terraria.WorldGen. The events attach to members of that type, not of
         /// this static class, which holds only the hook plumbing.
         /// </summary>
-        public static class CloseDoorEventArgs
+        public static partial class CloseDoorEventArgs
         {
             public static event hook_ctor ctor
             {
@@ -69,7 +69,7 @@ namespace On.HookEvents.Terraria
             /// nested declarations below and shadow the outer ones of the same name. That is why
             /// this ctor event expects a handler taking Object and IntPtr.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 public static event hook_ctor ctor
                 {
@@ -129,30 +129,6 @@ namespace On.HookEvents.Terraria
                 /// </summary>
                 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate System.Boolean hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.CloseDoorEventArgs.OriginalMethodDelegate self, System.Int32 i, System.Int32 j, System.Boolean forced);
-
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.CloseDoorEventArgs.OriginalMethodDelegate self, System.Int32 i, System.Int32 j, System.Boolean forced, System.AsyncCallback callback, System.Object @object);
-
-                /// <summary>
-                /// Handler shape for BeginInvoke. It must return an IAsyncResult that the matching
-                /// EndInvoke can accept.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.CloseDoorEventArgs.OriginalMethodDelegate self, System.Int32 i, System.Int32 j, System.Boolean forced, System.AsyncCallback callback, System.Object @object);
-
-                /// <summary>
-                /// Yields the Boolean that Invoke produces for the call started by the matching
-                /// BeginInvoke.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.Boolean orig_EndInvoke(global::HookEvents.Terraria.WorldGen.CloseDoorEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-
-                /// <summary>
-                /// Handler shape for EndInvoke. Its Boolean is what the caller of EndInvoke
-                /// receives.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.Boolean hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.CloseDoorEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
             }
         }
         public static partial class ClearUnbreakableWallsWithPaintUpToEventArgs
@@ -203,28 +179,6 @@ namespace On.HookEvents.Terraria
                 /// </summary>
                 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.ClearUnbreakableWallsWithPaintUpToEventArgs.OriginalMethodDelegate self, System.Int32 tierColor);
-
-                /// <summary>
-                /// tierColor, then the completion callback and caller state.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.ClearUnbreakableWallsWithPaintUpToEventArgs.OriginalMethodDelegate self, System.Int32 tierColor, System.AsyncCallback callback, System.Object @object);
-
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.ClearUnbreakableWallsWithPaintUpToEventArgs.OriginalMethodDelegate self, System.Int32 tierColor, System.AsyncCallback callback, System.Object @object);
-
-                /// <summary>
-                /// void because Invoke returns void; it only completes the call begun by
-                /// BeginInvoke.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.ClearUnbreakableWallsWithPaintUpToEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-
-                /// <summary>
-                /// Handler shape for EndInvoke. It returns nothing because Invoke returns nothing.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.ClearUnbreakableWallsWithPaintUpToEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
             }
 
             /// <summary>
@@ -241,7 +195,7 @@ namespace On.HookEvents.Terraria
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.ClearUnbreakableWallsWithPaintUpToEventArgs self);
         }
-        public static class PlaceDoorEventArgs
+        public static partial class PlaceDoorEventArgs
         {
             public static event hook_ctor ctor
             {
@@ -251,20 +205,7 @@ namespace On.HookEvents.Terraria
                 remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.PlaceDoorEventArgs).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
             }
 
-            /// <summary>
-            /// Continuation that runs the PlaceDoorEventArgs constructor for self.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.PlaceDoorEventArgs self);
-
-            /// <summary>
-            /// Handler shape for that constructor. Not calling orig means the constructor body does
-            /// not run.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.PlaceDoorEventArgs self);
-
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 public static event hook_ctor ctor
                 {
@@ -294,51 +235,6 @@ namespace On.HookEvents.Terraria
                     add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.PlaceDoorEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(System.IAsyncResult) }, null), value);
                     remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.PlaceDoorEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(System.IAsyncResult) }, null), value);
                 }
-
-                /// <summary>
-                /// Continuation for the delegate constructor: target object, then method pointer.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.PlaceDoorEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
-
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.PlaceDoorEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
-
-                /// <summary>
-                /// Continuation that runs the stored callback with i, j, type and style unchanged
-                /// unless the handler passes other values.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.Boolean orig_Invoke(global::HookEvents.Terraria.WorldGen.PlaceDoorEventArgs.OriginalMethodDelegate self, System.Int32 i, System.Int32 j, System.Int32 type, System.Int32 style);
-
-                /// <summary>
-                /// The Boolean returned here replaces the result of the stored callback for the
-                /// caller of Invoke.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.Boolean hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.PlaceDoorEventArgs.OriginalMethodDelegate self, System.Int32 i, System.Int32 j, System.Int32 type, System.Int32 style);
-
-                /// <summary>
-                /// Invoke's four Int32 parameters, followed by the completion callback and caller
-                /// state.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.PlaceDoorEventArgs.OriginalMethodDelegate self, System.Int32 i, System.Int32 j, System.Int32 type, System.Int32 style, System.AsyncCallback callback, System.Object @object);
-
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.PlaceDoorEventArgs.OriginalMethodDelegate self, System.Int32 i, System.Int32 j, System.Int32 type, System.Int32 style, System.AsyncCallback callback, System.Object @object);
-
-                /// <summary>
-                /// Yields the Boolean result of the call begun by the matching BeginInvoke.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.Boolean orig_EndInvoke(global::HookEvents.Terraria.WorldGen.PlaceDoorEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-
-                /// <summary>
-                /// Its Boolean is what the caller of EndInvoke receives.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.Boolean hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.PlaceDoorEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
             }
         }
     }

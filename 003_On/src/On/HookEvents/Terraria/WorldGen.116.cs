@@ -7,7 +7,7 @@ namespace On.HookEvents.Terraria {
                 /// through HookEndpointManager. The detour remains until the same delegate is
                 /// removed through the remove accessor.
                 /// </summary>
-                public static event global::HookEvents.Terraria.WorldGen.AddLifeCrystalEventArgs.OriginalMethodDelegate.hook_BeginInvoke BeginInvoke {
+                public static event global::On.HookEvents.Terraria.WorldGen.AddLifeCrystalEventArgs.OriginalMethodDelegate.hook_BeginInvoke BeginInvoke {
                     // Instance with both Public and NonPublic is used and Static is left out,
                     // because every member hooked here is an instance member of the delegate type.
                     add {
@@ -16,7 +16,7 @@ namespace On.HookEvents.Terraria {
                         // delegate's BeginInvoke appends. If the delegate's signature changes,
                         // GetMethod returns null rather than a near match, so this list has to
                         // change with it.
-                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::HookEvents.Terraria.WorldGen.AddLifeCrystalEventArgs.OriginalMethodDelegate.hook_BeginInvoke>((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.WorldGen.AddLifeCrystalEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, new global::System.Type[4] {
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.HookEvents.Terraria.WorldGen.AddLifeCrystalEventArgs.OriginalMethodDelegate.hook_BeginInvoke>((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.WorldGen.AddLifeCrystalEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, new global::System.Type[4] {
                   typeof (int),
                   typeof (int),
                   typeof (global::System.AsyncCallback),
@@ -27,7 +27,7 @@ namespace On.HookEvents.Terraria {
                         // Removal resolves the same MethodBase as the add accessor and must be
                         // given the same delegate instance that was added. A new lambda with an
                         // identical body is a different instance, and the hook stays attached.
-                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::HookEvents.Terraria.WorldGen.AddLifeCrystalEventArgs.OriginalMethodDelegate.hook_BeginInvoke>((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.WorldGen.AddLifeCrystalEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, new global::System.Type[4] {
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HookEvents.Terraria.WorldGen.AddLifeCrystalEventArgs.OriginalMethodDelegate.hook_BeginInvoke>((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.WorldGen.AddLifeCrystalEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, new global::System.Type[4] {
                   typeof (int),
                   typeof (int),
                   typeof (global::System.AsyncCallback),
@@ -40,17 +40,17 @@ namespace On.HookEvents.Terraria {
                 /// Fires on the life crystal delegate's EndInvoke. The bool a hook returns becomes
                 /// the call's result.
                 /// </summary>
-                public static event global::HookEvents.Terraria.WorldGen.AddLifeCrystalEventArgs.OriginalMethodDelegate.hook_EndInvoke EndInvoke {
+                public static event global::On.HookEvents.Terraria.WorldGen.AddLifeCrystalEventArgs.OriginalMethodDelegate.hook_EndInvoke EndInvoke {
                     add {
                         // EndInvoke is looked up by its single IAsyncResult parameter.
-                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::HookEvents.Terraria.WorldGen.AddLifeCrystalEventArgs.OriginalMethodDelegate.hook_EndInvoke>((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.WorldGen.AddLifeCrystalEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, new global::System.Type[1] {
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.HookEvents.Terraria.WorldGen.AddLifeCrystalEventArgs.OriginalMethodDelegate.hook_EndInvoke>((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.WorldGen.AddLifeCrystalEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, new global::System.Type[1] {
                   typeof (global::System.IAsyncResult)
                 }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
                     }
                     remove {
                         // This must resolve the same EndInvoke as the add accessor, or the hook
                         // cannot be found for removal.
-                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::HookEvents.Terraria.WorldGen.AddLifeCrystalEventArgs.OriginalMethodDelegate.hook_EndInvoke>((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.WorldGen.AddLifeCrystalEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, new global::System.Type[1] {
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HookEvents.Terraria.WorldGen.AddLifeCrystalEventArgs.OriginalMethodDelegate.hook_EndInvoke>((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.WorldGen.AddLifeCrystalEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, new global::System.Type[1] {
                   typeof (global::System.IAsyncResult)
                 }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
                     }
@@ -63,7 +63,7 @@ namespace On.HookEvents.Terraria {
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult hook_BeginInvoke(
-                  global::HookEvents.Terraria.WorldGen.AddLifeCrystalEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig,
+                  global::On.HookEvents.Terraria.WorldGen.AddLifeCrystalEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig,
                   global::HookEvents.Terraria.WorldGen.AddLifeCrystalEventArgs.OriginalMethodDelegate self,
                   int i,
                   int j,
@@ -76,7 +76,7 @@ namespace On.HookEvents.Terraria {
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate bool hook_EndInvoke(
-                  global::HookEvents.Terraria.WorldGen.AddLifeCrystalEventArgs.OriginalMethodDelegate.orig_EndInvoke orig,
+                  global::On.HookEvents.Terraria.WorldGen.AddLifeCrystalEventArgs.OriginalMethodDelegate.orig_EndInvoke orig,
                   global::HookEvents.Terraria.WorldGen.AddLifeCrystalEventArgs.OriginalMethodDelegate self,
                   global::System.IAsyncResult result);
 
@@ -89,7 +89,7 @@ namespace On.HookEvents.Terraria {
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate bool hook_Invoke(
-                  global::HookEvents.Terraria.WorldGen.AddLifeCrystalEventArgs.OriginalMethodDelegate.orig_Invoke orig,
+                  global::On.HookEvents.Terraria.WorldGen.AddLifeCrystalEventArgs.OriginalMethodDelegate.orig_Invoke orig,
                   global::HookEvents.Terraria.WorldGen.AddLifeCrystalEventArgs.OriginalMethodDelegate self,
                   int i,
                   int j);
@@ -101,7 +101,7 @@ namespace On.HookEvents.Terraria {
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_ctor(
-                  global::HookEvents.Terraria.WorldGen.AddLifeCrystalEventArgs.OriginalMethodDelegate.orig_ctor orig,
+                  global::On.HookEvents.Terraria.WorldGen.AddLifeCrystalEventArgs.OriginalMethodDelegate.orig_ctor orig,
                   global::HookEvents.Terraria.WorldGen.AddLifeCrystalEventArgs.OriginalMethodDelegate self,
                   object @object,
                   nint method);
@@ -155,7 +155,7 @@ namespace On.HookEvents.Terraria {
             /// </summary>
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(
-              global::HookEvents.Terraria.WorldGen.AddLifeCrystalEventArgs.orig_ctor orig,
+              global::On.HookEvents.Terraria.WorldGen.AddLifeCrystalEventArgs.orig_ctor orig,
               global::HookEvents.Terraria.WorldGen.AddLifeCrystalEventArgs self);
 
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -173,15 +173,15 @@ namespace On.HookEvents.Terraria {
             /// the reflection lookup, so subscribing inside a frequently run path pays that cost
             /// every time.
             /// </summary>
-            public static event global::HookEvents.Terraria.WorldGen.AddManaCrystalEventArgs.hook_ctor ctor {
+            public static event global::On.HookEvents.Terraria.WorldGen.AddManaCrystalEventArgs.hook_ctor ctor {
                 add {
                     // An empty Type array selects the parameterless constructor. Only that
                     // constructor is detoured, and any other constructor of the class runs
                     // unhooked.
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::HookEvents.Terraria.WorldGen.AddManaCrystalEventArgs.hook_ctor>((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.WorldGen.AddManaCrystalEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.HookEvents.Terraria.WorldGen.AddManaCrystalEventArgs.hook_ctor>((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.WorldGen.AddManaCrystalEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
                 }
                 remove {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::HookEvents.Terraria.WorldGen.AddManaCrystalEventArgs.hook_ctor>((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.WorldGen.AddManaCrystalEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HookEvents.Terraria.WorldGen.AddManaCrystalEventArgs.hook_ctor>((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.WorldGen.AddManaCrystalEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
                 }
             }
 
@@ -195,18 +195,18 @@ namespace On.HookEvents.Terraria {
                 /// receives the target object and the method pointer and can pass different ones to
                 /// orig.
                 /// </summary>
-                public static event global::HookEvents.Terraria.WorldGen.AddManaCrystalEventArgs.OriginalMethodDelegate.hook_ctor ctor {
+                public static event global::On.HookEvents.Terraria.WorldGen.AddManaCrystalEventArgs.OriginalMethodDelegate.hook_ctor ctor {
                     add {
                         // The (object, nint) list is the delegate constructor's signature.
                         // Reordering it or using long in place of nint makes the lookup find
                         // nothing.
-                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::HookEvents.Terraria.WorldGen.AddManaCrystalEventArgs.OriginalMethodDelegate.hook_ctor>((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.WorldGen.AddManaCrystalEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, new global::System.Type[2] {
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.HookEvents.Terraria.WorldGen.AddManaCrystalEventArgs.OriginalMethodDelegate.hook_ctor>((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.WorldGen.AddManaCrystalEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, new global::System.Type[2] {
                   typeof (object),
                   typeof (nint)
                 }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
                     }
                     remove {
-                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::HookEvents.Terraria.WorldGen.AddManaCrystalEventArgs.OriginalMethodDelegate.hook_ctor>((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.WorldGen.AddManaCrystalEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, new global::System.Type[2] {
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HookEvents.Terraria.WorldGen.AddManaCrystalEventArgs.OriginalMethodDelegate.hook_ctor>((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.WorldGen.AddManaCrystalEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, new global::System.Type[2] {
                   typeof (object),
                   typeof (nint)
                 }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
@@ -217,15 +217,15 @@ namespace On.HookEvents.Terraria {
                 /// A plain call such as d(i, j) compiles to Invoke, so this is the event that sees
                 /// ordinary calls of the delegate.
                 /// </summary>
-                public static event global::HookEvents.Terraria.WorldGen.AddManaCrystalEventArgs.OriginalMethodDelegate.hook_Invoke Invoke {
+                public static event global::On.HookEvents.Terraria.WorldGen.AddManaCrystalEventArgs.OriginalMethodDelegate.hook_Invoke Invoke {
                     add {
-                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::HookEvents.Terraria.WorldGen.AddManaCrystalEventArgs.OriginalMethodDelegate.hook_Invoke>((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.WorldGen.AddManaCrystalEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, new global::System.Type[2] {
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.HookEvents.Terraria.WorldGen.AddManaCrystalEventArgs.OriginalMethodDelegate.hook_Invoke>((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.WorldGen.AddManaCrystalEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, new global::System.Type[2] {
                   typeof (int),
                   typeof (int)
                 }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
                     }
                     remove {
-                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::HookEvents.Terraria.WorldGen.AddManaCrystalEventArgs.OriginalMethodDelegate.hook_Invoke>((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.WorldGen.AddManaCrystalEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, new global::System.Type[2] {
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HookEvents.Terraria.WorldGen.AddManaCrystalEventArgs.OriginalMethodDelegate.hook_Invoke>((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.WorldGen.AddManaCrystalEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, new global::System.Type[2] {
                   typeof (int),
                   typeof (int)
                 }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
@@ -237,9 +237,9 @@ namespace On.HookEvents.Terraria {
                 /// before calling orig. Whatever the hook returns is the IAsyncResult the caller
                 /// receives.
                 /// </summary>
-                public static event global::HookEvents.Terraria.WorldGen.AddManaCrystalEventArgs.OriginalMethodDelegate.hook_BeginInvoke BeginInvoke {
+                public static event global::On.HookEvents.Terraria.WorldGen.AddManaCrystalEventArgs.OriginalMethodDelegate.hook_BeginInvoke BeginInvoke {
                     add {
-                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::HookEvents.Terraria.WorldGen.AddManaCrystalEventArgs.OriginalMethodDelegate.hook_BeginInvoke>((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.WorldGen.AddManaCrystalEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, new global::System.Type[4] {
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.HookEvents.Terraria.WorldGen.AddManaCrystalEventArgs.OriginalMethodDelegate.hook_BeginInvoke>((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.WorldGen.AddManaCrystalEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, new global::System.Type[4] {
                   typeof (int),
                   typeof (int),
                   typeof (global::System.AsyncCallback),
@@ -247,7 +247,7 @@ namespace On.HookEvents.Terraria {
                 }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
                     }
                     remove {
-                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::HookEvents.Terraria.WorldGen.AddManaCrystalEventArgs.OriginalMethodDelegate.hook_BeginInvoke>((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.WorldGen.AddManaCrystalEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, new global::System.Type[4] {
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HookEvents.Terraria.WorldGen.AddManaCrystalEventArgs.OriginalMethodDelegate.hook_BeginInvoke>((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.WorldGen.AddManaCrystalEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, new global::System.Type[4] {
                   typeof (int),
                   typeof (int),
                   typeof (global::System.AsyncCallback),
@@ -260,14 +260,14 @@ namespace On.HookEvents.Terraria {
                 /// EndInvoke takes the IAsyncResult produced by BeginInvoke. A hook that fabricated
                 /// its own result in BeginInvoke must also accept that object here.
                 /// </summary>
-                public static event global::HookEvents.Terraria.WorldGen.AddManaCrystalEventArgs.OriginalMethodDelegate.hook_EndInvoke EndInvoke {
+                public static event global::On.HookEvents.Terraria.WorldGen.AddManaCrystalEventArgs.OriginalMethodDelegate.hook_EndInvoke EndInvoke {
                     add {
-                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::HookEvents.Terraria.WorldGen.AddManaCrystalEventArgs.OriginalMethodDelegate.hook_EndInvoke>((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.WorldGen.AddManaCrystalEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, new global::System.Type[1] {
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.HookEvents.Terraria.WorldGen.AddManaCrystalEventArgs.OriginalMethodDelegate.hook_EndInvoke>((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.WorldGen.AddManaCrystalEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, new global::System.Type[1] {
                   typeof (global::System.IAsyncResult)
                 }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
                     }
                     remove {
-                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::HookEvents.Terraria.WorldGen.AddManaCrystalEventArgs.OriginalMethodDelegate.hook_EndInvoke>((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.WorldGen.AddManaCrystalEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, new global::System.Type[1] {
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HookEvents.Terraria.WorldGen.AddManaCrystalEventArgs.OriginalMethodDelegate.hook_EndInvoke>((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.WorldGen.AddManaCrystalEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, new global::System.Type[1] {
                   typeof (global::System.IAsyncResult)
                 }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
                     }
@@ -279,7 +279,7 @@ namespace On.HookEvents.Terraria {
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult hook_BeginInvoke(
-                  global::HookEvents.Terraria.WorldGen.AddManaCrystalEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig,
+                  global::On.HookEvents.Terraria.WorldGen.AddManaCrystalEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig,
                   global::HookEvents.Terraria.WorldGen.AddManaCrystalEventArgs.OriginalMethodDelegate self,
                   int i,
                   int j,
@@ -288,7 +288,7 @@ namespace On.HookEvents.Terraria {
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate bool hook_EndInvoke(
-                  global::HookEvents.Terraria.WorldGen.AddManaCrystalEventArgs.OriginalMethodDelegate.orig_EndInvoke orig,
+                  global::On.HookEvents.Terraria.WorldGen.AddManaCrystalEventArgs.OriginalMethodDelegate.orig_EndInvoke orig,
                   global::HookEvents.Terraria.WorldGen.AddManaCrystalEventArgs.OriginalMethodDelegate self,
                   global::System.IAsyncResult result);
 
@@ -298,14 +298,14 @@ namespace On.HookEvents.Terraria {
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate bool hook_Invoke(
-                  global::HookEvents.Terraria.WorldGen.AddManaCrystalEventArgs.OriginalMethodDelegate.orig_Invoke orig,
+                  global::On.HookEvents.Terraria.WorldGen.AddManaCrystalEventArgs.OriginalMethodDelegate.orig_Invoke orig,
                   global::HookEvents.Terraria.WorldGen.AddManaCrystalEventArgs.OriginalMethodDelegate self,
                   int i,
                   int j);
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_ctor(
-                  global::HookEvents.Terraria.WorldGen.AddManaCrystalEventArgs.OriginalMethodDelegate.orig_ctor orig,
+                  global::On.HookEvents.Terraria.WorldGen.AddManaCrystalEventArgs.OriginalMethodDelegate.orig_ctor orig,
                   global::HookEvents.Terraria.WorldGen.AddManaCrystalEventArgs.OriginalMethodDelegate self,
                   object @object,
                   nint method);
@@ -342,7 +342,7 @@ namespace On.HookEvents.Terraria {
             /// </summary>
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(
-              global::HookEvents.Terraria.WorldGen.AddManaCrystalEventArgs.orig_ctor orig,
+              global::On.HookEvents.Terraria.WorldGen.AddManaCrystalEventArgs.orig_ctor orig,
               global::HookEvents.Terraria.WorldGen.AddManaCrystalEventArgs self);
 
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -354,15 +354,15 @@ namespace On.HookEvents.Terraria {
         /// Hook holder for the bee larva event args, laid out like the mana crystal one but with
         /// void results on Invoke and EndInvoke.
         /// </summary>
-        public static class AddBeeLarvaEventArgs {
-            public static event global::HookEvents.Terraria.WorldGen.AddBeeLarvaEventArgs.hook_ctor ctor {
+        public static partial class AddBeeLarvaEventArgs {
+            public static event global::On.HookEvents.Terraria.WorldGen.AddBeeLarvaEventArgs.hook_ctor ctor {
                 add {
                     // An empty Type array targets the parameterless constructor, as with the other
                     // event-args types.
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::HookEvents.Terraria.WorldGen.AddBeeLarvaEventArgs.hook_ctor>((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.WorldGen.AddBeeLarvaEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.HookEvents.Terraria.WorldGen.AddBeeLarvaEventArgs.hook_ctor>((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.WorldGen.AddBeeLarvaEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
                 }
                 remove {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::HookEvents.Terraria.WorldGen.AddBeeLarvaEventArgs.hook_ctor>((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.WorldGen.AddBeeLarvaEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HookEvents.Terraria.WorldGen.AddBeeLarvaEventArgs.hook_ctor>((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.WorldGen.AddBeeLarvaEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
                 }
             }
 
@@ -370,20 +370,20 @@ namespace On.HookEvents.Terraria {
             /// Hooks on the bee larva delegate type. Its Invoke and EndInvoke return nothing,
             /// unlike the crystal variants.
             /// </summary>
-            public static class OriginalMethodDelegate {
+            public static partial class OriginalMethodDelegate {
                 /// <summary>
                 /// Fires when a bee larva OriginalMethodDelegate is constructed from a target
                 /// object and method pointer.
                 /// </summary>
-                public static event global::HookEvents.Terraria.WorldGen.AddBeeLarvaEventArgs.OriginalMethodDelegate.hook_ctor ctor {
+                public static event global::On.HookEvents.Terraria.WorldGen.AddBeeLarvaEventArgs.OriginalMethodDelegate.hook_ctor ctor {
                     add {
-                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::HookEvents.Terraria.WorldGen.AddBeeLarvaEventArgs.OriginalMethodDelegate.hook_ctor>((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.WorldGen.AddBeeLarvaEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, new global::System.Type[2] {
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.HookEvents.Terraria.WorldGen.AddBeeLarvaEventArgs.OriginalMethodDelegate.hook_ctor>((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.WorldGen.AddBeeLarvaEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, new global::System.Type[2] {
                   typeof (object),
                   typeof (nint)
                 }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
                     }
                     remove {
-                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::HookEvents.Terraria.WorldGen.AddBeeLarvaEventArgs.OriginalMethodDelegate.hook_ctor>((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.WorldGen.AddBeeLarvaEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, new global::System.Type[2] {
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HookEvents.Terraria.WorldGen.AddBeeLarvaEventArgs.OriginalMethodDelegate.hook_ctor>((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.WorldGen.AddBeeLarvaEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, new global::System.Type[2] {
                   typeof (object),
                   typeof (nint)
                 }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
@@ -394,15 +394,15 @@ namespace On.HookEvents.Terraria {
                 /// Intercepts ordinary calls of the bee larva delegate. The two ints are resolved
                 /// by type only, so the x and y names play no part in the lookup.
                 /// </summary>
-                public static event global::HookEvents.Terraria.WorldGen.AddBeeLarvaEventArgs.OriginalMethodDelegate.hook_Invoke Invoke {
+                public static event global::On.HookEvents.Terraria.WorldGen.AddBeeLarvaEventArgs.OriginalMethodDelegate.hook_Invoke Invoke {
                     add {
-                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::HookEvents.Terraria.WorldGen.AddBeeLarvaEventArgs.OriginalMethodDelegate.hook_Invoke>((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.WorldGen.AddBeeLarvaEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, new global::System.Type[2] {
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.HookEvents.Terraria.WorldGen.AddBeeLarvaEventArgs.OriginalMethodDelegate.hook_Invoke>((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.WorldGen.AddBeeLarvaEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, new global::System.Type[2] {
                   typeof (int),
                   typeof (int)
                 }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
                     }
                     remove {
-                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::HookEvents.Terraria.WorldGen.AddBeeLarvaEventArgs.OriginalMethodDelegate.hook_Invoke>((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.WorldGen.AddBeeLarvaEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, new global::System.Type[2] {
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HookEvents.Terraria.WorldGen.AddBeeLarvaEventArgs.OriginalMethodDelegate.hook_Invoke>((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.WorldGen.AddBeeLarvaEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, new global::System.Type[2] {
                   typeof (int),
                   typeof (int)
                 }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
@@ -413,9 +413,9 @@ namespace On.HookEvents.Terraria {
                 /// The BeginInvoke lookup uses the same four-type list as the crystal variants,
                 /// because the coordinates have the same int types.
                 /// </summary>
-                public static event global::HookEvents.Terraria.WorldGen.AddBeeLarvaEventArgs.OriginalMethodDelegate.hook_BeginInvoke BeginInvoke {
+                public static event global::On.HookEvents.Terraria.WorldGen.AddBeeLarvaEventArgs.OriginalMethodDelegate.hook_BeginInvoke BeginInvoke {
                     add {
-                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::HookEvents.Terraria.WorldGen.AddBeeLarvaEventArgs.OriginalMethodDelegate.hook_BeginInvoke>((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.WorldGen.AddBeeLarvaEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, new global::System.Type[4] {
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.HookEvents.Terraria.WorldGen.AddBeeLarvaEventArgs.OriginalMethodDelegate.hook_BeginInvoke>((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.WorldGen.AddBeeLarvaEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, new global::System.Type[4] {
                   typeof (int),
                   typeof (int),
                   typeof (global::System.AsyncCallback),
@@ -423,7 +423,7 @@ namespace On.HookEvents.Terraria {
                 }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
                     }
                     remove {
-                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::HookEvents.Terraria.WorldGen.AddBeeLarvaEventArgs.OriginalMethodDelegate.hook_BeginInvoke>((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.WorldGen.AddBeeLarvaEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, new global::System.Type[4] {
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HookEvents.Terraria.WorldGen.AddBeeLarvaEventArgs.OriginalMethodDelegate.hook_BeginInvoke>((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.WorldGen.AddBeeLarvaEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, new global::System.Type[4] {
                   typeof (int),
                   typeof (int),
                   typeof (global::System.AsyncCallback),
@@ -437,14 +437,14 @@ namespace On.HookEvents.Terraria {
                 /// EndInvoke is not part of the lookup, so the hook delegate type is what carries
                 /// that difference.
                 /// </summary>
-                public static event global::HookEvents.Terraria.WorldGen.AddBeeLarvaEventArgs.OriginalMethodDelegate.hook_EndInvoke EndInvoke {
+                public static event global::On.HookEvents.Terraria.WorldGen.AddBeeLarvaEventArgs.OriginalMethodDelegate.hook_EndInvoke EndInvoke {
                     add {
-                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::HookEvents.Terraria.WorldGen.AddBeeLarvaEventArgs.OriginalMethodDelegate.hook_EndInvoke>((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.WorldGen.AddBeeLarvaEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, new global::System.Type[1] {
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.HookEvents.Terraria.WorldGen.AddBeeLarvaEventArgs.OriginalMethodDelegate.hook_EndInvoke>((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.WorldGen.AddBeeLarvaEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, new global::System.Type[1] {
                   typeof (global::System.IAsyncResult)
                 }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
                     }
                     remove {
-                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::HookEvents.Terraria.WorldGen.AddBeeLarvaEventArgs.OriginalMethodDelegate.hook_EndInvoke>((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.WorldGen.AddBeeLarvaEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, new global::System.Type[1] {
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HookEvents.Terraria.WorldGen.AddBeeLarvaEventArgs.OriginalMethodDelegate.hook_EndInvoke>((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.WorldGen.AddBeeLarvaEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, new global::System.Type[1] {
                   typeof (global::System.IAsyncResult)
                 }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
                     }
@@ -457,7 +457,7 @@ namespace On.HookEvents.Terraria {
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult hook_BeginInvoke(
-                  global::HookEvents.Terraria.WorldGen.AddBeeLarvaEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig,
+                  global::On.HookEvents.Terraria.WorldGen.AddBeeLarvaEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig,
                   global::HookEvents.Terraria.WorldGen.AddBeeLarvaEventArgs.OriginalMethodDelegate self,
                   int x,
                   int y,
@@ -470,7 +470,7 @@ namespace On.HookEvents.Terraria {
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_EndInvoke(
-                  global::HookEvents.Terraria.WorldGen.AddBeeLarvaEventArgs.OriginalMethodDelegate.orig_EndInvoke orig,
+                  global::On.HookEvents.Terraria.WorldGen.AddBeeLarvaEventArgs.OriginalMethodDelegate.orig_EndInvoke orig,
                   global::HookEvents.Terraria.WorldGen.AddBeeLarvaEventArgs.OriginalMethodDelegate self,
                   global::System.IAsyncResult result);
 
@@ -480,7 +480,7 @@ namespace On.HookEvents.Terraria {
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_Invoke(
-                  global::HookEvents.Terraria.WorldGen.AddBeeLarvaEventArgs.OriginalMethodDelegate.orig_Invoke orig,
+                  global::On.HookEvents.Terraria.WorldGen.AddBeeLarvaEventArgs.OriginalMethodDelegate.orig_Invoke orig,
                   global::HookEvents.Terraria.WorldGen.AddBeeLarvaEventArgs.OriginalMethodDelegate self,
                   int x,
                   int y);
@@ -491,39 +491,7 @@ namespace On.HookEvents.Terraria {
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_ctor(
-                  global::HookEvents.Terraria.WorldGen.AddBeeLarvaEventArgs.OriginalMethodDelegate.orig_ctor orig,
-                  global::HookEvents.Terraria.WorldGen.AddBeeLarvaEventArgs.OriginalMethodDelegate self,
-                  object @object,
-                  nint method);
-
-                /// <summary>
-                /// Calling this continues to the real BeginInvoke, with self as the delegate
-                /// instance.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(
-                  global::HookEvents.Terraria.WorldGen.AddBeeLarvaEventArgs.OriginalMethodDelegate self,
-                  int x,
-                  int y,
-                  global::System.AsyncCallback callback,
-                  object @object);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(
-                  global::HookEvents.Terraria.WorldGen.AddBeeLarvaEventArgs.OriginalMethodDelegate self,
-                  global::System.IAsyncResult result);
-
-                /// <summary>
-                /// Calling this runs the real bee larva delegate body with the given coordinates.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(
-                  global::HookEvents.Terraria.WorldGen.AddBeeLarvaEventArgs.OriginalMethodDelegate self,
-                  int x,
-                  int y);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(
+                  global::On.HookEvents.Terraria.WorldGen.AddBeeLarvaEventArgs.OriginalMethodDelegate.orig_ctor orig,
                   global::HookEvents.Terraria.WorldGen.AddBeeLarvaEventArgs.OriginalMethodDelegate self,
                   object @object,
                   nint method);
@@ -535,11 +503,7 @@ namespace On.HookEvents.Terraria {
             /// </summary>
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(
-              global::HookEvents.Terraria.WorldGen.AddBeeLarvaEventArgs.orig_ctor orig,
-              global::HookEvents.Terraria.WorldGen.AddBeeLarvaEventArgs self);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(
+              global::On.HookEvents.Terraria.WorldGen.AddBeeLarvaEventArgs.orig_ctor orig,
               global::HookEvents.Terraria.WorldGen.AddBeeLarvaEventArgs self);
         }
 
@@ -548,14 +512,14 @@ namespace On.HookEvents.Terraria {
             /// Fires on the parameterless constructor of the altar event args. Handlers added here
             /// are separate from those on the altar delegate below.
             /// </summary>
-            public static event global::HookEvents.Terraria.WorldGen.AddLihzahrdAltarEventArgs.hook_ctor ctor {
+            public static event global::On.HookEvents.Terraria.WorldGen.AddLihzahrdAltarEventArgs.hook_ctor ctor {
                 add {
                     // The empty Type array targets the parameterless constructor, so a constructor
                     // with parameters on this type would not be hooked by this event.
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::HookEvents.Terraria.WorldGen.AddLihzahrdAltarEventArgs.hook_ctor>((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.WorldGen.AddLihzahrdAltarEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.HookEvents.Terraria.WorldGen.AddLihzahrdAltarEventArgs.hook_ctor>((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.WorldGen.AddLihzahrdAltarEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
                 }
                 remove {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::HookEvents.Terraria.WorldGen.AddLihzahrdAltarEventArgs.hook_ctor>((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.WorldGen.AddLihzahrdAltarEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HookEvents.Terraria.WorldGen.AddLihzahrdAltarEventArgs.hook_ctor>((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.WorldGen.AddLihzahrdAltarEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
                 }
             }
 
@@ -564,17 +528,17 @@ namespace On.HookEvents.Terraria {
                 /// Fires when an altar OriginalMethodDelegate is created from its target object and
                 /// method pointer.
                 /// </summary>
-                public static event global::HookEvents.Terraria.WorldGen.AddLihzahrdAltarEventArgs.OriginalMethodDelegate.hook_ctor ctor {
+                public static event global::On.HookEvents.Terraria.WorldGen.AddLihzahrdAltarEventArgs.OriginalMethodDelegate.hook_ctor ctor {
                     add {
                         // The (object, nint) list must match the delegate constructor exactly, or
                         // GetConstructor returns null.
-                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::HookEvents.Terraria.WorldGen.AddLihzahrdAltarEventArgs.OriginalMethodDelegate.hook_ctor>((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.WorldGen.AddLihzahrdAltarEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, new global::System.Type[2] {
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.HookEvents.Terraria.WorldGen.AddLihzahrdAltarEventArgs.OriginalMethodDelegate.hook_ctor>((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.WorldGen.AddLihzahrdAltarEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, new global::System.Type[2] {
                   typeof (object),
                   typeof (nint)
                 }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
                     }
                     remove {
-                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::HookEvents.Terraria.WorldGen.AddLihzahrdAltarEventArgs.OriginalMethodDelegate.hook_ctor>((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.WorldGen.AddLihzahrdAltarEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, new global::System.Type[2] {
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HookEvents.Terraria.WorldGen.AddLihzahrdAltarEventArgs.OriginalMethodDelegate.hook_ctor>((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.WorldGen.AddLihzahrdAltarEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, new global::System.Type[2] {
                   typeof (object),
                   typeof (nint)
                 }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
@@ -584,17 +548,17 @@ namespace On.HookEvents.Terraria {
                 /// <summary>
                 /// Intercepts direct calls of the altar delegate with its two int coordinates.
                 /// </summary>
-                public static event global::HookEvents.Terraria.WorldGen.AddLihzahrdAltarEventArgs.OriginalMethodDelegate.hook_Invoke Invoke {
+                public static event global::On.HookEvents.Terraria.WorldGen.AddLihzahrdAltarEventArgs.OriginalMethodDelegate.hook_Invoke Invoke {
                     add {
                         // Invoke is looked up with exactly two int parameters, so a hook written
                         // for this event must take orig, self and those two ints in that order.
-                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::HookEvents.Terraria.WorldGen.AddLihzahrdAltarEventArgs.OriginalMethodDelegate.hook_Invoke>((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.WorldGen.AddLihzahrdAltarEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, new global::System.Type[2] {
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.HookEvents.Terraria.WorldGen.AddLihzahrdAltarEventArgs.OriginalMethodDelegate.hook_Invoke>((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.WorldGen.AddLihzahrdAltarEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, new global::System.Type[2] {
                   typeof (int),
                   typeof (int)
                 }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
                     }
                     remove {
-                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::HookEvents.Terraria.WorldGen.AddLihzahrdAltarEventArgs.OriginalMethodDelegate.hook_Invoke>((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.WorldGen.AddLihzahrdAltarEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, new global::System.Type[2] {
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HookEvents.Terraria.WorldGen.AddLihzahrdAltarEventArgs.OriginalMethodDelegate.hook_Invoke>((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.WorldGen.AddLihzahrdAltarEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, new global::System.Type[2] {
                   typeof (int),
                   typeof (int)
                 }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
@@ -605,11 +569,11 @@ namespace On.HookEvents.Terraria {
                 /// Intercepts the asynchronous begin call of the altar delegate, with the
                 /// coordinates followed by callback and state.
                 /// </summary>
-                public static event global::HookEvents.Terraria.WorldGen.AddLihzahrdAltarEventArgs.OriginalMethodDelegate.hook_BeginInvoke BeginInvoke {
+                public static event global::On.HookEvents.Terraria.WorldGen.AddLihzahrdAltarEventArgs.OriginalMethodDelegate.hook_BeginInvoke BeginInvoke {
                     add {
                         // Four parameter types are listed because BeginInvoke appends the
                         // AsyncCallback and state object after the Invoke parameters.
-                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::HookEvents.Terraria.WorldGen.AddLihzahrdAltarEventArgs.OriginalMethodDelegate.hook_BeginInvoke>((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.WorldGen.AddLihzahrdAltarEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, new global::System.Type[4] {
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.HookEvents.Terraria.WorldGen.AddLihzahrdAltarEventArgs.OriginalMethodDelegate.hook_BeginInvoke>((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.WorldGen.AddLihzahrdAltarEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, new global::System.Type[4] {
                   typeof (int),
                   typeof (int),
                   typeof (global::System.AsyncCallback),
@@ -617,7 +581,7 @@ namespace On.HookEvents.Terraria {
                 }, (global::System.Reflection.ParameterModifier[]) null), (global::System.Delegate) value);
                     }
                     remove {
-                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::HookEvents.Terraria.WorldGen.AddLihzahrdAltarEventArgs.OriginalMethodDelegate.hook_BeginInvoke>((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.WorldGen.AddLihzahrdAltarEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, new global::System.Type[4] {
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HookEvents.Terraria.WorldGen.AddLihzahrdAltarEventArgs.OriginalMethodDelegate.hook_BeginInvoke>((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.WorldGen.AddLihzahrdAltarEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder) null, new global::System.Type[4] {
                   typeof (int),
                   typeof (int),
                   typeof (global::System.AsyncCallback),

@@ -23,40 +23,8 @@ public static partial class WorldGen
             global::On.HookEvents.Terraria.WorldGen.HellFortEventArgs.orig_ctor orig,
             global::HookEvents.Terraria.WorldGen.HellFortEventArgs self);
 
-        /// <summary>
-        /// self comes first because the detour treats the instance constructor as a static method
-        /// whose first argument is the instance.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.HellFortEventArgs self);
-
         public static partial class OriginalMethodDelegate
         {
-            /// <summary>
-            /// (object, nint) is the shape every delegate constructor has: the target instance, or
-            /// null for a static method, and a pointer to the method's code. A hook on it sees each
-            /// creation of an OriginalMethodDelegate, not its calls.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.HellFortEventArgs.OriginalMethodDelegate self,
-                object @object,
-                nint method);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult orig_BeginInvoke(
-                global::HookEvents.Terraria.WorldGen.HellFortEventArgs.OriginalMethodDelegate self, int i, int j, ushort tileType, byte wallType, AsyncCallback callback, object @object);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_EndInvoke(
-                global::HookEvents.Terraria.WorldGen.HellFortEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-            /// <summary>
-            /// tileType is ushort and wallType is byte. A lookup that lists int for either would
-            /// not match this signature.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_Invoke(
-                global::HookEvents.Terraria.WorldGen.HellFortEventArgs.OriginalMethodDelegate self, int i, int j, ushort tileType, byte wallType);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void hook_ctor(
@@ -252,15 +220,11 @@ public static partial class WorldGen
     /// returns void. Its lookup lists are therefore one entry shorter: five for Invoke and seven
     /// for BeginInvoke.
     /// </summary>
-    public static class HellFort_AttemptToCrumbleWallEventArgs
+    public static partial class HellFort_AttemptToCrumbleWallEventArgs
     {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_ctor(
             global::On.HookEvents.Terraria.WorldGen.HellFort_AttemptToCrumbleWallEventArgs.orig_ctor orig,
-            global::HookEvents.Terraria.WorldGen.HellFort_AttemptToCrumbleWallEventArgs self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(
             global::HookEvents.Terraria.WorldGen.HellFort_AttemptToCrumbleWallEventArgs self);
         public static event global::On.HookEvents.Terraria.WorldGen.HellFort_AttemptToCrumbleWallEventArgs.hook_ctor ctor
         {
@@ -278,28 +242,8 @@ public static partial class WorldGen
             }
         }
 
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(
-                global::HookEvents.Terraria.WorldGen.HellFort_AttemptToCrumbleWallEventArgs.OriginalMethodDelegate self,
-                object @object,
-                nint method);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult orig_BeginInvoke(
-                global::HookEvents.Terraria.WorldGen.HellFort_AttemptToCrumbleWallEventArgs.OriginalMethodDelegate self, int x, int y, int[] wallX, int[] wallTop, int[] wallBottom, AsyncCallback callback, object @object);
-
-            /// <summary>
-            /// EndInvoke returns nothing here because the matching Invoke is void.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_EndInvoke(
-                global::HookEvents.Terraria.WorldGen.HellFort_AttemptToCrumbleWallEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_Invoke(
-                global::HookEvents.Terraria.WorldGen.HellFort_AttemptToCrumbleWallEventArgs.OriginalMethodDelegate self, int x, int y, int[] wallX, int[] wallTop, int[] wallBottom);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void hook_ctor(
@@ -423,14 +367,6 @@ public static partial class WorldGen
 
         public static partial class OriginalMethodDelegate
         {
-            /// <summary>
-            /// type and wall are both byte here, unlike HellFort's ushort tileType. The lookups
-            /// below list byte, byte to match.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult hook_BeginInvoke(
-                global::On.HookEvents.Terraria.WorldGen.Unused_HellHouseEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig,
-                global::HookEvents.Terraria.WorldGen.Unused_HellHouseEventArgs.OriginalMethodDelegate self, int i, int j, byte type, byte wall, AsyncCallback callback, object @object);
             public static event global::On.HookEvents.Terraria.WorldGen.Unused_HellHouseEventArgs.OriginalMethodDelegate.hook_ctor ctor
             {
                 add

@@ -188,17 +188,6 @@ namespace On.HookEvents.Terraria {
         }
         public static partial class templeCleanerEventArgs {
             /// <summary>
-            /// The temple cleaner args constructor takes no parameters beyond self.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.templeCleanerEventArgs self);
-            
-            /// <summary>
-            /// Not calling orig skips the original constructor body for this instance.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.templeCleanerEventArgs self);
-            /// <summary>
             /// Same parameterless-constructor lookup as the other ctor events: any visibility,
             /// instance only.
             /// </summary>
@@ -208,34 +197,6 @@ namespace On.HookEvents.Terraria {
             }
             public static partial class OriginalMethodDelegate {
                 /// <summary>
-                /// The target object and method pointer from which the delegate is created.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.templeCleanerEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <summary>
-                /// x and y are the only arguments, so the Invoke lookup below must list exactly two
-                /// ints.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.templeCleanerEventArgs.OriginalMethodDelegate self, int x, int y);
-                /// <summary>
-                /// x and y, then callback and state, in that order.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.templeCleanerEventArgs.OriginalMethodDelegate self, int x, int y, global::System.AsyncCallback callback, object @object);
-                /// <summary>
-                /// void, matching Invoke's void return.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.templeCleanerEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                
-                /// <summary>
-                /// Forward object and method unchanged to keep the delegate bound as the caller
-                /// intended.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.templeCleanerEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <summary>
                 /// Wraps creation of the cleaner delegate object.
                 /// </summary>
                 public static event hook_ctor ctor {
@@ -244,11 +205,6 @@ namespace On.HookEvents.Terraria {
                     remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.templeCleanerEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(nint) }, null), value);
                 }
                 /// <summary>
-                /// The handler may change x and y before passing them to orig.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.templeCleanerEventArgs.OriginalMethodDelegate self, int x, int y);
-                /// <summary>
                 /// Detours the cleaner delegate's Invoke for all instances.
                 /// </summary>
                 public static event hook_Invoke Invoke {
@@ -256,21 +212,11 @@ namespace On.HookEvents.Terraria {
                     add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Invoke>(typeof(global::HookEvents.Terraria.WorldGen.templeCleanerEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(int) }, null), value);
                     remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Invoke>(typeof(global::HookEvents.Terraria.WorldGen.templeCleanerEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(int) }, null), value);
                 }
-                /// <summary>
-                /// Must return an IAsyncResult for the caller to pass to EndInvoke.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.templeCleanerEventArgs.OriginalMethodDelegate self, int x, int y, global::System.AsyncCallback callback, object @object);
                 public static event hook_BeginInvoke BeginInvoke {
                     // Two ints, then AsyncCallback and object.
                     add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.WorldGen.templeCleanerEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(int), typeof(global::System.AsyncCallback), typeof(object) }, null), value);
                     remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.WorldGen.templeCleanerEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(int), typeof(global::System.AsyncCallback), typeof(object) }, null), value);
                 }
-                /// <summary>
-                /// Receives the IAsyncResult produced by BeginInvoke.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.templeCleanerEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
                 public static event hook_EndInvoke EndInvoke {
                     // Matched by the single IAsyncResult parameter.
                     add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.templeCleanerEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value);
@@ -289,11 +235,6 @@ namespace On.HookEvents.Terraria {
             }
             public static partial class OriginalMethodDelegate {
                 /// <summary>
-                /// orig must be called with object and method for the delegate to be bound.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.templePatherEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <summary>
                 /// Wraps creation of the pather delegate object.
                 /// </summary>
                 public static event hook_ctor ctor {
@@ -301,13 +242,6 @@ namespace On.HookEvents.Terraria {
                     add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.templePatherEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(nint) }, null), value);
                     remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.templePatherEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(nint) }, null), value);
                 }
-                /// <summary>
-                /// Unlike the other Invoke hooks, this one returns a Vector2D, and the caller
-                /// receives whatever the handler returns. Returning orig's result keeps the
-                /// original path, and returning another vector replaces it.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::ReLogic.Utilities.Vector2D hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.templePatherEventArgs.OriginalMethodDelegate self, global::ReLogic.Utilities.Vector2D templePath, int destX, int destY);
                 /// <summary>
                 /// Detours the pather delegate's Invoke for every instance of that delegate type.
                 /// </summary>
@@ -317,11 +251,6 @@ namespace On.HookEvents.Terraria {
                     remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Invoke>(typeof(global::HookEvents.Terraria.WorldGen.templePatherEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::ReLogic.Utilities.Vector2D), typeof(int), typeof(int) }, null), value);
                 }
                 /// <summary>
-                /// templePath, destX and destY are followed by callback and state object.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.templePatherEventArgs.OriginalMethodDelegate self, global::ReLogic.Utilities.Vector2D templePath, int destX, int destY, global::System.AsyncCallback callback, object @object);
-                /// <summary>
                 /// Detours the start of the asynchronous pather call.
                 /// </summary>
                 public static event hook_BeginInvoke BeginInvoke {
@@ -329,12 +258,6 @@ namespace On.HookEvents.Terraria {
                     add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.WorldGen.templePatherEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::ReLogic.Utilities.Vector2D), typeof(int), typeof(int), typeof(global::System.AsyncCallback), typeof(object) }, null), value);
                     remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.WorldGen.templePatherEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::ReLogic.Utilities.Vector2D), typeof(int), typeof(int), typeof(global::System.AsyncCallback), typeof(object) }, null), value);
                 }
-                /// <summary>
-                /// EndInvoke yields the Vector2D that Invoke would have returned, so this handler
-                /// must return one as well.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::ReLogic.Utilities.Vector2D hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.templePatherEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
                 /// <summary>
                 /// Detours completion of the asynchronous pather call.
                 /// </summary>

@@ -109,7 +109,7 @@ public static class outerTempledEventArgs
 /// Same layout as outerTempledEventArgs, except that the wrapped call also takes a
 /// GenerationProgress after the two coordinates.
 /// </summary>
-public static class makeTempleEventArgs
+public static partial class makeTempleEventArgs
 {
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.makeTempleEventArgs self);
@@ -121,14 +121,12 @@ public static class makeTempleEventArgs
 		add => HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.makeTempleEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
 		remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.makeTempleEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
 	}
-	public static class OriginalMethodDelegate
+	public static partial class OriginalMethodDelegate
 	{
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.makeTempleEventArgs.OriginalMethodDelegate self, int x, int y, global::Terraria.WorldBuilding.GenerationProgress progress);
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.makeTempleEventArgs.OriginalMethodDelegate self, int x, int y, global::Terraria.WorldBuilding.GenerationProgress progress, global::System.AsyncCallback callback, System.Object @object);
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.makeTempleEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.makeTempleEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
 		[EditorBrowsable(EditorBrowsableState.Never)]
@@ -225,35 +223,6 @@ public static partial class makeTemple_GenerateBricksEventArgs
 			add => HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.makeTemple_GenerateBricksEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(System.Object), typeof(System.IntPtr)}, null), value);
 			remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.makeTemple_GenerateBricksEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(System.Object), typeof(System.IntPtr)}, null), value);
 		}
-	}
-}
-public static partial class templePatherEventArgs
-{
-	/// <summary>
-	/// Delegate types for hooking the parameterless constructor of templePatherEventArgs. orig runs
-	/// the original constructor on self.
-	/// </summary>
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.templePatherEventArgs self);
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.templePatherEventArgs self);
-	public static partial class OriginalMethodDelegate
-	{
-		/// <summary>
-		/// Invoke returns a Vector2D, so a hook on it must return one too. Handing back orig's
-		/// result keeps the original path, and returning another value replaces it.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate global::ReLogic.Utilities.Vector2D orig_Invoke(global::HookEvents.Terraria.WorldGen.templePatherEventArgs.OriginalMethodDelegate self, global::ReLogic.Utilities.Vector2D templePath, int destX, int destY);
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.templePatherEventArgs.OriginalMethodDelegate self, global::ReLogic.Utilities.Vector2D templePath, int destX, int destY, global::System.AsyncCallback callback, System.Object @object);
-		/// <summary>
-		/// EndInvoke hands back the same Vector2D that a synchronous Invoke would return.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate global::ReLogic.Utilities.Vector2D orig_EndInvoke(global::HookEvents.Terraria.WorldGen.templePatherEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.templePatherEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
 	}
 }
 }

@@ -28,21 +28,6 @@ namespace On.HookEvents.Terraria
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void hook_ctor(On.HookEvents.Terraria.WorldGen.CheckTreeEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.CheckTreeEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
                 /// <summary>
-                /// This follows the standard delegate asynchronous pattern: the wrapped method's
-                /// arguments come first, then the callback and a caller state object. Calling
-                /// BeginInvoke on a delegate is not supported on .NET Core runtimes, .NET 9
-                /// included, so it throws rather than running the method.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.CheckTreeEventArgs.OriginalMethodDelegate self, int i, int j, System.AsyncCallback callback, object @object);
-                /// <summary>
-                /// The result must be the IAsyncResult returned by the matching BeginInvoke on the
-                /// same delegate instance. The return type is void because the wrapped method
-                /// returns nothing.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.CheckTreeEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-                /// <summary>
                 /// Every orig_ shape puts the instance first, followed by the exact parameter list
                 /// of the method it stands for. Here that is the tile coordinates i and j that the
                 /// delegate forwards.
@@ -70,36 +55,18 @@ namespace On.HookEvents.Terraria
         /// holds only delegate shapes for it, never behaviour. Renaming or reordering a parameter
         /// must match the target type exactly, or the detour cannot bind to it.
         /// </summary>
-        public static class CheckTreeWithSettingsEventArgs
+        public static partial class CheckTreeWithSettingsEventArgs
         {
             /// <summary>
             /// Shapes for the delegate type that wraps the original world-generation routine, one
             /// orig/hook pair per delegate member.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.CheckTreeWithSettingsEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void hook_ctor(On.HookEvents.Terraria.WorldGen.CheckTreeWithSettingsEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.CheckTreeWithSettingsEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
-                /// <summary>
-                /// The settings value is passed after x and y and before the async pair. Keeping
-                /// this order is required because the shape has to line up position by position
-                /// with the target's BeginInvoke.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.CheckTreeWithSettingsEventArgs.OriginalMethodDelegate self, int x, int y, global::Terraria.WorldGen.CheckTreeSettings settings, System.AsyncCallback callback, object @object);
-                /// <summary>
-                /// Every hook_ shape is its orig_ counterpart with the orig delegate prepended. A
-                /// hook can change the arguments or the result, or skip orig entirely to suppress
-                /// the call.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(On.HookEvents.Terraria.WorldGen.CheckTreeWithSettingsEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.CheckTreeWithSettingsEventArgs.OriginalMethodDelegate self, int x, int y, global::Terraria.WorldGen.CheckTreeSettings settings, System.AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.CheckTreeWithSettingsEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(On.HookEvents.Terraria.WorldGen.CheckTreeWithSettingsEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.CheckTreeWithSettingsEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
                 /// <summary>
                 /// Synchronous entry point. A hook on Invoke intercepts direct calls through this
                 /// delegate type, but not calls that reach the routine by some other path.
@@ -120,9 +87,9 @@ namespace On.HookEvents.Terraria
             public delegate void hook_ctor(On.HookEvents.Terraria.WorldGen.CheckTreeWithSettingsEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.CheckTreeWithSettingsEventArgs self);
         }
 
-        public static class CheckUnderwaterPlantEventArgs
+        public static partial class CheckUnderwaterPlantEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.CheckUnderwaterPlantEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
@@ -153,9 +120,9 @@ namespace On.HookEvents.Terraria
             public delegate void hook_ctor(On.HookEvents.Terraria.WorldGen.CheckUnderwaterPlantEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.CheckUnderwaterPlantEventArgs self);
         }
 
-        public static class CheckVinesEventArgs
+        public static partial class CheckVinesEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.CheckVinesEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
@@ -198,22 +165,14 @@ namespace On.HookEvents.Terraria
             public delegate void hook_ctor(On.HookEvents.Terraria.WorldGen.CheckVinesEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.CheckVinesEventArgs self);
         }
 
-        public static class CheckWeaponsRackEventArgs
+        public static partial class CheckWeaponsRackEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.CheckWeaponsRackEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void hook_ctor(On.HookEvents.Terraria.WorldGen.CheckWeaponsRackEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.CheckWeaponsRackEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.CheckWeaponsRackEventArgs.OriginalMethodDelegate self, int i, int j, System.AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(On.HookEvents.Terraria.WorldGen.CheckWeaponsRackEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.CheckWeaponsRackEventArgs.OriginalMethodDelegate self, int i, int j, System.AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.CheckWeaponsRackEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(On.HookEvents.Terraria.WorldGen.CheckWeaponsRackEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.CheckWeaponsRackEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.CheckWeaponsRackEventArgs.OriginalMethodDelegate self, int i, int j);
                 [EditorBrowsable(EditorBrowsableState.Never)]
@@ -226,18 +185,14 @@ namespace On.HookEvents.Terraria
             public delegate void hook_ctor(On.HookEvents.Terraria.WorldGen.CheckWeaponsRackEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.CheckWeaponsRackEventArgs self);
         }
 
-        public static class CheckWomanEventArgs
+        public static partial class CheckWomanEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.CheckWomanEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void hook_ctor(On.HookEvents.Terraria.WorldGen.CheckWomanEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.CheckWomanEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.CheckWomanEventArgs.OriginalMethodDelegate self, int i, int j, System.AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(On.HookEvents.Terraria.WorldGen.CheckWomanEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.CheckWomanEventArgs.OriginalMethodDelegate self, int i, int j, System.AsyncCallback callback, object @object);
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.CheckWomanEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
                 [EditorBrowsable(EditorBrowsableState.Never)]
@@ -254,95 +209,8 @@ namespace On.HookEvents.Terraria
             public delegate void hook_ctor(On.HookEvents.Terraria.WorldGen.CheckWomanEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.CheckWomanEventArgs self);
         }
 
-        public static class CheckXmasTreeEventArgs
+        public static partial class ClearAllBrokenTrapsEventArgs
         {
-            public static class OriginalMethodDelegate
-            {
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.CheckXmasTreeEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(On.HookEvents.Terraria.WorldGen.CheckXmasTreeEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.CheckXmasTreeEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
-                /// <summary>
-                /// Coordinates are named x and y here, while other shapes use i and j. The names do
-                /// not matter to binding; only the position and the type of each parameter do.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.CheckXmasTreeEventArgs.OriginalMethodDelegate self, int x, int y, System.AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(On.HookEvents.Terraria.WorldGen.CheckXmasTreeEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.CheckXmasTreeEventArgs.OriginalMethodDelegate self, int x, int y, System.AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.CheckXmasTreeEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(On.HookEvents.Terraria.WorldGen.CheckXmasTreeEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.CheckXmasTreeEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.CheckXmasTreeEventArgs.OriginalMethodDelegate self, int x, int y);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(On.HookEvents.Terraria.WorldGen.CheckXmasTreeEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.CheckXmasTreeEventArgs.OriginalMethodDelegate self, int x, int y);
-            }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.CheckXmasTreeEventArgs self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(On.HookEvents.Terraria.WorldGen.CheckXmasTreeEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.CheckXmasTreeEventArgs self);
-        }
-
-        public static class ChlorophyteDefenseEventArgs
-        {
-            public static class OriginalMethodDelegate
-            {
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.ChlorophyteDefenseEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(On.HookEvents.Terraria.WorldGen.ChlorophyteDefenseEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.ChlorophyteDefenseEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.ChlorophyteDefenseEventArgs.OriginalMethodDelegate self, int x, int y, System.AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(On.HookEvents.Terraria.WorldGen.ChlorophyteDefenseEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.ChlorophyteDefenseEventArgs.OriginalMethodDelegate self, int x, int y, System.AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.ChlorophyteDefenseEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(On.HookEvents.Terraria.WorldGen.ChlorophyteDefenseEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.ChlorophyteDefenseEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.ChlorophyteDefenseEventArgs.OriginalMethodDelegate self, int x, int y);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(On.HookEvents.Terraria.WorldGen.ChlorophyteDefenseEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.ChlorophyteDefenseEventArgs.OriginalMethodDelegate self, int x, int y);
-            }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.ChlorophyteDefenseEventArgs self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(On.HookEvents.Terraria.WorldGen.ChlorophyteDefenseEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.ChlorophyteDefenseEventArgs self);
-        }
-
-        public static class ClearAllBrokenTrapsEventArgs
-        {
-            public static class OriginalMethodDelegate
-            {
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.ClearAllBrokenTrapsEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(On.HookEvents.Terraria.WorldGen.ClearAllBrokenTrapsEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.ClearAllBrokenTrapsEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
-                /// <summary>
-                /// The wrapped routine has no parameters, so BeginInvoke takes only the callback
-                /// and state pair.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.ClearAllBrokenTrapsEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(On.HookEvents.Terraria.WorldGen.ClearAllBrokenTrapsEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.ClearAllBrokenTrapsEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.ClearAllBrokenTrapsEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(On.HookEvents.Terraria.WorldGen.ClearAllBrokenTrapsEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.ClearAllBrokenTrapsEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-                /// <summary>
-                /// This shape takes no arguments beyond self. A hook on it can only decide whether
-                /// and when the original runs, since there are no inputs to alter.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.ClearAllBrokenTrapsEventArgs.OriginalMethodDelegate self);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(On.HookEvents.Terraria.WorldGen.ClearAllBrokenTrapsEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.ClearAllBrokenTrapsEventArgs.OriginalMethodDelegate self);
-            }
 
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.ClearAllBrokenTrapsEventArgs self);

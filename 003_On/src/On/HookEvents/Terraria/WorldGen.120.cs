@@ -40,11 +40,7 @@ namespace On.HookEvents.Terraria {
         /// StrictAngles and plain Line share an identical Invoke signature. Their hooks target
         /// different types, so a handler on one never fires for the other.
         /// </summary>
-        public static class makeTemple_GenerateBricks_Line_StrictAnglesEventArgs {
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.makeTemple_GenerateBricks_Line_StrictAnglesEventArgs self);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.makeTemple_GenerateBricks_Line_StrictAnglesEventArgs self);
+        public static partial class makeTemple_GenerateBricks_Line_StrictAnglesEventArgs {
             /// <summary>
             /// Adding a handler detours the parameterless constructor of the event-args type, so
             /// the handler runs, with orig and self, each time one is built. If the handler skips
@@ -62,9 +58,7 @@ namespace On.HookEvents.Terraria {
                 }
             }
             
-            public static class OriginalMethodDelegate {
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.makeTemple_GenerateBricks_Line_StrictAnglesEventArgs.OriginalMethodDelegate self, object @object, nint method);
+            public static partial class OriginalMethodDelegate {
                 /// <summary>
                 /// Inside this nested class, hook_ctor names the nested delegate, which takes the
                 /// target object and method pointer. It is not the outer hook_ctor, which takes
@@ -82,9 +76,6 @@ namespace On.HookEvents.Terraria {
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.makeTemple_GenerateBricks_Line_StrictAnglesEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(global::System.IntPtr) }, null), value);
                     }
                 }
-                
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.makeTemple_GenerateBricks_Line_StrictAnglesEventArgs.OriginalMethodDelegate self, int startX, int startY, int endX, int endY, bool fillLeft, bool fillUpwards);
                 public static event hook_Invoke Invoke {
                     add {
                         // Invoke is found by its name as a string, so a rename or a change to its
@@ -99,14 +90,6 @@ namespace On.HookEvents.Terraria {
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Invoke>(typeof(global::HookEvents.Terraria.WorldGen.makeTemple_GenerateBricks_Line_StrictAnglesEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(int), typeof(int), typeof(int), typeof(bool), typeof(bool) }, null), value);
                     }
                 }
-                
-                /// <summary>
-                /// BeginInvoke takes the Invoke arguments plus the AsyncCallback and state object
-                /// of the standard asynchronous delegate pattern. The lookup array lists all eight
-                /// in that order.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.makeTemple_GenerateBricks_Line_StrictAnglesEventArgs.OriginalMethodDelegate self, int startX, int startY, int endX, int endY, bool fillLeft, bool fillUpwards, global::System.AsyncCallback callback, object @object);
                 public static event hook_BeginInvoke BeginInvoke {
                     add {
                         // The Type array must keep AsyncCallback and object last, after the six
@@ -117,9 +100,6 @@ namespace On.HookEvents.Terraria {
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.WorldGen.makeTemple_GenerateBricks_Line_StrictAnglesEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(int), typeof(int), typeof(int), typeof(bool), typeof(bool), typeof(global::System.AsyncCallback), typeof(object) }, null), value);
                     }
                 }
-                
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.makeTemple_GenerateBricks_Line_StrictAnglesEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
                 /// <summary>
                 /// EndInvoke is matched only on its single IAsyncResult parameter.
                 /// </summary>
@@ -131,29 +111,6 @@ namespace On.HookEvents.Terraria {
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.makeTemple_GenerateBricks_Line_StrictAnglesEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value);
                     }
                 }
-                
-                /// <summary>
-                /// object and method are the target and function pointer the delegate is being
-                /// bound to. They reach orig unchanged unless the hook passes different ones.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.makeTemple_GenerateBricks_Line_StrictAnglesEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                /// <summary>
-                /// hook_Invoke wraps each call through the delegate. startX to fillUpwards arrive
-                /// as the caller passed them, and the hook may alter them before forwarding to orig
-                /// or skip orig entirely.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.makeTemple_GenerateBricks_Line_StrictAnglesEventArgs.OriginalMethodDelegate self, int startX, int startY, int endX, int endY, bool fillLeft, bool fillUpwards);
-                /// <summary>
-                /// The hook returns the IAsyncResult itself, so a hook that skips orig must supply
-                /// its own result for the caller.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.makeTemple_GenerateBricks_Line_StrictAnglesEventArgs.OriginalMethodDelegate self, int startX, int startY, int endX, int endY, bool fillLeft, bool fillUpwards, global::System.AsyncCallback callback, object @object);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.makeTemple_GenerateBricks_Line_StrictAnglesEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
             }
         }
 

@@ -10,48 +10,6 @@ namespace On.HookEvents.Terraria
         {
             public static partial class OriginalMethodDelegate
             {
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.makeTemple_GenerateBricks_Line_FillYEventArgs.OriginalMethodDelegate self, bool fillUpwards, int lastXAdjusted, int currentX, int currentY, AsyncCallback callback, object @object);
-                
-                /// <summary>
-                /// EndInvoke receives only the IAsyncResult returned by BeginInvoke. A hook that
-                /// does not call orig leaves the original EndInvoke unrun.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.makeTemple_GenerateBricks_Line_FillYEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                
-                /// <summary>
-                /// The handler stands in for Invoke. Calling orig with self and the four values,
-                /// changed or not, runs the original, and returning without calling it skips the
-                /// original. The parameter order must stay aligned with orig_Invoke so the
-                /// arguments can be forwarded one to one.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.makeTemple_GenerateBricks_Line_FillYEventArgs.OriginalMethodDelegate self, bool fillUpwards, int lastXAdjusted, int currentX, int currentY);
-                
-                /// <summary>
-                /// A handler that returns without calling orig keeps the original delegate
-                /// constructor from running on self.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.makeTemple_GenerateBricks_Line_FillYEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-                
-                /// <summary>
-                /// The orig_ delegates are what a hook receives in order to continue to the
-                /// original. EditorBrowsable(Never) only hides them from completion lists; they
-                /// remain public and can be named directly.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.makeTemple_GenerateBricks_Line_FillYEventArgs.OriginalMethodDelegate self, bool fillUpwards, int lastXAdjusted, int currentX, int currentY, AsyncCallback callback, object @object);
-                
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.makeTemple_GenerateBricks_Line_FillYEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.makeTemple_GenerateBricks_Line_FillYEventArgs.OriginalMethodDelegate self, bool fillUpwards, int lastXAdjusted, int currentX, int currentY);
-                
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.makeTemple_GenerateBricks_Line_FillYEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
                 
                 
                 /// <summary>
@@ -64,18 +22,8 @@ namespace On.HookEvents.Terraria
                 public static event hook_EndInvoke EndInvoke{add{HookEndpointManager.Add<hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.makeTemple_GenerateBricks_Line_FillYEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, (global::System.Type[])new global::System.Type[]{typeof(global::System.IAsyncResult)}, null), value);}remove{HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.makeTemple_GenerateBricks_Line_FillYEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, (global::System.Type[])new global::System.Type[]{typeof(global::System.IAsyncResult)}, null), value);}}
             }
             
-            /// <summary>
-            /// This hooks the construction of the args type itself. self is the instance being
-            /// built, and orig runs its constructor body.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.makeTemple_GenerateBricks_Line_FillYEventArgs self);
-            
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.makeTemple_GenerateBricks_Line_FillYEventArgs self);
-            
         }
-        public static class makeTemple_GenerateBricks_Line_FillXEventArgs
+        public static partial class makeTemple_GenerateBricks_Line_FillXEventArgs
         {
             /// <summary>
             /// The empty Type[] selects only the parameterless instance constructor, so a
@@ -84,7 +32,7 @@ namespace On.HookEvents.Terraria
             /// are never matched.
             /// </summary>
             public static event hook_ctor ctor{add{HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.makeTemple_GenerateBricks_Line_FillXEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, (global::System.Type[])new global::System.Type[]{}, null), value);}remove{HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.makeTemple_GenerateBricks_Line_FillXEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, (global::System.Type[])new global::System.Type[]{}, null), value);}}
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// The (object, IntPtr) pair is the constructor shape of every .NET delegate type:
@@ -94,22 +42,10 @@ namespace On.HookEvents.Terraria
                 public static event hook_ctor ctor{add{HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.makeTemple_GenerateBricks_Line_FillXEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, (global::System.Type[])new global::System.Type[]{typeof(object), typeof(IntPtr)}, null), value);}remove{HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.makeTemple_GenerateBricks_Line_FillXEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, (global::System.Type[])new global::System.Type[]{typeof(object), typeof(IntPtr)}, null), value);}}
                 
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.makeTemple_GenerateBricks_Line_FillXEventArgs.OriginalMethodDelegate self, bool fillLeft, int lastYAdjusted, int currentX, int currentY, AsyncCallback callback, object @object);
-                
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.makeTemple_GenerateBricks_Line_FillXEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                
-                [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.makeTemple_GenerateBricks_Line_FillXEventArgs.OriginalMethodDelegate self, bool fillLeft, int lastYAdjusted, int currentX, int currentY);
                 
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.makeTemple_GenerateBricks_Line_FillXEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-                
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.makeTemple_GenerateBricks_Line_FillXEventArgs.OriginalMethodDelegate self, bool fillLeft, int lastYAdjusted, int currentX, int currentY, AsyncCallback callback, object @object);
-                
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.makeTemple_GenerateBricks_Line_FillXEventArgs.OriginalMethodDelegate self, IAsyncResult result);
                 
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.makeTemple_GenerateBricks_Line_FillXEventArgs.OriginalMethodDelegate self, bool fillLeft, int lastYAdjusted, int currentX, int currentY);
@@ -137,21 +73,15 @@ namespace On.HookEvents.Terraria
                 public static event hook_EndInvoke EndInvoke{add{HookEndpointManager.Add<hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.makeTemple_GenerateBricks_Line_FillXEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, (global::System.Type[])new global::System.Type[]{typeof(global::System.IAsyncResult)}, null), value);}remove{HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.makeTemple_GenerateBricks_Line_FillXEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, (global::System.Type[])new global::System.Type[]{typeof(global::System.IAsyncResult)}, null), value);}}
             }
             
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.makeTemple_GenerateBricks_Line_FillXEventArgs self);
-            
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.makeTemple_GenerateBricks_Line_FillXEventArgs self);
-            
         }
         /// <summary>
         /// The ctor event here takes the hook_ctor declared directly in this class, whose handler
         /// receives only self.
         /// </summary>
-        public static class templePart2EventArgs
+        public static partial class templePart2EventArgs
         {
             public static event hook_ctor ctor{add{HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.templePart2EventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, (global::System.Type[])new global::System.Type[]{}, null), value);}remove{HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.templePart2EventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, (global::System.Type[])new global::System.Type[]{}, null), value);}}
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// Inside this nested class, hook_ctor names the nested delegate that takes object
@@ -159,30 +89,6 @@ namespace On.HookEvents.Terraria
                 /// event binds to the delegate of its own scope.
                 /// </summary>
                 public static event hook_ctor ctor{add{HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.templePart2EventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, (global::System.Type[])new global::System.Type[]{typeof(object), typeof(IntPtr)}, null), value);}remove{HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.templePart2EventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, (global::System.Type[])new global::System.Type[]{typeof(object), typeof(IntPtr)}, null), value);}}
-                
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.templePart2EventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-                
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.templePart2EventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.templePart2EventArgs.OriginalMethodDelegate self);
-                
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.templePart2EventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-                
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.templePart2EventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-                
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.templePart2EventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.templePart2EventArgs.OriginalMethodDelegate self);
-                
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.templePart2EventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
                 
                 
                 /// <summary>
@@ -197,12 +103,6 @@ namespace On.HookEvents.Terraria
                 public static event hook_BeginInvoke BeginInvoke{add{HookEndpointManager.Add<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.WorldGen.templePart2EventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, (global::System.Type[])new global::System.Type[]{typeof(global::System.AsyncCallback), typeof(object)}, null), value);}remove{HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.WorldGen.templePart2EventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, (global::System.Type[])new global::System.Type[]{typeof(global::System.AsyncCallback), typeof(object)}, null), value);}}
                 public static event hook_EndInvoke EndInvoke{add{HookEndpointManager.Add<hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.templePart2EventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, (global::System.Type[])new global::System.Type[]{typeof(global::System.IAsyncResult)}, null), value);}remove{HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.templePart2EventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, (global::System.Type[])new global::System.Type[]{typeof(global::System.IAsyncResult)}, null), value);}}
             }
-            
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.templePart2EventArgs self);
-            
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.templePart2EventArgs self);
             
         }
         public static partial class nearPictureEventArgs

@@ -13,7 +13,7 @@ namespace On.HookEvents.Terraria
         /// to HookEndpointManager. The hook is placed on the member itself, so a handler runs for
         /// every instance built anywhere in the process, not only for objects the caller creates.
         /// </summary>
-        public static class RandHellPictureEventArgs
+        public static partial class RandHellPictureEventArgs
         {
             /// <summary>
             /// Hooks the constructor of the RandHellPictureEventArgs class.
@@ -42,13 +42,8 @@ namespace On.HookEvents.Terraria
             /// PaintingEntry is written with global::Terraria because a plain Terraria here would
             /// resolve to the enclosing On.HookEvents.Terraria namespace.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                /// <summary>
-                /// The delegate type that defines the signature of the orig_ctor method
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.RandHellPictureEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
                 /// <summary>
                 /// Hooks the constructor of the OriginalMethodDelegate type
                 /// </summary>
@@ -64,11 +59,6 @@ namespace On.HookEvents.Terraria
                     remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.RandHellPictureEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(object), typeof(IntPtr) }, null), value);
                 }
                 /// <summary>
-                /// The delegate type that provides the signature for the orig_Invoke method
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate global::Terraria.GameContent.Generation.PaintingEntry orig_Invoke(global::HookEvents.Terraria.WorldGen.RandHellPictureEventArgs.OriginalMethodDelegate self);
-                /// <summary>
                 /// Hooks the Invoke method of the OriginalMethodDelegate type
                 /// </summary>
                 public static event hook_Invoke Invoke
@@ -81,11 +71,6 @@ namespace On.HookEvents.Terraria
                     // added does not detach the original handler.
                     remove => HookEndpointManager.Remove<hook_Invoke>(typeof(global::HookEvents.Terraria.WorldGen.RandHellPictureEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
                 }
-                /// <summary>
-                /// The delegate type that provides the signature for the orig_BeginInvoke method
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.RandHellPictureEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
                 /// <summary>
                 /// Hooks the BeginInvoke method of the OriginalMethodDelegate type
                 /// </summary>
@@ -100,11 +85,6 @@ namespace On.HookEvents.Terraria
                     remove => HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.WorldGen.RandHellPictureEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(AsyncCallback), typeof(object) }, null), value);
                 }
                 /// <summary>
-                /// The delegate type that provides the signature for the orig_EndInvoke method
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate global::Terraria.GameContent.Generation.PaintingEntry orig_EndInvoke(global::HookEvents.Terraria.WorldGen.RandHellPictureEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                /// <summary>
                 /// Hooks the EndInvoke method of the OriginalMethodDelegate type
                 /// </summary>
                 public static event hook_EndInvoke EndInvoke
@@ -117,54 +97,7 @@ namespace On.HookEvents.Terraria
                     // to.
                     remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.RandHellPictureEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
                 }
-
-                /// <summary>
-                /// The delegate type that provides the signature for the hook_ctor method, which allow you to change how the behaviour of orig_ctor
-                /// </summary>
-                /// <param name="orig">The orig_ctor that can be invoked. If not invoked then the original orig_ctor will not be executed.</param>
-                /// <param name="self">The object instance itself for the ctor method call that has been intercepted.</param>
-                /// <param name="object"></param>
-                /// <param name="method"></param>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.RandHellPictureEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-                /// <summary>
-                /// The delegate type that provides the signature for the hook_Invoke method, which allow you to change how the behaviour of orig_Invoke
-                /// </summary>
-                /// <param name="orig">The orig_Invoke that can be invoked. If not invoked then the original orig_Invoke will not be executed.</param>
-                /// <param name="self">The object instance itself for the Invoke method call that has been intercepted.</param>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate global::Terraria.GameContent.Generation.PaintingEntry hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.RandHellPictureEventArgs.OriginalMethodDelegate self);
-                /// <summary>
-                /// The delegate type that provides the signature for the hook_BeginInvoke method, which allow you to change how the behaviour of orig_BeginInvoke
-                /// </summary>
-                /// <param name="orig">The orig_BeginInvoke that can be invoked. If not invoked then the original orig_BeginInvoke will not be executed.</param>
-                /// <param name="self">The object instance itself for the BeginInvoke method call that has been intercepted.</param>
-                /// <param name="callback"></param>
-                /// <param name="object"></param>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.RandHellPictureEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-                /// <summary>
-                /// The delegate type that provides the signature for the hook_EndInvoke method, which allow you to change how the behaviour of orig_EndInvoke
-                /// </summary>
-                /// <param name="orig">The orig_EndInvoke that can be invoked. If not invoked then the original orig_EndInvoke will not be executed.</param>
-                /// <param name="self">The object instance itself for the EndInvoke method call that has been intercepted.</param>
-                /// <param name="result"></param>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate global::Terraria.GameContent.Generation.PaintingEntry hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.RandHellPictureEventArgs.OriginalMethodDelegate self, IAsyncResult result);
             }
-
-            /// <summary>
-            /// The delegate type that defines the signature of the orig_ctor method
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.RandHellPictureEventArgs self);
-            /// <summary>
-            /// The delegate type that provides the signature for the hook_ctor method, which allow you to change how the behaviour of orig_ctor
-            /// </summary>
-            /// <param name="orig">The orig_ctor that can be invoked. If not invoked then the original orig_ctor will not be executed.</param>
-            /// <param name="self">The object instance itself for the ctor method call that has been intercepted.</param>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.RandHellPictureEventArgs self);
         }
         /// <summary>
         /// Same layout as RandHellPictureEventArgs, targeting the desert house-picture event-args
@@ -172,7 +105,7 @@ namespace On.HookEvents.Terraria
         /// hell variant's hook_ctor cannot be attached here, even though the signatures match
         /// member for member. A method group can still be converted to either.
         /// </summary>
-        public static class RandHousePictureDesertEventArgs
+        public static partial class RandHousePictureDesertEventArgs
         {
             /// <summary>
             /// Hooks the constructor of the RandHousePictureDesertEventArgs class.
@@ -193,13 +126,8 @@ namespace On.HookEvents.Terraria
             /// hell variant's, but they belong to a different runtime type, so hooks on one never
             /// fire for calls on the other.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                /// <summary>
-                /// The delegate type that defines the signature of the orig_ctor method
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.RandHousePictureDesertEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
                 /// <summary>
                 /// Hooks the constructor of the OriginalMethodDelegate type
                 /// </summary>
@@ -211,11 +139,6 @@ namespace On.HookEvents.Terraria
                     remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.RandHousePictureDesertEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(object), typeof(IntPtr) }, null), value);
                 }
                 /// <summary>
-                /// The delegate type that provides the signature for the orig_Invoke method
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate global::Terraria.GameContent.Generation.PaintingEntry orig_Invoke(global::HookEvents.Terraria.WorldGen.RandHousePictureDesertEventArgs.OriginalMethodDelegate self);
-                /// <summary>
                 /// Hooks the Invoke method of the OriginalMethodDelegate type
                 /// </summary>
                 public static event hook_Invoke Invoke
@@ -225,11 +148,6 @@ namespace On.HookEvents.Terraria
                     add => HookEndpointManager.Add<hook_Invoke>(typeof(global::HookEvents.Terraria.WorldGen.RandHousePictureDesertEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
                     remove => HookEndpointManager.Remove<hook_Invoke>(typeof(global::HookEvents.Terraria.WorldGen.RandHousePictureDesertEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
                 }
-                /// <summary>
-                /// The delegate type that provides the signature for the orig_BeginInvoke method
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.RandHousePictureDesertEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
                 /// <summary>
                 /// Hooks the BeginInvoke method of the OriginalMethodDelegate type
                 /// </summary>
@@ -241,11 +159,6 @@ namespace On.HookEvents.Terraria
                     remove => HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.WorldGen.RandHousePictureDesertEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(AsyncCallback), typeof(object) }, null), value);
                 }
                 /// <summary>
-                /// The delegate type that provides the signature for the orig_EndInvoke method
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate global::Terraria.GameContent.Generation.PaintingEntry orig_EndInvoke(global::HookEvents.Terraria.WorldGen.RandHousePictureDesertEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                /// <summary>
                 /// Hooks the EndInvoke method of the OriginalMethodDelegate type
                 /// </summary>
                 public static event hook_EndInvoke EndInvoke
@@ -255,61 +168,14 @@ namespace On.HookEvents.Terraria
                     add => HookEndpointManager.Add<hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.RandHousePictureDesertEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
                     remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.RandHousePictureDesertEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
                 }
-
-                /// <summary>
-                /// The delegate type that provides the signature for the hook_ctor method, which allow you to change how the behaviour of orig_ctor
-                /// </summary>
-                /// <param name="orig">The orig_ctor that can be invoked. If not invoked then the original orig_ctor will not be executed.</param>
-                /// <param name="self">The object instance itself for the ctor method call that has been intercepted.</param>
-                /// <param name="object"></param>
-                /// <param name="method"></param>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.RandHousePictureDesertEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-                /// <summary>
-                /// The delegate type that provides the signature for the hook_Invoke method, which allow you to change how the behaviour of orig_Invoke
-                /// </summary>
-                /// <param name="orig">The orig_Invoke that can be invoked. If not invoked then the original orig_Invoke will not be executed.</param>
-                /// <param name="self">The object instance itself for the Invoke method call that has been intercepted.</param>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate global::Terraria.GameContent.Generation.PaintingEntry hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.RandHousePictureDesertEventArgs.OriginalMethodDelegate self);
-                /// <summary>
-                /// The delegate type that provides the signature for the hook_BeginInvoke method, which allow you to change how the behaviour of orig_BeginInvoke
-                /// </summary>
-                /// <param name="orig">The orig_BeginInvoke that can be invoked. If not invoked then the original orig_BeginInvoke will not be executed.</param>
-                /// <param name="self">The object instance itself for the BeginInvoke method call that has been intercepted.</param>
-                /// <param name="callback"></param>
-                /// <param name="object"></param>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.RandHousePictureDesertEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-                /// <summary>
-                /// The delegate type that provides the signature for the hook_EndInvoke method, which allow you to change how the behaviour of orig_EndInvoke
-                /// </summary>
-                /// <param name="orig">The orig_EndInvoke that can be invoked. If not invoked then the original orig_EndInvoke will not be executed.</param>
-                /// <param name="self">The object instance itself for the EndInvoke method call that has been intercepted.</param>
-                /// <param name="result"></param>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate global::Terraria.GameContent.Generation.PaintingEntry hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.RandHousePictureDesertEventArgs.OriginalMethodDelegate self, IAsyncResult result);
             }
-
-            /// <summary>
-            /// The delegate type that defines the signature of the orig_ctor method
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.RandHousePictureDesertEventArgs self);
-            /// <summary>
-            /// The delegate type that provides the signature for the hook_ctor method, which allow you to change how the behaviour of orig_ctor
-            /// </summary>
-            /// <param name="orig">The orig_ctor that can be invoked. If not invoked then the original orig_ctor will not be executed.</param>
-            /// <param name="self">The object instance itself for the ctor method call that has been intercepted.</param>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.RandHousePictureDesertEventArgs self);
         }
         /// <summary>
         /// Same layout again, targeting the general house-picture event-args type. Its nested
         /// delegates are separate from the hell and desert ones. Handlers for each variant must be
         /// attached to that variant's events.
         /// </summary>
-        public static class RandHousePictureEventArgs
+        public static partial class RandHousePictureEventArgs
         {
             /// <summary>
             /// Hooks the constructor of the RandHousePictureEventArgs class.
@@ -329,13 +195,8 @@ namespace On.HookEvents.Terraria
             /// declared inside it shadow the outer pair. The nested ctor event therefore expects
             /// the (orig, self, object, method) shape, while the outer one expects (orig, self).
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                /// <summary>
-                /// The delegate type that defines the signature of the orig_ctor method
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.RandHousePictureEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
                 /// <summary>
                 /// Hooks the constructor of the OriginalMethodDelegate type
                 /// </summary>
@@ -347,11 +208,6 @@ namespace On.HookEvents.Terraria
                     remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.RandHousePictureEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(object), typeof(IntPtr) }, null), value);
                 }
                 /// <summary>
-                /// The delegate type that provides the signature for the orig_Invoke method
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate global::Terraria.GameContent.Generation.PaintingEntry orig_Invoke(global::HookEvents.Terraria.WorldGen.RandHousePictureEventArgs.OriginalMethodDelegate self);
-                /// <summary>
                 /// Hooks the Invoke method of the OriginalMethodDelegate type
                 /// </summary>
                 public static event hook_Invoke Invoke
@@ -362,11 +218,6 @@ namespace On.HookEvents.Terraria
                     remove => HookEndpointManager.Remove<hook_Invoke>(typeof(global::HookEvents.Terraria.WorldGen.RandHousePictureEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
                 }
                 /// <summary>
-                /// The delegate type that provides the signature for the orig_BeginInvoke method
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.RandHousePictureEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-                /// <summary>
                 /// Hooks the BeginInvoke method of the OriginalMethodDelegate type
                 /// </summary>
                 public static event hook_BeginInvoke BeginInvoke
@@ -376,11 +227,6 @@ namespace On.HookEvents.Terraria
                     remove => HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.WorldGen.RandHousePictureEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(AsyncCallback), typeof(object) }, null), value);
                 }
                 /// <summary>
-                /// The delegate type that provides the signature for the orig_EndInvoke method
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate global::Terraria.GameContent.Generation.PaintingEntry orig_EndInvoke(global::HookEvents.Terraria.WorldGen.RandHousePictureEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                /// <summary>
                 /// Hooks the EndInvoke method of the OriginalMethodDelegate type
                 /// </summary>
                 public static event hook_EndInvoke EndInvoke
@@ -389,54 +235,7 @@ namespace On.HookEvents.Terraria
                     add => HookEndpointManager.Add<hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.RandHousePictureEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
                     remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.RandHousePictureEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
                 }
-
-                /// <summary>
-                /// The delegate type that provides the signature for the hook_ctor method, which allow you to change how the behaviour of orig_ctor
-                /// </summary>
-                /// <param name="orig">The orig_ctor that can be invoked. If not invoked then the original orig_ctor will not be executed.</param>
-                /// <param name="self">The object instance itself for the ctor method call that has been intercepted.</param>
-                /// <param name="object"></param>
-                /// <param name="method"></param>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.RandHousePictureEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-                /// <summary>
-                /// The delegate type that provides the signature for the hook_Invoke method, which allow you to change how the behaviour of orig_Invoke
-                /// </summary>
-                /// <param name="orig">The orig_Invoke that can be invoked. If not invoked then the original orig_Invoke will not be executed.</param>
-                /// <param name="self">The object instance itself for the Invoke method call that has been intercepted.</param>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate global::Terraria.GameContent.Generation.PaintingEntry hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.RandHousePictureEventArgs.OriginalMethodDelegate self);
-                /// <summary>
-                /// The delegate type that provides the signature for the hook_BeginInvoke method, which allow you to change how the behaviour of orig_BeginInvoke
-                /// </summary>
-                /// <param name="orig">The orig_BeginInvoke that can be invoked. If not invoked then the original orig_BeginInvoke will not be executed.</param>
-                /// <param name="self">The object instance itself for the BeginInvoke method call that has been intercepted.</param>
-                /// <param name="callback"></param>
-                /// <param name="object"></param>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.RandHousePictureEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-                /// <summary>
-                /// The delegate type that provides the signature for the hook_EndInvoke method, which allow you to change how the behaviour of orig_EndInvoke
-                /// </summary>
-                /// <param name="orig">The orig_EndInvoke that can be invoked. If not invoked then the original orig_EndInvoke will not be executed.</param>
-                /// <param name="self">The object instance itself for the EndInvoke method call that has been intercepted.</param>
-                /// <param name="result"></param>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate global::Terraria.GameContent.Generation.PaintingEntry hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.RandHousePictureEventArgs.OriginalMethodDelegate self, IAsyncResult result);
             }
-
-            /// <summary>
-            /// The delegate type that defines the signature of the orig_ctor method
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.RandHousePictureEventArgs self);
-            /// <summary>
-            /// The delegate type that provides the signature for the hook_ctor method, which allow you to change how the behaviour of orig_ctor
-            /// </summary>
-            /// <param name="orig">The orig_ctor that can be invoked. If not invoked then the original orig_ctor will not be executed.</param>
-            /// <param name="self">The object instance itself for the ctor method call that has been intercepted.</param>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.RandHousePictureEventArgs self);
         }
         public static partial class PlaceSandTrapEventArgs
         {

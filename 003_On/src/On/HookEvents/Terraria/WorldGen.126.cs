@@ -135,17 +135,9 @@ namespace On.HookEvents.Terraria
         /// <summary>
         /// Hooks for <see cref="global::HookEvents.Terraria.WorldGen.IsBelowANonHammeredPlatformEventArgs" />.
         /// </summary>
-        public static class IsBelowANonHammeredPlatformEventArgs
+        public static partial class IsBelowANonHammeredPlatformEventArgs
         {
-            #region Ctors
-            /// <summary>
-            /// Runs around the parameterless constructor of the event args. Skipping orig leaves
-            /// the constructor body unrun.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(On.HookEvents.Terraria.WorldGen.IsBelowANonHammeredPlatformEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.IsBelowANonHammeredPlatformEventArgs self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.IsBelowANonHammeredPlatformEventArgs self);
+#region Ctors
 
             /// <summary>
             /// Constructor for <see cref="IsBelowANonHammeredPlatformEventArgs" />.
@@ -169,17 +161,9 @@ namespace On.HookEvents.Terraria
             /// These hooks act on the nested delegate type: how that callback is built and how it
             /// is called.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                #region Ctors
-                /// <summary>
-                /// Handlers see the target object and method pointer before the delegate is formed
-                /// and can pass different ones to orig.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(On.HookEvents.Terraria.WorldGen.IsBelowANonHammeredPlatformEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.IsBelowANonHammeredPlatformEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.IsBelowANonHammeredPlatformEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
+#region Ctors
 
                 /// <summary>
                 /// Constructor for <see cref="OriginalMethodDelegate" />.
@@ -195,19 +179,8 @@ namespace On.HookEvents.Terraria
                         HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.IsBelowANonHammeredPlatformEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new[] { typeof(object), typeof(IntPtr) }, null), (Delegate) value);
                     }
                 }
-                #endregion
-                #region Invoke
-                /// <summary>
-                /// The bool a handler returns is what the caller receives. A handler that does not
-                /// call orig must supply its own answer.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool hook_Invoke(On.HookEvents.Terraria.WorldGen.IsBelowANonHammeredPlatformEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.IsBelowANonHammeredPlatformEventArgs.OriginalMethodDelegate self, int x, int y);
-                /// <summary>
-                /// Returns the result of the wrapped callback for the given x and y.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool orig_Invoke(global::HookEvents.Terraria.WorldGen.IsBelowANonHammeredPlatformEventArgs.OriginalMethodDelegate self, int x, int y);
+#endregion
+#region Invoke
 
                 /// <summary>
                 /// Hook for <see cref="Invoke" />.
@@ -223,15 +196,8 @@ namespace On.HookEvents.Terraria
                         HookEndpointManager.Remove<hook_Invoke>(typeof(global::HookEvents.Terraria.WorldGen.IsBelowANonHammeredPlatformEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(int), typeof(int) }, null), (Delegate) value);
                     }
                 }
-                #endregion
-                #region BeginInvoke
-                /// <summary>
-                /// The two coordinates come first, then the async callback and state object.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(On.HookEvents.Terraria.WorldGen.IsBelowANonHammeredPlatformEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.IsBelowANonHammeredPlatformEventArgs.OriginalMethodDelegate self, int x, int y, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.IsBelowANonHammeredPlatformEventArgs.OriginalMethodDelegate self, int x, int y, AsyncCallback callback, object @object);
+#endregion
+#region BeginInvoke
 
                 /// <summary>
                 /// Hook for <see cref="BeginInvoke" />.
@@ -247,16 +213,8 @@ namespace On.HookEvents.Terraria
                         HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.WorldGen.IsBelowANonHammeredPlatformEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(int), typeof(int), typeof(AsyncCallback), typeof(object) }, null), (Delegate) value);
                     }
                 }
-                #endregion
-                #region EndInvoke
-                /// <summary>
-                /// EndInvoke returns bool, the same result type as Invoke, so a handler that skips
-                /// orig has to produce that value itself.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool hook_EndInvoke(On.HookEvents.Terraria.WorldGen.IsBelowANonHammeredPlatformEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.IsBelowANonHammeredPlatformEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool orig_EndInvoke(global::HookEvents.Terraria.WorldGen.IsBelowANonHammeredPlatformEventArgs.OriginalMethodDelegate self, IAsyncResult result);
+#endregion
+#region EndInvoke
 
                 /// <summary>
                 /// Hook for <see cref="EndInvoke" />.
@@ -280,20 +238,9 @@ namespace On.HookEvents.Terraria
         /// <summary>
         /// Hooks for <see cref="global::HookEvents.Terraria.WorldGen.PlaceTightEventArgs" />.
         /// </summary>
-        public static class PlaceTightEventArgs
+        public static partial class PlaceTightEventArgs
         {
-            #region Ctors
-            /// <summary>
-            /// Wraps the parameterless constructor of the placement event args. Calling orig is
-            /// what runs its body.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(On.HookEvents.Terraria.WorldGen.PlaceTightEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.PlaceTightEventArgs self);
-            /// <summary>
-            /// Constructor mirrored as a static call taking the instance as self.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.PlaceTightEventArgs self);
+#region Ctors
 
             /// <summary>
             /// Constructor for <see cref="PlaceTightEventArgs" />.
@@ -315,17 +262,9 @@ namespace On.HookEvents.Terraria
             /// Hooks on the delegate type carried by the placement event args, covering its
             /// construction and each way it is called.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                #region Ctors
-                /// <summary>
-                /// Gives access to target and method pointer before the delegate is created.
-                /// Passing other values to orig changes what the delegate will call.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(On.HookEvents.Terraria.WorldGen.PlaceTightEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.PlaceTightEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.PlaceTightEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
+#region Ctors
 
                 /// <summary>
                 /// Constructor for <see cref="OriginalMethodDelegate" />.
@@ -340,19 +279,8 @@ namespace On.HookEvents.Terraria
                         HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.PlaceTightEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new[] { typeof(object), typeof(IntPtr) }, null), (Delegate) value);
                     }
                 }
-                #endregion
-                #region Invoke
-                /// <summary>
-                /// The spiders flag is handed on unchanged unless the handler passes a different
-                /// value to orig.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(On.HookEvents.Terraria.WorldGen.PlaceTightEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.PlaceTightEventArgs.OriginalMethodDelegate self, int x, int y, bool spiders);
-                /// <summary>
-                /// The flattened Invoke signature: self, then x, y and spiders.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.PlaceTightEventArgs.OriginalMethodDelegate self, int x, int y, bool spiders);
+#endregion
+#region Invoke
 
                 /// <summary>
                 /// Hook for <see cref="Invoke" />.
@@ -368,15 +296,8 @@ namespace On.HookEvents.Terraria
                         HookEndpointManager.Remove<hook_Invoke>(typeof(global::HookEvents.Terraria.WorldGen.PlaceTightEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(int), typeof(int), typeof(bool) }, null), (Delegate) value);
                     }
                 }
-                #endregion
-                #region BeginInvoke
-                /// <summary>
-                /// The three placement arguments precede the async callback and state object.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(On.HookEvents.Terraria.WorldGen.PlaceTightEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.PlaceTightEventArgs.OriginalMethodDelegate self, int x, int y, bool spiders, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.PlaceTightEventArgs.OriginalMethodDelegate self, int x, int y, bool spiders, AsyncCallback callback, object @object);
+#endregion
+#region BeginInvoke
 
                 /// <summary>
                 /// Hook for <see cref="BeginInvoke" />.
@@ -392,16 +313,8 @@ namespace On.HookEvents.Terraria
                         HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.WorldGen.PlaceTightEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(int), typeof(int), typeof(bool), typeof(AsyncCallback), typeof(object) }, null), (Delegate) value);
                     }
                 }
-                #endregion
-                #region EndInvoke
-                /// <summary>
-                /// Void result, matching Invoke. EndInvoke only completes the call started by
-                /// BeginInvoke.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(On.HookEvents.Terraria.WorldGen.PlaceTightEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.PlaceTightEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.PlaceTightEventArgs.OriginalMethodDelegate self, IAsyncResult result);
+#endregion
+#region EndInvoke
 
                 /// <summary>
                 /// Hook for <see cref="EndInvoke" />.

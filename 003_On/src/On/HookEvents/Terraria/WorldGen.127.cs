@@ -93,16 +93,7 @@ namespace On.HookEvents.Terraria {
         /// global::HookEvents, while the orig and hook delegates are referenced through WorldGen.
         /// The class only holds delegate types and events.
         /// </summary>
-        public static class CheckStalactiteEchoEventArgs {
-            /// <summary>
-            /// As with the other event-args types, only the parameterless instance constructor is
-            /// hooked. A constructor with parameters would need its own lookup.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.CheckStalactiteEchoEventArgs self);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(WorldGen.CheckStalactiteEchoEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.CheckStalactiteEchoEventArgs self);
+        public static partial class CheckStalactiteEchoEventArgs {
 
             // event hookers
             public static event hook_ctor ctor { add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.CheckStalactiteEchoEventArgs).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value); remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.CheckStalactiteEchoEventArgs).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value); }

@@ -13,47 +13,6 @@ namespace On.HookEvents.Terraria
         {
             public static partial class OriginalMethodDelegate
             {
-                /// <summary>
-                /// Delegate constructors take the target object and a pointer to the bound method,
-                /// which is why the constructor delegates carry object and IntPtr.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(HEV.InvalidTileForPilesOrSpeleothemsEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-                /// <summary>
-                /// Hidden from editor completion; handlers subscribe through the events below
-                /// rather than naming these types directly.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, HEV.InvalidTileForPilesOrSpeleothemsEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-                /// <summary>
-                /// The first parameter is the instance the hooked method runs on. The remaining
-                /// parameters and the return type mirror the hooked Invoke so a handler can forward
-                /// them unchanged.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool orig_Invoke(HEV.InvalidTileForPilesOrSpeleothemsEventArgs.OriginalMethodDelegate self, int x, int y);
-                /// <summary>
-                /// A handler gets the original as orig and must call it with self, x and y to run
-                /// the check. Returning without calling it replaces the original result with the
-                /// handler's own bool.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool hook_Invoke(orig_Invoke orig, HEV.InvalidTileForPilesOrSpeleothemsEventArgs.OriginalMethodDelegate self, int x, int y);
-                /// <summary>
-                /// The trailing AsyncCallback and state object follow the delegate BeginInvoke
-                /// pattern, with x and y first in the same order as Invoke.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(HEV.InvalidTileForPilesOrSpeleothemsEventArgs.OriginalMethodDelegate self, int x, int y, AsyncCallback callback, object @object);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, HEV.InvalidTileForPilesOrSpeleothemsEventArgs.OriginalMethodDelegate self, int x, int y, AsyncCallback callback, object @object);
-                /// <summary>
-                /// EndInvoke returns bool to match Invoke's result for the same call.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool orig_EndInvoke(HEV.InvalidTileForPilesOrSpeleothemsEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool hook_EndInvoke(orig_EndInvoke orig, HEV.InvalidTileForPilesOrSpeleothemsEventArgs.OriginalMethodDelegate self, IAsyncResult result);
                 
                 /// <summary>
                 /// Subscribing attaches the handler as a detour through HookEndpointManager;
@@ -84,44 +43,20 @@ namespace On.HookEvents.Terraria
                     remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(HEV.InvalidTileForPilesOrSpeleothemsEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
                 }
             }
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(HEV.InvalidTileForPilesOrSpeleothemsEventArgs self);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, HEV.InvalidTileForPilesOrSpeleothemsEventArgs self);
         }
 
         /// <summary>
         /// Hook points for CheckStalactiteEventArgs and the delegate type nested in it; both
         /// constructors and every delegate member can be wrapped.
         /// </summary>
-        public static class CheckStalactiteEventArgs
+        public static partial class CheckStalactiteEventArgs
         {
             /// <summary>
             /// Events here target members of the nested delegate type, not the event-args class
             /// itself.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(HEV.CheckStalactiteEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, HEV.CheckStalactiteEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-                /// <summary>
-                /// Returns void, so a handler that skips orig suppresses the check with nothing to
-                /// hand back.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(HEV.CheckStalactiteEventArgs.OriginalMethodDelegate self, int x, int j);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, HEV.CheckStalactiteEventArgs.OriginalMethodDelegate self, int x, int j);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(HEV.CheckStalactiteEventArgs.OriginalMethodDelegate self, int x, int j, AsyncCallback callback, object @object);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, HEV.CheckStalactiteEventArgs.OriginalMethodDelegate self, int x, int j, AsyncCallback callback, object @object);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(HEV.CheckStalactiteEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, HEV.CheckStalactiteEventArgs.OriginalMethodDelegate self, IAsyncResult result);
                 
                 
                 public static event hook_ctor ctor
@@ -149,14 +84,6 @@ namespace On.HookEvents.Terraria
                     remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(HEV.CheckStalactiteEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
                 }
             }
-            /// <summary>
-            /// Wraps construction of the event-args object itself, separate from the nested
-            /// delegate's constructor.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(HEV.CheckStalactiteEventArgs self);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, HEV.CheckStalactiteEventArgs self);
             
             public static event hook_ctor ctor
             {
@@ -171,29 +98,10 @@ namespace On.HookEvents.Terraria
         /// Hook points for Place1xXEventArgs and its nested delegate, laid out the same way as the
         /// stalactite hooks.
         /// </summary>
-        public static class Place1xXEventArgs
+        public static partial class Place1xXEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(HEV.Place1xXEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, HEV.Place1xXEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(HEV.Place1xXEventArgs.OriginalMethodDelegate self, int x, int y, ushort type, int style);
-                /// <summary>
-                /// type is a ushort, so a handler that forwards it to orig keeps that width.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, HEV.Place1xXEventArgs.OriginalMethodDelegate self, int x, int y, ushort type, int style);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(HEV.Place1xXEventArgs.OriginalMethodDelegate self, int x, int y, ushort type, int style, AsyncCallback callback, object @object);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, HEV.Place1xXEventArgs.OriginalMethodDelegate self, int x, int y, ushort type, int style, AsyncCallback callback, object @object);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(HEV.Place1xXEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, HEV.Place1xXEventArgs.OriginalMethodDelegate self, IAsyncResult result);
                 
                 
                 public static event hook_ctor ctor
@@ -221,10 +129,6 @@ namespace On.HookEvents.Terraria
                     remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(HEV.Place1xXEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
                 }
             }
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(HEV.Place1xXEventArgs self);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, HEV.Place1xXEventArgs self);
             
             
             public static event hook_ctor ctor

@@ -126,20 +126,8 @@ namespace On.HookEvents.Terraria
 		/// Same layout as the lamps hooks, with only the target types changed. An edit to one
 		/// block's lookups or signatures must be repeated in the others.
 		/// </summary>
-		public static class GetItemDrop_BottlesEventArgs 
+		public static partial class GetItemDrop_BottlesEventArgs 
 		{
-			/// <summary>
-			/// Hidden from IntelliSense like the lamps delegates; it only fixes the hook event's
-			/// signature.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.GetItemDrop_BottlesEventArgs self);
-			/// <summary>
-			/// The handler gets orig and the bottles event-args object under construction. Not
-			/// calling orig leaves its constructor body unrun.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_ctor(global::On.HookEvents.Terraria.WorldGen.GetItemDrop_BottlesEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.GetItemDrop_BottlesEventArgs self);
 		
 			/// <summary>
 			/// Detours the parameterless bottles event-args constructor. Add and remove resolve it
@@ -156,29 +144,8 @@ namespace On.HookEvents.Terraria
 			/// Hooks on the bottles delegate type. A detour on its Invoke affects every instance of
 			/// that type.
 			/// </summary>
-			public static class OriginalMethodDelegate 
+			public static partial class OriginalMethodDelegate 
 			{
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.GetItemDrop_BottlesEventArgs.OriginalMethodDelegate self, object @object, nint method);
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_ctor(global::On.HookEvents.Terraria.WorldGen.GetItemDrop_BottlesEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.GetItemDrop_BottlesEventArgs.OriginalMethodDelegate self, object @object, nint method);
-				
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate int orig_Invoke(global::HookEvents.Terraria.WorldGen.GetItemDrop_BottlesEventArgs.OriginalMethodDelegate self, int style);
-				/// <summary>
-				/// Returning without calling orig replaces the int result for all bottles delegate
-				/// calls while the hook is attached.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate int hook_Invoke(global::On.HookEvents.Terraria.WorldGen.GetItemDrop_BottlesEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.GetItemDrop_BottlesEventArgs.OriginalMethodDelegate self, int style);
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.GetItemDrop_BottlesEventArgs.OriginalMethodDelegate self, int style, global::System.AsyncCallback callback, object @object);
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.WorldGen.GetItemDrop_BottlesEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.GetItemDrop_BottlesEventArgs.OriginalMethodDelegate self, int style, global::System.AsyncCallback callback, object @object);
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate int orig_EndInvoke(global::HookEvents.Terraria.WorldGen.GetItemDrop_BottlesEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate int hook_EndInvoke(global::On.HookEvents.Terraria.WorldGen.GetItemDrop_BottlesEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.GetItemDrop_BottlesEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 		
 				public static event global::On.HookEvents.Terraria.WorldGen.GetItemDrop_BottlesEventArgs.OriginalMethodDelegate.hook_ctor ctor
 				{

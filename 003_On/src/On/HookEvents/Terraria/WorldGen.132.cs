@@ -11,25 +11,6 @@ public static partial class WorldGen
 	{
 		public static partial class OriginalMethodDelegate
 		{
-			/// <summary>
-			/// Every delegate constructor takes the target object and a native function pointer, so
-			/// this pair covers how the nested delegate type is built.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.CheckSignEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-			/// <summary>
-			/// A hook gets the original as orig. Calling orig runs the original routine or the next
-			/// hook, and not calling it replaces the routine.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_ctor(CheckSignEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.CheckSignEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.CheckSignEventArgs.OriginalMethodDelegate self, int x, int y, ushort type, AsyncCallback callback, object @object);
-
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate IAsyncResult hook_BeginInvoke(CheckSignEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.CheckSignEventArgs.OriginalMethodDelegate self, int x, int y, ushort type, AsyncCallback callback, object @object);
 
 			public static event hook_BeginInvoke BeginInvoke
 			{
@@ -66,12 +47,6 @@ public static partial class WorldGen
 				}
 			}
 
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.CheckSignEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_EndInvoke(CheckSignEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.CheckSignEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
 			public static event hook_EndInvoke EndInvoke
 			{
 				[MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.NoOptimization)]
@@ -87,12 +62,6 @@ public static partial class WorldGen
 					HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.CheckSignEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(IAsyncResult) }, null), (Delegate)value);
 				}
 			}
-
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.CheckSignEventArgs.OriginalMethodDelegate self, int x, int y, ushort type);
-
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_Invoke(CheckSignEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.CheckSignEventArgs.OriginalMethodDelegate self, int x, int y, ushort type);
 
 			/// <summary>
 			/// The event is static, so a handler affects every call through this delegate type. The
@@ -124,15 +93,5 @@ public static partial class WorldGen
 				}
 			}
 		}
-
-		/// <summary>
-		/// EditorBrowsable.Never only hides these from completion lists. They stay public so
-		/// handlers can still name them.
-		/// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.CheckSignEventArgs self);
-
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_ctor(CheckSignEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.CheckSignEventArgs self);
 	}
 }

@@ -96,9 +96,9 @@ public static partial class WorldGen
     /// This class is not partial, unlike paintCoatTileEventArgs and Place3x3WallEventArgs. All of
     /// its members must stay in this one declaration.
     /// </summary>
-    public static class paintCoatWallEventArgs
+    public static partial class paintCoatWallEventArgs
     {
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.paintCoatWallEventArgs.OriginalMethodDelegate self, object @object, nint method);
@@ -175,24 +175,11 @@ public static partial class WorldGen
                     HookEndpointManager.Remove<On.HookEvents.Terraria.WorldGen.paintCoatWallEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.paintCoatWallEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.IAsyncResult) }, null), value);
                 }
             }
-
-            /// <summary>
-            /// The hook receives the target object and method pointer before the delegate exists.
-            /// Calling orig with different values binds the delegate to a different target.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(On.HookEvents.Terraria.WorldGen.paintCoatWallEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.paintCoatWallEventArgs.OriginalMethodDelegate self, object @object, nint method);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool hook_Invoke(On.HookEvents.Terraria.WorldGen.paintCoatWallEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.paintCoatWallEventArgs.OriginalMethodDelegate self, int x, int y, byte paintCoatId, bool broadcast, bool coatingEffects);
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate global::System.IAsyncResult hook_BeginInvoke(On.HookEvents.Terraria.WorldGen.paintCoatWallEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.paintCoatWallEventArgs.OriginalMethodDelegate self, int x, int y, byte paintCoatId, bool broadcast, bool coatingEffects, global::System.AsyncCallback callback, object @object);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool hook_EndInvoke(On.HookEvents.Terraria.WorldGen.paintCoatWallEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.paintCoatWallEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 	    }
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.paintCoatWallEventArgs self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(On.HookEvents.Terraria.WorldGen.paintCoatWallEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.paintCoatWallEventArgs self);
         /// <summary>
         /// This event targets the event-args type's own constructor. The
         /// OriginalMethodDelegate.ctor event above targets a different member.
@@ -220,9 +207,9 @@ public static partial class WorldGen
     /// Apart from parameter names, this mirrors paintCoatWallEventArgs member for member. Like that
     /// class, it is not partial, so everything stays in this declaration.
     /// </summary>
-    public static class paintWallEventArgs
+    public static partial class paintWallEventArgs
     {
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.paintWallEventArgs.OriginalMethodDelegate self, object @object, nint method);
@@ -292,24 +279,9 @@ public static partial class WorldGen
                     HookEndpointManager.Remove<On.HookEvents.Terraria.WorldGen.paintWallEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.paintWallEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.IAsyncResult) }, null), value);
                 }
             }
-
-            /// <summary>
-            /// As with the other OriginalMethodDelegate hooks, the constructor body runs only if
-            /// orig is called.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(On.HookEvents.Terraria.WorldGen.paintWallEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.paintWallEventArgs.OriginalMethodDelegate self, object @object, nint method);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool hook_Invoke(On.HookEvents.Terraria.WorldGen.paintWallEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.paintWallEventArgs.OriginalMethodDelegate self, int x, int y, byte color, bool broadCast, bool paintEffects);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate global::System.IAsyncResult hook_BeginInvoke(On.HookEvents.Terraria.WorldGen.paintWallEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.paintWallEventArgs.OriginalMethodDelegate self, int x, int y, byte color, bool broadCast, bool paintEffects, global::System.AsyncCallback callback, object @object);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool hook_EndInvoke(On.HookEvents.Terraria.WorldGen.paintWallEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.paintWallEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 	    }
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.paintWallEventArgs self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(On.HookEvents.Terraria.WorldGen.paintWallEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.paintWallEventArgs self);
         /// <summary>
         /// This targets the parameterless constructor of paintWallEventArgs itself. Each new
         /// event-args instance passes through any attached handler.

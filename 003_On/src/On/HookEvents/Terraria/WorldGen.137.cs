@@ -117,40 +117,16 @@ namespace On.HookEvents.Terraria
                 public static event hook_EndInvoke EndInvoke { add { HookEndpointManager.Add(typeof(global::HookEvents.Terraria.WorldGen.CheckLogicTilesEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(IAsyncResult) }, null), value); } remove { HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.WorldGen.CheckLogicTilesEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(IAsyncResult) }, null), value); } }
             }
         }
-        public static class PlaceLogicTilesEventArgs
+        public static partial class PlaceLogicTilesEventArgs
         {
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.PlaceLogicTilesEventArgs self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(HookEvents.Terraria.WorldGen.PlaceLogicTilesEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.PlaceLogicTilesEventArgs self);
             /// <summary>
             /// Both add and remove repeat the reflection lookup, so every attach or detach pays
             /// that cost again.
             /// </summary>
             public static event hook_ctor ctor { add { HookEndpointManager.Add(typeof(global::HookEvents.Terraria.WorldGen.PlaceLogicTilesEventArgs).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value); } remove { HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.WorldGen.PlaceLogicTilesEventArgs).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value); } }
 
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                /// <summary>
-                /// Placement carries a fourth int, style, which the Check variants lack.
-                /// orig_Invoke, hook_Invoke and the Invoke lookup below must all agree on it.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.PlaceLogicTilesEventArgs.OriginalMethodDelegate self, int x, int y, int type, int style);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.PlaceLogicTilesEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.PlaceLogicTilesEventArgs.OriginalMethodDelegate self, int x, int y, int type, int style, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.PlaceLogicTilesEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(HookEvents.Terraria.WorldGen.PlaceLogicTilesEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.PlaceLogicTilesEventArgs.OriginalMethodDelegate self, int x, int y, int type, int style);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(HookEvents.Terraria.WorldGen.PlaceLogicTilesEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.PlaceLogicTilesEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(HookEvents.Terraria.WorldGen.PlaceLogicTilesEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.PlaceLogicTilesEventArgs.OriginalMethodDelegate self, int x, int y, int type, int style, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(HookEvents.Terraria.WorldGen.PlaceLogicTilesEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.PlaceLogicTilesEventArgs.OriginalMethodDelegate self, IAsyncResult result);
                 /// <summary>
                 /// The (object, nint) constructor lookup is the same in every
                 /// OriginalMethodDelegate class, because all delegate types share that constructor

@@ -17,43 +17,11 @@ namespace On.HookEvents.Terraria
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.PlaceOnTable1x1EventArgs.OriginalMethodDelegate self, object @object, nint method);
                 /// <summary>
-                /// <inheritdoc cref="orig_ctor"/>
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.PlaceOnTable1x1EventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <summary>
                 /// Represents the method that will be called on "next".<br/>
                 /// In other words, this is a delegate that represents the original method.
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.PlaceOnTable1x1EventArgs.OriginalMethodDelegate self, int x, int y, int type, int style);
-                /// <summary>
-                /// Represents the method that will be called on "next".<br/>
-                /// In other words, this is a delegate that represents the original method.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.PlaceOnTable1x1EventArgs.OriginalMethodDelegate self, int x, int y, int type, int style, AsyncCallback callback, object @object);
-                /// <summary>
-                /// Represents the method that will be called on "next".<br/>
-                /// In other words, this is a delegate that represents the original method.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.PlaceOnTable1x1EventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                /// <summary>
-                /// <inheritdoc cref="orig_Invoke"/>
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.PlaceOnTable1x1EventArgs.OriginalMethodDelegate self, int x, int y, int type, int style);
-                /// <summary>
-                /// <inheritdoc cref="orig_BeginInvoke"/>
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.PlaceOnTable1x1EventArgs.OriginalMethodDelegate self, int x, int y, int type, int style, AsyncCallback callback, object @object);
-                /// <summary>
-                /// <inheritdoc cref="orig_EndInvoke"/>
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.PlaceOnTable1x1EventArgs.OriginalMethodDelegate self, IAsyncResult result);
 
                 /// <inheritdoc cref="orig_BeginInvoke"/>
                 public static event hook_BeginInvoke BeginInvoke
@@ -84,69 +52,20 @@ namespace On.HookEvents.Terraria
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.PlaceOnTable1x1EventArgs self);
-            /// <summary>
-            /// <inheritdoc cref="orig_ctor"/>
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.PlaceOnTable1x1EventArgs self);
         }
         /// <summary>
         /// Unlike PlaceOnTable1x1EventArgs and GrowMoreVinesEventArgs, this class is not declared
         /// partial. Every hook for this type therefore lives here, and no other file can add
         /// members to it.
         /// </summary>
-        public static class PlaceAlchEventArgs
+        public static partial class PlaceAlchEventArgs
         {
             /// <summary>
             /// Also not partial. It holds one event for each member of the nested delegate type:
             /// the constructor, Invoke, BeginInvoke and EndInvoke.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                /// <summary>
-                /// Represents the method that will be called on "next".<br/>
-                /// In other words, this is a delegate that represents the original method.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.PlaceAlchEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <summary>
-                /// <inheritdoc cref="orig_ctor"/>
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.PlaceAlchEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <summary>
-                /// Represents the method that will be called on "next".<br/>
-                /// In other words, this is a delegate that represents the original method.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool orig_Invoke(global::HookEvents.Terraria.WorldGen.PlaceAlchEventArgs.OriginalMethodDelegate self, int x, int y, int style);
-                /// <summary>
-                /// Represents the method that will be called on "next".<br/>
-                /// In other words, this is a delegate that represents the original method.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.PlaceAlchEventArgs.OriginalMethodDelegate self, int x, int y, int style, AsyncCallback callback, object @object);
-                /// <summary>
-                /// Represents the method that will be called on "next".<br/>
-                /// In other words, this is a delegate that represents the original method.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool orig_EndInvoke(global::HookEvents.Terraria.WorldGen.PlaceAlchEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                /// <summary>
-                /// <inheritdoc cref="orig_Invoke"/>
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.PlaceAlchEventArgs.OriginalMethodDelegate self, int x, int y, int style);
-                /// <summary>
-                /// <inheritdoc cref="orig_BeginInvoke"/>
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.PlaceAlchEventArgs.OriginalMethodDelegate self, int x, int y, int style, AsyncCallback callback, object @object);
-                /// <summary>
-                /// <inheritdoc cref="orig_EndInvoke"/>
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.PlaceAlchEventArgs.OriginalMethodDelegate self, IAsyncResult result);
 
                 /// <inheritdoc cref="orig_ctor"/>
                 public static event hook_ctor ctor
@@ -194,17 +113,6 @@ namespace On.HookEvents.Terraria
                     remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.PlaceAlchEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
                 }
             }
-            /// <summary>
-            /// Represents the method that will be called on "next".<br/>
-            /// In other words, this is a delegate that represents the original method.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.PlaceAlchEventArgs self);
-            /// <summary>
-            /// <inheritdoc cref="orig_ctor"/>
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.PlaceAlchEventArgs self);
 
             /// <inheritdoc cref="orig_ctor"/>
             public static event hook_ctor ctor
@@ -221,58 +129,14 @@ namespace On.HookEvents.Terraria
         /// Not declared partial either. All hooks for GrowSpikeEventArgs and its nested delegate
         /// are declared in this class.
         /// </summary>
-        public static class GrowSpikeEventArgs
+        public static partial class GrowSpikeEventArgs
         {
             /// <summary>
             /// Holds the events for the nested delegate type, with one event per member that the
             /// delegate declares.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                /// <summary>
-                /// Represents the method that will be called on "next".<br/>
-                /// In other words, this is a delegate that represents the original method.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.GrowSpikeEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <summary>
-                /// <inheritdoc cref="orig_ctor"/>
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.GrowSpikeEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <summary>
-                /// Represents the method that will be called on "next".<br/>
-                /// In other words, this is a delegate that represents the original method.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.GrowSpikeEventArgs.OriginalMethodDelegate self, int i, int j, ushort spikeType, ushort landType);
-                /// <summary>
-                /// Represents the method that will be called on "next".<br/>
-                /// In other words, this is a delegate that represents the original method.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.GrowSpikeEventArgs.OriginalMethodDelegate self, int i, int j, ushort spikeType, ushort landType, AsyncCallback callback, object @object);
-                /// <summary>
-                /// Represents the method that will be called on "next".<br/>
-                /// In other words, this is a delegate that represents the original method.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.GrowSpikeEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                /// <summary>
-                /// <inheritdoc cref="orig_Invoke"/>
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.GrowSpikeEventArgs.OriginalMethodDelegate self, int i, int j, ushort spikeType, ushort landType);
-                /// <summary>
-                /// <inheritdoc cref="orig_BeginInvoke"/>
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.GrowSpikeEventArgs.OriginalMethodDelegate self, int i, int j, ushort spikeType, ushort landType, AsyncCallback callback, object @object);
-                /// <summary>
-                /// <inheritdoc cref="orig_EndInvoke"/>
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.GrowSpikeEventArgs.OriginalMethodDelegate self, IAsyncResult result);
 
                 /// <inheritdoc cref="orig_ctor"/>
                 public static event hook_ctor ctor
@@ -309,17 +173,6 @@ namespace On.HookEvents.Terraria
                     remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.GrowSpikeEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
                 }
             }
-            /// <summary>
-            /// Represents the method that will be called on "next".<br/>
-            /// In other words, this is a delegate that represents the original method.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.GrowSpikeEventArgs self);
-            /// <summary>
-            /// <inheritdoc cref="orig_ctor"/>
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.GrowSpikeEventArgs self);
 
             /// <inheritdoc cref="orig_ctor"/>
             public static event hook_ctor ctor

@@ -27,50 +27,10 @@ public static partial class WorldGen
                 // member, or at none.
                 remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(TargetWorldGen.GrowMoreVinesEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
             }
-
-            /// <summary>
-            /// Every hook_ delegate takes the orig_ delegate first, the instance second, then the
-            /// target's own parameters in order. The matching orig_ has the same list without orig.
-            /// BeginInvoke's list is Invoke's parameters, here x and y, followed by the
-            /// AsyncCallback and the state object.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, TargetWorldGen.GrowMoreVinesEventArgs.OriginalMethodDelegate self, int x, int y, AsyncCallback callback, object @object);
-            /// <summary>
-            /// EndInvoke returns what Invoke returns. It is bool here because this Invoke returns
-            /// bool, while the tulip and egg EndInvoke hooks return void.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool hook_EndInvoke(orig_EndInvoke orig, TargetWorldGen.GrowMoreVinesEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool hook_Invoke(orig_Invoke orig, TargetWorldGen.GrowMoreVinesEventArgs.OriginalMethodDelegate self, int x, int y);
-            /// <summary>
-            /// A delegate constructor takes the target object and a native pointer to the method,
-            /// which is why the parameters are object and nint.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, TargetWorldGen.GrowMoreVinesEventArgs.OriginalMethodDelegate self, object @object, nint method);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult orig_BeginInvoke(TargetWorldGen.GrowMoreVinesEventArgs.OriginalMethodDelegate self, int x, int y, AsyncCallback callback, object @object);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool orig_EndInvoke(TargetWorldGen.GrowMoreVinesEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool orig_Invoke(TargetWorldGen.GrowMoreVinesEventArgs.OriginalMethodDelegate self, int x, int y);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(TargetWorldGen.GrowMoreVinesEventArgs.OriginalMethodDelegate self, object @object, nint method);
         }
-
-        /// <summary>
-        /// The event-args constructor has no parameters of its own, so hook_ctor carries only orig
-        /// and self.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, TargetWorldGen.GrowMoreVinesEventArgs self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(TargetWorldGen.GrowMoreVinesEventArgs self);
     }
 
-    public static class GrowGlowTulipsEventArgs
+    public static partial class GrowGlowTulipsEventArgs
     {
         public static event hook_ctor ctor
         {
@@ -82,7 +42,7 @@ public static partial class WorldGen
             remove => HookEndpointManager.Remove<hook_ctor>(typeof(TargetWorldGen.GrowGlowTulipsEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
         }
 
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             public static event hook_ctor ctor
             {
@@ -116,40 +76,14 @@ public static partial class WorldGen
                 add => HookEndpointManager.Add<hook_EndInvoke>(typeof(TargetWorldGen.GrowGlowTulipsEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
                 remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(TargetWorldGen.GrowGlowTulipsEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
             }
-
-            /// <summary>
-            /// The shapes below must agree with the reflection arrays above, parameter for
-            /// parameter after orig and self.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, TargetWorldGen.GrowGlowTulipsEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_EndInvoke(orig_EndInvoke orig, TargetWorldGen.GrowGlowTulipsEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_Invoke(orig_Invoke orig, TargetWorldGen.GrowGlowTulipsEventArgs.OriginalMethodDelegate self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, TargetWorldGen.GrowGlowTulipsEventArgs.OriginalMethodDelegate self, object @object, nint method);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult orig_BeginInvoke(TargetWorldGen.GrowGlowTulipsEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_EndInvoke(TargetWorldGen.GrowGlowTulipsEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_Invoke(TargetWorldGen.GrowGlowTulipsEventArgs.OriginalMethodDelegate self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(TargetWorldGen.GrowGlowTulipsEventArgs.OriginalMethodDelegate self, object @object, nint method);
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, TargetWorldGen.GrowGlowTulipsEventArgs self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(TargetWorldGen.GrowGlowTulipsEventArgs self);
     }
 
     /// <summary>
     /// This class repeats the tulip layout member for member, and its Invoke also takes no
     /// arguments.
     /// </summary>
-    public static class PlaceChilletEggsEventArgs
+    public static partial class PlaceChilletEggsEventArgs
     {
         public static event hook_ctor ctor
         {
@@ -158,7 +92,7 @@ public static partial class WorldGen
             remove => HookEndpointManager.Remove<hook_ctor>(typeof(TargetWorldGen.PlaceChilletEggsEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
         }
 
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             public static event hook_ctor ctor
             {
@@ -187,29 +121,7 @@ public static partial class WorldGen
                 add => HookEndpointManager.Add<hook_EndInvoke>(typeof(TargetWorldGen.PlaceChilletEggsEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
                 remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(TargetWorldGen.PlaceChilletEggsEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
             }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, TargetWorldGen.PlaceChilletEggsEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_EndInvoke(orig_EndInvoke orig, TargetWorldGen.PlaceChilletEggsEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_Invoke(orig_Invoke orig, TargetWorldGen.PlaceChilletEggsEventArgs.OriginalMethodDelegate self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, TargetWorldGen.PlaceChilletEggsEventArgs.OriginalMethodDelegate self, object @object, nint method);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult orig_BeginInvoke(TargetWorldGen.PlaceChilletEggsEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_EndInvoke(TargetWorldGen.PlaceChilletEggsEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_Invoke(TargetWorldGen.PlaceChilletEggsEventArgs.OriginalMethodDelegate self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(TargetWorldGen.PlaceChilletEggsEventArgs.OriginalMethodDelegate self, object @object, nint method);
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, TargetWorldGen.PlaceChilletEggsEventArgs self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(TargetWorldGen.PlaceChilletEggsEventArgs self);
     }
     
     public static partial class NoNearbyChilletEggsEventArgs
@@ -253,13 +165,6 @@ public static partial class WorldGen
                 add => HookEndpointManager.Add<hook_EndInvoke>(typeof(TargetWorldGen.NoNearbyChilletEggsEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
                 remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(TargetWorldGen.NoNearbyChilletEggsEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
             }
-
-            /// <summary>
-            /// The names i and j play no part in the lookup above, which matches by parameter type
-            /// and order only.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, TargetWorldGen.NoNearbyChilletEggsEventArgs.OriginalMethodDelegate self, int i, int j, AsyncCallback callback, object @object);
         }
     }
 }

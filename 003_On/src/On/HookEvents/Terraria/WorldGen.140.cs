@@ -13,17 +13,8 @@ namespace On.HookEvents.Terraria
             /// pointer, plus Invoke, BeginInvoke and EndInvoke. Those four are the targets exposed
             /// here.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                /// <summary>
-                /// EditorBrowsable(Never) only hides these delegate types from code completion.
-                /// They remain public and usable in handler signatures.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.PlaceManEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(On.HookEvents.Terraria.WorldGen.PlaceManEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.PlaceManEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
                 /// <summary>
                 /// Subscribing attaches the handler to the delegate constructor. The handler
@@ -52,20 +43,6 @@ namespace On.HookEvents.Terraria
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HookEvents.Terraria.WorldGen.PlaceManEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.PlaceManEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(object), typeof(nint)}, null), value);
                     }
                 }
-
-                /// <summary>
-                /// The continuation takes the delegate instance first, then the same three ints as
-                /// Invoke, in the same order.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.PlaceManEventArgs.OriginalMethodDelegate self, int i, int j, int dir);
-
-                /// <summary>
-                /// Hook shape: the continuation first, then the arguments it expects. Returning
-                /// without calling orig skips the original Invoke entirely.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(On.HookEvents.Terraria.WorldGen.PlaceManEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.PlaceManEventArgs.OriginalMethodDelegate self, int i, int j, int dir);
 
                 /// <summary>
                 /// The Type array lists three ints to match Invoke(int, int, int). If that
@@ -124,9 +101,6 @@ namespace On.HookEvents.Terraria
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.PlaceManEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(On.HookEvents.Terraria.WorldGen.PlaceManEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.PlaceManEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
                 /// <summary>
                 /// EndInvoke is found by its single IAsyncResult parameter, which is the same for
                 /// every delegate type here regardless of Invoke's arguments.
@@ -151,12 +125,6 @@ namespace On.HookEvents.Terraria
             /// </summary>
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.PlaceManEventArgs self);
-
-            /// <summary>
-            /// A handler of this shape must call orig with self for the constructor body to run.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(On.HookEvents.Terraria.WorldGen.PlaceManEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.PlaceManEventArgs self);
         }
         /// <summary>
         /// Hooks for PlaceWomanEventArgs and its nested delegate type. The layout mirrors
@@ -307,17 +275,8 @@ namespace On.HookEvents.Terraria
         /// CheckWeaponsRackEventArgs differs from the two placement types: its delegate's Invoke
         /// takes two ints, not three. The Invoke and BeginInvoke lookups below reflect that.
         /// </summary>
-        public static class CheckWeaponsRackEventArgs
+        public static partial class CheckWeaponsRackEventArgs
         {
-            /// <summary>
-            /// Continuation for the parameterless CheckWeaponsRackEventArgs constructor.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.CheckWeaponsRackEventArgs self);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(On.HookEvents.Terraria.WorldGen.CheckWeaponsRackEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.CheckWeaponsRackEventArgs self);
 
             /// <summary>
             /// Hooks the parameterless constructor of the event-argument type, found through an
@@ -339,13 +298,8 @@ namespace On.HookEvents.Terraria
             /// Delegate members for the weapon-rack type, with the same constructor, Invoke,
             /// BeginInvoke and EndInvoke targets as the other types.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.CheckWeaponsRackEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(On.HookEvents.Terraria.WorldGen.CheckWeaponsRackEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.CheckWeaponsRackEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
                 /// <summary>
                 /// The constructor is matched by the target object and method pointer pair.
@@ -362,16 +316,6 @@ namespace On.HookEvents.Terraria
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HookEvents.Terraria.WorldGen.CheckWeaponsRackEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.CheckWeaponsRackEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(object), typeof(nint)}, null), value);
                     }
                 }
-
-                /// <summary>
-                /// Two ints only. Keep this in step with the Type array in the Invoke accessors
-                /// below.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.CheckWeaponsRackEventArgs.OriginalMethodDelegate self, int i, int j);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(On.HookEvents.Terraria.WorldGen.CheckWeaponsRackEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.CheckWeaponsRackEventArgs.OriginalMethodDelegate self, int i, int j);
 
                 /// <summary>
                 /// The Type array lists two ints. Copying the three-int array from the placement

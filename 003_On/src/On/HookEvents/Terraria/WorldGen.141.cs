@@ -11,21 +11,7 @@ namespace On.HookEvents.Terraria
 
         public static partial class ToggleGemLockEventArgs
         {
-            #region Class Definition
-
-            /// <summary>
-            /// Hook shape for the parameterless constructor. The handler receives orig and the
-            /// instance under construction, and the original constructor body runs only if the
-            /// handler calls orig(self).
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.ToggleGemLockEventArgs self);
-            /// <summary>
-            /// Signature of the original constructor as a handler sees it. self is the only
-            /// argument because the constructor itself takes none.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.ToggleGemLockEventArgs self);
+#region Class Definition
 
             #endregion
 
@@ -46,8 +32,6 @@ namespace On.HookEvents.Terraria
                 public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.ToggleGemLockEventArgs.OriginalMethodDelegate self, int i, int j, bool on, System.AsyncCallback callback, object @object);
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.ToggleGemLockEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.ToggleGemLockEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
                 /// <summary>
                 /// orig_Invoke is what a handler calls to run the original Invoke. Its arguments
@@ -59,12 +43,6 @@ namespace On.HookEvents.Terraria
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.ToggleGemLockEventArgs.OriginalMethodDelegate self, int i, int j, bool on, System.AsyncCallback callback, object @object);
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.ToggleGemLockEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-                /// <summary>
-                /// orig_ctor is what a hook_ctor handler calls so the delegate's own construction
-                /// still takes place.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.ToggleGemLockEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
                 #endregion
 
@@ -127,7 +105,7 @@ namespace On.HookEvents.Terraria
         /// The hook set here has the same layout as CheckWomanEventArgs, and both Invoke lookups
         /// use two int parameters.
         /// </summary>
-        public static class CheckManEventArgs
+        public static partial class CheckManEventArgs
         {
             #region Class Definition
 
@@ -148,25 +126,17 @@ namespace On.HookEvents.Terraria
             /// These hooks target the delegate type's own Invoke, BeginInvoke, EndInvoke and
             /// constructor, not whatever method an instance of the delegate points to.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 #region Class Definition
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.CheckManEventArgs.OriginalMethodDelegate self, int i, int j);
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.CheckManEventArgs.OriginalMethodDelegate self, int i, int j, System.AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.CheckManEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.CheckManEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.CheckManEventArgs.OriginalMethodDelegate self, int i, int j);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.CheckManEventArgs.OriginalMethodDelegate self, int i, int j, System.AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.CheckManEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.CheckManEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
@@ -247,40 +217,21 @@ namespace On.HookEvents.Terraria
         /// The hook set here has the same layout as CheckManEventArgs, with the same (int, int)
         /// Invoke lookup.
         /// </summary>
-        public static class CheckWomanEventArgs
+        public static partial class CheckWomanEventArgs
         {
-            #region Class Definition
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.CheckWomanEventArgs self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.CheckWomanEventArgs self);
+#region Class Definition
 
             #endregion
 
             #region OriginalMethodDelegate
 
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                #region Class Definition
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.CheckWomanEventArgs.OriginalMethodDelegate self, int i, int j);
+#region Class Definition
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.CheckWomanEventArgs.OriginalMethodDelegate self, int i, int j, System.AsyncCallback callback, object @object);
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.CheckWomanEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.CheckWomanEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.CheckWomanEventArgs.OriginalMethodDelegate self, int i, int j);
-                [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.CheckWomanEventArgs.OriginalMethodDelegate self, int i, int j, System.AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.CheckWomanEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.CheckWomanEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
                 #endregion
 

@@ -25,15 +25,7 @@ public static partial class WorldGen {
     /// These are hooks for PlaceJunglePlantEventArgs. Each add and remove accessor runs its
     /// reflection lookup anew on every call.
     /// </summary>
-    public static class PlaceJunglePlantEventArgs {
-        /// <summary>
-        /// Kept out of editor completion but still public. Handlers are written against hook_ctor,
-        /// which receives this delegate as orig.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.PlaceJunglePlantEventArgs self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.PlaceJunglePlantEventArgs self);
+    public static partial class PlaceJunglePlantEventArgs {
 
         /// <summary>
         /// Adding a handler to this event hooks the constructor. The handler receives orig and
@@ -58,15 +50,7 @@ public static partial class WorldGen {
         /// BeginInvoke and EndInvoke methods. Each is exposed as an event named after the hooked
         /// member.
         /// </summary>
-        public static class OriginalMethodDelegate {
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.PlaceJunglePlantEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-            /// <summary>
-            /// hook_ctor receives orig plus the same object and IntPtr arguments as the delegate
-            /// constructor, in the same order.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.PlaceJunglePlantEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
+        public static partial class OriginalMethodDelegate {
 
             public static event hook_ctor ctor {
                 // Every delegate type has a constructor taking a target object and a native method
@@ -75,20 +59,6 @@ public static partial class WorldGen {
 
                 remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.PlaceJunglePlantEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(global::System.IntPtr) }, null), value);
             }
-
-            /// <summary>
-            /// orig_Invoke takes the delegate instance as self, followed by Invoke's parameters in
-            /// their declared order.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.PlaceJunglePlantEventArgs.OriginalMethodDelegate self, int X2, int Y2, ushort type, int styleX, int styleY, bool inheritPaint);
-            /// <summary>
-            /// Arguments a handler passes to orig are the ones the original Invoke receives, so a
-            /// handler can change them before calling it. The parameter list after orig must match
-            /// orig_Invoke exactly.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.PlaceJunglePlantEventArgs.OriginalMethodDelegate self, int X2, int Y2, ushort type, int styleX, int styleY, bool inheritPaint);
 
             public static event hook_Invoke Invoke {
                 // The Type array must list Invoke's parameter types exactly and in declaration
@@ -117,8 +87,6 @@ public static partial class WorldGen {
 
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.PlaceJunglePlantEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.PlaceJunglePlantEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
             public static event hook_EndInvoke EndInvoke {
                 // EndInvoke takes only the IAsyncResult and returns what Invoke returns, which is
@@ -204,11 +172,7 @@ public static partial class WorldGen {
     /// Same layout again. Invoke takes x, y and type, all int, so every lookup array here equals
     /// its counterpart in CheckJunglePlantEventArgs.
     /// </summary>
-    public static class CheckSuperEventArgs {
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.CheckSuperEventArgs self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.CheckSuperEventArgs self);
+    public static partial class CheckSuperEventArgs {
 
         public static event hook_ctor ctor {
             // As with the other classes, only a parameterless instance constructor of any
@@ -218,22 +182,13 @@ public static partial class WorldGen {
             remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.CheckSuperEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
         }
 
-        public static class OriginalMethodDelegate {
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.CheckSuperEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.CheckSuperEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
+        public static partial class OriginalMethodDelegate {
 
             public static event hook_ctor ctor {
                 add => HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.CheckSuperEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(global::System.IntPtr) }, null), value);
 
                 remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.CheckSuperEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(global::System.IntPtr) }, null), value);
             }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.CheckSuperEventArgs.OriginalMethodDelegate self, int x, int y, int type);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.CheckSuperEventArgs.OriginalMethodDelegate self, int x, int y, int type);
 
             public static event hook_Invoke Invoke {
                 // GetMethod matches on name and parameter types, not parameter names. This array
@@ -243,9 +198,6 @@ public static partial class WorldGen {
 
                 remove => HookEndpointManager.Remove<hook_Invoke>(typeof(global::HookEvents.Terraria.WorldGen.CheckSuperEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(int), typeof(int) }, null), value);
             }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.CheckSuperEventArgs.OriginalMethodDelegate self, int x, int y, int type, global::System.AsyncCallback callback, object @object);
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.CheckSuperEventArgs.OriginalMethodDelegate self, int x, int y, int type, global::System.AsyncCallback callback, object @object);
 
@@ -254,9 +206,6 @@ public static partial class WorldGen {
 
                 remove => HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.WorldGen.CheckSuperEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(int), typeof(int), typeof(global::System.AsyncCallback), typeof(object) }, null), value);
             }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.CheckSuperEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.CheckSuperEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 

@@ -184,7 +184,7 @@ namespace On.HookEvents.Terraria
         /// <summary>
         /// Same layout again, with an Invoke that takes one ITile and returns bool.
         /// </summary>
-        public static class IsAContainerEventArgs
+        public static partial class IsAContainerEventArgs
         {
             public static event On.HookEvents.Terraria.WorldGen.IsAContainerEventArgs.hook_ctor ctor
             {
@@ -192,7 +192,7 @@ namespace On.HookEvents.Terraria
                 remove => HookEndpointManager.Remove<On.HookEvents.Terraria.WorldGen.IsAContainerEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.IsAContainerEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {}, null), value);
             }
 
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 public static event On.HookEvents.Terraria.WorldGen.IsAContainerEventArgs.OriginalMethodDelegate.hook_ctor ctor
                 {
@@ -216,28 +216,7 @@ namespace On.HookEvents.Terraria
                     add => HookEndpointManager.Add<On.HookEvents.Terraria.WorldGen.IsAContainerEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.IsAContainerEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(IAsyncResult) }, null), value);
                     remove => HookEndpointManager.Remove<On.HookEvents.Terraria.WorldGen.IsAContainerEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.IsAContainerEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(IAsyncResult) }, null), value);
                 }
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.IsAContainerEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.IsAContainerEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool orig_Invoke(global::HookEvents.Terraria.WorldGen.IsAContainerEventArgs.OriginalMethodDelegate self, global::Terraria.ITile t);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.IsAContainerEventArgs.OriginalMethodDelegate self, global::Terraria.ITile t);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.IsAContainerEventArgs.OriginalMethodDelegate self, global::Terraria.ITile t, AsyncCallback callback, object? @object);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.IsAContainerEventArgs.OriginalMethodDelegate self, global::Terraria.ITile t, AsyncCallback callback, object? @object);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool orig_EndInvoke(global::HookEvents.Terraria.WorldGen.IsAContainerEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.IsAContainerEventArgs.OriginalMethodDelegate self, IAsyncResult result);
             }
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.IsAContainerEventArgs self);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.IsAContainerEventArgs self);
         }
 
         public static partial class OreRunnerEventArgs

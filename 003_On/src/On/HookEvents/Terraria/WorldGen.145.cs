@@ -12,49 +12,6 @@ namespace On.HookEvents.Terraria
 			public static partial class OriginalMethodDelegate
 			{
 				/// <summary>
-				/// The delegate used by event hooking subscribers to get the original method code.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.OreRunnerEventArgs.OriginalMethodDelegate self, object @object, nint method);
-				/// <summary>
-				/// The delegate used by event hooking subscribers.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_ctor(HookEvents.Terraria.WorldGen.OreRunnerEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.OreRunnerEventArgs.OriginalMethodDelegate self, object @object, nint method);
-				/// <summary>
-				/// The signature of the method.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_Invoke(
-					global::HookEvents.Terraria.WorldGen.OreRunnerEventArgs.OriginalMethodDelegate self,
-					int i,
-					int j,
-					double strength,
-					int steps,
-					int tileType,
-					int wallType,
-					global::System.Nullable<global::Microsoft.Xna.Framework.Rectangle> stayInArea,
-					int onlyReplaceTileType,
-					int onlyReplaceWallType
-				);
-				/// <summary>
-				/// The delegate used by event hooking subscribers.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_Invoke(
-					HookEvents.Terraria.WorldGen.OreRunnerEventArgs.OriginalMethodDelegate.orig_Invoke orig,
-					global::HookEvents.Terraria.WorldGen.OreRunnerEventArgs.OriginalMethodDelegate self,
-					int i,
-					int j,
-					double strength,
-					int steps,
-					int tileType,
-					int wallType,
-					global::System.Nullable<global::Microsoft.Xna.Framework.Rectangle> stayInArea,
-					int onlyReplaceTileType,
-					int onlyReplaceWallType
-				);
-				/// <summary>
 				/// Subscribing keeps no handler in a field. Each add and remove hands the handler
 				/// to HookEndpointManager together with the reflected Invoke method, so the lookup
 				/// runs again on every attach and detach.
@@ -71,43 +28,6 @@ namespace On.HookEvents.Terraria
 					// method.
 					remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Invoke>(typeof(global::HookEvents.Terraria.WorldGen.OreRunnerEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(int), typeof(int), typeof(double), typeof(int), typeof(int), typeof(int), typeof(global::System.Nullable<global::Microsoft.Xna.Framework.Rectangle>), typeof(int), typeof(int)], null), value); }
 				}
-				/// <summary>
-				/// The signature of the method.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate global::System.IAsyncResult orig_BeginInvoke(
-					global::HookEvents.Terraria.WorldGen.OreRunnerEventArgs.OriginalMethodDelegate self,
-					int i,
-					int j,
-					double strength,
-					int steps,
-					int tileType,
-					int wallType,
-					global::System.Nullable<global::Microsoft.Xna.Framework.Rectangle> stayInArea,
-					int onlyReplaceTileType,
-					int onlyReplaceWallType,
-					global::System.AsyncCallback callback,
-					object @object
-				);
-				/// <summary>
-				/// The delegate used by event hooking subscribers.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate global::System.IAsyncResult hook_BeginInvoke(
-					HookEvents.Terraria.WorldGen.OreRunnerEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig,
-					global::HookEvents.Terraria.WorldGen.OreRunnerEventArgs.OriginalMethodDelegate self,
-					int i,
-					int j,
-					double strength,
-					int steps,
-					int tileType,
-					int wallType,
-					global::System.Nullable<global::Microsoft.Xna.Framework.Rectangle> stayInArea,
-					int onlyReplaceTileType,
-					int onlyReplaceWallType,
-					global::System.AsyncCallback callback,
-					object @object
-				);
 				public static event hook_BeginInvoke BeginInvoke
 				{
 					// BeginInvoke takes the nine Invoke parameter types followed by AsyncCallback
@@ -116,23 +36,6 @@ namespace On.HookEvents.Terraria
 					add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.WorldGen.OreRunnerEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(int), typeof(int), typeof(double), typeof(int), typeof(int), typeof(int), typeof(global::System.Nullable<global::Microsoft.Xna.Framework.Rectangle>), typeof(int), typeof(int), typeof(global::System.AsyncCallback), typeof(object)], null), value); }
 					remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.WorldGen.OreRunnerEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(int), typeof(int), typeof(double), typeof(int), typeof(int), typeof(int), typeof(global::System.Nullable<global::Microsoft.Xna.Framework.Rectangle>), typeof(int), typeof(int), typeof(global::System.AsyncCallback), typeof(object)], null), value); }
 				}
-				/// <summary>
-				/// The signature of the method.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_EndInvoke(
-					global::HookEvents.Terraria.WorldGen.OreRunnerEventArgs.OriginalMethodDelegate self,
-					global::System.IAsyncResult result
-				);
-				/// <summary>
-				/// The delegate used by event hooking subscribers.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_EndInvoke(
-					HookEvents.Terraria.WorldGen.OreRunnerEventArgs.OriginalMethodDelegate.orig_EndInvoke orig,
-					global::HookEvents.Terraria.WorldGen.OreRunnerEventArgs.OriginalMethodDelegate self,
-					global::System.IAsyncResult result
-				);
 				public static event hook_EndInvoke EndInvoke
 				{
 					// EndInvoke is found by its single IAsyncResult parameter. The self argument
@@ -141,25 +44,13 @@ namespace On.HookEvents.Terraria
 					remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.OreRunnerEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(global::System.IAsyncResult)], null), value); }
 				}
 			}
-			/// <summary>
-			/// orig_ctor takes only self, because the constructor it stands for takes no arguments.
-			/// A hook_ctor handler runs in place of that constructor, and skipping orig skips the
-			/// original constructor body.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.OreRunnerEventArgs self);
-			/// <summary>
-			/// The delegate used by event hooking subscribers.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_ctor(HookEvents.Terraria.WorldGen.OreRunnerEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.OreRunnerEventArgs self);
 		}
 		/// <summary>
 		/// These are the hook points for the game-side SmashAltarEventArgs. The ctor event detours
 		/// its parameterless constructor, and OriginalMethodDelegate covers the nested delegate
 		/// type.
 		/// </summary>
-		public static class SmashAltarEventArgs
+		public static partial class SmashAltarEventArgs
 		{
 			/// <summary>
 			/// The unqualified HookEvents here resolves to the enclosing On.HookEvents namespace,
@@ -180,18 +71,8 @@ namespace On.HookEvents.Terraria
 			/// detours one of its members. Every hook delegate receives orig first, then self, then
 			/// that member's parameters.
 			/// </summary>
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
-				/// <summary>
-				/// The delegate used by event hooking subscribers to get the original method code.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.SmashAltarEventArgs.OriginalMethodDelegate self, object @object, nint method);
-				/// <summary>
-				/// The delegate used by event hooking subscribers.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_ctor(HookEvents.Terraria.WorldGen.SmashAltarEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.SmashAltarEventArgs.OriginalMethodDelegate self, object @object, nint method);
 				public static event hook_ctor ctor
 				{
 					// (object, nint) is the standard delegate constructor shape, a target object
@@ -200,25 +81,6 @@ namespace On.HookEvents.Terraria
 					add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.SmashAltarEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(object), typeof(nint)], null), value); }
 					remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.SmashAltarEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(object), typeof(nint)], null), value); }
 				}
-				/// <summary>
-				/// The signature of the method.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_Invoke(
-					global::HookEvents.Terraria.WorldGen.SmashAltarEventArgs.OriginalMethodDelegate self,
-					int i,
-					int j
-				);
-				/// <summary>
-				/// The delegate used by event hooking subscribers.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_Invoke(
-					HookEvents.Terraria.WorldGen.SmashAltarEventArgs.OriginalMethodDelegate.orig_Invoke orig,
-					global::HookEvents.Terraria.WorldGen.SmashAltarEventArgs.OriginalMethodDelegate self,
-					int i,
-					int j
-				);
 				public static event hook_Invoke Invoke
 				{
 					// Instance without Static means only instance methods match. Public |
@@ -279,18 +141,6 @@ namespace On.HookEvents.Terraria
 					remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.SmashAltarEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(global::System.IAsyncResult)], null), value); }
 				}
 			}
-			/// <summary>
-			/// orig_ctor takes only self, matching the parameterless constructor looked up by the
-			/// ctor event above. A handler that does not call orig leaves the original constructor
-			/// body unrun.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.SmashAltarEventArgs self);
-			/// <summary>
-			/// The delegate used by event hooking subscribers.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_ctor(HookEvents.Terraria.WorldGen.SmashAltarEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.SmashAltarEventArgs self);
 		}
 		public static class Check3x1EventArgs
 		{

@@ -86,7 +86,7 @@ public static partial class WorldGen
     /// Mirrors the nesting of the hooked type, so each event sits at the same path as the member it
     /// detours.
     /// </summary>
-    public static class Check5x4EventArgs
+    public static partial class Check5x4EventArgs
     {
         /// <summary>
         /// Fires around the parameterless constructor of the Check5x4 args type, once for every
@@ -108,7 +108,7 @@ public static partial class WorldGen
         /// Holds hooks for the delegate type nested in the Check5x4 args type: its constructor,
         /// Invoke, BeginInvoke and EndInvoke.
         /// </summary>
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             public static event WorldGen.Check5x4EventArgs.OriginalMethodDelegate.hook_ctor @ctor
             {
@@ -161,48 +161,14 @@ public static partial class WorldGen
                     HookEndpointManager.Remove<WorldGen.Check5x4EventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.Check5x4EventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, [typeof(IAsyncResult)]), value);
                 }
             }
-
-            /// <summary>
-            /// The hook returns the IAsyncResult from orig. Returning a different object means
-            /// EndInvoke receives a result it did not issue.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult hook_BeginInvoke(WorldGen.Check5x4EventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.Check5x4EventArgs.OriginalMethodDelegate self, int i, int j, int type, AsyncCallback callback, object @object);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_EndInvoke(WorldGen.Check5x4EventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.Check5x4EventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_Invoke(WorldGen.Check5x4EventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.Check5x4EventArgs.OriginalMethodDelegate self, int i, int j, int type);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(WorldGen.Check5x4EventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.Check5x4EventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.Check5x4EventArgs.OriginalMethodDelegate self, int i, int j, int type, AsyncCallback callback, object @object);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.Check5x4EventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.Check5x4EventArgs.OriginalMethodDelegate self, int i, int j, int type);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.Check5x4EventArgs.OriginalMethodDelegate self, object @object, nint method);
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(WorldGen.Check5x4EventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.Check5x4EventArgs self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.Check5x4EventArgs self);
     }
 
     /// <summary>
     /// Same layout as Check5x4EventArgs, pointed at the Check6x3 types. The parameter lists match,
     /// so only the target types differ.
     /// </summary>
-    public static class Check6x3EventArgs
+    public static partial class Check6x3EventArgs
     {
         public static event WorldGen.Check6x3EventArgs.hook_ctor @ctor
         {
@@ -214,7 +180,7 @@ public static partial class WorldGen
             }
         }
 
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             public static event WorldGen.Check6x3EventArgs.OriginalMethodDelegate.hook_ctor @ctor
             {
@@ -257,37 +223,7 @@ public static partial class WorldGen
                     HookEndpointManager.Remove<WorldGen.Check6x3EventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.Check6x3EventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, [typeof(IAsyncResult)]), value);
                 }
             }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult hook_BeginInvoke(WorldGen.Check6x3EventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.Check6x3EventArgs.OriginalMethodDelegate self, int i, int j, int type, AsyncCallback callback, object @object);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_EndInvoke(WorldGen.Check6x3EventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.Check6x3EventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_Invoke(WorldGen.Check6x3EventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.Check6x3EventArgs.OriginalMethodDelegate self, int i, int j, int type);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(WorldGen.Check6x3EventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.Check6x3EventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.Check6x3EventArgs.OriginalMethodDelegate self, int i, int j, int type, AsyncCallback callback, object @object);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.Check6x3EventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.Check6x3EventArgs.OriginalMethodDelegate self, int i, int j, int type);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.Check6x3EventArgs.OriginalMethodDelegate self, object @object, nint method);
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(WorldGen.Check6x3EventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.Check6x3EventArgs self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.Check6x3EventArgs self);
     }
 
     public static partial class Place6x3EventArgs

@@ -113,15 +113,7 @@ namespace On.HookEvents.Terraria {
         /// <summary>
         /// Contains hook events, hooks and required types for HookEvents.Terraria.WorldGen.PlaceMBEventArgs.
         /// </summary>
-        public static class PlaceMBEventArgs {
-            /// <summary>
-            /// Same shape as the other event-args constructors: instance only, no arguments.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.PlaceMBEventArgs self);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.PlaceMBEventArgs self);
+        public static partial class PlaceMBEventArgs {
 
             /// <summary>Hook for adding code to the Terraria.WorldGen+PlaceMBEventArgs..ctor method.</summary>
             public static event hook_ctor ctor {
@@ -134,16 +126,7 @@ namespace On.HookEvents.Terraria {
             /// <summary>
             /// Contains hook events and hooks for the method Terraria.WorldGen.PlaceMB.
             /// </summary>
-            public static class OriginalMethodDelegate {
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.PlaceMBEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
-
-                /// <summary>
-                /// Here type is a ushort, not an int as in the CheckMB signature. Code that calls
-                /// orig must pass a value that fits in 0 to 65535.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.PlaceMBEventArgs.OriginalMethodDelegate self, int X, int y, ushort type, int style);
+            public static partial class OriginalMethodDelegate {
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.PlaceMBEventArgs.OriginalMethodDelegate self, int X, int y, ushort type, int style, global::System.AsyncCallback callback, System.Object @object);
@@ -151,25 +134,8 @@ namespace On.HookEvents.Terraria {
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.PlaceMBEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
-                /// <summary>
-                /// Same object and IntPtr pair as any delegate constructor. The hook can observe or
-                /// replace the target before orig builds the delegate.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.PlaceMBEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
-
-                /// <summary>
-                /// Receives orig, the delegate instance, then X, y, type and style in the order
-                /// Invoke declares them.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.PlaceMBEventArgs.OriginalMethodDelegate self, int X, int y, ushort type, int style);
-
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.PlaceMBEventArgs.OriginalMethodDelegate self, int X, int y, ushort type, int style, global::System.AsyncCallback callback, System.Object @object);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.PlaceMBEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
                 /// <summary>Hook for adding code to the Terraria.WorldGen+PlaceMBEventArgs+OriginalMethodDelegate..ctor method.</summary>
                 public static event hook_ctor ctor {
@@ -206,16 +172,7 @@ namespace On.HookEvents.Terraria {
         /// <summary>
         /// Contains hook events, hooks and required types for HookEvents.Terraria.WorldGen.Place2x2EventArgs.
         /// </summary>
-        public static class Place2x2EventArgs {
-            /// <summary>
-            /// The event-args constructor takes no arguments, so the orig delegate carries only the
-            /// instance.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.Place2x2EventArgs self);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.Place2x2EventArgs self);
+        public static partial class Place2x2EventArgs {
 
             /// <summary>Hook for adding code to the Terraria.WorldGen+Place2x2EventArgs..ctor method.</summary>
             public static event hook_ctor ctor {
@@ -227,39 +184,7 @@ namespace On.HookEvents.Terraria {
             /// <summary>
             /// Contains hook events and hooks for the method Terraria.WorldGen.Place2x2.
             /// </summary>
-            public static class OriginalMethodDelegate {
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.Place2x2EventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
-
-                /// <summary>
-                /// The parameter types are the same as for PlaceMB, but these delegate types are
-                /// distinct. A handler declared with the PlaceMB hook_Invoke type cannot be
-                /// attached here without conversion.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.Place2x2EventArgs.OriginalMethodDelegate self, int x, int y, ushort type, int style);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.Place2x2EventArgs.OriginalMethodDelegate self, int x, int y, ushort type, int style, global::System.AsyncCallback callback, System.Object @object);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.Place2x2EventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.Place2x2EventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
-
-                /// <summary>
-                /// The hook gets orig before the instance and the x, y, type and style arguments.
-                /// Calling orig runs the delegate being wrapped.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.Place2x2EventArgs.OriginalMethodDelegate self, int x, int y, ushort type, int style);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.Place2x2EventArgs.OriginalMethodDelegate self, int x, int y, ushort type, int style, global::System.AsyncCallback callback, System.Object @object);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.Place2x2EventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+            public static partial class OriginalMethodDelegate {
 
                 /// <summary>Hook for adding code to the Terraria.WorldGen+Place2x2EventArgs+OriginalMethodDelegate..ctor method.</summary>
                 public static event hook_ctor ctor {

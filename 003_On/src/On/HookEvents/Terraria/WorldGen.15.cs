@@ -6,61 +6,14 @@ namespace On.HookEvents.Terraria
 	{
 		public static partial class DungeonDesertCleanupEventArgs
 		{
-			public static partial class OriginalMethodDelegate
-			{
-				/// <summary>
-				/// Each parameter list matches its delegate's Invoke list, and the AsyncCallback
-				/// and state object are appended at the end. Here Invoke takes a single int x.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.DungeonDesertCleanupEventArgs.OriginalMethodDelegate self, int x, global::System.AsyncCallback callback, object @object);
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.DungeonDesertCleanupEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-				/// <summary>
-				/// Invoke returns void, so a hook on it can only act through side effects or by
-				/// choosing whether orig runs.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.DungeonDesertCleanupEventArgs.OriginalMethodDelegate self, int x);
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.DungeonDesertCleanupEventArgs.OriginalMethodDelegate self, object @object, nint method);
-			}
-			/// <summary>
-			/// The ctor of the args type takes only self, meaning it has no constructor parameters
-			/// to intercept.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.DungeonDesertCleanupEventArgs self);
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void hook_ctor(global::On.HookEvents.Terraria.WorldGen.DungeonDesertCleanupEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.DungeonDesertCleanupEventArgs self);
 		}
 
-		public static class EligibleForSpawnProtectionEventArgs
+		public static partial class EligibleForSpawnProtectionEventArgs
 		{
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
-				/// <summary>
-				/// BeginInvoke, EndInvoke and Invoke are the members the runtime gives every
-				/// delegate type, so each one gets its own orig_/hook_ pair. BeginInvoke returns
-				/// the IAsyncResult that must later be handed to EndInvoke.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.EligibleForSpawnProtectionEventArgs.OriginalMethodDelegate self, global::Terraria.WorldItem item, global::System.AsyncCallback callback, object @object);
-				/// <summary>
-				/// EndInvoke returns the same bool as Invoke, because it carries the result of the
-				/// call that BeginInvoke started.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate bool orig_EndInvoke(global::HookEvents.Terraria.WorldGen.EligibleForSpawnProtectionEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate bool orig_Invoke(global::HookEvents.Terraria.WorldGen.EligibleForSpawnProtectionEventArgs.OriginalMethodDelegate self, global::Terraria.WorldItem item);
-				/// <summary>
-				/// Every delegate type is constructed from a target object and a native method
-				/// pointer, carried here as nint. Hooking this ctor runs on each creation of the
-				/// delegate, not on its invocation.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.EligibleForSpawnProtectionEventArgs.OriginalMethodDelegate self, object @object, nint method);
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.WorldGen.EligibleForSpawnProtectionEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.EligibleForSpawnProtectionEventArgs.OriginalMethodDelegate self, global::Terraria.WorldItem item, global::System.AsyncCallback callback, object @object);
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -74,12 +27,6 @@ namespace On.HookEvents.Terraria
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void hook_ctor(global::On.HookEvents.Terraria.WorldGen.EligibleForSpawnProtectionEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.EligibleForSpawnProtectionEventArgs.OriginalMethodDelegate self, object @object, nint method);
 			}
-			/// <summary>
-			/// This ctor belongs to the event-args type itself, not to its nested delegate, so
-			/// hooking it fires on each construction of that args object.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.EligibleForSpawnProtectionEventArgs self);
 			/// <summary>
 			/// The same ctor signature, with orig placed first so a hook can run code before or
 			/// after the real construction, or skip it.
@@ -119,23 +66,10 @@ namespace On.HookEvents.Terraria
 			public delegate void hook_ctor(global::On.HookEvents.Terraria.WorldGen.EmptyLiquidEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.EmptyLiquidEventArgs self);
 		}
 
-		public static class EmptyTileCheckEventArgs
+		public static partial class EmptyTileCheckEventArgs
 		{
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
-				/// <summary>
-				/// The range is passed as startX, endX, startY, endY, with both x bounds given
-				/// before the y bounds, and then ignoreID. A hook that forwards its arguments must
-				/// keep this order, because all five are ints and a swap would still compile.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.EmptyTileCheckEventArgs.OriginalMethodDelegate self, int startX, int endX, int startY, int endY, int ignoreID, global::System.AsyncCallback callback, object @object);
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate bool orig_EndInvoke(global::HookEvents.Terraria.WorldGen.EmptyTileCheckEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate bool orig_Invoke(global::HookEvents.Terraria.WorldGen.EmptyTileCheckEventArgs.OriginalMethodDelegate self, int startX, int endX, int startY, int endY, int ignoreID);
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.EmptyTileCheckEventArgs.OriginalMethodDelegate self, object @object, nint method);
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.WorldGen.EmptyTileCheckEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.EmptyTileCheckEventArgs.OriginalMethodDelegate self, int startX, int endX, int startY, int endY, int ignoreID, global::System.AsyncCallback callback, object @object);
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -150,14 +84,12 @@ namespace On.HookEvents.Terraria
 				public delegate void hook_ctor(global::On.HookEvents.Terraria.WorldGen.EmptyTileCheckEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.EmptyTileCheckEventArgs.OriginalMethodDelegate self, object @object, nint method);
 			}
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.EmptyTileCheckEventArgs self);
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void hook_ctor(global::On.HookEvents.Terraria.WorldGen.EmptyTileCheckEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.EmptyTileCheckEventArgs self);
 		}
 
-		public static class FillWallHolesInAreaEventArgs
+		public static partial class FillWallHolesInAreaEventArgs
 		{
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				/// <summary>
 				/// The area is passed as an XNA Rectangle value, so the orig and hook forms both
@@ -190,9 +122,9 @@ namespace On.HookEvents.Terraria
 			public delegate void hook_ctor(global::On.HookEvents.Terraria.WorldGen.FillWallHolesInAreaEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.FillWallHolesInAreaEventArgs self);
 		}
 
-		public static class FillWallHolesInColumnEventArgs
+		public static partial class FillWallHolesInColumnEventArgs
 		{
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				/// <summary>
 				/// The parameters are the column x followed by the y bounds startY and endY. All
@@ -224,9 +156,9 @@ namespace On.HookEvents.Terraria
 			public delegate void hook_ctor(global::On.HookEvents.Terraria.WorldGen.FillWallHolesInColumnEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.FillWallHolesInColumnEventArgs self);
 		}
 
-		public static class FillWallHolesInSpotEventArgs
+		public static partial class FillWallHolesInSpotEventArgs
 		{
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				/// <summary>
 				/// The parameters are originX, originY and then maxWallsThreshold, all ints. The
@@ -258,21 +190,15 @@ namespace On.HookEvents.Terraria
 			public delegate void hook_ctor(global::On.HookEvents.Terraria.WorldGen.FillWallHolesInSpotEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.FillWallHolesInSpotEventArgs self);
 		}
 
-		public static class FindAnyHomelessTownNPCEventArgs
+		public static partial class FindAnyHomelessTownNPCEventArgs
 		{
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				/// <summary>
 				/// Takes a single flag, includeGuide, and returns an int.
 				/// </summary>
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.FindAnyHomelessTownNPCEventArgs.OriginalMethodDelegate self, bool includeGuide, global::System.AsyncCallback callback, object @object);
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate int orig_EndInvoke(global::HookEvents.Terraria.WorldGen.FindAnyHomelessTownNPCEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate int orig_Invoke(global::HookEvents.Terraria.WorldGen.FindAnyHomelessTownNPCEventArgs.OriginalMethodDelegate self, bool includeGuide);
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.FindAnyHomelessTownNPCEventArgs.OriginalMethodDelegate self, object @object, nint method);
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.WorldGen.FindAnyHomelessTownNPCEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.FindAnyHomelessTownNPCEventArgs.OriginalMethodDelegate self, bool includeGuide, global::System.AsyncCallback callback, object @object);
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -283,14 +209,12 @@ namespace On.HookEvents.Terraria
 				public delegate void hook_ctor(global::On.HookEvents.Terraria.WorldGen.FindAnyHomelessTownNPCEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.FindAnyHomelessTownNPCEventArgs.OriginalMethodDelegate self, object @object, nint method);
 			}
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.FindAnyHomelessTownNPCEventArgs self);
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void hook_ctor(global::On.HookEvents.Terraria.WorldGen.FindAnyHomelessTownNPCEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.FindAnyHomelessTownNPCEventArgs self);
 		}
 
-		public static class FindLowestCloudEventArgs
+		public static partial class FindLowestCloudEventArgs
 		{
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				/// <summary>
 				/// The routine takes no arguments, so BeginInvoke receives only the callback and

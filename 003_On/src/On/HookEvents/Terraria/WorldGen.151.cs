@@ -2,46 +2,13 @@ namespace On.HookEvents.Terraria
 {
     public static partial class WorldGen
     {
-        public static partial class GrowPumpkinEventArgs
-        {
-            public static partial class OriginalMethodDelegate
-            {
-                /// <summary>
-                /// orig_ctor has the shape of the runtime constructor that every delegate type
-                /// carries: a target object and a native method pointer, given here as object and
-                /// nint. Self is the delegate being constructed. EditorBrowsable Never only hides
-                /// these types from code completion; they stay public and callable.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.GrowPumpkinEventArgs.OriginalMethodDelegate self, object @object, nint method);
-            }
-
-            /// <summary>
-            /// Every self parameter names its type with global:: on purpose. Inside namespace
-            /// On.HookEvents.Terraria, a bare HookEvents resolves to On.HookEvents. Without the
-            /// prefix, self would bind to this nested hook class instead of the type being hooked.
-            /// The bare WorldGen.X names in hook_ signatures work the other way: they point at the
-            /// delegates declared here.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.GrowPumpkinEventArgs self);
-
-            /// <summary>
-            /// A hook_ delegate takes orig first, then the same arguments orig takes. A hook that
-            /// calls orig(self) runs the constructor it wraps. A hook that never calls orig leaves
-            /// that constructor body unrun, so the instance keeps whatever the body would have set
-            /// uninitialised.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(WorldGen.GrowPumpkinEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.GrowPumpkinEventArgs self);
-        }
 
         /// <summary>
         /// FixHeartsEventArgs holds the hook events for the type of the same name. Subscribing with
         /// += attaches a detour through HookEndpointManager to the reflected member, and -=
         /// detaches it.
         /// </summary>
-        public static class FixHeartsEventArgs
+        public static partial class FixHeartsEventArgs
         {
             /// <summary>
             /// The event type and the type argument given to Add and Remove are the same hook_ctor
@@ -81,7 +48,7 @@ namespace On.HookEvents.Terraria
             /// BeginInvoke and EndInvoke are the members the runtime gives every delegate, so the
             /// lookups below find them by name and by exact parameter list.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 public static event WorldGen.FixHeartsEventArgs.OriginalMethodDelegate.hook_ctor ctor
                 {
@@ -183,27 +150,6 @@ namespace On.HookEvents.Terraria
 
                 [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_Invoke(WorldGen.FixHeartsEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.FixHeartsEventArgs.OriginalMethodDelegate self);
-
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.FixHeartsEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(WorldGen.FixHeartsEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.FixHeartsEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-
-                /// <summary>
-                /// orig_EndInvoke returns void because the delegate's Invoke returns void.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.FixHeartsEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(WorldGen.FixHeartsEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.FixHeartsEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.FixHeartsEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(WorldGen.FixHeartsEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.FixHeartsEventArgs.OriginalMethodDelegate self, object @object, nint method);
             }
 
             /// <summary>
@@ -222,7 +168,7 @@ namespace On.HookEvents.Terraria
         /// that its delegate's Invoke takes (int i, int j), and every Invoke and BeginInvoke lookup
         /// below carries those two ints.
         /// </summary>
-        public static class DestroyHeartEventArgs
+        public static partial class DestroyHeartEventArgs
         {
             public static event WorldGen.DestroyHeartEventArgs.hook_ctor ctor
             {
@@ -251,7 +197,7 @@ namespace On.HookEvents.Terraria
             /// DestroyHeartEventArgs. Hooks here intercept construction and invocation of that
             /// delegate, not of the event-args object.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 public static event WorldGen.DestroyHeartEventArgs.OriginalMethodDelegate.hook_ctor ctor
                 {
@@ -342,46 +288,18 @@ namespace On.HookEvents.Terraria
                 }
 
                 [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.DestroyHeartEventArgs.OriginalMethodDelegate self, int i, int j);
-
-                /// <summary>
-                /// The hook receives i and j and may pass different values to orig. Whatever it
-                /// passes is what the wrapped Invoke sees.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(WorldGen.DestroyHeartEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.DestroyHeartEventArgs.OriginalMethodDelegate self, int i, int j);
-
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.DestroyHeartEventArgs.OriginalMethodDelegate self, int i, int j, global::System.AsyncCallback callback, object @object);
 
                 [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult hook_BeginInvoke(WorldGen.DestroyHeartEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.DestroyHeartEventArgs.OriginalMethodDelegate self, int i, int j, global::System.AsyncCallback callback, object @object);
-
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.DestroyHeartEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(WorldGen.DestroyHeartEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.DestroyHeartEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.DestroyHeartEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(WorldGen.DestroyHeartEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.DestroyHeartEventArgs.OriginalMethodDelegate self, object @object, nint method);
             }
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.DestroyHeartEventArgs self);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(WorldGen.DestroyHeartEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.DestroyHeartEventArgs self);
         }
 
         /// <summary>
         /// FixHeartEventArgs (singular) is a separate type from FixHeartsEventArgs. Its delegate's
         /// Invoke takes two ints, as DestroyHeart's does.
         /// </summary>
-        public static class FixHeartEventArgs
+        public static partial class FixHeartEventArgs
         {
             public static event WorldGen.FixHeartEventArgs.hook_ctor ctor
             {
@@ -409,7 +327,7 @@ namespace On.HookEvents.Terraria
             /// These hooks act on FixHeartEventArgs's own delegate type. Hooking its constructor
             /// affects every instance of that delegate the program creates.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 public static event WorldGen.FixHeartEventArgs.OriginalMethodDelegate.hook_ctor ctor
                 {
@@ -498,24 +416,6 @@ namespace On.HookEvents.Terraria
 
                 [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_Invoke(WorldGen.FixHeartEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.FixHeartEventArgs.OriginalMethodDelegate self, int i, int j);
-
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.FixHeartEventArgs.OriginalMethodDelegate self, int i, int j, global::System.AsyncCallback callback, object @object);
-
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(WorldGen.FixHeartEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.FixHeartEventArgs.OriginalMethodDelegate self, int i, int j, global::System.AsyncCallback callback, object @object);
-
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.FixHeartEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(WorldGen.FixHeartEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.FixHeartEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.FixHeartEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(WorldGen.FixHeartEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.FixHeartEventArgs.OriginalMethodDelegate self, object @object, nint method);
             }
 
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

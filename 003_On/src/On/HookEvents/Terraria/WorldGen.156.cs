@@ -27,53 +27,14 @@ public static partial class WorldGen
                 // here.
                 remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(HookWorldGen.Convert_Int32_Int32_Int32_Int32_Boolean_BooleanEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
             }
-
-            /// <summary>
-            /// Each hook_ delegate takes the matching orig_ delegate first and the instance second,
-            /// followed by the target's own parameters. Calling orig continues to the original
-            /// method or the next attached hook.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, HookWorldGen.Convert_Int32_Int32_Int32_Int32_Boolean_BooleanEventArgs.OriginalMethodDelegate self, int i, int j, int conversionType, int size, bool tiles, bool walls, AsyncCallback callback, object @object);
-            /// <summary>
-            /// EditorBrowsable(Never) keeps these signature-only delegates out of completion lists.
-            /// They stay public and usable; only the events are meant to be used directly.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_EndInvoke(orig_EndInvoke orig, HookWorldGen.Convert_Int32_Int32_Int32_Int32_Boolean_BooleanEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_Invoke(orig_Invoke orig, HookWorldGen.Convert_Int32_Int32_Int32_Int32_Boolean_BooleanEventArgs.OriginalMethodDelegate self, int i, int j, int conversionType, int size, bool tiles, bool walls);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, HookWorldGen.Convert_Int32_Int32_Int32_Int32_Boolean_BooleanEventArgs.OriginalMethodDelegate self, object @object, nint method);
-            /// <summary>
-            /// An orig_ delegate has the hook's signature minus its leading orig parameter. It is
-            /// the shape a hook uses to call through.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult orig_BeginInvoke(HookWorldGen.Convert_Int32_Int32_Int32_Int32_Boolean_BooleanEventArgs.OriginalMethodDelegate self, int i, int j, int conversionType, int size, bool tiles, bool walls, AsyncCallback callback, object @object);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_EndInvoke(HookWorldGen.Convert_Int32_Int32_Int32_Int32_Boolean_BooleanEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_Invoke(HookWorldGen.Convert_Int32_Int32_Int32_Int32_Boolean_BooleanEventArgs.OriginalMethodDelegate self, int i, int j, int conversionType, int size, bool tiles, bool walls);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(HookWorldGen.Convert_Int32_Int32_Int32_Int32_Boolean_BooleanEventArgs.OriginalMethodDelegate self, object @object, nint method);
         }
-
-        /// <summary>
-        /// A hook_ctor receives orig and the new instance. Unless the hook calls orig(self), the
-        /// original constructor body does not run for that instance.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, HookWorldGen.Convert_Int32_Int32_Int32_Int32_Boolean_BooleanEventArgs self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(HookWorldGen.Convert_Int32_Int32_Int32_Int32_Boolean_BooleanEventArgs self);
     }
 
     /// <summary>
     /// This group covers the five-argument conversion (no size parameter). Its parameters are named
     /// i2 and j2, which keeps it apart from the six-argument group above.
     /// </summary>
-    public static class Convert_Int32_Int32_Int32_Boolean_BooleanEventArgs
+    public static partial class Convert_Int32_Int32_Int32_Boolean_BooleanEventArgs
     {
         public static event hook_ctor ctor
         {
@@ -88,7 +49,7 @@ public static partial class WorldGen
         /// attaches a detour to one of the delegate's constructor, Invoke, BeginInvoke or
         /// EndInvoke.
         /// </summary>
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             public static event hook_ctor ctor
             {
@@ -119,40 +80,14 @@ public static partial class WorldGen
                 add => HookEndpointManager.Add<hook_EndInvoke>(typeof(HookWorldGen.Convert_Int32_Int32_Int32_Boolean_BooleanEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
                 remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(HookWorldGen.Convert_Int32_Int32_Int32_Boolean_BooleanEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
             }
-
-            /// <summary>
-            /// The hook_ delegates for BeginInvoke and EndInvoke follow the same shape as Invoke,
-            /// with the async callback and state object appended or the IAsyncResult alone.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, HookWorldGen.Convert_Int32_Int32_Int32_Boolean_BooleanEventArgs.OriginalMethodDelegate self, int i2, int j2, int conversionType, bool tiles, bool walls, AsyncCallback callback, object @object);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_EndInvoke(orig_EndInvoke orig, HookWorldGen.Convert_Int32_Int32_Int32_Boolean_BooleanEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_Invoke(orig_Invoke orig, HookWorldGen.Convert_Int32_Int32_Int32_Boolean_BooleanEventArgs.OriginalMethodDelegate self, int i2, int j2, int conversionType, bool tiles, bool walls);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, HookWorldGen.Convert_Int32_Int32_Int32_Boolean_BooleanEventArgs.OriginalMethodDelegate self, object @object, nint method);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult orig_BeginInvoke(HookWorldGen.Convert_Int32_Int32_Int32_Boolean_BooleanEventArgs.OriginalMethodDelegate self, int i2, int j2, int conversionType, bool tiles, bool walls, AsyncCallback callback, object @object);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_EndInvoke(HookWorldGen.Convert_Int32_Int32_Int32_Boolean_BooleanEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_Invoke(HookWorldGen.Convert_Int32_Int32_Int32_Boolean_BooleanEventArgs.OriginalMethodDelegate self, int i2, int j2, int conversionType, bool tiles, bool walls);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(HookWorldGen.Convert_Int32_Int32_Int32_Boolean_BooleanEventArgs.OriginalMethodDelegate self, object @object, nint method);
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, HookWorldGen.Convert_Int32_Int32_Int32_Boolean_BooleanEventArgs self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(HookWorldGen.Convert_Int32_Int32_Int32_Boolean_BooleanEventArgs self);
     }
 
     /// <summary>
     /// This group covers the torch conversion. Its delegate carries conversionType, the x and y
     /// position, the tile by reference and the new style.
     /// </summary>
-    public static class Convert_ActuallyConvertTorchEventArgs
+    public static partial class Convert_ActuallyConvertTorchEventArgs
     {
         public static event hook_ctor ctor
         {
@@ -162,7 +97,7 @@ public static partial class WorldGen
             remove => HookEndpointManager.Remove<hook_ctor>(typeof(HookWorldGen.Convert_ActuallyConvertTorchEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
         }
 
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             public static event hook_ctor ctor
             {
@@ -192,33 +127,7 @@ public static partial class WorldGen
                 add => HookEndpointManager.Add<hook_EndInvoke>(typeof(HookWorldGen.Convert_ActuallyConvertTorchEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
                 remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(HookWorldGen.Convert_ActuallyConvertTorchEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
             }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, HookWorldGen.Convert_ActuallyConvertTorchEventArgs.OriginalMethodDelegate self, int conversionType, int x, int y, ref global::Terraria.ITile theTile, int newStyle, AsyncCallback callback, object @object);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_EndInvoke(orig_EndInvoke orig, HookWorldGen.Convert_ActuallyConvertTorchEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-            /// <summary>
-            /// Because theTile is ref, a hook can swap the tile before calling orig or after it
-            /// returns, and the caller sees the replacement.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_Invoke(orig_Invoke orig, HookWorldGen.Convert_ActuallyConvertTorchEventArgs.OriginalMethodDelegate self, int conversionType, int x, int y, ref global::Terraria.ITile theTile, int newStyle);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, HookWorldGen.Convert_ActuallyConvertTorchEventArgs.OriginalMethodDelegate self, object @object, nint method);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult orig_BeginInvoke(HookWorldGen.Convert_ActuallyConvertTorchEventArgs.OriginalMethodDelegate self, int conversionType, int x, int y, ref global::Terraria.ITile theTile, int newStyle, AsyncCallback callback, object @object);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_EndInvoke(HookWorldGen.Convert_ActuallyConvertTorchEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_Invoke(HookWorldGen.Convert_ActuallyConvertTorchEventArgs.OriginalMethodDelegate self, int conversionType, int x, int y, ref global::Terraria.ITile theTile, int newStyle);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(HookWorldGen.Convert_ActuallyConvertTorchEventArgs.OriginalMethodDelegate self, object @object, nint method);
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, HookWorldGen.Convert_ActuallyConvertTorchEventArgs self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(HookWorldGen.Convert_ActuallyConvertTorchEventArgs self);
     }
 
     public static partial class Convert_ActuallyConvertTileEventArgs

@@ -70,7 +70,7 @@ namespace On.HookEvents.Terraria
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(WorldGen.SpawnThingsFromPotEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.SpawnThingsFromPotEventArgs self);
         }
-        public static class PlaceChestEventArgs
+        public static partial class PlaceChestEventArgs
         {
             /// <summary>
             /// This event wraps construction of the argument object itself. The object's own
@@ -84,7 +84,7 @@ namespace On.HookEvents.Terraria
                 add => HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.PlaceChestEventArgs).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public,null,new System.Type[0],null), value);
                 remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.PlaceChestEventArgs).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public,null,new System.Type[0],null), value);
             }
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// Inside OriginalMethodDelegate, the name hook_ctor binds to the nested
@@ -123,38 +123,9 @@ namespace On.HookEvents.Terraria
                     add => HookEndpointManager.Add<OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.PlaceChestEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke",System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,null,new System.Type[] {typeof(System.IAsyncResult)},null), value!);
                     remove => HookEndpointManager.Remove<OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.PlaceChestEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke",System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,null,new System.Type[] {typeof(System.IAsyncResult)},null), value!);
                 }
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.PlaceChestEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(WorldGen.PlaceChestEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.PlaceChestEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate int orig_Invoke(global::HookEvents.Terraria.WorldGen.PlaceChestEventArgs.OriginalMethodDelegate self, System.Int32 x, System.Int32 y, System.UInt16 type, System.Boolean notNearOtherChests, System.Int32 style);
-                /// <summary>
-                /// Because Invoke returns int, the value a handler returns is what the delegate's
-                /// caller receives. A handler that never calls orig replaces the placement result
-                /// instead of observing it.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate int hook_Invoke(WorldGen.PlaceChestEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.PlaceChestEventArgs.OriginalMethodDelegate self, System.Int32 x, System.Int32 y, System.UInt16 type, System.Boolean notNearOtherChests, System.Int32 style);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.PlaceChestEventArgs.OriginalMethodDelegate self, System.Int32 x, System.Int32 y, System.UInt16 type, System.Boolean notNearOtherChests, System.Int32 style, System.AsyncCallback callback, System.Object @object);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(WorldGen.PlaceChestEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.PlaceChestEventArgs.OriginalMethodDelegate self, System.Int32 x, System.Int32 y, System.UInt16 type, System.Boolean notNearOtherChests, System.Int32 style, System.AsyncCallback callback, System.Object @object);
-                /// <summary>
-                /// The return type is int, matching Invoke, because EndInvoke yields the result of
-                /// the call started through BeginInvoke's IAsyncResult.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate int orig_EndInvoke(global::HookEvents.Terraria.WorldGen.PlaceChestEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate int hook_EndInvoke(WorldGen.PlaceChestEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.PlaceChestEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
             }
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.PlaceChestEventArgs self);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(WorldGen.PlaceChestEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.PlaceChestEventArgs self);
         }
-        public static class PlaceChestDirectEventArgs
+        public static partial class PlaceChestDirectEventArgs
         {
             public static event hook_ctor ctor
             {
@@ -163,7 +134,7 @@ namespace On.HookEvents.Terraria
                 add => HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.PlaceChestDirectEventArgs).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public,null,new System.Type[0],null), value);
                 remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.PlaceChestDirectEventArgs).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public,null,new System.Type[0],null), value);
             }
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 public static event hook_ctor ctor
                 {
@@ -190,31 +161,7 @@ namespace On.HookEvents.Terraria
                     add => HookEndpointManager.Add<OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.PlaceChestDirectEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke",System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,null,new System.Type[] {typeof(System.IAsyncResult)},null), value!);
                     remove => HookEndpointManager.Remove<OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.PlaceChestDirectEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke",System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,null,new System.Type[] {typeof(System.IAsyncResult)},null), value!);
                 }
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.PlaceChestDirectEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(WorldGen.PlaceChestDirectEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.PlaceChestDirectEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.PlaceChestDirectEventArgs.OriginalMethodDelegate self, System.Int32 x, System.Int32 y, System.UInt16 type, System.Int32 style, System.Int32 id);
-                /// <summary>
-                /// PlaceChestDirect's Invoke returns void, so a handler can change the arguments
-                /// passed to orig but has no result to replace.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(WorldGen.PlaceChestDirectEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.PlaceChestDirectEventArgs.OriginalMethodDelegate self, System.Int32 x, System.Int32 y, System.UInt16 type, System.Int32 style, System.Int32 id);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.PlaceChestDirectEventArgs.OriginalMethodDelegate self, System.Int32 x, System.Int32 y, System.UInt16 type, System.Int32 style, System.Int32 id, System.AsyncCallback callback, System.Object @object);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(WorldGen.PlaceChestDirectEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.PlaceChestDirectEventArgs.OriginalMethodDelegate self, System.Int32 x, System.Int32 y, System.UInt16 type, System.Int32 style, System.Int32 id, System.AsyncCallback callback, System.Object @object);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.PlaceChestDirectEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(WorldGen.PlaceChestDirectEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.PlaceChestDirectEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
             }
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.PlaceChestDirectEventArgs self);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(WorldGen.PlaceChestDirectEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.PlaceChestDirectEventArgs self);
         }
         public static partial class PlaceDresserDirectEventArgs
         {

@@ -9,21 +9,6 @@ namespace On.HookEvents.Terraria
     {
         public static partial class PlaceDresserDirectEventArgs
         {
-            /// <summary>
-            /// Hook delegates take the original as their first argument and the instance as their
-            /// second. The original body runs only when the handler calls orig, so skipping that
-            /// call skips it.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.PlaceDresserDirectEventArgs self);
-
-            /// <summary>
-            /// The orig signature equals the hook signature minus the leading orig parameter, since
-            /// it stands for the hooked member itself. EditorBrowsable(Never) only hides these
-            /// delegates from IntelliSense; they stay public and callable.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.PlaceDresserDirectEventArgs self);
 
             public static partial class OriginalMethodDelegate
             {
@@ -63,45 +48,6 @@ namespace On.HookEvents.Terraria
                         HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.PlaceDresserDirectEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
                     }
                 }
-
-                /// <summary>
-                /// A delegate constructor takes the target object and a pointer to the method. That
-                /// is why every OriginalMethodDelegate constructor is matched on (object, IntPtr).
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.PlaceDresserDirectEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.PlaceDresserDirectEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
-
-                /// <summary>
-                /// Parameter order follows the hooked Invoke: x, y, type, style, id. Reordering
-                /// them would no longer line up with the target signature.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.PlaceDresserDirectEventArgs.OriginalMethodDelegate self, int x, int y, ushort type, int style, int id);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.PlaceDresserDirectEventArgs.OriginalMethodDelegate self, int x, int y, ushort type, int style, int id);
-
-                /// <summary>
-                /// The last two parameters are the standard asynchronous callback and state object.
-                /// The @ prefix lets the reserved word serve as a parameter name.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.PlaceDresserDirectEventArgs.OriginalMethodDelegate self, int x, int y, ushort type, int style, int id, System.AsyncCallback callback, object @object);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.PlaceDresserDirectEventArgs.OriginalMethodDelegate self, int x, int y, ushort type, int style, int id, System.AsyncCallback callback, object @object);
-
-                /// <summary>
-                /// orig expects the IAsyncResult produced by the matching BeginInvoke call.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.PlaceDresserDirectEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.PlaceDresserDirectEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
             }
         }
 
@@ -219,7 +165,7 @@ namespace On.HookEvents.Terraria
         /// Unlike the other types here, this Invoke returns a value, so its hook, orig and
         /// EndInvoke delegates all return int.
         /// </summary>
-        public static class GetChestIconEventArgs
+        public static partial class GetChestIconEventArgs
         {
             public static event hook_ctor ctor
             {
@@ -239,7 +185,7 @@ namespace On.HookEvents.Terraria
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.GetChestIconEventArgs self);
 
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 public static event hook_ctor ctor
                 {
@@ -306,21 +252,6 @@ namespace On.HookEvents.Terraria
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate int orig_Invoke(global::HookEvents.Terraria.WorldGen.GetChestIconEventArgs.OriginalMethodDelegate self, int chestStyle, bool containers2);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.GetChestIconEventArgs.OriginalMethodDelegate self, int chestStyle, bool containers2, System.AsyncCallback callback, object @object);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.GetChestIconEventArgs.OriginalMethodDelegate self, int chestStyle, bool containers2, System.AsyncCallback callback, object @object);
-
-                /// <summary>
-                /// EndInvoke returns int to carry the value that Invoke would have produced.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate int hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.GetChestIconEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate int orig_EndInvoke(global::HookEvents.Terraria.WorldGen.GetChestIconEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
             }
         }
 

@@ -38,8 +38,6 @@ public static partial class WorldGen
 			/// </summary>
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.GetItemDrop_Chests_Int32_Int32_Int32EventArgs.OriginalMethodDelegate self, object @object, nint method);
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.GetItemDrop_Chests_Int32_Int32_Int32EventArgs.OriginalMethodDelegate self, object @object, nint method);
 
 			/// <summary>
 			/// A hook receives orig and self. Calling orig(self, x, y, type) is the only way the
@@ -47,8 +45,6 @@ public static partial class WorldGen
 			/// </summary>
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate int orig_Invoke(global::HookEvents.Terraria.WorldGen.GetItemDrop_Chests_Int32_Int32_Int32EventArgs.OriginalMethodDelegate self, int x, int y, int type);
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate int hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.GetItemDrop_Chests_Int32_Int32_Int32EventArgs.OriginalMethodDelegate self, int x, int y, int type);
 
 			/// <summary>
 			/// BeginInvoke takes Invoke's parameters followed by AsyncCallback and a state object.
@@ -65,8 +61,6 @@ public static partial class WorldGen
 			/// </summary>
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate int orig_EndInvoke(global::HookEvents.Terraria.WorldGen.GetItemDrop_Chests_Int32_Int32_Int32EventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate int hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.GetItemDrop_Chests_Int32_Int32_Int32EventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
 		}
 
@@ -76,8 +70,6 @@ public static partial class WorldGen
 		/// </summary>
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.GetItemDrop_Chests_Int32_Int32_Int32EventArgs self);
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.GetItemDrop_Chests_Int32_Int32_Int32EventArgs self);
 	}
 
 	/// <summary>

@@ -62,21 +62,8 @@ namespace On.HookEvents.Terraria
         /// with the same name. The accessors keep no state of their own. Every subscription is
         /// handed straight to HookEndpointManager.
         /// </summary>
-        public static class KillWire4EventArgs
+        public static partial class KillWire4EventArgs
         {
-            /// <summary>
-            /// Receives orig_ctor and the KillWire4EventArgs being constructed. Skipping orig
-            /// leaves that instance with default field values.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.KillWire4EventArgs self);
-
-            /// <summary>
-            /// Invoking this runs the real parameterless constructor, or the next hook in line, on
-            /// the given instance.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.KillWire4EventArgs self);
 
             /// <summary>
             /// += installs the hook and -= detaches it. The delegate passed to -= must be the same
@@ -108,7 +95,7 @@ namespace On.HookEvents.Terraria
             /// constructor, Invoke, BeginInvoke and EndInvoke. These hooks sit on the type's
             /// members, so every instance of that delegate type passes through them.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// Receives orig_BeginInvoke, the delegate instance and all BeginInvoke arguments.
@@ -149,19 +136,6 @@ namespace On.HookEvents.Terraria
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate bool orig_EndInvoke(global::HookEvents.Terraria.WorldGen.KillWire4EventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-    
-                /// <summary>
-                /// Continues to the real Invoke with tile coordinates i and j.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool orig_Invoke(global::HookEvents.Terraria.WorldGen.KillWire4EventArgs.OriginalMethodDelegate self, int i, int j);
-    
-                /// <summary>
-                /// Continues to the real delegate constructor with the target object and method
-                /// pointer unchanged.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.KillWire4EventArgs.OriginalMethodDelegate self, object @object, nint method);
             
                 /// <summary>
                 /// The type array (object, nint) matches the delegate constructor's target and
@@ -239,17 +213,8 @@ namespace On.HookEvents.Terraria
         /// typeAttemptedToPlace), so every lookup array below lists three ints before any async
         /// parameters.
         /// </summary>
-        public static class IsFitToPlaceFlowerInEventArgs
+        public static partial class IsFitToPlaceFlowerInEventArgs
         {
-            /// <summary>
-            /// Receives orig_ctor and the IsFitToPlaceFlowerInEventArgs being constructed. Skipping
-            /// orig leaves its fields at their defaults.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.IsFitToPlaceFlowerInEventArgs self);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.IsFitToPlaceFlowerInEventArgs self);
 
             /// <summary>
             /// Hooks the parameterless constructor. To detach, -= must be given the same delegate
@@ -273,7 +238,7 @@ namespace On.HookEvents.Terraria
             /// Hooks on this event-args type's OriginalMethodDelegate: its constructor, Invoke,
             /// BeginInvoke and EndInvoke.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// Receives every BeginInvoke argument: x, y, typeAttemptedToPlace, then the
@@ -303,15 +268,6 @@ namespace On.HookEvents.Terraria
     
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate bool orig_EndInvoke(global::HookEvents.Terraria.WorldGen.IsFitToPlaceFlowerInEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-    
-                /// <summary>
-                /// Continues to the real Invoke with the same x, y and typeAttemptedToPlace.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool orig_Invoke(global::HookEvents.Terraria.WorldGen.IsFitToPlaceFlowerInEventArgs.OriginalMethodDelegate self, int x, int y, int typeAttemptedToPlace);
-    
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.IsFitToPlaceFlowerInEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
                 /// <summary>
                 /// The (object, nint) type array matches the delegate constructor's target and
@@ -401,7 +357,7 @@ namespace On.HookEvents.Terraria
             /// Hooks on this event-args type's OriginalMethodDelegate. The wrapped call takes the
             /// coordinates x and y and returns a bool.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// Receives the BeginInvoke arguments x, y, callback and state. The IAsyncResult it
@@ -425,21 +381,6 @@ namespace On.HookEvents.Terraria
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_ctor(global::On.HookEvents.Terraria.WorldGen.SeaOatWaterCheckEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.SeaOatWaterCheckEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.SeaOatWaterCheckEventArgs.OriginalMethodDelegate self, int x, int y, global::System.AsyncCallback callback, object @object);
-    
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool orig_EndInvoke(global::HookEvents.Terraria.WorldGen.SeaOatWaterCheckEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-    
-                /// <summary>
-                /// Continues to the real Invoke with coordinates x and y.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool orig_Invoke(global::HookEvents.Terraria.WorldGen.SeaOatWaterCheckEventArgs.OriginalMethodDelegate self, int x, int y);
-    
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.SeaOatWaterCheckEventArgs.OriginalMethodDelegate self, object @object, nint method);
             
                 /// <summary>
                 /// The (object, nint) type array matches the delegate constructor's parameters.

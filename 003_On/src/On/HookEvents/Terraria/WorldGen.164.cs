@@ -11,7 +11,7 @@ namespace On.HookEvents.Terraria
             /// constructor and its Invoke, BeginInvoke and EndInvoke are runtime-implemented
             /// delegate members, so they can only be reached by reflection.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// Inside namespace On.HookEvents.Terraria, the bare name WorldGen means this
@@ -79,45 +79,11 @@ namespace On.HookEvents.Terraria
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<WorldGen.GetWaterDepthEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.GetWaterDepthEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
                     }
                 }
-
-                /// <summary>
-                /// A hook delegate receives orig first, then self, then the target's own
-                /// parameters. The original runs only if the hook calls orig(self, ...); a hook
-                /// that returns without calling it replaces the call, and its return value becomes
-                /// the result.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(WorldGen.GetWaterDepthEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.GetWaterDepthEventArgs.OriginalMethodDelegate self, int x, int y, System.AsyncCallback callback, object @object);
-                /// <summary>
-                /// EditorBrowsableState.Never only hides these types from editor completion. They
-                /// stay public and usable by mods.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate int hook_EndInvoke(WorldGen.GetWaterDepthEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.GetWaterDepthEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate int hook_Invoke(WorldGen.GetWaterDepthEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.GetWaterDepthEventArgs.OriginalMethodDelegate self, int x, int y);
-                /// <summary>
-                /// nint and IntPtr are the same type, so this signature matches the typeof(IntPtr)
-                /// used in the constructor lookup.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(WorldGen.GetWaterDepthEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.GetWaterDepthEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.GetWaterDepthEventArgs.OriginalMethodDelegate self, int x, int y, System.AsyncCallback callback, object @object);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate int orig_EndInvoke(global::HookEvents.Terraria.WorldGen.GetWaterDepthEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
                 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate int orig_Invoke(global::HookEvents.Terraria.WorldGen.GetWaterDepthEventArgs.OriginalMethodDelegate self, int x, int y);
                 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.GetWaterDepthEventArgs.OriginalMethodDelegate self, object @object, nint method);
             }
-            /// <summary>
-            /// This is the constructor hook shape for GetWaterDepthEventArgs itself: only self,
-            /// because the constructor takes no arguments.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(WorldGen.GetWaterDepthEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.GetWaterDepthEventArgs self);
 
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.GetWaterDepthEventArgs self);
@@ -126,7 +92,7 @@ namespace On.HookEvents.Terraria
         /// These are hooks for CountGrowingPlantTilesEventArgs. One covers its own constructor; the
         /// nested class covers the delegate type it holds.
         /// </summary>
-        public static class CountGrowingPlantTilesEventArgs
+        public static partial class CountGrowingPlantTilesEventArgs
         {
             public static event WorldGen.CountGrowingPlantTilesEventArgs.hook_ctor ctor
             {
@@ -145,7 +111,7 @@ namespace On.HookEvents.Terraria
                 }
             }
 
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 public static event WorldGen.CountGrowingPlantTilesEventArgs.OriginalMethodDelegate.hook_ctor ctor
                 {
@@ -199,11 +165,6 @@ namespace On.HookEvents.Terraria
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<WorldGen.CountGrowingPlantTilesEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.CountGrowingPlantTilesEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
                     }
                 }
-
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(WorldGen.CountGrowingPlantTilesEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.CountGrowingPlantTilesEventArgs.OriginalMethodDelegate self, int x, int y, int range, int type, System.AsyncCallback callback, object @object);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate int hook_EndInvoke(WorldGen.CountGrowingPlantTilesEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.CountGrowingPlantTilesEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
                 /// <summary>
                 /// The int returned here becomes the result seen by the caller of Invoke, whether
                 /// or not orig was called.
@@ -212,11 +173,6 @@ namespace On.HookEvents.Terraria
                 public delegate int hook_Invoke(WorldGen.CountGrowingPlantTilesEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.CountGrowingPlantTilesEventArgs.OriginalMethodDelegate self, int x, int y, int range, int type);
                 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_ctor(WorldGen.CountGrowingPlantTilesEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.CountGrowingPlantTilesEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.CountGrowingPlantTilesEventArgs.OriginalMethodDelegate self, int x, int y, int range, int type, System.AsyncCallback callback, object @object);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate int orig_EndInvoke(global::HookEvents.Terraria.WorldGen.CountGrowingPlantTilesEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
                 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate int orig_Invoke(global::HookEvents.Terraria.WorldGen.CountGrowingPlantTilesEventArgs.OriginalMethodDelegate self, int x, int y, int range, int type);
                 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -236,7 +192,7 @@ namespace On.HookEvents.Terraria
         /// These are hooks for PlaceBambooEventArgs: its parameterless constructor and the members
         /// of its nested delegate type.
         /// </summary>
-        public static class PlaceBambooEventArgs
+        public static partial class PlaceBambooEventArgs
         {
             public static event WorldGen.PlaceBambooEventArgs.hook_ctor ctor
             {
@@ -252,7 +208,7 @@ namespace On.HookEvents.Terraria
                 }
             }
 
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 public static event WorldGen.PlaceBambooEventArgs.OriginalMethodDelegate.hook_ctor ctor
                 {
@@ -305,41 +261,7 @@ namespace On.HookEvents.Terraria
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<WorldGen.PlaceBambooEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.PlaceBambooEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
                     }
                 }
-
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(WorldGen.PlaceBambooEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.PlaceBambooEventArgs.OriginalMethodDelegate self, int x, int y, System.AsyncCallback callback, object @object);
-                /// <summary>
-                /// hook_EndInvoke and hook_Invoke both return bool. They must agree with each other
-                /// and with the delegate's own Invoke.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool hook_EndInvoke(WorldGen.PlaceBambooEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.PlaceBambooEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-                /// <summary>
-                /// A hook that returns without calling orig decides the placement result by itself.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool hook_Invoke(WorldGen.PlaceBambooEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.PlaceBambooEventArgs.OriginalMethodDelegate self, int x, int y);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(WorldGen.PlaceBambooEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.PlaceBambooEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.PlaceBambooEventArgs.OriginalMethodDelegate self, int x, int y, System.AsyncCallback callback, object @object);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool orig_EndInvoke(global::HookEvents.Terraria.WorldGen.PlaceBambooEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool orig_Invoke(global::HookEvents.Terraria.WorldGen.PlaceBambooEventArgs.OriginalMethodDelegate self, int x, int y);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.PlaceBambooEventArgs.OriginalMethodDelegate self, object @object, nint method);
             }
-            /// <summary>
-            /// This is the constructor hook for PlaceBambooEventArgs itself. It carries only self,
-            /// because the looked-up constructor has no parameters.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(WorldGen.PlaceBambooEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.PlaceBambooEventArgs self);
-
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.PlaceBambooEventArgs self);
         }
         public static partial class CheckBambooEventArgs
         {

@@ -48,53 +48,14 @@ namespace On.HookEvents.Terraria
                     add => HookEndpointManager.Add<hook_EndInvoke>(typeof(Source.CheckUnderwaterPlantEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", Public | NonPublic | Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
                     remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(Source.CheckUnderwaterPlantEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", Public | NonPublic | Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
                 }
-
-                /// <summary>
-                /// These delegate types stay public because the events above expose them.
-                /// EditorBrowsable only hides them from code completion.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, Source.CheckUnderwaterPlantEventArgs.OriginalMethodDelegate self, ushort type, int x, int y, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, Source.CheckUnderwaterPlantEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                /// <summary>
-                /// A handler gets the original call as orig, then the delegate instance, then the
-                /// arguments. It must call orig(self, type, x, y) for the original behaviour to
-                /// run; if it returns without calling orig, the call is replaced.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, Source.CheckUnderwaterPlantEventArgs.OriginalMethodDelegate self, ushort type, int x, int y);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, Source.CheckUnderwaterPlantEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(Source.CheckUnderwaterPlantEventArgs.OriginalMethodDelegate self, ushort type, int x, int y, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(Source.CheckUnderwaterPlantEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(Source.CheckUnderwaterPlantEventArgs.OriginalMethodDelegate self, ushort type, int x, int y);
-                /// <summary>
-                /// self is the delegate being constructed, and method is the raw function pointer
-                /// that gets bound to it.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(Source.CheckUnderwaterPlantEventArgs.OriginalMethodDelegate self, object @object, nint method);
             }
-
-            /// <summary>
-            /// This is the shape of the args object's parameterless constructor: orig_ctor runs it,
-            /// and hook_ctor wraps it.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(Source.CheckUnderwaterPlantEventArgs self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, Source.CheckUnderwaterPlantEventArgs self);
         }
 
         /// <summary>
         /// This class mirrors the nesting of Source.PlaceCatTailEventArgs, so each event sits at
         /// the same path as the member it detours.
         /// </summary>
-        public static class PlaceCatTailEventArgs
+        public static partial class PlaceCatTailEventArgs
         {
             public static event hook_ctor ctor
             {
@@ -108,7 +69,7 @@ namespace On.HookEvents.Terraria
             /// This holds the hooks for the delegate type nested in PlaceCatTailEventArgs: its
             /// constructor, Invoke, and the BeginInvoke/EndInvoke pair.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 public static event hook_ctor ctor
                 {
@@ -136,48 +97,14 @@ namespace On.HookEvents.Terraria
                     add => HookEndpointManager.Add<hook_EndInvoke>(typeof(Source.PlaceCatTailEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", Public | NonPublic | Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
                     remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(Source.PlaceCatTailEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", Public | NonPublic | Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
                 }
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, Source.PlaceCatTailEventArgs.OriginalMethodDelegate self, int x, int j, AsyncCallback callback, object @object);
-                /// <summary>
-                /// EndInvoke returns the same Point type as Invoke, since it finishes a call that
-                /// BeginInvoke started.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate Point hook_EndInvoke(orig_EndInvoke orig, Source.PlaceCatTailEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                /// <summary>
-                /// The Point returned here is what the caller gets back, so a handler that calls
-                /// orig can pass its result through or substitute another one.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate Point hook_Invoke(orig_Invoke orig, Source.PlaceCatTailEventArgs.OriginalMethodDelegate self, int x, int j);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, Source.PlaceCatTailEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(Source.PlaceCatTailEventArgs.OriginalMethodDelegate self, int x, int j, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate Point orig_EndInvoke(Source.PlaceCatTailEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                /// <summary>
-                /// orig_Invoke runs the next handler in the chain, or the original method if no
-                /// other handler is attached.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate Point orig_Invoke(Source.PlaceCatTailEventArgs.OriginalMethodDelegate self, int x, int j);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(Source.PlaceCatTailEventArgs.OriginalMethodDelegate self, object @object, nint method);
             }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(Source.PlaceCatTailEventArgs self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, Source.PlaceCatTailEventArgs self);
         }
 
         /// <summary>
         /// This follows the same layout as PlaceCatTailEventArgs, except that Invoke and EndInvoke
         /// return nothing here.
         /// </summary>
-        public static class CheckCatTailEventArgs
+        public static partial class CheckCatTailEventArgs
         {
             public static event hook_ctor ctor
             {
@@ -185,7 +112,7 @@ namespace On.HookEvents.Terraria
                 remove => HookEndpointManager.Remove<hook_ctor>(typeof(Source.CheckCatTailEventArgs).GetConstructor(Public | NonPublic | Instance, null, Type.EmptyTypes, null), value);
             }
 
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 public static event hook_ctor ctor
                 {
@@ -210,29 +137,7 @@ namespace On.HookEvents.Terraria
                     add => HookEndpointManager.Add<hook_EndInvoke>(typeof(Source.CheckCatTailEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", Public | NonPublic | Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
                     remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(Source.CheckCatTailEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", Public | NonPublic | Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
                 }
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, Source.CheckCatTailEventArgs.OriginalMethodDelegate self, int x, int j, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, Source.CheckCatTailEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, Source.CheckCatTailEventArgs.OriginalMethodDelegate self, int x, int j);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, Source.CheckCatTailEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(Source.CheckCatTailEventArgs.OriginalMethodDelegate self, int x, int j, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(Source.CheckCatTailEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(Source.CheckCatTailEventArgs.OriginalMethodDelegate self, int x, int j);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(Source.CheckCatTailEventArgs.OriginalMethodDelegate self, object @object, nint method);
             }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(Source.CheckCatTailEventArgs self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, Source.CheckCatTailEventArgs self);
         }
 
         public static partial class GrowCheckSeaweedEventArgs

@@ -89,9 +89,9 @@ namespace On.HookEvents.Terraria
         /// inside them. Each pair of add and remove accessors attaches or detaches a handler on one
         /// member.
         /// </summary>
-        public static class GrowCatTailEventArgs
+        public static partial class GrowCatTailEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// The second coordinate is named j here but y in the seaweed hooks. The reflection
@@ -102,19 +102,6 @@ namespace On.HookEvents.Terraria
                 public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.GrowCatTailEventArgs.OriginalMethodDelegate self, int x, int j);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.GrowCatTailEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <summary>
-                /// The state object is passed through unchanged to the asynchronous call. A handler
-                /// that forwards to orig should keep both the callback and the state object.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.GrowCatTailEventArgs.OriginalMethodDelegate self, int x, int j, global::System.AsyncCallback callback, object @object);
-
-                /// <summary>
-                /// A handler here can observe when an asynchronous cattail call is completed. It
-                /// should pass the same IAsyncResult on to orig.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.GrowCatTailEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.GrowCatTailEventArgs.OriginalMethodDelegate self, int x, int j, global::System.AsyncCallback callback, object @object);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -176,41 +163,16 @@ namespace On.HookEvents.Terraria
         /// This is the lily pad placement counterpart of the cattail hooks. Here Invoke, EndInvoke
         /// and their hook delegates carry a bool result instead of returning void.
         /// </summary>
-        public static class PlaceLilyPadEventArgs
+        public static partial class PlaceLilyPadEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                /// <summary>
-                /// A handler that returns a value without calling orig replaces the lily pad
-                /// placement result outright. Calling orig and then changing what it returns wraps
-                /// the original instead. When several handlers are attached, orig can lead to the
-                /// next handler rather than straight to the original method.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.PlaceLilyPadEventArgs.OriginalMethodDelegate self, int x, int j);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.PlaceLilyPadEventArgs.OriginalMethodDelegate self, object @object, nint method);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.PlaceLilyPadEventArgs.OriginalMethodDelegate self, int x, int j, global::System.AsyncCallback callback, object @object);
-
-                /// <summary>
-                /// This returns bool because the wrapped delegate returns bool. A hook here can
-                /// change the placement result seen by whoever started the asynchronous call.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.PlaceLilyPadEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.PlaceLilyPadEventArgs.OriginalMethodDelegate self, int x, int j, global::System.AsyncCallback callback, object @object);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate bool orig_EndInvoke(global::HookEvents.Terraria.WorldGen.PlaceLilyPadEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                /// <summary>
-                /// The original Invoke returns bool, so any hook that skips orig has to produce
-                /// that result itself.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool orig_Invoke(global::HookEvents.Terraria.WorldGen.PlaceLilyPadEventArgs.OriginalMethodDelegate self, int x, int j);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.PlaceLilyPadEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
                 /// <summary>
                 /// Intercepts creation of the placement delegate. The lookup uses the same object
@@ -239,10 +201,6 @@ namespace On.HookEvents.Terraria
                     remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.PlaceLilyPadEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value);
                 }
             }
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.PlaceLilyPadEventArgs self);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.PlaceLilyPadEventArgs self);
 
             /// <summary>
             /// Hooks the parameterless constructor of the placement event args. It is independent

@@ -16,53 +16,6 @@ namespace On.HookEvents.Terraria
 				public delegate bool orig_Invoke(global::HookEvents.Terraria.WorldGen.KillWall_CheckFailureEventArgs.OriginalMethodDelegate self, bool fail, global::Terraria.ITile tileCache);
 
 				/// <summary>
-				/// A hook gets orig first, then self, then the same arguments. If it returns
-				/// without calling orig, the original check is skipped and only the hook's return
-				/// value counts.
-				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate bool hook_Invoke(HookEvents.Terraria.WorldGen.KillWall_CheckFailureEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.KillWall_CheckFailureEventArgs.OriginalMethodDelegate self, bool fail, global::Terraria.ITile tileCache);
-
-				/// <summary>
-				/// The (object, nint) pair is the constructor shape every delegate type has: the
-				/// target instance, which is null for a static method, and a native pointer to the
-				/// method.
-				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.KillWall_CheckFailureEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-				/// <summary>
-				/// A hook here runs while a delegate of this type is being built. It sees the
-				/// target and pointer before orig stores them.
-				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_ctor(HookEvents.Terraria.WorldGen.KillWall_CheckFailureEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.KillWall_CheckFailureEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.KillWall_CheckFailureEventArgs.OriginalMethodDelegate self, bool fail, global::Terraria.ITile tileCache, System.AsyncCallback callback, object @object);
-
-				/// <summary>
-				/// Follows the same rule as hook_Invoke: orig comes first, and skipping it means
-				/// the original BeginInvoke never runs.
-				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate System.IAsyncResult hook_BeginInvoke(HookEvents.Terraria.WorldGen.KillWall_CheckFailureEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.KillWall_CheckFailureEventArgs.OriginalMethodDelegate self, bool fail, global::Terraria.ITile tileCache, System.AsyncCallback callback, object @object);
-
-				/// <summary>
-				/// EndInvoke takes only the IAsyncResult from BeginInvoke and gives back the bool
-				/// that Invoke would have returned.
-				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate bool orig_EndInvoke(global::HookEvents.Terraria.WorldGen.KillWall_CheckFailureEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-
-				/// <summary>
-				/// A hook here can replace the bool that EndInvoke yields, in the same way
-				/// hook_Invoke can replace the result of Invoke.
-				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate bool hook_EndInvoke(HookEvents.Terraria.WorldGen.KillWall_CheckFailureEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.KillWall_CheckFailureEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-
-				/// <summary>
 				/// Subscribing detours the EndInvoke method of the delegate type itself. The hook
 				/// therefore applies to every instance of this delegate, not to one delegate
 				/// object.
@@ -97,13 +50,6 @@ namespace On.HookEvents.Terraria
 			/// </summary>
 			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.KillWall_CheckFailureEventArgs self);
-
-			/// <summary>
-			/// A hook here wraps construction of the args object. Not calling orig leaves the
-			/// constructor body unrun for that instance.
-			/// </summary>
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_ctor(HookEvents.Terraria.WorldGen.KillWall_CheckFailureEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.KillWall_CheckFailureEventArgs self);
 		}
 
 		/// <summary>
@@ -262,9 +208,9 @@ namespace On.HookEvents.Terraria
 		/// are still distinct, so a handler declared with one set's delegate types cannot be passed
 		/// to the other's events.
 		/// </summary>
-		public static class KillWall_DropItemsEventArgs
+		public static partial class KillWall_DropItemsEventArgs
 		{
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				/// <summary>
 				/// As with the sound step, this returns void, so a hook can wrap or skip dropping
@@ -272,9 +218,6 @@ namespace On.HookEvents.Terraria
 				/// </summary>
 				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.KillWall_DropItemsEventArgs.OriginalMethodDelegate self, int i, int j, global::Terraria.ITile tileCache);
-
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_Invoke(HookEvents.Terraria.WorldGen.KillWall_DropItemsEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.KillWall_DropItemsEventArgs.OriginalMethodDelegate self, int i, int j, global::Terraria.ITile tileCache);
 
 				/// <summary>
 				/// Detours Invoke for every instance of this delegate type, not only the one being
@@ -294,12 +237,6 @@ namespace On.HookEvents.Terraria
 					}
 				}
 
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.KillWall_DropItemsEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_ctor(HookEvents.Terraria.WorldGen.KillWall_DropItemsEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.KillWall_DropItemsEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
 				/// <summary>
 				/// A hook here runs whenever one of these delegates is constructed.
 				/// </summary>
@@ -317,12 +254,6 @@ namespace On.HookEvents.Terraria
 					}
 				}
 
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.KillWall_DropItemsEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_EndInvoke(HookEvents.Terraria.WorldGen.KillWall_DropItemsEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.KillWall_DropItemsEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-
 				/// <summary>
 				/// Covers completion of an asynchronous call, independently of the Invoke and
 				/// BeginInvoke hooks.
@@ -338,12 +269,6 @@ namespace On.HookEvents.Terraria
 						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<HookEvents.Terraria.WorldGen.KillWall_DropItemsEventArgs.OriginalMethodDelegate.hook_EndInvoke>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.KillWall_DropItemsEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), (global::System.Delegate)value);
 					}
 				}
-
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.KillWall_DropItemsEventArgs.OriginalMethodDelegate self, int i, int j, global::Terraria.ITile tileCache, System.AsyncCallback callback, object @object);
-
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate System.IAsyncResult hook_BeginInvoke(HookEvents.Terraria.WorldGen.KillWall_DropItemsEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.KillWall_DropItemsEventArgs.OriginalMethodDelegate self, int i, int j, global::Terraria.ITile tileCache, System.AsyncCallback callback, object @object);
 
 				/// <summary>
 				/// Covers only calls that start through BeginInvoke. Synchronous Invoke calls go
@@ -366,9 +291,6 @@ namespace On.HookEvents.Terraria
 
 			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.KillWall_DropItemsEventArgs self);
-
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_ctor(HookEvents.Terraria.WorldGen.KillWall_DropItemsEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.KillWall_DropItemsEventArgs self);
 
 			/// <summary>
 			/// Wraps construction of each KillWall_DropItemsEventArgs instance.

@@ -38,46 +38,7 @@ public static partial class WorldGen
                         null),
                     value);
             }
-            /// <summary>
-            /// Every hook_ delegate takes the orig_ delegate first, then the instance as self, then
-            /// the target's own parameters in order. A handler that never calls orig stops the
-            /// original body from running. The @ prefix is needed because object is a C# keyword;
-            /// that parameter is the async state value.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.LaunchRocketSmallEventArgs.OriginalMethodDelegate self, int x, int y, bool fromWiring, System.AsyncCallback callback, object @object);
-            /// <summary>
-            /// The return type is void because this delegate's Invoke returns void, so EndInvoke
-            /// has no result to hand back.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.LaunchRocketSmallEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.LaunchRocketSmallEventArgs.OriginalMethodDelegate self, int x, int y, bool fromWiring);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.LaunchRocketSmallEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
-            /// <summary>
-            /// Every orig_ delegate takes self explicitly, followed by the target's parameters.
-            /// When a handler calls orig, it must pass self through so the original runs on the
-            /// same instance.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.LaunchRocketSmallEventArgs.OriginalMethodDelegate self, int x, int y, bool fromWiring, System.AsyncCallback callback, object @object);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.LaunchRocketSmallEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.LaunchRocketSmallEventArgs.OriginalMethodDelegate self, int x, int y, bool fromWiring);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.LaunchRocketSmallEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
         }
-        /// <summary>
-        /// The outer event-args constructor has no parameters, so the handler receives only orig
-        /// and the new instance.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.LaunchRocketSmallEventArgs self);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.LaunchRocketSmallEventArgs self);
     }
     /// <summary>
     /// Hooks for the event-args type of the CanKillTile overload taking (int, int,
@@ -85,7 +46,7 @@ public static partial class WorldGen
     /// overload gets its own class. The nested OriginalMethodDelegate holds the hooks for the
     /// delegate type with that same signature.
     /// </summary>
-    public static class CanKillTile_Int32_Int32_SpecialKillTileContextEventArgs
+    public static partial class CanKillTile_Int32_Int32_SpecialKillTileContextEventArgs
     {
         /// <summary>
         /// The handler runs whenever an instance of this event-args type is constructed. The
@@ -119,7 +80,7 @@ public static partial class WorldGen
         /// BeginInvoke and EndInvoke. Each event resolves its target by name and exact parameter
         /// types.
         /// </summary>
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             public static event hook_ctor ctor
             {
@@ -233,32 +194,7 @@ public static partial class WorldGen
             /// </summary>
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.CanKillTile_Int32_Int32_SpecialKillTileContextEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-            /// <summary>
-            /// The bool a handler returns is the result its caller sees. A handler can therefore
-            /// decide the outcome without calling orig, or call orig and pass on or change its
-            /// result.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.CanKillTile_Int32_Int32_SpecialKillTileContextEventArgs.OriginalMethodDelegate self, int i, int j, global::Terraria.WorldGen.SpecialKillTileContext context);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.CanKillTile_Int32_Int32_SpecialKillTileContextEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.CanKillTile_Int32_Int32_SpecialKillTileContextEventArgs.OriginalMethodDelegate self, int i, int j, global::Terraria.WorldGen.SpecialKillTileContext context, System.AsyncCallback callback, object @object);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate bool orig_EndInvoke(global::HookEvents.Terraria.WorldGen.CanKillTile_Int32_Int32_SpecialKillTileContextEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate bool orig_Invoke(global::HookEvents.Terraria.WorldGen.CanKillTile_Int32_Int32_SpecialKillTileContextEventArgs.OriginalMethodDelegate self, int i, int j, global::Terraria.WorldGen.SpecialKillTileContext context);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.CanKillTile_Int32_Int32_SpecialKillTileContextEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
         }
-        /// <summary>
-        /// The pair for the parameterless event-args constructor; orig_ctor runs the constructor
-        /// body on self.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.CanKillTile_Int32_Int32_SpecialKillTileContextEventArgs self);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.CanKillTile_Int32_Int32_SpecialKillTileContextEventArgs self);
     }
     /// <summary>
     /// Hooks for the CanKillTile overload taking only two ints. The layout matches the context

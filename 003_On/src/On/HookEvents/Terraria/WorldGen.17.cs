@@ -41,27 +41,11 @@ namespace On.HookEvents.Terraria
             public static partial class OriginalMethodDelegate
             {
                 /// <summary>
-                /// The constructor hook's parameters match a delegate type's constructor: the
-                /// target object, which is null for a static method, and a native pointer to the
-                /// method body. A hook that swaps either value changes which routine the resulting
-                /// callback runs.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.GetItemDrop_ChairEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <summary>
                 /// A constructor hook must call orig with self, or self is left without a target
                 /// and method pointer. Any later Invoke on it would then have nothing valid to run.
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_ctor(global::On.HookEvents.Terraria.WorldGen.GetItemDrop_ChairEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.GetItemDrop_ChairEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                /// <summary>
-                /// The style argument reaches the original routine unchanged. Its return value is
-                /// the item type the game drops, so an int returned here becomes the drop for a
-                /// broken chair.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate int orig_Invoke(global::HookEvents.Terraria.WorldGen.GetItemDrop_ChairEventArgs.OriginalMethodDelegate self, int style);
                 /// <summary>
                 /// A hook may call orig to get the game's own answer and then adjust it, or skip
                 /// orig and return its own value. If it skips orig, no other logic behind orig runs
@@ -87,12 +71,6 @@ namespace On.HookEvents.Terraria
                 public delegate int orig_EndInvoke(global::HookEvents.Terraria.WorldGen.GetItemDrop_ChairEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
             }
             /// <summary>
-            /// This pair covers the event-args type's own parameterless constructor, not the
-            /// callback nested inside it.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.GetItemDrop_ChairEventArgs self);
-            /// <summary>
             /// Hooking this constructor runs code each time a chair-drop event-args object is
             /// built. Calling orig keeps the normal field set-up.
             /// </summary>
@@ -106,27 +84,14 @@ namespace On.HookEvents.Terraria
             /// delegate here takes that type as self, so a hook can tell which callback instance is
             /// being invoked.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                /// <summary>
-                /// The constructor signature is the same target and method pair as every other
-                /// OriginalMethodDelegate here. Only the self type differs.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.GetItemDrop_ChandeliersEventArgs.OriginalMethodDelegate self, object @object, nint method);
                 /// <summary>
                 /// Calling orig is what binds self to the target and method. Without it, later
                 /// invocation of the chandelier callback has nothing to run.
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_ctor(global::On.HookEvents.Terraria.WorldGen.GetItemDrop_ChandeliersEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.GetItemDrop_ChandeliersEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                /// <summary>
-                /// The style argument passes straight through. The int result is the chandelier
-                /// drop's item type.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate int orig_Invoke(global::HookEvents.Terraria.WorldGen.GetItemDrop_ChandeliersEventArgs.OriginalMethodDelegate self, int style);
                 /// <summary>
                 /// Replacing the return value here changes the chandelier drop without touching the
                 /// game routine itself.
@@ -160,12 +125,6 @@ namespace On.HookEvents.Terraria
                 public delegate int hook_EndInvoke(global::On.HookEvents.Terraria.WorldGen.GetItemDrop_ChandeliersEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.GetItemDrop_ChandeliersEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
             }
             /// <summary>
-            /// This covers the chandelier event-args constructor, separate from the nested
-            /// callback.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.GetItemDrop_ChandeliersEventArgs self);
-            /// <summary>
             /// Calling orig keeps the event-args object's normal initialization.
             /// </summary>
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -177,7 +136,7 @@ namespace On.HookEvents.Terraria
             /// Two chest overloads exist. The suffix names the parameter types (Int32 and Boolean
             /// here), so each overload gets its own distinct set of delegate names.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// The usual delegate-constructor pair: the target object and a pointer to the
@@ -243,49 +202,19 @@ namespace On.HookEvents.Terraria
             /// This overload is keyed by tile position and tile type rather than by style. The drop
             /// can therefore depend on where the chest sits in the world.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                /// <summary>
-                /// The standard delegate constructor signature: the target object and a native
-                /// method pointer.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.GetItemDrop_Chests_Int32_Int32_Int32EventArgs.OriginalMethodDelegate self, object @object, nint method);
                 /// <summary>
                 /// Omitting the orig call leaves this positional chest callback unbound.
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_ctor(global::On.HookEvents.Terraria.WorldGen.GetItemDrop_Chests_Int32_Int32_Int32EventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.GetItemDrop_Chests_Int32_Int32_Int32EventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                /// <summary>
-                /// The x and y values are tile coordinates and type is the tile type. A hook that
-                /// reads world state should use these rather than assume any fixed position.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate int orig_Invoke(global::HookEvents.Terraria.WorldGen.GetItemDrop_Chests_Int32_Int32_Int32EventArgs.OriginalMethodDelegate self, int x, int y, int type);
                 /// <summary>
                 /// Changing x, y or type before calling orig makes the game evaluate a different
                 /// tile than the one broken.
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate int hook_Invoke(global::On.HookEvents.Terraria.WorldGen.GetItemDrop_Chests_Int32_Int32_Int32EventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.GetItemDrop_Chests_Int32_Int32_Int32EventArgs.OriginalMethodDelegate self, int x, int y, int type);
-
-                /// <summary>
-                /// The three ints come first, followed by the callback and state.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.GetItemDrop_Chests_Int32_Int32_Int32EventArgs.OriginalMethodDelegate self, int x, int y, int type, AsyncCallback callback, object @object);
-                /// <summary>
-                /// The IAsyncResult returned here must stay valid for the matching EndInvoke.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.WorldGen.GetItemDrop_Chests_Int32_Int32_Int32EventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.GetItemDrop_Chests_Int32_Int32_Int32EventArgs.OriginalMethodDelegate self, int x, int y, int type, AsyncCallback callback, object @object);
-
-                /// <summary>
-                /// This returns the same item type that Invoke would for those coordinates.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate int orig_EndInvoke(global::HookEvents.Terraria.WorldGen.GetItemDrop_Chests_Int32_Int32_Int32EventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
                 /// <summary>
                 /// The int returned here replaces the positional chest drop for asynchronous
                 /// callers.
@@ -293,11 +222,6 @@ namespace On.HookEvents.Terraria
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate int hook_EndInvoke(global::On.HookEvents.Terraria.WorldGen.GetItemDrop_Chests_Int32_Int32_Int32EventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.GetItemDrop_Chests_Int32_Int32_Int32EventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
             }
-            /// <summary>
-            /// This covers the event-args constructor for the positional chest overload.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.GetItemDrop_Chests_Int32_Int32_Int32EventArgs self);
             /// <summary>
             /// Calling orig keeps that event-args object's normal set-up.
             /// </summary>
@@ -309,86 +233,42 @@ namespace On.HookEvents.Terraria
             /// <summary>
             /// The clock callback takes only a style and returns an item type.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                /// <summary>
-                /// The target object and method pointer bind the clock callback.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.GetItemDrop_ClocksEventArgs.OriginalMethodDelegate self, object @object, nint method);
                 /// <summary>
                 /// Calling orig is needed to bind self.
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_ctor(global::On.HookEvents.Terraria.WorldGen.GetItemDrop_ClocksEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.GetItemDrop_ClocksEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                /// <summary>
-                /// The int result is the clock's drop.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate int orig_Invoke(global::HookEvents.Terraria.WorldGen.GetItemDrop_ClocksEventArgs.OriginalMethodDelegate self, int style);
                 /// <summary>
                 /// A hook can call orig for the game's own value or return its own.
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate int hook_Invoke(global::On.HookEvents.Terraria.WorldGen.GetItemDrop_ClocksEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.GetItemDrop_ClocksEventArgs.OriginalMethodDelegate self, int style);
-
-                /// <summary>
-                /// The style is followed by the callback and state object.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.GetItemDrop_ClocksEventArgs.OriginalMethodDelegate self, int style, AsyncCallback callback, object @object);
                 /// <summary>
                 /// This must return an IAsyncResult that the paired EndInvoke accepts.
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.WorldGen.GetItemDrop_ClocksEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.GetItemDrop_ClocksEventArgs.OriginalMethodDelegate self, int style, AsyncCallback callback, object @object);
-
-                /// <summary>
-                /// The result must come from this instance's BeginInvoke.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate int orig_EndInvoke(global::HookEvents.Terraria.WorldGen.GetItemDrop_ClocksEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
                 /// <summary>
                 /// The returned int becomes the clock drop for asynchronous callers.
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate int hook_EndInvoke(global::On.HookEvents.Terraria.WorldGen.GetItemDrop_ClocksEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.GetItemDrop_ClocksEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
             }
-            /// <summary>
-            /// This covers the clock event-args constructor.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.GetItemDrop_ClocksEventArgs self);
-            /// <summary>
-            /// Calling orig keeps the normal initialization.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(global::On.HookEvents.Terraria.WorldGen.GetItemDrop_ClocksEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.GetItemDrop_ClocksEventArgs self);
         }
         public static partial class GetItemDrop_DressersEventArgs
         {
             /// <summary>
             /// The dresser callback maps a style to an item type.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                /// <summary>
-                /// The target and method pointer bind the dresser callback.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.GetItemDrop_DressersEventArgs.OriginalMethodDelegate self, object @object, nint method);
                 /// <summary>
                 /// Calling orig binds self.
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_ctor(global::On.HookEvents.Terraria.WorldGen.GetItemDrop_DressersEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.GetItemDrop_DressersEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                /// <summary>
-                /// The int result is the dresser's drop.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate int orig_Invoke(global::HookEvents.Terraria.WorldGen.GetItemDrop_DressersEventArgs.OriginalMethodDelegate self, int style);
                 /// <summary>
                 /// Skipping orig means the game's own dresser lookup is not run for this call.
                 /// </summary>
@@ -418,11 +298,6 @@ namespace On.HookEvents.Terraria
                 public delegate int hook_EndInvoke(global::On.HookEvents.Terraria.WorldGen.GetItemDrop_DressersEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.GetItemDrop_DressersEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
             }
             /// <summary>
-            /// This covers the dresser event-args constructor.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.GetItemDrop_DressersEventArgs self);
-            /// <summary>
             /// Calling orig keeps the normal initialization.
             /// </summary>
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -434,7 +309,7 @@ namespace On.HookEvents.Terraria
             /// This takes the same style-and-flag shape as the first chest overload, but it applies
             /// to the routine for fake chests.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// The target and method pointer bind the fake-chest callback.
@@ -492,91 +367,18 @@ namespace On.HookEvents.Terraria
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(global::On.HookEvents.Terraria.WorldGen.GetItemDrop_FakeChestsEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.GetItemDrop_FakeChestsEventArgs self);
         }
-        public static partial class GetItemDrop_LampsEventArgs
-        {
-            /// <summary>
-            /// The lamp callback maps a style to an item type.
-            /// </summary>
-            public static class OriginalMethodDelegate
-            {
-                /// <summary>
-                /// The target and method pointer bind the lamp callback.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.GetItemDrop_LampsEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <summary>
-                /// Calling orig binds self.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(global::On.HookEvents.Terraria.WorldGen.GetItemDrop_LampsEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.GetItemDrop_LampsEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                /// <summary>
-                /// The int result is the lamp's drop.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate int orig_Invoke(global::HookEvents.Terraria.WorldGen.GetItemDrop_LampsEventArgs.OriginalMethodDelegate self, int style);
-                /// <summary>
-                /// A hook can keep or replace the game's lamp drop.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate int hook_Invoke(global::On.HookEvents.Terraria.WorldGen.GetItemDrop_LampsEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.GetItemDrop_LampsEventArgs.OriginalMethodDelegate self, int style);
-
-                /// <summary>
-                /// The style is followed by the callback and state object.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.GetItemDrop_LampsEventArgs.OriginalMethodDelegate self, int style, AsyncCallback callback, object @object);
-                /// <summary>
-                /// The IAsyncResult this returns must match the later EndInvoke.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.WorldGen.GetItemDrop_LampsEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.GetItemDrop_LampsEventArgs.OriginalMethodDelegate self, int style, AsyncCallback callback, object @object);
-
-                /// <summary>
-                /// This returns the same value that Invoke would.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate int orig_EndInvoke(global::HookEvents.Terraria.WorldGen.GetItemDrop_LampsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                /// <summary>
-                /// The substituted int becomes the asynchronous lamp drop.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate int hook_EndInvoke(global::On.HookEvents.Terraria.WorldGen.GetItemDrop_LampsEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.GetItemDrop_LampsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-            }
-            /// <summary>
-            /// This covers the lamp event-args constructor.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.GetItemDrop_LampsEventArgs self);
-            /// <summary>
-            /// Calling orig keeps the normal initialization.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(global::On.HookEvents.Terraria.WorldGen.GetItemDrop_LampsEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.GetItemDrop_LampsEventArgs self);
-        }
         public static partial class GetItemDrop_LanternsEventArgs
         {
             /// <summary>
             /// The lantern callback maps a style to an item type.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                /// <summary>
-                /// The target and method pointer bind the lantern callback.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.GetItemDrop_LanternsEventArgs.OriginalMethodDelegate self, object @object, nint method);
                 /// <summary>
                 /// Calling orig binds self.
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_ctor(global::On.HookEvents.Terraria.WorldGen.GetItemDrop_LanternsEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.GetItemDrop_LanternsEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                /// <summary>
-                /// The int result is the lantern's drop.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate int orig_Invoke(global::HookEvents.Terraria.WorldGen.GetItemDrop_LanternsEventArgs.OriginalMethodDelegate self, int style);
                 /// <summary>
                 /// A hook can keep or replace the game's lantern drop.
                 /// </summary>
@@ -606,11 +408,6 @@ namespace On.HookEvents.Terraria
                 public delegate int hook_EndInvoke(global::On.HookEvents.Terraria.WorldGen.GetItemDrop_LanternsEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.GetItemDrop_LanternsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
             }
             /// <summary>
-            /// This covers the lantern event-args constructor.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.GetItemDrop_LanternsEventArgs self);
-            /// <summary>
             /// Calling orig keeps the normal initialization.
             /// </summary>
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -620,13 +417,6 @@ namespace On.HookEvents.Terraria
         {
             public static partial class OriginalMethodDelegate
             {
-                /// <summary>
-                /// The orig delegate this hook receives is declared in another part of this partial
-                /// class. The hook's parameters must stay in step with it: the style, then the
-                /// callback and state.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.WorldGen.GetItemDrop_MusicBoxesEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.GetItemDrop_MusicBoxesEventArgs.OriginalMethodDelegate self, int style, AsyncCallback callback, object @object);
 
                 /// <summary>
                 /// The IAsyncResult passed here must be the one produced by the matching music-box

@@ -13,7 +13,7 @@ namespace On.HookEvents.Terraria
 		/// global::HookEvents.Terraria.WorldGen.ReplaceWallEventArgs. Each add or remove looks the
 		/// member up by reflection at the moment it runs, so nothing is cached between calls.
 		/// </summary>
-		public static class ReplaceWallEventArgs
+		public static partial class ReplaceWallEventArgs
 		{
 			public static event WorldGen.ReplaceWallEventArgs.hook_ctor ctor
 			{
@@ -35,7 +35,7 @@ namespace On.HookEvents.Terraria
 				}
 			}
 
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				public static event WorldGen.ReplaceWallEventArgs.OriginalMethodDelegate.hook_ctor ctor
 				{
@@ -161,12 +161,6 @@ namespace On.HookEvents.Terraria
 				public delegate bool orig_Invoke(global::HookEvents.Terraria.WorldGen.ReplaceWallEventArgs.OriginalMethodDelegate self, int x, int y, ushort targetWall);
 
 				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate IAsyncResult hook_BeginInvoke(WorldGen.ReplaceWallEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.ReplaceWallEventArgs.OriginalMethodDelegate self, int x, int y, ushort targetWall, AsyncCallback callback, object @object);
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.ReplaceWallEventArgs.OriginalMethodDelegate self, int x, int y, ushort targetWall, AsyncCallback callback, object @object);
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
 				public delegate bool hook_EndInvoke(WorldGen.ReplaceWallEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.ReplaceWallEventArgs.OriginalMethodDelegate self, IAsyncResult result);
 
 				[EditorBrowsable(EditorBrowsableState.Never)]
@@ -192,7 +186,7 @@ namespace On.HookEvents.Terraria
 		/// <summary>
 		/// The layout matches ReplaceWallEventArgs, except that Invoke takes only x and y.
 		/// </summary>
-		public static class CheckTileBreakability2_ShouldTileSurviveEventArgs
+		public static partial class CheckTileBreakability2_ShouldTileSurviveEventArgs
 		{
 			public static event WorldGen.CheckTileBreakability2_ShouldTileSurviveEventArgs.hook_ctor ctor
 			{
@@ -209,7 +203,7 @@ namespace On.HookEvents.Terraria
 				}
 			}
 
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				public static event WorldGen.CheckTileBreakability2_ShouldTileSurviveEventArgs.OriginalMethodDelegate.hook_ctor ctor
 				{
@@ -294,37 +288,7 @@ namespace On.HookEvents.Terraria
 						}, null), value);
 					}
 				}
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_ctor(WorldGen.CheckTileBreakability2_ShouldTileSurviveEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.CheckTileBreakability2_ShouldTileSurviveEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.CheckTileBreakability2_ShouldTileSurviveEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate bool hook_Invoke(WorldGen.CheckTileBreakability2_ShouldTileSurviveEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.CheckTileBreakability2_ShouldTileSurviveEventArgs.OriginalMethodDelegate self, int x, int y);
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate bool orig_Invoke(global::HookEvents.Terraria.WorldGen.CheckTileBreakability2_ShouldTileSurviveEventArgs.OriginalMethodDelegate self, int x, int y);
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate IAsyncResult hook_BeginInvoke(WorldGen.CheckTileBreakability2_ShouldTileSurviveEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.CheckTileBreakability2_ShouldTileSurviveEventArgs.OriginalMethodDelegate self, int x, int y, AsyncCallback callback, object @object);
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.CheckTileBreakability2_ShouldTileSurviveEventArgs.OriginalMethodDelegate self, int x, int y, AsyncCallback callback, object @object);
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate bool hook_EndInvoke(WorldGen.CheckTileBreakability2_ShouldTileSurviveEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.CheckTileBreakability2_ShouldTileSurviveEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate bool orig_EndInvoke(global::HookEvents.Terraria.WorldGen.CheckTileBreakability2_ShouldTileSurviveEventArgs.OriginalMethodDelegate self, IAsyncResult result);
 			}
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_ctor(WorldGen.CheckTileBreakability2_ShouldTileSurviveEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.CheckTileBreakability2_ShouldTileSurviveEventArgs self);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.CheckTileBreakability2_ShouldTileSurviveEventArgs self);
 		}
 
 		public static partial class CheckTileBreakability_HasReasonToReturnEarlyEventArgs
@@ -378,41 +342,7 @@ namespace On.HookEvents.Terraria
 						}, null), value);
 					}
 				}
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_ctor(WorldGen.CheckTileBreakability_HasReasonToReturnEarlyEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.CheckTileBreakability_HasReasonToReturnEarlyEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.CheckTileBreakability_HasReasonToReturnEarlyEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-
-				/// <summary>
-				/// The parameters after self mirror the hooked Invoke: ignoreType, target and
-				/// scanForContainer, in the same order as the type array used by BeginInvoke.
-				/// </summary>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate bool hook_Invoke(WorldGen.CheckTileBreakability_HasReasonToReturnEarlyEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.CheckTileBreakability_HasReasonToReturnEarlyEventArgs.OriginalMethodDelegate self, int ignoreType, ITile target, bool scanForContainer);
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate bool orig_Invoke(global::HookEvents.Terraria.WorldGen.CheckTileBreakability_HasReasonToReturnEarlyEventArgs.OriginalMethodDelegate self, int ignoreType, ITile target, bool scanForContainer);
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate IAsyncResult hook_BeginInvoke(WorldGen.CheckTileBreakability_HasReasonToReturnEarlyEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.CheckTileBreakability_HasReasonToReturnEarlyEventArgs.OriginalMethodDelegate self, int ignoreType, ITile target, bool scanForContainer, AsyncCallback callback, object @object);
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.CheckTileBreakability_HasReasonToReturnEarlyEventArgs.OriginalMethodDelegate self, int ignoreType, ITile target, bool scanForContainer, AsyncCallback callback, object @object);
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate bool hook_EndInvoke(WorldGen.CheckTileBreakability_HasReasonToReturnEarlyEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.CheckTileBreakability_HasReasonToReturnEarlyEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate bool orig_EndInvoke(global::HookEvents.Terraria.WorldGen.CheckTileBreakability_HasReasonToReturnEarlyEventArgs.OriginalMethodDelegate self, IAsyncResult result);
 			}
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_ctor(WorldGen.CheckTileBreakability_HasReasonToReturnEarlyEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.CheckTileBreakability_HasReasonToReturnEarlyEventArgs self);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.CheckTileBreakability_HasReasonToReturnEarlyEventArgs self);
 		}
 
 		public static partial class ReplaceTileEventArgs

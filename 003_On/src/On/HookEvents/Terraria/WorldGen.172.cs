@@ -20,43 +20,6 @@ namespace On.HookEvents.Terraria {
                     remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.GetTreeType_Int32_Int32EventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
                 }
                 /// <summary>
-                /// The hook receives orig, then the delegate instance, then the call's arguments
-                /// (x, y), then the callback and state object. Skipping orig replaces the original
-                /// asynchronous start entirely.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.GetTreeType_Int32_Int32EventArgs.OriginalMethodDelegate self, int x, int y, AsyncCallback callback, object @object);
-                /// <summary>
-                /// A detour delegate mimicking the signature of <see cref="Delegate.EndInvoke(IAsyncResult)"/>.<br/>
-                /// Documentation regarding the original method can be found here:<para/><see cref="global::Terraria.WorldGen.GetTreeType(int, int)"/>
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate global::Terraria.Enums.TreeTypes hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.GetTreeType_Int32_Int32EventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                /// <summary>
-                /// A detour delegate mimicking the signature of <see cref="global::Terraria.WorldGen.GetTreeType(int, int)"/>.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate global::Terraria.Enums.TreeTypes hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.GetTreeType_Int32_Int32EventArgs.OriginalMethodDelegate self, int x, int y);
-                /// <summary>
-                /// The two trailing parameters are the delegate's target object and a native-sized
-                /// pointer to the method it wraps, the pair every delegate constructor takes.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.GetTreeType_Int32_Int32EventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <summary>
-                /// This is the continuation handed to hook_BeginInvoke. It takes the same
-                /// parameters minus orig, so a hook forwards its own arguments unchanged to keep
-                /// default behavior.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.GetTreeType_Int32_Int32EventArgs.OriginalMethodDelegate self, int x, int y, AsyncCallback callback, object @object);
-                /// <summary>
-                /// A detour delegate mimicking the signature of <see cref="Delegate.EndInvoke(IAsyncResult)"/>.<br/>
-                /// Controls the asynchronous return value of <see cref="global::Terraria.WorldGen.GetTreeType(int, int)"/>. Should only be used in complex scenarios.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate global::Terraria.Enums.TreeTypes orig_EndInvoke(global::HookEvents.Terraria.WorldGen.GetTreeType_Int32_Int32EventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                /// <summary>
                 /// A delegate which mimics the signature of <see cref="global::Terraria.WorldGen.GetTreeType(int, int)"/>.
                 /// </summary>
                 /// <returns>global::Terraria.Enums.TreeTypes</returns>
@@ -70,12 +33,6 @@ namespace On.HookEvents.Terraria {
                 public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.GetTreeType_Int32_Int32EventArgs.OriginalMethodDelegate self, object @object, nint method);
             }
             /// <summary>
-            /// The event-args constructor takes no arguments, so this hook only sees orig and the
-            /// instance under construction.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.GetTreeType_Int32_Int32EventArgs self);
-            /// <summary>
             /// Continuation for hook_ctor, called with the instance being constructed.
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
@@ -86,7 +43,7 @@ namespace On.HookEvents.Terraria {
         /// The event-args constructor hooked here is the parameterless one. Hooks on
         /// OriginalMethodDelegate below cover the delegate that wraps GetTreeType(int).
         /// </summary>
-        public static class GetTreeType_Int32EventArgs {
+        public static partial class GetTreeType_Int32EventArgs {
             /// <code>public static event On.HookEvents.Terraria.WorldGen.GetTreeType_Int32EventArgs.hook_ctor ctor</code>
             public static event hook_ctor ctor {
                 // Type.EmptyTypes selects the parameterless instance constructor. Public and
@@ -101,7 +58,7 @@ namespace On.HookEvents.Terraria {
             /// Every hook here targets a member of the delegate type itself, not the game method. A
             /// hook only runs when code goes through this delegate.
             /// </summary>
-            public static class OriginalMethodDelegate {
+            public static partial class OriginalMethodDelegate {
                 /// <code>public static event On.HookEvents.Terraria.WorldGen.GetTreeType_Int32EventArgs.OriginalMethodDelegate.hook_ctor ctor</code>
                 public static event hook_ctor ctor {
                     // The (object, nint) parameter list matches the target-and-method-pointer
@@ -137,43 +94,6 @@ namespace On.HookEvents.Terraria {
                     remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.GetTreeType_Int32EventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
                 }
                 /// <summary>
-                /// Parameters are orig, the delegate instance, tileType, callback and state object,
-                /// in that order. This order must match orig_BeginInvoke apart from the leading
-                /// orig.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.GetTreeType_Int32EventArgs.OriginalMethodDelegate self, int tileType, AsyncCallback callback, object @object);
-                /// <summary>
-                /// A detour delegate mimicking the signature of <see cref="Delegate.EndInvoke(IAsyncResult)"/>.<br/>
-                /// Documentation regarding the original method can be found here:<para/><see cref="global::Terraria.WorldGen.GetTreeType(int)"/>
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate global::Terraria.Enums.TreeTypes hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.GetTreeType_Int32EventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                /// <summary>
-                /// A detour delegate mimicking the signature of <see cref="global::Terraria.WorldGen.GetTreeType(int)"/>.<br/>
-                /// Documentation regarding the original method can be found here:<para/><see cref="global::Terraria.WorldGen.GetTreeType(int)"/>
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate global::Terraria.Enums.TreeTypes hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.GetTreeType_Int32EventArgs.OriginalMethodDelegate self, int tileType);
-                /// <summary>
-                /// Same shape as the constructor hook in the two-int variant. object is the
-                /// delegate target and nint the method pointer.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.GetTreeType_Int32EventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <summary>
-                /// Continuation for hook_BeginInvoke. Passing through the received arguments
-                /// preserves default behavior.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.GetTreeType_Int32EventArgs.OriginalMethodDelegate self, int tileType, AsyncCallback callback, object @object);
-                /// <summary>
-                /// A detour delegate mimicking the signature of <see cref="Delegate.EndInvoke(IAsyncResult)"/>.<br/>
-                /// Controls the asynchronous return value of <see cref="global::Terraria.WorldGen.GetTreeType(int)"/>. Should only be used in complex scenarios.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate global::Terraria.Enums.TreeTypes orig_EndInvoke(global::HookEvents.Terraria.WorldGen.GetTreeType_Int32EventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                /// <summary>
                 /// A detour delegate mimicking the signature of <see cref="global::Terraria.WorldGen.GetTreeType(int)"/>.<br/>
                 /// Documentation regarding the original method can be found here:<para/><see cref="global::Terraria.WorldGen.GetTreeType(int)"/>
                 /// </summary>
@@ -186,11 +106,6 @@ namespace On.HookEvents.Terraria {
                 public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.GetTreeType_Int32EventArgs.OriginalMethodDelegate self, object @object, nint method);
             }
             /// <summary>
-            /// Hooks the parameterless event-args constructor resolved above.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.GetTreeType_Int32EventArgs self);
-            /// <summary>
             /// Continuation for hook_ctor on the event-args type.
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
@@ -201,7 +116,7 @@ namespace On.HookEvents.Terraria {
         /// Same pattern as the GetTreeType variants, for a delegate taking a TreeTypes value and
         /// returning bool.
         /// </summary>
-        public static class TreeTypeDropsAcornsEventArgs {
+        public static partial class TreeTypeDropsAcornsEventArgs {
             /// <code>public static event On.HookEvents.Terraria.WorldGen.TreeTypeDropsAcornsEventArgs.hook_ctor ctor</code>
             public static event hook_ctor ctor {
                 // Empty type list selects the parameterless constructor, public or not.
@@ -213,7 +128,7 @@ namespace On.HookEvents.Terraria {
             /// Hooks here intercept calls made through the delegate wrapping TreeTypeDropsAcorns,
             /// not the game method directly.
             /// </summary>
-            public static class OriginalMethodDelegate {
+            public static partial class OriginalMethodDelegate {
                 /// <code>public static event On.HookEvents.Terraria.WorldGen.TreeTypeDropsAcornsEventArgs.OriginalMethodDelegate.hook_ctor ctor</code>
                 public static event hook_ctor ctor {
                     // Target object plus method pointer, the standard delegate constructor
@@ -245,62 +160,7 @@ namespace On.HookEvents.Terraria {
                     // Mirrors the add lookup.
                     remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.TreeTypeDropsAcornsEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
                 }
-                /// <summary>
-                /// Order is orig, instance, treeType, callback, state. It must line up with
-                /// orig_BeginInvoke after dropping orig.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.TreeTypeDropsAcornsEventArgs.OriginalMethodDelegate self, global::Terraria.Enums.TreeTypes treeType, AsyncCallback callback, object @object);
-                /// <summary>
-                /// A detour delegate mimicking the signature of <see cref="Delegate.EndInvoke(IAsyncResult)"/>.<br/>
-                /// Documentation regarding the original method can be found here:<para/><see cref="global::Terraria.WorldGen.TreeTypeDropsAcorns(global::Terraria.Enums.TreeTypes)"/>
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.TreeTypeDropsAcornsEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                /// <summary>
-                /// A detour delegate mimicking the signature of <see cref="global::Terraria.WorldGen.TreeTypeDropsAcorns(global::Terraria.Enums.TreeTypes)"/>.<br/>
-                /// Documentation regarding the original method can be found here:<para/><see cref="global::Terraria.WorldGen.TreeTypeDropsAcorns(global::Terraria.Enums.TreeTypes)"/>
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.TreeTypeDropsAcornsEventArgs.OriginalMethodDelegate self, global::Terraria.Enums.TreeTypes treeType);
-                /// <summary>
-                /// Receives the delegate's target object and method pointer before initialization.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.TreeTypeDropsAcornsEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <summary>
-                /// Continuation for hook_BeginInvoke with the same arguments minus orig.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.TreeTypeDropsAcornsEventArgs.OriginalMethodDelegate self, global::Terraria.Enums.TreeTypes treeType, AsyncCallback callback, object @object);
-                /// <summary>
-                /// A detour delegate mimicking the signature of <see cref="Delegate.EndInvoke(IAsyncResult)"/>.<br/>
-                /// Controls the asynchronous return value of <see cref="global::Terraria.WorldGen.TreeTypeDropsAcorns(global::Terraria.Enums.TreeTypes)"/>. Should only be used in complex scenarios.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool orig_EndInvoke(global::HookEvents.Terraria.WorldGen.TreeTypeDropsAcornsEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                /// <summary>
-                /// A detour delegate mimicking the signature of <see cref="global::Terraria.WorldGen.TreeTypeDropsAcorns(global::Terraria.Enums.TreeTypes)"/>.<br/>
-                /// Documentation regarding the original method can be found here:<para/><see cref="global::Terraria.WorldGen.TreeTypeDropsAcorns(global::Terraria.Enums.TreeTypes)"/>
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool orig_Invoke(global::HookEvents.Terraria.WorldGen.TreeTypeDropsAcornsEventArgs.OriginalMethodDelegate self, global::Terraria.Enums.TreeTypes treeType);
-                /// <summary>
-                /// Must be called from hook_ctor or the delegate stays uninitialized.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.TreeTypeDropsAcornsEventArgs.OriginalMethodDelegate self, object @object, nint method);
             }
-            /// <summary>
-            /// Hooks the parameterless constructor of the event-args type.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.TreeTypeDropsAcornsEventArgs self);
-            /// <summary>
-            /// Continuation for hook_ctor on this event-args type.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.TreeTypeDropsAcornsEventArgs self);
         }
 
         public static partial class IsThisAMushroomTreeEventArgs {

@@ -20,12 +20,6 @@ namespace On.HookEvents.Terraria
 			/// </summary>
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.GetVineTopEventArgs self);
-			/// <summary>
-			/// The hook receives the original constructor as orig. If the hook returns without
-			/// calling orig(self), the original constructor body does not run for that instance.
-			/// </summary>
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.GetVineTopEventArgs self);
 			public static partial class OriginalMethodDelegate
 			{
 				/// <summary>
@@ -35,17 +29,7 @@ namespace On.HookEvents.Terraria
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.GetVineTopEventArgs.OriginalMethodDelegate self, object @object, nint method);
 				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.GetVineTopEventArgs.OriginalMethodDelegate self, object @object, nint method);
-				[EditorBrowsable(EditorBrowsableState.Never)]
 				public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.GetVineTopEventArgs.OriginalMethodDelegate self, int i, int j, ref int x, ref int y);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.GetVineTopEventArgs.OriginalMethodDelegate self, int i, int j, ref int x, ref int y);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.GetVineTopEventArgs.OriginalMethodDelegate self, int i, int j, ref int x, ref int y, AsyncCallback callback, object @object);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.GetVineTopEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.GetVineTopEventArgs.OriginalMethodDelegate self, IAsyncResult result);
 			}
 		}
 
@@ -53,7 +37,7 @@ namespace On.HookEvents.Terraria
 		/// Each event below resolves its target member by reflection on every add and remove, and
 		/// then forwards the handler to HookEndpointManager.
 		/// </summary>
-		public static class GetTreeBottomEventArgs
+		public static partial class GetTreeBottomEventArgs
 		{
 			public static event hook_ctor ctor
 			{
@@ -74,13 +58,11 @@ namespace On.HookEvents.Terraria
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.GetTreeBottomEventArgs self);
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.GetTreeBottomEventArgs self);
 			/// <summary>
 			/// This class holds hooks for the members of the nested delegate type itself: its
 			/// constructor, Invoke, BeginInvoke and EndInvoke.
 			/// </summary>
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				public static event hook_ctor ctor
 				{
@@ -143,8 +125,6 @@ namespace On.HookEvents.Terraria
 				/// </summary>
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.GetTreeBottomEventArgs.OriginalMethodDelegate self, object @object, nint method);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.GetTreeBottomEventArgs.OriginalMethodDelegate self, object @object, nint method);
 				/// <summary>
 				/// Because x and y are passed by ref, whatever is last written to them reaches the
 				/// caller. For example, if orig sets x to 10 and the hook then sets x to 12, the
@@ -152,24 +132,6 @@ namespace On.HookEvents.Terraria
 				/// </summary>
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.GetTreeBottomEventArgs.OriginalMethodDelegate self, int i, int j, ref int x, ref int y);
-				/// <summary>
-				/// Calling orig with the current x and y is the only way to run the original
-				/// Invoke. A hook that skips orig replaces it entirely.
-				/// </summary>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.GetTreeBottomEventArgs.OriginalMethodDelegate self, int i, int j, ref int x, ref int y);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.GetTreeBottomEventArgs.OriginalMethodDelegate self, int i, int j, ref int x, ref int y, AsyncCallback callback, object @object);
-				/// <summary>
-				/// The hook must return the IAsyncResult produced by orig, or one it creates
-				/// itself, because the caller hands it to EndInvoke.
-				/// </summary>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.GetTreeBottomEventArgs.OriginalMethodDelegate self, int i, int j, ref int x, ref int y, AsyncCallback callback, object @object);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.GetTreeBottomEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.GetTreeBottomEventArgs.OriginalMethodDelegate self, IAsyncResult result);
 			}
 		}
 
@@ -365,13 +327,6 @@ namespace On.HookEvents.Terraria
 				/// </summary>
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.KillTileEventArgs.OriginalMethodDelegate self, int i, int j, bool fail, bool effectOnly, bool noItem);
-				/// <summary>
-				/// The callback and state object follow the five Invoke arguments unchanged.
-				/// </summary>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.KillTileEventArgs.OriginalMethodDelegate self, int i, int j, bool fail, bool effectOnly, bool noItem, AsyncCallback callback, object @object);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.KillTileEventArgs.OriginalMethodDelegate self, IAsyncResult result);
 			}
 
 		}

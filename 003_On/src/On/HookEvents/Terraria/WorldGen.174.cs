@@ -119,9 +119,7 @@ namespace On.HookEvents.Terraria {
 		/// This has the same layout as KillTile_GetItemDropsEventArgs: a ctor event for the args
 		/// object and a nested OriginalMethodDelegate whose Invoke parameters differ.
 		/// </summary>
-		public static class SetGemTreeDropsEventArgs {
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.SetGemTreeDropsEventArgs self);
+		public static partial class SetGemTreeDropsEventArgs {
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void hook_ctor(global::On.HookEvents.Terraria.WorldGen.SetGemTreeDropsEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.SetGemTreeDropsEventArgs self);
 			public static event global::On.HookEvents.Terraria.WorldGen.SetGemTreeDropsEventArgs.hook_ctor ctor {
@@ -133,15 +131,7 @@ namespace On.HookEvents.Terraria {
 			/// A signature change in the hooked delegate needs matching changes to the orig_, hook_
 			/// and Type array entries together.
 			/// </summary>
-			public static class OriginalMethodDelegate {
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.SetGemTreeDropsEventArgs.OriginalMethodDelegate self, int gemType, int seedType, global::Terraria.ITile tileCache, ref int dropItem, ref int secondaryItem, global::System.AsyncCallback callback, object @object);
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.SetGemTreeDropsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.SetGemTreeDropsEventArgs.OriginalMethodDelegate self, int gemType, int seedType, global::Terraria.ITile tileCache, ref int dropItem, ref int secondaryItem);
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.SetGemTreeDropsEventArgs.OriginalMethodDelegate self, object @object, nint method);
+			public static partial class OriginalMethodDelegate {
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void hook_EndInvoke(global::On.HookEvents.Terraria.WorldGen.SetGemTreeDropsEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.SetGemTreeDropsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

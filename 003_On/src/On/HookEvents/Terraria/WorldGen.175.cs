@@ -12,18 +12,6 @@ namespace On.HookEvents.Terraria
         {
             public static partial class OriginalMethodDelegate
             {
-                /// <summary>
-                /// This only hides the member from editor completion lists; code that names it
-                /// directly still compiles.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor( global::HookEvents.Terraria.WorldGen.KillTile_MakeTileDustEventArgs.OriginalMethodDelegate self, Object @object, IntPtr method);
-                /// <summary>
-                /// A ctor handler that never calls orig stops the rest of the constructor chain
-                /// from running for this delegate instance.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.KillTile_MakeTileDustEventArgs.OriginalMethodDelegate self, Object @object, IntPtr method);
 
                 /// <summary>
                 /// orig takes self first because the wrapped method is an instance method. i, j and
@@ -31,35 +19,11 @@ namespace On.HookEvents.Terraria
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate int orig_Invoke( global::HookEvents.Terraria.WorldGen.KillTile_MakeTileDustEventArgs.OriginalMethodDelegate self, int i, int j, global::Terraria.ITile tileCache);
-                /// <summary>
-                /// A handler receives the next step as orig, which is either another handler or the
-                /// original body. Whatever the handler returns becomes Invoke's int result, so a
-                /// handler that skips orig replaces the result outright.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate int hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.KillTile_MakeTileDustEventArgs.OriginalMethodDelegate self, int i, int j, global::Terraria.ITile tileCache);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke( global::HookEvents.Terraria.WorldGen.KillTile_MakeTileDustEventArgs.OriginalMethodDelegate self, int i, int j, global::Terraria.ITile tileCache, AsyncCallback callback, object @object);
-
-                /// <summary>
-                /// EndInvoke returns int, matching Invoke's result type.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate int orig_EndInvoke( global::HookEvents.Terraria.WorldGen.KillTile_MakeTileDustEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate int hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.KillTile_MakeTileDustEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
 
 
             }
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_ctor( global::HookEvents.Terraria.WorldGen.KillTile_MakeTileDustEventArgs self);
-            /// <summary>
-            /// Code placed after the orig call sees self after its constructor body has run. Code
-            /// placed before it sees the object before that body has run.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.KillTile_MakeTileDustEventArgs self);
 
 
         }
@@ -73,49 +37,14 @@ namespace On.HookEvents.Terraria
         /// These are hook points for IsOpenDoorAnchorFrameEventArgs: one for building the args
         /// object and four for its nested OriginalMethodDelegate.
         /// </summary>
-        public static class IsOpenDoorAnchorFrameEventArgs
+        public static partial class IsOpenDoorAnchorFrameEventArgs
         {
             /// <summary>
             /// Members here wrap the constructor and invoke methods of the nested delegate type,
             /// not those of the args class.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor( global::HookEvents.Terraria.WorldGen.IsOpenDoorAnchorFrameEventArgs.OriginalMethodDelegate self, Object @object, IntPtr method);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.IsOpenDoorAnchorFrameEventArgs.OriginalMethodDelegate self, Object @object, IntPtr method);
-
-                /// <summary>
-                /// The bool returned by orig is the original answer for the (x, y) position. A
-                /// handler may pass different coordinates on.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool orig_Invoke( global::HookEvents.Terraria.WorldGen.IsOpenDoorAnchorFrameEventArgs.OriginalMethodDelegate self, int x, int y);
-                /// <summary>
-                /// Returning without calling orig replaces the bool the caller sees. Calling orig
-                /// and then returning a different value overrides it.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.IsOpenDoorAnchorFrameEventArgs.OriginalMethodDelegate self, int x, int y);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke( global::HookEvents.Terraria.WorldGen.IsOpenDoorAnchorFrameEventArgs.OriginalMethodDelegate self, int x, int y, AsyncCallback callback, object @object);
-                /// <summary>
-                /// The callback and state object should reach orig unchanged so the IAsyncResult it
-                /// returns stays paired with the later EndInvoke call.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.IsOpenDoorAnchorFrameEventArgs.OriginalMethodDelegate self, int x, int y, AsyncCallback callback, object @object);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool orig_EndInvoke( global::HookEvents.Terraria.WorldGen.IsOpenDoorAnchorFrameEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-                /// <summary>
-                /// result is the IAsyncResult returned by the matching BeginInvoke. The handler's
-                /// return value replaces the bool that EndInvoke reports.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.IsOpenDoorAnchorFrameEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
 
                 /// <summary>
                 /// Add and Remove each look the constructor up again by reflection, so both lookups
@@ -134,14 +63,6 @@ namespace On.HookEvents.Terraria
                 public static event hook_EndInvoke EndInvoke { add => HookEndpointManager.Add<hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.IsOpenDoorAnchorFrameEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(System.IAsyncResult) }, null), value); remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.IsOpenDoorAnchorFrameEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(System.IAsyncResult) }, null), value); }
 
             }
-            /// <summary>
-            /// This is the same parameterless constructor shape as the other args classes: self is
-            /// the only argument passed through.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor( global::HookEvents.Terraria.WorldGen.IsOpenDoorAnchorFrameEventArgs self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.IsOpenDoorAnchorFrameEventArgs self);
 
             /// <summary>
             /// An empty type array selects the parameterless constructor, so this handler runs
@@ -160,33 +81,10 @@ namespace On.HookEvents.Terraria
         /// Int32_Int32 in the name distinguishes this overload from the ITile one below; both wrap
         /// a bool-returning door check.
         /// </summary>
-        public static class IsLockedDoor_Int32_Int32EventArgs
+        public static partial class IsLockedDoor_Int32_Int32EventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor( global::HookEvents.Terraria.WorldGen.IsLockedDoor_Int32_Int32EventArgs.OriginalMethodDelegate self, Object @object, IntPtr method);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.IsLockedDoor_Int32_Int32EventArgs.OriginalMethodDelegate self, Object @object, IntPtr method);
-
-                /// <summary>
-                /// x and y are forwarded to the original as the handler passes them, so a handler
-                /// can redirect the check to another position.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool orig_Invoke( global::HookEvents.Terraria.WorldGen.IsLockedDoor_Int32_Int32EventArgs.OriginalMethodDelegate self, int x, int y);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.IsLockedDoor_Int32_Int32EventArgs.OriginalMethodDelegate self, int x, int y);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke( global::HookEvents.Terraria.WorldGen.IsLockedDoor_Int32_Int32EventArgs.OriginalMethodDelegate self, int x, int y, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.IsLockedDoor_Int32_Int32EventArgs.OriginalMethodDelegate self, int x, int y, AsyncCallback callback, object @object);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool orig_EndInvoke( global::HookEvents.Terraria.WorldGen.IsLockedDoor_Int32_Int32EventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.IsLockedDoor_Int32_Int32EventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
 
                 /// <summary>
                 /// As with the anchor frame hook, Remove repeats the constructor lookup and must
@@ -202,13 +100,6 @@ namespace On.HookEvents.Terraria
                 public static event hook_EndInvoke EndInvoke { add => HookEndpointManager.Add<hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.IsLockedDoor_Int32_Int32EventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(System.IAsyncResult) }, null), value); remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.IsLockedDoor_Int32_Int32EventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(System.IAsyncResult) }, null), value); }
 
             }
-            /// <summary>
-            /// orig_ctor takes only self because the args class constructor has no parameters.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor( global::HookEvents.Terraria.WorldGen.IsLockedDoor_Int32_Int32EventArgs self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.IsLockedDoor_Int32_Int32EventArgs self);
 
             /// <summary>
             /// An empty type array selects the parameterless constructor. The add and remove
@@ -227,12 +118,6 @@ namespace On.HookEvents.Terraria
         {
             public static partial class OriginalMethodDelegate
             {
-                /// <summary>
-                /// The tile parameter comes before callback and state, in the same order as the
-                /// ITile Invoke signature.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.IsLockedDoor_ITileEventArgs.OriginalMethodDelegate self, global::Terraria.ITile t, AsyncCallback callback, object @object);
 
                 /// <summary>
                 /// The (Object, IntPtr) pair must match the delegate constructor in both accessors,

@@ -27,9 +27,6 @@ namespace On.HookEvents.Terraria
             /// </summary>
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.GetItemSource_FromTileBreakEventArgs self);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(WorldGen.GetItemSource_FromTileBreakEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.GetItemSource_FromTileBreakEventArgs self);
         }
 
         public static class GetItemSource_FromCoinRainEventArgs

@@ -13,7 +13,7 @@ namespace On.HookEvents.Terraria
 		/// global::HookEvents.Terraria.WorldGen, so each hook can be found by the target's full
 		/// name.
 		/// </summary>
-		public static class hardUpdateWorldEventArgs
+		public static partial class hardUpdateWorldEventArgs
 		{
 			/// <summary>
 			/// Each add or remove resolves the constructor again through reflection, so the event
@@ -34,7 +34,7 @@ namespace On.HookEvents.Terraria
 			/// Groups hooks for the delegate type nested in the event args: its constructor,
 			/// Invoke, BeginInvoke and EndInvoke.
 			/// </summary>
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				/// <summary>
 				/// Inside OriginalMethodDelegate, the name hook_ctor resolves to the nested
@@ -94,14 +94,6 @@ namespace On.HookEvents.Terraria
 				public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.hardUpdateWorldEventArgs.OriginalMethodDelegate self, int i, int j);
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.hardUpdateWorldEventArgs.OriginalMethodDelegate self, int i, int j);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.hardUpdateWorldEventArgs.OriginalMethodDelegate self, int i, int j, AsyncCallback callback, object @object);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.hardUpdateWorldEventArgs.OriginalMethodDelegate self, int i, int j, AsyncCallback callback, object @object);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.hardUpdateWorldEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.hardUpdateWorldEventArgs.OriginalMethodDelegate self, IAsyncResult result);
 			}
 			/// <summary>
 			/// This orig_ctor, at the event-args level, has no parameters besides self, matching
@@ -117,14 +109,14 @@ namespace On.HookEvents.Terraria
 		/// Same layout as hardUpdateWorldEventArgs, but Invoke takes an ITile and returns bool, so
 		/// every Invoke-related delegate here differs in shape.
 		/// </summary>
-		public static class SolidTile_ITileEventArgs
+		public static partial class SolidTile_ITileEventArgs
 		{
 			public static event hook_ctor ctor
 			{
 				add => HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.SolidTile_ITileEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
 				remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.SolidTile_ITileEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
 			}
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				public static event hook_ctor ctor
 				{
@@ -161,14 +153,6 @@ namespace On.HookEvents.Terraria
 				public delegate bool orig_Invoke(global::HookEvents.Terraria.WorldGen.SolidTile_ITileEventArgs.OriginalMethodDelegate self, global::Terraria.ITile testTile);
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.SolidTile_ITileEventArgs.OriginalMethodDelegate self, global::Terraria.ITile testTile);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.SolidTile_ITileEventArgs.OriginalMethodDelegate self, global::Terraria.ITile testTile, AsyncCallback callback, object @object);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.SolidTile_ITileEventArgs.OriginalMethodDelegate self, global::Terraria.ITile testTile, AsyncCallback callback, object @object);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate bool orig_EndInvoke(global::HookEvents.Terraria.WorldGen.SolidTile_ITileEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.SolidTile_ITileEventArgs.OriginalMethodDelegate self, IAsyncResult result);
 			}
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.SolidTile_ITileEventArgs self);
@@ -180,14 +164,14 @@ namespace On.HookEvents.Terraria
 		/// Same layout as hardUpdateWorldEventArgs, but Invoke, orig_Invoke and EndInvoke return
 		/// bool instead of void.
 		/// </summary>
-		public static class TileEmptyEventArgs
+		public static partial class TileEmptyEventArgs
 		{
 			public static event hook_ctor ctor
 			{
 				add => HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.TileEmptyEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
 				remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.TileEmptyEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
 			}
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				public static event hook_ctor ctor
 				{
@@ -209,31 +193,7 @@ namespace On.HookEvents.Terraria
 					add => HookEndpointManager.Add<hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.TileEmptyEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
 					remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.TileEmptyEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
 				}
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.TileEmptyEventArgs.OriginalMethodDelegate self, object @object, nint method);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.TileEmptyEventArgs.OriginalMethodDelegate self, object @object, nint method);
-				/// <summary>
-				/// The bool returned by the hook is what callers of Invoke receive, whether or not
-				/// orig was called.
-				/// </summary>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate bool orig_Invoke(global::HookEvents.Terraria.WorldGen.TileEmptyEventArgs.OriginalMethodDelegate self, int i, int j);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.TileEmptyEventArgs.OriginalMethodDelegate self, int i, int j);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.TileEmptyEventArgs.OriginalMethodDelegate self, int i, int j, AsyncCallback callback, object @object);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.TileEmptyEventArgs.OriginalMethodDelegate self, int i, int j, AsyncCallback callback, object @object);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate bool orig_EndInvoke(global::HookEvents.Terraria.WorldGen.TileEmptyEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.TileEmptyEventArgs.OriginalMethodDelegate self, IAsyncResult result);
 			}
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.TileEmptyEventArgs self);
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.TileEmptyEventArgs self);
 		}
 
 		public static partial class SolidOrSlopedTile_ITile_BooleanEventArgs

@@ -129,20 +129,7 @@ namespace On.HookEvents.Terraria {
         /// Hook points for the event-args type of the ITile overload: its parameterless constructor
         /// and the delegate type nested in it.
         /// </summary>
-        public static class SolidTile3_ITileEventArgs {
-            /// <summary>
-            /// This is hidden from editor completion so the raw orig and hook delegate types do not
-            /// crowd suggestions. They stay public and usable when named directly.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.SolidTile3_ITileEventArgs self);
-            /// <summary>
-            /// A hook receives the original as orig, together with the instance. The original
-            /// constructor runs only if the hook calls orig(self), so a hook that skips the call
-            /// leaves out whatever that constructor would set.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.SolidTile3_ITileEventArgs self);
+        public static partial class SolidTile3_ITileEventArgs {
             
             
             public static event hook_ctor ctor {
@@ -174,11 +161,7 @@ namespace On.HookEvents.Terraria {
             /// Hook points for the delegate type's own members: its constructor and its Invoke,
             /// BeginInvoke and EndInvoke methods.
             /// </summary>
-            public static class OriginalMethodDelegate {
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.SolidTile3_ITileEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.SolidTile3_ITileEventArgs.OriginalMethodDelegate self, object @object, nint method);
+            public static partial class OriginalMethodDelegate {
                 
                 
                 
@@ -207,18 +190,6 @@ namespace On.HookEvents.Terraria {
                     ), value);
                     }
                 }
-                /// <summary>
-                /// The bool return mirrors Invoke. Whatever the hook returns becomes the result
-                /// seen by the caller of the delegate, whether or not orig was called.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool orig_Invoke(global::HookEvents.Terraria.WorldGen.SolidTile3_ITileEventArgs.OriginalMethodDelegate self, global::Terraria.ITile t);
-                /// <summary>
-                /// To adjust the answer rather than replace it, call orig(self, t) first and change
-                /// its result. Returning without calling orig bypasses the wrapped check entirely.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.SolidTile3_ITileEventArgs.OriginalMethodDelegate self, global::Terraria.ITile t);
                 
                 
                 
@@ -327,11 +298,7 @@ namespace On.HookEvents.Terraria {
         /// The same pattern for the overload taking two int coordinates, i and j. Its hooks are
         /// independent of the ITile and Point variants.
         /// </summary>
-        public static class SolidTile3_Int32_Int32EventArgs {
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.SolidTile3_Int32_Int32EventArgs self);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.SolidTile3_Int32_Int32EventArgs self);
+        public static partial class SolidTile3_Int32_Int32EventArgs {
             
             
             public static event hook_ctor ctor {
@@ -354,11 +321,7 @@ namespace On.HookEvents.Terraria {
                 ), value);
                 }
             }
-            public static class OriginalMethodDelegate {
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.SolidTile3_Int32_Int32EventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.SolidTile3_Int32_Int32EventArgs.OriginalMethodDelegate self, object @object, nint method);
+            public static partial class OriginalMethodDelegate {
                 
                 
                 
@@ -382,14 +345,6 @@ namespace On.HookEvents.Terraria {
                     ), value);
                     }
                 }
-                /// <summary>
-                /// i and j reach orig unchanged unless the hook passes other values. This lets a
-                /// hook redirect the check to different coordinates.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool orig_Invoke(global::HookEvents.Terraria.WorldGen.SolidTile3_Int32_Int32EventArgs.OriginalMethodDelegate self, int i, int j);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.SolidTile3_Int32_Int32EventArgs.OriginalMethodDelegate self, int i, int j);
                 
                 
                 
@@ -417,14 +372,6 @@ namespace On.HookEvents.Terraria {
                     ), value);
                     }
                 }
-                /// <summary>
-                /// i and j come before the callback and state object, matching the type order in
-                /// the BeginInvoke lookup below.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.SolidTile3_Int32_Int32EventArgs.OriginalMethodDelegate self, int i, int j, global::System.AsyncCallback callback, object @object);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.SolidTile3_Int32_Int32EventArgs.OriginalMethodDelegate self, int i, int j, global::System.AsyncCallback callback, object @object);
                 
                 
                 
@@ -450,13 +397,6 @@ namespace On.HookEvents.Terraria {
                     ), value);
                     }
                 }
-                /// <summary>
-                /// result must be the IAsyncResult that the matching BeginInvoke returned.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool orig_EndInvoke(global::HookEvents.Terraria.WorldGen.SolidTile3_Int32_Int32EventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.SolidTile3_Int32_Int32EventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
                 
                 
                 
@@ -491,52 +431,9 @@ namespace On.HookEvents.Terraria {
         
         
         public static partial class SolidTile3_PointEventArgs {
-            /// <summary>
-            /// These are the signatures for hooking the constructor of SolidTile3_PointEventArgs. A
-            /// handler must match hook_ctor exactly.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.SolidTile3_PointEventArgs self);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.SolidTile3_PointEventArgs self);
             
             
             public static partial class OriginalMethodDelegate {
-                /// <summary>
-                /// A constructor hook's signature covers orig, the new delegate instance, its
-                /// target object and its native method pointer.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.SolidTile3_PointEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.SolidTile3_PointEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                
-                
-                /// <summary>
-                /// p is a Point value. Changes a hook makes to its own copy reach orig only if it
-                /// passes that copy on.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool orig_Invoke(global::HookEvents.Terraria.WorldGen.SolidTile3_PointEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Point p);
-                
-                /// <summary>
-                /// The parameters are Invoke's p, then the AsyncCallback and state object, the same
-                /// order as in the other overloads.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.SolidTile3_PointEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Point p, global::System.AsyncCallback callback, object @object);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool orig_EndInvoke(global::HookEvents.Terraria.WorldGen.SolidTile3_PointEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                /// <summary>
-                /// A hook for the Point overload must return bool, just like the int and ITile
-                /// overloads.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.SolidTile3_PointEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Point p);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.SolidTile3_PointEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Point p, global::System.AsyncCallback callback, object @object);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.SolidTile3_PointEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
                 
                 
                 

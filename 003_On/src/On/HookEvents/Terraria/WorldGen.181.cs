@@ -87,7 +87,7 @@ namespace On.HookEvents.Terraria {
         /// add and remove repeats the reflection lookup, so each subscribe or unsubscribe pays that
         /// cost again.
         /// </summary>
-        public static class CountTilesEventArgs {
+        public static partial class CountTilesEventArgs {
             /// <summary>
             /// Subscribing registers a detour on the parameterless constructor, and unsubscribing
             /// removes it. The delegate given to remove should be the one given to add.
@@ -114,7 +114,7 @@ namespace On.HookEvents.Terraria {
             /// BeginInvoke and EndInvoke. Each event pairs with the hook_ delegate of the same name
             /// declared below.
             /// </summary>
-            public static class OriginalMethodDelegate {
+            public static partial class OriginalMethodDelegate {
                 public static event HookEvents.Terraria.WorldGen.CountTilesEventArgs.OriginalMethodDelegate.hook_ctor ctor {
                     add {
                         // The (object, nint) signature is the target-and-function-pointer
@@ -195,52 +195,7 @@ namespace On.HookEvents.Terraria {
                                 }, null), (global::System.Delegate)value);
                     }
                 }
-
-                /// <summary>
-                /// Same layout as the other BeginInvoke hooks: orig, self, X, callback, state.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(HookEvents.Terraria.WorldGen.CountTilesEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.CountTilesEventArgs.OriginalMethodDelegate self, int X, global::System.AsyncCallback callback, object @object);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(HookEvents.Terraria.WorldGen.CountTilesEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.CountTilesEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                /// <summary>
-                /// X is the value passed to Invoke. The handler decides what value reaches the
-                /// original by what it passes to orig.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(HookEvents.Terraria.WorldGen.CountTilesEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.CountTilesEventArgs.OriginalMethodDelegate self, int X);
-
-                /// <summary>
-                /// Same constructor hook shape as every delegate type here: the target object and
-                /// the method pointer follow self.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(HookEvents.Terraria.WorldGen.CountTilesEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.CountTilesEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.CountTilesEventArgs.OriginalMethodDelegate self, int X, global::System.AsyncCallback callback, object @object);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.CountTilesEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.CountTilesEventArgs.OriginalMethodDelegate self, int X);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.CountTilesEventArgs.OriginalMethodDelegate self, object @object, nint method);
             }
-
-            /// <summary>
-            /// Hook on the parameterless constructor of CountTilesEventArgs. This is the signature
-            /// the ctor event above registers.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(HookEvents.Terraria.WorldGen.CountTilesEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.CountTilesEventArgs self);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.CountTilesEventArgs self);
         }
 
         /// <summary>
@@ -248,7 +203,7 @@ namespace On.HookEvents.Terraria {
         /// CountTilesEventArgs. Only the wrapped call's parameters differ: a single bool instead of
         /// an int.
         /// </summary>
-        public static class AddUpAlignmentCountsEventArgs {
+        public static partial class AddUpAlignmentCountsEventArgs {
             public static event HookEvents.Terraria.WorldGen.AddUpAlignmentCountsEventArgs.hook_ctor ctor {
                 add {
                     // The empty Type array again picks the parameterless instance constructor.
@@ -261,7 +216,7 @@ namespace On.HookEvents.Terraria {
                 }
             }
 
-            public static class OriginalMethodDelegate {
+            public static partial class OriginalMethodDelegate {
                 public static event HookEvents.Terraria.WorldGen.AddUpAlignmentCountsEventArgs.OriginalMethodDelegate.hook_ctor ctor {
                     add {
                         // The delegate constructor is found by (object, nint), as for the other
@@ -331,49 +286,7 @@ namespace On.HookEvents.Terraria {
                                 }, null), (global::System.Delegate)value);
                     }
                 }
-
-                /// <summary>
-                /// The handler gets clearCounts before the callback and state. It must return the
-                /// IAsyncResult the caller will later hand to EndInvoke.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(HookEvents.Terraria.WorldGen.AddUpAlignmentCountsEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.AddUpAlignmentCountsEventArgs.OriginalMethodDelegate self, bool clearCounts, global::System.AsyncCallback callback, object @object);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(HookEvents.Terraria.WorldGen.AddUpAlignmentCountsEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.AddUpAlignmentCountsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                /// <summary>
-                /// Passing clearCounts through to orig unchanged preserves the original behaviour.
-                /// Skipping orig skips the original body for that call.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(HookEvents.Terraria.WorldGen.AddUpAlignmentCountsEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.AddUpAlignmentCountsEventArgs.OriginalMethodDelegate self, bool clearCounts);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(HookEvents.Terraria.WorldGen.AddUpAlignmentCountsEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.AddUpAlignmentCountsEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.AddUpAlignmentCountsEventArgs.OriginalMethodDelegate self, bool clearCounts, global::System.AsyncCallback callback, object @object);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.AddUpAlignmentCountsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.AddUpAlignmentCountsEventArgs.OriginalMethodDelegate self, bool clearCounts);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.AddUpAlignmentCountsEventArgs.OriginalMethodDelegate self, object @object, nint method);
             }
-
-            /// <summary>
-            /// Hook on the parameterless constructor of AddUpAlignmentCountsEventArgs, as
-            /// registered by the ctor event above.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(HookEvents.Terraria.WorldGen.AddUpAlignmentCountsEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.AddUpAlignmentCountsEventArgs self);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.AddUpAlignmentCountsEventArgs self);
         }
 
         public static partial class plantDyeEventArgs {
@@ -475,30 +388,6 @@ namespace On.HookEvents.Terraria {
                 }
 
                 /// <summary>
-                /// Parameter order is orig, self, i, j, exoticPlant, callback, state. The returned
-                /// IAsyncResult goes back to the caller.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(HookEvents.Terraria.WorldGen.plantDyeEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.plantDyeEventArgs.OriginalMethodDelegate self, int i, int j, bool exoticPlant, global::System.AsyncCallback callback, object @object);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(HookEvents.Terraria.WorldGen.plantDyeEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.plantDyeEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                /// <summary>
-                /// The handler receives i, j and exoticPlant after orig and self. The original body
-                /// runs only through orig, so not calling it replaces the call.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(HookEvents.Terraria.WorldGen.plantDyeEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.plantDyeEventArgs.OriginalMethodDelegate self, int i, int j, bool exoticPlant);
-
-                /// <summary>
-                /// Hook on the nested delegate's constructor, with the target object and method
-                /// pointer after self.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(HookEvents.Terraria.WorldGen.plantDyeEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.plantDyeEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                /// <summary>
                 /// Continuation for hook_BeginInvoke. It has the same parameters minus orig.
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -506,13 +395,6 @@ namespace On.HookEvents.Terraria {
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.plantDyeEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                /// <summary>
-                /// Continuation for hook_Invoke. It runs the original with the i, j and exoticPlant
-                /// the handler passes.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.plantDyeEventArgs.OriginalMethodDelegate self, int i, int j, bool exoticPlant);
             }
         }
     }

@@ -160,7 +160,7 @@ namespace On.HookEvents.Terraria
         /// The layout matches the class above: a constructor hook for the event-args object, plus
         /// hooks on its nested delegate type.
         /// </summary>
-        public static class SpawnFallingObjectsEventArgs
+        public static partial class SpawnFallingObjectsEventArgs
         {
             /// <summary>
             /// The empty Type array below selects only the parameterless constructor. An overload
@@ -183,7 +183,7 @@ namespace On.HookEvents.Terraria
             /// These hooks wrap the parameterless delegate's own Invoke, BeginInvoke, EndInvoke and
             /// constructor. self is the delegate instance.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 public static event hook_Invoke Invoke
                 {
@@ -231,18 +231,10 @@ namespace On.HookEvents.Terraria
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.SpawnFallingObjectsEventArgs.OriginalMethodDelegate self);
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.SpawnFallingObjectsEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.SpawnFallingObjectsEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.SpawnFallingObjectsEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.SpawnFallingObjectsEventArgs.OriginalMethodDelegate self);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.SpawnFallingObjectsEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.SpawnFallingObjectsEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.SpawnFallingObjectsEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
@@ -270,7 +262,7 @@ namespace On.HookEvents.Terraria
         /// Same layout again, but this delegate carries a string message through Invoke and
         /// BeginInvoke.
         /// </summary>
-        public static class DebugLogLightningEventArgs
+        public static partial class DebugLogLightningEventArgs
         {
             public static event hook_ctor ctor
             {
@@ -285,7 +277,7 @@ namespace On.HookEvents.Terraria
                 }
             }
 
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 public static event hook_Invoke Invoke
                 {
@@ -331,36 +323,6 @@ namespace On.HookEvents.Terraria
                     }
                 }
 
-                /// <summary>
-                /// msg reaches the hook before the original sees it. The hook may pass a different
-                /// string to orig, or skip orig so nothing is logged.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.DebugLogLightningEventArgs.OriginalMethodDelegate self, System.String msg);
-                /// <summary>
-                /// The BeginInvoke hook receives msg in the same position as Invoke, ahead of the
-                /// callback and state object.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.DebugLogLightningEventArgs.OriginalMethodDelegate self, System.String msg, System.AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.DebugLogLightningEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.DebugLogLightningEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                /// <summary>
-                /// orig_Invoke keeps msg as its second parameter. The detour passes the hook's own
-                /// msg value through unchanged unless the hook replaces it.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.DebugLogLightningEventArgs.OriginalMethodDelegate self, System.String msg);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.DebugLogLightningEventArgs.OriginalMethodDelegate self, System.String msg, System.AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.DebugLogLightningEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.DebugLogLightningEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
                 public static event hook_ctor ctor
                 {
                     add
@@ -374,15 +336,6 @@ namespace On.HookEvents.Terraria
                     }
                 }
             }
-            /// <summary>
-            /// self is the event-args instance under construction. Its fields hold their defaults
-            /// until orig returns.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.DebugLogLightningEventArgs self);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.DebugLogLightningEventArgs self);
         }
 
         public static partial class SpawnStormLightningEventArgs

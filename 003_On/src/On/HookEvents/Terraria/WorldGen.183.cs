@@ -5,53 +5,13 @@ namespace On.HookEvents.Terraria
         public static partial class GrowWebEventArgs
         {
             /// <summary>
-            /// Inside namespace On.HookEvents.Terraria the bare name HookEvents resolves to
-            /// On.HookEvents, and WorldGen resolves to this nested class. That is why every
-            /// reference to the hooked type carries global::. The unqualified
-            /// GrowWebEventArgs.orig_ctor refers to the delegate below, not to the target type.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(GrowWebEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.GrowWebEventArgs self);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.GrowWebEventArgs self);
-            /// <summary>
             /// This class mirrors the delegate type nested in the hooked event-args type. Its
             /// events detour the delegate type's own runtime members (constructor, Invoke,
             /// BeginInvoke, EndInvoke), not the method a delegate instance points to. A hook on
             /// Invoke therefore affects every instance of that delegate type.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.GrowWebEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <summary>
-                /// self is the delegate instance being invoked, and i and j are passed through
-                /// unchanged. The orig delegate for Invoke takes self explicitly because the hooked
-                /// member is an instance method.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.GrowWebEventArgs.OriginalMethodDelegate self, int i, int j);
-                /// <summary>
-                /// These types are hidden from completion lists but stay public, because the public
-                /// events below are typed by them and handlers must match their exact signatures.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.GrowWebEventArgs.OriginalMethodDelegate self, int i, int j, System.AsyncCallback callback, object @object);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.GrowWebEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(GrowWebEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.GrowWebEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <summary>
-                /// A handler attached here runs in place of Invoke for every instance of this
-                /// delegate type. The target method is reached only through orig(self, i, j). A
-                /// handler may change i and j before passing them on.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(GrowWebEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.GrowWebEventArgs.OriginalMethodDelegate self, int i, int j);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(GrowWebEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.GrowWebEventArgs.OriginalMethodDelegate self, int i, int j, System.AsyncCallback callback, object @object);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(GrowWebEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.GrowWebEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
                 /// <summary>
                 /// Allows for the construction of the <see cref="OriginalMethodDelegate"/> class.
                 /// </summary>
@@ -128,45 +88,10 @@ namespace On.HookEvents.Terraria
         /// bosses are defeated. Both its constructor and its nested delegate type can be
         /// intercepted.
         /// </summary>
-        public static class GeneratePlanteraBulbOnAllMechsDefeatedEventArgs
+        public static partial class GeneratePlanteraBulbOnAllMechsDefeatedEventArgs
         {
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.GeneratePlanteraBulbOnAllMechsDefeatedEventArgs self);
-            /// <summary>
-            /// orig_ctor takes only self because the hooked constructor has no parameters.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(GeneratePlanteraBulbOnAllMechsDefeatedEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.GeneratePlanteraBulbOnAllMechsDefeatedEventArgs self);
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.GeneratePlanteraBulbOnAllMechsDefeatedEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <summary>
-                /// Unlike the web delegate, this Invoke takes no arguments and returns bool. The
-                /// same bool comes back from EndInvoke.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool orig_Invoke(global::HookEvents.Terraria.WorldGen.GeneratePlanteraBulbOnAllMechsDefeatedEventArgs.OriginalMethodDelegate self);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.GeneratePlanteraBulbOnAllMechsDefeatedEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool orig_EndInvoke(global::HookEvents.Terraria.WorldGen.GeneratePlanteraBulbOnAllMechsDefeatedEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(GeneratePlanteraBulbOnAllMechsDefeatedEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.GeneratePlanteraBulbOnAllMechsDefeatedEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <summary>
-                /// The bool a handler returns is what callers of Invoke receive. A handler that
-                /// skips orig decides the result alone, and one that calls orig may still replace
-                /// its result.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool hook_Invoke(GeneratePlanteraBulbOnAllMechsDefeatedEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.GeneratePlanteraBulbOnAllMechsDefeatedEventArgs.OriginalMethodDelegate self);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(GeneratePlanteraBulbOnAllMechsDefeatedEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.GeneratePlanteraBulbOnAllMechsDefeatedEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
-                /// <summary>
-                /// The handler's return value replaces the one produced by the original EndInvoke.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool hook_EndInvoke(GeneratePlanteraBulbOnAllMechsDefeatedEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.GeneratePlanteraBulbOnAllMechsDefeatedEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
                 /// <summary>
                 /// Allows for the construction of the <see cref="OriginalMethodDelegate"/> class.
                 /// </summary>

@@ -12,7 +12,7 @@ namespace On.HookEvents.Terraria
 			/// Hooks on the nested delegate type itself: its construction and each of its
 			/// invocation methods.
 			/// </summary>
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				/// <summary>
 				/// Each add and remove resolves the target member again by reflection. Nothing is
@@ -101,19 +101,6 @@ namespace On.HookEvents.Terraria
 
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				public delegate void hook_ctor(WorldGen.ChasmRunnerSidewaysEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.ChasmRunnerSidewaysEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-
-				/// <summary>
-				/// i, j, direction and steps arrive by value. Passing other values into orig
-				/// changes what the original sees, while the caller's own copies stay as they were.
-				/// </summary>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_Invoke(WorldGen.ChasmRunnerSidewaysEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.ChasmRunnerSidewaysEventArgs.OriginalMethodDelegate self, int i, int j, int direction, int steps);
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate IAsyncResult hook_BeginInvoke(WorldGen.ChasmRunnerSidewaysEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.ChasmRunnerSidewaysEventArgs.OriginalMethodDelegate self, int i, int j, int direction, int steps, AsyncCallback callback, object @object);
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_EndInvoke(WorldGen.ChasmRunnerSidewaysEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.ChasmRunnerSidewaysEventArgs.OriginalMethodDelegate self, IAsyncResult result);
 			}
 
 			/// <summary>
@@ -250,7 +237,7 @@ namespace On.HookEvents.Terraria
 		/// CrimStartEventArgs hooks follow the same pattern. Its delegate's Invoke takes (i, j) and
 		/// returns nothing.
 		/// </summary>
-		public static class CrimStartEventArgs
+		public static partial class CrimStartEventArgs
 		{
 			public static event WorldGen.CrimStartEventArgs.hook_ctor ctor
 			{
@@ -264,7 +251,7 @@ namespace On.HookEvents.Terraria
 				}
 			}
 
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				public static event WorldGen.CrimStartEventArgs.OriginalMethodDelegate.hook_ctor ctor
 				{
@@ -313,37 +300,7 @@ namespace On.HookEvents.Terraria
 						HookEndpointManager.Remove<WorldGen.CrimStartEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.CrimStartEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
 					}
 				}
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.CrimStartEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.CrimStartEventArgs.OriginalMethodDelegate self, int i, int j);
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.CrimStartEventArgs.OriginalMethodDelegate self, int i, int j, AsyncCallback callback, object @object);
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.CrimStartEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_ctor(WorldGen.CrimStartEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.CrimStartEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_Invoke(WorldGen.CrimStartEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.CrimStartEventArgs.OriginalMethodDelegate self, int i, int j);
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate IAsyncResult hook_BeginInvoke(WorldGen.CrimStartEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.CrimStartEventArgs.OriginalMethodDelegate self, int i, int j, AsyncCallback callback, object @object);
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_EndInvoke(WorldGen.CrimStartEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.CrimStartEventArgs.OriginalMethodDelegate self, IAsyncResult result);
 			}
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_ctor(WorldGen.CrimStartEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.CrimStartEventArgs self);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.CrimStartEventArgs self);
 		}
 
 		public static partial class CrimPlaceHeartsEventArgs

@@ -163,35 +163,15 @@ namespace On.HookEvents.Terraria
 		/// Events for the lake step, laid out like the watery-ice group. The Invoke and BeginInvoke
 		/// hooks carry the extra strengthMultiplier argument.
 		/// </summary>
-		public static class LakinaterEventArgs
+		public static partial class LakinaterEventArgs
 		{
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.LakinaterEventArgs self);
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.LakinaterEventArgs self);
 			public static event hook_ctor ctor { add { HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.LakinaterEventArgs).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value); } remove { HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.LakinaterEventArgs).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value); } }
 			/// <summary>
 			/// Same layout as the other OriginalMethodDelegate groups. Every Invoke-related
 			/// signature here has the extra double.
 			/// </summary>
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
-				/// <summary>
-				/// This Invoke carries a double strengthMultiplier after i and j. Handlers here
-				/// cannot share the two-int hook_Invoke shape used for the mountain and watery-ice
-				/// delegates.
-				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.LakinaterEventArgs.OriginalMethodDelegate self, int i, int j, double strengthMultiplier);
-
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.LakinaterEventArgs.OriginalMethodDelegate self, int i, int j, double strengthMultiplier, System.AsyncCallback callback, object @object);
-
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.LakinaterEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.LakinaterEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
 
 
 				/// <summary>
@@ -207,18 +187,6 @@ namespace On.HookEvents.Terraria
 				public static event OriginalMethodDelegate.hook_BeginInvoke BeginInvoke { add { HookEndpointManager.Add<OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.WorldGen.LakinaterEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(int), typeof(double), typeof(System.AsyncCallback), typeof(object) }, null), value); } remove { HookEndpointManager.Remove<OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.WorldGen.LakinaterEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(int), typeof(double), typeof(System.AsyncCallback), typeof(object) }, null), value); } }
 
 				public static event OriginalMethodDelegate.hook_EndInvoke EndInvoke { add { HookEndpointManager.Add<OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.LakinaterEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(System.IAsyncResult) }, null), value); } remove { HookEndpointManager.Remove<OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.LakinaterEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(System.IAsyncResult) }, null), value); } }
-
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.LakinaterEventArgs.OriginalMethodDelegate self, int i, int j, double strengthMultiplier);
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.LakinaterEventArgs.OriginalMethodDelegate self, int i, int j, double strengthMultiplier, System.AsyncCallback callback, object @object);
-
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.LakinaterEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-
-
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.LakinaterEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
 				/// <summary>
 				/// Looks up the (object, IntPtr) delegate constructor again on remove. Removal only
 				/// applies to the member and handler that add was given.

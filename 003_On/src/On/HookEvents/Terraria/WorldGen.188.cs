@@ -301,7 +301,7 @@ public static partial class WorldGen
     /// The layout matches ShroomPatchEventArgs, except that Invoke takes a third int, steps. Every
     /// Invoke and BeginInvoke list here therefore carries one more int.
     /// </summary>
-    public static class CavinatorEventArgs
+    public static partial class CavinatorEventArgs
     {
         /// <summary>
         /// This resolves the parameterless constructor, as ShroomPatchEventArgs does.
@@ -320,18 +320,6 @@ public static partial class WorldGen
             }
         }
 
-        /// <summary>
-        /// self is the args instance under construction.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.CavinatorEventArgs self);
-
-        /// <summary>
-        /// Omitting the orig call replaces the constructor body.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(On.HookEvents.Terraria.WorldGen.CavinatorEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.CavinatorEventArgs self);
-
         public static partial class OriginalMethodDelegate
         {
             /// <summary>
@@ -348,18 +336,6 @@ public static partial class WorldGen
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.HookEvents.Terraria.WorldGen.CavinatorEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.CavinatorEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(nint) }, null), value);
                 }
             }
-
-            /// <summary>
-            /// The object and pointer are what the delegate will be bound to.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.CavinatorEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-            /// <summary>
-            /// Changing the arguments passed to orig changes what the delegate binds to.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(On.HookEvents.Terraria.WorldGen.CavinatorEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.CavinatorEventArgs.OriginalMethodDelegate self, object @object, nint method);
         }
 
         public static partial class OriginalMethodDelegate
@@ -377,19 +353,6 @@ public static partial class WorldGen
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.HookEvents.Terraria.WorldGen.CavinatorEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.WorldGen.CavinatorEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(int), typeof(int) }, null), value);
                 }
             }
-
-            /// <summary>
-            /// steps follows i and j, matching the three-int lookup.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.CavinatorEventArgs.OriginalMethodDelegate self, int i, int j, int steps);
-
-            /// <summary>
-            /// Not calling orig skips the original callback, and passing a different steps changes
-            /// the call.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_Invoke(On.HookEvents.Terraria.WorldGen.CavinatorEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.CavinatorEventArgs.OriginalMethodDelegate self, int i, int j, int steps);
         }
 
         public static partial class OriginalMethodDelegate

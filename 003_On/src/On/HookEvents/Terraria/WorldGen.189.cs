@@ -4,36 +4,9 @@ namespace On.HookEvents.Terraria
 	{
 		public static partial class CaveOpenaterEventArgs
 		{
-			/// <summary>
-			/// Inside this namespace an unqualified WorldGen binds to this static hook class, not
-			/// the game type. Every reference to the hooked types is therefore written with
-			/// global:: so it reaches HookEvents.Terraria.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.CaveOpenaterEventArgs self);
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_ctor(WorldGen.CaveOpenaterEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.CaveOpenaterEventArgs self);
 
 			public static partial class OriginalMethodDelegate
 			{
-				/// <summary>
-				/// OriginalMethodDelegate is itself a delegate type. Its constructor, Invoke and
-				/// the async pair are instance methods, so each orig delegate takes that delegate
-				/// instance as self.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.CaveOpenaterEventArgs.OriginalMethodDelegate self, object @object, nint method);
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_ctor(WorldGen.CaveOpenaterEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.CaveOpenaterEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-				/// <summary>
-				/// i and j mirror Invoke(int i, int j) on the hooked delegate. A hook gets them
-				/// unchanged and may pass different values on to orig.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.CaveOpenaterEventArgs.OriginalMethodDelegate self, int i, int j);
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_Invoke(WorldGen.CaveOpenaterEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.CaveOpenaterEventArgs.OriginalMethodDelegate self, int i, int j);
 
 				/// <summary>
 				/// The async signature is Invoke's pair of ints followed by the AsyncCallback and
@@ -246,12 +219,8 @@ namespace On.HookEvents.Terraria
 		/// These are the hook points for DiamondTileFrameEventArgs: its parameterless constructor
 		/// and each member of its nested OriginalMethodDelegate.
 		/// </summary>
-		public static class DiamondTileFrameEventArgs
+		public static partial class DiamondTileFrameEventArgs
 		{
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.DiamondTileFrameEventArgs self);
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_ctor(WorldGen.DiamondTileFrameEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.DiamondTileFrameEventArgs self);
 
 			public static event WorldGen.DiamondTileFrameEventArgs.hook_ctor ctor
 			{
@@ -269,22 +238,8 @@ namespace On.HookEvents.Terraria
 			/// Member signatures here take two ints and return void, so neither Invoke nor
 			/// EndInvoke hooks produce a value.
 			/// </summary>
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.DiamondTileFrameEventArgs.OriginalMethodDelegate self, object @object, nint method);
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_ctor(WorldGen.DiamondTileFrameEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.DiamondTileFrameEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-				/// <summary>
-				/// This Invoke has the same two-int shape as other hooked delegates in this file.
-				/// Each lookup is bound to its own declaring type through typeof, so a hook
-				/// attached here fires only for this delegate type.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.DiamondTileFrameEventArgs.OriginalMethodDelegate self, int i, int j);
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_Invoke(WorldGen.DiamondTileFrameEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.DiamondTileFrameEventArgs.OriginalMethodDelegate self, int i, int j);
 
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.DiamondTileFrameEventArgs.OriginalMethodDelegate self, int i, int j, global::System.AsyncCallback callback, object @object);
@@ -365,15 +320,6 @@ namespace On.HookEvents.Terraria
 
 		public static partial class SquareTileFrameEventArgs
 		{
-			/// <summary>
-			/// self is the instance already allocated when the constructor runs. A hook that does
-			/// not call orig leaves it without whatever the original constructor body would have
-			/// set.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.SquareTileFrameEventArgs self);
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_ctor(WorldGen.SquareTileFrameEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.SquareTileFrameEventArgs self);
 
 			public static event WorldGen.SquareTileFrameEventArgs.hook_ctor ctor
 			{
@@ -391,24 +337,6 @@ namespace On.HookEvents.Terraria
 
 			public static partial class OriginalMethodDelegate
 			{
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.SquareTileFrameEventArgs.OriginalMethodDelegate self, object @object, nint method);
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_ctor(WorldGen.SquareTileFrameEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.SquareTileFrameEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-				/// <summary>
-				/// The bool resetFrame follows the two ints. A hook can change it before calling
-				/// orig or pass it through unchanged.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.SquareTileFrameEventArgs.OriginalMethodDelegate self, int i, int j, bool resetFrame);
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_Invoke(WorldGen.SquareTileFrameEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.SquareTileFrameEventArgs.OriginalMethodDelegate self, int i, int j, bool resetFrame);
-
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.SquareTileFrameEventArgs.OriginalMethodDelegate self, int i, int j, bool resetFrame, global::System.AsyncCallback callback, object @object);
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate global::System.IAsyncResult hook_BeginInvoke(WorldGen.SquareTileFrameEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.SquareTileFrameEventArgs.OriginalMethodDelegate self, int i, int j, bool resetFrame, global::System.AsyncCallback callback, object @object);
 
 				public static event WorldGen.SquareTileFrameEventArgs.OriginalMethodDelegate.hook_ctor ctor
 				{

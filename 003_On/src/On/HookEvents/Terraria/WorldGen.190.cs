@@ -8,12 +8,6 @@ namespace On.HookEvents.Terraria;
 public static partial class WorldGen {
     public static partial class ReframeEventArgs {
         public static partial class OriginalMethodDelegate {
-            /// <summary>
-            /// These delegate types are hidden from completion lists because they are needed only
-            /// as handler and continuation types for the events.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.ReframeEventArgs.OriginalMethodDelegate self, IAsyncResult result);
 
             /// <summary>
             /// A handler for Reframe's Invoke receives x, y and resetFrame and can change them
@@ -24,12 +18,6 @@ public static partial class WorldGen {
 
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.ReframeEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.ReframeEventArgs.OriginalMethodDelegate self, int x, int y, bool resetFrame, AsyncCallback callback, object @object);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.ReframeEventArgs.OriginalMethodDelegate self, IAsyncResult result);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.ReframeEventArgs.OriginalMethodDelegate self, int x, int y, bool resetFrame);
@@ -49,7 +37,7 @@ public static partial class WorldGen {
         public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.ReframeEventArgs self);
     }
 
-    public static class SectionTileFrameEventArgs {
+    public static partial class SectionTileFrameEventArgs {
         /// <summary>
         /// The handler wraps construction of the event-args object. Calling orig(self) runs the
         /// game's constructor. A handler that never calls it leaves the object without whatever
@@ -64,7 +52,7 @@ public static partial class WorldGen {
             remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.SectionTileFrameEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
         }
 
-        public static class OriginalMethodDelegate {
+        public static partial class OriginalMethodDelegate {
             public static event hook_ctor ctor {
                 // (object, nint) is the target-and-method-pointer pair every delegate type's
                 // constructor takes. It must match the parameters of hook_ctor and orig_ctor after
@@ -94,54 +82,7 @@ public static partial class WorldGen {
                 add => HookEndpointManager.Add<hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.SectionTileFrameEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(IAsyncResult) }, null), value);
                 remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.SectionTileFrameEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(IAsyncResult) }, null), value);
             }
-
-            /// <summary>
-            /// Whatever IAsyncResult the handler returns is what the caller later hands to
-            /// EndInvoke. Returning orig's result keeps the two calls paired.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.SectionTileFrameEventArgs.OriginalMethodDelegate self, int sectionStartX, int sectionStartY, int sectionEndXInclusive, int sectionEndYInclusive, AsyncCallback callback, object @object);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.SectionTileFrameEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-            /// <summary>
-            /// Each hook delegate takes orig first and the instance second, followed by the target
-            /// method's own parameters in order. A handler that skips orig replaces the game's code
-            /// for that call.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.SectionTileFrameEventArgs.OriginalMethodDelegate self, int sectionStartX, int sectionStartY, int sectionEndXInclusive, int sectionEndYInclusive);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.SectionTileFrameEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.SectionTileFrameEventArgs.OriginalMethodDelegate self, int sectionStartX, int sectionStartY, int sectionEndXInclusive, int sectionEndYInclusive, AsyncCallback callback, object @object);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.SectionTileFrameEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-            /// <summary>
-            /// Calling an orig delegate continues to the next attached handler, or to the game's
-            /// code when none remain.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.SectionTileFrameEventArgs.OriginalMethodDelegate self, int sectionStartX, int sectionStartY, int sectionEndXInclusive, int sectionEndYInclusive);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.SectionTileFrameEventArgs.OriginalMethodDelegate self, object @object, nint method);
         }
-
-        /// <summary>
-        /// The constructor hook takes only orig and self, matching the parameterless constructor
-        /// looked up with Type.EmptyTypes above.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.SectionTileFrameEventArgs self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.SectionTileFrameEventArgs self);
     }
 
     public static class GetSectionBoundsEventArgs {
@@ -254,15 +195,6 @@ public static partial class WorldGen {
                 add => HookEndpointManager.Add<hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.RangeFrameEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(IAsyncResult) }, null), value);
                 remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.RangeFrameEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(IAsyncResult) }, null), value);
             }
-
-            /// <summary>
-            /// The returned IAsyncResult is the one later given to EndInvoke.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.RangeFrameEventArgs.OriginalMethodDelegate self, int startX, int startY, int endX, int endY, AsyncCallback callback, object @object);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.RangeFrameEventArgs.OriginalMethodDelegate self, IAsyncResult result);
         }
     }
 }

@@ -12,7 +12,7 @@ public static partial class WorldGen
     /// attaches to one member of that type. The next two classes repeat the same pattern for their
     /// own targets.
     /// </summary>
-    public static class CheckVinesEventArgs
+    public static partial class CheckVinesEventArgs
     {
         /// <summary>
         /// The handler receives orig first, and the parameterless constructor body runs only if the
@@ -41,17 +41,8 @@ public static partial class WorldGen
         /// These are hooks for the target's nested delegate type: its constructor and its Invoke,
         /// BeginInvoke and EndInvoke methods.
         /// </summary>
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
-            /// <summary>
-            /// EditorBrowsable(Never) hides these delegate types from IntelliSense. They remain
-            /// public because handler signatures have to name them.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.CheckVinesEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.CheckVinesEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
 
             /// <summary>
             /// Inside OriginalMethodDelegate, the name hook_ctor binds to the nested delegate
@@ -83,20 +74,6 @@ public static partial class WorldGen
                 }
             }
 
-            /// <summary>
-            /// This mirrors Invoke with the delegate instance prepended as self. The bool it
-            /// returns is what the caller of Invoke receives.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool orig_Invoke(global::HookEvents.Terraria.WorldGen.CheckVinesEventArgs.OriginalMethodDelegate self, int i, int j, int type, global::Terraria.ITile tileCache);
-
-            /// <summary>
-            /// The hook's return value is what the caller of Invoke sees. Returning without calling
-            /// orig skips the original body and replaces its result.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.CheckVinesEventArgs.OriginalMethodDelegate self, int i, int j, int type, global::Terraria.ITile tileCache);
-
             public static event hook_Invoke Invoke
             {
                 add
@@ -123,16 +100,6 @@ public static partial class WorldGen
                     }, null), value);
                 }
             }
-
-            /// <summary>
-            /// BeginInvoke takes the Invoke parameters followed by an AsyncCallback and a state
-            /// object, and returns the IAsyncResult that EndInvoke later takes.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.CheckVinesEventArgs.OriginalMethodDelegate self, int i, int j, int type, global::Terraria.ITile tileCache, AsyncCallback callback, object @object);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.CheckVinesEventArgs.OriginalMethodDelegate self, int i, int j, int type, global::Terraria.ITile tileCache, AsyncCallback callback, object @object);
 
             public static event hook_BeginInvoke BeginInvoke
             {
@@ -164,16 +131,6 @@ public static partial class WorldGen
                 }
             }
 
-            /// <summary>
-            /// EndInvoke returns bool because this Invoke returns bool. In
-            /// TileFrameImportantEventArgs, both are void.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool orig_EndInvoke(global::HookEvents.Terraria.WorldGen.CheckVinesEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.CheckVinesEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
             public static event hook_EndInvoke EndInvoke
             {
                 add
@@ -194,24 +151,13 @@ public static partial class WorldGen
                 }
             }
         }
-
-        /// <summary>
-        /// This is the shape of the parameterless constructor, with only the instance as self. It
-        /// is declared after the ctor event that uses it; C# resolves names within the class
-        /// regardless of order.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.CheckVinesEventArgs self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.CheckVinesEventArgs self);
     }
 
     /// <summary>
     /// This has the same layout as CheckVinesEventArgs, aimed at
     /// global::HookEvents.Terraria.WorldGen.TileFrameImportantEventArgs.
     /// </summary>
-    public static class TileFrameImportantEventArgs
+    public static partial class TileFrameImportantEventArgs
     {
         public static event hook_ctor ctor
         {
@@ -225,7 +171,7 @@ public static partial class WorldGen
             }
         }
 
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.TileFrameImportantEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
@@ -291,12 +237,6 @@ public static partial class WorldGen
                 }
             }
 
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.TileFrameImportantEventArgs.OriginalMethodDelegate self, int i, int j, int type, global::Terraria.ITile tileCache, bool resetFrame, AsyncCallback callback, object @object);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.TileFrameImportantEventArgs.OriginalMethodDelegate self, int i, int j, int type, global::Terraria.ITile tileCache, bool resetFrame, AsyncCallback callback, object @object);
-
             public static event hook_BeginInvoke BeginInvoke
             {
                 add
@@ -326,12 +266,6 @@ public static partial class WorldGen
                     }, null), value);
                 }
             }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.TileFrameImportantEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.TileFrameImportantEventArgs.OriginalMethodDelegate self, IAsyncResult result);
 
             public static event hook_EndInvoke EndInvoke
             {
@@ -364,7 +298,7 @@ public static partial class WorldGen
     /// global::HookEvents.Terraria.WorldGen.StopMergingByInvsibilityEventArgs. Its Invoke takes a
     /// by-ref parameter.
     /// </summary>
-    public static class StopMergingByInvsibilityEventArgs
+    public static partial class StopMergingByInvsibilityEventArgs
     {
         public static event hook_ctor ctor
         {
@@ -378,13 +312,8 @@ public static partial class WorldGen
             }
         }
 
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.StopMergingByInvsibilityEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.StopMergingByInvsibilityEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
 
             public static event hook_ctor ctor
             {
@@ -405,20 +334,6 @@ public static partial class WorldGen
                     }, null), value);
                 }
             }
-
-            /// <summary>
-            /// currentMerge is passed by reference. A hook can read or change it before or after
-            /// calling orig, and the caller of Invoke sees the final value.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.StopMergingByInvsibilityEventArgs.OriginalMethodDelegate self, ref int currentMerge, global::Terraria.ITile block, bool wantedInvisibilityState);
-
-            /// <summary>
-            /// A hook must pass currentMerge to orig by ref. Otherwise changes made by the original
-            /// body do not reach the caller.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.StopMergingByInvsibilityEventArgs.OriginalMethodDelegate self, ref int currentMerge, global::Terraria.ITile block, bool wantedInvisibilityState);
 
             public static event hook_Invoke Invoke
             {
@@ -444,12 +359,6 @@ public static partial class WorldGen
                     }, null), value);
                 }
             }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.StopMergingByInvsibilityEventArgs.OriginalMethodDelegate self, ref int currentMerge, global::Terraria.ITile block, bool wantedInvisibilityState, AsyncCallback callback, object @object);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.StopMergingByInvsibilityEventArgs.OriginalMethodDelegate self, ref int currentMerge, global::Terraria.ITile block, bool wantedInvisibilityState, AsyncCallback callback, object @object);
 
             public static event hook_BeginInvoke BeginInvoke
             {
@@ -479,12 +388,6 @@ public static partial class WorldGen
                 }
             }
 
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.StopMergingByInvsibilityEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.StopMergingByInvsibilityEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
             public static event hook_EndInvoke EndInvoke
             {
                 add
@@ -503,12 +406,6 @@ public static partial class WorldGen
                 }
             }
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.StopMergingByInvsibilityEventArgs self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.StopMergingByInvsibilityEventArgs self);
     }
 
     public static partial class GetTileMergeCullingEventArgs

@@ -3,20 +3,6 @@ public static partial class WorldGen{
     public static partial class GetRidOfCultistsEventArgs{
         public static partial class OriginalMethodDelegate{
             /// <summary>
-            /// The (object, nint) pair is the target instance and method pointer that every
-            /// delegate constructor takes. Together with Invoke, BeginInvoke and EndInvoke, these
-            /// orig_ signatures follow the shape the compiler gives a delegate type, with the
-            /// instance passed first as self.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.GetRidOfCultistsEventArgs.OriginalMethodDelegate self, object @object, nint method);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.GetRidOfCultistsEventArgs.OriginalMethodDelegate self);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.GetRidOfCultistsEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.GetRidOfCultistsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-            /// <summary>
             /// This hooks the constructor of the delegate type itself, not the event args. It runs
             /// every time such a delegate is created. While a handler runs, self is not yet built
             /// until orig has been called, so code before the orig call should not read its fields.
@@ -74,21 +60,6 @@ public static partial class WorldGen{
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.GetRidOfCultistsEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::System.IAsyncResult) }, null), value);
                 }
             }
-            /// <summary>
-            /// Each hook_ delegate receives orig first and then the original arguments. Calling
-            /// orig runs the hooked member; not calling it skips that member.
-            /// EditorBrowsable(Never) only hides these types from IntelliSense and does not affect
-            /// binding. Plugins subscribe through the events above and never need to name these
-            /// delegates.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(WorldGen.GetRidOfCultistsEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.GetRidOfCultistsEventArgs.OriginalMethodDelegate self, object @object, nint method);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_Invoke(WorldGen.GetRidOfCultistsEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.GetRidOfCultistsEventArgs.OriginalMethodDelegate self);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::System.IAsyncResult hook_BeginInvoke(WorldGen.GetRidOfCultistsEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.GetRidOfCultistsEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_EndInvoke(WorldGen.GetRidOfCultistsEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.GetRidOfCultistsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
         }
         /// <summary>
         /// This shape is for the parameterless constructor of the event args type. It takes only

@@ -230,57 +230,5 @@ namespace On.HookEvents.Terraria
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::HookEvents.Terraria.WorldGen.IsTileNearbyEventArgs hook_InvokeIsTileNearby(WorldGen.orig_InvokeIsTileNearby orig, object instanceAsSender, global::HookEvents.Terraria.WorldGen.IsTileNearbyEventArgs.OriginalMethodDelegate originalMethod, int x, int y, int type, int distance);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.WorldGen.IsTileReplaceableEventArgs hook_InvokeIsTileReplaceable(WorldGen.orig_InvokeIsTileReplaceable orig, object instanceAsSender, global::HookEvents.Terraria.WorldGen.IsTileReplaceableEventArgs.OriginalMethodDelegate originalMethod, int x, int y);
-        /// <summary>
-        /// type is ushort here, while IsTreeType below takes an int. Passing an int tile type here
-        /// needs a cast, and a cast wraps values above 65535.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.WorldGen.IsTileTypeFitForTreeEventArgs hook_InvokeIsTileTypeFitForTree(WorldGen.orig_InvokeIsTileTypeFitForTree orig, object instanceAsSender, global::HookEvents.Terraria.WorldGen.IsTileTypeFitForTreeEventArgs.OriginalMethodDelegate originalMethod, ushort type);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.WorldGen.IsTreeTypeEventArgs hook_InvokeIsTreeType(WorldGen.orig_InvokeIsTreeType orig, object instanceAsSender, global::HookEvents.Terraria.WorldGen.IsTreeTypeEventArgs.OriginalMethodDelegate originalMethod, int tree);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.WorldGen.IsUndergroundDesertEventArgs hook_InvokeIsUndergroundDesert(WorldGen.orig_InvokeIsUndergroundDesert orig, object instanceAsSender, global::HookEvents.Terraria.WorldGen.IsUndergroundDesertEventArgs.OriginalMethodDelegate originalMethod, int x, int y);
-        /// <summary>
-        /// islandStyle comes last, after the (i, j) coordinates.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.WorldGen.IslandHouseEventArgs hook_InvokeIslandHouse(WorldGen.orig_InvokeIslandHouse orig, object instanceAsSender, global::HookEvents.Terraria.WorldGen.IslandHouseEventArgs.OriginalMethodDelegate originalMethod, int i, int j, int islandStyle);
-        /// <summary>
-        /// Like ImproveAllChestContents, this takes no routine arguments beyond the three common
-        /// ones.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.WorldGen.JustQuitEventArgs hook_InvokeJustQuit(WorldGen.orig_InvokeJustQuit orig, object instanceAsSender, global::HookEvents.Terraria.WorldGen.JustQuitEventArgs.OriginalMethodDelegate originalMethod);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.WorldGen.KillActuatorEventArgs hook_InvokeKillActuator(WorldGen.orig_InvokeKillActuator orig, object instanceAsSender, global::HookEvents.Terraria.WorldGen.KillActuatorEventArgs.OriginalMethodDelegate originalMethod, int i, int j);
-        /// <summary>
-        /// fail, effectOnly and noItem are three bools in a fixed order. Swapping any two compiles
-        /// but changes the behaviour requested of the routine.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.WorldGen.KillTileEventArgs hook_InvokeKillTile(WorldGen.orig_InvokeKillTile orig, object instanceAsSender, global::HookEvents.Terraria.WorldGen.KillTileEventArgs.OriginalMethodDelegate originalMethod, int i, int j, bool fail, bool effectOnly, bool noItem);
-        /// <summary>
-        /// Gets both the coordinates and a tileCache ITile. The hook receives whatever tile the
-        /// caller passed, not necessarily the one currently at (i, j).
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.WorldGen.KillTile_DropBaitEventArgs hook_InvokeKillTile_DropBait(WorldGen.orig_InvokeKillTile_DropBait orig, object instanceAsSender, global::HookEvents.Terraria.WorldGen.KillTile_DropBaitEventArgs.OriginalMethodDelegate originalMethod, int i, int j, global::Terraria.ITile tileCache);
-        /// <summary>
-        /// includeLargeObjectDrops is the only flag and comes last. It appears again in the same
-        /// last position in KillTile_GetItemDrops.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.WorldGen.KillTile_DropItemsEventArgs hook_InvokeKillTile_DropItems(WorldGen.orig_InvokeKillTile_DropItems orig, object instanceAsSender, global::HookEvents.Terraria.WorldGen.KillTile_DropItemsEventArgs.OriginalMethodDelegate originalMethod, int x, int y, global::Terraria.ITile tileCache, bool includeLargeObjectDrops);
-        /// <summary>
-        /// Nine routine arguments: x, y, tileCache, then four ints (dropItem, dropItemStack,
-        /// secondaryItem, secondaryItemStack), then two bools. Item ids and stack counts are both
-        /// int, so swapping dropItem with dropItemStack compiles silently. All are passed by value,
-        /// so changes made in the hook reach the routine only through what is passed on to orig or
-        /// originalMethod.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.WorldGen.KillTile_GetItemDropsEventArgs hook_InvokeKillTile_GetItemDrops(WorldGen.orig_InvokeKillTile_GetItemDrops orig, object instanceAsSender, global::HookEvents.Terraria.WorldGen.KillTile_GetItemDropsEventArgs.OriginalMethodDelegate originalMethod, int x, int y, global::Terraria.ITile tileCache, int dropItem, int dropItemStack, int secondaryItem, int secondaryItemStack, bool noPrefix, bool includeLargeObjectDrops);
     }
 }

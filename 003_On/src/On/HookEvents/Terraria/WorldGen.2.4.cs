@@ -11,22 +11,15 @@ public static partial class WorldGen
 	/// These are hook points for PlaceSignEventArgs and its nested delegate type. Each event pairs
 	/// with an orig_/hook_ delegate of the same parameter list.
 	/// </summary>
-	public static class PlaceSignEventArgs
+	public static partial class PlaceSignEventArgs
 	{
-		public static class OriginalMethodDelegate
+		public static partial class OriginalMethodDelegate
 		{
 			/// <summary>
 			/// The original returns a bool. A hook that skips orig must produce that result itself.
 			/// </summary>
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate bool orig_Invoke(global::HookEvents.Terraria.WorldGen.PlaceSignEventArgs.OriginalMethodDelegate self, int x, int y, ushort type, int Style);
-
-			/// <summary>
-			/// A hook may change x, y, type or Style before passing them to orig, or return without
-			/// calling orig at all.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate bool hook_Invoke(OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.PlaceSignEventArgs.OriginalMethodDelegate self, int x, int y, ushort type, int Style);
 
 			public static event hook_Invoke Invoke
 			{
@@ -62,9 +55,6 @@ public static partial class WorldGen
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.PlaceSignEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_ctor(OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.PlaceSignEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
 			public static event hook_ctor ctor
 			{
 				[MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.NoOptimization)]
@@ -88,15 +78,6 @@ public static partial class WorldGen
 					}, null), (Delegate)value);
 				}
 			}
-
-			/// <summary>
-			/// BeginInvoke takes Invoke's four parameters and then the callback and state object.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.PlaceSignEventArgs.OriginalMethodDelegate self, int x, int y, ushort type, int Style, AsyncCallback callback, object @object);
-
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate IAsyncResult hook_BeginInvoke(OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.PlaceSignEventArgs.OriginalMethodDelegate self, int x, int y, ushort type, int Style, AsyncCallback callback, object @object);
 
 			public static event hook_BeginInvoke BeginInvoke
 			{
@@ -128,15 +109,6 @@ public static partial class WorldGen
 				}
 			}
 
-			/// <summary>
-			/// EndInvoke returns bool because Invoke does, and a hook must return one too.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate bool orig_EndInvoke(global::HookEvents.Terraria.WorldGen.PlaceSignEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate bool hook_EndInvoke(OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.PlaceSignEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
 			public static event hook_EndInvoke EndInvoke
 			{
 				[MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.NoOptimization)]
@@ -156,9 +128,6 @@ public static partial class WorldGen
 
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.PlaceSignEventArgs self);
-
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_ctor(PlaceSignEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.PlaceSignEventArgs self);
 
 		/// <summary>
 		/// This hooks PlaceSignEventArgs' own constructor, not the nested delegate's.

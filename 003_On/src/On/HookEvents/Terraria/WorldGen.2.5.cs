@@ -15,7 +15,7 @@ namespace On.HookEvents.Terraria
         /// Each event here attaches or detaches a detour on the matching HookEvents type. Adding
         /// attaches a hook and removing detaches it.
         /// </summary>
-        public static class CheckOasisPlantEventArgs
+        public static partial class CheckOasisPlantEventArgs
         {
             public static event hook_ctor ctor
             {
@@ -36,7 +36,7 @@ namespace On.HookEvents.Terraria
             /// OriginalMethodDelegate is a delegate type, so its constructor and its Invoke,
             /// BeginInvoke and EndInvoke members can each be hooked like ordinary methods.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 public static event hook_ctor ctor
                 {
@@ -89,11 +89,6 @@ namespace On.HookEvents.Terraria
                         HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.CheckOasisPlantEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
                     }
                 }
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.CheckOasisPlantEventArgs.OriginalMethodDelegate self, int i, int j, int type, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.CheckOasisPlantEventArgs.OriginalMethodDelegate self, IAsyncResult result);
                 /// <summary>
                 /// The hook chooses whether to call orig and with which i, j and type. Returning
                 /// without calling orig skips the delegate call entirely.
@@ -102,15 +97,6 @@ namespace On.HookEvents.Terraria
                 public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.CheckOasisPlantEventArgs.OriginalMethodDelegate self, int i, int j, int type);
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.CheckOasisPlantEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-
-                /// <summary>
-                /// The orig_ delegates take self first because every detoured member here is an
-                /// instance member.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.CheckOasisPlantEventArgs.OriginalMethodDelegate self, int i, int j, int type, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.CheckOasisPlantEventArgs.OriginalMethodDelegate self, IAsyncResult result);
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.CheckOasisPlantEventArgs.OriginalMethodDelegate self, int i, int j, int type);
                 [EditorBrowsable(EditorBrowsableState.Never)]

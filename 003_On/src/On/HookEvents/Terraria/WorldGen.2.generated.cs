@@ -302,73 +302,13 @@ namespace On.HookEvents.Terraria
         /// <summary>
         /// Part of HookEvents generated code. This class is used to keep track of hooked methods.
         /// </summary>
-        public static class IsLightningAttractorEventArgs
+        public static partial class IsLightningAttractorEventArgs
         {
             /// <summary>
             /// Part of HookEvents generated code. This class is used to keep track of hooked methods.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                /// <summary>
-                /// Part of HookEvents generated code. This delegate is used to keep track of hooked methods.
-                /// <param name="self"></param>
-                /// </summary>
-                
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.IsLightningAttractorEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <summary>
-                /// Part of HookEvents generated code. This delegate is used to keep track of hooked methods.
-                /// <param name="orig">The method which was hooked.</param>
-                /// <param name="self"></param>
-                /// </summary>
-                
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(On.HookEvents.Terraria.WorldGen.IsLightningAttractorEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.IsLightningAttractorEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <summary>
-                /// Part of HookEvents generated code. This delegate is used to keep track of hooked methods.
-                /// <param name="self"></param>
-                /// </summary>
-                
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool orig_Invoke(global::HookEvents.Terraria.WorldGen.IsLightningAttractorEventArgs.OriginalMethodDelegate self, global::Terraria.ITile tile);
-                /// <summary>
-                /// Part of HookEvents generated code. This delegate is used to keep track of hooked methods.
-                /// <param name="orig">The method which was hooked.</param>
-                /// <param name="self"></param>
-                /// </summary>
-                
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool hook_Invoke(On.HookEvents.Terraria.WorldGen.IsLightningAttractorEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.IsLightningAttractorEventArgs.OriginalMethodDelegate self, global::Terraria.ITile tile);
-                /// <summary>
-                /// Part of HookEvents generated code. This delegate is used to keep track of hooked methods.
-                /// <param name="self"></param>
-                /// </summary>
-                
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.IsLightningAttractorEventArgs.OriginalMethodDelegate self, global::Terraria.ITile tile, AsyncCallback callback, object @object);
-                /// <summary>
-                /// Part of HookEvents generated code. This delegate is used to keep track of hooked methods.
-                /// <param name="orig">The method which was hooked.</param>
-                /// <param name="self"></param>
-                /// </summary>
-                
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(On.HookEvents.Terraria.WorldGen.IsLightningAttractorEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.IsLightningAttractorEventArgs.OriginalMethodDelegate self, global::Terraria.ITile tile, AsyncCallback callback, object @object);
-                /// <summary>
-                /// Part of HookEvents generated code. This delegate is used to keep track of hooked methods.
-                /// <param name="self"></param>
-                /// </summary>
-                
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool orig_EndInvoke(global::HookEvents.Terraria.WorldGen.IsLightningAttractorEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                /// <summary>
-                /// Part of HookEvents generated code. This delegate is used to keep track of hooked methods.
-                /// <param name="orig">The method which was hooked.</param>
-                /// <param name="self"></param>
-                /// </summary>
-                
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool hook_EndInvoke(On.HookEvents.Terraria.WorldGen.IsLightningAttractorEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.IsLightningAttractorEventArgs.OriginalMethodDelegate self, IAsyncResult result);
                 /// <summary>
                 /// Part of HookEvents generated code. This field is used to keep track of hooked methods.
                 /// </summary>
@@ -418,21 +358,6 @@ namespace On.HookEvents.Terraria
                     remove => HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.WorldGen.IsLightningAttractorEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
                 }
             }
-            /// <summary>
-            /// Part of HookEvents generated code. This delegate is used to keep track of hooked methods.
-            /// <param name="self"></param>
-            /// </summary>
-            
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.IsLightningAttractorEventArgs self);
-            /// <summary>
-            /// Part of HookEvents generated code. This delegate is used to keep track of hooked methods.
-            /// <param name="orig">The method which was hooked.</param>
-            /// <param name="self"></param>
-            /// </summary>
-            
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(On.HookEvents.Terraria.WorldGen.IsLightningAttractorEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.IsLightningAttractorEventArgs self);
             /// <summary>
             /// Part of HookEvents generated code. This field is used to keep track of hooked methods.
             /// </summary>

@@ -236,49 +236,5 @@ namespace On.HookEvents.Terraria {
         
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate global::HookEvents.Terraria.WorldGen.WillWaterPlacedHereStayPutEventArgs hook_InvokeWillWaterPlacedHereStayPut(orig_InvokeWillWaterPlacedHereStayPut orig, object instanceAsSender, global::HookEvents.Terraria.WorldGen.WillWaterPlacedHereStayPutEventArgs.OriginalMethodDelegate originalMethod, int x, int y);
-        
-        /// <summary>
-        /// attemptingToReplaceWith comes before the coordinates here, unlike most hooks in this
-        /// class, which start with the position.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.WorldGen.WouldTileReplacementWorkEventArgs hook_InvokeWouldTileReplacementWork(orig_InvokeWouldTileReplacementWork orig, object instanceAsSender, global::HookEvents.Terraria.WorldGen.WouldTileReplacementWorkEventArgs.OriginalMethodDelegate originalMethod, int attemptingToReplaceWith, int x, int y);
-        
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.WorldGen.badOceanCaveTilesEventArgs hook_InvokebadOceanCaveTiles(orig_InvokebadOceanCaveTiles orig, object instanceAsSender, global::HookEvents.Terraria.WorldGen.badOceanCaveTilesEventArgs.OriginalMethodDelegate originalMethod, int x, int y);
-        
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.WorldGen.checkUndergroundEventArgs hook_InvokecheckUnderground(orig_InvokecheckUnderground orig, object instanceAsSender, global::HookEvents.Terraria.WorldGen.checkUndergroundEventArgs.OriginalMethodDelegate originalMethod, int x, int y);
-        
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.WorldGen.checkXmasTreeDropEventArgs hook_InvokecheckXmasTreeDrop(orig_InvokecheckXmasTreeDrop orig, object instanceAsSender, global::HookEvents.Terraria.WorldGen.checkXmasTreeDropEventArgs.OriginalMethodDelegate originalMethod, int x, int y, int obj);
-        
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.WorldGen.clearWorldEventArgs hook_InvokeclearWorld(orig_InvokeclearWorld orig, object instanceAsSender, global::HookEvents.Terraria.WorldGen.clearWorldEventArgs.OriginalMethodDelegate originalMethod);
-        
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.WorldGen.closeEnoughToDungeonToSpawnGhoulderEventArgs hook_InvokecloseEnoughToDungeonToSpawnGhoulder(orig_InvokecloseEnoughToDungeonToSpawnGhoulder orig, object instanceAsSender, global::HookEvents.Terraria.WorldGen.closeEnoughToDungeonToSpawnGhoulderEventArgs.OriginalMethodDelegate originalMethod, int x, int y);
-        
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.WorldGen.closeEnoughToLavaToSpawnLavaBoulderEventArgs hook_InvokecloseEnoughToLavaToSpawnLavaBoulder(orig_InvokecloseEnoughToLavaToSpawnLavaBoulder orig, object instanceAsSender, global::HookEvents.Terraria.WorldGen.closeEnoughToLavaToSpawnLavaBoulderEventArgs.OriginalMethodDelegate originalMethod, int x, int y);
-        
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.WorldGen.closeEnoughToSpidersToSpawnSpiderBoulderEventArgs hook_InvokecloseEnoughToSpidersToSpawnSpiderBoulder(orig_InvokecloseEnoughToSpidersToSpawnSpiderBoulder orig, object instanceAsSender, global::HookEvents.Terraria.WorldGen.closeEnoughToSpidersToSpawnSpiderBoulderEventArgs.OriginalMethodDelegate originalMethod, int x, int y);
-        
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.WorldGen.coatingColorEventArgs hook_InvokecoatingColor(orig_InvokecoatingColor orig, object instanceAsSender, global::HookEvents.Terraria.WorldGen.coatingColorEventArgs.OriginalMethodDelegate originalMethod, int coating);
-        
-        /// <summary>
-        /// block is passed separately from tile. A hook forwarding the call must hand on both
-        /// unchanged to get the same result from orig for the same tile.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.WorldGen.coatingColorsEventArgs hook_InvokecoatingColors(orig_InvokecoatingColors orig, object instanceAsSender, global::HookEvents.Terraria.WorldGen.coatingColorsEventArgs.OriginalMethodDelegate originalMethod, global::Terraria.ITile tile, bool block);
-        
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.WorldGen.countDirtTilesEventArgs hook_InvokecountDirtTiles(orig_InvokecountDirtTiles orig, object instanceAsSender, global::HookEvents.Terraria.WorldGen.countDirtTilesEventArgs.OriginalMethodDelegate originalMethod, int x, int y);
-        
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.WorldGen.countTilesEventArgs hook_InvokecountTiles(orig_InvokecountTiles orig, object instanceAsSender, global::HookEvents.Terraria.WorldGen.countTilesEventArgs.OriginalMethodDelegate originalMethod, int x, int y, bool jungle, bool lavaOk);
     }
 }

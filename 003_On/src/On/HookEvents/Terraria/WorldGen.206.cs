@@ -9,7 +9,7 @@ namespace On.HookEvents.Terraria
     /// args and takes the sender, then the original routine as a callable delegate, then the
     /// routine's own arguments in their original order.
     /// </summary>
-    public static class WorldGen
+    public static partial class WorldGen
     {
         #region Delegates
 

@@ -12,12 +12,6 @@ namespace On.HookEvents.Terraria
         {
             public static partial class OriginalMethodDelegate
             {
-                /// <summary>
-                /// EditorBrowsable Never hides these delegates from IntelliSense listings but has
-                /// no effect at runtime or at compile time. Code can still name them directly.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.GetTileTypeCountByCategoryEventArgs.OriginalMethodDelegate self, object @object, nint method);
                 
                 /// <summary>
                 /// The int[] and the TileScanGroup are the only inputs. The callback and state
@@ -30,15 +24,6 @@ namespace On.HookEvents.Terraria
                 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate int orig_EndInvoke(global::HookEvents.Terraria.WorldGen.GetTileTypeCountByCategoryEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                
-                /// <summary>
-                /// The tileTypeCounts array is passed by reference even though it is not marked
-                /// ref. The original member, or a hook, can read or change its elements, and the
-                /// caller sees those changes.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate int orig_Invoke(global::HookEvents.Terraria.WorldGen.GetTileTypeCountByCategoryEventArgs.OriginalMethodDelegate self, int[] tileTypeCounts, global::Terraria.Enums.TileScanGroup group);
                 
                 /// <summary>
                 /// Unlike the other OriginalMethodDelegate classes in this file, this partial class
@@ -49,13 +34,6 @@ namespace On.HookEvents.Terraria
                 public delegate void hook_ctor(global::On.HookEvents.Terraria.WorldGen.GetTileTypeCountByCategoryEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.GetTileTypeCountByCategoryEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
             }
-            
-            /// <summary>
-            /// Hook signature for the parameterless constructor of the event-args type itself. This
-            /// is distinct from the constructor of its nested OriginalMethodDelegate.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.GetTileTypeCountByCategoryEventArgs self);
 
             
             /// <summary>
@@ -69,89 +47,12 @@ namespace On.HookEvents.Terraria
         
         
         /// <summary>
-        /// Hook signatures for the delegate type nested in GetTileVisualHitboxEventArgs. Each orig_
-        /// delegate matches a member as it would run without hooks. Each hook_ delegate takes that
-        /// orig_ delegate first, then the same arguments. A hook that never calls orig replaces the
-        /// member outright. A hook that does call it can inspect or change the arguments before the
-        /// call and the result after it.
-        /// </summary>
-        public static class GetTileVisualHitboxEventArgs
-        {
-            public static class OriginalMethodDelegate
-            {
-                /// <summary>
-                /// Delegate constructors take the target object (null for a static method) and a
-                /// native pointer to the method to call. A hook_ctor that changes either argument
-                /// before calling orig changes what the delegate will run every time it is invoked
-                /// later.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.GetTileVisualHitboxEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.GetTileVisualHitboxEventArgs.OriginalMethodDelegate self, int x, int y, global::System.AsyncCallback callback, object @object);
-
-                
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.Nullable<global::Microsoft.Xna.Framework.Rectangle> orig_EndInvoke(global::HookEvents.Terraria.WorldGen.GetTileVisualHitboxEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.Nullable<global::Microsoft.Xna.Framework.Rectangle> orig_Invoke(global::HookEvents.Terraria.WorldGen.GetTileVisualHitboxEventArgs.OriginalMethodDelegate self, int x, int y);
-                
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(global::On.HookEvents.Terraria.WorldGen.GetTileVisualHitboxEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.GetTileVisualHitboxEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                /// <summary>
-                /// BeginInvoke on a delegate is the old asynchronous-programming-model entry point,
-                /// and .NET 9 throws PlatformNotSupportedException from it. A hook here sees the
-                /// call before that happens. If the hook calls orig, the same exception reaches the
-                /// hook's caller, unless the hook catches it or returns its own IAsyncResult.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.WorldGen.GetTileVisualHitboxEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.GetTileVisualHitboxEventArgs.OriginalMethodDelegate self, int x, int y, global::System.AsyncCallback callback, object @object);
-
-                
-                /// <summary>
-                /// Any IAsyncResult handed to EndInvoke must have come from the matching
-                /// BeginInvoke. A hook that returns its own IAsyncResult from hook_BeginInvoke must
-                /// therefore also intercept this hook, so that orig never receives a result it did
-                /// not create.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.Nullable<global::Microsoft.Xna.Framework.Rectangle> hook_EndInvoke(global::On.HookEvents.Terraria.WorldGen.GetTileVisualHitboxEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.GetTileVisualHitboxEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                
-                /// <summary>
-                /// The result is a nullable Rectangle, so a hook may return null as well as a box.
-                /// Code reading the result must check HasValue before using Value.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.Nullable<global::Microsoft.Xna.Framework.Rectangle> hook_Invoke(global::On.HookEvents.Terraria.WorldGen.GetTileVisualHitboxEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.GetTileVisualHitboxEventArgs.OriginalMethodDelegate self, int x, int y);
-
-            }
-            
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.GetTileVisualHitboxEventArgs self);
-
-            
-            /// <summary>
-            /// Leaving out the call to orig leaves the event-args instance with only default field
-            /// values.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(global::On.HookEvents.Terraria.WorldGen.GetTileVisualHitboxEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.GetTileVisualHitboxEventArgs self);
-
-        }
-        
-        
-        /// <summary>
         /// Hook signatures for GetTilesToAvoidForSpawn_TeamBasedSpawnsEventArgs and its nested
         /// delegate, whose original member takes no arguments and returns an int array.
         /// </summary>
-        public static class GetTilesToAvoidForSpawn_TeamBasedSpawnsEventArgs
+        public static partial class GetTilesToAvoidForSpawn_TeamBasedSpawnsEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.GetTilesToAvoidForSpawn_TeamBasedSpawnsEventArgs.OriginalMethodDelegate self, object @object, nint method);
@@ -210,27 +111,10 @@ namespace On.HookEvents.Terraria
         /// Hook signatures for GetTopLeftAndStylesEventArgs. The original member returns a Point
         /// and also writes to x and y by ref.
         /// </summary>
-        public static class GetTopLeftAndStylesEventArgs
+        public static partial class GetTopLeftAndStylesEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.GetTopLeftAndStylesEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                
-                /// <summary>
-                /// x and y are passed by ref into the asynchronous call. Their final values only
-                /// come back through EndInvoke, not at the time BeginInvoke returns.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.GetTopLeftAndStylesEventArgs.OriginalMethodDelegate self, ref int x, ref int y, int w, int h, int frameXinc, int frameYinc, global::System.AsyncCallback callback, object @object);
-
-                
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::Microsoft.Xna.Framework.Point orig_EndInvoke(global::HookEvents.Terraria.WorldGen.GetTopLeftAndStylesEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::Microsoft.Xna.Framework.Point orig_Invoke(global::HookEvents.Terraria.WorldGen.GetTopLeftAndStylesEventArgs.OriginalMethodDelegate self, ref int x, ref int y, int w, int h, int frameXinc, int frameYinc);
                 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_ctor(global::On.HookEvents.Terraria.WorldGen.GetTopLeftAndStylesEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.GetTopLeftAndStylesEventArgs.OriginalMethodDelegate self, object @object, nint method);
@@ -257,9 +141,6 @@ namespace On.HookEvents.Terraria
                 public delegate global::Microsoft.Xna.Framework.Point hook_Invoke(global::On.HookEvents.Terraria.WorldGen.GetTopLeftAndStylesEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.GetTopLeftAndStylesEventArgs.OriginalMethodDelegate self, ref int x, ref int y, int w, int h, int frameXinc, int frameYinc);
 
             }
-            
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.GetTopLeftAndStylesEventArgs self);
 
             
             /// <summary>
@@ -276,12 +157,10 @@ namespace On.HookEvents.Terraria
         /// Hook signatures for GetTreeBottomEventArgs. The original member is void and reports its
         /// result through ref x and ref y.
         /// </summary>
-        public static class GetTreeBottomEventArgs
+        public static partial class GetTreeBottomEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.GetTreeBottomEventArgs.OriginalMethodDelegate self, object @object, nint method);
                 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.GetTreeBottomEventArgs.OriginalMethodDelegate self, int i, int j, ref int x, ref int y, global::System.AsyncCallback callback, object @object);
@@ -289,10 +168,6 @@ namespace On.HookEvents.Terraria
                 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.GetTreeBottomEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.GetTreeBottomEventArgs.OriginalMethodDelegate self, int i, int j, ref int x, ref int y);
                 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_ctor(global::On.HookEvents.Terraria.WorldGen.GetTreeBottomEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.GetTreeBottomEventArgs.OriginalMethodDelegate self, object @object, nint method);
@@ -318,9 +193,6 @@ namespace On.HookEvents.Terraria
                 public delegate void hook_Invoke(global::On.HookEvents.Terraria.WorldGen.GetTreeBottomEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.GetTreeBottomEventArgs.OriginalMethodDelegate self, int i, int j, ref int x, ref int y);
 
             }
-            
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.GetTreeBottomEventArgs self);
 
             
             /// <summary>
@@ -336,9 +208,9 @@ namespace On.HookEvents.Terraria
         /// <summary>
         /// Hook signatures for GetTreeFrameEventArgs. The original member maps an ITile to an int.
         /// </summary>
-        public static class GetTreeFrameEventArgs
+        public static partial class GetTreeFrameEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.GetTreeFrameEventArgs.OriginalMethodDelegate self, object @object, nint method);
@@ -396,9 +268,9 @@ namespace On.HookEvents.Terraria
         /// Hook signatures for GetTreeLeafEventArgs. The original member is void and reports three
         /// results through ref parameters.
         /// </summary>
-        public static class GetTreeLeafEventArgs
+        public static partial class GetTreeLeafEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.GetTreeLeafEventArgs.OriginalMethodDelegate self, object @object, nint method);
@@ -457,9 +329,9 @@ namespace On.HookEvents.Terraria
         /// Hook signatures for GetTreeTypeAndTreeBottomEventArgs. The original member returns
         /// TreeTypes and also writes the bottom position through ref parameters.
         /// </summary>
-        public static class GetTreeTypeAndTreeBottomEventArgs
+        public static partial class GetTreeTypeAndTreeBottomEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.GetTreeTypeAndTreeBottomEventArgs.OriginalMethodDelegate self, object @object, nint method);
@@ -517,12 +389,10 @@ namespace On.HookEvents.Terraria
         /// Hook signatures for GetTreeType_Int32EventArgs. The original member maps an int tile
         /// type to TreeTypes.
         /// </summary>
-        public static class GetTreeType_Int32EventArgs
+        public static partial class GetTreeType_Int32EventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.GetTreeType_Int32EventArgs.OriginalMethodDelegate self, object @object, nint method);
                 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.GetTreeType_Int32EventArgs.OriginalMethodDelegate self, int tileType, global::System.AsyncCallback callback, object @object);
@@ -530,10 +400,6 @@ namespace On.HookEvents.Terraria
                 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::Terraria.Enums.TreeTypes orig_EndInvoke(global::HookEvents.Terraria.WorldGen.GetTreeType_Int32EventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::Terraria.Enums.TreeTypes orig_Invoke(global::HookEvents.Terraria.WorldGen.GetTreeType_Int32EventArgs.OriginalMethodDelegate self, int tileType);
                 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_ctor(global::On.HookEvents.Terraria.WorldGen.GetTreeType_Int32EventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.GetTreeType_Int32EventArgs.OriginalMethodDelegate self, object @object, nint method);
@@ -558,9 +424,6 @@ namespace On.HookEvents.Terraria
                 public delegate global::Terraria.Enums.TreeTypes hook_Invoke(global::On.HookEvents.Terraria.WorldGen.GetTreeType_Int32EventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.GetTreeType_Int32EventArgs.OriginalMethodDelegate self, int tileType);
 
             }
-            
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.GetTreeType_Int32EventArgs self);
 
             
             /// <summary>

@@ -4,45 +4,15 @@ namespace On.HookEvents.Terraria;
 
 public static partial class WorldGen
 {
-    public static partial class HellFort_CanCrumbleWallEventArgs
-    {
-        public static partial class OriginalMethodDelegate
-        {
-            /// <summary>
-            /// Never-browsable keeps these signatures out of editor completion, while still leaving
-            /// them public for registering hooks.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate bool orig_Invoke(global::HookEvents.Terraria.WorldGen.HellFort_CanCrumbleWallEventArgs.OriginalMethodDelegate self, int dir, int x, int y, int[] wallX, int[] wallTop, int[] wallBottom);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.HellFort_CanCrumbleWallEventArgs.OriginalMethodDelegate self, int dir, int x, int y, int[] wallX, int[] wallTop, int[] wallBottom, System.AsyncCallback callback, object @object);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate bool orig_EndInvoke(global::HookEvents.Terraria.WorldGen.HellFort_CanCrumbleWallEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.HellFort_CanCrumbleWallEventArgs.OriginalMethodDelegate self, object @object, nint method);
-        }
-        /// <summary>
-        /// This intercepts the event-args constructor itself. The hook must call orig with self for
-        /// the base construction to run.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(WorldGen.HellFort_CanCrumbleWallEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.HellFort_CanCrumbleWallEventArgs self);
-        /// <summary>
-        /// The constructor takes only self. The event-args type has no constructor parameters to
-        /// forward.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.HellFort_CanCrumbleWallEventArgs self);
-    }
 
     /// <summary>
     /// Groups the hook signatures for the room-check event. The orig_ delegates describe the target
     /// as it stands, and each hook_ delegate takes the matching orig_ delegate first so a hook can
     /// choose whether to run it.
     /// </summary>
-    public static class Housing_CheckIfInRoomEventArgs
+    public static partial class Housing_CheckIfInRoomEventArgs
     {
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             /// <summary>
             /// Returns the room-check result for tile coordinates i and j. A hook that skips orig
@@ -51,10 +21,6 @@ public static partial class WorldGen
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public delegate bool orig_Invoke(global::HookEvents.Terraria.WorldGen.Housing_CheckIfInRoomEventArgs.OriginalMethodDelegate self, int i, int j);
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.Housing_CheckIfInRoomEventArgs.OriginalMethodDelegate self, int i, int j, System.AsyncCallback callback, object @object);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate bool orig_EndInvoke(global::HookEvents.Terraria.WorldGen.Housing_CheckIfInRoomEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.Housing_CheckIfInRoomEventArgs.OriginalMethodDelegate self, object @object, nint method);
             /// <summary>
             /// A hook of this shape may return a different bool than orig does. Whatever it returns
@@ -62,17 +28,6 @@ public static partial class WorldGen
             /// </summary>
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public delegate bool hook_Invoke(WorldGen.Housing_CheckIfInRoomEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.Housing_CheckIfInRoomEventArgs.OriginalMethodDelegate self, int i, int j);
-            /// <summary>
-            /// Begin hooks must return the IAsyncResult that the paired End call expects. Returning
-            /// a result from a different call breaks the pairing.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate System.IAsyncResult hook_BeginInvoke(WorldGen.Housing_CheckIfInRoomEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.Housing_CheckIfInRoomEventArgs.OriginalMethodDelegate self, int i, int j, System.AsyncCallback callback, object @object);
-            /// <summary>
-            /// Recovers the bool from the async result produced by the Begin call above.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate bool hook_EndInvoke(WorldGen.Housing_CheckIfInRoomEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.Housing_CheckIfInRoomEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
             /// <summary>
             /// Wraps construction of the inner delegate. The object and pointer should be passed
             /// through to orig unchanged, or the delegate ends up bound to something else.
@@ -95,9 +50,9 @@ public static partial class WorldGen
     /// before or after calling orig reach the caller. Dropping ref from either signature would make
     /// them no longer match, and the bound edits would be lost.
     /// </summary>
-    public static class Housing_GetTestedRoomBoundsEventArgs
+    public static partial class Housing_GetTestedRoomBoundsEventArgs
     {
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             /// <summary>
             /// Void return: the results travel back only through the ref bounds.
@@ -143,54 +98,12 @@ public static partial class WorldGen
     }
 
     /// <summary>
-    /// This event has no parameters and no result. A hook can only choose to run orig, run code
-    /// around it, or skip it.
-    /// </summary>
-    public static class ImproveAllChestContentsEventArgs
-    {
-        public static class OriginalMethodDelegate
-        {
-            /// <summary>
-            /// Void with only self, so skipping orig leaves the caller nothing to detect.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.ImproveAllChestContentsEventArgs.OriginalMethodDelegate self);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.ImproveAllChestContentsEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.ImproveAllChestContentsEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.ImproveAllChestContentsEventArgs.OriginalMethodDelegate self, object @object, nint method);
-            /// <summary>
-            /// A hook that never calls orig suppresses the original work entirely, since there is
-            /// no return value that could report it.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_Invoke(WorldGen.ImproveAllChestContentsEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.ImproveAllChestContentsEventArgs.OriginalMethodDelegate self);
-            /// <summary>
-            /// Only the callback and state object follow self, because the method has no arguments
-            /// of its own.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate System.IAsyncResult hook_BeginInvoke(WorldGen.ImproveAllChestContentsEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.ImproveAllChestContentsEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_EndInvoke(WorldGen.ImproveAllChestContentsEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.ImproveAllChestContentsEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(WorldGen.ImproveAllChestContentsEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.ImproveAllChestContentsEventArgs.OriginalMethodDelegate self, object @object, nint method);
-        }
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(WorldGen.ImproveAllChestContentsEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.ImproveAllChestContentsEventArgs self);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.ImproveAllChestContentsEventArgs self);
-    }
-
-    /// <summary>
     /// The suffix spells out the parameter types, so each overload of InAPlaceWithWind gets its own
     /// class. Renaming it to the bare method name would collide with the Vector2 overload below.
     /// </summary>
-    public static class InAPlaceWithWind_Int32_Int32_Int32_Int32EventArgs
+    public static partial class InAPlaceWithWind_Int32_Int32_Int32_Int32EventArgs
     {
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             /// <summary>
             /// The four ints are passed by value, so a hook can change them only for its own call
@@ -199,20 +112,12 @@ public static partial class WorldGen
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public delegate bool orig_Invoke(global::HookEvents.Terraria.WorldGen.InAPlaceWithWind_Int32_Int32_Int32_Int32EventArgs.OriginalMethodDelegate self, int x, int y, int width, int height);
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.InAPlaceWithWind_Int32_Int32_Int32_Int32EventArgs.OriginalMethodDelegate self, int x, int y, int width, int height, System.AsyncCallback callback, object @object);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate bool orig_EndInvoke(global::HookEvents.Terraria.WorldGen.InAPlaceWithWind_Int32_Int32_Int32_Int32EventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.InAPlaceWithWind_Int32_Int32_Int32_Int32EventArgs.OriginalMethodDelegate self, object @object, nint method);
             /// <summary>
             /// Returning without calling orig lets a hook decide the bool alone.
             /// </summary>
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public delegate bool hook_Invoke(WorldGen.InAPlaceWithWind_Int32_Int32_Int32_Int32EventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.InAPlaceWithWind_Int32_Int32_Int32_Int32EventArgs.OriginalMethodDelegate self, int x, int y, int width, int height);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate System.IAsyncResult hook_BeginInvoke(WorldGen.InAPlaceWithWind_Int32_Int32_Int32_Int32EventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.InAPlaceWithWind_Int32_Int32_Int32_Int32EventArgs.OriginalMethodDelegate self, int x, int y, int width, int height, System.AsyncCallback callback, object @object);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate bool hook_EndInvoke(WorldGen.InAPlaceWithWind_Int32_Int32_Int32_Int32EventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.InAPlaceWithWind_Int32_Int32_Int32_Int32EventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(WorldGen.InAPlaceWithWind_Int32_Int32_Int32_Int32EventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.InAPlaceWithWind_Int32_Int32_Int32_Int32EventArgs.OriginalMethodDelegate self, object @object, nint method);
         }
@@ -226,31 +131,12 @@ public static partial class WorldGen
     /// This is the Vector2 overload, kept apart from the four-int form by its type suffix. The
     /// position arrives as one value while width and height stay ints.
     /// </summary>
-    public static class InAPlaceWithWind_Vector2_Int32_Int32EventArgs
+    public static partial class InAPlaceWithWind_Vector2_Int32_Int32EventArgs
     {
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
-            /// <summary>
-            /// Vector2 is a value type, so edits the hook makes to position stay inside the hook's
-            /// own call chain.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate bool orig_Invoke(global::HookEvents.Terraria.WorldGen.InAPlaceWithWind_Vector2_Int32_Int32EventArgs.OriginalMethodDelegate self, Vector2 position, int width, int height);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.InAPlaceWithWind_Vector2_Int32_Int32EventArgs.OriginalMethodDelegate self, Vector2 position, int width, int height, System.AsyncCallback callback, object @object);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate bool orig_EndInvoke(global::HookEvents.Terraria.WorldGen.InAPlaceWithWind_Vector2_Int32_Int32EventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.InAPlaceWithWind_Vector2_Int32_Int32EventArgs.OriginalMethodDelegate self, object @object, nint method);
-            /// <summary>
-            /// Same hook contract as the four-int overload, but registered separately.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate bool hook_Invoke(WorldGen.InAPlaceWithWind_Vector2_Int32_Int32EventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.InAPlaceWithWind_Vector2_Int32_Int32EventArgs.OriginalMethodDelegate self, Vector2 position, int width, int height);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate System.IAsyncResult hook_BeginInvoke(WorldGen.InAPlaceWithWind_Vector2_Int32_Int32EventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.InAPlaceWithWind_Vector2_Int32_Int32EventArgs.OriginalMethodDelegate self, Vector2 position, int width, int height, System.AsyncCallback callback, object @object);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate bool hook_EndInvoke(WorldGen.InAPlaceWithWind_Vector2_Int32_Int32EventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.InAPlaceWithWind_Vector2_Int32_Int32EventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(WorldGen.InAPlaceWithWind_Vector2_Int32_Int32EventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.InAPlaceWithWind_Vector2_Int32_Int32EventArgs.OriginalMethodDelegate self, object @object, nint method);
         }
@@ -265,9 +151,9 @@ public static partial class WorldGen
     /// Each gets a class named by its parameter types, so one set of hooks does not catch calls to
     /// the others.
     /// </summary>
-    public static class InWorld_Int32_Int32_Int32EventArgs
+    public static partial class InWorld_Int32_Int32_Int32EventArgs
     {
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             /// <summary>
             /// fluff is an extra int passed alongside the coordinates and forwarded unchanged
@@ -276,20 +162,12 @@ public static partial class WorldGen
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public delegate bool orig_Invoke(global::HookEvents.Terraria.WorldGen.InWorld_Int32_Int32_Int32EventArgs.OriginalMethodDelegate self, int x, int y, int fluff);
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.InWorld_Int32_Int32_Int32EventArgs.OriginalMethodDelegate self, int x, int y, int fluff, System.AsyncCallback callback, object @object);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate bool orig_EndInvoke(global::HookEvents.Terraria.WorldGen.InWorld_Int32_Int32_Int32EventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.InWorld_Int32_Int32_Int32EventArgs.OriginalMethodDelegate self, object @object, nint method);
             /// <summary>
             /// Any bool returned here replaces orig's answer for the caller.
             /// </summary>
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public delegate bool hook_Invoke(WorldGen.InWorld_Int32_Int32_Int32EventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.InWorld_Int32_Int32_Int32EventArgs.OriginalMethodDelegate self, int x, int y, int fluff);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate System.IAsyncResult hook_BeginInvoke(WorldGen.InWorld_Int32_Int32_Int32EventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.InWorld_Int32_Int32_Int32EventArgs.OriginalMethodDelegate self, int x, int y, int fluff, System.AsyncCallback callback, object @object);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate bool hook_EndInvoke(WorldGen.InWorld_Int32_Int32_Int32EventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.InWorld_Int32_Int32_Int32EventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(WorldGen.InWorld_Int32_Int32_Int32EventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.InWorld_Int32_Int32_Int32EventArgs.OriginalMethodDelegate self, object @object, nint method);
         }
@@ -306,30 +184,12 @@ public static partial class WorldGen
     /// Point is taken from Microsoft.Xna.Framework through the using at the top of the file. If
     /// that using is removed, this signature and the Vector2 and Rectangle ones stop resolving.
     /// </summary>
-    public static class InWorld_Point_Int32EventArgs
+    public static partial class InWorld_Point_Int32EventArgs
     {
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
-            /// <summary>
-            /// Point and fluff are passed by value, as in the three-int overload.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate bool orig_Invoke(global::HookEvents.Terraria.WorldGen.InWorld_Point_Int32EventArgs.OriginalMethodDelegate self, Point p, int fluff);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.InWorld_Point_Int32EventArgs.OriginalMethodDelegate self, Point p, int fluff, System.AsyncCallback callback, object @object);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate bool orig_EndInvoke(global::HookEvents.Terraria.WorldGen.InWorld_Point_Int32EventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.InWorld_Point_Int32EventArgs.OriginalMethodDelegate self, object @object, nint method);
-            /// <summary>
-            /// This hook sees calls made through the Point overload only.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate bool hook_Invoke(WorldGen.InWorld_Point_Int32EventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.InWorld_Point_Int32EventArgs.OriginalMethodDelegate self, Point p, int fluff);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate System.IAsyncResult hook_BeginInvoke(WorldGen.InWorld_Point_Int32EventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.InWorld_Point_Int32EventArgs.OriginalMethodDelegate self, Point p, int fluff, System.AsyncCallback callback, object @object);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate bool hook_EndInvoke(WorldGen.InWorld_Point_Int32EventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.InWorld_Point_Int32EventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(WorldGen.InWorld_Point_Int32EventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.InWorld_Point_Int32EventArgs.OriginalMethodDelegate self, object @object, nint method);
         }
@@ -343,9 +203,9 @@ public static partial class WorldGen
     /// The Rectangle is passed by value, so a hook that alters rect before calling orig changes
     /// only what orig sees, not the caller's copy.
     /// </summary>
-    public static class InWorld_Rectangle_Int32EventArgs
+    public static partial class InWorld_Rectangle_Int32EventArgs
     {
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             /// <summary>
             /// The Rectangle overload carries fluff as well, so it can be forwarded alongside the

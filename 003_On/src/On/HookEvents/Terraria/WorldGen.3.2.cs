@@ -47,39 +47,7 @@ namespace On.HookEvents.Terraria
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.IsTileALeafyTreeTop_ITileEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-                
-                /// <summary>
-                /// The detour can inspect or swap the ITile before calling orig, or decide the
-                /// result without it.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.IsTileALeafyTreeTop_ITileEventArgs.OriginalMethodDelegate self, global::Terraria.ITile t);
-                
-                /// <summary>
-                /// Returning something other than orig's IAsyncResult breaks the matching end call
-                /// unless the detour also handles that call.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.IsTileALeafyTreeTop_ITileEventArgs.OriginalMethodDelegate self, global::Terraria.ITile t, AsyncCallback callback, object @object);
-                
-                /// <summary>
-                /// Can override the bool reported for the asynchronous ITile check.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.IsTileALeafyTreeTop_ITileEventArgs.OriginalMethodDelegate self, IAsyncResult result);
             }
-            
-            /// <summary>
-            /// Detour on the event args constructor. It runs with an already allocated instance.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.IsTileALeafyTreeTop_ITileEventArgs self);
-            
-            /// <summary>
-            /// The original event args constructor.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.IsTileALeafyTreeTop_ITileEventArgs self);
         }
     }
     #endregion Events

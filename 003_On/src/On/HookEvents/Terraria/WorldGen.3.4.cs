@@ -11,23 +11,10 @@ public static partial class WorldGen
 	/// These are hook points for Place2x2HorizontalEventArgs and its nested delegate type. Every
 	/// event here resolves its target by reflection each time a handler is added or removed.
 	/// </summary>
-	public static class Place2x2HorizontalEventArgs
+	public static partial class Place2x2HorizontalEventArgs
 	{
-		public static class OriginalMethodDelegate
+		public static partial class OriginalMethodDelegate
 		{
-			/// <summary>
-			/// The original's bool result is passed back to the caller unless a hook returns a
-			/// different one.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate bool orig_Invoke(global::HookEvents.Terraria.WorldGen.Place2x2HorizontalEventArgs.OriginalMethodDelegate self, int x, int y, ushort type, int Style);
-
-			/// <summary>
-			/// The hook receives orig first and then the same arguments the original takes. It
-			/// decides whether and how often to call orig.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate bool hook_Invoke(OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.Place2x2HorizontalEventArgs.OriginalMethodDelegate self, int x, int y, ushort type, int Style);
 
 			public static event hook_Invoke Invoke
 			{
@@ -59,12 +46,6 @@ public static partial class WorldGen
 				}
 			}
 
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.Place2x2HorizontalEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_ctor(OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.Place2x2HorizontalEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
 			public static event hook_ctor ctor
 			{
 				[MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.NoOptimization)]
@@ -90,12 +71,6 @@ public static partial class WorldGen
 					}, null), (Delegate)value);
 				}
 			}
-
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.Place2x2HorizontalEventArgs.OriginalMethodDelegate self, int x, int y, ushort type, int Style, AsyncCallback callback, object @object);
-
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate IAsyncResult hook_BeginInvoke(OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.Place2x2HorizontalEventArgs.OriginalMethodDelegate self, int x, int y, ushort type, int Style, AsyncCallback callback, object @object);
 
 			/// <summary>
 			/// BeginInvoke's list is Invoke's four parameters plus AsyncCallback and object, in
@@ -131,15 +106,6 @@ public static partial class WorldGen
 				}
 			}
 
-			/// <summary>
-			/// EndInvoke's bool mirrors Invoke's return type.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate bool orig_EndInvoke(global::HookEvents.Terraria.WorldGen.Place2x2HorizontalEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate bool hook_EndInvoke(OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.Place2x2HorizontalEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
 			public static event hook_EndInvoke EndInvoke
 			{
 				[MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.NoOptimization)]
@@ -155,12 +121,6 @@ public static partial class WorldGen
 				}
 			}
 		}
-
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.Place2x2HorizontalEventArgs self);
-
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_ctor(Place2x2HorizontalEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.Place2x2HorizontalEventArgs self);
 
 		/// <summary>
 		/// This is the constructor of Place2x2HorizontalEventArgs itself, separate from the nested

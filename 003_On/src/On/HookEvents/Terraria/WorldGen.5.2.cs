@@ -65,18 +65,6 @@ namespace On.HookEvents.Terraria
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.IsTileATreeBranchEventArgs.OriginalMethodDelegate self, IAsyncResult result);
             }
-            
-            /// <summary>
-            /// Event args constructor detour.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.IsTileATreeBranchEventArgs self);
-            
-            /// <summary>
-            /// The original event args constructor.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.IsTileATreeBranchEventArgs self);
         }
     }
     #endregion Events

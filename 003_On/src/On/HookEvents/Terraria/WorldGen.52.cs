@@ -9,14 +9,14 @@ namespace On.HookEvents.Terraria
     /// first. A hook that never invokes orig replaces the member outright. A hook that does invoke
     /// it decides whether its own work runs before the original, after it, or around it.
     /// </summary>
-    public static class WorldGen
+    public static partial class WorldGen
     {
         /// <summary>
         /// Hook shapes for the event-args type that goes with nextCount. The nested
         /// OriginalMethodDelegate is itself a delegate type, so its constructor, Invoke,
         /// BeginInvoke and EndInvoke can each be hooked.
         /// </summary>
-        public static class nextCountEventArgs
+        public static partial class nextCountEventArgs
         {
             /// <summary>
             /// A delegate type's constructor takes a target object and a native method pointer, and
@@ -24,44 +24,24 @@ namespace On.HookEvents.Terraria
             /// those signatures exactly, so if a parameter is added, dropped or reordered, the hook
             /// no longer lines up with the member it patches.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.nextCountEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(WorldGen.nextCountEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.nextCountEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.nextCountEventArgs.OriginalMethodDelegate self, global::System.Int32 x, global::System.Int32 y, global::System.Boolean jungle, global::System.Boolean lavaOk);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(WorldGen.nextCountEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.nextCountEventArgs.OriginalMethodDelegate self, global::System.Int32 x, global::System.Int32 y, global::System.Boolean jungle, global::System.Boolean lavaOk);
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.nextCountEventArgs.OriginalMethodDelegate self, global::System.Int32 x, global::System.Int32 y, global::System.Boolean jungle, global::System.Boolean lavaOk, global::System.AsyncCallback callback, object @object);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(WorldGen.nextCountEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.nextCountEventArgs.OriginalMethodDelegate self, global::System.Int32 x, global::System.Int32 y, global::System.Boolean jungle, global::System.Boolean lavaOk, global::System.AsyncCallback callback, object @object);
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.nextCountEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(WorldGen.nextCountEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.nextCountEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
             }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.nextCountEventArgs self);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(WorldGen.nextCountEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.nextCountEventArgs self);
         }
 
 
         /// <summary>
         /// Same layout as nextCountEventArgs, but Invoke takes only the coordinates x and y.
         /// </summary>
-        public static class nextDirtCountEventArgs
+        public static partial class nextDirtCountEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.nextDirtCountEventArgs.OriginalMethodDelegate self, object @object, nint method);
@@ -97,15 +77,10 @@ namespace On.HookEvents.Terraria
         /// Same layout again. The coordinates are named i and j here instead of x and y, because
         /// each delegate keeps the parameter names of the member it mirrors.
         /// </summary>
-        public static class oceanCaveEventArgs
+        public static partial class oceanCaveEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.oceanCaveEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(WorldGen.oceanCaveEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.oceanCaveEventArgs.OriginalMethodDelegate self, object @object, nint method);
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.oceanCaveEventArgs.OriginalMethodDelegate self, global::System.Int32 i, global::System.Int32 j);
 
@@ -116,18 +91,7 @@ namespace On.HookEvents.Terraria
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult hook_BeginInvoke(WorldGen.oceanCaveEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.oceanCaveEventArgs.OriginalMethodDelegate self, global::System.Int32 i, global::System.Int32 j, global::System.AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.oceanCaveEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(WorldGen.oceanCaveEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.oceanCaveEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
             }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.oceanCaveEventArgs self);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(WorldGen.oceanCaveEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.oceanCaveEventArgs self);
         }
 
 
@@ -135,15 +99,10 @@ namespace On.HookEvents.Terraria
         /// Unlike the three types above, Invoke returns bool here, so every Invoke and EndInvoke
         /// hook has to return a value as well.
         /// </summary>
-        public static class oceanDepthsEventArgs
+        public static partial class oceanDepthsEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.oceanDepthsEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(WorldGen.oceanDepthsEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.oceanDepthsEventArgs.OriginalMethodDelegate self, object @object, nint method);
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate bool orig_Invoke(global::HookEvents.Terraria.WorldGen.oceanDepthsEventArgs.OriginalMethodDelegate self, global::System.Int32 x, global::System.Int32 y);
 
@@ -160,12 +119,6 @@ namespace On.HookEvents.Terraria
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate bool hook_EndInvoke(WorldGen.oceanDepthsEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.oceanDepthsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
             }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.oceanDepthsEventArgs self);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(WorldGen.oceanDepthsEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.oceanDepthsEventArgs self);
         }
 
 

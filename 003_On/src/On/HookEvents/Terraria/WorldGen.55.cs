@@ -12,7 +12,7 @@ namespace On.HookEvents.Terraria
 	/// routine it wraps, handlers bound to it will no longer line up, so keep names, order and
 	/// types in step.
 	/// </summary>
-	public static class WorldGen
+	public static partial class WorldGen
 	{
 		/// <summary>
 		/// The attribute hides these delegate types from IDE completion lists only; they stay

@@ -14,30 +14,12 @@ namespace On.HookEvents.Terraria
         {
             public static partial class OriginalMethodDelegate
             {
-                /// <summary>
-                /// Delegate constructor shape, with the instance explicit and a raw method pointer.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.IsTileATreeRootEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-                
-                /// <summary>
-                /// As with the branch check, offsetToTrunk is passed by ref. The callee's write is
-                /// the value the caller sees after the call.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool orig_Invoke(global::HookEvents.Terraria.WorldGen.IsTileATreeRootEventArgs.OriginalMethodDelegate self, int x, int y, ref int offsetToTrunk);
                 
                 /// <summary>
                 /// The asynchronous start also takes offsetToTrunk by ref.
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.IsTileATreeRootEventArgs.OriginalMethodDelegate self, int x, int y, ref int offsetToTrunk, AsyncCallback callback, object @object);
-                
-                /// <summary>
-                /// Yields only the bool. The offset travels only through the ref parameter.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool orig_EndInvoke(global::HookEvents.Terraria.WorldGen.IsTileATreeRootEventArgs.OriginalMethodDelegate self, IAsyncResult result);
                 
                 /// <summary>
                 /// Skipping orig leaves the delegate unbound.
@@ -65,18 +47,6 @@ namespace On.HookEvents.Terraria
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.IsTileATreeRootEventArgs.OriginalMethodDelegate self, IAsyncResult result);
             }
-            
-            /// <summary>
-            /// Event args constructor detour.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.IsTileATreeRootEventArgs self);
-            
-            /// <summary>
-            /// The original event args constructor.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.IsTileATreeRootEventArgs self);
         }
     }
     #endregion Events

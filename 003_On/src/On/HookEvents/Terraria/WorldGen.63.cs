@@ -375,13 +375,13 @@ public static partial class WorldGen
         add => HookEndpointManager.Add<hook_InvokeRandomRectanglePoint_Rectangle>((MethodBase)typeof(global::HookEvents.Terraria.WorldGen).GetMethod(nameof(InvokeRandomRectanglePoint_Rectangle), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[3]
         {
             typeof(object),
-            typeof(RandomRectanglePoint_RectangleEventArgs.OriginalMethodDelegate),
+            typeof(global::HookEvents.Terraria.WorldGen.RandomRectanglePoint_RectangleEventArgs.OriginalMethodDelegate),
             typeof(Rectangle)
         }, null)!, (Delegate) value);
         remove => HookEndpointManager.Remove<hook_InvokeRandomRectanglePoint_Rectangle>((MethodBase)typeof(global::HookEvents.Terraria.WorldGen).GetMethod(nameof(InvokeRandomRectanglePoint_Rectangle), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[3]
         {
             typeof(object),
-            typeof(RandomRectanglePoint_RectangleEventArgs.OriginalMethodDelegate),
+            typeof(global::HookEvents.Terraria.WorldGen.RandomRectanglePoint_RectangleEventArgs.OriginalMethodDelegate),
             typeof(Rectangle)
         }, null)!, (Delegate) value);
     }
@@ -393,7 +393,7 @@ public static partial class WorldGen
         add => HookEndpointManager.Add<hook_InvokeRandomRectanglePoint_Int32_Int32_Int32_Int32>((MethodBase)typeof(global::HookEvents.Terraria.WorldGen).GetMethod(nameof(InvokeRandomRectanglePoint_Int32_Int32_Int32_Int32), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[6]
         {
             typeof(object),
-            typeof(RandomRectanglePoint_Int32_Int32_Int32_Int32EventArgs.OriginalMethodDelegate),
+            typeof(global::HookEvents.Terraria.WorldGen.RandomRectanglePoint_Int32_Int32_Int32_Int32EventArgs.OriginalMethodDelegate),
             typeof(int),
             typeof(int),
             typeof(int),
@@ -402,7 +402,7 @@ public static partial class WorldGen
         remove => HookEndpointManager.Remove<hook_InvokeRandomRectanglePoint_Int32_Int32_Int32_Int32>((MethodBase)typeof(global::HookEvents.Terraria.WorldGen).GetMethod(nameof(InvokeRandomRectanglePoint_Int32_Int32_Int32_Int32), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[6]
         {
             typeof(object),
-            typeof(RandomRectanglePoint_Int32_Int32_Int32_Int32EventArgs.OriginalMethodDelegate),
+            typeof(global::HookEvents.Terraria.WorldGen.RandomRectanglePoint_Int32_Int32_Int32_Int32EventArgs.OriginalMethodDelegate),
             typeof(int),
             typeof(int),
             typeof(int),
@@ -419,13 +419,13 @@ public static partial class WorldGen
         add => HookEndpointManager.Add<hook_InvokeRandomWorldPoint_Int32>((MethodBase)typeof(global::HookEvents.Terraria.WorldGen).GetMethod(nameof(InvokeRandomWorldPoint_Int32), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[3]
         {
             typeof(object),
-            typeof(RandomWorldPoint_Int32EventArgs.OriginalMethodDelegate),
+            typeof(global::HookEvents.Terraria.WorldGen.RandomWorldPoint_Int32EventArgs.OriginalMethodDelegate),
             typeof(int)
         }, null)!, (Delegate) value);
         remove => HookEndpointManager.Remove<hook_InvokeRandomWorldPoint_Int32>((MethodBase)typeof(global::HookEvents.Terraria.WorldGen).GetMethod(nameof(InvokeRandomWorldPoint_Int32), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[3]
         {
             typeof(object),
-            typeof(RandomWorldPoint_Int32EventArgs.OriginalMethodDelegate),
+            typeof(global::HookEvents.Terraria.WorldGen.RandomWorldPoint_Int32EventArgs.OriginalMethodDelegate),
             typeof(int)
         }, null)!, (Delegate) value);
     }

@@ -33,23 +33,6 @@ public static partial class WorldGen
                         HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.SolidTileAllowRightSlopeEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(nint) }, null), value);
                     }
             }
-            /// <summary>
-            /// Represents a method that can process <see cref="global::On.HookEvents.Terraria.WorldGen.SolidTileAllowRightSlopeEventArgs.OriginalMethodDelegate.ctor(orig_ctor, global::HookEvents.Terraria.WorldGen.SolidTileAllowRightSlopeEventArgs.OriginalMethodDelegate, object, nint)" /> detours.
-            /// </summary>
-            /// <param name="orig">The original method delegate.</param>
-            /// <param name="self">The <c>this</c> instance.</param>
-            /// <param name="object"></param>
-            /// <param name="method"></param>
-		      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			  public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.SolidTileAllowRightSlopeEventArgs.OriginalMethodDelegate self, object @object, nint method);
-            /// <summary>
-            /// Invokes the original <see cref="global::On.HookEvents.Terraria.WorldGen.SolidTileAllowRightSlopeEventArgs.OriginalMethodDelegate.ctor(hook_ctor, global::HookEvents.Terraria.WorldGen.SolidTileAllowRightSlopeEventArgs.OriginalMethodDelegate, object, nint)" /> method on the <c>this</c> instance.
-            /// </summary>
-            /// <param name="self">The <c>this</c> instance.</param>
-            /// <param name="object"></param>
-            /// <param name="method"></param>
-		      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			  public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.SolidTileAllowRightSlopeEventArgs.OriginalMethodDelegate self, object @object, nint method);
         }
     }
 }

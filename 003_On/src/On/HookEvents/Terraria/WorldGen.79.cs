@@ -15,7 +15,7 @@ public static partial class WorldGen
     /// event-args class. Each add and remove resolves the same member, so a handler is detached by
     /// passing the same delegate instance that was attached.
     /// </summary>
-    public static class OriginalMethodDelegate
+    public static partial class OriginalMethodDelegate
     {
       /// <summary>
       /// The (object, IntPtr) pair is the runtime's constructor shape for every delegate type: a
@@ -62,49 +62,14 @@ public static partial class WorldGen
         add => HookEndpointManager.Add<hook_EndInvoke>(typeof(TargetWorldGen.PlaceStatueTrapEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(IAsyncResult) }, null), value);
         remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(TargetWorldGen.PlaceStatueTrapEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(IAsyncResult) }, null), value);
       }
-
-      /// <summary>
-      /// Every hook_ delegate takes orig first, then the instance as self, then the target's own
-      /// parameters. Because of this order, the instance member can be handled by a handler that is
-      /// not bound to an instance.
-      /// </summary>
-      [EditorBrowsable(EditorBrowsableState.Never)]
-      public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, TargetWorldGen.PlaceStatueTrapEventArgs.OriginalMethodDelegate self, int x, int y, AsyncCallback callback, object @object);
-      [EditorBrowsable(EditorBrowsableState.Never)]
-      public delegate void hook_EndInvoke(orig_EndInvoke orig, TargetWorldGen.PlaceStatueTrapEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-      [EditorBrowsable(EditorBrowsableState.Never)]
-      public delegate void hook_Invoke(orig_Invoke orig, TargetWorldGen.PlaceStatueTrapEventArgs.OriginalMethodDelegate self, int x, int y);
-      [EditorBrowsable(EditorBrowsableState.Never)]
-      public delegate void hook_ctor(orig_ctor orig, TargetWorldGen.PlaceStatueTrapEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-      /// <summary>
-      /// Every orig_ delegate is the target's signature with self prepended. Calling it runs the
-      /// next handler in the chain, or the original when none remain.
-      /// </summary>
-      [EditorBrowsable(EditorBrowsableState.Never)]
-      public delegate IAsyncResult orig_BeginInvoke(TargetWorldGen.PlaceStatueTrapEventArgs.OriginalMethodDelegate self, int x, int y, AsyncCallback callback, object @object);
-      [EditorBrowsable(EditorBrowsableState.Never)]
-      public delegate void orig_EndInvoke(TargetWorldGen.PlaceStatueTrapEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-      [EditorBrowsable(EditorBrowsableState.Never)]
-      public delegate void orig_Invoke(TargetWorldGen.PlaceStatueTrapEventArgs.OriginalMethodDelegate self, int x, int y);
-      [EditorBrowsable(EditorBrowsableState.Never)]
-      public delegate void orig_ctor(TargetWorldGen.PlaceStatueTrapEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
     }
-
-    /// <summary>
-    /// This constructor signature has only self because the event-args constructor is
-    /// parameterless.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_ctor(orig_ctor orig, TargetWorldGen.PlaceStatueTrapEventArgs self);
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_ctor(TargetWorldGen.PlaceStatueTrapEventArgs self);
   }
 
   /// <summary>
   /// This class has the same layout as the statue-trap class, but its nested Invoke and EndInvoke
   /// return EntitySource_TileBreak.
   /// </summary>
-  public static class GetProjectileSource_TileBreakEventArgs
+  public static partial class GetProjectileSource_TileBreakEventArgs
   {
     public static event hook_ctor ctor
     {
@@ -118,7 +83,7 @@ public static partial class WorldGen
     /// The events here target a different nested type than the statue-trap ones, so handlers
     /// attached here never fire for statue-trap delegates.
     /// </summary>
-    public static class OriginalMethodDelegate
+    public static partial class OriginalMethodDelegate
     {
       public static event hook_ctor ctor
       {
@@ -143,45 +108,7 @@ public static partial class WorldGen
         add => HookEndpointManager.Add<hook_EndInvoke>(typeof(TargetWorldGen.GetProjectileSource_TileBreakEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(IAsyncResult) }, null), value);
         remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(TargetWorldGen.GetProjectileSource_TileBreakEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(IAsyncResult) }, null), value);
       }
-
-      /// <summary>
-      /// BeginInvoke still returns IAsyncResult here; the EntitySource_TileBreak result is only
-      /// produced through EndInvoke.
-      /// </summary>
-      [EditorBrowsable(EditorBrowsableState.Never)]
-      public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, TargetWorldGen.GetProjectileSource_TileBreakEventArgs.OriginalMethodDelegate self, int x, int y, AsyncCallback callback, object @object);
-      /// <summary>
-      /// EndInvoke returns the same type as Invoke, which is EntitySource_TileBreak here and void
-      /// in the statue-trap class.
-      /// </summary>
-      [EditorBrowsable(EditorBrowsableState.Never)]
-      public delegate EntitySource_TileBreak hook_EndInvoke(orig_EndInvoke orig, TargetWorldGen.GetProjectileSource_TileBreakEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-      /// <summary>
-      /// A handler must return a source. It may pass on orig's result or return another
-      /// EntitySource_TileBreak in its place.
-      /// </summary>
-      [EditorBrowsable(EditorBrowsableState.Never)]
-      public delegate EntitySource_TileBreak hook_Invoke(orig_Invoke orig, TargetWorldGen.GetProjectileSource_TileBreakEventArgs.OriginalMethodDelegate self, int x, int y);
-      /// <summary>
-      /// These parameters are the runtime's delegate constructor parameters, not values from the
-      /// game: the target object and the method pointer.
-      /// </summary>
-      [EditorBrowsable(EditorBrowsableState.Never)]
-      public delegate void hook_ctor(orig_ctor orig, TargetWorldGen.GetProjectileSource_TileBreakEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-      [EditorBrowsable(EditorBrowsableState.Never)]
-      public delegate IAsyncResult orig_BeginInvoke(TargetWorldGen.GetProjectileSource_TileBreakEventArgs.OriginalMethodDelegate self, int x, int y, AsyncCallback callback, object @object);
-      [EditorBrowsable(EditorBrowsableState.Never)]
-      public delegate EntitySource_TileBreak orig_EndInvoke(TargetWorldGen.GetProjectileSource_TileBreakEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-      [EditorBrowsable(EditorBrowsableState.Never)]
-      public delegate EntitySource_TileBreak orig_Invoke(TargetWorldGen.GetProjectileSource_TileBreakEventArgs.OriginalMethodDelegate self, int x, int y);
-      [EditorBrowsable(EditorBrowsableState.Never)]
-      public delegate void orig_ctor(TargetWorldGen.GetProjectileSource_TileBreakEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
     }
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_ctor(orig_ctor orig, TargetWorldGen.GetProjectileSource_TileBreakEventArgs self);
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_ctor(TargetWorldGen.GetProjectileSource_TileBreakEventArgs self);
   }
 
   /// <summary>

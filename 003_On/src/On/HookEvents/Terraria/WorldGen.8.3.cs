@@ -34,23 +34,6 @@ public static partial class WorldGen
                         HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.SolidTileAllowRightSlopeEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value);
                     }
             }
-            /// <summary>
-            /// Represents a method that can process <see cref="global::On.HookEvents.Terraria.WorldGen.SolidTileAllowRightSlopeEventArgs.OriginalMethodDelegate.EndInvoke(orig_EndInvoke, global::HookEvents.Terraria.WorldGen.SolidTileAllowRightSlopeEventArgs.OriginalMethodDelegate, global::System.IAsyncResult)" /> detours.
-            /// </summary>
-            /// <param name="orig">The original method delegate.</param>
-            /// <param name="self">The <c>this</c> instance.</param>
-            /// <param name="result"></param>
-            /// <returns>What <see cref="global::On.HookEvents.Terraria.WorldGen.SolidTileAllowRightSlopeEventArgs.OriginalMethodDelegate.EndInvoke(orig_EndInvoke, global::HookEvents.Terraria.WorldGen.SolidTileAllowRightSlopeEventArgs.OriginalMethodDelegate, global::System.IAsyncResult)" /> should return.</returns>
-		      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			  public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.SolidTileAllowRightSlopeEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-            /// <summary>
-            /// Invokes the original <see cref="global::On.HookEvents.Terraria.WorldGen.SolidTileAllowRightSlopeEventArgs.OriginalMethodDelegate.EndInvoke(hook_EndInvoke, global::HookEvents.Terraria.WorldGen.SolidTileAllowRightSlopeEventArgs.OriginalMethodDelegate, global::System.IAsyncResult)" /> method on the <c>this</c> instance.
-            /// </summary>
-            /// <param name="self">The <c>this</c> instance.</param>
-            /// <param name="result"></param>
-            /// <returns>What <see cref="global::On.HookEvents.Terraria.WorldGen.SolidTileAllowRightSlopeEventArgs.OriginalMethodDelegate.EndInvoke(orig_EndInvoke, global::HookEvents.Terraria.WorldGen.SolidTileAllowRightSlopeEventArgs.OriginalMethodDelegate, global::System.IAsyncResult)" /> should return.</returns>
-		      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			  public delegate bool orig_EndInvoke(global::HookEvents.Terraria.WorldGen.SolidTileAllowRightSlopeEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
         }
     }
 }

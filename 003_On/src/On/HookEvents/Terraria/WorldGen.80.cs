@@ -184,19 +184,14 @@ namespace On.HookEvents.Terraria
         /// This class has the same layout as the NPC variant, for the projectile source. Every
         /// lookup names this type, so hooks added here never affect the NPC or item paths.
         /// </summary>
-        public static class GetProjectileSource_ShakeTreeEventArgs
+        public static partial class GetProjectileSource_ShakeTreeEventArgs
         {
             /// <summary>
             /// This holder covers the hooks on the projectile variant's wrapping delegate. The
             /// signatures match the NPC variant's except for the self type.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::Terraria.DataStructures.EntitySource_ShakeTree orig_Invoke(global::HookEvents.Terraria.WorldGen.GetProjectileSource_ShakeTreeEventArgs.OriginalMethodDelegate self, int x, int y);
-                
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::Terraria.DataStructures.EntitySource_ShakeTree hook_Invoke(On.HookEvents.Terraria.WorldGen.GetProjectileSource_ShakeTreeEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.GetProjectileSource_ShakeTreeEventArgs.OriginalMethodDelegate self, int x, int y );
                 
                 /// <summary>
                 /// The projectile Invoke is resolved exactly as the NPC one, by name and two int
@@ -219,12 +214,6 @@ namespace On.HookEvents.Terraria
                             value);
                     }
                 }
-
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.GetProjectileSource_ShakeTreeEventArgs.OriginalMethodDelegate self, int x, int y, System.AsyncCallback callback, object @object);
-                
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(On.HookEvents.Terraria.WorldGen.GetProjectileSource_ShakeTreeEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.GetProjectileSource_ShakeTreeEventArgs.OriginalMethodDelegate self, int x, int y, System.AsyncCallback callback, object @object );
                 
                 public static event hook_BeginInvoke BeginInvoke
                 {
@@ -243,12 +232,6 @@ namespace On.HookEvents.Terraria
                             value);
                     }
                 }
-
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::Terraria.DataStructures.EntitySource_ShakeTree orig_EndInvoke(global::HookEvents.Terraria.WorldGen.GetProjectileSource_ShakeTreeEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::Terraria.DataStructures.EntitySource_ShakeTree hook_EndInvoke(On.HookEvents.Terraria.WorldGen.GetProjectileSource_ShakeTreeEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.GetProjectileSource_ShakeTreeEventArgs.OriginalMethodDelegate self, System.IAsyncResult result );
                 
                 public static event hook_EndInvoke EndInvoke
                 {
@@ -267,12 +250,6 @@ namespace On.HookEvents.Terraria
                             value);
                     }
                 }
-
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.GetProjectileSource_ShakeTreeEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(On.HookEvents.Terraria.WorldGen.GetProjectileSource_ShakeTreeEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.GetProjectileSource_ShakeTreeEventArgs.OriginalMethodDelegate self, object @object, nint method );
                 
                 public static event hook_ctor ctor
                 {
@@ -292,12 +269,6 @@ namespace On.HookEvents.Terraria
                     }
                 }
             }
-
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.GetProjectileSource_ShakeTreeEventArgs self);
-
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(On.HookEvents.Terraria.WorldGen.GetProjectileSource_ShakeTreeEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.GetProjectileSource_ShakeTreeEventArgs self );
 
             
             /// <summary>

@@ -15,7 +15,7 @@ namespace On.HookEvents.Terraria
             /// one member of that delegate type. A handler is detached only by removing the same
             /// delegate instance that was added.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// Public and NonPublic are both set so the constructor is found whatever its
@@ -57,68 +57,14 @@ namespace On.HookEvents.Terraria
                     add => HookEndpointManager.Add<hook_EndInvoke>(typeof(TargetWorldGen.UnspawnTravelNPCEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(IAsyncResult) }, null), value);
                     remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(TargetWorldGen.UnspawnTravelNPCEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(IAsyncResult) }, null), value);
                 }
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(TargetWorldGen.UnspawnTravelNPCEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                /// <summary>
-                /// A hook receives the original as its first argument, followed by the same
-                /// arguments as orig_ctor. The original constructor body runs only if the hook
-                /// calls orig.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, TargetWorldGen.UnspawnTravelNPCEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(TargetWorldGen.UnspawnTravelNPCEventArgs.OriginalMethodDelegate self);
-
-                /// <summary>
-                /// A hook that never calls orig suppresses the call the delegate would otherwise
-                /// make.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, TargetWorldGen.UnspawnTravelNPCEventArgs.OriginalMethodDelegate self);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(TargetWorldGen.UnspawnTravelNPCEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-
-                /// <summary>
-                /// The hook must return an IAsyncResult. Passing on the one from orig keeps a later
-                /// EndInvoke paired with the same call.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, TargetWorldGen.UnspawnTravelNPCEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(TargetWorldGen.UnspawnTravelNPCEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-                /// <summary>
-                /// The result handed to orig should be the one the matching BeginInvoke produced.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, TargetWorldGen.UnspawnTravelNPCEventArgs.OriginalMethodDelegate self, IAsyncResult result);
             }
-
-            /// <summary>
-            /// These delegates describe the event args constructor, which takes no arguments, so
-            /// only the new instance is passed.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(TargetWorldGen.UnspawnTravelNPCEventArgs self);
-
-            /// <summary>
-            /// A hook can change the instance after calling orig, once the constructor body has
-            /// run.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, TargetWorldGen.UnspawnTravelNPCEventArgs self);
         }
 
         /// <summary>
         /// Laid out like the travelling variant: a ctor event for the args type, plus hooks on its
         /// nested callback delegate.
         /// </summary>
-        public static class SpawnHomelessNPCEventArgs
+        public static partial class SpawnHomelessNPCEventArgs
         {
             public static event hook_ctor ctor
             {
@@ -133,7 +79,7 @@ namespace On.HookEvents.Terraria
             /// Lookups match those in the other OriginalMethodDelegate classes, except for the
             /// declaring type.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 public static event hook_ctor ctor
                 {
@@ -160,43 +106,13 @@ namespace On.HookEvents.Terraria
                     add => HookEndpointManager.Add<hook_EndInvoke>(typeof(TargetWorldGen.SpawnHomelessNPCEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(IAsyncResult) }, null), value);
                     remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(TargetWorldGen.SpawnHomelessNPCEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(IAsyncResult) }, null), value);
                 }
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(TargetWorldGen.SpawnHomelessNPCEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, TargetWorldGen.SpawnHomelessNPCEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(TargetWorldGen.SpawnHomelessNPCEventArgs.OriginalMethodDelegate self);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, TargetWorldGen.SpawnHomelessNPCEventArgs.OriginalMethodDelegate self);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(TargetWorldGen.SpawnHomelessNPCEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, TargetWorldGen.SpawnHomelessNPCEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(TargetWorldGen.SpawnHomelessNPCEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, TargetWorldGen.SpawnHomelessNPCEventArgs.OriginalMethodDelegate self, IAsyncResult result);
             }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(TargetWorldGen.SpawnHomelessNPCEventArgs self);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, TargetWorldGen.SpawnHomelessNPCEventArgs self);
         }
 
         /// <summary>
         /// Same layout as SpawnHomelessNPCEventArgs, aimed at the removal args type.
         /// </summary>
-        public static class UnspawnHomelessNPCEventArgs
+        public static partial class UnspawnHomelessNPCEventArgs
         {
             public static event hook_ctor ctor
             {
@@ -208,7 +124,7 @@ namespace On.HookEvents.Terraria
             /// Member signatures here must stay in step with the delegate it hooks. A changed
             /// parameter list makes the lookup return null.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 public static event hook_ctor ctor
                 {
@@ -234,37 +150,7 @@ namespace On.HookEvents.Terraria
                     add => HookEndpointManager.Add<hook_EndInvoke>(typeof(TargetWorldGen.UnspawnHomelessNPCEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(IAsyncResult) }, null), value);
                     remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(TargetWorldGen.UnspawnHomelessNPCEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(IAsyncResult) }, null), value);
                 }
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(TargetWorldGen.UnspawnHomelessNPCEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, TargetWorldGen.UnspawnHomelessNPCEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(TargetWorldGen.UnspawnHomelessNPCEventArgs.OriginalMethodDelegate self);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, TargetWorldGen.UnspawnHomelessNPCEventArgs.OriginalMethodDelegate self);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(TargetWorldGen.UnspawnHomelessNPCEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, TargetWorldGen.UnspawnHomelessNPCEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(TargetWorldGen.UnspawnHomelessNPCEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, TargetWorldGen.UnspawnHomelessNPCEventArgs.OriginalMethodDelegate self, IAsyncResult result);
             }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(TargetWorldGen.UnspawnHomelessNPCEventArgs self);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, TargetWorldGen.UnspawnHomelessNPCEventArgs self);
         }
 
         public static partial class SpawnTravelNPCEventArgs

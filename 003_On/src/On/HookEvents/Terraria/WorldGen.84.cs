@@ -6,32 +6,13 @@ namespace On.HookEvents.Terraria
 {
     public static partial class WorldGen
     {
-        public static partial class ScoreRoom_CanBeHomeSpotEventArgs
-        {
-            /// <summary>
-            /// EditorBrowsable Never only hides these delegates from completion lists. They still
-            /// compile, and handlers attached to the events must match their shape.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.ScoreRoom_CanBeHomeSpotEventArgs self);
-            /// <summary>
-            /// A handler of this shape must call orig(self) for the constructor body to run. If it
-            /// skips the call, the object is left with every field at its default value.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.ScoreRoom_CanBeHomeSpotEventArgs self);
-        }
 
         /// <summary>
         /// Hook points for the arguments object of Housing_CheckIfInRoom and for its
         /// OriginalMethodDelegate type, which takes i and j and returns bool.
         /// </summary>
-        public static class Housing_CheckIfInRoomEventArgs
+        public static partial class Housing_CheckIfInRoomEventArgs
         {
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.Housing_CheckIfInRoomEventArgs self);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.Housing_CheckIfInRoomEventArgs self);
 			public static event hook_ctor ctor
 			{
 				// An empty type array selects only the parameterless instance constructor.
@@ -47,10 +28,8 @@ namespace On.HookEvents.Terraria
 			/// This nested delegate type gets one event for each of its members: Invoke,
 			/// BeginInvoke, EndInvoke and the constructor.
 			/// </summary>
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate bool orig_Invoke(global::HookEvents.Terraria.WorldGen.Housing_CheckIfInRoomEventArgs.OriginalMethodDelegate self, int i, int j);
 				/// <summary>
 				/// self is the delegate instance being invoked, because Invoke is an instance
 				/// method of the delegate type.
@@ -83,21 +62,9 @@ namespace On.HookEvents.Terraria
 					remove => HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.WorldGen.Housing_CheckIfInRoomEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(global::System.IAsyncResult)], null), value);
 				}
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.Housing_CheckIfInRoomEventArgs.OriginalMethodDelegate self, object @object, nint method);
-				/// <summary>
-				/// The hook gets orig first and then the original arguments. Calling orig runs the
-				/// wrapped Invoke, and the bool the hook returns is what the caller of Invoke
-				/// receives. If the hook never calls orig, its own result replaces the check
-				/// entirely.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.Housing_CheckIfInRoomEventArgs.OriginalMethodDelegate self, int i, int j);
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.Housing_CheckIfInRoomEventArgs.OriginalMethodDelegate self, int i, int j, global::System.AsyncCallback callback, object @object);
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.Housing_CheckIfInRoomEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.Housing_CheckIfInRoomEventArgs.OriginalMethodDelegate self, object @object, nint method);
 				public static event hook_ctor ctor
 				{
 					// Every delegate type's constructor takes the target object and a native
@@ -112,12 +79,8 @@ namespace On.HookEvents.Terraria
         /// Same layout as Housing_CheckIfInRoomEventArgs, except that Invoke takes x, y and an
         /// IRoomCheckFeedback.
         /// </summary>
-        public static class StartRoomCheckEventArgs
+        public static partial class StartRoomCheckEventArgs
         {
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.StartRoomCheckEventArgs self);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.StartRoomCheckEventArgs self);
 			/// <summary>
 			/// Handlers attached here wrap the parameterless constructor of
 			/// StartRoomCheckEventArgs. Remove needs the same delegate instance that was passed to
@@ -128,10 +91,8 @@ namespace On.HookEvents.Terraria
 				add => HookEndpointManager.Add(typeof(global::HookEvents.Terraria.WorldGen.StartRoomCheckEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [], null), value);
 				remove => HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.WorldGen.StartRoomCheckEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [], null), value);
 			}
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate bool orig_Invoke(global::HookEvents.Terraria.WorldGen.StartRoomCheckEventArgs.OriginalMethodDelegate self, int x, int y, IRoomCheckFeedback feedback);
 				public static event hook_Invoke Invoke
 				{
 					// The lookup needs the exact interface type IRoomCheckFeedback. A parameter
@@ -139,30 +100,16 @@ namespace On.HookEvents.Terraria
 					add => HookEndpointManager.Add(typeof(global::HookEvents.Terraria.WorldGen.StartRoomCheckEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(int), typeof(int), typeof(IRoomCheckFeedback)], null), value);
 					remove => HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.WorldGen.StartRoomCheckEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(int), typeof(int), typeof(IRoomCheckFeedback)], null), value);
 				}
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.StartRoomCheckEventArgs.OriginalMethodDelegate self, int x, int y, IRoomCheckFeedback feedback, global::System.AsyncCallback callback, object @object);
 				public static event hook_BeginInvoke BeginInvoke
 				{
 					add => HookEndpointManager.Add(typeof(global::HookEvents.Terraria.WorldGen.StartRoomCheckEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(int), typeof(int), typeof(IRoomCheckFeedback), typeof(global::System.AsyncCallback), typeof(object)], null), value);
 					remove => HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.WorldGen.StartRoomCheckEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(int), typeof(int), typeof(IRoomCheckFeedback), typeof(global::System.AsyncCallback), typeof(object)], null), value);
 				}
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate bool orig_EndInvoke(global::HookEvents.Terraria.WorldGen.StartRoomCheckEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 				public static event hook_EndInvoke EndInvoke
 				{
 					add => HookEndpointManager.Add(typeof(global::HookEvents.Terraria.WorldGen.StartRoomCheckEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(global::System.IAsyncResult)], null), value);
 					remove => HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.WorldGen.StartRoomCheckEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(global::System.IAsyncResult)], null), value);
 				}
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.StartRoomCheckEventArgs.OriginalMethodDelegate self, object @object, nint method);
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.StartRoomCheckEventArgs.OriginalMethodDelegate self, int x, int y, IRoomCheckFeedback feedback);
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.StartRoomCheckEventArgs.OriginalMethodDelegate self, int x, int y, IRoomCheckFeedback feedback, global::System.AsyncCallback callback, object @object);
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.StartRoomCheckEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.StartRoomCheckEventArgs.OriginalMethodDelegate self, object @object, nint method);
 				public static event hook_ctor ctor
 				{
 					add => HookEndpointManager.Add(typeof(global::HookEvents.Terraria.WorldGen.StartRoomCheckEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(object), typeof(nint)], null), value);
@@ -175,12 +122,8 @@ namespace On.HookEvents.Terraria
         /// Same layout again, with an int iteration added between y and feedback. Every lookup
         /// array below has to keep that order.
         /// </summary>
-        public static class CheckRoomEventArgs
+        public static partial class CheckRoomEventArgs
         {
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.CheckRoomEventArgs self);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.CheckRoomEventArgs self);
 			/// <summary>
 			/// Handlers attached here wrap the parameterless constructor of CheckRoomEventArgs.
 			/// Remove needs the same delegate instance that was passed to add.
@@ -190,10 +133,8 @@ namespace On.HookEvents.Terraria
 				add => HookEndpointManager.Add(typeof(global::HookEvents.Terraria.WorldGen.CheckRoomEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [], null), value);
 				remove => HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.WorldGen.CheckRoomEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [], null), value);
 			}
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate bool orig_Invoke(global::HookEvents.Terraria.WorldGen.CheckRoomEventArgs.OriginalMethodDelegate self, int x, int y, int iteration, IRoomCheckFeedback feedback);
 				public static event hook_Invoke Invoke
 				{
 					// x, y and iteration are all int, so this lookup checks only their count and
@@ -216,15 +157,9 @@ namespace On.HookEvents.Terraria
 					remove => HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.WorldGen.CheckRoomEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(global::System.IAsyncResult)], null), value);
 				}
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.CheckRoomEventArgs.OriginalMethodDelegate self, object @object, nint method);
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.CheckRoomEventArgs.OriginalMethodDelegate self, int x, int y, int iteration, IRoomCheckFeedback feedback);
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.CheckRoomEventArgs.OriginalMethodDelegate self, int x, int y, int iteration, IRoomCheckFeedback feedback, global::System.AsyncCallback callback, object @object);
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.CheckRoomEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.CheckRoomEventArgs.OriginalMethodDelegate self, object @object, nint method);
 				public static event hook_ctor ctor
 				{
 					add => HookEndpointManager.Add(typeof(global::HookEvents.Terraria.WorldGen.CheckRoomEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(object), typeof(nint)], null), value);

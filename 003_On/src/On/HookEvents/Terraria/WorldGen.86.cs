@@ -9,61 +9,6 @@ namespace On.HookEvents.Terraria
         {
             public static partial class OriginalMethodDelegate
             {
-                /// <summary>
-                /// Hook signature for BeginInvoke. The hook gets orig first, then the delegate
-                /// instance as self, then the original arguments, and it must return the
-                /// IAsyncResult. If it never calls orig, the original body and any hooks layered
-                /// beneath it do not run.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(On.HookEvents.Terraria.WorldGen.setWorldSizeEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.setWorldSizeEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-
-                /// <summary>
-                /// This EndInvoke hook belongs to a void delegate, so it returns nothing. The
-                /// result it receives is the handle that BeginInvoke produced for the same call.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(On.HookEvents.Terraria.WorldGen.setWorldSizeEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.setWorldSizeEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                /// <summary>
-                /// Invoke takes no arguments besides self. A hook can therefore only watch the call
-                /// or suppress it, by calling orig or not calling it.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(On.HookEvents.Terraria.WorldGen.setWorldSizeEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.setWorldSizeEventArgs.OriginalMethodDelegate self);
-
-                /// <summary>
-                /// Every delegate type has this constructor, taking a target object and a native
-                /// function pointer (nint). The hook runs in place of that constructor and decides
-                /// whether orig is called with the same or altered values.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(On.HookEvents.Terraria.WorldGen.setWorldSizeEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.setWorldSizeEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                /// <summary>
-                /// Each orig_ delegate mirrors the hooked member, with the instance moved to the
-                /// first parameter. Calling it runs whatever sits below this hook, which may be
-                /// another subscribed hook rather than the original body.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.setWorldSizeEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-
-                /// <summary>
-                /// Its parameters match hook_EndInvoke without the orig slot. The two lists must
-                /// stay aligned, or a hook cannot forward its arguments unchanged.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.setWorldSizeEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.setWorldSizeEventArgs.OriginalMethodDelegate self);
-
-                /// <summary>
-                /// When this is called, self has already been allocated, so a constructor hook
-                /// controls initialisation but not allocation.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.setWorldSizeEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
                 /// <summary>
                 /// This event has no backing field. += installs a detour on
@@ -122,61 +67,16 @@ namespace On.HookEvents.Terraria
                     }
                 }
             }
-
-            /// <summary>
-            /// This hook is for the parameterless constructor of the event-args class itself. It is
-            /// separate from the constructor of its nested delegate, which takes (object, nint).
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(On.HookEvents.Terraria.WorldGen.setWorldSizeEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.setWorldSizeEventArgs self);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.setWorldSizeEventArgs self);
         }
 
         /// <summary>
         /// This is the same set of hooks for GetWorldSizeEventArgs. Its Invoke and EndInvoke return
         /// an int where the set-size variants return void.
         /// </summary>
-        public static class GetWorldSizeEventArgs
+        public static partial class GetWorldSizeEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(On.HookEvents.Terraria.WorldGen.GetWorldSizeEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.GetWorldSizeEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-
-                /// <summary>
-                /// It returns int because the hooked EndInvoke does. The hook's return value is
-                /// what the caller receives, so a hook that skips orig must supply a value itself.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate int hook_EndInvoke(On.HookEvents.Terraria.WorldGen.GetWorldSizeEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.GetWorldSizeEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                /// <summary>
-                /// The value the hook returns replaces the original's. For example, returning
-                /// orig(self) + 1 makes every caller see 4201 where the original computed 4200.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate int hook_Invoke(On.HookEvents.Terraria.WorldGen.GetWorldSizeEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.GetWorldSizeEventArgs.OriginalMethodDelegate self);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(On.HookEvents.Terraria.WorldGen.GetWorldSizeEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.GetWorldSizeEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.GetWorldSizeEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-
-                /// <summary>
-                /// This must return int like the hooked EndInvoke. If the return types differ, the
-                /// hook cannot be bound to the method.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate int orig_EndInvoke(global::HookEvents.Terraria.WorldGen.GetWorldSizeEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate int orig_Invoke(global::HookEvents.Terraria.WorldGen.GetWorldSizeEventArgs.OriginalMethodDelegate self);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.GetWorldSizeEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
                 /// <summary>
                 /// The constructor lookup uses GetConstructor with (object, nint), the delegate
@@ -241,12 +141,6 @@ namespace On.HookEvents.Terraria
                 }
             }
 
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(On.HookEvents.Terraria.WorldGen.GetWorldSizeEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.GetWorldSizeEventArgs self);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.GetWorldSizeEventArgs self);
-
             /// <summary>
             /// This detours the parameterless constructor of GetWorldSizeEventArgs. The empty Type
             /// array rules out every other constructor.
@@ -270,9 +164,9 @@ namespace On.HookEvents.Terraria
         /// This is the set-size variant. Invoke and BeginInvoke carry an int size ahead of any
         /// async parameters, and only BeginInvoke returns a value.
         /// </summary>
-        public static class SetWorldSizeEventArgs
+        public static partial class SetWorldSizeEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// size comes before callback and object, matching the hooked BeginInvoke. The
@@ -284,31 +178,11 @@ namespace On.HookEvents.Terraria
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_EndInvoke(On.HookEvents.Terraria.WorldGen.SetWorldSizeEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.SetWorldSizeEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
-                /// <summary>
-                /// A hook may pass a different size to orig than it received. For example,
-                /// orig(self, size * 2) makes the original see 8400 when called with 4200.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(On.HookEvents.Terraria.WorldGen.SetWorldSizeEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.SetWorldSizeEventArgs.OriginalMethodDelegate self, int size);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(On.HookEvents.Terraria.WorldGen.SetWorldSizeEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.SetWorldSizeEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.SetWorldSizeEventArgs.OriginalMethodDelegate self, int size, global::System.AsyncCallback callback, object @object);
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.SetWorldSizeEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                /// <summary>
-                /// Calling this with the size unchanged leaves the original behaviour intact, apart
-                /// from the cost of the hook itself.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.SetWorldSizeEventArgs.OriginalMethodDelegate self, int size);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.SetWorldSizeEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
                 public static event On.HookEvents.Terraria.WorldGen.SetWorldSizeEventArgs.OriginalMethodDelegate.hook_ctor ctor
                 {
@@ -366,12 +240,6 @@ namespace On.HookEvents.Terraria
                     }
                 }
             }
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(On.HookEvents.Terraria.WorldGen.SetWorldSizeEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.SetWorldSizeEventArgs self);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.SetWorldSizeEventArgs self);
 
             /// <summary>
             /// This is the constructor hook for SetWorldSizeEventArgs, using the hook_ctor and

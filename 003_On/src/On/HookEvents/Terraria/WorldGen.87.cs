@@ -13,29 +13,6 @@ namespace On.HookEvents.Terraria {
         public static partial class worldGenCallbackEventArgs {
             public static partial class OriginalMethodDelegate {
                 /// <summary>
-                /// orig_Invoke has the same parameters as the delegate's Invoke, with the delegate
-                /// instance added as an explicit first parameter. A hook can pass that instance
-                /// straight back through orig.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.worldGenCallbackEventArgs.OriginalMethodDelegate self, global::Terraria.WorldBuilding.GenerationProgress customProgressObject, global::Terraria.WorldBuilding.WorldGenerator.Controller customGenController, global::Terraria.WorldGen.WorldGenerationFinishCallback afterGeneration);
-                /// <summary>
-                /// A hook_Invoke receives the original as orig. Calling orig runs the original and
-                /// any hooks registered beneath it. Returning without calling orig skips the
-                /// original entirely.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.worldGenCallbackEventArgs.OriginalMethodDelegate self, global::Terraria.WorldBuilding.GenerationProgress customProgressObject, global::Terraria.WorldBuilding.WorldGenerator.Controller customGenController, global::Terraria.WorldGen.WorldGenerationFinishCallback afterGeneration);
-                
-                /// <summary>
-                /// BeginInvoke takes the callback and state object after the regular parameters, so
-                /// this orig/hook pair has two more arguments than the Invoke pair.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.worldGenCallbackEventArgs.OriginalMethodDelegate self, global::Terraria.WorldBuilding.GenerationProgress customProgressObject, global::Terraria.WorldBuilding.WorldGenerator.Controller customGenController, global::Terraria.WorldGen.WorldGenerationFinishCallback afterGeneration, global::System.AsyncCallback callback, object @object);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.worldGenCallbackEventArgs.OriginalMethodDelegate self, global::Terraria.WorldBuilding.GenerationProgress customProgressObject, global::Terraria.WorldBuilding.WorldGenerator.Controller customGenController, global::Terraria.WorldGen.WorldGenerationFinishCallback afterGeneration, global::System.AsyncCallback callback, object @object);
-                /// <summary>
                 /// These event accessors have no backing field. Adding a handler registers a detour
                 /// through the hook endpoint manager, and removing the same handler takes it off,
                 /// so nothing is stored in this class.
@@ -54,15 +31,6 @@ namespace On.HookEvents.Terraria {
                         HEMD.Remove<hook_BeginInvoke>((MethodBase)typeof(global::HookEvents.Terraria.WorldGen.worldGenCallbackEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Terraria.WorldBuilding.GenerationProgress), typeof(global::Terraria.WorldBuilding.WorldGenerator.Controller), typeof(global::Terraria.WorldGen.WorldGenerationFinishCallback), typeof(global::System.AsyncCallback), typeof(object)}, null), value);
                     }
                 }
-                
-                /// <summary>
-                /// EndInvoke returns whatever Invoke returns: void for this delegate, and Task for
-                /// the CreateNewWorld delegate further down.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.worldGenCallbackEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.worldGenCallbackEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
                 /// <summary>
                 /// Hooking EndInvoke is separate from hooking Invoke, so a handler on one does not
                 /// see calls made through the other.
@@ -83,18 +51,7 @@ namespace On.HookEvents.Terraria {
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.worldGenCallbackEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.worldGenCallbackEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
             }
-            
-                /// <summary>
-                /// The args type itself has a parameterless constructor, so its ctor delegates
-                /// carry only self.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.worldGenCallbackEventArgs self);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.worldGenCallbackEventArgs self);
         }
         
         
@@ -214,12 +171,7 @@ namespace On.HookEvents.Terraria {
         /// The quit delegate takes no arguments. Invoke is therefore looked up with an empty type
         /// array, and BeginInvoke with only the callback and state.
         /// </summary>
-        public static class JustQuitEventArgs {
-            
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.JustQuitEventArgs self);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.JustQuitEventArgs self);
+        public static partial class JustQuitEventArgs {
                 public static event hook_ctor ctor{
                     add {
                         // The empty type array selects the parameterless constructor, as it does
@@ -231,11 +183,7 @@ namespace On.HookEvents.Terraria {
                     }
                 }
             
-            public static class OriginalMethodDelegate {
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.JustQuitEventArgs.OriginalMethodDelegate self);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.JustQuitEventArgs.OriginalMethodDelegate self);
+            public static partial class OriginalMethodDelegate {
                 /// <summary>
                 /// A hook that returns without calling orig keeps the original quit handler from
                 /// running.
@@ -251,11 +199,6 @@ namespace On.HookEvents.Terraria {
                         HEMD.Remove<hook_Invoke>((MethodBase)typeof(global::HookEvents.Terraria.WorldGen.JustQuitEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
                     }
                 }
-                
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.JustQuitEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.JustQuitEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
                 public static event hook_BeginInvoke BeginInvoke{
                     add {
                         // Only AsyncCallback and object are listed, because the delegate has no
@@ -266,11 +209,6 @@ namespace On.HookEvents.Terraria {
                         HEMD.Remove<hook_BeginInvoke>((MethodBase)typeof(global::HookEvents.Terraria.WorldGen.JustQuitEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.AsyncCallback), typeof(object)}, null), value);
                     }
                 }
-                
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.JustQuitEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.JustQuitEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
                 public static event hook_EndInvoke EndInvoke{
                     add {
                         // IAsyncResult is the only parameter, as with the other EndInvoke hooks.

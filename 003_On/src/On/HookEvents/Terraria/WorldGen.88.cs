@@ -14,13 +14,6 @@ namespace On.HookEvents.Terraria
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.RenameWorldEventArgs self);
 
-            /// <summary>
-            /// A handler gets orig first, then the object under construction; it decides whether
-            /// and when orig runs.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.RenameWorldEventArgs self);
-
             public static partial class OriginalMethodDelegate
             {
                 /// <summary>
@@ -88,25 +81,11 @@ namespace On.HookEvents.Terraria
                 public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.RenameWorldEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
                 /// <summary>
-                /// The handler may pass a different target or pointer to orig; whatever it passes
-                /// is what the original constructor receives.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.RenameWorldEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                /// <summary>
                 /// The parameters are data, newName and callback, in the same order as the first
                 /// three entries of the BeginInvoke lookup at 25.
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.RenameWorldEventArgs.OriginalMethodDelegate self, global::Terraria.IO.WorldFileData data, string newName, global::System.Action<string> callback);
-
-                /// <summary>
-                /// Code after the orig call runs once the original Invoke has returned; code before
-                /// it runs first.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.RenameWorldEventArgs.OriginalMethodDelegate self, global::Terraria.IO.WorldFileData data, string newName, global::System.Action<string> callback);
 
                 /// <summary>
                 /// The returned IAsyncResult is what EndInvoke is later called with, so a hook
@@ -116,24 +95,10 @@ namespace On.HookEvents.Terraria
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.RenameWorldEventArgs.OriginalMethodDelegate self, global::Terraria.IO.WorldFileData data, string newName, global::System.Action<string> callback, global::System.AsyncCallback p4, object @object);
 
                 /// <summary>
-                /// Parameter order must match orig_BeginInvoke so that a hook can forward its
-                /// arguments to orig unchanged.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.RenameWorldEventArgs.OriginalMethodDelegate self, global::Terraria.IO.WorldFileData data, string newName, global::System.Action<string> callback, global::System.AsyncCallback p5, object @object);
-
-                /// <summary>
                 /// Takes the IAsyncResult produced by BeginInvoke on the same delegate instance.
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.RenameWorldEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                /// <summary>
-                /// A hook that does not call orig also skips the original EndInvoke for that
-                /// result.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.RenameWorldEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
             }
         }
         /// <summary>
@@ -141,7 +106,7 @@ namespace On.HookEvents.Terraria
         /// forwards the handler to HookEndpointManager under the method or constructor resolved by
         /// reflection; each remove must resolve the same member.
         /// </summary>
-        public static class RenameWorldCallBackEventArgs
+        public static partial class RenameWorldCallBackEventArgs
         {
             public static event hook_ctor ctor
             {
@@ -167,7 +132,7 @@ namespace On.HookEvents.Terraria
             /// The events in this class hook the delegate type's own members: its constructor,
             /// Invoke, BeginInvoke and EndInvoke.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// Inside this nested class, hook_ctor binds to the delegate declared just below at
@@ -265,9 +230,6 @@ namespace On.HookEvents.Terraria
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.RenameWorldCallBackEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.RenameWorldCallBackEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
                 /// <summary>
                 /// threadContext is the single object Invoke receives; a hook forwards it to orig
                 /// as is.
@@ -276,22 +238,13 @@ namespace On.HookEvents.Terraria
                 public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.RenameWorldCallBackEventArgs.OriginalMethodDelegate self, object threadContext);
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.RenameWorldCallBackEventArgs.OriginalMethodDelegate self, object threadContext);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.RenameWorldCallBackEventArgs.OriginalMethodDelegate self, object threadContext, global::System.AsyncCallback callback, object @object);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.RenameWorldCallBackEventArgs.OriginalMethodDelegate self, object threadContext, global::System.AsyncCallback callback, object @object);
 
                 /// <summary>
                 /// result must be one returned by BeginInvoke on this delegate.
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.RenameWorldCallBackEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.RenameWorldCallBackEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
             }
 
             /// <summary>
@@ -300,13 +253,6 @@ namespace On.HookEvents.Terraria
             /// </summary>
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.RenameWorldCallBackEventArgs self);
-
-            /// <summary>
-            /// The handler receives the args object under construction; calling orig runs the
-            /// original constructor body on it.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.RenameWorldCallBackEventArgs self);
         }
         /// <summary>
         /// Same layout as RenameWorldCallBackEventArgs, with the same signatures for the nested

@@ -34,23 +34,6 @@ namespace On.HookEvents.Terraria {
                 public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.playWorldEventArgs.OriginalMethodDelegate self);
                 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.playWorldEventArgs.OriginalMethodDelegate self);
-
-                /// <summary>
-                /// BeginInvoke adds the standard AsyncCallback and state object after Invoke's
-                /// parameters. Invoke has none here, so those two are the whole list.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.playWorldEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.playWorldEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
-
-                /// <summary>
-                /// EndInvoke takes only the IAsyncResult returned by the matching BeginInvoke.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.playWorldEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.playWorldEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
                 /// <summary>
                 /// Attaching registers a runtime detour on this delegate type's EndInvoke. The
                 /// detour stays in place until the same handler is removed through this event.
@@ -82,7 +65,7 @@ namespace On.HookEvents.Terraria {
         /// Hook points for the saveAndPlayCallBackEventArgs constructor, and for the constructor,
         /// Invoke, BeginInvoke and EndInvoke of its nested delegate type.
         /// </summary>
-        public static class saveAndPlayCallBackEventArgs {
+        public static partial class saveAndPlayCallBackEventArgs {
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.saveAndPlayCallBackEventArgs self);
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -112,7 +95,7 @@ namespace On.HookEvents.Terraria {
             /// Inside this class, orig_ctor and hook_ctor refer to the delegates declared below.
             /// They shadow the outer class's constructor delegates, which have the same names.
             /// </summary>
-            public static class OriginalMethodDelegate {
+            public static partial class OriginalMethodDelegate {
                 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.saveAndPlayCallBackEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
                 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -162,14 +145,6 @@ namespace On.HookEvents.Terraria {
                         );
                     }
                 }
-
-                /// <summary>
-                /// The parameter order is Invoke's own threadContext, then callback, then state.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.saveAndPlayCallBackEventArgs.OriginalMethodDelegate self, object threadContext, System.AsyncCallback callback, object @object);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.saveAndPlayCallBackEventArgs.OriginalMethodDelegate self, object threadContext, System.AsyncCallback callback, object @object);
                 public static event hook_BeginInvoke BeginInvoke {
                     add {
                         // The Type[] lists the parameters in declaration order: threadContext,
@@ -187,15 +162,6 @@ namespace On.HookEvents.Terraria {
                         );
                     }
                 }
-
-                /// <summary>
-                /// result must be the IAsyncResult from a BeginInvoke on the same delegate
-                /// instance.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.saveAndPlayCallBackEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.saveAndPlayCallBackEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
                 public static event hook_EndInvoke EndInvoke {
                     add {
                         // The lookup selects EndInvoke by its single IAsyncResult parameter.
@@ -218,7 +184,7 @@ namespace On.HookEvents.Terraria {
         /// nested delegate's Invoke takes no arguments, so its Invoke and BeginInvoke lookups each
         /// list one type fewer.
         /// </summary>
-        public static class saveAndPlayEventArgs {
+        public static partial class saveAndPlayEventArgs {
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.saveAndPlayEventArgs self);
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -241,7 +207,7 @@ namespace On.HookEvents.Terraria {
             /// Inside this class, orig_ctor and hook_ctor again refer to the nested (object,
             /// IntPtr) forms, not the outer class's delegates.
             /// </summary>
-            public static class OriginalMethodDelegate {
+            public static partial class OriginalMethodDelegate {
                 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.saveAndPlayEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
                 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -282,15 +248,6 @@ namespace On.HookEvents.Terraria {
                         );
                     }
                 }
-
-                /// <summary>
-                /// Only the callback and state pair follows self, because Invoke contributes no
-                /// parameters.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.saveAndPlayEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.saveAndPlayEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
                 public static event hook_BeginInvoke BeginInvoke {
                     add {
                         // Two entries, AsyncCallback then object, matching the BeginInvoke
@@ -305,11 +262,6 @@ namespace On.HookEvents.Terraria {
                         );
                     }
                 }
-
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.saveAndPlayEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.saveAndPlayEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
                 public static event hook_EndInvoke EndInvoke {
                     add {
                         // Resolved the same way as the other EndInvoke hooks: an instance method
@@ -381,14 +333,6 @@ namespace On.HookEvents.Terraria {
                         );
                     }
                 }
-
-                /// <summary>
-                /// As with the other callback delegates, threadContext comes before the
-                /// AsyncCallback and state pair. The BeginInvoke lookup below lists the types in
-                /// that order.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.saveToonWhilePlayingCallBackEventArgs.OriginalMethodDelegate self, object threadContext, System.AsyncCallback callback, object @object);
                 public static event hook_BeginInvoke BeginInvoke {
                     add {
                         // Three entries in declaration order. The first and last are both object,

@@ -33,25 +33,6 @@ public static partial class WorldGen
                         HookEndpointManager.Remove<hook_Invoke>(typeof(global::HookEvents.Terraria.WorldGen.SolidTileAllowRightSlopeEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(int) }, null), value);
                     }
             }
-            /// <summary>
-            /// Represents a method that can process <see cref="global::On.HookEvents.Terraria.WorldGen.SolidTileAllowRightSlopeEventArgs.OriginalMethodDelegate.Invoke(orig_Invoke, global::HookEvents.Terraria.WorldGen.SolidTileAllowRightSlopeEventArgs.OriginalMethodDelegate, int, int)" /> detours.
-            /// </summary>
-            /// <param name="orig">The original method delegate.</param>
-            /// <param name="self">The <c>this</c> instance.</param>
-            /// <param name="i"></param>
-            /// <param name="j"></param>
-            /// <returns>What <see cref="global::On.HookEvents.Terraria.WorldGen.SolidTileAllowRightSlopeEventArgs.OriginalMethodDelegate.Invoke(orig_Invoke, global::HookEvents.Terraria.WorldGen.SolidTileAllowRightSlopeEventArgs.OriginalMethodDelegate, int, int)" /> should return.</returns>
-		      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			  public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.SolidTileAllowRightSlopeEventArgs.OriginalMethodDelegate self, int i, int j);
-            /// <summary>
-            /// Invokes the original <see cref="global::On.HookEvents.Terraria.WorldGen.SolidTileAllowRightSlopeEventArgs.OriginalMethodDelegate.Invoke(hook_Invoke, global::HookEvents.Terraria.WorldGen.SolidTileAllowRightSlopeEventArgs.OriginalMethodDelegate, int, int)" /> method on the <c>this</c> instance.
-            /// </summary>
-            /// <param name="self">The <c>this</c> instance.</param>
-            /// <param name="i"></param>
-            /// <param name="j"></param>
-            /// <returns>What <see cref="global::On.HookEvents.Terraria.WorldGen.SolidTileAllowRightSlopeEventArgs.OriginalMethodDelegate.Invoke(orig_Invoke, global::HookEvents.Terraria.WorldGen.SolidTileAllowRightSlopeEventArgs.OriginalMethodDelegate, int, int)" /> should return.</returns>
-		      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			  public delegate bool orig_Invoke(global::HookEvents.Terraria.WorldGen.SolidTileAllowRightSlopeEventArgs.OriginalMethodDelegate self, int i, int j);
         }
     }
 }

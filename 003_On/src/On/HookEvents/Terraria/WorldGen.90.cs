@@ -52,15 +52,7 @@ namespace On.HookEvents.Terraria
                         // was attached to.
                         remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.serverLoadWorldEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(object), typeof(System.IntPtr) }, null), value);
                     }
-        #pragma warning restore CS0067
-                    /// <summary>
-                    /// The hook receives orig, the instance being built and both constructor
-                    /// arguments. Calling orig with them runs the original constructor; not calling
-                    /// it skips that body. EditorBrowsable Never only hides the type from code
-                    /// completion. The type stays public because the public event above uses it.
-                    /// </summary>
-                    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.serverLoadWorldEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+#pragma warning restore CS0067
                     
                     /// orig: Function pointer to the original method (edit/remove with <see cref="Invoke" />, check with <see cref="Invoke(hook_Invoke)" />)
         #pragma warning disable CS0067 // event is never used
@@ -72,14 +64,7 @@ namespace On.HookEvents.Terraria
                         add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Invoke>(typeof(global::HookEvents.Terraria.WorldGen.serverLoadWorldEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
                         remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Invoke>(typeof(global::HookEvents.Terraria.WorldGen.serverLoadWorldEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
                     }
-        #pragma warning restore CS0067
-                    /// <summary>
-                    /// Whatever this hook returns is what the caller of the hooked Invoke receives.
-                    /// A hook that calls orig should hand back orig's Task rather than drop it, or
-                    /// the caller cannot await the original work.
-                    /// </summary>
-                    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        			public delegate global::System.Threading.Tasks.Task hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.serverLoadWorldEventArgs.OriginalMethodDelegate self);
+#pragma warning restore CS0067
                     
                     /// orig: Function pointer to the original method (edit/remove with <see cref="BeginInvoke" />, check with <see cref="BeginInvoke(hook_BeginInvoke)" />)
         #pragma warning disable CS0067 // event is never used
@@ -92,15 +77,7 @@ namespace On.HookEvents.Terraria
                         add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.WorldGen.serverLoadWorldEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.AsyncCallback), typeof(object) }, null), value);
                         remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.WorldGen.serverLoadWorldEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.AsyncCallback), typeof(object) }, null), value);
                     }
-        #pragma warning restore CS0067
-                    /// <summary>
-                    /// The IAsyncResult returned here is the token a later EndInvoke call receives.
-                    /// A hook that calls orig should return orig's result as is.
-                    /// </summary>
-                    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        			public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.serverLoadWorldEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
-                    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                    public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.serverLoadWorldEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
+#pragma warning restore CS0067
                     
                     /// orig: Function pointer to the original method (edit/remove with <see cref="EndInvoke" />, check with <see cref="EndInvoke(hook_EndInvoke)" />)
         #pragma warning disable CS0067 // event is never used
@@ -112,19 +89,7 @@ namespace On.HookEvents.Terraria
                         add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.serverLoadWorldEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.IAsyncResult) }, null), value);
                         remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.serverLoadWorldEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.IAsyncResult) }, null), value);
                     }
-        #pragma warning restore CS0067
-                    /// <summary>
-                    /// The hook sees the token before the original EndInvoke does. Whatever Task it
-                    /// returns reaches the caller in place of the original's.
-                    /// </summary>
-                    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        			public delegate global::System.Threading.Tasks.Task hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.serverLoadWorldEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-                    /// <summary>
-                    /// Passed to an EndInvoke hook as orig. Its Task is the caller's result only if
-                    /// the hook returns it.
-                    /// </summary>
-                    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                    public delegate global::System.Threading.Tasks.Task orig_EndInvoke(global::HookEvents.Terraria.WorldGen.serverLoadWorldEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+#pragma warning restore CS0067
                 }
         }
 
@@ -133,7 +98,7 @@ namespace On.HookEvents.Terraria
         /// <summary>
         /// serverLoadWorldCallBackEventArgs: Holds parameters and replies for WorldGen.serverLoadWorldCallBack
         /// </summary>
-        public static class serverLoadWorldCallBackEventArgs
+        public static partial class serverLoadWorldCallBackEventArgs
         {
             /// <summary>
             /// Constructor for serverLoadWorldCallBackEventArgs
@@ -146,22 +111,11 @@ namespace On.HookEvents.Terraria
                 add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.serverLoadWorldCallBackEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
                 remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.serverLoadWorldCallBackEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
             }
-            /// <summary>
-            /// Takes only orig and self because the target constructor has no parameters.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.serverLoadWorldCallBackEventArgs self);
-            /// <summary>
-            /// Calling orig(self) runs the original constructor body. A hook that skips it leaves
-            /// self holding only default field values.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.serverLoadWorldCallBackEventArgs self);
 
                 /// <summary>
                 /// OriginalMethodDelegate: A delegate for the original method, can be used to call it by treating this as a function pointer
                 /// </summary>
-                public static class OriginalMethodDelegate
+                public static partial class OriginalMethodDelegate
                 {
                     /// orig: Function pointer to the original method (edit/remove with <see cref="ctor" />, check with <see cref="ctor(hook_ctor)" />)
         #pragma warning disable CS0067 // event is never used
@@ -173,11 +127,7 @@ namespace On.HookEvents.Terraria
                         add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.serverLoadWorldCallBackEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(object), typeof(System.IntPtr) }, null), value);
                         remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.serverLoadWorldCallBackEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(object), typeof(System.IntPtr) }, null), value);
                     }
-        #pragma warning restore CS0067
-                    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.serverLoadWorldCallBackEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
-                    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                    public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.serverLoadWorldCallBackEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+#pragma warning restore CS0067
                     
                     /// orig: Function pointer to the original method (edit/remove with <see cref="Invoke" />, check with <see cref="Invoke(hook_Invoke)" />)
         #pragma warning disable CS0067 // event is never used
@@ -196,8 +146,6 @@ namespace On.HookEvents.Terraria
                     /// </summary>
                     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         			public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.serverLoadWorldCallBackEventArgs.OriginalMethodDelegate self);
-                    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                    public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.serverLoadWorldCallBackEventArgs.OriginalMethodDelegate self);
                     
                     /// orig: Function pointer to the original method (edit/remove with <see cref="BeginInvoke" />, check with <see cref="BeginInvoke(hook_BeginInvoke)" />)
         #pragma warning disable CS0067 // event is never used
@@ -209,15 +157,7 @@ namespace On.HookEvents.Terraria
                         add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.WorldGen.serverLoadWorldCallBackEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.AsyncCallback), typeof(object) }, null), value);
                         remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.WorldGen.serverLoadWorldCallBackEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.AsyncCallback), typeof(object) }, null), value);
                     }
-        #pragma warning restore CS0067
-                    /// <summary>
-                    /// Return orig's IAsyncResult unchanged so that EndInvoke receives the token it
-                    /// expects.
-                    /// </summary>
-                    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        			public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.serverLoadWorldCallBackEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
-                    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                    public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.serverLoadWorldCallBackEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
+#pragma warning restore CS0067
                     
                     /// orig: Function pointer to the original method (edit/remove with <see cref="EndInvoke" />, check with <see cref="EndInvoke(hook_EndInvoke)" />)
         #pragma warning disable CS0067 // event is never used
@@ -228,15 +168,7 @@ namespace On.HookEvents.Terraria
                         add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.serverLoadWorldCallBackEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.IAsyncResult) }, null), value);
                         remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.serverLoadWorldCallBackEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.IAsyncResult) }, null), value);
                     }
-        #pragma warning restore CS0067
-                    /// <summary>
-                    /// EndInvoke is void for this delegate, so the hook can only run code around
-                    /// orig or skip it.
-                    /// </summary>
-                    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        			public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.serverLoadWorldCallBackEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-                    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                    public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.serverLoadWorldCallBackEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+#pragma warning restore CS0067
                 }
         }
 
@@ -245,7 +177,7 @@ namespace On.HookEvents.Terraria
         /// <summary>
         /// saveToonWhilePlayingEventArgs: Holds parameters and replies for WorldGen.saveToonWhilePlaying
         /// </summary>
-        public static class saveToonWhilePlayingEventArgs
+        public static partial class saveToonWhilePlayingEventArgs
         {
             /// <summary>
             /// Constructor for saveToonWhilePlayingEventArgs
@@ -273,7 +205,7 @@ namespace On.HookEvents.Terraria
                 /// <summary>
                 /// OriginalMethodDelegate: A delegate for the original method, can be used to call it by treating this as a function pointer
                 /// </summary>
-                public static class OriginalMethodDelegate
+                public static partial class OriginalMethodDelegate
                 {
                     /// orig: Function pointer to the original method (edit/remove with <see cref="ctor" />, check with <see cref="ctor(hook_ctor)" />)
         #pragma warning disable CS0067 // event is never used
@@ -321,15 +253,7 @@ namespace On.HookEvents.Terraria
                         add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.WorldGen.saveToonWhilePlayingEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.AsyncCallback), typeof(object) }, null), value);
                         remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.WorldGen.saveToonWhilePlayingEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.AsyncCallback), typeof(object) }, null), value);
                     }
-        #pragma warning restore CS0067
-                    /// <summary>
-                    /// The returned IAsyncResult is later handed to EndInvoke, so a hook should
-                    /// return the one orig produced.
-                    /// </summary>
-                    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        			public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.saveToonWhilePlayingEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
-                    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                    public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.saveToonWhilePlayingEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
+#pragma warning restore CS0067
                     
                     /// orig: Function pointer to the original method (edit/remove with <see cref="EndInvoke" />, check with <see cref="EndInvoke(hook_EndInvoke)" />)
         #pragma warning disable CS0067 // event is never used
@@ -341,14 +265,7 @@ namespace On.HookEvents.Terraria
                         add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.saveToonWhilePlayingEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.IAsyncResult) }, null), value);
                         remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.saveToonWhilePlayingEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.IAsyncResult) }, null), value);
                     }
-        #pragma warning restore CS0067
-                    /// <summary>
-                    /// Void EndInvoke: the hook wraps or skips orig but has no value to pass back.
-                    /// </summary>
-                    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        			public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.saveToonWhilePlayingEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-                    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                    public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.saveToonWhilePlayingEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+#pragma warning restore CS0067
                 }
         }
 
@@ -384,18 +301,6 @@ namespace On.HookEvents.Terraria
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.saveToonWhilePlayingCallBackEventArgs.OriginalMethodDelegate self, object threadContext);
-               
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.saveToonWhilePlayingCallBackEventArgs.OriginalMethodDelegate self, object threadContext, System.AsyncCallback callback, object @object);
-               
-                /// orig: Function pointer to the original method (edit/remove with <see cref="EndInvoke" />, check with <see cref="EndInvoke(hook_EndInvoke)" />)
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.saveToonWhilePlayingCallBackEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-                /// <summary>
-                /// EndInvoke returns void here, so a hook only decides whether and when orig runs.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.saveToonWhilePlayingCallBackEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
             }
 
             /// <summary>

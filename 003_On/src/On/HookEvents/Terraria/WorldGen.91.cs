@@ -7,7 +7,7 @@ namespace On.HookEvents.Terraria {
         /// <summary>
         /// Provides hooks for <see cref="global::HookEvents.Terraria.WorldGen.SetForestBGSetEventArgs"/>.
         /// </summary>
-        public static class SetForestBGSetEventArgs {
+        public static partial class SetForestBGSetEventArgs {
             /// <summary>
             /// Hooks the default constructor.
             /// </summary>
@@ -25,16 +25,10 @@ namespace On.HookEvents.Terraria {
             }
 
             /// <summary>
-            /// Removable hook event that can replace the initialization code for this specific object.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.SetForestBGSetEventArgs self);
-
-            /// <summary>
             /// The same set of runtime delegate members as the other OriginalMethodDelegate hooks,
             /// with Invoke taking (int, int[], int[]).
             /// </summary>
-            public static class OriginalMethodDelegate {
+            public static partial class OriginalMethodDelegate {
                 /// <summary>
                 /// Hooks the constructor of the delegate.
                 /// </summary>
@@ -97,23 +91,6 @@ namespace On.HookEvents.Terraria {
                 }
 
                 /// <summary>
-                /// Provides a way to invoke the hooked method.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.SetForestBGSetEventArgs.OriginalMethodDelegate self, int style, int[] mountainSet, int[] treeSet);
-                /// <summary>
-                /// Provides a way to asynchronously invoke the hooked method via its method handle.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.SetForestBGSetEventArgs.OriginalMethodDelegate self, int style, int[] mountainSet, int[] treeSet
-                    , global::System.AsyncCallback callback, object @object);
-                /// <summary>
-                /// Provides a way to complete an asynchronous invocation of the hooked method via its method handle.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.SetForestBGSetEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                /// <summary>
                 /// Provides access to the constructor of the delegate.
                 /// </summary>
                 /// <param name="self">The delegate being constructed</param>
@@ -123,34 +100,11 @@ namespace On.HookEvents.Terraria {
                 public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.SetForestBGSetEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
 
                 /// <summary>
-                /// Removable hook event, called to invoke the original, hooked method.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.SetForestBGSetEventArgs.OriginalMethodDelegate self, int style, int[] mountainSet, int[] treeSet);
-                /// <summary>
-                /// Removable hook event, called to invoke the original, hooked method via its method handle.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.SetForestBGSetEventArgs.OriginalMethodDelegate self, int style, int[] mountainSet, int[] treeSet
-                    , global::System.AsyncCallback callback, object @object);
-                /// <summary>
-                /// Removable hook event, called to complete an asynchronous invocation of the hooked method via its method handle.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.SetForestBGSetEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                /// <summary>
                 /// Main hook that can completely replace the initialization code for this specific object.
                 /// </summary>
                 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.SetForestBGSetEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
             }
-
-            /// <summary>
-            /// Provides access to the default constructor.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.SetForestBGSetEventArgs self);
         }
     }
 }

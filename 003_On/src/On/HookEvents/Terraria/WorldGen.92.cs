@@ -15,7 +15,7 @@ public static partial class WorldGen
 		/// enclosing class. These events therefore take handlers shaped for the delegate, not for
 		/// the event args.
 		/// </summary>
-		public static class OriginalMethodDelegate
+		public static partial class OriginalMethodDelegate
 		{
 			/// <summary>
 			/// Every delegate type has a constructor taking the target object and a native function
@@ -86,61 +86,14 @@ public static partial class WorldGen
 					HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.RandomizeWeatherEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
 				}
 			}
-
-			/// <summary>
-			/// Every hook_ delegate takes orig first, then the instance, then the original
-			/// parameters. The handler chooses whether to call orig and with which arguments; not
-			/// calling it skips the original body.
-			/// </summary>
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.RandomizeWeatherEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.RandomizeWeatherEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-			/// <summary>
-			/// EditorBrowsable Never keeps these delegates out of editor completion lists. They
-			/// must stay public because the events' types refer to them.
-			/// </summary>
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.RandomizeWeatherEventArgs.OriginalMethodDelegate self);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.RandomizeWeatherEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-			/// <summary>
-			/// Every orig_ delegate is the original method as an open call, with the instance
-			/// passed as the first argument.
-			/// </summary>
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.RandomizeWeatherEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.RandomizeWeatherEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.RandomizeWeatherEventArgs.OriginalMethodDelegate self);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.RandomizeWeatherEventArgs.OriginalMethodDelegate self, object @object, nint method);
 		}
-
-		/// <summary>
-		/// This pair belongs to the event-args type, not its nested delegate, and covers only the
-		/// parameterless constructor.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.RandomizeWeatherEventArgs self);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.RandomizeWeatherEventArgs self);
 	}
 
 	/// <summary>
 	/// This follows the same layout as RandomizeWeatherEventArgs, plus a constructor event for the
 	/// args type itself.
 	/// </summary>
-	public static class RandomizeMoonStateEventArgs
+	public static partial class RandomizeMoonStateEventArgs
 	{
 		/// <summary>
 		/// This event runs the handler around each construction of the args object.
@@ -163,7 +116,7 @@ public static partial class WorldGen
 		/// The names below again resolve to this class's own delegates, so ctor here takes the
 		/// delegate-shaped hook_ctor with object and nint.
 		/// </summary>
-		public static class OriginalMethodDelegate
+		public static partial class OriginalMethodDelegate
 		{
 			public static event hook_ctor ctor
 			{
@@ -218,51 +171,14 @@ public static partial class WorldGen
 					HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.RandomizeMoonStateEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
 				}
 			}
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.RandomizeMoonStateEventArgs.OriginalMethodDelegate self, global::Terraria.Utilities.UnifiedRandom random, bool guaranteeNewStyle, AsyncCallback callback, object @object);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.RandomizeMoonStateEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-			/// <summary>
-			/// random and guaranteeNewStyle reach the original only through orig, so a handler can
-			/// replace either before passing them on.
-			/// </summary>
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.RandomizeMoonStateEventArgs.OriginalMethodDelegate self, global::Terraria.Utilities.UnifiedRandom random, bool guaranteeNewStyle);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.RandomizeMoonStateEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.RandomizeMoonStateEventArgs.OriginalMethodDelegate self, global::Terraria.Utilities.UnifiedRandom random, bool guaranteeNewStyle, AsyncCallback callback, object @object);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.RandomizeMoonStateEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.RandomizeMoonStateEventArgs.OriginalMethodDelegate self, global::Terraria.Utilities.UnifiedRandom random, bool guaranteeNewStyle);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.RandomizeMoonStateEventArgs.OriginalMethodDelegate self, object @object, nint method);
 		}
-
-		/// <summary>
-		/// This type's ctor event uses this outer hook_ctor; the nested class declares its own.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.RandomizeMoonStateEventArgs self);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.RandomizeMoonStateEventArgs self);
 	}
 
 	/// <summary>
 	/// This follows the same layout as RandomizeMoonStateEventArgs, with Invoke taking a
 	/// UnifiedRandom and a Player instead of a bool.
 	/// </summary>
-	public static class RandomizeBackgroundBasedOnPlayerEventArgs
+	public static partial class RandomizeBackgroundBasedOnPlayerEventArgs
 	{
 		public static event hook_ctor ctor
 		{
@@ -276,7 +192,7 @@ public static partial class WorldGen
 			}
 		}
 
-		public static class OriginalMethodDelegate
+		public static partial class OriginalMethodDelegate
 		{
 			public static event hook_ctor ctor
 			{
@@ -329,44 +245,7 @@ public static partial class WorldGen
 					HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.RandomizeBackgroundBasedOnPlayerEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
 				}
 			}
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.RandomizeBackgroundBasedOnPlayerEventArgs.OriginalMethodDelegate self, global::Terraria.Utilities.UnifiedRandom random, global::Terraria.Player player, AsyncCallback callback, object @object);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.RandomizeBackgroundBasedOnPlayerEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-			/// <summary>
-			/// player reaches the original only through orig, so a handler can swap it or skip the
-			/// call entirely.
-			/// </summary>
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.RandomizeBackgroundBasedOnPlayerEventArgs.OriginalMethodDelegate self, global::Terraria.Utilities.UnifiedRandom random, global::Terraria.Player player);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.RandomizeBackgroundBasedOnPlayerEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.RandomizeBackgroundBasedOnPlayerEventArgs.OriginalMethodDelegate self, global::Terraria.Utilities.UnifiedRandom random, global::Terraria.Player player, AsyncCallback callback, object @object);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.RandomizeBackgroundBasedOnPlayerEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.RandomizeBackgroundBasedOnPlayerEventArgs.OriginalMethodDelegate self, global::Terraria.Utilities.UnifiedRandom random, global::Terraria.Player player);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.RandomizeBackgroundBasedOnPlayerEventArgs.OriginalMethodDelegate self, object @object, nint method);
 		}
-
-		/// <summary>
-		/// This type's ctor event uses this outer hook_ctor; the nested class declares its own.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.RandomizeBackgroundBasedOnPlayerEventArgs self);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.RandomizeBackgroundBasedOnPlayerEventArgs self);
 	}
 
 	public static partial class RandomizeBackgroundsEventArgs

@@ -12,7 +12,7 @@ namespace On.HookEvents.Terraria
         /// through OriginalMethodDelegate, the construction and invocation of its callback delegate
         /// type.
         /// </summary>
-        public static class placeTrap_CanContinueEventArgs
+        public static partial class placeTrap_CanContinueEventArgs
         {
             /// <summary>
             /// Add and Remove each repeat the reflection lookup, and both must resolve the same
@@ -28,16 +28,10 @@ namespace On.HookEvents.Terraria
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.placeTrap_CanContinueEventArgs self);
             /// <summary>
-            /// A handler stands in for the constructor. The original constructor body runs only if
-            /// the handler calls orig with self.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.placeTrap_CanContinueEventArgs self);
-            /// <summary>
             /// The members looked up here describe a delegate type: a constructor taking (Object,
             /// IntPtr), plus Invoke, BeginInvoke and EndInvoke. Each event attaches to one of them.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// Inside this nested class, hook_ctor and orig_ctor resolve to the nested
@@ -67,23 +61,7 @@ namespace On.HookEvents.Terraria
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.placeTrap_CanContinueEventArgs.OriginalMethodDelegate self, System.Object @object, IntPtr method);
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.placeTrap_CanContinueEventArgs.OriginalMethodDelegate self, System.Object @object, IntPtr method);
-                [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate System.Boolean orig_Invoke(global::HookEvents.Terraria.WorldGen.placeTrap_CanContinueEventArgs.OriginalMethodDelegate self, System.Int32 x, System.Int32 y);
-                /// <summary>
-                /// The Boolean a handler returns is what the caller of Invoke receives. Returning
-                /// without calling orig skips the wrapped function entirely.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.Boolean hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.placeTrap_CanContinueEventArgs.OriginalMethodDelegate self, System.Int32 x, System.Int32 y);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.placeTrap_CanContinueEventArgs.OriginalMethodDelegate self, System.Int32 x, System.Int32 y, System.AsyncCallback callback, System.Object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.placeTrap_CanContinueEventArgs.OriginalMethodDelegate self, System.Int32 x, System.Int32 y, System.AsyncCallback callback, System.Object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.Boolean orig_EndInvoke(global::HookEvents.Terraria.WorldGen.placeTrap_CanContinueEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.Boolean hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.placeTrap_CanContinueEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
             }
         }
 
@@ -91,7 +69,7 @@ namespace On.HookEvents.Terraria
         /// This has the same layout as placeTrap_CanContinueEventArgs. Only the callback signature
         /// differs: it takes x2, y2 and type and returns Boolean.
         /// </summary>
-        public static class placeTrapEventArgs
+        public static partial class placeTrapEventArgs
         {
             /// <summary>
             /// Same parameterless-constructor lookup as above, applied to placeTrapEventArgs.
@@ -100,9 +78,7 @@ namespace On.HookEvents.Terraria
             public static event hook_ctor ctor { add { HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.placeTrapEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value); } remove { HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.placeTrapEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value); } }
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.placeTrapEventArgs self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.placeTrapEventArgs self);
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 public static event hook_ctor ctor { add { HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.placeTrapEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.Object), typeof(IntPtr) }, null), value); } remove { HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.placeTrapEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.Object), typeof(IntPtr) }, null), value); } }
                 /// <summary>
@@ -121,19 +97,7 @@ namespace On.HookEvents.Terraria
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.placeTrapEventArgs.OriginalMethodDelegate self, System.Object @object, IntPtr method);
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.placeTrapEventArgs.OriginalMethodDelegate self, System.Object @object, IntPtr method);
-                [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate System.Boolean orig_Invoke(global::HookEvents.Terraria.WorldGen.placeTrapEventArgs.OriginalMethodDelegate self, System.Int32 x2, System.Int32 y2, System.Int32 type);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.Boolean hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.placeTrapEventArgs.OriginalMethodDelegate self, System.Int32 x2, System.Int32 y2, System.Int32 type);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.placeTrapEventArgs.OriginalMethodDelegate self, System.Int32 x2, System.Int32 y2, System.Int32 type, System.AsyncCallback callback, System.Object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.placeTrapEventArgs.OriginalMethodDelegate self, System.Int32 x2, System.Int32 y2, System.Int32 type, System.AsyncCallback callback, System.Object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.Boolean orig_EndInvoke(global::HookEvents.Terraria.WorldGen.placeTrapEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.Boolean hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.placeTrapEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
             }
         }
 
@@ -141,14 +105,12 @@ namespace On.HookEvents.Terraria
         /// This follows the same layout again, but the callback returns Int32. As a result, the
         /// Invoke and EndInvoke delegate pairs below return Int32 as well.
         /// </summary>
-        public static class countWiresEventArgs
+        public static partial class countWiresEventArgs
         {
             public static event hook_ctor ctor { add { HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.countWiresEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value); } remove { HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.countWiresEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value); } }
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.countWiresEventArgs self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.countWiresEventArgs self);
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// The nested hook_ctor is used here, so handlers receive the delegate's target
@@ -166,27 +128,7 @@ namespace On.HookEvents.Terraria
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.countWiresEventArgs.OriginalMethodDelegate self, System.Object @object, IntPtr method);
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.countWiresEventArgs.OriginalMethodDelegate self, System.Object @object, IntPtr method);
-                [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate System.Int32 orig_Invoke(global::HookEvents.Terraria.WorldGen.countWiresEventArgs.OriginalMethodDelegate self, System.Int32 x, System.Int32 y, System.Int32 size);
-                /// <summary>
-                /// The Int32 a handler returns is the value the caller of Invoke receives, whether
-                /// or not orig was called.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.Int32 hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.countWiresEventArgs.OriginalMethodDelegate self, System.Int32 x, System.Int32 y, System.Int32 size);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.countWiresEventArgs.OriginalMethodDelegate self, System.Int32 x, System.Int32 y, System.Int32 size, System.AsyncCallback callback, System.Object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.countWiresEventArgs.OriginalMethodDelegate self, System.Int32 x, System.Int32 y, System.Int32 size, System.AsyncCallback callback, System.Object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.Int32 orig_EndInvoke(global::HookEvents.Terraria.WorldGen.countWiresEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-                /// <summary>
-                /// EndInvoke's Int32 result mirrors Invoke's return type. If Invoke's return type
-                /// ever changes, both must change together.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.Int32 hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.countWiresEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
             }
         }
 

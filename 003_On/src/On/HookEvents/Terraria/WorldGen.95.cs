@@ -7,40 +7,6 @@ namespace On.HookEvents.Terraria
             public static partial class OriginalMethodDelegate
             {
 
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.nextDirtCountEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <summary>
-                /// This is the untouched constructor as handed to a hook. It differs from hook_ctor
-                /// only by lacking the leading orig, so the remaining parameters must stay
-                /// identical and in the same order.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.nextDirtCountEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                /// <summary>
-                /// Invoke hook for a void callback taking x and y. If the hook never calls orig,
-                /// the callback body is skipped for every instance, because the detour patches the
-                /// method rather than one delegate.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.nextDirtCountEventArgs.OriginalMethodDelegate self, int x, int y);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.nextDirtCountEventArgs.OriginalMethodDelegate self, int x, int y);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.nextDirtCountEventArgs.OriginalMethodDelegate self, int x, int y, global::System.AsyncCallback callback, object @object);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.nextDirtCountEventArgs.OriginalMethodDelegate self, int x, int y, global::System.AsyncCallback callback, object @object);
-
-                /// <summary>
-                /// EndInvoke returns void because Invoke does. Its only input is the IAsyncResult
-                /// produced by BeginInvoke.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.nextDirtCountEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.nextDirtCountEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
                 /// <summary>
                 /// This event is static, so subscribing installs a detour on the BeginInvoke method
                 /// of the delegate type itself. It applies to every instance, not to one delegate
@@ -83,27 +49,13 @@ namespace On.HookEvents.Terraria
                     }
                 }
             }
-
-            /// <summary>
-            /// Constructor hook for the event-args type itself. It takes no arguments beyond self,
-            /// matching a parameterless constructor.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.nextDirtCountEventArgs self);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.nextDirtCountEventArgs self);
         }
         /// <summary>
         /// Hooks for an event-args type and its nested callback, which takes a Point and an int and
         /// returns bool.
         /// </summary>
-        public static class InWorld_Point_Int32EventArgs
+        public static partial class InWorld_Point_Int32EventArgs
         {
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.InWorld_Point_Int32EventArgs self);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.InWorld_Point_Int32EventArgs self);
 
             /// <summary>
             /// The empty Type array selects the parameterless instance constructor. If a parameter
@@ -129,17 +81,8 @@ namespace On.HookEvents.Terraria
             /// constructor and invoke methods, so their shapes follow the callback's declared
             /// signature.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-
-                /// <summary>
-                /// Constructor hook taking the target object and method pointer that the runtime
-                /// passes when the callback delegate is created.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.InWorld_Point_Int32EventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.InWorld_Point_Int32EventArgs.OriginalMethodDelegate self, object @object, nint method);
 
                 /// <summary>
                 /// The bool this hook returns becomes Invoke's result. Returning without calling
@@ -228,13 +171,8 @@ namespace On.HookEvents.Terraria
         /// Uses the same hook layout as the Point variant, but the callback takes three ints, x, y
         /// and fluff, in place of a Point and an int.
         /// </summary>
-        public static class InWorld_Int32_Int32_Int32EventArgs
+        public static partial class InWorld_Int32_Int32_Int32EventArgs
         {
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.InWorld_Int32_Int32_Int32EventArgs self);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.InWorld_Int32_Int32_Int32EventArgs self);
 
             public static event hook_ctor ctor
             {
@@ -247,22 +185,8 @@ namespace On.HookEvents.Terraria
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.InWorld_Int32_Int32_Int32EventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
                 }
             }
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.InWorld_Int32_Int32_Int32EventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.InWorld_Int32_Int32_Int32EventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                /// <summary>
-                /// Invoke hook that returns bool from x, y and fluff. If orig is skipped, the
-                /// hook's result stands in for the callback's result.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.InWorld_Int32_Int32_Int32EventArgs.OriginalMethodDelegate self, int x, int y, int fluff);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool orig_Invoke(global::HookEvents.Terraria.WorldGen.InWorld_Int32_Int32_Int32EventArgs.OriginalMethodDelegate self, int x, int y, int fluff);
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.InWorld_Int32_Int32_Int32EventArgs.OriginalMethodDelegate self, int x, int y, int fluff, global::System.AsyncCallback callback, object @object);

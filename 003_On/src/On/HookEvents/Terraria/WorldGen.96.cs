@@ -17,7 +17,7 @@ namespace On.HookEvents.Terraria
         /// its nested delegate type. Each add attaches a detour and each remove detaches it.
         /// Nothing here keeps its own handler list.
         /// </summary>
-        public static class gemCaveEventArgs 
+        public static partial class gemCaveEventArgs 
         {
             /// <summary>
             /// Every add and remove repeats the reflection lookup. Nothing is cached, so each
@@ -34,14 +34,6 @@ namespace On.HookEvents.Terraria
                 // both accessors must be kept identical whenever either one is edited.
                 remove => HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.WorldGen.gemCaveEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
             }
-
-            /// <summary>
-            /// The handler receives orig first and decides whether and when to call it. Not calling
-            /// orig skips the original constructor body. EditorBrowsable(Never) only hides these
-            /// delegates from completion lists.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.gemCaveEventArgs self);
             /// <summary>
             /// This is the hook signature without orig. self comes first because the hooked member
             /// is an instance member.
@@ -53,7 +45,7 @@ namespace On.HookEvents.Terraria
             /// Hooks here target members of the delegate type itself, so they apply to every
             /// instance of it and not to one delegate object.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// Inside this class, hook_ctor resolves to the nested delegate declared below,
@@ -90,31 +82,10 @@ namespace On.HookEvents.Terraria
                     add => HookEndpointManager.Add(typeof(global::HookEvents.Terraria.WorldGen.gemCaveEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), (Delegate)value);
                     remove => HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.WorldGen.gemCaveEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), (Delegate)value);
                 }
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.gemCaveEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.gemCaveEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-                /// <summary>
-                /// Here Invoke returns nothing, while the IsTileLoaded and InWorld variants return
-                /// bool, so a handler must match the void shape.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.gemCaveEventArgs.OriginalMethodDelegate self, int x, int y);
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.gemCaveEventArgs.OriginalMethodDelegate self, int x, int y);
-                /// <summary>
-                /// A handler must return an IAsyncResult, because callers hand that value on to
-                /// EndInvoke.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.gemCaveEventArgs.OriginalMethodDelegate self, int x, int y, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.gemCaveEventArgs.OriginalMethodDelegate self, int x, int y, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.gemCaveEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.gemCaveEventArgs.OriginalMethodDelegate self, IAsyncResult result);
             }
         }
 
@@ -250,36 +221,7 @@ namespace On.HookEvents.Terraria
                     add => HookEndpointManager.Add(typeof(global::HookEvents.Terraria.WorldGen.InWorld_Rectangle_Int32EventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), (Delegate)value);
                     remove => HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.WorldGen.InWorld_Rectangle_Int32EventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), (Delegate)value);
                 }
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.InWorld_Rectangle_Int32EventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.InWorld_Rectangle_Int32EventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-                /// <summary>
-                /// A handler may call orig with a rect or fluff different from those it received,
-                /// and whatever bool it returns stands as the check's result.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.InWorld_Rectangle_Int32EventArgs.OriginalMethodDelegate self, Rectangle rect, int fluff);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool orig_Invoke(global::HookEvents.Terraria.WorldGen.InWorld_Rectangle_Int32EventArgs.OriginalMethodDelegate self, Rectangle rect, int fluff);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.InWorld_Rectangle_Int32EventArgs.OriginalMethodDelegate self, Rectangle rect, int fluff, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.InWorld_Rectangle_Int32EventArgs.OriginalMethodDelegate self, Rectangle rect, int fluff, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.InWorld_Rectangle_Int32EventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool orig_EndInvoke(global::HookEvents.Terraria.WorldGen.InWorld_Rectangle_Int32EventArgs.OriginalMethodDelegate self, IAsyncResult result);
             }
-            /// <summary>
-            /// These outer ctor delegates follow the nested class. Declaration order has no effect
-            /// on lookup, and the nested class's own hook_ctor still shadows them inside it.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.InWorld_Rectangle_Int32EventArgs self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.InWorld_Rectangle_Int32EventArgs self);
         }
     }
 }

@@ -319,24 +319,13 @@ namespace On.HookEvents.Terraria
 		/// Like the gem-tile class, this one keeps no state; each hook attaches process-wide until
 		/// it is removed with the same handler.
 		/// </summary>
-		public static class randMossEventArgs
+		public static partial class randMossEventArgs
 		{
 			/// <summary>
 			/// The hook structure returning the base class <see cref="global::Terraria.WorldGen.RandMossDelegate" /> inside the event arguments.
 			/// </summary>
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
-				/// <summary>
-				/// Function pointers for methods in  <see cref="global::Terraria.WorldGen.RandMossDelegate" /> .
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.randMossEventArgs.OriginalMethodDelegate self, bool justNeon);
-
-				/// <summary>
-				/// The hook structure containing the signature of the method for hook <see cref="Invoke" />.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_Invoke(WorldGen.randMossEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.randMossEventArgs.OriginalMethodDelegate self, bool justNeon);
 
 				/// <summary>
 				/// justNeon is the only declared parameter, so the type array holds just bool. A
@@ -387,18 +376,6 @@ namespace On.HookEvents.Terraria
 						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<WorldGen.randMossEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.randMossEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(nint) }, null), value);
 					}
 				}
-
-				/// <summary>
-				/// Function pointers for methods in  <see cref="global::Terraria.WorldGen.RandMossDelegate" /> .
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.randMossEventArgs.OriginalMethodDelegate self, bool justNeon, global::System.AsyncCallback callback, object @object);
-
-				/// <summary>
-				/// The hook structure containing the signature of the method for hook <see cref="BeginInvoke" />.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate global::System.IAsyncResult hook_BeginInvoke(WorldGen.randMossEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.randMossEventArgs.OriginalMethodDelegate self, bool justNeon, global::System.AsyncCallback callback, object @object);
 
 				/// <summary>
 				/// Here BeginInvoke takes Invoke's single bool and then the callback and the state
@@ -490,11 +467,6 @@ namespace On.HookEvents.Terraria
 			/// </summary>
 			public static partial class OriginalMethodDelegate
 			{
-				/// <summary>
-				/// The hook structure containing the signature of the method for hook <see cref="Invoke" />.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_Invoke(WorldGen.neonMossBiomeEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.neonMossBiomeEventArgs.OriginalMethodDelegate self, int i, int j, int maxY);
 
 				/// <summary>
 				/// The type array holds only the declared parameters i, j and maxY, in order. The
@@ -515,12 +487,6 @@ namespace On.HookEvents.Terraria
 						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<WorldGen.neonMossBiomeEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.WorldGen.neonMossBiomeEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(int), typeof(int) }, null), value);
 					}
 				}
-
-				/// <summary>
-				/// The hook structure containing the signature of the method for hook <see cref="ctor" />.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_ctor(WorldGen.neonMossBiomeEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.neonMossBiomeEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
 				/// <summary>
 				/// The lookup matches the (object, nint) constructor that every delegate type has:
@@ -544,18 +510,6 @@ namespace On.HookEvents.Terraria
 				}
 
 				/// <summary>
-				/// Function pointers for methods in  <see cref="global::Terraria.WorldGen.NeonMossBiomeDelegate" /> .
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.neonMossBiomeEventArgs.OriginalMethodDelegate self, int i, int j, int maxY, global::System.AsyncCallback callback, object @object);
-
-				/// <summary>
-				/// The hook structure containing the signature of the method for hook <see cref="BeginInvoke" />.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate global::System.IAsyncResult hook_BeginInvoke(WorldGen.neonMossBiomeEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.neonMossBiomeEventArgs.OriginalMethodDelegate self, int i, int j, int maxY, global::System.AsyncCallback callback, object @object);
-
-				/// <summary>
 				/// BeginInvoke takes Invoke's parameters followed by the callback and the state
 				/// object, so five types here: int, int, int, AsyncCallback, object. This array,
 				/// the one in remove and the hook_BeginInvoke signature must all change together,
@@ -574,12 +528,6 @@ namespace On.HookEvents.Terraria
 						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<WorldGen.neonMossBiomeEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.WorldGen.neonMossBiomeEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(int), typeof(int), typeof(global::System.AsyncCallback), typeof(object) }, null), value);
 					}
 				}
-
-				/// <summary>
-				/// The hook structure containing the signature of the method for hook <see cref="EndInvoke" />.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_EndInvoke(WorldGen.neonMossBiomeEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.neonMossBiomeEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
 				/// <summary>
 				/// As with the other delegates, EndInvoke takes only the IAsyncResult, not i, j or

@@ -42,23 +42,6 @@ namespace On.HookEvents.Terraria
                 /// <summary>Low-level hook signature for the method <see cref="Terraria.WorldGen.AddMonsterVoiceChangeItemToChest(Terraria.Chest, Int32 ByRef)"/>.</summary>
                 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_Invoke(WorldGen.AddMonsterVoiceChangeItemToChestEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.AddMonsterVoiceChangeItemToChestEventArgs.OriginalMethodDelegate self, global::Terraria.Chest chest, ref int itemIndex);
-                /// <summary>Low-level hook signature for the method <see cref="Terraria.WorldGen.AddMonsterVoiceChangeItemToChest(Terraria.Chest, Int32 ByRef)"/>.</summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.AddMonsterVoiceChangeItemToChestEventArgs.OriginalMethodDelegate self, global::Terraria.Chest chest, ref int itemIndex, System.AsyncCallback callback, object @object);
-                /// <summary>Low-level hook signature for the method <see cref="Terraria.WorldGen.AddMonsterVoiceChangeItemToChest(Terraria.Chest, Int32 ByRef)"/>.</summary>
-                /// <param name="orig">Delegate used to invoke the original method <see cref="Terraria.WorldGen.AddMonsterVoiceChangeItemToChest(Terraria.Chest, Int32 ByRef)"/>.</param>
-                /// <param name="self">The original method.</param>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(WorldGen.AddMonsterVoiceChangeItemToChestEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.AddMonsterVoiceChangeItemToChestEventArgs.OriginalMethodDelegate self, global::Terraria.Chest chest, ref int itemIndex, System.AsyncCallback callback, object @object);
-                /// <summary>Low-level hook signature for the method <see cref="Terraria.WorldGen.AddMonsterVoiceChangeItemToChest(Terraria.Chest, Int32 ByRef)"/>.</summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.AddMonsterVoiceChangeItemToChestEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-                /// <summary>Low-level hook signature for the method <see cref="Terraria.WorldGen.AddMonsterVoiceChangeItemToChest(Terraria.Chest, Int32 ByRef)"/>.</summary>
-                /// <param name="orig">Delegate used to invoke the original method <see cref="Terraria.WorldGen.AddMonsterVoiceChangeItemToChest(Terraria.Chest, Int32 ByRef)"/>.</param>
-                /// <param name="self">The original method.</param>
-                /// <param name="result">Internal type, used when hooking methods.</param>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(WorldGen.AddMonsterVoiceChangeItemToChestEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.AddMonsterVoiceChangeItemToChestEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
             }
             /// <summary>Low-level hook signature for the constructor.</summary>
             /// <param name="self">The original method.</param>

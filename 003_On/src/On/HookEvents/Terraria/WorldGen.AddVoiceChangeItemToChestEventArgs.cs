@@ -23,52 +23,7 @@ namespace On.HookEvents.Terraria
                 public static event hook_BeginInvoke BeginInvoke { add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.WorldGen.AddVoiceChangeItemToChestEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Terraria.Chest), typeof(int).MakeByRefType(), typeof(global::System.AsyncCallback), typeof(object) }, null), value); remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.WorldGen.AddVoiceChangeItemToChestEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Terraria.Chest), typeof(int).MakeByRefType(), typeof(global::System.AsyncCallback), typeof(object) }, null), value); }
                 /// <summary>Delegate for the method <c>EndInvoke</c>; allows hooking via <c>+=</c> and <c>-=</c>.</summary>
                 public static event hook_EndInvoke EndInvoke { add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.AddVoiceChangeItemToChestEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value); remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.AddVoiceChangeItemToChestEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value); }
-                /// <summary>Low-level hook signature for the constructor.</summary>
-                /// <param name="self">The original method.</param>
-                /// <param name="object">Internal type, used when hooking constructors.</param>
-                /// <param name="method">Internal type, used when hooking constructors.</param>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.AddVoiceChangeItemToChestEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <summary>Low-level hook signature for the constructor.</summary>
-                /// <param name="orig">Delegate used to invoke the original method <see cref="Terraria.WorldGen.AddVoiceChangeItemToChest(Terraria.Chest, Int32 ByRef)"/>.</param>
-                /// <param name="self">The original method.</param>
-                /// <param name="object">Internal type, used when hooking constructors.</param>
-                /// <param name="method">Internal type, used when hooking constructors.</param>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(WorldGen.AddVoiceChangeItemToChestEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.AddVoiceChangeItemToChestEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <summary>Low-level hook signature for the method <see cref="Terraria.WorldGen.AddVoiceChangeItemToChest(Terraria.Chest, Int32 ByRef)"/>.</summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.AddVoiceChangeItemToChestEventArgs.OriginalMethodDelegate self, global::Terraria.Chest chest, ref int itemIndex);
-                /// <summary>Low-level hook signature for the method <see cref="Terraria.WorldGen.AddVoiceChangeItemToChest(Terraria.Chest, Int32 ByRef)"/>.</summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(WorldGen.AddVoiceChangeItemToChestEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.AddVoiceChangeItemToChestEventArgs.OriginalMethodDelegate self, global::Terraria.Chest chest, ref int itemIndex);
-                /// <summary>Low-level hook signature for the method <see cref="Terraria.WorldGen.AddVoiceChangeItemToChest(Terraria.Chest, Int32 ByRef)"/>.</summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.AddVoiceChangeItemToChestEventArgs.OriginalMethodDelegate self, global::Terraria.Chest chest, ref int itemIndex, System.AsyncCallback callback, object @object);
-                /// <summary>Low-level hook signature for the method <see cref="Terraria.WorldGen.AddVoiceChangeItemToChest(Terraria.Chest, Int32 ByRef)"/>.</summary>
-                /// <param name="orig">Delegate used to invoke the original method <see cref="Terraria.WorldGen.AddVoiceChangeItemToChest(Terraria.Chest, Int32 ByRef)"/>.</param>
-                /// <param name="self">The original method.</param>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(WorldGen.AddVoiceChangeItemToChestEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.AddVoiceChangeItemToChestEventArgs.OriginalMethodDelegate self, global::Terraria.Chest chest, ref int itemIndex, System.AsyncCallback callback, object @object);
-                /// <summary>Low-level hook signature for the method <see cref="Terraria.WorldGen.AddVoiceChangeItemToChest(Terraria.Chest, Int32 ByRef)"/>.</summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.AddVoiceChangeItemToChestEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-                /// <summary>Low-level hook signature for the method <see cref="Terraria.WorldGen.AddVoiceChangeItemToChest(Terraria.Chest, Int32 ByRef)"/>.</summary>
-                /// <param name="orig">Delegate used to invoke the original method <see cref="Terraria.WorldGen.AddVoiceChangeItemToChest(Terraria.Chest, Int32 ByRef)"/>.</param>
-                /// <param name="self">The original method.</param>
-                /// <param name="result">Internal type, used when hooking methods.</param>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(WorldGen.AddVoiceChangeItemToChestEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.AddVoiceChangeItemToChestEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
             }
-            /// <summary>Low-level hook signature for the constructor.</summary>
-            /// <param name="self">The original method.</param>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.AddVoiceChangeItemToChestEventArgs self);
-            /// <summary>Low-level hook signature for the constructor.</summary>
-            /// <param name="self">The original method.</param>
-            /// <param name="orig">Delegate used to invoke the original method <see cref="Terraria.WorldGen.AddVoiceChangeItemToChest(Terraria.Chest, Int32 ByRef)"/>.</param>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(WorldGen.AddVoiceChangeItemToChestEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.AddVoiceChangeItemToChestEventArgs self);
         }
     }
 }

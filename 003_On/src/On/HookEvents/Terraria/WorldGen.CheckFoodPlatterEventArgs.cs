@@ -13,23 +13,9 @@ public static partial class WorldGen
         /// therefore runs every time such a delegate is built or called, not once per event-args
         /// object.
         /// </summary>
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
-            #region ctor
-
-            /// <summary>
-            /// An orig_ delegate has the detoured member's parameters, with the instance passed
-            /// first as self because the hook itself is static. EditorBrowsable Never only hides it
-            /// from completion lists; it stays public.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.CheckFoodPlatterEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-            /// <summary>
-            /// The handler gets orig first. Calling orig runs the original constructor or the next
-            /// hook in the chain. Returning without calling it skips the constructor body.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.CheckFoodPlatterEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
+#region ctor
             public static event hook_ctor ctor
             {
                 // Every delegate type has a constructor taking (object, IntPtr): the target
@@ -40,15 +26,8 @@ public static partial class WorldGen
                 // given to add, so keep that reference.
                 remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.CheckFoodPlatterEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{typeof(object), typeof(IntPtr)}, null), value);
             }
-
-            #endregion
-
-            #region Invoke
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.CheckFoodPlatterEventArgs.OriginalMethodDelegate self, int x, int y, int type);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.CheckFoodPlatterEventArgs.OriginalMethodDelegate self, int x, int y, int type);
+#endregion
+#region Invoke
             public static event hook_Invoke Invoke
             {
                 // The Type[] must equal Invoke's parameters exactly, here three ints. If they
@@ -56,15 +35,8 @@ public static partial class WorldGen
                 add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.CheckFoodPlatterEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{typeof(int), typeof(int), typeof(int)}, null), value);
                 remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.CheckFoodPlatterEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{typeof(int), typeof(int), typeof(int)}, null), value);
             }
-
-            #endregion
-
-            #region BeginInvoke
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.CheckFoodPlatterEventArgs.OriginalMethodDelegate self, int x, int y, int type, AsyncCallback callback, object @object);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.CheckFoodPlatterEventArgs.OriginalMethodDelegate self, int x, int y, int type, AsyncCallback callback, object @object);
+#endregion
+#region BeginInvoke
             public static event hook_BeginInvoke BeginInvoke
             {
                 // BeginInvoke is looked up with Invoke's parameters followed by AsyncCallback and
@@ -72,15 +44,8 @@ public static partial class WorldGen
                 add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.CheckFoodPlatterEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{typeof(int), typeof(int), typeof(int), typeof(System.AsyncCallback), typeof(object)}, null), value);
                 remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.CheckFoodPlatterEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{typeof(int), typeof(int), typeof(int), typeof(System.AsyncCallback), typeof(object)}, null), value);
             }
-
-            #endregion
-
-            #region EndInvoke
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.CheckFoodPlatterEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.CheckFoodPlatterEventArgs.OriginalMethodDelegate self, IAsyncResult result);
+#endregion
+#region EndInvoke
             public static event hook_EndInvoke EndInvoke
             {
                 // EndInvoke takes only the IAsyncResult; x, y and type go in through BeginInvoke.
@@ -90,18 +55,8 @@ public static partial class WorldGen
             #endregion
 
         }
-        #endregion
-
-        #region ctor
-
-        /// <summary>
-        /// These describe the event-args class's own parameterless constructor, so only self is
-        /// passed.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.CheckFoodPlatterEventArgs self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.CheckFoodPlatterEventArgs self);
+#endregion
+#region ctor
 
         #endregion
 

@@ -162,23 +162,6 @@ public static partial class WorldGen
                     );
             }
 
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_EndInvoke(
-                global::HookEvents.Terraria.WorldGen.CloudIslandEventArgs.OriginalMethodDelegate self,
-                global::System.IAsyncResult result
-            );
-
-            /// <summary>
-            /// result is the IAsyncResult from BeginInvoke on the same delegate. Pass it through to
-            /// orig unchanged.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_EndInvoke(
-                orig_EndInvoke orig,
-                global::HookEvents.Terraria.WorldGen.CloudIslandEventArgs.OriginalMethodDelegate self,
-                global::System.IAsyncResult result
-            );
-
             public static event hook_EndInvoke EndInvoke
             {
                 // EndInvoke is identified by its name and its single IAsyncResult parameter.
@@ -205,18 +188,6 @@ public static partial class WorldGen
                         value
                     );
             }
-
-            /// <summary>
-            /// The handler runs in place of Invoke. It can change i and j before calling orig, or
-            /// skip orig so the callback body does not run.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_Invoke(
-                orig_Invoke orig,
-                global::HookEvents.Terraria.WorldGen.CloudIslandEventArgs.OriginalMethodDelegate self,
-                int i,
-                int j
-            );
 
             public static event hook_Invoke Invoke
             {

@@ -15,7 +15,7 @@ public static partial class WorldGen
         /// original method. Each event below detours one runtime member of that delegate type, so a
         /// handler affects every instance of it, not one delegate.
         /// </summary>
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             /// <summary>
             /// Fires whenever any delegate of this type is constructed. The (object, nint)
@@ -59,58 +59,14 @@ public static partial class WorldGen
                 add => HookEndpointManager.Add<hook_EndInvoke>(typeof(Target.GetItemDrop_SinksEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(IAsyncResult) }, null), value);
                 remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(Target.GetItemDrop_SinksEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(IAsyncResult) }, null), value);
             }
-
-            /// <summary>
-            /// Hidden from IntelliSense because handlers are meant to be attached through the
-            /// events. Every hook_ delegate takes orig first, then the instance, then the target's
-            /// own parameters in order. The part after orig must stay identical to the matching
-            /// orig_ delegate.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, Target.GetItemDrop_SinksEventArgs.OriginalMethodDelegate self, int style, AsyncCallback callback, object @object);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate int hook_EndInvoke(orig_EndInvoke orig, Target.GetItemDrop_SinksEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate int hook_Invoke(orig_Invoke orig, Target.GetItemDrop_SinksEventArgs.OriginalMethodDelegate self, int style);
-
-            /// <summary>
-            /// Not calling orig here leaves the new delegate without its target and method pointer.
-            /// A later Invoke on it would then not reach the bound method.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, Target.GetItemDrop_SinksEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult orig_BeginInvoke(Target.GetItemDrop_SinksEventArgs.OriginalMethodDelegate self, int style, AsyncCallback callback, object @object);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate int orig_EndInvoke(Target.GetItemDrop_SinksEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate int orig_Invoke(Target.GetItemDrop_SinksEventArgs.OriginalMethodDelegate self, int style);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(Target.GetItemDrop_SinksEventArgs.OriginalMethodDelegate self, object @object, nint method);
         }
-
-        /// <summary>
-        /// The args type itself takes no parameters, so its constructor hook receives only orig and
-        /// the instance being built.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, Target.GetItemDrop_SinksEventArgs self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(Target.GetItemDrop_SinksEventArgs self);
     }
 
     /// <summary>
     /// Hook points for GetItemDrop_Chests_Int32_BooleanEventArgs. Only the constructor of the args
     /// type is hookable here; the rest lives in its OriginalMethodDelegate.
     /// </summary>
-    public static class GetItemDrop_Chests_Int32_BooleanEventArgs
+    public static partial class GetItemDrop_Chests_Int32_BooleanEventArgs
     {
         public static event hook_ctor ctor
         {
@@ -124,7 +80,7 @@ public static partial class WorldGen
         /// Same layout as the Sinks version, but Invoke, BeginInvoke and the hook signatures carry
         /// a bool after the int.
         /// </summary>
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             public static event hook_ctor ctor
             {
@@ -155,44 +111,14 @@ public static partial class WorldGen
                 add => HookEndpointManager.Add<hook_EndInvoke>(typeof(Target.GetItemDrop_Chests_Int32_BooleanEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(IAsyncResult) }, null), value);
                 remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(Target.GetItemDrop_Chests_Int32_BooleanEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(IAsyncResult) }, null), value);
             }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, Target.GetItemDrop_Chests_Int32_BooleanEventArgs.OriginalMethodDelegate self, int style, bool secondType, AsyncCallback callback, object @object);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate int hook_EndInvoke(orig_EndInvoke orig, Target.GetItemDrop_Chests_Int32_BooleanEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate int hook_Invoke(orig_Invoke orig, Target.GetItemDrop_Chests_Int32_BooleanEventArgs.OriginalMethodDelegate self, int style, bool secondType);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, Target.GetItemDrop_Chests_Int32_BooleanEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult orig_BeginInvoke(Target.GetItemDrop_Chests_Int32_BooleanEventArgs.OriginalMethodDelegate self, int style, bool secondType, AsyncCallback callback, object @object);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate int orig_EndInvoke(Target.GetItemDrop_Chests_Int32_BooleanEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate int orig_Invoke(Target.GetItemDrop_Chests_Int32_BooleanEventArgs.OriginalMethodDelegate self, int style, bool secondType);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(Target.GetItemDrop_Chests_Int32_BooleanEventArgs.OriginalMethodDelegate self, object @object, nint method);
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, Target.GetItemDrop_Chests_Int32_BooleanEventArgs self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(Target.GetItemDrop_Chests_Int32_BooleanEventArgs self);
     }
 
     /// <summary>
     /// Mirrors GetItemDrop_Chests_Int32_BooleanEventArgs member for member, including the (int,
     /// bool) Invoke signature, but targets the FakeChests types.
     /// </summary>
-    public static class GetItemDrop_FakeChestsEventArgs
+    public static partial class GetItemDrop_FakeChestsEventArgs
     {
         public static event hook_ctor ctor
         {
@@ -200,7 +126,7 @@ public static partial class WorldGen
             remove => HookEndpointManager.Remove<hook_ctor>(typeof(Target.GetItemDrop_FakeChestsEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
         }
 
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             public static event hook_ctor ctor
             {
@@ -225,37 +151,7 @@ public static partial class WorldGen
                 add => HookEndpointManager.Add<hook_EndInvoke>(typeof(Target.GetItemDrop_FakeChestsEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(IAsyncResult) }, null), value);
                 remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(Target.GetItemDrop_FakeChestsEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(IAsyncResult) }, null), value);
             }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, Target.GetItemDrop_FakeChestsEventArgs.OriginalMethodDelegate self, int style, bool secondType, AsyncCallback callback, object @object);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate int hook_EndInvoke(orig_EndInvoke orig, Target.GetItemDrop_FakeChestsEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate int hook_Invoke(orig_Invoke orig, Target.GetItemDrop_FakeChestsEventArgs.OriginalMethodDelegate self, int style, bool secondType);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, Target.GetItemDrop_FakeChestsEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult orig_BeginInvoke(Target.GetItemDrop_FakeChestsEventArgs.OriginalMethodDelegate self, int style, bool secondType, AsyncCallback callback, object @object);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate int orig_EndInvoke(Target.GetItemDrop_FakeChestsEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate int orig_Invoke(Target.GetItemDrop_FakeChestsEventArgs.OriginalMethodDelegate self, int style, bool secondType);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(Target.GetItemDrop_FakeChestsEventArgs.OriginalMethodDelegate self, object @object, nint method);
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, Target.GetItemDrop_FakeChestsEventArgs self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(Target.GetItemDrop_FakeChestsEventArgs self);
     }
 
     public static partial class GetItemDrop_TablesEventArgs

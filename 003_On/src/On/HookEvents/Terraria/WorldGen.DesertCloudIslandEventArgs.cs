@@ -12,20 +12,8 @@ public static partial class WorldGen
     /// Hook points for the desert cloud island event-args type and its nested callback delegate.
     /// Add and remove in each event share one reflection lookup.
     /// </summary>
-    public static class DesertCloudIslandEventArgs
+    public static partial class DesertCloudIslandEventArgs
     {
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.DesertCloudIslandEventArgs self);
-
-        /// <summary>
-        /// orig runs the real constructor on self. Leaving it uncalled leaves the original
-        /// initialisation undone.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(
-            orig_ctor orig,
-            global::HookEvents.Terraria.WorldGen.DesertCloudIslandEventArgs self
-        );
 
         /// <summary>
         /// Adding a handler detours the parameterless constructor until that same handler is
@@ -68,7 +56,7 @@ public static partial class WorldGen
         /// Hooks on the delegate type's own members. The first parameter of each orig and hook is
         /// the delegate instance.
         /// </summary>
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_ctor(
@@ -242,13 +230,6 @@ public static partial class WorldGen
                         value
                     );
             }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_Invoke(
-                global::HookEvents.Terraria.WorldGen.DesertCloudIslandEventArgs.OriginalMethodDelegate self,
-                int i,
-                int j
-            );
 
             /// <summary>
             /// A handler sees i and j before the callback does. It can rewrite them, or return

@@ -6,7 +6,7 @@ public static partial class WorldGen
 	/// Holds the events that attach handlers to this event-args type's constructor and to the
 	/// members of its nested delegate type.
 	/// </summary>
-	public static class DoesWindBlowAtThisHeightEventArgs
+	public static partial class DoesWindBlowAtThisHeightEventArgs
 	{
 		/// <summary>
 		/// Hooks the parameterless instance constructor of the event-args type.
@@ -25,7 +25,7 @@ public static partial class WorldGen
 		/// Nested type whose constructor and Invoke, BeginInvoke and EndInvoke can each be hooked
 		/// separately.
 		/// </summary>
-		public static class OriginalMethodDelegate
+		public static partial class OriginalMethodDelegate
 		{
 			public static event hook_ctor ctor
 			{
@@ -62,27 +62,8 @@ public static partial class WorldGen
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate bool orig_EndInvoke(global::HookEvents.Terraria.WorldGen.DoesWindBlowAtThisHeightEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
-			/// <summary>
-			/// tileY is the only argument; the handler sees it before the original runs and may
-			/// pass a different value to orig.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate bool orig_Invoke(global::HookEvents.Terraria.WorldGen.DoesWindBlowAtThisHeightEventArgs.OriginalMethodDelegate self, int tileY);
-
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.DoesWindBlowAtThisHeightEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate bool hook_EndInvoke(OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.DoesWindBlowAtThisHeightEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-			/// <summary>
-			/// The handler's return value replaces the original's answer for that height.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate bool hook_Invoke(OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.DoesWindBlowAtThisHeightEventArgs.OriginalMethodDelegate self, int tileY);
-
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_ctor(OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.DoesWindBlowAtThisHeightEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.DoesWindBlowAtThisHeightEventArgs.OriginalMethodDelegate self, int tileY, global::System.AsyncCallback callback, object @object);
@@ -94,14 +75,5 @@ public static partial class WorldGen
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate global::System.IAsyncResult hook_BeginInvoke(OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.DoesWindBlowAtThisHeightEventArgs.OriginalMethodDelegate self, int tileY, global::System.AsyncCallback callback, object @object);
 		}
-
-		/// <summary>
-		/// Shape of the event-args constructor, taking only self.
-		/// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.DoesWindBlowAtThisHeightEventArgs self);
-
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.DoesWindBlowAtThisHeightEventArgs self);
 	}
 }

@@ -9,13 +9,13 @@ namespace On.HookEvents.Terraria
         /// Same layout as Place3x3EventArgs, but for the wall variant; the parameter lists are
         /// identical.
         /// </summary>
-        public static class Place3x3WallEventArgs
+        public static partial class Place3x3WallEventArgs
         {
             /// <summary>
             /// The first parameter of every signature here is the OriginalMethodDelegate instance
             /// being invoked.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// The object and IntPtr pair is the standard delegate constructor shape; altering

@@ -8,13 +8,13 @@ namespace On.HookEvents.Terraria
         /// <summary>
         /// Hook signatures for the 3x4 placement delegate and for the args constructor.
         /// </summary>
-        public static class Place3x4EventArgs
+        public static partial class Place3x4EventArgs
         {
             /// <summary>
             /// Parameter order in every delegate here must match the target method for the detour
             /// to bind.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// Binds the delegate to its target object and method pointer.
@@ -29,15 +29,6 @@ namespace On.HookEvents.Terraria
                 public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.Place3x4EventArgs.OriginalMethodDelegate self, int x, int y, ushort type, int style);
 
                 /// <summary>
-                /// Same arguments as Invoke, with AsyncCallback and a state object appended.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.Place3x4EventArgs.OriginalMethodDelegate self, int x, int y, ushort type, int style, AsyncCallback callback, object @object);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.Place3x4EventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-                /// <summary>
                 /// A hook receives orig first and decides whether to call it.
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
@@ -48,15 +39,6 @@ namespace On.HookEvents.Terraria
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.Place3x4EventArgs.OriginalMethodDelegate self, int x, int y, ushort type, int style);
-
-                /// <summary>
-                /// Must return an IAsyncResult that EndInvoke accepts.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.Place3x4EventArgs.OriginalMethodDelegate self, int x, int y, ushort type, int style, AsyncCallback callback, object @object);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.Place3x4EventArgs.OriginalMethodDelegate self, IAsyncResult result);
             }
 
             /// <summary>

@@ -8,12 +8,12 @@ namespace On.HookEvents.Terraria
         /// <summary>
         /// Hook signatures for the 5x4 placement delegate; it takes no direction argument.
         /// </summary>
-        public static class Place5x4EventArgs
+        public static partial class Place5x4EventArgs
         {
             /// <summary>
             /// Signatures mirror the delegate's ctor, Invoke, BeginInvoke and EndInvoke.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// The target object and method pointer are passed to the delegate constructor.
@@ -28,15 +28,6 @@ namespace On.HookEvents.Terraria
                 public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.Place5x4EventArgs.OriginalMethodDelegate self, int x, int y, ushort type, int style);
 
                 /// <summary>
-                /// The callback and state object come last.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.Place5x4EventArgs.OriginalMethodDelegate self, int x, int y, ushort type, int style, AsyncCallback callback, object @object);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.Place5x4EventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-                /// <summary>
                 /// orig is the first parameter and is followed by orig_ctor's own parameters.
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
@@ -47,15 +38,6 @@ namespace On.HookEvents.Terraria
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.Place5x4EventArgs.OriginalMethodDelegate self, int x, int y, ushort type, int style);
-
-                /// <summary>
-                /// Return the IAsyncResult so that EndInvoke can complete the call.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.Place5x4EventArgs.OriginalMethodDelegate self, int x, int y, ushort type, int style, AsyncCallback callback, object @object);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.Place5x4EventArgs.OriginalMethodDelegate self, IAsyncResult result);
             }
 
             /// <summary>

@@ -7,31 +7,8 @@ namespace On.HookEvents.Terraria
     {
         public static partial class StonePatchEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.StonePatchEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.StonePatchEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
-
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.StonePatchEventArgs.OriginalMethodDelegate self, System.Int32 X, System.Int32 Y, System.AsyncCallback callback, System.Object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.StonePatchEventArgs.OriginalMethodDelegate self, System.Int32 X, System.Int32 Y, System.AsyncCallback callback, System.Object @object);
-
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.Boolean orig_EndInvoke(global::HookEvents.Terraria.WorldGen.StonePatchEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.Boolean hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.StonePatchEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.Boolean orig_Invoke(global::HookEvents.Terraria.WorldGen.StonePatchEventArgs.OriginalMethodDelegate self, System.Int32 X, System.Int32 Y);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.Boolean hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.StonePatchEventArgs.OriginalMethodDelegate self, System.Int32 X, System.Int32 Y);
 
 
                 public static event hook_ctor ctor
@@ -58,14 +35,9 @@ namespace On.HookEvents.Terraria
                     remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.WorldGen.StonePatchEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic) | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(System.IAsyncResult) }, null), value);
                 }
             }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.StonePatchEventArgs self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.StonePatchEventArgs self);
         }
 
-        public static class ShellPileEventArgs
+        public static partial class ShellPileEventArgs
         {
             public static event hook_ctor ctor
             {
@@ -73,31 +45,8 @@ namespace On.HookEvents.Terraria
                 remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.WorldGen.ShellPileEventArgs).GetConstructor((System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic) | System.Reflection.BindingFlags.Instance, System.Type.EmptyTypes), value);
             }
 
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.ShellPileEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.ShellPileEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
-
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.ShellPileEventArgs.OriginalMethodDelegate self, System.Int32 X, System.Int32 Y, System.AsyncCallback callback, System.Object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.ShellPileEventArgs.OriginalMethodDelegate self, System.Int32 X, System.Int32 Y, System.AsyncCallback callback, System.Object @object);
-
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.Boolean orig_EndInvoke(global::HookEvents.Terraria.WorldGen.ShellPileEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.Boolean hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.ShellPileEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.Boolean orig_Invoke(global::HookEvents.Terraria.WorldGen.ShellPileEventArgs.OriginalMethodDelegate self, System.Int32 X, System.Int32 Y);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.Boolean hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.ShellPileEventArgs.OriginalMethodDelegate self, System.Int32 X, System.Int32 Y);
 
 
                 public static event hook_ctor ctor
@@ -124,11 +73,6 @@ namespace On.HookEvents.Terraria
                     remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.WorldGen.ShellPileEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic) | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(System.IAsyncResult) }, null), value);
                 }
             }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.ShellPileEventArgs self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.ShellPileEventArgs self);
         }
 
         public static class MarblePileWithStatuesEventArgs

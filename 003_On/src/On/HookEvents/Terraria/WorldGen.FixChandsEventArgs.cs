@@ -7,7 +7,7 @@ namespace On.HookEvents.Terraria
         /// parameters with orig added in front and returns the same type. The pairs must stay
         /// matched, or a hook built from them will not fit the member it targets.
         /// </summary>
-        public static class FixChandsEventArgs
+        public static partial class FixChandsEventArgs
         {
             /// <summary>
             /// Signatures for the members of the nested OriginalMethodDelegate delegate type. Here

@@ -6,9 +6,9 @@ namespace On.HookEvents.Terraria
         /// Detour signatures for FixHeartEventArgs. Every hook_ delegate repeats its orig_ twin's
         /// parameters after orig and keeps the same return type.
         /// </summary>
-        public static class FixHeartEventArgs
+        public static partial class FixHeartEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// The constructor takes the target instance, or null for a static method, and the
@@ -34,23 +34,7 @@ namespace On.HookEvents.Terraria
                 public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.FixHeartEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.FixHeartEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.FixHeartEventArgs.OriginalMethodDelegate self, int i, int j);
-                /// <summary>
-                /// The hook receives i and j as given and may pass other values to orig. The
-                /// original then runs with those values.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.FixHeartEventArgs.OriginalMethodDelegate self, int i, int j);
             }
-            /// <summary>
-            /// This pair covers the parameterless constructor of FixHeartEventArgs itself, not the
-            /// nested delegate.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.FixHeartEventArgs self);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.FixHeartEventArgs self);
         }
     }
 }

@@ -6,9 +6,9 @@ namespace On.HookEvents.Terraria
         /// Detour signatures for FixHeartsEventArgs. Each hook_ type equals its orig_ twin with
         /// orig prepended, and the return types agree.
         /// </summary>
-        public static class FixHeartsEventArgs
+        public static partial class FixHeartsEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// These are the standard delegate constructor arguments: the target object, null
@@ -30,26 +30,7 @@ namespace On.HookEvents.Terraria
                 public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.FixHeartsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.FixHeartsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                /// <summary>
-                /// Invoke takes only self, so the hook cannot vary any input. It can only run orig,
-                /// skip it, or add work before or after.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.FixHeartsEventArgs.OriginalMethodDelegate self);
-                /// <summary>
-                /// Returning without calling orig suppresses the original Invoke.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.FixHeartsEventArgs.OriginalMethodDelegate self);
             }
-            /// <summary>
-            /// This covers the parameterless constructor of FixHeartsEventArgs, separate from the
-            /// nested delegate's constructor above.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.FixHeartsEventArgs self);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.FixHeartsEventArgs self);
         }
     }
 }

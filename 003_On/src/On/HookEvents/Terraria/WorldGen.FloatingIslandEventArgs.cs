@@ -6,9 +6,9 @@ namespace On.HookEvents.Terraria
         /// Detour signatures for FloatingIslandEventArgs. Each hook_ delegate is its orig_ twin
         /// with orig in front and the same return type.
         /// </summary>
-        public static class FloatingIslandEventArgs
+        public static partial class FloatingIslandEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// This is the fixed delegate constructor shape: the target, null for a static
@@ -26,31 +26,7 @@ namespace On.HookEvents.Terraria
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.FloatingIslandEventArgs.OriginalMethodDelegate self, int i, int j, global::System.AsyncCallback callback, global::System.Object @object);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.FloatingIslandEventArgs.OriginalMethodDelegate self, int i, int j, global::System.AsyncCallback callback, global::System.Object @object);
-                /// <summary>
-                /// EndInvoke gives back nothing because Invoke returns void. It finishes only the
-                /// call tied to result.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.FloatingIslandEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.FloatingIslandEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.FloatingIslandEventArgs.OriginalMethodDelegate self, int i, int j);
-                /// <summary>
-                /// The hook sees i and j before the original does. It may change them when calling
-                /// orig, or skip orig so that nothing of the original runs.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.FloatingIslandEventArgs.OriginalMethodDelegate self, int i, int j);
             }
-            /// <summary>
-            /// This pair is for the parameterless constructor of FloatingIslandEventArgs, not the
-            /// nested delegate.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.FloatingIslandEventArgs self);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.FloatingIslandEventArgs self);
         }
     }
 }

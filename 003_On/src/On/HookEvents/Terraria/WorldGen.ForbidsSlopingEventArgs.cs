@@ -6,9 +6,9 @@ namespace On.HookEvents.Terraria
         /// Detour signatures for ForbidsSlopingEventArgs. Unlike the void routines, the Invoke and
         /// EndInvoke pairs here return bool. Each hook must keep that return type.
         /// </summary>
-        public static class ForbidsSlopingEventArgs
+        public static partial class ForbidsSlopingEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// The constructor takes the target instance, or null for a static method, and the
@@ -34,23 +34,7 @@ namespace On.HookEvents.Terraria
                 public delegate bool orig_EndInvoke(global::HookEvents.Terraria.WorldGen.ForbidsSlopingEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.ForbidsSlopingEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool orig_Invoke(global::HookEvents.Terraria.WorldGen.ForbidsSlopingEventArgs.OriginalMethodDelegate self, int x, int y);
-                /// <summary>
-                /// Whatever the hook returns is what the caller receives. A hook that skips orig
-                /// must produce the bool itself, and it may also change x and y before forwarding.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.ForbidsSlopingEventArgs.OriginalMethodDelegate self, int x, int y);
             }
-            /// <summary>
-            /// This covers the parameterless constructor of ForbidsSlopingEventArgs, separate from
-            /// the nested delegate.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.ForbidsSlopingEventArgs self);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.ForbidsSlopingEventArgs self);
         }
     }
 }

@@ -9,48 +9,8 @@ namespace On.HookEvents.Terraria
     {
         public static partial class TryGrowingAbigailsFlowerEventArgs
         {
-            /// <summary>
-            /// Type names are written from global:: because this namespace, On.HookEvents.Terraria,
-            /// holds its own WorldGen class. Inside it, an unqualified HookEvents.Terraria.WorldGen
-            /// would resolve to On.HookEvents rather than to the hooked types.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.TryGrowingAbigailsFlowerEventArgs self);
-            /// <summary>
-            /// The unqualified orig_ctor here binds to the delegate declared just above in this
-            /// class, which takes only the event args object. It does not bind to
-            /// OriginalMethodDelegate.orig_ctor, which also takes a target object and a method
-            /// pointer.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.TryGrowingAbigailsFlowerEventArgs self);
             public static partial class OriginalMethodDelegate
             {
-
-                /// <summary>
-                /// A delegate type's constructor takes the target object and a native pointer to
-                /// the bound method. That is why this signature is (object, nint) and has nothing
-                /// flower-specific in it.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.TryGrowingAbigailsFlowerEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(global::On.HookEvents.Terraria.WorldGen.TryGrowingAbigailsFlowerEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.TryGrowingAbigailsFlowerEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <summary>
-                /// The bool result of orig_Invoke is the answer of the original check for the given
-                /// i and j.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool orig_Invoke(global::HookEvents.Terraria.WorldGen.TryGrowingAbigailsFlowerEventArgs.OriginalMethodDelegate self, int i, int j);
-
-                /// <summary>
-                /// A handler receives orig first. Calling orig(self, i, j) runs the original check
-                /// and returns its result. Returning without calling orig skips the original, and
-                /// the bool the handler returns becomes the result of Invoke.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool hook_Invoke(global::On.HookEvents.Terraria.WorldGen.TryGrowingAbigailsFlowerEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.TryGrowingAbigailsFlowerEventArgs.OriginalMethodDelegate self, int i, int j);
 
                 /// <summary>
                 /// The event is static, so a handler added here applies to Invoke on every
@@ -145,16 +105,8 @@ namespace On.HookEvents.Terraria
         /// Hooks for NoNearbyAbigailsFlowerEventArgs: its parameterless constructor, plus the
         /// constructor, Invoke, BeginInvoke and EndInvoke of its nested OriginalMethodDelegate.
         /// </summary>
-        public static class NoNearbyAbigailsFlowerEventArgs
+        public static partial class NoNearbyAbigailsFlowerEventArgs
         {
-            /// <summary>
-            /// EditorBrowsable Never hides these delegate types from code completion, but they stay
-            /// public. Handlers still need them as their signatures.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.NoNearbyAbigailsFlowerEventArgs self);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.NoNearbyAbigailsFlowerEventArgs self);
             public static event global::On.HookEvents.Terraria.WorldGen.NoNearbyAbigailsFlowerEventArgs.hook_ctor ctor
             {
                 add
@@ -178,11 +130,8 @@ namespace On.HookEvents.Terraria
             /// These hooks target the nested delegate type itself. They intercept calls through any
             /// delegate of that type, whatever original check it wraps.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.NoNearbyAbigailsFlowerEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_ctor(global::On.HookEvents.Terraria.WorldGen.NoNearbyAbigailsFlowerEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.NoNearbyAbigailsFlowerEventArgs.OriginalMethodDelegate self, object @object, nint method);
@@ -211,8 +160,6 @@ namespace On.HookEvents.Terraria
                         );
                     }
                 }
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool orig_Invoke(global::HookEvents.Terraria.WorldGen.NoNearbyAbigailsFlowerEventArgs.OriginalMethodDelegate self, int i, int j);
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate bool hook_Invoke(global::On.HookEvents.Terraria.WorldGen.NoNearbyAbigailsFlowerEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.NoNearbyAbigailsFlowerEventArgs.OriginalMethodDelegate self, int i, int j);
@@ -238,13 +185,7 @@ namespace On.HookEvents.Terraria
                 }
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.NoNearbyAbigailsFlowerEventArgs.OriginalMethodDelegate self, int i, int j, global::System.AsyncCallback callback, object @object);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.WorldGen.NoNearbyAbigailsFlowerEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.NoNearbyAbigailsFlowerEventArgs.OriginalMethodDelegate self, int i, int j, global::System.AsyncCallback callback, object @object);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool orig_EndInvoke(global::HookEvents.Terraria.WorldGen.NoNearbyAbigailsFlowerEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate bool hook_EndInvoke(global::On.HookEvents.Terraria.WorldGen.NoNearbyAbigailsFlowerEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.NoNearbyAbigailsFlowerEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
@@ -290,12 +231,8 @@ namespace On.HookEvents.Terraria
         /// Hooks for HasValidGroundForGlowTulipBelowSpotEventArgs follow the same layout as the
         /// flower hooks above. Only the argument names differ.
         /// </summary>
-        public static class HasValidGroundForGlowTulipBelowSpotEventArgs
+        public static partial class HasValidGroundForGlowTulipBelowSpotEventArgs
         {
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.HasValidGroundForGlowTulipBelowSpotEventArgs self);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.HasValidGroundForGlowTulipBelowSpotEventArgs self);
             /// <summary>
             /// Adding a handler hooks the parameterless constructor of the event args type.
             /// Removing it with the same delegate detaches it again.
@@ -317,11 +254,8 @@ namespace On.HookEvents.Terraria
                     );
                 }
             }
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.HasValidGroundForGlowTulipBelowSpotEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_ctor(global::On.HookEvents.Terraria.WorldGen.HasValidGroundForGlowTulipBelowSpotEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.HasValidGroundForGlowTulipBelowSpotEventArgs.OriginalMethodDelegate self, object @object, nint method);
@@ -346,13 +280,6 @@ namespace On.HookEvents.Terraria
                         );
                     }
                 }
-                /// <summary>
-                /// The arguments are named x and y here instead of i and j. Only the types take
-                /// part in the GetMethod lookup, so the names can differ without changing which
-                /// method is hooked.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool orig_Invoke(global::HookEvents.Terraria.WorldGen.HasValidGroundForGlowTulipBelowSpotEventArgs.OriginalMethodDelegate self, int x, int y);
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate bool hook_Invoke(global::On.HookEvents.Terraria.WorldGen.HasValidGroundForGlowTulipBelowSpotEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.HasValidGroundForGlowTulipBelowSpotEventArgs.OriginalMethodDelegate self, int x, int y);

@@ -8,7 +8,7 @@ namespace On.HookEvents.Terraria
         /// Hook points for this event-args object and its nested OriginalMethodDelegate. Each event
         /// detours one constructor or method through HookEndpointManager.
         /// </summary>
-        public static class GERunnerEventArgs
+        public static partial class GERunnerEventArgs
         {
             public static event hook_ctor ctor
             {
@@ -30,7 +30,7 @@ namespace On.HookEvents.Terraria
             /// The hook_ctor declared in this class shadows the outer one. The ctor event below
             /// therefore expects handlers taking object and nint.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 public static event hook_ctor ctor
                 {
@@ -64,12 +64,6 @@ namespace On.HookEvents.Terraria
                     remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.GERunnerEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new[] { typeof(System.IAsyncResult) }, null), value);
                 }
 
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.GERunnerEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(On.HookEvents.Terraria.WorldGen.GERunnerEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.GERunnerEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
                 /// <summary>
                 /// speedX and speedY are double to match typeof(double) in the lookups. The
                 /// delegate types and the type lists must change together.
@@ -83,22 +77,6 @@ namespace On.HookEvents.Terraria
                 /// </summary>
                 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_Invoke(On.HookEvents.Terraria.WorldGen.GERunnerEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.GERunnerEventArgs.OriginalMethodDelegate self, int i, int j, double speedX, double speedY, bool good);
-
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.GERunnerEventArgs.OriginalMethodDelegate self, int i, int j, double speedX, double speedY, bool good, System.AsyncCallback callback, object @object);
-
-                /// <summary>
-                /// The returned IAsyncResult is the value callers later pass to EndInvoke, so it
-                /// should normally come from orig.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(On.HookEvents.Terraria.WorldGen.GERunnerEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.GERunnerEventArgs.OriginalMethodDelegate self, int i, int j, double speedX, double speedY, bool good, System.AsyncCallback callback, object @object);
-
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.GERunnerEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(On.HookEvents.Terraria.WorldGen.GERunnerEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.GERunnerEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
             }
         }
 

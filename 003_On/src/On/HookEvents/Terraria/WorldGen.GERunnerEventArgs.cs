@@ -6,9 +6,9 @@ namespace On.HookEvents.Terraria
         /// Detour signatures for GERunnerEventArgs. This routine has the widest parameter list in
         /// this set. Every hook_ type repeats it exactly after orig.
         /// </summary>
-        public static class GERunnerEventArgs
+        public static partial class GERunnerEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// This is the standard delegate constructor: the target object, null for a static
@@ -35,23 +35,7 @@ namespace On.HookEvents.Terraria
                 public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.GERunnerEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.GERunnerEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.GERunnerEventArgs.OriginalMethodDelegate self, int i, int j, double speedX, double speedY, bool good);
-                /// <summary>
-                /// The hook may alter any of i, j, speedX, speedY or good before calling orig. It
-                /// may also skip orig, in which case the original runs with none of them.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.GERunnerEventArgs.OriginalMethodDelegate self, int i, int j, double speedX, double speedY, bool good);
             }
-            /// <summary>
-            /// This pair belongs to the parameterless constructor of GERunnerEventArgs, not the
-            /// nested delegate.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.GERunnerEventArgs self);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.GERunnerEventArgs self);
         }
     }
 }

@@ -6,13 +6,13 @@ namespace On.HookEvents.Terraria
         /// Hook group whose target method takes no arguments beyond the instance and returns
         /// nothing.
         /// </summary>
-        public static class GrowGlowTulipsEventArgs
+        public static partial class GrowGlowTulipsEventArgs
         {
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.GrowGlowTulipsEventArgs self);
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.GrowGlowTulipsEventArgs self);
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
             /// <summary>
             /// Only self is passed; with no coordinates, a hook can only tell calls apart by the

@@ -9,25 +9,12 @@ public static partial class WorldGen
     /// This mirrors the outer rope-end-framing hooks for the inner variant. The nested delegate
     /// type's hooks come first and the args constructor comes last.
     /// </summary>
-    public static class HandleRopeEndFraming_InnerEventArgs
+    public static partial class HandleRopeEndFraming_InnerEventArgs
     {
         #region OriginalMethodDelegate
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
-            #region ctor
-
-            /// <summary>
-            /// self is passed first because the hook is static. The remaining parameters follow the
-            /// delegate constructor.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.HandleRopeEndFraming_InnerEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-            /// <summary>
-            /// Calling orig runs the constructor or the next hook in the chain. Returning without
-            /// it skips the body.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.HandleRopeEndFraming_InnerEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
+#region ctor
             /// <summary>
             /// This fires for each delegate of this type that gets constructed.
             /// </summary>
@@ -41,19 +28,8 @@ public static partial class WorldGen
                 // the delegate instance given to add is detached.
                 remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.HandleRopeEndFraming_InnerEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{typeof(object), typeof(IntPtr)}, null), value);
             }
-
-            #endregion
-
-            #region Invoke
-
-            /// <summary>
-            /// i and j reach the original only through orig, so a hook may replace them before
-            /// passing them on.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.HandleRopeEndFraming_InnerEventArgs.OriginalMethodDelegate self, int i, int j);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.HandleRopeEndFraming_InnerEventArgs.OriginalMethodDelegate self, int i, int j);
+#endregion
+#region Invoke
             /// <summary>
             /// Every invocation through this delegate type enters the hook chain.
             /// </summary>
@@ -64,32 +40,15 @@ public static partial class WorldGen
                 add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.HandleRopeEndFraming_InnerEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{typeof(int), typeof(int)}, null), value);
                 remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.HandleRopeEndFraming_InnerEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{typeof(int), typeof(int)}, null), value);
             }
-
-            #endregion
-
-            #region BeginInvoke
-
-            /// <summary>
-            /// These are Invoke's parameters followed by the callback and state object.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.HandleRopeEndFraming_InnerEventArgs.OriginalMethodDelegate self, int i, int j, AsyncCallback callback, object @object);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.HandleRopeEndFraming_InnerEventArgs.OriginalMethodDelegate self, int i, int j, AsyncCallback callback, object @object);
+#endregion
+#region BeginInvoke
             public static event hook_BeginInvoke BeginInvoke
             {
                 add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.HandleRopeEndFraming_InnerEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{typeof(int), typeof(int), typeof(System.AsyncCallback), typeof(object)}, null), value);
                 remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.HandleRopeEndFraming_InnerEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{typeof(int), typeof(int), typeof(System.AsyncCallback), typeof(object)}, null), value);
             }
-
-            #endregion
-
-            #region EndInvoke
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.HandleRopeEndFraming_InnerEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.HandleRopeEndFraming_InnerEventArgs.OriginalMethodDelegate self, IAsyncResult result);
+#endregion
+#region EndInvoke
             /// <summary>
             /// EndInvoke is matched by its single IAsyncResult parameter.
             /// </summary>
@@ -101,17 +60,8 @@ public static partial class WorldGen
             #endregion
 
         }
-        #endregion
-
-        #region ctor
-
-        /// <summary>
-        /// orig_ctor takes only self because the event-args constructor has no parameters.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.HandleRopeEndFraming_InnerEventArgs self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.HandleRopeEndFraming_InnerEventArgs self);
+#endregion
+#region ctor
         /// <summary>
         /// This hooks construction of the inner event-args object itself, separately from its
         /// delegate.

@@ -7,36 +7,7 @@ namespace On.HookEvents.Terraria;
 
 public static partial class WorldGen
 {
-    #region Check2x3WallEventArgs
-
-    public static partial class Check2x3WallEventArgs
-    {
-        public static partial class OriginalMethodDelegate
-        {
-            /// <summary>
-            /// EditorBrowsable Never keeps these delegate types out of completion lists. They stay
-            /// public because subscriber handlers must name them in their signatures.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.Check2x3WallEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-
-            /// <summary>
-            /// Check variants pass only the coordinates x and y. Place variants also carry a ushort
-            /// type and an int style.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.Check2x3WallEventArgs.OriginalMethodDelegate self, int x, int y);
-        }
-
-        /// <summary>
-        /// Constructor orig for Check2x3WallEventArgs, taking only the instance being built.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.Check2x3WallEventArgs self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.Check2x3WallEventArgs self);
-    }
+#region Check2x3WallEventArgs
 
     #endregion Check2x3WallEventArgs
 
@@ -46,13 +17,13 @@ public static partial class WorldGen
     /// Events here cover two targets: the constructor of Place3x2WallEventArgs itself, and every
     /// member of its nested OriginalMethodDelegate.
     /// </summary>
-    public static class Place3x2WallEventArgs
+    public static partial class Place3x2WallEventArgs
     {
         /// <summary>
         /// Events on this nested class hook the delegate type's own members (ctor, Invoke,
         /// BeginInvoke, EndInvoke), so they observe every delegate of this type, not one instance.
         /// </summary>
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             /// <summary>
             /// Each subscription installs a runtime detour on the resolved constructor, and each
@@ -180,16 +151,6 @@ public static partial class WorldGen
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.Place3x2WallEventArgs.OriginalMethodDelegate self, int x, int y, ushort type, int style);
-
-            /// <summary>
-            /// Unlike the other hooks, this one must return an IAsyncResult. Returning orig's
-            /// result keeps EndInvoke able to pair with it.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.Place3x2WallEventArgs.OriginalMethodDelegate self, int x, int y, ushort type, int style, AsyncCallback callback, object @object);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.Place3x2WallEventArgs.OriginalMethodDelegate self, IAsyncResult result);
         }
 
         /// <summary>
@@ -235,9 +196,9 @@ public static partial class WorldGen
     /// <summary>
     /// Same layout as Place3x2WallEventArgs, but every Invoke-related signature has only x and y.
     /// </summary>
-    public static class Check3x2WallEventArgs
+    public static partial class Check3x2WallEventArgs
     {
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             public static event hook_ctor ctor
             {
@@ -312,37 +273,7 @@ public static partial class WorldGen
                    null
                ), value);
             }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.Check3x2WallEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.Check3x2WallEventArgs.OriginalMethodDelegate self, int x, int y);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.Check3x2WallEventArgs.OriginalMethodDelegate self, int x, int y, AsyncCallback callback, object @object);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.Check3x2WallEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.Check3x2WallEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.Check3x2WallEventArgs.OriginalMethodDelegate self, int x, int y);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.Check3x2WallEventArgs.OriginalMethodDelegate self, int x, int y, AsyncCallback callback, object @object);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.Check3x2WallEventArgs.OriginalMethodDelegate self, IAsyncResult result);
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.Check3x2WallEventArgs self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.Check3x2WallEventArgs self);
 
         public static event hook_ctor ctor
         {

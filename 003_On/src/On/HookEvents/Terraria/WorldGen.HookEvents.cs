@@ -29,21 +29,8 @@ namespace On.HookEvents.Terraria
         /// Hook points for the liquid-change sound event-args type and for the delegate type nested
         /// inside it. Each event subscription installs a detour through HookEndpointManager.
         /// </summary>
-        public static class PlayLiquidChangeSoundEventArgs
+        public static partial class PlayLiquidChangeSoundEventArgs
         {
-            /// <summary>
-            /// EditorBrowsable(Never) keeps these delegate types out of IntelliSense listings. They
-            /// exist only to type the event and its orig parameter.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.PlayLiquidChangeSoundEventArgs self);
-            /// <summary>
-            /// The hook receives orig first. Calling orig(self) runs the constructor body and the
-            /// rest of the hook chain. If orig is skipped, the constructor body never runs for that
-            /// object.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.PlayLiquidChangeSoundEventArgs self);
             /// <summary>
             /// Subscribing detours the parameterless instance constructor. The hook then runs every
             /// time one of these event-args objects is created, until it is removed.
@@ -64,16 +51,8 @@ namespace On.HookEvents.Terraria
             /// These hooks target the delegate type nested in the event-args class, not the
             /// event-args object itself.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                /// <summary>
-                /// Every delegate type has a constructor that takes a target object and a native
-                /// method pointer. orig_ctor lists that pair after self.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.PlayLiquidChangeSoundEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.PlayLiquidChangeSoundEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
                 public static event hook_ctor ctor
                 {
                     // The Type array must list object then IntPtr, in that order, to match the
@@ -83,15 +62,6 @@ namespace On.HookEvents.Terraria
                     remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.PlayLiquidChangeSoundEventArgs.OriginalMethodDelegate)
                         .GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2] { typeof(object), typeof(IntPtr) }, null), value);
                 }
-
-                /// <summary>
-                /// self is the delegate instance being invoked. The four arguments reach the
-                /// original unchanged unless the hook passes different values to orig.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.PlayLiquidChangeSoundEventArgs.OriginalMethodDelegate self, TileChangeType eventType, int x, int y, int count);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.PlayLiquidChangeSoundEventArgs.OriginalMethodDelegate self, TileChangeType eventType, int x, int y, int count);
                 /// <summary>
                 /// Hooking Invoke intercepts every call made through a delegate of this type,
                 /// whichever method the delegate wraps.
@@ -105,15 +75,6 @@ namespace On.HookEvents.Terraria
                     remove => HookEndpointManager.Remove<hook_Invoke>(typeof(global::HookEvents.Terraria.WorldGen.PlayLiquidChangeSoundEventArgs.OriginalMethodDelegate)
                         .GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[4] { typeof(TileChangeType), typeof(int), typeof(int), typeof(int) }, null), value);
                 }
-
-                /// <summary>
-                /// BeginInvoke takes the Invoke parameters followed by an AsyncCallback and a state
-                /// object.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.PlayLiquidChangeSoundEventArgs.OriginalMethodDelegate self, TileChangeType eventType, int x, int y, int count, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.PlayLiquidChangeSoundEventArgs.OriginalMethodDelegate self, TileChangeType eventType, int x, int y, int count, AsyncCallback callback, object @object);
                 public static event hook_BeginInvoke BeginInvoke
                 {
                     // This is the Invoke type list with AsyncCallback and object appended.
@@ -123,15 +84,6 @@ namespace On.HookEvents.Terraria
                     remove => HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.WorldGen.PlayLiquidChangeSoundEventArgs.OriginalMethodDelegate)
                         .GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[6] { typeof(TileChangeType), typeof(int), typeof(int), typeof(int), typeof(AsyncCallback), typeof(object) }, null), value);
                 }
-
-                /// <summary>
-                /// EndInvoke returns whatever Invoke returns. That is void here, TileChangeType in
-                /// the liquid-change type class, and bool in the town resident class.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.PlayLiquidChangeSoundEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.PlayLiquidChangeSoundEventArgs.OriginalMethodDelegate self, IAsyncResult result);
                 public static event hook_EndInvoke EndInvoke
                 {
                     // EndInvoke always takes a single IAsyncResult, whatever Invoke's parameters
@@ -232,12 +184,8 @@ namespace On.HookEvents.Terraria
         /// Same layout again, for relocating a town resident. Invoke here returns bool and also
         /// takes an IRoomCheckFeedback.
         /// </summary>
-        public static class MoveTownNPCEventArgs
+        public static partial class MoveTownNPCEventArgs
         {
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.MoveTownNPCEventArgs self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.MoveTownNPCEventArgs self);
             public static event hook_ctor ctor
             {
                 add => HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.MoveTownNPCEventArgs)
@@ -245,12 +193,8 @@ namespace On.HookEvents.Terraria
                 remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.MoveTownNPCEventArgs)
                         .GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.MoveTownNPCEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.MoveTownNPCEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
                 public static event hook_ctor ctor
                 {
                     add => HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.MoveTownNPCEventArgs.OriginalMethodDelegate)
@@ -258,19 +202,6 @@ namespace On.HookEvents.Terraria
                     remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.MoveTownNPCEventArgs.OriginalMethodDelegate)
                         .GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2] { typeof(object), typeof(IntPtr) }, null), value);
                 }
-
-                /// <summary>
-                /// x, y and n are ints and feedback is an IRoomCheckFeedback, all passed after
-                /// self.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool orig_Invoke(global::HookEvents.Terraria.WorldGen.MoveTownNPCEventArgs.OriginalMethodDelegate self, int x, int y, int n, IRoomCheckFeedback feedback);
-                /// <summary>
-                /// A hook that returns without calling orig decides the bool result itself, and the
-                /// original move never runs for that call.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.MoveTownNPCEventArgs.OriginalMethodDelegate self, int x, int y, int n, IRoomCheckFeedback feedback);
                 public static event hook_Invoke Invoke
                 {
                     // IRoomCheckFeedback is the fourth parameter. The Type array must follow the
@@ -280,11 +211,6 @@ namespace On.HookEvents.Terraria
                     remove => HookEndpointManager.Remove<hook_Invoke>(typeof(global::HookEvents.Terraria.WorldGen.MoveTownNPCEventArgs.OriginalMethodDelegate)
                         .GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[4] { typeof(int), typeof(int), typeof(int), typeof(IRoomCheckFeedback) }, null), value);
                 }
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.MoveTownNPCEventArgs.OriginalMethodDelegate self, int x, int y, int n, IRoomCheckFeedback feedback, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.MoveTownNPCEventArgs.OriginalMethodDelegate self, int x, int y, int n, IRoomCheckFeedback feedback, AsyncCallback callback, object @object);
                 public static event hook_BeginInvoke BeginInvoke
                 {
                     // This lists six types: the four Invoke parameters, then AsyncCallback and
@@ -294,15 +220,6 @@ namespace On.HookEvents.Terraria
                     remove => HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.WorldGen.MoveTownNPCEventArgs.OriginalMethodDelegate)
                         .GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[6] { typeof(int), typeof(int), typeof(int), typeof(IRoomCheckFeedback), typeof(AsyncCallback), typeof(object) }, null), value);
                 }
-
-                /// <summary>
-                /// The bool returned here is the one Invoke would have returned for the same
-                /// arguments.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool orig_EndInvoke(global::HookEvents.Terraria.WorldGen.MoveTownNPCEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.MoveTownNPCEventArgs.OriginalMethodDelegate self, IAsyncResult result);
                 public static event hook_EndInvoke EndInvoke
                 {
                     add => HookEndpointManager.Add<hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.MoveTownNPCEventArgs.OriginalMethodDelegate)

@@ -10,38 +10,9 @@ namespace On.HookEvents.Terraria
     {
         public static partial class PlaceUncheckedStalactiteEventArgs
         {
-            /// <summary>
-            /// EditorBrowsable(Never) only hides this delegate from IntelliSense completion, and it
-            /// stays public and usable. Calling it with the instance runs the hooked constructor. A
-            /// hook that never calls it skips that constructor body.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.PlaceUncheckedStalactiteEventArgs self);
-
-            /// <summary>
-            /// The hook gets the original as its first argument and decides whether and when to
-            /// call it. Code before that call runs ahead of the constructor, and code after it runs
-            /// once the constructor has finished.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.PlaceUncheckedStalactiteEventArgs self);
 
             public static partial class OriginalMethodDelegate
             {
-                /// <summary>
-                /// Every delegate type has a constructor taking a target object and a native
-                /// function pointer. Hooking it sees each OriginalMethodDelegate instance as it is
-                /// built.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.PlaceUncheckedStalactiteEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                /// <summary>
-                /// The parameter order and types must match the delegate's own Invoke exactly,
-                /// because the reflection lookups in this file select the member by that list.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.PlaceUncheckedStalactiteEventArgs.OriginalMethodDelegate self, int x, int y, bool preferSmall, int variation, bool spiders);
 
                 /// <summary>
                 /// The asynchronous form carries the same leading arguments as Invoke, followed by
@@ -55,22 +26,6 @@ namespace On.HookEvents.Terraria
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.PlaceUncheckedStalactiteEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-
-                /// <summary>
-                /// Inside this namespace the bare name WorldGen binds to this hook container, so
-                /// this path names the orig delegate declared above. The hooked types are always
-                /// reached through global::.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(WorldGen.PlaceUncheckedStalactiteEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.PlaceUncheckedStalactiteEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                /// <summary>
-                /// Returning without calling orig means the target Invoke does not run for that
-                /// call.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(WorldGen.PlaceUncheckedStalactiteEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.PlaceUncheckedStalactiteEventArgs.OriginalMethodDelegate self, int x, int y, bool preferSmall, int variation, bool spiders);
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult hook_BeginInvoke(WorldGen.PlaceUncheckedStalactiteEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.PlaceUncheckedStalactiteEventArgs.OriginalMethodDelegate self, int x, int y, bool preferSmall, int variation, bool spiders, global::System.AsyncCallback callback, object @object);
@@ -121,13 +76,8 @@ namespace On.HookEvents.Terraria
         /// constructor and the Invoke, BeginInvoke and EndInvoke of its nested
         /// OriginalMethodDelegate.
         /// </summary>
-        public static class UpdateStalagtiteStyleEventArgs
+        public static partial class UpdateStalagtiteStyleEventArgs
         {
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.UpdateStalagtiteStyleEventArgs self);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.UpdateStalagtiteStyleEventArgs self);
 
             /// <summary>
             /// The event is named ctor because a constructor has no callable name of its own. It
@@ -152,17 +102,8 @@ namespace On.HookEvents.Terraria
             /// The name matches the delegate type nested in the hooked class, so each of its
             /// members can be hooked by the same name.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.UpdateStalagtiteStyleEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                /// <summary>
-                /// Invoke returns bool here, so the hook must return one too. Whatever the hook
-                /// returns reaches the caller, whether or not orig ran.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool orig_Invoke(global::HookEvents.Terraria.WorldGen.UpdateStalagtiteStyleEventArgs.OriginalMethodDelegate self, int x, int j);
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.UpdateStalagtiteStyleEventArgs.OriginalMethodDelegate self, int x, int j, global::System.AsyncCallback callback, object @object);
@@ -172,17 +113,6 @@ namespace On.HookEvents.Terraria
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate bool orig_EndInvoke(global::HookEvents.Terraria.WorldGen.UpdateStalagtiteStyleEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(WorldGen.UpdateStalagtiteStyleEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.UpdateStalagtiteStyleEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                /// <summary>
-                /// Returning without calling orig replaces the result outright. Calling orig and
-                /// returning a different value overrides its answer.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool hook_Invoke(WorldGen.UpdateStalagtiteStyleEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.UpdateStalagtiteStyleEventArgs.OriginalMethodDelegate self, int x, int j);
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult hook_BeginInvoke(WorldGen.UpdateStalagtiteStyleEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.UpdateStalagtiteStyleEventArgs.OriginalMethodDelegate self, int x, int j, global::System.AsyncCallback callback, object @object);

@@ -51,54 +51,10 @@ namespace On.HookEvents.Terraria
 						HookEndpointManager.Remove<hook_EndInvoke>(typeof(TargetWorldGen.PaintTheCloudsEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
 					}
 				}
-
-				/// <summary>
-				/// Every hook_ signature puts orig first and self second, followed by the target's
-				/// own parameters unchanged. EditorBrowsable Never keeps these types out of code
-				/// completion without making them unusable.
-				/// </summary>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, TargetWorldGen.PaintTheCloudsEventArgs.OriginalMethodDelegate self, byte tilePaintColor, byte wallPaintColor, AsyncCallback callback, object @object);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_EndInvoke(orig_EndInvoke orig, TargetWorldGen.PaintTheCloudsEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-				/// <summary>
-				/// A handler that returns without calling orig skips the painting step entirely.
-				/// Calling orig with other byte values changes the colours the original applies.
-				/// </summary>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_Invoke(orig_Invoke orig, TargetWorldGen.PaintTheCloudsEventArgs.OriginalMethodDelegate self, byte tilePaintColor, byte wallPaintColor);
-				/// <summary>
-				/// A delegate constructor takes the bound target object and a native function
-				/// pointer, which is why every OriginalMethodDelegate ctor hook uses (object,
-				/// nint).
-				/// </summary>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_ctor(orig_ctor orig, TargetWorldGen.PaintTheCloudsEventArgs.OriginalMethodDelegate self, object @object, nint method);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate IAsyncResult orig_BeginInvoke(TargetWorldGen.PaintTheCloudsEventArgs.OriginalMethodDelegate self, byte tilePaintColor, byte wallPaintColor, AsyncCallback callback, object @object);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_EndInvoke(TargetWorldGen.PaintTheCloudsEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-				/// <summary>
-				/// Each orig_ signature is its hook_ signature minus the leading orig, so a handler
-				/// forwards self and its arguments straight through.
-				/// </summary>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_Invoke(TargetWorldGen.PaintTheCloudsEventArgs.OriginalMethodDelegate self, byte tilePaintColor, byte wallPaintColor);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_ctor(TargetWorldGen.PaintTheCloudsEventArgs.OriginalMethodDelegate self, object @object, nint method);
 			}
-
-			/// <summary>
-			/// The event-args type itself is built with no arguments, so its constructor hook
-			/// carries only self.
-			/// </summary>
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, TargetWorldGen.PaintTheCloudsEventArgs self);
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_ctor(TargetWorldGen.PaintTheCloudsEventArgs self);
 		}
 
-		public static class PaintTheDungeonEventArgs
+		public static partial class PaintTheDungeonEventArgs
 		{
 			public static event hook_ctor ctor
 			{
@@ -115,7 +71,7 @@ namespace On.HookEvents.Terraria
 				}
 			}
 
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				public static event hook_ctor ctor
 				{
@@ -168,36 +124,14 @@ namespace On.HookEvents.Terraria
 						HookEndpointManager.Remove<hook_EndInvoke>(typeof(TargetWorldGen.PaintTheDungeonEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
 					}
 				}
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, TargetWorldGen.PaintTheDungeonEventArgs.OriginalMethodDelegate self, byte tilePaintColor, byte wallPaintColor, AsyncCallback callback, object @object);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_EndInvoke(orig_EndInvoke orig, TargetWorldGen.PaintTheDungeonEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_Invoke(orig_Invoke orig, TargetWorldGen.PaintTheDungeonEventArgs.OriginalMethodDelegate self, byte tilePaintColor, byte wallPaintColor);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_ctor(orig_ctor orig, TargetWorldGen.PaintTheDungeonEventArgs.OriginalMethodDelegate self, object @object, nint method);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate IAsyncResult orig_BeginInvoke(TargetWorldGen.PaintTheDungeonEventArgs.OriginalMethodDelegate self, byte tilePaintColor, byte wallPaintColor, AsyncCallback callback, object @object);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_EndInvoke(TargetWorldGen.PaintTheDungeonEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_Invoke(TargetWorldGen.PaintTheDungeonEventArgs.OriginalMethodDelegate self, byte tilePaintColor, byte wallPaintColor);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_ctor(TargetWorldGen.PaintTheDungeonEventArgs.OriginalMethodDelegate self, object @object, nint method);
 			}
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, TargetWorldGen.PaintTheDungeonEventArgs self);
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_ctor(TargetWorldGen.PaintTheDungeonEventArgs self);
 		}
 
 		/// <summary>
 		/// This has the same layout as the dungeon hooks; only the target types and the parameter
 		/// names differ.
 		/// </summary>
-		public static class PaintTheLivingTreesEventArgs
+		public static partial class PaintTheLivingTreesEventArgs
 		{
 			public static event hook_ctor ctor
 			{
@@ -211,7 +145,7 @@ namespace On.HookEvents.Terraria
 				}
 			}
 
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				public static event hook_ctor ctor
 				{
@@ -260,33 +194,7 @@ namespace On.HookEvents.Terraria
 						HookEndpointManager.Remove<hook_EndInvoke>(typeof(TargetWorldGen.PaintTheLivingTreesEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
 					}
 				}
-
-				/// <summary>
-				/// The parameter names differ from the cloud and dungeon hooks, but only the types
-				/// and their order must line up with the target.
-				/// </summary>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, TargetWorldGen.PaintTheLivingTreesEventArgs.OriginalMethodDelegate self, byte livingTreePaintColor, byte livingTreeWallPaintColor, AsyncCallback callback, object @object);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_EndInvoke(orig_EndInvoke orig, TargetWorldGen.PaintTheLivingTreesEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_Invoke(orig_Invoke orig, TargetWorldGen.PaintTheLivingTreesEventArgs.OriginalMethodDelegate self, byte livingTreePaintColor, byte livingTreeWallPaintColor);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_ctor(orig_ctor orig, TargetWorldGen.PaintTheLivingTreesEventArgs.OriginalMethodDelegate self, object @object, nint method);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate IAsyncResult orig_BeginInvoke(TargetWorldGen.PaintTheLivingTreesEventArgs.OriginalMethodDelegate self, byte livingTreePaintColor, byte livingTreeWallPaintColor, AsyncCallback callback, object @object);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_EndInvoke(TargetWorldGen.PaintTheLivingTreesEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_Invoke(TargetWorldGen.PaintTheLivingTreesEventArgs.OriginalMethodDelegate self, byte livingTreePaintColor, byte livingTreeWallPaintColor);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_ctor(TargetWorldGen.PaintTheLivingTreesEventArgs.OriginalMethodDelegate self, object @object, nint method);
 			}
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, TargetWorldGen.PaintTheLivingTreesEventArgs self);
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_ctor(TargetWorldGen.PaintTheLivingTreesEventArgs self);
 		}
 
 		public static partial class ConvertSkyIslandsEventArgs

@@ -6,7 +6,7 @@ public static partial class WorldGen
 	/// Events for the four-int variant, which takes x, y, width and height. Its lookups differ from
 	/// the single-int variant only in their parameter arrays.
 	/// </summary>
-	public static class InAPlaceWithWind_Int32_Int32_Int32_Int32EventArgs
+	public static partial class InAPlaceWithWind_Int32_Int32_Int32_Int32EventArgs
 	{
 		public static event hook_ctor ctor
 		{
@@ -16,7 +16,7 @@ public static partial class WorldGen
 			remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.InAPlaceWithWind_Int32_Int32_Int32_Int32EventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [], null), value);
 		}
 
-		public static class OriginalMethodDelegate
+		public static partial class OriginalMethodDelegate
 		{
 			public static event hook_ctor ctor
 			{
@@ -53,28 +53,8 @@ public static partial class WorldGen
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate bool orig_EndInvoke(global::HookEvents.Terraria.WorldGen.InAPlaceWithWind_Int32_Int32_Int32_Int32EventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
-			/// <summary>
-			/// x and y come before width and height. A handler forwarding to orig has to keep that
-			/// order, since all four are int and a swap would not be caught at compile time.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate bool orig_Invoke(global::HookEvents.Terraria.WorldGen.InAPlaceWithWind_Int32_Int32_Int32_Int32EventArgs.OriginalMethodDelegate self, int x, int y, int width, int height);
-
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.InAPlaceWithWind_Int32_Int32_Int32_Int32EventArgs.OriginalMethodDelegate self, object @object, nint method);
-
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate bool hook_EndInvoke(OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.InAPlaceWithWind_Int32_Int32_Int32_Int32EventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-			/// <summary>
-			/// Returning without calling orig skips the original area check; the handler's bool is
-			/// used instead.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate bool hook_Invoke(OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.InAPlaceWithWind_Int32_Int32_Int32_Int32EventArgs.OriginalMethodDelegate self, int x, int y, int width, int height);
-
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_ctor(OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.InAPlaceWithWind_Int32_Int32_Int32_Int32EventArgs.OriginalMethodDelegate self, object @object, nint method);
 
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.InAPlaceWithWind_Int32_Int32_Int32_Int32EventArgs.OriginalMethodDelegate self, int x, int y, int width, int height, global::System.AsyncCallback callback, object @object);
@@ -86,15 +66,5 @@ public static partial class WorldGen
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate global::System.IAsyncResult hook_BeginInvoke(OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.InAPlaceWithWind_Int32_Int32_Int32_Int32EventArgs.OriginalMethodDelegate self, int x, int y, int width, int height, global::System.AsyncCallback callback, object @object);
 		}
-
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.InAPlaceWithWind_Int32_Int32_Int32_Int32EventArgs self);
-
-		/// <summary>
-		/// A constructor handler that skips orig leaves the instance without the original
-		/// constructor's work.
-		/// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.InAPlaceWithWind_Int32_Int32_Int32_Int32EventArgs self);
 	}
 }

@@ -2,85 +2,6 @@ namespace On.HookEvents.Terraria
 {
     public static partial class WorldGen
     {
-        public static partial class ConvertTreeAndGround_BranchesEventArgs
-        {
-            public static partial class OriginalMethodDelegate
-            {
-                /// <summary>
-                /// Original constructor for the delegate type, taking the target object and a
-                /// native method pointer. The hook_ctor in the same class receives this as orig. A
-                /// replacement that never calls it leaves the delegate without a bound target.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.ConvertTreeAndGround_BranchesEventArgs.OriginalMethodDelegate self, object @object, nint method);
-            }
-            /// <summary>
-            /// Constructor hook for the event-args type itself. The constructor takes no arguments
-            /// beyond self, so a hook can only run code before or after orig.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(WorldGen.ConvertTreeAndGround_BranchesEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.ConvertTreeAndGround_BranchesEventArgs self);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.ConvertTreeAndGround_BranchesEventArgs self);
-        }
-        public static partial class Convert_ActuallyConvertTileEventArgs
-        {
-            public static partial class OriginalMethodDelegate
-            {
-                /// <summary>
-                /// Replacement for BeginInvoke on the tile-conversion delegate. theTile is passed
-                /// by ref. A hook can swap the tile object before calling orig, and orig can swap
-                /// it again. Whatever reference is left when the call returns is what the caller
-                /// holds afterward.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(WorldGen.Convert_ActuallyConvertTileEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.Convert_ActuallyConvertTileEventArgs.OriginalMethodDelegate self, int conversionType, int x, int y, ref global::Terraria.ITile theTile, int newType, global::System.AsyncCallback callback, object @object);
-                /// <summary>
-                /// EndInvoke returns void here because the wrapped conversion returns nothing. A
-                /// hook only needs to forward result to orig.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(WorldGen.Convert_ActuallyConvertTileEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.Convert_ActuallyConvertTileEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                /// <summary>
-                /// Synchronous hook for converting one tile. The hook receives orig and self first,
-                /// then the same arguments orig_Invoke takes. Not calling orig skips the conversion
-                /// for that tile. Assigning theTile here changes the reference the caller sees
-                /// after the call.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(WorldGen.Convert_ActuallyConvertTileEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.Convert_ActuallyConvertTileEventArgs.OriginalMethodDelegate self, int conversionType, int x, int y, ref global::Terraria.ITile theTile, int newType);
-                /// <summary>
-                /// Constructor hook for the tile-conversion delegate. It must call orig with the
-                /// same object and method, or the delegate will not be bound to the target it was
-                /// created for.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(WorldGen.Convert_ActuallyConvertTileEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.Convert_ActuallyConvertTileEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.Convert_ActuallyConvertTileEventArgs.OriginalMethodDelegate self, int conversionType, int x, int y, ref global::Terraria.ITile theTile, int newType, global::System.AsyncCallback callback, object @object);
-                /// <summary>
-                /// Original EndInvoke. It must receive the IAsyncResult produced by the matching
-                /// BeginInvoke of the same delegate instance.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.Convert_ActuallyConvertTileEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                /// <summary>
-                /// Original Invoke. It has the same argument order as hook_Invoke, without the
-                /// leading orig.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.Convert_ActuallyConvertTileEventArgs.OriginalMethodDelegate self, int conversionType, int x, int y, ref global::Terraria.ITile theTile, int newType);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.Convert_ActuallyConvertTileEventArgs.OriginalMethodDelegate self, object @object, nint method);
-            }
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(WorldGen.Convert_ActuallyConvertTileEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.Convert_ActuallyConvertTileEventArgs self);
-            /// <summary>
-            /// Original constructor for the event-args type. It takes only self.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.Convert_ActuallyConvertTileEventArgs self);
-        }
         public static partial class Convert_ActuallyConvertTorchEventArgs
         {
             public static partial class OriginalMethodDelegate
@@ -116,41 +37,6 @@ namespace On.HookEvents.Terraria
             public delegate void hook_ctor(WorldGen.Convert_ActuallyConvertTorchEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.Convert_ActuallyConvertTorchEventArgs self);
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.Convert_ActuallyConvertTorchEventArgs self);
-        }
-        public static partial class Convert_ActuallyConvertWallEventArgs
-        {
-            public static partial class OriginalMethodDelegate
-            {
-                /// <summary>
-                /// Replacement for BeginInvoke on the wall-conversion delegate. theTile is passed
-                /// by ref, so a reassignment reaches the caller.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(WorldGen.Convert_ActuallyConvertWallEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.Convert_ActuallyConvertWallEventArgs.OriginalMethodDelegate self, int conversionType, int x, int y, ref global::Terraria.ITile theTile, int newType, global::System.AsyncCallback callback, object @object);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(WorldGen.Convert_ActuallyConvertWallEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.Convert_ActuallyConvertWallEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                /// <summary>
-                /// Synchronous hook for wall conversion. The signature matches the tile form, with
-                /// conversionType, x, y, ref theTile and newType. Hooks written for one can be
-                /// adapted to the other only by changing the declaring class, not the arguments.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(WorldGen.Convert_ActuallyConvertWallEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.Convert_ActuallyConvertWallEventArgs.OriginalMethodDelegate self, int conversionType, int x, int y, ref global::Terraria.ITile theTile, int newType);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(WorldGen.Convert_ActuallyConvertWallEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.Convert_ActuallyConvertWallEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.Convert_ActuallyConvertWallEventArgs.OriginalMethodDelegate self, int conversionType, int x, int y, ref global::Terraria.ITile theTile, int newType, global::System.AsyncCallback callback, object @object);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.Convert_ActuallyConvertWallEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.Convert_ActuallyConvertWallEventArgs.OriginalMethodDelegate self, int conversionType, int x, int y, ref global::Terraria.ITile theTile, int newType);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.Convert_ActuallyConvertWallEventArgs.OriginalMethodDelegate self, object @object, nint method);
-            }
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(WorldGen.Convert_ActuallyConvertWallEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.Convert_ActuallyConvertWallEventArgs self);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.Convert_ActuallyConvertWallEventArgs self);
         }
         public static partial class Convert_Int32_Int32_Int32_Boolean_BooleanEventArgs
         {
@@ -230,15 +116,6 @@ namespace On.HookEvents.Terraria
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate int hook_EndInvoke(WorldGen.CountGrowingPlantTilesEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.CountGrowingPlantTilesEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                /// <summary>
-                /// Synchronous hook for the growing-plant count. It returns int like the method it
-                /// wraps. For example, a hook that returns orig(...) + 1 makes every caller see one
-                /// more than the real count.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate int hook_Invoke(WorldGen.CountGrowingPlantTilesEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.CountGrowingPlantTilesEventArgs.OriginalMethodDelegate self, int x, int y, int range, int type);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(WorldGen.CountGrowingPlantTilesEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.CountGrowingPlantTilesEventArgs.OriginalMethodDelegate self, object @object, nint method);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.CountGrowingPlantTilesEventArgs.OriginalMethodDelegate self, int x, int y, int range, int type, global::System.AsyncCallback callback, object @object);
                 /// <summary>
@@ -247,21 +124,7 @@ namespace On.HookEvents.Terraria
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate int orig_EndInvoke(global::HookEvents.Terraria.WorldGen.CountGrowingPlantTilesEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                /// <summary>
-                /// Original Invoke for the growing-plant count. It returns the int count.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate int orig_Invoke(global::HookEvents.Terraria.WorldGen.CountGrowingPlantTilesEventArgs.OriginalMethodDelegate self, int x, int y, int range, int type);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.CountGrowingPlantTilesEventArgs.OriginalMethodDelegate self, object @object, nint method);
             }
-            /// <summary>
-            /// Constructor hook for the growing-plant event-args type.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(WorldGen.CountGrowingPlantTilesEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.CountGrowingPlantTilesEventArgs self);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.CountGrowingPlantTilesEventArgs self);
         }
         public static partial class CountNearBlocksTypesEventArgs
         {
@@ -283,15 +146,6 @@ namespace On.HookEvents.Terraria
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate int hook_EndInvoke(WorldGen.CountNearBlocksTypesEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.CountNearBlocksTypesEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                /// <summary>
-                /// Synchronous hook for the near-blocks count. It must return an int. To keep the
-                /// normal result, return orig(self, i, j, radius, cap, tiletypes). Returning
-                /// without calling orig replaces the count entirely.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate int hook_Invoke(WorldGen.CountNearBlocksTypesEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.CountNearBlocksTypesEventArgs.OriginalMethodDelegate self, int i, int j, int radius, int cap, int[] tiletypes);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(WorldGen.CountNearBlocksTypesEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.CountNearBlocksTypesEventArgs.OriginalMethodDelegate self, object @object, nint method);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.CountNearBlocksTypesEventArgs.OriginalMethodDelegate self, int i, int j, int radius, int cap, int[] tiletypes, global::System.AsyncCallback callback, object @object);
                 /// <summary>
@@ -299,22 +153,7 @@ namespace On.HookEvents.Terraria
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate int orig_EndInvoke(global::HookEvents.Terraria.WorldGen.CountNearBlocksTypesEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                /// <summary>
-                /// Original Invoke for the near-blocks count. The tiletypes array reaches it as the
-                /// same reference the hook was given.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate int orig_Invoke(global::HookEvents.Terraria.WorldGen.CountNearBlocksTypesEventArgs.OriginalMethodDelegate self, int i, int j, int radius, int cap, int[] tiletypes);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.CountNearBlocksTypesEventArgs.OriginalMethodDelegate self, object @object, nint method);
             }
-            /// <summary>
-            /// Constructor hook for the near-blocks event-args type.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(WorldGen.CountNearBlocksTypesEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.CountNearBlocksTypesEventArgs self);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.CountNearBlocksTypesEventArgs self);
         }
         public static partial class CountTileTypesInAreaEventArgs
         {
@@ -331,49 +170,10 @@ namespace On.HookEvents.Terraria
                 public delegate global::System.IAsyncResult hook_BeginInvoke(WorldGen.CountTileTypesInAreaEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.CountTileTypesInAreaEventArgs.OriginalMethodDelegate self, int[] tileTypeCounts, int startX, int endX, int startY, int endY, global::System.AsyncCallback callback, object @object);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_EndInvoke(WorldGen.CountTileTypesInAreaEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.CountTileTypesInAreaEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                /// <summary>
-                /// Synchronous hook for the area tile count. It returns void, so results reach the
-                /// caller only through tileTypeCounts. A hook that skips orig leaves that array as
-                /// the caller passed it.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(WorldGen.CountTileTypesInAreaEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.CountTileTypesInAreaEventArgs.OriginalMethodDelegate self, int[] tileTypeCounts, int startX, int endX, int startY, int endY);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(WorldGen.CountTileTypesInAreaEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.CountTileTypesInAreaEventArgs.OriginalMethodDelegate self, object @object, nint method);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.CountTileTypesInAreaEventArgs.OriginalMethodDelegate self, int[] tileTypeCounts, int startX, int endX, int startY, int endY, global::System.AsyncCallback callback, object @object);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.CountTileTypesInAreaEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                /// <summary>
-                /// Original Invoke for the area count. It writes into tileTypeCounts and returns
-                /// nothing.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.CountTileTypesInAreaEventArgs.OriginalMethodDelegate self, int[] tileTypeCounts, int startX, int endX, int startY, int endY);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.CountTileTypesInAreaEventArgs.OriginalMethodDelegate self, object @object, nint method);
-            }
-            /// <summary>
-            /// Constructor hook for the area-count event-args type.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(WorldGen.CountTileTypesInAreaEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.CountTileTypesInAreaEventArgs self);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.CountTileTypesInAreaEventArgs self);
-        }
-        public static partial class CountTileTypesInWorldEventArgs
-        {
-            public static partial class OriginalMethodDelegate
-            {
-                /// <summary>
-                /// Replacement for BeginInvoke on the delegate that stands for the world-wide
-                /// tile-type count. Only this member is declared here, so it has no paired
-                /// orig_BeginInvoke, EndInvoke or Invoke in this block. A hook written against it
-                /// must take its orig type from wherever that is declared, or this signature will
-                /// not bind.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(WorldGen.CountTileTypesInWorldEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.CountTileTypesInWorldEventArgs.OriginalMethodDelegate self, int[] oreTypes, global::System.AsyncCallback callback, object @object);
             }
         }
     }

@@ -13,7 +13,7 @@ namespace On.HookEvents.Terraria
 		/// Unlike the classes in WorldGen.cs, this class is not partial, so every hook for
 		/// Place3x4EventArgs has to be declared in this one class body.
 		/// </summary>
-		public static class Place3x4EventArgs
+		public static partial class Place3x4EventArgs
 		{
 			/// <summary>
 			/// Runs a handler around every construction of Place3x4EventArgs. The binding flags
@@ -22,24 +22,8 @@ namespace On.HookEvents.Terraria
 			/// the lookup.
 			/// </summary>
 			public static event hook_ctor ctor { add => HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.Place3x4EventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value); remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.Place3x4EventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value); }
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.Place3x4EventArgs.OriginalMethodDelegate self, object @object, nint method);
-				/// <summary>
-				/// A handler must call orig for the delegate's own constructor body to run on self;
-				/// if it skips orig, that body never runs.
-				/// </summary>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.Place3x4EventArgs.OriginalMethodDelegate self, object @object, nint method);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.Place3x4EventArgs.OriginalMethodDelegate self, int x, int y, ushort type, int style);
-				/// <summary>
-				/// Invoke returns void here, so a handler can only add side effects around orig or
-				/// suppress the original call by not invoking it.
-				/// </summary>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.Place3x4EventArgs.OriginalMethodDelegate self, int x, int y, ushort type, int style);
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.Place3x4EventArgs.OriginalMethodDelegate self, int x, int y, ushort type, int style, global::System.AsyncCallback callback, object @object);
 				[EditorBrowsable(EditorBrowsableState.Never)]
@@ -57,14 +41,6 @@ namespace On.HookEvents.Terraria
 				public static event hook_BeginInvoke BeginInvoke { add => HookEndpointManager.Add<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.WorldGen.Place3x4EventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", new[] { typeof(int), typeof(int), typeof(ushort), typeof(int), typeof(global::System.AsyncCallback), typeof(object) }), value); remove => HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.WorldGen.Place3x4EventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", new[] { typeof(int), typeof(int), typeof(ushort), typeof(int), typeof(global::System.AsyncCallback), typeof(object) }), value); }
 				public static event hook_EndInvoke EndInvoke { add => HookEndpointManager.Add<hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.Place3x4EventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", new[] { typeof(global::System.IAsyncResult) }), value); remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.Place3x4EventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", new[] { typeof(global::System.IAsyncResult) }), value); }
 			} // class OriginalMethodDelegate
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.Place3x4EventArgs self);
-			/// <summary>
-			/// self is already allocated when the handler runs. Its fields hold their default
-			/// values until orig is called.
-			/// </summary>
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.Place3x4EventArgs self);
 		} // class Place3x4EventArgs
 	} // class WorldGen
 } // namespace On.HookEvents.Terraria

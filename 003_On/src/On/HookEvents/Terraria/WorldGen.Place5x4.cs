@@ -13,27 +13,15 @@ namespace On.HookEvents.Terraria
 		/// This class mirrors Place3x4EventArgs member for member and only the target type differs,
 		/// so a change to one hook shape belongs in both.
 		/// </summary>
-		public static class Place5x4EventArgs
+		public static partial class Place5x4EventArgs
 		{
 			/// <summary>
 			/// Attaches to the parameterless constructor of Place5x4EventArgs, public or not, so
 			/// the handler runs for every instance created.
 			/// </summary>
 			public static event hook_ctor ctor { add => HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.Place5x4EventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value); remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.Place5x4EventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value); }
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.Place5x4EventArgs.OriginalMethodDelegate self, object @object, nint method);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.Place5x4EventArgs.OriginalMethodDelegate self, object @object, nint method);
-				/// <summary>
-				/// x, y, type and style reach the original unchanged unless a handler passes
-				/// different values to orig; the original sees whatever the handler hands it.
-				/// </summary>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.Place5x4EventArgs.OriginalMethodDelegate self, int x, int y, ushort type, int style);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.Place5x4EventArgs.OriginalMethodDelegate self, int x, int y, ushort type, int style);
 				/// <summary>
 				/// The BeginInvoke pair adds callback and state after the placement arguments. The
 				/// handler returns the IAsyncResult that EndInvoke later receives, so it should
@@ -57,14 +45,6 @@ namespace On.HookEvents.Terraria
 				public static event hook_BeginInvoke BeginInvoke { add => HookEndpointManager.Add<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.WorldGen.Place5x4EventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", new[] { typeof(int), typeof(int), typeof(ushort), typeof(int), typeof(global::System.AsyncCallback), typeof(object) }), value); remove => HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.WorldGen.Place5x4EventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", new[] { typeof(int), typeof(int), typeof(ushort), typeof(int), typeof(global::System.AsyncCallback), typeof(object) }), value); }
 				public static event hook_EndInvoke EndInvoke { add => HookEndpointManager.Add<hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.Place5x4EventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", new[] { typeof(global::System.IAsyncResult) }), value); remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.Place5x4EventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", new[] { typeof(global::System.IAsyncResult) }), value); }
 			} // class OriginalMethodDelegate
-			/// <summary>
-			/// hook_ctor comes before orig_ctor here. C# resolves nested type names regardless of
-			/// declaration order, so the swapped order changes nothing.
-			/// </summary>
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.Place5x4EventArgs self);
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.Place5x4EventArgs self);
 		} // class Place5x4EventArgs
 	} // class WorldGen
 } // namespace On.HookEvents.Terraria

@@ -6,9 +6,9 @@ public static partial class WorldGen
     /// Wraps the rename routine's delegate type. The routine takes world file data, the new name
     /// and a callback that receives a string.
     /// </summary>
-    public static class RenameWorldEventArgs
+    public static partial class RenameWorldEventArgs
     {
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             /// <summary>
             /// The async pair carries the three rename arguments plus the standard AsyncCallback
@@ -36,17 +36,6 @@ public static partial class WorldGen
             /// </summary>
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(global::On.HookEvents.Terraria.WorldGen.RenameWorldEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.RenameWorldEventArgs.OriginalMethodDelegate self, object @object, nint method);
-            /// <summary>
-            /// p4 here sits in the same slot as p5 in hook_BeginInvoke. Both are the AsyncCallback.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.RenameWorldEventArgs.OriginalMethodDelegate self, global::Terraria.IO.WorldFileData data, string newName, global::System.Action<string> callback, global::System.AsyncCallback p4, object @object);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.RenameWorldEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.RenameWorldEventArgs.OriginalMethodDelegate self, global::Terraria.IO.WorldFileData data, string newName, global::System.Action<string> callback);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.RenameWorldEventArgs.OriginalMethodDelegate self, object @object, nint method);
         }
         /// <summary>
         /// Constructor hook for the event-args object itself, separate from the nested delegate's
@@ -54,7 +43,5 @@ public static partial class WorldGen
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor(global::On.HookEvents.Terraria.WorldGen.RenameWorldEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.RenameWorldEventArgs self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.RenameWorldEventArgs self);
     }
 }

@@ -6,9 +6,9 @@ public static partial class WorldGen
     /// Wraps the top-level tile replacement at (x, y) with a target type and style. The bool result
     /// reports whether a replacement happened.
     /// </summary>
-    public static class ReplaceTileEventArgs
+    public static partial class ReplaceTileEventArgs
     {
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             /// <summary>
             /// The four tile arguments are captured at BeginInvoke. The bool is only available
@@ -34,31 +34,11 @@ public static partial class WorldGen
             /// </summary>
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(global::On.HookEvents.Terraria.WorldGen.ReplaceTileEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.ReplaceTileEventArgs.OriginalMethodDelegate self, object @object, nint method);
-            /// <summary>
-            /// State and callback trail the game arguments, in the order the async pattern
-            /// requires.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.ReplaceTileEventArgs.OriginalMethodDelegate self, int x, int y, int targetType, int targetStyle, global::System.AsyncCallback callback, object @object);
-            /// <summary>
-            /// Yields the bool captured from the matching BeginInvoke.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate bool orig_EndInvoke(global::HookEvents.Terraria.WorldGen.ReplaceTileEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-            /// <summary>
-            /// x and y are tile coordinates, passed through unchanged to the original routine.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate bool orig_Invoke(global::HookEvents.Terraria.WorldGen.ReplaceTileEventArgs.OriginalMethodDelegate self, int x, int y, int targetType, int targetStyle);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.ReplaceTileEventArgs.OriginalMethodDelegate self, object @object, nint method);
         }
         /// <summary>
         /// Runs for each new ReplaceTileEventArgs instance.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor(global::On.HookEvents.Terraria.WorldGen.ReplaceTileEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.ReplaceTileEventArgs self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.ReplaceTileEventArgs self);
     }
 }

@@ -6,13 +6,13 @@ public static partial class WorldGen
     /// Wraps the step that performs the replacement given a top-left corner and an ITile. Unlike
     /// ReplaceTile, this step returns nothing.
     /// </summary>
-    public static class ReplaceTile_DoActualReplacementEventArgs
+    public static partial class ReplaceTile_DoActualReplacementEventArgs
     {
         /// <summary>
         /// The delegate arguments match the Single variant exactly, so a hook written for one fits
         /// the other's shape but is registered separately.
         /// </summary>
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             /// <summary>
             /// ITile is passed by reference to the interface. Changes made through t before calling
@@ -36,28 +36,11 @@ public static partial class WorldGen
             /// </summary>
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(global::On.HookEvents.Terraria.WorldGen.ReplaceTile_DoActualReplacementEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.ReplaceTile_DoActualReplacementEventArgs.OriginalMethodDelegate self, object @object, nint method);
-            /// <summary>
-            /// Argument order is type, style, corner, tile, and then async state.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.ReplaceTile_DoActualReplacementEventArgs.OriginalMethodDelegate self, int targetType, int targetStyle, int topLeftX, int topLeftY, global::Terraria.ITile t, global::System.AsyncCallback callback, object @object);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.ReplaceTile_DoActualReplacementEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-            /// <summary>
-            /// The original signature that orig calls. It performs the write and reports nothing
-            /// back.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.ReplaceTile_DoActualReplacementEventArgs.OriginalMethodDelegate self, int targetType, int targetStyle, int topLeftX, int topLeftY, global::Terraria.ITile t);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.ReplaceTile_DoActualReplacementEventArgs.OriginalMethodDelegate self, object @object, nint method);
         }
         /// <summary>
         /// Constructor hook for the event-args type.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor(global::On.HookEvents.Terraria.WorldGen.ReplaceTile_DoActualReplacementEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.ReplaceTile_DoActualReplacementEventArgs self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.ReplaceTile_DoActualReplacementEventArgs self);
     }
 }

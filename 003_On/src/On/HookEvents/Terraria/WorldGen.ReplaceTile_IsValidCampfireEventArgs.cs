@@ -6,12 +6,12 @@ public static partial class WorldGen
     /// Wraps a predicate over a tile type. A bool reports whether the type counts as a valid
     /// campfire.
     /// </summary>
-    public static class ReplaceTile_IsValidCampfireEventArgs
+    public static partial class ReplaceTile_IsValidCampfireEventArgs
     {
         /// <summary>
         /// Only the type is passed, with no position, so the answer depends on the type alone.
         /// </summary>
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             /// <summary>
             /// The type is captured at BeginInvoke, and its answer comes from EndInvoke.
@@ -34,25 +34,11 @@ public static partial class WorldGen
             /// </summary>
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(global::On.HookEvents.Terraria.WorldGen.ReplaceTile_IsValidCampfireEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.ReplaceTile_IsValidCampfireEventArgs.OriginalMethodDelegate self, object @object, nint method);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.ReplaceTile_IsValidCampfireEventArgs.OriginalMethodDelegate self, int type, global::System.AsyncCallback callback, object @object);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate bool orig_EndInvoke(global::HookEvents.Terraria.WorldGen.ReplaceTile_IsValidCampfireEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-            /// <summary>
-            /// The original check. Hook and orig must return the same kind of answer for callers to
-            /// stay consistent.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate bool orig_Invoke(global::HookEvents.Terraria.WorldGen.ReplaceTile_IsValidCampfireEventArgs.OriginalMethodDelegate self, int type);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.ReplaceTile_IsValidCampfireEventArgs.OriginalMethodDelegate self, object @object, nint method);
         }
         /// <summary>
         /// Constructor hook for the event-args type.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor(global::On.HookEvents.Terraria.WorldGen.ReplaceTile_IsValidCampfireEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.ReplaceTile_IsValidCampfireEventArgs self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.ReplaceTile_IsValidCampfireEventArgs self);
     }
 }

@@ -68,37 +68,6 @@ public static partial class WorldGen
                 global::HookEvents.Terraria.WorldGen.SpiderWallRemoverEventArgs.OriginalMethodDelegate self,
                 global::System.IAsyncResult result
             );
-
-            /// <summary>
-            /// i and j reach the wrapped call only as the handler passes them to orig, so a handler
-            /// can change them first.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_Invoke(
-                global::HookEvents.Terraria.WorldGen.SpiderWallRemoverEventArgs.OriginalMethodDelegate self,
-                int i,
-                int j
-            );
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_Invoke(
-                orig_Invoke orig,
-                global::HookEvents.Terraria.WorldGen.SpiderWallRemoverEventArgs.OriginalMethodDelegate self,
-                int i,
-                int j
-            );
         }
-
-        /// <summary>
-        /// The event-args type is built with no arguments, so self is the only parameter.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.SpiderWallRemoverEventArgs self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(
-            orig_ctor orig,
-            global::HookEvents.Terraria.WorldGen.SpiderWallRemoverEventArgs self
-        );
     }
 }

@@ -4,12 +4,12 @@ namespace On.HookEvents.Terraria;
 public static partial class WorldGen
 {
     ///<inheritdoc cref="global::HookEvents.Terraria.WorldGen.ValidateOrAttemptReorientingAnchorEventArgs" />
-    public static class ValidateOrAttemptReorientingAnchorEventArgs
+    public static partial class ValidateOrAttemptReorientingAnchorEventArgs
     {
         ///<summary>
         ///Represents a method contained by <see cref="global::Terraria.WorldGen" />.
         ///</summary>
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             ///<inheritdoc cref="global::On.HookEvents.Terraria.WorldGen.ValidateOrAttemptReorientingAnchorEventArgs.hook_BeginInvoke"/>
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -19,14 +19,6 @@ public static partial class WorldGen
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.ValidateOrAttemptReorientingAnchorEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
-            ///<inheritdoc cref="global::On.HookEvents.Terraria.WorldGen.ValidateOrAttemptReorientingAnchorEventArgs.hook_Invoke"/>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.ValidateOrAttemptReorientingAnchorEventArgs.OriginalMethodDelegate self, int x, int y, int wall, ref int style, bool switchToWallIfInvalid);
-
-            ///<inheritdoc cref="global::On.HookEvents.Terraria.WorldGen.ValidateOrAttemptReorientingAnchorEventArgs.hook_ctor"/>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.ValidateOrAttemptReorientingAnchorEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
             ///<inheritdoc cref="global::On.HookEvents.Terraria.WorldGen.ValidateOrAttemptReorientingAnchorEventArgs.orig_BeginInvoke" />
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.ValidateOrAttemptReorientingAnchorEventArgs.OriginalMethodDelegate self, int x, int y, int wall, ref int style, bool switchToWallIfInvalid, global::System.AsyncCallback callback, object @object);
@@ -34,22 +26,6 @@ public static partial class WorldGen
             ///<inheritdoc cref="global::On.HookEvents.Terraria.WorldGen.ValidateOrAttemptReorientingAnchorEventArgs.orig_EndInvoke" />
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate bool orig_EndInvoke(global::HookEvents.Terraria.WorldGen.ValidateOrAttemptReorientingAnchorEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-            ///<inheritdoc cref="global::On.HookEvents.Terraria.WorldGen.ValidateOrAttemptReorientingAnchorEventArgs.orig_Invoke" />
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate bool orig_Invoke(global::HookEvents.Terraria.WorldGen.ValidateOrAttemptReorientingAnchorEventArgs.OriginalMethodDelegate self, int x, int y, int wall, ref int style, bool switchToWallIfInvalid);
-
-            ///<inheritdoc cref="global::On.HookEvents.Terraria.WorldGen.ValidateOrAttemptReorientingAnchorEventArgs.orig_ctor" />
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.ValidateOrAttemptReorientingAnchorEventArgs.OriginalMethodDelegate self, object @object, nint method);
         }
-
-        ///<inheritdoc cref="global::On.HookEvents.Terraria.WorldGen.ValidateOrAttemptReorientingAnchorEventArgs.orig_ctor" />
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.ValidateOrAttemptReorientingAnchorEventArgs self);
-
-        ///<inheritdoc cref="global::On.HookEvents.Terraria.WorldGen.ValidateOrAttemptReorientingAnchorEventArgs.orig_ctor"/>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.ValidateOrAttemptReorientingAnchorEventArgs self);
     }
 }

@@ -4,12 +4,12 @@ namespace On.HookEvents.Terraria;
 public static partial class WorldGen
 {
     ///<inheritdoc cref="global::HookEvents.Terraria.WorldGen.ValidateTileSquareIsActiveAndOfTypeEventArgs" />
-    public static class ValidateTileSquareIsActiveAndOfTypeEventArgs
+    public static partial class ValidateTileSquareIsActiveAndOfTypeEventArgs
     {
         ///<summary>
         ///Represents a method contained by <see cref="global::Terraria.WorldGen" />.
         ///</summary>
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             ///<inheritdoc cref="global::On.HookEvents.Terraria.WorldGen.ValidateTileSquareIsActiveAndOfTypeEventArgs.hook_BeginInvoke"/>
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

@@ -9,40 +9,14 @@ using On;
 namespace On.HookEvents.Terraria {
 	public static partial class WorldGen {
 		public static partial class Check2x5EventArgs {
-			/// <summary>
-			/// Signature of the original constructor. A hook_ctor handler receives one of these and
-			/// must call it with self for the constructor body to run.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.Check2x5EventArgs self);
 			
 			public static partial class OriginalMethodDelegate {
-				/// <summary>
-				/// Invoke's hookable shape puts the delegate instance first as self, followed by
-				/// the same i, j and type the delegate itself takes.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.Check2x5EventArgs.OriginalMethodDelegate self, int i, int j, int type);
 				
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.Check2x5EventArgs.OriginalMethodDelegate self, int i, int j, int type, global::System.AsyncCallback callback, object @object);
 				
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.Check2x5EventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-				
-				/// <summary>
-				/// Every delegate type has a constructor taking a target object and a native method
-				/// pointer. Hooking it sees each OriginalMethodDelegate as it is created.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.Check2x5EventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-				
-				/// <summary>
-				/// Handler parameters run orig, then self, then the arguments. A handler that
-				/// returns without calling orig skips the original Invoke.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.Check2x5EventArgs.OriginalMethodDelegate self, int i, int j, int type);
 				
 				/// <summary>
 				/// Unlike the void hooks, this handler must return an IAsyncResult, normally the
@@ -53,38 +27,20 @@ namespace On.HookEvents.Terraria {
 				
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.Check2x5EventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-				
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.Check2x5EventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
 			}
-			
-			/// <summary>
-			/// EditorBrowsable Never hides these delegate types from editor completion. They stay
-			/// public because handlers must be declared with exactly these types.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.Check2x5EventArgs self);
 		}
 		
 		/// <summary>
 		/// Same delegate layout as Check2x5EventArgs, plus static events that attach handlers
 		/// through HookEndpointManager.
 		/// </summary>
-		public static class Check3x5EventArgs {
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.Check3x5EventArgs self);
+		public static partial class Check3x5EventArgs {
 			
 			/// <summary>
 			/// The events here are static, so a handler applies to every OriginalMethodDelegate
 			/// instance, not to one object.
 			/// </summary>
-			public static class OriginalMethodDelegate {
-				/// <summary>
-				/// When several hooks are attached, orig may be the next registered hook rather
-				/// than the original method, so calling it continues the chain.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.Check3x5EventArgs.OriginalMethodDelegate self, int i, int j, int type);
+			public static partial class OriginalMethodDelegate {
 				
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.Check3x5EventArgs.OriginalMethodDelegate self, int i, int j, int type, global::System.AsyncCallback callback, object @object);
@@ -93,19 +49,10 @@ namespace On.HookEvents.Terraria {
 				public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.Check3x5EventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 				
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.Check3x5EventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-				
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.Check3x5EventArgs.OriginalMethodDelegate self, int i, int j, int type);
-				
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.Check3x5EventArgs.OriginalMethodDelegate self, int i, int j, int type, global::System.AsyncCallback callback, object @object);
 				
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.Check3x5EventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-				
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.Check3x5EventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
 				/// <summary>
 				/// Subscribing installs a detour on Invoke of OriginalMethodDelegate. Unsubscribing
 				/// detaches it.
@@ -147,22 +94,15 @@ namespace On.HookEvents.Terraria {
 				add => HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.Check3x5EventArgs).GetConstructor((BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic), null, new Type[]{}, null), value);
 				remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.Check3x5EventArgs).GetConstructor((BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic), null, new Type[]{}, null), value);
 			}
-			
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.Check3x5EventArgs self);
 		}
 		
 		/// <summary>
 		/// Same layout as Check3x5EventArgs. Every typeof here names Check3x6EventArgs, so a block
 		/// copied from a neighbour needs each type reference renamed.
 		/// </summary>
-		public static class Check3x6EventArgs {
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.Check3x6EventArgs self);
+		public static partial class Check3x6EventArgs {
 			
-			public static class OriginalMethodDelegate {
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.Check3x6EventArgs.OriginalMethodDelegate self, int i, int j, int type);
+			public static partial class OriginalMethodDelegate {
 				
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.Check3x6EventArgs.OriginalMethodDelegate self, int i, int j, int type, global::System.AsyncCallback callback, object @object);
@@ -171,19 +111,10 @@ namespace On.HookEvents.Terraria {
 				public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.Check3x6EventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 				
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.Check3x6EventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-				
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.Check3x6EventArgs.OriginalMethodDelegate self, int i, int j, int type);
-				
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.Check3x6EventArgs.OriginalMethodDelegate self, int i, int j, int type, global::System.AsyncCallback callback, object @object);
 				
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.Check3x6EventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-				
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.Check3x6EventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
 				/// <summary>
 				/// Invoke here takes the same three ints as the Check3x5 version, but the detour is
 				/// on a different type and hooks on one never fire for the other.
@@ -211,9 +142,6 @@ namespace On.HookEvents.Terraria {
 				add => HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.Check3x6EventArgs).GetConstructor((BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic), null, new Type[]{}, null), value);
 				remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.Check3x6EventArgs).GetConstructor((BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic), null, new Type[]{}, null), value);
 			}
-			
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.Check3x6EventArgs self);
 		}
 		
 		public static partial class Place3x3EventArgs {

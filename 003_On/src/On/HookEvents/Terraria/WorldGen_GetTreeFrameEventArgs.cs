@@ -27,13 +27,7 @@ namespace On.HookEvents.Terraria {
 		/// One static class per hooked type, holding hook_ and orig_ delegate pairs and an event
 		/// for each member that can be detoured.
 		/// </summary>
-		public static class GetTreeFrameEventArgs {
-			
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.GetTreeFrameEventArgs self);
-			
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.GetTreeFrameEventArgs self);
+		public static partial class GetTreeFrameEventArgs {
 			/// <summary>
 			/// Subscribing detours the parameterless instance constructor. The empty Type array
 			/// matches only that overload, and NonPublic lets the lookup find it even if it is not
@@ -43,40 +37,7 @@ namespace On.HookEvents.Terraria {
 				add => HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.GetTreeFrameEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
 				remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.GetTreeFrameEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
 			}
-			public static class OriginalMethodDelegate {
-				
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.GetTreeFrameEventArgs.OriginalMethodDelegate self, object @object, nint method);
-				
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.GetTreeFrameEventArgs.OriginalMethodDelegate self, object @object, nint method);
-				
-				/// <summary>
-				/// BeginInvoke takes the delegate's own parameter t first, then the AsyncCallback
-				/// and state object that every BeginInvoke appends.
-				/// </summary>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.GetTreeFrameEventArgs.OriginalMethodDelegate self, global::Terraria.ITile t, global::System.AsyncCallback callback, object @object);
-				
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.GetTreeFrameEventArgs.OriginalMethodDelegate self, global::Terraria.ITile t, global::System.AsyncCallback callback, object @object);
-				
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate int hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.GetTreeFrameEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-				
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate int orig_EndInvoke(global::HookEvents.Terraria.WorldGen.GetTreeFrameEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-				
-				/// <summary>
-				/// The hook receives the ITile argument and decides whether to call orig with it,
-				/// with another tile, or not at all. Its return value replaces the result the
-				/// caller sees.
-				/// </summary>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate int hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.GetTreeFrameEventArgs.OriginalMethodDelegate self, global::Terraria.ITile t);
-				
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate int orig_Invoke(global::HookEvents.Terraria.WorldGen.GetTreeFrameEventArgs.OriginalMethodDelegate self, global::Terraria.ITile t);
+			public static partial class OriginalMethodDelegate {
 
 				public static event hook_ctor ctor {
 					add => HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.GetTreeFrameEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(object), typeof(nint) }, null), value);

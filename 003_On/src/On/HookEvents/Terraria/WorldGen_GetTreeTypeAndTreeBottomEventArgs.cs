@@ -27,13 +27,7 @@ namespace On.HookEvents.Terraria {
 		/// One static class per hooked type, holding hook_ and orig_ delegate pairs and an event
 		/// for each member that can be detoured.
 		/// </summary>
-		public static class GetTreeTypeAndTreeBottomEventArgs {
-			
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.GetTreeTypeAndTreeBottomEventArgs self);
-			
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.GetTreeTypeAndTreeBottomEventArgs self);
+		public static partial class GetTreeTypeAndTreeBottomEventArgs {
 			/// <summary>
 			/// The empty Type array picks the parameterless constructor. Add and remove repeat the
 			/// same lookup so the detour can later be found and removed.
@@ -42,42 +36,7 @@ namespace On.HookEvents.Terraria {
 				add => HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.GetTreeTypeAndTreeBottomEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
 				remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.GetTreeTypeAndTreeBottomEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
 			}
-			public static class OriginalMethodDelegate {
-				
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.GetTreeTypeAndTreeBottomEventArgs.OriginalMethodDelegate self, object @object, nint method);
-				
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.GetTreeTypeAndTreeBottomEventArgs.OriginalMethodDelegate self, object @object, nint method);
-				
-				/// <summary>
-				/// bottomX and bottomY are passed by reference, so hooks on BeginInvoke and Invoke
-				/// act on the caller's variables, not on copies.
-				/// </summary>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.GetTreeTypeAndTreeBottomEventArgs.OriginalMethodDelegate self, int x, int y, ref int bottomX, ref int bottomY, global::System.AsyncCallback callback, object @object);
-				
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.GetTreeTypeAndTreeBottomEventArgs.OriginalMethodDelegate self, int x, int y, ref int bottomX, ref int bottomY, global::System.AsyncCallback callback, object @object);
-				
-				/// <summary>
-				/// EndInvoke returns TreeTypes rather than int, matching Invoke's return type.
-				/// </summary>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate TreeTypes hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.GetTreeTypeAndTreeBottomEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-				
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate TreeTypes orig_EndInvoke(global::HookEvents.Terraria.WorldGen.GetTreeTypeAndTreeBottomEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-				
-				/// <summary>
-				/// A hook may change bottomX and bottomY before or after calling orig. The caller
-				/// sees whatever they hold on return, along with the returned TreeTypes.
-				/// </summary>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate TreeTypes hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.GetTreeTypeAndTreeBottomEventArgs.OriginalMethodDelegate self, int x, int y, ref int bottomX, ref int bottomY);
-				
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate TreeTypes orig_Invoke(global::HookEvents.Terraria.WorldGen.GetTreeTypeAndTreeBottomEventArgs.OriginalMethodDelegate self, int x, int y, ref int bottomX, ref int bottomY);
+			public static partial class OriginalMethodDelegate {
 
 				/// <summary>
 				/// Same (object, nint) delegate constructor as for the other wrapped delegates.

@@ -5,36 +5,9 @@ namespace On.HookEvents.Terraria
     {
         public static partial class CheckTileFramesEventArgs
         {
-            /// <summary>
-            /// Hidden from editor completion only. The type stays public, because hook handlers
-            /// have to name it.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.CheckTileFramesEventArgs self);
-            /// <summary>
-            /// Constructor hook for the event-args type. If the hook does not call orig, the
-            /// constructor body never runs on self, and the object keeps its default field values.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(On.HookEvents.Terraria.WorldGen.CheckTileFramesEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.CheckTileFramesEventArgs self);
 
             public static partial class OriginalMethodDelegate
             {
-                /// <summary>
-                /// The detoured Invoke, with the delegate instance made explicit as the first
-                /// parameter. The nine ints follow the delegate's own Invoke order, and a hook
-                /// forwarding to orig must pass them in that same order.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool orig_Invoke(global::HookEvents.Terraria.WorldGen.CheckTileFramesEventArgs.OriginalMethodDelegate self, int type, int sx, int sy, int w, int h, int styleX, int frameXinc, int styleY, int frameYinc);
-                /// <summary>
-                /// A hook receives orig first and the delegate instance second, followed by the
-                /// original arguments in their original order. Returning without calling orig
-                /// replaces the result with the hook's own bool. Calling orig runs whatever sits
-                /// beneath this hook, which can be another hook rather than the original method.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool hook_Invoke(On.HookEvents.Terraria.WorldGen.CheckTileFramesEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.CheckTileFramesEventArgs.OriginalMethodDelegate self, int type, int sx, int sy, int w, int h, int styleX, int frameXinc, int styleY, int frameYinc);
                 /// <summary>
                 /// self, then the target object, then the method pointer, in the order the delegate
                 /// constructor takes them.
@@ -43,14 +16,6 @@ namespace On.HookEvents.Terraria
                 public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.CheckTileFramesEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
                 [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_ctor(On.HookEvents.Terraria.WorldGen.CheckTileFramesEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.CheckTileFramesEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.CheckTileFramesEventArgs.OriginalMethodDelegate self, int type, int sx, int sy, int w, int h, int styleX, int frameXinc, int styleY, int frameYinc, global::System.AsyncCallback callback, object @object);
-                /// <summary>
-                /// After orig, the arguments run self, nine ints, callback, state, the same order
-                /// as orig_BeginInvoke.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(On.HookEvents.Terraria.WorldGen.CheckTileFramesEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.CheckTileFramesEventArgs.OriginalMethodDelegate self, int type, int sx, int sy, int w, int h, int styleX, int frameXinc, int styleY, int frameYinc, global::System.AsyncCallback callback, object @object);
                 /// <summary>
                 /// The handler gets orig, the delegate, the nine ints, the callback and the state
                 /// object.
@@ -67,15 +32,6 @@ namespace On.HookEvents.Terraria
                     // method. Unsubscribing must pass the handler that was added.
                     remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HookEvents.Terraria.WorldGen.CheckTileFramesEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.WorldGen.CheckTileFramesEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(int), typeof(int), typeof(int), typeof(int), typeof(int), typeof(int), typeof(int), typeof(int), typeof(global::System.AsyncCallback), typeof(object) }, null), value);
                 }
-
-                /// <summary>
-                /// The bool is the result of the call that BeginInvoke started, and result is the
-                /// IAsyncResult that BeginInvoke returned.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool orig_EndInvoke(global::HookEvents.Terraria.WorldGen.CheckTileFramesEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool hook_EndInvoke(On.HookEvents.Terraria.WorldGen.CheckTileFramesEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.CheckTileFramesEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
                 public static event On.HookEvents.Terraria.WorldGen.CheckTileFramesEventArgs.OriginalMethodDelegate.hook_EndInvoke EndInvoke
                 {
                     // The only entry is IAsyncResult, the single parameter of EndInvoke.
@@ -91,7 +47,7 @@ namespace On.HookEvents.Terraria
         /// and a nested class for its OriginalMethodDelegate. A subscription detours the method for
         /// every caller in the process until it is removed.
         /// </summary>
-        public static class CheckTileAnchorsEventArgs
+        public static partial class CheckTileAnchorsEventArgs
         {
             /// <summary>
             /// Subscribing detours the event-args constructor itself, so the handler runs each time
@@ -109,33 +65,12 @@ namespace On.HookEvents.Terraria
                 remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HookEvents.Terraria.WorldGen.CheckTileAnchorsEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.CheckTileAnchorsEventArgs).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
 
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.CheckTileAnchorsEventArgs self);
-            /// <summary>
-            /// If the hook skips orig, the constructor body does not run and self keeps default
-            /// field values.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(On.HookEvents.Terraria.WorldGen.CheckTileAnchorsEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.CheckTileAnchorsEventArgs self);
-
             /// <summary>
             /// These events hook methods of the OriginalMethodDelegate type itself, not the game
             /// method it wraps. Invoke is what runs when such a delegate is called.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                /// <summary>
-                /// The parameter order sx, sy, w, h, mode, anchor must match the Type array in the
-                /// Invoke event below, so change both together.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool orig_Invoke(global::HookEvents.Terraria.WorldGen.CheckTileAnchorsEventArgs.OriginalMethodDelegate self, int sx, int sy, int w, int h, int mode, global::Terraria.Enums.AnchorType anchor);
-                /// <summary>
-                /// After orig and self, the arguments repeat orig_Invoke's order so they can be
-                /// forwarded unchanged.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool hook_Invoke(On.HookEvents.Terraria.WorldGen.CheckTileAnchorsEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.CheckTileAnchorsEventArgs.OriginalMethodDelegate self, int sx, int sy, int w, int h, int mode, global::Terraria.Enums.AnchorType anchor);
                 /// <summary>
                 /// Subscribing lets a handler replace the bool that Invoke returns, or pass through
                 /// to orig to keep it.
@@ -164,15 +99,6 @@ namespace On.HookEvents.Terraria
                     // Keep this lookup identical to the one in add.
                     remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HookEvents.Terraria.WorldGen.CheckTileAnchorsEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.CheckTileAnchorsEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(global::System.IntPtr) }, null), value);
                 }
-
-                /// <summary>
-                /// The delegate's six arguments come first, then the AsyncCallback and the state
-                /// object.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.CheckTileAnchorsEventArgs.OriginalMethodDelegate self, int sx, int sy, int w, int h, int mode, global::Terraria.Enums.AnchorType anchor, global::System.AsyncCallback callback, object @object);
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(On.HookEvents.Terraria.WorldGen.CheckTileAnchorsEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.CheckTileAnchorsEventArgs.OriginalMethodDelegate self, int sx, int sy, int w, int h, int mode, global::Terraria.Enums.AnchorType anchor, global::System.AsyncCallback callback, object @object);
                 public static event On.HookEvents.Terraria.WorldGen.CheckTileAnchorsEventArgs.OriginalMethodDelegate.hook_BeginInvoke BeginInvoke
                 {
                     // Six parameters plus AsyncCallback and object make 8 entries. Adding a
@@ -182,15 +108,6 @@ namespace On.HookEvents.Terraria
                     // Keep this lookup identical to the one in add.
                     remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HookEvents.Terraria.WorldGen.CheckTileAnchorsEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.WorldGen.CheckTileAnchorsEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(int), typeof(int), typeof(int), typeof(int), typeof(global::Terraria.Enums.AnchorType), typeof(global::System.AsyncCallback), typeof(object) }, null), value);
                 }
-
-                /// <summary>
-                /// The bool is the result of the call that BeginInvoke started, and result is the
-                /// IAsyncResult that BeginInvoke returned.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool orig_EndInvoke(global::HookEvents.Terraria.WorldGen.CheckTileAnchorsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool hook_EndInvoke(On.HookEvents.Terraria.WorldGen.CheckTileAnchorsEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.CheckTileAnchorsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
                 public static event On.HookEvents.Terraria.WorldGen.CheckTileAnchorsEventArgs.OriginalMethodDelegate.hook_EndInvoke EndInvoke
                 {
                     // The only entry is IAsyncResult, the single parameter of EndInvoke.
@@ -205,7 +122,7 @@ namespace On.HookEvents.Terraria
         /// Same hook layout as CheckTileAnchorsEventArgs, but the check takes one tile and an
         /// anchor type instead of an area.
         /// </summary>
-        public static class AnchorValidEventArgs
+        public static partial class AnchorValidEventArgs
         {
             /// <summary>
             /// Subscribing detours the event-args constructor itself, so the handler runs each time
@@ -219,32 +136,11 @@ namespace On.HookEvents.Terraria
                 remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HookEvents.Terraria.WorldGen.AnchorValidEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.AnchorValidEventArgs).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
 
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.AnchorValidEventArgs self);
-            /// <summary>
-            /// If the hook skips orig, the constructor body does not run and self keeps default
-            /// field values.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(On.HookEvents.Terraria.WorldGen.AnchorValidEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.AnchorValidEventArgs self);
-
             /// <summary>
             /// Same event set as the anchors delegate, with Invoke taking (ITile, AnchorType).
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                /// <summary>
-                /// tileCache arrives through the ITile interface, so a hook sees only what ITile
-                /// exposes unless it casts.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool orig_Invoke(global::HookEvents.Terraria.WorldGen.AnchorValidEventArgs.OriginalMethodDelegate self, global::Terraria.ITile tileCache, global::Terraria.Enums.AnchorType anchor);
-                /// <summary>
-                /// After orig and self, the arguments repeat orig_Invoke's order so they can be
-                /// forwarded unchanged.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool hook_Invoke(On.HookEvents.Terraria.WorldGen.AnchorValidEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.AnchorValidEventArgs.OriginalMethodDelegate self, global::Terraria.ITile tileCache, global::Terraria.Enums.AnchorType anchor);
                 /// <summary>
                 /// Subscribing lets a handler replace the bool that Invoke returns, or pass through
                 /// to orig to keep it.
@@ -269,15 +165,6 @@ namespace On.HookEvents.Terraria
                     // Keep this lookup identical to the one in add.
                     remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HookEvents.Terraria.WorldGen.AnchorValidEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.AnchorValidEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(global::System.IntPtr) }, null), value);
                 }
-
-                /// <summary>
-                /// The delegate's two arguments come first, then the AsyncCallback and the state
-                /// object.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.AnchorValidEventArgs.OriginalMethodDelegate self, global::Terraria.ITile tileCache, global::Terraria.Enums.AnchorType anchor, global::System.AsyncCallback callback, object @object);
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(On.HookEvents.Terraria.WorldGen.AnchorValidEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.AnchorValidEventArgs.OriginalMethodDelegate self, global::Terraria.ITile tileCache, global::Terraria.Enums.AnchorType anchor, global::System.AsyncCallback callback, object @object);
                 public static event On.HookEvents.Terraria.WorldGen.AnchorValidEventArgs.OriginalMethodDelegate.hook_BeginInvoke BeginInvoke
                 {
                     // Two parameters plus AsyncCallback and object make 4 entries.
@@ -285,15 +172,6 @@ namespace On.HookEvents.Terraria
                     // Keep this lookup identical to the one in add.
                     remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HookEvents.Terraria.WorldGen.AnchorValidEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.WorldGen.AnchorValidEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Terraria.ITile), typeof(global::Terraria.Enums.AnchorType), typeof(global::System.AsyncCallback), typeof(object) }, null), value);
                 }
-
-                /// <summary>
-                /// The bool is the result of the call that BeginInvoke started, and result is the
-                /// IAsyncResult that BeginInvoke returned.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool orig_EndInvoke(global::HookEvents.Terraria.WorldGen.AnchorValidEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool hook_EndInvoke(On.HookEvents.Terraria.WorldGen.AnchorValidEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.AnchorValidEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
                 public static event On.HookEvents.Terraria.WorldGen.AnchorValidEventArgs.OriginalMethodDelegate.hook_EndInvoke EndInvoke
                 {
                     // The only entry is IAsyncResult, the single parameter of EndInvoke.

@@ -8,33 +8,6 @@ public static partial class WorldGen
 	{
 		public static partial class OriginalMethodDelegate
 		{
-			/// <summary>An interface delegate containing the hook logic for the hook method. Register your hook methods with this.</summary>
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_Invoke(
-				orig_Invoke orig,
-				global::HookEvents.Terraria.WorldGen.PrefixItemFromOptionsEventArgs.OriginalMethodDelegate self,
-				global::Terraria.Item item,
-				int[] options
-			);
-
-			/// <summary>An interface delegate containing the hook logic for the hook method. Register your hook methods with this.</summary>
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate global::System.IAsyncResult hook_BeginInvoke(
-				orig_BeginInvoke orig,
-				global::HookEvents.Terraria.WorldGen.PrefixItemFromOptionsEventArgs.OriginalMethodDelegate self,
-				global::Terraria.Item item,
-				int[] options,
-				global::System.AsyncCallback callback,
-				object @object
-			);
-
-			/// <summary>An interface delegate containing the hook logic for the hook method. Register your hook methods with this.</summary>
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_EndInvoke(
-				orig_EndInvoke orig,
-				global::HookEvents.Terraria.WorldGen.PrefixItemFromOptionsEventArgs.OriginalMethodDelegate self,
-				global::System.IAsyncResult result
-			);
 
 			/// <summary>
 			/// Handlers added here run in place of the delegate's BeginInvoke. Each handler
@@ -68,67 +41,6 @@ public static partial class WorldGen
 					typeof(global::HookEvents.Terraria.WorldGen.PrefixItemFromOptionsEventArgs.OriginalMethodDelegate)
 					.GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(global::System.IAsyncResult)], null), value);
 			}
-
-			/// <summary>An interface delegate containing the hook logic for the hook method. Register your hook methods with this.</summary>
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_ctor(
-				orig_ctor orig,
-				global::HookEvents.Terraria.WorldGen.PrefixItemFromOptionsEventArgs.OriginalMethodDelegate self,
-				object @object,
-				nint method
-			);
-
-			/// <summary>
-			/// Every orig delegate takes the instance as an explicit first self parameter, because
-			/// it stands for an instance method reached through a detour.
-			/// </summary>
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_Invoke(
-				global::HookEvents.Terraria.WorldGen.PrefixItemFromOptionsEventArgs.OriginalMethodDelegate self,
-				global::Terraria.Item item,
-				int[] options
-			);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate global::System.IAsyncResult orig_BeginInvoke(
-				global::HookEvents.Terraria.WorldGen.PrefixItemFromOptionsEventArgs.OriginalMethodDelegate self,
-				global::Terraria.Item item,
-				int[] options,
-				global::System.AsyncCallback callback,
-				object @object
-			);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_EndInvoke(
-				global::HookEvents.Terraria.WorldGen.PrefixItemFromOptionsEventArgs.OriginalMethodDelegate self,
-				global::System.IAsyncResult result
-			);
-
-			/// <summary>
-			/// The object and nint pair matches the shape of every delegate constructor: a target
-			/// instance and a native method pointer.
-			/// </summary>
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_ctor(
-				global::HookEvents.Terraria.WorldGen.PrefixItemFromOptionsEventArgs.OriginalMethodDelegate self,
-				object @object,
-				nint method
-			);
 		}
-
-		/// <summary>An interface delegate containing the hook logic for the hook method. Register your hook methods with this.</summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_ctor(
-			orig_ctor orig,
-			global::HookEvents.Terraria.WorldGen.PrefixItemFromOptionsEventArgs self
-		);
-
-		/// <summary>
-		/// The EventArgs constructor takes nothing besides the instance being built.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_ctor(
-			global::HookEvents.Terraria.WorldGen.PrefixItemFromOptionsEventArgs self
-		);
 	}
 }

@@ -8,7 +8,7 @@ public static partial class WorldGen
 	/// Hooks for this EventArgs class and its nested OriginalMethodDelegate. Every add and remove
 	/// finds its target by reflection at the moment it runs.
 	/// </summary>
-	public static class PutMonsterVanityInChestsEventArgs
+	public static partial class PutMonsterVanityInChestsEventArgs
 	{
 		public static event hook_ctor ctor
 		{
@@ -28,31 +28,8 @@ public static partial class WorldGen
 		/// The wrapped method takes no arguments. So Invoke has an empty parameter list, and
 		/// BeginInvoke adds only the callback and state object.
 		/// </summary>
-		public static class OriginalMethodDelegate
+		public static partial class OriginalMethodDelegate
 		{
-			/// <summary>An interface delegate containing the hook logic for the hook method. Register your hook methods with this.</summary>
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_Invoke(
-				orig_Invoke orig,
-				global::HookEvents.Terraria.WorldGen.PutMonsterVanityInChestsEventArgs.OriginalMethodDelegate self
-			);
-
-			/// <summary>An interface delegate containing the hook logic for the hook method. Register your hook methods with this.</summary>
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate global::System.IAsyncResult hook_BeginInvoke(
-				orig_BeginInvoke orig,
-				global::HookEvents.Terraria.WorldGen.PutMonsterVanityInChestsEventArgs.OriginalMethodDelegate self,
-				global::System.AsyncCallback callback,
-				object @object
-			);
-
-			/// <summary>An interface delegate containing the hook logic for the hook method. Register your hook methods with this.</summary>
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_EndInvoke(
-				orig_EndInvoke orig,
-				global::HookEvents.Terraria.WorldGen.PutMonsterVanityInChestsEventArgs.OriginalMethodDelegate self,
-				global::System.IAsyncResult result
-			);
 
 			/// <summary>
 			/// Handlers run each time an OriginalMethodDelegate instance is constructed, before it
@@ -108,62 +85,6 @@ public static partial class WorldGen
 					typeof(global::HookEvents.Terraria.WorldGen.PutMonsterVanityInChestsEventArgs.OriginalMethodDelegate)
 					.GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(global::System.IAsyncResult)], null), value);
 			}
-
-			/// <summary>An interface delegate containing the hook logic for the hook method. Register your hook methods with this.</summary>
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_ctor(
-				orig_ctor orig,
-				global::HookEvents.Terraria.WorldGen.PutMonsterVanityInChestsEventArgs.OriginalMethodDelegate self,
-				object @object,
-				nint method
-			);
-
-			/// <summary>
-			/// self is explicit because this delegate stands for an instance method called through
-			/// the detour.
-			/// </summary>
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_Invoke(
-				global::HookEvents.Terraria.WorldGen.PutMonsterVanityInChestsEventArgs.OriginalMethodDelegate self
-			);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate global::System.IAsyncResult orig_BeginInvoke(
-				global::HookEvents.Terraria.WorldGen.PutMonsterVanityInChestsEventArgs.OriginalMethodDelegate self,
-				global::System.AsyncCallback callback,
-				object @object
-			);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_EndInvoke(
-				global::HookEvents.Terraria.WorldGen.PutMonsterVanityInChestsEventArgs.OriginalMethodDelegate self,
-				global::System.IAsyncResult result
-			);
-
-			/// <summary>
-			/// object and nint mirror the delegate constructor's target and method pointer.
-			/// </summary>
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_ctor(
-				global::HookEvents.Terraria.WorldGen.PutMonsterVanityInChestsEventArgs.OriginalMethodDelegate self,
-				object @object,
-				nint method
-			);
 		}
-
-		/// <summary>An interface delegate containing the hook logic for the hook method. Register your hook methods with this.</summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_ctor(
-			orig_ctor orig,
-			global::HookEvents.Terraria.WorldGen.PutMonsterVanityInChestsEventArgs self
-		);
-
-		/// <summary>
-		/// The EventArgs constructor takes no arguments besides self.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_ctor(
-			global::HookEvents.Terraria.WorldGen.PutMonsterVanityInChestsEventArgs self
-		);
 	}
 }

@@ -6,14 +6,6 @@ namespace On.HookEvents.Terraria
         public static partial class RandomWorldPoint_Int32_Int32_Int32_Int32EventArgs
         {
 
-            /// <summary>
-            /// This is the signature of the original constructor as a hook sees it; calling it with
-            /// self runs the real initialisation. It is hidden from IntelliSense but stays public,
-            /// because hook_ctor handlers have to name it.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.RandomWorldPoint_Int32_Int32_Int32_Int32EventArgs self);
-
 
             /// <summary>
             /// A handler gets the original constructor as orig and the object being built as self.
@@ -27,38 +19,6 @@ namespace On.HookEvents.Terraria
             public static partial class OriginalMethodDelegate
             {
 
-                /// <summary>
-                /// The parameter order is top, right, bottom, left. All four are int, so a lookup
-                /// by types cannot catch a handler that reads them in another order. A handler
-                /// treating its second argument as left would actually get the right bound.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::Microsoft.Xna.Framework.Point orig_Invoke(global::HookEvents.Terraria.WorldGen.RandomWorldPoint_Int32_Int32_Int32_Int32EventArgs.OriginalMethodDelegate self, int top, int right, int bottom, int left);
-
-
-                /// <summary>
-                /// This takes the same four bounds as Invoke, followed by the callback and state
-                /// object that a delegate's BeginInvoke always appends.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.RandomWorldPoint_Int32_Int32_Int32_Int32EventArgs.OriginalMethodDelegate self, int top, int right, int bottom, int left, System.AsyncCallback callback, object @object);
-
-
-                /// <summary>
-                /// The only input is the IAsyncResult from the matching BeginInvoke. The Point it
-                /// returns has the same type Invoke returns.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::Microsoft.Xna.Framework.Point orig_EndInvoke(global::HookEvents.Terraria.WorldGen.RandomWorldPoint_Int32_Int32_Int32_Int32EventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-
-
-                /// <summary>
-                /// Here self is the OriginalMethodDelegate being created, not the event-args
-                /// object. The object and IntPtr are its target and method pointer.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.RandomWorldPoint_Int32_Int32_Int32_Int32EventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
-
 
                 /// <summary>
                 /// The Point this returns is what the caller of Invoke receives. Return orig(self,
@@ -67,14 +27,6 @@ namespace On.HookEvents.Terraria
                 /// </summary>
                 [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::Microsoft.Xna.Framework.Point hook_Invoke(global::On.HookEvents.Terraria.WorldGen.RandomWorldPoint_Int32_Int32_Int32_Int32EventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.RandomWorldPoint_Int32_Int32_Int32_Int32EventArgs.OriginalMethodDelegate self, int top, int right, int bottom, int left);
-
-
-                /// <summary>
-                /// Whatever this returns stands in for the result EndInvoke would have given.
-                /// Calling orig with the same IAsyncResult fetches the original value.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::Microsoft.Xna.Framework.Point hook_EndInvoke(global::On.HookEvents.Terraria.WorldGen.RandomWorldPoint_Int32_Int32_Int32_Int32EventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.RandomWorldPoint_Int32_Int32_Int32_Int32EventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
 
 
                 /// <summary>
@@ -92,15 +44,8 @@ namespace On.HookEvents.Terraria
         /// constructor, plus events for Invoke, BeginInvoke, EndInvoke and the constructor of the
         /// nested OriginalMethodDelegate.
         /// </summary>
-        public static class GrowPalmTreeEventArgs
+        public static partial class GrowPalmTreeEventArgs
         {
-
-            /// <summary>
-            /// This is the hook-facing shape of the parameterless constructor; self is the
-            /// GrowPalmTreeEventArgs instance under construction.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.GrowPalmTreeEventArgs self);
 
 
             /// <summary>
@@ -140,31 +85,8 @@ namespace On.HookEvents.Terraria
             /// The type these events target is a delegate type. That is why its hookable members
             /// are Invoke, BeginInvoke, EndInvoke and a constructor taking an object and an IntPtr.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-
-                /// <summary>
-                /// The arguments arrive as i, y, treeHeightAddon, ignoreWalls, in the original's
-                /// order. The bool goes back to whoever called Invoke.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool orig_Invoke(global::HookEvents.Terraria.WorldGen.GrowPalmTreeEventArgs.OriginalMethodDelegate self, int i, int y, int treeHeightAddon, bool ignoreWalls);
-
-
-                /// <summary>
-                /// The four palm-tree arguments keep their order, and the callback and state object
-                /// come after them.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.GrowPalmTreeEventArgs.OriginalMethodDelegate self, int i, int y, int treeHeightAddon, bool ignoreWalls, System.AsyncCallback callback, object @object);
-
-
-                [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool orig_EndInvoke(global::HookEvents.Terraria.WorldGen.GrowPalmTreeEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-
-
-                [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.GrowPalmTreeEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
 
 
                 /// <summary>
@@ -305,11 +227,8 @@ namespace On.HookEvents.Terraria
         /// This has the same layout as the palm-tree hooks. Here the wrapped operation takes one
         /// int, x, and returns a bool.
         /// </summary>
-        public static class IsPalmOasisTreeEventArgs
+        public static partial class IsPalmOasisTreeEventArgs
         {
-
-            [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.IsPalmOasisTreeEventArgs self);
 
 
             public static event global::On.HookEvents.Terraria.WorldGen.IsPalmOasisTreeEventArgs.hook_ctor ctor
@@ -332,27 +251,8 @@ namespace On.HookEvents.Terraria
             public delegate void hook_ctor(global::On.HookEvents.Terraria.WorldGen.IsPalmOasisTreeEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.IsPalmOasisTreeEventArgs self);
 
 
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-
-                /// <summary>
-                /// The single int x is passed through unchanged unless a handler calls orig with
-                /// another value.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool orig_Invoke(global::HookEvents.Terraria.WorldGen.IsPalmOasisTreeEventArgs.OriginalMethodDelegate self, int x);
-
-
-                [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.IsPalmOasisTreeEventArgs.OriginalMethodDelegate self, int x, System.AsyncCallback callback, object @object);
-
-
-                [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool orig_EndInvoke(global::HookEvents.Terraria.WorldGen.IsPalmOasisTreeEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-
-
-                [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.IsPalmOasisTreeEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
 
 
                 /// <summary>
@@ -361,14 +261,6 @@ namespace On.HookEvents.Terraria
                 /// </summary>
                 [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate bool hook_Invoke(global::On.HookEvents.Terraria.WorldGen.IsPalmOasisTreeEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.IsPalmOasisTreeEventArgs.OriginalMethodDelegate self, int x);
-
-
-                [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.WorldGen.IsPalmOasisTreeEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.IsPalmOasisTreeEventArgs.OriginalMethodDelegate self, int x, System.AsyncCallback callback, object @object);
-
-
-                [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool hook_EndInvoke(global::On.HookEvents.Terraria.WorldGen.IsPalmOasisTreeEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.IsPalmOasisTreeEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
 
 
                 [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
@@ -479,22 +371,6 @@ namespace On.HookEvents.Terraria
                 /// </summary>
                 [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate bool hook_Invoke(global::On.HookEvents.Terraria.WorldGen.GrowEpicTreeEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.GrowEpicTreeEventArgs.OriginalMethodDelegate self, int i, int y);
-
-
-                /// <summary>
-                /// The two coordinates come first, then the callback and state object, matching the
-                /// four-entry lookup in the BeginInvoke event.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.WorldGen.GrowEpicTreeEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.GrowEpicTreeEventArgs.OriginalMethodDelegate self, int i, int y, System.AsyncCallback callback, object @object);
-
-
-                /// <summary>
-                /// Only the IAsyncResult is passed. The coordinates given to BeginInvoke are not
-                /// available here.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool hook_EndInvoke(global::On.HookEvents.Terraria.WorldGen.GrowEpicTreeEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.GrowEpicTreeEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
 
 
                 public static event global::On.HookEvents.Terraria.WorldGen.GrowEpicTreeEventArgs.OriginalMethodDelegate.hook_Invoke Invoke

@@ -101,22 +101,6 @@ public static partial class WorldGen
 
             /// <param name="orig">The original method/delegate that would be called normally.</param>
             /// <param name="self">The self.</param>
-            /// <param name="object">The object.</param>
-            /// <param name="method">The method.</param>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.PlaceWallEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-            /// <param name="orig">The original method/delegate that would be called normally.</param>
-            /// <param name="self">The self.</param>
-            /// <param name="i">The i.</param>
-            /// <param name="j">The j.</param>
-            /// <param name="type">The type.</param>
-            /// <param name="mute">If true, mutes.</param>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.PlaceWallEventArgs.OriginalMethodDelegate self, int i, int j, int type, bool mute);
-
-            /// <param name="orig">The original method/delegate that would be called normally.</param>
-            /// <param name="self">The self.</param>
             /// <param name="i">The i.</param>
             /// <param name="j">The j.</param>
             /// <param name="type">The type.</param>
@@ -131,20 +115,6 @@ public static partial class WorldGen
             /// <param name="result">The result.</param>
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.PlaceWallEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-            /// <param name="self">The self.</param>
-            /// <param name="object">The object.</param>
-            /// <param name="method">The method.</param>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.PlaceWallEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-            /// <param name="self">The self.</param>
-            /// <param name="i">The i.</param>
-            /// <param name="j">The j.</param>
-            /// <param name="type">The type.</param>
-            /// <param name="mute">If true, mutes.</param>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.PlaceWallEventArgs.OriginalMethodDelegate self, int i, int j, int type, bool mute);
 
             /// <param name="self">The self.</param>
             /// <param name="i">The i.</param>

@@ -103,21 +103,6 @@ public static partial class WorldGen
 
             /// <param name="orig">The original method/delegate that would be called normally.</param>
             /// <param name="self">The self.</param>
-            /// <param name="object">The object.</param>
-            /// <param name="method">The method.</param>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.SpreadDesertWallsEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-            /// <param name="orig">The original method/delegate that would be called normally.</param>
-            /// <param name="self">The self.</param>
-            /// <param name="wallDist">The wall dist.</param>
-            /// <param name="i">The i.</param>
-            /// <param name="j">The j.</param>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.SpreadDesertWallsEventArgs.OriginalMethodDelegate self, int wallDist, int i, int j);
-
-            /// <param name="orig">The original method/delegate that would be called normally.</param>
-            /// <param name="self">The self.</param>
             /// <param name="wallDist">The wall dist.</param>
             /// <param name="i">The i.</param>
             /// <param name="j">The j.</param>
@@ -131,19 +116,6 @@ public static partial class WorldGen
             /// <param name="result">The result.</param>
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.SpreadDesertWallsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-            /// <param name="self">The self.</param>
-            /// <param name="object">The object.</param>
-            /// <param name="method">The method.</param>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.SpreadDesertWallsEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-            /// <param name="self">The self.</param>
-            /// <param name="wallDist">The wall dist.</param>
-            /// <param name="i">The i.</param>
-            /// <param name="j">The j.</param>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.SpreadDesertWallsEventArgs.OriginalMethodDelegate self, int wallDist, int i, int j);
 
             /// <param name="self">The self.</param>
             /// <param name="wallDist">The wall dist.</param>

@@ -13,12 +13,8 @@ public static partial class NPC
     public static partial class WouldBeEncouragedToDespawnEventArgs
     {
         /// <inheritdoc cref="global::Terraria.NPC.WouldBeEncouragedToDespawn"/>
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.NPC.WouldBeEncouragedToDespawnEventArgs.OriginalMethodDelegate self, object @object, nint method);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(On.HookEvents.Terraria.NPC.WouldBeEncouragedToDespawnEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.NPC.WouldBeEncouragedToDespawnEventArgs.OriginalMethodDelegate self, object @object, nint method);
             /// <inheritdoc cref="global::Terraria.NPC.WouldBeEncouragedToDespawn"/>
             public static event hook_ctor ctor
             {
@@ -59,10 +55,5 @@ public static partial class NPC
                 remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.WouldBeEncouragedToDespawnEventArgs.OriginalMethodDelegate)!.GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(global::System.IAsyncResult)], null)!, value);
             }
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::HookEvents.Terraria.NPC.WouldBeEncouragedToDespawnEventArgs self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(On.HookEvents.Terraria.NPC.WouldBeEncouragedToDespawnEventArgs.orig_ctor orig, global::HookEvents.Terraria.NPC.WouldBeEncouragedToDespawnEventArgs self);
     }
 }

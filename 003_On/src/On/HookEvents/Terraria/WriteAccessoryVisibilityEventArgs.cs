@@ -6,21 +6,8 @@ public static partial class NetMessage
     /// Hook points for WriteAccessoryVisibilityEventArgs and its OriginalMethodDelegate. Each event
     /// resolves its target by reflection and hands the handler to HookEndpointManager.
     /// </summary>
-    public static class WriteAccessoryVisibilityEventArgs
+    public static partial class WriteAccessoryVisibilityEventArgs
     {
-        /// <summary>
-        /// The original method that will be detoured by `hook_ctor`.
-        /// Call this to execute the original code, unmodified.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::HookEvents.Terraria.NetMessage.WriteAccessoryVisibilityEventArgs self);
-
-        /// <summary>
-        /// Handler shape for the parameterless constructor. Skipping orig(self) means the original
-        /// constructor body never runs for that instance.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NetMessage.WriteAccessoryVisibilityEventArgs self);
 
         /// <summary>
         /// The += and -= accessors attach and detach the detour, and both repeat the same
@@ -70,30 +57,8 @@ public static partial class NetMessage
         /// (object, nint) constructor and its Invoke, BeginInvoke and EndInvoke members have the
         /// shape of a delegate type, and each is exposed as an event.
         /// </summary>
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
-            /// <summary>
-            /// The original method that will be detoured by `hook_ctor`.
-            /// Call this to execute the original code, unmodified.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(
-                global::HookEvents.Terraria.NetMessage.WriteAccessoryVisibilityEventArgs.OriginalMethodDelegate self,
-                object @object,
-                nint method
-            );
-
-            /// <summary>
-            /// Handler shape for the (object, nint) constructor. The values given to orig are the
-            /// ones the original body sees.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(
-                orig_ctor orig,
-                global::HookEvents.Terraria.NetMessage.WriteAccessoryVisibilityEventArgs.OriginalMethodDelegate self,
-                object @object,
-                nint method
-            );
 
             /// <summary>
             /// Attaches or detaches a detour on this constructor.
@@ -145,30 +110,6 @@ public static partial class NetMessage
                     );
                 }
             }
-
-            /// <summary>
-            /// The original method that will be detoured by `hook_Invoke`.
-            /// Call this to execute the original code, unmodified.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_Invoke(
-                global::HookEvents.Terraria.NetMessage.WriteAccessoryVisibilityEventArgs.OriginalMethodDelegate self,
-                global::System.IO.BinaryWriter writer,
-                bool[] hideVisibleAccessory
-            );
-
-            /// <summary>
-            /// Handler shape for Invoke. Anything the handler writes to writer before calling orig
-            /// lands in the stream ahead of the original's output, and anything written after lands
-            /// behind it. If orig is not called, the writer receives none of the original's bytes.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_Invoke(
-                orig_Invoke orig,
-                global::HookEvents.Terraria.NetMessage.WriteAccessoryVisibilityEventArgs.OriginalMethodDelegate self,
-                global::System.IO.BinaryWriter writer,
-                bool[] hideVisibleAccessory
-            );
 
             /// <summary>
             /// Attaches or detaches a detour on Invoke.
@@ -224,33 +165,6 @@ public static partial class NetMessage
             }
 
             /// <summary>
-            /// The original method that will be detoured by `hook_BeginInvoke`.
-            /// Call this to execute the original code, unmodified.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::System.IAsyncResult orig_BeginInvoke(
-                global::HookEvents.Terraria.NetMessage.WriteAccessoryVisibilityEventArgs.OriginalMethodDelegate self,
-                global::System.IO.BinaryWriter writer,
-                bool[] hideVisibleAccessory,
-                global::System.AsyncCallback callback,
-                object @object
-            );
-
-            /// <summary>
-            /// Handler shape for BeginInvoke. After the writer and the bool array come the callback
-            /// and state object, and the returned IAsyncResult is what EndInvoke is handed.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::System.IAsyncResult hook_BeginInvoke(
-                orig_BeginInvoke orig,
-                global::HookEvents.Terraria.NetMessage.WriteAccessoryVisibilityEventArgs.OriginalMethodDelegate self,
-                global::System.IO.BinaryWriter writer,
-                bool[] hideVisibleAccessory,
-                global::System.AsyncCallback callback,
-                object @object
-            );
-
-            /// <summary>
             /// Attaches or detaches a detour on BeginInvoke.
             /// </summary>
             public static event hook_BeginInvoke BeginInvoke
@@ -304,26 +218,6 @@ public static partial class NetMessage
                     );
                 }
             }
-
-            /// <summary>
-            /// The original method that will be detoured by `hook_EndInvoke`.
-            /// Call this to execute the original code, unmodified.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_EndInvoke(
-                global::HookEvents.Terraria.NetMessage.WriteAccessoryVisibilityEventArgs.OriginalMethodDelegate self,
-                global::System.IAsyncResult result
-            );
-
-            /// <summary>
-            /// Handler shape for EndInvoke. The result parameter comes from BeginInvoke.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_EndInvoke(
-                orig_EndInvoke orig,
-                global::HookEvents.Terraria.NetMessage.WriteAccessoryVisibilityEventArgs.OriginalMethodDelegate self,
-                global::System.IAsyncResult result
-            );
 
             /// <summary>
             /// Attaches or detaches a detour on EndInvoke, which is found by its single

@@ -55,32 +55,4 @@ public static partial class WorldGen
 			}
 		}
 	}
-
-	public static partial class TreeGrowFXEventArgs
-	{
-		public static partial class OriginalMethodDelegate
-		{
-			/// <summary>
-			/// A handler that skips orig leaves the delegate without its target and method pointer.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public unsafe delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.TreeGrowFXEventArgs.OriginalMethodDelegate self, global::System.Object @object, global::System.IntPtr method);
-
-			/// <summary>
-			/// The arguments handed to orig are what the wrapped routine receives. A handler can
-			/// change hitTree or the coordinates, or skip orig to suppress the call.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public unsafe delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.TreeGrowFXEventArgs.OriginalMethodDelegate self, System.Int32 x, System.Int32 y, System.Int32 height, System.Int32 treeGore, System.Boolean hitTree);
-
-			/// <summary>
-			/// Callers pass the IAsyncResult returned here to EndInvoke.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public unsafe delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.TreeGrowFXEventArgs.OriginalMethodDelegate self, System.Int32 x, System.Int32 y, System.Int32 height, System.Int32 treeGore, System.Boolean hitTree, global::System.AsyncCallback callback, object @object);
-
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public unsafe delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.TreeGrowFXEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-		}
-	}
 }

@@ -7,7 +7,7 @@ namespace On.HookEvents.Terraria {
         /// <summary>
         /// Provides hooks for <see cref="global::HookEvents.Terraria.WorldGen.clearWorldEventArgs"/>.
         /// </summary>
-        public static class clearWorldEventArgs {
+        public static partial class clearWorldEventArgs {
             /// <summary>
             /// Hooks the default constructor.
             /// </summary>
@@ -30,16 +30,10 @@ namespace On.HookEvents.Terraria {
             }
 
             /// <summary>
-            /// Removable hook event that can replace the initialization code for this specific object.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.clearWorldEventArgs self);
-
-            /// <summary>
             /// Hooks for the members the runtime supplies on the nested OriginalMethodDelegate
             /// type: its constructor and its Invoke, BeginInvoke and EndInvoke methods.
             /// </summary>
-            public static class OriginalMethodDelegate {
+            public static partial class OriginalMethodDelegate {
                 /// <summary>
                 /// Hooks the constructor of the delegate.
                 /// </summary>
@@ -97,12 +91,6 @@ namespace On.HookEvents.Terraria {
                         HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.clearWorldEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(IAsyncResult) }, null), value);
                     }
                 }
-
-                /// <summary>
-                /// Provides a way to invoke the hooked method.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.clearWorldEventArgs.OriginalMethodDelegate self);
                 /// <summary>
                 /// Provides a way to asynchronously invoke the hooked method via its method handle.
                 /// </summary>
@@ -123,12 +111,6 @@ namespace On.HookEvents.Terraria {
                 /// <param name="method">Pointer to the method</param>
                 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.clearWorldEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
-
-                /// <summary>
-                /// Removable hook event, called to invoke the original, hooked method.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.clearWorldEventArgs.OriginalMethodDelegate self);
                 /// <summary>
                 /// Removable hook event, called to invoke the original, hooked method via its method handle.
                 /// </summary>
@@ -147,12 +129,6 @@ namespace On.HookEvents.Terraria {
                 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.clearWorldEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
             }
-
-            /// <summary>
-            /// Provides access to the default constructor.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.clearWorldEventArgs self);
         }
     }
 }

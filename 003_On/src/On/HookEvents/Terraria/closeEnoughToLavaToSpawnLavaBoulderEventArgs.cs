@@ -14,17 +14,8 @@ namespace On.HookEvents.Terraria
 		/// WorldGen or closeEnoughToLavaToSpawnLavaBoulderEventArgs binds to these hook classes
 		/// instead of the hooked type.
 		/// </summary>
-		public static class closeEnoughToLavaToSpawnLavaBoulderEventArgs
+		public static partial class closeEnoughToLavaToSpawnLavaBoulderEventArgs
 		{
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.closeEnoughToLavaToSpawnLavaBoulderEventArgs self);
-
-			/// <summary>
-			/// The hook gets orig first and decides whether and when the real constructor runs. If
-			/// orig is never called, the constructor body is skipped.
-			/// </summary>
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.closeEnoughToLavaToSpawnLavaBoulderEventArgs self);
 
 			public static event hook_ctor ctor
 			{
@@ -47,13 +38,8 @@ namespace On.HookEvents.Terraria
 			/// Hooks on the delegate type nested in the event args, covering its constructor,
 			/// Invoke and the BeginInvoke/EndInvoke pair.
 			/// </summary>
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.closeEnoughToLavaToSpawnLavaBoulderEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.closeEnoughToLavaToSpawnLavaBoulderEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
 				public static event hook_ctor ctor
 				{
@@ -76,16 +62,6 @@ namespace On.HookEvents.Terraria
 						}, null), value);
 					}
 				}
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate bool orig_Invoke(global::HookEvents.Terraria.WorldGen.closeEnoughToLavaToSpawnLavaBoulderEventArgs.OriginalMethodDelegate self, int x, int y);
-
-				/// <summary>
-				/// The bool this hook returns becomes the result of Invoke. Returning orig's result
-				/// keeps the original answer.
-				/// </summary>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.closeEnoughToLavaToSpawnLavaBoulderEventArgs.OriginalMethodDelegate self, int x, int y);
 
 				public static event hook_Invoke Invoke
 				{

@@ -7,7 +7,7 @@ namespace On.HookEvents.Terraria
         /// OriginalMethodDelegate covers the payload's delegate type, and the two delegates at the
         /// end cover the payload class itself.
         /// </summary>
-        public static class coatingColorsEventArgs
+        public static partial class coatingColorsEventArgs
         {
             /// <summary>
             /// Every member here is the original or replacement shape of one member of a delegate
@@ -15,32 +15,8 @@ namespace On.HookEvents.Terraria
             /// takes self first; the matching hook_ delegate takes that orig_ delegate first,
             /// followed by the same parameters.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                /// <summary>
-                /// The (object, nint) pair is the standard delegate constructor form: the target
-                /// instance and a pointer to the method.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.coatingColorsEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <summary>
-                /// The call takes a tile and a block flag and returns a list of XNA Colors. Any
-                /// hook or caller gets the same List reference that the underlying call returns.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.Collections.Generic.List<global::Microsoft.Xna.Framework.Color> orig_Invoke(global::HookEvents.Terraria.WorldGen.coatingColorsEventArgs.OriginalMethodDelegate self, global::Terraria.ITile tile, bool block);
-                /// <summary>
-                /// The asynchronous start takes the same tile and block flag, followed by the
-                /// callback and the state object.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.coatingColorsEventArgs.OriginalMethodDelegate self, global::Terraria.ITile tile, bool block, global::System.AsyncCallback callback, object @object);
-                /// <summary>
-                /// The list is only available once EndInvoke is called with the matching
-                /// IAsyncResult.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.Collections.Generic.List<global::Microsoft.Xna.Framework.Color> orig_EndInvoke(global::HookEvents.Terraria.WorldGen.coatingColorsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
                 /// <summary>
                 /// A hook that skips orig leaves the delegate without its target and method
                 /// pointer.
@@ -65,12 +41,6 @@ namespace On.HookEvents.Terraria
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.Collections.Generic.List<global::Microsoft.Xna.Framework.Color> hook_EndInvoke(global::On.HookEvents.Terraria.WorldGen.coatingColorsEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.coatingColorsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
             }
-
-            /// <summary>
-            /// The payload class's constructor, with the instance being built as the only argument.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.coatingColorsEventArgs self);
             /// <summary>
             /// A hook runs in place of that constructor and must call orig for the original
             /// initialisation to happen.

@@ -5,24 +5,13 @@ namespace On.HookEvents.Terraria
         /// <summary>
         /// Hook delegates for the countWires payload. Its call takes x, y and a size.
         /// </summary>
-        public static class countWiresEventArgs
+        public static partial class countWiresEventArgs
         {
             /// <summary>
             /// Each member of this class wraps one member of the payload's delegate type.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                /// <summary>
-                /// The delegate constructor form: a target object and a native method pointer.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.countWiresEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <summary>
-                /// The call takes x, y and size and returns an int. The shown code places no bounds
-                /// on size.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate int orig_Invoke(global::HookEvents.Terraria.WorldGen.countWiresEventArgs.OriginalMethodDelegate self, int x, int y, int size);
                 /// <summary>
                 /// The asynchronous form passes x, y and size, then the callback and the state
                 /// object.
@@ -58,12 +47,6 @@ namespace On.HookEvents.Terraria
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate int hook_EndInvoke(global::On.HookEvents.Terraria.WorldGen.countWiresEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.countWiresEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
             }
-
-            /// <summary>
-            /// Constructor of the countWires payload class itself.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.countWiresEventArgs self);
             /// <summary>
             /// The hook wraps that constructor; the original body runs only through orig.
             /// </summary>

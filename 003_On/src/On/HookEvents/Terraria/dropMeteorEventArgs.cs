@@ -6,40 +6,14 @@ namespace On.HookEvents.Terraria
         /// Hook delegates for the dropMeteor payload. Its call takes a spawnUnderGround flag and
         /// returns a bool.
         /// </summary>
-        public static class dropMeteorEventArgs
+        public static partial class dropMeteorEventArgs
         {
             /// <summary>
             /// This class wraps each member of the payload's delegate type, following the same
             /// orig_ and hook_ pairing as the other payloads.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                /// <summary>
-                /// The delegate constructor form: a target object and a native method pointer.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.dropMeteorEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <summary>
-                /// The bool result is passed back unchanged from orig unless a hook replaces it.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool orig_Invoke(global::HookEvents.Terraria.WorldGen.dropMeteorEventArgs.OriginalMethodDelegate self, bool spawnUnderGround);
-                /// <summary>
-                /// The asynchronous form passes the flag, then the callback and the state object.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.dropMeteorEventArgs.OriginalMethodDelegate self, bool spawnUnderGround, global::System.AsyncCallback callback, object @object);
-                /// <summary>
-                /// EndInvoke returns the bool from the call identified by the IAsyncResult.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool orig_EndInvoke(global::HookEvents.Terraria.WorldGen.dropMeteorEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                /// <summary>
-                /// Calling orig binds the delegate to its object and method; skipping it leaves the
-                /// delegate unbound.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(global::On.HookEvents.Terraria.WorldGen.dropMeteorEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.dropMeteorEventArgs.OriginalMethodDelegate self, object @object, nint method);
                 /// <summary>
                 /// A hook may force spawnUnderGround to a fixed value, or return false without
                 /// calling orig.
@@ -58,12 +32,6 @@ namespace On.HookEvents.Terraria
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate bool hook_EndInvoke(global::On.HookEvents.Terraria.WorldGen.dropMeteorEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.dropMeteorEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
             }
-
-            /// <summary>
-            /// Constructor of the dropMeteor payload class.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.dropMeteorEventArgs self);
             /// <summary>
             /// The hook must call orig for the payload to be initialised as it originally would be.
             /// </summary>

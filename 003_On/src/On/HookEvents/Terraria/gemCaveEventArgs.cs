@@ -5,24 +5,14 @@ namespace On.HookEvents.Terraria
         /// <summary>
         /// Hook delegates for the gemCave payload. Its call takes x and y and returns nothing.
         /// </summary>
-        public static class gemCaveEventArgs
+        public static partial class gemCaveEventArgs
         {
             /// <summary>
             /// Each member here is the original or replacement shape of one member of the payload's
             /// delegate type.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                /// <summary>
-                /// The delegate constructor form: a target object and a native method pointer.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.gemCaveEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <summary>
-                /// The call is void, so a hook can only redirect x and y or skip the call.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.gemCaveEventArgs.OriginalMethodDelegate self, int x, int y);
                 /// <summary>
                 /// The asynchronous form passes x and y, then the callback and the state object.
                 /// </summary>
@@ -55,12 +45,6 @@ namespace On.HookEvents.Terraria
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_EndInvoke(global::On.HookEvents.Terraria.WorldGen.gemCaveEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.gemCaveEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
             }
-
-            /// <summary>
-            /// Constructor of the gemCave payload class.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.gemCaveEventArgs self);
             /// <summary>
             /// The hook wraps that constructor and must call orig for the original initialisation
             /// to run.

@@ -10,15 +10,11 @@ public static partial class NPC
     /// <para>Containing type: <see cref="On.HookEvents.Terraria.NPC"/></para>
     /// <para>Declaring type: <see cref="global::Terraria.NPC"/></para>
     /// </summary>
-    public static class getNewNPCNameEventArgs
+    public static partial class getNewNPCNameEventArgs
     {
         /// <inheritdoc cref="global::Terraria.NPC.getNewNPCName"/>
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.NPC.getNewNPCNameEventArgs.OriginalMethodDelegate self, object @object, nint method);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(On.HookEvents.Terraria.NPC.getNewNPCNameEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.NPC.getNewNPCNameEventArgs.OriginalMethodDelegate self, object @object, nint method);
             /// <inheritdoc cref="global::Terraria.NPC.getNewNPCName"/>
             public static event hook_ctor ctor
             {
@@ -59,11 +55,6 @@ public static partial class NPC
                 remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.getNewNPCNameEventArgs.OriginalMethodDelegate)!.GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(global::System.IAsyncResult)], null)!, value);
             }
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::HookEvents.Terraria.NPC.getNewNPCNameEventArgs self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(On.HookEvents.Terraria.NPC.getNewNPCNameEventArgs.orig_ctor orig, global::HookEvents.Terraria.NPC.getNewNPCNameEventArgs self);
         public static event hook_ctor ctor
         {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.NPC.getNewNPCNameEventArgs)!.GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [], null)!, value);

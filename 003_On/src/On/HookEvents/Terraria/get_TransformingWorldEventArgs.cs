@@ -8,18 +8,8 @@ namespace On.HookEvents.Terraria
             /// The wrapped call takes no arguments and returns a bool, matching a property getter's
             /// shape.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                /// <summary>
-                /// The delegate constructor form: a target object and a method pointer.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.get_TransformingWorldEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <summary>
-                /// With no parameters, orig_Invoke takes only self and returns the bool.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool orig_Invoke(global::HookEvents.Terraria.WorldGen.get_TransformingWorldEventArgs.OriginalMethodDelegate self);
                 /// <summary>
                 /// The asynchronous form has no arguments of its own, only the callback and the
                 /// state object.

@@ -11,7 +11,7 @@ namespace On.HookEvents.Terraria
         /// Hook points for the type named after the town-like status getter. Its Invoke takes no
         /// arguments and returns bool.
         /// </summary>
-        public static class get_isLikeATownNPCEventArgs
+        public static partial class get_isLikeATownNPCEventArgs
         {
             public static event On.HookEvents.Terraria.NPC.get_isLikeATownNPCEventArgs.hook_ctor ctor
             {
@@ -22,7 +22,7 @@ namespace On.HookEvents.Terraria
                 remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.NPC.get_isLikeATownNPCEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
 
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 public static event On.HookEvents.Terraria.NPC.get_isLikeATownNPCEventArgs.OriginalMethodDelegate.hook_ctor ctor
                 {
@@ -47,46 +47,7 @@ namespace On.HookEvents.Terraria
                     add => HookEndpointManager.Add<hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.get_isLikeATownNPCEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
                     remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.get_isLikeATownNPCEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
                 }
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.NPC.get_isLikeATownNPCEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(On.HookEvents.Terraria.NPC.get_isLikeATownNPCEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.NPC.get_isLikeATownNPCEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-
-                /// <summary>
-                /// Returns the status as bool. A hook may call orig and return its value, invert
-                /// it, or return a fixed answer without calling orig at all.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool orig_Invoke(global::HookEvents.Terraria.NPC.get_isLikeATownNPCEventArgs.OriginalMethodDelegate self);
-                /// <summary>
-                /// When several handlers are added, the orig passed to one handler may lead to the
-                /// next handler rather than straight to the original check.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool hook_Invoke(On.HookEvents.Terraria.NPC.get_isLikeATownNPCEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.NPC.get_isLikeATownNPCEventArgs.OriginalMethodDelegate self);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.get_isLikeATownNPCEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(On.HookEvents.Terraria.NPC.get_isLikeATownNPCEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.get_isLikeATownNPCEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-
-                /// <summary>
-                /// Same bool result as Invoke, delivered for an earlier BeginInvoke through its
-                /// IAsyncResult.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool orig_EndInvoke(global::HookEvents.Terraria.NPC.get_isLikeATownNPCEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool hook_EndInvoke(On.HookEvents.Terraria.NPC.get_isLikeATownNPCEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.NPC.get_isLikeATownNPCEventArgs.OriginalMethodDelegate self, IAsyncResult result);
             }
-
-            /// <summary>
-            /// The event-args constructor itself. A hook on it runs for each instance created.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.NPC.get_isLikeATownNPCEventArgs self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(On.HookEvents.Terraria.NPC.get_isLikeATownNPCEventArgs.orig_ctor orig, global::HookEvents.Terraria.NPC.get_isLikeATownNPCEventArgs self);
         }
     }
 }

@@ -14,7 +14,7 @@ public static partial class Item
 	/// handler, to HookEndpointManager. Both accessors must resolve exactly the same member, or
 	/// remove will not find the hook that add attached.
 	/// </summary>
-	public static class get_IsCurrencyEventArgs
+	public static partial class get_IsCurrencyEventArgs
 	{
 		public static event hook_ctor ctor
 		{
@@ -30,7 +30,7 @@ public static partial class Item
 		/// Hooks on the delegate type that the event args hold for the original call. Handlers can
 		/// intercept both the creation of that delegate and every call made through it.
 		/// </summary>
-		public static class OriginalMethodDelegate
+		public static partial class OriginalMethodDelegate
 		{
 			/// <summary>
 			/// Inside this nested class, hook_ctor names the nested delegate with the (object,
@@ -67,47 +67,7 @@ public static partial class Item
 				add => HookEndpointManager.Add<hook_EndInvoke>(typeof(HookItem.get_IsCurrencyEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
 				remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(HookItem.get_IsCurrencyEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
 			}
-
-			/// <summary>
-			/// These are hidden from IntelliSense but stay public because handlers for the events
-			/// above must match their signatures. A hook_ delegate gets orig first: calling orig
-			/// with self and the arguments runs the original, and not calling it replaces it. The
-			/// matching orig_ delegate is that original call without the leading hook parameter.
-			/// </summary>
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, HookItem.get_IsCurrencyEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate bool hook_EndInvoke(orig_EndInvoke orig, HookItem.get_IsCurrencyEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate bool hook_Invoke(orig_Invoke orig, HookItem.get_IsCurrencyEventArgs.OriginalMethodDelegate self);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, HookItem.get_IsCurrencyEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate IAsyncResult orig_BeginInvoke(HookItem.get_IsCurrencyEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate bool orig_EndInvoke(HookItem.get_IsCurrencyEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate bool orig_Invoke(HookItem.get_IsCurrencyEventArgs.OriginalMethodDelegate self);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_ctor(HookItem.get_IsCurrencyEventArgs.OriginalMethodDelegate self, object @object, nint method);
 		}
-
-		/// <summary>
-		/// The outer hook_ctor passes only self, since the event-args constructor takes no
-		/// arguments.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_ctor(orig_ctor orig, HookItem.get_IsCurrencyEventArgs self);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_ctor(HookItem.get_IsCurrencyEventArgs self);
 	}
 
 	public static partial class ResetPrefixEventArgs
@@ -151,7 +111,7 @@ public static partial class Item
 	/// <summary>
 	/// Hook events for the event args used when an item is loaded from a BinaryReader.
 	/// </summary>
-	public static class DeserializeFromEventArgs
+	public static partial class DeserializeFromEventArgs
 	{
 		public static event hook_ctor ctor
 		{
@@ -159,7 +119,7 @@ public static partial class Item
 			remove => HookEndpointManager.Remove<hook_ctor>(typeof(HookItem.DeserializeFromEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
 		}
 
-		public static class OriginalMethodDelegate
+		public static partial class OriginalMethodDelegate
 		{
 			public static event hook_ctor ctor
 			{
@@ -188,41 +148,7 @@ public static partial class Item
 				add => HookEndpointManager.Add<hook_EndInvoke>(typeof(HookItem.DeserializeFromEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
 				remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(HookItem.DeserializeFromEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
 			}
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, HookItem.DeserializeFromEventArgs.OriginalMethodDelegate self, BinaryReader reader, bool readFavorite, AsyncCallback callback, object @object);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_EndInvoke(orig_EndInvoke orig, HookItem.DeserializeFromEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-			/// <summary>
-			/// A void return means a handler that skips orig leaves the reader wherever the handler
-			/// itself stops reading.
-			/// </summary>
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_Invoke(orig_Invoke orig, HookItem.DeserializeFromEventArgs.OriginalMethodDelegate self, BinaryReader reader, bool readFavorite);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, HookItem.DeserializeFromEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate IAsyncResult orig_BeginInvoke(HookItem.DeserializeFromEventArgs.OriginalMethodDelegate self, BinaryReader reader, bool readFavorite, AsyncCallback callback, object @object);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_EndInvoke(HookItem.DeserializeFromEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_Invoke(HookItem.DeserializeFromEventArgs.OriginalMethodDelegate self, BinaryReader reader, bool readFavorite);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_ctor(HookItem.DeserializeFromEventArgs.OriginalMethodDelegate self, object @object, nint method);
 		}
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_ctor(orig_ctor orig, HookItem.DeserializeFromEventArgs self);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_ctor(HookItem.DeserializeFromEventArgs self);
 	}
 
 	public static partial class SerializeEventArgs
@@ -244,36 +170,6 @@ public static partial class Item
 				add => HookEndpointManager.Add<hook_EndInvoke>(typeof(HookItem.SerializeEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
 				remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(HookItem.SerializeEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
 			}
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, HookItem.SerializeEventArgs.OriginalMethodDelegate self, BinaryWriter writer, bool writeFavorite, AsyncCallback callback, object @object);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_EndInvoke(orig_EndInvoke orig, HookItem.SerializeEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_Invoke(orig_Invoke orig, HookItem.SerializeEventArgs.OriginalMethodDelegate self, BinaryWriter writer, bool writeFavorite);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, HookItem.SerializeEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate IAsyncResult orig_BeginInvoke(HookItem.SerializeEventArgs.OriginalMethodDelegate self, BinaryWriter writer, bool writeFavorite, AsyncCallback callback, object @object);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_EndInvoke(HookItem.SerializeEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_Invoke(HookItem.SerializeEventArgs.OriginalMethodDelegate self, BinaryWriter writer, bool writeFavorite);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_ctor(HookItem.SerializeEventArgs.OriginalMethodDelegate self, object @object, nint method);
 		}
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_ctor(orig_ctor orig, HookItem.SerializeEventArgs self);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_ctor(HookItem.SerializeEventArgs self);
 	}
 }

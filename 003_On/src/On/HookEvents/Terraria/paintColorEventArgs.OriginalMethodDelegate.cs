@@ -6,29 +6,6 @@ namespace On.HookEvents.Terraria
         {
             public static partial class OriginalMethodDelegate
             {
-                /// <summary>
-                /// Signature of the delegate constructor: the target object and a native method
-                /// pointer.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.paintColorEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <summary>
-                /// Signature of the original Invoke. It maps an int colour value to an XNA Color
-                /// struct. No range is enforced here, so any int reaches the wrapped routine.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::Microsoft.Xna.Framework.Color orig_Invoke(global::HookEvents.Terraria.WorldGen.paintColorEventArgs.OriginalMethodDelegate self, int color);
-                /// <summary>
-                /// Asynchronous begin form of Invoke, carrying the colour, the callback and the
-                /// state object.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.paintColorEventArgs.OriginalMethodDelegate self, int color, global::System.AsyncCallback callback, object @object);
-                /// <summary>
-                /// Ends an asynchronous call and yields the Color that Invoke would have returned.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::Microsoft.Xna.Framework.Color orig_EndInvoke(global::HookEvents.Terraria.WorldGen.paintColorEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
                 /// <summary>
                 /// A hook on the constructor. Skipping orig leaves the delegate instance unbound.

@@ -6,29 +6,6 @@ namespace On.HookEvents.Terraria
         {
             public static partial class OriginalMethodDelegate
             {
-                /// <summary>
-                /// Signature of the delegate constructor: the target object and a native method
-                /// pointer.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.paintEffectEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <summary>
-                /// Signature of the original Invoke: cell coordinates plus the new and previous
-                /// colour, both bytes. It returns nothing, so its only effects are side effects.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.paintEffectEventArgs.OriginalMethodDelegate self, int x, int y, byte color, byte oldColor);
-                /// <summary>
-                /// Asynchronous begin form of Invoke, carrying all four arguments, the callback and
-                /// the state object.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.paintEffectEventArgs.OriginalMethodDelegate self, int x, int y, byte color, byte oldColor, global::System.AsyncCallback callback, object @object);
-                /// <summary>
-                /// Ends an asynchronous call. It has no return value to pass on.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.paintEffectEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
                 /// <summary>
                 /// A hook on the constructor. Skipping orig leaves the delegate instance unbound.

@@ -6,31 +6,6 @@ namespace On.HookEvents.Terraria
         {
             public static partial class OriginalMethodDelegate
             {
-                /// <summary>
-                /// Signature of the delegate constructor: the target object and a native method
-                /// pointer.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.paintTileEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <summary>
-                /// Signature of the original Invoke: cell coordinates, a colour byte, and the
-                /// broadcast and effect flags. The parameter spelling broadCast must match the
-                /// wrapped signature.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool orig_Invoke(global::HookEvents.Terraria.WorldGen.paintTileEventArgs.OriginalMethodDelegate self, int x, int y, byte color, bool broadCast, bool paintEffects);
-                /// <summary>
-                /// Asynchronous begin form of Invoke, carrying the five arguments, the callback and
-                /// the state object.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.paintTileEventArgs.OriginalMethodDelegate self, int x, int y, byte color, bool broadCast, bool paintEffects, global::System.AsyncCallback callback, object @object);
-                /// <summary>
-                /// Ends an asynchronous call and yields the same bool that Invoke would have
-                /// returned.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool orig_EndInvoke(global::HookEvents.Terraria.WorldGen.paintTileEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
                 /// <summary>
                 /// A hook on the constructor. Skipping orig leaves the delegate instance unbound.

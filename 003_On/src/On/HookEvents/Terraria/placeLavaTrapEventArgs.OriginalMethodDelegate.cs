@@ -6,30 +6,6 @@ namespace On.HookEvents.Terraria
         {
             public static partial class OriginalMethodDelegate
             {
-                /// <summary>
-                /// Signature of the delegate constructor: the target object and a native method
-                /// pointer.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.placeLavaTrapEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <summary>
-                /// Signature of the original Invoke. It takes only cell coordinates, and the bool
-                /// it returns is the wrapped routine's outcome.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool orig_Invoke(global::HookEvents.Terraria.WorldGen.placeLavaTrapEventArgs.OriginalMethodDelegate self, int x, int y);
-                /// <summary>
-                /// Asynchronous begin form of Invoke, carrying the coordinates, the callback and
-                /// the state object.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.placeLavaTrapEventArgs.OriginalMethodDelegate self, int x, int y, global::System.AsyncCallback callback, object @object);
-                /// <summary>
-                /// Ends an asynchronous call and yields the same bool that Invoke would have
-                /// returned.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool orig_EndInvoke(global::HookEvents.Terraria.WorldGen.placeLavaTrapEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
                 /// <summary>
                 /// A hook on the constructor. Skipping orig leaves the delegate instance unbound.

@@ -13,16 +13,10 @@ namespace On.HookEvents.Terraria
 		/// WorldGen or placeTNTBarrelEventArgs binds to the hook classes, so the hooked type is
 		/// always named through global::.
 		/// </summary>
-		public static class placeTNTBarrelEventArgs
+		public static partial class placeTNTBarrelEventArgs
 		{
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.placeTNTBarrelEventArgs self);
-
-			/// <summary>
-			/// A hook gets orig first and chooses whether the real constructor runs at all.
-			/// </summary>
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.placeTNTBarrelEventArgs self);
 
 			public static event hook_ctor ctor
 			{
@@ -43,13 +37,10 @@ namespace On.HookEvents.Terraria
 			/// Hooks on the delegate type nested in the event args, covering its constructor,
 			/// Invoke and the async pair.
 			/// </summary>
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.placeTNTBarrelEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.placeTNTBarrelEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
 				public static event hook_ctor ctor
 				{
@@ -76,13 +67,6 @@ namespace On.HookEvents.Terraria
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				public delegate bool orig_Invoke(global::HookEvents.Terraria.WorldGen.placeTNTBarrelEventArgs.OriginalMethodDelegate self, int x, int y);
 
-				/// <summary>
-				/// The returned bool replaces Invoke's result. Passing orig's value through leaves
-				/// the outcome unchanged.
-				/// </summary>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.placeTNTBarrelEventArgs.OriginalMethodDelegate self, int x, int y);
-
 				public static event hook_Invoke Invoke
 				{
 					add
@@ -107,9 +91,6 @@ namespace On.HookEvents.Terraria
 
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.placeTNTBarrelEventArgs.OriginalMethodDelegate self, int x, int y, global::System.AsyncCallback callback, object @object);
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.placeTNTBarrelEventArgs.OriginalMethodDelegate self, int x, int y, global::System.AsyncCallback callback, object @object);
 
 				public static event hook_BeginInvoke BeginInvoke
 				{
@@ -140,9 +121,6 @@ namespace On.HookEvents.Terraria
 
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				public delegate bool orig_EndInvoke(global::HookEvents.Terraria.WorldGen.placeTNTBarrelEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.placeTNTBarrelEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
 				public static event hook_EndInvoke EndInvoke
 				{

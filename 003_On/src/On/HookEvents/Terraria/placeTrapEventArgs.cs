@@ -4,11 +4,6 @@ namespace On.HookEvents.Terraria
     {
         public static partial class placeTrapEventArgs
         {
-            /// <summary>
-            /// Signature of the parameterless constructor of the event argument type.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.placeTrapEventArgs self);
 
             /// <summary>
             /// A hook on that constructor. The instance is only initialised if orig is called.

@@ -7,18 +7,6 @@ namespace On.HookEvents.Terraria
             public static partial class OriginalMethodDelegate
             {
                 /// <summary>
-                /// Signature of the delegate constructor: the target object and a native method
-                /// pointer.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.placeTrap_CanContinueEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <summary>
-                /// Signature of the original Invoke. It takes cell coordinates and returns a bool
-                /// that, going by the name, tells the trap routine whether it may proceed.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool orig_Invoke(global::HookEvents.Terraria.WorldGen.placeTrap_CanContinueEventArgs.OriginalMethodDelegate self, int x, int y);
-                /// <summary>
                 /// Asynchronous begin form of Invoke, carrying the coordinates, the callback and
                 /// the state object.
                 /// </summary>

@@ -6,17 +6,6 @@ namespace On.HookEvents.Terraria
         {
             public static partial class OriginalMethodDelegate
             {
-                /// <summary>
-                /// Asynchronous begin form of Invoke: coordinates i and j, the exoticPlant flag,
-                /// the callback and the state object.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.plantDyeEventArgs.OriginalMethodDelegate self, int i, int j, bool exoticPlant, global::System.AsyncCallback callback, object @object);
-                /// <summary>
-                /// Ends an asynchronous call. There is no result, because Invoke returns void.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.plantDyeEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
                 /// <summary>
                 /// A hook on the constructor. Skipping orig leaves the delegate instance unbound.

@@ -19,24 +19,6 @@ public static partial class WorldGen
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.plantDyeEventArgs.OriginalMethodDelegate self, int i, int j, global::System.Boolean exoticPlant);
-
-            /// <summary>
-            /// Delegate constructor shape: the target object, then a native method pointer held as
-            /// nint.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.plantDyeEventArgs.OriginalMethodDelegate self, object @object, nint method);
         }
-        /// <summary>
-        /// Shape of the parameterless constructor of the event args type. The instance under
-        /// construction is passed as self.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.plantDyeEventArgs self);
-        /// <summary>
-        /// A replacement receives orig first; calling orig(self) runs the normal construction.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.plantDyeEventArgs self);
     }
 }

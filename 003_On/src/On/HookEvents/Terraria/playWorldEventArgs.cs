@@ -12,9 +12,9 @@ public static partial class WorldGen
     /// <summary>
     /// Call shapes for the play-world routine, which takes no arguments.
     /// </summary>
-    public static class playWorldEventArgs
+    public static partial class playWorldEventArgs
     {
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             /// <summary>
             /// With no routine arguments, BeginInvoke carries only the callback and the state
@@ -35,32 +35,6 @@ public static partial class WorldGen
             public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.playWorldEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.playWorldEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-            /// <summary>
-            /// Synchronous form has no parameters besides self.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.playWorldEventArgs.OriginalMethodDelegate self);
-            /// <summary>
-            /// Replacement signature: orig comes first, and calling it runs the original routine.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.playWorldEventArgs.OriginalMethodDelegate self);
-
-            /// <summary>
-            /// Delegate constructor: the target object, then a method pointer held as nint.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.playWorldEventArgs.OriginalMethodDelegate self, object @object, nint method);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.playWorldEventArgs.OriginalMethodDelegate self, object @object, nint method);
         }
-        /// <summary>
-        /// Parameterless constructor of the event args type; a hook wraps it through hook_ctor.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.playWorldEventArgs self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.playWorldEventArgs self);
     }
 }

@@ -25,12 +25,6 @@ public static partial class WorldGen
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.serverLoadWorldCallBackEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-            /// <summary>
-            /// Synchronous replacement; not calling orig skips the original load-world callback.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.serverLoadWorldCallBackEventArgs.OriginalMethodDelegate self);
         }
     }
 }

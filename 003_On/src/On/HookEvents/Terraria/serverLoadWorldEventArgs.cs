@@ -5,11 +5,6 @@ namespace On.HookEvents.Terraria {
         /// </summary>
         public static partial class serverLoadWorldEventArgs {
             public static partial class OriginalMethodDelegate {
-                /// <summary>
-                /// Provides a way to invoke the hooked method.
-                /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.Threading.Tasks.Task orig_Invoke(global::HookEvents.Terraria.WorldGen.serverLoadWorldEventArgs.OriginalMethodDelegate self);
 
                 /// <summary>
                 /// Provides access to the constructor of the delegate.
@@ -20,18 +15,6 @@ namespace On.HookEvents.Terraria {
                 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.serverLoadWorldEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
             }
-
-            /// <summary>
-            /// Main hook that can completely replace the initialization code for this specific object.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.serverLoadWorldEventArgs self);
-
-            /// <summary>
-            /// Provides access to the default constructor.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.serverLoadWorldEventArgs self);
         }
     }
 }

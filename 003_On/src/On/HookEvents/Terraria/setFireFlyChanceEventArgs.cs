@@ -13,21 +13,10 @@ namespace On.HookEvents.Terraria
         /// Hook events for one event-args class and for the delegate nested in it. Each add or
         /// remove attaches or detaches a detour on exactly one member through HookEndpointManager.
         /// </summary>
-        public static class setFireFlyChanceEventArgs
+        public static partial class setFireFlyChanceEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                /// <summary>
-                /// Matches the (object target, nint method) constructor that every delegate type
-                /// has. A null target stands for a static method.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_ctor(global::HookEvents.Terraria.NPC.setFireFlyChanceEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                /// <summary>
-                /// The handler gets orig and the same arguments. It can run code before or after
-                /// calling orig, or change the arguments it passes on.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.setFireFlyChanceEventArgs.OriginalMethodDelegate self, object @object, nint method);
                 public static event hook_ctor ctor
                 {
                     add
@@ -44,14 +33,6 @@ namespace On.HookEvents.Terraria
                         HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.NPC.setFireFlyChanceEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(nint) }, null), value);
                     }
                 }
-
-                [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_Invoke(global::HookEvents.Terraria.NPC.setFireFlyChanceEventArgs.OriginalMethodDelegate self);
-
-                /// <summary>
-                /// The delegate returns void, so the handler only chooses whether and when orig
-                /// runs.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.NPC.setFireFlyChanceEventArgs.OriginalMethodDelegate self);
                 public static event hook_Invoke Invoke
                 {
                     add
@@ -64,14 +45,6 @@ namespace On.HookEvents.Terraria
                         HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.NPC.setFireFlyChanceEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
                     }
                 }
-
-                [EditorBrowsable(EditorBrowsableState.Never)] public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.setFireFlyChanceEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-
-                /// <summary>
-                /// The handler must return an IAsyncResult, normally the one orig returns, because
-                /// EndInvoke is later called with it.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)] public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.setFireFlyChanceEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
                 public static event hook_BeginInvoke BeginInvoke
                 {
                     add
@@ -83,10 +56,6 @@ namespace On.HookEvents.Terraria
                         HookEndpointManager.Remove(typeof(global::HookEvents.Terraria.NPC.setFireFlyChanceEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.AsyncCallback), typeof(object) }, null), value);
                     }
                 }
-
-                [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_EndInvoke(global::HookEvents.Terraria.NPC.setFireFlyChanceEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-                [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.NPC.setFireFlyChanceEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
                 public static event hook_EndInvoke EndInvoke
                 {
                     add
@@ -100,13 +69,6 @@ namespace On.HookEvents.Terraria
                 }
 
             }
-            /// <summary>
-            /// Delegate types for the event-args class's own constructor. Here self is the instance
-            /// under construction.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_ctor(global::HookEvents.Terraria.NPC.setFireFlyChanceEventArgs self);
-
-            [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.setFireFlyChanceEventArgs self);
             public static event hook_ctor ctor
             {
                 add

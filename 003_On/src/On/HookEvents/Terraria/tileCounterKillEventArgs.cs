@@ -10,27 +10,14 @@ public static partial class WorldGen
     /// Unlike tileCounterNextEventArgs this class is not partial, so every hook for this args type
     /// has to be declared in this one file.
     /// </summary>
-    public static class tileCounterKillEventArgs
+    public static partial class tileCounterKillEventArgs
     {
         /// <summary>
         /// The events in this class detour the methods of the nested OriginalMethodDelegate type.
         /// They apply to every delegate of that type, whichever instance it came from.
         /// </summary>
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
-            /// <summary>
-            /// A delegate constructor always takes the target object and a native function pointer,
-            /// so this pair has the same shape as the delegate constructor hooks in the other args
-            /// types.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.tileCounterKillEventArgs.OriginalMethodDelegate self, object @object, nint method);
-            /// <summary>
-            /// orig runs the original constructor. A handler that never calls orig replaces the
-            /// original behaviour for every instance built while the handler is attached.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(tileCounterKillEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.tileCounterKillEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
             public static event tileCounterKillEventArgs.OriginalMethodDelegate.hook_ctor ctor
             {
@@ -55,14 +42,6 @@ public static partial class WorldGen
                     );
                 }
             }
-            /// <summary>
-            /// This delegate's Invoke takes no arguments, so self is the only value the original
-            /// receives.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.tileCounterKillEventArgs.OriginalMethodDelegate self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_Invoke(tileCounterKillEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.tileCounterKillEventArgs.OriginalMethodDelegate self);
 
             public static event tileCounterKillEventArgs.OriginalMethodDelegate.hook_Invoke Invoke
             {
@@ -84,13 +63,6 @@ public static partial class WorldGen
                     );
                 }
             }
-            /// <summary>
-            /// Without coordinates, BeginInvoke carries only the callback and the state object.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.tileCounterKillEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate global::System.IAsyncResult hook_BeginInvoke(tileCounterKillEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.tileCounterKillEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
 
             public static event tileCounterKillEventArgs.OriginalMethodDelegate.hook_BeginInvoke BeginInvoke
             {
@@ -112,10 +84,6 @@ public static partial class WorldGen
                     );
                 }
             }
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.tileCounterKillEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_EndInvoke(tileCounterKillEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.tileCounterKillEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
             public static event tileCounterKillEventArgs.OriginalMethodDelegate.hook_EndInvoke EndInvoke
             {
@@ -136,14 +104,6 @@ public static partial class WorldGen
                 }
             }
         }
-        /// <summary>
-        /// self is the args instance being built, and orig runs its original parameterless
-        /// constructor.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.tileCounterKillEventArgs self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(tileCounterKillEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.tileCounterKillEventArgs self);
 
         /// <summary>
         /// Attaching here detours the parameterless constructor of the args type itself, so the

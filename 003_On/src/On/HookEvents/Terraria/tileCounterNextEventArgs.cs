@@ -13,20 +13,8 @@ public static partial class WorldGen
         /// OriginalMethodDelegate, not of the event args type. A handler attached here affects
         /// every instance of that delegate type.
         /// </summary>
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
-            /// <summary>
-            /// A delegate is built from a target object (null for a static method) and a native
-            /// function pointer, which is why the constructor takes object and nint.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.tileCounterNextEventArgs.OriginalMethodDelegate self, object @object, nint method);
-            /// <summary>
-            /// The handler gets orig first and decides whether to call it. If it never calls orig,
-            /// the original constructor does not run for that instance.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(tileCounterNextEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.tileCounterNextEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
             public static event tileCounterNextEventArgs.OriginalMethodDelegate.hook_ctor ctor
             {
@@ -52,10 +40,6 @@ public static partial class WorldGen
                     );
                 }
             }
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.tileCounterNextEventArgs.OriginalMethodDelegate self, int x, int y);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_Invoke(tileCounterNextEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.tileCounterNextEventArgs.OriginalMethodDelegate self, int x, int y);
 
             /// <summary>
             /// Runs around every call made through Invoke. x and y reach orig unchanged unless the
@@ -81,10 +65,6 @@ public static partial class WorldGen
                     );
                 }
             }
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.tileCounterNextEventArgs.OriginalMethodDelegate self, int x, int y, global::System.AsyncCallback callback, object @object);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate global::System.IAsyncResult hook_BeginInvoke(tileCounterNextEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.tileCounterNextEventArgs.OriginalMethodDelegate self, int x, int y, global::System.AsyncCallback callback, object @object);
 
             /// <summary>
             /// This detour is separate from the Invoke detour. The type array lists the two
@@ -108,10 +88,6 @@ public static partial class WorldGen
                     );
                 }
             }
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.tileCounterNextEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_EndInvoke(tileCounterNextEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.tileCounterNextEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
             /// <summary>
             /// Takes only the IAsyncResult that BeginInvoke returned.
@@ -135,13 +111,5 @@ public static partial class WorldGen
                 }
             }
         }
-        /// <summary>
-        /// Hook pair for the args type's own parameterless constructor. self is the instance under
-        /// construction.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.tileCounterNextEventArgs self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(tileCounterNextEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.tileCounterNextEventArgs self);
     }
 }
