@@ -10,12 +10,6 @@ namespace On.HookEvents.Terraria.GameContent
         public static partial class CreateResultEventArgs
         {
             /// <summary>
-            /// The handler receives orig and self. The original constructor runs only if the
-            /// handler calls orig(self).
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(CraftingRequests.CreateResultEventArgs.orig_ctor orig, global::HookEvents.Terraria.GameContent.CraftingRequests.CreateResultEventArgs self);
-            /// <summary>
             /// The empty Type array selects the parameterless constructor, public or not. Add and
             /// remove resolve it the same way, so removal matches the registration.
             /// </summary>
@@ -25,23 +19,13 @@ namespace On.HookEvents.Terraria.GameContent
             /// Same delegate-type shape as the other OriginalMethodDelegate classes, except that
             /// Invoke takes one recipe and returns an Item.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.GameContent.CraftingRequests.CreateResultEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void hook_ctor(CraftingRequests.CreateResultEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.GameContent.CraftingRequests.CreateResultEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
                 public static event CraftingRequests.CreateResultEventArgs.OriginalMethodDelegate.hook_ctor ctor { add { HookEndpointManager.Add<CraftingRequests.CreateResultEventArgs.OriginalMethodDelegate.hook_ctor>((MethodBase)typeof(global::HookEvents.Terraria.GameContent.CraftingRequests.CreateResultEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{typeof(object), typeof(global::System.IntPtr)}, null), (Delegate)value); } remove { HookEndpointManager.Remove<CraftingRequests.CreateResultEventArgs.OriginalMethodDelegate.hook_ctor>((MethodBase)typeof(global::HookEvents.Terraria.GameContent.CraftingRequests.CreateResultEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{typeof(object), typeof(global::System.IntPtr)}, null), (Delegate)value); } }
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate global::Terraria.Item orig_Invoke(global::HookEvents.Terraria.GameContent.CraftingRequests.CreateResultEventArgs.OriginalMethodDelegate self, global::Terraria.Recipe recipe);
-                /// <summary>
-                /// A hook must return an Item. It can return what orig gives back, possibly
-                /// altered, or one it builds itself; returning without calling orig skips the
-                /// original logic entirely.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate global::Terraria.Item hook_Invoke(CraftingRequests.CreateResultEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.GameContent.CraftingRequests.CreateResultEventArgs.OriginalMethodDelegate self, global::Terraria.Recipe recipe);
                 /// <summary>
                 /// The Type array holds only Recipe, matching Invoke's single parameter. The Item
                 /// return type plays no part in the lookup.

@@ -8,7 +8,7 @@ namespace On.HookEvents.Terraria.GameContent
         /// Hooks for HandleRequestEventArgs: its parameterless constructor here, and the members of
         /// its callback delegate type in OriginalMethodDelegate.
         /// </summary>
-        public static class HandleRequestEventArgs
+        public static partial class HandleRequestEventArgs
         {
             public static event global::On.HookEvents.Terraria.GameContent.CraftingRequests.HandleRequestEventArgs.hook_ctor ctor
             {
@@ -25,15 +25,8 @@ namespace On.HookEvents.Terraria.GameContent
             /// Hooks in this class target the nested delegate type. They fire for every instance of
             /// it, whichever method that instance wraps.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-
-                /// <summary>
-                /// Runtime delegate constructor taking a target object and a method pointer.
-                /// Hooking it sees each creation of this delegate type.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.GameContent.CraftingRequests.HandleRequestEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
 
                 [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -106,9 +99,6 @@ namespace On.HookEvents.Terraria.GameContent
                     remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HookEvents.Terraria.GameContent.CraftingRequests.HandleRequestEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.GameContent.CraftingRequests.HandleRequestEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::System.IAsyncResult) }, null), value);
                 }
             }
-
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.GameContent.CraftingRequests.HandleRequestEventArgs self);
 
 
             /// <summary>

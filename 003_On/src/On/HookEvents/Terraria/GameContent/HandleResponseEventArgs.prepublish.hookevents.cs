@@ -8,7 +8,7 @@ namespace On.HookEvents.Terraria.GameContent
         /// Same layout as the request hooks, here for HandleResponseEventArgs and its callback
         /// delegate that takes a single bool.
         /// </summary>
-        public static class HandleResponseEventArgs
+        public static partial class HandleResponseEventArgs
         {
             /// <summary>
             /// Fires on each construction of HandleResponseEventArgs through its parameterless
@@ -23,11 +23,8 @@ namespace On.HookEvents.Terraria.GameContent
             }
 
 
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.GameContent.CraftingRequests.HandleResponseEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
 
                 /// <summary>
@@ -65,14 +62,6 @@ namespace On.HookEvents.Terraria.GameContent
                 [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_Invoke(global::On.HookEvents.Terraria.GameContent.CraftingRequests.HandleResponseEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.GameContent.CraftingRequests.HandleResponseEventArgs.OriginalMethodDelegate self, bool approved);
 
-
-                /// <summary>
-                /// Matches the delegate's Invoke with self first. Calling it runs the original
-                /// Invoke on that delegate instance.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.GameContent.CraftingRequests.HandleResponseEventArgs.OriginalMethodDelegate self, bool approved);
-
                 public static event global::On.HookEvents.Terraria.GameContent.CraftingRequests.HandleResponseEventArgs.OriginalMethodDelegate.hook_ctor ctor
                 {
                     add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.GameContent.CraftingRequests.HandleResponseEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(object), typeof(nint) }, null), value);
@@ -102,9 +91,6 @@ namespace On.HookEvents.Terraria.GameContent
                     remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HookEvents.Terraria.GameContent.CraftingRequests.HandleResponseEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.GameContent.CraftingRequests.HandleResponseEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::System.IAsyncResult) }, null), value);
                 }
             }
-
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.GameContent.CraftingRequests.HandleResponseEventArgs self);
 
 
             /// <summary>

@@ -6,44 +6,11 @@ using MonoMod.RuntimeDetour.HookGen;
 
 namespace On.HookEvents.Terraria.GameContent {
 	public static partial class CraftingRequests {
-		public static partial class IsLocallyAccessibleEventArgs {
-			/// <summary>
-			/// EditorBrowsable Never only hides these delegate types from completion lists. They
-			/// remain public and are the types handlers are written against.
-			/// </summary>
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.GameContent.CraftingRequests.IsLocallyAccessibleEventArgs self);
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.GameContent.CraftingRequests.IsLocallyAccessibleEventArgs self);
-
-			public static partial class OriginalMethodDelegate {
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.GameContent.CraftingRequests.IsLocallyAccessibleEventArgs.OriginalMethodDelegate self, object @object, nint method);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.GameContent.CraftingRequests.IsLocallyAccessibleEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate bool orig_Invoke(global::HookEvents.Terraria.GameContent.CraftingRequests.IsLocallyAccessibleEventArgs.OriginalMethodDelegate self, global::Terraria.Chest chest);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.GameContent.CraftingRequests.IsLocallyAccessibleEventArgs.OriginalMethodDelegate self, global::Terraria.Chest chest);
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.GameContent.CraftingRequests.IsLocallyAccessibleEventArgs.OriginalMethodDelegate self, global::Terraria.Chest chest, AsyncCallback callback, object @object);
-
-				/// <summary>
-				/// EndInvoke returns bool, the same result type as Invoke, since it completes a
-				/// call begun with BeginInvoke.
-				/// </summary>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate bool orig_EndInvoke(global::HookEvents.Terraria.GameContent.CraftingRequests.IsLocallyAccessibleEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-			}
-		}
 		/// <summary>
 		/// Each event in this class pairs with the orig_ and hook_ delegate types declared beside
 		/// it. Changing one without the other breaks the HookEndpointManager.Add&lt;T&gt; call.
 		/// </summary>
-		public static class CanCraftLocallyEventArgs {
+		public static partial class CanCraftLocallyEventArgs {
 			/// <summary>
 			/// The event is static and detours the constructor itself, so a handler runs for every
 			/// instance constructed, not for one object.
@@ -60,16 +27,12 @@ namespace On.HookEvents.Terraria.GameContent {
 				remove { HookEndpointManager.Remove<hook_ctor>(
 					typeof(global::HookEvents.Terraria.GameContent.CraftingRequests.CanCraftLocallyEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value); }
 			}
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.GameContent.CraftingRequests.CanCraftLocallyEventArgs self);
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.GameContent.CraftingRequests.CanCraftLocallyEventArgs self);
 
 			/// <summary>
 			/// Hooks here target the delegate type itself, so they fire wherever this delegate type
 			/// is constructed or invoked.
 			/// </summary>
-			public static class OriginalMethodDelegate {
+			public static partial class OriginalMethodDelegate {
 				public static event hook_ctor ctor {
 					// A delegate constructor always takes the target object and a native function
 					// pointer. That is why this lookup names object and nint rather than any
@@ -79,10 +42,6 @@ namespace On.HookEvents.Terraria.GameContent {
 					remove { HookEndpointManager.Remove<hook_ctor>(
 						typeof(global::HookEvents.Terraria.GameContent.CraftingRequests.CanCraftLocallyEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(object), typeof(nint)}, null), value); }
 				}
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.GameContent.CraftingRequests.CanCraftLocallyEventArgs.OriginalMethodDelegate self, object @object, nint method);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.GameContent.CraftingRequests.CanCraftLocallyEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
 				public static event hook_Invoke Invoke {
 					// The type array picks Invoke by its exact signature, in order. Reordering or
@@ -92,19 +51,6 @@ namespace On.HookEvents.Terraria.GameContent {
 					remove { HookEndpointManager.Remove<hook_Invoke>(
 						typeof(global::HookEvents.Terraria.GameContent.CraftingRequests.CanCraftLocallyEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::Terraria.Recipe.RequiredItemEntry), typeof(List<global::Terraria.Chest>)}, null), value); }
 				}
-				/// <summary>
-				/// orig_ delegates mirror the hooked instance method, with the receiver moved to an
-				/// explicit self parameter. Calling orig runs the next handler in the chain, or the
-				/// original body.
-				/// </summary>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate bool orig_Invoke(global::HookEvents.Terraria.GameContent.CraftingRequests.CanCraftLocallyEventArgs.OriginalMethodDelegate self, global::Terraria.Recipe.RequiredItemEntry req, List<global::Terraria.Chest> chests);
-				/// <summary>
-				/// A hook_ handler stands in for the call. The original runs only if the handler
-				/// invokes orig, and the bool the handler returns is what the caller sees.
-				/// </summary>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.GameContent.CraftingRequests.CanCraftLocallyEventArgs.OriginalMethodDelegate self, global::Terraria.Recipe.RequiredItemEntry req, List<global::Terraria.Chest> chests);
 
 				public static event hook_BeginInvoke BeginInvoke {
 					// On .NET 9 a delegate's own BeginInvoke throws PlatformNotSupportedException,
@@ -115,10 +61,6 @@ namespace On.HookEvents.Terraria.GameContent {
 					remove { HookEndpointManager.Remove<hook_BeginInvoke>(
 						typeof(global::HookEvents.Terraria.GameContent.CraftingRequests.CanCraftLocallyEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::Terraria.Recipe.RequiredItemEntry), typeof(List<global::Terraria.Chest>), typeof(AsyncCallback), typeof(object)}, null), value); }
 				}
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.GameContent.CraftingRequests.CanCraftLocallyEventArgs.OriginalMethodDelegate self, global::Terraria.Recipe.RequiredItemEntry req, List<global::Terraria.Chest> chests, AsyncCallback callback, object @object);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.GameContent.CraftingRequests.CanCraftLocallyEventArgs.OriginalMethodDelegate self, global::Terraria.Recipe.RequiredItemEntry req, List<global::Terraria.Chest> chests, AsyncCallback callback, object @object);
 
 				public static event hook_EndInvoke EndInvoke {
 					// EndInvoke is looked up by its single IAsyncResult parameter, so this lookup
@@ -128,18 +70,10 @@ namespace On.HookEvents.Terraria.GameContent {
 					remove { HookEndpointManager.Remove<hook_EndInvoke>(
 						typeof(global::HookEvents.Terraria.GameContent.CraftingRequests.CanCraftLocallyEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(IAsyncResult)}, null), value); }
 				}
-				/// <summary>
-				/// The bool result matches Invoke's return type, because EndInvoke yields the value
-				/// of the call started by BeginInvoke.
-				/// </summary>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate bool orig_EndInvoke(global::HookEvents.Terraria.GameContent.CraftingRequests.CanCraftLocallyEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.GameContent.CraftingRequests.CanCraftLocallyEventArgs.OriginalMethodDelegate self, IAsyncResult result);
 
 			}
 		}
-		public static class ConsumeEventArgs {
+		public static partial class ConsumeEventArgs {
 			/// <summary>
 			/// Like the constructor hook above, this applies to every ConsumeEventArgs instance
 			/// created while it is attached.
@@ -150,12 +84,8 @@ namespace On.HookEvents.Terraria.GameContent {
 				remove { HookEndpointManager.Remove<hook_ctor>(
 					typeof(global::HookEvents.Terraria.GameContent.CraftingRequests.ConsumeEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value); }
 			}
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.GameContent.CraftingRequests.ConsumeEventArgs self);
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.GameContent.CraftingRequests.ConsumeEventArgs self);
 
-			public static class OriginalMethodDelegate {
+			public static partial class OriginalMethodDelegate {
 				/// <summary>
 				/// The delegate constructor is found by (object, nint), the same shape as for every
 				/// delegate type.
@@ -166,10 +96,6 @@ namespace On.HookEvents.Terraria.GameContent {
 					remove { HookEndpointManager.Remove<hook_ctor>(
 						typeof(global::HookEvents.Terraria.GameContent.CraftingRequests.ConsumeEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(object), typeof(nint)}, null), value); }
 				}
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.GameContent.CraftingRequests.ConsumeEventArgs.OriginalMethodDelegate self, object @object, nint method);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.GameContent.CraftingRequests.ConsumeEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
 				public static event hook_Invoke Invoke {
 					// Invoke is matched by (RequiredItemEntry, List<Chest>, List<Item>, bool) in
@@ -179,18 +105,6 @@ namespace On.HookEvents.Terraria.GameContent {
 					remove { HookEndpointManager.Remove<hook_Invoke>(
 						typeof(global::HookEvents.Terraria.GameContent.CraftingRequests.ConsumeEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::Terraria.Recipe.RequiredItemEntry), typeof(List<global::Terraria.Chest>), typeof(List<global::Terraria.Item>), typeof(bool)}, null), value); }
 				}
-				/// <summary>
-				/// Because List is a reference type, the handler and orig see the same chests and
-				/// consumedItems objects, so changes either side makes to them are shared.
-				/// </summary>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate int orig_Invoke(global::HookEvents.Terraria.GameContent.CraftingRequests.ConsumeEventArgs.OriginalMethodDelegate self, global::Terraria.Recipe.RequiredItemEntry req, List<global::Terraria.Chest> chests, List<global::Terraria.Item> consumedItems, bool fromChests);
-				/// <summary>
-				/// A handler that skips orig must still return an int, which the caller receives in
-				/// place of the original result.
-				/// </summary>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate int hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.GameContent.CraftingRequests.ConsumeEventArgs.OriginalMethodDelegate self, global::Terraria.Recipe.RequiredItemEntry req, List<global::Terraria.Chest> chests, List<global::Terraria.Item> consumedItems, bool fromChests);
 
 				public static event hook_BeginInvoke BeginInvoke {
 					add { HookEndpointManager.Add<hook_BeginInvoke>(
@@ -198,10 +112,6 @@ namespace On.HookEvents.Terraria.GameContent {
 					remove { HookEndpointManager.Remove<hook_BeginInvoke>(
 						typeof(global::HookEvents.Terraria.GameContent.CraftingRequests.ConsumeEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::Terraria.Recipe.RequiredItemEntry), typeof(List<global::Terraria.Chest>), typeof(List<global::Terraria.Item>), typeof(bool), typeof(AsyncCallback), typeof(object)}, null), value); }
 				}
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.GameContent.CraftingRequests.ConsumeEventArgs.OriginalMethodDelegate self, global::Terraria.Recipe.RequiredItemEntry req, List<global::Terraria.Chest> chests, List<global::Terraria.Item> consumedItems, bool fromChests, AsyncCallback callback, object @object);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.GameContent.CraftingRequests.ConsumeEventArgs.OriginalMethodDelegate self, global::Terraria.Recipe.RequiredItemEntry req, List<global::Terraria.Chest> chests, List<global::Terraria.Item> consumedItems, bool fromChests, AsyncCallback callback, object @object);
 
 				public static event hook_EndInvoke EndInvoke {
 					// Add and remove both name only IAsyncResult, so they resolve the same
@@ -211,13 +121,6 @@ namespace On.HookEvents.Terraria.GameContent {
 					remove { HookEndpointManager.Remove<hook_EndInvoke>(
 						typeof(global::HookEvents.Terraria.GameContent.CraftingRequests.ConsumeEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(IAsyncResult)}, null), value); }
 				}
-				/// <summary>
-				/// The int result matches Invoke's return type here too.
-				/// </summary>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate int orig_EndInvoke(global::HookEvents.Terraria.GameContent.CraftingRequests.ConsumeEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate int hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.GameContent.CraftingRequests.ConsumeEventArgs.OriginalMethodDelegate self, IAsyncResult result);
 
 			}
 		}

@@ -31,24 +31,7 @@ namespace On.HookEvents.Terraria.GameContent {
     /// the constructors and delegate members of their event-args types. EditorBrowsable(Never)
     /// keeps these types out of code completion, but plugins can still name them directly.
     /// </summary>
-    public static class PressurePlateHelper {
-
-        /// <summary>
-        /// Every hook_ delegate takes the matching orig_ delegate first, then the target's own
-        /// parameters. None of these Invoke hooks has a self parameter, so the methods they attach
-        /// to are static, and instanceAsSender and originalMethod are plain arguments rather than
-        /// the receiver. A hook that never calls orig replaces the method outright. Because each
-        /// one returns the event-args object, the hook must then build and return that object
-        /// itself.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate global::HookEvents.Terraria.GameContent.PressurePlateHelper.DestroyPlateEventArgs hook_InvokeDestroyPlate(orig_InvokeDestroyPlate orig, object instanceAsSender, global::HookEvents.Terraria.GameContent.PressurePlateHelper.DestroyPlateEventArgs.OriginalMethodDelegate originalMethod, Microsoft.Xna.Framework.Point location);
-        /// <summary>
-        /// Same parameters as the MoveInto hook below, but it is a distinct delegate type. A
-        /// handler written for one cannot be attached to the other without wrapping it.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate global::HookEvents.Terraria.GameContent.PressurePlateHelper.MoveAwayFromEventArgs hook_InvokeMoveAwayFrom(orig_InvokeMoveAwayFrom orig, object instanceAsSender, global::HookEvents.Terraria.GameContent.PressurePlateHelper.MoveAwayFromEventArgs.OriginalMethodDelegate originalMethod, Microsoft.Xna.Framework.Point location, int player);
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate global::HookEvents.Terraria.GameContent.PressurePlateHelper.MoveIntoEventArgs hook_InvokeMoveInto(orig_InvokeMoveInto orig, object instanceAsSender, global::HookEvents.Terraria.GameContent.PressurePlateHelper.MoveIntoEventArgs.OriginalMethodDelegate originalMethod, Microsoft.Xna.Framework.Point location, int player);
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate global::HookEvents.Terraria.GameContent.PressurePlateHelper.PokeLocationEventArgs hook_InvokePokeLocation(orig_InvokePokeLocation orig, object instanceAsSender, global::HookEvents.Terraria.GameContent.PressurePlateHelper.PokeLocationEventArgs.OriginalMethodDelegate originalMethod, Microsoft.Xna.Framework.Point location);
+    public static partial class PressurePlateHelper {
         /// <summary>
         /// Reset passes nothing beyond the two arguments every Invoke hook carries. A hook here can
         /// observe the call, suppress it or replace the returned object, but has no input values to
@@ -66,30 +49,14 @@ namespace On.HookEvents.Terraria.GameContent {
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)] public delegate global::HookEvents.Terraria.GameContent.PressurePlateHelper.UpdateEventArgs hook_InvokeUpdate(orig_InvokeUpdate orig, object instanceAsSender, global::HookEvents.Terraria.GameContent.PressurePlateHelper.UpdateEventArgs.OriginalMethodDelegate originalMethod);
         /// <summary>
-        /// The order location, player, onIt must be identical across this hook, its orig and every
-        /// matching OriginalMethodDelegate member, because arguments bind by position.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate global::HookEvents.Terraria.GameContent.PressurePlateHelper.UpdatePlatePositionEventArgs hook_InvokeUpdatePlatePosition(orig_InvokeUpdatePlatePosition orig, object instanceAsSender, global::HookEvents.Terraria.GameContent.PressurePlateHelper.UpdatePlatePositionEventArgs.OriginalMethodDelegate originalMethod, Microsoft.Xna.Framework.Point location, int player, bool onIt);
-        /// <summary>
         /// Unlike the int player used by the other hooks, this one receives the Player object
         /// itself. Nullable analysis is disabled for this file, so the signature makes no promise
         /// that it is non-null.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)] public delegate global::HookEvents.Terraria.GameContent.PressurePlateHelper.UpdatePlayerPositionEventArgs hook_InvokeUpdatePlayerPosition(orig_InvokeUpdatePlayerPosition orig, object instanceAsSender, global::HookEvents.Terraria.GameContent.PressurePlateHelper.UpdatePlayerPositionEventArgs.OriginalMethodDelegate originalMethod, global::Terraria.Player player);
-
-        /// <summary>
-        /// An orig_ delegate must match the detoured method's parameter list and return type
-        /// exactly, in the same order. The compiler cannot catch a mismatch in these declarations.
-        /// It shows up only when a detour built from them is created at run time.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate global::HookEvents.Terraria.GameContent.PressurePlateHelper.DestroyPlateEventArgs orig_InvokeDestroyPlate(object instanceAsSender, global::HookEvents.Terraria.GameContent.PressurePlateHelper.DestroyPlateEventArgs.OriginalMethodDelegate originalMethod, Microsoft.Xna.Framework.Point location);
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate global::HookEvents.Terraria.GameContent.PressurePlateHelper.MoveAwayFromEventArgs orig_InvokeMoveAwayFrom(object instanceAsSender, global::HookEvents.Terraria.GameContent.PressurePlateHelper.MoveAwayFromEventArgs.OriginalMethodDelegate originalMethod, Microsoft.Xna.Framework.Point location, int player);
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate global::HookEvents.Terraria.GameContent.PressurePlateHelper.MoveIntoEventArgs orig_InvokeMoveInto(object instanceAsSender, global::HookEvents.Terraria.GameContent.PressurePlateHelper.MoveIntoEventArgs.OriginalMethodDelegate originalMethod, Microsoft.Xna.Framework.Point location, int player);
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate global::HookEvents.Terraria.GameContent.PressurePlateHelper.PokeLocationEventArgs orig_InvokePokeLocation(object instanceAsSender, global::HookEvents.Terraria.GameContent.PressurePlateHelper.PokeLocationEventArgs.OriginalMethodDelegate originalMethod, Microsoft.Xna.Framework.Point location);
         [EditorBrowsable(EditorBrowsableState.Never)] public delegate global::HookEvents.Terraria.GameContent.PressurePlateHelper.ResetEventArgs orig_InvokeReset(object instanceAsSender, global::HookEvents.Terraria.GameContent.PressurePlateHelper.ResetEventArgs.OriginalMethodDelegate originalMethod);
         [EditorBrowsable(EditorBrowsableState.Never)] public delegate global::HookEvents.Terraria.GameContent.PressurePlateHelper.ResetPlayerEventArgs orig_InvokeResetPlayer(object instanceAsSender, global::HookEvents.Terraria.GameContent.PressurePlateHelper.ResetPlayerEventArgs.OriginalMethodDelegate originalMethod, int player);
         [EditorBrowsable(EditorBrowsableState.Never)] public delegate global::HookEvents.Terraria.GameContent.PressurePlateHelper.UpdateEventArgs orig_InvokeUpdate(object instanceAsSender, global::HookEvents.Terraria.GameContent.PressurePlateHelper.UpdateEventArgs.OriginalMethodDelegate originalMethod);
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate global::HookEvents.Terraria.GameContent.PressurePlateHelper.UpdatePlatePositionEventArgs orig_InvokeUpdatePlatePosition(object instanceAsSender, global::HookEvents.Terraria.GameContent.PressurePlateHelper.UpdatePlatePositionEventArgs.OriginalMethodDelegate originalMethod, Microsoft.Xna.Framework.Point location, int player, bool onIt);
         [EditorBrowsable(EditorBrowsableState.Never)] public delegate global::HookEvents.Terraria.GameContent.PressurePlateHelper.UpdatePlayerPositionEventArgs orig_InvokeUpdatePlayerPosition(object instanceAsSender, global::HookEvents.Terraria.GameContent.PressurePlateHelper.UpdatePlayerPositionEventArgs.OriginalMethodDelegate originalMethod, global::Terraria.Player player);
 
         /// <summary>
@@ -97,7 +64,7 @@ namespace On.HookEvents.Terraria.GameContent {
         /// members. These are separate from the Invoke hook that creates and returns such an
         /// object, so hooking the constructor also sees instances built elsewhere.
         /// </summary>
-        public static class DestroyPlateEventArgs {
+        public static partial class DestroyPlateEventArgs {
 
             /// <summary>
             /// Only the parameterless constructor can be hooked, and self is the object under
@@ -118,29 +85,8 @@ namespace On.HookEvents.Terraria.GameContent {
             /// type. That path is separate from the InvokeDestroyPlate hook above, so one does not
             /// cover the other.
             /// </summary>
-            public static class OriginalMethodDelegate {
-
-                /// <summary>
-                /// BeginInvoke takes Invoke's parameters followed by the async callback and a
-                /// caller-chosen state object, which the IAsyncResult carries back. A hook must
-                /// forward all of them to orig in this same order.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)] public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.GameContent.PressurePlateHelper.DestroyPlateEventArgs.OriginalMethodDelegate self, Microsoft.Xna.Framework.Point location, AsyncCallback callback, object @object);
-                /// <summary>
-                /// Invoke returns void, so EndInvoke only completes the call and has no value to
-                /// hand back.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.GameContent.PressurePlateHelper.DestroyPlateEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                /// <summary>
-                /// Point is a struct and is passed by value. A hook that edits location before
-                /// calling orig changes only what orig receives, not the caller's variable.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.GameContent.PressurePlateHelper.DestroyPlateEventArgs.OriginalMethodDelegate self, Microsoft.Xna.Framework.Point location);
+            public static partial class OriginalMethodDelegate {
                 [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.GameContent.PressurePlateHelper.DestroyPlateEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-
-                [EditorBrowsable(EditorBrowsableState.Never)] public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.GameContent.PressurePlateHelper.DestroyPlateEventArgs.OriginalMethodDelegate self, Microsoft.Xna.Framework.Point location, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_EndInvoke(global::HookEvents.Terraria.GameContent.PressurePlateHelper.DestroyPlateEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_Invoke(global::HookEvents.Terraria.GameContent.PressurePlateHelper.DestroyPlateEventArgs.OriginalMethodDelegate self, Microsoft.Xna.Framework.Point location);
                 [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_ctor(global::HookEvents.Terraria.GameContent.PressurePlateHelper.DestroyPlateEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
             }
         }
@@ -149,25 +95,13 @@ namespace On.HookEvents.Terraria.GameContent {
         /// Mirrors MoveIntoEventArgs member for member. Hooks on one type never fire for the other,
         /// so code that must see both directions needs a hook on each.
         /// </summary>
-        public static class MoveAwayFromEventArgs {
+        public static partial class MoveAwayFromEventArgs {
 
             [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.GameContent.PressurePlateHelper.MoveAwayFromEventArgs self);
 
             [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_ctor(global::HookEvents.Terraria.GameContent.PressurePlateHelper.MoveAwayFromEventArgs self);
-            public static class OriginalMethodDelegate {
-
-                /// <summary>
-                /// Invoke's location and player come first, then the async callback and state
-                /// object, matching the parameter order of Invoke itself.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)] public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.GameContent.PressurePlateHelper.MoveAwayFromEventArgs.OriginalMethodDelegate self, Microsoft.Xna.Framework.Point location, int player, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.GameContent.PressurePlateHelper.MoveAwayFromEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.GameContent.PressurePlateHelper.MoveAwayFromEventArgs.OriginalMethodDelegate self, Microsoft.Xna.Framework.Point location, int player);
+            public static partial class OriginalMethodDelegate {
                 [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.GameContent.PressurePlateHelper.MoveAwayFromEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-
-                [EditorBrowsable(EditorBrowsableState.Never)] public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.GameContent.PressurePlateHelper.MoveAwayFromEventArgs.OriginalMethodDelegate self, Microsoft.Xna.Framework.Point location, int player, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_EndInvoke(global::HookEvents.Terraria.GameContent.PressurePlateHelper.MoveAwayFromEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_Invoke(global::HookEvents.Terraria.GameContent.PressurePlateHelper.MoveAwayFromEventArgs.OriginalMethodDelegate self, Microsoft.Xna.Framework.Point location, int player);
                 [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_ctor(global::HookEvents.Terraria.GameContent.PressurePlateHelper.MoveAwayFromEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
             }
         }
@@ -176,21 +110,13 @@ namespace On.HookEvents.Terraria.GameContent {
         /// Paired with MoveAwayFromEventArgs. The two share parameter shapes but not types, so
         /// neither type's constructor hook runs for the other.
         /// </summary>
-        public static class MoveIntoEventArgs {
+        public static partial class MoveIntoEventArgs {
 
             [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.GameContent.PressurePlateHelper.MoveIntoEventArgs self);
 
             [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_ctor(global::HookEvents.Terraria.GameContent.PressurePlateHelper.MoveIntoEventArgs self);
-            public static class OriginalMethodDelegate {
-
-                [EditorBrowsable(EditorBrowsableState.Never)] public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.GameContent.PressurePlateHelper.MoveIntoEventArgs.OriginalMethodDelegate self, Microsoft.Xna.Framework.Point location, int player, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.GameContent.PressurePlateHelper.MoveIntoEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.GameContent.PressurePlateHelper.MoveIntoEventArgs.OriginalMethodDelegate self, Microsoft.Xna.Framework.Point location, int player);
+            public static partial class OriginalMethodDelegate {
                 [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.GameContent.PressurePlateHelper.MoveIntoEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-
-                [EditorBrowsable(EditorBrowsableState.Never)] public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.GameContent.PressurePlateHelper.MoveIntoEventArgs.OriginalMethodDelegate self, Microsoft.Xna.Framework.Point location, int player, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_EndInvoke(global::HookEvents.Terraria.GameContent.PressurePlateHelper.MoveIntoEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_Invoke(global::HookEvents.Terraria.GameContent.PressurePlateHelper.MoveIntoEventArgs.OriginalMethodDelegate self, Microsoft.Xna.Framework.Point location, int player);
                 [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_ctor(global::HookEvents.Terraria.GameContent.PressurePlateHelper.MoveIntoEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
             }
         }
@@ -199,21 +125,13 @@ namespace On.HookEvents.Terraria.GameContent {
         /// PokeLocation carries only a location, the same single-argument shape as DestroyPlate,
         /// but with its own separate types.
         /// </summary>
-        public static class PokeLocationEventArgs {
+        public static partial class PokeLocationEventArgs {
 
             [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.GameContent.PressurePlateHelper.PokeLocationEventArgs self);
 
             [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_ctor(global::HookEvents.Terraria.GameContent.PressurePlateHelper.PokeLocationEventArgs self);
-            public static class OriginalMethodDelegate {
-
-                [EditorBrowsable(EditorBrowsableState.Never)] public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.GameContent.PressurePlateHelper.PokeLocationEventArgs.OriginalMethodDelegate self, Microsoft.Xna.Framework.Point location, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.GameContent.PressurePlateHelper.PokeLocationEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.GameContent.PressurePlateHelper.PokeLocationEventArgs.OriginalMethodDelegate self, Microsoft.Xna.Framework.Point location);
+            public static partial class OriginalMethodDelegate {
                 [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.GameContent.PressurePlateHelper.PokeLocationEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-
-                [EditorBrowsable(EditorBrowsableState.Never)] public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.GameContent.PressurePlateHelper.PokeLocationEventArgs.OriginalMethodDelegate self, Microsoft.Xna.Framework.Point location, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_EndInvoke(global::HookEvents.Terraria.GameContent.PressurePlateHelper.PokeLocationEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_Invoke(global::HookEvents.Terraria.GameContent.PressurePlateHelper.PokeLocationEventArgs.OriginalMethodDelegate self, Microsoft.Xna.Framework.Point location);
                 [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_ctor(global::HookEvents.Terraria.GameContent.PressurePlateHelper.PokeLocationEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
             }
         }
@@ -222,24 +140,14 @@ namespace On.HookEvents.Terraria.GameContent {
         /// Reset's delegate takes no arguments, so its BeginInvoke below carries only the callback
         /// and the state object.
         /// </summary>
-        public static class ResetEventArgs {
+        public static partial class ResetEventArgs {
 
             [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.GameContent.PressurePlateHelper.ResetEventArgs self);
 
             [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_ctor(global::HookEvents.Terraria.GameContent.PressurePlateHelper.ResetEventArgs self);
-            public static class OriginalMethodDelegate {
-
-                /// <summary>
-                /// With no Invoke parameters to pass along, the callback and state object are the
-                /// only inputs.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)] public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.GameContent.PressurePlateHelper.ResetEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.GameContent.PressurePlateHelper.ResetEventArgs.OriginalMethodDelegate self, IAsyncResult result);
+            public static partial class OriginalMethodDelegate {
                 [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.GameContent.PressurePlateHelper.ResetEventArgs.OriginalMethodDelegate self);
                 [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.GameContent.PressurePlateHelper.ResetEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-
-                [EditorBrowsable(EditorBrowsableState.Never)] public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.GameContent.PressurePlateHelper.ResetEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_EndInvoke(global::HookEvents.Terraria.GameContent.PressurePlateHelper.ResetEventArgs.OriginalMethodDelegate self, IAsyncResult result);
                 [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_Invoke(global::HookEvents.Terraria.GameContent.PressurePlateHelper.ResetEventArgs.OriginalMethodDelegate self);
                 [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_ctor(global::HookEvents.Terraria.GameContent.PressurePlateHelper.ResetEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
             }
@@ -249,20 +157,14 @@ namespace On.HookEvents.Terraria.GameContent {
         /// Player number alone, as in the ResetPlayer Invoke hook; these signatures have to stay in
         /// step with it.
         /// </summary>
-        public static class ResetPlayerEventArgs {
+        public static partial class ResetPlayerEventArgs {
 
             [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.GameContent.PressurePlateHelper.ResetPlayerEventArgs self);
 
             [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_ctor(global::HookEvents.Terraria.GameContent.PressurePlateHelper.ResetPlayerEventArgs self);
-            public static class OriginalMethodDelegate {
-
-                [EditorBrowsable(EditorBrowsableState.Never)] public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.GameContent.PressurePlateHelper.ResetPlayerEventArgs.OriginalMethodDelegate self, int player, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.GameContent.PressurePlateHelper.ResetPlayerEventArgs.OriginalMethodDelegate self, IAsyncResult result);
+            public static partial class OriginalMethodDelegate {
                 [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.GameContent.PressurePlateHelper.ResetPlayerEventArgs.OriginalMethodDelegate self, int player);
                 [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.GameContent.PressurePlateHelper.ResetPlayerEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-
-                [EditorBrowsable(EditorBrowsableState.Never)] public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.GameContent.PressurePlateHelper.ResetPlayerEventArgs.OriginalMethodDelegate self, int player, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_EndInvoke(global::HookEvents.Terraria.GameContent.PressurePlateHelper.ResetPlayerEventArgs.OriginalMethodDelegate self, IAsyncResult result);
                 [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_Invoke(global::HookEvents.Terraria.GameContent.PressurePlateHelper.ResetPlayerEventArgs.OriginalMethodDelegate self, int player);
                 [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_ctor(global::HookEvents.Terraria.GameContent.PressurePlateHelper.ResetPlayerEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
             }
@@ -272,20 +174,14 @@ namespace On.HookEvents.Terraria.GameContent {
         /// Update's delegate has no parameters, so every member below passes only self plus the
         /// callback, state or result that the delegate pattern itself adds.
         /// </summary>
-        public static class UpdateEventArgs {
+        public static partial class UpdateEventArgs {
 
             [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.GameContent.PressurePlateHelper.UpdateEventArgs self);
 
             [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_ctor(global::HookEvents.Terraria.GameContent.PressurePlateHelper.UpdateEventArgs self);
-            public static class OriginalMethodDelegate {
-
-                [EditorBrowsable(EditorBrowsableState.Never)] public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.GameContent.PressurePlateHelper.UpdateEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.GameContent.PressurePlateHelper.UpdateEventArgs.OriginalMethodDelegate self, IAsyncResult result);
+            public static partial class OriginalMethodDelegate {
                 [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.GameContent.PressurePlateHelper.UpdateEventArgs.OriginalMethodDelegate self);
                 [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.GameContent.PressurePlateHelper.UpdateEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-
-                [EditorBrowsable(EditorBrowsableState.Never)] public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.GameContent.PressurePlateHelper.UpdateEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_EndInvoke(global::HookEvents.Terraria.GameContent.PressurePlateHelper.UpdateEventArgs.OriginalMethodDelegate self, IAsyncResult result);
                 [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_Invoke(global::HookEvents.Terraria.GameContent.PressurePlateHelper.UpdateEventArgs.OriginalMethodDelegate self);
                 [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_ctor(global::HookEvents.Terraria.GameContent.PressurePlateHelper.UpdateEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
             }
@@ -295,25 +191,13 @@ namespace On.HookEvents.Terraria.GameContent {
         /// This is the only event-args type whose delegate also takes the bool onIt. It sits after
         /// player in every member below.
         /// </summary>
-        public static class UpdatePlatePositionEventArgs {
+        public static partial class UpdatePlatePositionEventArgs {
 
             [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.GameContent.PressurePlateHelper.UpdatePlatePositionEventArgs self);
 
             [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_ctor(global::HookEvents.Terraria.GameContent.PressurePlateHelper.UpdatePlatePositionEventArgs self);
-            public static class OriginalMethodDelegate {
-
-                /// <summary>
-                /// location, player and onIt are followed by callback and state. Dropping or
-                /// reordering any of them breaks the match with the delegate's own BeginInvoke.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)] public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.GameContent.PressurePlateHelper.UpdatePlatePositionEventArgs.OriginalMethodDelegate self, Microsoft.Xna.Framework.Point location, int player, bool onIt, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.GameContent.PressurePlateHelper.UpdatePlatePositionEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.GameContent.PressurePlateHelper.UpdatePlatePositionEventArgs.OriginalMethodDelegate self, Microsoft.Xna.Framework.Point location, int player, bool onIt);
+            public static partial class OriginalMethodDelegate {
                 [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.GameContent.PressurePlateHelper.UpdatePlatePositionEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-
-                [EditorBrowsable(EditorBrowsableState.Never)] public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.GameContent.PressurePlateHelper.UpdatePlatePositionEventArgs.OriginalMethodDelegate self, Microsoft.Xna.Framework.Point location, int player, bool onIt, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_EndInvoke(global::HookEvents.Terraria.GameContent.PressurePlateHelper.UpdatePlatePositionEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_Invoke(global::HookEvents.Terraria.GameContent.PressurePlateHelper.UpdatePlatePositionEventArgs.OriginalMethodDelegate self, Microsoft.Xna.Framework.Point location, int player, bool onIt);
                 [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_ctor(global::HookEvents.Terraria.GameContent.PressurePlateHelper.UpdatePlatePositionEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
             }
         }
@@ -322,28 +206,18 @@ namespace On.HookEvents.Terraria.GameContent {
         /// The delegate here takes the Player object rather than an int, so the Invoke and
         /// BeginInvoke hooks below pass a reference where the other types pass a number.
         /// </summary>
-        public static class UpdatePlayerPositionEventArgs {
+        public static partial class UpdatePlayerPositionEventArgs {
 
             [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.GameContent.PressurePlateHelper.UpdatePlayerPositionEventArgs self);
 
             [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_ctor(global::HookEvents.Terraria.GameContent.PressurePlateHelper.UpdatePlayerPositionEventArgs self);
-            public static class OriginalMethodDelegate {
-
-                [EditorBrowsable(EditorBrowsableState.Never)] public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.GameContent.PressurePlateHelper.UpdatePlayerPositionEventArgs.OriginalMethodDelegate self, global::Terraria.Player player, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.GameContent.PressurePlateHelper.UpdatePlayerPositionEventArgs.OriginalMethodDelegate self, IAsyncResult result);
+            public static partial class OriginalMethodDelegate {
                 /// <summary>
                 /// The Player argument is a reference. Changes a hook makes to that object before
                 /// or after orig stay visible to whoever holds the same Player.
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.GameContent.PressurePlateHelper.UpdatePlayerPositionEventArgs.OriginalMethodDelegate self, global::Terraria.Player player);
                 [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.GameContent.PressurePlateHelper.UpdatePlayerPositionEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-
-                /// <summary>
-                /// BeginInvoke carries the Player reference followed by callback and state, in that
-                /// order, like every other BeginInvoke in this file.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)] public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.GameContent.PressurePlateHelper.UpdatePlayerPositionEventArgs.OriginalMethodDelegate self, global::Terraria.Player player, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_EndInvoke(global::HookEvents.Terraria.GameContent.PressurePlateHelper.UpdatePlayerPositionEventArgs.OriginalMethodDelegate self, IAsyncResult result);
                 [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_Invoke(global::HookEvents.Terraria.GameContent.PressurePlateHelper.UpdatePlayerPositionEventArgs.OriginalMethodDelegate self, global::Terraria.Player player);
                 [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_ctor(global::HookEvents.Terraria.GameContent.PressurePlateHelper.UpdatePlayerPositionEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
             }

@@ -11,7 +11,7 @@ namespace On.HookEvents.Terraria.GameContent {
     /// one static Invoke method of that type. The nested classes do the same for each event-args
     /// constructor and for the members of each OriginalMethodDelegate type.
     /// </summary>
-    public static class PressurePlateHelper {
+    public static partial class PressurePlateHelper {
         /// <summary>
         /// Every hook_ delegate takes orig first, then exactly the target's parameters in the
         /// target's order, and returns the target's return type. Calling orig continues to the next
@@ -43,36 +43,11 @@ namespace On.HookEvents.Terraria.GameContent {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::HookEvents.Terraria.GameContent.PressurePlateHelper.PokeLocationEventArgs hook_InvokePokeLocation(orig_InvokePokeLocation orig, object instanceAsSender, global::HookEvents.Terraria.GameContent.PressurePlateHelper.PokeLocationEventArgs.OriginalMethodDelegate originalMethod, global::Microsoft.Xna.Framework.Point location);
         /// <summary>
-        /// This takes no arguments beyond the sender and the delegate, which matches the two-entry
-        /// lookup in InvokeReset.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.GameContent.PressurePlateHelper.ResetEventArgs hook_InvokeReset(orig_InvokeReset orig, object instanceAsSender, global::HookEvents.Terraria.GameContent.PressurePlateHelper.ResetEventArgs.OriginalMethodDelegate originalMethod);
-        /// <summary>
-        /// player here is an int, unlike in hook_InvokeUpdatePlayerPosition, where it is a
-        /// Terraria.Player reference. The lookup arrays keep the two apart, and swapping the types
-        /// would find no method.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.GameContent.PressurePlateHelper.ResetPlayerEventArgs hook_InvokeResetPlayer(orig_InvokeResetPlayer orig, object instanceAsSender, global::HookEvents.Terraria.GameContent.PressurePlateHelper.ResetPlayerEventArgs.OriginalMethodDelegate originalMethod, int player);
-        /// <summary>
-        /// This has the same two-argument shape as hook_InvokeReset, returning UpdateEventArgs
-        /// instead.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.GameContent.PressurePlateHelper.UpdateEventArgs hook_InvokeUpdate(orig_InvokeUpdate orig, object instanceAsSender, global::HookEvents.Terraria.GameContent.PressurePlateHelper.UpdateEventArgs.OriginalMethodDelegate originalMethod);
-        /// <summary>
         /// This has the longest list: location, player and onIt, in that order, after the sender
         /// and the delegate. The lookup array lists Point, int and bool to match.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::HookEvents.Terraria.GameContent.PressurePlateHelper.UpdatePlatePositionEventArgs hook_InvokeUpdatePlatePosition(orig_InvokeUpdatePlatePosition orig, object instanceAsSender, global::HookEvents.Terraria.GameContent.PressurePlateHelper.UpdatePlatePositionEventArgs.OriginalMethodDelegate originalMethod, global::Microsoft.Xna.Framework.Point location, int player, bool onIt);
-        /// <summary>
-        /// player arrives as a Terraria.Player reference, which is the type named at the end of the
-        /// InvokeUpdatePlayerPosition lookup.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.GameContent.PressurePlateHelper.UpdatePlayerPositionEventArgs hook_InvokeUpdatePlayerPosition(orig_InvokeUpdatePlayerPosition orig, object instanceAsSender, global::HookEvents.Terraria.GameContent.PressurePlateHelper.UpdatePlayerPositionEventArgs.OriginalMethodDelegate originalMethod, global::Terraria.Player player);
     
         /// <summary>
         /// Each orig_ delegate is the matching hook_ signature without the leading orig parameter;
@@ -89,15 +64,7 @@ namespace On.HookEvents.Terraria.GameContent {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::HookEvents.Terraria.GameContent.PressurePlateHelper.PokeLocationEventArgs orig_InvokePokeLocation(object instanceAsSender, global::HookEvents.Terraria.GameContent.PressurePlateHelper.PokeLocationEventArgs.OriginalMethodDelegate originalMethod, global::Microsoft.Xna.Framework.Point location);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.GameContent.PressurePlateHelper.ResetEventArgs orig_InvokeReset(object instanceAsSender, global::HookEvents.Terraria.GameContent.PressurePlateHelper.ResetEventArgs.OriginalMethodDelegate originalMethod);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.GameContent.PressurePlateHelper.ResetPlayerEventArgs orig_InvokeResetPlayer(object instanceAsSender, global::HookEvents.Terraria.GameContent.PressurePlateHelper.ResetPlayerEventArgs.OriginalMethodDelegate originalMethod, int player);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.GameContent.PressurePlateHelper.UpdateEventArgs orig_InvokeUpdate(object instanceAsSender, global::HookEvents.Terraria.GameContent.PressurePlateHelper.UpdateEventArgs.OriginalMethodDelegate originalMethod);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::HookEvents.Terraria.GameContent.PressurePlateHelper.UpdatePlatePositionEventArgs orig_InvokeUpdatePlatePosition(object instanceAsSender, global::HookEvents.Terraria.GameContent.PressurePlateHelper.UpdatePlatePositionEventArgs.OriginalMethodDelegate originalMethod, global::Microsoft.Xna.Framework.Point location, int player, bool onIt);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.GameContent.PressurePlateHelper.UpdatePlayerPositionEventArgs orig_InvokeUpdatePlayerPosition(object instanceAsSender, global::HookEvents.Terraria.GameContent.PressurePlateHelper.UpdatePlayerPositionEventArgs.OriginalMethodDelegate originalMethod, global::Terraria.Player player);
         /// <summary>
         /// The event has explicit add and remove accessors and no backing field, so nothing in this
         /// class can raise it. Attaching and detaching are the only operations, and both go
@@ -222,11 +189,7 @@ namespace On.HookEvents.Terraria.GameContent {
         /// itself. Its ctor event hooks that type's constructor. Its nested OriginalMethodDelegate
         /// class hooks the members of that type's delegate.
         /// </summary>
-        public static class UpdateEventArgs {
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.GameContent.PressurePlateHelper.UpdateEventArgs self);    
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.GameContent.PressurePlateHelper.UpdateEventArgs self);
+        public static partial class UpdateEventArgs {
             /// <summary>
             /// An empty type array selects only the parameterless instance constructor. A
             /// constructor with parameters on UpdateEventArgs would not be reached through this
@@ -248,33 +211,15 @@ namespace On.HookEvents.Terraria.GameContent {
             /// constructor. The self parameter on these hooks is the delegate instance being
             /// called, not the pressure-plate sender passed to the Invoke methods above.
             /// </summary>
-            public static class OriginalMethodDelegate {
+            public static partial class OriginalMethodDelegate {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.GameContent.PressurePlateHelper.UpdateEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);    
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.GameContent.PressurePlateHelper.UpdateEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);    
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.GameContent.PressurePlateHelper.UpdateEventArgs.OriginalMethodDelegate self);    
-                /// <summary>
-                /// A delegate constructor takes the target object and a native-sized method
-                /// pointer, which is why this hook's parameters are object and nint. The hook runs
-                /// on every creation of an UpdateEventArgs.OriginalMethodDelegate, not only when
-                /// one is passed to InvokeUpdate.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.GameContent.PressurePlateHelper.UpdateEventArgs.OriginalMethodDelegate self, object @object, nint method);    
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.GameContent.PressurePlateHelper.UpdateEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_EndInvoke(global::HookEvents.Terraria.GameContent.PressurePlateHelper.UpdateEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                /// <summary>
-                /// A hook_Invoke that skips orig_Invoke keeps the delegate's target method from
-                /// running for that call.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.GameContent.PressurePlateHelper.UpdateEventArgs.OriginalMethodDelegate self);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.GameContent.PressurePlateHelper.UpdateEventArgs.OriginalMethodDelegate self, object @object, nint method);
                 /// <summary>
                 /// BeginInvoke's parameters are the delegate's own parameters followed by an
                 /// AsyncCallback and a state object. The UpdateEventArgs delegate has none of its
@@ -330,11 +275,7 @@ namespace On.HookEvents.Terraria.GameContent {
         /// holder, it covers a parameterless constructor and a delegate that takes no arguments of
         /// its own.
         /// </summary>
-        public static class ResetEventArgs {
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.GameContent.PressurePlateHelper.ResetEventArgs self);    
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.GameContent.PressurePlateHelper.ResetEventArgs self);
+        public static partial class ResetEventArgs {
             public static event hook_ctor ctor {
                 add {
                     HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.GameContent.PressurePlateHelper.ResetEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
@@ -343,23 +284,15 @@ namespace On.HookEvents.Terraria.GameContent {
                     HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.GameContent.PressurePlateHelper.ResetEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
                 }
             }
-            public static class OriginalMethodDelegate {
+            public static partial class OriginalMethodDelegate {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.GameContent.PressurePlateHelper.ResetEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);    
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.GameContent.PressurePlateHelper.ResetEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);    
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.GameContent.PressurePlateHelper.ResetEventArgs.OriginalMethodDelegate self);    
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.GameContent.PressurePlateHelper.ResetEventArgs.OriginalMethodDelegate self, object @object, nint method);    
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.GameContent.PressurePlateHelper.ResetEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_EndInvoke(global::HookEvents.Terraria.GameContent.PressurePlateHelper.ResetEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.GameContent.PressurePlateHelper.ResetEventArgs.OriginalMethodDelegate self);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.GameContent.PressurePlateHelper.ResetEventArgs.OriginalMethodDelegate self, object @object, nint method);
                 public static event hook_BeginInvoke BeginInvoke {
                     add {
                         HookEndpointManager.Add<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.GameContent.PressurePlateHelper.ResetEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(global::System.AsyncCallback), typeof(object)}, null), value);
@@ -398,11 +331,7 @@ namespace On.HookEvents.Terraria.GameContent {
         /// This nested class holds hooks for ResetPlayerEventArgs. Its delegate takes an int
         /// player, so BeginInvoke and Invoke carry that int ahead of any callback and state.
         /// </summary>
-        public static class ResetPlayerEventArgs {
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.GameContent.PressurePlateHelper.ResetPlayerEventArgs self);    
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.GameContent.PressurePlateHelper.ResetPlayerEventArgs self);
+        public static partial class ResetPlayerEventArgs {
             public static event hook_ctor ctor {
                 add {
                     HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.GameContent.PressurePlateHelper.ResetPlayerEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
@@ -411,23 +340,15 @@ namespace On.HookEvents.Terraria.GameContent {
                     HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.GameContent.PressurePlateHelper.ResetPlayerEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
                 }
             }
-            public static class OriginalMethodDelegate {
+            public static partial class OriginalMethodDelegate {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.GameContent.PressurePlateHelper.ResetPlayerEventArgs.OriginalMethodDelegate self, int player, global::System.AsyncCallback callback, object @object);    
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.GameContent.PressurePlateHelper.ResetPlayerEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);    
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.GameContent.PressurePlateHelper.ResetPlayerEventArgs.OriginalMethodDelegate self, int player);    
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.GameContent.PressurePlateHelper.ResetPlayerEventArgs.OriginalMethodDelegate self, object @object, nint method);    
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.GameContent.PressurePlateHelper.ResetPlayerEventArgs.OriginalMethodDelegate self, int player, global::System.AsyncCallback callback, object @object);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_EndInvoke(global::HookEvents.Terraria.GameContent.PressurePlateHelper.ResetPlayerEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.GameContent.PressurePlateHelper.ResetPlayerEventArgs.OriginalMethodDelegate self, int player);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.GameContent.PressurePlateHelper.ResetPlayerEventArgs.OriginalMethodDelegate self, object @object, nint method);
                 public static event hook_BeginInvoke BeginInvoke {
                     add {
                         // The array is int, AsyncCallback, object: the delegate's own int comes
@@ -470,11 +391,7 @@ namespace On.HookEvents.Terraria.GameContent {
         /// This nested class holds hooks for UpdatePlayerPositionEventArgs. Its delegate takes a
         /// Terraria.Player, not a player index.
         /// </summary>
-        public static class UpdatePlayerPositionEventArgs {
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.GameContent.PressurePlateHelper.UpdatePlayerPositionEventArgs self);    
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.GameContent.PressurePlateHelper.UpdatePlayerPositionEventArgs self);
+        public static partial class UpdatePlayerPositionEventArgs {
             public static event hook_ctor ctor {
                 add {
                     HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.GameContent.PressurePlateHelper.UpdatePlayerPositionEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
@@ -483,23 +400,15 @@ namespace On.HookEvents.Terraria.GameContent {
                     HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.GameContent.PressurePlateHelper.UpdatePlayerPositionEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
                 }
             }
-            public static class OriginalMethodDelegate {
+            public static partial class OriginalMethodDelegate {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.GameContent.PressurePlateHelper.UpdatePlayerPositionEventArgs.OriginalMethodDelegate self, global::Terraria.Player player, global::System.AsyncCallback callback, object @object);    
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.GameContent.PressurePlateHelper.UpdatePlayerPositionEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);    
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.GameContent.PressurePlateHelper.UpdatePlayerPositionEventArgs.OriginalMethodDelegate self, global::Terraria.Player player);    
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.GameContent.PressurePlateHelper.UpdatePlayerPositionEventArgs.OriginalMethodDelegate self, object @object, nint method);    
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.GameContent.PressurePlateHelper.UpdatePlayerPositionEventArgs.OriginalMethodDelegate self, global::Terraria.Player player, global::System.AsyncCallback callback, object @object);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_EndInvoke(global::HookEvents.Terraria.GameContent.PressurePlateHelper.UpdatePlayerPositionEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.GameContent.PressurePlateHelper.UpdatePlayerPositionEventArgs.OriginalMethodDelegate self, global::Terraria.Player player);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.GameContent.PressurePlateHelper.UpdatePlayerPositionEventArgs.OriginalMethodDelegate self, object @object, nint method);
                 public static event hook_BeginInvoke BeginInvoke {
                     add {
                         // The array is Player, AsyncCallback, object: the delegate's own parameter
@@ -540,11 +449,7 @@ namespace On.HookEvents.Terraria.GameContent {
         /// This nested class holds hooks for DestroyPlateEventArgs. Its delegate takes a single
         /// Point location.
         /// </summary>
-        public static class DestroyPlateEventArgs {
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.GameContent.PressurePlateHelper.DestroyPlateEventArgs self);    
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.GameContent.PressurePlateHelper.DestroyPlateEventArgs self);
+        public static partial class DestroyPlateEventArgs {
             public static event hook_ctor ctor {
                 add {
                     HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.GameContent.PressurePlateHelper.DestroyPlateEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
@@ -553,7 +458,7 @@ namespace On.HookEvents.Terraria.GameContent {
                     HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.GameContent.PressurePlateHelper.DestroyPlateEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
                 }
             }
-            public static class OriginalMethodDelegate {
+            public static partial class OriginalMethodDelegate {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.GameContent.PressurePlateHelper.DestroyPlateEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Point location, global::System.AsyncCallback callback, object @object);    
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -561,15 +466,11 @@ namespace On.HookEvents.Terraria.GameContent {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.GameContent.PressurePlateHelper.DestroyPlateEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Point location);    
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.GameContent.PressurePlateHelper.DestroyPlateEventArgs.OriginalMethodDelegate self, object @object, nint method);    
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.GameContent.PressurePlateHelper.DestroyPlateEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Point location, global::System.AsyncCallback callback, object @object);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_EndInvoke(global::HookEvents.Terraria.GameContent.PressurePlateHelper.DestroyPlateEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_Invoke(global::HookEvents.Terraria.GameContent.PressurePlateHelper.DestroyPlateEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Point location);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.GameContent.PressurePlateHelper.DestroyPlateEventArgs.OriginalMethodDelegate self, object @object, nint method);
                 public static event hook_BeginInvoke BeginInvoke {
                     add {
                         // The array is Point, AsyncCallback, object, following the delegate's one
@@ -610,11 +511,7 @@ namespace On.HookEvents.Terraria.GameContent {
         /// This nested class holds hooks for UpdatePlatePositionEventArgs. Its delegate takes
         /// location, player and onIt.
         /// </summary>
-        public static class UpdatePlatePositionEventArgs {
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.GameContent.PressurePlateHelper.UpdatePlatePositionEventArgs self);    
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.GameContent.PressurePlateHelper.UpdatePlatePositionEventArgs self);
+        public static partial class UpdatePlatePositionEventArgs {
             public static event hook_ctor ctor {
                 add {
                     HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.GameContent.PressurePlateHelper.UpdatePlatePositionEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
@@ -623,7 +520,7 @@ namespace On.HookEvents.Terraria.GameContent {
                     HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.GameContent.PressurePlateHelper.UpdatePlatePositionEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
                 }
             }
-            public static class OriginalMethodDelegate {
+            public static partial class OriginalMethodDelegate {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.GameContent.PressurePlateHelper.UpdatePlatePositionEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Point location, int player, bool onIt, global::System.AsyncCallback callback, object @object);    
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -631,15 +528,11 @@ namespace On.HookEvents.Terraria.GameContent {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.GameContent.PressurePlateHelper.UpdatePlatePositionEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Point location, int player, bool onIt);    
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.GameContent.PressurePlateHelper.UpdatePlatePositionEventArgs.OriginalMethodDelegate self, object @object, nint method);    
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.GameContent.PressurePlateHelper.UpdatePlatePositionEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Point location, int player, bool onIt, global::System.AsyncCallback callback, object @object);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_EndInvoke(global::HookEvents.Terraria.GameContent.PressurePlateHelper.UpdatePlatePositionEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_Invoke(global::HookEvents.Terraria.GameContent.PressurePlateHelper.UpdatePlatePositionEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Point location, int player, bool onIt);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.GameContent.PressurePlateHelper.UpdatePlatePositionEventArgs.OriginalMethodDelegate self, object @object, nint method);
                 public static event hook_BeginInvoke BeginInvoke {
                     add {
                         // The three delegate parameters come first and in order, then the callback
@@ -682,11 +575,7 @@ namespace On.HookEvents.Terraria.GameContent {
         /// This nested class holds hooks for MoveIntoEventArgs. Its delegate takes a Point and an
         /// int player.
         /// </summary>
-        public static class MoveIntoEventArgs {
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.GameContent.PressurePlateHelper.MoveIntoEventArgs self);    
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.GameContent.PressurePlateHelper.MoveIntoEventArgs self);
+        public static partial class MoveIntoEventArgs {
             public static event hook_ctor ctor {
                 add {
                     HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.GameContent.PressurePlateHelper.MoveIntoEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
@@ -695,7 +584,7 @@ namespace On.HookEvents.Terraria.GameContent {
                     HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.GameContent.PressurePlateHelper.MoveIntoEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
                 }
             }
-            public static class OriginalMethodDelegate {
+            public static partial class OriginalMethodDelegate {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.GameContent.PressurePlateHelper.MoveIntoEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Point location, int player, global::System.AsyncCallback callback, object @object);    
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -703,15 +592,11 @@ namespace On.HookEvents.Terraria.GameContent {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.GameContent.PressurePlateHelper.MoveIntoEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Point location, int player);    
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.GameContent.PressurePlateHelper.MoveIntoEventArgs.OriginalMethodDelegate self, object @object, nint method);    
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.GameContent.PressurePlateHelper.MoveIntoEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Point location, int player, global::System.AsyncCallback callback, object @object);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_EndInvoke(global::HookEvents.Terraria.GameContent.PressurePlateHelper.MoveIntoEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_Invoke(global::HookEvents.Terraria.GameContent.PressurePlateHelper.MoveIntoEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Point location, int player);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.GameContent.PressurePlateHelper.MoveIntoEventArgs.OriginalMethodDelegate self, object @object, nint method);
                 public static event hook_BeginInvoke BeginInvoke {
                     add {
                         HookEndpointManager.Add<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.GameContent.PressurePlateHelper.MoveIntoEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(global::Microsoft.Xna.Framework.Point), typeof(int), typeof(global::System.AsyncCallback), typeof(object)}, null), value);
@@ -751,11 +636,7 @@ namespace On.HookEvents.Terraria.GameContent {
         /// parameters as MoveInto's but is a distinct type, so hooks on one delegate's Invoke do
         /// not see calls on the other.
         /// </summary>
-        public static class MoveAwayFromEventArgs {
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.GameContent.PressurePlateHelper.MoveAwayFromEventArgs self);    
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.GameContent.PressurePlateHelper.MoveAwayFromEventArgs self);
+        public static partial class MoveAwayFromEventArgs {
             public static event hook_ctor ctor {
                 add {
                     HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.GameContent.PressurePlateHelper.MoveAwayFromEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
@@ -764,7 +645,7 @@ namespace On.HookEvents.Terraria.GameContent {
                     HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.GameContent.PressurePlateHelper.MoveAwayFromEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
                 }
             }
-            public static class OriginalMethodDelegate {
+            public static partial class OriginalMethodDelegate {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.GameContent.PressurePlateHelper.MoveAwayFromEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Point location, int player, global::System.AsyncCallback callback, object @object);    
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -772,15 +653,11 @@ namespace On.HookEvents.Terraria.GameContent {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.GameContent.PressurePlateHelper.MoveAwayFromEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Point location, int player);    
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.GameContent.PressurePlateHelper.MoveAwayFromEventArgs.OriginalMethodDelegate self, object @object, nint method);    
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.GameContent.PressurePlateHelper.MoveAwayFromEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Point location, int player, global::System.AsyncCallback callback, object @object);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_EndInvoke(global::HookEvents.Terraria.GameContent.PressurePlateHelper.MoveAwayFromEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_Invoke(global::HookEvents.Terraria.GameContent.PressurePlateHelper.MoveAwayFromEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Point location, int player);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.GameContent.PressurePlateHelper.MoveAwayFromEventArgs.OriginalMethodDelegate self, object @object, nint method);
                 public static event hook_BeginInvoke BeginInvoke {
                     add {
                         HookEndpointManager.Add<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.GameContent.PressurePlateHelper.MoveAwayFromEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(global::Microsoft.Xna.Framework.Point), typeof(int), typeof(global::System.AsyncCallback), typeof(object)}, null), value);
@@ -819,11 +696,7 @@ namespace On.HookEvents.Terraria.GameContent {
         /// This nested class holds hooks for PokeLocationEventArgs. Its delegate takes a single
         /// Point location.
         /// </summary>
-        public static class PokeLocationEventArgs {
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.GameContent.PressurePlateHelper.PokeLocationEventArgs self);    
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.GameContent.PressurePlateHelper.PokeLocationEventArgs self);
+        public static partial class PokeLocationEventArgs {
             public static event hook_ctor ctor {
                 add {
                     HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.GameContent.PressurePlateHelper.PokeLocationEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
@@ -832,7 +705,7 @@ namespace On.HookEvents.Terraria.GameContent {
                     HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.GameContent.PressurePlateHelper.PokeLocationEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
                 }
             }
-            public static class OriginalMethodDelegate {
+            public static partial class OriginalMethodDelegate {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.GameContent.PressurePlateHelper.PokeLocationEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Point location, global::System.AsyncCallback callback, object @object);    
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -840,15 +713,11 @@ namespace On.HookEvents.Terraria.GameContent {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.GameContent.PressurePlateHelper.PokeLocationEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Point location);    
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.GameContent.PressurePlateHelper.PokeLocationEventArgs.OriginalMethodDelegate self, object @object, nint method);    
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.GameContent.PressurePlateHelper.PokeLocationEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Point location, global::System.AsyncCallback callback, object @object);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_EndInvoke(global::HookEvents.Terraria.GameContent.PressurePlateHelper.PokeLocationEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_Invoke(global::HookEvents.Terraria.GameContent.PressurePlateHelper.PokeLocationEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Point location);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.GameContent.PressurePlateHelper.PokeLocationEventArgs.OriginalMethodDelegate self, object @object, nint method);
                 public static event hook_BeginInvoke BeginInvoke {
                     add {
                         HookEndpointManager.Add<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.GameContent.PressurePlateHelper.PokeLocationEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(global::Microsoft.Xna.Framework.Point), typeof(global::System.AsyncCallback), typeof(object)}, null), value);
