@@ -7,11 +7,11 @@ namespace On.HookEvents.Terraria.GameContent.ItemDropRules {
         /// <summary>
         /// Hooks for <see cref="global::HookEvents.Terraria.GameContent.ItemDropRules.CommonCode.DropItemFromNPCEventArgs"/>, the event args for the method <see cref="global::Terraria.GameContent.ItemDropRules.CommonCode.DropItemFromNPC(global::Terraria.NPC, System.Int32, System.Int32, System.Boolean)"/>.
         /// </summary>
-        public static class DropItemFromNPCEventArgs {
+        public static partial class DropItemFromNPCEventArgs {
             /// <summary>
             /// Hooks for the delegate used to invoke the original method.
             /// </summary>
-            public static class OriginalMethodDelegate {
+            public static partial class OriginalMethodDelegate {
                 /// <summary>
                 /// A delegate specific to the original method (<see cref="global::Terraria.GameContent.ItemDropRules.CommonCode.DropItemFromNPC(global::Terraria.NPC, System.Int32, System.Int32, System.Boolean)"/>). Used to invoke the original method.
                 /// </summary>
@@ -26,34 +26,6 @@ namespace On.HookEvents.Terraria.GameContent.ItemDropRules {
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.GameContent.ItemDropRules.CommonCode.DropItemFromNPCEventArgs.OriginalMethodDelegate self, global::Terraria.NPC npc, int itemId, int stack, bool scattered);
-
-                /// <summary>
-                /// A delegate specific to the original method (<see cref="global::Terraria.GameContent.ItemDropRules.CommonCode.DropItemFromNPC(global::Terraria.NPC, System.Int32, System.Int32, System.Boolean)"/>). Allows you to invoke the original method asynchronously by using <see cref="System.IAsyncResult"/>.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.GameContent.ItemDropRules.CommonCode.DropItemFromNPCEventArgs.OriginalMethodDelegate self, global::Terraria.NPC npc, int itemId, int stack, bool scattered, AsyncCallback callback, object @object);
-
-                /// <summary>
-                /// The asynchronous form adds the callback and state object after the method's own
-                /// parameters; a hook should pass both to orig so the caller is notified when the
-                /// call completes.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.GameContent.ItemDropRules.CommonCode.DropItemFromNPCEventArgs.OriginalMethodDelegate self, global::Terraria.NPC npc, int itemId, int stack, bool scattered, AsyncCallback callback, object @object);
-
-                /// <summary>
-                /// A delegate specific to the original method (<see cref="global::Terraria.GameContent.ItemDropRules.CommonCode.DropItemFromNPC(global::Terraria.NPC, System.Int32, System.Int32, System.Boolean)"/>). 
-                /// </summary>
-                /// <param name="result"></param>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.GameContent.ItemDropRules.CommonCode.DropItemFromNPCEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-                /// <summary>
-                /// The IAsyncResult passed here must be the one returned by the matching
-                /// BeginInvoke on the same delegate.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.GameContent.ItemDropRules.CommonCode.DropItemFromNPCEventArgs.OriginalMethodDelegate self, IAsyncResult result);
 
                 /// <summary>
                 /// Constructor of the delegate type, taking the bound object and a pointer to the

@@ -7,11 +7,11 @@ namespace On.HookEvents.Terraria.GameContent.ItemDropRules {
         /// <summary>
         /// Hooks for <see cref="global::HookEvents.Terraria.GameContent.ItemDropRules.CommonCode.DropItemLocalPerClientAndSetNPCMoneyTo0EventArgs"/>, the event args for the method <see cref="global::Terraria.GameContent.ItemDropRules.CommonCode.DropItemLocalPerClientAndSetNPCMoneyTo0(global::Terraria.NPC, System.Int32, System.Int32, System.Boolean)"/>.
         /// </summary>
-        public static class DropItemLocalPerClientAndSetNPCMoneyTo0EventArgs {
+        public static partial class DropItemLocalPerClientAndSetNPCMoneyTo0EventArgs {
             /// <summary>
             /// Hooks for the delegate used to invoke the original method.
             /// </summary>
-            public static class OriginalMethodDelegate {
+            public static partial class OriginalMethodDelegate {
                 /// <summary>
                 /// A delegate specific to the original method (<see cref="global::Terraria.GameContent.ItemDropRules.CommonCode.DropItemLocalPerClientAndSetNPCMoneyTo0(global::Terraria.NPC, System.Int32, System.Int32, System.Boolean)"/>). Used to invoke the original method.
                 /// </summary>
@@ -27,33 +27,6 @@ namespace On.HookEvents.Terraria.GameContent.ItemDropRules {
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.GameContent.ItemDropRules.CommonCode.DropItemLocalPerClientAndSetNPCMoneyTo0EventArgs.OriginalMethodDelegate self, global::Terraria.NPC npc, int itemId, int stack, bool interactionRequired);
-
-                /// <summary>
-                /// A delegate specific to the original method (<see cref="global::Terraria.GameContent.ItemDropRules.CommonCode.DropItemLocalPerClientAndSetNPCMoneyTo0(global::Terraria.NPC, System.Int32, System.Int32, System.Boolean)"/>). Allows you to invoke the original method asynchronously by using <see cref="System.IAsyncResult"/>.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.GameContent.ItemDropRules.CommonCode.DropItemLocalPerClientAndSetNPCMoneyTo0EventArgs.OriginalMethodDelegate self, global::Terraria.NPC npc, int itemId, int stack, bool interactionRequired, AsyncCallback callback, object @object);
-
-                /// <summary>
-                /// Asynchronous form of Invoke with the callback and state object added; a hook
-                /// should pass both to orig unchanged so the caller is notified.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.GameContent.ItemDropRules.CommonCode.DropItemLocalPerClientAndSetNPCMoneyTo0EventArgs.OriginalMethodDelegate self, global::Terraria.NPC npc, int itemId, int stack, bool interactionRequired, AsyncCallback callback, object @object);
-
-                /// <summary>
-                /// A delegate specific to the original method (<see cref="global::Terraria.GameContent.ItemDropRules.CommonCode.DropItemLocalPerClientAndSetNPCMoneyTo0(global::Terraria.NPC, System.Int32, System.Int32, System.Boolean)"/>). 
-                /// </summary>
-                /// <param name="result"></param>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.GameContent.ItemDropRules.CommonCode.DropItemLocalPerClientAndSetNPCMoneyTo0EventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-                /// <summary>
-                /// Pair with the IAsyncResult returned by BeginInvoke on the same delegate to
-                /// finish that call.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.GameContent.ItemDropRules.CommonCode.DropItemLocalPerClientAndSetNPCMoneyTo0EventArgs.OriginalMethodDelegate self, IAsyncResult result);
 
                 /// <summary>
                 /// Delegate constructor taking the bound object and the native pointer to the

@@ -7,11 +7,11 @@ namespace On.HookEvents.Terraria.GameContent.ItemDropRules {
         /// <summary>
         /// Hooks for <see cref="global::HookEvents.Terraria.GameContent.ItemDropRules.CommonCode.ModifyItemDropFromNPCEventArgs"/>, the event args for the method <see cref="global::Terraria.GameContent.ItemDropRules.CommonCode.ModifyItemDropFromNPC(global::Terraria.NPC, System.Int32)"/>.
         /// </summary>
-        public static class ModifyItemDropFromNPCEventArgs {
+        public static partial class ModifyItemDropFromNPCEventArgs {
             /// <summary>
             /// Hooks for the delegate used to invoke the original method.
             /// </summary>
-            public static class OriginalMethodDelegate {
+            public static partial class OriginalMethodDelegate {
                 /// <summary>
                 /// A delegate specific to the original method (<see cref="global::Terraria.GameContent.ItemDropRules.CommonCode.ModifyItemDropFromNPC(global::Terraria.NPC, System.Int32)"/>). Used to invoke the original method.
                 /// </summary>
@@ -26,34 +26,6 @@ namespace On.HookEvents.Terraria.GameContent.ItemDropRules {
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.GameContent.ItemDropRules.CommonCode.ModifyItemDropFromNPCEventArgs.OriginalMethodDelegate self, global::Terraria.NPC npc, int itemIndex);
-
-                /// <summary>
-                /// A delegate specific to the original method (<see cref="global::Terraria.GameContent.ItemDropRules.CommonCode.ModifyItemDropFromNPC(global::Terraria.NPC, System.Int32)"/>). Allows you to invoke the original method asynchronously by using <see cref="System.IAsyncResult"/>.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.GameContent.ItemDropRules.CommonCode.ModifyItemDropFromNPCEventArgs.OriginalMethodDelegate self, global::Terraria.NPC npc, int itemIndex, AsyncCallback callback, object @object);
-
-                /// <summary>
-                /// A hook for BeginInvoke gets the callback and state object unchanged from the
-                /// caller; passing them on to orig keeps the caller's completion notice and its
-                /// IAsyncResult tied together.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.GameContent.ItemDropRules.CommonCode.ModifyItemDropFromNPCEventArgs.OriginalMethodDelegate self, global::Terraria.NPC npc, int itemIndex, AsyncCallback callback, object @object);
-
-                /// <summary>
-                /// A delegate specific to the original method (<see cref="global::Terraria.GameContent.ItemDropRules.CommonCode.ModifyItemDropFromNPC(global::Terraria.NPC, System.Int32)"/>). 
-                /// </summary>
-                /// <param name="result"></param>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.GameContent.ItemDropRules.CommonCode.ModifyItemDropFromNPCEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-                /// <summary>
-                /// A hook for EndInvoke should pass the same IAsyncResult to orig that BeginInvoke
-                /// returned, since a result from another call does not belong to this delegate.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.GameContent.ItemDropRules.CommonCode.ModifyItemDropFromNPCEventArgs.OriginalMethodDelegate self, IAsyncResult result);
 
                 /// <summary>
                 /// Matches the delegate constructor, which binds a target object and a native

@@ -10,19 +10,6 @@ namespace On.HookEvents.Terraria.GameContent.ItemDropRules
         {
             public static partial class OriginalMethodDelegate
             {
-                /// <summary>
-                /// This is the delegate constructor shape: the target object and a native-sized
-                /// method pointer. self is the delegate being created.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.GameContent.ItemDropRules.CommonCode.DropItemForEachInteractingPlayerOnThePlayerEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                /// <summary>
-                /// A handler runs on every creation of this delegate type, not only where the
-                /// dispatch events build one. Not calling orig leaves self unbound.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.GameContent.ItemDropRules.CommonCode.DropItemForEachInteractingPlayerOnThePlayerEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
                 public static event hook_ctor ctor
                 {
@@ -93,20 +80,6 @@ namespace On.HookEvents.Terraria.GameContent.ItemDropRules
                     remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.GameContent.ItemDropRules.CommonCode.DropItemForEachInteractingPlayerOnThePlayerEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value);
                 }
             }
-
-            /// <summary>
-            /// The event args type is created through its parameterless constructor.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.GameContent.ItemDropRules.CommonCode.DropItemForEachInteractingPlayerOnThePlayerEventArgs self);
-
-            /// <summary>
-            /// A handler runs for every DropItemForEachInteractingPlayerOnThePlayerEventArgs
-            /// created. Anything set on self before calling orig can be overwritten by the
-            /// constructor's own setup.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.GameContent.ItemDropRules.CommonCode.DropItemForEachInteractingPlayerOnThePlayerEventArgs self);
 
             public static event hook_ctor ctor
             {
