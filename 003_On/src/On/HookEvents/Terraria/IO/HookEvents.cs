@@ -195,7 +195,7 @@ namespace On.HookEvents.Terraria.IO
         /// type. They cover constructors and the delegate's runtime members, not a world-file
         /// method.
         /// </summary>
-        public static class SetOngoingToTempsEventArgs
+        public static partial class SetOngoingToTempsEventArgs
         {
             /// <summary>
             /// EditorBrowsable Never only hides these delegate types from editor completion. They
@@ -234,18 +234,8 @@ namespace On.HookEvents.Terraria.IO
             /// This static class only mirrors the name of the delegate type it hooks. Its events
             /// target that delegate's constructor, Invoke, BeginInvoke and EndInvoke.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                /// <summary>
-                /// The (object, IntPtr) pair is the constructor every delegate type has. It
-                /// receives the target instance, which is null for a static method, and the method
-                /// pointer. Hooking it intercepts each creation of an OriginalMethodDelegate, not
-                /// its calls.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.IO.WorldFile.SetOngoingToTempsEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.IO.WorldFile.SetOngoingToTempsEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
 
                 public static event hook_ctor ctor
                 {
@@ -268,8 +258,6 @@ namespace On.HookEvents.Terraria.IO
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_Invoke(global::HookEvents.Terraria.IO.WorldFile.SetOngoingToTempsEventArgs.OriginalMethodDelegate self);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.IO.WorldFile.SetOngoingToTempsEventArgs.OriginalMethodDelegate self);
 
                 public static event hook_Invoke Invoke
                 {
@@ -283,15 +271,6 @@ namespace On.HookEvents.Terraria.IO
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Invoke>(typeof(global::HookEvents.Terraria.IO.WorldFile.SetOngoingToTempsEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
                     }
                 }
-                /// <summary>
-                /// BeginInvoke and EndInvoke belong to the asynchronous pattern that every delegate
-                /// type declares. On .NET 9, calling BeginInvoke on a delegate throws
-                /// PlatformNotSupportedException.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.IO.WorldFile.SetOngoingToTempsEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.IO.WorldFile.SetOngoingToTempsEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
 
                 public static event hook_BeginInvoke BeginInvoke
                 {
@@ -309,8 +288,6 @@ namespace On.HookEvents.Terraria.IO
                 }
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_EndInvoke(global::HookEvents.Terraria.IO.WorldFile.SetOngoingToTempsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.IO.WorldFile.SetOngoingToTempsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
                 public static event hook_EndInvoke EndInvoke
                 {

@@ -305,8 +305,6 @@ namespace On.HookEvents.Terraria.IO
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.IO.WorldFile.LoadFileFormatHeaderEventArgs.OriginalMethodDelegate self, BinaryReader reader, ref bool[] importance, ref int[] positions);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.IO.WorldFile.LoadFileFormatHeaderEventArgs.OriginalMethodDelegate self, BinaryReader reader, ref bool[] importance, ref int[] positions, AsyncCallback callback, object @object);
                 /// <summary>
                 /// The returned bool replaces the one orig would have given, so a hook that skips
                 /// orig must supply its own result.
@@ -372,16 +370,10 @@ namespace On.HookEvents.Terraria.IO
         /// Static class that holds the necessary <see cref="event"/> to subscribe to for the <see cref="Terraria.IO.WorldFile"/> hook.
         /// <br /> Contains the delegate and type for the <c>ctor</c> hook event.
         /// </summary>
-        public static class LoadWorldFlagsEventArgs
+        public static partial class LoadWorldFlagsEventArgs
         {
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.IO.WorldFile.LoadWorldFlagsEventArgs self);
-            /// <summary>
-            /// This is the same convention as the other constructor hooks: orig first, then the
-            /// instance being built.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.IO.WorldFile.LoadWorldFlagsEventArgs self);
             public static event hook_ctor ctor
             {
                 add
@@ -403,28 +395,12 @@ namespace On.HookEvents.Terraria.IO
             /// <br /> - <see cref="EventArgs.reader"/> the delegated variable of type <see cref="BinaryReader"/>
             /// <br /> - <see cref="EventArgs.version"/> the delegated variable of type <see cref="int"/>
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.IO.WorldFile.LoadWorldFlagsEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <summary>
-                /// The version is passed by value. A hook may hand orig a different version, which
-                /// changes only what the original reads with, not the caller's variable.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.IO.WorldFile.LoadWorldFlagsEventArgs.OriginalMethodDelegate self, BinaryReader reader, int version);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.IO.WorldFile.LoadWorldFlagsEventArgs.OriginalMethodDelegate self, BinaryReader reader, int version, AsyncCallback callback, object @object);
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_EndInvoke(global::HookEvents.Terraria.IO.WorldFile.LoadWorldFlagsEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.IO.WorldFile.LoadWorldFlagsEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                /// <summary>
-                /// Because the return is void, a hook's effect comes from calling orig with chosen
-                /// arguments or from skipping it entirely.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.IO.WorldFile.LoadWorldFlagsEventArgs.OriginalMethodDelegate self, BinaryReader reader, int version);
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.IO.WorldFile.LoadWorldFlagsEventArgs.OriginalMethodDelegate self, BinaryReader reader, int version, AsyncCallback callback, object @object);
                 [EditorBrowsable(EditorBrowsableState.Never)]

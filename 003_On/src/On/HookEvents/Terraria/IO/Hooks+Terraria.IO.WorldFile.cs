@@ -6,7 +6,7 @@ namespace On.HookEvents.Terraria.IO {
 	/// OriginalMethodDelegate, so renaming or reshaping an event type means changing the delegate
 	/// that uses it too.
 	/// </summary>
-	public static class WorldFile {
+	public static partial class WorldFile {
 		/// <summary>
 		/// hook_Invoke_SaveWorld is the only hook_ delegate here. After its orig_Invoke_SaveWorld
 		/// parameter it lists exactly orig's parameters, so a hook can forward them all unchanged.

@@ -4,48 +4,7 @@ using System.IO;
 
 namespace On.HookEvents.Terraria.IO {
 	public static partial class WorldFile {
-		#region ValidateWorldEventArgs
-
-		public static partial class ValidateWorldEventArgs {
-			public static partial class OriginalMethodDelegate {
-				/// <summary>
-				/// The nested OriginalMethodDelegate type is itself a delegate, so its hookable
-				/// members are the usual delegate members: a constructor taking a target object and
-				/// a method pointer, Invoke, BeginInvoke and EndInvoke. Each orig_ signature takes
-				/// the delegate instance as an explicit first parameter because these are open
-				/// forms of instance methods.
-				/// </summary>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.IO.WorldFile.ValidateWorldEventArgs.OriginalMethodDelegate self, Object @object, IntPtr method);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate bool orig_EndInvoke(global::HookEvents.Terraria.IO.WorldFile.ValidateWorldEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.IO.WorldFile.ValidateWorldEventArgs.OriginalMethodDelegate self, System.IO.BinaryReader fileIO, AsyncCallback callback, Object @object);
-				/// <summary>
-				/// Invoke reads from the supplied BinaryReader and returns a bool, so a replacement
-				/// must keep both the reader argument and the bool result. EndInvoke also returns
-				/// bool so that the asynchronous path yields the same value as the synchronous one.
-				/// </summary>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate bool orig_Invoke(global::HookEvents.Terraria.IO.WorldFile.ValidateWorldEventArgs.OriginalMethodDelegate self, System.IO.BinaryReader fileIO);
-			}
-
-			/// <summary>
-			/// The orig_ctor form is the untouched constructor of the event-argument type itself,
-			/// and hook_ctor wraps it. A hook that never calls orig leaves the constructor body
-			/// unrun for that instance.
-			/// </summary>
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.IO.WorldFile.ValidateWorldEventArgs self);
-
-			/// <summary>
-			/// A hook receives the original constructor as its first argument. Calling orig(self)
-			/// runs the normal initialisation, and code placed before or after that call runs
-			/// before or after it.
-			/// </summary>
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_ctor(WorldFile.ValidateWorldEventArgs.orig_ctor orig, global::HookEvents.Terraria.IO.WorldFile.ValidateWorldEventArgs self);
-		}
+#region ValidateWorldEventArgs
 
 		#endregion
 
@@ -56,8 +15,8 @@ namespace On.HookEvents.Terraria.IO {
 		/// inner delegate members as well as orig_ ones. Each hook_X is paired with the orig_X that
 		/// it receives as its first parameter.
 		/// </summary>
-		public static class _SaveWorldEventArgs {
-			public static class OriginalMethodDelegate {
+		public static partial class _SaveWorldEventArgs {
+			public static partial class OriginalMethodDelegate {
 				/// <summary>
 				/// The hook forms repeat the orig parameter list with the orig delegate put in
 				/// front. Keeping the two lists identical is what lets a hook forward its arguments
@@ -142,30 +101,8 @@ namespace On.HookEvents.Terraria.IO {
 		public delegate global::HookEvents.Terraria.IO.WorldFile.InternalSaveWorldEventArgs hook_InvokeInternalSaveWorld(WorldFile.orig_InvokeInternalSaveWorld orig, Object instanceAsSender, global::HookEvents.Terraria.IO.WorldFile.InternalSaveWorldEventArgs.OriginalMethodDelegate originalMethod, System.Boolean useCloudSaving, System.Boolean resetTime, System.Boolean useTemps);
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate global::HookEvents.Terraria.IO.WorldFile.IsValidWorldEventArgs hook_InvokeIsValidWorld(WorldFile.orig_InvokeIsValidWorld orig, Object instanceAsSender, global::HookEvents.Terraria.IO.WorldFile.IsValidWorldEventArgs.OriginalMethodDelegate originalMethod, System.String file, System.Boolean cloudSave);
-		/// <summary>
-		/// Loaders that take loadVersionNumber or version receive it as an int alongside the
-		/// reader. A hook that reads from the reader itself moves the stream position that orig
-		/// will see afterwards.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate global::HookEvents.Terraria.IO.WorldFile.LoadBestiaryEventArgs hook_InvokeLoadBestiary(WorldFile.orig_InvokeLoadBestiary orig, Object instanceAsSender, global::HookEvents.Terraria.IO.WorldFile.LoadBestiaryEventArgs.OriginalMethodDelegate originalMethod, System.IO.BinaryReader reader, System.Int32 loadVersionNumber);
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate global::HookEvents.Terraria.IO.WorldFile.LoadBestiaryForVersionsBefore210EventArgs hook_InvokeLoadBestiaryForVersionsBefore210(WorldFile.orig_InvokeLoadBestiaryForVersionsBefore210 orig, Object instanceAsSender, global::HookEvents.Terraria.IO.WorldFile.LoadBestiaryForVersionsBefore210EventArgs.OriginalMethodDelegate originalMethod);
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate global::HookEvents.Terraria.IO.WorldFile.LoadChestsEventArgs hook_InvokeLoadChests(WorldFile.orig_InvokeLoadChests orig, Object instanceAsSender, global::HookEvents.Terraria.IO.WorldFile.LoadChestsEventArgs.OriginalMethodDelegate originalMethod, System.IO.BinaryReader reader);
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate global::HookEvents.Terraria.IO.WorldFile.LoadCreativePowersEventArgs hook_InvokeLoadCreativePowers(WorldFile.orig_InvokeLoadCreativePowers orig, Object instanceAsSender, global::HookEvents.Terraria.IO.WorldFile.LoadCreativePowersEventArgs.OriginalMethodDelegate originalMethod, System.IO.BinaryReader reader, System.Int32 loadVersionNumber);
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate global::HookEvents.Terraria.IO.WorldFile.LoadDummiesEventArgs hook_InvokeLoadDummies(WorldFile.orig_InvokeLoadDummies orig, Object instanceAsSender, global::HookEvents.Terraria.IO.WorldFile.LoadDummiesEventArgs.OriginalMethodDelegate originalMethod, System.IO.BinaryReader reader);
-		/// <summary>
-		/// In this signature importance is a single bool and positions a single int.
-		/// LoadWorldTiles, by contrast, takes importance as a bool array, so these two parameters
-		/// are not interchangeable between the two hooks.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate global::HookEvents.Terraria.IO.WorldFile.LoadFileFormatHeaderEventArgs hook_InvokeLoadFileFormatHeader(WorldFile.orig_InvokeLoadFileFormatHeader orig, Object instanceAsSender, global::HookEvents.Terraria.IO.WorldFile.LoadFileFormatHeaderEventArgs.OriginalMethodDelegate originalMethod, System.IO.BinaryReader reader, System.Boolean importance, System.Int32 positions);
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate global::HookEvents.Terraria.IO.WorldFile.LoadFooterEventArgs hook_InvokeLoadFooter(WorldFile.orig_InvokeLoadFooter orig, Object instanceAsSender, global::HookEvents.Terraria.IO.WorldFile.LoadFooterEventArgs.OriginalMethodDelegate originalMethod, System.IO.BinaryReader reader);
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate global::HookEvents.Terraria.IO.WorldFile.LoadHeaderEventArgs hook_InvokeLoadHeader(WorldFile.orig_InvokeLoadHeader orig, Object instanceAsSender, global::HookEvents.Terraria.IO.WorldFile.LoadHeaderEventArgs.OriginalMethodDelegate originalMethod, System.IO.BinaryReader reader);
 		[EditorBrowsable(EditorBrowsableState.Never)]

@@ -26,26 +26,12 @@ namespace On.HookEvents.Terraria.IO {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.IO.WorldFile.LoadWorldFlagsEventArgs.OriginalMethodDelegate self, global::System.IO.BinaryReader reader, int version, global::System.AsyncCallback callback, object @object);
                 /// <summary>
-                /// EndInvoke must receive the IAsyncResult produced by the matching BeginInvoke
-                /// call on the same delegate. It returns nothing here because the flags routine's
-                /// Invoke returns void.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.IO.WorldFile.LoadWorldFlagsEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-                /// <summary>
                 /// This matches the synchronous Invoke of the flags delegate, minus the orig
                 /// parameter. It is what a hook_Invoke handler calls to run the routine as it was
                 /// before hooking.
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_Invoke(global::HookEvents.Terraria.IO.WorldFile.LoadWorldFlagsEventArgs.OriginalMethodDelegate self, global::System.IO.BinaryReader reader, int version);
-                /// <summary>
-                /// This is the target and method-pointer constructor that a hook_ctor handler
-                /// forwards to. Passing a zero pointer builds a delegate with nothing valid to
-                /// call.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.IO.WorldFile.LoadWorldFlagsEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
             }
             /// <summary>
             /// This hooks the constructor of the event-args type, not of its nested delegate.
@@ -54,20 +40,14 @@ namespace On.HookEvents.Terraria.IO {
             /// </summary>
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(global::On.HookEvents.Terraria.IO.WorldFile.LoadWorldFlagsEventArgs.orig_ctor orig, global::HookEvents.Terraria.IO.WorldFile.LoadWorldFlagsEventArgs self);
-            /// <summary>
-            /// The original constructor takes only the instance. A hook_ctor handler must call it
-            /// for any field set by that constructor to hold its value.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.IO.WorldFile.LoadWorldFlagsEventArgs self);
         }
         /// <summary>
         /// The tile-loading event args follow the same shape as the flags args. There is one pair
         /// of delegates for the args constructor, plus a nested group for the delegate type the
         /// args carry.
         /// </summary>
-        public static class LoadWorldTilesEventArgs {
-            public static class OriginalMethodDelegate {
+        public static partial class LoadWorldTilesEventArgs {
+            public static partial class OriginalMethodDelegate {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.IO.WorldFile.LoadWorldTilesEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.IO.WorldFile.LoadWorldTilesEventArgs.OriginalMethodDelegate self, global::System.IO.BinaryReader reader, bool[] importance, global::System.AsyncCallback callback, object @object);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -98,8 +78,8 @@ namespace On.HookEvents.Terraria.IO {
         /// These are the last-minute-fixes args. Their delegate takes no arguments besides the
         /// instance, so a hook can only run code before or after orig, or replace it.
         /// </summary>
-        public static class LoadWorld_LastMinuteFixesEventArgs {
-            public static class OriginalMethodDelegate {
+        public static partial class LoadWorld_LastMinuteFixesEventArgs {
+            public static partial class OriginalMethodDelegate {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.IO.WorldFile.LoadWorld_LastMinuteFixesEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.IO.WorldFile.LoadWorld_LastMinuteFixesEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -130,8 +110,8 @@ namespace On.HookEvents.Terraria.IO {
         /// This group carries the loader for the old world format. Its Invoke returns an int, so
         /// every Invoke and EndInvoke delegate in this group must also return int.
         /// </summary>
-        public static class LoadWorld_Version1_Old_BeforeRelease88EventArgs {
-            public static class OriginalMethodDelegate {
+        public static partial class LoadWorld_Version1_Old_BeforeRelease88EventArgs {
+            public static partial class OriginalMethodDelegate {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.IO.WorldFile.LoadWorld_Version1_Old_BeforeRelease88EventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.IO.WorldFile.LoadWorld_Version1_Old_BeforeRelease88EventArgs.OriginalMethodDelegate self, global::System.IO.BinaryReader fileIO, global::System.AsyncCallback callback, object @object);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -147,14 +127,6 @@ namespace On.HookEvents.Terraria.IO {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_ctor(global::On.HookEvents.Terraria.IO.WorldFile.LoadWorld_Version1_Old_BeforeRelease88EventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.IO.WorldFile.LoadWorld_Version1_Old_BeforeRelease88EventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.IO.WorldFile.LoadWorld_Version1_Old_BeforeRelease88EventArgs.OriginalMethodDelegate self, global::System.IO.BinaryReader fileIO, global::System.AsyncCallback callback, object @object);
-                /// <summary>
-                /// This returns the same int the synchronous Invoke would have produced. The value
-                /// only arrives after the asynchronous call completes.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate int orig_EndInvoke(global::HookEvents.Terraria.IO.WorldFile.LoadWorld_Version1_Old_BeforeRelease88EventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate int orig_Invoke(global::HookEvents.Terraria.IO.WorldFile.LoadWorld_Version1_Old_BeforeRelease88EventArgs.OriginalMethodDelegate self, global::System.IO.BinaryReader fileIO);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.IO.WorldFile.LoadWorld_Version1_Old_BeforeRelease88EventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
@@ -169,8 +141,8 @@ namespace On.HookEvents.Terraria.IO {
         /// an int, with the same rule that handlers must pass through or deliberately replace that
         /// int.
         /// </summary>
-        public static class LoadWorld_Version2EventArgs {
-            public static class OriginalMethodDelegate {
+        public static partial class LoadWorld_Version2EventArgs {
+            public static partial class OriginalMethodDelegate {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.IO.WorldFile.LoadWorld_Version2EventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.IO.WorldFile.LoadWorld_Version2EventArgs.OriginalMethodDelegate self, global::System.IO.BinaryReader reader, global::System.AsyncCallback callback, object @object);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -202,8 +174,8 @@ namespace On.HookEvents.Terraria.IO {
         /// The temporary-reset delegate takes no arguments and returns nothing. The only effect a
         /// hook can have is on shared state before or after orig runs, or by not calling orig.
         /// </summary>
-        public static class ResetTempsEventArgs {
-            public static class OriginalMethodDelegate {
+        public static partial class ResetTempsEventArgs {
+            public static partial class OriginalMethodDelegate {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.IO.WorldFile.ResetTempsEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.IO.WorldFile.ResetTempsEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -216,10 +188,6 @@ namespace On.HookEvents.Terraria.IO {
                 public delegate void hook_Invoke(global::On.HookEvents.Terraria.IO.WorldFile.ResetTempsEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.IO.WorldFile.ResetTempsEventArgs.OriginalMethodDelegate self);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_ctor(global::On.HookEvents.Terraria.IO.WorldFile.ResetTempsEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.IO.WorldFile.ResetTempsEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.IO.WorldFile.ResetTempsEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.IO.WorldFile.ResetTempsEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_Invoke(global::HookEvents.Terraria.IO.WorldFile.ResetTempsEventArgs.OriginalMethodDelegate self);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -234,8 +202,8 @@ namespace On.HookEvents.Terraria.IO {
         /// This is the same shape as ResetTemps, for the daytime variant. The two are separate hook
         /// points, so hooking one does not intercept the other.
         /// </summary>
-        public static class ResetTempsToDayTimeEventArgs {
-            public static class OriginalMethodDelegate {
+        public static partial class ResetTempsToDayTimeEventArgs {
+            public static partial class OriginalMethodDelegate {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.IO.WorldFile.ResetTempsToDayTimeEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.IO.WorldFile.ResetTempsToDayTimeEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -262,8 +230,8 @@ namespace On.HookEvents.Terraria.IO {
         /// The save groups each take a BinaryWriter and return an int. Output written by a handler
         /// before or after orig lands in the same stream as the routine's own output.
         /// </summary>
-        public static class SaveBestiaryEventArgs {
-            public static class OriginalMethodDelegate {
+        public static partial class SaveBestiaryEventArgs {
+            public static partial class OriginalMethodDelegate {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.IO.WorldFile.SaveBestiaryEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.IO.WorldFile.SaveBestiaryEventArgs.OriginalMethodDelegate self, global::System.IO.BinaryWriter writer, global::System.AsyncCallback callback, object @object);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -280,16 +248,12 @@ namespace On.HookEvents.Terraria.IO {
                 public delegate void hook_ctor(global::On.HookEvents.Terraria.IO.WorldFile.SaveBestiaryEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.IO.WorldFile.SaveBestiaryEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.IO.WorldFile.SaveBestiaryEventArgs.OriginalMethodDelegate self, global::System.IO.BinaryWriter writer, global::System.AsyncCallback callback, object @object);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate int orig_EndInvoke(global::HookEvents.Terraria.IO.WorldFile.SaveBestiaryEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
                 /// <summary>
                 /// This runs the original save against the given writer and returns its int
                 /// unchanged.
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate int orig_Invoke(global::HookEvents.Terraria.IO.WorldFile.SaveBestiaryEventArgs.OriginalMethodDelegate self, global::System.IO.BinaryWriter writer);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.IO.WorldFile.SaveBestiaryEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
             }
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(global::On.HookEvents.Terraria.IO.WorldFile.SaveBestiaryEventArgs.orig_ctor orig, global::HookEvents.Terraria.IO.WorldFile.SaveBestiaryEventArgs self);
@@ -300,8 +264,8 @@ namespace On.HookEvents.Terraria.IO {
         /// The chest save group has the same shape as the bestiary group. It takes a writer and
         /// returns an int, with the same rules on ordering and the returned value.
         /// </summary>
-        public static class SaveChestsEventArgs {
-            public static class OriginalMethodDelegate {
+        public static partial class SaveChestsEventArgs {
+            public static partial class OriginalMethodDelegate {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.IO.WorldFile.SaveChestsEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.IO.WorldFile.SaveChestsEventArgs.OriginalMethodDelegate self, global::System.IO.BinaryWriter writer, global::System.AsyncCallback callback, object @object);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

@@ -104,39 +104,7 @@ namespace On.HookEvents.Terraria.IO
                 }
                 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.IO.WorldFile.SaveBestiaryEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
-                
-                /// <summary>
-                /// On the save side Invoke returns int. The handler's return value is what the
-                /// caller gets in place of the original's, so a handler that skips orig must still
-                /// supply a value.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate int hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.IO.WorldFile.SaveBestiaryEventArgs.OriginalMethodDelegate self, System.IO.BinaryWriter writer);
-                
-                /// <summary>
-                /// An orig_ delegate has the hooked member's own signature with the instance first.
-                /// Calling it is the only way a handler reaches the original behaviour.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.IO.WorldFile.SaveBestiaryEventArgs.OriginalMethodDelegate self, System.IO.BinaryWriter writer, global::System.AsyncCallback callback, object @object);
-                
-                /// <summary>
-                /// The callback and state object pass straight through. A handler that does not
-                /// forward them to orig decides for itself whether the callback ever runs.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.IO.WorldFile.SaveBestiaryEventArgs.OriginalMethodDelegate self, System.IO.BinaryWriter writer, global::System.AsyncCallback callback, object @object);
-                
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate int orig_EndInvoke(global::HookEvents.Terraria.IO.WorldFile.SaveBestiaryEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                
-                /// <summary>
-                /// Whatever this handler returns becomes the result of the whole asynchronous call
-                /// on the save side.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate int hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.IO.WorldFile.SaveBestiaryEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
             }
         }
         
@@ -209,7 +177,7 @@ namespace On.HookEvents.Terraria.IO
         /// delegate type it carries. Each event resolves its target member by reflection at add and
         /// remove time.
         /// </summary>
-        public static class SaveTownManagerEventArgs
+        public static partial class SaveTownManagerEventArgs
         {
             /// <summary>
             /// Runs on each construction of the save-side EventArgs, across the whole process.
@@ -241,7 +209,7 @@ namespace On.HookEvents.Terraria.IO
             /// Hooks on the delegate type itself, so they affect every instance of it, not one
             /// subscription.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 public static event hook_ctor ctor
                 {
@@ -303,19 +271,6 @@ namespace On.HookEvents.Terraria.IO
                 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.IO.WorldFile.SaveTownManagerEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
-                
-                /// <summary>
-                /// Calling orig with the same writer performs the original save, and its int result
-                /// can be returned as is or replaced.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate int orig_Invoke(global::HookEvents.Terraria.IO.WorldFile.SaveTownManagerEventArgs.OriginalMethodDelegate self, System.IO.BinaryWriter writer);
-                
-                /// <summary>
-                /// The int this returns is what the caller sees, whether or not orig was called.
-                /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate int hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.IO.WorldFile.SaveTownManagerEventArgs.OriginalMethodDelegate self, System.IO.BinaryWriter writer);
                 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.IO.WorldFile.SaveTownManagerEventArgs.OriginalMethodDelegate self, System.IO.BinaryWriter writer, global::System.AsyncCallback callback, object @object);

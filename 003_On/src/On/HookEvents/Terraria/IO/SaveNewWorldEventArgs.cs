@@ -13,7 +13,7 @@ namespace On.HookEvents.Terraria.IO
         /// by reflection. Add and remove repeat the same lookup, so a removal targets the member
         /// the hook was added to.
         /// </summary>
-        public static class SaveNewWorldEventArgs
+        public static partial class SaveNewWorldEventArgs
         {
             public static event hook_ctor ctor
             {
@@ -31,7 +31,7 @@ namespace On.HookEvents.Terraria.IO
                 }
             }
 
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 public static event hook_ctor ctor
                 {
@@ -87,41 +87,7 @@ namespace On.HookEvents.Terraria.IO
                         HookEndpointManager.Remove<hook_EndInvoke>(typeof(HookEventsWorldFile.SaveNewWorldEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
                     }
                 }
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, HookEventsWorldFile.SaveNewWorldEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, HookEventsWorldFile.SaveNewWorldEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-                /// <summary>
-                /// A hook that never calls orig replaces the original Invoke. Calling orig before
-                /// or after its own code adds behaviour around the original.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, HookEventsWorldFile.SaveNewWorldEventArgs.OriginalMethodDelegate self);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, HookEventsWorldFile.SaveNewWorldEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(HookEventsWorldFile.SaveNewWorldEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(HookEventsWorldFile.SaveNewWorldEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(HookEventsWorldFile.SaveNewWorldEventArgs.OriginalMethodDelegate self);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(HookEventsWorldFile.SaveNewWorldEventArgs.OriginalMethodDelegate self, object @object, nint method);
             }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, HookEventsWorldFile.SaveNewWorldEventArgs self);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(HookEventsWorldFile.SaveNewWorldEventArgs self);
         }
     }
 }

@@ -12,7 +12,7 @@ namespace On.HookEvents.Terraria.IO
         /// Hooks for SaveWorldEventArgs and its nested delegate type. Every event resolves its
         /// target by reflection on each add and each remove.
         /// </summary>
-        public static class SaveWorldEventArgs
+        public static partial class SaveWorldEventArgs
         {
             public static event hook_ctor ctor
             {
@@ -28,7 +28,7 @@ namespace On.HookEvents.Terraria.IO
                 }
             }
 
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 public static event hook_ctor ctor
                 {
@@ -85,53 +85,7 @@ namespace On.HookEvents.Terraria.IO
                         HookEndpointManager.Remove<hook_EndInvoke>(typeof(HookEventsWorldFile.SaveWorldEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
                     }
                 }
-
-                /// <summary>
-                /// The BeginInvoke hook keeps Invoke's flag order, followed by the callback and the
-                /// state object.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, HookEventsWorldFile.SaveWorldEventArgs.OriginalMethodDelegate self, bool resetTime, bool useTemps, bool canBeSkipped, AsyncCallback callback, object @object);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, HookEventsWorldFile.SaveWorldEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-                /// <summary>
-                /// The bool parameters bind by position. Renaming or reordering them here still
-                /// compiles, but the hook would then read each flag under the wrong name.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, HookEventsWorldFile.SaveWorldEventArgs.OriginalMethodDelegate self, bool resetTime, bool useTemps, bool canBeSkipped);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, HookEventsWorldFile.SaveWorldEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(HookEventsWorldFile.SaveWorldEventArgs.OriginalMethodDelegate self, bool resetTime, bool useTemps, bool canBeSkipped, AsyncCallback callback, object @object);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(HookEventsWorldFile.SaveWorldEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-                /// <summary>
-                /// Calling orig with the flags unchanged runs the original as called. A hook may
-                /// pass different values instead.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(HookEventsWorldFile.SaveWorldEventArgs.OriginalMethodDelegate self, bool resetTime, bool useTemps, bool canBeSkipped);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(HookEventsWorldFile.SaveWorldEventArgs.OriginalMethodDelegate self, object @object, nint method);
             }
-
-            /// <summary>
-            /// Hook for the parameterless constructor. If the hook does not call orig, the original
-            /// constructor body does not run.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, HookEventsWorldFile.SaveWorldEventArgs self);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(HookEventsWorldFile.SaveWorldEventArgs self);
         }
     }
 }

@@ -2,32 +2,6 @@ namespace On.HookEvents.Terraria.IO;
 
 public static partial class WorldFile
 {
-    public static partial class _SaveWorldEventArgs
-    {
-        public static partial class OriginalMethodDelegate
-        {
-            /// <summary>
-            /// Shape of a delegate constructor: the object the delegate is bound to, then the entry
-            /// point of the method it calls. The instance being built comes first.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public unsafe delegate void orig_ctor(global::HookEvents.Terraria.IO.WorldFile._SaveWorldEventArgs.OriginalMethodDelegate self, global::System.Object @object, global::System.IntPtr method);
-        }
-
-        /// <summary>
-        /// Calling this with self runs the parameterless constructor body that the hook sits in
-        /// front of.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public unsafe delegate void orig_ctor(global::HookEvents.Terraria.IO.WorldFile._SaveWorldEventArgs self);
-
-        /// <summary>
-        /// A handler of this shape receives the original constructor as orig. If it never calls
-        /// orig, the constructor body does not run for that instance.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public unsafe delegate void hook_ctor(global::On.HookEvents.Terraria.IO.WorldFile._SaveWorldEventArgs.orig_ctor orig, global::HookEvents.Terraria.IO.WorldFile._SaveWorldEventArgs self);
-    }
 
     /// <summary>
     /// Hook points for the arguments object of the save start, and for the delegate type that
@@ -251,7 +225,7 @@ public static partial class WorldFile
     /// Hook points for resetting time to daytime. The carrying delegate takes no arguments, so the
     /// Invoke lookup and the hook shape carry nothing beyond orig and self.
     /// </summary>
-    public static class ResetTempsToDayTimeEventArgs
+    public static partial class ResetTempsToDayTimeEventArgs
     {
         /// <summary>
         /// This event's lookup and add/remove pattern match the other two ctor events. Only the
@@ -266,7 +240,7 @@ public static partial class WorldFile
         /// <summary>
         /// Hooks here apply to every instance of the reset delegate type.
         /// </summary>
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             public static event global::On.HookEvents.Terraria.IO.WorldFile.ResetTempsToDayTimeEventArgs.OriginalMethodDelegate.hook_ctor ctor
             {
@@ -295,47 +269,6 @@ public static partial class WorldFile
                 add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.HookEvents.Terraria.IO.WorldFile.ResetTempsToDayTimeEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.IO.WorldFile.ResetTempsToDayTimeEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult)}, null), value);
                 remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HookEvents.Terraria.IO.WorldFile.ResetTempsToDayTimeEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.IO.WorldFile.ResetTempsToDayTimeEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult)}, null), value);
             }
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public unsafe delegate void orig_ctor(global::HookEvents.Terraria.IO.WorldFile.ResetTempsToDayTimeEventArgs.OriginalMethodDelegate self, global::System.Object @object, global::System.IntPtr method);
-
-            /// <summary>
-            /// Takes only self, so the step gets no input from the caller. A handler can run it,
-            /// skip it, or add work around it.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public unsafe delegate void orig_Invoke(global::HookEvents.Terraria.IO.WorldFile.ResetTempsToDayTimeEventArgs.OriginalMethodDelegate self);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public unsafe delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.IO.WorldFile.ResetTempsToDayTimeEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, global::System.Object @object);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public unsafe delegate void orig_EndInvoke(global::HookEvents.Terraria.IO.WorldFile.ResetTempsToDayTimeEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public unsafe delegate void hook_ctor(global::On.HookEvents.Terraria.IO.WorldFile.ResetTempsToDayTimeEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.IO.WorldFile.ResetTempsToDayTimeEventArgs.OriginalMethodDelegate self, global::System.Object @object, global::System.IntPtr method);
-
-            /// <summary>
-            /// If a handler throws before calling orig, the reset is not done for that call.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public unsafe delegate void hook_Invoke(global::On.HookEvents.Terraria.IO.WorldFile.ResetTempsToDayTimeEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.IO.WorldFile.ResetTempsToDayTimeEventArgs.OriginalMethodDelegate self);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public unsafe delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.IO.WorldFile.ResetTempsToDayTimeEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.IO.WorldFile.ResetTempsToDayTimeEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, global::System.Object @object);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public unsafe delegate void hook_EndInvoke(global::On.HookEvents.Terraria.IO.WorldFile.ResetTempsToDayTimeEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.IO.WorldFile.ResetTempsToDayTimeEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public unsafe delegate void orig_ctor(global::HookEvents.Terraria.IO.WorldFile.ResetTempsToDayTimeEventArgs self);
-
-        /// <summary>
-        /// Pairs with the ctor event at the top of this class. The handler sees self before the
-        /// constructor body has run.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public unsafe delegate void hook_ctor(global::On.HookEvents.Terraria.IO.WorldFile.ResetTempsToDayTimeEventArgs.orig_ctor orig, global::HookEvents.Terraria.IO.WorldFile.ResetTempsToDayTimeEventArgs self);
     }
 }

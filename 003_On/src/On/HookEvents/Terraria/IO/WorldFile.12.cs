@@ -212,7 +212,7 @@ namespace On.HookEvents.Terraria.IO
         /// The layout here matches LoadNPCsEventArgs, so any change to one usually applies to the
         /// other.
         /// </summary>
-        public static class LoadDummiesEventArgs
+        public static partial class LoadDummiesEventArgs
         {
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.IO.WorldFile.LoadDummiesEventArgs self);
@@ -227,7 +227,7 @@ namespace On.HookEvents.Terraria.IO
                 remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.IO.WorldFile.LoadDummiesEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.IO.WorldFile.LoadDummiesEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
@@ -239,22 +239,12 @@ namespace On.HookEvents.Terraria.IO
                     add => HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.IO.WorldFile.LoadDummiesEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(IntPtr) }, null), value);
                     remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.IO.WorldFile.LoadDummiesEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(IntPtr) }, null), value);
                 }
-            
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.IO.WorldFile.LoadDummiesEventArgs.OriginalMethodDelegate self, global::System.IO.BinaryReader reader, global::System.AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.IO.WorldFile.LoadDummiesEventArgs.OriginalMethodDelegate self, global::System.IO.BinaryReader reader, global::System.AsyncCallback callback, object @object);
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public static event hook_BeginInvoke BeginInvoke
                 {
                     add => HookEndpointManager.Add<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.IO.WorldFile.LoadDummiesEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke"), value);
                     remove => HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.IO.WorldFile.LoadDummiesEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke"), value);
                 }
-            
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.IO.WorldFile.LoadDummiesEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.IO.WorldFile.LoadDummiesEventArgs.OriginalMethodDelegate self, IAsyncResult result);
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public static event hook_EndInvoke EndInvoke
                 {

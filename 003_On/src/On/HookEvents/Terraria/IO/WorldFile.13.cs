@@ -25,24 +25,6 @@ public static partial class WorldFile
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.IO.WorldFile.SaveTileEntitiesEventArgs.OriginalMethodDelegate self, Object @object, IntPtr method);
-            /// <summary>
-            /// Returns int to match the delegate's own Invoke, so any replacement must hand an int
-            /// back to the caller.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate int orig_Invoke(global::HookEvents.Terraria.IO.WorldFile.SaveTileEntitiesEventArgs.OriginalMethodDelegate self, BinaryWriter writer);
-            /// <summary>
-            /// EndInvoke yields the result of a call started with BeginInvoke, so it shares
-            /// Invoke's int return type.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate int orig_EndInvoke(global::HookEvents.Terraria.IO.WorldFile.SaveTileEntitiesEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-            /// <summary>
-            /// Takes the Invoke arguments followed by a completion callback and a caller state
-            /// object. The IAsyncResult it returns is what EndInvoke later takes.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.IO.WorldFile.SaveTileEntitiesEventArgs.OriginalMethodDelegate self, BinaryWriter writer, System.AsyncCallback callback, Object @object);
         }
 
         /// <summary>
@@ -165,12 +147,12 @@ public static partial class WorldFile
     /// Same layout as the tile-entity load hooks, except that Invoke here takes a BinaryWriter and
     /// returns int.
     /// </summary>
-    public static class SaveWeightedPressurePlatesEventArgs
+    public static partial class SaveWeightedPressurePlatesEventArgs
     {
         /// <summary>
         /// Mirrors the delegate type nested inside the pressure-plate save event-argument type.
         /// </summary>
-        public static class OriginalMethodDelegate
+        public static partial class OriginalMethodDelegate
         {
             /// <summary>
             /// Looked up by the standard delegate constructor signature (Object, IntPtr); changing
@@ -189,47 +171,6 @@ public static partial class WorldFile
             /// The order BinaryWriter, AsyncCallback, Object must match the declaration exactly.
             /// </summary>
             public static event On.HookEvents.Terraria.IO.WorldFile.SaveWeightedPressurePlatesEventArgs.OriginalMethodDelegate.hook_BeginInvoke BeginInvoke { add { HookEndpointManager.Add<On.HookEvents.Terraria.IO.WorldFile.SaveWeightedPressurePlatesEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.IO.WorldFile.SaveWeightedPressurePlatesEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(BinaryWriter), typeof(System.AsyncCallback), typeof(Object) }, null), value); } remove { HookEndpointManager.Remove<On.HookEvents.Terraria.IO.WorldFile.SaveWeightedPressurePlatesEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.IO.WorldFile.SaveWeightedPressurePlatesEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(BinaryWriter), typeof(System.AsyncCallback), typeof(Object) }, null), value); } }
-
-            /// <summary>
-            /// Hidden from code completion but still public.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.IO.WorldFile.SaveWeightedPressurePlatesEventArgs.OriginalMethodDelegate self, Object @object, IntPtr method);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.IO.WorldFile.SaveWeightedPressurePlatesEventArgs.OriginalMethodDelegate self, Object @object, IntPtr method);
-            /// <summary>
-            /// The int returned here is what the saving code receives from the delegate.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate int orig_Invoke(global::HookEvents.Terraria.IO.WorldFile.SaveWeightedPressurePlatesEventArgs.OriginalMethodDelegate self, BinaryWriter writer);
-            /// <summary>
-            /// A handler must return an int. If it returns without calling orig, nothing is written
-            /// through the original delegate. Bytes the handler writes itself land in the same
-            /// stream, before or after the original output depending on where orig is called.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate int hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.IO.WorldFile.SaveWeightedPressurePlatesEventArgs.OriginalMethodDelegate self, BinaryWriter writer);
-            /// <summary>
-            /// Carries the same int result as Invoke, delivered once the asynchronous call
-            /// completes.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate int orig_EndInvoke(global::HookEvents.Terraria.IO.WorldFile.SaveWeightedPressurePlatesEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-            /// <summary>
-            /// Return orig's value unless the result is deliberately being replaced.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate int hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.IO.WorldFile.SaveWeightedPressurePlatesEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-            /// <summary>
-            /// Mirrors Invoke's writer parameter, then the callback and the state object.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.IO.WorldFile.SaveWeightedPressurePlatesEventArgs.OriginalMethodDelegate self, BinaryWriter writer, System.AsyncCallback callback, Object @object);
-            /// <summary>
-            /// Must hand back an IAsyncResult that EndInvoke can accept.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.IO.WorldFile.SaveWeightedPressurePlatesEventArgs.OriginalMethodDelegate self, BinaryWriter writer, System.AsyncCallback callback, Object @object);
         }
         /// <summary>
         /// The empty Type[] binds only to the parameterless constructor.
@@ -270,23 +211,6 @@ public static partial class WorldFile
             /// BinaryReader first, then the callback and the state object, in that order.
             /// </summary>
             public static event On.HookEvents.Terraria.IO.WorldFile.LoadWeightedPressurePlatesEventArgs.OriginalMethodDelegate.hook_BeginInvoke BeginInvoke { add { HookEndpointManager.Add<On.HookEvents.Terraria.IO.WorldFile.LoadWeightedPressurePlatesEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.IO.WorldFile.LoadWeightedPressurePlatesEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(BinaryReader), typeof(System.AsyncCallback), typeof(Object) }, null), value); } remove { HookEndpointManager.Remove<On.HookEvents.Terraria.IO.WorldFile.LoadWeightedPressurePlatesEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.IO.WorldFile.LoadWeightedPressurePlatesEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(BinaryReader), typeof(System.AsyncCallback), typeof(Object) }, null), value); } }
-
-            /// <summary>
-            /// Void return, so the only effects a handler has are on the reader and around the
-            /// call. Calling orig keeps the original read.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.IO.WorldFile.LoadWeightedPressurePlatesEventArgs.OriginalMethodDelegate self, BinaryReader reader);
-            /// <summary>
-            /// orig must be called to complete the pending asynchronous load through the original.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.IO.WorldFile.LoadWeightedPressurePlatesEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-            /// <summary>
-            /// Return an IAsyncResult so that EndInvoke has a result to take.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.IO.WorldFile.LoadWeightedPressurePlatesEventArgs.OriginalMethodDelegate self, BinaryReader reader, System.AsyncCallback callback, Object @object);
         }
         /// <summary>
         /// Only the parameterless constructor matches this empty parameter list.

@@ -125,34 +125,14 @@ namespace On.HookEvents.Terraria.IO
 		/// The same layout as LoadCreativePowersEventArgs. Here the delegate takes only the reader
 		/// and returns an int.
 		/// </summary>
-		public static class LoadWorld_Version1_Old_BeforeRelease88EventArgs
+		public static partial class LoadWorld_Version1_Old_BeforeRelease88EventArgs
 		{
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.IO.WorldFile.LoadWorld_Version1_Old_BeforeRelease88EventArgs.OriginalMethodDelegate self, object @object, nint method);
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.IO.WorldFile.LoadWorld_Version1_Old_BeforeRelease88EventArgs.OriginalMethodDelegate self, global::System.IO.BinaryReader fileIO, global::System.AsyncCallback callback, object @object);
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate int orig_EndInvoke(global::HookEvents.Terraria.IO.WorldFile.LoadWorld_Version1_Old_BeforeRelease88EventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-				/// <summary>
-				/// Returns the int result of the wrapped load routine. Any hook in the chain may
-				/// replace it, so callers see the last hook's value.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate int orig_Invoke(global::HookEvents.Terraria.IO.WorldFile.LoadWorld_Version1_Old_BeforeRelease88EventArgs.OriginalMethodDelegate self, global::System.IO.BinaryReader fileIO);
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.IO.WorldFile.LoadWorld_Version1_Old_BeforeRelease88EventArgs.OriginalMethodDelegate self, object @object, nint method);
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.IO.WorldFile.LoadWorld_Version1_Old_BeforeRelease88EventArgs.OriginalMethodDelegate self, global::System.IO.BinaryReader fileIO, global::System.AsyncCallback callback, object @object);
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate int hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.IO.WorldFile.LoadWorld_Version1_Old_BeforeRelease88EventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-				/// <summary>
-				/// The int returned here is what the caller of Invoke receives. A hook that skips
-				/// orig must still return a value of its own.
-				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate int hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.IO.WorldFile.LoadWorld_Version1_Old_BeforeRelease88EventArgs.OriginalMethodDelegate self, global::System.IO.BinaryReader fileIO);
 				public static event OriginalMethodDelegate.hook_ctor ctor
 				{
 					add => HookEndpointManager.Add<OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.IO.WorldFile.LoadWorld_Version1_Old_BeforeRelease88EventArgs.OriginalMethodDelegate).GetConstructor((global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[]{typeof(object), typeof(nint)}, null), value);
@@ -180,10 +160,6 @@ namespace On.HookEvents.Terraria.IO
 					remove => HookEndpointManager.Remove<OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.IO.WorldFile.LoadWorld_Version1_Old_BeforeRelease88EventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[]{typeof(global::System.IAsyncResult)}, null), value);
 				}
 			}
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::HookEvents.Terraria.IO.WorldFile.LoadWorld_Version1_Old_BeforeRelease88EventArgs self);
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.IO.WorldFile.LoadWorld_Version1_Old_BeforeRelease88EventArgs self);
 			public static event hook_ctor ctor
 			{
 				// Parameterless-constructor hook for this args type. The rule that self is
@@ -193,61 +169,11 @@ namespace On.HookEvents.Terraria.IO
 			}
 		}
 		/// <summary>
-		/// These Invoke hooks wrap the call that builds and raises each event-args object.
-		/// instanceAsSender is typed object and originalMethod is the delegate for the wrapped
-		/// routine. The returned args object is what the caller of the Invoke routine receives, so
-		/// a hook must return orig's result or a replacement of the same type.
-		/// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate global::HookEvents.Terraria.IO.WorldFile.CheckSavedOreTiersEventArgs hook_InvokeCheckSavedOreTiers(orig_InvokeCheckSavedOreTiers orig, object instanceAsSender, global::HookEvents.Terraria.IO.WorldFile.CheckSavedOreTiersEventArgs.OriginalMethodDelegate originalMethod);
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate global::HookEvents.Terraria.IO.WorldFile.ClearTempTilesEventArgs hook_InvokeClearTempTiles(orig_InvokeClearTempTiles orig, object instanceAsSender, global::HookEvents.Terraria.IO.WorldFile.ClearTempTilesEventArgs.OriginalMethodDelegate originalMethod);
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate global::HookEvents.Terraria.IO.WorldFile.ConvertIlluminantPaintToNewFieldEventArgs hook_InvokeConvertIlluminantPaintToNewField(orig_InvokeConvertIlluminantPaintToNewField orig, object instanceAsSender, global::HookEvents.Terraria.IO.WorldFile.ConvertIlluminantPaintToNewFieldEventArgs.OriginalMethodDelegate originalMethod);
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate global::HookEvents.Terraria.IO.WorldFile.ConvertOldTileEntitiesEventArgs hook_InvokeConvertOldTileEntities(orig_InvokeConvertOldTileEntities orig, object instanceAsSender, global::HookEvents.Terraria.IO.WorldFile.ConvertOldTileEntitiesEventArgs.OriginalMethodDelegate originalMethod);
-		/// <summary>
-		/// Besides the sender and original method, this passes the name, cloudSave and GameMode
-		/// values through. A hook may change them before forwarding them to orig.
-		/// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate global::HookEvents.Terraria.IO.WorldFile.CreateMetadataEventArgs hook_InvokeCreateMetadata(orig_InvokeCreateMetadata orig, object instanceAsSender, global::HookEvents.Terraria.IO.WorldFile.CreateMetadataEventArgs.OriginalMethodDelegate originalMethod, string name, bool cloudSave, int GameMode);
-		/// <summary>
-		/// backupWorldWritePath is passed straight to orig. A hook that alters it changes where the
-		/// original routine writes.
-		/// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate global::HookEvents.Terraria.IO.WorldFile.DoRollingBackupsEventArgs hook_InvokeDoRollingBackups(orig_InvokeDoRollingBackups orig, object instanceAsSender, global::HookEvents.Terraria.IO.WorldFile.DoRollingBackupsEventArgs.OriginalMethodDelegate originalMethod, string backupWorldWritePath);
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate global::HookEvents.Terraria.IO.WorldFile.FixAgainstExploitsEventArgs hook_InvokeFixAgainstExploits(orig_InvokeFixAgainstExploits orig, object instanceAsSender, global::HookEvents.Terraria.IO.WorldFile.FixAgainstExploitsEventArgs.OriginalMethodDelegate originalMethod);
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate global::HookEvents.Terraria.IO.WorldFile.FixDresserChestsEventArgs hook_InvokeFixDresserChests(orig_InvokeFixDresserChests orig, object instanceAsSender, global::HookEvents.Terraria.IO.WorldFile.FixDresserChestsEventArgs.OriginalMethodDelegate originalMethod);
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate global::HookEvents.Terraria.IO.WorldFile.FixEndlessRainWorldsEventArgs hook_InvokeFixEndlessRainWorlds(orig_InvokeFixEndlessRainWorlds orig, object instanceAsSender, global::HookEvents.Terraria.IO.WorldFile.FixEndlessRainWorldsEventArgs.OriginalMethodDelegate originalMethod);
-		/// <summary>
-		/// file and cloudSave are forwarded as given. The same pair appears on the GetFileMetadata
-		/// and IsValidWorld hooks, so all three take the file by the same parameters.
-		/// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate global::HookEvents.Terraria.IO.WorldFile.GetAllMetadataEventArgs hook_InvokeGetAllMetadata(orig_InvokeGetAllMetadata orig, object instanceAsSender, global::HookEvents.Terraria.IO.WorldFile.GetAllMetadataEventArgs.OriginalMethodDelegate originalMethod, string file, bool cloudSave);
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate global::HookEvents.Terraria.IO.WorldFile.GetFileMetadataEventArgs hook_InvokeGetFileMetadata(orig_InvokeGetFileMetadata orig, object instanceAsSender, global::HookEvents.Terraria.IO.WorldFile.GetFileMetadataEventArgs.OriginalMethodDelegate originalMethod, string file, bool cloudSave);
-		/// <summary>
-		/// All three flags are forwarded in this order. Swapping two bool arguments when calling
-		/// orig still compiles but changes behaviour, because the types give no check.
-		/// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate global::HookEvents.Terraria.IO.WorldFile.InternalSaveWorldEventArgs hook_InvokeInternalSaveWorld(orig_InvokeInternalSaveWorld orig, object instanceAsSender, global::HookEvents.Terraria.IO.WorldFile.InternalSaveWorldEventArgs.OriginalMethodDelegate originalMethod, bool useCloudSaving, bool resetTime, bool useTemps);
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate global::HookEvents.Terraria.IO.WorldFile.IsValidWorldEventArgs hook_InvokeIsValidWorld(orig_InvokeIsValidWorld orig, object instanceAsSender, global::HookEvents.Terraria.IO.WorldFile.IsValidWorldEventArgs.OriginalMethodDelegate originalMethod, string file, bool cloudSave);
-		/// <summary>
 		/// The reader and loadVersionNumber are handed to orig together. Passing a reader whose
 		/// position has already been advanced shifts what the original routine reads.
 		/// </summary>
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate global::HookEvents.Terraria.IO.WorldFile.LoadBestiaryEventArgs hook_InvokeLoadBestiary(orig_InvokeLoadBestiary orig, object instanceAsSender, global::HookEvents.Terraria.IO.WorldFile.LoadBestiaryEventArgs.OriginalMethodDelegate originalMethod, global::System.IO.BinaryReader reader, int loadVersionNumber);
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate global::HookEvents.Terraria.IO.WorldFile.LoadBestiaryForVersionsBefore210EventArgs hook_InvokeLoadBestiaryForVersionsBefore210(orig_InvokeLoadBestiaryForVersionsBefore210 orig, object instanceAsSender, global::HookEvents.Terraria.IO.WorldFile.LoadBestiaryForVersionsBefore210EventArgs.OriginalMethodDelegate originalMethod);
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate global::HookEvents.Terraria.IO.WorldFile.LoadChestsEventArgs hook_InvokeLoadChests(orig_InvokeLoadChests orig, object instanceAsSender, global::HookEvents.Terraria.IO.WorldFile.LoadChestsEventArgs.OriginalMethodDelegate originalMethod, global::System.IO.BinaryReader reader);
 		/// <summary>

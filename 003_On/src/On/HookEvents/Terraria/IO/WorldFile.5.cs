@@ -11,7 +11,7 @@ namespace On.HookEvents.Terraria.IO {
     public static partial class WorldFile {
 
         /// <summary>Provides On-style hooks for members of WorldFile.SaveWorldEventArgs</summary>
-        public static class SaveWorldEventArgs {
+        public static partial class SaveWorldEventArgs {
             /// <summary>
             /// A hook of this shape receives the original constructor as orig and the new instance
             /// as self. If it returns without calling orig(self), the constructor body never runs,
@@ -32,7 +32,7 @@ namespace On.HookEvents.Terraria.IO {
             /// target and a function pointer, Invoke, and the BeginInvoke/EndInvoke pair. Hooking
             /// one of them affects every instance of that delegate type, not a single subscription.
             /// </summary>
-            public static class OriginalMethodDelegate {
+            public static partial class OriginalMethodDelegate {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_ctor(global::On.HookEvents.Terraria.IO.WorldFile.SaveWorldEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.IO.WorldFile.SaveWorldEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -69,23 +69,14 @@ namespace On.HookEvents.Terraria.IO {
         }
 
         /// <summary>Provides On-style hooks for members of WorldFile.SaveWorldHeaderEventArgs</summary>
-        public static class SaveWorldHeaderEventArgs {
-            /// <summary>
-            /// EditorBrowsableState.Never only hides these delegates from completion lists. They
-            /// stay public and callable, so changing a signature still breaks any handler written
-            /// against it.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.IO.WorldFile.SaveWorldHeaderEventArgs self);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.IO.WorldFile.SaveWorldHeaderEventArgs self);
+        public static partial class SaveWorldHeaderEventArgs {
             
             /// <summary>
             /// The nested class holds hooks for the delegate type itself rather than for the
             /// event-args constructor above it. Both sets use the names hook_ctor and orig_ctor,
             /// and an unqualified name resolves to the nearer, nested one.
             /// </summary>
-            public static class OriginalMethodDelegate {
+            public static partial class OriginalMethodDelegate {
                 /// <summary>
                 /// The full path on orig_ctor pins it to this nested class, not to the outer
                 /// orig_ctor of the same name.
@@ -101,16 +92,12 @@ namespace On.HookEvents.Terraria.IO {
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.IO.WorldFile.SaveWorldHeaderEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.IO.WorldFile.SaveWorldHeaderEventArgs.OriginalMethodDelegate self, global::System.IO.BinaryWriter writer, global::System.AsyncCallback callback, object @object);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.IO.WorldFile.SaveWorldHeaderEventArgs.OriginalMethodDelegate self, global::System.IO.BinaryWriter writer, global::System.AsyncCallback callback, object @object);
                 /// <summary>
                 /// EndInvoke's result type must match Invoke's int. Changing one without the other
                 /// breaks the pair.
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate int hook_EndInvoke(global::On.HookEvents.Terraria.IO.WorldFile.SaveWorldHeaderEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.IO.WorldFile.SaveWorldHeaderEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate int orig_EndInvoke(global::HookEvents.Terraria.IO.WorldFile.SaveWorldHeaderEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
                 /// <summary>
                 /// The hook must return an int, and whatever it returns replaces the value orig
                 /// would give. A hook that does not call orig therefore has to produce that number
@@ -119,13 +106,11 @@ namespace On.HookEvents.Terraria.IO {
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate int hook_Invoke(global::On.HookEvents.Terraria.IO.WorldFile.SaveWorldHeaderEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.IO.WorldFile.SaveWorldHeaderEventArgs.OriginalMethodDelegate self, global::System.IO.BinaryWriter writer);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate int orig_Invoke(global::HookEvents.Terraria.IO.WorldFile.SaveWorldHeaderEventArgs.OriginalMethodDelegate self, global::System.IO.BinaryWriter writer);
             }
         }
 
         /// <summary>Provides On-style hooks for members of WorldFile.SaveWorldTilesEventArgs</summary>
-        public static class SaveWorldTilesEventArgs {
+        public static partial class SaveWorldTilesEventArgs {
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.IO.WorldFile.SaveWorldTilesEventArgs self);
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -135,7 +120,7 @@ namespace On.HookEvents.Terraria.IO {
             /// Same layout as the header hooks. The only difference that matters is the self type,
             /// which selects which delegate gets hooked.
             /// </summary>
-            public static class OriginalMethodDelegate {
+            public static partial class OriginalMethodDelegate {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_ctor(global::On.HookEvents.Terraria.IO.WorldFile.SaveWorldTilesEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.IO.WorldFile.SaveWorldTilesEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -162,13 +147,13 @@ namespace On.HookEvents.Terraria.IO {
         }
 
         /// <summary>Provides On-style hooks for members of WorldFile.SetTempToOngoingEventArgs</summary>
-        public static class SetTempToOngoingEventArgs {
+        public static partial class SetTempToOngoingEventArgs {
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.IO.WorldFile.SetTempToOngoingEventArgs self);
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.IO.WorldFile.SetTempToOngoingEventArgs self);
             
-            public static class OriginalMethodDelegate {
+            public static partial class OriginalMethodDelegate {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_ctor(global::On.HookEvents.Terraria.IO.WorldFile.SetTempToOngoingEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.IO.WorldFile.SetTempToOngoingEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -198,17 +183,9 @@ namespace On.HookEvents.Terraria.IO {
         }
 
         /// <summary>Provides On-style hooks for members of WorldFile.SetOngoingToTempsEventArgs</summary>
-        public static class SetOngoingToTempsEventArgs {
-            /// <summary>
-            /// The constructor takes no arguments beyond self. A hook can run code before or after
-            /// it, but has no values to alter on the way in.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.IO.WorldFile.SetOngoingToTempsEventArgs self);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.IO.WorldFile.SetOngoingToTempsEventArgs self);
+        public static partial class SetOngoingToTempsEventArgs {
             
-            public static class OriginalMethodDelegate {
+            public static partial class OriginalMethodDelegate {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_ctor(global::On.HookEvents.Terraria.IO.WorldFile.SetOngoingToTempsEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.IO.WorldFile.SetOngoingToTempsEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -220,8 +197,6 @@ namespace On.HookEvents.Terraria.IO {
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.IO.WorldFile.SetOngoingToTempsEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_EndInvoke(global::On.HookEvents.Terraria.IO.WorldFile.SetOngoingToTempsEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.IO.WorldFile.SetOngoingToTempsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.IO.WorldFile.SetOngoingToTempsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
                 /// <summary>
                 /// These differ from the temp-to-ongoing hooks only in the self type. Both Invoke
                 /// signatures are otherwise empty, so the containing class alone decides which step
@@ -229,23 +204,17 @@ namespace On.HookEvents.Terraria.IO {
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_Invoke(global::On.HookEvents.Terraria.IO.WorldFile.SetOngoingToTempsEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.IO.WorldFile.SetOngoingToTempsEventArgs.OriginalMethodDelegate self);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.IO.WorldFile.SetOngoingToTempsEventArgs.OriginalMethodDelegate self);
             }
         }
 
         /// <summary>Provides On-style hooks for members of WorldFile.ValidateLoadNPCsEventArgs</summary>
-        public static class ValidateLoadNPCsEventArgs {
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.IO.WorldFile.ValidateLoadNPCsEventArgs self);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.IO.WorldFile.ValidateLoadNPCsEventArgs self);
+        public static partial class ValidateLoadNPCsEventArgs {
             
             /// <summary>
             /// The reader is shared with the caller. Every read here, whether by the hook or by
             /// orig, moves the position the caller continues from.
             /// </summary>
-            public static class OriginalMethodDelegate {
+            public static partial class OriginalMethodDelegate {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_ctor(global::On.HookEvents.Terraria.IO.WorldFile.ValidateLoadNPCsEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.IO.WorldFile.ValidateLoadNPCsEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -258,11 +227,7 @@ namespace On.HookEvents.Terraria.IO {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.IO.WorldFile.ValidateLoadNPCsEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.IO.WorldFile.ValidateLoadNPCsEventArgs.OriginalMethodDelegate self, global::System.IO.BinaryReader fileIO, global::System.AsyncCallback callback, object @object);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.IO.WorldFile.ValidateLoadNPCsEventArgs.OriginalMethodDelegate self, global::System.IO.BinaryReader fileIO, global::System.AsyncCallback callback, object @object);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_EndInvoke(global::On.HookEvents.Terraria.IO.WorldFile.ValidateLoadNPCsEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.IO.WorldFile.ValidateLoadNPCsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.IO.WorldFile.ValidateLoadNPCsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
                 /// <summary>
                 /// Reading from fileIO before calling orig advances the shared stream position, so
                 /// orig then starts from later bytes. A hook that only inspects the data has to
@@ -271,8 +236,6 @@ namespace On.HookEvents.Terraria.IO {
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_Invoke(global::On.HookEvents.Terraria.IO.WorldFile.ValidateLoadNPCsEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.IO.WorldFile.ValidateLoadNPCsEventArgs.OriginalMethodDelegate self, global::System.IO.BinaryReader fileIO);
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.IO.WorldFile.ValidateLoadNPCsEventArgs.OriginalMethodDelegate self, global::System.IO.BinaryReader fileIO);
             }
         }
 
@@ -312,7 +275,7 @@ namespace On.HookEvents.Terraria.IO {
         }
 
         /// <summary>Provides On-style hooks for members of WorldFile.SaveWorldFlagsEventArgs</summary>
-        public static class SaveWorldFlagsEventArgs {
+        public static partial class SaveWorldFlagsEventArgs {
             /// <summary>
             /// A hook that skips orig leaves the instance with default field values, just as for
             /// the other event-args constructors.
@@ -322,7 +285,7 @@ namespace On.HookEvents.Terraria.IO {
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.IO.WorldFile.SaveWorldFlagsEventArgs self);
             
-            public static class OriginalMethodDelegate {
+            public static partial class OriginalMethodDelegate {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_ctor(global::On.HookEvents.Terraria.IO.WorldFile.SaveWorldFlagsEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.IO.WorldFile.SaveWorldFlagsEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -352,7 +315,7 @@ namespace On.HookEvents.Terraria.IO {
         }
 
         /// <summary>Provides On-style hooks for members of WorldFile.SaveWorld_Version2EventArgs</summary>
-        public static class SaveWorld_Version2EventArgs {
+        public static partial class SaveWorld_Version2EventArgs {
             /// <summary>
             /// Same constructor rule: skipping orig leaves every field at its default value.
             /// </summary>
@@ -361,7 +324,7 @@ namespace On.HookEvents.Terraria.IO {
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.IO.WorldFile.SaveWorld_Version2EventArgs self);
             
-            public static class OriginalMethodDelegate {
+            public static partial class OriginalMethodDelegate {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_ctor(global::On.HookEvents.Terraria.IO.WorldFile.SaveWorld_Version2EventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.IO.WorldFile.SaveWorld_Version2EventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -392,14 +355,6 @@ namespace On.HookEvents.Terraria.IO {
 
         /// <summary>Provides On-style hooks for members of WorldFile.SaveWeightedPressurePlatesEventArgs</summary>
         public static partial class SaveWeightedPressurePlatesEventArgs {
-            /// <summary>
-            /// hook_ctor and orig_ctor must stay in step. The hook's parameters are orig followed
-            /// by exactly the orig delegate's parameters.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.IO.WorldFile.SaveWeightedPressurePlatesEventArgs self);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.IO.WorldFile.SaveWeightedPressurePlatesEventArgs self);
             
             public static partial class OriginalMethodDelegate {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

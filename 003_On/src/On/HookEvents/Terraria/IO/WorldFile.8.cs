@@ -13,7 +13,7 @@ namespace On.HookEvents.Terraria.IO
         /// Each event below wraps HookEndpointManager so that += and -= add or remove a detour on
         /// the matching member of the event-args type.
         /// </summary>
-        public static class SetTempToOngoingEventArgs
+        public static partial class SetTempToOngoingEventArgs
         {
             /// <summary>
             /// Adding the same handler twice registers it twice. Removing it needs the same
@@ -35,7 +35,7 @@ namespace On.HookEvents.Terraria.IO
             /// Carries the hook points for the delegate type nested in the event-args type. It is a
             /// separate target from the event-args constructor above.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 public static event hook_ctor ctor
                 {
@@ -73,41 +73,7 @@ namespace On.HookEvents.Terraria.IO
                     add { HookEndpointManager.Add<hook_EndInvoke>(typeof(Events.SetTempToOngoingEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(IAsyncResult) }, null), value); }
                     remove { HookEndpointManager.Remove<hook_EndInvoke>(typeof(Events.SetTempToOngoingEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(IAsyncResult) }, null), value); }
                 }
-
-                /// <summary>
-                /// Hidden from IntelliSense, but still public, because subscribers must write
-                /// handlers that match these signatures.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, Events.SetTempToOngoingEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, Events.SetTempToOngoingEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, Events.SetTempToOngoingEventArgs.OriginalMethodDelegate self);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, Events.SetTempToOngoingEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(Events.SetTempToOngoingEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(Events.SetTempToOngoingEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(Events.SetTempToOngoingEventArgs.OriginalMethodDelegate self);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(Events.SetTempToOngoingEventArgs.OriginalMethodDelegate self, object @object, nint method);
             }
-
-            /// <summary>
-            /// A hook gets orig first and then the instance being built. The original constructor
-            /// body runs only if the hook calls orig(self).
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, Events.SetTempToOngoingEventArgs self);
-            /// <summary>
-            /// Has the same parameters as the hook minus orig, since it stands for the constructor
-            /// being replaced.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(Events.SetTempToOngoingEventArgs self);
         }
 
         /// <summary>
@@ -176,7 +142,7 @@ namespace On.HookEvents.Terraria.IO
         /// Differs from the other classes only in that the nested delegate's Invoke takes a
         /// BinaryWriter.
         /// </summary>
-        public static class SaveWorld_Version2EventArgs
+        public static partial class SaveWorld_Version2EventArgs
         {
             public static event hook_ctor ctor
             {
@@ -184,7 +150,7 @@ namespace On.HookEvents.Terraria.IO
                 remove { HookEndpointManager.Remove<hook_ctor>(typeof(Events.SaveWorld_Version2EventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value); }
             }
 
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 public static event hook_ctor ctor
                 {
@@ -216,33 +182,7 @@ namespace On.HookEvents.Terraria.IO
                     add { HookEndpointManager.Add<hook_EndInvoke>(typeof(Events.SaveWorld_Version2EventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(IAsyncResult) }, null), value); }
                     remove { HookEndpointManager.Remove<hook_EndInvoke>(typeof(Events.SaveWorld_Version2EventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(IAsyncResult) }, null), value); }
                 }
-
-                /// <summary>
-                /// Hook delegates repeat the orig delegate's parameters with orig first. self comes
-                /// before the call arguments because the target is an instance method.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, Events.SaveWorld_Version2EventArgs.OriginalMethodDelegate self, BinaryWriter writer, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, Events.SaveWorld_Version2EventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, Events.SaveWorld_Version2EventArgs.OriginalMethodDelegate self, BinaryWriter writer);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, Events.SaveWorld_Version2EventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(Events.SaveWorld_Version2EventArgs.OriginalMethodDelegate self, BinaryWriter writer, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(Events.SaveWorld_Version2EventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(Events.SaveWorld_Version2EventArgs.OriginalMethodDelegate self, BinaryWriter writer);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(Events.SaveWorld_Version2EventArgs.OriginalMethodDelegate self, object @object, nint method);
             }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, Events.SaveWorld_Version2EventArgs self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(Events.SaveWorld_Version2EventArgs self);
         }
 
         public static partial class SaveFileFormatHeaderEventArgs

@@ -9,64 +9,13 @@ namespace On.HookEvents.Terraria.IO
     {
         public static partial class SaveWorldFlagsEventArgs
         {
-            /// <summary>
-            /// Hidden from code completion. This type only fixes the shape of the constructor a
-            /// hook wraps, with the instance passed explicitly as self.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.IO.WorldFile.SaveWorldFlagsEventArgs self);
-            /// <summary>
-            /// The hook receives the real constructor as orig. If orig is not called, the
-            /// constructor body never runs for self.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.IO.WorldFile.SaveWorldFlagsEventArgs self);
 
             /// <summary>
             /// Because this is a delegate type, the only members to hook are the runtime's
             /// constructor, Invoke, BeginInvoke and EndInvoke.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.IO.WorldFile.SaveWorldFlagsEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.IO.WorldFile.SaveWorldFlagsEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                /// <summary>
-                /// The same signature as the wrapped save routine, with the delegate instance added
-                /// in front as self.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.IO.WorldFile.SaveWorldFlagsEventArgs.OriginalMethodDelegate self, System.IO.BinaryWriter writer);
-                /// <summary>
-                /// The hook is given the wrapped routine as orig. Returning without calling orig
-                /// skips the save routine for this writer.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.IO.WorldFile.SaveWorldFlagsEventArgs.OriginalMethodDelegate self, System.IO.BinaryWriter writer);
-
-                /// <summary>
-                /// Describes the asynchronous start of the wrapped routine. The callback and state
-                /// object pass straight through to orig.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.IO.WorldFile.SaveWorldFlagsEventArgs.OriginalMethodDelegate self, System.IO.BinaryWriter writer, AsyncCallback callback, object @object);
-                /// <summary>
-                /// Whatever IAsyncResult the hook returns is what the caller later passes to
-                /// EndInvoke.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.IO.WorldFile.SaveWorldFlagsEventArgs.OriginalMethodDelegate self, System.IO.BinaryWriter writer, AsyncCallback callback, object @object);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.IO.WorldFile.SaveWorldFlagsEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                /// <summary>
-                /// A hook can observe or replace completion of an asynchronous save started through
-                /// BeginInvoke.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.IO.WorldFile.SaveWorldFlagsEventArgs.OriginalMethodDelegate self, IAsyncResult result);
 
                 /// <summary>
                 /// Each add and each remove runs a fresh reflection lookup. Attaching and detaching
@@ -126,16 +75,8 @@ namespace On.HookEvents.Terraria.IO
         /// <summary>
         /// Groups the hooks for creating the tiles event object and for the save routine it wraps.
         /// </summary>
-        public static class SaveWorldTilesEventArgs
+        public static partial class SaveWorldTilesEventArgs
         {
-            /// <summary>
-            /// The tiles event object's constructor with the instance made explicit as self. It
-            /// takes no other arguments.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.IO.WorldFile.SaveWorldTilesEventArgs self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.IO.WorldFile.SaveWorldTilesEventArgs self);
 
             /// <summary>
             /// Fires when a tiles event object is constructed, before any save routine runs through
@@ -152,35 +93,8 @@ namespace On.HookEvents.Terraria.IO
             /// <summary>
             /// Same member set as the world flags delegate, but Invoke and EndInvoke return int.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.IO.WorldFile.SaveWorldTilesEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.IO.WorldFile.SaveWorldTilesEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                /// <summary>
-                /// Unlike the world flags delegate, Invoke here returns int. A hook must return a
-                /// value, either the one orig returns or its own.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate int orig_Invoke(global::HookEvents.Terraria.IO.WorldFile.SaveWorldTilesEventArgs.OriginalMethodDelegate self, System.IO.BinaryWriter writer);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate int hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.IO.WorldFile.SaveWorldTilesEventArgs.OriginalMethodDelegate self, System.IO.BinaryWriter writer);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.IO.WorldFile.SaveWorldTilesEventArgs.OriginalMethodDelegate self, System.IO.BinaryWriter writer, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.IO.WorldFile.SaveWorldTilesEventArgs.OriginalMethodDelegate self, System.IO.BinaryWriter writer, AsyncCallback callback, object @object);
-
-                /// <summary>
-                /// EndInvoke returns the int that Invoke would have returned, since both complete
-                /// the same call.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate int orig_EndInvoke(global::HookEvents.Terraria.IO.WorldFile.SaveWorldTilesEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate int hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.IO.WorldFile.SaveWorldTilesEventArgs.OriginalMethodDelegate self, IAsyncResult result);
 
                 /// <summary>
                 /// Same (object, nint) delegate constructor lookup as for the world flags delegate.
@@ -215,12 +129,8 @@ namespace On.HookEvents.Terraria.IO
         /// <summary>
         /// Mirrors SaveWorldTilesEventArgs. Its wrapped routine also returns int.
         /// </summary>
-        public static class SaveChestsEventArgs
+        public static partial class SaveChestsEventArgs
         {
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.IO.WorldFile.SaveChestsEventArgs self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.IO.WorldFile.SaveChestsEventArgs self);
 
             public static event hook_ctor ctor
             {
@@ -232,31 +142,8 @@ namespace On.HookEvents.Terraria.IO
             /// <summary>
             /// Covers the delegate that wraps the chest save routine.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.IO.WorldFile.SaveChestsEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.IO.WorldFile.SaveChestsEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                /// <summary>
-                /// Returns int like the tiles routine. A hook must produce that value even if it
-                /// skips orig.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate int orig_Invoke(global::HookEvents.Terraria.IO.WorldFile.SaveChestsEventArgs.OriginalMethodDelegate self, System.IO.BinaryWriter writer);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate int hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.IO.WorldFile.SaveChestsEventArgs.OriginalMethodDelegate self, System.IO.BinaryWriter writer);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.IO.WorldFile.SaveChestsEventArgs.OriginalMethodDelegate self, System.IO.BinaryWriter writer, AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.IO.WorldFile.SaveChestsEventArgs.OriginalMethodDelegate self, System.IO.BinaryWriter writer, AsyncCallback callback, object @object);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate int orig_EndInvoke(global::HookEvents.Terraria.IO.WorldFile.SaveChestsEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate int hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.IO.WorldFile.SaveChestsEventArgs.OriginalMethodDelegate self, IAsyncResult result);
 
                 public static event hook_ctor ctor
                 {

@@ -85,40 +85,6 @@ namespace On.HookEvents.Terraria.IO
                         HookEndpointManager.Remove<hook_EndInvoke>(typeof(HookEventsWorldFile._SaveWorldEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
                     }
                 }
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, HookEventsWorldFile._SaveWorldEventArgs.OriginalMethodDelegate self, bool useCloudSaving, bool resetTime, bool useTemps, bool canBeSkipped, AsyncCallback callback, object @object);
-
-                /// <summary>
-                /// EndInvoke hooks see only the IAsyncResult. The flags passed to BeginInvoke are
-                /// not repeated here.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, HookEventsWorldFile._SaveWorldEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-                /// <summary>
-                /// useCloudSaving comes first, ahead of the three flags shared with
-                /// SaveWorldEventArgs. The flags bind by position, so a hook written for the
-                /// three-flag signature does not fit here.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, HookEventsWorldFile._SaveWorldEventArgs.OriginalMethodDelegate self, bool useCloudSaving, bool resetTime, bool useTemps, bool canBeSkipped);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, HookEventsWorldFile._SaveWorldEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(HookEventsWorldFile._SaveWorldEventArgs.OriginalMethodDelegate self, bool useCloudSaving, bool resetTime, bool useTemps, bool canBeSkipped, AsyncCallback callback, object @object);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(HookEventsWorldFile._SaveWorldEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-                /// <summary>
-                /// Passing the flags on unchanged runs the original as called. A hook can change
-                /// any of them first, or skip orig altogether.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(HookEventsWorldFile._SaveWorldEventArgs.OriginalMethodDelegate self, bool useCloudSaving, bool resetTime, bool useTemps, bool canBeSkipped);
             }
         }
     }
