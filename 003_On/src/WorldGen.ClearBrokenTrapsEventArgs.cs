@@ -1,24 +1,6 @@
 using System; using System.Collections.Generic; using System.ComponentModel; using Microsoft.Xna.Framework; using System.Reflection; using MonoMod.RuntimeDetour;using MonoMod.RuntimeDetour.HookGen; namespace On.HookEvents.Terraria {
   public static partial class WorldGen {
-    public static partial class ClearAllBrokenTrapsEventArgs {
-        /// <summary>
-        /// EditorBrowsable(Never) only hides these delegate types from code completion. They stay
-        /// public and usable as event handler types.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.ClearAllBrokenTrapsEventArgs self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.ClearAllBrokenTrapsEventArgs self);
-
-    }public static class ClearBrokenTrapsEventArgs {
-        /// <summary>
-        /// Each hook_X delegate takes the orig_X continuation first, then self, then the original
-        /// arguments. A hook runs the original only if it calls orig.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.ClearBrokenTrapsEventArgs self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.ClearBrokenTrapsEventArgs self);
+public static partial class ClearBrokenTrapsEventArgs {
 
         /// <summary>
         /// Subscribing attaches a detour through HookEndpointManager that stays in effect until the
@@ -38,36 +20,7 @@ using System; using System.Collections.Generic; using System.ComponentModel; usi
               /// One nested class exists per hooked delegate type. It groups the constructor,
               /// Invoke, BeginInvoke and EndInvoke hooks for that delegate.
               /// </summary>
-              public static class OriginalMethodDelegate {
-        /// <summary>
-        /// Delegate types are built from a target object and a method pointer. This is why
-        /// OriginalMethodDelegate's constructor takes (object, IntPtr), and why the ctor events
-        /// below look it up with exactly those two types.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.ClearBrokenTrapsEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.ClearBrokenTrapsEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-
-  /// <summary>
-  /// pointsWeAlreadyWentOver is a reference-type list, so items a hook adds or removes before
-  /// calling orig are seen by orig and by the caller. This applies unless the hook passes a
-  /// different list.
-  /// </summary>
-  [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.ClearBrokenTrapsEventArgs.OriginalMethodDelegate self, Point startTileCoords, List<Point> pointsWeAlreadyWentOver);
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.ClearBrokenTrapsEventArgs.OriginalMethodDelegate self, Point startTileCoords, List<Point> pointsWeAlreadyWentOver);
-
-  /// <summary>
-  /// BeginInvoke and EndInvoke form a pair. The IAsyncResult returned here is the one later passed
-  /// to EndInvoke, so a hook that substitutes it must keep the two consistent.
-  /// </summary>
-  [EditorBrowsable(EditorBrowsableState.Never)] public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.ClearBrokenTrapsEventArgs.OriginalMethodDelegate self, Point startTileCoords, List<Point> pointsWeAlreadyWentOver, AsyncCallback callback, Object @object);
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.ClearBrokenTrapsEventArgs.OriginalMethodDelegate self, Point startTileCoords, List<Point> pointsWeAlreadyWentOver, AsyncCallback callback, Object @object);
-
-  /// <summary>
-  /// EndInvoke returns void here because Invoke returns void. For the value-returning delegates
-  /// further down, EndInvoke carries Invoke's return type.
-  /// </summary>
-  [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.ClearBrokenTrapsEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.ClearBrokenTrapsEventArgs.OriginalMethodDelegate self, IAsyncResult result);
+              public static partial class OriginalMethodDelegate {
 
     public static event hook_ctor ctor {
             // Hooking this constructor intercepts every creation of an OriginalMethodDelegate, not
@@ -102,11 +55,7 @@ using System; using System.Collections.Generic; using System.ComponentModel; usi
     /// This class follows the same layout as ClearBrokenTrapsEventArgs. Only the Invoke signature
     /// differs (int, double, bool returning double).
     /// </summary>
-    public static class TuneOceanDepthEventArgs {
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.TuneOceanDepthEventArgs self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.TuneOceanDepthEventArgs self);
+    public static partial class TuneOceanDepthEventArgs {
 
         /// <summary>
         /// The empty Type[] selects the parameterless constructor of TuneOceanDepthEventArgs.
@@ -117,22 +66,7 @@ using System; using System.Collections.Generic; using System.ComponentModel; usi
             remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.TuneOceanDepthEventArgs).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] {}, null), value);
         }
 
-              public static class OriginalMethodDelegate {
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.TuneOceanDepthEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.TuneOceanDepthEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-
-  /// <summary>
-  /// The double a hook_Invoke returns is what the delegate's caller receives. A wrapper can adjust
-  /// orig's result, or skip orig and return its own depth.
-  /// </summary>
-  [EditorBrowsable(EditorBrowsableState.Never)] public delegate double orig_Invoke(global::HookEvents.Terraria.WorldGen.TuneOceanDepthEventArgs.OriginalMethodDelegate self, int count, double depth, bool floridaStyle);
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate double hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.TuneOceanDepthEventArgs.OriginalMethodDelegate self, int count, double depth, bool floridaStyle);
-
-  [EditorBrowsable(EditorBrowsableState.Never)] public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.TuneOceanDepthEventArgs.OriginalMethodDelegate self, int count, double depth, bool floridaStyle, AsyncCallback callback, Object @object);
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.TuneOceanDepthEventArgs.OriginalMethodDelegate self, int count, double depth, bool floridaStyle, AsyncCallback callback, Object @object);
-
-  [EditorBrowsable(EditorBrowsableState.Never)] public delegate double orig_EndInvoke(global::HookEvents.Terraria.WorldGen.TuneOceanDepthEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate double hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.TuneOceanDepthEventArgs.OriginalMethodDelegate self, IAsyncResult result);
+              public static partial class OriginalMethodDelegate {
 
     public static event hook_ctor ctor {
             add => HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.TuneOceanDepthEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] {typeof(object), typeof(IntPtr)}, null), value);
@@ -167,19 +101,6 @@ using System; using System.Collections.Generic; using System.ComponentModel; usi
         }
 
               public static partial class OriginalMethodDelegate {
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.RandomRectanglePoint_RectangleEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-
-        /// <summary>
-        /// The returned Point replaces the delegate's result. A hook that never calls orig decides
-        /// the picked point entirely by itself.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate Point hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.RandomRectanglePoint_RectangleEventArgs.OriginalMethodDelegate self, Rectangle rectangle);
-
-  [EditorBrowsable(EditorBrowsableState.Never)] public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.RandomRectanglePoint_RectangleEventArgs.OriginalMethodDelegate self, Rectangle rectangle, AsyncCallback callback, Object @object);
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.RandomRectanglePoint_RectangleEventArgs.OriginalMethodDelegate self, Rectangle rectangle, AsyncCallback callback, Object @object);
-
-  [EditorBrowsable(EditorBrowsableState.Never)] public delegate Point orig_EndInvoke(global::HookEvents.Terraria.WorldGen.RandomRectanglePoint_RectangleEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate Point hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.RandomRectanglePoint_RectangleEventArgs.OriginalMethodDelegate self, IAsyncResult result);
 
     /// <summary>
     /// Inside OriginalMethodDelegate, hook_ctor resolves to the nested delegate, which takes the

@@ -10,7 +10,7 @@ namespace On.HookEvents
             /// here because its Invoke takes four int amounts, platinum, gold, silver and copper,
             /// in that order, instead of no arguments.
             /// </summary>
-            public static class buyPriceEventArgs
+            public static partial class buyPriceEventArgs
             {
                 /// <summary>
                 /// Mirrors the members of a delegate type: a constructor taking a target object and
@@ -18,7 +18,7 @@ namespace On.HookEvents
                 /// an orig_ signature for calling through and a hook_ signature that receives that
                 /// orig first.
                 /// </summary>
-                public static class OriginalMethodDelegate
+                public static partial class OriginalMethodDelegate
                 {
                     /// <summary>
                     /// Orig signature of the delegate constructor. The target object comes before
@@ -101,13 +101,13 @@ namespace On.HookEvents
             /// Hooks for the quick-use check. Every member here deals with a bool, and Invoke takes
             /// no arguments besides self.
             /// </summary>
-            public static class get_CanBeQuickUsedEventArgs
+            public static partial class get_CanBeQuickUsedEventArgs
             {
                 /// <summary>
                 /// Same delegate mirror as for buy price, but with a bool result and no value
                 /// arguments, so BeginInvoke takes only the callback and state object.
                 /// </summary>
-                public static class OriginalMethodDelegate
+                public static partial class OriginalMethodDelegate
                 {
                     [EditorBrowsable(EditorBrowsableState.Never)]
                     #pragma warning disable 82
@@ -223,12 +223,12 @@ namespace On.HookEvents
             /// Hooks for the coin check. All results are bool and Invoke takes no arguments besides
             /// self.
             /// </summary>
-            public static class get_IsACoinEventArgs
+            public static partial class get_IsACoinEventArgs
             {
                 /// <summary>
                 /// Same delegate mirror as the other bool lookups.
                 /// </summary>
-                public static class OriginalMethodDelegate
+                public static partial class OriginalMethodDelegate
                 {
                     [EditorBrowsable(EditorBrowsableState.Never)]
                     #pragma warning disable 82
@@ -251,9 +251,7 @@ namespace On.HookEvents
                     [EditorBrowsable(EditorBrowsableState.Never)]
                     #pragma warning disable 82
                     public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Item.get_IsACoinEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-                    [EditorBrowsable(EditorBrowsableState.Never)]
-                    #pragma warning disable 82
-                    public delegate global::System.IAsyncResult hook_BeginInvoke(Terraria.Item.get_IsACoinEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Item.get_IsACoinEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
+#pragma warning disable 82
                     [EditorBrowsable(EditorBrowsableState.Never)]
                     #pragma warning disable 82
                     public delegate bool orig_EndInvoke(global::HookEvents.Terraria.Item.get_IsACoinEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
@@ -275,43 +273,32 @@ namespace On.HookEvents
             /// <summary>
             /// Hooks for the air check, with the same bool shape as the coin and currency checks.
             /// </summary>
-            public static class get_IsAirEventArgs
+            public static partial class get_IsAirEventArgs
             {
                 /// <summary>
                 /// Same delegate mirror as the other bool lookups.
                 /// </summary>
-                public static class OriginalMethodDelegate
+                public static partial class OriginalMethodDelegate
                 {
                     [EditorBrowsable(EditorBrowsableState.Never)]
                     #pragma warning disable 82
                     public delegate void orig_ctor(global::HookEvents.Terraria.Item.get_IsAirEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                    [EditorBrowsable(EditorBrowsableState.Never)]
-                    #pragma warning disable 82
-                    public delegate void hook_ctor(Terraria.Item.get_IsAirEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Item.get_IsAirEventArgs.OriginalMethodDelegate self, object @object, nint method);
+#pragma warning disable 82
                     /// <summary>
                     /// Orig signature of the bool Invoke for the air check.
                     /// </summary>
                     [EditorBrowsable(EditorBrowsableState.Never)]
                     #pragma warning disable 82
                     public delegate bool orig_Invoke(global::HookEvents.Terraria.Item.get_IsAirEventArgs.OriginalMethodDelegate self);
-                    /// <summary>
-                    /// Hook for it. Returning without calling orig replaces the original result.
-                    /// </summary>
-                    [EditorBrowsable(EditorBrowsableState.Never)]
-                    #pragma warning disable 82
-                    public delegate bool hook_Invoke(Terraria.Item.get_IsAirEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Item.get_IsAirEventArgs.OriginalMethodDelegate self);
+#pragma warning disable 82
                     [EditorBrowsable(EditorBrowsableState.Never)]
                     #pragma warning disable 82
                     public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Item.get_IsAirEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-                    [EditorBrowsable(EditorBrowsableState.Never)]
-                    #pragma warning disable 82
-                    public delegate global::System.IAsyncResult hook_BeginInvoke(Terraria.Item.get_IsAirEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Item.get_IsAirEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
+#pragma warning disable 82
                     [EditorBrowsable(EditorBrowsableState.Never)]
                     #pragma warning disable 82
                     public delegate bool orig_EndInvoke(global::HookEvents.Terraria.Item.get_IsAirEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                    [EditorBrowsable(EditorBrowsableState.Never)]
-                    #pragma warning disable 82
-                    public delegate bool hook_EndInvoke(Terraria.Item.get_IsAirEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Item.get_IsAirEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+#pragma warning disable 82
                 }
                 /// <summary>
                 /// Orig signature of the parameterless constructor of the air-check event argument
@@ -320,19 +307,17 @@ namespace On.HookEvents
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 #pragma warning disable 82
                 public delegate void orig_ctor(global::HookEvents.Terraria.Item.get_IsAirEventArgs self);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                #pragma warning disable 82
-                public delegate void hook_ctor(Terraria.Item.get_IsAirEventArgs.orig_ctor orig, global::HookEvents.Terraria.Item.get_IsAirEventArgs self);
+#pragma warning disable 82
             }
             /// <summary>
             /// Hooks for the currency check, again bool throughout.
             /// </summary>
-            public static class get_IsCurrencyEventArgs
+            public static partial class get_IsCurrencyEventArgs
             {
                 /// <summary>
                 /// Same delegate mirror as the other bool lookups.
                 /// </summary>
-                public static class OriginalMethodDelegate
+                public static partial class OriginalMethodDelegate
                 {
                     [EditorBrowsable(EditorBrowsableState.Never)]
                     #pragma warning disable 82
@@ -429,12 +414,12 @@ namespace On.HookEvents
             /// Hooks for the damage lookup, with int results and no value arguments, unlike buy
             /// price.
             /// </summary>
-            public static class get_OriginalDamageEventArgs
+            public static partial class get_OriginalDamageEventArgs
             {
                 /// <summary>
                 /// Same delegate mirror with int results.
                 /// </summary>
-                public static class OriginalMethodDelegate
+                public static partial class OriginalMethodDelegate
                 {
                     [EditorBrowsable(EditorBrowsableState.Never)]
                     #pragma warning disable 82
@@ -481,12 +466,12 @@ namespace On.HookEvents
             /// <summary>
             /// Hooks for the defense lookup, shaped like the damage group.
             /// </summary>
-            public static class get_OriginalDefenseEventArgs
+            public static partial class get_OriginalDefenseEventArgs
             {
                 /// <summary>
                 /// Same delegate mirror with int results.
                 /// </summary>
-                public static class OriginalMethodDelegate
+                public static partial class OriginalMethodDelegate
                 {
                     [EditorBrowsable(EditorBrowsableState.Never)]
                     #pragma warning disable 82
@@ -530,12 +515,12 @@ namespace On.HookEvents
             /// <summary>
             /// Hooks for the rarity lookup, shaped like the damage and defense groups.
             /// </summary>
-            public static class get_OriginalRarityEventArgs
+            public static partial class get_OriginalRarityEventArgs
             {
                 /// <summary>
                 /// Same delegate mirror with int results.
                 /// </summary>
-                public static class OriginalMethodDelegate
+                public static partial class OriginalMethodDelegate
                 {
                     [EditorBrowsable(EditorBrowsableState.Never)]
                     #pragma warning disable 82

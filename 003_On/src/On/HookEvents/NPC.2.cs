@@ -12,19 +12,6 @@ namespace On.HookEvents
             {
                 public static partial class OriginalMethodDelegate
                 {
-                    /// <summary>
-                    /// This hides the delegate from IntelliSense only. It stays public and usable,
-                    /// because the hook signatures refer to it.
-                    /// </summary>
-                    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                    public delegate void orig_ctor(global::HookEvents.Terraria.NPC.NewNPCInstanceInSlotEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                    /// <summary>
-                    /// The unqualified NPC prefix is the enclosing hook class, not the game type.
-                    /// Game and event-args types are written with global:: because a bare Terraria
-                    /// or HookEvents would bind to the nested namespaces under On.
-                    /// </summary>
-                    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                    public delegate void hook_ctor(NPC.NewNPCInstanceInSlotEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.NPC.NewNPCInstanceInSlotEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
                     /// <summary>
                     /// Invoke takes the slot index and a byte generation and returns the game's NPC
@@ -39,21 +26,6 @@ namespace On.HookEvents
                     /// </summary>
                     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                     public delegate global::Terraria.NPC hook_Invoke(NPC.NewNPCInstanceInSlotEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.NPC.NewNPCInstanceInSlotEventArgs.OriginalMethodDelegate self, int slot, byte generation);
-
-                    /// <summary>
-                    /// BeginInvoke takes Invoke's parameters followed by the AsyncCallback and the
-                    /// state object.
-                    /// </summary>
-                    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                    public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.NewNPCInstanceInSlotEventArgs.OriginalMethodDelegate self, int slot, byte generation, AsyncCallback callback, object @object);
-                    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                    public delegate global::System.IAsyncResult hook_BeginInvoke(NPC.NewNPCInstanceInSlotEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.NewNPCInstanceInSlotEventArgs.OriginalMethodDelegate self, int slot, byte generation, AsyncCallback callback, object @object);
-
-                    /// <summary>
-                    /// EndInvoke takes only the IAsyncResult and returns the same type as Invoke.
-                    /// </summary>
-                    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                    public delegate global::Terraria.NPC orig_EndInvoke(global::HookEvents.Terraria.NPC.NewNPCInstanceInSlotEventArgs.OriginalMethodDelegate self, IAsyncResult result);
                     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                     public delegate global::Terraria.NPC hook_EndInvoke(NPC.NewNPCInstanceInSlotEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.NPC.NewNPCInstanceInSlotEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
@@ -91,22 +63,14 @@ namespace On.HookEvents
             /// Hooks for the args type of the NPC creation call and for the callback delegate it
             /// refers to.
             /// </summary>
-            public static class NewNPCEventArgs
+            public static partial class NewNPCEventArgs
             {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.NPC.NewNPCEventArgs self);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_ctor(NPC.NewNPCEventArgs.orig_ctor orig, global::HookEvents.Terraria.NPC.NewNPCEventArgs self);
-                public static class OriginalMethodDelegate
+                public static partial class OriginalMethodDelegate
                 {
-                    /// <summary>
-                    /// Delegate constructors always take a target object and a function pointer.
-                    /// For a static method the target is null.
-                    /// </summary>
-                    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                    public delegate void orig_ctor(global::HookEvents.Terraria.NPC.NewNPCEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                    public delegate void hook_ctor(NPC.NewNPCEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.NPC.NewNPCEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
                     /// <summary>
                     /// This mirrors the callback's Invoke: source plus nine numeric parameters
@@ -116,20 +80,6 @@ namespace On.HookEvents
                     public delegate int orig_Invoke(global::HookEvents.Terraria.NPC.NewNPCEventArgs.OriginalMethodDelegate self, global::Terraria.DataStructures.IEntitySource source, int X, int Y, int Type, int Start, float ai0, float ai1, float ai2, float ai3, int Target);
                     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                     public delegate int hook_Invoke(NPC.NewNPCEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.NPC.NewNPCEventArgs.OriginalMethodDelegate self, global::Terraria.DataStructures.IEntitySource source, int X, int Y, int Type, int Start, float ai0, float ai1, float ai2, float ai3, int Target);
-
-                    /// <summary>
-                    /// The ten Invoke parameters come first, then callback and state.
-                    /// </summary>
-                    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                    public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.NewNPCEventArgs.OriginalMethodDelegate self, global::Terraria.DataStructures.IEntitySource source, int X, int Y, int Type, int Start, float ai0, float ai1, float ai2, float ai3, int Target, AsyncCallback callback, object @object);
-                    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                    public delegate global::System.IAsyncResult hook_BeginInvoke(NPC.NewNPCEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.NewNPCEventArgs.OriginalMethodDelegate self, global::Terraria.DataStructures.IEntitySource source, int X, int Y, int Type, int Start, float ai0, float ai1, float ai2, float ai3, int Target, AsyncCallback callback, object @object);
-
-                    /// <summary>
-                    /// EndInvoke returns the int that Invoke would return.
-                    /// </summary>
-                    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                    public delegate int orig_EndInvoke(global::HookEvents.Terraria.NPC.NewNPCEventArgs.OriginalMethodDelegate self, IAsyncResult result);
                     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                     public delegate int hook_EndInvoke(NPC.NewNPCEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.NPC.NewNPCEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 

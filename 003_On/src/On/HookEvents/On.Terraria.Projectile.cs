@@ -82,14 +82,14 @@ namespace On.HookEvents
             /// type, plus constructor, BeginInvoke, EndInvoke and Invoke hooks for its nested
             /// OriginalMethodDelegate.
             /// </summary>
-            public static class FindStardustDragonHeadOfOwnerEventArgs
+            public static partial class FindStardustDragonHeadOfOwnerEventArgs
             {
                 /// <summary>
                 /// Each event-args class has its own nested OriginalMethodDelegate. The hook types
                 /// here are therefore distinct per lookup, even where their signatures match those
                 /// of another class.
                 /// </summary>
-                public static class OriginalMethodDelegate
+                public static partial class OriginalMethodDelegate
                 {
                     /// <summary>
                     /// EditorBrowsableState.Never only hides the delegate from editor completion
@@ -146,9 +146,9 @@ namespace On.HookEvents
             /// Unlike the other lookups, this one carries arguments, a float range and a bool, and
             /// returns a Terraria.NPC.
             /// </summary>
-            public static class FindTargetWithinRangeEventArgs
+            public static partial class FindTargetWithinRangeEventArgs
             {
-                public static class OriginalMethodDelegate
+                public static partial class OriginalMethodDelegate
                 {
                     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                     public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.FindTargetWithinRangeEventArgs.OriginalMethodDelegate self, object @object, nint method);
@@ -204,9 +204,9 @@ namespace On.HookEvents
     {
         public static partial class Projectile
         {
-            public static class FishingCheckEventArgs
+            public static partial class FishingCheckEventArgs
             {
-                public static class OriginalMethodDelegate
+                public static partial class OriginalMethodDelegate
                 {
                     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                     public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.FishingCheckEventArgs.OriginalMethodDelegate self, object @object, nint method);
@@ -257,9 +257,9 @@ namespace On.HookEvents
             /// FishingAttempt. Changes a hook leaves in it stay visible to the caller after the
             /// step returns.
             /// </summary>
-            public static class FishingCheck_ProbeForQuestFishEventArgs
+            public static partial class FishingCheck_ProbeForQuestFishEventArgs
             {
-                public static class OriginalMethodDelegate
+                public static partial class OriginalMethodDelegate
                 {
                     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                     public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.FishingCheck_ProbeForQuestFishEventArgs.OriginalMethodDelegate self, object @object, nint method);
@@ -314,9 +314,9 @@ namespace On.HookEvents
             /// This step differs from the other FishingCheck_ steps: it receives no FishingAttempt
             /// and reports through individual ref bool flags instead.
             /// </summary>
-            public static class FishingCheck_RollDropLevelsEventArgs
+            public static partial class FishingCheck_RollDropLevelsEventArgs
             {
-                public static class OriginalMethodDelegate
+                public static partial class OriginalMethodDelegate
                 {
                     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                     public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.FishingCheck_RollDropLevelsEventArgs.OriginalMethodDelegate self, object @object, nint method);
@@ -375,9 +375,9 @@ namespace On.HookEvents
     {
         public static partial class Projectile
         {
-            public static class FishingCheck_RollEnemySpawnsEventArgs
+            public static partial class FishingCheck_RollEnemySpawnsEventArgs
             {
-                public static class OriginalMethodDelegate
+                public static partial class OriginalMethodDelegate
                 {
                     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                     public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.FishingCheck_RollEnemySpawnsEventArgs.OriginalMethodDelegate self, object @object, nint method);
@@ -431,9 +431,9 @@ namespace On.HookEvents
             /// type. Their delegate types are still distinct, so a handler typed for one cannot be
             /// registered as the other.
             /// </summary>
-            public static class FishingCheck_RollItemDropEventArgs
+            public static partial class FishingCheck_RollItemDropEventArgs
             {
-                public static class OriginalMethodDelegate
+                public static partial class OriginalMethodDelegate
                 {
                     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                     public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.FishingCheck_RollItemDropEventArgs.OriginalMethodDelegate self, object @object, nint method);
@@ -482,9 +482,9 @@ namespace On.HookEvents
             /// The hooks here follow the same ref FishingAttempt shape as
             /// FishingCheck_RollItemDropEventArgs.
             /// </summary>
-            public static class FishingCheck_RollItemDropOldEventArgs
+            public static partial class FishingCheck_RollItemDropOldEventArgs
             {
-                public static class OriginalMethodDelegate
+                public static partial class OriginalMethodDelegate
                 {
                     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                     public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.FishingCheck_RollItemDropOldEventArgs.OriginalMethodDelegate self, object @object, nint method);

@@ -9,50 +9,6 @@ namespace On.HookEvents {
 			public static partial class FishingCheck_RollDropLevelsEventArgs {
 				public static partial class OriginalMethodDelegate {
 					/// <summary>
-					/// EditorBrowsable(Never) hides these delegate types from code completion. They
-					/// can still be named and compiled against, so event handlers keep a concrete
-					/// signature.
-					/// </summary>
-					[EditorBrowsable(EditorBrowsableState.Never)]
-					public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.FishingCheck_RollDropLevelsEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-					/// <summary>
-					/// A hook_ delegate receives the matching orig_ delegate as its first argument.
-					/// The original code runs only if the handler calls orig. A handler that
-					/// returns without calling it replaces the original body for that call.
-					/// </summary>
-					[EditorBrowsable(EditorBrowsableState.Never)]
-					public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.FishingCheck_RollDropLevelsEventArgs.OriginalMethodDelegate self, object @object, nint method);
-
-					/// <summary>
-					/// Invoke takes fishingLevel by value and the six rarity flags by ref. A
-					/// handler sees the flags after orig returns and can overwrite them, and the
-					/// caller reads what the handler left. Changes a handler makes to fishingLevel
-					/// never reach the caller.
-					/// </summary>
-					[EditorBrowsable(EditorBrowsableState.Never)]
-					public delegate void orig_Invoke(global::HookEvents.Terraria.Projectile.FishingCheck_RollDropLevelsEventArgs.OriginalMethodDelegate self, int fishingLevel, ref bool common, ref bool uncommon, ref bool rare, ref bool veryrare, ref bool legendary, ref bool crate);
-
-					[EditorBrowsable(EditorBrowsableState.Never)]
-					public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Projectile.FishingCheck_RollDropLevelsEventArgs.OriginalMethodDelegate self, int fishingLevel, ref bool common, ref bool uncommon, ref bool rare, ref bool veryrare, ref bool legendary, ref bool crate);
-
-					/// <summary>
-					/// BeginInvoke carries the same parameters as Invoke in the same order, then
-					/// appends AsyncCallback and a state object. Reflection lookups of this method
-					/// must list the types in exactly that order.
-					/// </summary>
-					[EditorBrowsable(EditorBrowsableState.Never)]
-					public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.FishingCheck_RollDropLevelsEventArgs.OriginalMethodDelegate self, int fishingLevel, ref bool common, ref bool uncommon, ref bool rare, ref bool veryrare, ref bool legendary, ref bool crate, AsyncCallback callback, object @object);
-
-					[EditorBrowsable(EditorBrowsableState.Never)]
-					public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.FishingCheck_RollDropLevelsEventArgs.OriginalMethodDelegate self, int fishingLevel, ref bool common, ref bool uncommon, ref bool rare, ref bool veryrare, ref bool legendary, ref bool crate, AsyncCallback callback, object @object);
-
-					[EditorBrowsable(EditorBrowsableState.Never)]
-					public delegate void orig_EndInvoke(global::HookEvents.Terraria.Projectile.FishingCheck_RollDropLevelsEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-
-					[EditorBrowsable(EditorBrowsableState.Never)]
-					public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.FishingCheck_RollDropLevelsEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-					/// <summary>
 					/// Every add and remove resolves BeginInvoke again through reflection. The Type
 					/// array must mark each ref parameter with MakeByRefType, because bool and
 					/// bool&amp; are distinct types. If any entry differs from the declared
@@ -74,25 +30,12 @@ namespace On.HookEvents {
 					}
 
 				}
-				/// <summary>
-				/// Hooks the constructor of the event-args class itself. Here self is the instance
-				/// under construction. A handler that skips orig leaves that instance's constructor
-				/// body unrun.
-				/// </summary>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_ctor(hooks.FishingCheck_RollDropLevelsEventArgs self);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_ctor(orig_ctor orig, hooks.FishingCheck_RollDropLevelsEventArgs self);
 			}
 			/// <summary>
 			/// Hook points for the parameterless constructor of this event-args class and for every
 			/// member of its OriginalMethodDelegate type.
 			/// </summary>
-			public static class GetFishingPondStateEventArgs {
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_ctor(hooks.GetFishingPondStateEventArgs self);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_ctor(orig_ctor orig, hooks.GetFishingPondStateEventArgs self);
+			public static partial class GetFishingPondStateEventArgs {
 
 				/// <summary>
 				/// GetConstructor with an empty Type array matches only the parameterless instance
@@ -181,11 +124,7 @@ namespace On.HookEvents {
 			/// Same layout as the pond-state hooks: a constructor event for the event-args class,
 			/// plus events for each member of its OriginalMethodDelegate.
 			/// </summary>
-			public static class GetFishingPondWidthEventArgs {
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_ctor(hooks.GetFishingPondWidthEventArgs self);
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_ctor(orig_ctor orig, hooks.GetFishingPondWidthEventArgs self);
+			public static partial class GetFishingPondWidthEventArgs {
 
 				public static event delegates.GetFishingPondWidthEventArgs.hook_ctor ctor {
 					add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add(typeof(global::HookEvents.Terraria.Projectile.GetFishingPondWidthEventArgs).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new Type[]{ }, null), value);

@@ -39,63 +39,7 @@ namespace On.HookEvents
                         add => HookEndpointManager.Add<hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.FindLowestCloudEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value);
                         remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.FindLowestCloudEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value);
                     }
-                    /// <summary>
-                    /// The delegate constructor takes the target object and a native-sized function
-                    /// pointer. nint is the same type as IntPtr, so this matches the runtime's
-                    /// (object, IntPtr) delegate constructor.
-                    /// </summary>
-                    [EditorBrowsable(EditorBrowsableState.Never)]
-                    public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.FindLowestCloudEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                    /// <summary>
-                    /// A hook must return an int itself. Calling orig with self yields the value
-                    /// the original Invoke would return, and not calling it skips the original
-                    /// body.
-                    /// </summary>
-                    [EditorBrowsable(EditorBrowsableState.Never)]
-                    public delegate int hook_Invoke(global::HookEvents.Terraria.WorldGen.FindLowestCloudEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.FindLowestCloudEventArgs.OriginalMethodDelegate self);
-                    [EditorBrowsable(EditorBrowsableState.Never)]
-                    public delegate int orig_Invoke(global::HookEvents.Terraria.WorldGen.FindLowestCloudEventArgs.OriginalMethodDelegate self);
-                    /// <summary>
-                    /// Self comes first because BeginInvoke is an instance method. The callback and
-                    /// state object follow in the reflected order.
-                    /// </summary>
-                    [EditorBrowsable(EditorBrowsableState.Never)]
-                    public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.FindLowestCloudEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-                    /// <summary>
-                    /// This returns int like Invoke, because EndInvoke hands back the result of the
-                    /// call that BeginInvoke started.
-                    /// </summary>
-                    [EditorBrowsable(EditorBrowsableState.Never)]
-                    public delegate int orig_EndInvoke(global::HookEvents.Terraria.WorldGen.FindLowestCloudEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                    /// <summary>
-                    /// Whatever object and method values the hook passes to orig are the ones the
-                    /// delegate is built around. Forwarding them unchanged keeps the original
-                    /// target.
-                    /// </summary>
-                    [EditorBrowsable(EditorBrowsableState.Never)]
-                    public delegate void hook_ctor(global::HookEvents.Terraria.WorldGen.FindLowestCloudEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.FindLowestCloudEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                    /// <summary>
-                    /// Each layer adds one parameter to the reflected method. BeginInvoke has 2
-                    /// parameters (callback, state), orig_BeginInvoke puts self in front for 3, and
-                    /// this hook puts orig in front of that for 4.
-                    /// </summary>
-                    [EditorBrowsable(EditorBrowsableState.Never)]
-                    public delegate global::System.IAsyncResult hook_BeginInvoke(global::HookEvents.Terraria.WorldGen.FindLowestCloudEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.FindLowestCloudEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
-                    /// <summary>
-                    /// The hook receives the IAsyncResult the caller passed. Forwarding it to orig
-                    /// yields the int result of that call.
-                    /// </summary>
-                    [EditorBrowsable(EditorBrowsableState.Never)]
-                    public delegate int hook_EndInvoke(global::HookEvents.Terraria.WorldGen.FindLowestCloudEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.FindLowestCloudEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
                 }
-                /// <summary>
-                /// Constructor hooks take self because they run on an instance that already exists.
-                /// Calling orig runs the original constructor body on it.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(global::HookEvents.Terraria.WorldGen.FindLowestCloudEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.FindLowestCloudEventArgs self);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.FindLowestCloudEventArgs self);
             }
             /// <summary>
             /// These are the hook points for FinishNotTheBeesEventArgs. There is one for its
@@ -160,16 +104,16 @@ namespace On.HookEvents
                     [EditorBrowsable(EditorBrowsableState.Never)]
                     public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.FinishNotTheBeesEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
                     [EditorBrowsable(EditorBrowsableState.Never)]
-                    public delegate void hook_ctor(global::HookEvents.Terraria.WorldGen.FinishNotTheBeesEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.FinishNotTheBeesEventArgs.OriginalMethodDelegate self, object @object, nint method);
+                    public delegate void hook_ctor(global::On.HookEvents.Terraria.WorldGen.FinishNotTheBeesEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.FinishNotTheBeesEventArgs.OriginalMethodDelegate self, object @object, nint method);
                     [EditorBrowsable(EditorBrowsableState.Never)]
-                    public delegate void hook_Invoke(global::HookEvents.Terraria.WorldGen.FinishNotTheBeesEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.FinishNotTheBeesEventArgs.OriginalMethodDelegate self);
+                    public delegate void hook_Invoke(global::On.HookEvents.Terraria.WorldGen.FinishNotTheBeesEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.FinishNotTheBeesEventArgs.OriginalMethodDelegate self);
                     [EditorBrowsable(EditorBrowsableState.Never)]
-                    public delegate global::System.IAsyncResult hook_BeginInvoke(global::HookEvents.Terraria.WorldGen.FinishNotTheBeesEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.FinishNotTheBeesEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
+                    public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.WorldGen.FinishNotTheBeesEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.FinishNotTheBeesEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
                     [EditorBrowsable(EditorBrowsableState.Never)]
-                    public delegate void hook_EndInvoke(global::HookEvents.Terraria.WorldGen.FinishNotTheBeesEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.FinishNotTheBeesEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+                    public delegate void hook_EndInvoke(global::On.HookEvents.Terraria.WorldGen.FinishNotTheBeesEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.FinishNotTheBeesEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
                 }
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(global::HookEvents.Terraria.WorldGen.FinishNotTheBeesEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.FinishNotTheBeesEventArgs self);
+                public delegate void hook_ctor(global::On.HookEvents.Terraria.WorldGen.FinishNotTheBeesEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.FinishNotTheBeesEventArgs self);
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.FinishNotTheBeesEventArgs self);
             }
@@ -217,16 +161,16 @@ namespace On.HookEvents
                     [EditorBrowsable(EditorBrowsableState.Never)]
                     public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.FinishGetGoodWorldEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
                     [EditorBrowsable(EditorBrowsableState.Never)]
-                    public delegate void hook_ctor(global::HookEvents.Terraria.WorldGen.FinishGetGoodWorldEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.FinishGetGoodWorldEventArgs.OriginalMethodDelegate self, object @object, nint method);
+                    public delegate void hook_ctor(global::On.HookEvents.Terraria.WorldGen.FinishGetGoodWorldEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.FinishGetGoodWorldEventArgs.OriginalMethodDelegate self, object @object, nint method);
                     [EditorBrowsable(EditorBrowsableState.Never)]
-                    public delegate void hook_Invoke(global::HookEvents.Terraria.WorldGen.FinishGetGoodWorldEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.FinishGetGoodWorldEventArgs.OriginalMethodDelegate self);
+                    public delegate void hook_Invoke(global::On.HookEvents.Terraria.WorldGen.FinishGetGoodWorldEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.FinishGetGoodWorldEventArgs.OriginalMethodDelegate self);
                     [EditorBrowsable(EditorBrowsableState.Never)]
-                    public delegate global::System.IAsyncResult hook_BeginInvoke(global::HookEvents.Terraria.WorldGen.FinishGetGoodWorldEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.FinishGetGoodWorldEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
+                    public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.WorldGen.FinishGetGoodWorldEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.FinishGetGoodWorldEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
                     [EditorBrowsable(EditorBrowsableState.Never)]
-                    public delegate void hook_EndInvoke(global::HookEvents.Terraria.WorldGen.FinishGetGoodWorldEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.FinishGetGoodWorldEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+                    public delegate void hook_EndInvoke(global::On.HookEvents.Terraria.WorldGen.FinishGetGoodWorldEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.FinishGetGoodWorldEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
                 }
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(global::HookEvents.Terraria.WorldGen.FinishGetGoodWorldEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.FinishGetGoodWorldEventArgs self);
+                public delegate void hook_ctor(global::On.HookEvents.Terraria.WorldGen.FinishGetGoodWorldEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.FinishGetGoodWorldEventArgs self);
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.FinishGetGoodWorldEventArgs self);
             }
