@@ -24,32 +24,14 @@ namespace On
             /// alone decides what the call does. A handler detaches only when the same delegate
             /// instance is passed to remove.
             /// </summary>
-            public static class CueAudioTrack
+            public static partial class CueAudioTrack
             {
-                /// <summary>
-                /// Mirrors the target constructor's parameters with the instance prepended as self.
-                /// It is hidden from the editor because it only serves as the first parameter type
-                /// of hook_ctor.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::Terraria.Audio.CueAudioTrack self, Microsoft.Xna.Framework.Audio.SoundBank bank, System.String cueName);
-                /// <summary>
-                /// This parameter list must stay in step with orig_ctor and with the constructor's
-                /// own parameters.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::Terraria.Audio.CueAudioTrack self, Microsoft.Xna.Framework.Audio.SoundBank bank, System.String cueName);
                 /// <summary>
                 /// A ctor hook that never calls orig leaves the constructor body unrun, so fields
                 /// it would set keep their default values. The lookup covers instance members only
                 /// and needs the exact (SoundBank, String) signature.
                 /// </summary>
                 public static event hook_ctor ctor { add { HookEndpointManager.Add(typeof(global::Terraria.Audio.CueAudioTrack).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(Microsoft.Xna.Framework.Audio.SoundBank), typeof(System.String), }, null), value); } remove { HookEndpointManager.Remove(typeof(global::Terraria.Audio.CueAudioTrack).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(Microsoft.Xna.Framework.Audio.SoundBank), typeof(System.String), }, null), value); } }
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Stop(global::Terraria.Audio.CueAudioTrack self, Microsoft.Xna.Framework.Audio.AudioStopOptions options);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Stop(orig_Stop orig, global::Terraria.Audio.CueAudioTrack self, Microsoft.Xna.Framework.Audio.AudioStopOptions options);
                 /// <summary>
                 /// The lookup is by name plus the single AudioStopOptions parameter, so only that
                 /// overload of Stop is hooked. A handler may pass orig a different option than the
@@ -66,11 +48,6 @@ namespace On
                 /// Reuse, Pause, Dispose and Update below are matched the same way.
                 /// </summary>
                 public static event hook_Play Play { add { HookEndpointManager.Add(typeof(global::Terraria.Audio.CueAudioTrack).GetMethod("Play", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { }, null), value); } remove { HookEndpointManager.Remove(typeof(global::Terraria.Audio.CueAudioTrack).GetMethod("Play", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { }, null), value); } }
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_SetVariable(global::Terraria.Audio.CueAudioTrack self, System.String variableName, System.Single value);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_SetVariable(orig_SetVariable orig, global::Terraria.Audio.CueAudioTrack self, System.String variableName, System.Single value);
                 /// <summary>
                 /// A handler can change variableName or value before forwarding them to orig, or
                 /// drop the call by not invoking orig.

@@ -72,9 +72,9 @@ namespace On
 					}
 
 					[EditorBrowsable(EditorBrowsableState.Never)]
-					public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.DrawBackground_DrawRockLayerEventArgs.OriginalMethodDelegate self, float localShimmerAlpha, double magmaLayer, int q1, int q2, ref global::Microsoft.Xna.Framework.Vector2 drawOffset, ref global::Microsoft.Xna.Framework.Vector3 backgroundColor, System.AsyncCallback callback, object @object);
+					public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.DrawBackground_DrawRockLayerEventArgs.OriginalMethodDelegate self, float localShimmerAlpha, double magmaLayer, int q1, int q2, ref global::Microsoft.Xna.Framework.Vector2 drawOffset, ref global::Microsoft.Xna.Framework.Vector3 backgroundColor, global::System.AsyncCallback callback, object @object);
 					[EditorBrowsable(EditorBrowsableState.Never)]
-					public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DrawBackground_DrawRockLayerEventArgs.OriginalMethodDelegate self, float localShimmerAlpha, double magmaLayer, int q1, int q2, ref global::Microsoft.Xna.Framework.Vector2 drawOffset, ref global::Microsoft.Xna.Framework.Vector3 backgroundColor, System.AsyncCallback callback, object @object);
+					public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DrawBackground_DrawRockLayerEventArgs.OriginalMethodDelegate self, float localShimmerAlpha, double magmaLayer, int q1, int q2, ref global::Microsoft.Xna.Framework.Vector2 drawOffset, ref global::Microsoft.Xna.Framework.Vector3 backgroundColor, global::System.AsyncCallback callback, object @object);
 					public static event hook_BeginInvoke BeginInvoke
 					{
 						// BeginInvoke's parameters are Invoke's parameters followed by the
@@ -132,9 +132,9 @@ namespace On
 					}
 
 					[EditorBrowsable(EditorBrowsableState.Never)]
-					public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.DrawBackground_DrawMagmaLayerEventArgs.OriginalMethodDelegate self, double magmaLayer, int q1, int q2, ref global::Microsoft.Xna.Framework.Vector2 drawOffset, ref global::Microsoft.Xna.Framework.Vector3 backgroundColor, System.AsyncCallback callback, object @object);
+					public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.DrawBackground_DrawMagmaLayerEventArgs.OriginalMethodDelegate self, double magmaLayer, int q1, int q2, ref global::Microsoft.Xna.Framework.Vector2 drawOffset, ref global::Microsoft.Xna.Framework.Vector3 backgroundColor, global::System.AsyncCallback callback, object @object);
 					[EditorBrowsable(EditorBrowsableState.Never)]
-					public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DrawBackground_DrawMagmaLayerEventArgs.OriginalMethodDelegate self, double magmaLayer, int q1, int q2, ref global::Microsoft.Xna.Framework.Vector2 drawOffset, ref global::Microsoft.Xna.Framework.Vector3 backgroundColor, System.AsyncCallback callback, object @object);
+					public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DrawBackground_DrawMagmaLayerEventArgs.OriginalMethodDelegate self, double magmaLayer, int q1, int q2, ref global::Microsoft.Xna.Framework.Vector2 drawOffset, ref global::Microsoft.Xna.Framework.Vector3 backgroundColor, global::System.AsyncCallback callback, object @object);
 					public static event hook_BeginInvoke BeginInvoke
 					{
 						// The magma-layer Invoke parameters, then AsyncCallback and object, so the
@@ -186,9 +186,9 @@ namespace On
 					}
 
 					[EditorBrowsable(EditorBrowsableState.Never)]
-					public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.GetRockTransitionPointEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
+					public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.GetRockTransitionPointEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
 					[EditorBrowsable(EditorBrowsableState.Never)]
-					public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.GetRockTransitionPointEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
+					public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.GetRockTransitionPointEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
 					public static event hook_BeginInvoke BeginInvoke
 					{
 						// With no Invoke parameters, BeginInvoke takes only the callback and the
