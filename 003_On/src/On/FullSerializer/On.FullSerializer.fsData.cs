@@ -30,7 +30,7 @@ public static class fsData
 	/// </remarks>
 	/// <param name="self">The <see cref="global::FullSerializer.fsData"/> instance calling this method.</param>
 	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate void orig_ctor_Dictionary2(global::FullSerializer.fsData self, System.Collections.Generic.Dictionary<string, global::FullSerializer.fsData> dict);
+	public delegate void orig_ctor_Dictionary2(global::FullSerializer.fsData self, global::System.Collections.Generic.Dictionary<string, global::FullSerializer.fsData> dict);
 
 	/// <summary>
 	/// Hook for the dictionary constructor of <c>FullSerializer.fsData</c>.
@@ -39,7 +39,7 @@ public static class fsData
 	/// <param name="self">The <see cref="global::FullSerializer.fsData"/> instance calling this method.</param>
 	/// <param name="dict">The original method's parameters.</param>
 	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate void hook_ctor_Dictionary2(orig_ctor_Dictionary2 orig, global::FullSerializer.fsData self, System.Collections.Generic.Dictionary<string, global::FullSerializer.fsData> dict);
+	public delegate void hook_ctor_Dictionary2(orig_ctor_Dictionary2 orig, global::FullSerializer.fsData self, global::System.Collections.Generic.Dictionary<string, global::FullSerializer.fsData> dict);
 
 	/// <summary>
 	/// Provides access to the original method implementation.
@@ -50,7 +50,7 @@ public static class fsData
 	/// </remarks>
 	/// <param name="self">The <see cref="global::FullSerializer.fsData"/> instance calling this method.</param>
 	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate void orig_ctor_List1(global::FullSerializer.fsData self, System.Collections.Generic.List<global::FullSerializer.fsData> list);
+	public delegate void orig_ctor_List1(global::FullSerializer.fsData self, global::System.Collections.Generic.List<global::FullSerializer.fsData> list);
 
 	/// <summary>
 	/// Hook for the list constructor of <c>FullSerializer.fsData</c>.
@@ -59,7 +59,7 @@ public static class fsData
 	/// <param name="self">The <see cref="global::FullSerializer.fsData"/> instance calling this method.</param>
 	/// <param name="list">The original method's parameters.</param>
 	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate void hook_ctor_List1(orig_ctor_List1 orig, global::FullSerializer.fsData self, System.Collections.Generic.List<global::FullSerializer.fsData> list);
+	public delegate void hook_ctor_List1(orig_ctor_List1 orig, global::FullSerializer.fsData self, global::System.Collections.Generic.List<global::FullSerializer.fsData> list);
 
 	/// <summary>
 	/// Provides access to the original method implementation.
