@@ -4,7 +4,7 @@ namespace On.Microsoft.Xna.Framework
     /// <summary>
     /// Provides hooks for <see cref="global::Microsoft.Xna.Framework.TitleContainer"/>.
     /// </summary>
-    public static class TitleContainer
+    public static partial class TitleContainer
     {
         /// <summary>
         /// Signature of the wrapped TitleContainer.OpenStream: it takes a content name and returns

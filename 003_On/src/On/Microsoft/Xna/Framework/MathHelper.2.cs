@@ -1,7 +1,7 @@
 namespace On.Microsoft.Xna.Framework;
 
-using MonoMod.RuntimeDetour.HookGen;
-using System.ComponentModel;
+using global::MonoMod.RuntimeDetour.HookGen;
+using global::System.ComponentModel;
 using Microsoft.Xna.Framework;
 
 #pragma warning disable CS0618 // 'type' is obsolete

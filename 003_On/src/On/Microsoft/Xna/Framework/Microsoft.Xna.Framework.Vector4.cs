@@ -3,7 +3,7 @@ namespace On.Microsoft.Xna.Framework;
 /// Hook and orig delegates for Vector4 members. Vector4 is a struct, so instance methods take self
 /// by ref: a hook that writes to self changes the caller's value, not a copy.
 /// </summary>
-public static class Vector4
+public static partial class Vector4
 {
     /// <summary>
     /// Definition for the public API for the method hooking mechanism.

@@ -8,7 +8,7 @@ namespace On.Microsoft.Xna.Framework {
     /// reach the hook that add attached. Public and NonPublic are both set so the lookup finds the
     /// target whatever its access modifier.
     /// </summary>
-    public static class Vector4 {
+    public static partial class Vector4 {
         /// <summary>
         /// Constructors are found with Instance binding and no name. Vector4 is a struct, so the
         /// hook gets the value under construction as ref self, and whatever self holds when the
@@ -103,77 +103,5 @@ namespace On.Microsoft.Xna.Framework {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Max_refVector4_refVector4_refVector4>((global::System.Reflection.MethodBase)typeof(global::Microsoft.Xna.Framework.Vector4).GetMethod("Max", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector4).MakeByRefType(), typeof(global::Microsoft.Xna.Framework.Vector4).MakeByRefType(), typeof(global::Microsoft.Xna.Framework.Vector4).MakeByRefType() }, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Max_refVector4_refVector4_refVector4>((global::System.Reflection.MethodBase)typeof(global::Microsoft.Xna.Framework.Vector4).GetMethod("Max", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector4).MakeByRefType(), typeof(global::Microsoft.Xna.Framework.Vector4).MakeByRefType(), typeof(global::Microsoft.Xna.Framework.Vector4).MakeByRefType() }, null), value);
         }
-        /// <summary>This is an API designed for internal MonoMod usage only and subject to change.</summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_Equals_Vector4(orig_Equals_Vector4 orig, ref global::Microsoft.Xna.Framework.Vector4 self, global::Microsoft.Xna.Framework.Vector4 other);
-        /// <summary>This is an API designed for internal MonoMod usage only and subject to change.</summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_Equals_object(orig_Equals_object orig, ref global::Microsoft.Xna.Framework.Vector4 self, object obj);
-        /// <summary>This is an API designed for internal MonoMod usage only and subject to change.</summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int hook_GetHashCode(orig_GetHashCode orig, ref global::Microsoft.Xna.Framework.Vector4 self);
-        /// <summary>This is an API designed for internal MonoMod usage only and subject to change.</summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Microsoft.Xna.Framework.Vector4 hook_Lerp_Vector4_Vector4_float(orig_Lerp_Vector4_Vector4_float orig, global::Microsoft.Xna.Framework.Vector4 value1, global::Microsoft.Xna.Framework.Vector4 value2, float amount);
-        /// <summary>This is an API designed for internal MonoMod usage only and subject to change.</summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Lerp_refVector4_refVector4_float_refVector4(orig_Lerp_refVector4_refVector4_float_refVector4 orig, ref global::Microsoft.Xna.Framework.Vector4 value1, ref global::Microsoft.Xna.Framework.Vector4 value2, float amount, out global::Microsoft.Xna.Framework.Vector4 result);
-        /// <summary>This is an API designed for internal MonoMod usage only and subject to change.</summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Microsoft.Xna.Framework.Vector4 hook_Max_Vector4_Vector4(orig_Max_Vector4_Vector4 orig, global::Microsoft.Xna.Framework.Vector4 value1, global::Microsoft.Xna.Framework.Vector4 value2);
-        /// <summary>This is an API designed for internal MonoMod usage only and subject to change.</summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Max_refVector4_refVector4_refVector4(orig_Max_refVector4_refVector4_refVector4 orig, ref global::Microsoft.Xna.Framework.Vector4 value1, ref global::Microsoft.Xna.Framework.Vector4 value2, out global::Microsoft.Xna.Framework.Vector4 result);
-        /// <summary>This is an API designed for internal MonoMod usage only and subject to change.</summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_cctor(orig_cctor orig);
-        /// <summary>This is an API designed for internal MonoMod usage only and subject to change.</summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor_Vector2_float_float(orig_ctor_Vector2_float_float orig, ref global::Microsoft.Xna.Framework.Vector4 self, global::Microsoft.Xna.Framework.Vector2 value, float z, float w);
-        /// <summary>This is an API designed for internal MonoMod usage only and subject to change.</summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor_Vector3_float(orig_ctor_Vector3_float orig, ref global::Microsoft.Xna.Framework.Vector4 self, global::Microsoft.Xna.Framework.Vector3 value, float w);
-        /// <summary>This is an API designed for internal MonoMod usage only and subject to change.</summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor_float(orig_ctor_float orig, ref global::Microsoft.Xna.Framework.Vector4 self, float value);
-        /// <summary>This is an API designed for internal MonoMod usage only and subject to change.</summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor_float_float_float_float(orig_ctor_float_float_float_float orig, ref global::Microsoft.Xna.Framework.Vector4 self, float x, float y, float z, float w);
-        /// <summary>This is an API designed for internal MonoMod usage only and subject to change.</summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_Equals_Vector4(ref global::Microsoft.Xna.Framework.Vector4 self, global::Microsoft.Xna.Framework.Vector4 other);
-        /// <summary>This is an API designed for internal MonoMod usage only and subject to change.</summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_Equals_object(ref global::Microsoft.Xna.Framework.Vector4 self, object obj);
-        /// <summary>This is an API designed for internal MonoMod usage only and subject to change.</summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int orig_GetHashCode(ref global::Microsoft.Xna.Framework.Vector4 self);
-        /// <summary>This is an API designed for internal MonoMod usage only and subject to change.</summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Microsoft.Xna.Framework.Vector4 orig_Lerp_Vector4_Vector4_float(global::Microsoft.Xna.Framework.Vector4 value1, global::Microsoft.Xna.Framework.Vector4 value2, float amount);
-        /// <summary>This is an API designed for internal MonoMod usage only and subject to change.</summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Lerp_refVector4_refVector4_float_refVector4(ref global::Microsoft.Xna.Framework.Vector4 value1, ref global::Microsoft.Xna.Framework.Vector4 value2, float amount, out global::Microsoft.Xna.Framework.Vector4 result);
-        /// <summary>This is an API designed for internal MonoMod usage only and subject to change.</summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Microsoft.Xna.Framework.Vector4 orig_Max_Vector4_Vector4(global::Microsoft.Xna.Framework.Vector4 value1, global::Microsoft.Xna.Framework.Vector4 value2);
-        /// <summary>This is an API designed for internal MonoMod usage only and subject to change.</summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Max_refVector4_refVector4_refVector4(ref global::Microsoft.Xna.Framework.Vector4 value1, ref global::Microsoft.Xna.Framework.Vector4 value2, out global::Microsoft.Xna.Framework.Vector4 result);
-        /// <summary>This is an API designed for internal MonoMod usage only and subject to change.</summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_cctor();
-        /// <summary>This is an API designed for internal MonoMod usage only and subject to change.</summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor_Vector2_float_float(ref global::Microsoft.Xna.Framework.Vector4 self, global::Microsoft.Xna.Framework.Vector2 value, float z, float w);
-        /// <summary>This is an API designed for internal MonoMod usage only and subject to change.</summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor_Vector3_float(ref global::Microsoft.Xna.Framework.Vector4 self, global::Microsoft.Xna.Framework.Vector3 value, float w);
-        /// <summary>This is an API designed for internal MonoMod usage only and subject to change.</summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor_float(ref global::Microsoft.Xna.Framework.Vector4 self, float value);
-        /// <summary>This is an API designed for internal MonoMod usage only and subject to change.</summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor_float_float_float_float(ref global::Microsoft.Xna.Framework.Vector4 self, float x, float y, float z, float w);
     }
 }

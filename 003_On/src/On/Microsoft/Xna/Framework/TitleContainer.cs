@@ -9,15 +9,8 @@ namespace On.Microsoft.Xna.Framework
     /// name, and whatever stream it returns is what the caller gets, whether it comes from calling
     /// orig or from the hook itself.
     /// </summary>
-    public static class TitleContainer
+    public static partial class TitleContainer
     {
-        /// <summary>
-        /// Hidden from editor completion. Mods reach these types only through the OpenStream event.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate System.IO.Stream orig_OpenStream(string name);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate System.IO.Stream hook_OpenStream(orig_OpenStream orig, string name);
         public static event hook_OpenStream OpenStream
         {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OpenStream>(typeof(global::Microsoft.Xna.Framework.TitleContainer).GetMethod("OpenStream", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(string) }, null), value);
