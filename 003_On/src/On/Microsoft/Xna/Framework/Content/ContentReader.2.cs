@@ -3,12 +3,12 @@
 namespace On.Microsoft.Xna.Framework.Content;
 
 using System;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.IO;
-using MonoMod.RuntimeDetour;
-using MonoMod.Cil;
-using MonoMod.RuntimeDetour.HookGen;
+using global::System.Collections.Generic;
+using global::System.ComponentModel;
+using global::System.IO;
+using global::MonoMod.RuntimeDetour;
+using global::MonoMod.Cil;
+using global::MonoMod.RuntimeDetour.HookGen;
 
 /// <summary>
 /// Used to hook <see cref="Microsoft.Xna.Framework.Content.ContentReader">Microsoft.Xna.Framework.Content.ContentReader</see>.

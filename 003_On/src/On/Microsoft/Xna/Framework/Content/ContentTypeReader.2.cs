@@ -3,11 +3,11 @@
 namespace On.Microsoft.Xna.Framework.Content;
 
 using System;
-using System.Collections.Generic;
-using System.ComponentModel;
-using MonoMod.RuntimeDetour;
-using MonoMod.Cil;
-using MonoMod.RuntimeDetour.HookGen;
+using global::System.Collections.Generic;
+using global::System.ComponentModel;
+using global::MonoMod.RuntimeDetour;
+using global::MonoMod.Cil;
+using global::MonoMod.RuntimeDetour.HookGen;
 
 /// <summary>
 /// Used to hook <see cref="Microsoft.Xna.Framework.Content.ContentTypeReader">Microsoft.Xna.Framework.Content.ContentTypeReader</see>.
