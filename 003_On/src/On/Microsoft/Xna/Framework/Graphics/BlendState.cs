@@ -9,7 +9,7 @@ namespace On.Microsoft.Xna.Framework.Graphics {
     /// <summary>
     /// Provides a set of hooks to alter the functionality of the <see cref="_BlendState"/> class.
     /// </summary>
-    public static class BlendState {
+    public static partial class BlendState {
         #region _BlendState
 
         #region ctor

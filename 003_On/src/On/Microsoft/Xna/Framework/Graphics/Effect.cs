@@ -9,7 +9,7 @@ namespace On.Microsoft.Xna.Framework.Graphics {
     /// <summary>
     /// Provides a set of hooks to alter the functionality of the <see cref="_Effect"/> class.
     /// </summary>
-    public static class Effect {
+    public static partial class Effect {
         #region _Effect
 
         #region ctor

@@ -9,7 +9,7 @@ namespace On.Microsoft.Xna.Framework.Graphics {
     /// <summary>
     /// Provides a set of hooks to alter the functionality of the <see cref="_EffectParameterCollection"/> class.
     /// </summary>
-    public static class EffectParameterCollection {
+    public static partial class EffectParameterCollection {
         #region _EffectParameterCollection
 
         #region ctor

@@ -9,7 +9,7 @@ namespace On.Microsoft.Xna.Framework.Graphics {
     /// <summary>
     /// Provides a set of hooks to alter the functionality of the <see cref="_EffectPassCollection"/> class.
     /// </summary>
-    public static class EffectPassCollection {
+    public static partial class EffectPassCollection {
         #region _EffectPassCollection
 
         #region ctor

@@ -9,7 +9,7 @@ namespace On.Microsoft.Xna.Framework.Graphics {
     /// <summary>
     /// Provides a set of hooks to alter the functionality of the <see cref="_EffectTechnique"/> class.
     /// </summary>
-    public static class EffectTechnique {
+    public static partial class EffectTechnique {
         #region _EffectTechnique
 
         #region ctor

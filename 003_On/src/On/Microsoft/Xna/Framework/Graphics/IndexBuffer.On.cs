@@ -15,16 +15,6 @@ namespace On.Microsoft.Xna.Framework.Graphics
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_ctor_GraphicsDevice_IndexElementSize_int_BufferUsage(orig_ctor_GraphicsDevice_IndexElementSize_int_BufferUsage orig, global::Microsoft.Xna.Framework.Graphics.IndexBuffer self, global::Microsoft.Xna.Framework.Graphics.GraphicsDevice graphicsDevice, global::Microsoft.Xna.Framework.Graphics.IndexElementSize indexElementSize, int indexCount, global::Microsoft.Xna.Framework.Graphics.BufferUsage usage);
-
-        // Void .ctor,GraphicsDevice,Type,Int32,BufferUsage
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor_GraphicsDevice_Type_int_BufferUsage(global::Microsoft.Xna.Framework.Graphics.IndexBuffer self, global::Microsoft.Xna.Framework.Graphics.GraphicsDevice graphicsDevice, System.Type indexType, int indexCount, global::Microsoft.Xna.Framework.Graphics.BufferUsage usage);
-        /// <summary>
-        /// The Type overload is hooked apart from the IndexElementSize one, named by its parameter
-        /// types.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor_GraphicsDevice_Type_int_BufferUsage(orig_ctor_GraphicsDevice_Type_int_BufferUsage orig, global::Microsoft.Xna.Framework.Graphics.IndexBuffer self, global::Microsoft.Xna.Framework.Graphics.GraphicsDevice graphicsDevice, System.Type indexType, int indexCount, global::Microsoft.Xna.Framework.Graphics.BufferUsage usage);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::Microsoft.Xna.Framework.Graphics.IndexBuffer self);
         /// <summary>

@@ -12,7 +12,7 @@ using MonoMod.Utils;
 namespace On.Microsoft.Xna.Framework.Graphics
 {
     ///<summary>Provides API for detouring Microsoft.Xna.Framework.Graphics.IndexBuffer. Needs MonoMod.RuntimeDetour to work.</summary>
-    public static class IndexBuffer
+    public static partial class IndexBuffer
     {
 
         //args: IndexBuffer self
@@ -29,12 +29,6 @@ namespace On.Microsoft.Xna.Framework.Graphics
             // match the add side exactly, or a different member, or none, is resolved.
             remove { HookEndpointManager.Remove<hook_ctor>(typeof(global::Microsoft.Xna.Framework.Graphics.IndexBuffer).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { }, null), value); }
         }
-        ///<summary>Delegate type for the ctor hook. It's recommended to use the hook_ctor for clarity, but you can also use this delegate.</summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Microsoft.Xna.Framework.Graphics.IndexBuffer self);
-        ///<summary>Delegate type for hooking ctor. </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Microsoft.Xna.Framework.Graphics.IndexBuffer self);
 
         //args: IndexBuffer self, GraphicsDevice graphicsDevice, IndexElementSize indexElementSize, int indexCount, BufferUsage usage
         public static event hook_ctor_GraphicsDevice_IndexElementSize_int_BufferUsage ctor_GraphicsDevice_IndexElementSize_int_BufferUsage
@@ -47,12 +41,6 @@ namespace On.Microsoft.Xna.Framework.Graphics
             // hook was attached to.
             remove { HookEndpointManager.Remove<hook_ctor_GraphicsDevice_IndexElementSize_int_BufferUsage>(typeof(global::Microsoft.Xna.Framework.Graphics.IndexBuffer).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Graphics.GraphicsDevice), typeof(global::Microsoft.Xna.Framework.Graphics.IndexElementSize), typeof(System.Int32), typeof(global::Microsoft.Xna.Framework.Graphics.BufferUsage) }, null), value); }
         }
-        ///<summary>Delegate type for the ctor_GraphicsDevice_IndexElementSize_int_BufferUsage hook. It's recommended to use the hook_ctor_GraphicsDevice_IndexElementSize_int_BufferUsage for clarity, but you can also use this delegate.</summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor_GraphicsDevice_IndexElementSize_int_BufferUsage(global::Microsoft.Xna.Framework.Graphics.IndexBuffer self, global::Microsoft.Xna.Framework.Graphics.GraphicsDevice graphicsDevice, global::Microsoft.Xna.Framework.Graphics.IndexElementSize indexElementSize, System.Int32 indexCount, global::Microsoft.Xna.Framework.Graphics.BufferUsage usage);
-        ///<summary>Delegate type for hooking ctor_GraphicsDevice_IndexElementSize_int_BufferUsage. </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor_GraphicsDevice_IndexElementSize_int_BufferUsage(orig_ctor_GraphicsDevice_IndexElementSize_int_BufferUsage orig, global::Microsoft.Xna.Framework.Graphics.IndexBuffer self, global::Microsoft.Xna.Framework.Graphics.GraphicsDevice graphicsDevice, global::Microsoft.Xna.Framework.Graphics.IndexElementSize indexElementSize, System.Int32 indexCount, global::Microsoft.Xna.Framework.Graphics.BufferUsage usage);
 
         //args: IndexBuffer self, GraphicsDevice graphicsDevice, Type indexType, int indexCount, BufferUsage usage
         public static event hook_ctor_GraphicsDevice_Type_int_BufferUsage ctor_GraphicsDevice_Type_int_BufferUsage
@@ -67,10 +55,10 @@ namespace On.Microsoft.Xna.Framework.Graphics
         }
         ///<summary>Delegate type for the ctor_GraphicsDevice_Type_int_BufferUsage hook. It's recommended to use the hook_ctor_GraphicsDevice_Type_int_BufferUsage for clarity, but you can also use this delegate.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor_GraphicsDevice_Type_int_BufferUsage(global::Microsoft.Xna.Framework.Graphics.IndexBuffer self, global::Microsoft.Xna.Framework.Graphics.GraphicsDevice graphicsDevice, global::System.Type indexType, System.Int32 indexCount, global::Microsoft.Xna.Framework.Graphics.BufferUsage usage);
+        public delegate void orig_ctor_GraphicsDevice_Type_int_BufferUsage(global::Microsoft.Xna.Framework.Graphics.IndexBuffer self, global::Microsoft.Xna.Framework.Graphics.GraphicsDevice graphicsDevice, global::System.Type indexType, global::System.Int32 indexCount, global::Microsoft.Xna.Framework.Graphics.BufferUsage usage);
         ///<summary>Delegate type for hooking ctor_GraphicsDevice_Type_int_BufferUsage. </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor_GraphicsDevice_Type_int_BufferUsage(orig_ctor_GraphicsDevice_Type_int_BufferUsage orig, global::Microsoft.Xna.Framework.Graphics.IndexBuffer self, global::Microsoft.Xna.Framework.Graphics.GraphicsDevice graphicsDevice, global::System.Type indexType, System.Int32 indexCount, global::Microsoft.Xna.Framework.Graphics.BufferUsage usage);
+        public delegate void hook_ctor_GraphicsDevice_Type_int_BufferUsage(orig_ctor_GraphicsDevice_Type_int_BufferUsage orig, global::Microsoft.Xna.Framework.Graphics.IndexBuffer self, global::Microsoft.Xna.Framework.Graphics.GraphicsDevice graphicsDevice, global::System.Type indexType, global::System.Int32 indexCount, global::Microsoft.Xna.Framework.Graphics.BufferUsage usage);
 
     }
 }

@@ -3,18 +3,7 @@ namespace On.Microsoft.Xna.Framework.Graphics {
     /// <summary>
     /// Manipulator for <code>void Microsoft.Xna.Framework.Graphics.EffectParameterCollection..ctor()</code>.
     /// </summary>
-    public static class EffectParameterCollection {
-        /// <summary>
-        /// Hook for <code>void Microsoft.Xna.Framework.Graphics.EffectParameterCollection..ctor()</code>.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Microsoft.Xna.Framework.Graphics.EffectParameterCollection self);
-        /// <summary>
-        /// Hook for <code>void Microsoft.Xna.Framework.Graphics.EffectParameterCollection..ctor()</code>.
-        /// </summary>
-        /// <param name="orig">Delegate of the original method.</param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(EffectParameterCollection.orig_ctor orig, global::Microsoft.Xna.Framework.Graphics.EffectParameterCollection self);
+    public static partial class EffectParameterCollection {
         /// <summary>
         /// Add a manual hook for <code>void Microsoft.Xna.Framework.Graphics.EffectParameterCollection..ctor()</code>.
         /// Use this to manipulate arguments and return values.<br/>

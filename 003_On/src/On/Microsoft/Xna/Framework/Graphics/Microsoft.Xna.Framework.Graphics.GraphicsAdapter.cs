@@ -3,18 +3,7 @@ namespace On.Microsoft.Xna.Framework.Graphics {
     /// <summary>
     /// Hooks for methods of <code>Microsoft.Xna.Framework.Graphics.GraphicsAdapter</code>.
     /// </summary>
-    public static class GraphicsAdapter {
-        /// <summary>
-        /// Hook for <code>bool Microsoft.Xna.Framework.Graphics.GraphicsAdapter.QueryBackBufferFormat(Microsoft.Xna.Framework.Graphics.GraphicsProfile, Microsoft.Xna.Framework.Graphics.SurfaceFormat, Microsoft.Xna.Framework.Graphics.DepthFormat, int, Microsoft.Xna.Framework.Graphics.SurfaceFormat&, Microsoft.Xna.Framework.Graphics.DepthFormat&, int&)</code>.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_QueryBackBufferFormat(global::Microsoft.Xna.Framework.Graphics.GraphicsAdapter self, global::Microsoft.Xna.Framework.Graphics.GraphicsProfile graphicsProfile, global::Microsoft.Xna.Framework.Graphics.SurfaceFormat format, global::Microsoft.Xna.Framework.Graphics.DepthFormat depthFormat, int multiSampleCount, out global::Microsoft.Xna.Framework.Graphics.SurfaceFormat selectedFormat, out global::Microsoft.Xna.Framework.Graphics.DepthFormat selectedDepthFormat, out int selectedMultiSampleCount);
-        /// <summary>
-        /// Hook for <code>bool Microsoft.Xna.Framework.Graphics.GraphicsAdapter.QueryBackBufferFormat(Microsoft.Xna.Framework.Graphics.GraphicsProfile, Microsoft.Xna.Framework.Graphics.SurfaceFormat, Microsoft.Xna.Framework.Graphics.DepthFormat, int, Microsoft.Xna.Framework.Graphics.SurfaceFormat&, Microsoft.Xna.Framework.Graphics.DepthFormat&, int&)</code>.
-        /// </summary>
-        /// <param name="orig">Delegate of the original method.</param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_QueryBackBufferFormat(GraphicsAdapter.orig_QueryBackBufferFormat orig, global::Microsoft.Xna.Framework.Graphics.GraphicsAdapter self, global::Microsoft.Xna.Framework.Graphics.GraphicsProfile graphicsProfile, global::Microsoft.Xna.Framework.Graphics.SurfaceFormat format, global::Microsoft.Xna.Framework.Graphics.DepthFormat depthFormat, int multiSampleCount, out global::Microsoft.Xna.Framework.Graphics.SurfaceFormat selectedFormat, out global::Microsoft.Xna.Framework.Graphics.DepthFormat selectedDepthFormat, out int selectedMultiSampleCount);
+    public static partial class GraphicsAdapter {
         /// <summary>
         /// Add a manual hook for <code>bool Microsoft.Xna.Framework.Graphics.GraphicsAdapter.QueryBackBufferFormat(Microsoft.Xna.Framework.Graphics.GraphicsProfile, Microsoft.Xna.Framework.Graphics.SurfaceFormat, Microsoft.Xna.Framework.Graphics.DepthFormat, int, Microsoft.Xna.Framework.Graphics.SurfaceFormat&, Microsoft.Xna.Framework.Graphics.DepthFormat&, int&)</code>.
         /// Use this to manipulate arguments and return values.<br/>
@@ -36,18 +25,6 @@ namespace On.Microsoft.Xna.Framework.Graphics {
             // for out parameters.
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_QueryBackBufferFormat>(typeof(global::Microsoft.Xna.Framework.Graphics.GraphicsAdapter).GetMethod("QueryBackBufferFormat", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Graphics.GraphicsProfile), typeof(global::Microsoft.Xna.Framework.Graphics.SurfaceFormat), typeof(global::Microsoft.Xna.Framework.Graphics.DepthFormat), typeof(int), typeof(global::Microsoft.Xna.Framework.Graphics.SurfaceFormat).MakeByRefType(), typeof(global::Microsoft.Xna.Framework.Graphics.DepthFormat).MakeByRefType(), typeof(int).MakeByRefType() }, null), value);
         }
-        
-        /// <summary>
-        /// Hook for <code>bool Microsoft.Xna.Framework.Graphics.GraphicsAdapter.QueryRenderTargetFormat(Microsoft.Xna.Framework.Graphics.GraphicsProfile, Microsoft.Xna.Framework.Graphics.SurfaceFormat, Microsoft.Xna.Framework.Graphics.DepthFormat, int, Microsoft.Xna.Framework.Graphics.SurfaceFormat&, Microsoft.Xna.Framework.Graphics.DepthFormat&, int&)</code>.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_QueryRenderTargetFormat(global::Microsoft.Xna.Framework.Graphics.GraphicsAdapter self, global::Microsoft.Xna.Framework.Graphics.GraphicsProfile graphicsProfile, global::Microsoft.Xna.Framework.Graphics.SurfaceFormat format, global::Microsoft.Xna.Framework.Graphics.DepthFormat depthFormat, int multiSampleCount, out global::Microsoft.Xna.Framework.Graphics.SurfaceFormat selectedFormat, out global::Microsoft.Xna.Framework.Graphics.DepthFormat selectedDepthFormat, out int selectedMultiSampleCount);
-        /// <summary>
-        /// Hook for <code>bool Microsoft.Xna.Framework.Graphics.GraphicsAdapter.QueryRenderTargetFormat(Microsoft.Xna.Framework.Graphics.GraphicsProfile, Microsoft.Xna.Framework.Graphics.SurfaceFormat, Microsoft.Xna.Framework.Graphics.DepthFormat, int, Microsoft.Xna.Framework.Graphics.SurfaceFormat&, Microsoft.Xna.Framework.Graphics.DepthFormat&, int&)</code>.
-        /// </summary>
-        /// <param name="orig">Delegate of the original method.</param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_QueryRenderTargetFormat(GraphicsAdapter.orig_QueryRenderTargetFormat orig, global::Microsoft.Xna.Framework.Graphics.GraphicsAdapter self, global::Microsoft.Xna.Framework.Graphics.GraphicsProfile graphicsProfile, global::Microsoft.Xna.Framework.Graphics.SurfaceFormat format, global::Microsoft.Xna.Framework.Graphics.DepthFormat depthFormat, int multiSampleCount, out global::Microsoft.Xna.Framework.Graphics.SurfaceFormat selectedFormat, out global::Microsoft.Xna.Framework.Graphics.DepthFormat selectedDepthFormat, out int selectedMultiSampleCount);
         /// <summary>
         /// Add a manual hook for <code>bool Microsoft.Xna.Framework.Graphics.GraphicsAdapter.QueryRenderTargetFormat(Microsoft.Xna.Framework.Graphics.GraphicsProfile, Microsoft.Xna.Framework.Graphics.SurfaceFormat, Microsoft.Xna.Framework.Graphics.DepthFormat, int, Microsoft.Xna.Framework.Graphics.SurfaceFormat&, Microsoft.Xna.Framework.Graphics.DepthFormat&, int&)</code>.
         /// Use this to manipulate arguments and return values.<br/>
@@ -66,18 +43,6 @@ namespace On.Microsoft.Xna.Framework.Graphics {
             // three out values before it returns.
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_QueryRenderTargetFormat>(typeof(global::Microsoft.Xna.Framework.Graphics.GraphicsAdapter).GetMethod("QueryRenderTargetFormat", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Graphics.GraphicsProfile), typeof(global::Microsoft.Xna.Framework.Graphics.SurfaceFormat), typeof(global::Microsoft.Xna.Framework.Graphics.DepthFormat), typeof(int), typeof(global::Microsoft.Xna.Framework.Graphics.SurfaceFormat).MakeByRefType(), typeof(global::Microsoft.Xna.Framework.Graphics.DepthFormat).MakeByRefType(), typeof(int).MakeByRefType() }, null), value);
         }
-        
-        /// <summary>
-        /// Hook for <code>bool Microsoft.Xna.Framework.Graphics.GraphicsAdapter.IsProfileSupported(Microsoft.Xna.Framework.Graphics.GraphicsProfile)</code>.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_IsProfileSupported(global::Microsoft.Xna.Framework.Graphics.GraphicsAdapter self, global::Microsoft.Xna.Framework.Graphics.GraphicsProfile graphicsProfile);
-        /// <summary>
-        /// Hook for <code>bool Microsoft.Xna.Framework.Graphics.GraphicsAdapter.IsProfileSupported(Microsoft.Xna.Framework.Graphics.GraphicsProfile)</code>.
-        /// </summary>
-        /// <param name="orig">Delegate of the original method.</param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_IsProfileSupported(GraphicsAdapter.orig_IsProfileSupported orig, global::Microsoft.Xna.Framework.Graphics.GraphicsAdapter self, global::Microsoft.Xna.Framework.Graphics.GraphicsProfile graphicsProfile);
         /// <summary>
         /// Add a manual hook for <code>bool Microsoft.Xna.Framework.Graphics.GraphicsAdapter.IsProfileSupported(Microsoft.Xna.Framework.Graphics.GraphicsProfile)</code>.
         /// Use this to manipulate arguments and return values.<br/>
@@ -91,18 +56,6 @@ namespace On.Microsoft.Xna.Framework.Graphics {
             // This is kept identical to the add lookup so removal targets the same method.
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_IsProfileSupported>(typeof(global::Microsoft.Xna.Framework.Graphics.GraphicsAdapter).GetMethod("IsProfileSupported", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Graphics.GraphicsProfile) }, null), value);
         }
-        
-        /// <summary>
-        /// Hook for <code>void Microsoft.Xna.Framework.Graphics.GraphicsAdapter..ctor()</code>.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Microsoft.Xna.Framework.Graphics.GraphicsAdapter self);
-        /// <summary>
-        /// Hook for <code>void Microsoft.Xna.Framework.Graphics.GraphicsAdapter..ctor()</code>.
-        /// </summary>
-        /// <param name="orig">Delegate of the original method.</param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(GraphicsAdapter.orig_ctor orig, global::Microsoft.Xna.Framework.Graphics.GraphicsAdapter self);
         /// <summary>
         /// Add a manual hook for <code>void Microsoft.Xna.Framework.Graphics.GraphicsAdapter..ctor()</code>.
         /// Use this to manipulate arguments and return values.<br/>

@@ -4,7 +4,7 @@ namespace On.Microsoft.Xna.Framework.Graphics
     /// This is a static mirror of the graphics type, with one event per hookable member. Attaching
     /// to an event installs a replacement handler; detaching uninstalls it.
     /// </summary>
-    public static class BlendState
+    public static partial class BlendState
     {
         public static event On.Microsoft.Xna.Framework.Graphics.BlendState.hook_ctor ctor
         {
@@ -25,21 +25,6 @@ namespace On.Microsoft.Xna.Framework.Graphics
                 // attached it.
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove((global::System.Reflection.MethodBase)typeof(global::Microsoft.Xna.Framework.Graphics.BlendState).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value); }
         }
-
-        /// <summary>
-        /// A handler receives orig first and the instance under construction second. Calling
-        /// orig(self) runs the original constructor body; if a handler never calls it, that body
-        /// does not run for that instance. EditorBrowsable Never only hides the type from
-        /// IntelliSense. It stays public because handlers have to be declared with it.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(On.Microsoft.Xna.Framework.Graphics.BlendState.orig_ctor orig, global::Microsoft.Xna.Framework.Graphics.BlendState self);
-        /// <summary>
-        /// orig_ctor mirrors the target constructor with the instance made explicit, so its only
-        /// parameter is self.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Microsoft.Xna.Framework.Graphics.BlendState self);
     }
 }
 namespace IL.Microsoft.Xna.Framework.Graphics
@@ -76,7 +61,7 @@ namespace On.Microsoft.Xna.Framework.Graphics
     /// This follows the same pattern as BlendState, targeting the parameterless
     /// EffectPassCollection constructor through a lookup that includes non-public constructors.
     /// </summary>
-    public static class EffectPassCollection
+    public static partial class EffectPassCollection
     {
         public static event On.Microsoft.Xna.Framework.Graphics.EffectPassCollection.hook_ctor ctor
         {
@@ -87,11 +72,6 @@ namespace On.Microsoft.Xna.Framework.Graphics
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove((global::System.Reflection.MethodBase)typeof(global::Microsoft.Xna.Framework.Graphics.EffectPassCollection).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value); }
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(On.Microsoft.Xna.Framework.Graphics.EffectPassCollection.orig_ctor orig, global::Microsoft.Xna.Framework.Graphics.EffectPassCollection self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Microsoft.Xna.Framework.Graphics.EffectPassCollection self);
     }
 }
 namespace IL.Microsoft.Xna.Framework.Graphics
@@ -117,7 +97,7 @@ namespace On.Microsoft.Xna.Framework.Graphics
     /// This follows the same pattern as BlendState, targeting Texture's parameterless constructor.
     /// The NonPublic flag lets the lookup succeed even if that constructor is not public.
     /// </summary>
-    public static class Texture
+    public static partial class Texture
     {
         public static event On.Microsoft.Xna.Framework.Graphics.Texture.hook_ctor ctor
         {
@@ -128,11 +108,6 @@ namespace On.Microsoft.Xna.Framework.Graphics
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove((global::System.Reflection.MethodBase)typeof(global::Microsoft.Xna.Framework.Graphics.Texture).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value); }
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(On.Microsoft.Xna.Framework.Graphics.Texture.orig_ctor orig, global::Microsoft.Xna.Framework.Graphics.Texture self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Microsoft.Xna.Framework.Graphics.Texture self);
     }
 }
 namespace IL.Microsoft.Xna.Framework.Graphics
@@ -158,7 +133,7 @@ namespace IL.Microsoft.Xna.Framework.Graphics
 }
 namespace On.Microsoft.Xna.Framework.Graphics
 {
-    public static class Texture2D
+    public static partial class Texture2D
     {
         /// <summary>
         /// The event name spells out the parameter types because Texture2D has two hookable
@@ -211,32 +186,6 @@ namespace On.Microsoft.Xna.Framework.Graphics
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove((global::System.Reflection.MethodBase)typeof(global::Microsoft.Xna.Framework.Graphics.Texture2D).GetMethod("FromStream", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::Microsoft.Xna.Framework.Graphics.GraphicsDevice), typeof(global::System.IO.Stream), typeof(int), typeof(int), typeof(bool)}, null), value); }
         }
-
-        /// <summary>
-        /// Unlike the constructor hooks, these return a Texture2D. What the handler returns is what
-        /// FromStream's caller receives, so a handler wrapping orig has to return orig's result or
-        /// its own texture.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Microsoft.Xna.Framework.Graphics.Texture2D hook_FromStream_GraphicsDevice_Stream(On.Microsoft.Xna.Framework.Graphics.Texture2D.orig_FromStream_GraphicsDevice_Stream orig, global::Microsoft.Xna.Framework.Graphics.GraphicsDevice graphicsDevice, global::System.IO.Stream stream);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Microsoft.Xna.Framework.Graphics.Texture2D hook_FromStream_GraphicsDevice_Stream_int_int_bool(On.Microsoft.Xna.Framework.Graphics.Texture2D.orig_FromStream_GraphicsDevice_Stream_int_int_bool orig, global::Microsoft.Xna.Framework.Graphics.GraphicsDevice graphicsDevice, global::System.IO.Stream stream, int width, int height, bool zoom);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor_GraphicsDevice_int_int(On.Microsoft.Xna.Framework.Graphics.Texture2D.orig_ctor_GraphicsDevice_int_int orig, global::Microsoft.Xna.Framework.Graphics.Texture2D self, global::Microsoft.Xna.Framework.Graphics.GraphicsDevice graphicsDevice, int width, int height);
-        /// <summary>
-        /// mipMap and format follow width and height in the same order as the Type array that
-        /// resolves this constructor.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor_GraphicsDevice_int_int_bool_SurfaceFormat(On.Microsoft.Xna.Framework.Graphics.Texture2D.orig_ctor_GraphicsDevice_int_int_bool_SurfaceFormat orig, global::Microsoft.Xna.Framework.Graphics.Texture2D self, global::Microsoft.Xna.Framework.Graphics.GraphicsDevice graphicsDevice, int width, int height, bool mipMap, global::Microsoft.Xna.Framework.Graphics.SurfaceFormat format);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Microsoft.Xna.Framework.Graphics.Texture2D orig_FromStream_GraphicsDevice_Stream(global::Microsoft.Xna.Framework.Graphics.GraphicsDevice graphicsDevice, global::System.IO.Stream stream);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Microsoft.Xna.Framework.Graphics.Texture2D orig_FromStream_GraphicsDevice_Stream_int_int_bool(global::Microsoft.Xna.Framework.Graphics.GraphicsDevice graphicsDevice, global::System.IO.Stream stream, int width, int height, bool zoom);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor_GraphicsDevice_int_int(global::Microsoft.Xna.Framework.Graphics.Texture2D self, global::Microsoft.Xna.Framework.Graphics.GraphicsDevice graphicsDevice, int width, int height);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor_GraphicsDevice_int_int_bool_SurfaceFormat(global::Microsoft.Xna.Framework.Graphics.Texture2D self, global::Microsoft.Xna.Framework.Graphics.GraphicsDevice graphicsDevice, int width, int height, bool mipMap, global::Microsoft.Xna.Framework.Graphics.SurfaceFormat format);
     }
 }
 namespace IL.Microsoft.Xna.Framework.Graphics

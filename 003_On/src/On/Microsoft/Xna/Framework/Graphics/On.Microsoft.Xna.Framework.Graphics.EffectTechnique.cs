@@ -4,15 +4,8 @@ namespace On.Microsoft.Xna.Framework.Graphics
     /// On hooks for the parameterless EffectTechnique constructor. If a hook skips orig, the
     /// constructor's original work is skipped too.
     /// </summary>
-    public static class EffectTechnique
+    public static partial class EffectTechnique
     {
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Microsoft.Xna.Framework.Graphics.EffectTechnique self);
-        /// <summary>
-        /// Hidden from the editor; it is reached only as the type of the ctor event below.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Microsoft.Xna.Framework.Graphics.EffectTechnique self);
         public static event hook_ctor ctor
         {
             // An empty parameter list picks the no-argument instance constructor, whether public

@@ -4,15 +4,8 @@ namespace On.Microsoft.Xna.Framework.Graphics
     /// On hooks for the parameterless TextureCollection constructor. If a hook skips orig, the
     /// original constructor body does not run.
     /// </summary>
-    public static class TextureCollection
+    public static partial class TextureCollection
     {
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Microsoft.Xna.Framework.Graphics.TextureCollection self);
-        /// <summary>
-        /// Kept out of the editor's completion list; it appears only through the ctor event.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Microsoft.Xna.Framework.Graphics.TextureCollection self);
         public static event hook_ctor ctor
         {
             // Public, NonPublic and Instance are all set, so a parameterless constructor of any

@@ -4,7 +4,7 @@ namespace On.Microsoft.Xna.Framework.Graphics
     /// Hook signatures for the TextureCube constructor; the static class mirrors the real type's
     /// name so hooks are found by the same path as the type.
     /// </summary>
-    public static class TextureCube
+    public static partial class TextureCube
     {
         /// <summary>
         /// The original constructor step: it receives the already-allocated instance as self plus

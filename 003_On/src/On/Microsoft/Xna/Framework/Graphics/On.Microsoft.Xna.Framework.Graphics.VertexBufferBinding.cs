@@ -4,7 +4,7 @@ namespace On.Microsoft.Xna.Framework.Graphics
     /// Hook signatures for the three VertexBufferBinding constructor overloads; each overload has
     /// its own pair, named by its parameter types.
     /// </summary>
-    public static class VertexBufferBinding
+    public static partial class VertexBufferBinding
     {
         /// <summary>
         /// self is passed by ref because VertexBufferBinding is a struct; the constructor writes

@@ -1,9 +1,9 @@
 namespace On.Microsoft.Xna.Framework.Graphics;
 
 using System;
-using System.Reflection;
-using MonoMod.RuntimeDetour;
-using MonoMod.RuntimeDetour.HookGen;
+using global::System.Reflection;
+using global::MonoMod.RuntimeDetour;
+using global::MonoMod.RuntimeDetour.HookGen;
 
 /// <summary>
 /// Detour hooks for ProfileCapabilities. The handler here wraps the call, whereas the IL namespace
@@ -26,17 +26,17 @@ public static class ProfileCapabilities
             value);
     }
 
-    [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void orig_cctor();
-    [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void hook_cctor(orig_cctor orig);
 
     /// <summary>
     /// self is the instance being constructed; a constructor has no return value.
     /// </summary>
-    [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void orig_ctor(global::Microsoft.Xna.Framework.Graphics.ProfileCapabilities self);
-    [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void hook_ctor(orig_ctor orig, global::Microsoft.Xna.Framework.Graphics.ProfileCapabilities self);
 
 }

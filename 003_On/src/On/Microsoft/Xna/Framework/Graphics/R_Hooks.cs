@@ -14,7 +14,7 @@ namespace On.Microsoft.Xna.Framework.Graphics
     /// object. It can only change the arguments or act on self before or after calling orig.
     /// Skipping orig leaves self without the work of the constructor body.
     /// </summary>
-    public static class RenderTarget2D
+    public static partial class RenderTarget2D
     {
         /// <summary>
         /// Holds the original code of the underlying method.
@@ -105,7 +105,7 @@ namespace On.Microsoft.Xna.Framework.Graphics
     /// the other. Skipping orig leaves self holding whatever the hook itself wrote, or its default
     /// contents if it wrote nothing.
     /// </summary>
-    public static class RenderTargetBinding
+    public static partial class RenderTargetBinding
     {
         /// <summary>
         /// Holds the original code of the underlying method.
@@ -152,7 +152,7 @@ namespace On.Microsoft.Xna.Framework.Graphics
     /// orig, no subscriber of ContentLost on that instance is notified. Calling orig more than once
     /// notifies them more than once.
     /// </summary>
-    public static class RenderTargetCube
+    public static partial class RenderTargetCube
     {
         /// <summary>
         /// Holds the original code of the underlying method.
@@ -222,7 +222,7 @@ namespace On.Microsoft.Xna.Framework.Graphics
     /// object. A hook may inspect or replace the value sent to orig. The type of the resource is
     /// not checked at this layer, so a hook should test it before casting.
     /// </summary>
-    public static class ResourceCreatedEventArgs
+    public static partial class ResourceCreatedEventArgs
     {
         /// <summary>
         /// Holds the original code of the underlying method.
@@ -247,7 +247,7 @@ namespace On.Microsoft.Xna.Framework.Graphics
     /// changes what the event arguments report to every listener of the destroyed event. Null is
     /// passed through unchanged; how the constructor treats it is not decided here.
     /// </summary>
-    public static class ResourceDestroyedEventArgs
+    public static partial class ResourceDestroyedEventArgs
     {
         /// <summary>
         /// Holds the original code of the underlying method.
@@ -276,7 +276,7 @@ namespace On.Microsoft.Xna.Framework.Graphics
     /// still be named in code. The signature of each hook must match its orig exactly apart from
     /// the leading orig parameter, or attaching it through MonoMod fails.
     /// </summary>
-    public static class SamplerState
+    public static partial class SamplerState
     {
         /// <summary>
         /// Holds the original code of the underlying method.
@@ -293,29 +293,5 @@ namespace On.Microsoft.Xna.Framework.Graphics
         /// <seealso cref="T:On.Microsoft.Xna.Framework.Graphics.SamplerState.orig_ctor" />
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_ctor(orig_ctor orig, global::Microsoft.Xna.Framework.Graphics.SamplerState self);
-    }
-
-    /// <summary>
-    /// Only the parameterless constructor of SamplerStateCollection is hooked. Self is a reference
-    /// type, so changes made through it after orig returns are seen by its owner. Changes made
-    /// before orig runs may be overwritten by the constructor body.
-    /// </summary>
-    public static class SamplerStateCollection
-    {
-        /// <summary>
-        /// Holds the original code of the underlying method.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Microsoft.Xna.Framework.Graphics.SamplerStateCollection self);
-
-        /// <summary>
-        /// Provides the method to replace <see cref="M:Microsoft.Xna.Framework.Graphics.SamplerStateCollection.#ctor" />.
-        /// You'll be able to access the original code via <see cref="T:On.Microsoft.Xna.Framework.Graphics.SamplerStateCollection.orig_ctor" />.
-        /// </summary>
-        /// <param name="orig">A delegate to the original code.</param>
-        /// <param name="self">The <c>this</c> instance.</param>
-        /// <seealso cref="T:On.Microsoft.Xna.Framework.Graphics.SamplerStateCollection.orig_ctor" />
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Microsoft.Xna.Framework.Graphics.SamplerStateCollection self);
     }
 }

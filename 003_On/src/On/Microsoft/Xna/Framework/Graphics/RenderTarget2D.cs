@@ -11,35 +11,6 @@ namespace On.Microsoft.Xna.Framework.Graphics
 #pragma warning disable
     public static partial class RenderTarget2D
     {
-        /// <summary>
-        /// The static constructor has no instance and no arguments, so its orig and hook delegates
-        /// carry no self.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_cctor();
-        /// <summary>
-        /// Instance delegates take the render target as self, ahead of the constructor's own
-        /// arguments, which keep their declared order.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor_GraphicsDevice_int_int(global::Microsoft.Xna.Framework.Graphics.RenderTarget2D self, global::Microsoft.Xna.Framework.Graphics.GraphicsDevice graphicsDevice, int width, int height);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor_GraphicsDevice_int_int_bool_SurfaceFormat_DepthFormat(global::Microsoft.Xna.Framework.Graphics.RenderTarget2D self, global::Microsoft.Xna.Framework.Graphics.GraphicsDevice graphicsDevice, int width, int height, bool mipMap, global::Microsoft.Xna.Framework.Graphics.SurfaceFormat preferredFormat, global::Microsoft.Xna.Framework.Graphics.DepthFormat preferredDepthFormat);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor_GraphicsDevice_int_int_bool_SurfaceFormat_DepthFormat_int_RenderTargetUsage(global::Microsoft.Xna.Framework.Graphics.RenderTarget2D self, global::Microsoft.Xna.Framework.Graphics.GraphicsDevice graphicsDevice, int width, int height, bool mipMap, global::Microsoft.Xna.Framework.Graphics.SurfaceFormat preferredFormat, global::Microsoft.Xna.Framework.Graphics.DepthFormat preferredDepthFormat, int preferredMultiSampleCount, global::Microsoft.Xna.Framework.Graphics.RenderTargetUsage usage);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_cctor(orig_cctor orig);
-        /// <summary>
-        /// A hook may change width, height or formats before passing them on. Calling orig with 512
-        /// and 512 when 1024 by 1024 was requested means the original body sees only 512 by 512.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor_GraphicsDevice_int_int(orig_ctor_GraphicsDevice_int_int orig, global::Microsoft.Xna.Framework.Graphics.RenderTarget2D self, global::Microsoft.Xna.Framework.Graphics.GraphicsDevice graphicsDevice, int width, int height);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor_GraphicsDevice_int_int_bool_SurfaceFormat_DepthFormat(orig_ctor_GraphicsDevice_int_int_bool_SurfaceFormat_DepthFormat orig, global::Microsoft.Xna.Framework.Graphics.RenderTarget2D self, global::Microsoft.Xna.Framework.Graphics.GraphicsDevice graphicsDevice, int width, int height, bool mipMap, global::Microsoft.Xna.Framework.Graphics.SurfaceFormat preferredFormat, global::Microsoft.Xna.Framework.Graphics.DepthFormat preferredDepthFormat);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor_GraphicsDevice_int_int_bool_SurfaceFormat_DepthFormat_int_RenderTargetUsage(orig_ctor_GraphicsDevice_int_int_bool_SurfaceFormat_DepthFormat_int_RenderTargetUsage orig, global::Microsoft.Xna.Framework.Graphics.RenderTarget2D self, global::Microsoft.Xna.Framework.Graphics.GraphicsDevice graphicsDevice, int width, int height, bool mipMap, global::Microsoft.Xna.Framework.Graphics.SurfaceFormat preferredFormat, global::Microsoft.Xna.Framework.Graphics.DepthFormat preferredDepthFormat, int preferredMultiSampleCount, global::Microsoft.Xna.Framework.Graphics.RenderTargetUsage usage);
 
         /// <summary>
         /// Each overload is a separate constructor with its own detour. Hooking the three-argument

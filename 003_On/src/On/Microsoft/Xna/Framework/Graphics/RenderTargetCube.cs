@@ -12,22 +12,13 @@ namespace On.Microsoft.Xna.Framework.Graphics
     /// Covers three hook points: both constructor overloads and the raise accessor of ContentLost.
     /// The event names spell out parameter types because both overloads share the name ctor.
     /// </summary>
-    public static class RenderTargetCube
+    public static partial class RenderTargetCube
     {
         /// <summary>
         /// Intercepts only the constructor whose parameters are exactly (GraphicsDevice, int, bool,
         /// SurfaceFormat, DepthFormat). The seven-argument overload has its own event below.
         /// </summary>
         public static event hook_ctor_GraphicsDevice_int_bool_SurfaceFormat_DepthFormat ctor_GraphicsDevice_int_bool_SurfaceFormat_DepthFormat { add => HookEndpointManager.Add<hook_ctor_GraphicsDevice_int_bool_SurfaceFormat_DepthFormat>(typeof(global::Microsoft.Xna.Framework.Graphics.RenderTargetCube).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Graphics.GraphicsDevice), typeof(int), typeof(bool), typeof(global::Microsoft.Xna.Framework.Graphics.SurfaceFormat), typeof(global::Microsoft.Xna.Framework.Graphics.DepthFormat) }, null), value); remove => HookEndpointManager.Remove<hook_ctor_GraphicsDevice_int_bool_SurfaceFormat_DepthFormat>(typeof(global::Microsoft.Xna.Framework.Graphics.RenderTargetCube).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Graphics.GraphicsDevice), typeof(int), typeof(bool), typeof(global::Microsoft.Xna.Framework.Graphics.SurfaceFormat), typeof(global::Microsoft.Xna.Framework.Graphics.DepthFormat) }, null), value); }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor_GraphicsDevice_int_bool_SurfaceFormat_DepthFormat(global::Microsoft.Xna.Framework.Graphics.RenderTargetCube self, global::Microsoft.Xna.Framework.Graphics.GraphicsDevice @graphicsDevice, int @size, bool @mipMap, global::Microsoft.Xna.Framework.Graphics.SurfaceFormat @preferredFormat, global::Microsoft.Xna.Framework.Graphics.DepthFormat @preferredDepthFormat);
-        /// <summary>
-        /// The format arguments are named preferred. A handler may hand different values to orig,
-        /// for example a smaller size, to change the target that gets created.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor_GraphicsDevice_int_bool_SurfaceFormat_DepthFormat(orig_ctor_GraphicsDevice_int_bool_SurfaceFormat_DepthFormat orig, global::Microsoft.Xna.Framework.Graphics.RenderTargetCube self, global::Microsoft.Xna.Framework.Graphics.GraphicsDevice @graphicsDevice, int @size, bool @mipMap, global::Microsoft.Xna.Framework.Graphics.SurfaceFormat @preferredFormat, global::Microsoft.Xna.Framework.Graphics.DepthFormat @preferredDepthFormat);
 
         /// <summary>
         /// Adds the multisample count (int) and RenderTargetUsage. The int must stay between
@@ -36,29 +27,12 @@ namespace On.Microsoft.Xna.Framework.Graphics
         /// </summary>
         public static event hook_ctor_GraphicsDevice_int_bool_SurfaceFormat_DepthFormat_int_RenderTargetUsage ctor_GraphicsDevice_int_bool_SurfaceFormat_DepthFormat_int_RenderTargetUsage { add => HookEndpointManager.Add<hook_ctor_GraphicsDevice_int_bool_SurfaceFormat_DepthFormat_int_RenderTargetUsage>(typeof(global::Microsoft.Xna.Framework.Graphics.RenderTargetCube).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Graphics.GraphicsDevice), typeof(int), typeof(bool), typeof(global::Microsoft.Xna.Framework.Graphics.SurfaceFormat), typeof(global::Microsoft.Xna.Framework.Graphics.DepthFormat), typeof(int), typeof(global::Microsoft.Xna.Framework.Graphics.RenderTargetUsage) }, null), value); remove => HookEndpointManager.Remove<hook_ctor_GraphicsDevice_int_bool_SurfaceFormat_DepthFormat_int_RenderTargetUsage>(typeof(global::Microsoft.Xna.Framework.Graphics.RenderTargetCube).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Graphics.GraphicsDevice), typeof(int), typeof(bool), typeof(global::Microsoft.Xna.Framework.Graphics.SurfaceFormat), typeof(global::Microsoft.Xna.Framework.Graphics.DepthFormat), typeof(int), typeof(global::Microsoft.Xna.Framework.Graphics.RenderTargetUsage) }, null), value); }
 
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor_GraphicsDevice_int_bool_SurfaceFormat_DepthFormat_int_RenderTargetUsage(global::Microsoft.Xna.Framework.Graphics.RenderTargetCube self, global::Microsoft.Xna.Framework.Graphics.GraphicsDevice @graphicsDevice, int @size, bool @mipMap, global::Microsoft.Xna.Framework.Graphics.SurfaceFormat @preferredFormat, global::Microsoft.Xna.Framework.Graphics.DepthFormat @preferredDepthFormat, int @preferredMultiSampleCount, global::Microsoft.Xna.Framework.Graphics.RenderTargetUsage @usage);
-        /// <summary>
-        /// Skipping orig means the original constructor body never runs for self.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor_GraphicsDevice_int_bool_SurfaceFormat_DepthFormat_int_RenderTargetUsage(orig_ctor_GraphicsDevice_int_bool_SurfaceFormat_DepthFormat_int_RenderTargetUsage orig, global::Microsoft.Xna.Framework.Graphics.RenderTargetCube self, global::Microsoft.Xna.Framework.Graphics.GraphicsDevice @graphicsDevice, int @size, bool @mipMap, global::Microsoft.Xna.Framework.Graphics.SurfaceFormat @preferredFormat, global::Microsoft.Xna.Framework.Graphics.DepthFormat @preferredDepthFormat, int @preferredMultiSampleCount, global::Microsoft.Xna.Framework.Graphics.RenderTargetUsage @usage);
-
         /// <summary>
         /// Found by the string name "raise_ContentLost", so the compiler never checks it. A wrong
         /// name or a changed (object, EventArgs) signature only matters at the moment a handler is
         /// attached or removed, when the lookup runs.
         /// </summary>
         public static event hook_raise_ContentLost raise_ContentLost { add => HookEndpointManager.Add<hook_raise_ContentLost>(typeof(global::Microsoft.Xna.Framework.Graphics.RenderTargetCube).GetMethod("raise_ContentLost", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(object), typeof(global::System.EventArgs) }, null), value); remove => HookEndpointManager.Remove<hook_raise_ContentLost>(typeof(global::Microsoft.Xna.Framework.Graphics.RenderTargetCube).GetMethod("raise_ContentLost", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(object), typeof(global::System.EventArgs) }, null), value); }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_raise_ContentLost(global::Microsoft.Xna.Framework.Graphics.RenderTargetCube self, object value0, global::System.EventArgs value1);
-        /// <summary>
-        /// value0 and value1 are the sender and EventArgs given to the raise accessor. A handler
-        /// that does not call orig keeps the original raise body from running.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_raise_ContentLost(orig_raise_ContentLost orig, global::Microsoft.Xna.Framework.Graphics.RenderTargetCube self, object value0, global::System.EventArgs value1);
     }
 }
 

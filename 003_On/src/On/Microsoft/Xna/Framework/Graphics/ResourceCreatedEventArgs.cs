@@ -1,7 +1,7 @@
 #pragma warning disable CS1591
 namespace On.Microsoft.Xna.Framework.Graphics {
     /// <see cref="global::Microsoft.Xna.Framework.Graphics.ResourceCreatedEventArgs"/>
-    public static class ResourceCreatedEventArgs
+    public static partial class ResourceCreatedEventArgs
     {
         /// <summary>
         /// ResourceCreatedEventArgs is a class, so self is a plain reference, not ref. The instance
@@ -18,18 +18,6 @@ namespace On.Microsoft.Xna.Framework.Graphics {
             // effect.
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Microsoft.Xna.Framework.Graphics.ResourceCreatedEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object) }, null), value);
         }
-
-        /// <summary>
-        /// Delegate of <see cref="global::Microsoft.Xna.Framework.Graphics.ResourceCreatedEventArgs.ResourceCreatedEventArgs(object)"/>.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Microsoft.Xna.Framework.Graphics.ResourceCreatedEventArgs self, object resource);
-
-        /// <summary>
-        /// Delegate of <see cref="global::Microsoft.Xna.Framework.Graphics.ResourceCreatedEventArgs.ResourceCreatedEventArgs(object)"/>.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Microsoft.Xna.Framework.Graphics.ResourceCreatedEventArgs self, object resource);
     }
 }
 

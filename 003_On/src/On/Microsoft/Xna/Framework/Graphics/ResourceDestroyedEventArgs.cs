@@ -1,7 +1,7 @@
 #pragma warning disable CS1591
 namespace On.Microsoft.Xna.Framework.Graphics {
     /// <see cref="global::Microsoft.Xna.Framework.Graphics.ResourceDestroyedEventArgs"/>
-    public static class ResourceDestroyedEventArgs
+    public static partial class ResourceDestroyedEventArgs
     {
         /// <summary>
         /// This hooks the constructor taking a name and a tag. Both reach the handler before orig,
@@ -16,18 +16,6 @@ namespace On.Microsoft.Xna.Framework.Graphics {
             // This is the same lookup as add, so the handler added there can be detached.
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Microsoft.Xna.Framework.Graphics.ResourceDestroyedEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string), typeof(object) }, null), value);
         }
-
-        /// <summary>
-        /// Delegate of <see cref="global::Microsoft.Xna.Framework.Graphics.ResourceDestroyedEventArgs.ResourceDestroyedEventArgs(string, object)"/>.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Microsoft.Xna.Framework.Graphics.ResourceDestroyedEventArgs self, string name, object tag);
-
-        /// <summary>
-        /// Delegate of <see cref="global::Microsoft.Xna.Framework.Graphics.ResourceDestroyedEventArgs.ResourceDestroyedEventArgs(string, object)"/>.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Microsoft.Xna.Framework.Graphics.ResourceDestroyedEventArgs self, string name, object tag);
     }
 }
 

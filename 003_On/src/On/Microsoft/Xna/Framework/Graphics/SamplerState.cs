@@ -12,7 +12,7 @@ using MonoMod.Utils;
 namespace On.Microsoft.Xna.Framework.Graphics
 {
     ///<summary>Provides API for detouring Microsoft.Xna.Framework.Graphics.SamplerState. Needs MonoMod.RuntimeDetour to work.</summary>
-    public static class SamplerState
+    public static partial class SamplerState
     {
 
         //args: SamplerState self
@@ -24,12 +24,6 @@ namespace On.Microsoft.Xna.Framework.Graphics
             // Needs the delegate instance that was added, and the same lookup as add.
             remove { HookEndpointManager.Remove<hook_ctor>(typeof(global::Microsoft.Xna.Framework.Graphics.SamplerState).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { }, null), value); }
         }
-        ///<summary>Delegate type for the ctor hook. It's recommended to use the hook_ctor for clarity, but you can also use this delegate.</summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Microsoft.Xna.Framework.Graphics.SamplerState self);
-        ///<summary>Delegate type for hooking ctor. </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Microsoft.Xna.Framework.Graphics.SamplerState self);
 
     }
 }

@@ -12,7 +12,7 @@ using MonoMod.Utils;
 namespace On.Microsoft.Xna.Framework.Graphics
 {
     ///<summary>Provides API for detouring Microsoft.Xna.Framework.Graphics.SpriteFont. Needs MonoMod.RuntimeDetour to work.</summary>
-    public static class SpriteFont
+    public static partial class SpriteFont
     {
 
         //args: SpriteFont self, string text
@@ -27,12 +27,6 @@ namespace On.Microsoft.Xna.Framework.Graphics
             // add.
             remove { HookEndpointManager.Remove<hook_MeasureString>(typeof(global::Microsoft.Xna.Framework.Graphics.SpriteFont).GetMethod("MeasureString", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(System.String) }, null), value); }
         }
-        ///<summary>Delegate type for the MeasureString hook. It's recommended to use the hook_MeasureString for clarity, but you can also use this delegate.</summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Microsoft.Xna.Framework.Vector2 orig_MeasureString(global::Microsoft.Xna.Framework.Graphics.SpriteFont self, System.String text);
-        ///<summary>Delegate type for hooking MeasureString. </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Microsoft.Xna.Framework.Vector2 hook_MeasureString(orig_MeasureString orig, global::Microsoft.Xna.Framework.Graphics.SpriteFont self, System.String text);
 
         //args: SpriteFont self
         public static event hook_ctor ctor
@@ -43,12 +37,6 @@ namespace On.Microsoft.Xna.Framework.Graphics
             // Mirror of the add lookup.
             remove { HookEndpointManager.Remove<hook_ctor>(typeof(global::Microsoft.Xna.Framework.Graphics.SpriteFont).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { }, null), value); }
         }
-        ///<summary>Delegate type for the ctor hook. It's recommended to use the hook_ctor for clarity, but you can also use this delegate.</summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Microsoft.Xna.Framework.Graphics.SpriteFont self);
-        ///<summary>Delegate type for hooking ctor. </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Microsoft.Xna.Framework.Graphics.SpriteFont self);
 
     }
 }

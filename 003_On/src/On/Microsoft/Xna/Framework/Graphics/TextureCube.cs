@@ -12,7 +12,7 @@ namespace On.Microsoft.Xna.Framework.Graphics
     /// Exposes the TextureCube constructor taking (GraphicsDevice, int, bool, SurfaceFormat) as a
     /// hook point. Attached handlers run in place of that constructor's body.
     /// </summary>
-    public static class TextureCube
+    public static partial class TextureCube
     {
         /// <summary>
         /// Add and remove each look up the constructor again by its exact parameter types, so both
@@ -20,15 +20,6 @@ namespace On.Microsoft.Xna.Framework.Graphics
         /// attached.
         /// </summary>
         public static event hook_ctor ctor { add => HookEndpointManager.Add<hook_ctor>(typeof(global::Microsoft.Xna.Framework.Graphics.TextureCube).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Graphics.GraphicsDevice), typeof(int), typeof(bool), typeof(global::Microsoft.Xna.Framework.Graphics.SurfaceFormat) }, null), value); remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::Microsoft.Xna.Framework.Graphics.TextureCube).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Graphics.GraphicsDevice), typeof(int), typeof(bool), typeof(global::Microsoft.Xna.Framework.Graphics.SurfaceFormat) }, null), value); }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Microsoft.Xna.Framework.Graphics.TextureCube self, global::Microsoft.Xna.Framework.Graphics.GraphicsDevice @graphicsDevice, int @size, bool @mipMap, global::Microsoft.Xna.Framework.Graphics.SurfaceFormat @format);
-        /// <summary>
-        /// A handler must call orig with self to run the original body. It can pass different size,
-        /// mipMap or format values to change what is built.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Microsoft.Xna.Framework.Graphics.TextureCube self, global::Microsoft.Xna.Framework.Graphics.GraphicsDevice @graphicsDevice, int @size, bool @mipMap, global::Microsoft.Xna.Framework.Graphics.SurfaceFormat @format);
     }
 }
 
